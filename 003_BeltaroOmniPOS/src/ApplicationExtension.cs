@@ -1,0 +1,60 @@
+namespace Beltaro.OmniPOS
+{
+    public static class ApplicationExtension
+    {
+        private delegate void NoArgDelegate();
+    }
+
+    public enum MessageWindowButton
+    {
+        /// <summary>
+        /// These values equal the Win32 message box button flags MB_OK through MB_RETRYCANCEL.
+        /// </summary>
+        OK = 0,
+        OKCancel = 1,
+        AbortRetryIgnore = 2,
+        YesNoCancel = 3,
+        YesNo = 4,
+        RetryCancel = 5
+    }
+
+    public enum MessageWindowReturn
+    {
+        /// <summary>
+        /// These values equal the Win32 dialog result ids, with 0 meaning no result.
+        /// </summary>
+        None = 0,
+        OK = 1,
+        Cancel = 2,
+        Abort = 3,
+        Retry = 4,
+        Ignore = 5,
+        Yes = 6,
+        No = 7,
+    }
+
+    public enum MessageWindowImage
+    {
+        None = 0,
+        /// <summary>
+        /// These are the Win32 icon flag values, 0x10 through 0x40.
+        /// </summary>
+        Error = 16,
+        Question = 32,
+        Exclamation = 48,
+        Information = 64
+    }
+
+    public enum MessageWindowDefaultButton
+    {
+        /// <summary>
+        /// Each NoDefault member is the negation of the matching button value: -1, -256 and -512.
+        /// </summary>
+        NoDefaultThird = -512,        // None
+        NoDefaultSecond = -256,       // None
+        FirstButton = 0x000001, 			// First button is default
+        NoDefaultFirst = -1,          // None
+        SecondButton = 0x000100, 			// Second button is default
+        ThirdButton = 0x000200, 			// Third button is default
+    }
+}

@@ -1,0 +1,84 @@
+namespace Beltaro.MobService.Service.Service
+{
+    using System;
+    using System.Drawing;
+    using System.Linq;
+    using System.Net;
+    using System.Runtime.Caching;
+    using log4net;
+    using Beltaro.MobHelper.Extensions;
+    using Beltaro.MobHelper.Helpers;
+    using Beltaro.MobService.Model;
+
+    public class PictureService : IPictureService
+    {
+        public static ILog Log = LogManager.GetLogger(typeof(PictureService));
+
+        #region ## Methods ##
+
+        public ImageContent GetImageContent(string uri)
+        {
+            var imageContent = new ImageContent();
+            Bitmap image = null;
+            WebResponse response = null;
+            
+            try
+            {
+                if (string.IsNullOrEmpty(uri))
+                    throw new Exception("URI não especificado.");
+
+                var cachedData = MemoryCache.Default.Get(uri);
+                if (cachedData != null)
+                {
+                    return (ImageContent)cachedData;
+                }
+
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+                
+                var request = (HttpWebRequest)WebRequest.Create(uri);
+                request.Accept = "image/*";
+                request.ContentType = "application/x-www-form-urlencoded";
+                
+                response = request.GetResponse();
+
+                var responseStream = response.GetResponseStream();
+                image = (Bitmap)Image.FromStream(responseStream);
+                var converter = new ImageConverter();
+                imageContent.Data = (byte[])converter.ConvertTo(image, typeof(byte[]));
+
+                var fileUri = new Uri(uri);
+                var imageType = string.Empty;
+                if (fileUri.Segments.Last().Contains("."))
+                {
+                    var extension = fileUri.Segments.Last().Split(new []{ '.' }).Last();
+
+                    var type = FileExtension.GetExtensionType(extension);
+
+                    if (!string.IsNullOrEmpty(type))
+                        imageType = type;
+                }
+
+                imageContent.DataType = imageType;
+
+                MemoryCache.Default.Set(uri, imageContent, DateTimeOffset.Now.AddHours(24));
+
+                return imageContent;
+            }
+            catch(Exception ex)
+            {
+                Log.Warn("Imagem externa não encontrada. URI : {0}".FormatWith(uri), ex);
+                return null;
+            }
+            finally
+            {
+                if (response != null)
+                    response.Close();
+            }
+
+
+        }
+
+        #endregion
+        
+    }
+}

@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity;
+using System.Data.Entity.ModelConfiguration.Configuration;
+
+namespace Beltaro.Framework.ControleSistema.BM
+{
+    /// <summary>
+    /// Configuração da entidade TCS_TRANSACAO_DEPENDENTE.
+    /// </summary>
+    public class TCS_TRANSACAO_DEPENDENTEConfiguration : System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<TCS_TRANSACAO_DEPENDENTE>
+    {
+        /// <summary>
+        /// Construtor.
+        /// </summary>
+        public TCS_TRANSACAO_DEPENDENTEConfiguration()
+        {
+
+        }
+
+    }
+
+}

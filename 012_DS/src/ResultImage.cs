@@ -1,0 +1,13 @@
+using Beltaro.MobHelper.Service.Interface;
+using Beltaro.Data.Repository.Interface;
+using Beltaro.Tools.Helper;
+
+/// <summary>
+/// Result of an image request; Imagem and MensagemErro are both plain strings.
+/// </summary>
+public class ResultImage
+{
+	public bool Resultado { get; set; }
+	public string MensagemErro { get; set; }
+	public string Imagem { get; set; }
+}

@@ -1,0 +1,15 @@
+namespace Beltaro.OmniPOS
+{
+    using System;
+
+    /// <summary>
+    /// Byte-backed with no zero member, so a default or uninitialised value (0) matches no named
+    /// entry.
+    /// </summary>
+    public enum LxTipoNumeracaoEnum : Byte
+    {
+        PreVenda = 1,
+        DAV = 2,
+        CRE = 3
+    }
+}

@@ -1,0 +1,14 @@
+namespace Beltaro.OmniPOS
+{
+    /// <summary>
+    /// No explicit values: members number 0 to 3 by position, so inserting one shifts every later
+    /// stored value.
+    /// </summary>
+    public enum ReasonsTypeEnum
+    {
+        CancelReason,
+        DiscountReason,
+        IncreaseReason,
+        ReturnReason
+    }
+}

@@ -1,0 +1,34 @@
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Transactions;
+
+namespace Beltaro.MIDe.Client.Core.DAL
+{
+    /// <summary>
+    /// A plain holder for host name, IP and MAC address text. No field is checked or filled in
+    /// here.
+    /// </summary>
+    public class MyHostInfo
+    {
+
+        private string _HostName;
+        private string _Ip;
+        private string _MacAddress;
+
+        public string HostName
+        {
+            get { return _HostName; }
+            set { _HostName = value; }
+        }
+        public string Ip
+        {
+            get { return _Ip; }
+            set { _Ip = value; }
+        }
+        public string MacAddress
+        {
+            get { return _MacAddress; }
+            set { _MacAddress = value; }
+        }
+    }
+}

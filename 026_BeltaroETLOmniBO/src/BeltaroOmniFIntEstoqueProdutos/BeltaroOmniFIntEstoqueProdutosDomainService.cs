@@ -1,0 +1,112 @@
+namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
+{
+    using System.Linq;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.ServiceModel.DomainServices.Server;
+    using System.ComponentModel.DataAnnotations;
+    using Beltaro.Omni.Stage.ERP.EDM;
+    using Beltaro.Data;
+
+
+    /// <summary>
+    /// Define os métodos disponíveis na camada de dados para a entidade
+    /// </summary>
+    public partial class BeltaroOmniFIntEstoqueProdutosDomainService : LinqToEntitiesDomainService<Omni_Stage_ERP>, IDataServiceContext
+    {
+        #region Métodos da entidade
+
+        /// <summary>
+        /// Only callers passing the custom authorization attribute reach this query; HasSideEffects
+        /// = true makes RIA Services expose it as a POST rather than a GET, so client filters and
+        /// paging travel in the request body instead of the URL.
+        /// </summary>
+        [EstoqueProdutosQueryCustomAuthorization()]
+        [Query(HasSideEffects = true)]
+        public IQueryable<EstoqueProdutos> GetEstoqueProdutos()
+        {
+            // The projection stays an IQueryable, so filters, sorting and paging composed by the
+            // client are applied by Entity Framework in the database SQL, not in memory. Every
+            // column must map to a member EF can translate; a method call or constructor with
+            // arguments in this lambda would fail when the query runs. ES1 to ES48 are copied
+            // one-to-one with their numbers kept, so Es12 always holds ES12 even though the
+            // initializer lists them in text order. PrefixoErpOrigem is filled from ID_BELTARO,
+            // not from a column of the same name. An empty table yields an empty result, not null.
+            return this.ObjectContext.ESTOQUE_PRODUTOS
+                   .Select(entity0 => new EstoqueProdutos
+                   {
+                       CorProduto = entity0.COR_PRODUTO,
+                       CustoMedio1 = entity0.CUSTO_MEDIO1,
+                       CustoMedio2 = entity0.CUSTO_MEDIO2,
+                       CustoMedio3 = entity0.CUSTO_MEDIO3,
+                       CustoMedio4 = entity0.CUSTO_MEDIO4,
+                       DataAjuste = entity0.DATA_AJUSTE,
+                       DataCustoMedio = entity0.DATA_CUSTO_MEDIO,
+                       DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+                       DataUltCusto = entity0.DATA_ULT_CUSTO,
+                       Es1 = entity0.ES1,
+                       Es10 = entity0.ES10,
+                       Es11 = entity0.ES11,
+                       Es12 = entity0.ES12,
+                       Es13 = entity0.ES13,
+                       Es14 = entity0.ES14,
+                       Es15 = entity0.ES15,
+                       Es16 = entity0.ES16,
+                       Es17 = entity0.ES17,
+                       Es18 = entity0.ES18,
+                       Es19 = entity0.ES19,
+                       Es2 = entity0.ES2,
+                       Es20 = entity0.ES20,
+                       Es21 = entity0.ES21,
+                       Es22 = entity0.ES22,
+                       Es23 = entity0.ES23,
+                       Es24 = entity0.ES24,
+                       Es25 = entity0.ES25,
+                       Es26 = entity0.ES26,
+                       Es27 = entity0.ES27,
+                       Es28 = entity0.ES28,
+                       Es29 = entity0.ES29,
+                       Es3 = entity0.ES3,
+                       Es30 = entity0.ES30,
+                       Es31 = entity0.ES31,
+                       Es32 = entity0.ES32,
+                       Es33 = entity0.ES33,
+                       Es34 = entity0.ES34,
+                       Es35 = entity0.ES35,
+                       Es36 = entity0.ES36,
+                       Es37 = entity0.ES37,
+                       Es38 = entity0.ES38,
+                       Es39 = entity0.ES39,
+                       Es4 = entity0.ES4,
+                       Es40 = entity0.ES40,
+                       Es41 = entity0.ES41,
+                       Es42 = entity0.ES42,
+                       Es43 = entity0.ES43,
+                       Es44 = entity0.ES44,
+                       Es45 = entity0.ES45,
+                       Es46 = entity0.ES46,
+                       Es47 = entity0.ES47,
+                       Es48 = entity0.ES48,
+                       Es5 = entity0.ES5,
+                       Es6 = entity0.ES6,
+                       Es7 = entity0.ES7,
+                       Es8 = entity0.ES8,
+                       Es9 = entity0.ES9,
+                       Estoque = entity0.ESTOQUE,
+                       Filial = entity0.FILIAL,
+                       PrefixoErpOrigem = entity0.ID_BELTARO,
+                       PrimeiraEntrada = entity0.PRIMEIRA_ENTRADA,
+                       Produto = entity0.PRODUTO,
+                       UltimaEntrada = entity0.ULTIMA_ENTRADA,
+                       UltimaSaida = entity0.ULTIMA_SAIDA,
+                       UltimoCusto1 = entity0.ULTIMO_CUSTO1,
+                       UltimoCusto2 = entity0.ULTIMO_CUSTO2,
+                       UltimoCusto3 = entity0.ULTIMO_CUSTO3,
+                       UltimoCusto4 = entity0.ULTIMO_CUSTO4
+                   });
+        }
+        #endregion
+
+
+    }
+}

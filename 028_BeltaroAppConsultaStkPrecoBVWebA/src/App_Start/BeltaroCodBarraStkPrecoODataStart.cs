@@ -1,0 +1,34 @@
+using System.Web.Http;
+using Beltaro.Tools;
+using Microsoft.Data.Edm;
+using Beltaro.DataService;
+using System.Web.Http.OData.Builder;
+using System.Web.Http.OData.Routing;
+using System.Web.Http.OData.Routing.Conventions;
+using System.Web.Http.OData.Extensions;
+using ouselCodBarraStkPreco = Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco;
+
+namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.App_Start
+{
+    public static class BeltaroCodBarraStkPrecoODataStart
+    {
+        public static void Start()
+        {
+
+            var conventions = ODataRoutingConventions.CreateDefault();
+            conventions.Insert(0, new ODataContainmentRoutingConvention("BeltaroCodBarraStkPrecoFeed"));
+
+            GlobalConfiguration.Configuration.Routes.MapODataServiceRoute("BeltaroCodBarraStkPrecoODataRoute",
+                                                               "BeltaroCodBarraStkPrecoOData", GetEdmModel(),
+                                                               new DefaultODataPathHandler(), conventions);
+        }
+
+        private static IEdmModel GetEdmModel()
+        {
+            ODataConventionModelBuilder builder = new ODataConventionModelBuilder();
+            builder.EntitySet<CodBarraStkPreco.CodBarraStkPreco>("CodBarraStkPreco");
+
+            return builder.GetEdmModel();
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Web.Http;
+using Beltaro.Tools;
+using Microsoft.Data.Edm;
+using Beltaro.DataService;
+using System.Web.Http.OData.Builder;
+using System.Web.Http.OData.Routing;
+using System.Web.Http.OData.Routing.Conventions;
+using System.Web.Http.OData.Extensions;
+using Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco;
+
+namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.App_Start
+{
+    public static class NorleBexConsultaStkPrecoArtigoStkPrecoODataStart
+    {
+        public static void Start()
+        {
+
+            var conventions = ODataRoutingConventions.CreateDefault();
+            conventions.Insert(0, new ODataContainmentRoutingConvention("NorleBexConsultaStkPrecoArtigoStkPrecoFeed"));
+
+            GlobalConfiguration.Configuration.Routes.MapODataServiceRoute("NorleBexConsultaStkPrecoArtigoStkPrecoODataRoute",
+                                                               "NorleBexConsultaStkPrecoArtigoStkPrecoOData", GetEdmModel(),
+                                                               new DefaultODataPathHandler(), conventions);
+        }
+
+        private static IEdmModel GetEdmModel()
+        {
+            ODataConventionModelBuilder builder = new ODataConventionModelBuilder();
+            builder.EntitySet<ArtigoStkPreco.ArtigoStkPreco>("ArtigoStkPreco");
+            builder.EntitySet<ArtigoStkPreco.ArtigoItensKit>("ArtigoItensKit");
+            builder.EntitySet<ArtigoStkPreco.ArtigoStkPrecoLista>("ArtigoStkPrecoLista");
+
+            return builder.GetEdmModel();
+        }
+    }
+}

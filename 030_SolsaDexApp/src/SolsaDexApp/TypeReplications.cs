@@ -1,0 +1,11 @@
+using System.ServiceModel.DomainServices.Server;
+
+namespace SolsaDex.App.SolsaDexApp
+{
+    public class TypeReplications
+    {
+        public string nameSpace { get; set; }
+        public string fullNameSpace { get; set; }
+        public string[] composition { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using Beltaro.OmniPOS.Services.LocalBus;
+
+namespace Beltaro.OmniPOS.Services {
+    /// <summary>
+    /// Controller name sets the route for the inherited order actions.
+    /// </summary>
+    public class LjvPedidoWebApiController : RequestWebApi {
+    }
+}

@@ -1,0 +1,164 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Objects.DataClasses;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ComponentModel.Composition;
+using Beltaro.Data.BeltaroDevEntityManager;
+
+namespace Beltaro.MID6600.BO.DadosPdvDS
+{
+    /// <summary>
+    /// Classe de autorização da operação UpdateDadosCancelamentoSAT
+    /// </summary>
+    public class DadosCancelamentoSATUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Returns Allowed for every caller. The principal and context are never read, and no
+        /// central check runs. Only the Auto variant further down asks BeltaroAutorization.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Classe de autorização da operação InsertDadosCancelamentoSAT
+    /// </summary>
+    public class DadosCancelamentoSATInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always Allowed for inserts; nothing in the request affects the result.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Classe de autorização da operação DeleteDadosCancelamentoSAT
+    /// </summary>
+    public class DadosCancelamentoSATDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always Allowed for deletes, whatever the principal or headers.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Classe de autorização da operação QueryDadosCancelamentoSAT
+    /// </summary>
+    public class DadosCancelamentoSATQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always Allowed for queries. The outcome does not depend on the context.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Classe de autorização da operação UpdateDadosCancelamentoSAT
+    /// </summary>
+    public class DadosCancelamentoSATUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Once set, this service is kept for every later call on the same attribute instance. Only
+        /// Authorize can replace it, including with null.
+        /// </summary>
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The "as" cast yields null when the context returns no DadosPdvDSDomainService. In
+            // that case the field stays null and the next call tries the lookup again.
+            if (this._domainService == null)
+                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // The Update kind and the literal type name go to the central routine. The held
+            // service's Headers win, and GetHttpHeaders() is read only when no service is held.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosCancelamentoSAT", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        }
+
+        /// <summary>
+        /// Overwrites the held service before checking. Because IsAuthorized then gets a null
+        /// context, no lookup can refill a null field.
+        /// </summary>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Classe de autorização da operação InsertDadosCancelamentoSAT
+    /// </summary>
+    public class DadosCancelamentoSATInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Insert kind; same header choice as the Update check.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosCancelamentoSAT", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        }
+
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Classe de autorização da operação DeleteDadosCancelamentoSAT
+    /// </summary>
+    public class DadosCancelamentoSATDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Delete kind; same header choice as the Update check.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosCancelamentoSAT", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        }
+
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Classe de autorização da operação QueryDadosCancelamentoSAT
+    /// </summary>
+    public class DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Query kind; same header choice as the Update check.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosCancelamentoSAT", (this._domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        }
+
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,127 @@
+using Beltaro.Business.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.MID6600.BO.DadosPdvDS
+{
+    /// <summary/>
+    public class FiltroNotaEntradaQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always allows the query, whatever principal or context is passed. The header-based
+            // list check is the separate "Auto" attribute below.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary/>
+    public class FiltroNotaEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Kept between calls on this attribute instance. Once set, later checks reuse it instead
+        /// of asking the context again.
+        /// </summary>
+        private DadosPdvDSDomainService _domainService = null;
+
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The context lookup only runs while the field is still null. A null context, an
+            // unregistered service or a service of another type all leave it null.
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Asks the shared helper whether the caller may change FiltroNotaEntrada records.
+            // Headers come from the domain service when one was found, otherwise from the current
+            // HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AlterarRegistroExistente, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <summary/>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            // Overwrites any cached service. Passing null clears it, and since the context below
+            // is also null, the check then reads the HTTP request headers.
+            _domainService = domainService;
+            // Principal and context are null here. The result depends only on the headers chosen
+            // inside IsAuthorized.
+            return this.IsAuthorized(null, null);
+        }
+    }
+    /// <summary/>
+    public class FiltroNotaEntradaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Same lookup and header choice as the update attribute, checking permission to insert
+            // new records.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InserirNovoRegistro, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <summary/>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    /// <summary/>
+    public class FiltroNotaEntradaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Same check, for deleting existing records.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ExcluirRegistroExistenete, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <summary/>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    /// <summary/>
+    public class FiltroNotaEntradaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Same check, for accessing and listing records.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AcessarListarRegistro, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <summary/>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    /// <summary/>
+    public class FiltroNotaEntradaDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always allows deletion. The header-based delete check is
+            // FiltroNotaEntradaDeleteCustomAuthorizationAutoAttribute.
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using Beltaro.Business.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.MID6600.BO.DadosPdvDS
+{
+    /// <summary/>
+    public class lacresQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always allows the query. The permission check for listing seals is
+            // lacresQueryCustomAuthorizationAutoAttribute.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary/>
+    public class lacresUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Holds a domain service across calls on this instance. Once set, it is reused until
+        /// Authorize overwrites it.
+        /// </summary>
+        private DadosPdvDSDomainService _domainService = null;
+
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Only a null field triggers the context lookup. If no context is given or it holds no
+            // DadosPdvDSDomainService, the field remains null.
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Checks whether the caller may change lacres records, preferring domain service
+            // headers over the current HTTP request headers.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AlterarRegistroExistente, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <summary/>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            // Overwrites the cached service. A null argument clears it, so the HTTP request
+            // headers are used.
+            _domainService = domainService;
+            // Principal and context are null here, so only the headers decide the result.
+            return this.IsAuthorized(null, null);
+        }
+    }
+    /// <summary/>
+    public class lacresInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Same flow as the update attribute, for inserting new records.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InserirNovoRegistro, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <summary/>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    /// <summary/>
+    public class lacresDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Same flow, for deleting existing records.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ExcluirRegistroExistenete, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <summary/>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    /// <summary/>
+    public class lacresQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // Same flow, for accessing and listing records.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AcessarListarRegistro, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <summary/>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    /// <summary/>
+    public class lacresUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always allows updates, without consulting the helper.
+            return AuthorizationResult.Allowed;
+        }
+    }
+    /// <summary/>
+    public class lacresInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always allows inserts, without consulting the helper.
+            return AuthorizationResult.Allowed;
+        }
+    }
+    /// <summary/>
+    public class lacresDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary/>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Always allows deletes, without consulting the helper.
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,181 @@
+using Beltaro.Business.Base.Framework;
+using Beltaro.Business.Tools;
+using Beltaro.Data.Configuration;
+using Beltaro.Data.SchemaInspector;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Data.Common;
+using System.Runtime.Remoting;
+using System.Security.Principal;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Transactions;
+
+
+
+namespace Beltaro.MID6600.BO.DadosPdvDS
+{
+    /// <summary>
+    /// Always returns Allowed, so updates of RetornoConsultaDownloadXmlCompartilhado pass whoever
+    /// calls.
+    /// </summary>
+    public class RetornoConsultaDownloadXmlCompartilhadoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    /// <summary>
+    /// Always returns Allowed for inserts.
+    /// </summary>
+    public class RetornoConsultaDownloadXmlCompartilhadoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    /// <summary>
+    /// Always returns Allowed for deletes.
+    /// </summary>
+    public class RetornoConsultaDownloadXmlCompartilhadoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    /// <summary>
+    /// Always returns Allowed for queries.
+    /// </summary>
+    public class RetornoConsultaDownloadXmlCompartilhadoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Update check against central permissions for RetornoConsultaDownloadXmlCompartilhado.
+    /// </summary>
+    public class RetornoConsultaDownloadXmlCompartilhadoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Held across calls on this instance; it is only looked up while it is null.
+        /// </summary>
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // GetService is tried only when no service is cached. A null context from Authorize
+            // leaves the field null.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            // The resource name string is what the permission lookup matches on, so it must stay
+            // in step with the permission records.
+            return BeltaroAutorization.ValidateAuthorization(
+                AuthorizationType.UPDATE,
+                "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                false
+            );
+        }
+        /// <summary>
+        /// Direct entry point. The argument replaces the cached service, and passing null forces
+        /// the header fallback unless a context later supplies one.
+        /// </summary>
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            // No principal or context is passed; only the service or headers feed the check.
+            return this.IsAuthorized(null, null);
+
+        }
+    }
+    /// <summary>
+    /// Insert variant: validates INSERT for RetornoConsultaDownloadXmlCompartilhado, with the same
+    /// service and header handling.
+    /// </summary>
+    public class RetornoConsultaDownloadXmlCompartilhadoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(
+                AuthorizationType.INSERT,
+                "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                false
+            );
+        }
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+
+        }
+    }
+    /// <summary>
+    /// Delete variant: validates DELETE, with the same service and header handling.
+    /// </summary>
+    public class RetornoConsultaDownloadXmlCompartilhadoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(
+                AuthorizationType.DELETE,
+                "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                false
+            );
+        }
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+
+        }
+    }
+    /// <summary>
+    /// Query variant: validates QUERY, with the same service and header handling.
+    /// </summary>
+    public class RetornoConsultaDownloadXmlCompartilhadoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(
+                AuthorizationType.QUERY,
+                "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                false
+            );
+        }
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+
+        }
+    }
+}

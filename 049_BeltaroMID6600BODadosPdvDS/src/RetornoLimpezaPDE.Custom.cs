@@ -1,0 +1,143 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using Beltaro.MID6600.BO.DadosPdvDS.InfraStructureDS;
+
+namespace Beltaro.MID6600.BO.DadosPdvDS
+{
+    public partial class RetornoLimpezaPDE
+    {
+
+    }
+
+    /// <summary>
+    /// Lets every update through, ignoring principal and context; nothing is sent to the
+    /// authorization service.
+    /// </summary>
+    public class RetornoLimpezaPDEUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Same unconditional pass as the update attribute, for inserts.
+    /// </summary>
+    public class RetornoLimpezaPDEInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Unconditional pass for deletes.
+    /// </summary>
+    public class RetornoLimpezaPDEDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Unconditional pass for queries.
+    /// </summary>
+    public class RetornoLimpezaPDEQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Update check for RetornoLimpezaPDE that consults the shared authorization service, unlike
+    /// RetornoLimpezaPDEUpdateCustomAuthorizationAttribute.
+    /// </summary>
+    public class RetornoLimpezaPDEUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Kept across calls on this instance once filled; the context is only asked while it is
+        /// null.
+        /// </summary>
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Without a context or a matching service the field stays null, and the check then
+            // reads the headers of the current HTTP request.
+            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The name string has to track the class's namespace and name; it is not derived from
+            // the type.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoLimpezaPDE", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            // Sets the field even when null, dropping a service cached by an earlier
+            // attribute-path call.
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    public class RetornoLimpezaPDEInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // Same lookup and header fallback as the update check, with the Insert operation.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoLimpezaPDE", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    public class RetornoLimpezaPDEDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // Delete variant of the same check.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoLimpezaPDE", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    public class RetornoLimpezaPDEQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private DadosPdvDSDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // Query variant of the same check.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoLimpezaPDE", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+}

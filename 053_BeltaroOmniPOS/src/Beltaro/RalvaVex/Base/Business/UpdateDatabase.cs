@@ -1,0 +1,670 @@
+using Beltaro.RalvaVex.Base.Model;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Beltaro.RalvaVex.Base.Business
+{
+    public partial class UpdateDatabase : BindableBase
+    {
+        #region UpdateDataTypeLjvAtendimentoPgtoNT2023_004
+        /// <summary>
+        /// Widens LJV_ATENDIMENTO_PGTO when its NUMERO_TITULO column is still declared with length
+        /// 36. SQLite cannot change a column's declared type in place, so the table is copied
+        /// aside, dropped, recreated with NUMERO_TITULO VARCHAR (128) and NSU_TEF VARCHAR (35), and
+        /// refilled. Returns true whether or not a rebuild happened.
+        /// </summary>
+        public static bool UpdateDataTypeLjvAtendimentoPgtoNT2023_004()
+        {
+            string sqliteMasterTableQry = "select sql from SQLITE_MASTER where name = 'LJV_ATENDIMENTO_PGTO';",
+                sqliteMasterTableDetail = string.Empty;
+            // Precondition: LJV_ATENDIMENTO_PGTO must exist, so that a CREATE statement comes back
+            // to split. Splitting on commas gives roughly one fragment per column or constraint.
+            // NUMERIC (14, 2) splits in two, which does not affect the NUMERO_TITULO check.
+            var listSqliteMasterTableDetail = new List<string>(DatabaseModel.Connection.ExecuteScalar<string>(sqliteMasterTableQry).Split(Convert.ToChar(",")));
+
+            // Detection reads the stored CREATE text, not live data. A fragment such as
+            // "NUMERO_TITULO VARCHAR (36)" matches, so the table is rebuilt. After the rebuild the
+            // fragment reads "NUMERO_TITULO VARCHAR (128)", so later runs skip and the migration
+            // runs at most once. The parentheses keep "(36)" from matching "(136)". Only the
+            // column name is upper-cased, so the length text must appear exactly as "(36)".
+            var tmp = listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NUMERO_TITULO") && it.Contains("(36)"));
+
+            if (tmp != null)
+            {
+                List<string> lstComandos = new List<string>();
+                lstComandos.Add(@"pragma foreign_keys=off;");
+                // CREATE TABLE AS SELECT copies rows and column names but no keys, constraints or
+                // defaults. It serves only as a holding copy. The name sqlitestudio_temp_table
+                // must be free when this runs; the last steps drop it again.
+                lstComandos.Add(@"CREATE TABLE sqlitestudio_temp_table AS SELECT * FROM LJV_ATENDIMENTO_PGTO;");
+                // The old table must be gone before the CREATE below can reuse its name. From here
+                // until the INSERT finishes, the rows exist only in the holding copy.
+                lstComandos.Add(@"DROP TABLE LJV_ATENDIMENTO_PGTO;");
+
+
+                // This text is what SQLITE_MASTER stores and what the check above splits on later.
+                // Changing the length of NUMERO_TITULO away from 36 keeps the check from firing
+                // again. The column list, keys and foreign keys must stay in step with the INSERT
+                // below and with the rest of the program.
+                lstComandos.Add(@"CREATE TABLE LJV_ATENDIMENTO_PGTO (
+                        ID_ATENDIMENTO_PGTO             VARCHAR (40)    NOT NULL,
+                        ID_ATENDIMENTO                  VARCHAR (40)    NOT NULL,
+                        ID_BELTARO                         INT             NOT NULL,
+                        ID_CONDICAO_PAGAMENTO           INT,
+                        LX_ID_TIPO_PGTO                 TINYINT         NOT NULL,
+                        ID_ADM_CARTAO                   SMALLINT,
+                        LX_COD_TEF_REDE                 CHAR (5),
+                        ID_MOEDA_INDICADOR              SMALLINT,
+                        ID_ECF_OPERACAO                 VARCHAR (40),
+                        ID_ATENDIMENTO_PGTO_DESTINO     VARCHAR (40),
+                        PARCELA                         INT             DEFAULT 0
+                                                                        NOT NULL,
+                        VALOR                           NUMERIC (14, 2) DEFAULT 0,
+                        VENCIMENTO                      DATETIME        NOT NULL,
+                        BANCO                           CHAR (5),
+                        AGENCIA                         CHAR (4),
+                        CONTA_CORRENTE                  VARCHAR (15),
+                        NUMERO_TITULO                   VARCHAR (128),
+                        CHEQUE_DIGITO                   CHAR (1),
+                        CHEQUE_CARTAO                   VARCHAR (100),
+                        ID_REDE_CONTROLADORA            CHAR (8),
+                        ID_BANDEIRA_TEF                 CHAR (8),
+                        NSU_TEF                         VARCHAR (35),
+                        DATA_HORA_TEF                   DATETIME,
+                        PARCELAS_CARTAO                 SMALLINT        DEFAULT 1
+                                                                        NOT NULL,
+                        TROCO                           NUMERIC (14, 2) DEFAULT 0,
+                        COTACAO                         NUMERIC (14, 5) DEFAULT 1,
+                        VALOR_MOEDA                     NUMERIC (14, 2) DEFAULT 0,
+                        BIN_CARTAO                      VARCHAR (10),
+                        ULTIMOS_QUATRO_DIGITOS_CARTAO   VARCHAR (10),
+                        VALIDADE_CARTAO                 VARCHAR (10),
+                        NOME_CLIENTE_CARTAO             VARCHAR (50),
+                        ID_PAGAMENTO_MFE                INTEGER,
+                        ID_FILA_MFE                     INTEGER,
+                        ID_REFERENCIA_MFE               INT,
+                        LX_INDICA_CARTAO_CONCILIADO_MFE INT,
+                        ID_CONTRATO_CREDITO_DEPENDENTE  INT,
+                        LX_HASH                         VARCHAR (32),
+                        RETORNO_MFE                     VARCHAR (20),
+                        ID_PROMOCAO                     INTEGER,
+                        ID_TRANSACAO                    VARCHAR (40),
+                        ID_PEDIDO_DIGITAL               VARCHAR (40),
+                        WALLET_CNPJ                     VARCHAR (14),
+                        WALLET_TRADING_NAME             VARCHAR (60),
+                        LX_PAY_HUB                      SMALLINT,
+                        WALLET_PAYMENT_METHOD           VARCHAR (40),
+                        CONSTRAINT XPKLJV_ATENDIMENTO_PGTO PRIMARY KEY (
+                            ID_ATENDIMENTO_PGTO
+                        ),
+                        CONSTRAINT XFK1225_LJV_ATENDIMENTO_PGTO FOREIGN KEY (
+                            ID_ATENDIMENTO_PGTO_DESTINO
+                        )
+                        REFERENCES LJV_ATENDIMENTO_PGTO (ID_ATENDIMENTO_PGTO),
+                        CONSTRAINT XFK1227_LJV_ATENDIMENTO_PGTO FOREIGN KEY (
+                            ID_ADM_CARTAO
+                        )
+                        REFERENCES LJV_ADM_CARTAO (ID_ADM_CARTAO),
+                        CONSTRAINT XFK1228_LJV_ATENDIMENTO_PGTO FOREIGN KEY (
+                            ID_ECF_OPERACAO
+                        )
+                        REFERENCES LJV_ECF_OPERACAO (ID_ECF_OPERACAO),
+                        CONSTRAINT XFK1229_LJV_ATENDIMENTO_PGTO FOREIGN KEY (
+                            LX_COD_TEF_REDE
+                        )
+                        REFERENCES LJV_TEF_REDE (LX_COD_TEF_REDE),
+                        CONSTRAINT XFK1290_LJV_ATENDIMENTO_PGTO FOREIGN KEY (
+                            ID_MOEDA_INDICADOR
+                        )
+                        REFERENCES LJV_MOEDA_INDICADOR (ID_MOEDA_INDICADOR),
+                        CONSTRAINT XFK280_LJV_ATENDIMENTO_PGTO FOREIGN KEY (
+                            ID_CONDICAO_PAGAMENTO
+                        )
+                        REFERENCES LJV_CONDICAO_PAGAMENTO (ID_CONDICAO_PAGAMENTO),
+                        CONSTRAINT XFK287_LJV_ATENDIMENTO_PGTO FOREIGN KEY (
+                            ID_ATENDIMENTO
+                        )
+                        REFERENCES LJV_ATENDIMENTO (ID_ATENDIMENTO) ON DELETE CASCADE,
+                        CONSTRAINT XFK674_LJV_ATENDIMENTO_PGTO FOREIGN KEY (
+                            LX_ID_TIPO_PGTO
+                        )
+                        REFERENCES LJV_TIPO_PGTO (LX_ID_TIPO_PGTO) 
+                    );");
+
+                // Columns are copied by name in both lists, so their order in the holding copy
+                // does not matter. Every name listed must exist in the old table, or this
+                // statement fails and the recreated table stays empty. Values are copied
+                // unchanged; the wider NUMERO_TITULO only raises the declared limit.
+                lstComandos.Add(@"INSERT INTO LJV_ATENDIMENTO_PGTO (
+                                     ID_ATENDIMENTO_PGTO,
+                                     ID_ATENDIMENTO,
+                                     ID_BELTARO,
+                                     ID_CONDICAO_PAGAMENTO,
+                                     LX_ID_TIPO_PGTO,
+                                     ID_ADM_CARTAO,
+                                     LX_COD_TEF_REDE,
+                                     ID_MOEDA_INDICADOR,
+                                     ID_ECF_OPERACAO,
+                                     ID_ATENDIMENTO_PGTO_DESTINO,
+                                     PARCELA,
+                                     VALOR,
+                                     VENCIMENTO,
+                                     BANCO,
+                                     AGENCIA,
+                                     CONTA_CORRENTE,
+                                     NUMERO_TITULO,
+                                     CHEQUE_DIGITO,
+                                     CHEQUE_CARTAO,
+                                     ID_REDE_CONTROLADORA,
+                                     ID_BANDEIRA_TEF,
+                                     NSU_TEF,
+                                     DATA_HORA_TEF,
+                                     PARCELAS_CARTAO,
+                                     TROCO,
+                                     COTACAO,
+                                     VALOR_MOEDA,
+                                     BIN_CARTAO,
+                                     ULTIMOS_QUATRO_DIGITOS_CARTAO,
+                                     VALIDADE_CARTAO,
+                                     NOME_CLIENTE_CARTAO,
+                                     ID_PAGAMENTO_MFE,
+                                     ID_FILA_MFE,
+                                     ID_REFERENCIA_MFE,
+                                     LX_INDICA_CARTAO_CONCILIADO_MFE,
+                                     ID_CONTRATO_CREDITO_DEPENDENTE,
+                                     LX_HASH,
+                                     RETORNO_MFE,
+                                     ID_PROMOCAO,
+                                     ID_TRANSACAO,
+                                     ID_PEDIDO_DIGITAL,
+                                     WALLET_CNPJ,
+                                     WALLET_TRADING_NAME,
+                                     LX_PAY_HUB,
+                                     WALLET_PAYMENT_METHOD
+                                 )
+                                 SELECT ID_ATENDIMENTO_PGTO,
+                                        ID_ATENDIMENTO,
+                                        ID_BELTARO,
+                                        ID_CONDICAO_PAGAMENTO,
+                                        LX_ID_TIPO_PGTO,
+                                        ID_ADM_CARTAO,
+                                        LX_COD_TEF_REDE,
+                                        ID_MOEDA_INDICADOR,
+                                        ID_ECF_OPERACAO,
+                                        ID_ATENDIMENTO_PGTO_DESTINO,
+                                        PARCELA,
+                                        VALOR,
+                                        VENCIMENTO,
+                                        BANCO,
+                                        AGENCIA,
+                                        CONTA_CORRENTE,
+                                        NUMERO_TITULO,
+                                        CHEQUE_DIGITO,
+                                        CHEQUE_CARTAO,
+                                        ID_REDE_CONTROLADORA,
+                                        ID_BANDEIRA_TEF,
+                                        NSU_TEF,
+                                        DATA_HORA_TEF,
+                                        PARCELAS_CARTAO,
+                                        TROCO,
+                                        COTACAO,
+                                        VALOR_MOEDA,
+                                        BIN_CARTAO,
+                                        ULTIMOS_QUATRO_DIGITOS_CARTAO,
+                                        VALIDADE_CARTAO,
+                                        NOME_CLIENTE_CARTAO,
+                                        ID_PAGAMENTO_MFE,
+                                        ID_FILA_MFE,
+                                        ID_REFERENCIA_MFE,
+                                        LX_INDICA_CARTAO_CONCILIADO_MFE,
+                                        ID_CONTRATO_CREDITO_DEPENDENTE,
+                                        LX_HASH,
+                                        RETORNO_MFE,
+                                        ID_PROMOCAO,
+                                        ID_TRANSACAO,
+                                        ID_PEDIDO_DIGITAL,
+                                        WALLET_CNPJ,
+                                        WALLET_TRADING_NAME,
+                                        LX_PAY_HUB,
+                                        WALLET_PAYMENT_METHOD
+                                   FROM sqlitestudio_temp_table;");
+
+                // Dropped only after the copy-back, because it holds the only other copy of the
+                // rows.
+                lstComandos.Add(@"DROP TABLE sqlitestudio_temp_table;");
+                // Re-enabling enforcement does not recheck rows already in the table. Copied rows
+                // keep whatever references they had.
+                lstComandos.Add(@"PRAGMA foreign_keys = 1;");
+                // VACUUM rewrites the database file to give back the pages freed by the two drops.
+                // SQLite refuses VACUUM inside a transaction, so it stays last.
+                lstComandos.Add(@"VACUUM;");
+
+                // Each statement runs separately. If one throws, the loop still goes on to the
+                // next, so later steps run even after an earlier one fails.
+                foreach (string linha in lstComandos)
+                {
+                    try
+                    {
+                        DatabaseModel.Connection.Execute(linha);
+                    }
+                    catch
+                    { }
+                }
+            }
+
+            return true;
+        }
+        #endregion
+
+        #region UpdateDataTypeLjvPedidoPgto
+        /// <summary>
+        /// Widens LJV_PEDIDO_PGTO when NUMERO_TITULO is still declared with length 25 or NSU_TEF
+        /// with length 15. It rebuilds the table with NUMERO_TITULO VARCHAR (128) and NSU_TEF
+        /// VARCHAR (35), keeping the rows. Returns true whether or not a rebuild happened.
+        /// </summary>
+        public static bool UpdateDataTypeLjvPedidoPgto()
+        {
+            string sqliteMasterTableQry = "select sql from SQLITE_MASTER where name = 'LJV_PEDIDO_PGTO';",
+                sqliteMasterTableDetail = string.Empty;
+            // Precondition: LJV_PEDIDO_PGTO must exist, so that its CREATE statement can be split
+            // into column fragments.
+            var listSqliteMasterTableDetail = new List<string>(DatabaseModel.Connection.ExecuteScalar<string>(sqliteMasterTableQry).Split(Convert.ToChar(",")));
+
+            // Either short column is enough to trigger the rebuild. For example, "NSU_TEF VARCHAR
+            // (15)" matches even when NUMERO_TITULO is already wider. CONTA_CORRENTE is also
+            // VARCHAR (15), but it cannot match because the fragment must also name NSU_TEF. After
+            // the rebuild the fragments read "(128)" and "(35)", so neither test fires again.
+            var tmp = listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NUMERO_TITULO") && it.Contains("(25)")) != null ||
+                      listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NSU_TEF") && it.Contains("(15)")) != null ;
+
+            if (tmp)
+            {
+                List<string> lstComandos = new List<string>();
+                lstComandos.Add(@"PRAGMA foreign_keys = 0;");
+                // The holding copy keeps only rows and column names, with no primary key or
+                // foreign keys. It must not already exist.
+                lstComandos.Add(@"CREATE TABLE sqlitestudio_temp_table AS SELECT * FROM LJV_PEDIDO_PGTO;");
+                lstComandos.Add(@"DROP TABLE LJV_PEDIDO_PGTO;");
+
+
+                // Target layout shared with UpdateDataTypeLjvPedidoPgtoNT2023_004. Whichever of
+                // the two runs first leaves a table that fails both checks, so running both
+                // rebuilds LJV_PEDIDO_PGTO at most once. Example: a table with NUMERO_TITULO (25)
+                // is rebuilt here; the other method then sees (128) and skips. Keep both
+                // definitions identical, or the second method's check may see a layout that
+                // differs from this one.
+                lstComandos.Add(@"CREATE TABLE LJV_PEDIDO_PGTO (
+                        ID_PEDIDO_PGTO                      VARCHAR (40)    NOT NULL,
+                        ID_PEDIDO                           VARCHAR (40)    NOT NULL,
+                        LX_ID_TIPO_PGTO                     TINYINT         NOT NULL,
+                        ID_ADM_CARTAO                       SMALLINT,
+                        ID_MOEDA_INDICADOR                  SMALLINT,
+                        PARCELA                             INT             DEFAULT 0
+                                                                            NOT NULL,
+                        VALOR                               NUMERIC (14, 2) DEFAULT 0,
+                        VENCIMENTO                          DATETIME        NOT NULL,
+                        BANCO                               CHAR (5),
+                        AGENCIA                             CHAR (4),
+                        CONTA_CORRENTE                      VARCHAR (15),
+                        NUMERO_TITULO                       VARCHAR (128),
+                        ID_REDE_CONTROLADORA                CHAR (8),
+                        ID_BANDEIRA_TEF                     CHAR (8),
+                        NSU_TEF                             VARCHAR (35),
+                        DATA_HORA_TEF                       DATETIME,
+                        PARCELAS_CARTAO                     SMALLINT        DEFAULT 1
+                                                                            NOT NULL,
+                        ID_TRANSACAO                        VARCHAR (40),
+                        ID_PEDIDO_DIGITAL                   VARCHAR (40),
+                        ID_CONDICAO_PAGAMENTO               INT,
+                        LX_FORMA_PAGAMENTO_ORIGEM           TINYINT,
+                        LX_BANDEIRA_OPERADORA_CARTAO_ORIGEM TINYINT,
+                        CNPJ_INTERMEDIADOR                  VARCHAR (20),
+                        BIN_CARTAO                          VARCHAR (10),
+                        ULTIMOS_QUATRO_DIGITOS_CARTAO       VARCHAR (10),
+                        VALIDADE_CARTAO                     VARCHAR (10),
+                        NOME_CLIENTE_CARTAO                 VARCHAR (50),
+                        ID_PAGAMENTO_MFE                    INTEGER,
+                        ID_FILA_MFE                         INTEGER,
+                        ID_REFERENCIA_MFE                   INTEGER,
+                        RETORNO_MFE                         VARCHAR (20),
+                        LX_INDICA_CARTAO_CONCILIADO_MFE     INTEGER,
+                        WALLET_CNPJ                         VARCHAR (14),
+                        WALLET_TRADING_NAME                 VARCHAR (60),
+                        LX_PAY_HUB                          SMALLINT,
+                        WALLET_PAYMENT_METHOD               VARCHAR (40),
+                        TROCO                               NUMERIC (14, 2),
+                        CONSTRAINT XPK_LJV_PEDIDO_PGTO PRIMARY KEY (
+                            ID_PEDIDO_PGTO
+                        ),
+                        CONSTRAINT XFK_LJV_PEDIDO_PGTO_1 FOREIGN KEY (
+                            ID_PEDIDO
+                        )
+                        REFERENCES LJV_PEDIDO (ID_PEDIDO) ON DELETE CASCADE,
+                        CONSTRAINT XFK_LJV_PEDIDO_PGTO_2 FOREIGN KEY (
+                            ID_MOEDA_INDICADOR
+                        )
+                        REFERENCES LJV_MOEDA_INDICADOR (ID_MOEDA_INDICADOR),
+                        CONSTRAINT XFK_LJV_PEDIDO_PGTO_3 FOREIGN KEY (
+                            LX_ID_TIPO_PGTO
+                        )
+                        REFERENCES LJV_TIPO_PGTO (LX_ID_TIPO_PGTO),
+                        CONSTRAINT XFK_LJV_PEDIDO_PGTO_4 FOREIGN KEY (
+                            ID_ADM_CARTAO
+                        )
+                        REFERENCES LJV_ADM_CARTAO (ID_ADM_CARTAO) 
+                    );");
+
+                // Copy-back by column name. TROCO, the wallet columns and the other listed names
+                // must all exist in the old table, or this statement fails and the recreated table
+                // stays empty.
+                lstComandos.Add(@"INSERT INTO LJV_PEDIDO_PGTO (
+                                                    ID_PEDIDO_PGTO,
+                                                    ID_PEDIDO,
+                                                    LX_ID_TIPO_PGTO,
+                                                    ID_ADM_CARTAO,
+                                                    ID_MOEDA_INDICADOR,
+                                                    PARCELA,
+                                                    VALOR,
+                                                    VENCIMENTO,
+                                                    BANCO,
+                                                    AGENCIA,
+                                                    CONTA_CORRENTE,
+                                                    NUMERO_TITULO,
+                                                    ID_REDE_CONTROLADORA,
+                                                    ID_BANDEIRA_TEF,
+                                                    NSU_TEF,
+                                                    DATA_HORA_TEF,
+                                                    PARCELAS_CARTAO,
+                                                    ID_TRANSACAO,
+                                                    ID_PEDIDO_DIGITAL,
+                                                    ID_CONDICAO_PAGAMENTO,
+                                                    LX_FORMA_PAGAMENTO_ORIGEM,
+                                                    LX_BANDEIRA_OPERADORA_CARTAO_ORIGEM,
+                                                    CNPJ_INTERMEDIADOR,
+                                                    BIN_CARTAO,
+                                                    ULTIMOS_QUATRO_DIGITOS_CARTAO,
+                                                    VALIDADE_CARTAO,
+                                                    NOME_CLIENTE_CARTAO,
+                                                    ID_PAGAMENTO_MFE,
+                                                    ID_FILA_MFE,
+                                                    ID_REFERENCIA_MFE,
+                                                    RETORNO_MFE,
+                                                    LX_INDICA_CARTAO_CONCILIADO_MFE,
+                                                    WALLET_CNPJ,
+                                                    WALLET_TRADING_NAME,
+                                                    LX_PAY_HUB,
+                                                    WALLET_PAYMENT_METHOD,
+                                                    TROCO
+                                                )
+                                                SELECT ID_PEDIDO_PGTO,
+                                                       ID_PEDIDO,
+                                                       LX_ID_TIPO_PGTO,
+                                                       ID_ADM_CARTAO,
+                                                       ID_MOEDA_INDICADOR,
+                                                       PARCELA,
+                                                       VALOR,
+                                                       VENCIMENTO,
+                                                       BANCO,
+                                                       AGENCIA,
+                                                       CONTA_CORRENTE,
+                                                       NUMERO_TITULO,
+                                                       ID_REDE_CONTROLADORA,
+                                                       ID_BANDEIRA_TEF,
+                                                       NSU_TEF,
+                                                       DATA_HORA_TEF,
+                                                       PARCELAS_CARTAO,
+                                                       ID_TRANSACAO,
+                                                       ID_PEDIDO_DIGITAL,
+                                                       ID_CONDICAO_PAGAMENTO,
+                                                       LX_FORMA_PAGAMENTO_ORIGEM,
+                                                       LX_BANDEIRA_OPERADORA_CARTAO_ORIGEM,
+                                                       CNPJ_INTERMEDIADOR,
+                                                       BIN_CARTAO,
+                                                       ULTIMOS_QUATRO_DIGITOS_CARTAO,
+                                                       VALIDADE_CARTAO,
+                                                       NOME_CLIENTE_CARTAO,
+                                                       ID_PAGAMENTO_MFE,
+                                                       ID_FILA_MFE,
+                                                       ID_REFERENCIA_MFE,
+                                                       RETORNO_MFE,
+                                                       LX_INDICA_CARTAO_CONCILIADO_MFE,
+                                                       WALLET_CNPJ,
+                                                       WALLET_TRADING_NAME,
+                                                       LX_PAY_HUB,
+                                                       WALLET_PAYMENT_METHOD,
+                                                       TROCO
+                                                  FROM sqlitestudio_temp_table;");
+
+                // Removed only after the copy-back, since until then it holds the only copy of the
+                // rows.
+                lstComandos.Add(@"DROP TABLE sqlitestudio_temp_table;");
+                // Enforcement resumes for later writes; rows already copied are not revalidated.
+                lstComandos.Add(@"PRAGMA foreign_keys = 1;");
+                // Reclaims the pages freed by the drops. Kept last because SQLite rejects VACUUM
+                // inside a transaction.
+                lstComandos.Add(@"VACUUM;");
+
+                // Statements run one at a time, and a failure in one does not stop the rest. The
+                // method's result does not reflect which statements succeeded.
+                foreach (string linha in lstComandos)
+                {
+                    try
+                    {
+                        DatabaseModel.Connection.Execute(linha);
+                    }
+                    catch
+                    { }
+                }
+            }
+
+            return true;
+        }
+        #endregion
+
+        #region UpdateDataTypeLjvPedidoPgtoNT2023_004
+        /// <summary>
+        /// Widens LJV_PEDIDO_PGTO when NUMERO_TITULO is declared with length 36. It rebuilds the
+        /// table to the same layout as UpdateDataTypeLjvPedidoPgto, with NUMERO_TITULO VARCHAR
+        /// (128) and NSU_TEF VARCHAR (35), keeping the rows. Returns true whether or not a rebuild
+        /// happened.
+        /// </summary>
+        public static bool UpdateDataTypeLjvPedidoPgtoNT2023_004()
+        {
+            string sqliteMasterTableQry = "select sql from SQLITE_MASTER where name = 'LJV_PEDIDO_PGTO';",
+                sqliteMasterTableDetail = string.Empty;
+            // Precondition: LJV_PEDIDO_PGTO must be present in SQLITE_MASTER, so that a CREATE
+            // statement is returned to split.
+            var listSqliteMasterTableDetail = new List<string>(DatabaseModel.Connection.ExecuteScalar<string>(sqliteMasterTableQry).Split(Convert.ToChar(",")));
+
+            // Only NUMERO_TITULO is checked here. A table still at NSU_TEF (15) but with
+            // NUMERO_TITULO (36) is rebuilt by this method. One at NUMERO_TITULO (25) is left to
+            // UpdateDataTypeLjvPedidoPgto. "(36)" does not match "(136)" or "(128)", so the
+            // rebuilt table is skipped on later runs.
+            var tmp = listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NUMERO_TITULO") && it.Contains("(36)"));
+
+            if (tmp != null)
+            {
+                List<string> lstComandos = new List<string>();
+                // Enforcement is off for the drop and refill, so dropping the table fires no
+                // foreign-key actions. It only applies when no transaction is open around these
+                // commands.
+                lstComandos.Add(@"PRAGMA foreign_keys = 0;");
+                // Holds the rows while the table is recreated; constraints and defaults are not
+                // copied. The name must be free before this runs.
+                lstComandos.Add(@"CREATE TABLE sqlitestudio_temp_table AS SELECT * FROM LJV_PEDIDO_PGTO;");
+                lstComandos.Add(@"DROP TABLE LJV_PEDIDO_PGTO;");
+
+
+                // Must match the layout written by UpdateDataTypeLjvPedidoPgto. Both methods check
+                // the same stored text, so a difference would let one of them rebuild again or
+                // leave a layout the other does not expect.
+                lstComandos.Add(@"CREATE TABLE LJV_PEDIDO_PGTO (
+                        ID_PEDIDO_PGTO                      VARCHAR (40)    NOT NULL,
+                        ID_PEDIDO                           VARCHAR (40)    NOT NULL,
+                        LX_ID_TIPO_PGTO                     TINYINT         NOT NULL,
+                        ID_ADM_CARTAO                       SMALLINT,
+                        ID_MOEDA_INDICADOR                  SMALLINT,
+                        PARCELA                             INT             DEFAULT 0
+                                                                            NOT NULL,
+                        VALOR                               NUMERIC (14, 2) DEFAULT 0,
+                        VENCIMENTO                          DATETIME        NOT NULL,
+                        BANCO                               CHAR (5),
+                        AGENCIA                             CHAR (4),
+                        CONTA_CORRENTE                      VARCHAR (15),
+                        NUMERO_TITULO                       VARCHAR (128),
+                        ID_REDE_CONTROLADORA                CHAR (8),
+                        ID_BANDEIRA_TEF                     CHAR (8),
+                        NSU_TEF                             VARCHAR (35),
+                        DATA_HORA_TEF                       DATETIME,
+                        PARCELAS_CARTAO                     SMALLINT        DEFAULT 1
+                                                                            NOT NULL,
+                        ID_TRANSACAO                        VARCHAR (40),
+                        ID_PEDIDO_DIGITAL                   VARCHAR (40),
+                        ID_CONDICAO_PAGAMENTO               INT,
+                        LX_FORMA_PAGAMENTO_ORIGEM           TINYINT,
+                        LX_BANDEIRA_OPERADORA_CARTAO_ORIGEM TINYINT,
+                        CNPJ_INTERMEDIADOR                  VARCHAR (20),
+                        BIN_CARTAO                          VARCHAR (10),
+                        ULTIMOS_QUATRO_DIGITOS_CARTAO       VARCHAR (10),
+                        VALIDADE_CARTAO                     VARCHAR (10),
+                        NOME_CLIENTE_CARTAO                 VARCHAR (50),
+                        ID_PAGAMENTO_MFE                    INTEGER,
+                        ID_FILA_MFE                         INTEGER,
+                        ID_REFERENCIA_MFE                   INTEGER,
+                        RETORNO_MFE                         VARCHAR (20),
+                        LX_INDICA_CARTAO_CONCILIADO_MFE     INTEGER,
+                        WALLET_CNPJ                         VARCHAR (14),
+                        WALLET_TRADING_NAME                 VARCHAR (60),
+                        LX_PAY_HUB                          SMALLINT,
+                        WALLET_PAYMENT_METHOD               VARCHAR (40),
+                        TROCO                               NUMERIC (14, 2),
+                        CONSTRAINT XPK_LJV_PEDIDO_PGTO PRIMARY KEY (
+                            ID_PEDIDO_PGTO
+                        ),
+                        CONSTRAINT XFK_LJV_PEDIDO_PGTO_1 FOREIGN KEY (
+                            ID_PEDIDO
+                        )
+                        REFERENCES LJV_PEDIDO (ID_PEDIDO) ON DELETE CASCADE,
+                        CONSTRAINT XFK_LJV_PEDIDO_PGTO_2 FOREIGN KEY (
+                            ID_MOEDA_INDICADOR
+                        )
+                        REFERENCES LJV_MOEDA_INDICADOR (ID_MOEDA_INDICADOR),
+                        CONSTRAINT XFK_LJV_PEDIDO_PGTO_3 FOREIGN KEY (
+                            LX_ID_TIPO_PGTO
+                        )
+                        REFERENCES LJV_TIPO_PGTO (LX_ID_TIPO_PGTO),
+                        CONSTRAINT XFK_LJV_PEDIDO_PGTO_4 FOREIGN KEY (
+                            ID_ADM_CARTAO
+                        )
+                        REFERENCES LJV_ADM_CARTAO (ID_ADM_CARTAO) 
+                    );");
+
+                // Copies by column name, so every column listed must already exist in the old
+                // table. A missing one makes the copy fail, leaving the new table empty and the
+                // rows only in the holding copy.
+                lstComandos.Add(@"INSERT INTO LJV_PEDIDO_PGTO (
+                                                    ID_PEDIDO_PGTO,
+                                                    ID_PEDIDO,
+                                                    LX_ID_TIPO_PGTO,
+                                                    ID_ADM_CARTAO,
+                                                    ID_MOEDA_INDICADOR,
+                                                    PARCELA,
+                                                    VALOR,
+                                                    VENCIMENTO,
+                                                    BANCO,
+                                                    AGENCIA,
+                                                    CONTA_CORRENTE,
+                                                    NUMERO_TITULO,
+                                                    ID_REDE_CONTROLADORA,
+                                                    ID_BANDEIRA_TEF,
+                                                    NSU_TEF,
+                                                    DATA_HORA_TEF,
+                                                    PARCELAS_CARTAO,
+                                                    ID_TRANSACAO,
+                                                    ID_PEDIDO_DIGITAL,
+                                                    ID_CONDICAO_PAGAMENTO,
+                                                    LX_FORMA_PAGAMENTO_ORIGEM,
+                                                    LX_BANDEIRA_OPERADORA_CARTAO_ORIGEM,
+                                                    CNPJ_INTERMEDIADOR,
+                                                    BIN_CARTAO,
+                                                    ULTIMOS_QUATRO_DIGITOS_CARTAO,
+                                                    VALIDADE_CARTAO,
+                                                    NOME_CLIENTE_CARTAO,
+                                                    ID_PAGAMENTO_MFE,
+                                                    ID_FILA_MFE,
+                                                    ID_REFERENCIA_MFE,
+                                                    RETORNO_MFE,
+                                                    LX_INDICA_CARTAO_CONCILIADO_MFE,
+                                                    WALLET_CNPJ,
+                                                    WALLET_TRADING_NAME,
+                                                    LX_PAY_HUB,
+                                                    WALLET_PAYMENT_METHOD,
+                                                    TROCO
+                                                )
+                                                SELECT ID_PEDIDO_PGTO,
+                                                       ID_PEDIDO,
+                                                       LX_ID_TIPO_PGTO,
+                                                       ID_ADM_CARTAO,
+                                                       ID_MOEDA_INDICADOR,
+                                                       PARCELA,
+                                                       VALOR,
+                                                       VENCIMENTO,
+                                                       BANCO,
+                                                       AGENCIA,
+                                                       CONTA_CORRENTE,
+                                                       NUMERO_TITULO,
+                                                       ID_REDE_CONTROLADORA,
+                                                       ID_BANDEIRA_TEF,
+                                                       NSU_TEF,
+                                                       DATA_HORA_TEF,
+                                                       PARCELAS_CARTAO,
+                                                       ID_TRANSACAO,
+                                                       ID_PEDIDO_DIGITAL,
+                                                       ID_CONDICAO_PAGAMENTO,
+                                                       LX_FORMA_PAGAMENTO_ORIGEM,
+                                                       LX_BANDEIRA_OPERADORA_CARTAO_ORIGEM,
+                                                       CNPJ_INTERMEDIADOR,
+                                                       BIN_CARTAO,
+                                                       ULTIMOS_QUATRO_DIGITOS_CARTAO,
+                                                       VALIDADE_CARTAO,
+                                                       NOME_CLIENTE_CARTAO,
+                                                       ID_PAGAMENTO_MFE,
+                                                       ID_FILA_MFE,
+                                                       ID_REFERENCIA_MFE,
+                                                       RETORNO_MFE,
+                                                       LX_INDICA_CARTAO_CONCILIADO_MFE,
+                                                       WALLET_CNPJ,
+                                                       WALLET_TRADING_NAME,
+                                                       LX_PAY_HUB,
+                                                       WALLET_PAYMENT_METHOD,
+                                                       TROCO
+                                                  FROM sqlitestudio_temp_table;");
+
+                // Dropped after the copy-back; before that it holds the only copy of the rows.
+                lstComandos.Add(@"DROP TABLE sqlitestudio_temp_table;");
+                // Turning enforcement back on affects later writes only; existing rows are not
+                // checked.
+                lstComandos.Add(@"PRAGMA foreign_keys = 1;");
+                // Shrinks the file after the drops. Must stay outside any transaction and after
+                // every other step.
+                lstComandos.Add(@"VACUUM;");
+
+                // Each command runs independently, and a throw is absorbed so that the remaining
+                // commands still execute in order.
+                foreach (string linha in lstComandos)
+                {
+                    try
+                    {
+                        DatabaseModel.Connection.Execute(linha);
+                    }
+                    catch
+                    { }
+                }
+            }
+
+            return true;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,7 @@
+using Beltaro.OmniPOS.Base.Business;
+using SQLite;
+
+namespace Beltaro.OmniPOS
+{
+    public partial class LjvBlocoXCertificadoDigital : LjvBlocoXCertificadoDigitalModel { }
+}

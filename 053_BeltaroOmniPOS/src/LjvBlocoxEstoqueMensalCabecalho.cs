@@ -1,0 +1,8 @@
+using Beltaro.OmniPOS.Base.Business;
+
+namespace Beltaro.OmniPOS
+{
+    public partial class LjvBlocoxEstoqueMensalCabecalho : LjvBlocoxEstoqueMensalCabecalhoModel
+    {
+    }
+}

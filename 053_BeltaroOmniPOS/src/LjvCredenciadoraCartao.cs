@@ -1,0 +1,7 @@
+using Beltaro.OmniPOS.Base.Business;
+using Beltaro.OmniPOS.Base.Model.Interface;
+
+namespace Beltaro.OmniPOS
+{
+    public partial class LjvCredenciadoraCartao : LjvCredenciadoraCartaoModel { }
+}

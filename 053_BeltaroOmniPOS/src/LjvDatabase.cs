@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+using SQLite;
+
+namespace Beltaro.OmniPOS
+{
+    public partial class LjvDatabase : LjvDatabaseModel { }
+}

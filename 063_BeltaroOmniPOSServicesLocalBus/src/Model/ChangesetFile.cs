@@ -1,0 +1,10 @@
+using System;
+
+namespace Beltaro.OmniPOS.Services.LocalBus.Model
+{
+    public class ChangesetFile
+    {
+        public DateTime LastWriteTime { get; set; }
+        public string FileName { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
+{
+    public partial class POSOperacaoVenda
+    {
+	}
+}

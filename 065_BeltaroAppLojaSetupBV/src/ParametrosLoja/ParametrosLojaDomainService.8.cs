@@ -1,0 +1,240 @@
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects;
+using System.Linq;
+using System.ServiceModel.DomainServices.Server;
+
+using Beltaro.Tools;
+using Beltaro.Data;
+using Beltaro.POSConector.BM;
+
+namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
+{
+    public partial class ParametrosLojaDomainService : DomainService, IDataServiceContext
+    {
+        /// <summary>
+        /// Returns an unexecuted query over the store setup rows, projected into flat
+        /// PosParametroLoja records with no related entities loaded. The filter comes from the
+        /// serialized search criteria, optionally combined with a filter expression in
+        /// jEntitySearch. Both arguments may be empty. Because the projection runs inside the
+        /// query, the database returns only the mapped columns.
+        /// </summary>
+        [Ignore]
+        public IQueryable<PosParametroLoja> GetPosParametroLojaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        {
+            // A null or empty search string gives an empty criteria list rather than a
+            // deserialization call, so the method still returns a query over all rows.
+            List<EntitySearch> entitySearchs = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            string entitySqlCommand = string.Empty;
+            List<ObjectParameter> entityParameters = new List<ObjectParameter>();
+            // Excluded filters are adjusted before the field names are replaced. If the order were
+            // reversed, the exclusions would be checked against names that have already been
+            // rewritten.
+            EntitySearch.AdjustExcludedFilters(entitySearchs, GetExcludedFilters());
+            // Filter field names are moved from the flat record's property names over to the keys
+            // the stored entity understands, and the result is a new list. Only this new list is
+            // used to build the query, so entitySearchs itself is never passed to the query
+            // builder.
+            List<EntitySearch> entitySearchsCopy = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(PosParametroLoja), true);
+            // The criteria are written into the shared command string and parameter list using
+            // "it" as the row alias, the same alias the Entity SQL Where below expects. If this
+            // alias is changed here, it has to change in every fragment that ends up in the
+            // predicate.
+            DbContextExtensions.GetEntityQueryExpression(entitySearchsCopy, ref entitySqlCommand, entityParameters, "", "it", 0);
+            if (!jEntitySearch.IsNullOrEmpty())
+            {
+                // The filter expression adds its values to the same parameter list as the search
+                // criteria. Parameter names must stay unique across both sources, so this call has
+                // to run after the criteria have been built and the list must not be recreated
+                // between the two steps.
+                string jExprToEntity = EntityFilterHelper.JExpressionToEntitySql((DbContext)this.GetEDM(), jEntitySearch, entityParameters);
+                // The two parts are joined with " And " only when both are present. For example,
+                // criteria "it.COD_FILIAL = @p0" plus an expression "it.LOJA = @p1" give
+                // "it.COD_FILIAL = @p0 And it.LOJA = @p1". An expression alone is used as it is,
+                // with no leading " And ".
+                if(!jExprToEntity.IsNullOrEmpty())
+                    entitySqlCommand = entitySqlCommand + (entitySqlCommand.IsNullOrEmpty() ? "" : " And ") + jExprToEntity;
+            }
+            
+            // An empty predicate string cannot be passed to Where, so the case of no criteria and
+            // no expression is mapped to the literal "true". This check must stay after the
+            // filter-expression step, because that step can add the only predicate.
+            if (entitySqlCommand.IsNullOrEmpty())
+                entitySqlCommand = "true";
+            
+            // Entity SQL predicates refer to the row through the "it" alias, so every fragment
+            // built above must use it. The call is never made with an empty predicate: when no
+            // criteria and no filter expression remain, the command is "true" and every store row
+            // is returned. Nothing here limits the row count, so callers that want paging or a cap
+            // must apply it to the returned query.
+            return DbContext.POS_SETUP_LOJA.Where(entitySqlCommand, entityParameters.ToArray()).Select(entity0 => new PosParametroLoja
+            {
+                AlteraDesconto = entity0.ALTERA_DESCONTO, 
+                Ambiente = entity0.AMBIENTE, 
+                CnpjCpf = entity0.CNPJ_CPF, 
+                CodBandeiraRede = entity0.COD_BANDEIRA_REDE, 
+                CodFilial = entity0.COD_FILIAL, 
+                CodigoTabPreco = entity0.CODIGO_TAB_PRECO, 
+                CodLoja = entity0.COD_LOJA, 
+                CrmBonusHabilita = entity0.CRM_BONUS_HABILITA, 
+                DescBandeiraRede = entity0.DESC_BANDEIRA_REDE, 
+                DescDefinicaoVariante01 = entity0.DESC_DEFINICAO_VARIANTE_01, 
+                DescDefinicaoVariante02 = entity0.DESC_DEFINICAO_VARIANTE_02, 
+                DescDefinicaoVariante03 = entity0.DESC_DEFINICAO_VARIANTE_03, 
+                DescDefinicaoVariante04 = entity0.DESC_DEFINICAO_VARIANTE_04, 
+                DescDefinicaoVariante05 = entity0.DESC_DEFINICAO_VARIANTE_05, 
+                DescontoOperacaoVenda = entity0.DESCONTO_OPERACAO_VENDA, 
+                DescOperacaoVenda = entity0.DESC_OPERACAO_VENDA, 
+                Email = entity0.EMAIL, 
+                Filial = entity0.FILIAL, 
+                GerenteLoja = entity0.GERENTE_LOJA, 
+                HabilitaValeCreditoReshop = entity0.HABILITA_VALE_CREDITO_RESHOP, 
+                IdFilialPfj = entity0.ID_FILIAL_PFJ, 
+                IdGerenteLoja = entity0.ID_GERENTE_LOJA, 
+                IdLoja = entity0.ID_LOJA, 
+                IdOperacaoVenda = entity0.ID_OPERACAO_VENDA, 
+                IdTabPreco = entity0.ID_TAB_PRECO, 
+                IdTerminal = entity0.ID_TERMINAL, 
+                IsDescontoItemVenda = entity0.IS_DESCONTO_ITEM_VENDA, 
+                LimiteDesconto = entity0.LIMITE_DESCONTO, 
+                LimiteDescontoGerente = entity0.LIMITE_DESCONTO_GERENTE, 
+                LimiteDescontoGerenteItem = entity0.LIMITE_DESCONTO_GERENTE_ITEM, 
+                LimiteDescontoItem = entity0.LIMITE_DESCONTO_ITEM, 
+                Loja = entity0.LOJA, 
+                MobAltCliTipoBloq = entity0.MOB_ALT_CLI_TIPO_BLOQ, 
+                MobAtualizaCarrinho = entity0.MOB_ATUALIZA_CARRINHO, 
+                MobChaveAppdynamics = entity0.MOB_CHAVE_APPDYNAMICS, 
+                MobCodEmpresaLanranix = entity0.MOB_COD_EMPRESA_LANRANIX, 
+                MobEnsembleFidelidade = entity0.MOB_ENSEMBLE_FIDELIDADE, 
+                MobExibeFilaVendedor = entity0.MOB_EXIBE_FILA_VENDEDOR, 
+                MobExibePopupArredondar = entity0.MOB_EXIBE_POPUP_ARREDONDAR, 
+                MobExigeIdentificacaoPedido = entity0.MOB_EXIGE_IDENTIFICACAO_PEDIDO, 
+                MobGatilhoDescontoManualItem = entity0.MOB_GATILHO_DESCONTO_MANUAL_ITEM, 
+                MobGiftVlMaximo = entity0.MOB_GIFT_VL_MAXIMO, 
+                MobGiftVlMinimo = entity0.MOB_GIFT_VL_MINIMO, 
+                MobGiftVlMultiplo = entity0.MOB_GIFT_VL_MULTIPLO, 
+                MobHabilitaPromoBoti = entity0.MOB_HABILITA_PROMO_BOTI, 
+                MobHabValeomni = entity0.MOB_HAB_VALEOMNI, 
+                MobImprimeTicketPresente = entity0.MOB_IMPRIME_TICKET_PRESENTE, 
+                MobIpServidorPos = entity0.MOB_IP_SERVIDOR_POS, 
+                MobIpLanranix = entity0.MOB_IP_LANRANIX, 
+                MobLayoutCadastro = entity0.MOB_LAYOUT_CADASTRO, 
+                MobLayoutCadastroPj = entity0.MOB_LAYOUT_CADASTRO_PJ, 
+                MobListaDominio = entity0.MOB_LISTA_DOMINIO, 
+                MobListaUfNfce = entity0.MOB_LISTA_UF_NFCE, 
+                MobNumEstab = entity0.MOB_NUM_ESTAB, 
+                MobOmsShPrecoLoja = entity0.MOB_OMS_SH_PRECO_LOJA, 
+                MobOmsShwCli = entity0.MOB_OMS_SHW_CLI, 
+                MobOmsShwCliChn = entity0.MOB_OMS_SHW_CLI_CHN, 
+                MobOmsShwClienteId = entity0.MOB_OMS_SHW_CLIENTE_ID, 
+                MobOmsShwCliPsw = entity0.MOB_OMS_SHW_CLI_PSW, 
+                MobOmsShwCliUsr = entity0.MOB_OMS_SHW_CLI_USR, 
+                MobOmsShwExibeImagem = entity0.MOB_OMS_SHW_EXIBE_IMAGEM, 
+                MobOmsShwPwdCad = entity0.MOB_OMS_SHW_PWD_CAD, 
+                MobOmsShwSepSku = entity0.MOB_OMS_SHW_SEP_SKU, 
+                MobOmsShwUpdCad = entity0.MOB_OMS_SHW_UPD_CAD, 
+                MobOmsShwUrlCad = entity0.MOB_OMS_SHW_URL_CAD, 
+                MobOmsShwUrlImg = entity0.MOB_OMS_SHW_URL_IMG, 
+                MobOmsShwUtilizaEan = entity0.MOB_OMS_SHW_UTILIZA_EAN, 
+                MobOmsShwValidaEan = entity0.MOB_OMS_SHW_VALIDA_EAN, 
+                MobOmsShwVersao = entity0.MOB_OMS_SHW_VERSAO, 
+                MobOmsSkuComposicao = entity0.MOB_OMS_SKU_COMPOSICAO, 
+                MobOmsShwEstoqueFilial = entity0.MOB_OMS_SHW_ESTOQUE_FILIAL, 
+                MobOmsShwFretePromo = entity0.MOB_OMS_SHW_FRETE_PROMO, 
+                MobOmsShwMinFreteGratis = entity0.MOB_OMS_SHW_MIN_FRETE_GRATIS, 
+                ValidaCliente = entity0.MOB_VALIDA_CLIENTE, 
+                ValidaClienteShw = entity0.MOB_VALIDA_CLIENTE_SHW, 
+                MobOperacaoVendaCliente = entity0.MOB_OPERACAO_VENDA_CLIENTE, 
+                MobParametersObject = entity0.MOB_PARAMETERS_OBJECT, 
+                MobPortaServidorPos = entity0.MOB_PORTA_SERVIDOR_POS, 
+                MobPortaServidorTef = entity0.MOB_PORTA_SERVIDOR_TEF, 
+                MobPromoMotorSomaDescItem = entity0.MOB_PROMO_MOTOR_SOMA_DESC_ITEM, 
+                MobReshopLgpdHabilita = entity0.MOB_RESHOP_LGPD_HABILITA, 
+                MobSenhaTecnica = entity0.MOB_SENHA_TECNICA, 
+                MobServiceHubHabilita = entity0.MOB_SERVICE_HUB_HABILITA, 
+                MobSolicitaSenhaTecnica = entity0.MOB_SOLICITA_SENHA_TECNICA, 
+                MobTefCartaoDigitado = entity0.MOB_TEF_CARTAO_DIGITADO, 
+                MobTefGiftCard = entity0.MOB_TEF_GIFT_CARD, 
+                MobTipoDocumentoFiscal = entity0.MOB_TIPO_DOCUMENTO_FISCAL, 
+                MobServicoMidEClient = entity0.MOB_SERVICO_MIDE_CLIENT, 
+                MobUfExigeIdcliNfceConti = entity0.MOB_UF_EXIGE_IDCLI_NFCE_CONTI, 
+                MobUfLoja = entity0.MOB_UF_LOJA, 
+                MobUnicoCampanha = entity0.MOB_UNICO_CAMPANHA, 
+                MobUnicoHabilita = entity0.MOB_UNICO_HABILITA, 
+                MobUnicoOficina = entity0.MOB_UNICO_OFICINA, 
+                MobUnicoPassword = entity0.MOB_UNICO_PASSWORD, 
+                MobUnicoUrl = entity0.MOB_UNICO_URL, 
+                MobUnicoUsername = entity0.MOB_UNICO_USERNAME, 
+                MobUnicoVcMais = entity0.MOB_UNICO_VC_MAIS, 
+                MobUnicoVitrine = entity0.MOB_UNICO_VITRINE, 
+                MobUrlMideClient = entity0.MOB_URL_MIDE_CLIENT, 
+                MobUrlPromo = entity0.MOB_URL_PROMO, 
+                MobValidaCadastroCliente = entity0.MOB_VALIDA_CADASTRO_CLIENTE, 
+                OperacaoVenda = entity0.OPERACAO_VENDA, 
+                OperacaoVendaObgCliente = entity0.OPERACAO_VENDA_OBG_CLIENTE, 
+                PayHubs = entity0.PAY_HUBS, 
+                PedeSenhaVendedor = entity0.PEDE_SENHA_VENDEDOR, 
+                Terminal = entity0.TERMINAL, 
+                TipoEstoqueNegativo = entity0.TIPO_ESTOQUE_NEGATIVO, 
+                UtilizaBeltaroOmniPromo = entity0.UTILIZA_BELTARO_OMNI_PROMO, 
+                UtilizaPadraoDtef = entity0.UTILIZA_PADRAO_DTEF, 
+                UtilizaPromoOmni = entity0.UTILIZA_PROMO_OMNI, 
+                MobLogReversaHabilita = entity0.MOB_LOG_REVERSA_HABILITA, 
+                MobLogReversaAgrupaDesc = entity0.MOB_LOG_REVERSA_AGRUPA_DESC, 
+                ObrigaNumeroTitulo = entity0.OBRIGA_NUMERO_TITULO, 
+                MobIpLanranix1 = entity0.MOB_IP_LANRANIX1, 
+                MobIpLanranix2 = entity0.MOB_IP_LANRANIX2, 
+                MobIpLanranix3 = entity0.MOB_IP_LANRANIX3, 
+                MobIpLanranix4 = entity0.MOB_IP_LANRANIX4, 
+                MobIdMoedaPadrao = entity0.MOB_ID_MOEDA_PADRAO, 
+                MobHabilitaBalancaAgranel = entity0.MOB_HABILITA_BALANCA_AGRANEL, 
+                MobLayoutBalancaAgranel = entity0.MOB_LAYOUT_BALANCA_AGRANEL, 
+                MobExibeFotos = entity0.MOB_EXIBE_FOTOS, 
+                MobOmsShwDescManual = entity0.MOB_OMS_SHW_DESC_MANUAL, 
+                MobOmsShwHabHibrida = (bool?)entity0.MOB_OMS_SHW_HAB_HIBRIDA, 
+                HabilitaLeituraEPC = entity0.HABILITA_LEITURA_EPC, 
+                MobHabilitaCupomTroca = entity0.MOB_HABILITA_CUPOM_TROCA, 
+                OmsValidaDiasShw = entity0.OMS_VALIDA_DIAS_SHW, 
+                MobOmsShwHabilita = entity0.MOB_OMS_SHW_HABILITA, 
+                HabilitaRemarcacaoReshop = entity0.REMARCACAO_RESHOP_HABILITA, 
+                OmsGoogleGeolocationHabilita = entity0.OMS_GOOGLE_GEOLOCATION_HABILITA, 
+                OmsGoogleGeolocationToken = entity0.OMS_GOOGLE_GEOLOCATION_TOKEN, 
+                OmsGoogleGeolocationDistancia = entity0.OMS_GOOGLE_GEOLOCATION_DISTANCIA, 
+                MobValidaCgc = entity0.VALIDA_CGC, 
+                HabilitaCrmBonusDesconto = entity0.HABILITA_CRMBONUS_DESCONT, 
+                HabilitaReshopDesconto = entity0.HABILITA_RESHOP_DESCONT, 
+                HabilitaSkuReshop = entity0.HABILITA_SKU_RESHOP, 
+                OmsShwSfx = entity0.OMS_SHW_SFX, 
+                HabilitaFaturamentoBrinde = entity0.HABILITA_FATURAMENTO_BRINDE, 
+                ObrigaCadastroNfceUf = entity0.OBRIGA_CADASTRO_NFCE_UF, 
+                HabilitaDescontoItemDevolucao = entity0.HABILITA_DESCONTO_ITEM_DEVOLUCAO, 
+                UfNotaItemNaoFiscal = entity0.UF_NOTA_ITEM_NFISCAL, 
+                QrBeltaroIdCredenciadoraCartao = entity0.QRLINX_ID_CREDENCIADORA_CARTAO, 
+                MotivoDesconto = entity0.MOTIVO_DESCONTO, 
+                LimiteDiferencaTroca = entity0.LIMITE_DIFERENCA_TROCA, 
+                MobReshopCrmIntegracao = entity0.MOB_RESHOP_CRM_INTEGRACAO, 
+                PermiteDesconto = entity0.PERMITE_DESCONTO, 
+                PermiteAcrescimo = entity0.PERMITE_ACRESCIMO, 
+                CrmbonusV2Habilita = entity0.CRMBONUS_HABILITA, 
+                CrmbonusUrlAuth = entity0.CRMBONUS_URL_AUTH, 
+                CrmbonusUrlOper = entity0.CRMBONUS_URL_OPER, 
+                CrmbonusUsuario = entity0.CRMBONUS_USUARIO, 
+                CrmbonusSenha = entity0.CRMBONUS_SENHA, 
+                PromocaoOrdem = entity0.PROMOCAO_ORDEM, 
+                LoyaltHabilita = entity0.LOYALT_HABILITA, 
+                LoyaltId = entity0.LOYALT_ID, 
+                LoyaltLocalService = entity0.LOYALT_LOCAL_SERVICE, 
+                LoyaltSecret = entity0.LOYALT_SECRET, 
+                OmsShwObrigaCatalogo = entity0.OMS_SHW_OBRIGA_CATALOGO, 
+                FidelidadeMinimoIxranoUtilizacao = entity0.FIDELIDADE_MINIMO_IXRANO_UTILIZACAO, 
+                CodAdmPrivateLabel = entity0.COD_ADM_PRIVATE_LABEL, 
+                HabilitaLeituraCodigo2D = entity0.HABILITA_LEITURA_CODIGO_2D, 
+                VisualizaCampanhaDisponivelReshop = entity0.VISUALIZA_CAMPANHA_DISPONIVEL_RESHOP, 
+                BloqueiaVendaNfceCnpj = entity0.BLOQUEIA_VENDA_NFCE_CNPJ, 
+                BloqueiaCfeSat = entity0.BLOQCFESAT_DATA_INI, 
+                HabilitaBloqPromoBotItem = entity0.HABILITA_BLOQ_PROMO_BOT_ITEM, 
+                RequestTimeoutReshop = entity0.REQUEST_TIMEOUT_RESHOP
+            });
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Linq.Expressions;
+using SQLite;
+using Beltaro.OmniPOS.Resources;
+
+namespace Beltaro.OmniPOS.CashManagement.Business
+{
+    /// <summary>
+    /// Register closing record; adds no members to LjvCaixaFechamentoModel.
+    /// </summary>
+    public class LjvEtlCaixaFechamento : LjvCaixaFechamentoModel
+    {
+		
+    } 
+}

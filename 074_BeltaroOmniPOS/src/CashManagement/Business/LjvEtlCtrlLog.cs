@@ -1,0 +1,13 @@
+using System.Linq.Expressions;
+using SQLite;
+using Beltaro.OmniPOS.Resources;
+
+namespace Beltaro.OmniPOS.CashManagement.Business
+{
+    /// <summary>
+    /// Transfer control log entry; adds nothing to LjvCtrlLogModel.
+    /// </summary>
+    public class LjvEtlCtrlLog : LjvCtrlLogModel
+    {
+    } 
+}

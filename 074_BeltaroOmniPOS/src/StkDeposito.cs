@@ -1,0 +1,14 @@
+using System.Linq.Expressions;
+using SQLite;
+using Beltaro.OmniPOS.Resources;
+
+namespace Beltaro.OmniPOS
+{
+    /// <summary>
+    /// Warehouse entity; adds no members to StkDepositoModel.
+    /// </summary>
+    public class StkDeposito : StkDepositoModel
+    {
+		
+    } 
+}

@@ -1,0 +1,16 @@
+namespace Beltaro.OmniPOS.FiscalPrinter
+{
+    /// <summary>
+    /// Indisponivel is zero, so an unset status reads as Indisponivel.
+    /// </summary>
+    public enum PrinterStatus
+    {
+        Indisponivel,
+        SemStatus,
+        Ativo,
+        Passivo,
+        Reduzir,
+        Mit,
+        Inativo
+    }
+}

@@ -1,0 +1,48 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.ServiceModel.DomainServices.Hosting;
+using SolsaDex.BM.LjvEtl;
+
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+
+namespace SolsaDex.BV.LjvEtl
+{
+    /// <summary>
+    /// Allows deleting a log status outright when the domain service is secure; otherwise the
+    /// request headers must grant Delete on the log status entity key.
+    /// </summary>
+    public class LjEtlLogStatusDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Once a service is stored it is reused on later calls, so the context is only
+            // consulted while none is held.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            
+            if (_domainService != null && _domainService.IsSecure == true)
+                return AuthorizationResult.Allowed;
+                            
+            // With no service, the headers come from the current HTTP request instead.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        
+        /// <summary>
+        /// Stores the given service, which may be null, and checks without a principal or context.
+        /// </summary>
+        public AuthorizationResult Authorize(LjvEtlDomainService domainService = null)
+        {
+            _domainService = domainService;
+            
+            return IsAuthorized(null, null);
+        }
+
+        
+        private LjvEtlDomainService _domainService;
+    }
+    
+    
+}

@@ -1,0 +1,47 @@
+using System.Linq;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.ServiceModel.DomainServices.Hosting;
+using SolsaDex.BM.LjvEtl;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+
+namespace SolsaDex.BV.LjvEtl
+{
+    /// <summary>
+    /// Allows querying log statuses when the service is secure; otherwise the headers must grant
+    /// Select on the log status entity key.
+    /// </summary>
+    public class LjEtlLogStatusQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A stored service wins over the context; the lookup yields null for a missing context
+            // or another service type.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            
+            if (_domainService != null && _domainService.IsSecure == true)
+                return AuthorizationResult.Allowed;
+                            
+            // The headers fall back to the current HTTP request only when no service was found.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        /// <summary>
+        /// Replaces any stored service, so passing null forces a context-free check against the
+        /// HTTP headers.
+        /// </summary>
+        public AuthorizationResult Authorize(LjvEtlDomainService domainService = null)
+        {
+            _domainService = domainService;
+            
+            return IsAuthorized(null, null);
+        }
+
+        
+        private LjvEtlDomainService _domainService;
+    }
+
+
+}

@@ -1,0 +1,44 @@
+using System.Linq;
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using SolsaDex.BM.LjvEtl;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+
+namespace SolsaDex.BV.LjvEtl
+{
+    /// <summary>
+    /// Allows querying processes when the service is secure; otherwise the headers must grant
+    /// Select on the entity key given below.
+    /// </summary>
+    public class LjEtlProcessoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Keeps the first service found; a null context leaves it null.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            
+            if (_domainService != null && _domainService.IsSecure == true)
+                return AuthorizationResult.Allowed;
+                            
+            // The HTTP request headers are used only when no service is held.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        /// <summary>
+        /// Stores the given service, possibly null, then checks without a principal or context.
+        /// </summary>
+        public AuthorizationResult Authorize(LjvEtlDomainService domainService = null)
+        {
+            _domainService = domainService;
+            
+            return IsAuthorized(null, null);
+        }
+
+        
+        private LjvEtlDomainService _domainService;
+    }
+
+
+}

@@ -1,0 +1,143 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.ServiceModel.DomainServices.Hosting;
+using SolsaDex.BM.LjvEtl;
+
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+
+namespace SolsaDex.BV.LjvEtl
+{
+    /// <summary>
+    /// Allows updating a repository when the service is secure; otherwise the headers must grant
+    /// Update on the repository entity key.
+    /// </summary>
+    public class LjEtlRepositorioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Keeps the first service found; later calls skip the context lookup.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            
+            // Only an explicit true for IsSecure bypasses the header check.
+            if (_domainService != null && _domainService.IsSecure == true)
+                return AuthorizationResult.Allowed;
+                            
+            // The service's own headers are preferred; without a service, the HTTP request's are
+            // used.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlRepositorio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        
+        /// <summary>
+        /// Stores the given service, possibly null, and checks without a principal or context.
+        /// </summary>
+        public AuthorizationResult Authorize(LjvEtlDomainService domainService = null)
+        {
+            _domainService = domainService;
+            
+            return IsAuthorized(null, null);
+        }
+
+        
+        private LjvEtlDomainService _domainService;
+    }
+    
+    
+
+
+
+
+
+
+
+
+
+
+
+
+    /// <summary>
+    /// Allows inserting a repository when the service is secure; otherwise the headers must grant
+    /// Insert.
+    /// </summary>
+    public class LjEtlRepositorioInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Keeps the first service found, resolving from the context only while none is held.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            
+            if (_domainService != null && _domainService.IsSecure == true)
+                return AuthorizationResult.Allowed;
+                            
+            // The headers come from the service, or from the HTTP request if there is none.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlRepositorio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        
+        /// <summary>
+        /// Overwrites the stored service before checking, so null means checking the HTTP headers.
+        /// </summary>
+        public AuthorizationResult Authorize(LjvEtlDomainService domainService = null)
+        {
+            _domainService = domainService;
+            
+            return IsAuthorized(null, null);
+        }
+
+        
+        private LjvEtlDomainService _domainService;
+    }
+    
+    
+
+
+
+
+
+
+
+
+
+
+
+
+    /// <summary>
+    /// Allows deleting a repository when the service is secure; otherwise the headers must grant
+    /// Delete.
+    /// </summary>
+    public class LjEtlRepositorioDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Keeps the first service found for later calls.
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService : null;
+            
+            if (_domainService != null && _domainService.IsSecure == true)
+                return AuthorizationResult.Allowed;
+                            
+            // The service's headers are used when present; otherwise those of the HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlRepositorio", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        
+        /// <summary>
+        /// Overwrites the stored service before checking.
+        /// </summary>
+        public AuthorizationResult Authorize(LjvEtlDomainService domainService = null)
+        {
+            _domainService = domainService;
+            
+            return IsAuthorized(null, null);
+        }
+
+        
+        private LjvEtlDomainService _domainService;
+    }
+    
+    
+}

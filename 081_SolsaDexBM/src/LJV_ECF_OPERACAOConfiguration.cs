@@ -1,0 +1,14 @@
+namespace SolsaDex.BM
+{
+    using System.Data.Entity.ModelConfiguration;
+    
+    public class LJV_ECF_OPERACAOConfiguration : EntityTypeConfiguration<LJV_ECF_OPERACAO>
+    {
+        /// <summary>
+        /// No fluent settings; the attributes on the model define the whole mapping.
+        /// </summary>
+        public LJV_ECF_OPERACAOConfiguration()
+        {
+        }
+    }
+}

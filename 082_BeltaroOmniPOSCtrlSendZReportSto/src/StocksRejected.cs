@@ -1,0 +1,20 @@
+using Beltaro.OmniPOS.CtrlSendZReportStock.Model;
+
+namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
+{
+    public class StocksRejected : RejectedBase
+    {
+        #region [ MainThreadFunc ]
+        /// <summary>
+        /// Repeats until End clears On. Any pause must come from VerifyRequest.
+        /// </summary>
+        public override void MainThreadFunc()
+        {
+            while (On)
+            {
+                VerifyRequest();
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+using Beltaro.OmniPOS.CtrlSendZReportStock;
+using Beltaro.OmniPOS.CtrlSendZReportStock.Interface;
+
+namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
+{
+    public class ZReportsToTransmit : ToTransmitBase
+    {
+        #region [ MainThreadFunc ]
+        /// <summary>
+        /// Repeats until End clears On. Any pause between passes must come from Transmit.
+        /// </summary>
+        public override void MainThreadFunc()
+        {
+            while (On)
+            {
+                Transmit();
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,33 @@
+/// <summary>Classe básica de campos da tabela CAT_SKU_PRECO</summary>
+using SQLite;
+using Beltaro.OmniPOS.Base.Model;
+
+namespace Beltaro.OmniPOS.Catalog.Business
+{
+    /// <summary>
+    /// Price row of a SKU. CatSkuRef follows ID_SKU and loads on first read, and is excluded from
+    /// serialization.
+    /// </summary>
+    public class CatSkuPreco : CatSkuPrecoModel
+    {
+        CatSku _CatSkuRef;
+        #region Relations
+        [One2One(typeof(CatSku), "ID_SKU", "", false)]
+        public CatSku CatSkuRef
+        {
+            get
+            {
+                if (_CatSkuRef == null)
+                    GetOne2One(ref _CatSkuRef);
+
+                return _CatSkuRef;
+            }
+            set
+            {
+                SetProperty(ref _CatSkuRef, value);
+            }
+        }
+        public bool ShouldSerializeCatSkuRef() { return false; }
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+using Beltaro.OmniPOS.Base.Model;
+
+namespace Beltaro.OmniPOS.Catalog.Business
+{
+    /// <summary>
+    /// Has no members of its own; all state comes from CatVwMultimidiaSkuModel.
+    /// </summary>
+    public class CatVwMultimidiaSku : CatVwMultimidiaSkuModel
+    {
+
+    }
+}

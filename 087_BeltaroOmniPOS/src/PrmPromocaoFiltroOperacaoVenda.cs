@@ -1,0 +1,9 @@
+namespace Beltaro.OmniPOS
+{
+    /// <summary>
+    /// Adds no members to PrmPromocaoFiltroOperacaoVendaModel.
+    /// </summary>
+    public class PrmPromocaoFiltroOperacaoVenda : PrmPromocaoFiltroOperacaoVendaModel
+    {
+    }
+}

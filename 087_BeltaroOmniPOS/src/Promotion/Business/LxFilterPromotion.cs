@@ -1,0 +1,17 @@
+namespace Beltaro.OmniPOS.Promotion.Business
+{
+    public enum LxFilterPromotion
+    {
+        Produto,
+        TipoPagto,
+        /// <summary>
+        /// Value 2 is unused, and later members count on from 3, so Valor is 8.
+        /// </summary>
+        OperacaoVenda = 3,
+        Hierarquia,
+        FiltroHorario,
+        QtdVendasDia,
+        SemFiltro,
+        Valor,
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
+{
+    /// <summary>
+    /// Has no members, so it always serializes as an empty arma element.
+    /// </summary>
+    [Serializable()]
+    [XmlType("arma")]
+    public class arma
+    {
+    }
+}

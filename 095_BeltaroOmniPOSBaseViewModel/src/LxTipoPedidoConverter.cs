@@ -1,0 +1,59 @@
+using System;
+using System.Windows.Data;
+using System.Windows.Media;
+
+namespace Beltaro.OmniPOS.Base.ViewModel
+{
+    public sealed class LxTipoPedidoConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            bool isAsTxt = (!targetType.Equals(typeof(Brush)));
+
+            BrushConverter bc = new BrushConverter();
+
+            bool isBgCalled = (parameter != null && (string)parameter == "1");
+
+
+            string outTxt = "não definido";
+            Brush outBrush = (Brush)bc.ConvertFromString("#FF000000");
+            switch ((byte)value)
+            {
+                case 5:
+                    outTxt = "orçamento";
+                    outBrush = (Brush)bc.ConvertFromString((isBgCalled ? "#25000000" : "#FF000000"));
+                    break;
+                case 1:
+                    outTxt = "pré-venda";
+                    outBrush = (Brush)bc.ConvertFromString((isBgCalled ? "#2500C500" : "#FF00C500"));
+                    break;
+                case 2:
+                    outTxt = "e-Commerce";
+                    outBrush = (Brush)bc.ConvertFromString((isBgCalled ? "#254DB7D8" : "#FF4DB7D8"));
+                    break;
+                case 4:
+                    outTxt = "Lista de desejos";
+                    outBrush = (Brush)bc.ConvertFromString((isBgCalled ? "#25F51616" : "#FFF51616"));
+                    break;
+                case 3:
+                    outTxt = "presente";
+                    outBrush = (Brush)bc.ConvertFromString((isBgCalled ? "#25101BF2" : "#FF101BF2"));
+                    break;
+                case 0:
+                    outTxt = "local";
+                    outBrush = (Brush)bc.ConvertFromString((isBgCalled ? "#FFE49E07" : "#FFE49E07"));
+                    break;
+            }
+
+            if (isAsTxt)
+                return outTxt;
+
+            return outBrush;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return value;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Beltaro.OmniPOS.Base.ViewModel
+{
+    public enum OperatorTypeEnum
+    {
+        /// <summary>
+        /// Both equals Manager | Operator numerically (1 | 2 = 3), though the enum has no Flags
+        /// attribute.
+        /// </summary>
+        Manager = 1, Operator = 2, Both = 3
+    }
+}

@@ -1,0 +1,15 @@
+namespace Beltaro.MIDe.Client.Core.Common.External.Model
+{
+    /// <summary>
+    /// None, the zero value, means no contingency; the others give why one began.
+    /// </summary>
+    public enum TipoContingenciaClient
+    {
+        None = 0,
+        FalhaUltimaNota = 1,
+        Obrigatoria = 2,
+        ConsumoIndevido = 3,
+        ClientOffline = 4,
+        Payload = 5
+    }
+}

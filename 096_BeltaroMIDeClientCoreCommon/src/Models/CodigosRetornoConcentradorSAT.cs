@@ -1,0 +1,14 @@
+namespace Beltaro.MIDe.Client.Core.Common.Models
+{
+    /// <summary>
+    /// Return codes of the SAT concentrator; 0 means success.
+    /// </summary>
+    public enum CodigosRetornoConcentradorSAT
+    {
+        Sucesso = 0,
+        ErroComunicacaoSAT = 1,
+        ExcessoDeFila = 2,
+        ErroNoSAT = 3,
+        SimulandoFalha = 4,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Beltaro.MIDe.Client.Core.Common.Models
+{
+    /// <summary>
+    /// Starts at 1, so 0 is not a valid status.
+    /// </summary>
+    public enum Situacao_TempoMedio
+    {
+        Pendente = 1,
+        Enviando = 2,
+        Enviado = 3,
+        Erro = 4
+    }
+}

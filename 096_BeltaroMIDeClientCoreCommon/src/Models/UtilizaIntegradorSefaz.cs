@@ -1,0 +1,11 @@
+namespace Beltaro.MIDe.Client.Core.Common.Models
+{
+    /// <summary>
+    /// Zero means no, one means yes.
+    /// </summary>
+    public enum UtilizaIntegradorSefaz
+    {
+        Nao = 0,
+        Sim = 1
+    }
+}

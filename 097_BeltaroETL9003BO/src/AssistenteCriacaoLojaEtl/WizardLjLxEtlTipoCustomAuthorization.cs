@@ -1,0 +1,256 @@
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Security.Principal;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+
+
+namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
+{
+    /// <summary>
+    /// Update Authentication with PrincipalPermission.
+    /// </summary>
+    public class WizardLjLxEtlTipoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Update Authentication with PrincipalPermission.
+        /// </summary>	
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Insert Authentication with PrincipalPermission.
+    /// </summary>
+    public class WizardLjLxEtlTipoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Insert Authentication with PrincipalPermission.
+        /// </summary>	
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Delete Authentication with PrincipalPermission.
+    /// </summary>
+    public class WizardLjLxEtlTipoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Delete Authentication with PrincipalPermission.
+        /// </summary>	
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Query Authentication with PrincipalPermission.
+    /// </summary>
+    public class WizardLjLxEtlTipoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Query Authentication with PrincipalPermission.
+        /// </summary>	
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Update Authentication Auto-Generated.
+    /// </summary>
+    public class WizardLjLxEtlTipoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Holds the domain service whose headers feed the check. Once set, it stays on this
+        /// attribute instance and is reused by later calls until Authorize replaces it.
+        /// </summary>
+        private AssistenteCriacaoLojaEtlDomainService _domainService;
+
+        /// <summary>
+        /// Update Authentication Auto-Generated.
+        /// </summary>	
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Resolve the domain service from the authorization context only when none is held
+            // yet. With a null context, which is what Authorize passes, the null-conditional
+            // leaves the field null instead of throwing.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+
+            // Update check for this type is made against the WizardPrincipal resource key. Headers
+            // come from the domain service when one was found; otherwise they are read from the
+            // current HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// DomainContext chama este m todo para verificar se o tipo possui autoriza o atrav s do BeltaroAutorizacao.
+        /// O DomainService instanciado DEVE ser passado para que o BeltaroAutorizacao possa acessar os cabe alhos HTTP.
+        /// </summary>
+        /// <param name="domainService"></param>
+        /// <returns></returns>
+        public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
+        {
+            // Always overwrites the held service, even with null. Calling without an argument
+            // therefore clears any service cached by an earlier call and makes the check fall back
+            // to the request headers.
+            _domainService = domainService;
+
+            // Both arguments are null because the check uses neither the principal nor a context
+            // once the service has been set here.
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Insert Authentication Auto-Generated.
+    /// </summary>
+    public class WizardLjLxEtlTipoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Held domain service for the Insert check; it persists across calls on this instance
+        /// until Authorize overwrites it.
+        /// </summary>
+        private AssistenteCriacaoLojaEtlDomainService _domainService;
+
+        /// <summary>
+        /// Insert Authentication Auto-Generated.
+        /// </summary>	
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Looked up only when no service is held; a null context leaves the field null.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+
+            // Insert check against the WizardPrincipal resource key, using the service's headers
+            // if present, else those of the current HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// DomainContext chama este m todo para verificar se o tipo possui autoriza o atrav s do BeltaroAutorizacao.
+        /// O DomainService instanciado DEVE ser passado para que o BeltaroAutorizacao possa acessar os cabe alhos HTTP.
+        /// </summary>
+        /// <param name="domainService"></param>
+        /// <returns></returns>
+        public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
+        {
+            // Replaces any earlier service, null included, so the header source follows the latest
+            // call.
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Delete Authentication Auto-Generated.
+    /// </summary>
+    public class WizardLjLxEtlTipoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Held domain service for the Delete check, reused by later calls on this instance.
+        /// </summary>
+        private AssistenteCriacaoLojaEtlDomainService _domainService;
+
+        /// <summary>
+        /// Delete Authentication Auto-Generated.
+        /// </summary>	
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Resolved from the context only when nothing is held; a null context keeps it null.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+
+            // Delete check against the WizardPrincipal resource key, with the same header fallback
+            // as the other checks.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// DomainContext chama este m todo para verificar se o tipo possui autoriza o atrav s do BeltaroAutorizacao.
+        /// O DomainService instanciado DEVE ser passado para que o BeltaroAutorizacao possa acessar os cabe alhos HTTP.
+        /// </summary>
+        /// <param name="domainService"></param>
+        /// <returns></returns>
+        public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
+        {
+            // Overwrites the cached service, so a call with no argument falls back to the request
+            // headers.
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Query Authentication Auto-Generated.
+    /// </summary>
+    public class WizardLjLxEtlTipoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Held domain service for the Query check, reused by later calls on this instance.
+        /// </summary>
+        private AssistenteCriacaoLojaEtlDomainService _domainService;
+
+        /// <summary>
+        /// Query Authentication Auto-Generated.
+        /// </summary>	
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Resolved from the context only when nothing is held; a null context keeps it null.
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(AssistenteCriacaoLojaEtlDomainService)) as AssistenteCriacaoLojaEtlDomainService;
+            // Query check against the WizardPrincipal resource key; headers come from the service,
+            // or from the current HTTP request when there is none.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.WizardPrincipal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// DomainContext chama este m todo para verificar se o tipo possui autoriza o atrav s do BeltaroAutorizacao.
+        /// O DomainService instanciado DEVE ser passado para que o BeltaroAutorizacao possa acessar os cabe alhos HTTP.
+        /// </summary>
+        /// <param name="domainService"></param>
+        /// <returns></returns>
+        public AuthorizationResult Authorize(AssistenteCriacaoLojaEtlDomainService domainService = null)
+        {
+            // Overwrites the cached service, null included, before the check runs.
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+        }
+    }
+}

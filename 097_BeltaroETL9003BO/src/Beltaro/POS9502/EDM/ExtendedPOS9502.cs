@@ -1,0 +1,28 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.POS9502.EDM
+{
+    public class ExtendedPOS9502 : POS9502
+    {
+        public ExtendedPOS9502()
+            : this("", null)
+        {
+        }
+
+        public ExtendedPOS9502(System.Collections.Generic.Dictionary<string, string> headers) : this("", headers)
+        {
+        }
+
+        public ExtendedPOS9502(string connectionString, System.Collections.Generic.Dictionary<string, string> headers)
+            : base(CacheAccessHelper.GetConnectionString(
+                        (connectionString.IsNullOrEmpty()) ? "POS9502" : connectionString, headers))
+
+        {
+            if (this.Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
+            {
+                ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;");
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Beltaro.POSConector.BM
+{
+    public partial class ContextStartEvents
+    {
+    }
+}

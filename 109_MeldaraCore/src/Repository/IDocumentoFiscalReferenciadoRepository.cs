@@ -1,0 +1,16 @@
+using System;
+using Meldara.Core.Model;
+
+namespace Meldara.Core.Repository
+{
+    /// <summary>
+    /// Repository for referenced fiscal documents, adding cleanup.
+    /// </summary>
+    public  interface IDocumentoFiscalReferenciadoRepository : IRepository<DocumentoFiscalReferenciado>
+    {
+        /// <summary>
+        /// A null idEstabFiscal leaves the establishment unrestricted in the cleanup.
+        /// </summary>
+        void LimpezaDadosFiscais(int idCompanhia, int? idEstabFiscal, DateTime dataInicial, DateTime dataFinal, string tipoOperacao);
+    }
+}

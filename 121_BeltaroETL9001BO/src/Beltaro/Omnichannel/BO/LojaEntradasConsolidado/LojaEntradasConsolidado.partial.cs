@@ -1,0 +1,18 @@
+using System;
+using RIA = System.ComponentModel.DataAnnotations;
+using System.Data.Objects.DataClasses;
+
+namespace Beltaro.Omnichannel.BO.LojaEntradasConsolidado
+{
+    /// <summary>
+    /// No database documentation available.
+    /// </summary>
+    public partial class LojaEntradasConsolidado
+    {
+        #region Custom Attributes
+        #endregion
+
+        #region Metadata Type
+        #endregion
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Objects;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.POS9502.EDM
+{
+    /// <summary>
+    /// With an empty or null connection string, the base gets the one CacheAccessHelper returns for
+    /// key "POS9502" and the headers.
+    /// </summary>
+    public class ExtendedPOS9502 : POS9502
+    {
+        /// <summary> Cria uma nova instancia da POS9502 com o connection string extraido da input11_conn.xml</summary>
+        public ExtendedPOS9502() : this(string.Empty, null) { }
+
+        /// <summary> Cria uma nova instancia da POS9502 com o connection string extraido da input11_conn.xml</summary>
+        /// <param name="headers">Dicionário de headers que define como será identificar o caminho do arquivo</param>
+        public ExtendedPOS9502(Dictionary<string, string> headers) : this(string.Empty, headers) { }
+
+        /// <summary> Cria uma nova instancia da POS9502 com o connection string passado como parãmetro</summary>
+        /// <param name="connectionString">Connection string para o banco de dados</param>
+        /// <param name="headers">Dicionário de headers que define como será identificar o caminho do arquivo</param>
+        public ExtendedPOS9502(string connectionString, Dictionary<string, string> headers) : base(connectionString.IsNullOrEmpty() ? CacheAccessHelper.GetConnectionString(connectionString.IsNullOrEmpty() ? "POS9502" : connectionString, headers) : connectionString)
+        {
+            // Matches this exact, case-sensitive text only; other providers never receive the SQL
+            // Server command below.
+            if (this.Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
+            {
+                // Reads then take no shared locks and may see uncommitted rows.
+                this.ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;");
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Beltaro.ETL9001.BO.LjEtLlxStatusNfceMsg
+{
+	using System.ComponentModel.DataAnnotations;
+	using System.Security.Principal;
+	using Beltaro.Tools;
+
+	/// <summary>
+	/// Grants update of these status messages to every caller; no principal, context or header is
+	/// read.
+	/// </summary>
+	public class LxStatusNfceMsgUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			return AuthorizationResult.Allowed;
+		}
+	}
+}

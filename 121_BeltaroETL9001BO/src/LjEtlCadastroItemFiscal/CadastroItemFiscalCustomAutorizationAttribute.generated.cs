@@ -1,0 +1,107 @@
+using System.Security.Principal;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+
+namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
+	public class CadastroItemFiscalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+	
+    	private LjEtlCadastroItemFiscalDomainService _domainService;
+
+    	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+        	if (_domainService == null)
+        	{
+        		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
+        	}
+    
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    	}
+    
+    	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
+    	{
+        	_domainService = domainService;
+        	return IsAuthorized(null, null);
+    	}
+	}
+}
+
+
+namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
+
+	public class CadastroItemFiscalInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+	
+    	private LjEtlCadastroItemFiscalDomainService _domainService;
+
+    	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+        	if (_domainService == null)
+        	{
+        		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
+        	}
+    
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    	}
+    
+    	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
+    	{
+        	_domainService = domainService;
+        	return IsAuthorized(null, null);
+    	}
+	}
+}
+
+
+namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
+
+	public class CadastroItemFiscalDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+	
+    	private LjEtlCadastroItemFiscalDomainService _domainService;
+
+    	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+        	if (_domainService == null)
+        	{
+        		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
+        	}
+    
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    	}
+    
+    	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
+    	{
+        	_domainService = domainService;
+        	return IsAuthorized(null, null);
+    	}
+	}
+}
+
+
+namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
+
+	public class CadastroItemFiscalQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+	
+    	private LjEtlCadastroItemFiscalDomainService _domainService;
+
+    	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+        	if (_domainService == null)
+        	{
+        		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
+        	}
+    
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    	}
+    
+    	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
+    	{
+        	_domainService = domainService;
+        	return IsAuthorized(null, null);
+    	}
+	}
+}

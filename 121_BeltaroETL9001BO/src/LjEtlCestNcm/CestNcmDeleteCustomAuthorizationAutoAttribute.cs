@@ -1,0 +1,28 @@
+namespace Beltaro.ETL9001.BO.LjEtlCestNcm
+{
+    public class CestNcmDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+    {
+        LjEtlCestNcmDomainService _domainService;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            // Once a domain service is held, later calls reuse it and skip the context lookup, so
+            // a held service keeps supplying the headers.
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext != null? authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService : null);
+            }
+            // Delete is checked against the entity name string. The domain service's headers win,
+            // and the current web request's headers are used only when no service was found.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCestNcm.CestNcm", (this._domainService != null? this._domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders()));
+        }
+
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = default(LjEtlCestNcmDomainService))
+        {
+            // This overwrites any held service, even with null. With a null context, the check
+            // then falls back to the web request headers.
+            this._domainService = domainService;
+            return this.IsAuthorized(default(System.Security.Principal.IPrincipal), default(System.ComponentModel.DataAnnotations.AuthorizationContext));
+        }
+    }
+}

@@ -1,0 +1,98 @@
+namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
+{
+    using global::System.Linq;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.ServiceModel.DomainServices.EntityFramework;
+    using global::System.ServiceModel.DomainServices.Hosting;
+    using global::System.ServiceModel.DomainServices.Server;
+    using global::System.Security;
+    using global::System.Security.Principal;
+    using global::System.Transactions;
+    using global::Beltaro.BackOffice.DS.ETL_EDM;
+    using global::Beltaro.Business.Tools;
+    using global::Beltaro.Tools;
+    using global::System.Collections;
+    using global::Beltaro.Data.QueryPlus.Extensions;
+
+    public class ClassifFiscalInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlClassifFiscalDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service is cached in a field and looked up only while the field is null, so once
+            // set it is reused by later checks on this attribute instance until Authorize replaces
+            // it.
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
+            }
+            // Without a resolved domain service the headers come from the current HTTP request;
+            // otherwise the service's own Headers are checked against the insert permission for
+            // this module.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+
+        /// <summary>
+        /// Lets code call the insert check directly; passing null clears the cached service, and
+        /// with no context given, the check then falls back to the HTTP request headers.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlClassifFiscalDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class ClassifFiscalDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlClassifFiscalDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
+            }
+            // Same fallback as the insert check, but validated against the delete permission.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        
+        /// <summary>
+        /// Direct entry point for the delete check; the given service, or null, replaces any cached
+        /// one.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlClassifFiscalDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class ClassifFiscalQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlClassifFiscalDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
+            }
+            // Same fallback as the insert check, but validated against the query permission.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        
+        /// <summary>
+        /// Direct entry point for the query check; the given service, or null, replaces any cached
+        /// one.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlClassifFiscalDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

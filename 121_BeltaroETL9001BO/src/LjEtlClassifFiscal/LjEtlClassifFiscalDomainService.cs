@@ -1,0 +1,28 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+
+using System.Data.Objects;
+using System.Data.Objects.SqlClient;
+using System.Transactions;
+using Beltaro.POS9502.EDM;
+using Beltaro.Data;
+using Beltaro.ETL9001.BO.LjEtlClassifFiscal;
+
+namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
+{	
+	/// <summary>
+	/// Providing CRUD operations, entities: 
+	///     - CLASSIF_FISCAL.
+	/// </summary>
+	/// <remarks>
+	/// Place custom code in a partial class.
+	/// </remarks>
+    [EnableClientAccess()]
+	[DomainIdentifier("ProcessorOverviewLjEtlClassifFiscalDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
+	[LjEtlClassifFiscalDomainServiceCustomAuthorization()]
+    public class LjEtlClassifFiscalDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
+    {  
+    }
+}

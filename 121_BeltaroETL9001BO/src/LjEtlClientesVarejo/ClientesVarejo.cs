@@ -1,0 +1,117 @@
+using Beltaro.Data;
+using System;
+using System.Collections.Generic;
+using System.ServiceModel.DomainServices.Server;
+using System.Transactions;
+using System.Data.Entity;
+using Beltaro.Tools;
+using System.Collections;
+using System.ComponentModel.DataAnnotations;
+namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo {
+	[global::System.Serializable()]
+	[Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlClientesVarejoDomainService:LxStatusRegistro];CompositionHierarchy[ClientesVarejo,ClientesVarejo.PropClientesVarejo];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[CLIENTES_VAREJO];EdmParentEntityName[];IsIQueryable[true]")]
+	[System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name = "ClientesVarejo")]
+	[global::Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="CLIENTES_VAREJO.CODIGO_CLIENTE", IsUpdatable=false, EdmName = "Beltaro.POS9531.EDM.POS9531")]
+	[global::Beltaro.Tools.InjectClientsideCodeAttribute("GetIdentity", "\r\n            if (_codigoCliente == null) _codigoCliente =  String.Empty;")]
+	public partial class ClientesVarejo : Beltaro.Data.Entity {
+		private DateTime? _Aniversario;
+		private string _Apelido;
+		private string _Bairro;
+		private DateTime _Cadastramento;
+		private string _CartaoAfinidade;
+		private string _Celular;
+		private string _Cep;
+		private string _Cidade;
+		private string _ClienteVarejo;
+		private string _CodigoCliente;
+		private string _CodigoContato;
+		private string _Complemento;
+		private string _Conceito;
+		private string _CpfCgc;
+		private DateTime? _DataParaTransferencia;
+		private string _Ddd;
+		private string _DddCelular;
+		private string _Email;
+		private int? _Empresa;
+		private string _Endereco;
+		private byte? _EstadoCivil;
+		private string _Fax;
+		private string _Filial;
+		private int? _IdCrmPfj;
+		private decimal? _LimiteCreditoTotal;
+		private decimal? _LimiteCredito;
+		private short? _NaoConsultaCheque;
+		private string _Numero;
+		private string _Obs;
+		private string _Pais;
+		private bool _PfPj;
+		private string _Pontualidade;
+		private string _Profissao;
+		private string _RedeLojas;
+		private string _RgIe;
+		private bool _SemCredito;
+		private string _Sexo;
+		private short? _Status;
+		private string _Telefone;
+		private string _TipoBloqueio;
+		private string _TipoLogradouro;
+		private string _TipoTelefone;
+		private string _TipoVarejo;
+		private string _Uf;
+		private DateTime? _UltimaCompra;
+		private string _Vendedor;
+		private IEnumerable<PropClientesVarejo> _PropClientesVarejoList;
+		private VisualStateRule _AniversarioStateRule;
+		private VisualStateRule _ApelidoStateRule;
+		private VisualStateRule _BairroStateRule;
+		private VisualStateRule _CadastramentoStateRule;
+		private VisualStateRule _CartaoAfinidadeStateRule;
+		private VisualStateRule _CelularStateRule;
+		private VisualStateRule _CepStateRule;
+		private VisualStateRule _CidadeStateRule;
+		private VisualStateRule _ClienteVarejoStateRule;
+		private VisualStateRule _CodigoClienteStateRule;
+		private VisualStateRule _CodigoContatoStateRule;
+		private VisualStateRule _ComplementoStateRule;
+		private VisualStateRule _ConceitoStateRule;
+		private VisualStateRule _CpfCgcStateRule;
+		private VisualStateRule _DataParaTransferenciaStateRule;
+		private VisualStateRule _DddStateRule;
+		private VisualStateRule _DddCelularStateRule;
+		private VisualStateRule _EmailStateRule;
+		private VisualStateRule _EmpresaStateRule;
+		private VisualStateRule _EnderecoStateRule;
+		private VisualStateRule _EstadoCivilStateRule;
+		private VisualStateRule _FaxStateRule;
+		private VisualStateRule _FilialStateRule;
+		private VisualStateRule _IdCrmPfjStateRule;
+		private VisualStateRule _LimiteCreditoStateRule;
+		private VisualStateRule _LimiteCreditoTotalStateRule;
+		private VisualStateRule _NaoConsultaChequeStateRule;
+		private VisualStateRule _NumeroStateRule;
+		private VisualStateRule _ObsStateRule;
+		private VisualStateRule _PaisStateRule;
+		private VisualStateRule _PfPjStateRule;
+		private VisualStateRule _PontualidadeStateRule;
+		private VisualStateRule _ProfissaoStateRule;
+		private VisualStateRule _RedeLojasStateRule;
+		private VisualStateRule _RgIeStateRule;
+		private VisualStateRule _SemCreditoStateRule;
+		private VisualStateRule _SexoStateRule;
+		private VisualStateRule _StatusStateRule;
+		private VisualStateRule _TelefoneStateRule;
+		private VisualStateRule _TipoBloqueioStateRule;
+		private VisualStateRule _TipoLogradouroStateRule;
+		private VisualStateRule _TipoTelefoneStateRule;
+		private VisualStateRule _TipoVarejoStateRule;
+		private VisualStateRule _UfStateRule;
+		private VisualStateRule _UltimaCompraStateRule;
+		private VisualStateRule _VendedorStateRule;
+		private string _FiltroRep;
+		private string _TabelaRep;
+		private VisualStateRule _FiltroRepStateRule;
+		private VisualStateRule _TabelaRepStateRule;
+		private PropClientesVarejoVisualStateRule _PropClientesVarejoListStateRule;
+	}
+
+}

@@ -1,0 +1,60 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.ETL9001.BO.LjEtlClientesVarejo;
+
+namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
+{
+    /// <summary>
+    /// Classe de autorização Auto da entidade ClientesVarejo.
+    /// </summary>
+    public class PropClientesVarejoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Cached on the attribute instance. Once set, it stays for later calls on this instance,
+        /// and the context lookup below is skipped.
+        /// </summary>
+        private LjEtlClientesVarejoDomainService _domainService;
+
+        /// <summary>
+        /// Este método será chamado quando um campo da classe cliente tenha este atributo.
+        /// </summary>
+        /// <param name="principal">O principal que contêm o nome de usuário e a identidade.</param>
+        /// <param name="authorizationContext">O contexto de autorização.</param>
+        /// <returns>Resultado da autorização.</returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+
+            // The context is consulted only while nothing is cached. A service set by Authorize,
+            // or found on an earlier call, wins over the current context.
+            if (_domainService == null)
+            {
+                // A null context, or a context without this domain service, leaves the field null,
+                // which selects the HTTP-header fallback below.
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
+            }
+            // The entity name string must match the name the central rules are keyed on. Headers
+            // come from the domain service when one is known, otherwise from the current HTTP
+            // request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Este método irá validar a regra de autorização Auto da entidade ClientesVarejo.
+        /// Este método deverá ser acessado em POCOs custons.
+        /// Os POCO’s costons ocorrem quando se altera a assinatura de um método de serviço de domínio.
+        /// </summary>
+        /// <param name="domainService">Serviço de domínio.</param>
+        /// <returns>Resultado da autorização.</returns>
+        public AuthorizationResult Authorize(LjEtlClientesVarejoDomainService domainService = null)
+        {
+            // Overwrites any cached service. Passing null clears it, so the check falls back to
+            // the current request's HTTP headers.
+            _domainService = domainService;
+            // Both arguments are null on purpose: IsAuthorized reads neither principal nor context
+            // once the field is set.
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento;
+
+namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
+{
+    /// <summary>
+    /// Classe de autorização Auto da entidade ClientesVarejoDocumento.
+    /// </summary>
+    public class ClientesVarejoDocumentoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Cached per instance; once set, the context lookup below no longer runs.
+        /// </summary>
+        private LjEtlClientesVarejoDocumentoDomainService _domainService;
+
+        /// <summary>
+        /// Este método será chamado quando um campo da classe cliente tenha este atributo.
+        /// </summary>
+        /// <param name="principal">O principal que contêm o nome de usuário e a identidade.</param>
+        /// <param name="authorizationContext">O contexto de autorização.</param>
+        /// <returns>Resultado da autorização.</returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+
+            // Precedence goes to the cached service over the context supplied on this call.
+            if (_domainService == null)
+            {
+                // A null or non-matching context keeps the field null, so the check falls back to
+                // the HTTP request headers.
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
+            }
+            // Validates Delete for the document entity name the rules are keyed on. Headers come
+            // from the service if present, else from the HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Este método irá validar a regra de autorização Auto da entidade ClientesVarejoDocumento.
+        /// Este método deverá ser acessado em POCOs custons.
+        /// Os POCO’s costons ocorrem quando se altera a assinatura de um método de serviço de domínio.
+        /// </summary>
+        /// <param name="domainService">Serviço de domínio.</param>
+        /// <returns>Resultado da autorização.</returns>
+        public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
+        {
+            // Overwrites the cache; null makes the check use the current request's headers.
+            _domainService = domainService;
+            // Principal and context go unused here, so both are passed as null.
+            return IsAuthorized(null, null);
+        }
+    }
+}

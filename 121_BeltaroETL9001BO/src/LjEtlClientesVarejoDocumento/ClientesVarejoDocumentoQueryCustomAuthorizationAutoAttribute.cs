@@ -1,0 +1,56 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento;
+
+namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
+{
+    /// <summary>
+    /// Classe de autorização Auto da entidade ClientesVarejoDocumento.
+    /// </summary>
+    public class ClientesVarejoDocumentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Kept across calls on this attribute instance, so a later context cannot replace it.
+        /// </summary>
+        private LjEtlClientesVarejoDocumentoDomainService _domainService;
+
+        /// <summary>
+        /// Este método será chamado quando um campo da classe cliente tenha este atributo.
+        /// </summary>
+        /// <param name="principal">O principal que contêm o nome de usuário e a identidade.</param>
+        /// <param name="authorizationContext">O contexto de autorização.</param>
+        /// <returns>Resultado da autorização.</returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+
+            // The lookup runs only when nothing is cached; a service from Authorize takes
+            // priority.
+            if (_domainService == null)
+            {
+                // No context, or no document service in it, leaves the field null and selects the
+                // header fallback.
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
+            }
+            // Checks Query access for the document entity; the name string must match the rule
+            // key. Headers come from the service, else from HTTP.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Este método irá validar a regra de autorização Auto da entidade ClientesVarejoDocumento.
+        /// Este método deverá ser acessado em POCOs custons.
+        /// Os POCO’s costons ocorrem quando se altera a assinatura de um método de serviço de domínio.
+        /// </summary>
+        /// <param name="domainService">Serviço de domínio.</param>
+        /// <returns>Resultado da autorização.</returns>
+        public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
+        {
+            // Replaces the cached service; null forces the HTTP-header source.
+            _domainService = domainService;
+            // Null arguments suffice because only the cached service and headers feed the check.
+            return IsAuthorized(null, null);
+        }
+    }
+}

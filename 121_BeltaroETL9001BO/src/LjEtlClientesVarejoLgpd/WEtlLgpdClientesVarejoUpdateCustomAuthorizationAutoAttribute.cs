@@ -1,0 +1,70 @@
+namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
+{
+    using System.Security.Principal;
+    using System.ComponentModel.DataAnnotations;
+    using System.Data.Objects.SqlClient;
+    using System.Data.Linq.SqlClient;
+    using Beltaro.Tools; 
+    using Beltaro.Business.Tools; 
+    using Beltaro.Branding; 
+    using Beltaro.Products; 
+    using Beltaro.SalesManage; 
+    using Beltaro.Financial; 
+    using Beltaro.Inventory; 
+    using Beltaro.Invoices; 
+    using Beltaro.Orders; 
+    using Beltaro.Sustentation; 
+    using Beltaro.Transactions; 
+    using Beltaro.Services; 
+    using Beltaro.Administration; 
+    using Beltaro.Rubix; 
+    using Beltaro.Fiscal; 
+    /// <summary>
+    /// Atributo de autorizao automatico dos mtodos.
+    /// </summary>
+    public class WEtlLgpdClientesVarejoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Varivel do domain service para efetuar o cache.
+        /// </summary>
+        private LjEtlClientesVarejoLgpdDomainService _domainService;
+        /// <summary>
+        /// Determines whether access to the core framework functionality of a particular principal is authorized / confirms authorization for execution on the server in customized code.
+        /// </summary>
+        ///
+        /// <returns>
+        /// true if the currently logged-on user has sufficient rights to perform the operation that operation is authorized; otherwise, false.
+        /// </returns>
+        /// <param name="principal">The principal being authorized.</param>
+        /// <param name="authorizationContext">Provides additional context about data access or invoke operations being authorized.
+        /// </param>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Keeps a service already given through Authorize. Otherwise it resolves the service
+            // from the framework context.
+            if (_domainService == null)
+            {
+			    // A null context, as passed by Authorize, leaves the field null so the HTTP
+			    // headers fallback is used.
+			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
+            }
+
+            // Checks Update rights on the WEtlLgpdClientesVarejo entity name. Headers come from
+            // the service when one is known, otherwise from the current HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.WEtlLgpdClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        /// <summary>
+        /// Determina se o mtodo deve ser efetuado por tal validao.
+        /// </summary>
+        /// <param name="domainService">Domain service chamador do mtodo.</param>
+        /// <returns>Resultado da autorizao.</returns>
+		public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null) 
+        {
+            // Overwrites any previously held service, so the check uses the caller's headers.
+            _domainService = domainService;
+            // Passes null principal and context. The decision rests only on the headers, not on
+            // the principal.
+            return IsAuthorized(null, null);
+        }        
+    }
+}

@@ -1,0 +1,6 @@
+namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
+{
+    public class wCtbExcecaoImposto
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorCfop {
+
+	public class LjEtlCtbLxIndicadorCfopDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute {
+
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+
+			return AuthorizationResult.Allowed;
+
+		}
+
+	}
+
+}

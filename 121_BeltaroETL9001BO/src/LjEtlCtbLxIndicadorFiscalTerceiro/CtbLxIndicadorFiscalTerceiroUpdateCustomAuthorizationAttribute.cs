@@ -1,0 +1,18 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.Security.Principal;
+using System.ComponentModel.DataAnnotations;
+
+namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorFiscalTerceiro
+{
+    /// <summary>
+    /// Update hook that grants every update, whatever the principal or the authorization context.
+    /// </summary>
+    public class CtbLxIndicadorFiscalTerceiroUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Server;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.ETL9001.BO.LjEtlEntradas2
+{  
+    public class LjEntFiscalImpostoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {   
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        } 
+    }
+
+    public class LjEntFiscalImpostoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {   
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class LjEntFiscalImpostoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {   
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class LjEntFiscalImpostoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {   
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class LjEntFiscalImpostoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlEntradas2DomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
+                                             "Beltaro.ETL9001.BO.LjEtlEntradas2.LjEntFiscal",
+                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    public class LjEntFiscalImpostoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlEntradas2DomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
+                                             "Beltaro.ETL9001.BO.LjEtlEntradas2.LjEntFiscal",
+                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    
+    public class LjEntFiscalImpostoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlEntradas2DomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
+                                             "Beltaro.ETL9001.BO.LjEtlEntradas2.LjEntFiscal",
+                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    
+    public class LjEntFiscalImpostoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlEntradas2DomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
+                                             "Beltaro.ETL9001.BO.LjEtlEntradas2.LjEntFiscal",
+                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+}

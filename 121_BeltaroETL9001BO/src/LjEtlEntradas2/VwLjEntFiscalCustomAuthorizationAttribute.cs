@@ -1,0 +1,120 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Server;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.ETL9001.BO.LjEtlEntradas2
+{  
+    public class VwLjEntFiscalUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {   
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        } 
+    }
+
+    public class VwLjEntFiscalInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {   
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class VwLjEntFiscalDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {   
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class VwLjEntFiscalQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {   
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class VwLjEntFiscalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlEntradas2DomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
+                                             "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal",
+                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+
+    public class VwLjEntFiscalInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlEntradas2DomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
+                                             "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal",
+                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    
+    public class VwLjEntFiscalDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlEntradas2DomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
+                                             "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal",
+                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+    
+    public class VwLjEntFiscalQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlEntradas2DomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
+                                             "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal",
+                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+        
+        public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Concurrent;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
+{
+	public class EstoqueSugestaoTransferenciaInsertCustomAuthorizationAttribute: AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(
+            IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+	}
+}

@@ -1,0 +1,49 @@
+namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.ServiceModel.DomainServices.Server;
+    using System.Security.Principal;
+    using Beltaro.Tools;
+    using Beltaro.Business.Tools;
+
+    //The authorization logic should be placed in the
+    //file "LjEtlRepositorioUpdateCustomAuthorization.cs"
+
+     /// <summary>
+     /// Autorização personalizada
+     /// </summary>
+     public class LjEtlRepositorioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+     {
+        /// <summary>
+        /// Stays null when the framework runs the attribute and no domain service could be
+        /// resolved.
+        /// </summary>
+        LjEtlLjFidelidadeProgramaDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal
+                                                            , AuthorizationContext authorizationContext)
+        {
+            // A service given through Authorize wins; otherwise it is looked up from the
+            // authorization context.
+            if(_domainService.IsNull())
+            {
+                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
+            }
+
+            // Headers come from the domain service when one is known, otherwise from the current
+            // HTTP request; the Update right is checked for this module name.
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders():_domainService.Headers);
+        }
+
+        /// <summary>
+        /// Valida a autorização, passando o domainService como parametro
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlLjFidelidadeProgramaDomainService domainService = null)
+        {
+            // Stores the caller's service so IsAuthorized can read its Headers while both
+            // arguments are null.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+     }
+}

@@ -1,0 +1,279 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Security.Principal;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using Beltaro.Business.Tools.Enums;
+using Beltaro.Business.Tools.Interfaces;
+using Beltaro.Business.Tools.Metadados;
+using SolsaDex.EDM.Metadados;
+using Beltaro.ETL9001.BO;
+using Beltaro.ETL9001.EDM;
+using Beltaro.ETL9001.BO;
+using Beltaro.ETL9001.EDM;
+using Beltaro.Data.Storages;
+using Beltaro.Data.Models;
+
+
+namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
+{
+	// ==================== Interface de Permissionamento ====================
+	// Utilize os atributos customizáveis se precisar definir algum tipo de permissão customizada
+	// ou verifique o método IsAuthorized que é chamado em todas as operações dessa DomainService
+	// Este código será gerado apenas uma vez, caso deseje regerar apague o arquivo.
+	//
+	// Para verificar se há permissões para realizar uma operação utilize os métodos:
+	// Domain.GetAuthorization().IsAuthorization(AuthorizationType);
+	// Domain.GetAuthorization().IsAuthorization(String, AuthorizationType);
+
+	/// <summary>
+	/// Atributo de customização do método UpdateLjPerfilUsuario
+	/// </summary>
+	public class LjPerfilUsuarioUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+		/// <summary>
+		/// Valida a permissão para usuários via metodo remoto
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext">Contém o domainService</param>
+		/// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Every Update call on LjPerfilUsuario passes this check unconditionally, because the
+            // principal and the context are never read.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+	/// <summary>
+	/// Atributo de customização do método InsertLjPerfilUsuario
+	/// </summary>
+	public class LjPerfilUsuarioInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+		/// <summary>
+		/// Valida a permissão para usuários via metodo remoto
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext">Contém o domainService</param>
+		/// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Every Insert call on LjPerfilUsuario passes this check unconditionally, because
+            // neither argument is inspected.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+	/// <summary>
+	/// Atributo de customização do método DeleteLjPerfilUsuario
+	/// </summary>
+	public class LjPerfilUsuarioDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+		/// <summary>
+		/// Valida a permissão para usuários via metodo remoto
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext">Contém o domainService</param>
+		/// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Every Delete call on LjPerfilUsuario passes this check unconditionally, because
+            // neither argument is inspected.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+	/// <summary>
+	/// Atributo de customização do método GetLjPerfilUsuarios
+	/// </summary>
+	public class LjPerfilUsuarioQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+		/// <summary>
+		/// Valida a permissão para usuários via metodo remoto
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext">Contém o domainService</param>
+		/// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Every GetLjPerfilUsuarios query passes this check unconditionally, because neither
+            // argument is inspected.
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+
+	/// <summary>
+	/// Atributo de customização do método UpdateLjPerfilUsuario
+	/// </summary>
+	public class LjPerfilUsuarioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+		/// <summary>
+		/// This holds the domain service whose Headers feed the Update check. Once it is set, later
+		/// calls skip the context lookup.
+		/// </summary>
+		private LjEtlLjPerfilUsuarioDomainService _domainService;
+
+		/// <summary>
+		/// Valida a permissão para usuários via metodo remoto
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext">Contém o domainService</param>
+		/// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The lookup only runs while nothing is held. A null context, or a context without
+            // this service type, leaves it null.
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+				
+			// Update is checked against the "Beltaro.ETL9001.BO" module, falling back to the
+			// current web request headers when no service is held.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+		
+		/// <summary>
+		/// Valida a permissão
+		/// </summary>
+		/// <param name="domainService"></param>
+		/// <returns></returns>
+        public AuthorizationResult Authorize(LjEtlLjPerfilUsuarioDomainService domainService = null)
+        {
+            // This overwrites any held service. Null clears it and selects the web request
+            // headers.
+            _domainService = domainService;
+            // Null principal and context mean only the field just assigned affects the result.
+            return IsAuthorized(null, null);
+        }
+    }
+
+	/// <summary>
+	/// Atributo de customização do método InsertLjPerfilUsuario
+	/// </summary>
+	public class LjPerfilUsuarioInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+		/// <summary>
+		/// This caches the domain service used to supply headers for the Insert check.
+		/// </summary>
+		private LjEtlLjPerfilUsuarioDomainService _domainService;
+
+		/// <summary>
+		/// Valida a permissão para usuários via metodo remoto
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext">Contém o domainService</param>
+		/// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			// This resolves the service from the context only while the field is still null.
+			if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+				
+			// Insert is checked against the same module. The service's Headers are used if one is
+			// held, and the web request headers otherwise.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+		}
+		
+		/// <summary>
+		/// Valida a permissão
+		/// </summary>
+		/// <param name="domainService"></param>
+		/// <returns></returns>
+        public AuthorizationResult Authorize(LjEtlLjPerfilUsuarioDomainService domainService = null)
+        {
+            // Null replaces the held service and forces the web request header path.
+            _domainService = domainService;
+            // The context is null, so no lookup happens and the assigned service decides which
+            // headers are sent.
+            return IsAuthorized(null, null);
+        }
+    }
+
+	/// <summary>
+	/// Atributo de customização do método DeleteLjPerfilUsuario
+	/// </summary>
+	public class LjPerfilUsuarioDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+		/// <summary>
+		/// This caches the domain service used to supply headers for the Delete check.
+		/// </summary>
+		private LjEtlLjPerfilUsuarioDomainService _domainService;
+
+		/// <summary>
+		/// Valida a permissão para usuários via metodo remoto
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext">Contém o domainService</param>
+		/// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The lookup only runs while the field is null. A null context or a missing service
+            // keeps it null.
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+				
+			// Delete is checked against "Beltaro.ETL9001.BO", with the web request headers as the
+			// fallback.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+		
+		/// <summary>
+		/// Valida a permissão
+		/// </summary>
+		/// <param name="domainService"></param>
+		/// <returns></returns>
+        public AuthorizationResult Authorize(LjEtlLjPerfilUsuarioDomainService domainService = null)
+        {
+            // This replaces whatever was held. Null means the web request headers are used.
+            _domainService = domainService;
+            // Null arguments skip the context lookup entirely.
+            return IsAuthorized(null, null);
+        }
+    }
+
+	/// <summary>
+	/// Atributo de customização do método GetLjPerfilUsuarios
+	/// </summary>
+	public class LjPerfilUsuarioQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+		/// <summary>
+		/// This caches the domain service used to supply headers for the Query check.
+		/// </summary>
+		private LjEtlLjPerfilUsuarioDomainService _domainService;
+
+		/// <summary>
+		/// Valida a permissão para usuários via metodo remoto
+		/// </summary>
+		/// <param name="principal"></param>
+		/// <param name="authorizationContext">Contém o domainService</param>
+		/// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // This resolves the service from the context only while none is held.
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+				
+			// Query is checked against the same module. Without a service, the current web request
+			// headers are sent.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+		
+		/// <summary>
+		/// Valida a permissão
+		/// </summary>
+		/// <param name="domainService"></param>
+		/// <returns></returns>
+        public AuthorizationResult Authorize(LjEtlLjPerfilUsuarioDomainService domainService = null)
+        {
+            // This overwrites the held service. Null selects the web request header path.
+            _domainService = domainService;
+            // Only the service assigned just above influences the result, since the context passed
+            // is null.
+            return IsAuthorized(null, null);
+        }
+    }
+
+
+}

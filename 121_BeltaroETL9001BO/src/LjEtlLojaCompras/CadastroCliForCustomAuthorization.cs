@@ -1,0 +1,158 @@
+namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
+{
+	#region Automatic Code
+
+	/// <summary>
+	/// Plain update rule for CadastroCliFor records. It always returns Allowed and ignores the
+	/// principal and the context.
+	/// </summary>
+	public class CadastroCliForUpdateCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+		}
+	}
+
+	/// <summary>
+	/// Plain insert rule. Every insert is allowed.
+	/// </summary>
+	public class CadastroCliForInsertCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+		}
+	}
+
+	/// <summary>
+	/// Plain delete rule. Every delete is allowed.
+	/// </summary>
+	public class CadastroCliForDeleteCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+		}
+	}
+
+	/// <summary>
+	/// Plain query rule. Every query is allowed.
+	/// </summary>
+	public class CadastroCliForQueryCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+		}
+	}
+
+	/// <summary>
+	/// Checked update rule for CadastroCliFor. It asks the central check and sends the headers of
+	/// the LjEtlLojaComprasDomainService or of the current request.
+	/// </summary>
+	public class CadastroCliForUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		/// <summary>
+		/// This is cached on the instance. After the first resolution, later calls reuse it until
+		/// Authorize replaces it.
+		/// </summary>
+		private LjEtlLojaComprasDomainService _domainService;
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+			{
+				// A missing context, or a service of another type, leaves this null. The check
+				// then falls back to the request headers.
+				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
+			}
+			// The resource key is "Beltaro.ETL9001.BO", the same key passed by the Compras and
+			// ComprasProdCancelada checks. Only the authorization type changes between them.
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.UpdateCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		/// <summary>
+		/// This runs the check directly with an optional domain service. Passing null clears any
+		/// cached service, so the request headers are used.
+		/// </summary>
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
+		{
+			_domainService = domainService;
+			// With a null context no lookup runs, and the principal is unused.
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Checked insert rule for CadastroCliFor. The steps match the update rule, with
+	/// InsertCustomAuthorizationType.
+	/// </summary>
+	public class CadastroCliForInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		private LjEtlLojaComprasDomainService _domainService;
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+			{
+				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
+			}
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InsertCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Checked delete rule for CadastroCliFor, using DeleteCustomAuthorizationType.
+	/// </summary>
+	public class CadastroCliForDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		private LjEtlLojaComprasDomainService _domainService;
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+			{
+				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
+			}
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.DeleteCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Checked query rule for CadastroCliFor, using QueryCustomAuthorizationType.
+	/// </summary>
+	public class CadastroCliForQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		private LjEtlLojaComprasDomainService _domainService;
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+			{
+				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
+			}
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.QueryCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+	
+	#endregion
+}

@@ -1,0 +1,156 @@
+namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
+{
+	#region Automatic Code
+
+	/// <summary>
+	/// Plain update rule for purchases. It returns Allowed no matter who calls or what the context
+	/// holds.
+	/// </summary>
+	public class ComprasUpdateCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+		}
+	}
+
+	/// <summary>
+	/// Plain insert rule for purchases. It is always allowed.
+	/// </summary>
+	public class ComprasInsertCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+		}
+	}
+
+	/// <summary>
+	/// Plain delete rule for purchases. It is always allowed.
+	/// </summary>
+	public class ComprasDeleteCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+		}
+	}
+
+	/// <summary>
+	/// Plain query rule for purchases. It is always allowed.
+	/// </summary>
+	public class ComprasQueryCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+		}
+	}
+
+	/// <summary>
+	/// Checked update rule for purchases. The outcome is whatever the central check returns for
+	/// UpdateCustomAuthorizationType.
+	/// </summary>
+	public class ComprasUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		/// <summary>
+		/// This is set on first use or by Authorize, and it is kept for later calls on this
+		/// instance.
+		/// </summary>
+		private LjEtlLojaComprasDomainService _domainService;
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+			{
+				// The service is taken from the context only when the context exists and holds a
+				// LjEtlLojaComprasDomainService. Otherwise the field stays null.
+				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
+			}
+			// When no domain service is known, the headers of the current HTTP request are sent.
+			// The key is shared with the other checks of this service.
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.UpdateCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		/// <summary>
+		/// This is an entry point for calling the check in code. The argument replaces the cached
+		/// service, even when it is null.
+		/// </summary>
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Checked insert rule for purchases. It works the same way with InsertCustomAuthorizationType.
+	/// </summary>
+	public class ComprasInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		private LjEtlLojaComprasDomainService _domainService;
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+			{
+				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
+			}
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InsertCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Checked delete rule for purchases, using DeleteCustomAuthorizationType.
+	/// </summary>
+	public class ComprasDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		private LjEtlLojaComprasDomainService _domainService;
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+			{
+				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
+			}
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.DeleteCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Checked query rule for purchases, using QueryCustomAuthorizationType.
+	/// </summary>
+	public class ComprasQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+		private LjEtlLojaComprasDomainService _domainService;
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if (_domainService == null)
+			{
+				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
+			}
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.QueryCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
+		{
+			_domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+	
+	#endregion
+}

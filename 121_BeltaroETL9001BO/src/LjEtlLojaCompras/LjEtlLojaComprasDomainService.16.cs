@@ -1,0 +1,204 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.ServiceModel.DomainServices;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Data.Objects;
+using System.Data.Objects.DataClasses;
+using System.Transactions;
+using System.Data.EntityClient;
+using Beltaro.Business.Tools;
+
+namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
+{
+    // Implements application logic using the POS9503 context.
+    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
+    [EnableClientAccess()]
+    [LjEtlLojaComprasDomainServiceCustomAuthorization()]
+    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    {
+            /// <summary>
+            /// Query returning every purchase-order item line, projected flat with no navigation
+            /// properties. It is marked as having side effects because it can set IsSecure on the
+            /// service instance.
+            /// </summary>
+            [Query(HasSideEffects=true)]
+        [ComprasProdutoQueryCustomAuthorization()]
+        [ComprasProdutoQueryCustomAuthorizationAuto()]
+        public IQueryable<ComprasProduto> GetComprasProdutoNoAssociations()
+        {
+            // The explicit check runs once per service instance. After it passes, IsSecure stays
+            // true and later calls on the same instance skip it.
+            if (!this.IsSecure)
+            {
+                // The check is skipped only when both contexts and the operation are present and
+                // the operation name is one of the two listed. The name is wrapped in commas so it
+                // matches a whole entry, never a substring of another name.
+                if (this.AuthorizationContext == null || this.ServiceContext == null
+                    || this.ServiceContext.Operation == null
+                    || !@",GetComprasProdutoNoAssociations,GetJsonComprasProdutoNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))
+                {
+                    // Runs the auto authorization attribute by hand for every other entry path,
+                    // including calls with a null context or null operation.
+                    AuthorizationResult customAttributeAuto = new ComprasProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (customAttributeAuto != AuthorizationResult.Allowed)
+                    {
+                        // Any result other than Allowed stops the query before the database is
+                        // touched, and the attribute's message is passed on to the client.
+                        throw new DomainException(customAttributeAuto.ErrorMessage);
+                    }
+                    // This is set only after authorization succeeds, so a denied call leaves it
+                    // false and the check runs again next time.
+                    this.IsSecure = true;
+                }
+            }
+            // The set is only composed here and never enumerated, so no rows are read until the
+            // caller or the framework runs the returned query.
+            ObjectSet<global::Beltaro.POS9503.EDM.COMPRAS_PRODUTO> compras_PRODUTOs = this.ObjectContext.COMPRAS_PRODUTO;
+            // The projection stays an IQueryable, so client filters, sorting and paging are
+            // translated into the same database query instead of being applied in memory.
+            return (
+from entity0 in compras_PRODUTOs
+
+select new ComprasProduto
+{
+   // Every target property is copied straight from its matching column with no conversion, so
+   // column nulls and values reach the client unchanged.
+   Ce1 = entity0.CE1,
+      Ce10 = entity0.CE10,
+      Ce11 = entity0.CE11,
+      Ce12 = entity0.CE12,
+      Ce13 = entity0.CE13,
+      Ce14 = entity0.CE14,
+      Ce15 = entity0.CE15,
+      Ce16 = entity0.CE16,
+      Ce17 = entity0.CE17,
+      Ce18 = entity0.CE18,
+      Ce19 = entity0.CE19,
+      Ce2 = entity0.CE2,
+      Ce20 = entity0.CE20,
+      Ce21 = entity0.CE21,
+      Ce22 = entity0.CE22,
+      Ce23 = entity0.CE23,
+      Ce24 = entity0.CE24,
+      Ce25 = entity0.CE25,
+      Ce26 = entity0.CE26,
+      Ce27 = entity0.CE27,
+      Ce28 = entity0.CE28,
+      Ce29 = entity0.CE29,
+      Ce3 = entity0.CE3,
+      Ce30 = entity0.CE30,
+      Ce31 = entity0.CE31,
+      Ce32 = entity0.CE32,
+      Ce33 = entity0.CE33,
+      Ce34 = entity0.CE34,
+      Ce35 = entity0.CE35,
+      Ce36 = entity0.CE36,
+      Ce37 = entity0.CE37,
+      Ce38 = entity0.CE38,
+      Ce39 = entity0.CE39,
+      Ce4 = entity0.CE4,
+      Ce40 = entity0.CE40,
+      Ce41 = entity0.CE41,
+      Ce42 = entity0.CE42,
+      Ce43 = entity0.CE43,
+      Ce44 = entity0.CE44,
+      Ce45 = entity0.CE45,
+      Ce46 = entity0.CE46,
+      Ce47 = entity0.CE47,
+      Ce48 = entity0.CE48,
+      Ce5 = entity0.CE5,
+      Ce6 = entity0.CE6,
+      Ce7 = entity0.CE7,
+      Ce8 = entity0.CE8,
+      Ce9 = entity0.CE9,
+      ChegadaPrevista = entity0.CHEGADA_PREVISTA,
+      Co1 = entity0.CO1,
+      Co10 = entity0.CO10,
+      Co11 = entity0.CO11,
+      Co12 = entity0.CO12,
+      Co13 = entity0.CO13,
+      Co14 = entity0.CO14,
+      Co15 = entity0.CO15,
+      Co16 = entity0.CO16,
+      Co17 = entity0.CO17,
+      Co18 = entity0.CO18,
+      Co19 = entity0.CO19,
+      Co2 = entity0.CO2,
+      Co20 = entity0.CO20,
+      Co21 = entity0.CO21,
+      Co22 = entity0.CO22,
+      Co23 = entity0.CO23,
+      Co24 = entity0.CO24,
+      Co25 = entity0.CO25,
+      Co26 = entity0.CO26,
+      Co27 = entity0.CO27,
+      Co28 = entity0.CO28,
+      Co29 = entity0.CO29,
+      Co3 = entity0.CO3,
+      Co30 = entity0.CO30,
+      Co31 = entity0.CO31,
+      Co32 = entity0.CO32,
+      Co33 = entity0.CO33,
+      Co34 = entity0.CO34,
+      Co35 = entity0.CO35,
+      Co36 = entity0.CO36,
+      Co37 = entity0.CO37,
+      Co38 = entity0.CO38,
+      Co39 = entity0.CO39,
+      Co4 = entity0.CO4,
+      Co40 = entity0.CO40,
+      Co41 = entity0.CO41,
+      Co42 = entity0.CO42,
+      Co43 = entity0.CO43,
+      Co44 = entity0.CO44,
+      Co45 = entity0.CO45,
+      Co46 = entity0.CO46,
+      Co47 = entity0.CO47,
+      Co48 = entity0.CO48,
+      Co5 = entity0.CO5,
+      Co6 = entity0.CO6,
+      Co7 = entity0.CO7,
+      Co8 = entity0.CO8,
+      Co9 = entity0.CO9,
+      CodAlocacao = entity0.COD_ALOCACAO,
+      CorProduto = entity0.COR_PRODUTO,
+      Custo1 = entity0.CUSTO1,
+      Custo2 = entity0.CUSTO2,
+      Custo3 = entity0.CUSTO3,
+      Custo4 = entity0.CUSTO4,
+      CustoMoeda1 = entity0.CUSTO_MOEDA1,
+      CustoMoeda2 = entity0.CUSTO_MOEDA2,
+      CustoMoeda3 = entity0.CUSTO_MOEDA3,
+      CustoMoeda4 = entity0.CUSTO_MOEDA4,
+      DataConfirmacao = entity0.DATA_CONFIRMACAO,
+      DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+      DescontoItem = entity0.DESCONTO_ITEM,
+      Entrega = entity0.ENTREGA,
+      EntregueMoedaPadrao = entity0.ENTREGUE_MOEDA_PADRAO,
+      Ipi = entity0.IPI,
+      LimiteEntrega = entity0.LIMITE_ENTREGA,
+      MultiplicadorAlocacao = entity0.MULTIPLICADOR_ALOCACAO,
+      ObsItem = entity0.OBS_ITEM,
+      Packs = entity0.PACKS,
+      Pedido = entity0.PEDIDO,
+      Produto = entity0.PRODUTO,
+      QtdeCancelada = entity0.QTDE_CANCELADA,
+      QtdeCompraRateio = entity0.QTDE_COMPRA_RATEIO,
+      QtdeEntregar = entity0.QTDE_ENTREGAR,
+      QtdeEntregue = entity0.QTDE_ENTREGUE,
+      QtdeLiquida = entity0.QTDE_LIQUIDA,
+      QtdeOriginal = entity0.QTDE_ORIGINAL,
+      Requisicao = entity0.REQUISICAO,
+      Timestamp = entity0.TIMESTAMP,
+      ValorCompraRateio = entity0.VALOR_COMPRA_RATEIO,
+      ValorEntregar = entity0.VALOR_ENTREGAR,
+      ValorEntregue = entity0.VALOR_ENTREGUE,
+      ValorOriginal = entity0.VALOR_ORIGINAL
+});
+        }
+    }
+}

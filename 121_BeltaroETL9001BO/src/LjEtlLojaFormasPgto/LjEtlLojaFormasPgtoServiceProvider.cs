@@ -1,0 +1,46 @@
+using System.Data.SqlClient;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System;
+using System.Data.Objects;
+using Beltaro.Business.Tools;
+using Beltaro.ETL9001.BO.LjEtlProdCampanha;
+using Beltaro.POS9503.EDM;
+using Beltaro.ETL9001.BO.LjEtlFormasDescontoVenda;
+using Beltaro.POS9502.EDM;
+using Beltaro.ETL9001.BO.LjEtlFormasDescontoConsigna;
+using Beltaro.ETL9001.BO.LjEtlFormasPgtoAutorizacao;
+using Beltaro.ETL9001.BO.LjEtlFormasPgtoBonus;
+using Beltaro.ETL9001.BO.LjEtlFormasRecebCliente;
+using Beltaro.ETL9001.BO.LjEtlLojaFormasParcelas;
+using Beltaro.ETL9001.BO.LjEtlLojaEmpResumido;
+using SolsaDex.EDM;
+using Beltaro.POS9522.EDM;
+using System.Data.Objects.DataClasses;
+using System.Linq.Expressions;
+using System.ServiceModel.DomainServices.EntityFramework;
+using Beltaro.Tools;
+
+// Data Source => POS9531
+namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
+{
+    // Service Provider
+    public class LjEtlLojaFormasPgtoServiceProvider : System.IServiceProvider
+    {
+        private LjEtlLojaFormasPgtoDomainService instance;
+
+        public LjEtlLojaFormasPgtoServiceProvider(LjEtlLojaFormasPgtoDomainService serviceInstance)
+        {
+            this.instance = serviceInstance;
+        }
+
+        /// <summary>
+        /// serviceType is ignored: every request returns the one domain service passed to the
+        /// constructor, whatever type was asked for.
+        /// </summary>
+        public object GetService(Type serviceType)
+        {
+            return this.instance;
+        }
+    }
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Security.Principal;
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
+{
+    public class LojaMetodosPgtoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class LojaMetodosPgtoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class LojaMetodosPgtoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class LojaMetodosPgtoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Attribute que recebe os parâmetros para validar a autorização user x menu x operacao selecionado
+    /// </summary>
+    public class LojaMetodosPgtoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlLojaMetodosPgtoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Attribute que recebe os parâmetros para validar a autorização user x menu x operacao selecionado
+    /// </summary>
+    public class LojaMetodosPgtoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlLojaMetodosPgtoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Attribute que recebe os parâmetros para validar a autorização user x menu x operacao selecionado
+    /// </summary>
+    public class LojaMetodosPgtoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlLojaMetodosPgtoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Attribute que recebe os parâmetros para validar a autorização user x menu x operacao selecionado
+    /// </summary>
+    public class LojaMetodosPgtoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlLojaMetodosPgtoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.VIEW, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDesconto
+{
+	/// <summary>
+	/// Extension point for query checks; it allows every caller and adds no restriction of its own.
+	/// </summary>
+	public class LojaMotivosDescontoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			return AuthorizationResult.Allowed;
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDesconto
+{
+	/// <summary>
+	/// Extension point for update checks; it allows every caller and adds no restriction of its
+	/// own.
+	/// </summary>
+	public class LojaMotivosDescontoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			return AuthorizationResult.Allowed;
+		}
+	}
+}

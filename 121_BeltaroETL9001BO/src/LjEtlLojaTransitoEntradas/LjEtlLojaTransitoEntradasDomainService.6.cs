@@ -1,0 +1,31 @@
+namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
+{
+    using System.Linq;
+    using System.Transactions;
+	using System.ServiceModel.DomainServices;
+	using System.ServiceModel.DomainServices.EntityFramework;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+	using System.Data.EntityClient;
+	using System.Data.Objects;
+	using Beltaro.Tools;
+	using Beltaro.Data;
+	using Beltaro.POS9531.EDM;
+	using Beltaro.POS9503.EDM;
+
+    [EnableClientAccess()]
+	[LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
+	[DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+	public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503> , IDataServiceContext
+    {
+		#region Basic Methods
+		[Query(HasSideEffects=false)]
+		[LojaEntradasQueryCustomAuthorizationAuto]
+		[LojaEntradasQueryCustomAuthorization]
+		public IQueryable<LojaEntradas> GetJsonLojaEntradas(){
+		    return GetLojaEntradas();
+		}
+
+    	#endregion
+	}
+}

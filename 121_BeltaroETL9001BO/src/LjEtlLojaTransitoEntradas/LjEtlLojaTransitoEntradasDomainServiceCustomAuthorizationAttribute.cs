@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
+{
+    public class LjEtlLojaTransitoEntradasDomainServiceCustomAuthorizationAttribute
+    : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

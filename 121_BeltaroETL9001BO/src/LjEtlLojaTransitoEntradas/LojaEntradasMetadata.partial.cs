@@ -1,0 +1,9 @@
+namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
+{
+	using System.ServiceModel.DomainServices.Server;
+
+	public partial class LojaEntradas
+	{
+	}
+
+}

@@ -1,0 +1,43 @@
+using Beltaro.Tools;
+using System.Linq;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+
+namespace Beltaro.ETL9001.BO.LjEtlLojasNaturezaOperacao
+{
+	/// <summary>
+	/// Validação de acesso para os métodos de leitura de tipo a partir do serviço LjEtlLojasNaturezaOperacao do modelo ETL.EDM.
+	/// </summary>	
+	public class LojasNaturezaOperacaoQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+	{
+    #region Métodos de Override
+
+    LjEtlLojasNaturezaOperacaoDomainService _domainService = null;
+
+    /// <summary>
+    /// Validador de Acesso.
+    /// </summary>                  
+    protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(
+          System.Security.Principal.IPrincipal principal,
+          System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+    {
+      if (_domainService == null)
+      {
+        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojasNaturezaOperacaoDomainService)) as LjEtlLojasNaturezaOperacaoDomainService;
+      }
+
+      //Retorno de autorização
+      return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }
+    #endregion
+
+    /// <summary>
+    /// Método utilizado para chamar a autorização de forma manual.
+    /// </summary>                    
+    public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojasNaturezaOperacaoDomainService domainService = null)
+    {
+      _domainService = domainService;
+      return this.IsAuthorized(null, null);
+    }
+  }
+}

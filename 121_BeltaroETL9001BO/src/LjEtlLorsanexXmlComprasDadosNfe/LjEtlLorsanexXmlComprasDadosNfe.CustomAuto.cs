@@ -1,0 +1,115 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Server;
+using model = SolsaDex.EDM;
+using dto = Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe;
+using Beltaro.Business.Tools;
+using Beltaro.Tools.POS9530;
+  
+namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
+{
+    /// <summary>
+    /// Checks Alterar rights on the imported purchase-invoice XML data. The Insert, Delete and
+    /// Query classes below change only the AuthorizationType.
+    /// </summary>
+    public class LorsanexXmlComprasDadosNfeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
+    {
+        /// <summary>
+        /// Kept between calls on this attribute instance, so after the first successful lookup
+        /// GetService is not called again.
+        /// </summary>
+        private LjEtlLorsanexXmlComprasDadosNfeDomainService _domainService;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
+        {
+            if (_domainService == null)
+            {
+                // Stays null when there is no context or the returned service is of another type.
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+            }
+            // Falls back to ServiceHelper.GetHttpHeaders() when no domain service is known. The
+            // principal is ignored, so the result depends only on the headers.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Alterar, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }    
+        /// <summary>
+        /// Always overwrites the cached service, including with null. Because IsAuthorized gets a
+        /// null context here, calling this without an argument makes the check read the HTTP
+        /// request headers.
+        /// </summary>
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);   
+        }
+    }
+
+
+
+
+    public class LorsanexXmlComprasDadosNfeInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute 
+    {
+        private LjEtlLorsanexXmlComprasDadosNfeDomainService _domainService;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+            }
+            // Inserir rights, with the same header source rules as the update check.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inserir, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }    
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);   
+        }
+    }
+
+
+
+
+    public class LorsanexXmlComprasDadosNfeDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute 
+    {
+        private LjEtlLorsanexXmlComprasDadosNfeDomainService _domainService;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+            }
+            // Excluir rights, with the same header source rules.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Excluir, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }    
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);   
+        }
+    }
+
+
+
+
+    public class LorsanexXmlComprasDadosNfeQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute 
+    {
+        private LjEtlLorsanexXmlComprasDadosNfeDomainService _domainService;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+            }
+            // Consultar rights, with the same header source rules.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consultar, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }    
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);   
+        }
+    }
+
+
+}

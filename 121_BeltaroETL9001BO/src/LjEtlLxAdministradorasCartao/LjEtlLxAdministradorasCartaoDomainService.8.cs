@@ -1,0 +1,133 @@
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Transactions;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
+{
+public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+{
+}
+
+public class LxAdministradorasCartaoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+{
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+         return AuthorizationResult.Allowed;
+    }
+}
+
+public class LxAdministradorasCartaoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+{
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+         return AuthorizationResult.Allowed;
+    }
+}
+
+public class LxAdministradorasCartaoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+{
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+         return AuthorizationResult.Allowed;
+    }
+}
+
+public class LxAdministradorasCartaoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+{
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+              return AuthorizationResult.Allowed;
+         }
+     }
+
+public class LxAdministradorasCartaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+{
+    private LjEtlLxAdministradorasCartaoDomainService _domainService;
+
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+        if (_domainService == null)
+        {
+            _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
+        }
+        
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.UPDATE, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }    
+
+    public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
+    {
+        _domainService = domainService;
+        return IsAuthorized(null, null);
+    }
+    
+}
+
+public class LxAdministradorasCartaoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+{
+    private LjEtlLxAdministradorasCartaoDomainService _domainService;
+
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+        if (_domainService == null)
+        {
+            _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
+        }
+        
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.INSERT, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }    
+
+    public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
+    {
+        _domainService = domainService;
+        return IsAuthorized(null, null);
+    }
+    
+}
+
+public class LxAdministradorasCartaoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+{
+    private LjEtlLxAdministradorasCartaoDomainService _domainService;
+
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+        if (_domainService == null)
+        {
+            _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
+        }
+        
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }    
+
+    public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
+    {
+        _domainService = domainService;
+        return IsAuthorized(null, null);
+    }
+    
+}
+
+public class LxAdministradorasCartaoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+{
+    private LjEtlLxAdministradorasCartaoDomainService _domainService;
+
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+        if (_domainService == null)
+        {
+            _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
+        }
+        
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.QUERY, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }    
+
+    public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
+    {
+        _domainService = domainService;
+        return IsAuthorized(null, null);
+    }
+    
+}
+}

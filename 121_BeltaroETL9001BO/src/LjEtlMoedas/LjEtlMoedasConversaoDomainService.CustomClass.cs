@@ -1,0 +1,175 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.EntityClient;
+using System.Transactions;
+
+using Beltaro.Tools;
+using Beltaro.Data;
+using Beltaro.Business.Tools;
+using Beltaro.ETL9001.BO.LjEtlMoedas.Resources;
+
+namespace Beltaro.ETL9001.BO.LjEtlMoedas
+{
+    #region LjEtlMoedasDomainService - LjEtlMoedasConversao
+
+    /// <summary>
+    /// Class-level update rule for LjEtlMoedasConversao; it always returns Allowed, so only the
+    /// Auto attributes below restrict access.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    public class MoedasConversaoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+
+    }
+
+    /// <summary>
+    /// Class-level insert rule for LjEtlMoedasConversao; it always returns Allowed.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    public class MoedasConversaoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+
+    }
+
+    /// <summary>
+    /// Class-level delete rule for LjEtlMoedasConversao; it always returns Allowed.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    public class MoedasConversaoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+
+    }
+
+    /// <summary>
+    /// Class-level query rule for LjEtlMoedasConversao; it always returns Allowed.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    public class MoedasConversaoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+
+    }
+
+    /// <summary>
+    /// Method-level update check for conversions. It resolves LjEtlMoedasDomainService and checks
+    /// the key "Beltaro.ETL9001.BO", the same key the LjEtlMoedas checks use, so one grant covers
+    /// both.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
+    public class MoedasConversaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        LjEtlMoedasDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The lookup runs only while the field is null, so a service found once stays for this
+            // attribute instance.
+            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            // Headers come from the domain service when there is one, otherwise from the current
+            // HTTP request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Direct entry point. The service given, or null, replaces the cached one before the check
+        /// runs.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+
+    }
+
+    /// <summary>
+    /// Method-level insert check for conversions, on the shared "Beltaro.ETL9001.BO" key.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
+    public class MoedasConversaoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        LjEtlMoedasDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A null context cannot supply a service, so the field stays as it was.
+            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Callers passing no argument get the HTTP-header fallback.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+
+    }
+
+    /// <summary>
+    /// Method-level delete check for conversions, on the shared "Beltaro.ETL9001.BO" key.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
+    public class MoedasConversaoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        LjEtlMoedasDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Resets the cached service to the argument, then checks with a null principal and a null
+        /// context.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+
+    }
+
+    /// <summary>
+    /// Method-level query check for conversions, on the shared "Beltaro.ETL9001.BO" key.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
+    public class MoedasConversaoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        LjEtlMoedasDomainService _domainService = null;
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// The result is whatever ValidateAuthorization returns for the Query right.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+
+    }
+
+    #endregion
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.ETL9001.BO.LjEtlParametrosLojas
+{
+	public class LjEtlParametrosLojasDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			return AuthorizationResult.Allowed;
+		}
+	}
+
+}

@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
+{
+    public class LjEtlParametrosLojasTerminalDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,165 @@
+#pragma warning disable 1591
+
+namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.Security.Principal;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+    using Beltaro.Business.Tools;
+    using Beltaro.Tools;
+    using System.Security;
+
+#region Custom Authorization Code
+
+    /// <summary>
+    /// Update check that runs alongside the automatic one below; it lets every caller through, so
+    /// the automatic check decides the outcome.
+    /// </summary>
+    public class ProdutosFotoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class ProdutosFotoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class ProdutosFotoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class ProdutosFotoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+#endregion Custom Authorization Code
+
+#region Auto Authorization Code
+
+    /// <summary>
+    /// Checks edit rights for the "Beltaro.ETL9001.BO" module, using the headers of the current
+    /// request.
+    /// </summary>
+    public class ProdutosFotoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlProdutosFotoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Once a domain service is stored, later calls reuse it and do not look it up in the
+            // context again.
+            if (_domainService == null)
+            {
+                
+                // A null context, as passed by Authorize, leaves the field null. A provider that
+                // returns something other than this domain service type also gives null, because
+                // of the "as" cast.
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
+            }
+            // Without a domain service, the headers come from the live HTTP request. With one, its
+            // Headers are used, so code outside an HTTP call can still be authorized.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Lets code run the same check directly, without the RIA Services pipeline. Passing
+        /// nothing falls back to the request headers.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlProdutosFotoDomainService domainService = null)
+        {
+            // Set before the check so the null test above does not keep a service stored by an
+            // earlier call.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same flow as the edit check, but asks for insert rights.
+    /// </summary>
+    public class ProdutosFotoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlProdutosFotoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
+            }
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlProdutosFotoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same flow as the edit check, but asks for delete rights.
+    /// </summary>
+    public class ProdutosFotoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlProdutosFotoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
+            }
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlProdutosFotoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same flow as the edit check, but asks for query rights.
+    /// </summary>
+    public class ProdutosFotoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlProdutosFotoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
+            }
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlProdutosFotoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+#endregion Auto Authorization Code
+}

@@ -1,0 +1,28 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Web;
+
+namespace Beltaro.ETL9001.BO.LjEtlSat
+{
+    public class CredenciadoraCartaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlSatDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
+            }
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlSatDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

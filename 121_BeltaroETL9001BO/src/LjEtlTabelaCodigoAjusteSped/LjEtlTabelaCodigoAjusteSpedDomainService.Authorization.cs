@@ -1,0 +1,285 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
+{
+    /// <summary>
+    /// Allows every update regardless of principal or context. Permission checks for this entity
+    /// are done only where the Auto variants are applied.
+    /// </summary>
+    public class TabelaCodigoAjusteSpedUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class TabelaCodigoAjusteSpedInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class TabelaCodigoAjusteSpedDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class TabelaCodigoAjusteSpedQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Sends the Edit permission check for TabelaCodigoAjusteSped to the central authorization,
+    /// unlike the companion attributes above that allow every call.
+    /// </summary>
+    public class TabelaCodigoAjusteSpedUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlTabelaCodigoAjusteSpedDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The lookup runs only while the field is null. A service stored by Authorize or by an
+            // earlier call stays on this instance and is reused on later calls, whatever context
+            // those calls pass.
+            if (this._domainService == null)
+            {
+                // A null context or a service of another type leaves the field null, so the header
+                // fallback below applies.
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+            }
+
+            // The domain service's Headers take precedence over the ambient HTTP headers, which
+            // are read only when no domain service was found. The second argument names the entity
+            // whose Edit permission is checked; the string must match the name the central check
+            // knows, and renaming the class does not update it.
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Edit, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+
+        /// <summary>
+        /// Lets code outside the RIA pipeline run the same check. It overwrites any stored service,
+        /// even with null.
+        /// </summary>
+        public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
+        {
+            _domainService = domainService;
+            // Both arguments are null, so the result depends only on the service passed here or,
+            // if it is null, on the ambient HTTP headers.
+            return IsAuthorized (null, null);
+        }
+    }
+    
+    /// <summary>
+    /// Same flow as the Edit variant, but asks for Insert permission on TabelaCodigoAjusteSped.
+    /// </summary>
+    public class TabelaCodigoAjusteSpedInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlTabelaCodigoAjusteSpedDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+
+        public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized (null, null);
+        }
+    }
+    
+    /// <summary>
+    /// Same flow as the Edit variant, but asks for Delete permission on TabelaCodigoAjusteSped.
+    /// </summary>
+    public class TabelaCodigoAjusteSpedDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlTabelaCodigoAjusteSpedDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+
+        public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized (null, null);
+        }
+    }
+    
+    /// <summary>
+    /// Same flow as the Edit variant, but asks for Query permission on TabelaCodigoAjusteSped.
+    /// </summary>
+    public class TabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlTabelaCodigoAjusteSpedDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+
+        public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized (null, null);
+        }
+    }
+
+    /// <summary>
+    /// Allows every call for WEtlTabelaCodigoAjusteSped. Checks for it run only through the Auto
+    /// variants below.
+    /// </summary>
+    public class WEtlTabelaCodigoAjusteSpedUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class WEtlTabelaCodigoAjusteSpedInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class WEtlTabelaCodigoAjusteSpedDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    public class WEtlTabelaCodigoAjusteSpedQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Resolves this domain service type, but checks the separate WEtlTabelaCodigoAjusteSped
+    /// resource name. Permissions granted on TabelaCodigoAjusteSped do not cover it.
+    /// </summary>
+    public class WEtlTabelaCodigoAjusteSpedUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlTabelaCodigoAjusteSpedDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+            }
+
+            // Edit permission on the W entity, with the same header precedence as the other
+            // checks.
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Edit, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+
+        public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized (null, null);
+        }
+    }
+    
+    public class WEtlTabelaCodigoAjusteSpedInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlTabelaCodigoAjusteSpedDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+            }
+
+            // Insert permission on the W entity. The same header rule applies: domain service
+            // first, then the ambient HTTP headers.
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+
+        public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized (null, null);
+        }
+    }
+    
+    public class WEtlTabelaCodigoAjusteSpedDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlTabelaCodigoAjusteSpedDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+            }
+
+            // Delete permission on the W entity, with the same header rule.
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+
+        public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized (null, null);
+        }
+    }
+    
+    public class WEtlTabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlTabelaCodigoAjusteSpedDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+            }
+
+            // Query permission on the W entity, with the same header rule.
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+        }
+
+        public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized (null, null);
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System.ComponentModel.DataAnnotations;
+using Beltaro.ETL9001.EDM.LjEtlTransportadoras;
+using Beltaro.Tools;
+using System.ServiceModel.DomainServices.Server;
+
+namespace Beltaro.ETL9001.BO.LjEtlTransportadoras
+{
+    public class TransportadorasUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
+    {
+        private LjEtlTransportadorasDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext != null
+                    ? authorizationContext.GetService(typeof(LjEtlTransportadorasDomainService)) as
+                      LjEtlTransportadorasDomainService
+                    : null;
+            }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlTransportadorasDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class TransportadorasInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute 
+    {
+        private LjEtlTransportadorasDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext != null
+                    ? authorizationContext.GetService(typeof(LjEtlTransportadorasDomainService)) as
+                      LjEtlTransportadorasDomainService
+                    : null;
+            }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlTransportadorasDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class TransportadorasDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute 
+    {
+        private LjEtlTransportadorasDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext != null
+                    ? authorizationContext.GetService(typeof(LjEtlTransportadorasDomainService)) as
+                      LjEtlTransportadorasDomainService
+                    : null;
+            }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlTransportadorasDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+    
+    public class TransportadorasQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute 
+    {
+        private LjEtlTransportadorasDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext != null
+                    ? authorizationContext.GetService(typeof(LjEtlTransportadorasDomainService)) as
+                      LjEtlTransportadorasDomainService
+                    : null;
+            }
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlTransportadorasDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    } 
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.POS9531.EDM
+{
+    /// <summary>
+    /// Classe usada para customizar o POS9531EDM
+    /// </summary>
+    public class ExtendedPOS9531 : POS9531
+    {
+        /// <summary>
+        /// Construtor padrao.
+        /// Cria um objeto de contexto, com valores de conexão default.
+        /// Valor default para chave do arquivo de configuração POS9531
+        /// </summary>
+        public ExtendedPOS9531()
+            : this("", null)
+        {
+
+        }
+        
+        public ExtendedPOS9531(Dictionary<string, string> headers)
+            : this("", headers)
+        {
+
+        }
+ 
+        /// <summary>
+        /// Construtor passando um string de conexão
+        /// Trata-se da chave do arquivo de configuração
+        /// </summary>
+        /// <param name="connectionString">Chave do arquivo de configuração do o string de conexão</param>
+        public ExtendedPOS9531(string connectionString, Dictionary<string, string> headers)
+            : base(CacheAccessHelper.GetConnectionString(connectionString.IsNullOrEmpty() ? "POS9531" : connectionString, headers))
+        {
+           //Verifica se a conexão utiliza o provider do SqlClient
+            if (Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
+                this.ExecuteStoreCommand(@"SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;");
+
+        }
+    }
+}

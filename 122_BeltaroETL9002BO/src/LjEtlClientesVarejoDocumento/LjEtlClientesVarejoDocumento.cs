@@ -1,0 +1,129 @@
+using System.Linq;
+using Beltaro.Tools;
+using Beltaro.Base;
+using Beltaro.Data;
+using Beltaro.Data.Objects;
+using System.Data.Objects;
+using System.Data.Objects.DataClasses;
+using System.Net;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Data.Extensions.EntityFramework;
+using Beltaro.Tools.Serialization;
+using Beltaro.Tools.Extensions;
+using System.Security.Principal;
+using Beltaro.Data.Providers;
+using Beltaro.Tools.Json.Client;
+using Beltaro.Tools.Json.Mobile;
+using Beltaro.Base.MobileEntries;
+using Beltaro.Tools.Json.Serialization;
+using Beltaro.Data.Extensions.Mobile;
+using Beltaro.Linq;
+
+namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento
+{
+    #region Domain Service Operations Authorization
+    public class ClientesVarejoDocumentoUpdateCustomAuthorizationAttribute: AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class ClientesVarejoDocumentoInsertCustomAuthorizationAttribute: AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class ClientesVarejoDocumentoDeleteCustomAuthorizationAttribute: AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class ClientesVarejoDocumentoQueryCustomAuthorizationAttribute: AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    #endregion
+    #region Domain Service Authorization
+    public class ClientesVarejoDocumentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlClientesVarejoDocumentoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class ClientesVarejoDocumentoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlClientesVarejoDocumentoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class ClientesVarejoDocumentoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlClientesVarejoDocumentoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class ClientesVarejoDocumentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlClientesVarejoDocumentoDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
+{
+    public class LjEtlCriticasNegociosDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9002.BO.LjEtlLjDocumentoECF{
+    public class LjDocumentoEcfInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed; 
+
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Data;
+using SolsaDex.EDM;
+using Beltaro.POS9502.EDM;
+using Beltaro.POS9503.EDM;
+using Beltaro.POS9508.EDM;
+using Beltaro.POS9522.EDM;
+using Beltaro.POS9531.EDM;
+using Beltaro.ETL9002.BO.LjEtl;
+using Beltaro.ETL9002.BO.BcLibComponentes;
+using Beltaro.ETL9002.BO.LjEtl.HashFileProcessingTransformers.SistemaLegado.OperadoraDeCartao.Componentes;
+using Beltaro.ETL9002.BO.LjEtlBcSplitAutorizacoes;
+using Beltaro.ETL9002.BO.LjEtlLjResumosCardsPorNSU;
+using Beltaro.ETL9002.BO.LjEtlPar;
+
+namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
+{
+	public partial class LjEtlLjEtlDadosMonitoriaDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
+	{
+
+		/// <summary>
+		/// Read-only query with no side effects, so RIA Services can expose it over GET. Both
+		/// authorization attributes guard this method; the JSON variant does not inherit checks
+		/// from the method it delegates to.
+		/// </summary>
+		[Query(HasSideEffects = false)]
+		[LjEtlDadosMonitoriaQueryCustomAuthorization]
+		[LjEtlDadosMonitoriaQueryCustomAuthorizationAuto]
+		public IQueryable<LjEtlDadosMonitoria> GetJsonLjEtlDadosMonitoriaNoAssociations()
+		{
+
+			// Delegates so JSON and standard clients share one query shape.
+			return this.GetLjEtlDadosMonitoriaNoAssociations();
+		}
+
+	}
+}

@@ -1,0 +1,131 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Data;
+using System.Data.Objects;
+using System.Linq;
+using System.ServiceModel.DomainServices;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Server.ApplicationServices;
+using Beltaro.Data;
+using Beltaro.POS9502.EDM;
+using Beltaro.POS9522.EDM;
+using Beltaro.POS9508.EDM;
+using Beltaro.POS9503.EDM;
+using Beltaro.POS9531.EDM;
+using Beltaro.Tools;
+using System.Transactions;
+using SolsaDex.EDM;
+using Beltaro.Business.Tools;
+using System.Data.Entity;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
+{
+	[EnableClientAccess]
+	[DomainIdentifier("ProcessorOverviewLjEtlLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+	[LjEtlLojaEntradasDomainServiceCustomAuthorization]
+	public partial class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+	{
+		/// <summary>
+		/// Marked as having side effects so the client sends this query as a POST, which also keeps
+		/// a long serialized search string out of the URL.
+		/// </summary>
+		[Query(HasSideEffects = true)]
+		[LojaEntradasProdutoDifQueryCustomAuthorization]
+		public IQueryable<LojaEntradasProdutoDif> GetLojaEntradasProdutoDifByEntitySearchNoAssociations(string serializedEntitySearch)
+		{
+			// A null or empty search string yields an empty criteria list rather than a
+			// deserialization call, so the method returns every row.
+			var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+			var whereExpression = string.Empty;
+			var parametros = new List<ObjectParameter>();
+			// Client field names are mapped to the data-key fields of LojaEntradasProdutoDif
+			// before the where clause is built.
+			var searchFields = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LojaEntradasProdutoDif), true);
+			// Fills whereExpression and parametros together; the filter values go into
+			// ObjectParameters, so the text clause refers to them by name instead of embedding
+			// them. "it" is the row alias that Entity SQL expects in a builder Where.
+			ObjectContextExtensions.GetEntityQueryExpression(searchFields, ref whereExpression, parametros, "", "it", 0);
+			if (whereExpression.IsNullOrEmpty())
+			{
+				// Entity SQL needs a predicate, so an empty criteria list becomes "true" and
+				// matches all rows.
+				whereExpression = "true";
+			}
+			// Nothing runs here: the filtered query stays composable and is executed only when the
+			// projected IQueryable is enumerated.
+			var ras = this.ObjectContext.LOJA_ENTRADAS_PRODUTO_DIF.Where(whereExpression, parametros.ToArray());
+			// Projects each row into the flat DTO without navigation properties, so no
+			// associations are loaded or serialized.
+			return ras.Select(entity0 => new LojaEntradasProdutoDif()
+			{
+				CorProduto = entity0.COR_PRODUTO,
+				CorSortidaTrocada = entity0.COR_SORTIDA_TROCADA,
+				DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+				En1 = entity0.EN1,
+				En10 = entity0.EN10,
+				En11 = entity0.EN11,
+				En12 = entity0.EN12,
+				En13 = entity0.EN13,
+				En14 = entity0.EN14,
+				En15 = entity0.EN15,
+				En16 = entity0.EN16,
+				En17 = entity0.EN17,
+				En18 = entity0.EN18,
+				En19 = entity0.EN19,
+				En2 = entity0.EN2,
+				En20 = entity0.EN20,
+				En21 = entity0.EN21,
+				En22 = entity0.EN22,
+				En23 = entity0.EN23,
+				En24 = entity0.EN24,
+				En25 = entity0.EN25,
+				En26 = entity0.EN26,
+				En27 = entity0.EN27,
+				En28 = entity0.EN28,
+				En29 = entity0.EN29,
+				En3 = entity0.EN3,
+				En30 = entity0.EN30,
+				En31 = entity0.EN31,
+				En32 = entity0.EN32,
+				En33 = entity0.EN33,
+				En34 = entity0.EN34,
+				En35 = entity0.EN35,
+				En36 = entity0.EN36,
+				En37 = entity0.EN37,
+				En38 = entity0.EN38,
+				En39 = entity0.EN39,
+				En4 = entity0.EN4,
+				En40 = entity0.EN40,
+				En41 = entity0.EN41,
+				En42 = entity0.EN42,
+				En43 = entity0.EN43,
+				En44 = entity0.EN44,
+				En45 = entity0.EN45,
+				En46 = entity0.EN46,
+				En47 = entity0.EN47,
+				En48 = entity0.EN48,
+				En5 = entity0.EN5,
+				En6 = entity0.EN6,
+				En7 = entity0.EN7,
+				En8 = entity0.EN8,
+				En9 = entity0.EN9,
+				EntregaPedido = entity0.ENTREGA_PEDIDO,
+				Filial = entity0.FILIAL,
+				LjItemPedido = entity0.LJ_ITEM_PEDIDO,
+				Pedido = entity0.PEDIDO,
+				PedidoCompra = entity0.PEDIDO_COMPRA,
+				Preco1 = entity0.PRECO1,
+				Preco2 = entity0.PRECO2,
+				Preco3 = entity0.PRECO3,
+				Preco4 = entity0.PRECO4,
+				Produto = entity0.PRODUTO,
+				QtdeEntrada = entity0.QTDE_ENTRADA,
+				RomaneioProduto = entity0.ROMANEIO_PRODUTO,
+				Valor = entity0.VALOR
+			});
+		}
+	}
+}

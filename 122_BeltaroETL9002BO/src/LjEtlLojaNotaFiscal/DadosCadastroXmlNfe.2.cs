@@ -1,0 +1,3 @@
+namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
+{
+}

@@ -1,0 +1,124 @@
+#pragma warning disable 1591
+
+namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
+{
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.Data;
+    using System.Linq;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+    using System.Data.Objects;
+    using IDFBeltaro = Beltaro.Data.IDataServiceContext;
+    using Beltaro.Data;
+    using System.Data.Objects.SqlClient;
+    using Beltaro.ETL9002.BO;
+    using EntityAttributes;
+    using Object1Attributes;    
+    using Beltaro.ETL9002.Resources;
+    using Beltaro.Tools;
+    
+    
+    public partial class LjEtlLojaReservaDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>, IDFBeltaro
+    {
+        /// <summary>
+        /// Marked HasSideEffects, so the query is issued with POST rather than GET.
+        /// </summary>
+        [System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=true)]
+        [LojaReservaProdutoQueryCustomAuthorization()]
+        public IQueryable<LojaReservaProduto> GetLojaReservaProdutoByEntitySearch(string serializedEntitySearch)
+        {
+            // A null or empty argument yields an empty criteria list rather than a deserialization
+            // call, which then gives an empty predicate below.
+            List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            string strObjRetorno = string.Empty;
+            List<ObjectParameter> objParReturn = new List<ObjectParameter>();
+            // Criteria name fields of LojaReservaProduto; this maps them to the filter keys of
+            // that type so the generated predicate refers to the stored entity, not the returned
+            // projection.
+            List<EntitySearch> entitySearchChanged = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LojaReservaProduto), true);
+            // Builds the Entity SQL predicate into strObjRetorno and adds its named parameters to
+            // objParReturn; the two must stay paired, since each parameter referenced in the text
+            // has to be present in the array.
+            ObjectContextExtensions.GetEntityQueryExpression(entitySearchChanged, ref strObjRetorno, objParReturn);
+    
+            if (strObjRetorno.IsNullOrEmpty())
+            {
+                // ObjectQuery.Where takes an Entity SQL predicate and cannot accept an empty
+                // string, so no criteria becomes the always-true predicate "true" and every row is
+                // returned.
+                strObjRetorno = "true";
+            }
+    
+            // Filtering is applied on the ObjectQuery before projection, so the Entity SQL text
+            // runs against LOJA_RESERVA_PRODUTO columns in the database.
+            ObjectQuery<Beltaro.POS9522.EDM.LOJA_RESERVA_PRODUTO> tmpResult = this.ObjectContext.LOJA_RESERVA_PRODUTO.Where(strObjRetorno, objParReturn.ToArray());
+    
+            // The projection stays an IQueryable, so paging or sorting composed by the caller is
+            // still translated into the store query.
+            return tmpResult.Select(entity0 => new LojaReservaProduto
+            {
+                CorProduto = entity0.COR_PRODUTO,
+                DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+                En1 = entity0.EN1,
+                En10 = entity0.EN10,
+                En11 = entity0.EN11,
+                En12 = entity0.EN12,
+                En13 = entity0.EN13,
+                En14 = entity0.EN14,
+                En15 = entity0.EN15,
+                En16 = entity0.EN16,
+                En17 = entity0.EN17,
+                En18 = entity0.EN18,
+                En19 = entity0.EN19,
+                En2 = entity0.EN2,
+                En20 = entity0.EN20,
+                En21 = entity0.EN21,
+                En22 = entity0.EN22,
+                En23 = entity0.EN23,
+                En24 = entity0.EN24,
+                En25 = entity0.EN25,
+                En26 = entity0.EN26,
+                En27 = entity0.EN27,
+                En28 = entity0.EN28,
+                En29 = entity0.EN29,
+                En3 = entity0.EN3,
+                En30 = entity0.EN30,
+                En31 = entity0.EN31,
+                En32 = entity0.EN32,
+                En33 = entity0.EN33,
+                En34 = entity0.EN34,
+                En35 = entity0.EN35,
+                En36 = entity0.EN36,
+                En37 = entity0.EN37,
+                En38 = entity0.EN38,
+                En39 = entity0.EN39,
+                En4 = entity0.EN4,
+                En40 = entity0.EN40,
+                En41 = entity0.EN41,
+                En42 = entity0.EN42,
+                En43 = entity0.EN43,
+                En44 = entity0.EN44,
+                En45 = entity0.EN45,
+                En46 = entity0.EN46,
+                En47 = entity0.EN47,
+                En48 = entity0.EN48,
+                En5 = entity0.EN5,
+                En6 = entity0.EN6,
+                En7 = entity0.EN7,
+                En8 = entity0.EN8,
+                En9 = entity0.EN9,
+                Filial = entity0.FILIAL,
+                NumeroReserva = entity0.NUMERO_RESERVA,
+                Preco1 = entity0.PRECO1,
+                Preco2 = entity0.PRECO2,
+                Preco3 = entity0.PRECO3,
+                Preco4 = entity0.PRECO4,
+                Produto = entity0.PRODUTO,
+                QtdeSaida = entity0.QTDE_SAIDA,
+                Valor = entity0.VALOR,
+            });
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Security.Cryptography;
+
+using Beltaro.Data.Database;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using Beltaro.Business.Pattern;
+
+
+namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
+{
+  #region AUTHORIZATION
+  
+  /// <summary>
+  /// Authorizes updates to LojaVenda cupom records. Insert, Delete and Query differ only in the
+  /// AuthorizationType passed, so any change to the lookup or header fallback must be made in all
+  /// four.
+  /// </summary>
+  public class LojaVendaPromocaoCupomUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+  {
+    private LjEtlLojaVendaPromocaoDomainService _domainService = null;
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+      // The resolved service is cached on the attribute instance, so once set, later calls reuse
+      // it. authorizationContext is null when reached through Authorize, and then the service
+      // passed in, or none, decides which headers are used.
+      if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+      // Headers come from the domain service when there is one; otherwise the current HTTP request
+      // headers are read, which assumes an HTTP request is in progress. The resource name must
+      // match the one the permission rules are registered under.
+      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
+        _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }
+
+    /// <summary>
+    /// Runs the check from code outside the RIA pipeline. Passing null clears any cached service,
+    /// so the check falls back to the HTTP request headers.
+    /// </summary>
+    public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
+    {
+      _domainService = domainService;
+      // No principal is passed; the decision rests only on the headers.
+      return IsAuthorized(null, null);
+    }
+  }
+
+  public class LojaVendaPromocaoCupomInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+  {
+    private LjEtlLojaVendaPromocaoDomainService _domainService = null;
+
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+      if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.New, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
+        _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }
+
+    public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
+    {
+      _domainService = domainService;
+      return IsAuthorized(null, null);
+    }
+  }
+
+  public class LojaVendaPromocaoCupomDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+  {
+    private LjEtlLojaVendaPromocaoDomainService _domainService = null;
+
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+      if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
+        _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }
+
+    public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
+    {
+      _domainService = domainService;
+      return IsAuthorized(null, null);
+    }
+  }
+
+  public class LojaVendaPromocaoCupomQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+  {
+    private LjEtlLojaVendaPromocaoDomainService _domainService = null;
+
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+      if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
+        _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    }
+
+    public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
+    {
+      _domainService = domainService;
+      return IsAuthorized(null, null);
+    }
+  }
+
+  #endregion
+}

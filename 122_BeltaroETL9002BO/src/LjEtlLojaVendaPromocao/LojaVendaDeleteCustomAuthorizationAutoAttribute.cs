@@ -1,0 +1,35 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Data.Objects;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+
+namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
+{
+    /// <summary>
+    /// Validates delete permission on the sale resource. Headers come from the domain service,
+    /// falling back to the HTTP request.
+    /// </summary>
+    public class LojaVendaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service is resolved only when none is stored, and only from a non-null
+            // authorization context.
+            if (this._domainService.IsNull()) this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        private LjEtlLojaVendaPromocaoDomainService _domainService = null;
+        /// <summary>
+        /// The explicit call passes no principal or context, so the result depends only on the
+        /// headers.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.Data.Objects;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+
+namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
+{
+    /// <summary>
+    /// Validates update permission using the sale resource name, with headers from the domain
+    /// service or the HTTP request.
+    /// </summary>
+    public class LojaVendaPromocaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The service is resolved from the authorization context only when none is stored. If
+            // the context is null, the service stays null.
+            if (this._domainService.IsNull()) this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        private LjEtlLojaVendaPromocaoDomainService _domainService = null;
+        /// <summary>
+        /// Each call replaces the stored service. Passing null uses the current HTTP request
+        /// headers.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return this.IsAuthorized(null, null);
+        }
+    }
+}

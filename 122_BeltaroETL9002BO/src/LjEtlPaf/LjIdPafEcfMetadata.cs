@@ -1,0 +1,249 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security;
+using System.Security.Principal;
+using System.Security.Permissions;
+using System.ServiceModel;
+using System.ServiceModel.DomainServices;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Data;
+using Beltaro.Tools;
+
+namespace Beltaro.ETL9002.BO.LjEtlPaf
+{
+	#region Metadata
+    
+    /// <summary>
+    /// This attribute checks the LjIdPafEcf update permission as AuthorizationType.Post against the
+    /// request headers.
+    /// </summary>
+    public class LjIdPafEcfUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {        
+        /// <summary>
+        /// This field is cached on the attribute instance. Once set, it is reused and never
+        /// re-resolved from a later context.
+        /// </summary>
+        private LjEtlPafDomainService _domainService;
+
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+            // The service is resolved only when no service was supplied through Authorize or an
+            // earlier call.
+            if (_domainService == null)            
+            {
+                // A null context, or a service of another type, leaves the field null.
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+            }
+
+            // With no service, headers come from the current HTTP request. Outside a request,
+            // ServiceHelper decides what is returned. The type name string must match the name
+            // used by the permission store.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Post, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+    	}
+
+		/// <summary>
+		/// This is a manual entry point for code outside the framework pipeline. Passing null makes
+		/// the check fall back to HTTP headers.
+		/// </summary>
+		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+			// Null principal and null context are passed deliberately, so the supplied service is
+			// the only source of headers.
+			return IsAuthorized(null, null);
+		}
+	}
+
+    /// <summary>
+    /// Inserts map to AuthorizationType.Put. The service's insert method relies on this mapping.
+    /// </summary>
+    public class LjIdPafEcfInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {        
+        private LjEtlPafDomainService _domainService;
+
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+            if (_domainService == null)            
+            {
+                // This resolves the owning service from the framework context when the attribute
+                // is evaluated declaratively.
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+            }
+
+            // This checks the Put permission on LjIdPafEcf. The result is returned unchanged to
+            // the caller.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Put, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+    	}
+
+		/// <summary>
+		/// This overwrites any cached service, including with null.
+		/// </summary>
+		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+			return IsAuthorized(null, null);
+		}
+	}
+
+    /// <summary>
+    /// Deletes map to AuthorizationType.Delete for LjIdPafEcf.
+    /// </summary>
+    public class LjIdPafEcfDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {        
+        private LjEtlPafDomainService _domainService;
+
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+            if (_domainService == null)            
+            {
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+            }
+
+            // The service headers are preferred over ambient HTTP headers.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+    	}
+
+		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+			return IsAuthorized(null, null);
+		}
+	}
+
+    /// <summary>
+    /// Queries map to AuthorizationType.Get for LjIdPafEcf.
+    /// </summary>
+    public class LjIdPafEcfQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {        
+        private LjEtlPafDomainService _domainService;
+
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+            if (_domainService == null)            
+            {
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+            }
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Get, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+    	}
+
+		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+			return IsAuthorized(null, null);
+		}
+	}
+
+    /// <summary>
+    /// LjIdPafEcfFilial updates map to AuthorizationType.Post, matching the LjIdPafEcf mapping.
+    /// </summary>
+    public class LjIdPafEcfFilialUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {        
+        private LjEtlPafDomainService _domainService;
+
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+            if (_domainService == null)            
+            {
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+            }
+
+            // The type name differs from the LjIdPafEcf checks, so the two entities carry separate
+            // permissions.
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Post, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+    	}
+
+		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+			return IsAuthorized(null, null);
+		}
+	}
+
+    /// <summary>
+    /// LjIdPafEcfFilial inserts map to AuthorizationType.Put.
+    /// </summary>
+    public class LjIdPafEcfFilialInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {        
+        private LjEtlPafDomainService _domainService;
+
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+            if (_domainService == null)            
+            {
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+            }
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Put, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+    	}
+
+		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+			return IsAuthorized(null, null);
+		}
+	}
+
+    /// <summary>
+    /// LjIdPafEcfFilial deletes map to AuthorizationType.Delete.
+    /// </summary>
+    public class LjIdPafEcfFilialDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {        
+        private LjEtlPafDomainService _domainService;
+
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+            if (_domainService == null)            
+            {
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+            }
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+    	}
+
+		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+			return IsAuthorized(null, null);
+		}
+	}
+
+    /// <summary>
+    /// LjIdPafEcfFilial queries map to AuthorizationType.Get.
+    /// </summary>
+    public class LjIdPafEcfFilialQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {        
+        private LjEtlPafDomainService _domainService;
+
+	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    	{
+            if (_domainService == null)            
+            {
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+            }
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Get, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+    	}
+
+		/// <summary>
+		/// Calling Authorize with no argument clears the cached service, so the headers come from
+		/// the current HTTP request.
+		/// </summary>
+		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
+		{
+            _domainService = domainService;
+
+			return IsAuthorized(null, null);
+		}
+	}
+
+	#endregion
+
+}

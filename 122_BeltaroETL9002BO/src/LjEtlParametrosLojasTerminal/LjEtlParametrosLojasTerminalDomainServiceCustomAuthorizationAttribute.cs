@@ -1,0 +1,30 @@
+namespace Beltaro.ETL9002.BO.LjEtlParametrosLojasTerminal
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+    using System.Security.Principal;
+    using System.Security.Authentication;
+
+    using Beltaro.Tools;
+    using Beltaro.Tools.BusinessObjects;
+    using Beltaro.Tools.BusinessHierarchy;
+    using Beltaro.Tools.DependencyInjection;
+    using Beltaro.Tools.ExceptionManagement;
+    using Beltaro.Tools.Email;
+    using Beltaro.Business.Tools.DependencyInjection.Security;
+    using Beltaro.Business.Tools.DependencyInjection.Core;
+
+    /// <summary>
+    /// Atributo de Autorizaçăo dos Campos.
+    /// </summary>
+    public class LjEtlParametrosLojasTerminalDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Autorizaçăo dos acessos e campos.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using Beltaro.Data;
+using System.Data.EntityClient;
+using System.Data.Common;
+
+namespace Beltaro.POS9508.EDM
+{    
+    public partial class ExtendedPOS9508 : POS9508
+    {
+        /// <summary>
+        /// Create entity framework extended context.
+        /// </summary>
+        public ExtendedPOS9508() : this("", null) { }
+
+        /// <summary>
+        /// Create entity framework extended context.
+        /// </summary>
+        /// <param name="headers">List of http headers to be used.</param>
+        public ExtendedPOS9508(Dictionary<string, string> headers) : this("", headers) { }
+
+        /// <summary>
+        /// Create entity framework extended context.
+        /// </summary>
+        /// <param name="connectionString">Name of connection string key.</param>
+        /// <param name="headers">List of http headers to be used.</param>
+        public ExtendedPOS9508(string connectionString, Dictionary<string, string> headers) : base(connectionString.IsNullOrEmpty() ? CacheAccessHelper.GetConnectionString(connectionString.IsNullOrEmpty() ? "POS9508" : connectionString, headers) : connectionString)
+        {
+            if (this.Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
+            {
+                this.ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;", new object[] { });
+            }
+        }
+    }
+}

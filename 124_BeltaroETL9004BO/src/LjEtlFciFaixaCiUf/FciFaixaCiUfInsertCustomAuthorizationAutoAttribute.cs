@@ -1,0 +1,36 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using Beltaro.ETL9004.BO.LjEtlFciFaixaCiUf;
+
+namespace Beltaro.ETL9004.BO.LjEtlFciFaixaCiUf {
+    /// <summary>
+    /// Class that represents the CustomAuthorization attribute of the LjEtlFciFaixaCiUf INSERT Query Method. 
+    /// This class cannot be edited and contains the generated code of the automatic validation.
+    /// </summary>
+    public class FciFaixaCiUfInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
+        private LjEtlFciFaixaCiUfDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
+            if (_domainService == null) {
+                // The service is looked up only while no instance is held, so one set earlier,
+                // including by Authorize, is kept. A null context or a lookup of another type
+                // leaves it null.
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlFciFaixaCiUfDomainService)) as LjEtlFciFaixaCiUfDomainService : null;
+            }
+
+            // Inserts are checked as the Add right, not a separate Insert right. The principal is
+            // never read. Without a domain service, headers come from ServiceHelper instead.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.ETL9004.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(LjEtlFciFaixaCiUfDomainService domainService = null) {
+            _domainService = domainService;
+            // Both arguments are null, so the check depends only on the service given here or on
+            // the HTTP headers.
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,159 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Diagnostics.CodeAnalysis;
+using Beltaro.ETL9004.BO.LjEtlLjEcfAC;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using Beltaro.Tools.BeltaroLogSystem;
+
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+	/// <summary>
+	/// Update check for the LjEcfAc1704E01 group. The decision comes from BeltaroAutorization,
+	/// which receives the operation, the group name and the request headers.
+	/// </summary>
+	public class LjEcfAc1704E01UpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
+
+		#region Properties
+
+		/// <summary>
+		/// Held between calls. Once set, later checks on this same instance reuse it instead of
+		/// asking the context again.
+		/// </summary>
+		private LjEtlLjEcfACDomainService _domainService;
+
+		#endregion
+
+		#region Public Members
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			// The context is consulted only while no service is held. A null context, or one that
+			// cannot supply this domain service, leaves the field null.
+			if(_domainService ==  null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			// With no domain service the headers come from ServiceHelper.GetHttpHeaders(),
+			// otherwise from its Headers. All four checks for this group pass the same group
+			// string and differ only in AuthorizationType.
+			return BeltaroAutorization.ValidateAuthorization(
+				Beltaro.Tools.AuthorizationType.Update,
+				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E01",
+				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+			);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+		{
+			// Replaces any held service, even with null, so Authorize() without an argument always
+			// falls back to the ServiceHelper headers.
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+
+		#endregion
+
+	}
+}
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+	/// <summary>
+	/// Same flow as the update check, asking with AuthorizationType.Insert.
+	/// </summary>
+	public class LjEcfAc1704E01InsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
+
+		#region Properties
+
+		private LjEtlLjEcfACDomainService _domainService;
+
+		#endregion
+
+		#region Public Members
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if(_domainService ==  null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			return BeltaroAutorization.ValidateAuthorization(
+				Beltaro.Tools.AuthorizationType.Insert,
+				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E01",
+				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+			);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+
+		#endregion
+
+	}
+}
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+	/// <summary>
+	/// Same flow as the update check, asking with AuthorizationType.Delete.
+	/// </summary>
+	public class LjEcfAc1704E01DeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
+
+		#region Properties
+
+		private LjEtlLjEcfACDomainService _domainService;
+
+		#endregion
+
+		#region Public Members
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if(_domainService ==  null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			return BeltaroAutorization.ValidateAuthorization(
+				Beltaro.Tools.AuthorizationType.Delete,
+				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E01",
+				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+			);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+
+		#endregion
+
+	}
+}
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+	/// <summary>
+	/// Same flow as the update check, asking with AuthorizationType.Query.
+	/// </summary>
+	public class LjEcfAc1704E01QueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
+
+		#region Properties
+
+		private LjEtlLjEcfACDomainService _domainService;
+
+		#endregion
+
+		#region Public Members
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if(_domainService ==  null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			return BeltaroAutorization.ValidateAuthorization(
+				Beltaro.Tools.AuthorizationType.Query,
+				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E01",
+				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+			);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+
+		#endregion
+
+	}
+}

@@ -1,0 +1,163 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Diagnostics.CodeAnalysis;
+using Beltaro.ETL9004.BO.LjEtlLjEcfAC;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using Beltaro.Tools.BeltaroLogSystem;
+
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+	/// <summary>
+	/// Update check for LjEcfAc1704E14. The answer is whatever BeltaroAutorization returns for the
+	/// operation, this group name and the request headers.
+	/// </summary>
+	public class LjEcfAc1704E14UpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
+
+		#region Properties
+
+		/// <summary>
+		/// Kept for the lifetime of the instance. Once resolved, it is reused without consulting
+		/// later contexts.
+		/// </summary>
+		private LjEtlLjEcfACDomainService _domainService;
+
+		#endregion
+
+		#region Public Members
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			// The context is read only while nothing is held. A missing context, or a missing
+			// service in it, keeps the field null.
+			if(_domainService ==  null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			// Headers come from the held domain service when present, otherwise from
+			// ServiceHelper.GetHttpHeaders(). The insert, delete and query checks pass the same
+			// group string.
+			return BeltaroAutorization.ValidateAuthorization(
+				Beltaro.Tools.AuthorizationType.Update,
+				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E14",
+				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+			);
+		}
+
+		/// <summary>
+		/// For callers outside the attribute pipeline. No principal or context is given, so the
+		/// headers alone decide.
+		/// </summary>
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+		{
+			// Replaces the held service every time, including with null. A bare Authorize()
+			// therefore uses ServiceHelper headers.
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+
+		#endregion
+
+	}
+}
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+	/// <summary>
+	/// Follows the update check, with AuthorizationType.Insert.
+	/// </summary>
+	public class LjEcfAc1704E14InsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
+
+		#region Properties
+
+		private LjEtlLjEcfACDomainService _domainService;
+
+		#endregion
+
+		#region Public Members
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if(_domainService ==  null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			return BeltaroAutorization.ValidateAuthorization(
+				Beltaro.Tools.AuthorizationType.Insert,
+				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E14",
+				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+			);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+
+		#endregion
+
+	}
+}
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+	/// <summary>
+	/// Follows the update check, with AuthorizationType.Delete.
+	/// </summary>
+	public class LjEcfAc1704E14DeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
+
+		#region Properties
+
+		private LjEtlLjEcfACDomainService _domainService;
+
+		#endregion
+
+		#region Public Members
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if(_domainService ==  null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			return BeltaroAutorization.ValidateAuthorization(
+				Beltaro.Tools.AuthorizationType.Delete,
+				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E14",
+				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+			);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+
+		#endregion
+
+	}
+}
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+	/// <summary>
+	/// Follows the update check, with AuthorizationType.Query.
+	/// </summary>
+	public class LjEcfAc1704E14QueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute {
+
+		#region Properties
+
+		private LjEtlLjEcfACDomainService _domainService;
+
+		#endregion
+
+		#region Public Members
+
+		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+			if(_domainService ==  null)
+				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			return BeltaroAutorization.ValidateAuthorization(
+				Beltaro.Tools.AuthorizationType.Query,
+				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E14",
+				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+			);
+		}
+
+		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+
+		#endregion
+
+	}
+}

@@ -1,0 +1,192 @@
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Business.Tools;
+
+using System.Security.Principal;
+using System.ServiceModel.DomainServices.Server;
+
+namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
+{
+  #region Update Authorization
+  /// <summary>
+  /// Custom Update authorization attribute for access to the LjEcfAc1704E21 entity.
+  /// </summary>
+  public class LjEcfAc1704E21UpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+  {
+
+    LjEtlLjEcfACDomainService domainService = null;
+
+    /// <summary>
+    /// Overridden method provides the principal and the authorization context
+    /// to determine if the user principal is authorized.
+    /// </summary>
+    /// <param name="principal">The System.Security.Principal.IPrincipal instance containing information about the user.</param>
+    /// <param name="authorizationContext">An object containing properties and services that are relevant to the validation context.</param>
+    /// <returns>true if access is authorized; otherwise, false.</returns>
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+      // If the domain service instance has not been acquired, acquire it using the authorization context
+      if (domainService == null)
+      {
+        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+      }
+
+      string item = "Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E21";
+
+      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, item, domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
+    }
+
+    /// <summary>
+    /// Determines whether the caller is authorized to perform Update operations on
+    /// the LjEcfAc1704E21 entity.
+    /// </summary>
+    /// <param name="domainService">Instance of the LjEtlLjEcfACDomainService</param>
+    /// <returns></returns>
+    public AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+    {
+      // Set the domain service instance
+      this.domainService = domainService;
+
+      // Simulate actual authorization call
+      return IsAuthorized(null, null);
+    }
+  }
+  #endregion
+
+  #region Insert Authorization
+  /// <summary>
+  /// Custom Insert authorization attribute for access to the LjEcfAc1704E21 entity.
+  /// </summary>
+  public class LjEcfAc1704E21InsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+  {
+
+    LjEtlLjEcfACDomainService domainService = null;
+
+    /// <summary>
+    /// Overridden method provides the principal and the authorization context
+    /// to determine if the user principal is authorized.
+    /// </summary>
+    /// <param name="principal">The System.Security.Principal.IPrincipal instance containing information about the user.</param>
+    /// <param name="authorizationContext">An object containing properties and services that are relevant to the validation context.</param>
+    /// <returns>true if access is authorized; otherwise, false.</returns>
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+      // If the domain service instance has not been acquired, acquire it using the authorization context
+      if (domainService == null)
+      {
+        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+      }
+
+      string item = "Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E21";
+
+      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, item, domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
+    }
+
+    /// <summary>
+    /// Determines whether the caller is authorized to perform Insert operations on
+    /// the LjEcfAc1704E21 entity.
+    /// </summary>
+    /// <param name="domainService">Instance of the LjEtlLjEcfACDomainService</param>
+    /// <returns></returns>
+    public AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+    {
+      // Set the domain service instance
+      this.domainService = domainService;
+
+      // Simulate actual authorization call
+      return IsAuthorized(null, null);
+    }
+  }
+  #endregion
+
+  #region Delete Authorization
+  /// <summary>
+  /// Custom Delete authorization attribute for access to the LjEcfAc1704E21 entity.
+  /// </summary>
+  public class LjEcfAc1704E21DeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+  {
+
+    LjEtlLjEcfACDomainService domainService = null;
+
+    /// <summary>
+    /// Overridden method provides the principal and the authorization context
+    /// to determine if the user principal is authorized.
+    /// </summary>
+    /// <param name="principal">The System.Security.Principal.IPrincipal instance containing information about the user.</param>
+    /// <param name="authorizationContext">An object containing properties and services that are relevant to the validation context.</param>
+    /// <returns>true if access is authorized; otherwise, false.</returns>
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+      // If the domain service instance has not been acquired, acquire it using the authorization context
+      if (domainService == null)
+      {
+        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+      }
+
+      string item = "Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E21";
+
+      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, item, domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
+    }
+
+    /// <summary>
+    /// Determines whether the caller is authorized to perform Delete operations on
+    /// the LjEcfAc1704E21 entity.
+    /// </summary>
+    /// <param name="domainService">Instance of the LjEtlLjEcfACDomainService</param>
+    /// <returns></returns>
+    public AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+    {
+      // Set the domain service instance
+      this.domainService = domainService;
+
+      // Simulate actual authorization call
+      return IsAuthorized(null, null);
+    }
+  }
+  #endregion
+
+  #region Query Authorization
+  /// <summary>
+  /// Custom Query authorization attribute for access to the LjEcfAc1704E21 entity.
+  /// </summary>
+   public class LjEcfAc1704E21QueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+   {
+
+    LjEtlLjEcfACDomainService domainService = null;
+
+    /// <summary>
+    /// Overridden method provides the principal and the authorization context
+    /// to determine if the user principal is authorized.
+    /// </summary>
+    /// <param name="principal">The System.Security.Principal.IPrincipal instance containing information about the user.</param>
+    /// <param name="authorizationContext">An object containing properties and services that are relevant to the validation context.</param>
+    /// <returns>true if access is authorized; otherwise, false.</returns>
+    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+    {
+      // If the domain service instance has not been acquired, acquire it using the authorization context
+      if (domainService == null)
+      {
+        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+      }
+
+      string item = "Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E21";
+
+      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, item, domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
+    }
+
+    /// <summary>
+    /// Determines whether the caller is authorized to perform Query operations on
+    /// the LjEcfAc1704E21 entity.
+    /// </summary>
+    /// <param name="domainService">Instance of the LjEtlLjEcfACDomainService</param>
+    /// <returns></returns>
+    public AuthorizationResult Authorize(LjEtlLjEcfACDomainService domainService = null)
+    {
+      // Set the domain service instance
+      this.domainService = domainService;
+
+      // Simulate actual authorization call
+      return IsAuthorized(null, null);
+    }
+  }
+  #endregion
+}

@@ -1,0 +1,227 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
+{
+    /// <summary>
+    /// Implementação da autorização da entidade LjProdutoImposto para o método Update
+    /// </summary>
+    public class LjProdutoImpostoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Verifica se usuário possue autorização de acesso em LjProdutoImposto
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            //Para adicionar regras customizadas, basta realizar o desenvoluvimento da forma convencional, porem utilizando esta classe atribute.
+            return AuthorizationResult.Allowed;
+        }
+
+    }
+
+    /// <summary>
+    /// Implementação da autorização da entidade LjProdutoImposto para o método Insert
+    /// </summary>
+    public class LjProdutoImpostoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Verifica se usuário possue autorização de acesso em LjProdutoImposto
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            //Para adicionar regras customizadas, basta realizar o desenvoluvimento da forma convencional, porem utilizando esta classe atribute.
+            return AuthorizationResult.Allowed;
+        }
+
+    }
+
+    /// <summary>
+    /// Implementação da autorização da entidade LjProdutoImposto para o método Delete
+    /// </summary>
+    public class LjProdutoImpostoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Verifica se usuário possue autorização de acesso em LjProdutoImposto
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            //Para adicionar regras customizadas, basta realizar o desenvoluvimento da forma convencional, porem utilizando esta classe atribute.
+            return AuthorizationResult.Allowed;
+        }
+
+    }
+
+    /// <summary>
+    /// Implementação da autorização da entidade LjProdutoImposto para o método Query
+    /// </summary>
+    public class LjProdutoImpostoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Verifica se usuário possue autorização de acesso em LjProdutoImposto
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            //Para adicionar regras customizadas, basta realizar o desenvoluvimento da forma convencional, porem utilizando esta classe atribute.
+            return AuthorizationResult.Allowed;
+        }
+
+    }
+
+    /// <summary>
+    /// Implementação do método Update através do custom service autorization.
+    /// </summary>
+    public class LjProdutoImpostoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Holds the domain service whose headers are sent to the permission check. It is set
+        /// either by Authorize or by the first lookup through the authorization context.
+        /// </summary>
+        private LjEtlLjProdutoImpostoDomainService _domainService = null;
+
+        /// <summary>
+        /// Realiza a validação da permissão para a entidade LjProdutoImposto no método Update.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Once the field holds a service, later calls on this instance reuse it and never ask
+            // the context again, even if a different context is passed.
+            if (_domainService == null)
+            {
+                // A null context, as passed by Authorize, leaves the field null. A service of
+                // another type also gives null through the "as" cast, so the header fallback still
+                // applies.
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
+            }
+            // Headers come from the domain service when one was found, otherwise from the current
+            // HTTP request. The permission service decides the result from these headers, the
+            // UPDATE action and the assembly name, not from the principal argument.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Realiza a validação da permissão para a entidade LjProdutoImposto no método Update.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlLjProdutoImpostoDomainService domainService = null)
+        {
+            // Overwrites any cached service, so a null argument clears it. IsAuthorized will then
+            // look at the context, find it null and take the headers from the current HTTP
+            // request.
+            _domainService = domainService;
+            // With no principal and no context, the result depends only on the headers picked from
+            // the service passed here or, failing that, from the HTTP request.
+            return IsAuthorized(null, null);
+        }
+
+    }
+
+    /// <summary>
+    /// Implementação do método Insert através do custom service autorization.
+    /// </summary>
+    public class LjProdutoImpostoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlLjProdutoImpostoDomainService _domainService = null;
+
+        /// <summary>
+        /// Realiza a validação da permissão para a entidade LjProdutoImposto no método Insert.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A service set earlier by Authorize or an earlier lookup is kept, and the context is
+            // skipped.
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
+            }
+            // Same header choice as the Update check, but asks whether the caller may add records
+            // (INSERT).
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Realiza a validação da permissão para a entidade LjProdutoImposto no método Insert.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlLjProdutoImpostoDomainService domainService = null)
+        {
+            // Replaces the cached service, and null clears it, so the check falls back to the HTTP
+            // request headers.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+
+    /// <summary>
+    /// Implementação do método Delete através do custom service autorization.
+    /// </summary>
+    public class LjProdutoImpostoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlLjProdutoImpostoDomainService _domainService = null;
+
+        /// <summary>
+        /// Realiza a validação da permissão para a entidade LjProdutoImposto no método Delete.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A service set earlier by Authorize or an earlier lookup is kept, and the context is
+            // skipped.
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
+            }
+            // Same header choice as the Update check, but asks whether the caller may remove
+            // records (DELETE).
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Realiza a validação da permissão para a entidade LjProdutoImposto no método Delete.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlLjProdutoImpostoDomainService domainService = null)
+        {
+            // Replaces the cached service, and null clears it, so the check falls back to the HTTP
+            // request headers.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+
+    /// <summary>
+    /// Implementação do método Query através do custom service autorization.
+    /// </summary>
+    public class LjProdutoImpostoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlLjProdutoImpostoDomainService _domainService = null;
+
+        /// <summary>
+        /// Realiza a validação da permissão para a entidade LjProdutoImposto no método Query.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A service set earlier by Authorize or an earlier lookup is kept, and the context is
+            // skipped.
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
+            }
+            // Same header choice as the Update check, but asks whether the caller may read records
+            // (QUERY).
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Realiza a validação da permissão para a entidade LjProdutoImposto no método Query.
+        /// </summary>
+        public AuthorizationResult Authorize(LjEtlLjProdutoImpostoDomainService domainService = null)
+        {
+            // Replaces the cached service, and null clears it, so the check falls back to the HTTP
+            // request headers.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+
+}

@@ -1,0 +1,37 @@
+namespace Beltaro.ETL9004.BO.LjMsgRFIDL
+{
+    using System.ServiceModel.DomainServices.Server;
+    using System.ComponentModel.DataAnnotations;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+    using System.Security.Principal;
+    using Beltaro.Tools;
+    using Beltaro.Business.Tools;
+    using Beltaro.Tools.Exts.HelperV1;
+
+    public class MegaEpcMovWsQueryCustomAuthorizationAutoAttribute: AuthorizationAttribute
+    {
+        private LjMsgRFIDLDomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) 
+        {
+            if(_domainService == null)
+            {
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService : null;
+            }
+
+            return
+                BeltaroAutorization.ValidateAuthorization((Beltaro.Tools.AuthorizationType)AuthorizationType.Private, @"Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        /// <summary>
+        /// Identifica se os dados passados representam alguma autorização
+        /// </summary>
+        /// <param name="domainService">Parâmetros do OperationContract</param>
+        /// <returns> a existencia de autorização</returns>
+        public AuthorizationResult Authorize(LjMsgRFIDLDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,169 @@
+using System.ComponentModel.DataAnnotations;
+using System.Data.Objects.DataClasses;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9004.BO.LjMsgRFIDR
+{
+    /// <summary>
+    /// Update checks on MegaEpcDetalhe through this attribute always return Allowed, whoever the
+    /// principal is and whatever the context.
+    /// </summary>
+    public class MegaEpcDetalheUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			return AuthorizationResult.Allowed;
+        }		
+    }
+	
+    /// <summary>
+    /// Insert checks on MegaEpcDetalhe through this attribute always return Allowed, with no call
+    /// to the permission system.
+    /// </summary>
+    public class MegaEpcDetalheInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			return AuthorizationResult.Allowed;
+        }		
+    }
+	
+    /// <summary>
+    /// Delete checks on MegaEpcDetalhe through this attribute always return Allowed, with no call
+    /// to the permission system.
+    /// </summary>
+    public class MegaEpcDetalheDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			return AuthorizationResult.Allowed;
+        }		
+    }
+	
+    /// <summary>
+    /// Query checks on MegaEpcDetalhe through this attribute always return Allowed, with no call to
+    /// the permission system.
+    /// </summary>
+    public class MegaEpcDetalheQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+			return AuthorizationResult.Allowed;
+        }		
+    }
+	
+	
+    /// <summary>
+    /// Asks the shared permission system whether MegaEpcDetalhe may be updated, judged from the
+    /// request headers.
+    /// </summary>
+    public class MegaEpcDetalheUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Once set, this field is kept on the attribute instance and reused by later checks until
+        /// Authorize replaces it.
+        /// </summary>
+        private LjMsgRFIDRDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // The context lookup runs only while no domain service is held, so a service passed to
+            // Authorize takes precedence.
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
+            }
+            // With no domain service, the headers come from the current HTTP request; otherwise
+            // the service's own Headers are used.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+		
+        /// <summary>
+        /// Lets code check permission directly; passing null clears any held service, so the check
+        /// falls back to the HTTP request headers.
+        /// </summary>
+        public AuthorizationResult Authorize(LjMsgRFIDRDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+	
+	
+    /// <summary>
+    /// Same check as the update variant, for inserting MegaEpcDetalhe.
+    /// </summary>
+    public class MegaEpcDetalheInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjMsgRFIDRDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
+            }
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+		
+        public AuthorizationResult Authorize(LjMsgRFIDRDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+	
+	
+    /// <summary>
+    /// Same check as the update variant, for deleting MegaEpcDetalhe.
+    /// </summary>
+    public class MegaEpcDetalheDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjMsgRFIDRDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
+            }
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+		
+        public AuthorizationResult Authorize(LjMsgRFIDRDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+	
+	
+    /// <summary>
+    /// Same check as the update variant, for querying MegaEpcDetalhe.
+    /// </summary>
+    public class MegaEpcDetalheQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjMsgRFIDRDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
+            }
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+		
+        public AuthorizationResult Authorize(LjMsgRFIDRDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+}

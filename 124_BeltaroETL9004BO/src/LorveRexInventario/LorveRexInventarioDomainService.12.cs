@@ -1,0 +1,101 @@
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Data;
+
+namespace Beltaro.ETL9004.BO.LorveRexInventario
+{
+    public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
+    {
+        /// <summary>
+        /// Domain query that projects each INVENTARIO_SETOR row into an InventarioSetor, copying
+        /// all 48 size quantities and the total count. Marked HasSideEffects so RIA Services treats
+        /// the call as an invocation that may change state.
+        /// </summary>
+        [InventarioSetorQueryCustomAuthorization]
+        [InventarioSetorQueryCustomAuthorizationAuto]
+        [Query(HasSideEffects = true)]
+        public IQueryable<InventarioSetor> GetInventarioSetorNoAssociations()
+        {
+            if (!IsSecure)
+            {
+                // The manual check runs only when the current operation is not one of the two
+                // names in the list. For those operations the declared authorization attributes
+                // are relied on instead. If Operation or either context is null, the check always
+                // runs.
+                if (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null
+                    || !",GetInventarioSetorNoAssociations,GetJsonInventarioSetorNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
+                {
+                    AuthorizationResult result = new InventarioSetorQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (result != AuthorizationResult.Allowed)
+                        throw new DomainException(result.ErrorMessage);
+                    // IsSecure is set only after a successful check, so later calls on the same
+                    // instance skip the check. A failed check throws before the flag is set.
+                    IsSecure = true;
+                }
+            }
+
+            // Returns a deferred query, so nothing is read from the database until the caller
+            // enumerates it.
+            return ObjectContext.INVENTARIO_SETOR.Select(entity0 => new InventarioSetor()
+            {
+                CodigoInventario = entity0.CODIGO_INVENTARIO,
+                CorProduto = entity0.COR_PRODUTO,
+                DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+                Filial = entity0.FILIAL,
+                Local = entity0.LOCAL,
+                Produto = entity0.PRODUTO,
+                Q1 = entity0.Q1,
+                Q10 = entity0.Q10,
+                Q11 = entity0.Q11,
+                Q12 = entity0.Q12,
+                Q13 = entity0.Q13,
+                Q14 = entity0.Q14,
+                Q15 = entity0.Q15,
+                Q16 = entity0.Q16,
+                Q17 = entity0.Q17,
+                Q18 = entity0.Q18,
+                Q19 = entity0.Q19,
+                Q2 = entity0.Q2,
+                Q20 = entity0.Q20,
+                Q21 = entity0.Q21,
+                Q22 = entity0.Q22,
+                Q23 = entity0.Q23,
+                Q24 = entity0.Q24,
+                Q25 = entity0.Q25,
+                Q26 = entity0.Q26,
+                Q27 = entity0.Q27,
+                Q28 = entity0.Q28,
+                Q29 = entity0.Q29,
+                Q3 = entity0.Q3,
+                Q30 = entity0.Q30,
+                Q31 = entity0.Q31,
+                Q32 = entity0.Q32,
+                Q33 = entity0.Q33,
+                Q34 = entity0.Q34,
+                Q35 = entity0.Q35,
+                Q36 = entity0.Q36,
+                Q37 = entity0.Q37,
+                Q38 = entity0.Q38,
+                Q39 = entity0.Q39,
+                Q4 = entity0.Q4,
+                Q40 = entity0.Q40,
+                Q41 = entity0.Q41,
+                Q42 = entity0.Q42,
+                Q43 = entity0.Q43,
+                Q44 = entity0.Q44,
+                Q45 = entity0.Q45,
+                Q46 = entity0.Q46,
+                Q47 = entity0.Q47,
+                Q48 = entity0.Q48,
+                Q5 = entity0.Q5,
+                Q6 = entity0.Q6,
+                Q7 = entity0.Q7,
+                Q8 = entity0.Q8,
+                Q9 = entity0.Q9,
+                QtdeContagem = entity0.QTDE_CONTAGEM
+            });
+        }
+    }
+}

@@ -1,0 +1,198 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Data;
+using System.Linq;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Business.Tools;
+using Beltaro.Data;
+using Beltaro.ETL9004.BO.LorveRexLojaCompras;
+using Beltaro.POS9508.EDM;
+
+namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
+    public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {
+
+        /// <summary>
+        /// With HasSideEffects set, RIA Services sends this query as a POST instead of a GET, so
+        /// its parameters and result are not cached as a plain read. Both authorization attributes
+        /// stay declared here as well as being checked in the body.
+        /// </summary>
+        [Query(HasSideEffects = true)]
+        [ComprasProdutoQueryCustomAuthorizationAuto]
+        [ComprasProdutoQueryCustomAuthorization]
+        public IQueryable<ComprasProduto> GetComprasProdutoNoAssociations() {
+            // IsSecure lets one successful check cover later calls on this service instance. While
+            // it is true, neither the name test nor the attribute check runs again.
+            if (!IsSecure) {
+                // The check is skipped only when the authorization context, the service context
+                // and its operation all exist and the operation name is one of the two listed. If
+                // any of these is null, the check runs. The commas on both sides of the name and
+                // the list force a whole-name match. For example, "GetComprasProduto" becomes
+                // ",GetComprasProduto,", which is not in the list, so the check still runs. A null
+                // Name becomes ",," and also fails to match. Keep the leading and trailing commas
+                // in the list literal when adding or removing operation names, or the first and
+                // last entries stop matching.
+                if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetComprasProdutoNoAssociations,GetJsonComprasProdutoNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")) {
+                    // This runs the same authorization logic the attribute above applies, called
+                    // directly against this service. It takes effect even on paths where the
+                    // declared attribute is not evaluated.
+                    AuthorizationResult authorization = new ComprasProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    // Any result other than Allowed is treated as a denial, not just an explicit
+                    // refusal.
+                    if (authorization != AuthorizationResult.Allowed) {
+                        // The failure surfaces as a DomainException carrying the authorization's
+                        // own message. The client gets that text rather than a generic error, and
+                        // no query is built.
+                        throw new DomainException(authorization.ErrorMessage);
+                    }
+                    // The flag is set only after the check returns Allowed. A failed check throws
+                    // first, so a denied caller never leaves the flag set.
+                    IsSecure = true;
+                }
+            }
+            // The query projects into a plain ComprasProduto, so no related entities or navigation
+            // properties are loaded and each row comes back flat. Entity Framework turns this
+            // Select into a single SQL column list, so every assigned property must map to a
+            // column on COMPRAS_PRODUTO. The query is deferred: it is built here but runs only
+            // when the caller enumerates it, after the authorization above has already passed.
+            // Filters, sorting and paging applied by the caller are composed into the same SQL.
+            // The forty-eight CE and CO pairs and the four cost and currency-cost columns are
+            // copied one to one, with no conversion. Adding a column to ComprasProduto without
+            // assigning it here leaves it at its default value in every returned record.
+            return this.ObjectContext.COMPRAS_PRODUTO.Select(entity0 => new ComprasProduto
+                                                             {
+                                                                 Ce1 = entity0.CE1, 
+                                                                 Ce10 = entity0.CE10, 
+                                                                 Ce11 = entity0.CE11, 
+                                                                 Ce12 = entity0.CE12, 
+                                                                 Ce13 = entity0.CE13, 
+                                                                 Ce14 = entity0.CE14, 
+                                                                 Ce15 = entity0.CE15, 
+                                                                 Ce16 = entity0.CE16, 
+                                                                 Ce17 = entity0.CE17, 
+                                                                 Ce18 = entity0.CE18, 
+                                                                 Ce19 = entity0.CE19, 
+                                                                 Ce2 = entity0.CE2, 
+                                                                 Ce20 = entity0.CE20, 
+                                                                 Ce21 = entity0.CE21, 
+                                                                 Ce22 = entity0.CE22, 
+                                                                 Ce23 = entity0.CE23, 
+                                                                 Ce24 = entity0.CE24, 
+                                                                 Ce25 = entity0.CE25, 
+                                                                 Ce26 = entity0.CE26, 
+                                                                 Ce27 = entity0.CE27, 
+                                                                 Ce28 = entity0.CE28, 
+                                                                 Ce29 = entity0.CE29, 
+                                                                 Ce3 = entity0.CE3, 
+                                                                 Ce30 = entity0.CE30, 
+                                                                 Ce31 = entity0.CE31, 
+                                                                 Ce32 = entity0.CE32, 
+                                                                 Ce33 = entity0.CE33, 
+                                                                 Ce34 = entity0.CE34, 
+                                                                 Ce35 = entity0.CE35, 
+                                                                 Ce36 = entity0.CE36, 
+                                                                 Ce37 = entity0.CE37, 
+                                                                 Ce38 = entity0.CE38, 
+                                                                 Ce39 = entity0.CE39, 
+                                                                 Ce4 = entity0.CE4, 
+                                                                 Ce40 = entity0.CE40, 
+                                                                 Ce41 = entity0.CE41, 
+                                                                 Ce42 = entity0.CE42, 
+                                                                 Ce43 = entity0.CE43, 
+                                                                 Ce44 = entity0.CE44, 
+                                                                 Ce45 = entity0.CE45, 
+                                                                 Ce46 = entity0.CE46, 
+                                                                 Ce47 = entity0.CE47, 
+                                                                 Ce48 = entity0.CE48, 
+                                                                 Ce5 = entity0.CE5, 
+                                                                 Ce6 = entity0.CE6, 
+                                                                 Ce7 = entity0.CE7, 
+                                                                 Ce8 = entity0.CE8, 
+                                                                 Ce9 = entity0.CE9, 
+                                                                 ChegadaPrevista = entity0.CHEGADA_PREVISTA, 
+                                                                 Co1 = entity0.CO1, 
+                                                                 Co10 = entity0.CO10, 
+                                                                 Co11 = entity0.CO11, 
+                                                                 Co12 = entity0.CO12, 
+                                                                 Co13 = entity0.CO13, 
+                                                                 Co14 = entity0.CO14, 
+                                                                 Co15 = entity0.CO15, 
+                                                                 Co16 = entity0.CO16, 
+                                                                 Co17 = entity0.CO17, 
+                                                                 Co18 = entity0.CO18, 
+                                                                 Co19 = entity0.CO19, 
+                                                                 Co2 = entity0.CO2, 
+                                                                 Co20 = entity0.CO20, 
+                                                                 Co21 = entity0.CO21, 
+                                                                 Co22 = entity0.CO22, 
+                                                                 Co23 = entity0.CO23, 
+                                                                 Co24 = entity0.CO24, 
+                                                                 Co25 = entity0.CO25, 
+                                                                 Co26 = entity0.CO26, 
+                                                                 Co27 = entity0.CO27, 
+                                                                 Co28 = entity0.CO28, 
+                                                                 Co29 = entity0.CO29, 
+                                                                 Co3 = entity0.CO3, 
+                                                                 Co30 = entity0.CO30, 
+                                                                 Co31 = entity0.CO31, 
+                                                                 Co32 = entity0.CO32, 
+                                                                 Co33 = entity0.CO33, 
+                                                                 Co34 = entity0.CO34, 
+                                                                 Co35 = entity0.CO35, 
+                                                                 Co36 = entity0.CO36, 
+                                                                 Co37 = entity0.CO37, 
+                                                                 Co38 = entity0.CO38, 
+                                                                 Co39 = entity0.CO39, 
+                                                                 Co4 = entity0.CO4, 
+                                                                 Co40 = entity0.CO40, 
+                                                                 Co41 = entity0.CO41, 
+                                                                 Co42 = entity0.CO42, 
+                                                                 Co43 = entity0.CO43, 
+                                                                 Co44 = entity0.CO44, 
+                                                                 Co45 = entity0.CO45, 
+                                                                 Co46 = entity0.CO46, 
+                                                                 Co47 = entity0.CO47, 
+                                                                 Co48 = entity0.CO48, 
+                                                                 Co5 = entity0.CO5, 
+                                                                 Co6 = entity0.CO6, 
+                                                                 Co7 = entity0.CO7, 
+                                                                 Co8 = entity0.CO8, 
+                                                                 Co9 = entity0.CO9, 
+                                                                 CodAlocacao = entity0.COD_ALOCACAO, 
+                                                                 CorProduto = entity0.COR_PRODUTO, 
+                                                                 Custo1 = entity0.CUSTO1, 
+                                                                 Custo2 = entity0.CUSTO2, 
+                                                                 Custo3 = entity0.CUSTO3, 
+                                                                 Custo4 = entity0.CUSTO4, 
+                                                                 CustoMoeda1 = entity0.CUSTO_MOEDA1, 
+                                                                 CustoMoeda2 = entity0.CUSTO_MOEDA2, 
+                                                                 CustoMoeda3 = entity0.CUSTO_MOEDA3, 
+                                                                 CustoMoeda4 = entity0.CUSTO_MOEDA4, 
+                                                                 DataConfirmacao = entity0.DATA_CONFIRMACAO, 
+                                                                 DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, 
+                                                                 DescontoItem = entity0.DESCONTO_ITEM, 
+                                                                 Entrega = entity0.ENTREGA, 
+                                                                 EntregueMoedaPadrao = entity0.ENTREGUE_MOEDA_PADRAO, 
+                                                                 Ipi = entity0.IPI, 
+                                                                 LimiteEntrega = entity0.LIMITE_ENTREGA, 
+                                                                 MultiplicadorAlocacao = entity0.MULTIPLICADOR_ALOCACAO, 
+                                                                 ObsItem = entity0.OBS_ITEM, 
+                                                                 Packs = entity0.PACKS, 
+                                                                 Pedido = entity0.PEDIDO, 
+                                                                 Produto = entity0.PRODUTO, 
+                                                                 QtdeCancelada = entity0.QTDE_CANCELADA, 
+                                                                 QtdeCompraRateio = entity0.QTDE_COMPRA_RATEIO, 
+                                                                 QtdeEntregar = entity0.QTDE_ENTREGAR, 
+                                                                 QtdeEntregue = entity0.QTDE_ENTREGUE, 
+                                                                 QtdeLiquida = entity0.QTDE_LIQUIDA, 
+                                                                 QtdeOriginal = entity0.QTDE_ORIGINAL, 
+                                                                 Requisicao = entity0.REQUISICAO, 
+                                                                 Timestamp = entity0.TIMESTAMP, 
+                                                                 ValorCompraRateio = entity0.VALOR_COMPRA_RATEIO, 
+                                                                 ValorEntregar = entity0.VALOR_ENTREGAR, 
+                                                                 ValorEntregue = entity0.VALOR_ENTREGUE, 
+                                                                 ValorOriginal = entity0.VALOR_ORIGINAL
+                                                             });
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.ComponentModel.DataAnnotations;
+using System.Data.Objects;
+using System.Linq;
+using System.ServiceModel.DomainServices;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Data;
+using Beltaro.POS9508.EDM;
+
+namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
+{
+    [EnableClientAccess()]
+    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof (Beltaro.Tools.MethodPatchingCodeProcessor))]
+    [LorveRexLojaComprasDomainServiceCustomAuthorization]
+    public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
+    {
+        /// <summary>
+        /// Both authorization attributes apply to this query in addition to the class-level one, so
+        /// a caller must pass the service check and the query checks before any rows are returned.
+        /// </summary>
+        [wLojaCompraQueryCustomAuthorization]
+        [wLojaCompraQueryCustomAuthorizationAuto]
+        [Query(HasSideEffects = false)]
+        public IQueryable<wLojaCompra> GetJsonwLojaCompra()
+        {
+            // Delegates to GetwLojaCompra, so this query returns exactly what that method returns.
+            return GetwLojaCompra();
+        }
+    }
+}

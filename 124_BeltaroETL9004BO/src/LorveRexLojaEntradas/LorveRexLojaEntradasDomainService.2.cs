@@ -1,0 +1,170 @@
+namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
+{
+    using System;
+    using System.Linq;
+    using System.ServiceModel.DomainServices;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+    using SolsaDex.EDM;
+    using Beltaro.POS9508.EDM;
+    using Beltaro.POS9531.EDM;
+    using Beltaro.POS9502.EDM;
+    using Beltaro.Data;
+   
+    // Implements application logic using the POS9508 context.
+    [LorveRexLojaEntradasDomainServiceCustomAuthorization]
+    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
+    [EnableClientAccess()]
+   
+    public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
+    {
+    
+    [QueryAttribute(HasSideEffects = true)]
+    [LojaEntradasQueryCustomAuthorization]
+    [LojaEntradasQueryCustomAuthorizationAuto]
+    public IQueryable<LojaEntradas> GetLojaEntradas()
+    {
+        // When IsSecure is already true, every access check here is skipped and the query is built
+        // directly.
+        if (!this.IsSecure)
+        {
+            // The explicit attribute check runs only when there is no authorization or service
+            // context, no current operation, or the operation is not GetLojaEntradas or
+            // GetJsonLojaEntradas; the comma-wrapped list makes the match exact, so a name that
+            // merely contains one of these never skips the check.
+            if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
+                !",GetLojaEntradas,GetJsonLojaEntradas,".Contains("," + this.ServiceContext.Operation.Name + ","))
+            {
+                // Valida Parametrizações
+                var authorization = new LojaEntradasQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                // Any result other than Allowed stops the query before the database is touched,
+                // and the caller receives the authorization error message.
+                if (authorization != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
+                {
+                    throw new DomainException(authorization.ErrorMessage);
+                }
+                // IsSecure is set only after an explicit check passes, so later calls on this same
+                // service instance skip the check entirely.
+                this.IsSecure = true;
+            }
+        }
+        // Only receipts whose ENTRADA_ENCERRADA equals 1 are returned; open or unfinished receipts
+        // never leave the store through this query. The whole projection is built as a query
+        // expression, so nothing runs against the database until the caller enumerates it.
+        IQueryable<LojaEntradas> result = this.ObjectContext.LOJA_ENTRADAS.Where(entity0 => ((int)(entity0.ENTRADA_ENCERRADA) == 1)).Select(entity0 => new LojaEntradas
+        {
+            CgcFornecedor = entity0.CGC_FORNECEDOR,
+            ChaveNfe = entity0.chave_nfe,
+            CodigoTabPreco = entity0.CODIGO_TAB_PRECO,
+            DataBaixaPedido = entity0.DATA_BAIXA_PEDIDO,
+            DataEntradaConferida = entity0.DATA_ENTRADA_CONFERIDA,
+            DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+            DataSaida = entity0.DATA_SAIDA,
+            DescTipoEntradaSaida = entity0.DESC_TIPO_ENTRADA_SAIDA,
+            Emissao = entity0.EMISSAO,
+            EntradaCancelada = entity0.ENTRADA_CANCELADA,
+            EntradaConferida = entity0.ENTRADA_CONFERIDA,
+            EntradaEncerrada = entity0.ENTRADA_ENCERRADA,
+            EntradaPor = entity0.ENTRADA_POR,
+            EntradaSemProdutos = entity0.ENTRADA_SEM_PRODUTOS,
+            FatorPreco = entity0.FATOR_PRECO,
+            Filial = entity0.FILIAL,
+            FilialOrigem = entity0.FILIAL_ORIGEM_FK,
+            Fornecedor = entity0.FORNECEDOR,
+            NumeroNfTransferencia = entity0.NUMERO_NF_TRANSFERENCIA,
+            Obs = entity0.OBS,
+            PedidoStatusLoja = entity0.PEDIDO_STATUS_LOJA,
+            QtdeNaoConferida = entity0.QTDE_NAO_CONFERIDA,
+            QtdeTotal = entity0.QTDE_TOTAL,
+            Responsavel = entity0.RESPONSAVEL,
+            RomaneioNfSaida = entity0.ROMANEIO_NF_SAIDA,
+            RomaneioProduto = entity0.ROMANEIO_PRODUTO,
+            SerieNfEntrada = entity0.SERIE_NF_ENTRADA,
+            StatusTransito = entity0.STATUS_TRANSITO,
+            TipoEntradaSaida = entity0.TIPO_ENTRADA_SAIDA,
+            ValorNaoConferido = entity0.VALOR_NAO_CONFERIDO,
+            ValorTotal = entity0.VALOR_TOTAL,
+            FiltroRep = ((("FILIAL=" + entity0.FILIAL) + "{#}ROMANEIO_PRODUTO=") + entity0.ROMANEIO_PRODUTO),
+            TabelaRep = "LOJA_ENTRADAS",
+            LojaEntradasProdutoList = from entity1 in this.ObjectContext.LOJA_ENTRADAS_PRODUTO where (entity1.FILIAL == entity0.FILIAL && entity1.ROMANEIO_PRODUTO == entity0.ROMANEIO_PRODUTO) select new LojaEntradasProduto
+            {
+                // Product lines are matched on FILIAL and ROMANEIO_PRODUTO together, the same pair
+                // written into FiltroRep, so each receipt carries exactly the lines of its own
+                // branch and packing slip. For FILIAL "01" and ROMANEIO_PRODUTO "123", FiltroRep
+                // becomes "FILIAL=01{#}ROMANEIO_PRODUTO=123", and TabelaRep names the source table
+                // for replication.
+                CorProduto = entity1.COR_PRODUTO,
+                CorSortidaTrocada = entity1.COR_SORTIDA_TROCADA,
+                DataParaTransferencia = entity1.DATA_PARA_TRANSFERENCIA,
+                En1 = entity1.EN1,
+                En10 = entity1.EN10,
+                En11 = entity1.EN11,
+                En12 = entity1.EN12,
+                En13 = entity1.EN13,
+                En14 = entity1.EN14,
+                En15 = entity1.EN15,
+                En16 = entity1.EN16,
+                En17 = entity1.EN17,
+                En18 = entity1.EN18,
+                En19 = entity1.EN19,
+                En2 = entity1.EN2,
+                En20 = entity1.EN20,
+                En21 = entity1.EN21,
+                En22 = entity1.EN22,
+                En23 = entity1.EN23,
+                En24 = entity1.EN24,
+                En25 = entity1.EN25,
+                En26 = entity1.EN26,
+                En27 = entity1.EN27,
+                En28 = entity1.EN28,
+                En29 = entity1.EN29,
+                En3 = entity1.EN3,
+                En30 = entity1.EN30,
+                En31 = entity1.EN31,
+                En32 = entity1.EN32,
+                En33 = entity1.EN33,
+                En34 = entity1.EN34,
+                En35 = entity1.EN35,
+                En36 = entity1.EN36,
+                En37 = entity1.EN37,
+                En38 = entity1.EN38,
+                En39 = entity1.EN39,
+                En4 = entity1.EN4,
+                En40 = entity1.EN40,
+                En41 = entity1.EN41,
+                En42 = entity1.EN42,
+                En43 = entity1.EN43,
+                En44 = entity1.EN44,
+                En45 = entity1.EN45,
+                En46 = entity1.EN46,
+                En47 = entity1.EN47,
+                En48 = entity1.EN48,
+                En5 = entity1.EN5,
+                En6 = entity1.EN6,
+                En7 = entity1.EN7,
+                En8 = entity1.EN8,
+                En9 = entity1.EN9,
+                EntregaPedido = entity1.ENTREGA_PEDIDO,
+                Filial = entity1.FILIAL,
+                LjItemPedido = entity1.LJ_ITEM_PEDIDO,
+                LjPedidoCompra = entity1.LJ_PEDIDO_COMPRA,
+                PedidoCompra = entity1.PEDIDO_COMPRA,
+                Preco1 = entity1.PRECO1,
+                Preco2 = entity1.PRECO2,
+                Preco3 = entity1.PRECO3,
+                Preco4 = entity1.PRECO4,
+                Produto = entity1.PRODUTO,
+                QtdeEntrada = entity1.QTDE_ENTRADA,
+                RomaneioProduto = entity1.ROMANEIO_PRODUTO,
+                Valor = entity1.VALOR
+            }
+        });
+
+        // OnSearching receives the query by reference, so it can replace the query. Its result,
+        // not the query built above, is what gets returned.
+        LojaEntradas.OnSearching(ref result, false, null);
+        return result;
+    }
+    }
+}

@@ -1,0 +1,167 @@
+namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+    using System.Data;
+    using System.Data.Objects;
+    using System.Linq;
+    using System.Linq.Expressions;
+    using System.ServiceModel.DomainServices;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+    using System.ServiceModel.DomainServices.Server.ApplicationServices;
+
+    using Beltaro.Data;
+    using Beltaro.Tools;
+    using Beltaro.Business.Tools;
+    using Beltaro.ETL9004.BO.LorveRexLojaEntradas;
+    using Beltaro.POS9508.EDM;
+
+    // Implements application logic using the POS9508 context.
+    [LorveRexLojaEntradasDomainServiceCustomAuthorization]
+    [EnableClientAccess]
+    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+    public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
+    {
+        [LojaEntradasQueryCustomAuthorization]
+        [LojaEntradasQueryCustomAuthorizationAuto]
+        [Query(HasSideEffects = true)]
+        public IQueryable<LojaEntradas> GetLojaEntradasByEntitySearch(string serializedEntitySearch)
+        {
+            AuthorizationResult authorizationResult;
+            bool isServiceContext = AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (",GetLojaEntradasByEntitySearch,GetJsonLojaEntradasByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ","));
+            if (!IsSecure && !isServiceContext)
+            {
+                authorizationResult = new LojaEntradasQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                if (authorizationResult != AuthorizationResult.Allowed)
+                {
+                    throw new DomainException(authorizationResult.ErrorMessage);
+                }
+
+                IsSecure = true;
+            }
+
+            var filters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
+            var whereClause = string.Empty;
+            var objectParameterList = new List<ObjectParameter>();
+            var entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(filters, typeof(LojaEntradas), true);
+            entitySearchList.GetEntityQueryExpression(ref whereClause, objectParameterList, "", "it", 0);
+            if (whereClause.IsNullOrEmpty())
+            {
+                whereClause = "true";
+            }
+
+            var query = ObjectContext.LOJA_ENTRADAS.Where(whereClause, objectParameterList.ToArray()).Where(entity0 => entity0.ENTRADA_ENCERRADA == 1).Select(entity0 => new LojaEntradas
+            {
+                CgcFornecedor = entity0.CGC_FORNECEDOR,
+                ChaveNfe = entity0.chave_nfe,
+                CodigoTabPreco = entity0.CODIGO_TAB_PRECO,
+                DataBaixaPedido = entity0.DATA_BAIXA_PEDIDO,
+                DataEntradaConferida = entity0.DATA_ENTRADA_CONFERIDA,
+                DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+                DataSaida = entity0.DATA_SAIDA,
+                DescTipoEntradaSaida = entity0.DESC_TIPO_ENTRADA_SAIDA,
+                Emissao = entity0.EMISSAO,
+                EntradaCancelada = entity0.ENTRADA_CANCELADA,
+                EntradaConferida = entity0.ENTRADA_CONFERIDA,
+                EntradaEncerrada = entity0.ENTRADA_ENCERRADA,
+                EntradaPor = entity0.ENTRADA_POR,
+                EntradaSemProdutos = entity0.ENTRADA_SEM_PRODUTOS,
+                FatorPreco = entity0.FATOR_PRECO,
+                Filial = entity0.FILIAL,
+                FilialOrigem = entity0.FILIAL_ORIGEM_FK,
+                Fornecedor = entity0.FORNECEDOR,
+                NumeroNfTransferencia = entity0.NUMERO_NF_TRANSFERENCIA,
+                Obs = entity0.OBS,
+                PedidoStatusLoja = entity0.PEDIDO_STATUS_LOJA,
+                QtdeNaoConferida = entity0.QTDE_NAO_CONFERIDA,
+                QtdeTotal = entity0.QTDE_TOTAL,
+                Responsavel = entity0.RESPONSAVEL,
+                RomaneioNfSaida = entity0.ROMANEIO_NF_SAIDA,
+                RomaneioProduto = entity0.ROMANEIO_PRODUTO,
+                SerieNfEntrada = entity0.SERIE_NF_ENTRADA,
+                StatusTransito = entity0.STATUS_TRANSITO,
+                TipoEntradaSaida = entity0.TIPO_ENTRADA_SAIDA,
+                ValorNaoConferido = entity0.VALOR_NAO_CONFERIDO,
+                ValorTotal = entity0.VALOR_TOTAL,
+                FiltroRep = "FILIAL=" + entity0.FILIAL + "{#}" + "ROMANEIO_PRODUTO=" + entity0.ROMANEIO_PRODUTO,
+                TabelaRep = "LOJA_ENTRADAS",
+                LojaEntradasProdutoList = this.ObjectContext.LOJA_ENTRADAS_PRODUTO.Where(entity1 => entity1.FILIAL == entity0.FILIAL && entity1.ROMANEIO_PRODUTO == entity0.ROMANEIO_PRODUTO).Select(entity1 => new LojaEntradasProduto
+                {
+                    CorProduto = entity1.COR_PRODUTO,
+                    CorSortidaTrocada = entity1.COR_SORTIDA_TROCADA,
+                    DataParaTransferencia = entity1.DATA_PARA_TRANSFERENCIA,
+                    En1 = entity1.EN1,
+                    En10 = entity1.EN10,
+                    En11 = entity1.EN11,
+                    En12 = entity1.EN12,
+                    En13 = entity1.EN13,
+                    En14 = entity1.EN14,
+                    En15 = entity1.EN15,
+                    En16 = entity1.EN16,
+                    En17 = entity1.EN17,
+                    En18 = entity1.EN18,
+                    En19 = entity1.EN19,
+                    En2 = entity1.EN2,
+                    En20 = entity1.EN20,
+                    En21 = entity1.EN21,
+                    En22 = entity1.EN22,
+                    En23 = entity1.EN23,
+                    En24 = entity1.EN24,
+                    En25 = entity1.EN25,
+                    En26 = entity1.EN26,
+                    En27 = entity1.EN27,
+                    En28 = entity1.EN28,
+                    En29 = entity1.EN29,
+                    En3 = entity1.EN3,
+                    En30 = entity1.EN30,
+                    En31 = entity1.EN31,
+                    En32 = entity1.EN32,
+                    En33 = entity1.EN33,
+                    En34 = entity1.EN34,
+                    En35 = entity1.EN35,
+                    En36 = entity1.EN36,
+                    En37 = entity1.EN37,
+                    En38 = entity1.EN38,
+                    En39 = entity1.EN39,
+                    En4 = entity1.EN4,
+                    En40 = entity1.EN40,
+                    En41 = entity1.EN41,
+                    En42 = entity1.EN42,
+                    En43 = entity1.EN43,
+                    En44 = entity1.EN44,
+                    En45 = entity1.EN45,
+                    En46 = entity1.EN46,
+                    En47 = entity1.EN47,
+                    En48 = entity1.EN48,
+                    En5 = entity1.EN5,
+                    En6 = entity1.EN6,
+                    En7 = entity1.EN7,
+                    En8 = entity1.EN8,
+                    En9 = entity1.EN9,
+                    EntregaPedido = entity1.ENTREGA_PEDIDO,
+                    Filial = entity1.FILIAL,
+                    LjItemPedido = entity1.LJ_ITEM_PEDIDO,
+                    LjPedidoCompra = entity1.LJ_PEDIDO_COMPRA,
+                    PedidoCompra = entity1.PEDIDO_COMPRA,
+                    Preco1 = entity1.PRECO1,
+                    Preco2 = entity1.PRECO2,
+                    Preco3 = entity1.PRECO3,
+                    Preco4 = entity1.PRECO4,
+                    Produto = entity1.PRODUTO,
+                    QtdeEntrada = entity1.QTDE_ENTRADA,
+                    RomaneioProduto = entity1.ROMANEIO_PRODUTO,
+                    Valor = entity1.VALOR
+                })
+                ,
+            });
+
+            this.SetLojaEntradasBusinessFilter(ref query, filters);
+            LojaEntradas.OnSearching(ref query, isDetaching: false, sourceFilters: filters);
+            return query;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
+{
+    public class LorveRexLojaEntradasDomainServiceCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+    {
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Objects.DataClasses;
+using System.Data;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+using System.ServiceModel.DomainServices.Server;
+using System.Xml.Serialization;
+using System.Linq;
+using Beltaro.Data;
+using Beltaro.Tools;
+using Beltaro.Tools.ExtensionMethods;
+using Beltaro.Tools.Querying;
+
+namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
+{
+    [Serializable()]
+    [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LorveRexLojaPedidoDomainService:LxStatusPedido];CompositionHierarchy[LojaPedido,LojaPedido.LojaPedidoProduto,LojaPedido.LojaPedidoPgto,LojaPedido.LojaPedidoVendedor,LojaPedido.LojaPedidoDevolucao,LojaPedido.LojaPedidoVenda,LojaPedido.LojaPedidoEntrega];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_PEDIDO];EdmParentEntityName[];IsIQueryable[true]")]
+    [BeltaroPublicationView(PrimaryKeys="LOJA_PEDIDO.CODIGO_FILIAL_ORIGEM,LOJA_PEDIDO.PEDIDO", IsUpdatable = false, EdmName = "Beltaro.POS9508.EDM.POS9508")]
+    [DataContract(IsReference=false, Name = "LojaPedido")]
+    [InjectClientsideCode("GetIdentity", "\r\n            if (_codigoFilialOrigem == null) _codigoFilialOrigem =  String.Empty;")]
+    public partial class LojaPedido : Entity
+    {
+        private string _CanalOms;
+        private bool _Cancelado;
+        private System.Nullable<int> _CcfVenda;
+        private string _ChannelId;
+        private string _CnpjEstabelecimento;
+        private string _CodFormaPgto;
+        private string _CodigoCliente;
+        private string _CodigoFilialOrigem;
+        private string _CodigoFilialRetirada;
+        private string _CodigoTabPreco;
+        private System.Nullable<int> _CooDav;
+        private System.Nullable<int> _CooVenda;
+        private string _CpfCgcEcf;
+        private System.Nullable<int> _Cre;
+        private System.Nullable<System.DateTime> _Data;
+        private System.Nullable<System.DateTime> _DataEntrega;
+        private System.Nullable<System.DateTime> _DataParaTransferencia;
+        private System.Nullable<bool> _DavImpresso;
+        private System.Nullable<decimal> _Desconto;
+        private bool _DigitacaoEncerrada;
+        private bool _Entregue;
+        private System.Nullable<decimal> _Frete;
+        private System.Nullable<int> _IdAcaoCampanha;
+        private string _IdentificacaoCliente;
+        private string _IdEntregaOrigem;
+        private string _IdEquipamentoDav;
+        private System.Nullable<int> _IdIntermediador;
+        private string _IdPedidoOrigem;
+        private byte[] _LxHash;
+        private System.Nullable<byte> _LxPedidoOrigem;
+        private System.Nullable<byte> _LxStatusPedido;
+        private System.Nullable<byte> _LxTipoPreVenda;
+        private string _Marca;
+        private string _MfAdicional;
+        private string _Modelo;
+        private System.Nullable<bool> _NaoGravaCpfEcf;
+        private string _NfNumeroVenda;
+        private string _Obs;
+        private string _Observacoes;
+        private string _OperacaoVenda;
+        private System.Nullable<decimal> _OutrasDespesas;
+        private System.Nullable<decimal> _OutrasDespesasItens;
+        private int _Pedido;
+        private System.Nullable<bool> _PfPjEcf;
+        private System.Nullable<bool> _PgtoIntermediador;
+        private System.Nullable<System.DateTime> _PrevisaoRetorno;
+        private System.Nullable<decimal> _QtdeTotal;
+        private System.Nullable<short> _SeqEcfCfDav;
+        private string _SequencialPreVenda;
+        private string _SerieNfVenda;
+        private System.Nullable<byte> _SituacaoOms;
+        private System.Nullable<byte> _SituacaoPedido;
+        private System.Nullable<byte> _StatusPedido;
+        private string _TipoEcf;
+        private System.Nullable<byte> _TipoEntrega;
+        private short _TipoPedido;
+        private string _TituloDav;
+        private string _Transportadora;
+        private System.Nullable<System.Guid> _UidAtendimento;
+        private System.Nullable<decimal> _ValorTotal;
+        private string _Vendedor;
+        private string _FiltroRep;
+        private string _TabelaRep;
+        private IEnumerable<LojaPedidoDevolucao> _LojaPedidoDevolucaoList;
+        private IEnumerable<LojaPedidoEntrega> _LojaPedidoEntregaList;
+        private IEnumerable<LojaPedidoPgto> _LojaPedidoPgtoList;
+        private IEnumerable<LojaPedidoProduto> _LojaPedidoProdutoList;
+        private IEnumerable<LojaPedidoVenda> _LojaPedidoVendaList;
+        private IEnumerable<LojaPedidoVendedor> _LojaPedidoVendedorList;
+        private VisualStateRule _CanalOmsStateRule;
+        private VisualStateRule _CanceladoStateRule;
+        private VisualStateRule _CcfVendaStateRule;
+        private VisualStateRule _ChannelIdStateRule;
+        private VisualStateRule _CnpjEstabelecimentoStateRule;
+        private VisualStateRule _CodFormaPgtoStateRule;
+        private VisualStateRule _CodigoClienteStateRule;
+        private VisualStateRule _CodigoFilialOrigemStateRule;
+        private VisualStateRule _CodigoFilialRetiradaStateRule;
+        private VisualStateRule _CodigoTabPrecoStateRule;
+        private VisualStateRule _CooDavStateRule;
+        private VisualStateRule _CooVendaStateRule;
+        private VisualStateRule _CpfCgcEcfStateRule;
+        private VisualStateRule _CreStateRule;
+        private VisualStateRule _DataStateRule;
+        private VisualStateRule _DataEntregaStateRule;
+        private VisualStateRule _DataParaTransferenciaStateRule;
+        private VisualStateRule _DavImpressoStateRule;
+        private VisualStateRule _DescontoStateRule;
+        private VisualStateRule _DigitacaoEncerradaStateRule;
+        private VisualStateRule _EntregueStateRule;
+        private VisualStateRule _FreteStateRule;
+        private VisualStateRule _IdAcaoCampanhaStateRule;
+        private VisualStateRule _IdentificacaoClienteStateRule;
+        private VisualStateRule _IdEntregaOrigemStateRule;
+        private VisualStateRule _IdEquipamentoDavStateRule;
+        private VisualStateRule _IdIntermediadorStateRule;
+        private VisualStateRule _IdPedidoOrigemStateRule;
+        private VisualStateRule _LxHashStateRule;
+        private VisualStateRule _LxPedidoOrigemStateRule;
+        private VisualStateRule _LxStatusPedidoStateRule;
+        private VisualStateRule _LxTipoPreVendaStateRule;
+        private VisualStateRule _MarcaStateRule;
+        private VisualStateRule _MfAdicionalStateRule;
+        private VisualStateRule _ModeloStateRule;
+        private VisualStateRule _NaoGravaCpfEcfStateRule;
+        private VisualStateRule _NfNumeroVendaStateRule;
+        private VisualStateRule _ObsStateRule;
+        private VisualStateRule _ObservacoesStateRule;
+        private VisualStateRule _OperacaoVendaStateRule;
+        private VisualStateRule _OutrasDespesasStateRule;
+        private VisualStateRule _OutrasDespesasItensStateRule;
+        private VisualStateRule _PedidoStateRule;
+        private VisualStateRule _PfPjEcfStateRule;
+        private VisualStateRule _PgtoIntermediadorStateRule;
+        private VisualStateRule _PrevisaoRetornoStateRule;
+        private VisualStateRule _QtdeTotalStateRule;
+        private VisualStateRule _SeqEcfCfDavStateRule;
+        private VisualStateRule _SequencialPreVendaStateRule;
+        private VisualStateRule _SerieNfVendaStateRule;
+        private VisualStateRule _SituacaoOmsStateRule;
+        private VisualStateRule _SituacaoPedidoStateRule;
+        private VisualStateRule _StatusPedidoStateRule;
+        private VisualStateRule _TipoEcfStateRule;
+        private VisualStateRule _TipoEntregaStateRule;
+        private VisualStateRule _TipoPedidoStateRule;
+        private VisualStateRule _TituloDavStateRule;
+        private VisualStateRule _TransportadoraStateRule;
+        private VisualStateRule _UidAtendimentoStateRule;
+        private VisualStateRule _ValorTotalStateRule;
+        private VisualStateRule _VendedorStateRule;
+        private VisualStateRule _FiltroRepStateRule;
+        private VisualStateRule _TabelaRepStateRule;
+        private LojaPedido.LojaPedidoProdutoVisualStateRule _LojaPedidoProdutoListStateRule;
+        private LojaPedido.LojaPedidoPgtoVisualStateRule _LojaPedidoPgtoListStateRule;
+        private LojaPedido.LojaPedidoVendedorVisualStateRule _LojaPedidoVendedorListStateRule;
+        private LojaPedido.LojaPedidoDevolucaoVisualStateRule _LojaPedidoDevolucaoListStateRule;
+        private LojaPedido.LojaPedidoVendaVisualStateRule _LojaPedidoVendaListStateRule;
+        private LojaPedido.LojaPedidoEntregaVisualStateRule _LojaPedidoEntregaListStateRule;
+
+        public virtual void FillDetails(LorveRexLojaPedidoDomainService context, string serializedEntitySearch = null)
+        {
+            LojaPedidoProdutoList = context.GetLojaPedidoProdutoByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.CodigoFilialOrigem == this.CodigoFilialOrigem && r.Pedido == this.Pedido).ToArray();
+            LojaPedidoPgtoList = context.GetLojaPedidoPgtoByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.CodigoFilialOrigem == this.CodigoFilialOrigem && r.Pedido == this.Pedido).ToArray();
+            LojaPedidoVendedorList = context.GetLojaPedidoVendedorByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.CodigoFilialOrigem == this.CodigoFilialOrigem && r.Pedido == this.Pedido).ToArray();
+            LojaPedidoDevolucaoList = context.GetLojaPedidoDevolucaoByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.CodigoFilialOrigem == this.CodigoFilialOrigem && r.Pedido == this.Pedido).ToArray();
+            LojaPedidoVendaList = context.GetLojaPedidoVendaByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.CodigoFilialOrigem == this.CodigoFilialOrigem && r.Pedido == this.Pedido).ToArray();
+            LojaPedidoEntregaList = context.GetLojaPedidoEntregaByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.CodigoFilialOrigem == this.CodigoFilialOrigem && r.Pedido == this.Pedido).ToArray();
+        }
+    }
+}

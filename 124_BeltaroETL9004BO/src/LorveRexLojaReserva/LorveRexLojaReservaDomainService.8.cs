@@ -1,0 +1,116 @@
+namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
+{
+	using System.ComponentModel.DataAnnotations;
+	using System.ServiceModel.DomainServices;
+	using System.ServiceModel.DomainServices.EntityFramework;
+	using System.ServiceModel.DomainServices.Hosting;
+	using System.ServiceModel.DomainServices.Server;
+	using Beltaro.Data;
+	using Beltaro.Tools;
+	using System;
+	using System.Collections.Generic;
+	using System.Data;
+	using System.Linq;
+	using System.Transactions;
+
+	/// <summary>
+	/// Serviço de dominio LorveRexLojaReservaDomainService
+	/// </summary>
+	public partial class LorveRexLojaReservaDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
+	{
+		[Query(HasSideEffects = true)]
+		[LojaReservaProdutoQueryCustomAuthorizationAuto()]
+		[LojaReservaProdutoQueryCustomAuthorization()]
+		public IQueryable<LojaReservaProduto> GetLojaReservaProdutoByEntitySearch(string serializedEntitySearch)
+		{
+			if (!IsSecure)
+			{
+				if ((base.AuthorizationContext == null || base.ServiceContext == null
+						|| base.ServiceContext.Operation == null)
+					|| !(",GetLojaReservaProdutoByEntitySearch,GetJsonLojaReservaProdutoByEntitySearch,".Contains(string.Concat(",", base.ServiceContext.Operation.Name, ","))))
+				{
+					AuthorizationResult authorizationResult = new LojaReservaProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+					if (authorizationResult != AuthorizationResult.Allowed)
+					{
+						throw new DomainException(authorizationResult.ErrorMessage);
+					}
+					IsSecure = true;
+				}
+			}
+			System.Collections.Generic.List<EntitySearch> entitySearchs = (serializedEntitySearch.IsNullOrEmpty() ? new System.Collections.Generic.List<EntitySearch>() : ((System.Collections.Generic.List<EntitySearch>)(SerializationManager<System.Collections.Generic.List<EntitySearch>>.StringToObject(serializedEntitySearch))));
+			string filterExpression = string.Empty;
+			System.Collections.Generic.List<System.Data.Objects.ObjectParameter> parameters = new System.Collections.Generic.List<System.Data.Objects.ObjectParameter>();
+			System.Collections.Generic.List<EntitySearch> entitySearchCloned = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(LojaReservaProduto), true);
+			ObjectContextExtensions.GetEntityQueryExpression(entitySearchCloned, ref  filterExpression, parameters, "", "it", 0);
+			if ((filterExpression.IsNullOrEmpty() == true))
+			{
+				filterExpression = "true";
+			}
+			System.Data.Objects.ObjectQuery<Beltaro.POS9508.EDM.LOJA_RESERVA_PRODUTO> queryResult = base.ObjectContext.LOJA_RESERVA_PRODUTO.Where(filterExpression, parameters.ToArray());
+			IQueryable<LojaReservaProduto> result = queryResult.Select(entity0 => new LojaReservaProduto()
+			{
+				CorProduto = entity0.COR_PRODUTO,
+				DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+				En1 = entity0.EN1,
+				En10 = entity0.EN10,
+				En11 = entity0.EN11,
+				En12 = entity0.EN12,
+				En13 = entity0.EN13,
+				En14 = entity0.EN14,
+				En15 = entity0.EN15,
+				En16 = entity0.EN16,
+				En17 = entity0.EN17,
+				En18 = entity0.EN18,
+				En19 = entity0.EN19,
+				En2 = entity0.EN2,
+				En20 = entity0.EN20,
+				En21 = entity0.EN21,
+				En22 = entity0.EN22,
+				En23 = entity0.EN23,
+				En24 = entity0.EN24,
+				En25 = entity0.EN25,
+				En26 = entity0.EN26,
+				En27 = entity0.EN27,
+				En28 = entity0.EN28,
+				En29 = entity0.EN29,
+				En3 = entity0.EN3,
+				En30 = entity0.EN30,
+				En31 = entity0.EN31,
+				En32 = entity0.EN32,
+				En33 = entity0.EN33,
+				En34 = entity0.EN34,
+				En35 = entity0.EN35,
+				En36 = entity0.EN36,
+				En37 = entity0.EN37,
+				En38 = entity0.EN38,
+				En39 = entity0.EN39,
+				En4 = entity0.EN4,
+				En40 = entity0.EN40,
+				En41 = entity0.EN41,
+				En42 = entity0.EN42,
+				En43 = entity0.EN43,
+				En44 = entity0.EN44,
+				En45 = entity0.EN45,
+				En46 = entity0.EN46,
+				En47 = entity0.EN47,
+				En48 = entity0.EN48,
+				En5 = entity0.EN5,
+				En6 = entity0.EN6,
+				En7 = entity0.EN7,
+				En8 = entity0.EN8,
+				En9 = entity0.EN9,
+				Filial = entity0.FILIAL,
+				NumeroReserva = entity0.NUMERO_RESERVA,
+				Preco1 = entity0.PRECO1,
+				Preco2 = entity0.PRECO2,
+				Preco3 = entity0.PRECO3,
+				Preco4 = entity0.PRECO4,
+				Produto = entity0.PRODUTO,
+				QtdeSaida = entity0.QTDE_SAIDA,
+				Timestamp = entity0.TIMESTAMP,
+				Valor = entity0.VALOR
+			});
+			return result;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
+{
+    /// <summary>
+    /// Grants every reservation request unconditionally; the principal and context are ignored.
+    /// </summary>
+    public class LorveRexLojaReservaDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Tools;
+using Beltaro.Data;
+using System.Data.Entity;
+using Beltaro.Tools.Comparators;
+using Beltaro.Tools.BusinessObjects;
+using Beltaro.Tools.Template;
+using Beltaro.Business.Tools;
+using Beltaro.ETL9004.EDM;
+using System.Xml.Serialization;
+using System.Linq.Expressions;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices;
+using System.ServiceModel.DomainServices.Hosting;
+
+namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
+{
+    #region LojaTransitoProdutoQueryCustomAuthorizationAutoAttribute
+
+    public class LojaTransitoProdutoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        #region IsAuthorized
+
+        private LorveRexLojaTransitoDomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService : null;
+            
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+        }
+
+        public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,34 @@
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Tools;
+using Beltaro.Data;
+using System.Data.Entity;
+using Beltaro.Tools.Comparators;
+using Beltaro.Tools.BusinessObjects;
+using Beltaro.Tools.Template;
+using Beltaro.Business.Tools;
+using Beltaro.ETL9004.EDM;
+using System.Xml.Serialization;
+using System.Linq.Expressions;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices;
+using System.ServiceModel.DomainServices.Hosting;
+
+namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
+{
+    #region LorveRexLojaTransitoEntradasDomainServiceCustomAuthorizationAttribute
+
+    public class LorveRexLojaTransitoEntradasDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        #region IsAuthorized
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+
+        #endregion
+    }
+
+    #endregion
+}

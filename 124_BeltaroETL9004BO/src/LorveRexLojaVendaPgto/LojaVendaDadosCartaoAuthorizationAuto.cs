@@ -1,0 +1,85 @@
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+
+namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
+{
+    #region Insert
+
+    public class LojaVendaDadosCartaoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LorveRexLojaVendaPgtoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
+                
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        // Usado nos MFEs, já que não passa pelo MDS
+        public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+
+    #endregion Insert
+
+
+    #region Delete
+
+    public class LojaVendaDadosCartaoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LorveRexLojaVendaPgtoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        // Usado nos MFEs, já que não passa pelo MDS
+        public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+         
+    }
+
+    #endregion Delete
+
+
+    #region Query
+
+    public class LojaVendaDadosCartaoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LorveRexLojaVendaPgtoDomainService _domainService = null;
+
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        // Usado nos MFEs, já que não passa pelo MDS
+        public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+
+    }
+
+    #endregion Query
+
+}

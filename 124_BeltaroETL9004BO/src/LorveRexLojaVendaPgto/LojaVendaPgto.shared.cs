@@ -1,0 +1,29 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.Tools;
+
+namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
+{
+    public class LojaVendaTrocaOmsDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+
+        private LorveRexLojaVendaPgtoDomainService _domainService;
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
+            }
+
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,131 @@
+namespace Beltaro.Mid_e.Client.BLL.Common
+{
+    /// <summary>
+    /// Numeric values are fixed; 4 is skipped, so Consulta is 5, not 4, and casts from stored
+    /// integers depend on these exact numbers.
+    /// </summary>
+    public enum Tipo_Processamento
+    {
+        Autorizacao = 1,
+        Cancelamento = 2,
+        Inutilizacao = 3,
+        Consulta = 5
+    }
+
+    /// <summary>
+    /// NFCe is 0, so an unset integer field reads as NFCe rather than CFe.
+    /// </summary>
+    public enum TipoEmissao
+    {
+        NFCe = 0,
+        CFe = 1
+    }
+
+    /// <summary>
+    /// Values group by operation: 1 to 5 authorization, 11 to 14 cancellation, 21 to 24
+    /// number-range voiding; the tens digit marks the operation and the units digit the stage.
+    /// </summary>
+    public enum StatusContingencia
+    {
+        /// <summary>
+        /// -- Pendente Autorização
+        /// </summary>
+        Pendente = 1,
+        /// <summary>
+        /// Enviando Autorização
+        /// </summary>
+        Enviando = 2,
+        /// <summary>
+        /// Autorizado
+        /// </summary>
+        Enviado = 3,
+        /// <summary>
+        /// Cancelado
+        /// </summary>
+        Cancelado = 4,
+        /// <summary>
+        /// Xml Aut/Canc Inválido
+        /// </summary>
+        XmlAutCancInvalido = 5,
+        /// <summary>
+        /// Pendente Cancelamento
+        /// </summary>
+        Pendente_Cancelamento = 11,
+        /// <summary>
+        /// Enviando Cancelamento
+        /// </summary>
+        Enviando_Cancelamento = 12,
+        /// <summary>
+        /// Cancelado
+        /// </summary>
+        Enviado_Cancelamento = 13,
+        /// <summary>
+        /// Cancelado Definitivo
+        /// </summary>
+        Cancelado_Cancelamento = 14,
+        /// <summary>
+        /// Pendente Inutilização
+        /// </summary>
+        Pendente_Inutilizacao = 21,
+        /// <summary>
+        /// Enviando Inutilização
+        /// </summary>
+        Enviando_Inutilizacao = 22,
+        /// <summary>
+        /// Inutilizado
+        /// </summary>
+        Enviado_Inutilizacao = 23,
+        /// <summary>
+        /// Inutilizado Definitivo
+        /// </summary>
+        Cancelado_Inutilizacao = 24,
+    }
+
+    /// <summary>
+    /// Values start at 1, so zero matches no certificate type.
+    /// </summary>
+    public enum TipoCertificado
+    {
+        ACSAT_SEFAZ = 1,
+        ICP_BRASIL = 2
+    }
+
+    /// <summary>
+    /// Pendente is 0, so a new record with an unset integer field starts as pending.
+    /// </summary>
+    public enum StatusSincronizacaoMID
+    {
+        Pendente = 0,
+        AguardandoSincronizacao = 1,
+        Sincronizado = 2,
+        Erro = 3
+    }
+
+    public enum StatusSincronizacaoSAP
+    {
+        Pendente = 0,
+        AguardandoSincronizacao = 1,
+        Sincronizado = 2,
+        Erro = 3
+    }
+
+    /// <summary>
+    /// Values start at 1, so zero matches no reply status.
+    /// </summary>
+    public enum StatusRespostaIntegrador
+    {
+        Pendente = 1,
+        Recebido = 2,
+        PendenteFinalizarVenda = 3,
+        PendenteProcesso = 4,
+        Erro = 5
+    }
+
+    public enum StatusNotaProcessoIncompleto
+    {
+        Pendente = 1,
+        Enviando = 2,
+        Enviado = 3,
+        Cancelado = 4
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Web.Http;
+using AttributeRouting;
+using AttributeRouting.Web.Http;
+using Beltaro.MID6601.BO.MidClientDs;
+using Beltaro.MID6601.BO.Repositorio.Implementations;
+using Beltaro.Tools;
+
+namespace Beltaro.MID6601.BO.WebAPI.Controllers
+{
+    [RoutePrefix("client")]
+    public class ClientWebApiController : BeltaroApiController<InterfaceClient>
+    {
+        [HttpPost]
+        [POST("CheckClient")]
+        public IList<DadosRetorno> CheckClient(DadosCheck dados)
+        {
+            Client clientRepository = new Client();
+            return clientRepository.CheckClient(dados);
+        }
+
+        public ClientWebApiController() : base("Beltaro.MID6601.BO.Repositorio", "Client")
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Windows;
+using System.Windows.Input;
+
+namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.MainWindow.Commands
+{
+    public class MinCommand : ICommand
+    {
+      private MainWindowViewModel _ViewModel;
+
+      public MinCommand(MainWindowViewModel viewModel)
+      {
+        _ViewModel = viewModel;
+      }
+
+      public bool CanExecute(object parameter)
+      {
+        return true;
+      }
+
+      public event EventHandler CanExecuteChanged;
+
+      public void Execute(object parameter)
+      {
+        MainWindowViewModel.MainWindow.WindowState = WindowState.Minimized;
+      }
+    }
+}

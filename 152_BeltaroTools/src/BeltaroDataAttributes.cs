@@ -1,0 +1,46 @@
+using System;
+
+namespace Beltaro.Tools
+{
+  /// <summary>
+  /// These attributes only carry metadata. Without AllowMultiple, each class or property can carry
+  /// at most one of each.
+  /// </summary>
+  [AttributeUsage(AttributeTargets.Class)]
+  public class BeltaroPublicationViewAttribute : Attribute
+  {
+    public string PrimaryKeys { get; set; }
+    public string EdmName { get; set; }
+    public bool IsUpdatable { get; set; }
+  }
+
+  [AttributeUsage(AttributeTargets.Class)]
+  public class BeltaroPublicationLookUpAttribute : Attribute
+  {
+    public string NameSpace { get; set; }
+    public string ClassName { get; set; }
+    public string EntityName { get; set; }
+    public bool AllowsMaintenance { get; set; }
+  }
+
+  [AttributeUsage(AttributeTargets.Class)]
+  public class BeltaroPublicationFilterAttribute : Attribute
+  {
+    public string NameSpace { get; set; }
+    public string ClassName { get; set; }
+    public string EntityName { get; set; }
+  }
+
+  /// <summary>
+  /// This is the only attribute here that goes on properties; the others target classes.
+  /// </summary>
+  [AttributeUsage(AttributeTargets.Property)]
+  public class BeltaroPublicationFieldAttribute : Attribute
+  {
+    public bool IsSuggestion { get; set; }
+    public string EdmKey { get; set; }
+    public string LookUpInfo { get; set; }
+  }
+
+
+}

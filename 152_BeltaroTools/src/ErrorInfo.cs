@@ -1,0 +1,28 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace Beltaro.Tools
+{
+    /// <summary>
+    /// Value type like ImportErrors; both strings are null until set, and copies are independent.
+    /// </summary>
+    public struct ErrorInfo
+    {
+        string _Code;
+        string _Message;
+
+        public string Code
+        {
+            get { return _Code; }
+            set { _Code = value; }
+        }
+
+        public string Message
+        {
+            get { return _Message; }
+            set { _Message = value; }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Beltaro.TCS0101.BO.TcsParametro
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.Security.Principal;
+
+    /// <summary>
+    /// TCS - Atribuição de autorização personalizada
+    /// </summary>
+    public class TcsParametroDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Método para sobreposição de verificação de autorização personalizado.
+        /// </summary>
+        /// <param name="principal">
+        /// Identidade de segurança do usuário atualmente conectado a esta aplicação.
+        /// </param>
+        /// <param name="authorizationContext">
+        /// Contexto de segurança do ambiente.
+        /// </param>
+        /// <returns>
+        /// Método para sobreposição de verificação de autorização personalizado.
+        /// </returns>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace Beltaro.TCS0101.BO.TcsPerfil
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.Security.Principal;
+		
+    /// <summary>
+    /// Custom Authorization for Update
+    /// </summary>
+    public class TcsPerfilRegraModuloUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    /// <summary>
+    /// Custom Authorization for Insert
+    /// </summary>
+    public class TcsPerfilRegraModuloInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+	
+    /// <summary>
+    /// Custom Authorization for Delete
+    /// </summary>
+    public class TcsPerfilRegraModuloDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+	
+    /// <summary>
+    /// Custom Authorization for Query
+    /// </summary>
+    public class TcsPerfilRegraModuloQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

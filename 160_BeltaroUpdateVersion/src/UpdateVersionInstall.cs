@@ -1,0 +1,11 @@
+using Beltaro.UpdateVersion.Controllers;
+
+namespace Beltaro.UpdateVersion
+{
+    /// <summary>
+    /// Exposes the install controller under this namespace with no added behaviour.
+    /// </summary>
+    public class UpdateVersionInstall : UpdateVersionInstallController
+    {
+    }
+}

@@ -1,0 +1,117 @@
+namespace SolsaDex.Tools.AuthenticationDomainService {
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [SerializableAttribute()]
+    [DataContractAttribute(Name="TcsEmpresaAutenticacao", Namespace="http://schemas.datacontract.org/2004/07/Beltaro.TCS0101.BO.TcsAutorizacao")]
+    public class TcsEmpresaAutenticacao : object, IExtensibleDataObject, INotifyPropertyChanged {
+        
+        [NonSerializedAttribute()]
+        private ExtensionDataObject extensionDataField;
+        
+        [OptionalFieldAttribute()]
+        private int IdAplicativoField;
+        
+        [OptionalFieldAttribute()]
+        private int IdGrupoModuloField;
+        
+        [OptionalFieldAttribute()]
+        private string NomeEmpresaField;
+        
+        [OptionalFieldAttribute()]
+        private System.Guid TemporaryUidEmpresaField;
+        
+        [OptionalFieldAttribute()]
+        private System.Guid UidEmpresaField;
+        
+        [BrowsableAttribute(false)]
+        public ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMemberAttribute()]
+        public int IdAplicativo {
+            get {
+                return this.IdAplicativoField;
+            }
+            set {
+                if ((this.IdAplicativoField.Equals(value) != true)) {
+                    this.IdAplicativoField = value;
+                    this.RaisePropertyChanged("IdAplicativo");
+                }
+            }
+        }
+        
+        [DataMemberAttribute()]
+        public int IdGrupoModulo {
+            get {
+                return this.IdGrupoModuloField;
+            }
+            set {
+                if ((this.IdGrupoModuloField.Equals(value) != true)) {
+                    this.IdGrupoModuloField = value;
+                    this.RaisePropertyChanged("IdGrupoModulo");
+                }
+            }
+        }
+        
+        [DataMemberAttribute()]
+        public string NomeEmpresa {
+            get {
+                return this.NomeEmpresaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NomeEmpresaField, value) != true)) {
+                    this.NomeEmpresaField = value;
+                    this.RaisePropertyChanged("NomeEmpresa");
+                }
+            }
+        }
+        
+        [DataMemberAttribute()]
+        public System.Guid TemporaryUidEmpresa {
+            get {
+                return this.TemporaryUidEmpresaField;
+            }
+            set {
+                if ((this.TemporaryUidEmpresaField.Equals(value) != true)) {
+                    this.TemporaryUidEmpresaField = value;
+                    this.RaisePropertyChanged("TemporaryUidEmpresa");
+                }
+            }
+        }
+        
+        [DataMemberAttribute()]
+        public System.Guid UidEmpresa {
+            get {
+                return this.UidEmpresaField;
+            }
+            set {
+                if ((this.UidEmpresaField.Equals(value) != true)) {
+                    this.UidEmpresaField = value;
+                    this.RaisePropertyChanged("UidEmpresa");
+                }
+            }
+        }
+        
+        public event PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Beltaro.MID6601.BO.Classes.Contracts
+{
+    public interface IMidCadastroUrl
+    {
+        bool ValidarCadastrosUrl();
+    }
+}

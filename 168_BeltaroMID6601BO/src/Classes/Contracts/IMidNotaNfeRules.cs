@@ -1,0 +1,16 @@
+using System;
+using Beltaro.Business.Tools;
+using Beltaro.MID6601.BO.MidNotaNfeDS;
+using Beltaro.Tools;
+using Beltaro.Tools.Extensions.Linq;
+
+namespace Beltaro.MID6601.BO.Classes.Contracts
+{
+    public interface IMidNotaNfeRules : IDisposable
+    {
+        MidNotaNfe GetNotaNFe_AWS(int idNota = 0);
+
+        void Update(MidNotaNfe midNotaNFE);
+        bool AtualizaStatus(int idNota, string lxStatusNota, ref string sMensagem);
+    }
+}

@@ -1,0 +1,20 @@
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.MID6601.BO.EstadosProdutosDS;
+using ln = Beltaro.MID6601.BO.Domains.GPECON.pclinhas;
+using System.ServiceModel.DomainServices.EntityFramework;
+using Beltaro.Tools;
+using Beltaro.Resources.Localization;
+
+namespace Beltaro.MID6601.BO.Classes
+{
+    /// <summary>
+    /// Shape holding a state code with a product type number; carries no logic of its own.
+    /// </summary>
+    public class EstadoProduto
+    {
+        public string UF { get; set; }
+
+        public int TipoProduto { get; set; }
+
+    }
+}

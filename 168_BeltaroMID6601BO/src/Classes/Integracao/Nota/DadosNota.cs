@@ -1,0 +1,11 @@
+namespace Beltaro.MID6601.BO.Classes.Integracao.Nota
+{
+    /// <summary>
+    /// Note record whose payload is untyped; Tipo is read to interpret Nota.
+    /// </summary>
+    public sealed class DadosNota : IntegracaoBase
+    {
+        public int Tipo { get; set; }
+        public object Nota { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+namespace Beltaro.MID6601.BO.GeoMunicipioDS
+{
+    using System.ComponentModel.DataAnnotations;
+    using Beltaro.Business.Tools;
+    using Beltaro.Tools;
+
+    /// <summary>
+    /// Summary description for GeoMunicipioQueryCustomAuthorizationAutoAttribute
+    /// </summary>
+    public class GeoMunicipioQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Provides an automated based security authorization
+        /// </summary>
+        /// <param name="principal"></param>
+        /// <param name="authorizationContext"></param>
+        /// <returns></returns>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A null context, as passed by Authorize, or a context without the domain service
+            // leaves this null, and the headers are then read from the current HTTP request.
+            GeoMunicipioDSDomainService domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(GeoMunicipioDSDomainService)) as GeoMunicipioDSDomainService;
+            // The entity name string must match the name BeltaroAutorization expects for
+            // GeoMunicipio query rights.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.GeoMunicipioDS.GeoMunicipio", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
+        }
+
+        /// <summary>
+        /// Lets code outside the RIA pipeline run the query check; with no context, the headers
+        /// always come from the current HTTP request.
+        /// </summary>
+        public AuthorizationResult Authorize()
+        {
+            return IsAuthorized(null, null);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Beltaro.MID6601.BO.GeoMunicipioDS
+{
+    using Beltaro.Data;
+    using Beltaro.MID6601.DAO.GeoMunicipioDS;
+    using System.Data.Objects;
+    using Beltaro.MID6601.EDM;
+    using Beltaro.Tools;
+    using Beltaro.Data.Resources;
+    using System.ServiceModel.DomainServices.ExtensionMethods;
+    using System.ServiceModel.DomainServices.Server;
+    using System.Data.Objects.DataClasses;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.Transactions;
+    using TCS0101_AUTORIZACAO.SERVICE;
+    using TCS0101_AUTORIZACAO.EDM;
+    using Beltaro.TCS0101.BO.AutorizacaoDS;
+}

@@ -1,0 +1,102 @@
+#pragma warning disable 1591
+
+namespace Beltaro.MID6601.BO.MidClientDs
+{
+    using System.ComponentModel.DataAnnotations;
+    using System.Security.Principal;
+    
+    
+    // The DadosRetornoInsertCustomAuthorizationAutoAttribute
+    public class DadosRetornoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidClientDsDomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Once set, the domain service stays cached on this attribute instance and is reused
+            // by later checks.
+            if (_domainService == null)
+            {
+                // A missing context, or a service that is not a MidClientDsDomainService, leaves
+                // this null and falls back to HTTP headers.
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            }
+			
+			// Only the operation differs between the three DadosRetorno attributes.
+			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.INSERT;
+			// This literal names the entity for the shared check, and renaming the class does not
+			// update it.
+			string entityName = "Beltaro.MID6601.BO.MidClientDs.DadosRetorno";
+			
+			// Without a domain service, the current request's HTTP headers are sent to the
+			// authorization component; otherwise the headers held by the domain service are used.
+			object service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
+        }
+        
+        public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
+        {
+            // Passing null clears any service cached by an earlier call, so the headers come from
+            // the current HTTP request.
+            _domainService = domainService;
+            // Both arguments are null because only the domain service or the HTTP headers feed the
+            // check.
+            return IsAuthorized(null, null);
+        }
+    }
+    
+    // The DadosRetornoDeleteCustomAuthorizationAutoAttribute
+    public class DadosRetornoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidClientDsDomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            }
+			
+			// Same flow as the insert check, for delete.
+			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.DELETE;
+			string entityName = "Beltaro.MID6601.BO.MidClientDs.DadosRetorno";
+			
+			object service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
+        }
+        
+        public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+    
+    // The DadosRetornoQueryCustomAuthorizationAutoAttribute
+    public class DadosRetornoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidClientDsDomainService _domainService;
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidClientDsDomainService)) as MidClientDsDomainService;
+            }
+			
+			// Same flow as the insert check, for queries.
+			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.QUERY;
+			string entityName = "Beltaro.MID6601.BO.MidClientDs.DadosRetorno";
+			
+			object service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
+        }
+        
+        public AuthorizationResult Authorize(MidClientDsDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,17 @@
+namespace Beltaro.MID6601.BO.MidClienteConfigDS
+{
+    public class MidClientConfigCadastroDeleteCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+    {
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+        }
+    }
+    public class MidClientConfigCadastroQueryCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
+    {
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+        }
+    }
+}

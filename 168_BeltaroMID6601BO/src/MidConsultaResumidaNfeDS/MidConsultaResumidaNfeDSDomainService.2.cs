@@ -1,0 +1,29 @@
+using System.Data.Objects;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Hosting;
+using System.Web.Configuration;
+using System.Xml.Serialization;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.Tools;
+using System.Data.Objects.DataClasses;
+using Beltaro.MID6601.EDM;
+using System.Transactions;
+using Beltaro.Data;
+
+using System.ServiceModel.DomainServices;
+using System.ServiceModel.DomainServices.Server;
+using Newtonsoft.Json;
+using BelneVo.Library;
+
+
+
+namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
+{
+        /// <summary>
+    /// DomainService MidConsultaResumidaNfe que expõe as entidades do EDM no lado cliente.
+    /// </summary>      
+    [EnableClientAccess()] 
+    public partial class MidConsultaResumidaNfeDSDomainService : DomainService
+    {
+    }
+}

@@ -1,0 +1,36 @@
+namespace Beltaro.MID6601.BO.MidDownloadDS
+{
+    using System.Linq.Expressions;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices.Server;
+    using System.ServiceModel.DomainServices.Server.ApplicationServices;
+    using System.ServiceModel.DomainServices.EntityFramework;
+    using System.ComponentModel.DataAnnotations;
+    using System.Xml.Serialization;
+    using System.Security;
+    using Beltaro.Business.Tools;
+    using Beltaro.Data.Types;
+    using Beltaro.MID6601.Comum.DataTypes;
+    using Beltaro.MID6601.Comum.Utils;
+    using Beltaro.MID6601.Comum.Validadores;
+    using Beltaro.Tools.SubSystemTypes.OperationType;
+    using Beltaro.Tools.SubSystemTypes.RemoteAppType;
+    using System.Web;
+    using Beltaro.Tools.SubSystemTypes.WebAnalytics;
+
+    /// <summary>
+    /// Atributo de autorizacao customizado para a classe de negocio 'MidDownload.BO'
+    /// </summary>
+    public class MidDownloadDSDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Metodo de referencia para intecepitar a requisicao do metodo de autorizacao do objeto 'MidDownloadMetadataType'
+        /// </summary>
+        /// <returns>Retorna um resultado se o usuario esta autorizado ou nao</returns> 
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

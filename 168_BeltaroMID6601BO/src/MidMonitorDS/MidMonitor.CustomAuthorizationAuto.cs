@@ -1,0 +1,114 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+
+namespace Beltaro.MID6601.BO.MidMonitorDS
+{
+    /// <summary>
+    /// Implements a CustomAuthorizationAuto for the MidMonitor Update operation 
+    /// </summary>
+    public class MidMonitorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidMonitorDSDomainService _domainService;
+		/// <summary>
+		/// The service found here is cached in the field, so a later call on the same attribute
+		/// instance reuses it instead of resolving again.
+		/// </summary>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+            
+			// Without a domain service the headers come from ServiceHelper.GetHttpHeaders,
+			// otherwise from the service's own Headers.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+ 	   
+        /// <summary>
+        /// Lets code call the check directly; a null service makes the check fall back to the HTTP
+        /// headers.
+        /// </summary>
+        public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
+        {            
+            // Overwrites any cached service, so a passed value always wins over one resolved
+            // earlier.
+            _domainService = domainService;
+            // Both arguments are null because the check uses neither the principal nor the context
+            // once a service is set.
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Implements a CustomAuthorizationAuto for the MidMonitor Insert operation 
+    /// </summary>
+    public class MidMonitorInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidMonitorDSDomainService _domainService;
+		/// <summary>
+		/// Same pattern as the Modify check above, but validating the Insert permission.
+		/// </summary>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+            
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+ 	   
+        public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
+        {            
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Implements a CustomAuthorizationAuto for the MidMonitor Delete operation 
+    /// </summary>
+    public class MidMonitorDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidMonitorDSDomainService _domainService;
+		/// <summary>
+		/// Same pattern, validating the Delete permission.
+		/// </summary>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+            
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+ 	   
+        public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
+        {            
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Implements a CustomAuthorizationAuto for the MidMonitor Query operation 
+    /// </summary>
+    public class MidMonitorQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidMonitorDSDomainService _domainService;
+		/// <summary>
+		/// Same pattern, validating the Query permission.
+		/// </summary>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
+            
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+ 	   
+        public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
+        {            
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }  
+}

@@ -1,0 +1,74 @@
+using System.ComponentModel.DataAnnotations;
+using System.Data.Objects.DataClasses;
+using System.Web;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Data.DataAccess;
+using Beltaro.Tools;
+
+namespace Beltaro.MID6601.BO.MidMonitorDS
+{
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TempoMedioAutorizacaoUFDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Holds the domain service whose headers are sent to the permission check. Once set, it is
+        /// reused by later calls on the same attribute instance.
+        /// </summary>
+        private MidMonitorDSDomainService _domainService;
+
+        /// <summary>
+        /// Checks delete rights on the MidMonitor resource. Headers come from the domain service
+        /// when one is known, otherwise from the current HTTP request.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A service already set through Authorize is kept, so the context is only consulted
+            // when none was given.
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+            }
+
+            // With no domain service, the check falls back to the current HTTP headers.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        /// <summary>
+        /// Lets code call the check directly, outside the attribute pipeline. Passing null clears
+        /// any earlier service, so the current HTTP headers are used.
+        /// </summary>
+        public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            // Principal and context are null here. Only the domain service set just above decides
+            // which headers are used.
+            return IsAuthorized(null,null);
+        }
+    }
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TempoMedioAutorizacaoUFQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidMonitorDSDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+            }
+
+            // Query maps to Retrieve rights on the same MidMonitor resource that the delete check
+            // uses.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Retrieve, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null,null);
+        }
+    }
+}

@@ -1,0 +1,168 @@
+using System.ComponentModel.DataAnnotations;
+using System.Data.Objects.DataClasses;
+using System.Web;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Data.DataAccess;
+using Beltaro.Tools;
+
+namespace Beltaro.MID6601.BO.MidMonitorDS
+{
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TokensExpirarUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Update is always allowed, whatever the principal or context.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }    
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TokensExpirarInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Insert is always allowed, whatever the principal or context.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TokensExpirarDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Delete is always allowed, whatever the principal or context.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TokensExpirarQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Query is always allowed, whatever the principal or context.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TokensExpirarUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Cached domain service. Authorize can overwrite it, and that includes setting it back to
+        /// null.
+        /// </summary>
+        private MidMonitorDSDomainService _domainService;
+
+        /// <summary>
+        /// Checks update rights on the shared MidMonitor resource, not on a resource named for
+        /// tokens.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                // GetService is only called when a context exists. A service of another type
+                // yields null through the as cast.
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+            }
+
+            // A null service sends the current HTTP headers instead of the service's own headers.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        /// <summary>
+        /// Direct entry point. The given service replaces the cached one before the check runs.
+        /// </summary>
+        public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null,null);
+        }
+    }
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TokensExpirarInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidMonitorDSDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+            }
+
+            // Insert rights are checked against the same MidMonitor resource name.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null,null);
+        }
+    }
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TokensExpirarDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidMonitorDSDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+            }
+
+            // Delete rights are checked against the same MidMonitor resource name.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null,null);
+        }
+    }
+    /// <summary>
+    /// Custom authorization.
+    /// </summary>
+    public class TokensExpirarQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidMonitorDSDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (this._domainService == null)
+            {
+                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService))) as MidMonitorDSDomainService;
+            }
+
+            // Query maps to Retrieve rights.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Retrieve, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+        }
+        public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
+        {
+            this._domainService = domainService;
+            return IsAuthorized(null,null);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.MID6601.BO.MidNotaDS
+{
+    public class MidNotaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidNotaDSDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext?.GetService(typeof(MidNotaDSDomainService)) as MidNotaDSDomainService;
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryMethod, "Beltaro.MID6601.BO.MidNotaDS.MidNota",
+                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        public AuthorizationResult Authorize(MidNotaDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+
+            return IsAuthorized(null, null);
+        }
+    }
+}

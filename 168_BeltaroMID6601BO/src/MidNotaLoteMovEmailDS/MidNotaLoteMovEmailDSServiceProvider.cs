@@ -1,0 +1,60 @@
+using System;
+using System.Data.Objects;
+using System.Data.Objects.DataClasses;
+using System.Data.Entity;
+using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Hosting;
+using Beltaro.MID6601.BO.Models;
+using Beltaro.Data;
+using MIDMAIN = Beltaro.MID6601.EDM.Models.MAIN;
+using MIDGCC = Beltaro.MID6601.EDM.Models.GCC;
+using TCSMAIN = Beltaro.TCS0101.EDM.Models.MAIN;
+using TCSGCC = Beltaro.TCS0101.EDM.Models.GCC;
+using Beltaro.Data.ServiceUtilities;
+using Beltaro.AWSSDK.S3;
+using Beltaro.AWSSDK.S3.Services;
+using System.Data.Common;
+using System.Security.Principal;
+using Beltaro.Business.ServiceUtilities;
+using System.Web.UI;
+using Beltaro.MID6601.BO.ServiceUtilities;
+using Newtonsoft.Json.Linq;
+using VALTALIX.AWS.BusinessObjects;
+using VALTALIX.AWS.S3;
+using System.Security.Policy;
+using Amazon;
+using Amazon.SQS.Model;
+using AMAZONSQS = Amazon.SQS;
+using Beltaro.AWSSDK.SQS;
+using Beltaro.AWSSDK.SQS.Services;
+using Beltaro.Resources.Localization;
+using Beltaro.MID6601.BO.ServiceUtilities.MidNotaLoteMovEmailMetadadosDS;
+using Beltaro.Tools;
+ 
+
+namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
+{
+    /// <summary>
+    /// Lets framework components such as validation reach one shared domain service instance.
+    /// </summary>
+    public class MidNotaLoteMovEmailDSServiceProvider : IServiceProvider
+    {
+        MidNotaLoteMovEmailDSDomainService instance;
+        public MidNotaLoteMovEmailDSServiceProvider(MidNotaLoteMovEmailDSDomainService serviceInstance)
+        {
+            // Stored as given, so a null argument makes GetService return null for every request.
+            this.instance = serviceInstance;
+        }
+
+        /// <summary>
+        /// Ignores serviceType and always returns the same instance, so any requested type,
+        /// including ones it does not implement, gets this object; callers casting the result must
+        /// expect it.
+        /// </summary>
+        public object GetService(Type serviceType)
+        {
+            return instance;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.ServiceModel.DomainServices.Server;
+using System.ComponentModel.DataAnnotations;
+using Beltaro.MID6601.BO.Classes;
+using Beltaro.MID6601.EDM;
+using Beltaro.Tools;
+using System.Security.Principal;
+using System.Web.Security;
+using Beltaro.TCS0101.BO.SecurityBaseDS;
+
+namespace Beltaro.MID6601.BO.MidNotaNfeDS
+{
+	public class MidNotaLoteUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+            return AuthorizationResult.Allowed;
+		}
+    }
+}

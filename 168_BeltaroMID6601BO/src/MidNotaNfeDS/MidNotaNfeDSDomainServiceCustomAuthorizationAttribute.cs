@@ -1,0 +1,32 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.Server;
+using System.Transactions;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
+using System.Xml.Schema;
+using Beltaro.Data.GenericQuery.Filters;
+using Beltaro.Data.GenericQuery.Repositories;
+using Beltaro.MID6601.EDM;
+using Beltaro.Tools;
+using Beltaro.Tools.SapHanaManager;
+using Beltaro.Business.Tools;
+using Beltaro.TCS0101.BO.TNotaLoteFcsManagerReceberDS;
+using Beltaro.TCS0101.BO.TNotaLoteFcsManagerDS;
+using Beltaro.TCS0101.BO.TNotaFcsManagerDS;
+using Beltaro.MID6601.BO.MidNotaNfcDS;
+
+
+namespace Beltaro.MID6601.BO.MidNotaNfeDS
+{
+    public class MidNotaNfeDSDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+}

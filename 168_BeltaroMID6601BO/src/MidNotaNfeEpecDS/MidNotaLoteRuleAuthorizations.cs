@@ -1,0 +1,167 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
+{
+	/// <summary>
+	/// Custom update check for invoice batches; it grants access to every caller without looking at
+	/// the principal or the context.
+	/// </summary>
+	public class MidNotaLoteUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			AuthorizationResult authorizationResult = AuthorizationResult.Allowed;
+			return authorizationResult;
+		}
+	}
+
+	public class MidNotaLoteInsertCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			AuthorizationResult authorizationResult = AuthorizationResult.Allowed;
+			return authorizationResult;
+		}
+	}
+
+	public class MidNotaLoteDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			AuthorizationResult authorizationResult = AuthorizationResult.Allowed;
+			return authorizationResult;
+		}
+	}
+
+	public class MidNotaLoteQueryCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			AuthorizationResult authorizationResult = AuthorizationResult.Allowed;
+			return authorizationResult;
+		}
+	}
+
+	/// <summary>
+	/// Permission-service check for changing invoice batches. The domain service is cached in the
+	/// attribute after the first lookup, so later calls reuse its headers instead of resolving it
+	/// again.
+	/// </summary>
+	public class MidNotaLoteUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidNotaNfeEpecDSDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(
+			IPrincipal principal,
+			AuthorizationContext authorizationContext)
+		{
+
+			// Resolve the domain service only once; a null context leaves it null, and the check
+			// then falls back to the current HTTP request headers.
+			if (this._domainService == null)
+			{
+				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+			}
+
+			// The resource name must match the key registered in the permission service, here
+			// "Beltaro.MID6601.BO.MidNotaNfeEpecDS.MidNotaLote"; renaming the class or namespace
+			// does not update this string.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+		}
+
+		/// <summary>
+		/// Lets code call the check directly outside the RIA pipeline. Passing null clears any
+		/// cached service, so the headers then come from the current HTTP request.
+		/// </summary>
+		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Same as the update check, but asks the permission service for the insert right (Incluir) on
+	/// invoice batches.
+	/// </summary>
+	public class MidNotaLoteInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidNotaNfeEpecDSDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(
+			IPrincipal principal,
+			AuthorizationContext authorizationContext)
+		{
+
+			if (this._domainService == null)
+			{
+				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+			}
+
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+		}
+
+		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Same as the update check, but asks for the delete right (Excluir) on invoice batches.
+	/// </summary>
+	public class MidNotaLoteDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidNotaNfeEpecDSDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(
+			IPrincipal principal,
+			AuthorizationContext authorizationContext)
+		{
+
+			if (this._domainService == null)
+			{
+				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+			}
+
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+		}
+
+		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Same as the update check, but asks for the read right (Selecionar) on invoice batches.
+	/// </summary>
+	public class MidNotaLoteQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidNotaNfeEpecDSDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(
+			IPrincipal principal,
+			AuthorizationContext authorizationContext)
+		{
+
+			if (this._domainService == null)
+			{
+				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+			}
+
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Selecionar, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+		}
+
+		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+}

@@ -1,0 +1,165 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
+{
+	/// <summary>
+	/// Custom update check for invoices; it grants access to every caller without looking at the
+	/// principal or the context.
+	/// </summary>
+	public class MidNotaNfeUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			AuthorizationResult authorizationResult = AuthorizationResult.Allowed;
+			return authorizationResult;
+		}
+	}
+
+	public class MidNotaNfeInsertCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			AuthorizationResult authorizationResult = AuthorizationResult.Allowed;
+			return authorizationResult;
+		}
+	}
+
+	public class MidNotaNfeDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			AuthorizationResult authorizationResult = AuthorizationResult.Allowed;
+			return authorizationResult;
+		}
+	}
+
+	public class MidNotaNfeQueryCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			AuthorizationResult authorizationResult = AuthorizationResult.Allowed;
+			return authorizationResult;
+		}
+	}
+
+	/// <summary>
+	/// Permission-service check for changing invoices. The domain service is cached in the
+	/// attribute after the first lookup, so later calls reuse its headers instead of resolving it
+	/// again.
+	/// </summary>
+	public class MidNotaNfeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidNotaNfeEpecDSDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(
+			IPrincipal principal,
+			AuthorizationContext authorizationContext)
+		{
+
+			// Resolve the domain service only once; a null context leaves it null, and the check
+			// then falls back to the current HTTP request headers.
+			if (this._domainService == null)
+			{
+				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+			}
+
+			// The resource key "Beltaro.MID6601.BO.MidNotaNfeEpecDS.MidNotaNfe" must match the
+			// entry in the permission service; it is a literal and does not follow renames.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+		}
+
+		/// <summary>
+		/// Lets code call the check directly outside the RIA pipeline. Passing null clears the
+		/// cached service, so the request headers are used instead.
+		/// </summary>
+		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Same as the update check, but asks for the insert right (Incluir) on invoices.
+	/// </summary>
+	public class MidNotaNfeInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidNotaNfeEpecDSDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(
+			IPrincipal principal,
+			AuthorizationContext authorizationContext)
+		{
+
+			if (this._domainService == null)
+			{
+				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+			}
+
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+		}
+
+		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Same as the update check, but asks for the delete right (Excluir) on invoices.
+	/// </summary>
+	public class MidNotaNfeDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidNotaNfeEpecDSDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(
+			IPrincipal principal,
+			AuthorizationContext authorizationContext)
+		{
+
+			if (this._domainService == null)
+			{
+				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+			}
+
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+		}
+
+		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+
+	/// <summary>
+	/// Same as the update check, but asks for the read right (Selecionar) on invoices.
+	/// </summary>
+	public class MidNotaNfeQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidNotaNfeEpecDSDomainService _domainService = null;
+
+		protected override AuthorizationResult IsAuthorized(
+			IPrincipal principal,
+			AuthorizationContext authorizationContext)
+		{
+
+			if (this._domainService == null)
+			{
+				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
+			}
+
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Selecionar, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+		}
+
+		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
+		{
+			this._domainService = domainService;
+			return this.IsAuthorized(null, null);
+		}
+	}
+}

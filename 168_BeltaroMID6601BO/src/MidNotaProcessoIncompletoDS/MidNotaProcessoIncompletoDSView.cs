@@ -1,0 +1,172 @@
+using System.Data;
+using System.Linq;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Web.Security;
+using Beltaro.Tools;
+using Beltaro.Tools.DataContractExtensions;
+using Beltaro.Tools.ConvertTypes;
+using Beltaro.Tools.ConvertExtensions;
+using Beltaro.Rationale.Services.BackOffice;
+using Beltaro.Business.Tools;
+using Beltaro.Client.Aop.DataAnnotations;
+using Beltaro.EDM.Core;
+
+
+namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS
+{
+    /// <summary>
+    /// Fixed variant: every update is allowed, whatever the principal or context, with no header or
+    /// permission-rule lookup.
+    /// </summary>
+    public class MidNotaProcessoIncompletoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    /// <summary>
+    /// Fixed variant: every insert is allowed without consulting the central permission rules.
+    /// </summary>
+    public class MidNotaProcessoIncompletoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    /// <summary>
+    /// Fixed variant: every delete is allowed without consulting the central permission rules.
+    /// </summary>
+    public class MidNotaProcessoIncompletoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    /// <summary>
+    /// Fixed variant: every query is allowed without consulting the central permission rules.
+    /// </summary>
+    public class MidNotaProcessoIncompletoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+    
+    /// <summary>
+    /// Checks update permission against the central rules, keyed by the entity's full type name,
+    /// using the caller's request headers.
+    /// </summary>
+    public class MidNotaProcessoIncompletoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        /// <summary>
+        /// Kept between calls: once set, later checks reuse it instead of asking the authorization
+        /// context again.
+        /// </summary>
+        private MidNotaProcessoIncompletoDSDomainService _domainService;
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+            // Only resolved when nothing is cached, so a service passed to Authorize takes
+            // precedence over the context.
+            if (_domainService == null)
+            {
+                // A null context, as Authorize passes, leaves this null and sends the check to the
+                // current HTTP headers.
+                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
+            }
+            
+            // Headers come from the domain service when one is known, otherwise from the ambient
+            // HTTP request; the type-name string must match the name the rules are stored under.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+		
+		/// <summary>
+		/// Lets code call the check directly; omitting the service clears any cached one, so
+		/// headers come from the current HTTP request.
+		/// </summary>
+		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)
+        {
+            // Overwrites the cached service, including with null.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+    
+    /// <summary>
+    /// Same lookup as the update check, asking the central rules for insert permission.
+    /// </summary>
+    public class MidNotaProcessoIncompletoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidNotaProcessoIncompletoDSDomainService _domainService;
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+            if (_domainService == null)
+            {
+                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
+            }
+            
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+		
+		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+    
+    /// <summary>
+    /// Same lookup as the update check, asking the central rules for delete permission.
+    /// </summary>
+    public class MidNotaProcessoIncompletoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidNotaProcessoIncompletoDSDomainService _domainService;
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+            if (_domainService == null)
+            {
+                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
+            }
+            
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+		
+		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+    
+    /// <summary>
+    /// Same lookup as the update check; queries are checked as Select permission.
+    /// </summary>
+    public class MidNotaProcessoIncompletoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidNotaProcessoIncompletoDSDomainService _domainService;
+		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+		{
+            if (_domainService == null)
+            {
+                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
+            }
+            
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+		}
+		
+		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

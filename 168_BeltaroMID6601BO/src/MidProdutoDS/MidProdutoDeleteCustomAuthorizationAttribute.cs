@@ -1,0 +1,21 @@
+namespace Beltaro.MID6601.BO.MidProdutoDS
+{
+    using Beltaro.Tools;
+    using System.ComponentModel.DataAnnotations;
+    
+    
+    /// <summary>
+    /// This is a logic-less, do not delete class. Use this to provide a custom authorization code for entities that need it.
+    /// </summary>
+    public class MidProdutoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        
+        /// <summary>
+        /// Always allows deletes, whatever the principal or context; this includes null for both.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

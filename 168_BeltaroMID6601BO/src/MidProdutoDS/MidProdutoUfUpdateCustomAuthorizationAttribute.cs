@@ -1,0 +1,21 @@
+namespace Beltaro.MID6601.BO.MidProdutoDS
+{
+    using Beltaro.Tools;
+    using System.ComponentModel.DataAnnotations;
+    
+    
+    /// <summary>
+    /// This is a logic-less, do not delete class. Use this to provide a custom authorization code for entities that need it.
+    /// </summary>
+    public class MidProdutoUfUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        
+        /// <summary>
+        /// Always allows updates of per-state product data, whatever the principal or context.
+        /// </summary>
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

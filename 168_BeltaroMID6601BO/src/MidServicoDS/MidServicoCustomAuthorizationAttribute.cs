@@ -1,0 +1,201 @@
+#region Using
+
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.MID6601.EDM;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+#endregion
+
+namespace Beltaro.MID6601.BO.MidServicoDS
+{
+	#region CustomAuthorizationAttribute
+	
+	/// <summary>
+	/// Custom update authorization attribute for MidServico
+	/// </summary>
+	public class MidServicoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// Grants every update without looking at the principal or the context.
+		/// </summary>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			return AuthorizationResult.Allowed;
+		}
+	}
+	
+	/// <summary>
+	/// Custom insert authorization attribute for MidServico
+	/// </summary>
+	public class MidServicoInsertCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// Grants every insert unconditionally; the principal and context are ignored.
+		/// </summary>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			return AuthorizationResult.Allowed;
+		}
+	}
+	
+	/// <summary>
+	/// Custom delete authorization attribute for MidServico
+	/// </summary>
+	public class MidServicoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// Grants every delete unconditionally; the principal and context are ignored.
+		/// </summary>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			return AuthorizationResult.Allowed;
+		}
+	}
+	
+	/// <summary>
+	/// Custom query authorization attribute for MidServico
+	/// </summary>
+	public class MidServicoQueryCustomAuthorizationAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// Grants every query unconditionally; the principal and context are ignored.
+		/// </summary>
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			return AuthorizationResult.Allowed;
+		}
+	}
+	#endregion
+	
+	#region CustomAuthorizationAutoAttribute
+	
+	/// <summary>
+	/// Custom update authorization attribute for MidServico
+	/// </summary>
+	public class MidServicoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		/// <summary>
+		/// The domain service is cached on the attribute instance. Once set, later checks keep
+		/// using its headers until Authorize replaces it.
+		/// </summary>
+		private MidServicoDSDomainService _domainService;
+		
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			// The service is only looked up when nothing is cached. A null context leaves the
+			// field null, and the check then falls back to the current HTTP request headers.
+			if ((this._domainService == null))
+			{
+				this._domainService = (((authorizationContext == null) 
+								? null
+								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
+			}
+			// Headers come from the domain service when one is known, otherwise from
+			// ServiceHelper. The check is for updating MidServico.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+									? ServiceHelper.GetHttpHeaders()
+									: this._domainService.Headers), false);
+		}
+		
+		/// <summary>
+		/// Entry point for calling the check from code. It overwrites any cached service, so
+		/// passing null forces the HTTP header fallback, because the context given below is null.
+		/// </summary>
+		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
+		{
+			this._domainService = domainService;
+			return IsAuthorized(null, null);
+		}
+	}
+	
+	/// <summary>
+	/// Custom insert authorization attribute for MidServico
+	/// </summary>
+	public class MidServicoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidServicoDSDomainService _domainService;
+		
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if ((this._domainService == null))
+			{
+				this._domainService = (((authorizationContext == null) 
+								? null
+								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
+			}
+			// Same header choice as the update check, but the request is for inserting MidServico.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+									? ServiceHelper.GetHttpHeaders()
+									: this._domainService.Headers), false);
+		}
+		
+		/// <summary>
+		/// Replaces the cached service before checking, so an earlier instance never leaks into
+		/// this call.
+		/// </summary>
+		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
+		{
+			this._domainService = domainService;
+			return IsAuthorized(null, null);
+		}
+	}
+	
+	/// <summary>
+	/// Custom delete authorization attribute for MidServico
+	/// </summary>
+	public class MidServicoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidServicoDSDomainService _domainService;
+		
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if ((this._domainService == null))
+			{
+				this._domainService = (((authorizationContext == null) 
+								? null
+								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
+			}
+			// Same header choice, checked for deleting MidServico.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+									? ServiceHelper.GetHttpHeaders()
+									: this._domainService.Headers), false);
+		}
+		
+		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
+		{
+			this._domainService = domainService;
+			return IsAuthorized(null, null);
+		}
+	}
+	
+	/// <summary>
+	/// Custom query authorization attribute for MidServico
+	/// </summary>
+	public class MidServicoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+	{
+		private MidServicoDSDomainService _domainService;
+		
+		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+		{
+			if ((this._domainService == null))
+			{
+				this._domainService = (((authorizationContext == null) 
+								? null
+								: (authorizationContext.GetService(typeof(MidServicoDSDomainService))) as MidServicoDSDomainService));
+			}
+			// Same header choice, checked for querying MidServico.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoDS.MidServico", ((this._domainService == null) 
+									? ServiceHelper.GetHttpHeaders()
+									: this._domainService.Headers), false);
+		}
+		
+		public AuthorizationResult Authorize(MidServicoDSDomainService domainService=null)
+		{
+			this._domainService = domainService;
+			return IsAuthorized(null, null);
+		}
+	}
+	#endregion
+}

@@ -1,0 +1,62 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
+
+namespace Beltaro.MID6601.BO.MidTokenDS
+{
+    /// <summary>
+    /// Checks whether the caller may query MidToken records, using the headers of the current
+    /// domain service when one is known and the HTTP request headers otherwise.
+    /// </summary>
+    public class MidTokenCadastroQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidTokenDSDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // A service cached by Authorize or an earlier call is kept, so the context lookup only
+            // runs while none is stored.
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService);
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.CADASTRO_QUERY, "Beltaro.MID6601.BO.MidTokenDS.MidToken", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null)
+        { 
+            _domainService = domainService;
+            // With a null context the cached service, or the HTTP headers when it is null, decides
+            // which headers are checked.
+            return IsAuthorized(null, null);
+        }
+    }
+
+    /// <summary>
+    /// Same rule as the query attribute, but checked against the delete right on MidToken.
+    /// </summary>
+    public class MidTokenCadastroDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private MidTokenDSDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService);
+            }
+
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.CADASTRO_DELETE, "Beltaro.MID6601.BO.MidTokenDS.MidToken", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null)
+        { 
+            // Passing null clears any cached service, so a later framework call looks it up from
+            // its context again.
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}

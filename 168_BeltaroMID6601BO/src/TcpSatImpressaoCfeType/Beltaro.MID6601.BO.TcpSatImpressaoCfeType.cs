@@ -1,0 +1,27 @@
+using System.ComponentModel.DataAnnotations;
+using System.Data.Linq.Mapping;
+using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.Server.ApplicationServices;
+using Beltaro;
+using Beltaro.MID6601.DAO;
+using Beltaro.MID6601.BO.TcpSatImpressaoCfeType;
+using Beltaro.Tools;
+using Beltaro.Data.Database;
+using System.Transactions;
+using BelneVo.Library.SimpleEmail.Entity;
+using Beltaro.Resources.Localization;
+using Beltaro.Business.Tools;
+
+namespace Beltaro.MID6601.BO.TcpSatImpressaoCfeType
+{
+    /// <summary>
+    /// Returns Allowed for every call, regardless of principal or context.
+    /// </summary>
+    public class TcpSatImpressaoCfeTypeDSDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.MID6601.BO.TcsUsuario
+{
+    /// <summary>
+    /// Custom Delete hook for module rules; it always allows.
+    /// </summary>
+    public class TcsPerfilRegraModuloDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices.EntityFramework;
+using System.Security.Principal;
+using System.Web;
+
+/*
+ * Descrição: 	Classe destinada a implementação da autorização dos métodos utilizados no projeto Beltaro.MID6601.BO.VisoesRepositoriosDS
+ * Acesso para Update -> Auto-generated
+ * Acesso para Insert -> Auto-generated
+ * Acesso para Delete -> Auto-generated
+ * Acesso para Query -> Auto-generated
+ */
+
+namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
+{
+	/// <summary>
+	/// Checks the Update permission against the MidNota key, the same key used by the Nfe, Evento,
+	/// Log and LoteMovEmail guards, so one grant covers them all.
+	/// </summary>
+	public class MidNotaNfcUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    { 
+        /// <summary>
+        /// Null until resolved or set by Authorize; while null, the check reads the HTTP request
+        /// headers.
+        /// </summary>
+        private VisoesRepositoriosDSDomainService _domainService = null;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Resolved only while the field is empty; once set, a later context does not replace
+            // it. A null context leaves it null.
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+            // Headers come from the domain service when known, otherwise from the current HTTP
+            // request.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <param name="domainService">Contexto de banco de Dados da sessão</param>
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
+        {
+            // Overwrites any service kept from before; passing null makes this call read the
+            // request headers.
+            _domainService = domainService;
+            // With a null context the field is not re-resolved, so the service passed in decides
+            // which headers are used.
+            return IsAuthorized(null, null);
+        }
+	}
+
+	/// <summary>
+	/// Same rule as the update guard, with Insert in place of Update.
+	/// </summary>
+	public class MidNotaNfcInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    { 
+        private VisoesRepositoriosDSDomainService _domainService = null;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <param name="domainService">Contexto de banco de Dados da sessão</param>
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+	}
+
+	/// <summary>
+	/// Same rule as the update guard, with Delete in place of Update.
+	/// </summary>
+	public class MidNotaNfcDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    { 
+        private VisoesRepositoriosDSDomainService _domainService = null;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <param name="domainService">Contexto de banco de Dados da sessão</param>
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+	}
+
+	/// <summary>
+	/// Same rule as the update guard, with Query in place of Update.
+	/// </summary>
+	public class MidNotaNfcQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    { 
+        private VisoesRepositoriosDSDomainService _domainService = null;
+
+        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            // Kept once set, as in the update guard.
+            if (_domainService == null)
+                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(VisoesRepositoriosDSDomainService)) as VisoesRepositoriosDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+        }
+
+        /// <param name="domainService">Contexto de banco de Dados da sessão</param>
+        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(VisoesRepositoriosDSDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+	}
+}
