@@ -1,8 +1,6 @@
 using System;
-using Beltaro.MobService.Model.Pedido;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Beltaro.MobService.Model.Pagamento;
 using Beltaro.MobService.Model.ServiceHub;
 
 namespace Beltaro.MobService.Model.UX

@@ -1,4 +1,3 @@
-using Beltaro.MobService.Model.Pedido;
 
 namespace Beltaro.MobService.Model.UX
 {

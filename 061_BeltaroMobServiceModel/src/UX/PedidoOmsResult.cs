@@ -1,4 +1,3 @@
-using Beltaro.MobService.Model.Funcoes;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using Beltaro.MobService.Model.Util;
 using System;
 using System.Collections.Generic;
 

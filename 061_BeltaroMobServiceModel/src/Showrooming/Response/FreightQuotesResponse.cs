@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Beltaro.Entities.Model.Rupturas;
 
 namespace Beltaro.MobService.Model.Showrooming.Response
 {
