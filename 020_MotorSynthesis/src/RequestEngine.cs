@@ -138,7 +138,7 @@ namespace MotorSynthesis
                 var msg = string.Format("Em: {0}.{1} - Ação: {2}\nExceção: {3}", frame.GetMethod().ReflectedType.Name, frame.GetMethod().Name, this.Message.status, e.GetCompleteExceptionMessage(false));
                 // The log application is chosen by the concrete wrapper type, so the Unico and
                 // standard transports log to different targets.
-                TrackingLog.WriteLog((httpPromoWrapper.GetType() == typeof(PromoMotorHttpWrapperUnico) ? TrackingLog.LogApplication.MotorSynthesis : TrackingLog.LogApplication.PromoMotorDotNet), TrackingLog.LogType.Exception, msg);
+                TrackingLog.WriteLog((httpPromoWrapper.GetType() == typeof(PromoMotorHttpWrapperUnico) ? TrackingLog.LogApplication.Unico : TrackingLog.LogApplication.Synthesis), TrackingLog.LogType.Exception, msg);
             }
             return engineResponse;
         }

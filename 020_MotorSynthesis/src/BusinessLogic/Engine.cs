@@ -5,8 +5,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.InteropServices;
 
-using Unico.Framework.Dependency;
-using Unico.Framework.Logging;
 
 using Newtonsoft.Json;
 using MotorSynthesis.Model;

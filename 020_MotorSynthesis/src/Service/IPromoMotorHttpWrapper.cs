@@ -5,10 +5,6 @@ using System.Net.Http;
 
 using System.Xml.Serialization;
 
-using Unico.Framework.Dependency;
-using Unico.Framework.Logging;
-using Unico.Framework.Helpers;
-using Unico.Framework.Services;
 
 using Newtonsoft.Json;
 
