@@ -112,9 +112,7 @@ namespace Atualizar_Registro_Windows
             string programFilesx86 = ProgramFilesx86();
 
             var caminhoDllPagamento = Path.Combine(programFilesx86, @"Common Files\Beltaro Sistemas\Shared\linxmobcomponents.dll");
-            // The opening quote is never closed; regsvr32 receives the path with only a leading
-            // quote.
-            var arquivoPagSeverPack = " \"" + caminhoDllPagamento;
+            var arquivoPagSeverPack = " \"" + caminhoDllPagamento + "\"";
 
             System.Diagnostics.Process proc = new System.Diagnostics.Process();
             proc.StartInfo.FileName = "regsvr32.exe";
@@ -135,7 +133,7 @@ namespace Atualizar_Registro_Windows
             string programFilesx86 = ProgramFilesx86();
 
             var caminhoDllPagamento = Path.Combine(programFilesx86, @"Common Files\Beltaro Sistemas\Shared\linxmobcomponents.dll");
-            var arquivoPagSeverPack = "/u \"" + caminhoDllPagamento;
+            var arquivoPagSeverPack = "/u \"" + caminhoDllPagamento + "\"";
 
             System.Diagnostics.Process proc = new System.Diagnostics.Process();
             proc.StartInfo.FileName = "regsvr32.exe";
