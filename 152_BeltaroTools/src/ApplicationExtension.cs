@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Reflection;
-using System.Windows.Browser;
 using System.Windows.Resources;
 using System.Collections.Generic;
 

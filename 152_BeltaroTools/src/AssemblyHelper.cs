@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Resources;
-using Microsoft.Practices.Prism.Logging;
-using Microsoft.Practices.Prism.ViewModel;
 using System.IO;
 
 namespace Beltaro.Tools
@@ -34,12 +32,28 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
-        /// Loads the assembly from the stream through Silverlight's AssemblyPart.
+        /// Loads the assembly from the bytes of the stream.
         /// </summary>
         public static System.Reflection.Assembly Load(Stream stream)
         {
-            AssemblyPart asmPart = new AssemblyPart();
-            return asmPart.Load(stream);
+            using (MemoryStream bytes = new MemoryStream())
+            {
+                stream.CopyTo(bytes);
+                return System.Reflection.Assembly.Load(bytes.ToArray());
+            }
+        }
+
+        /// <summary>
+        /// Text of an embedded resource, named by its full manifest name; "" when no assembly is
+        /// given.
+        /// </summary>
+        public static string ReadResourceContent(string resourcePath, System.Reflection.Assembly assembly = null)
+        {
+            if (assembly == null)
+                return "";
+            using (Stream stream = assembly.GetManifestResourceStream(resourcePath))
+            using (StreamReader reader = new StreamReader(stream))
+                return reader.ReadToEnd();
         }
     }
 }

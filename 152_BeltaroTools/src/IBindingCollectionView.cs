@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 namespace Beltaro.Tools
 {
-#if SILVERLIGHT
     public interface IBindingCollectionView : ICollectionView
     {
         object AddNew();
@@ -12,5 +11,4 @@ namespace Beltaro.Tools
         Type GetItemType();
     }
 
-#endif
 }

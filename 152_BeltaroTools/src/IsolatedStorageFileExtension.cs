@@ -22,13 +22,12 @@ namespace Beltaro.Tools
         }
         /// <summary>
         /// Treats resource as a zip package (null content type) and returns the entry named
-        /// contentFileName through Application.GetResourceStream.
+        /// contentFileName, or null when the package has no such entry.
         /// </summary>
         public static StreamResourceInfo GetStreamResourceInfo(Stream resource, string contentFileName)
         {
-            StreamResourceInfo sri = new StreamResourceInfo(resource, null);
-            StreamResourceInfo unzippedReaderInfo = Application.GetResourceStream(sri, new Uri(contentFileName, UriKind.Relative));
-            return unzippedReaderInfo;
+            System.IO.Compression.ZipArchiveEntry entry = new System.IO.Compression.ZipArchive(resource).GetEntry(contentFileName);
+            return entry == null ? null : new StreamResourceInfo(entry.Open(), null);
         }
     }
 }

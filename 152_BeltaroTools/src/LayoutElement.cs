@@ -1,5 +1,4 @@
 using System.ServiceModel;
-using System.ServiceModel.DomainServices.Client;
 using System.ComponentModel;
 
 namespace Beltaro.Tools

@@ -8,7 +8,7 @@ using System.Net;
 
 namespace Beltaro.Tools
 {
-    public class WebClientHelper
+    public partial class WebClientHelper
     {
         /// <summary>
         /// Only the latest callback is kept, so overlapping downloads on one instance all report to
@@ -23,7 +23,6 @@ namespace Beltaro.Tools
         public void DownloadString(Uri uriAddress, Action<DownloadStringCompletedEventArgs> callback)
         {
             this.callback = callback;
-            WebRequest.RegisterPrefix("http://", System.Net.Browser.WebRequestCreator.ClientHttp);
             
             WebClient client = new WebClient();
             client.UseDefaultCredentials = true;

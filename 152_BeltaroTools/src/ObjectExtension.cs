@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace Beltaro.Tools
+{
+    /// <summary>
+    /// Reflection helpers used across the framework: null/empty tests, property access by name and
+    /// the FunctionalPoint metadata of entity types.
+    /// </summary>
+    public static class ObjectExtension
+    {
+        public static bool IsNull(this object instance)
+        {
+            return instance == null;
+        }
+
+        /// <summary>
+        /// Null, an empty string, a zero number, Guid.Empty, DateTime.MinValue, false and an empty
+        /// collection count as empty; any other value does not.
+        /// </summary>
+        public static bool IsNullOrEmpty(this object instance)
+        {
+            if (instance == null || instance is DBNull)
+                return true;
+            if (instance is string)
+                return ((string)instance).Length == 0;
+            if (instance is Guid)
+                return (Guid)instance == Guid.Empty;
+            if (instance is DateTime)
+                return (DateTime)instance == DateTime.MinValue;
+            if (instance is bool)
+                return !(bool)instance;
+            if (instance is char)
+                return (char)instance == '\0' || (char)instance == ' ';
+            if (instance is Enum)
+                return false;
+            if (instance is IConvertible && instance.GetType().IsPrimitive || instance is decimal)
+                return Convert.ToDecimal(instance) == 0;
+            if (instance is System.Collections.ICollection)
+                return ((System.Collections.ICollection)instance).Count == 0;
+            return false;
+        }
+
+        /// <summary>
+        /// Returns null when the object has no public property of that name.
+        /// </summary>
+        public static object GetPropertyValue(this object source, string propertyName)
+        {
+            PropertyInfo property = GetProperty(source.GetType(), propertyName);
+            return property == null ? null : property.GetValue(source, null);
+        }
+
+        /// <summary>
+        /// An unknown property name is ignored.
+        /// </summary>
+        public static void SetPropertyValue(this object source, string propertyName, object value)
+        {
+            PropertyInfo property = GetProperty(source.GetType(), propertyName);
+            if (property != null && property.CanWrite)
+                property.SetValue(source, value, null);
+        }
+
+        /// <summary>
+        /// The most derived public property of that name, so a property hidden with "new" in a
+        /// derived class does not make the lookup ambiguous.
+        /// </summary>
+        static PropertyInfo GetProperty(Type type, string propertyName)
+        {
+            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                       .Where(p => p.Name == propertyName && p.GetIndexParameters().Length == 0)
+                       .OrderByDescending(p => Depth(p.DeclaringType))
+                       .FirstOrDefault();
+        }
+
+        static int Depth(Type type)
+        {
+            int depth = 0;
+            for (; type != null; type = type.BaseType) depth++;
+            return depth;
+        }
+
+        /// <summary>
+        /// Value of one setting of the FunctionalPoint attribute on the class, for example
+        /// "EdmEntityName"; an empty string when the class has no such setting.
+        /// </summary>
+        public static string GetFunctionalPointOfType(this Type type, string name)
+        {
+            if (type == null)
+                return string.Empty;
+            FunctionalPointAttribute point = type.GetCustomAttributes(typeof(FunctionalPointAttribute), true).Cast<FunctionalPointAttribute>().FirstOrDefault();
+            return point == null ? string.Empty : point[name];
+        }
+
+        /// <summary>
+        /// Value of one FunctionalPoint setting of a property of the type, for example
+        /// "FilterDataKey"; an empty string when the property or the setting is missing.
+        /// </summary>
+        public static string GetFunctionalPointOfProperty(this Type type, string propertyName, string name)
+        {
+            PropertyInfo property = type == null ? null : GetProperty(type, propertyName);
+            if (property == null)
+                return string.Empty;
+            FunctionalPointAttribute point = property.GetCustomAttributes(typeof(FunctionalPointAttribute), true).Cast<FunctionalPointAttribute>().FirstOrDefault();
+            return point == null ? string.Empty : point[name];
+        }
+
+        /// <summary>
+        /// Describes the public properties of an entity type for its metadata. Properties marked
+        /// with FunctionalPoint are taken; forceAll also takes the other readable data properties.
+        /// With formModel only the properties shown on a form (those whose FunctionalPoint sets an
+        /// ObjectClass) are taken.
+        /// </summary>
+        public static List<PropertyDefinitions> GetFunctionalPoints(this Type type, bool formModel = true, bool forceAll = false)
+        {
+            List<PropertyDefinitions> result = new List<PropertyDefinitions>();
+            if (type == null)
+                return result;
+
+            foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (property.GetIndexParameters().Length > 0 || result.Any(e => e.Name == property.Name))
+                    continue;
+
+                FunctionalPointAttribute point = property.GetCustomAttributes(typeof(FunctionalPointAttribute), true).Cast<FunctionalPointAttribute>().FirstOrDefault();
+                if (point == null && !forceAll)
+                    continue;
+                if (point != null && formModel && point["ObjectClass"].IsNullOrEmpty())
+                    continue;
+                if (point == null && property.GetCustomAttributes(typeof(System.Runtime.Serialization.IgnoreDataMemberAttribute), true).Length > 0)
+                    continue;
+
+                System.ComponentModel.DataAnnotations.DisplayAttribute display = property.GetCustomAttributes(typeof(System.ComponentModel.DataAnnotations.DisplayAttribute), true)
+                                                                                         .Cast<System.ComponentModel.DataAnnotations.DisplayAttribute>().FirstOrDefault();
+                result.Add(new PropertyDefinitions
+                {
+                    Name = property.Name,
+                    DataType = (Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType).Name,
+                    IsNullable = !property.PropertyType.IsValueType || Nullable.GetUnderlyingType(property.PropertyType) != null,
+                    IsKey = property.GetCustomAttributes(typeof(System.ComponentModel.DataAnnotations.KeyAttribute), true).Length > 0,
+                    DisplayName = display == null || display.Name.IsNullOrEmpty() ? property.Name : display.Name,
+                    Order = display == null ? 0 : display.GetOrder().GetValueOrDefault(),
+                    FunctionalPoint = point == null ? string.Empty : point.Attributes
+                });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Copies the values of the public properties that source shares by name and type with the
+        /// instance (a shallow copy). Used to turn an instance of a derived class into one of its
+        /// base class, for example before serializing it.
+        /// </summary>
+        public static void CopyInstanceFrom(this object instance, object source)
+        {
+            if (instance == null || source == null)
+                return;
+            foreach (PropertyInfo property in instance.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!property.CanWrite || property.GetIndexParameters().Length > 0)
+                    continue;
+                PropertyInfo from = GetProperty(source.GetType(), property.Name);
+                if (from != null && from.CanRead && property.PropertyType.IsAssignableFrom(from.PropertyType))
+                    property.SetValue(instance, from.GetValue(source, null), null);
+            }
+        }
+    }
+}
