@@ -68,7 +68,7 @@ namespace ValvaRel.Tarefas
         {
             try
             {
-                string baseDirectory = @"C:\Program Files (x86)\Linx Sistemas\BeltaroMobService\Application\static\BeltaroMobService\app\";
+                string baseDirectory = @"C:\Program Files (x86)\Beltaro Sistemas\BeltaroMobService\Application\static\BeltaroMobService\app\";
 
                 // Primeiro verifica se existe index.html diretamente no diretório base
                 string directPath = Path.Combine(baseDirectory, "index.html");

@@ -11,13 +11,13 @@ namespace ValvaRel.Tarefas
     {
         #region Constantes e Variáveis
 
-        private const string caminhoDoServicoBeltaroMobile = @"C:\Program Files (x86)\Linx Sistemas\BeltaroMobService\Service\";
-        private const string caminhoDoArquivoDeConfiguracaoApplication = @"C:\Program Files (x86)\Linx Sistemas\BeltaroMobService\Application\static\BeltaroMobService\app\";
+        private const string caminhoDoServicoBeltaroMobile = @"C:\Program Files (x86)\Beltaro Sistemas\BeltaroMobService\Service\";
+        private const string caminhoDoArquivoDeConfiguracaoApplication = @"C:\Program Files (x86)\Beltaro Sistemas\BeltaroMobService\Application\static\BeltaroMobService\app\";
         /// <summary>
         /// The doubled backslash produces an empty path segment, which Windows path handling
         /// tolerates.
         /// </summary>
-        private const string caminhDoArquivoUpdateXml = @"C:\Program Files (x86)\Linx Sistemas\BeltaroMobService\Service\\External\Beltaro\hosts\";
+        private const string caminhDoArquivoUpdateXml = @"C:\Program Files (x86)\Beltaro Sistemas\BeltaroMobService\Service\\External\Beltaro\hosts\";
         /// <summary>
         /// Every file in this folder is deleted on each backup run, so nothing else should be kept
         /// here.

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+
+namespace Backend.Tests.SmallPrograms
+{
+    /// <summary>Runs one of the built console programs under Mono, as its README start command does.</summary>
+    internal static class MonoProgram
+    {
+        public static string BinDirectory => AppDomain.CurrentDomain.BaseDirectory;
+
+        public static string RepoDirectory => Path.GetFullPath(Path.Combine(BinDirectory, "..", "..", "..", ".."));
+
+        public static string WindowsTools => Path.Combine(RepoDirectory, "stubs", "WindowsTools");
+
+        public static (int ExitCode, string Output) Run(string exe, string arguments, string workingDirectory,
+            IDictionary<string, string> environment = null, string input = "\n", int timeoutMs = 60000)
+        {
+            var info = new ProcessStartInfo("mono", "\"" + Path.Combine(BinDirectory, exe) + "\" " + arguments)
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                WorkingDirectory = workingDirectory
+            };
+            info.EnvironmentVariables["PATH"] = WindowsTools + ":" + Environment.GetEnvironmentVariable("PATH");
+            foreach (var pair in environment ?? new Dictionary<string, string>())
+                info.EnvironmentVariables[pair.Key] = pair.Value;
+            using (var process = Process.Start(info))
+            {
+                var error = process.StandardError.ReadToEndAsync();
+                try
+                {
+                    process.StandardInput.Write(input);
+                    process.StandardInput.Close();
+                }
+                catch (IOException)
+                {
+                    // The program ended without reading its input.
+                }
+                var output = process.StandardOutput.ReadToEnd();
+                if (!process.WaitForExit(timeoutMs))
+                    process.Kill();
+                return (process.ExitCode, output + error.Result);
+            }
+        }
+
+        public static string NewFolder()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "backend-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+    }
+}
