@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.ClientTools;
 using SQLite;
-using Beltaro.OmniPOS.Resources;
 
 namespace Beltaro.OmniPOS
 {

@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model.Interfaces;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using SQLite;

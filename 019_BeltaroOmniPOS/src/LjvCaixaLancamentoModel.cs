@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model.Interfaces;
 using SQLite;
 using System;
 

@@ -110,13 +110,15 @@ namespace SQLite {
         }
 
 
-        public One2OneAttribute(Type type, String sourceColumn = "", String destinationColumn = "", bool writable = false) {
+        public One2OneAttribute(Type type, String myColumn) : this(type, myColumn, "", false) { }
+
+        public One2OneAttribute(Type type, String foreignKey = "", String privateKey = "", bool writable = false) {
             this.Value = type;
             this.Writable = writable;
-            this.SourceColumn = sourceColumn;
+            this.SourceColumn = foreignKey;
             // An empty destination falls back to the source column, so ("CustomerId") yields
             // "CustomerId" for both.
-            this.DestinationColumn = (destinationColumn == "" ? sourceColumn : destinationColumn);
+            this.DestinationColumn = (privateKey == "" ? foreignKey : privateKey);
         }
 
         public Type Value { get; set; }

@@ -1,0 +1,87 @@
+using Beltaro.RalvaVex;
+using Newtonsoft.Json;
+using SQLite;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+
+namespace Beltaro.OmniPOS
+{
+    /// <summary>
+    /// Base of the models and bindable objects: raises PropertyChanged, keeps a change state per
+    /// property (only column properties mark the object modified) and passes messages to the screen
+    /// through DisplayMessageWindow.
+    /// </summary>
+    public abstract class BindableBase : INotifyPropertyChanged, IDisposable
+    {
+        public delegate Task<MessageWindowReturn> DisplayMessageFunc(DisplayMessageWindowEventArgs args);
+
+        private Dictionary<string, PropertyState> _ObjectData = new Dictionary<string, PropertyState>();
+
+        public BindableBase()
+        {
+            foreach (PropertyInfo pi in GetType().GetRuntimeProperties())
+                _ObjectData[pi.Name] = new PropertyState(pi.GetCustomAttribute<ColumnAttribute>() != null, false);
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public event DisplayMessageFunc DisplayMessageWindow;
+
+        private bool _ObjectModified;
+        [Ignore, JsonIgnore]
+        public bool ObjectModified
+        {
+            get { return _ObjectModified; }
+            set
+            {
+                _ObjectModified = value;
+                OnPropertyChanged(nameof(ObjectModified));
+            }
+        }
+
+        private Exception _SaveException;
+        [Ignore, JsonIgnore]
+        public Exception SaveException
+        {
+            get { return _SaveException; }
+            set { SetProperty(ref _SaveException, value); }
+        }
+
+        /// <summary>
+        /// Shows the message through the listener; with nobody listening the message is not shown
+        /// and its default return (as set in the arguments) is answered.
+        /// </summary>
+        protected Task<MessageWindowReturn> OnDisplayMessageWindow(DisplayMessageWindowEventArgs e)
+        {
+            var handler = DisplayMessageWindow;
+            return handler != null ? handler(e) : Task.FromResult(e.Return);
+        }
+
+        public virtual bool SetProperty<T>(ref T storage, T value, [CallerMemberName] string propertyName = null)
+        {
+            if (object.Equals(storage, value)) return false;
+            if (_ObjectData.TryGetValue(propertyName ?? "", out PropertyState state) && state.Writable)
+            {
+                state.Modified = true;
+                ObjectModified = true;
+            }
+            storage = value;
+            OnPropertyChanged(propertyName);
+            return true;
+        }
+
+        public void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        public virtual void Dispose()
+        {
+        }
+    }
+}
