@@ -123,6 +123,13 @@ namespace Beltaro.Tools
         [DataMember]
         public string ErrorMessage { get; set; }
 
+        /// <summary>
+        /// Comma separated ids of the economic groups the search is limited to
+        /// (Beltaro.Business.Tools.BeltaroAuthorizationSearch.GetEconomicGroupFilter).
+        /// </summary>
+        [DataMember]
+        public string EconomicGroups { get; set; }
+
         [DataMember]
         public List<EntitySearchExpression> Expressions
         {

@@ -50,6 +50,72 @@ namespace Beltaro.Tools
             }
         }
 
+        // Each setting can also be written as a named argument, with a text, number, bool or enum
+        // value: [FunctionalPoint(Precision = "10:0", IsEditable = true, OrderBySequence = -1)].
+        public object Precision { get { return this["Precision"]; } set { this.Set("Precision", value); } }
+        public object Scale { get { return this["Scale"]; } set { this.Set("Scale", value); } }
+        public object IsEditable { get { return this["IsEditable"]; } set { this.Set("IsEditable", value); } }
+        public object CustomMediaTable { get { return this["CustomMediaTable"]; } set { this.Set("CustomMediaTable", value); } }
+        public object NeedRefreshAfterInsert { get { return this["NeedRefreshAfterInsert"]; } set { this.Set("NeedRefreshAfterInsert", value); } }
+        public object NeedRefreshAfterUpdate { get { return this["NeedRefreshAfterUpdate"]; } set { this.Set("NeedRefreshAfterUpdate", value); } }
+        public object IsAutomaticSequency { get { return this["IsAutomaticSequency"]; } set { this.Set("IsAutomaticSequency", value); } }
+        public object IsNull { get { return this["IsNull"]; } set { this.Set("IsNull", value); } }
+        public object DomainName { get { return this["DomainName"]; } set { this.Set("DomainName", value); } }
+        public object KpiName { get { return this["KpiName"]; } set { this.Set("KpiName", value); } }
+        public object KpiRelatedAttribute { get { return this["KpiRelatedAttribute"]; } set { this.Set("KpiRelatedAttribute", value); } }
+        public object DefaultValue { get { return this["DefaultValue"]; } set { this.Set("DefaultValue", value); } }
+        public object DefaultMask { get { return this["DefaultMask"]; } set { this.Set("DefaultMask", value); } }
+        public object DataFormatString { get { return this["DataFormatString"]; } set { this.Set("DataFormatString", value); } }
+        public object OrderByOrientation { get { return this["OrderByOrientation"]; } set { this.Set("OrderByOrientation", value); } }
+        public object OrderBySequence { get { return this["OrderBySequence"]; } set { this.Set("OrderBySequence", value); } }
+        public object AggregationFunction { get { return this["AggregationFunction"]; } set { this.Set("AggregationFunction", value); } }
+        public object ObjectClass { get { return this["ObjectClass"]; } set { this.Set("ObjectClass", value); } }
+        public object ConnectedField { get { return this["ConnectedField"]; } set { this.Set("ConnectedField", value); } }
+        public object RelatedField { get { return this["RelatedField"]; } set { this.Set("RelatedField", value); } }
+        public object Mask { get { return this["Mask"]; } set { this.Set("Mask", value); } }
+        public object MaskType { get { return this["MaskType"]; } set { this.Set("MaskType", value); } }
+        public object ExcludedAsFilter { get { return this["ExcludedAsFilter"]; } set { this.Set("ExcludedAsFilter", value); } }
+        public object ExcludedAsFilterForGridSearch { get { return this["ExcludedAsFilterForGridSearch"]; } set { this.Set("ExcludedAsFilterForGridSearch", value); } }
+        public object UseAsFilterInRelations { get { return this["UseAsFilterInRelations"]; } set { this.Set("UseAsFilterInRelations", value); } }
+        public object FilterDataKey { get { return this["FilterDataKey"]; } set { this.Set("FilterDataKey", value); } }
+        public object Tags { get { return this["Tags"]; } set { this.Set("Tags", value); } }
+        public object PublicationViewMember { get { return this["PublicationViewMember"]; } set { this.Set("PublicationViewMember", value); } }
+        public object Width { get { return this["Width"]; } set { this.Set("Width", value); } }
+        public object Height { get { return this["Height"]; } set { this.Set("Height", value); } }
+        public object IsMeasure { get { return this["IsMeasure"]; } set { this.Set("IsMeasure", value); } }
+        public object ClassDescription { get { return this["ClassDescription"]; } set { this.Set("ClassDescription", value); } }
+        public object DisplayName { get { return this["DisplayName"]; } set { this.Set("DisplayName", value); } }
+        public object SizeGridConfigurations { get { return this["SizeGridConfigurations"]; } set { this.Set("SizeGridConfigurations", value); } }
+        public object ReplicationKey { get { return this["ReplicationKey"]; } set { this.Set("ReplicationKey", value); } }
+        public object CompositionHierarchy { get { return this["CompositionHierarchy"]; } set { this.Set("CompositionHierarchy", value); } }
+        public object IsOlap { get { return this["IsOlap"]; } set { this.Set("IsOlap", value); } }
+        public object IsAggregationView { get { return this["IsAggregationView"]; } set { this.Set("IsAggregationView", value); } }
+        public object ForceAggregationPaging { get { return this["ForceAggregationPaging"]; } set { this.Set("ForceAggregationPaging", value); } }
+        public object HasLocalResultEntityAdapters { get { return this["HasLocalResultEntityAdapters"]; } set { this.Set("HasLocalResultEntityAdapters", value); } }
+        public object LoadDetailsOnDemand { get { return this["LoadDetailsOnDemand"]; } set { this.Set("LoadDetailsOnDemand", value); } }
+        public object TemporaryKeyName { get { return this["TemporaryKeyName"]; } set { this.Set("TemporaryKeyName", value); } }
+        public object ReadOnly { get { return this["ReadOnly"]; } set { this.Set("ReadOnly", value); } }
+        public object Entities { get { return this["Entities"]; } set { this.Set("Entities", value); } }
+        public object EntityRelations { get { return this["EntityRelations"]; } set { this.Set("EntityRelations", value); } }
+        public object SubQueryInfo { get { return this["SubQueryInfo"]; } set { this.Set("SubQueryInfo", value); } }
+        public object EdmEntityName { get { return this["EdmEntityName"]; } set { this.Set("EdmEntityName", value); } }
+        public object EdmParentEntityName { get { return this["EdmParentEntityName"]; } set { this.Set("EdmParentEntityName", value); } }
+        public object IsIQueryable { get { return this["IsIQueryable"]; } set { this.Set("IsIQueryable", value); } }
+        public object OlapCatalogName { get { return this["OlapCatalogName"]; } set { this.Set("OlapCatalogName", value); } }
+        public object CubeName { get { return this["CubeName"]; } set { this.Set("CubeName", value); } }
+        public object LookUpName { get { return this["LookUpName"]; } set { this.Set("LookUpName", value); } }
+        public object LookUpTitle { get { return this["LookUpTitle"]; } set { this.Set("LookUpTitle", value); } }
+        public object LookUpQuery { get { return this["LookUpQuery"]; } set { this.Set("LookUpQuery", value); } }
+        public object LookUpColumns { get { return this["LookUpColumns"]; } set { this.Set("LookUpColumns", value); } }
+        public object LookUpDisplayColumns { get { return this["LookUpDisplayColumns"]; } set { this.Set("LookUpDisplayColumns", value); } }
+        public object LookUpFinalize { get { return this["LookUpFinalize"]; } set { this.Set("LookUpFinalize", value); } }
+
+        void Set(string name, object value)
+        {
+            this.settings[name] = value is bool ? ((bool)value ? "true" : "false") : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty;
+            this.attributes = string.Join(";", System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(this.settings, e => e.Key + "[" + e.Value + "]")));
+        }
+
         public bool Contains(string name)
         {
             return name != null && this.settings.ContainsKey(name);

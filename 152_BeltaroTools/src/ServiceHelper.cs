@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Caching;
+
+namespace Beltaro.Tools
+{
+    /// <summary>
+    /// Access to the request a domain service is serving.
+    /// </summary>
+    public static class ServiceHelper
+    {
+        /// <summary>
+        /// Headers of the current HTTP request (CurrentUser, CurrentCompany, AuthorizationToken,
+        /// AccessGroup, Application, ...); an empty dictionary outside a request.
+        /// </summary>
+        public static Dictionary<string, string> GetHttpHeaders()
+        {
+            Dictionary<string, string> headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            HttpContext context = HttpContext.Current;
+            if (context == null)
+                return headers;
+            foreach (string name in context.Request.Headers.AllKeys)
+            {
+                if (name != null)
+                    headers[name] = context.Request.Headers[name];
+            }
+            return headers;
+        }
+    }
+
+    /// <summary>
+    /// Values kept on the server between requests, for example a search definition registered by
+    /// id (AddEntitySearchId) and read by a later query. Entries expire after the given hours
+    /// without use.
+    /// </summary>
+    public static class WebCacheHelper
+    {
+        static Cache Cache
+        {
+            get { return HttpRuntime.Cache; }
+        }
+
+        public static void AddWebCache(string key, object value, int hours = 1)
+        {
+            if (value == null)
+                RemoveWebCache(key);
+            else
+                Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(hours));
+        }
+
+        public static object GetWebCache(string key, object defaultValue = null)
+        {
+            object value = key == null ? null : Cache.Get(key);
+            return value ?? defaultValue;
+        }
+
+        public static void RemoveWebCache(string key)
+        {
+            if (key != null)
+                Cache.Remove(key);
+        }
+    }
+}
