@@ -1704,6 +1704,58 @@ namespace Beltaro.MID6601.EDM
         }
         private ObjectSet<MID_NOTA_LIMPEZA_PDE> _MID_NOTA_LIMPEZA_PDE;
     
+        public ObjectSet<MID_OPERACAO_LIMITE> MID_OPERACAO_LIMITE
+        {
+            get
+            {
+                if ((_MID_OPERACAO_LIMITE == null))
+                {
+                    _MID_OPERACAO_LIMITE = base.CreateObjectSet<MID_OPERACAO_LIMITE>("MID_OPERACAO_LIMITE");
+                }
+                return _MID_OPERACAO_LIMITE;
+            }
+        }
+        private ObjectSet<MID_OPERACAO_LIMITE> _MID_OPERACAO_LIMITE;
+    
+        public ObjectSet<MID_PFJ_ASSINATURA_SAT> MID_PFJ_ASSINATURA_SAT
+        {
+            get
+            {
+                if ((_MID_PFJ_ASSINATURA_SAT == null))
+                {
+                    _MID_PFJ_ASSINATURA_SAT = base.CreateObjectSet<MID_PFJ_ASSINATURA_SAT>("MID_PFJ_ASSINATURA_SAT");
+                }
+                return _MID_PFJ_ASSINATURA_SAT;
+            }
+        }
+        private ObjectSet<MID_PFJ_ASSINATURA_SAT> _MID_PFJ_ASSINATURA_SAT;
+    
+        public ObjectSet<MID_URL_CONSULTA> MID_URL_CONSULTA
+        {
+            get
+            {
+                if ((_MID_URL_CONSULTA == null))
+                {
+                    _MID_URL_CONSULTA = base.CreateObjectSet<MID_URL_CONSULTA>("MID_URL_CONSULTA");
+                }
+                return _MID_URL_CONSULTA;
+            }
+        }
+        private ObjectSet<MID_URL_CONSULTA> _MID_URL_CONSULTA;
+    
+        public ObjectSet<MID_URL_QRCODE> MID_URL_QRCODE
+        {
+            get
+            {
+                if ((_MID_URL_QRCODE == null))
+                {
+                    _MID_URL_QRCODE = base.CreateObjectSet<MID_URL_QRCODE>("MID_URL_QRCODE");
+                }
+                return _MID_URL_QRCODE;
+            }
+        }
+        private ObjectSet<MID_URL_QRCODE> _MID_URL_QRCODE;
+    
         /// <summary>
         /// Last set property, same lazy pattern as the others.
         /// </summary>
