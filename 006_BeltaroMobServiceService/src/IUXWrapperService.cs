@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beltaro.MobService.Model.LGPD.LGPDConsentimentosUX;
+using static Beltaro.MobService.Model.LGPD.LGPDConsentimentosUX;
 using Beltaro.MobService.Model.LGPD;
 
 namespace Beltaro.MobService.Service

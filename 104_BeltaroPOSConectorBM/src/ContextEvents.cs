@@ -1,5 +1,4 @@
 using Beltaro.Tools;
-using Beltaro.Tools.ClasseBase;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -1,6 +1,5 @@
 using Beltaro.MobHelper.Extensions;
 using Beltaro.Tools;
-using Beltaro.POSConector.BM.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,6 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 
 using Beltaro.Tools;
+using Beltaro.POSConector.DA;
     
 namespace Beltaro.POSConector.BM
 {

@@ -1,4 +1,3 @@
-using Beltaro.MobService.Model.Parameters;
 using Beltaro.MobService.Repository;
 using Beltaro.MobService.Repository.Repository;
 using Newtonsoft.Json;

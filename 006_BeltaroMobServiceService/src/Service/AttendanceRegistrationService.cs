@@ -6,10 +6,10 @@ namespace Beltaro.MobService.Service.Service
 
     using log4net;
 
-    using Beltaro.MobHelper.Extensions;
-    using Beltaro.MobService.Model;
-    using Beltaro.MobService.Repository;
-    using Beltaro.MobService.Repository.Repository;
+    using global::Beltaro.MobHelper.Extensions;
+    using global::Beltaro.MobService.Model;
+    using global::Beltaro.MobService.Repository;
+    using global::Beltaro.MobService.Repository.Repository;
 
     public class AttendanceRegistrationService : IAttendanceRegistrationService
     {

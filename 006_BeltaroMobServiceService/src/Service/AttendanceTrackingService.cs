@@ -6,9 +6,9 @@ namespace Beltaro.MobService.Service.Service
 
     using log4net;
     
-    using Beltaro.MobService.Model;
-    using Beltaro.MobService.Repository;
-    using Beltaro.MobService.Repository.Repository;
+    using global::Beltaro.MobService.Model;
+    using global::Beltaro.MobService.Repository;
+    using global::Beltaro.MobService.Repository.Repository;
 
     public class AttendanceTrackingService : IAttendanceTrackingService
     {

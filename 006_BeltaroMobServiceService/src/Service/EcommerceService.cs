@@ -4,11 +4,11 @@ namespace Beltaro.MobService.Service.Service
     using System.Collections.Generic;
 
     using log4net;
-    using Beltaro.MobHelper;
-    using Beltaro.MobHelper.Extensions;
-    using Beltaro.MobService.Model;
-    using Beltaro.MobService.Repository;
-    using Beltaro.MobService.Repository.Repository;
+    using global::Beltaro.MobHelper;
+    using global::Beltaro.MobHelper.Extensions;
+    using global::Beltaro.MobService.Model;
+    using global::Beltaro.MobService.Repository;
+    using global::Beltaro.MobService.Repository.Repository;
     using Newtonsoft.Json;
 
     public class EcommerceService : IEcommerceService

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beltaro.MobHelper;
 using Beltaro.MobHelper.Extensions;
-using Beltaro.MobHelper.Helper;
+using static Beltaro.MobHelper.Helper;
 using Beltaro.MobService.Repository;
 using Beltaro.MobService.Repository.Repository;
 using Beltaro.MobService.Service.UX;

@@ -3,11 +3,11 @@ namespace Beltaro.MobService.Service.Service
     using System;
 
     using log4net;
-    using Beltaro.MobHelper;
-    using Beltaro.MobHelper.Extensions;
-    using Beltaro.MobService.Model;
-    using Beltaro.MobService.Repository;
-    using Beltaro.MobService.Repository.Repository;
+    using global::Beltaro.MobHelper;
+    using global::Beltaro.MobHelper.Extensions;
+    using global::Beltaro.MobService.Model;
+    using global::Beltaro.MobService.Repository;
+    using global::Beltaro.MobService.Repository.Repository;
     using Newtonsoft.Json;
 
     public class OrderService : IOrderService
@@ -85,7 +85,7 @@ namespace Beltaro.MobService.Service.Service
                 }
 
                 var jsonRestApi = new JsonRestApi();
-                var redeResponse = jsonRestApi.Get(url: url, timeOut: 60000);
+                var redeResponse = jsonRestApi.Get(url: url, timeout: 60000);
 
             }
             catch (Exception ex)
@@ -101,7 +101,7 @@ namespace Beltaro.MobService.Service.Service
             {
                 var url = "http://localhost:1979/api/SaleRemoteControlWebApi/GetFiscalType";
                 var jsonRestApi = new JsonRestApi();
-                var returnJsonString = jsonRestApi.Get(url: url, timeOut: 60000);
+                var returnJsonString = jsonRestApi.Get(url: url, timeout: 60000);
                 response = JsonConvert.DeserializeObject<short>(returnJsonString);
             }
             catch (Exception ex)

@@ -4,11 +4,11 @@ namespace Beltaro.MobService.Service.Service
     using System.Collections.Generic;
     using System.Linq;
     using log4net;
-    using Beltaro.MobService.Model;
-    using Beltaro.MobService.Model.POS;
-    using Beltaro.MobService.Model.Synthesis;
-    using Beltaro.MobService.Repository;
-    using Beltaro.MobService.Repository.Repository;
+    using global::Beltaro.MobService.Model;
+    using global::Beltaro.MobService.Model.POS;
+    using global::Beltaro.MobService.Model.Synthesis;
+    using global::Beltaro.MobService.Repository;
+    using global::Beltaro.MobService.Repository.Repository;
 
     public class ParameterService : IParameterService
     {

@@ -6,9 +6,9 @@ namespace Beltaro.MobService.Service.Service
     using System.Net;
     using System.Runtime.Caching;
     using log4net;
-    using Beltaro.MobHelper.Extensions;
-    using Beltaro.MobHelper.Helpers;
-    using Beltaro.MobService.Model;
+    using global::Beltaro.MobHelper.Extensions;
+    using global::Beltaro.MobHelper.Helpers;
+    using global::Beltaro.MobService.Model;
 
     public class PictureService : IPictureService
     {

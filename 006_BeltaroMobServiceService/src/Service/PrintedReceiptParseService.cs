@@ -1,8 +1,6 @@
 using Beltaro.Entities.Enums;
 using Beltaro.MobHelper;
 using Beltaro.MobService.Model;
-using Beltaro.MobService.Model.BeltaroMobile;
-using Beltaro.MobService.Service.Repository;
 using Beltaro.MobService.Service.Service;
 using System;
 using System.Collections.Generic;
@@ -12,7 +10,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using static Beltaro.MobService.Service.Enum.SmartPosEnums;
 namespace Beltaro.MobService.Service.Service
 {
     /// <summary>

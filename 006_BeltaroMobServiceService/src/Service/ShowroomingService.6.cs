@@ -8,12 +8,10 @@ using Beltaro.MobHelper.Extensions;
 using Beltaro.MobService.Model;
 using Beltaro.MobService.Repository;
 using Beltaro.MobService.Repository.Repository;
-using Beltaro.MobService.Service.Helpers;
 using Beltaro.POSConector.BM;
 using log4net;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Order = Beltaro.MobService.Model.Google.Order;
 
 namespace Beltaro.MobService.Service.Service
 {

@@ -20,7 +20,6 @@ using Beltaro.MobService.Repository;
 using Beltaro.MobService.Repository.Repository;
 using Beltaro.MobHelper;
 using Beltaro.MobHelper.Helpers;
-using Beltaro.POSConector.BM.Models;
 using Newtonsoft.Json;
 using Microsoft.CSharp.RuntimeBinder;
 using Newtonsoft.Json.Linq;

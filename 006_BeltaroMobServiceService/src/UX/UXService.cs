@@ -10,15 +10,9 @@ using Beltaro.MobHelper.Extensions;
 using Beltaro.MobService.Model.UX;
 using log4net;
 using System.Net.Http;
-using Beltaro.MobService.Model.CashierOperator;
 using Beltaro.Entities.Enums;
-using Beltaro.MobService.Model.Client;
 using Beltaro.Entities;
 using Beltaro.MobHelper.Helpers;
-using static Beltaro.MobService.Service.CashierOperator.CashierOperatorExceptions;
-using Beltaro.MobService.Model.Enums;
-using Beltaro.MobHelper.Cryptography;
-using Beltaro.MobService.Repository.CashierOperatorRepo;
 
 namespace Beltaro.MobService.Service.UX
 {

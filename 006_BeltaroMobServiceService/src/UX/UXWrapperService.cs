@@ -1,22 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Beltaro.MobService.Model.CashierOperator;
 using Newtonsoft.Json;
 using log4net;
 using Beltaro.MobHelper;
-using Beltaro.MobService.Model.UX.BeltaroCherry;
 using System.Net;
 using Beltaro.MobHelper.Helpers;
 using Beltaro.MobHelper.Extensions;
 using System.Net.Http;
-using Beltaro.MobHelper.Exceptions;
-using Beltaro.MobService.Model.UX.PagamentosAvulsos;
 using Beltaro.MobService.Model.LGPD;
 using System.Net.Http.Headers;
-using Beltaro.MobHelper.Serialization.JSON;
-using static Beltaro.MobService.Utils.TryHelper;
-using Beltaro.MobService.Model.UX.QueryModels;
 
 namespace Beltaro.MobService.Service.UX
 {

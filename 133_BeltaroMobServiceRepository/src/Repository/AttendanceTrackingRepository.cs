@@ -1,5 +1,4 @@
 using Beltaro.MobService.Repository.EFConfiguration;
-using Beltaro.MobService.Repository.Interface;
 using Beltaro.MobService.Model;
 using log4net;
 using Beltaro.MobHelper.Extensions;

@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 using Beltaro.Tools;
+using Beltaro.POSConector.BM;
 
 namespace Beltaro.POSConector.DA
 {
