@@ -9,6 +9,15 @@ namespace Beltaro.Tools
   [AttributeUsage(AttributeTargets.Class)]
   public class BeltaroPublicationViewAttribute : Attribute
   {
+    public BeltaroPublicationViewAttribute() { }
+
+    public BeltaroPublicationViewAttribute(string primaryKeys, string edmName, bool isUpdatable)
+    {
+      PrimaryKeys = primaryKeys; EdmName = edmName; IsUpdatable = isUpdatable;
+    }
+
+    public BeltaroPublicationViewAttribute(string primaryKeys, bool isUpdatable, string edmName) : this(primaryKeys, edmName, isUpdatable) { }
+
     public string PrimaryKeys { get; set; }
     public string EdmName { get; set; }
     public bool IsUpdatable { get; set; }
@@ -37,6 +46,15 @@ namespace Beltaro.Tools
   [AttributeUsage(AttributeTargets.Property)]
   public class BeltaroPublicationFieldAttribute : Attribute
   {
+    public BeltaroPublicationFieldAttribute() { }
+
+    public BeltaroPublicationFieldAttribute(string edmKey, string lookUpInfo, bool isSuggestion)
+    {
+      EdmKey = edmKey; LookUpInfo = lookUpInfo; IsSuggestion = isSuggestion;
+    }
+
+    public BeltaroPublicationFieldAttribute(string edmKey, bool isSuggestion, string lookUpInfo) : this(edmKey, lookUpInfo, isSuggestion) { }
+
     public bool IsSuggestion { get; set; }
     public string EdmKey { get; set; }
     public string LookUpInfo { get; set; }
