@@ -1756,6 +1756,253 @@ namespace Beltaro.MID6601.EDM
         }
         private ObjectSet<MID_URL_QRCODE> _MID_URL_QRCODE;
     
+        public ObjectSet<MID_CADASTRO_ARGENTINA> MID_CADASTRO_ARGENTINA
+        {
+            get
+            {
+                if ((_MID_CADASTRO_ARGENTINA == null))
+                {
+                    _MID_CADASTRO_ARGENTINA = base.CreateObjectSet<MID_CADASTRO_ARGENTINA>("MID_CADASTRO_ARGENTINA");
+                }
+                return _MID_CADASTRO_ARGENTINA;
+            }
+        }
+        private ObjectSet<MID_CADASTRO_ARGENTINA> _MID_CADASTRO_ARGENTINA;
+    
+        public ObjectSet<MID_CADASTRO_ARG_PTOVTA> MID_CADASTRO_ARG_PTOVTA
+        {
+            get
+            {
+                if ((_MID_CADASTRO_ARG_PTOVTA == null))
+                {
+                    _MID_CADASTRO_ARG_PTOVTA = base.CreateObjectSet<MID_CADASTRO_ARG_PTOVTA>("MID_CADASTRO_ARG_PTOVTA");
+                }
+                return _MID_CADASTRO_ARG_PTOVTA;
+            }
+        }
+        private ObjectSet<MID_CADASTRO_ARG_PTOVTA> _MID_CADASTRO_ARG_PTOVTA;
+    
+        public ObjectSet<MID_CADASTRO_CERT_EXTERIOR> MID_CADASTRO_CERT_EXTERIOR
+        {
+            get
+            {
+                if ((_MID_CADASTRO_CERT_EXTERIOR == null))
+                {
+                    _MID_CADASTRO_CERT_EXTERIOR = base.CreateObjectSet<MID_CADASTRO_CERT_EXTERIOR>("MID_CADASTRO_CERT_EXTERIOR");
+                }
+                return _MID_CADASTRO_CERT_EXTERIOR;
+            }
+        }
+        private ObjectSet<MID_CADASTRO_CERT_EXTERIOR> _MID_CADASTRO_CERT_EXTERIOR;
+    
+        public ObjectSet<MID_CADASTRO_EXTERIOR> MID_CADASTRO_EXTERIOR
+        {
+            get
+            {
+                if ((_MID_CADASTRO_EXTERIOR == null))
+                {
+                    _MID_CADASTRO_EXTERIOR = base.CreateObjectSet<MID_CADASTRO_EXTERIOR>("MID_CADASTRO_EXTERIOR");
+                }
+                return _MID_CADASTRO_EXTERIOR;
+            }
+        }
+        private ObjectSet<MID_CADASTRO_EXTERIOR> _MID_CADASTRO_EXTERIOR;
+    
+        public ObjectSet<MID_CADASTRO_PRODUTO_EXTERIOR> MID_CADASTRO_PRODUTO_EXTERIOR
+        {
+            get
+            {
+                if ((_MID_CADASTRO_PRODUTO_EXTERIOR == null))
+                {
+                    _MID_CADASTRO_PRODUTO_EXTERIOR = base.CreateObjectSet<MID_CADASTRO_PRODUTO_EXTERIOR>("MID_CADASTRO_PRODUTO_EXTERIOR");
+                }
+                return _MID_CADASTRO_PRODUTO_EXTERIOR;
+            }
+        }
+        private ObjectSet<MID_CADASTRO_PRODUTO_EXTERIOR> _MID_CADASTRO_PRODUTO_EXTERIOR;
+    
+        public ObjectSet<MID_CADASTRO_RESP_LEGAL> MID_CADASTRO_RESP_LEGAL
+        {
+            get
+            {
+                if ((_MID_CADASTRO_RESP_LEGAL == null))
+                {
+                    _MID_CADASTRO_RESP_LEGAL = base.CreateObjectSet<MID_CADASTRO_RESP_LEGAL>("MID_CADASTRO_RESP_LEGAL");
+                }
+                return _MID_CADASTRO_RESP_LEGAL;
+            }
+        }
+        private ObjectSet<MID_CADASTRO_RESP_LEGAL> _MID_CADASTRO_RESP_LEGAL;
+    
+        public ObjectSet<MID_CADASTRO_TOKEN_ARGENTINA> MID_CADASTRO_TOKEN_ARGENTINA
+        {
+            get
+            {
+                if ((_MID_CADASTRO_TOKEN_ARGENTINA == null))
+                {
+                    _MID_CADASTRO_TOKEN_ARGENTINA = base.CreateObjectSet<MID_CADASTRO_TOKEN_ARGENTINA>("MID_CADASTRO_TOKEN_ARGENTINA");
+                }
+                return _MID_CADASTRO_TOKEN_ARGENTINA;
+            }
+        }
+        private ObjectSet<MID_CADASTRO_TOKEN_ARGENTINA> _MID_CADASTRO_TOKEN_ARGENTINA;
+    
+        public ObjectSet<MID_CERT_EXTERIOR> MID_CERT_EXTERIOR
+        {
+            get
+            {
+                if ((_MID_CERT_EXTERIOR == null))
+                {
+                    _MID_CERT_EXTERIOR = base.CreateObjectSet<MID_CERT_EXTERIOR>("MID_CERT_EXTERIOR");
+                }
+                return _MID_CERT_EXTERIOR;
+            }
+        }
+        private ObjectSet<MID_CERT_EXTERIOR> _MID_CERT_EXTERIOR;
+    
+        public ObjectSet<MID_NOTA_ARGENTINA> MID_NOTA_ARGENTINA
+        {
+            get
+            {
+                if ((_MID_NOTA_ARGENTINA == null))
+                {
+                    _MID_NOTA_ARGENTINA = base.CreateObjectSet<MID_NOTA_ARGENTINA>("MID_NOTA_ARGENTINA");
+                }
+                return _MID_NOTA_ARGENTINA;
+            }
+        }
+        private ObjectSet<MID_NOTA_ARGENTINA> _MID_NOTA_ARGENTINA;
+    
+        public ObjectSet<MID_NOTA_ARGENTINA_CAEA> MID_NOTA_ARGENTINA_CAEA
+        {
+            get
+            {
+                if ((_MID_NOTA_ARGENTINA_CAEA == null))
+                {
+                    _MID_NOTA_ARGENTINA_CAEA = base.CreateObjectSet<MID_NOTA_ARGENTINA_CAEA>("MID_NOTA_ARGENTINA_CAEA");
+                }
+                return _MID_NOTA_ARGENTINA_CAEA;
+            }
+        }
+        private ObjectSet<MID_NOTA_ARGENTINA_CAEA> _MID_NOTA_ARGENTINA_CAEA;
+    
+        public ObjectSet<MID_NOTA_ARGENTINA_RETORNO> MID_NOTA_ARGENTINA_RETORNO
+        {
+            get
+            {
+                if ((_MID_NOTA_ARGENTINA_RETORNO == null))
+                {
+                    _MID_NOTA_ARGENTINA_RETORNO = base.CreateObjectSet<MID_NOTA_ARGENTINA_RETORNO>("MID_NOTA_ARGENTINA_RETORNO");
+                }
+                return _MID_NOTA_ARGENTINA_RETORNO;
+            }
+        }
+        private ObjectSet<MID_NOTA_ARGENTINA_RETORNO> _MID_NOTA_ARGENTINA_RETORNO;
+    
+        public ObjectSet<MID_NOTA_CONSUMO> MID_NOTA_CONSUMO
+        {
+            get
+            {
+                if ((_MID_NOTA_CONSUMO == null))
+                {
+                    _MID_NOTA_CONSUMO = base.CreateObjectSet<MID_NOTA_CONSUMO>("MID_NOTA_CONSUMO");
+                }
+                return _MID_NOTA_CONSUMO;
+            }
+        }
+        private ObjectSet<MID_NOTA_CONSUMO> _MID_NOTA_CONSUMO;
+    
+        public ObjectSet<MID_NOTA_LOTE_ARGENTINA> MID_NOTA_LOTE_ARGENTINA
+        {
+            get
+            {
+                if ((_MID_NOTA_LOTE_ARGENTINA == null))
+                {
+                    _MID_NOTA_LOTE_ARGENTINA = base.CreateObjectSet<MID_NOTA_LOTE_ARGENTINA>("MID_NOTA_LOTE_ARGENTINA");
+                }
+                return _MID_NOTA_LOTE_ARGENTINA;
+            }
+        }
+        private ObjectSet<MID_NOTA_LOTE_ARGENTINA> _MID_NOTA_LOTE_ARGENTINA;
+    
+        public ObjectSet<MID_NOTA_REPROCESSO> MID_NOTA_REPROCESSO
+        {
+            get
+            {
+                if ((_MID_NOTA_REPROCESSO == null))
+                {
+                    _MID_NOTA_REPROCESSO = base.CreateObjectSet<MID_NOTA_REPROCESSO>("MID_NOTA_REPROCESSO");
+                }
+                return _MID_NOTA_REPROCESSO;
+            }
+        }
+        private ObjectSet<MID_NOTA_REPROCESSO> _MID_NOTA_REPROCESSO;
+    
+        public ObjectSet<MID_RETORNO_ARGENTINA> MID_RETORNO_ARGENTINA
+        {
+            get
+            {
+                if ((_MID_RETORNO_ARGENTINA == null))
+                {
+                    _MID_RETORNO_ARGENTINA = base.CreateObjectSet<MID_RETORNO_ARGENTINA>("MID_RETORNO_ARGENTINA");
+                }
+                return _MID_RETORNO_ARGENTINA;
+            }
+        }
+        private ObjectSet<MID_RETORNO_ARGENTINA> _MID_RETORNO_ARGENTINA;
+    
+        public ObjectSet<MID_CERTIFICADO_VOUCHER_V2> MID_CERTIFICADO_VOUCHER_V2
+        {
+            get
+            {
+                if ((_MID_CERTIFICADO_VOUCHER_V2 == null))
+                {
+                    _MID_CERTIFICADO_VOUCHER_V2 = base.CreateObjectSet<MID_CERTIFICADO_VOUCHER_V2>("MID_CERTIFICADO_VOUCHER_V2");
+                }
+                return _MID_CERTIFICADO_VOUCHER_V2;
+            }
+        }
+        private ObjectSet<MID_CERTIFICADO_VOUCHER_V2> _MID_CERTIFICADO_VOUCHER_V2;
+    
+        public ObjectSet<MID_CONCILIACAO_SAT> MID_CONCILIACAO_SAT
+        {
+            get
+            {
+                if ((_MID_CONCILIACAO_SAT == null))
+                {
+                    _MID_CONCILIACAO_SAT = base.CreateObjectSet<MID_CONCILIACAO_SAT>("MID_CONCILIACAO_SAT");
+                }
+                return _MID_CONCILIACAO_SAT;
+            }
+        }
+        private ObjectSet<MID_CONCILIACAO_SAT> _MID_CONCILIACAO_SAT;
+    
+        public ObjectSet<MID_NOTA_SAT> MID_NOTA_SAT
+        {
+            get
+            {
+                if ((_MID_NOTA_SAT == null))
+                {
+                    _MID_NOTA_SAT = base.CreateObjectSet<MID_NOTA_SAT>("MID_NOTA_SAT");
+                }
+                return _MID_NOTA_SAT;
+            }
+        }
+        private ObjectSet<MID_NOTA_SAT> _MID_NOTA_SAT;
+    
+        public ObjectSet<MID_STATUS_SEFAZ_SOLUCAO> MID_STATUS_SEFAZ_SOLUCAO
+        {
+            get
+            {
+                if ((_MID_STATUS_SEFAZ_SOLUCAO == null))
+                {
+                    _MID_STATUS_SEFAZ_SOLUCAO = base.CreateObjectSet<MID_STATUS_SEFAZ_SOLUCAO>("MID_STATUS_SEFAZ_SOLUCAO");
+                }
+                return _MID_STATUS_SEFAZ_SOLUCAO;
+            }
+        }
+        private ObjectSet<MID_STATUS_SEFAZ_SOLUCAO> _MID_STATUS_SEFAZ_SOLUCAO;
+    
         /// <summary>
         /// Last set property, same lazy pattern as the others.
         /// </summary>
@@ -2598,6 +2845,96 @@ namespace Beltaro.MID6601.EDM
         public void AddToMID_CONTROLE_INCOMPLETO(MID_CONTROLE_INCOMPLETO mID_CONTROLE_INCOMPLETO)
         {
             base.AddObject("MID_CONTROLE_INCOMPLETO", mID_CONTROLE_INCOMPLETO);
+        }
+    
+        public void AddToMID_AUTOMACAO_EMISSOR_LOG(MID_AUTOMACAO_EMISSOR_LOG mID_AUTOMACAO_EMISSOR_LOG)
+        {
+            base.AddObject("MID_AUTOMACAO_EMISSOR_LOG", mID_AUTOMACAO_EMISSOR_LOG);
+        }
+    
+        public void AddToMID_CADASTRO_ARGENTINA(MID_CADASTRO_ARGENTINA mID_CADASTRO_ARGENTINA)
+        {
+            base.AddObject("MID_CADASTRO_ARGENTINA", mID_CADASTRO_ARGENTINA);
+        }
+    
+        public void AddToMID_CADASTRO_ARG_PTOVTA(MID_CADASTRO_ARG_PTOVTA mID_CADASTRO_ARG_PTOVTA)
+        {
+            base.AddObject("MID_CADASTRO_ARG_PTOVTA", mID_CADASTRO_ARG_PTOVTA);
+        }
+    
+        public void AddToMID_CADASTRO_CERT_EXTERIOR(MID_CADASTRO_CERT_EXTERIOR mID_CADASTRO_CERT_EXTERIOR)
+        {
+            base.AddObject("MID_CADASTRO_CERT_EXTERIOR", mID_CADASTRO_CERT_EXTERIOR);
+        }
+    
+        public void AddToMID_CADASTRO_EXTERIOR(MID_CADASTRO_EXTERIOR mID_CADASTRO_EXTERIOR)
+        {
+            base.AddObject("MID_CADASTRO_EXTERIOR", mID_CADASTRO_EXTERIOR);
+        }
+    
+        public void AddToMID_CADASTRO_NUMERO_OP(MID_CADASTRO_NUMERO_OP mID_CADASTRO_NUMERO_OP)
+        {
+            base.AddObject("MID_CADASTRO_NUMERO_OP", mID_CADASTRO_NUMERO_OP);
+        }
+    
+        public void AddToMID_CADASTRO_PRODUTO_EXTERIOR(MID_CADASTRO_PRODUTO_EXTERIOR mID_CADASTRO_PRODUTO_EXTERIOR)
+        {
+            base.AddObject("MID_CADASTRO_PRODUTO_EXTERIOR", mID_CADASTRO_PRODUTO_EXTERIOR);
+        }
+    
+        public void AddToMID_CADASTRO_RESP_LEGAL(MID_CADASTRO_RESP_LEGAL mID_CADASTRO_RESP_LEGAL)
+        {
+            base.AddObject("MID_CADASTRO_RESP_LEGAL", mID_CADASTRO_RESP_LEGAL);
+        }
+    
+        public void AddToMID_CADASTRO_TOKEN_ARGENTINA(MID_CADASTRO_TOKEN_ARGENTINA mID_CADASTRO_TOKEN_ARGENTINA)
+        {
+            base.AddObject("MID_CADASTRO_TOKEN_ARGENTINA", mID_CADASTRO_TOKEN_ARGENTINA);
+        }
+    
+        public void AddToMID_CERT_EXTERIOR(MID_CERT_EXTERIOR mID_CERT_EXTERIOR)
+        {
+            base.AddObject("MID_CERT_EXTERIOR", mID_CERT_EXTERIOR);
+        }
+    
+        public void AddToMID_LOG_ARGENTINA(MID_LOG_ARGENTINA mID_LOG_ARGENTINA)
+        {
+            base.AddObject("MID_LOG_ARGENTINA", mID_LOG_ARGENTINA);
+        }
+    
+        public void AddToMID_NOTA_ARGENTINA(MID_NOTA_ARGENTINA mID_NOTA_ARGENTINA)
+        {
+            base.AddObject("MID_NOTA_ARGENTINA", mID_NOTA_ARGENTINA);
+        }
+    
+        public void AddToMID_NOTA_ARGENTINA_CAEA(MID_NOTA_ARGENTINA_CAEA mID_NOTA_ARGENTINA_CAEA)
+        {
+            base.AddObject("MID_NOTA_ARGENTINA_CAEA", mID_NOTA_ARGENTINA_CAEA);
+        }
+    
+        public void AddToMID_NOTA_ARGENTINA_RETORNO(MID_NOTA_ARGENTINA_RETORNO mID_NOTA_ARGENTINA_RETORNO)
+        {
+            base.AddObject("MID_NOTA_ARGENTINA_RETORNO", mID_NOTA_ARGENTINA_RETORNO);
+        }
+    
+        public void AddToMID_NOTA_CONSUMO(MID_NOTA_CONSUMO mID_NOTA_CONSUMO)
+        {
+            base.AddObject("MID_NOTA_CONSUMO", mID_NOTA_CONSUMO);
+        }
+    
+        public void AddToMID_NOTA_LOTE_ARGENTINA(MID_NOTA_LOTE_ARGENTINA mID_NOTA_LOTE_ARGENTINA)
+        {
+            base.AddObject("MID_NOTA_LOTE_ARGENTINA", mID_NOTA_LOTE_ARGENTINA);
+        }
+    
+        public void AddToMID_NOTA_REPROCESSO(MID_NOTA_REPROCESSO mID_NOTA_REPROCESSO)
+        {
+            base.AddObject("MID_NOTA_REPROCESSO", mID_NOTA_REPROCESSO);
+        }
+    
+        public void AddToMID_RETORNO_ARGENTINA(MID_RETORNO_ARGENTINA mID_RETORNO_ARGENTINA)
+        {
+            base.AddObject("MID_RETORNO_ARGENTINA", mID_RETORNO_ARGENTINA);
         }
     }
 }
