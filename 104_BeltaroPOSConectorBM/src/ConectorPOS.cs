@@ -99,6 +99,9 @@ namespace Beltaro.POSConector.BM
         public DbSet<LJV_ATENDIMENTO_VENDEDOR> LJV_ATENDIMENTO_VENDEDOR { get; set; }
         public DbSet<LJV_CAIXA_CTRL> LJV_CAIXA_CTRL { get; set; }
         public DbSet<LJV_LOJA> LJV_LOJA { get; set; }
+        public DbSet<LJV_PEDIDO_ACAO_PROMOCAO> LJV_PEDIDO_ACAO_PROMOCAO { get; set; }
+        public DbSet<LJV_TERMINAL> LJV_TERMINAL { get; set; }
+        public DbSet<LJV_LAYOUT_CADASTRO> LJV_LAYOUT_CADASTRO { get; set; }
         public DbSet<LJV_META_VENDEDOR> LJV_META_VENDEDOR { get; set; }
         public DbSet<LJV_MOTIVO_DESCONTO> LJV_MOTIVO_DESCONTO { get; set; }
         public DbSet<LJV_OPERACAO_VENDA> LJV_OPERACAO_VENDA { get; set; }
@@ -175,6 +178,8 @@ namespace Beltaro.POSConector.BM
         public ExtendedDbSet<POS_PEDIDO_PGTO> POS_PEDIDO_PGTO { get { return Views(ref _POS_PEDIDO_PGTO); } }
         private ExtendedDbSet<POS_PEDIDO_VENDA_PROMOCAO> _POS_PEDIDO_VENDA_PROMOCAO;
         public ExtendedDbSet<POS_PEDIDO_VENDA_PROMOCAO> POS_PEDIDO_VENDA_PROMOCAO { get { return Views(ref _POS_PEDIDO_VENDA_PROMOCAO); } }
+        private ExtendedDbSet<POS_PEDIDO_ITEM_VENDEDOR> _POS_PEDIDO_ITEM_VENDEDOR;
+        public ExtendedDbSet<POS_PEDIDO_ITEM_VENDEDOR> POS_PEDIDO_ITEM_VENDEDOR { get { return Views(ref _POS_PEDIDO_ITEM_VENDEDOR); } }
         private ExtendedDbSet<POS_PEDIDO_VENDEDOR> _POS_PEDIDO_VENDEDOR;
         public ExtendedDbSet<POS_PEDIDO_VENDEDOR> POS_PEDIDO_VENDEDOR { get { return Views(ref _POS_PEDIDO_VENDEDOR); } }
         private ExtendedDbSet<POS_PRECO_CODIGO_BARRA> _POS_PRECO_CODIGO_BARRA;
@@ -241,6 +246,9 @@ namespace Beltaro.POSConector.BM
             modelBuilder.Configurations.Add(new LJV_ATENDIMENTO_VENDEDORConfiguration());
             modelBuilder.Configurations.Add(new LJV_CAIXA_CTRLConfiguration());
             modelBuilder.Configurations.Add(new LJV_LOJAConfiguration());
+            modelBuilder.Configurations.Add(new LJV_PEDIDO_ACAO_PROMOCAOConfiguration());
+            modelBuilder.Configurations.Add(new LJV_TERMINALConfiguration());
+            modelBuilder.Configurations.Add(new LJV_LAYOUT_CADASTROConfiguration());
             modelBuilder.Configurations.Add(new LJV_META_VENDEDORConfiguration());
             modelBuilder.Configurations.Add(new LJV_MOTIVO_DESCONTOConfiguration());
             modelBuilder.Configurations.Add(new LJV_OPERACAO_VENDAConfiguration());

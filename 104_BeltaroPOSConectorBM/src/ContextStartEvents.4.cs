@@ -9,6 +9,7 @@ namespace Beltaro.POSConector.BM
     /// </summary>
     public partial class ContextStartEvents
     {
+        public static log4net.ILog Log = log4net.LogManager.GetLogger(typeof(ContextStartEvents));
         public static string _Ambiente = ConfigurationManager.AppSettings["Ambiente"];
         public static AdditionalParameter _AdditionalParameter = new AdditionalParameter();
         public static string _BeltaroPayBandeiras;
@@ -170,5 +171,35 @@ namespace Beltaro.POSConector.BM
         public static string _ValeOmniUrl;
         public static bool _VisualizaCampanhaDisponivelReshop;
         public static bool _habilitaOneTrustLgpd;
+
+        // Read by the setup view and the services but set by no load: they keep their defaults.
+        public static string _CodAdmPrivateLabel;
+        public static bool? _HabilitaCrmBonusDesconto;
+        public static bool _HabilitaPromoDorverel;
+        public static bool? _HabilitaReshopDesconto;
+        public static bool? _LogReversaAgrupaDesc;
+        public static string _LogReversaAuthToken;
+        public static string _LogReversaConsumerToken;
+        public static bool? _LogReversaHabilita;
+        public static string _LogReversaOperatorID;
+        public static string _LogReversaUrlAuth;
+        public static string _LogReversaUrlOper;
+        public static string _LogReversaXConsumerID;
+        public static bool? _LoyaltHabilita;
+        public static string _LoyaltId;
+        public static string _LoyaltLocalService;
+        public static string _LoyaltSecret;
+        public static string _OmsShwJwtApplication;
+        public static string _OmsShwJwtClientId;
+        public static string _OmsShwJwtClientSecret;
+        public static string _OmsShwJwtIdMessage;
+        public static string _OmsShwJwtPassword;
+        public static string _OmsShwJwtUrlToken;
+        public static string _OmsShwJwtUserName;
+        public static bool? _OmsShwObrigaCatalogo;
+        public static bool _PedeSenhaVendedor;
+        public static string _TerminalCrm;
+        public static string _UfNotaItemNaoFiscal;
+        public static bool fechamentoAberturaHabilitado;
     }
 }

@@ -1,4 +1,4 @@
-using Beltaro.Entities.Enums;
+using static Beltaro.MobService.Service.Enum.SmartPosEnums;
 using Beltaro.MobHelper;
 using Beltaro.MobService.Model;
 using Beltaro.MobService.Service.Service;

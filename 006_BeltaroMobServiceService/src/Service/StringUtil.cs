@@ -16,7 +16,7 @@ namespace Beltaro.MobService.Service.Service
         /// <param name="accessKey"></param>
         /// <param name="position"></param>
         /// <returns></returns>
-        public static string WriteSpaceByMultiple(string accessKey, int position)
+        public static string WriteSpaceByMultiple(string accessKey, int position = 4)
         {
             int i = 0;
             string draw = String.Empty;

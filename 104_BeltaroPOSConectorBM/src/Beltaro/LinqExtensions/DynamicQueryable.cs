@@ -18,7 +18,7 @@ namespace Beltaro.LinqExtensions.Dynamic
         /// the parameter's value there, for example "it.A = @p0" with p0 = 5 gives "it.A = @0" and
         /// values [5]. An empty filter gives "true", which keeps every row.
         /// </summary>
-        public static string ToDynamicLinqExpression(string predicate, Type type, ObjectParameter[] parameters, List<object> values)
+        public static string ToDynamicLinqExpression(this string predicate, Type type, ObjectParameter[] parameters, List<object> values)
         {
             if (string.IsNullOrWhiteSpace(predicate))
                 return "true";

@@ -1,0 +1,38 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using Newtonsoft.Json;
+
+namespace Beltaro.MobHelper.Helpers
+{
+    /// <summary>
+    /// Web API answers in one shape: { success, message, data }; OK when valid, 500 on an exception.
+    /// </summary>
+    public static class HttpResponseHelper
+    {
+        static HttpResponseMessage Response(HttpStatusCode status, bool success, string message, object data)
+        {
+            string json = JsonConvert.SerializeObject(new { success, message, data });
+            return new HttpResponseMessage(status) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
+        }
+
+        public static HttpResponseMessage Valid(object data, string message = null)
+        {
+            return Response(HttpStatusCode.OK, true, message, data);
+        }
+
+        public static HttpResponseMessage Exception(Exception exception)
+        {
+            return Response(HttpStatusCode.InternalServerError, false, exception.Message, null);
+        }
+    }
+
+    /// <summary>An error an outside service answered with; the message is its reply.</summary>
+    public class CustomException : Exception
+    {
+        public CustomException(string message) : base(message)
+        {
+        }
+    }
+}
