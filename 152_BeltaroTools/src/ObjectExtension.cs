@@ -165,5 +165,42 @@ namespace Beltaro.Tools
                     property.SetValue(instance, from.GetValue(source, null), null);
             }
         }
+
+        public static bool IsNotNullOrEmpty(this object instance)
+        {
+            return !instance.IsNullOrEmpty();
+        }
+
+        /// <summary>
+        /// True when the object has a public property of that name.
+        /// </summary>
+        public static bool ExistsProperty(this object source, string propertyName)
+        {
+            return source != null && GetProperty(source.GetType(), propertyName) != null;
+        }
+
+        /// <summary>
+        /// selector(source), or the default of TResult when source is null.
+        /// </summary>
+        public static TResult NullSafe<T, TResult>(this T source, Func<T, TResult> selector) where T : class
+        {
+            return source == null ? default(TResult) : selector(source);
+        }
+
+        /// <summary>
+        /// Reads the object that SerializationManager wrote into the text.
+        /// </summary>
+        public static T StringToObject<T>(this string serialized)
+        {
+            return SerializationManager<T>.StringToObject(serialized);
+        }
+
+        /// <summary>
+        /// An empty sequence for null.
+        /// </summary>
+        public static IEnumerable<T> EmptyIfNull<T>(this IEnumerable<T> source)
+        {
+            return source ?? Enumerable.Empty<T>();
+        }
     }
 }
