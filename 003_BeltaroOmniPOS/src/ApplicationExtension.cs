@@ -42,6 +42,8 @@ namespace Beltaro.OmniPOS
         Error = 16,
         Question = 32,
         Exclamation = 48,
+        /// <summary>Same icon as Exclamation, as in WPF's MessageBoxImage.</summary>
+        Warning = 48,
         Information = 64
     }
 
@@ -56,5 +58,7 @@ namespace Beltaro.OmniPOS
         NoDefaultFirst = -1,          // None
         SecondButton = 0x000100, 			// Second button is default
         ThirdButton = 0x000200, 			// Third button is default
+        /// <summary>Value of an unset DefaultButton: the message window keeps its own default.</summary>
+        Default = 0,
     }
 }
