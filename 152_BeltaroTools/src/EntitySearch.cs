@@ -598,6 +598,41 @@ namespace Beltaro.Tools
             return SerializationManager<List<EntitySearch>>.ObjectToString(list);
         }
 
+        /// <summary>
+        /// Names of the fields the searches compare (excluded comparisons left out), once each.
+        /// </summary>
+        public static string[] GetValidProperties(List<EntitySearch> entitySearchList)
+        {
+            if (entitySearchList == null)
+                return new string[0];
+            return entitySearchList.SelectMany(e => e.Expressions)
+                                   .Where(e => e.Name == "Field" && !e.Excluded && e.Value != null)
+                                   .Select(e => e.Value.ToString()).Distinct().ToArray();
+        }
+
+        /// <summary>
+        /// For a query on childEdmEntityName whose entity (parentCompositionType, or one of
+        /// otherTypes) also shows fields of its parent parentEdmEntityName: the fields are written
+        /// as data keys and the keys on the parent ("PARENT.COLUMN") are read through the child's
+        /// relation to it ("CHILD.relation.COLUMN"), so the whole search runs on the child.
+        /// </summary>
+        public static List<EntitySearch> ReplaceParentCompositionDataKey(List<EntitySearch> entitySearchList, string parentEdmEntityName, string childEdmEntityName, string relationName, Type parentCompositionType, params Type[] otherTypes)
+        {
+            List<EntitySearch> result = ReplaceFieldToFilterDataKey(entitySearchList, parentCompositionType, false);
+            foreach (Type type in otherTypes ?? new Type[0])
+                result = ReplaceFieldToFilterDataKey(result, type, false);
+
+            string parentPrefix = parentEdmEntityName + ".";
+            foreach (EntitySearch search in result)
+            {
+                foreach (EntitySearchExpression field in search.Expressions.Where(e => e.Name == "Field" && e.Value is string && ((string)e.Value).StartsWith(parentPrefix, StringComparison.Ordinal)))
+                    field.Value = childEdmEntityName + "." + relationName + "." + ((string)field.Value).Substring(parentPrefix.Length);
+                if (search.EdmEntityName.IsNullOrEmpty() || search.EdmEntityName == parentEdmEntityName)
+                    search.EdmEntityName = childEdmEntityName;
+            }
+            return result;
+        }
+
         public EntitySearch Copy()
         {
             EntitySearch copy = (EntitySearch)this.MemberwiseClone();

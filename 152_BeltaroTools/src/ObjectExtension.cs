@@ -202,5 +202,15 @@ namespace Beltaro.Tools
         {
             return source ?? Enumerable.Empty<T>();
         }
+
+        /// <summary>
+        /// Names of the key properties ([Key]) of the type, in declaration order.
+        /// </summary>
+        public static IEnumerable<string> GetKeyProperties(this Type type)
+        {
+            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                       .Where(p => p.GetCustomAttributes(typeof(System.ComponentModel.DataAnnotations.KeyAttribute), true).Length > 0)
+                       .Select(p => p.Name).ToList();
+        }
     }
 }
