@@ -8,9 +8,11 @@ namespace Beltaro.Tools
     /// Functional settings of an entity class or property, written as one string of
     /// "Name[value];Name[value]" pairs, for example
     /// "Precision[10:0];IsEditable[true];FilterDataKey[CLIENTE_VAR_BLOQ.TIPO_BLOQUEIO]".
-    /// A value may itself hold brackets or semicolons inside a bracket pair.
+    /// A value may itself hold brackets or semicolons inside a bracket pair. A class or property
+    /// may carry several (for example one on each part of a partial class); a setting is read from
+    /// the first that writes it.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property, AllowMultiple = true, Inherited = true)]
     public class FunctionalPointAttribute : Attribute
     {
         Dictionary<string, string> settings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);

@@ -89,8 +89,7 @@ namespace Beltaro.Tools
         {
             if (type == null)
                 return string.Empty;
-            FunctionalPointAttribute point = type.GetCustomAttributes(typeof(FunctionalPointAttribute), true).Cast<FunctionalPointAttribute>().FirstOrDefault();
-            return point == null ? string.Empty : point[name];
+            return Setting(type.GetCustomAttributes(typeof(FunctionalPointAttribute), true), name);
         }
 
         /// <summary>
@@ -102,8 +101,12 @@ namespace Beltaro.Tools
             PropertyInfo property = type == null ? null : GetProperty(type, propertyName);
             if (property == null)
                 return string.Empty;
-            FunctionalPointAttribute point = property.GetCustomAttributes(typeof(FunctionalPointAttribute), true).Cast<FunctionalPointAttribute>().FirstOrDefault();
-            return point == null ? string.Empty : point[name];
+            return Setting(property.GetCustomAttributes(typeof(FunctionalPointAttribute), true), name);
+        }
+
+        static string Setting(object[] points, string name)
+        {
+            return points.Cast<FunctionalPointAttribute>().Where(e => e.Contains(name)).Select(e => e[name]).FirstOrDefault() ?? string.Empty;
         }
 
         /// <summary>
