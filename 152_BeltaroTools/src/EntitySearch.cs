@@ -21,8 +21,6 @@ namespace Beltaro.Tools
     [KnownType(typeof(decimal[]))]
     [KnownType(typeof(Guid[]))]
     [KnownType(typeof(DateTime[]))]
-    [KnownType(typeof(List<string>))]
-    [KnownType(typeof(List<int>))]
     public class EntitySearchExpression
     {
         public EntitySearchExpression()
