@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 
-namespace Beltaro.OmniPOS.CtrlSendZReportStock
+namespace Beltaro.OmniPOS
 {
     public class Encryption
     {
