@@ -1041,6 +1041,24 @@ namespace Beltaro.POS9503.EDM
         partial void OnSTATUS_ENVIOChanging(String value);
         partial void OnSTATUS_ENVIOChanged();
 
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Byte[] TIMESTAMP
+        {
+            get { return _TIMESTAMP; }
+            set
+            {
+                OnTIMESTAMPChanging(value);
+                ReportPropertyChanging("TIMESTAMP");
+                _TIMESTAMP = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("TIMESTAMP");
+                OnTIMESTAMPChanged();
+            }
+        }
+        private Byte[] _TIMESTAMP;
+        partial void OnTIMESTAMPChanging(Byte[] value);
+        partial void OnTIMESTAMPChanged();
+
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public Boolean INATIVO

@@ -2186,6 +2186,24 @@ namespace Beltaro.POS9503.EDM
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
+        public Byte[] TIMESTAMP
+        {
+            get { return _TIMESTAMP; }
+            set
+            {
+                OnTIMESTAMPChanging(value);
+                ReportPropertyChanging("TIMESTAMP");
+                _TIMESTAMP = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("TIMESTAMP");
+                OnTIMESTAMPChanged();
+            }
+        }
+        private Byte[] _TIMESTAMP;
+        partial void OnTIMESTAMPChanging(Byte[] value);
+        partial void OnTIMESTAMPChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
         public Nullable<Decimal> ENTREGUE_MOEDA_PADRAO
         {
             get { return _ENTREGUE_MOEDA_PADRAO; }
@@ -2363,23 +2381,5 @@ namespace Beltaro.POS9503.EDM
         private Nullable<Decimal> _QTDE_LIQUIDA;
         partial void OnQTDE_LIQUIDAChanging(Nullable<Decimal> value);
         partial void OnQTDE_LIQUIDAChanged();
-
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Byte[] TIMESTAMP
-        {
-            get { return _TIMESTAMP; }
-            set
-            {
-                OnTIMESTAMPChanging(value);
-                ReportPropertyChanging("TIMESTAMP");
-                _TIMESTAMP = StructuralObject.SetValidValue(value, true);
-                ReportPropertyChanged("TIMESTAMP");
-                OnTIMESTAMPChanged();
-            }
-        }
-        private Byte[] _TIMESTAMP;
-        partial void OnTIMESTAMPChanging(Byte[] value);
-        partial void OnTIMESTAMPChanged();
     }
 }

@@ -1070,6 +1070,24 @@ namespace Beltaro.POS9503.EDM
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
+        public Byte[] TIMESTAMP
+        {
+            get { return _TIMESTAMP; }
+            set
+            {
+                OnTIMESTAMPChanging(value);
+                ReportPropertyChanging("TIMESTAMP");
+                _TIMESTAMP = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("TIMESTAMP");
+                OnTIMESTAMPChanged();
+            }
+        }
+        private Byte[] _TIMESTAMP;
+        partial void OnTIMESTAMPChanging(Byte[] value);
+        partial void OnTIMESTAMPChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
         public Nullable<DateTime> DATA_PARA_TRANSFERENCIA
         {
             get { return _DATA_PARA_TRANSFERENCIA; }

@@ -1209,24 +1209,6 @@ namespace Beltaro.POS9531.EDM
         partial void OnDATA_AJUSTEChanging(Nullable<DateTime> value);
         partial void OnDATA_AJUSTEChanged();
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
-        public Int32 ID
-        {
-            get { return _ID; }
-            set
-            {
-                OnIDChanging(value);
-                ReportPropertyChanging("ID");
-                _ID = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ID");
-                OnIDChanged();
-            }
-        }
-        private Int32 _ID;
-        partial void OnIDChanging(Int32 value);
-        partial void OnIDChanged();
-
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
         public Byte[] LX_HASH
@@ -1244,5 +1226,23 @@ namespace Beltaro.POS9531.EDM
         private Byte[] _LX_HASH;
         partial void OnLX_HASHChanging(Byte[] value);
         partial void OnLX_HASHChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public Int32 ID
+        {
+            get { return _ID; }
+            set
+            {
+                OnIDChanging(value);
+                ReportPropertyChanging("ID");
+                _ID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID");
+                OnIDChanged();
+            }
+        }
+        private Int32 _ID;
+        partial void OnIDChanging(Int32 value);
+        partial void OnIDChanged();
     }
 }

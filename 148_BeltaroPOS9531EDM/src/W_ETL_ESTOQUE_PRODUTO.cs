@@ -386,6 +386,24 @@ namespace Beltaro.POS9531.EDM
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
+        public Byte[] LX_HASH
+        {
+            get { return _LX_HASH; }
+            set
+            {
+                OnLX_HASHChanging(value);
+                ReportPropertyChanging("LX_HASH");
+                _LX_HASH = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("LX_HASH");
+                OnLX_HASHChanged();
+            }
+        }
+        private Byte[] _LX_HASH;
+        partial void OnLX_HASHChanging(Byte[] value);
+        partial void OnLX_HASHChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
         public Nullable<Decimal> ES1
         {
             get { return _ES1; }
@@ -1265,23 +1283,5 @@ namespace Beltaro.POS9531.EDM
         private Nullable<Decimal> _ESTOQUE;
         partial void OnESTOQUEChanging(Nullable<Decimal> value);
         partial void OnESTOQUEChanged();
-
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Byte[] LX_HASH
-        {
-            get { return _LX_HASH; }
-            set
-            {
-                OnLX_HASHChanging(value);
-                ReportPropertyChanging("LX_HASH");
-                _LX_HASH = StructuralObject.SetValidValue(value, true);
-                ReportPropertyChanged("LX_HASH");
-                OnLX_HASHChanged();
-            }
-        }
-        private Byte[] _LX_HASH;
-        partial void OnLX_HASHChanging(Byte[] value);
-        partial void OnLX_HASHChanged();
     }
 }
