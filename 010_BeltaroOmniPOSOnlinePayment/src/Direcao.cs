@@ -15,8 +15,6 @@ using System.Media;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Resources;
-using Beltaro.OmniPOS.Extensions;
 
 namespace Beltaro.OmniPOS.OnlinePayment
 {

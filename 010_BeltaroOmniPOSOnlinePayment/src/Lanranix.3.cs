@@ -12,13 +12,8 @@ namespace Beltaro.OmniPOS.OnlinePayment
     /// <summary>
     /// Classe que inicia os procedimentos de pagamento via TEF
     /// </summary>
-    public class Lanranix : OnlinePaymentBase
+    public partial class Lanranix : OnlinePaymentBase
     {
-        /// <summary>
-        /// Guarda o endereço do servidor inicial configurado
-        /// </summary>
-        private string InitialServerAddress;
-
         #region TEF metodos chamados direto pela DLL
         /// <summary>
         /// Método que configura o servidor, terminal, codigo estabelecimento e outras configurações do TEF
@@ -139,68 +134,6 @@ namespace Beltaro.OmniPOS.OnlinePayment
         /// <returns>SEM_PROBLEMAS = 0</returns>
         [DllImport("CliLanraNix32i", EntryPoint = "EscreveMensagemPermanentePinPad")]
         public static extern int EscreveMensagemPermanentePinPad(string Message);
-        #endregion
-
-        #region TEF Propriedades
-        /// <summary>
-        /// loja do lanranix
-        /// </summary>
-        public string Company { get; set; }
-
-        /// <summary>
-        /// Terminal do lanranix
-        /// </summary>
-        public string Terminal { get; set; }
-
-        /// <summary>
-        /// Porta serial do pinpad
-        /// </summary>
-        public string PinPadPort { get; set; }
-
-        /// <summary>
-        /// Se pinpad está configurado
-        /// </summary>
-        public bool PinPadConnected { get; set; }
-
-        /// <summary>
-        /// Operador a ser utilizado nas transações
-        /// </summary>
-        public string Operator { get; set; }
-
-        /// <summary>
-        /// Data/hora atual do pos
-        /// </summary>
-        public DateTime CurrentDateTime { get; set; }
-
-        /// <summary>
-        /// Mensagem a ser escrita permanente no pinpad
-        /// </summary>
-        public string PinPadMessage { get; set; }
-
-        /// <summary>
-        /// Flag de autoatendimento/self-service
-        /// </summary>
-        public bool SelfService { get; set; }
-
-        /// <summary>
-        /// Produtos que serão vendidos pelo auto atendimento, utilizado para descontos com cartão de débito
-        /// </summary>
-        public string ProductList { get; set; }
-
-        /// <summary>
-        /// whether or not to NOT use the Url's restrictions
-        /// </summary>
-        public bool NoRestrictions { get; set; }
-
-        /// <summary>
-        /// Additional restrictions to be added to restrictions Url
-        /// </summary>
-        public string AdditionalRestrictions { get; set; }
-
-        /// <summary>
-        /// What was the last active server
-        /// </summary>
-        public string LastActiveServer { get; set; }
         #endregion
 
         #region TEF Metodos escondidos

@@ -1,3 +1,4 @@
+using Beltaro.OmniPOS.ClientTools;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

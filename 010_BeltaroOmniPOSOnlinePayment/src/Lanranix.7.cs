@@ -1,6 +1,7 @@
 namespace Beltaro.OmniPOS.OnlinePayment
 {
     using System;
+    using Beltaro.OmniPOS.ClientTools;
     using System.Collections.Generic;
     using System.Globalization;
 

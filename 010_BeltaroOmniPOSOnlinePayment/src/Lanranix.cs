@@ -113,40 +113,6 @@ namespace Beltaro.OmniPOS.OnlinePayment
         public static extern int ConfiguraIntLanraNixInterativo(string LanraNixAddress, string StoreId, string TerminalId, int Reserved);
 
         /// <summary>
-        /// Extended function to configura CliLanraNix communication
-        /// </summary>
-        /// <param name="LanraNixAddres">IP addresses for CliLanraNix server(s)</param>
-        /// <param name="StoreId">Fiscal number</param>
-        /// <param name="TerminalId">LanraNix CNPJ</param>
-        /// <param name="Reserved">Must be 0</param>
-        /// <param name="AdditionalParameter">Additional parameters</param>
-        /// <returns>0 = Success</returns>
-        [DllImport("CliLanraNix32i", EntryPoint = "ConfiguraIntLanraNixInterativoEx")]
-        public static extern int ConfiguraIntLanraNixInterativoEx(string LanraNixAddress, string StoreId, string TerminalId, int Reserved, string AdditionalParameter);
-
-        /// <summary>
-        /// Starts a new operation
-        /// </summary>
-        /// <remarks>Operations not listed below, should be specified by string %nnn%</remarks>
-        /// <param name="Operation">Operation type: 0 sale, 1 sale for duplicate, 2 sale cancel for duplicate, 3 text, 4 pre sale, 5 sale cancel, 6 add money, 7 pay rent, 8 pay withdrawal, 9 custom, 10 authorize only, 100 request status, 110 request sale, 130 ask for remote status, 140 request Verifone connection, 142 cancel selected provider by TEF and select the next one 143 cancel selected provider by TEF and do not select another one, 150 send CNI, 160 administration, 200 CancelamentoAutomatico, 210  ResumeTransaction, 600 request batch close, 610 value of the last sale performed, 611 sale cancel, 701 verify PPC presence, 702 display message on PinPad, 703 request gift card balance, 705 request withdrawal to correspondent bank, 706 request credit card installments table, 707 request credit card installments table with fees, 708 request fee table, 800 synchronize transactions automatic, 801 check pending transactions, 802 cancel last transactions, 803 synchronize all transactions manual, 804 synchronize single transaction, 805 get latest confirmed transaction, 806 get latest pending transaction, 990 query fee table by function, 991 request voucher ticket, 1008 Get Print Data, 1053 called necessary to print the communication body, 1055 request data cashback for change in a competent store card installment</param>
-        /// <param name="Value">payment value</param>
-        /// <param name="FiscalNumber">sale fiscal number</param>
-        /// <param name="FiscalDate">sale fiscal date</param>
-        /// <param name="FiscalTime">sale fiscal time</param>
-        /// <param name="Operator">operator code</param>
-        /// <param name="AdditionalParameter">another additional parameters</param>
-        /// <returns></returns>
-        [DllImport("CliLanraNix32i", EntryPoint = "IniciaFuncaoLanraNixInterativo")]
-        public static extern int IniciaFuncaoLanraNixInterativo(int Operation, string Value, string FiscalNumber, string FiscalDate, string FiscalTime, string Operator, string AdditionalParameter);
-
-        /// <summary>
-        /// Similar to IniciaFuncaoLanraNixInterativo, with product information must be calculate additional parameters field
-        /// </summary>
-        /// <returns>0 = Success</returns>
-        [DllImport("CliLanraNix32i", EntryPoint = "IniciaFuncaoAALanraNixInterativo")]
-        public static extern int IniciaFuncaoAALanraNixInterativo(int Operation, string Value, string FiscalNumber, string FiscalDate, string FiscalTime, string Operator, string AdditionalParameter, string Products);
-
-        /// <summary>
         /// Performs card capture on PinPad or displays a message on IPizza and request magnetic strip
         /// </summary>
         /// <remarks>The debit card must have transaction password (PW1)332 and 335, and operation 335</remarks>
@@ -172,20 +138,6 @@ namespace Beltaro.OmniPOS.OnlinePayment
         public static extern int LeSimNaoPinPad(string Message);
 
         /// <summary>
-        /// Continues execution of a transaction, sending user response
-        /// </summary>
-        /// <param name="Command">CliLanraNix return command</param>
-        /// <param name="FieldType">CliLanraNix field type</param>
-        /// <param name="MinimumSize">Minimum size of field</param>
-        /// <param name="MaximumSize">Maximum size of field</param>
-        /// <param name="Buffer">Input buffer</param>
-        /// <param name="BufferSize">Buffer size</param>
-        /// <param name="Continue">Indicates if continues or not</param>
-        /// <returns>0 = Success</returns>
-        [DllImport("CliLanraNix32i", EntryPoint = "ContinuaFuncaoLanraNixInterativo")]
-        public static extern int ContinuaFuncaoLanraNixInterativo(ref int Command, ref int FieldType, ref int MinimumSize, ref int MaximumSize, byte[] Buffer, int BufferSize, int Continue);
-
-        /// <summary>
         /// Ends transaction execution confirming (or not) and writings fiscal informantion in GP file
         /// </summary>
         /// <param name="Confirm">Confirm the sale or not. You may not confirm a sale so that the values entered in the transaction are not included in the main total or if transaction execution fails.</param>
@@ -194,30 +146,6 @@ namespace Beltaro.OmniPOS.OnlinePayment
         /// <param name="FiscalTime">Fiscal Time</param>
         [DllImport("CliLanraNix32i", EntryPoint = "FinalizaTransacaoLanraNixInterativo")]
         public static extern void FinalizaTransacaoLanraNixInterativo(int Confirm, string FiscalNumber, string FiscalDate, string FiscalTime);
-
-        /// <summary>
-        /// Validates QR code information
-        /// </summary>
-        /// <param name="Data">QR code information</param>
-        /// <param name="Type">Indicates card type</param>
-        /// <returns>0 = Success</returns>
-        [DllImport("CliLanraNix32i", EntryPoint = "ValidaCampoCodigoEmBarras")]
-        public static extern int ValidaCampoCodigoEmBarras(string Data, ref short Type);
-
-        /// <summary>
-        /// Verifies PinPad presence and sets connected as PinPad
-        /// </summary>
-        /// <returns>int.Maxvalue = Success</returns>
-        [DllImport("CliLanraNix32i", EntryPoint = "VerificaPresencaPinPad")]
-        public static extern int VerificaPresencaPinPad();
-
-        /// <summary>
-        /// Writes a permanente message on PinPad
-        /// </summary>
-        /// <param name="Message">Message to display</param>
-        /// <returns>0 = Success</returns>
-        [DllImport("CliLanraNix32i", EntryPoint = "EscreveMensagemPermanentePinPad")]
-        public static extern int EscreveMensagemPermanentePinPad(string Message);
 
         /// <summary>
         /// Starts new transaction for correspondent bank
