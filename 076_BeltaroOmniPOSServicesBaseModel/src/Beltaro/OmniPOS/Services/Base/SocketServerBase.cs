@@ -140,7 +140,7 @@ namespace Beltaro.OmniPOS.Services.Base
                 // After a failed start, Port reads 0 and IsRunning stays false.
                 _port = 0;
                 _isRunning = false;
-                Logging.Write(Logging.Event.DEBUG, $"Erro na inicialização do socket server: {e.Message}.", new Helper.ParameterHashLog(null, () => _port));
+                Logging.Write(Logging.Event.DEBUG, $"Erro na inicialização do socket server: {e.Message}.", new ParameterHashLog(null, () => _port));
             }
         }
 
@@ -230,7 +230,7 @@ namespace Beltaro.OmniPOS.Services.Base
                     {
                         // Falls back to the member name text when no endpoint is available.
                         var ip = cliSkt.RemoteEndPoint?.ToString() ?? $"{nameof(cliSkt.RemoteEndPoint)}";
-                        Logging.Write(Logging.Event.DEBUG, $"Erro ao desconectar client socket: {e.Message}.", new Helper.ParameterHashLog(null, () => ip));
+                        Logging.Write(Logging.Event.DEBUG, $"Erro ao desconectar client socket: {e.Message}.", new ParameterHashLog(null, () => ip));
                     }
                 }
 
@@ -260,7 +260,7 @@ namespace Beltaro.OmniPOS.Services.Base
                     catch (Exception e)
                     {
                         var ip = cliSkt.RemoteEndPoint?.ToString() ?? $"{nameof(cliSkt.RemoteEndPoint)}";
-                        Logging.Write(Logging.Event.DEBUG, $"Erro ao desconectar client socket: {e.Message}.", new Helper.ParameterHashLog(null, () => ip));
+                        Logging.Write(Logging.Event.DEBUG, $"Erro ao desconectar client socket: {e.Message}.", new ParameterHashLog(null, () => ip));
                     }
                 }
             }
@@ -285,7 +285,7 @@ namespace Beltaro.OmniPOS.Services.Base
             catch (Exception e)
             {
                 var ip = _serverSocket?.RemoteEndPoint?.ToString() ?? $"{nameof(_serverSocket.RemoteEndPoint)}";
-                Logging.Write(Logging.Event.DEBUG, $"Erro ao parar servidor socket: {e.Message}.", new Helper.ParameterHashLog(null, () => ip));
+                Logging.Write(Logging.Event.DEBUG, $"Erro ao parar servidor socket: {e.Message}.", new ParameterHashLog(null, () => ip));
             }
         }
 
