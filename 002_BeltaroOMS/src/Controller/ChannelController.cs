@@ -35,7 +35,7 @@ namespace Beltaro.OMS.Controller
                     }
                 }
             }
-            catch (Exception)
+            catch (System.Exception)
             {
             }
             return lista;

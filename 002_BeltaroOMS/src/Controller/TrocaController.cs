@@ -3,12 +3,11 @@ using System.Collections;
 using System.Linq;
 using System.Web;
 using Beltaro.OMS.Model.DAO;
-using Beltaro.OMS.Model.Json;
 using System.Dynamic;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using Beltaro.OMS.Model.DTO;
-using Beltaro.OMS.Model.DTO.ItemTroca;
+using static Beltaro.OMS.Model.DTO.ItemTroca;
 
 
 namespace Beltaro.OMS.Controller

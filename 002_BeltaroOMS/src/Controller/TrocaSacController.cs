@@ -1,7 +1,7 @@
 using Beltaro.OMS.Model.DAO;
 using Beltaro.OMS.Model.DTO;
-using Beltaro.OMS.Model.DTO.ItemTroca;
-using Beltaro.OMS.Model.DTO.ItemTrocaSac;
+using static Beltaro.OMS.Model.DTO.ItemTroca;
+using static Beltaro.OMS.Model.DTO.ItemTrocaSac;
 using System;
 using System.Linq;
 using System.Collections;

@@ -1,6 +1,6 @@
 using Beltaro.OMS.Model.DAO;
 using Beltaro.OMS.Model.DTO;
-using Beltaro.OMS.Model.DTO.ItemTroca;
+using static Beltaro.OMS.Model.DTO.ItemTroca;
 using Newtonsoft.Json;
 using System;
 using System.Linq;

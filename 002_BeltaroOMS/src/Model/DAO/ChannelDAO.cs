@@ -24,7 +24,7 @@ namespace Beltaro.OMS.Model.DAO
                 //Desserializa o Json com os dados de Channelss OMS
                 channel = JsonConvert.DeserializeObject<List<ResponseChannel>>(jsonMensagemRetorno);
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 throw;
             }

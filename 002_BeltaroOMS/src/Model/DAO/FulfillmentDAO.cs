@@ -27,7 +27,7 @@ namespace Beltaro.OMS.Model.DAO
                 //Desserializa o Json com os dados de Fullfillment OMS
                 fulfillment = JsonConvert.DeserializeObject<Fulfillment>(jsonMensagemRetorno);
             }
-            catch (Exception)
+            catch (System.Exception)
             {
         
             }

@@ -22,7 +22,7 @@ namespace Beltaro.OMS.Model.DAO
                 // in an AggregateException.
                 Atualizado = resultData.Result;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 throw;
             }
