@@ -15,7 +15,9 @@ namespace Beltaro.OmniPOS
         AbortRetryIgnore = 2,
         YesNoCancel = 3,
         YesNo = 4,
-        RetryCancel = 5
+        RetryCancel = 5,
+        /// <summary>Yes/No, as the fiscal printer classes name it.</summary>
+        SimNao = YesNo
     }
 
     public enum MessageWindowReturn

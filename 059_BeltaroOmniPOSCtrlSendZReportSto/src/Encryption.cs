@@ -7,7 +7,7 @@ using System.Text;
 
 namespace Beltaro.OmniPOS
 {
-    public class Encryption
+    public static class Encryption
     {
         private static readonly string VIKey = "@1B2c745HGd64tH8";
 
@@ -26,7 +26,7 @@ namespace Beltaro.OmniPOS
         /// </summary>
         /// <param name="sourceText">Texto a ser encriptado</param>
         /// <returns>Salt seguido do texto encriptado em Base64</returns>
-        public static string Encrypt(string sourceText)
+        public static string Encrypt(this string sourceText)
         {
             string key = GetKey();
             string salt = StringExtension.Left(Path.GetRandomFileName().PadCenter(8, 'x'), 8);
