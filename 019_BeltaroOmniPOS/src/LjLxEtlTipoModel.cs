@@ -1,0 +1,17 @@
+using System;
+using SQLite;
+
+namespace Beltaro.OmniPOS
+{
+    [Table("LJ_LX_ETL_TIPO")]
+    public class LjLxEtlTipoModel : ModelBase<LjLxEtlTipoModel>
+    {
+        private short _IdEtlTipo;
+        [PrimaryKey]
+        [Column("ID_ETL_TIPO")]
+        public short IdEtlTipo { get => _IdEtlTipo; set => SetProperty(ref _IdEtlTipo, value, nameof(IdEtlTipo)); }
+        private string _DescEtlTipo;
+        [Column("DESC_ETL_TIPO")]
+        public string DescEtlTipo { get => _DescEtlTipo; set => SetProperty(ref _DescEtlTipo, value, nameof(DescEtlTipo)); }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using SQLite;
+
+namespace Beltaro.OmniPOS
+{
+    [Table("LJV_ADM_CARTAO")]
+    public class LjvAdmCartaoModel : ModelBase<LjvAdmCartaoModel>
+    {
+        private int _IdAdmCartao;
+        [PrimaryKey]
+        [Column("ID_ADM_CARTAO")]
+        public int IdAdmCartao { get => _IdAdmCartao; set => SetProperty(ref _IdAdmCartao, value, nameof(IdAdmCartao)); }
+        private int? _IdCredenciadoraCartao;
+        [Column("ID_CREDENCIADORA_CARTAO")]
+        public int? IdCredenciadoraCartao { get => _IdCredenciadoraCartao; set => SetProperty(ref _IdCredenciadoraCartao, value, nameof(IdCredenciadoraCartao)); }
+        private string _LxCodTefRede;
+        [Column("LX_COD_TEF_REDE")]
+        public string LxCodTefRede { get => _LxCodTefRede; set => SetProperty(ref _LxCodTefRede, value, nameof(LxCodTefRede)); }
+    }
+}

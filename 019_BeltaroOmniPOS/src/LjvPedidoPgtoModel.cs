@@ -1,0 +1,36 @@
+using System;
+using SQLite;
+
+namespace Beltaro.OmniPOS
+{
+    [Table("LJV_PEDIDO_PGTO")]
+    public class LjvPedidoPgtoModel : ModelBase<LjvPedidoPgtoModel>
+    {
+        private Guid _IdPedidoPgto;
+        [PrimaryKey]
+        [AutoIncrement]
+        [Column("ID_PEDIDO_PGTO")]
+        public Guid IdPedidoPgto { get => _IdPedidoPgto; set => SetProperty(ref _IdPedidoPgto, value, nameof(IdPedidoPgto)); }
+        private Guid _IdPedido;
+        [Column("ID_PEDIDO")]
+        public Guid IdPedido { get => _IdPedido; set => SetProperty(ref _IdPedido, value, nameof(IdPedido)); }
+        private int _IdBeltaro;
+        [Column("ID_BELTARO")]
+        public int IdBeltaro { get => _IdBeltaro; set => SetProperty(ref _IdBeltaro, value, nameof(IdBeltaro)); }
+        private byte _LxIdTipoPgto;
+        [Column("LX_ID_TIPO_PGTO")]
+        public byte LxIdTipoPgto { get => _LxIdTipoPgto; set => SetProperty(ref _LxIdTipoPgto, value, nameof(LxIdTipoPgto)); }
+        private short? _IdAdmCartao;
+        [Column("ID_ADM_CARTAO")]
+        public short? IdAdmCartao { get => _IdAdmCartao; set => SetProperty(ref _IdAdmCartao, value, nameof(IdAdmCartao)); }
+        private short? _IdMoedaIndicador;
+        [Column("ID_MOEDA_INDICADOR")]
+        public short? IdMoedaIndicador { get => _IdMoedaIndicador; set => SetProperty(ref _IdMoedaIndicador, value, nameof(IdMoedaIndicador)); }
+        private int _Parcela;
+        [Column("PARCELA")]
+        public int Parcela { get => _Parcela; set => SetProperty(ref _Parcela, value, nameof(Parcela)); }
+        private decimal? _Valor;
+        [Column("VALOR")]
+        public decimal? Valor { get => _Valor; set => SetProperty(ref _Valor, value, nameof(Valor)); }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using SQLite;
+
+namespace Beltaro.OmniPOS
+{
+    [Table("LJV_VENDEDOR")]
+    public class LjvVendedorModel : ModelBase<LjvVendedorModel>
+    {
+        private int _IdVendedor;
+        [PrimaryKey]
+        [Column("ID_VENDEDOR")]
+        public int IdVendedor { get => _IdVendedor; set => SetProperty(ref _IdVendedor, value, nameof(IdVendedor)); }
+        private int _IdLoja;
+        [Column("ID_LOJA")]
+        public int IdLoja { get => _IdLoja; set => SetProperty(ref _IdLoja, value, nameof(IdLoja)); }
+        private int? _IdSupervisor;
+        [Column("ID_SUPERVISOR")]
+        public int? IdSupervisor { get => _IdSupervisor; set => SetProperty(ref _IdSupervisor, value, nameof(IdSupervisor)); }
+        private string _CodVendedor;
+        [Column("COD_VENDEDOR")]
+        public string CodVendedor { get => _CodVendedor; set => SetProperty(ref _CodVendedor, value, nameof(CodVendedor)); }
+        private string _NomeVendedor;
+        [Column("NOME_VENDEDOR")]
+        public string NomeVendedor { get => _NomeVendedor; set => SetProperty(ref _NomeVendedor, value, nameof(NomeVendedor)); }
+        private string _Cpf;
+        [Column("CPF")]
+        public string Cpf { get => _Cpf; set => SetProperty(ref _Cpf, value, nameof(Cpf)); }
+        private DateTime? _DataAtivacao;
+        [Column("DATA_ATIVACAO")]
+        public DateTime? DataAtivacao { get => _DataAtivacao; set => SetProperty(ref _DataAtivacao, value, nameof(DataAtivacao)); }
+        private DateTime? _DataDesativacao;
+        [Column("DATA_DESATIVACAO")]
+        public DateTime? DataDesativacao { get => _DataDesativacao; set => SetProperty(ref _DataDesativacao, value, nameof(DataDesativacao)); }
+        private bool _Inativo;
+        [Column("INATIVO")]
+        public bool Inativo { get => _Inativo; set => SetProperty(ref _Inativo, value, nameof(Inativo)); }
+    }
+}
