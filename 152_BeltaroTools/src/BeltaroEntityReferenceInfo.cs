@@ -71,6 +71,16 @@ namespace Beltaro.Tools
             get { return this.m_edmEntityName; }
             set { this.m_edmEntityName = value; }
         }
+        /// <summary>
+        /// Whether the screens may search the entity with a single text box.
+        /// </summary>
+        private bool m_hasQuickSearch;
+        public bool HasQuickSearch
+        {
+            get { return m_hasQuickSearch; }
+            set { m_hasQuickSearch = value; }
+        }
+
         private string m_edmParentEntityName;
         public string EdmParentEntityName
         {

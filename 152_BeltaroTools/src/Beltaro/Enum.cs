@@ -186,7 +186,11 @@ namespace Beltaro.Tools
     {
         Progress=0,
         Value=1,
-        Description=2
+        Description=2,
+        /// <summary>
+        /// Shown as the colour (KpiRangeItem Alpha, Red, Green, Blue) of the range the value is in.
+        /// </summary>
+        AsColor=3
     }
 
     public enum ReportType
