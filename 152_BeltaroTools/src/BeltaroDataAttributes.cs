@@ -56,6 +56,7 @@ namespace Beltaro.Tools
     public BeltaroPublicationFieldAttribute(string edmKey, bool isSuggestion, string lookUpInfo) : this(edmKey, lookUpInfo, isSuggestion) { }
 
     public bool IsSuggestion { get; set; }
+    public bool IsKey { get; set; }
     public string EdmKey { get; set; }
     public string LookUpInfo { get; set; }
   }
