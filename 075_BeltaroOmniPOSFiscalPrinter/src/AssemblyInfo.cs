@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using Beltaro.OmniPOS.Base.Model;
 
 [assembly: AssemblyTitle("Beltaro.OmniPOS.FiscalPrinter.dll")]
 [assembly: AssemblyDescription("Biblioteca para conexão com IO-Module")]

@@ -8,9 +8,7 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Resources;
 
 namespace Beltaro.OmniPOS.FiscalPrinter
 {

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 
-using Beltaro.OmniPOS.Base.Transpoint;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Resources.Class;
-using Beltaro.OmniPOS.Resources.Properties;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using Beltaro.OmniPOS.Base.Model;
 
 namespace Beltaro.OmniPOS.FiscalPrinter
 {

@@ -7,7 +7,6 @@ using System.IO.Ports;
 using System.Media;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
-using Beltaro.OmniPOS.Resources.Messages;
 
 namespace Beltaro.OmniPOS.FiscalPrinter
 {

@@ -1,0 +1,60 @@
+using System;
+
+namespace Beltaro.OmniPOS.FiscalPrinter
+{
+    /// <summary>Kind of fiscal document the terminal issues.</summary>
+    public enum FiscalTypeEnum
+    {
+        Null,
+        ECF,
+        NFCE
+    }
+
+    /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>
+    public enum FiscalPrinterEscEcfSearchKeyType
+    {
+        Coo = 2,
+        Ccf = 3
+    }
+
+    /// <summary>The printer's grand total differs from the one kept in the fiscal file.</summary>
+    public class InvalidGrandTotalException : Exception
+    {
+        public InvalidGrandTotalException(string message) : base(message) { }
+    }
+
+    /// <summary>A tax (aliquota) of the printer and what it accumulated.</summary>
+    public class TaxInfo
+    {
+        public string Title { get; set; }
+        public byte Type { get; set; }
+        public decimal Percent { get; set; }
+        public decimal BaseValue { get; set; }
+        public decimal TaxValue { get; set; }
+    }
+
+    /// <summary>Progress of a long printer operation; Cancel stops the wait.</summary>
+    public class OperationProgressEventArgs : EventArgs
+    {
+        public string DisplayMessage { get; set; }
+        public double RemainingTime { get; set; }
+        public bool Cancel { get; set; }
+        public bool Completed { get; set; }
+    }
+
+    /// <summary>A document the printer accepted; OperationId is the listener's record of it.</summary>
+    public class FiscalOperationEventArgs : EventArgs
+    {
+        public FiscalDocumentType DocumentType { get; set; }
+        public Guid? OperationId { get; set; }
+    }
+
+    /// <summary>Log of the bytes sent to and received from the printer (HabilitaLogPrinter).</summary>
+    public class PrinterLog
+    {
+        public void LogPrinterByte(string data, string title)
+        {
+            Logging.Write(Logging.Event.DebugLog, title + ": " + data);
+        }
+    }
+}
