@@ -17,6 +17,13 @@ namespace Beltaro.UpdateVersion.AppConfig
     public class UpdateVersionConfig : WebConfig
     {
         #region PROPRIEDADES PÚBLICAS
+        /// <summary>
+        /// Name under which this updater hands programs to the signed-in user's session.
+        /// </summary>
+        public string TaskSchedulerName
+        {
+            get { return DescricaoNomeTecnico; }
+        }
         #endregion
 
         #region MÉTODOS PUBLICOS
