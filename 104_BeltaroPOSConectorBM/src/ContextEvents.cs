@@ -68,7 +68,7 @@ namespace Beltaro.POSConector.BM
                 // the save.
                 if(newOrder.CANCELADO && ContextStartEvents._HabilitaPromoDorverel)
                 {
-                    IPartnerPromotionService PartnerPromotionService = new PartnerPromotionService(ContextStartEvents._UrlPromo);
+                    IPartnerPromotionService PartnerPromotionService = new Beltaro.MobService.Service.Service.PartnerPromotionService(ContextStartEvents._UrlPromo);
                     dynamic partnerPromotionRequest = new System.Dynamic.ExpandoObject();
                     partnerPromotionRequest.store = ContextStartEvents._CodLoja;
                     partnerPromotionRequest.terminal = "1";

@@ -65,7 +65,7 @@ namespace Beltaro.MobService.Service.UX
 
                     if (horaAtual >= horaFechamento)
                     {
-                        var statusModulo = CaixaRepository.OperadoresCaixasAbertos();
+                        dynamic statusModulo = CaixaRepository.OperadoresCaixasAbertos();
 
                         if (statusModulo != null && statusModulo.Count > 0)
                         {

@@ -108,7 +108,7 @@ namespace Beltaro.MobService.Service.UX
 			PedidoOmsResult retorno = null;
 
 			JsonRestApi helper = new JsonRestApi();
-			var status = LxStatusPedidoEnum.EmAndamento;
+			var status = LxStatusPedidoEnum.Indefinido;
 
 			try
 			{

@@ -72,7 +72,7 @@ namespace Beltaro.POSConector
                 TAMANHO = itemPedido.TAMANHO,
                 PRECO_ORIGINAL = valorItem.ToString(),
                 VALOR_ITEM = valorItem.ToString(),
-                ID_PEDIDO_ITEM = itemPedido.DB_ITEM,
+                ID_PEDIDO_ITEM = itemPedido.ITEM,
                 LxTipoAtendimento = itemPedido.LX_TIPO_ATENDIMENTO,
                 CooOrigem = itemPedido.COO_ORIGEM,
                 DocumentoOrigem = itemPedido.DOCUMENTO_ORIGEM,
@@ -242,7 +242,7 @@ namespace Beltaro.POSConector
                 var retorno = ((IFendatraWrapperService)new FendatraWrapperService()).CriarPedido(cpfCnpj, EntitytoJson(item, idVendedor, lxPedidoOrigem, vlTotalFrete));
                 if (retorno != null)
                 {
-                    numeroPedido = JObject.Parse(retorno).Value<string>("NumeroPedido");
+                    numeroPedido = JObject.Parse((string)retorno).Value<string>("NumeroPedido");
                 }
             }
 
