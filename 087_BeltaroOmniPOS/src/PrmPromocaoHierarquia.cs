@@ -1,3 +1,4 @@
+using Beltaro.OmniPOS.Promotion.Business;
 namespace Beltaro.OmniPOS
 {
     /// <summary>
@@ -7,7 +8,7 @@ namespace Beltaro.OmniPOS
     public class PrmPromocaoHierarquia : PrmPromocaoHierarquiaModel
     {
         private PrmPromocao _PrmPromocaoExclusivaRef;
-        [SQLite.One2OneAttribute(typeof(Beltaro.OmniPOS.PrmPromocao), "ID_PROMOCAO_EXCLUSIVA", "", false)]
+        [SQLite.One2OneAttribute(typeof(PrmPromocao), "ID_PROMOCAO_EXCLUSIVA", "", false)]
         public PrmPromocao PrmPromocaoExclusivaRef
         {
             get
@@ -20,7 +21,7 @@ namespace Beltaro.OmniPOS
         }
 
         private PrmPromocao _PrmPromocaoExcluidaRef;
-        [SQLite.One2OneAttribute(typeof(Beltaro.OmniPOS.PrmPromocao), "ID_PROMOCAO_EXCLUIDA", "", false)]
+        [SQLite.One2OneAttribute(typeof(PrmPromocao), "ID_PROMOCAO_EXCLUIDA", "", false)]
         public PrmPromocao PrmPromocaoExcluidaRef
         {
             get

@@ -1,9 +1,10 @@
+using Beltaro.OmniPOS.Promotion.Business;
 namespace Beltaro.OmniPOS
 {
     public class PrmPromocaoHorario : PrmPromocaoHorarioModel
     {
         private PrmPromocao _PrmPromocaoRef;
-        [SQLite.One2OneAttribute(typeof(Beltaro.OmniPOS.PrmPromocao), "ID_PROMOCAO", "", false)]
+        [SQLite.One2OneAttribute(typeof(PrmPromocao), "ID_PROMOCAO", "", false)]
         public PrmPromocao PrmPromocaoRef
         {
             get

@@ -1,3 +1,4 @@
+using Beltaro.OmniPOS.Promotion.Business;
 using System.Collections.ObjectModel;
 using SQLite;
 using Beltaro.OmniPOS.Base.Business;
@@ -12,7 +13,7 @@ namespace Beltaro.OmniPOS
     public class PrmPromocaoTipoOferta : PrmPromocaoTipoOfertaModel
     {
         private PrmPromocao _PrmPromocaoRef;
-        [SQLite.One2OneAttribute(typeof(Beltaro.OmniPOS.PrmPromocao), "ID_PROMOCAO", "", false)]
+        [SQLite.One2OneAttribute(typeof(PrmPromocao), "ID_PROMOCAO", "", false)]
         public PrmPromocao PrmPromocaoRef
         {
             // Loads the owning promotion on first read while the field is null, then returns the
@@ -33,7 +34,7 @@ namespace Beltaro.OmniPOS
         public bool ShouldSerializePrmPromocaoRef() { return false; }
 
         private PrmTipoOferta _PrmTipoOfertaRef;
-        [SQLite.One2OneAttribute(typeof(Beltaro.OmniPOS.PrmTipoOferta), "ID_TIPO_OFERTA", "", false)]
+        [SQLite.One2OneAttribute(typeof(PrmTipoOferta), "ID_TIPO_OFERTA", "", false)]
         public PrmTipoOferta PrmTipoOfertaRef
         {
             get
@@ -46,7 +47,7 @@ namespace Beltaro.OmniPOS
         }
 
         private ObservableCollection<PrmPromocaoArtigoBrinde> _PrmPromocaoArtigoBrindeList;
-        [One2ManyAttribute(typeof(Beltaro.OmniPOS.PrmPromocaoArtigoBrinde))]
+        [One2ManyAttribute(typeof(PrmPromocaoArtigoBrinde))]
         public ObservableCollection<PrmPromocaoArtigoBrinde> PrmPromocaoArtigoBrindeList
         {
             // Fetched on first read and cached. Assigning a collection replaces it without a
@@ -61,7 +62,7 @@ namespace Beltaro.OmniPOS
         }
 
         private ObservableCollection<PrmPromocaoBrindeTerceiro> _PrmPromocaoBrindeTerceiroList;
-        [One2ManyAttribute(typeof(Beltaro.OmniPOS.PrmPromocaoBrindeTerceiro))]
+        [One2ManyAttribute(typeof(PrmPromocaoBrindeTerceiro))]
         public ObservableCollection<PrmPromocaoBrindeTerceiro> PrmPromocaoBrindeTerceiroList
         {
             get
@@ -74,7 +75,7 @@ namespace Beltaro.OmniPOS
         }
 
         private ObservableCollection<PrmPromocaoEscalaValores> _PrmPromocaoEscalaValoresList;
-        [One2ManyAttribute(typeof(Beltaro.OmniPOS.PrmPromocaoEscalaValores))]
+        [One2ManyAttribute(typeof(PrmPromocaoEscalaValores))]
         public ObservableCollection<PrmPromocaoEscalaValores> PrmPromocaoEscalaValoresList
         {
             get

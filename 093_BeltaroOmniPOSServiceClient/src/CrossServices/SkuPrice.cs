@@ -1,0 +1,6 @@
+namespace Beltaro.OmniPOS.ServiceClient.CrossServices.Entities
+{
+    public class SkuPrice
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Beltaro.OmniPOS.ServiceClient.Itag
+{
+    public class itagListaProdutoIprintRequest
+    {
+    }
+
+    public class itagListaProdutoIprintResponse
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace Beltaro.OmniPOS.ServiceClient.Model.OmniPlat
+{
+    public class ResponseChannel
+    {
+    }
+
+    public class ResponseCarrier
+    {
+    }
+
+    public class ResponseWAITING
+    {
+    }
+}

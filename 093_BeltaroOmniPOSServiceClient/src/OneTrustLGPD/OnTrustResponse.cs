@@ -1,0 +1,10 @@
+namespace Beltaro.OmniPOS.ServiceClient.OneTrustLGPD.OnTrustResponse
+{
+    public class ResponseTokenUXOneTrust
+    {
+    }
+
+    public class OneTrustConsentimentosResult
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Beltaro.OmniPOS.ServiceClient.OneTrustLGPD.OntrustRequest
+{
+    public class OnTrustRequestConsentimento
+    {
+    }
+}

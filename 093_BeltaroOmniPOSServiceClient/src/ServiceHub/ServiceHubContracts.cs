@@ -1,0 +1,10 @@
+namespace Beltaro.OmniPOS.ServiceClient.ServiceHub
+{
+    public class GiftCardResponse
+    {
+    }
+
+    public class FidResponse
+    {
+    }
+}

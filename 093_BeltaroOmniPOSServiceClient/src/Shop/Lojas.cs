@@ -1,0 +1,6 @@
+namespace Beltaro.OmniPOS.ServiceClient.Shop
+{
+    public class Lojas
+    {
+    }
+}
