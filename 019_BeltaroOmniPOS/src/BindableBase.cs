@@ -32,6 +32,16 @@ namespace Beltaro.OmniPOS
 
         public event DisplayMessageFunc DisplayMessageWindow;
 
+        /// <summary>
+        /// Progress text for the screen's status window; a null argument closes the window.
+        /// </summary>
+        public event EventHandler<DisplayMessageWindowEventArgs> DisplayStatusWindow;
+
+        /// <summary>
+        /// Status window for code that runs without an instance (static business methods).
+        /// </summary>
+        public static event EventHandler<DisplayMessageWindowEventArgs> DisplayStatusWindowStatic;
+
         private bool _ObjectModified;
         [Ignore, JsonIgnore]
         public bool ObjectModified
@@ -60,6 +70,16 @@ namespace Beltaro.OmniPOS
         {
             var handler = DisplayMessageWindow;
             return handler != null ? handler(e) : Task.FromResult(e.Return);
+        }
+
+        protected void OnDisplayStatusWindow(DisplayMessageWindowEventArgs e)
+        {
+            DisplayStatusWindow?.Invoke(this, e);
+        }
+
+        protected static void OnDisplayStatusWindowStatic(DisplayMessageWindowEventArgs e)
+        {
+            DisplayStatusWindowStatic?.Invoke(null, e);
         }
 
         public virtual bool SetProperty<T>(ref T storage, T value, [CallerMemberName] string propertyName = null)
