@@ -1,0 +1,6 @@
+namespace Beltaro.OmniPOS.ServiceClient.Itag.ItagRequest
+{
+    public class itagListaProdutoIprintRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Beltaro.OmniPOS.ServiceClient.Itag.ItagResponse
+{
+    public class itagListaProdutoIprintResponse
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Beltaro.OmniPOS.ServiceClient.Kairos.KairosRequest
+{
+    public class KairosAutenticationRequest
+    {
+    }
+
+    public class EnvioEPCRequest
+    {
+    }
+}
