@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 
 namespace Beltaro.UpdateVersion.Tools
 {
@@ -40,7 +39,6 @@ namespace Beltaro.UpdateVersion.Tools
             if (_Process == null)
                 return false;
 
-            processInformation.hProcess = _Process.Handle;
             processInformation.dwProcessId = (uint)_Process.Id;
 
             Wait();
@@ -56,7 +54,7 @@ namespace Beltaro.UpdateVersion.Tools
         /// <summary>The command line this process runs, as ApplicationLoader takes it.</summary>
         public string Run()
         {
-            return string.IsNullOrEmpty(Arguments) ? string.Format("\"{0}\"", FileName) : string.Format("\"{0}\" {1}", FileName, Arguments);
+            return string.IsNullOrEmpty(Arguments) ? string.Format("\"{0}\"", LocalPath(FileName)) : string.Format("\"{0}\" {1}", LocalPath(FileName), Arguments);
         }
 
         public bool IsRunning(string processName)
@@ -112,13 +110,9 @@ namespace Beltaro.UpdateVersion.Tools
     /// </summary>
     public static class UpdateVersionApplicationLoader
     {
-        [StructLayout(LayoutKind.Sequential)]
         public struct PROCESS_INFORMATION
         {
-            public IntPtr hProcess;
-            public IntPtr hThread;
             public uint dwProcessId;
-            public uint dwThreadId;
         }
 
         /// <summary>

@@ -13,7 +13,6 @@ namespace Beltaro.UpdateVersion.Tools
     /// <summary>An installed application as the uninstall registry lists it.</summary>
     public class ApplicationVersion
     {
-        public string Name { get; set; }
         public Version Version { get; set; }
     }
 
@@ -46,7 +45,7 @@ namespace Beltaro.UpdateVersion.Tools
                             Version version;
                             if ((string.Equals(subKeyName, nomeAplicativo, StringComparison.OrdinalIgnoreCase) || string.Equals(displayName, nomeAplicativo, StringComparison.OrdinalIgnoreCase))
                                 && Version.TryParse(Convert.ToString(subKey.GetValue("DisplayVersion")), out version))
-                                return new ApplicationVersion { Name = string.IsNullOrEmpty(displayName) ? subKeyName : displayName, Version = version };
+                                return new ApplicationVersion { Version = version };
                         }
                     }
                 }
