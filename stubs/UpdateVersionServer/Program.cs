@@ -38,7 +38,7 @@ namespace UpdateVersionServer
             using (var server = new VersionServer(folder, prefix))
             {
                 server.Start();
-                Console.WriteLine("Servindo as versões de {0} em {1}", Path.GetFullPath(folder), server.Prefix);
+                Console.WriteLine("Servindo as versões de {0} em {1}; o que o atualizador envia fica em {2}", Path.GetFullPath(folder), server.Prefix, server.ReceivedFile);
                 Thread.Sleep(Timeout.Infinite);
             }
             return 0;

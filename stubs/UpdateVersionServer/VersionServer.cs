@@ -230,7 +230,6 @@ namespace UpdateVersionServer
             var line = new JObject { ["Hora"] = DateTime.Now, ["Metodo"] = method, ["Dados"] = body }.ToString(Formatting.None);
             lock (_Lock)
                 File.AppendAllText(ReceivedFile, line + Environment.NewLine);
-            Console.WriteLine(line);
         }
 
         /// <summary>Sends a package; "Range: bytes=N-" resumes from byte N, as the updater asks.</summary>
