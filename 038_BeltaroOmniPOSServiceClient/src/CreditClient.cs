@@ -53,7 +53,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 // The input is handed to the log as a lambda so ParameterHashLog can record it by
                 // name; the exception is not rethrown, so timeouts are indistinguishable from
                 // other failures here.
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -74,7 +74,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -95,7 +95,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -116,7 +116,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -136,7 +136,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -157,7 +157,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -178,7 +178,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -199,7 +199,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -219,7 +219,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }
@@ -239,7 +239,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.Base.Model.ParameterHashLog(null, () => input));
+                Logging.Write(Logging.Event.Error, e, new Beltaro.OmniPOS.ParameterHashLog(null, () => input));
                 return null;
             }
         }

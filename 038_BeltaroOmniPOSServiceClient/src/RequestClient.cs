@@ -51,7 +51,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 requestNumbersResult.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(() => requestIdList));
+                    new ParameterHashLog(null, () => requestIdList));
             }
 
             return requestNumbersResult;
@@ -102,7 +102,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 preSaleResult.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => storeId, () => startDate, () => finishDate
                         , () => customerId, () => statusList));
             }
@@ -165,7 +165,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 preSaleResult.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => storeId, () => startDate, () => finishDate
                         , () => customerId, () => statusList));
             }
@@ -214,7 +214,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 preSaleResult.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => storeId, () => startDate, () => finishDate
                         , () => customerId, () => statusList));
             }
@@ -263,7 +263,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => requestType, () => storeId, () => startDate, () => finishDate
                         , () => customerId, () => statusList));
             }
@@ -309,7 +309,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => storeId, () => startDate, () => finishDate
                         , () => customerId, () => statusList));
             }
@@ -356,7 +356,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => storeId, () => startDate, () => finishDate
                         , () => customerId, () => statusList));
             }
@@ -402,7 +402,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => storeId, () => startDate, () => finishDate
                         , () => customerId, () => statusList));
             }
@@ -434,7 +434,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => requestId));
             }
 
@@ -485,7 +485,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => preSale));
             }
 
@@ -515,7 +515,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => request));
             }
 
@@ -545,7 +545,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => wishList));
             }
 
@@ -578,7 +578,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => requestId, () => status));
             }
 
@@ -635,7 +635,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => requestNumber, () => storeId, () => requestType, () => date, () => statusList));
             }
 
@@ -659,7 +659,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             catch (Exception ex)
             {
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => requestId, () => requestNumber, () => requestDate));
 
                 return false;
@@ -719,7 +719,7 @@ namespace Beltaro.OmniPOS.ServiceClient
 
                 // Only the store, date, customer and status arguments are logged here.
                 Logging.Write(Logging.Event.Exception, ex,
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => storeId, () => startDate, () => finishDate
                         , () => customerId, () => statusList));
             }
@@ -746,7 +746,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.MensagemErro = ex.GetExceptionMessages();
 
                 Logging.Write(Logging.Event.Exception, ex, 
-                    new ParameterHashLog(
+                    new ParameterHashLog(null,
                         () => requestId));
             }
 

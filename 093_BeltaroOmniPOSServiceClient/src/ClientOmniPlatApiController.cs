@@ -141,7 +141,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 // caller.
                 Logging.Write(Logging.Event.Exception,
                               exception,
-                              new ParameterHashLog(parms: new System.Linq.Expressions.Expression<Func<object>>[] { () => method, () => url, () => parm }));
+                              new ParameterHashLog(parameters: new System.Linq.Expressions.Expression<Func<object>>[] { () => method, () => url, () => parm }));
                 throw exception;
             }
 
@@ -191,7 +191,7 @@ namespace Beltaro.OmniPOS.ServiceClient
 
                 Logging.Write(Logging.Event.Exception,
                                 exception,
-                                new ParameterHashLog(parms: new System.Linq.Expressions.Expression<Func<object>>[] { () => url }));
+                                new ParameterHashLog(parameters: new System.Linq.Expressions.Expression<Func<object>>[] { () => url }));
                 throw;
             }
         }

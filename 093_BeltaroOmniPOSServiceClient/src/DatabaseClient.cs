@@ -50,7 +50,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             {
                 result.Resultado = false;
                 result.MensagemErro = "Método: GenerateFullDatabase:\r\n" + ex.GetCompleteExceptionMessage();
-                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(() => dataBaseParameters.IdLoja), databaseLoggin: EnableLogDatabase);
+                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(null, () => dataBaseParameters.IdLoja), databaseLoggin: EnableLogDatabase);
                 return result;
             }
             return result;
@@ -71,7 +71,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.Resultado = false;
                 result.MensagemErro = "Método: GenerateAllChanges" + ex.GetCompleteExceptionMessage();
                 result.OriginalException = databaseWebApi.OriginalException;
-                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(() => dataBaseParameters.IdLoja
+                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(null, () => dataBaseParameters.IdLoja
                                                                                                           , () => dataBaseParameters.CurrentBatch
                                                                                                           , () => dataBaseParameters.CurrentDateTime),
                                                                    databaseLoggin: EnableLogDatabase);
@@ -93,7 +93,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             {
                 result.Resultado = false;
                 result.MensagemErro = "Método: SetCurrentDatabaseVersion" + ex.GetCompleteExceptionMessage();
-                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(() => storeId, () => currentVersion), databaseLoggin: EnableLogDatabase);
+                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(null, () => storeId, () => currentVersion), databaseLoggin: EnableLogDatabase);
                 return result;
             }
             return result;
@@ -114,7 +114,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.Resultado = false;
                 result.MensagemErro = "Método: GetProcessStatus" + ex.GetCompleteExceptionMessage();
                 result.OriginalException = databaseWebApi.OriginalException;
-                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(() => requestId), databaseLoggin: EnableLogDatabase);
+                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(null, () => requestId), databaseLoggin: EnableLogDatabase);
 
                 return result;
             }
@@ -138,7 +138,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 // Unlike the methods above, no method-name prefix is added.
                 result.MensagemErro = ex.GetCompleteExceptionMessage();
                 result.OriginalException = databaseWebApi.OriginalException;
-                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(() => requestId), databaseLoggin: EnableLogDatabase);
+                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(null, () => requestId), databaseLoggin: EnableLogDatabase);
                 return result;
             }
 
@@ -161,7 +161,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 result.Resultado = false;
                 result.MensagemErro = ex.GetCompleteExceptionMessage();
                 result.OriginalException = databaseWebApi.OriginalException;
-                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(() => requestId), databaseLoggin: EnableLogDatabase);
+                Logging.Write(Logging.Event.BusinessException, ex, methodParameters: new ParameterHashLog(null, () => requestId), databaseLoggin: EnableLogDatabase);
                 return result;
             }
         }

@@ -36,7 +36,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(() => giftRequest));
+                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => giftRequest));
 
                 return new GiftResposta { CodigoRetorno = 10, MensagemRetorno = "A operação falhou.\r\n" + ex.GetCompleteExceptionMessage() };
             }
@@ -57,7 +57,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(() => cnpjLoja));
+                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => cnpjLoja));
 
                 return null;
             }

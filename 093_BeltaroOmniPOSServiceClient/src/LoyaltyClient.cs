@@ -59,7 +59,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 // senha is deliberately absent from the logged parameters; keep it out when
                 // editing this list.
                 Logging.Write(Logging.Event.Exception, ex,
-                    new ParameterHashLog(() => cpf, () => ixrano, () => codRede, () => codLoja, () => codVendedor,
+                    new ParameterHashLog(null, () => cpf, () => ixrano, () => codRede, () => codLoja, () => codVendedor,
                         () => numTerminal, () => numTicket, () => codPrograma, () => dataReferencia));
             }
 
@@ -77,7 +77,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             catch (Exception ex)
             {
                 _IndicaFidelidadeOffline = true;
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(() => cpf, () => codRede));
+                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => cpf, () => codRede));
             }
 
             return retorno;
@@ -99,7 +99,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             catch (Exception ex)
             {
                 _IndicaFidelidadeOffline = true;
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(() => cpf, () => ixrano, () => codRede, () => codLoja, () => codVendedor,
+                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => cpf, () => ixrano, () => codRede, () => codLoja, () => codVendedor,
                     () => numTerminal, () => numTicket, () => codPrograma, () => dataReferencia, () => codLancamento));
             }
         }
@@ -126,7 +126,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 
                 // senhaCripto is not logged; keep it that way.
                 Logging.Write(Logging.Event.Exception, ex,
-                    new ParameterHashLog(() => cpf, () => valor, () => horaLocal, () => dataLocal, () => codigoEmpresa, () => codigoLoja,
+                    new ParameterHashLog(null, () => cpf, () => valor, () => horaLocal, () => dataLocal, () => codigoEmpresa, () => codigoLoja,
                                             () => pdv, () => numeroDoCupom, () => vencimentoCartao, () => dataReferencia));
             }
 
@@ -153,7 +153,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 transacaoCancelamento.CodigoResposta = "99";
                 transacaoCancelamento.MensagemPDV = ex.GetCompleteExceptionMessage();
                 Logging.Write(Logging.Event.Exception, ex,
-                    new ParameterHashLog(() => cpf, () => valor, () => horaLocal, () => dataLocal, () => dataReferencia,
+                    new ParameterHashLog(null, () => cpf, () => valor, () => horaLocal, () => dataLocal, () => dataReferencia,
                                             () => codigoEmpresa, () => codigoLoja, () => pdv, () => nsuSafe, () => doDataHora,
                                             () => numeroCupom, () => matriculaFiscal, () => tipoIdentificacao));
             }
@@ -178,7 +178,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 respostaD5Consulta.CodigoResposta = "99";
                 respostaD5Consulta.MensagemPDV = ex.GetCompleteExceptionMessage();
                 Logging.Write(Logging.Event.Exception, ex,
-                    new ParameterHashLog(() => cpf, () => horaLocal, () => dataLocal, () => codigoEmpresa, () => codigoLoja, () => pdv));
+                    new ParameterHashLog(null, () => cpf, () => horaLocal, () => dataLocal, () => codigoEmpresa, () => codigoLoja, () => pdv));
             }
 
             return respostaD5Consulta;

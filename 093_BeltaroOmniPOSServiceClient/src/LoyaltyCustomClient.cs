@@ -62,7 +62,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 processaVenda.Add(new ProcessaVendaFidelidadeResult());
                 processaVenda.FirstOrDefault().Resultado = false;
                 processaVenda.FirstOrDefault().MensagemErro = ex.GetExceptionMessages();
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(() => vendaFidelidade));
+                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => vendaFidelidade));
             }
 
             return processaVenda;
@@ -92,7 +92,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 consultaSaldo.Add(new ConsultaClienteFidelidadeResult());
                 consultaSaldo.FirstOrDefault().Resultado = false;
                 consultaSaldo.FirstOrDefault().MensagemErro = ex.GetExceptionMessages();
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(() => consultaFidelidade));
+                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => consultaFidelidade));
             }
 
             return consultaSaldo;
@@ -116,7 +116,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 processaVenda.Add(new ConsultaProdutoCampanhaResult());
                 processaVenda.FirstOrDefault().Resultado = false;
                 processaVenda.FirstOrDefault().MensagemErro = ex.GetExceptionMessages();
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(() => consultaCampanha));
+                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => consultaCampanha));
             }
 
             return processaVenda;
@@ -140,7 +140,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 processaVenda.Add(new CancelaVendaFidelidadeResult());
                 processaVenda.FirstOrDefault().Resultado = false;
                 processaVenda.FirstOrDefault().MensagemErro = ex.GetExceptionMessages();
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(() => cancelaFidelidade));
+                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => cancelaFidelidade));
             }
 
             return processaVenda;

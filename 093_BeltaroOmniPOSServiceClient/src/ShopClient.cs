@@ -50,7 +50,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(() => storeId));
+                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(null, () => storeId));
             }
             return _Lojas;
         }

@@ -64,7 +64,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             {
                 StockFilePAFECFResult.Resultado = false;
                 StockFilePAFECFResult.MensagemErro = ex.GetExceptionMessages();
-                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(() => dateTime));
+                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(null, () => dateTime));
             }
             return StockFilePAFECFResult;
         }

@@ -57,7 +57,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(() => dateTime));
+                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(null, () => dateTime));
             }
             return storeControl;
         }
@@ -77,7 +77,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(() => terminalId, () => dateTime));
+                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(null, () => terminalId, () => dateTime));
             }
             return terminalControl;
         }
@@ -97,7 +97,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(() => storeControl));
+                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(null, () => storeControl));
             }
             return result;
         }
@@ -117,7 +117,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(() => terminalControl));
+                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(null, () => terminalControl));
             }
             return result;
         }
@@ -138,7 +138,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(() => dtReducao));
+                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(null, () => dtReducao));
                 return result;
             }
         }

@@ -46,7 +46,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             {
                 result.Resultado = false;
                 result.MensagemErro = ex.GetExceptionMessages();
-                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(() => uploadInfo));
+                Logging.Write(Logging.Event.PLATFORM_DB_PROBLEM, ex, new ParameterHashLog(null, () => uploadInfo));
             }
             return result;
         }

@@ -92,7 +92,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {                
-                Logging.Write(Logging.Event.CommunicationError, e.Message, new ParameterHashLog(() => method, () => url, () => parm));
+                Logging.Write(Logging.Event.CommunicationError, e.Message, new ParameterHashLog(null, () => method, () => url, () => parm));
             }
 
             return result;
@@ -132,7 +132,7 @@ namespace Beltaro.OmniPOS.ServiceClient
 
                             if (!response.IsSuccessStatusCode)
                             {
-                                Logging.Write(Logging.Event.Warning, responseContent, new ParameterHashLog(() => method, () => url, () => parm));
+                                Logging.Write(Logging.Event.Warning, responseContent, new ParameterHashLog(null, () => method, () => url, () => parm));
                             }
                         }
                         break;
@@ -144,7 +144,7 @@ namespace Beltaro.OmniPOS.ServiceClient
 
                             if (!response.IsSuccessStatusCode)
                             {
-                                Logging.Write(Logging.Event.Warning, responseContent, new ParameterHashLog(() => method, () => url, () => parm));
+                                Logging.Write(Logging.Event.Warning, responseContent, new ParameterHashLog(null, () => method, () => url, () => parm));
                             }
                         }
                         break;
@@ -157,7 +157,7 @@ namespace Beltaro.OmniPOS.ServiceClient
 
                             if (!response.IsSuccessStatusCode)
                             {
-                                Logging.Write(Logging.Event.Warning, responseContent, new ParameterHashLog(() => method, () => url, () => parm));
+                                Logging.Write(Logging.Event.Warning, responseContent, new ParameterHashLog(null, () => method, () => url, () => parm));
                             }
                         }
                         break;
@@ -167,7 +167,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception e)
             {
-                Logging.Write(Logging.Event.CommunicationError, e.Message, new ParameterHashLog(() => method, () => url, () => parm));
+                Logging.Write(Logging.Event.CommunicationError, e.Message, new ParameterHashLog(null, () => method, () => url, () => parm));
 
                 return result;
             }
