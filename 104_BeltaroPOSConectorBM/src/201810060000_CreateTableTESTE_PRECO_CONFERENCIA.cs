@@ -21,6 +21,16 @@ namespace Beltaro.POSConector.BM
         }
 
         /// <summary>
+        /// The table's rows, filtered by the predicate (see DynamicQueryable).
+        /// </summary>
+        public static IQueryable<TESTE_PRECO_CONFERENCIA> GetQueryByParam(System.Data.Entity.DbContext ctx, string predicate, params System.Data.Entity.Core.Objects.ObjectParameter[] parameters)
+        {
+            var values = new System.Collections.Generic.List<object>();
+            predicate = Beltaro.LinqExtensions.Dynamic.DynamicQueryable.ToDynamicLinqExpression(predicate, typeof(TESTE_PRECO_CONFERENCIA), parameters, values);
+            return Beltaro.LinqExtensions.Dynamic.DynamicQueryable.Where(((ConectorPOS)ctx).TESTE_PRECO_CONFERENCIA, predicate, values.ToArray());
+        }
+
+        /// <summary>
         /// CODIGO_BARRA is the only key. A tracking context therefore treats rows with the same
         /// barcode as one entity, even when other columns differ (for example, another price
         /// table). DatabaseGeneratedOption.None means the caller must supply the value.

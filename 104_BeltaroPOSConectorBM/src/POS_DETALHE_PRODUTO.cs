@@ -7,6 +7,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
+using System.Data.Entity.Core.Objects;
 
 namespace Beltaro.POSConector.BM
 {
@@ -34,6 +36,29 @@ namespace Beltaro.POSConector.BM
             // passes validation while null does not, and MaxLength limits such as 6 for the branch
             // code and 12 for the product codes are enforced only when EF validation runs.
             return GetQueryByParam(ctx, "");
+        }
+
+        /// <summary>
+        /// Products of the store's orders (LOJA_PEDIDO_PRODUTO) with the barcode's grid, the
+        /// product's description and the colour's description, filtered by the predicate (see
+        /// DynamicQueryable).
+        /// </summary>
+        public static IQueryable<POS_DETALHE_PRODUTO> GetQueryByParam(DbContext ctx, string predicate, params ObjectParameter[] parameters)
+        {
+            var db = (ConectorPOS)ctx;
+            IQueryable<POS_DETALHE_PRODUTO> query =
+                from i in db.LOJA_PEDIDO_PRODUTO
+                join b in db.PRODUTOS_BARRA on i.CODIGO_BARRA equals b.CODIGO_BARRA
+                join p in db.PRODUTOS on b.PRODUTO equals p.PRODUTO
+                join c in db.PRODUTO_CORES on new { b.PRODUTO, b.COR_PRODUTO } equals new { c.PRODUTO, c.COR_PRODUTO }
+                select new POS_DETALHE_PRODUTO
+                {
+                    CODIGO_FILIAL_ORIGEM = i.CODIGO_FILIAL_ORIGEM, PEDIDO = i.PEDIDO, DESC_VARIANTE_RESUMIDO_02 = b.GRADE, DESC_ARTIGO = p.DESC_PRODUTO,
+                    DESC_ARTIGO_VARIANTE_VALOR_01 = c.DESC_COR_PRODUTO, COD_ARTIGO = b.PRODUTO, COD_SKU = p.PRODUTO, CODIGO_BARRA = i.CODIGO_BARRA
+                };
+            var values = new System.Collections.Generic.List<object>();
+            predicate = predicate.ToDynamicLinqExpression(typeof(POS_DETALHE_PRODUTO), parameters, values);
+            return query.Where(predicate, values.ToArray());
         }
 
         /// <summary>Property CODIGO_FILIAL_ORIGEM</summary>

@@ -5,6 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.POSConector.BM
 {
@@ -272,6 +273,42 @@ namespace Beltaro.POSConector.BM
         public static IQueryable<POS_PEDIDO_ITEM> GetQuery(DbContext ctx)
         {
             return GetQueryByParam(ctx, "", new ObjectParameter[0]);
+        }
+
+        /// <summary>
+        /// Rows of LJV_PEDIDO_ITEM with their SKU, article, first two variant values, first picture
+        /// and the SKU price's discount limit, filtered by the predicate (see DynamicQueryable).
+        /// Columns of the store database's view that the local tables do not hold keep their
+        /// defaults.
+        /// </summary>
+        public static IQueryable<POS_PEDIDO_ITEM> GetQueryByParam(DbContext ctx, string predicate, params ObjectParameter[] parameters)
+        {
+            IQueryable<POS_PEDIDO_ITEM> query = ((ConectorPOS)ctx).LJV_PEDIDO_ITEM.Select(s => new POS_PEDIDO_ITEM
+            {
+                ID_CHAVE_PEDIDO_ITEM = s.ID_PEDIDO_ITEM, ID_CHAVE_PEDIDO = s.ID_PEDIDO, ID_PEDIDO_ITEM = s.ID_PEDIDO_ITEM, ID_PEDIDO = s.ID_PEDIDO,
+                COD_LOJA = s.LJV_PEDIDO.COD_LOJA, ITEM = s.SEQ_ITEM, CODIGO_BARRA = s.COD_BARRA, ID_PEDIDO_ITEM_REF = s.ID_PEDIDO_ITEM_REF,
+                QTDE = s.QTDE_LIQUIDA_ITEM, VALOR_ITEM = s.VALOR_ITEM, PRECO_BRUTO_ITEM = s.PRECO_BRUTO_ITEM, DESCONTO_ITEM = s.DESCONTO_ITEM,
+                CANCELADO = s.ITEM_CANCELADO, INDICA_ITEM_ECOMMERCE = s.INDICA_ITEM_ECOMMERCE, EMBRULHA_PRESENTE = s.INDICA_EMBRULHA_PRESENTE,
+                ID_SKU = s.ID_SKU, NUMERO_SERIE = s.NUMERO_SERIE, ID_SKU_PRECO = s.ID_SKU_PRECO, ID_ESTOQUE_SALDO = s.ID_ESTOQUE_SALDO,
+                ID_STK_DEPOSITO = s.ID_STK_DEPOSITO, INDICA_ITEM_PEDIDO = s.INDICA_ITEM_PEDIDO, INDICA_ITEM_VENDA = s.INDICA_ITEM_VENDA,
+                INDICA_ITEM_FISCAL = s.INDICA_ITEM_FISCAL, DESC_SKU = s.CAT_SKU.DESC_SKU, COD_SKU = s.CAT_SKU.COD_SKU,
+                ID_ARTIGO = s.CAT_SKU.ID_ARTIGO, COD_ARTIGO = s.CAT_SKU.CAT_ARTIGO.COD_ARTIGO, DESC_ARTIGO = s.CAT_SKU.CAT_ARTIGO.DESC_ARTIGO,
+                ID_ARTIGO_VARIANTE_VALOR_01 = s.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR4.ID_ATRIBUTO, DESC_ARTIGO_VARIANTE_VALOR_01 = s.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR4.DESC_ATRIBUTO,
+                DESC_VARIANTE_RESUMIDO_01 = s.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR4.DESC_ATRIBUTO_RESUMIDO,
+                ID_ARTIGO_VARIANTE_VALOR_02 = s.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR3.ID_ATRIBUTO, DESC_ARTIGO_VARIANTE_VALOR_02 = s.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR3.DESC_ATRIBUTO,
+                DESC_VARIANTE_RESUMIDO_02 = s.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR3.DESC_ATRIBUTO_RESUMIDO,
+                UID_DOCUMENTO = s.CAT_SKU.CAT_MULTIMIDIA_LISTA.Select(m => m.UID_DOCUMENTO).FirstOrDefault(),
+                LIMITE_DESCONTO = s.CAT_SKU.CAT_SKU_PRECO_LISTA.Where(p => p.ID_SKU_PRECO == s.ID_SKU_PRECO).Select(p => (decimal?)p.LIMITE_DESCONTO).FirstOrDefault(),
+                QTDE_ENTREGAR_ITEM = s.QTDE_ENTREGAR_ITEM, LX_TIPO_ATENDIMENTO = s.LX_TIPO_ATENDIMENTO, COO_ORIGEM = s.COO_ORIGEM,
+                ID_MOTIVO_CANCELAMENTO = s.ID_MOTIVO_CANCELAMENTO, ID_MOTIVO_DESCONTO = s.ID_MOTIVO_DESCONTO, DOCUMENTO_ORIGEM = s.DOCUMENTO_ORIGEM,
+                LX_TIPO_ITEM = s.LX_TIPO_ITEM, CHEQUE_CARTAO = s.CHEQUE_CARTAO, NSU_TEF = s.NSU_TEF, DATA_HORA_TEF = s.DATA_HORA_TEF,
+                SEQ_ENTREGA = s.ID_SEQ_ENTREGA, DADOS_ADICIONAIS = s.URL_IMAGEM, CODIGO_EPC = s.CODIGO_EPC, ENVIO_EPC = s.ENVIO_EPC,
+                DATA_ENVIO_EPC = s.DATA_ENVIO_EPC, QRCODE = s.QRCODE, COD_CLASSIF_FISCAL = s.COD_CLASSIF_FISCAL, INDICA_BRINDE = s.INDICA_BRINDE,
+                COD_LOJA_DESTINO = s.COD_LOJA_DESTINO
+            });
+            var values = new System.Collections.Generic.List<object>();
+            predicate = predicate.ToDynamicLinqExpression(typeof(POS_PEDIDO_ITEM), parameters, values);
+            return query.Where(predicate, values.ToArray());
         }
     }
 }

@@ -27,6 +27,32 @@ namespace Beltaro.POSConector.BM {
         public static IQueryable<POS_PRECO_CODIGO_BARRA> GetQuery(System.Data.Entity.DbContext ctx) {
             return GetQueryByParam(ctx, "");
         }
+
+        /// <summary>
+        /// One row per barcode (POS_CODIGO_BARRA) and price table of its product
+        /// (PRODUTOS_PRECOS): PRECO_ORIGINAL is the table's price, PRECO its net price when set,
+        /// filtered by the predicate (see DynamicQueryable).
+        /// </summary>
+        public static IQueryable<POS_PRECO_CODIGO_BARRA> GetQueryByParam(System.Data.Entity.DbContext ctx, string predicate, params ObjectParameter[] parameters) {
+            IQueryable<POS_PRECO_CODIGO_BARRA> query =
+                from b in POS_CODIGO_BARRA.GetQuery(ctx)
+                join p in ((ConectorPOS)ctx).PRODUTOS_PRECOS on b.COD_ARTIGO equals p.PRODUTO
+                select new POS_PRECO_CODIGO_BARRA {
+                    CODIGO_BARRA = b.CODIGO_BARRA, ID_SKU = b.ID_SKU, COD_SKU = b.COD_SKU, DESC_SKU = b.DESC_SKU, ID_ARTIGO = b.ID_ARTIGO, COD_ARTIGO = b.COD_ARTIGO,
+                    DESC_ARTIGO = b.DESC_ARTIGO, ID_ARTIGO_VARIANTE_VALOR_01 = b.ID_ARTIGO_VARIANTE_VALOR_01, DESC_ARTIGO_VARIANTE_VALOR_01 = b.DESC_ARTIGO_VARIANTE_VALOR_01,
+                    DESC_VARIANTE_RESUMIDO_01 = b.DESC_VARIANTE_RESUMIDO_01, ID_ARTIGO_VARIANTE_VALOR_02 = b.ID_ARTIGO_VARIANTE_VALOR_02,
+                    DESC_ARTIGO_VARIANTE_VALOR_02 = b.DESC_ARTIGO_VARIANTE_VALOR_02, DESC_VARIANTE_RESUMIDO_02 = b.DESC_VARIANTE_RESUMIDO_02,
+                    ID_ARTIGO_VARIANTE_VALOR_03 = b.ID_ARTIGO_VARIANTE_VALOR_03, DESC_ARTIGO_VARIANTE_VALOR_03 = b.DESC_ARTIGO_VARIANTE_VALOR_03,
+                    DESC_VARIANTE_RESUMIDO_03 = b.DESC_VARIANTE_RESUMIDO_03, ID_ARTIGO_VARIANTE_VALOR_04 = b.ID_ARTIGO_VARIANTE_VALOR_04,
+                    DESC_ARTIGO_VARIANTE_VALOR_04 = b.DESC_ARTIGO_VARIANTE_VALOR_04, DESC_VARIANTE_RESUMIDO_04 = b.DESC_VARIANTE_RESUMIDO_04,
+                    ID_ARTIGO_VARIANTE_VALOR_05 = b.ID_ARTIGO_VARIANTE_VALOR_05, DESC_ARTIGO_VARIANTE_VALOR_05 = b.DESC_ARTIGO_VARIANTE_VALOR_05,
+                    DESC_VARIANTE_RESUMIDO_05 = b.DESC_VARIANTE_RESUMIDO_05, CODIGO_TAB_PRECO = p.CODIGO_TAB_PRECO, LIMITE_DESCONTO = p.LIMITE_DESCONTO,
+                    PRECO_ORIGINAL = p.PRECO1, PRECO = p.PRECO_LIQUIDO1 ?? p.PRECO1, INATIVO = b.INATIVO
+                };
+            var values = new System.Collections.Generic.List<object>();
+            predicate = predicate.ToDynamicLinqExpression(typeof(POS_PRECO_CODIGO_BARRA), parameters, values);
+            return query.Where(predicate, values.ToArray());
+        }
     
         /// <summary>
         /// The barcode alone is the key, so two price rows for the same barcode with different

@@ -24,6 +24,37 @@ namespace Beltaro.POSConector.BM
         {
 			return GetQueryByParam(ctx, "");
 		}
+
+		/// <summary>
+		/// One row per barcode (CAT_SKU_CODIGO_BARRA) and current price of its SKU (POS_SKU_PRECO,
+		/// so one per price table; a SKU with no current price comes once, without price), with the
+		/// SKU, article, variant values, stock and first picture, filtered by the predicate (see
+		/// DynamicQueryable). FILIAL is this store.
+		/// </summary>
+		public static IQueryable<POS_PRECO_ESTOQUE> GetQueryByParam(DbContext ctx, string predicate, params ObjectParameter[] parameters)
+		{
+			string filial = ContextStartEvents._CodLoja ?? string.Empty;
+			IQueryable<POS_PRECO_ESTOQUE> query =
+				from b in ((ConectorPOS)ctx).CAT_SKU_CODIGO_BARRA
+				join p in POS_SKU_PRECO.GetQuery(ctx) on b.ID_SKU equals p.ID_SKU into precos
+				from p in precos.DefaultIfEmpty()
+				select new POS_PRECO_ESTOQUE
+				{
+					CODIGO_BARRA = b.CODIGO_BARRA, COD_SKU = b.CAT_SKU.COD_SKU, ID_SKU = b.ID_SKU, DESC_SKU = b.CAT_SKU.DESC_SKU, ID_ARTIGO = b.CAT_SKU.ID_ARTIGO,
+					COD_ARTIGO = b.CAT_SKU.CAT_ARTIGO.COD_ARTIGO, DESC_ARTIGO = b.CAT_SKU.CAT_ARTIGO.DESC_ARTIGO, FILIAL = filial,
+					ID_ARTIGO_VARIANTE_VALOR_01 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR4.ID_ATRIBUTO, DESC_ARTIGO_VARIANTE_VALOR_01 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR4.DESC_ATRIBUTO, DESC_VARIANTE_RESUMIDO_01 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR4.DESC_ATRIBUTO_RESUMIDO,
+					ID_ARTIGO_VARIANTE_VALOR_02 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR3.ID_ATRIBUTO, DESC_ARTIGO_VARIANTE_VALOR_02 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR3.DESC_ATRIBUTO, DESC_VARIANTE_RESUMIDO_02 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR3.DESC_ATRIBUTO_RESUMIDO,
+					ID_ARTIGO_VARIANTE_VALOR_03 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR2.ID_ATRIBUTO, DESC_ARTIGO_VARIANTE_VALOR_03 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR2.DESC_ATRIBUTO, DESC_VARIANTE_RESUMIDO_03 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR2.DESC_ATRIBUTO_RESUMIDO,
+					ID_ARTIGO_VARIANTE_VALOR_04 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR1.ID_ATRIBUTO, DESC_ARTIGO_VARIANTE_VALOR_04 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR1.DESC_ATRIBUTO, DESC_VARIANTE_RESUMIDO_04 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR1.DESC_ATRIBUTO_RESUMIDO,
+					ID_ARTIGO_VARIANTE_VALOR_05 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR.ID_ATRIBUTO, DESC_ARTIGO_VARIANTE_VALOR_05 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR.DESC_ATRIBUTO, DESC_VARIANTE_RESUMIDO_05 = b.CAT_SKU.CAT_ARTIGO_VARIANTE_VALOR.DESC_ATRIBUTO_RESUMIDO,
+					STK_SALDO_QTDE = b.CAT_SKU.STK_SALDO_QTDE, UID_DOCUMENTO = b.CAT_SKU.CAT_MULTIMIDIA_LISTA.Select(m => m.UID_DOCUMENTO).FirstOrDefault(),
+					PRECO = (decimal?)p.PRECO, PRECO_ORIGINAL = (decimal?)p.PRECO_ORIGINAL, LIMITE_DESCONTO = (decimal?)p.LIMITE_DESCONTO, ID_TAB_PRECO = (int?)p.ID_TAB_PRECO,
+					COD_CLASSIF_FISCAL = b.CAT_SKU.COD_CLASSIF_FISCAL
+				};
+			var values = new List<object>();
+			predicate = predicate.ToDynamicLinqExpression(typeof(POS_PRECO_ESTOQUE), parameters, values);
+			return query.Where(predicate, values.ToArray());
+		}
 		
 		/// <summary>
 		/// Order values follow the view's column sequence from 0 to 38. Keep them unique when
