@@ -54,5 +54,30 @@ namespace Beltaro.MobService.Service.Service
             }
             return SimulateFreight(freight);
         }
+
+        /// <summary>
+        /// Records the quotation as store ruptures: one RupturaOms per item asked for (sku,
+        /// quantity, price, weight), under the OMS quote id, this store, the destination postcode
+        /// and the OMS channel and client.
+        /// </summary>
+        private void SaveQuotation(string request, JObject quotation)
+        {
+            JObject freight = JObject.Parse(request);
+            var items = (freight["items"] as JArray ?? new JArray()).Select(item => new RupturaOms
+            {
+                IdCotacao = quotation.Value<string>("quoteId"),
+                DataCotacao = DateTime.Now,
+                CodigoFilial = ContextStartEvents._CodLoja,
+                Sku = item.Value<string>("sku"),
+                CodigoProduto = item.Value<string>("sku"),
+                QtdSolicitada = item.Value<int?>("quantity") ?? 0,
+                CepDestino = freight.Value<string>("destinationZipcode"),
+                PrecoCotacao = item.Value<decimal?>("price") ?? 0,
+                Peso = item.Value<int?>("weight") ?? 0,
+                ChannelId = ContextStartEvents._OmsShwCliChn,
+                ClientId = ContextStartEvents._OmsShwCliUsr
+            }).ToList();
+            ruptura.Save(items);
+        }
     }
 }
