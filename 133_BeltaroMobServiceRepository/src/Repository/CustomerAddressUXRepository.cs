@@ -23,7 +23,8 @@ namespace Beltaro.MobService.Repository.Repository
                 {
                     string sql = @"SELECT CAST(ID_ENDERECO_ENTREGA AS TEXT) AS ItemEndereco,
                                           CAST(ID_SEQ_ENTREGA AS TEXT) AS SeqEntrega,
-                                          DADOS_RESERVA AS ShipmentData
+                                          DADOS_RESERVA AS ShipmentData,
+                                          NULL AS Cep, NULL AS Bairro, NULL AS Cidade, NULL AS Complemento, NULL AS Endereco, NULL AS UF
                                    FROM LJV_PEDIDO_ENTREGA
                                    WHERE ID_PEDIDO = {0}
                                    ORDER BY ID_SEQ_ENTREGA";

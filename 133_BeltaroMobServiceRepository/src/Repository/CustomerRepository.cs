@@ -34,7 +34,7 @@ namespace Beltaro.MobService.Repository.Repository
 
                     cliente.AddressList = db.Database.SqlQuery<CustomerAddress>(
                         @"SELECT ITEM_ENDERECO AS IdEndereco, ENDERECO AS Logradouro, COMPLEMENTO AS Complemento, BAIRRO AS Bairro,
-                                 CIDADE AS Cidade, UF AS DescUf, CEP AS Cep, PAIS AS DescPais
+                                 CIDADE AS Cidade, UF AS DescUf, CEP AS Cep, PAIS AS DescPais, CAST(NULL AS VARCHAR(10)) AS Numero
                           FROM CLIENTE_VAR_ENDERECOS WHERE CODIGO_CLIENTE = {0}", cliente.CodigoCliente).ToList();
 
                     return cliente;
