@@ -63,6 +63,27 @@ namespace Beltaro.OmniPOS
         }
 
         /// <summary>
+        /// Set on objects sent elsewhere, so their lazy references are not loaded.
+        /// </summary>
+        [Ignore, JsonIgnore]
+        public bool IgnoreAssociations { get; set; }
+
+        /// <summary>
+        /// Pictures shown with the object on the screens (file path or address).
+        /// </summary>
+        private string _Picture, _Thumbnail, _SmallPicture, _MediumPicture, _LargePicture;
+        [Ignore]
+        public string Picture { get { return _Picture; } set { SetProperty(ref _Picture, value); } }
+        [Ignore]
+        public string Thumbnail { get { return _Thumbnail; } set { SetProperty(ref _Thumbnail, value); } }
+        [Ignore]
+        public string SmallPicture { get { return _SmallPicture; } set { SetProperty(ref _SmallPicture, value); } }
+        [Ignore]
+        public string MediumPicture { get { return _MediumPicture; } set { SetProperty(ref _MediumPicture, value); } }
+        [Ignore]
+        public string LargePicture { get { return _LargePicture; } set { SetProperty(ref _LargePicture, value); } }
+
+        /// <summary>
         /// Shows the message through the listener; with nobody listening the message is not shown
         /// and its default return (as set in the arguments) is answered.
         /// </summary>
