@@ -87,7 +87,10 @@ namespace SQLite
                     if (!skipRelations)
                         foreach (var child in GetChildren())
                             if (child is BindableBase)
+                            {
+                                SetParentKey(child);
                                 child.GetType().GetMethod("Save", new[] { typeof(bool), typeof(bool), typeof(bool) })?.Invoke(child, new object[] { true, isService, false });
+                            }
 
                     if (!beginTransactionAlreadyIsOn)
                         DatabaseModel.Connection.Commit();
@@ -216,19 +219,22 @@ namespace SQLite
 
         /// <summary>
         /// Loads the children of this record: the rows of U whose One2One back to this type points
-        /// at this record's key.
+        /// at this record's key; without one, the rows whose One2One points at a record by this
+        /// record's key column (a view such as CAT_VW_SKU shares its key with CAT_SKU).
         /// </summary>
         public void GetOne2Many<U>(ref ObservableCollection<U> destination)
         {
             destination = new ObservableCollection<U>();
             var back = typeof(U).GetRuntimeProperties().FirstOrDefault(it => it.PropertyType.IsAssignableFrom(GetType()) && it.GetCustomAttribute<One2OneAttribute>() != null);
             var key = GetType().GetRuntimeProperties().FirstOrDefault(it => it.GetCustomAttribute<PrimaryKeyAttribute>() != null);
-            if (back == null || key == null || DatabaseModel.Connection == null)
+            var relation = back?.GetCustomAttribute<One2OneAttribute>() ?? typeof(U).GetRuntimeProperties().Select(it => it.GetCustomAttribute<One2OneAttribute>())
+                .FirstOrDefault(it => it != null && it.DestinationColumn == key?.GetCustomAttribute<ColumnAttribute>()?.Name);
+            if (relation == null || key == null || DatabaseModel.Connection == null)
                 return;
             var value = key.GetValue(this);
             if (value == null || (value is Guid guid && guid == Guid.Empty))
                 return;
-            var column = back.GetCustomAttribute<One2OneAttribute>().SourceColumn;
+            var column = relation.SourceColumn;
             foreach (U item in SelectWhere(typeof(U), column, value))
                 destination.Add(item);
         }
@@ -259,6 +265,21 @@ namespace SQLite
         {
             return DatabaseModel.Connection.CreateCommand($"SELECT * FROM \"{TableMapping.Get(type).TableName}\" WHERE \"{column}\" = ?", value)
                                            .ExecuteDeferredQuery(type).ToList();
+        }
+
+        /// <summary>
+        /// Points the child's column that its One2One back to this type names at this record's
+        /// key, which a new record only has once written.
+        /// </summary>
+        private void SetParentKey(object child)
+        {
+            var back = child.GetType().GetRuntimeProperties().FirstOrDefault(it => it.PropertyType.IsAssignableFrom(GetType()) && it.GetCustomAttribute<One2OneAttribute>() != null);
+            var key = GetType().GetRuntimeProperties().FirstOrDefault(it => it.GetCustomAttribute<PrimaryKeyAttribute>() != null);
+            if (back == null || key == null)
+                return;
+            var column = child.GetType().GetRuntimeProperties().FirstOrDefault(it => it.GetCustomAttribute<ColumnAttribute>()?.Name == back.GetCustomAttribute<One2OneAttribute>().SourceColumn);
+            if (column != null && column.CanWrite && (Nullable.GetUnderlyingType(column.PropertyType) ?? column.PropertyType) == key.PropertyType)
+                column.SetValue(child, key.GetValue(this));
         }
 
         private static void WriteRecord(object record)
