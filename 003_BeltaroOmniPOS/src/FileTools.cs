@@ -1,4 +1,5 @@
 using System.IO;
+using System.Text;
 
 namespace Beltaro.OmniPOS
 {
@@ -21,6 +22,35 @@ namespace Beltaro.OmniPOS
         public static void FileCopy(string sourceFileName, string destFileName)
         {
             File.Copy(sourceFileName, destFileName, true);
+        }
+
+        /// <summary>
+        /// Writes the text, appended or replacing the file, in UTF-8 without BOM when utf8 and in the
+        /// system's code page otherwise; createDirectory makes its folder first.
+        /// </summary>
+        public static void WriteFile(string fileName, string text, bool append = false, bool createDirectory = false, bool utf8 = false)
+        {
+            if (createDirectory)
+                Directory.CreateDirectory(Path.GetDirectoryName(fileName));
+            var encoding = utf8 ? new UTF8Encoding(false) : Encoding.Default;
+            if (append)
+                File.AppendAllText(fileName, text, encoding);
+            else
+                File.WriteAllText(fileName, text, encoding);
+        }
+
+        /// <summary>
+        /// Writes the bytes, appended or replacing the file; an existing file is left as it is unless
+        /// sobreescrever.
+        /// </summary>
+        public static void WriteFile(string fileName, byte[] data, bool append = false, bool createDirectory = false, bool sobreescrever = true)
+        {
+            if (!sobreescrever && File.Exists(fileName))
+                return;
+            if (createDirectory)
+                Directory.CreateDirectory(Path.GetDirectoryName(fileName));
+            using (var stream = new FileStream(fileName, append ? FileMode.Append : FileMode.Create))
+                stream.Write(data, 0, data.Length);
         }
     }
 }

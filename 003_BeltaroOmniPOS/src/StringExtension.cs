@@ -51,6 +51,14 @@ namespace Beltaro.OmniPOS
             return num < 0 || num + search.Length >= value.Length ? "" : value.Substring(num + search.Length);
         }
         
+        /// <summary>The path ending in one backslash (C:\Pos gives C:\Pos\); null gives "".</summary>
+        public static string AddBS(this string value)
+        {
+            if (value == null)
+                return "";
+            return value.TrimEnd().Right(1) == @"\" ? value : value + @"\";
+        }
+
         public static string Nvl(this string value, string replaceTo = "")
         {
             return value ?? replaceTo;
