@@ -17,6 +17,9 @@ namespace Beltaro.OmniPOS
         private static Dictionary<int, List<System.Reflection.PropertyInfo>> _KeyInfo = new Dictionary<int, List<System.Reflection.PropertyInfo>>();
         private static Dictionary<int, string> _TableInfo = new Dictionary<int, string>();
 
+        /// <summary>LX_ETL_TIPO of the fiscal devices (LJV_ETL_ECF).</summary>
+        public const short ETlIdTipoTableEcf = 1001;
+
         /// <summary>
         /// Método para inserir seus repositórios a serem enviados via conexão masster
         /// Ao inserir um repositório irá ler os atributos para gerar a sintax do Filtro e o nome da tabela
