@@ -10,6 +10,12 @@ namespace Beltaro.OmniPOS
     {
         PreVenda = 1,
         DAV = 2,
-        CRE = 3
+        CRE = 3,
+        // The same counters under the names the order code uses.
+        Prevenda = PreVenda,
+        PrevendaRequest = PreVenda,
+        Dav = DAV,
+        // Counter of the external requests (orders paid elsewhere).
+        RequisicaoExterna = 4
     }
 }

@@ -14,5 +14,18 @@ namespace Beltaro.OmniPOS
         ListaPresente = 3,
         ListaDesejos = 4,
         DAV = 5,
+        // Names the order code uses for the same types: the local order being edited has no
+        // type yet, the pre-sale (pre-atendimento) is a sale order and the budget is the DAV.
+        Indefinido = Local,
+        Pedido = Local,
+        Request = Local,
+        Venda = PreVenda,
+        PreAtendimento = PreVenda,
+        Orcamento = DAV,
+        // Orders paid through a payment link, made from a sale or from a pre-sale.
+        Link = 6,
+        LinkPreAtendimento = 7,
+        // Express counter order (coffee shop), closed once printed.
+        CafeExpress = 8,
     }
 }

@@ -75,4 +75,44 @@ namespace Beltaro.OmniPOS
     {
         PresencialNaLoja=1, Outros=9
     }
+    /// <summary>
+    /// LX_STATUS_PEDIDO of the orders, with the codes the back office uses (4 cancelled, 2 ready:
+    /// the DAV file lists issued DAVs as 2 and cancelled ones as 4); the order code names the same
+    /// status in several ways.
+    /// </summary>
+    public enum LxStatusPedidoEnum : System.Byte
+    {
+        // New order, before its first item.
+        EM_ABERTO = 0,
+        // Being put together on a station.
+        EmAtendimento = 1, EM_ATENDIMENTO = EmAtendimento, MontandoPedido = EmAtendimento,
+        // Saved and ready for the cashier (pre-sale or issued DAV).
+        Finalizado = 2, FINALIZADO = Finalizado, Aberto = Finalizado, ABERTO = Finalizado, Aprovado = Finalizado,
+        // Being closed at the cashier.
+        EncerrandoPedido = 3,
+        Cancelado = 4, CANCELADO = Cancelado, PedidoCancelado = Cancelado, Cancelled = Cancelado,
+        // Turned into a sale.
+        PedidoEncerrado = 5, Fechado = PedidoEncerrado, Fiscalized = PedidoEncerrado,
+        // Taken by the cashier to be billed.
+        Out = 6,
+        // Taken over by another station.
+        Recuperado = 8,
+        // Payment link sent, waiting for the customer to pay.
+        Checkout = 10
+    }
+    /// <summary>
+    /// LX_ID_TIPO_PGTO, the payment types of the back office.
+    /// </summary>
+    public enum LxTipoPgtoEnum : System.Byte
+    {
+        Dinheiro = 1, CartaoCredito = 3, CartaoDebito = 9, PROMOCIONAL = 12
+    }
+    public enum LxStatusRequisicaoExternaEnum : System.Byte
+    {
+        Waiting = 0, Accepted, Denied, Attended, Finalizado, Grava, ErroGravacaoDb
+    }
+    public enum LxOrigemRequisicaoExternaEnum : System.Byte
+    {
+        Omni = 1
+    }
 }
