@@ -13,6 +13,8 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStock
         GeradoSucesso,
         EnviadoNaoRecebido,
         EnviadoRecebidoNaoProcessado,
-        ErroAoEnviar
+        ErroAoEnviar,
+        NoSendIsPending,
+        SendFinish
     }
 }

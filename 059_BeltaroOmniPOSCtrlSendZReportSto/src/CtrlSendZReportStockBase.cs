@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using System.Linq;
+
+namespace Beltaro.OmniPOS.CtrlSendZReportStock
+{
+    /// <summary>
+    /// Control of the files sent to the tax authority (BLOCO X): Z report and stock XML files and
+    /// their sending status.
+    /// </summary>
+    public class CtrlSendZReportStockBase
+    {
+        /// <summary>
+        /// Records a generated Z report file for sending (one ZReportStockFile row by file name):
+        /// its size, status and the figures of the Z report it carries. geradoEcf tells that it was
+        /// rebuilt from the printer's records rather than from the database.
+        /// </summary>
+        public static bool ZReportSaveStatus(string fileName, string serialNumber, string model, ZReportStockStatusEnum status, int? crz,
+                                             DateTime dataMovimento, decimal? valorVendaBrutaDiaria, decimal? vendaBrutaDiariaCalculada, bool geradoEcf)
+        {
+            var name = Path.GetFileName(fileName);
+            var file = ZReportStockFile.Query<ZReportStockFile>(it => it.Name == name).FirstOrDefault();
+            if (file == null)
+                file = new ZReportStockFile
+                {
+                    Id = (uint)(ZReportStockFile.Query<ZReportStockFile>().Select(it => (long)it.Id).DefaultIfEmpty(0).Max() + 1),
+                    Name = name,
+                    Type = ZReportStockTypeEnum.ReducaoZ
+                };
+
+            file.Size = new FileInfo(fileName).Length;
+            file.LastStatus = status;
+            file.UltimoCRZ = crz;
+            file.UltimoDataMovimento = dataMovimento;
+            file.UltimoValorVendaBrutaDiaria = valorVendaBrutaDiaria;
+            file.UltimoVendaBrutaDiariaCalculada = vendaBrutaDiariaCalculada;
+            file.UltimoGeradoECF = geradoEcf;
+            file.UltimoGeradoExterno = !geradoEcf;
+
+            if (!file.Save())
+            {
+                Logging.Write(Logging.Event.Error, $"Erro gravando a situação do arquivo \"{name}\" da redução Z do ECF {serialNumber} ({model}): {file.LastError}");
+                return false;
+            }
+            return true;
+        }
+    }
+}
