@@ -121,6 +121,48 @@ namespace Beltaro.OmniPOS
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
+        private static readonly Dictionary<string, object> _Customizations = new Dictionary<string, object>();
+
+        /// <summary>
+        /// Runs the client customization hook methodName for obj: a class of the loaded assemblies
+        /// that implements the interface named after obj's class (or a base class) with "CtmBase",
+        /// as LjvPedidoCtmBase for LjvPedido, gets obj and the parameters as a list and decides
+        /// whether the step goes on. Without such a hook the step goes on.
+        /// </summary>
+        public bool ExecuteCustomization(object obj, string methodName, params object[] parameters)
+        {
+            for (var type = obj?.GetType(); type != null; type = type.BaseType)
+            {
+                var hook = GetCustomization(type.Name + "CtmBase");
+                var method = hook?.GetType().GetMethod(methodName);
+                if (method != null)
+                {
+                    var list = parameters?.ToList();
+                    return method.Invoke(hook, method.GetParameters().Length == 1 ? new object[] { list } : new object[] { obj, list }) as bool? ?? true;
+                }
+            }
+            return true;
+        }
+
+        private static object GetCustomization(string interfaceName)
+        {
+            lock (_Customizations)
+            {
+                if (!_Customizations.TryGetValue(interfaceName, out object hook))
+                {
+                    var types = AppDomain.CurrentDomain.GetAssemblies().SelectMany(assembly =>
+                    {
+                        try { return assembly.GetTypes(); }
+                        catch (ReflectionTypeLoadException ex) { return ex.Types.Where(t => t != null).ToArray(); }
+                    }).ToList();
+                    var contract = types.FirstOrDefault(t => t.IsInterface && t.Name == interfaceName);
+                    var implementation = contract == null ? null : types.FirstOrDefault(t => t.IsClass && !t.IsAbstract && contract.IsAssignableFrom(t));
+                    _Customizations[interfaceName] = hook = implementation == null ? null : Activator.CreateInstance(implementation);
+                }
+                return hook;
+            }
+        }
+
         public virtual void Dispose()
         {
         }
