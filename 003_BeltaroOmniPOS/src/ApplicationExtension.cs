@@ -17,7 +17,9 @@ namespace Beltaro.OmniPOS
         YesNo = 4,
         RetryCancel = 5,
         /// <summary>Yes/No, as the fiscal printer classes name it.</summary>
-        SimNao = YesNo
+        SimNao = YesNo,
+        /// <summary>OK, as the sale and promotion classes spell it.</summary>
+        Ok = OK
     }
 
     public enum MessageWindowReturn
@@ -46,7 +48,12 @@ namespace Beltaro.OmniPOS
         Exclamation = 48,
         /// <summary>Same icon as Exclamation, as in WPF's MessageBoxImage.</summary>
         Warning = 48,
-        Information = 64
+        Information = 64,
+        /// <summary>Win32's MB_ICONSTOP, the same icon as Error.</summary>
+        Stop = 16,
+        /// <summary>The point of sale's own pictures: loyalty programme and waiting.</summary>
+        Loyalty = 80,
+        Clock = 96
     }
 
     public enum MessageWindowDefaultButton
