@@ -6,5 +6,7 @@ namespace Beltaro.OmniPOS.ServiceClient.StockFilePAFECF
     {
         public bool Resultado { get; set; }
         public List<string> MensagemErro { get; set; }
+        /// <summary>The master terminal holds the day's stock file.</summary>
+        public bool StockFilePAFECFExists { get; set; }
     }
 }
