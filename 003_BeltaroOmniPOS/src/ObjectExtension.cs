@@ -169,6 +169,13 @@ namespace Beltaro.OmniPOS {
 			return result;
 		}
 
+		/// <summary>
+		/// The same test with the type named, as in value.IsNullOrEmpty&lt;byte?&gt;().
+		/// </summary>
+		public static bool IsNullOrEmpty<T> ( this T instance ) {
+			return ((object)instance).IsNullOrEmpty();
+		}
+
 		#endregion
 
 		#region Import/Export Object with XML and JSON

@@ -74,7 +74,7 @@ namespace Beltaro.OmniPOS
             return false;
         }
         
-        public static bool InList<T>(this T value, List<T> list)
+        public static bool InList<T>(this T value, IEnumerable<T> list)
         {
             foreach (T other in list)
             {
