@@ -21,6 +21,18 @@ namespace Beltaro.OmniPOS
             return new Expander().Visit(expression);
         }
 
+        /// <summary>Both conditions; the second is invoked on the first's parameter (ExpandExpr inlines it).</summary>
+        public static Expression<Func<T, bool>> And<T>(this Expression<Func<T, bool>> left, Expression<Func<T, bool>> right)
+        {
+            return Expression.Lambda<Func<T, bool>>(Expression.AndAlso(left.Body, Expression.Invoke(right, left.Parameters)), left.Parameters);
+        }
+
+        /// <summary>Either condition; the second is invoked on the first's parameter (ExpandExpr inlines it).</summary>
+        public static Expression<Func<T, bool>> Or<T>(this Expression<Func<T, bool>> left, Expression<Func<T, bool>> right)
+        {
+            return Expression.Lambda<Func<T, bool>>(Expression.OrElse(left.Body, Expression.Invoke(right, left.Parameters)), left.Parameters);
+        }
+
         private class Expander : ExpressionVisitor
         {
             private readonly Dictionary<ParameterExpression, Expression> _Replacements = new Dictionary<ParameterExpression, Expression>();

@@ -112,6 +112,10 @@ namespace SQLite {
 
         public One2OneAttribute(Type type, String myColumn) : this(type, myColumn, "", false) { }
 
+        public One2OneAttribute(Type type, String myColumn, bool writable) : this(type, myColumn, "", writable) { }
+
+        public One2OneAttribute(Type type, String myColumn, String othColumn) : this(type, myColumn, othColumn, false) { }
+
         public One2OneAttribute(Type type, String foreignKey = "", String privateKey = "", bool writable = false) {
             this.Value = type;
             this.Writable = writable;
