@@ -7,7 +7,13 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     {
         Null,
         ECF,
-        NFCE
+        NFCE,
+        /// <summary>The ECF, as the order (DAV) printing names it.</summary>
+        ImpressoraFiscal = ECF,
+        /// <summary>Non-fiscal printers: the cash register's, a generic one, the register's through its DLL.</summary>
+        ImpressoraNaoFiscalCaixa = 3,
+        ImpressoraNaoFiscalGenerica = 4,
+        ImpressoraNaoFiscalCaixaDLL = 5
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>
