@@ -93,6 +93,15 @@ namespace Beltaro.OmniPOS
             return handler != null ? handler(e) : Task.FromResult(e.Return);
         }
 
+        /// <summary>
+        /// Handler for another object's DisplayMessageWindow: passes its message on to this
+        /// object's listeners.
+        /// </summary>
+        protected Task<MessageWindowReturn> _DisplayMessageWindow(DisplayMessageWindowEventArgs e)
+        {
+            return OnDisplayMessageWindow(e);
+        }
+
         protected void OnDisplayStatusWindow(DisplayMessageWindowEventArgs e)
         {
             DisplayStatusWindow?.Invoke(this, e);
