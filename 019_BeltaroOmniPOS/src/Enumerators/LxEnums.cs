@@ -31,7 +31,7 @@ namespace Beltaro.OmniPOS
     }
     public enum LxTipoDadoOfflineEnum : System.Byte
     {
-        NFe=1, AtualizaPedido
+        NFe=1, AtualizaPedido, Atendimento
     }
     public enum LxTipoAlteracaoEnum : System.Byte
     {
