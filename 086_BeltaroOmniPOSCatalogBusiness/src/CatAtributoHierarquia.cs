@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.ClientTools.Utils;
 using SQLite;
 using Beltaro.OmniPOS.ServiceClient;
 

@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.ClientTools.Utils;
 using SQLite;
 using Beltaro.OmniPOS.ServiceClient;
 
@@ -41,7 +40,7 @@ namespace @Beltaro.OmniPOS.Catalog.Business
 		/// LjvUnidadeMedida. A loaded unit stays cached after that column changes.
 		/// </summary>
 		[global::SQLite.One2One(typeof(LjvUnidadeMedida), "ID_UNIDADE_TRIBUTAVEL", "ID_UNIDADE_MEDIDA", false)]
-				        			        public @Beltaro.OmniPOS.Catalog.Business.LjvUnidadeMedida LjvUnidadeMedidaRef {
+				        			        public LjvUnidadeMedida LjvUnidadeMedidaRef {
 			get {
 				if (_LjvUnidadeMedidaRef == null)
 					GetOne2One<LjvUnidadeMedida>(ref _LjvUnidadeMedidaRef);

@@ -3,13 +3,11 @@ using SQLite;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.Business;
 using System.Linq.Expressions;
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.ClientTools.Controls;
 using SQLite.Extensions;
 
 namespace Beltaro.OmniPOS.Catalog.Business

@@ -1,6 +1,5 @@
 /// <summary>Classe básica de campos da tabela CAT_SKU_CODIGO_BARRA</summary>
 using SQLite;
-using Beltaro.OmniPOS.Base.Model;
 
 namespace Beltaro.OmniPOS.Catalog.Business
 {

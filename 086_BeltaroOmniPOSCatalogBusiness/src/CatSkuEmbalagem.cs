@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SQLite;
-using Beltaro.OmniPOS.Base.Model;
+using SQLite.Extensions;
 
 namespace Beltaro.OmniPOS.Catalog.Business
 {

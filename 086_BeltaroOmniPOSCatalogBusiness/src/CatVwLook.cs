@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using Beltaro.OmniPOS.BaseModel;
+using SQLite;
 using System.Collections.ObjectModel;
 
 namespace Beltaro.OmniPOS.Catalog.Business

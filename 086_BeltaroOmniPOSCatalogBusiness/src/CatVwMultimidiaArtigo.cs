@@ -1,5 +1,4 @@
 using System.Linq.Expressions;
-using Beltaro.OmniPOS.Base.Model;
 
 namespace Beltaro.OmniPOS.Catalog.Business
 {

@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
 
 namespace Beltaro.OmniPOS.Catalog.Business
 {

@@ -1295,7 +1295,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                 // A null SKU or an article id of 0 yields false without a query.
                 if (c == null || c.IdArtigo == 0) return false;
 
-                var artigo = ModelBase<Beltaro.OmniPOS.Model.CatArtigoModel>
+                var artigo = ModelBase<CatArtigoModel>
                     .Query<CatArtigo>(f => f.IdArtigo == c.IdArtigo)
                     .FirstOrDefault();
 
@@ -1309,7 +1309,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
             else
             {
                 var idArtigo = 0;
-                var artigo = ModelBase<Beltaro.OmniPOS.Model.CatArtigoModel>
+                var artigo = ModelBase<CatArtigoModel>
                     .Query<CatArtigo>(f => f.CodArtigo == CodArtigo)
                     .FirstOrDefault();
 
@@ -1321,7 +1321,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                     idArtigo = CatVwArtigo.GetArtigo(CodArtigo, null, true).FirstOrDefault();
                     if (idArtigo != 0)
                     {
-                        artigo = ModelBase<Beltaro.OmniPOS.Model.CatArtigoModel>
+                        artigo = ModelBase<CatArtigoModel>
                         .Query<CatArtigo>(f => f.IdArtigo == idArtigo)
                         .FirstOrDefault();
                     }

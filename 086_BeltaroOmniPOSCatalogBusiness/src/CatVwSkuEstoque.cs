@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq.Expressions;
-using Beltaro.OmniPOS.Base.Model;
 
 namespace Beltaro.OmniPOS.Catalog.Business
 {
@@ -26,7 +25,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
 
             // The query runs here; the collection holds a snapshot, so later database changes
             // don't appear in it.
-            return new ObservableCollection<CatVwSkuEstoque>(Connection.Table<CatVwSkuEstoque>().Where(predicate));
+            return new ObservableCollection<CatVwSkuEstoque>(DatabaseModel.Connection.Table<CatVwSkuEstoque>().Where(predicate));
         }
 
         public static int EnumProductsCount(Expression<Func<CatVwSkuEstoque, bool>> predicate = null)
@@ -35,7 +34,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                 predicate = it => true;
 
             // Uses the same null rule as EnumProducts; an empty table gives 0.
-            return Connection.Table<CatVwSkuEstoque>().Count(predicate);
+            return DatabaseModel.Connection.Table<CatVwSkuEstoque>().Count(predicate);
         }
         #endregion
     }

@@ -5,7 +5,6 @@ using System.Linq;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.ServiceClient;
-using Beltaro.OmniPOS.Base.Model;
 using SQLite;
 using System.Linq.Expressions;
 
@@ -374,7 +373,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
                                        B.INATIVO = 0";
 
             // priceTableId binds to the single ? placeholder in the query.
-            return new ObservableCollection<CatVwSkuResumido>(DatabaseModel.Connection.CreateCommand(query, priceTableId).ExecuteQuery<CatVwSkuResumido>());
+            return new ObservableCollection<CatVwSkuResumido>(DatabaseModel.Connection.CreateCommand(query, priceTableId).ExecuteQuery<CatVwSkuResumido>().Where(predicate.Compile()));
         }
 
         public static ObservableCollection<CatVwSkuResumido> EnumProductsPafEcf(int priceTableId, Expression<Func<CatVwSkuResumido, bool>> predicate = null)
@@ -434,7 +433,7 @@ LEFT JOIN LJV_UNIDADE_MEDIDA L ON B.ID_UNIDADE_MEDIDA = L.ID_UNIDADE_MEDIDA
 ) P ON P.ID_SKU = A.ID_SKU 
 WHERE A.INATIVO = 0 AND B.INATIVO = 0";
 
-            return new ObservableCollection<CatVwSkuResumido>(DatabaseModel.Connection.CreateCommand(query, priceTableId).ExecuteQuery<CatVwSkuResumido>());
+            return new ObservableCollection<CatVwSkuResumido>(DatabaseModel.Connection.CreateCommand(query, priceTableId).ExecuteQuery<CatVwSkuResumido>().Where(predicate.Compile()));
         }
 
         public static ObservableCollection<CatVwSkuResumido> EnumProductsByArticleId(int priceTableId, int articleId, Expression<Func<CatVwSkuResumido, bool>> predicate = null)

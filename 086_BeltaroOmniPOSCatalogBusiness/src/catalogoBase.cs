@@ -5,8 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.ClientTools.Properties;
+using SQLite;
 using Beltaro.OmniPOS.ServiceClient.Inventory;
 
 namespace Beltaro.OmniPOS.Catalog.Business
@@ -64,6 +63,33 @@ namespace Beltaro.OmniPOS.Catalog.Business
                 _ListaMenu = value;
                 OnPropertyChanged("ListaMenu");
             }
+        }
+
+        /// <summary>
+        ///     One menu level per attribute definition the merchandise hierarchies give the article
+        ///     attribute slots (slot nn is level nn, as ApplyFilters reads IdAtributoNN), under the
+        ///     definition's parent definition.
+        /// </summary>
+        private void LoadMenu()
+        {
+            var definicoes = ModelBase<CatAtributoDefinicaoModel>.Query<CatAtributoDefinicao>();
+            var menu = new List<MenuDefinicao>();
+            foreach (var mercadologico in ModelBase<CatVwMercadologicoModel>.Query<CatVwMercadologico>())
+                for (int nivel = 1; nivel <= 10; nivel++)
+                {
+                    var id = (int?)mercadologico.GetPropertyValue($"IdAtributoDefinicao{nivel:00}");
+                    if (id == null || menu.Any(it => it.IdAtributoDefinicao == id))
+                        continue;
+                    menu.Add(new MenuDefinicao
+                    {
+                        Nivel = nivel,
+                        IdAtributoDefinicao = id.Value,
+                        Descricao = mercadologico.GetPropertyValueAsString($"DescAtributoDefinicao{nivel:00}"),
+                        IdAtributoSuperior = definicoes.FirstOrDefault(it => it.IdAtributoDefinicao == id)?.IdAtributoDefinicaoSuperior,
+                        ListaSelecionado = new ObservableCollection<MenuSelecionado>()
+                    });
+                }
+            ListaMenu = menu;
         }
 
         /// <summary>
@@ -815,10 +841,11 @@ namespace Beltaro.OmniPOS.Catalog.Business
 
             try
             {
-                // The incoming value serves as the query key and is replaced by the first matching
-                // row. If no row matches, the dereference below throws inside the try and the
-                // method returns false.
-                artigoClasseVariante = ModelBase<CatVwArtigoClasseVarianteModel>.Query<CatVwArtigoClasseVariante>(artigoClasseVariante).FirstOrDefault();
+                // The incoming value's article is the query key, and the value is replaced by the
+                // first matching row. If no row matches, the dereference below throws inside the
+                // try and the method returns false.
+                var idArtigo = artigoClasseVariante.IdArtigo;
+                artigoClasseVariante = ModelBase<CatVwArtigoClasseVarianteModel>.Query<CatVwArtigoClasseVariante>(it => it.IdArtigo == idArtigo).FirstOrDefault();
                 var varianteQuery = artigoClasseVariante;
                 // A ref parameter cannot be captured by a lambda, so the predicates capture this
                 // local copy instead.
