@@ -60,6 +60,15 @@ namespace Beltaro.OmniPOS
         private string _CodCfop;
         [Column("COD_CFOP")]
         public string CodCfop { get => _CodCfop; set => SetProperty(ref _CodCfop, value, nameof(CodCfop)); }
+        private string _CodClassifFiscal;
+        [Column("COD_CLASSIF_FISCAL")]
+        public string CodClassifFiscal { get => _CodClassifFiscal; set => SetProperty(ref _CodClassifFiscal, value, nameof(CodClassifFiscal)); }
+        private string _CodFiscalOrigem;
+        [Column("COD_FISCAL_ORIGEM")]
+        public string CodFiscalOrigem { get => _CodFiscalOrigem; set => SetProperty(ref _CodFiscalOrigem, value, nameof(CodFiscalOrigem)); }
+        private string _UidDocumento;
+        [Column("UID_DOCUMENTO")]
+        public string UidDocumento { get => _UidDocumento; set => SetProperty(ref _UidDocumento, value, nameof(UidDocumento)); }
         private int? _IdSkuPreco;
         [Column("ID_SKU_PRECO")]
         public int? IdSkuPreco { get => _IdSkuPreco; set => SetProperty(ref _IdSkuPreco, value, nameof(IdSkuPreco)); }

@@ -250,6 +250,8 @@ namespace SQLite
             return q;
         }
 
+        public int Count(Expression<Func<T, bool>> predicate) => Where(predicate).Count();
+
         public IEnumerator<T> GetEnumerator()
         {
             var rows = _Conn.CreateCommand("SELECT * FROM \"" + Table.TableName + "\"").ExecuteDeferredQuery(typeof(T)).Cast<T>();
