@@ -5,6 +5,11 @@ namespace Beltaro.OmniPOS
     {
         Empty=0, Produto, Servico, Kit, Sku, Item, Entrega, EntregaFutura, Retirada, Frete, DeliveryFee, ServiceTax, GiftCard, RecargaCelular, RecargaPresente, Doacao, Loyalty, Account, Deposit, Bleed, Troco, Venda, Miscelaneas, DisplayPromocao, OmsItem, WebOrder, P43Item, PreSaleItem, PrazoOrder, RequisicaoProduto, PagamentoAntecipado, PagamentoAntecipadoFaturas, PagamentoCarne, PagtoAntecipadoIPTU, PagtoAntecipadoPredial, ProdutoEstoque, ProdutoNaoEstoque, ProdutosEstoque, ProdutoTipoItem, ServicoTipoItem, TransferenciaConvenio, TransferenciaValeOMni
     }
+    // CAT_SKU.LX_EMBALAGEM: 3 is a kit (CatVwSku.LxEmbalagemEnum.KIT), sold as its CAT_SKU_EMBALAGEM components.
+    public enum LxEmbalagemEnum : System.Byte
+    {
+        Pacote=3
+    }
     public enum LxTipoAtendimentoEnum : System.Byte
     {
         Venda=1, Devolucao, TrocasOuDevolucoes, AtendimentoPDV, Catalogo, MobAndDelivery, OrderDevolucao
