@@ -13,5 +13,14 @@ namespace Beltaro.OmniPOS
         private string _DescOperacaoVenda;
         [Column("DESC_OPERACAO_VENDA")]
         public string DescOperacaoVenda { get => _DescOperacaoVenda; set => SetProperty(ref _DescOperacaoVenda, value, nameof(DescOperacaoVenda)); }
+        private string _DescOperacao;
+        [Column("DESC_OPERACAO")]
+        public string DescOperacao { get => _DescOperacao; set => SetProperty(ref _DescOperacao, value, nameof(DescOperacao)); }
+        private int? _IdTabPreco;
+        [Column("ID_TAB_PRECO")]
+        public int? IdTabPreco { get => _IdTabPreco; set => SetProperty(ref _IdTabPreco, value, nameof(IdTabPreco)); }
+        private string _DescTabelaPreco;
+        [Column("DESC_TABELA_PRECO")]
+        public string DescTabelaPreco { get => _DescTabelaPreco; set => SetProperty(ref _DescTabelaPreco, value, nameof(DescTabelaPreco)); }
     }
 }

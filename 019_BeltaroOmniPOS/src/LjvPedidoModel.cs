@@ -122,6 +122,12 @@ namespace Beltaro.OmniPOS
         private string _ResponseCancel;
         [Column("RESPONSE_CANCEL")]
         public string ResponseCancel { get => _ResponseCancel; set => SetProperty(ref _ResponseCancel, value, nameof(ResponseCancel)); }
+        private string _StatusLinkPgto;
+        [Column("STATUS_LINK_PGTO")]
+        public string StatusLinkPgto { get => _StatusLinkPgto; set => SetProperty(ref _StatusLinkPgto, value, nameof(StatusLinkPgto)); }
+        private string _LastTransactionStatus;
+        [Column("LAST_TRANSACTION_STATUS")]
+        public string LastTransactionStatus { get => _LastTransactionStatus; set => SetProperty(ref _LastTransactionStatus, value, nameof(LastTransactionStatus)); }
         private decimal? _ShippingAmountLinkPgto;
         [Column("SHIPPING_AMOUNT_LINK_PGTO")]
         public decimal? ShippingAmountLinkPgto { get => _ShippingAmountLinkPgto; set => SetProperty(ref _ShippingAmountLinkPgto, value, nameof(ShippingAmountLinkPgto)); }
