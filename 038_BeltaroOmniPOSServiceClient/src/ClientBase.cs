@@ -112,6 +112,11 @@ namespace Beltaro.OmniPOS.ServiceClient
         /// </summary>
         public bool ThrowTimeout { get; set; }
 
+        /// <summary>
+        /// Passed to the log as databaseLoggin with the errors of the calls.
+        /// </summary>
+        public bool EnableLogDatabase { get; set; }
+
         #region Dispose
 
         /// <summary>
