@@ -1,6 +1,7 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Invoice.SAT;
 using Beltaro.OmniPOS.Sale.Business;
+using SQLite;
 using System;
 using System.Linq;
 using System.Net.Http;

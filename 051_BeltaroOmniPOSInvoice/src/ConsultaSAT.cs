@@ -2,6 +2,7 @@ using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Invoice.SAT;
 using Beltaro.OmniPOS.Sale.Business;
+using SQLite;
 using System;
 using System.Linq;
 using System.Net.Http;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
-using Beltaro.OmniPOS.Base.Model;
+using SQLite;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Sale.Business;
 using Newtonsoft.Json;

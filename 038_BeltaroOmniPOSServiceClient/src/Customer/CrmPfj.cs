@@ -1,5 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
+using SQLite;
 using Beltaro.OmniPOS.ClientTools.Functions;
 using Beltaro.OmniPOS.ServiceClient.LoyaltyCustom;
 using Beltaro.OmniPOS.ServiceClient.LoyaltyPartner;

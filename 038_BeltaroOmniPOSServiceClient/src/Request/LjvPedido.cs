@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
+using SQLite;
 using Beltaro.OmniPOS.ServiceClient.Base;
 using Beltaro.OmniPOS.ServiceClient.CrmPfj;
 using Beltaro.OmniPOS.ServiceClient.Pdv;
