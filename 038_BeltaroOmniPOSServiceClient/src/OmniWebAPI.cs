@@ -104,11 +104,11 @@ namespace Beltaro.OmniPOS.ServiceClient
 			return base.GetAsync<CepInViaCep>(string.Format("{0}/json/", cep), null, null);
 		}
 
-		public List<StkRomaneioAjuste> GetRomaneioAjuste(int storeId)
+		public List<Model.StkRomaneioAjuste> GetRomaneioAjuste(int storeId)
 		{
 			// storeId is formatted with the current culture here, unlike Ping, which uses the
 			// invariant culture.
-			return base.GetAsync<List<StkRomaneioAjuste>>("Operacionalwebapi/buscacoletas?idLoja=" + storeId.ToString(), null, null);
+			return base.GetAsync<List<Model.StkRomaneioAjuste>>("Operacionalwebapi/buscacoletas?idLoja=" + storeId.ToString(), null, null);
 		}
 
 		public StkColetaResult SubmitInventoryProduct(List<StkColeta> coletas)

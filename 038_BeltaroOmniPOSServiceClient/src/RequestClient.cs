@@ -875,7 +875,7 @@ namespace Beltaro.OmniPOS.ServiceClient
 
         public bool AddLjvPedidoItem(LjvPedidoItem pedidoItem)
         {
-            this.LjvPedidoItemList.Add(pedidoItem);
+            ((List<LjvPedidoItem>)this.LjvPedidoItemList).Add(pedidoItem);
 
             return true;
         }
@@ -897,7 +897,7 @@ namespace Beltaro.OmniPOS.ServiceClient
 
         public bool AddLjvPedidoPgto(LjvPedidoPgto pedidoPgto)
         {
-            this.LjvPedidoPgtoList.Add(pedidoPgto);
+            ((List<LjvPedidoPgto>)this.LjvPedidoPgtoList).Add(pedidoPgto);
 
             return true;
         }

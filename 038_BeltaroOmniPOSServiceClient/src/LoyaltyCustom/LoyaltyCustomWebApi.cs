@@ -3,7 +3,6 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
     using System;
     using System.Collections.ObjectModel;
     using Beltaro.OmniPOS.Resources;
-    using LoyaltyFidelitySDK.Persistence.Business;
     using Beltaro.OmniPOS;
 
     /// <summary>

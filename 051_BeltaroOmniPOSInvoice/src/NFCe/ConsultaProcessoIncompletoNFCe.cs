@@ -73,7 +73,7 @@ namespace Beltaro.OmniPOS.Invoice.NFCe
                     if (result.IsSuccessStatusCode)
                     {
                         response = result.Content.ReadAsStringAsync().Result;
-                        lstNotas = lstNotas.FromJson(response);
+                        lstNotas = (List<ConsultaProcessoIncompletoNFCe>)lstNotas.FromJson(response);
                     }
                     else
                     {

@@ -83,7 +83,7 @@ namespace Beltaro.OmniPOS.Invoice.NFCe
                     if (result.IsSuccessStatusCode)
                     {
                         response = result.Content.ReadAsStringAsync().Result;
-                        lstFeriado = lstFeriado.FromJson(response);
+                        lstFeriado = (List<ContingenciaOffNFCe>)lstFeriado.FromJson(response);
                     }
                     else
                     {

@@ -44,7 +44,7 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
                 // The en-US culture writes the decimal with a dot, e.g. 150.5 rather than the
                 // "150,5" a pt-BR culture would give. The contract type is sent as its integer
                 // value.
-                result.Contratos = PostAsync<List<ContratoCreditoConvenio>>(string.Format(new CultureInfo("en-US"), "FinanceiroCredito/BuscaSaldoParcelasContratoCredito?id_pfj={0}&cnpj_cpf_cliente={1}&tipo_contrato_credito={2}&valor_financiado={3}", idPfj, cnpjCpfCliente, (int)tipoContratoCredito, valorPagar));
+                result.Contratos = PostAsync<List<ContratoCreditoConvenio>>(string.Format(new CultureInfo("en-US"), "FinanceiroCredito/BuscaSaldoParcelasContratoCredito?id_pfj={0}&cnpj_cpf_cliente={1}&tipo_contrato_credito={2}&valor_financiado={3}", idPfj, cnpjCpfCliente, (int)tipoContratoCredito, valorPagar), "");
                 result.Resultado = true;
             }
             catch (Exception ex)
