@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model.Interface;
 using SQLite;
 
 namespace Beltaro.OmniPOS

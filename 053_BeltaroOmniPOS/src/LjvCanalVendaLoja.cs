@@ -1,6 +1,5 @@
 using System.Linq;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model.Interface;
 using System.Collections.ObjectModel;
 
 namespace Beltaro.OmniPOS

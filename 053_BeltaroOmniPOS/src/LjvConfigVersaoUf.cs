@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model.Interface;
-using Beltaro.OmniPOS.Base.Model.Interface.Maintenance;
-using Beltaro.OmniPOS.Base.Model.Maintenance;
-using Beltaro.OmniPOS.Base.Model.ValueObject.Boleto;
 
 namespace Beltaro.OmniPOS
 {

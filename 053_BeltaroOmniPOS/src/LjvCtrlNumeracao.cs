@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model.Interface;
 
 namespace Beltaro.OmniPOS
 {

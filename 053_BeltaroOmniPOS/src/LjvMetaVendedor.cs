@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model.Interface;
 using SQLite;
 
 namespace Beltaro.OmniPOS

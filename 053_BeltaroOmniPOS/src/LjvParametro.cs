@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model.Interface;
 using SQLite;
 
 namespace Beltaro.OmniPOS

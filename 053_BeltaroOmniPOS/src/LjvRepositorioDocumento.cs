@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model.Interface;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 
 namespace Beltaro.OmniPOS

@@ -1,6 +1,5 @@
 using System.Linq;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model.Interface;
 using SQLite;
 using System.Collections.ObjectModel;
 

@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Resources;
 using SQLite;
 using System.Collections.ObjectModel;
 using System;

@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using SQLite;
 using Beltaro.OmniPOS.Catalog.Business;
-using Beltaro.OmniPOS.Resources;
 using System;
 
 namespace Beltaro.OmniPOS

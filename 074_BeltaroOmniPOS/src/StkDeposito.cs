@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using SQLite;
-using Beltaro.OmniPOS.Resources;
 
 namespace Beltaro.OmniPOS
 {

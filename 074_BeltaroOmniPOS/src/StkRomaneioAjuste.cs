@@ -1,5 +1,4 @@
 using SQLite;
-using Beltaro.OmniPOS.Resources;
 using System.Collections.ObjectModel;
 
 namespace Beltaro.OmniPOS

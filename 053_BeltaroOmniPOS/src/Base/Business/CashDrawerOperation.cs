@@ -1,6 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Business.Interface;
-using Beltaro.OmniPOS.Base.Model.Interface;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.FiscalPrinter;

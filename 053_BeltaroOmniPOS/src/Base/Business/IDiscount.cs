@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
 using System;
 
 namespace Beltaro.OmniPOS.Base.Business

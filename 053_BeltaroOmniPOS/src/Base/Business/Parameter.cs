@@ -1,6 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.ClientTools.Business;
-using Beltaro.OmniPOS.Resources;
 using SQLite;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.Linq.Expressions;
 using SQLite;
 using System.Collections.ObjectModel;
-using Beltaro.OmniPOS.Resources;
 
 namespace Beltaro.OmniPOS.CashManagement.Business
 {
