@@ -1,9 +1,8 @@
-using Beltaro.RalvaVex.Base.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace Beltaro.RalvaVex.Base.Business
+namespace Beltaro.OmniPOS.Base.Business
 {
     public partial class UpdateDatabase : BindableBase
     {
