@@ -2,16 +2,9 @@ using Beltaro.OmniPOS.Sale.Business;
 using System;
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.FiscalPrinter.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Base;
-using Beltaro.OmniPOS.Resources;
-using Beltaro.OmniPOS.ClientTools.Data;
-using Beltaro.OmniPOS.Sale.Model;
 using Beltaro.OmniPOS.CashManagement.Business;
-using Beltaro.OmniPOS.Invoice.Business;
-using Beltaro.OmniPOS.FiscalPrinter.Model;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 

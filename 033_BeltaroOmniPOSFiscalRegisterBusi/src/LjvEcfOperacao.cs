@@ -9,7 +9,6 @@ using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalFiles;
-using Beltaro.OmniPOS.Resources;
 using Newtonsoft.Json;
 
 namespace Beltaro.OmniPOS.FiscalRegister.Business
@@ -345,7 +344,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
         public static void FiscalUpdateStock()
         {
             // The snapshot is only kept for the ECF fiscal type.
-            if (FiscalFile.Default.FiscalType != FiscalTypeEnum.Ecf)
+            if (FiscalFile.Default.FiscalType != FiscalTypeEnum.ECF)
                 return;
 
             var startDate = DateTime.Now.Date;

@@ -1,6 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.Resources;
 
 
 namespace Beltaro.OmniPOS.FiscalRegister.Business

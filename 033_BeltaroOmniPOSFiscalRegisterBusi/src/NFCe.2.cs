@@ -1,12 +1,8 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.FiscalPrinter.Business.Commands;
-using Beltaro.OmniPOS.FiscalPrinter.Business.Models;
-using Beltaro.OmniPOS.FiscalPrinter.Business.Reports;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Sale.Business;
+using SQLite;
 using System;
 using System.Linq;
-using Beltaro.OmniPOS.Invoice.Business;
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Invoice;
@@ -45,7 +41,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
                                               .Join(sales, doc => doc.IdAtendimento, aten => aten.IdAtendimento, (doc, aten) => doc).ToList();
                 // Only offline rows dated on the same day as the first sale are kept, so sales
                 // must not be empty here.
-                var unsyncInvoices = ModelBase<LjvDadosOfflineModel>.Query<LjvDadosOffline>(f => f.LxTipoDadoOffline == LxTipoDadoSyncEnum.Atendimento && f.DataSaida == null)
+                var unsyncInvoices = ModelBase<LjvDadosOfflineModel>.Query<LjvDadosOffline>(f => f.LxTipoDadoOffline == LxTipoDadoOfflineEnum.Atendimento && f.DataSaida == null)
                                                                     .Where(h => h.DataEntrada.Date == sales.FirstOrDefault().DataAtendimento.Date);
 
                 // This stays 0 unless at least one pending return is also unsynchronized, even
@@ -234,7 +230,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
             string[] idsAtendimentoDev = sales.Where(it => it.AtendimentoCancelado == false).Select(it => it.IdAtendimento.ToString()).ToArray();
 
             // No date filter applies here; rows are limited by the id list instead.
-            var atsQuery = ModelBase<LjvDadosOfflineModel>.Query<LjvDadosOffline>(it => it.LxTipoDadoOffline == LxTipoDadoSyncEnum.Atendimento && it.DataSaida == null);
+            var atsQuery = ModelBase<LjvDadosOfflineModel>.Query<LjvDadosOffline>(it => it.LxTipoDadoOffline == LxTipoDadoOfflineEnum.Atendimento && it.DataSaida == null);
             // Rows are grouped once by document type and reused by the three Agend totalizers. A
             // type with no rows sums to 0.
             var ods = atsQuery.Where(at => idsAtendimentoDev.Contains(at.Identificador)).GroupBy(it => it.LxTipoDocumento).Select(it => new { TipoDocumento = it.Key, quantidade = it.Count() }).ToList();

@@ -4,7 +4,6 @@ using System.Linq;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.Invoice;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.CashManagement.Business;
 
@@ -12,6 +11,9 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
 {
     public partial class NFCe : BindableBase
     {
+        /// <summary>Sales totals of the day being summarized.</summary>
+        public SaleQuery SaleQuery { get; set; }
+
         /// <summary>
         /// Returns an empty string when summaries are disabled, when every day is processed, or
         /// when an unexpected error is caught outside the day loop. It returns a message only when
@@ -84,11 +86,11 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
                         var atendimentoDocFiscalQuery = new ObservableCollection<LjvAtendimentoDocFiscal>(LjvAtendimentoDocFiscal.Query<LjvAtendimentoDocFiscal>(it => it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl)
                                                                                                                 .ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
                         var atendimentoPgtoQuery = new ObservableCollection<LjvAtendimentoPgto>(LjvAtendimentoPgto.Query<LjvAtendimentoPgto>(it => it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl && !it.LjvAtendimentoRef.AtendimentoCancelado
-                                                                                                                && it.LjvAtendimentoRef.LxTipoAtendimento == 1).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
-                        var atendimentoItemQuery = new ObservableCollection<LjvAtendimentoItem>(LjvAtendimentoItem.Query<LjvAtendimentoItem>(it => it.LjvAtendimentoRef.LxStatusAtendimento == 3
+                                                                                                                && it.LjvAtendimentoRef.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
+                        var atendimentoItemQuery = new ObservableCollection<LjvAtendimentoItem>(LjvAtendimentoItem.Query<LjvAtendimentoItem>(it => it.LjvAtendimentoRef.LxStatusAtendimento == (LxStatusAtendimentoEnum)3
                                                                                                             && !it.LjvAtendimentoRef.AtendimentoCancelado && it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl && !it.ItemCancelado).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
 
-                        var atendimentoSaleQuery = atendimentoQuery.Where(it => it.LxTipoAtendimento == 1);
+                        var atendimentoSaleQuery = atendimentoQuery.Where(it => it.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda);
 
 
                         SaleQuery = new SaleQuery();
