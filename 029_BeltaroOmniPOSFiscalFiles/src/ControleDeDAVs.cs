@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Beltaro.OmniPOS.Base;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.Request.Business;

@@ -6,7 +6,6 @@ using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.FiscalPrinter;
 
 
-using Beltaro.OmniPOS.ClientTools.Tools;
 
 
 namespace Beltaro.OmniPOS.FiscalFiles

@@ -1,11 +1,9 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.CtrlSendZReportStock;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalRegister.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Sale.Business;
 using SQLite;
 using System;
