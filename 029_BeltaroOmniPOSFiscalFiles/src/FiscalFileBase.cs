@@ -49,8 +49,8 @@ namespace Beltaro.OmniPOS.FiscalFiles
         protected int? TotalReg;
         protected int? Reg;
 
-        /// <summary>PAF-NFC-e of Santa Catarina: the PAF requirements' state is SC and the terminal issues NFC-e.</summary>
-        public static bool PafNfceSc => (FiscalFile.Default.UFRequisito ?? "").Trim().ToUpper() == "SC" && FiscalFile.Default.FiscalType == FiscalTypeEnum.NFCE;
+        /// <summary>PAF-NFC-e of Santa Catarina, as the sale decides it.</summary>
+        public static bool PafNfceSc => LjvAtendimento.PafNfceSc;
 
         /// <summary>The device's serial number: the loaded device's, else the configured one.</summary>
         public string SerialNumber => FiscalPrinterInfo != null ? FiscalPrinterInfo.NumeroSerie : FiscalFile.Default.SerialNumber;
