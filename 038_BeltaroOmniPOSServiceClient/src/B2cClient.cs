@@ -1,6 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.ServiceClient.B2C;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.ServiceClient.Customer;
-using Beltaro.OmniPOS.ServiceClient.Messages;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,7 +5,6 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.ServiceClient.Model;
 using Beltaro.OmniPOS.ServiceClient.OneTrustLGPD.LGPDConsentimentosUX;

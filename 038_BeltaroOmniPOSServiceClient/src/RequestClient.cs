@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.ClientTools.Business;
 using Beltaro.OmniPOS.ServiceClient.Request;
 
 namespace Beltaro.OmniPOS.ServiceClient

@@ -11,7 +11,6 @@ using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Customer;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.ClientTools;
 using System.Net.Http;

@@ -11,7 +11,6 @@ using Newtonsoft.Json.Linq;
 using Beltaro.OmniPOS.Invoice.SAT;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.FiscalPrinter;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.Catalog.Business;

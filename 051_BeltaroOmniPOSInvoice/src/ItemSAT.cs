@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Beltaro.OmniPOS.Invoice.SAT;
-using Beltaro.OmniPOS.Base.Model;
 
 namespace Beltaro.OmniPOS.Invoice
 {

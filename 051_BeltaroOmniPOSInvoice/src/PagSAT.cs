@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Invoice.NFCe;
-using Beltaro.OmniPOS.Main.Resources.Screen;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

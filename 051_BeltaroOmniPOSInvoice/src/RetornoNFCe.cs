@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
 using System;
 using System.Collections.Generic;
 namespace Beltaro.OmniPOS.Invoice

@@ -4,9 +4,7 @@ using System.Dynamic;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Web;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Invoice.SAT;
-using Beltaro.OmniPOS.ServiceClient.OmniPosService.Contracts;
 
 namespace Beltaro.OmniPOS.Invoice
 {

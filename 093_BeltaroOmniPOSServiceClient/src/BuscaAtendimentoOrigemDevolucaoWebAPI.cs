@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using Beltaro.OmniPOS.ServiceClient.BuscaProdutoDevolucao;
-using Beltaro.OmniPOS.ServiceClient.Cashback;
 
 namespace Beltaro.OmniPOS.ServiceClient
 {

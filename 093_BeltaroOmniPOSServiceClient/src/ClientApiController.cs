@@ -16,17 +16,6 @@
 
 #region Using Diretivas
 
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.CashManagement.Model;
-using Beltaro.OmniPOS.Catalog.Model;
-using Beltaro.OmniPOS.FiscalRegister.Model;
-using Beltaro.OmniPOS.Promotion.Model;
-using Beltaro.OmniPOS.Request.Model;
-using Beltaro.OmniPOS.Resources;
-using Beltaro.OmniPOS.ServiceClient.Exceptions;
-using Beltaro.OmniPOS.Services.Model;
-using Beltaro.OmniPOS.Services.Model.Filter;
-using Beltaro.OmniPOS.Services.Model.Response;
 using Newtonsoft.Json;
 using System;
 using System.Configuration;

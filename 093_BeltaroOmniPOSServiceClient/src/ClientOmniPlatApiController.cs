@@ -1,5 +1,3 @@
-using Beltaro.OmniPOS.Base.Model.Common;
-using Beltaro.OmniPOS.Services.Base.Common;
 using Newtonsoft.Json;
 using System;
 using System.Net;

@@ -24,7 +24,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Base.Logging.Event.BusinessException, ex);
+                Logging.Write(Logging.Event.BusinessException, ex);
                 return ex.GetCompleteExceptionMessage();
             }
         }

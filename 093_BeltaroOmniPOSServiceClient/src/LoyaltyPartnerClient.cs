@@ -1,7 +1,5 @@
 using System;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.ServiceClient.LoyaltyPartner;
-using Beltaro.OmniPOS.Base.Model;
 
 namespace Beltaro.OmniPOS.ServiceClient
 {

@@ -1,7 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Exceptions;
 using Beltaro.OmniPOS.ServiceClient.Model;
 using Beltaro.OmniPOS.ServiceClient.OneTrustLGPD.LGPDConsentimentosUX;
 using Beltaro.OmniPOS.ServiceClient.OneTrustLGPD.OnTrustResponse;

@@ -1,12 +1,9 @@
-using Beltaro.OmniPOS.Utility;
 using System;
 using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Beltaro.OmniPOS.Services.Base;
-using Beltaro.OmniPOS.Utility.Logging;
-using Beltaro.OmniPOS.Resources;
 
 namespace Beltaro.OmniPOS.ServiceClient
 {

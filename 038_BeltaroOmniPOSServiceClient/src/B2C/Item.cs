@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System.Runtime.InteropServices;
 
-using Beltaro.OmniPOS.ServiceClient.Extension;
 
 namespace Beltaro.OmniPOS.ServiceClient.B2C
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Runtime.InteropServices;
 
-using Beltaro.OmniPOS.ServiceClient.Extension;
 
 namespace Beltaro.OmniPOS.ServiceClient.B2C
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Runtime.InteropServices;
 
-using Beltaro.OmniPOS.ServiceClient.Extension;
 
 namespace Beltaro.OmniPOS.ServiceClient.B2C
 {

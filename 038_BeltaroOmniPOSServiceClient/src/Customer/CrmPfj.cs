@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
 using SQLite;
-using Beltaro.OmniPOS.ClientTools.Functions;
 using Beltaro.OmniPOS.ServiceClient.LoyaltyCustom;
 using Beltaro.OmniPOS.ServiceClient.LoyaltyPartner;
 using Newtonsoft.Json;

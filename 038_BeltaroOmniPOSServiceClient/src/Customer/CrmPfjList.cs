@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Services.Base;
 using System.Net.Http;
 

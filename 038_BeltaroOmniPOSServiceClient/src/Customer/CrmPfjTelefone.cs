@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Resources.Extensions;
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;

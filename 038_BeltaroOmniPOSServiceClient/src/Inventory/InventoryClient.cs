@@ -1,12 +1,9 @@
 namespace Beltaro.OmniPOS.ServiceClient.Inventory
 {
-    using Beltaro.OmniPOS.ServiceClient.Inventory.WebApi;
-    using Beltaro.OmniPOS.ServiceClient.Models;
     using System;
     using System.Runtime.Serialization;
     using System.Runtime.InteropServices;
     using System.Collections.Generic;
-    using Beltaro.OmniPOS.Base.Log;
 
     /// <summary>
     /// AutoDual exposes the class's members to COM clients through a dual interface. Reordering or

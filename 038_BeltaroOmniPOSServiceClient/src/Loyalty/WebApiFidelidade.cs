@@ -2,7 +2,6 @@ using System;
 using System.Net.Http;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.ServiceClient.GiftCard;
-using Beltaro.OmniPOS.Services.Base.Fidelidade;
 
 namespace Beltaro.OmniPOS.ServiceClient.Loyalty
 {

@@ -1,7 +1,4 @@
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.ClientTools.Enums;
-using Beltaro.OmniPOS.ClientTools.Extensions;
-using Beltaro.OmniPOS.Resources;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.ClientTools.Enums;
-using Beltaro.OmniPOS.Resources;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
 {
     using System;
     using System.Collections.ObjectModel;
-    using Beltaro.OmniPOS.Resources;
     using Beltaro.OmniPOS;
 
     /// <summary>

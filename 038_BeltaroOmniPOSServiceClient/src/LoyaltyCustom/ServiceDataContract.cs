@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using System.Collections.ObjectModel;
-using Beltaro.OmniPOS.Base.Model.Models.Base;
 
 namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
 {

@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.ServiceClient.PartnerService;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using System.Xml.Serialization;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using System.Runtime.Serialization;
 
 namespace Beltaro.OmniPOS.ServiceClient.Model

@@ -2,7 +2,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Xml.Serialization;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using System.Runtime.Serialization;
 
 namespace Beltaro.OmniPOS.ServiceClient.Model

@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Net.Http.Headers;
 using System.Xml.Serialization;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.Resources;
 
 namespace Beltaro.OmniPOS.ServiceClient.Model
 {

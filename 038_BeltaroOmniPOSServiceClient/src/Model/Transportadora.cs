@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Services.Base.Attributes;
 using System;
 using System.Runtime.Serialization;
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Threading;
-using Beltaro.OmniPOS.Base.Log;
 using Beltaro.OmniPOS.ServiceClient.WebAPI;
 
 namespace Beltaro.OmniPOS.ServiceClient.PedidoOms

@@ -5,9 +5,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using Beltaro.OmniPOS.Base.Business;
 using SQLite;
-using Beltaro.OmniPOS.ServiceClient.Base;
-using Beltaro.OmniPOS.ServiceClient.CrmPfj;
-using Beltaro.OmniPOS.ServiceClient.Pdv;
 using Beltaro.OmniPOS.ServiceClient.PedidoOms;
 using Beltaro.OmniPOS.ClientTools;
 

@@ -3,7 +3,6 @@ using System;
 using System.Net.Http;
 using System.Runtime.Serialization;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Main.Resources.Screen;
 
 namespace Beltaro.OmniPOS.Invoice.NFCe
 {

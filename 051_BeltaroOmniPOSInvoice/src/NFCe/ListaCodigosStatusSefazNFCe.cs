@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Text;
 using Beltaro.OmniPOS.Base.Business;
 using System;
-using Beltaro.OmniPOS.Main.Resources.Screen;
 using System.Runtime.Serialization;
 
 namespace Beltaro.OmniPOS.Invoice.NFCe

@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Main.Resources.Screen;
 using System;
 using System.Net.Http;
 using System.Net.Http.Headers;

@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Invoice.NFCe;
-using Beltaro.OmniPOS.Main.Resources.Screen;
 using System;
 using System.Net.Http;
 using System.Runtime.Serialization;

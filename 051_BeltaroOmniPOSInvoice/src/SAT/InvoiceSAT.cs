@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Main.Resources.Screen;
 using System.Xml.Serialization;
 
 namespace Beltaro.OmniPOS.Invoice.SAT

@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Invoice.NFCe;
-using Beltaro.OmniPOS.Main.Resources.Screen;
 using System.Runtime.Serialization;
 
 namespace Beltaro.OmniPOS.Invoice.SAT

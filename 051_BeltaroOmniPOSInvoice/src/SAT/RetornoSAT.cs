@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Main.Resources.Screen;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

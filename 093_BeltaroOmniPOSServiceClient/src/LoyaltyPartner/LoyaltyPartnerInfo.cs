@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Beltaro.OmniPOS.Resources;
 
 namespace Beltaro.OmniPOS.ServiceClient.LoyaltyPartner
 {

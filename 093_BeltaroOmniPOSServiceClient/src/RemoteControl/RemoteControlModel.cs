@@ -1,7 +1,6 @@
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.Promotion.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Sale.Business;
 using System;
 using System.Collections.Generic;

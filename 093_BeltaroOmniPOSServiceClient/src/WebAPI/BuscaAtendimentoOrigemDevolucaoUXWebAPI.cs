@@ -1,6 +1,4 @@
 using Beltaro.OmniPOS.ServiceClient.Model;
-using Beltaro.OmniPOS.Utility;
-using Beltaro.OmniPOS.Utility.Logging;
 using System;
 using System.Linq;
 

@@ -17,7 +17,6 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
     using Beltaro.OmniPOS.ServiceClient.Itag.ItagResponse;
     using Sale.Business;
     using FiscalRegister.Business;
-    using Base.Model.Report;
     /// <summary>
     /// Client para integração com o Itag
     /// </summary> 

@@ -17,7 +17,6 @@ namespace Beltaro.OmniPOS.ServiceClient.WebAPI
     using Beltaro.OmniPOS.ServiceClient.Kairos.KairosResponse;
     using Beltaro.OmniPOS.Sale.Business;
     using Beltaro.OmniPOS.FiscalRegister.Business;
-    using Beltaro.OmniPOS.Base.Model.Report;
 
     /// <summary>
     /// Client para integração com o Kairos

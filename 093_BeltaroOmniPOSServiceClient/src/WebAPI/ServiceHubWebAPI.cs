@@ -8,7 +8,6 @@ using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.ServiceClient.Promo;
 using Beltaro.OmniPOS.ServiceClient.ServiceHub.GiftCard;
 using Beltaro.OmniPOS.ServiceClient.ServiceHub.Fidelidade;
-using Beltaro.OmniPOS.ServiceClient.ServiceHub.Loja;
 
 namespace Beltaro.OmniPOS.ServiceClient.WebAPI
 {

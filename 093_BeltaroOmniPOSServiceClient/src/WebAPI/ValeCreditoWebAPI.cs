@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.Services.Base.Request;
-using Beltaro.OmniPOS.Services.Base.Response;
-using Beltaro.OmniPOS.Services.Base.Responses.GetProductByBarcode;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Request.Business;
-using Beltaro.OmniPOS.Request.Model;
 using Beltaro.OmniPOS.ServiceClient.Model;
 
 namespace Beltaro.OmniPOS.ServiceClient.WebAPI
