@@ -153,6 +153,22 @@ namespace Beltaro.OmniPOS
             return true;
         }
 
+        /// <summary>
+        /// The same hook for a static step of type (as UpdateDatabase's): the hook gets the
+        /// parameters only.
+        /// </summary>
+        public static bool ExecuteCustomizationEstatic(Type type, string methodName, params object[] parameters)
+        {
+            for (; type != null; type = type.BaseType)
+            {
+                var hook = GetCustomization(type.Name + "CtmBase");
+                var method = hook?.GetType().GetMethod(methodName);
+                if (method != null)
+                    return method.Invoke(hook, new object[] { parameters?.ToList() }) as bool? ?? true;
+            }
+            return true;
+        }
+
         private static object GetCustomization(string interfaceName)
         {
             lock (_Customizations)
