@@ -27,5 +27,9 @@ namespace Beltaro.OmniPOS
         LinkPreAtendimento = 7,
         // Express counter order (coffee shop), closed once printed.
         CafeExpress = 8,
+        // Order of the final customer the order service sends to be invoiced at once (on-demand
+        // pickup), and the order that cancels a sale.
+        ClienteFinal = 9,
+        Cancelamento = 10,
     }
 }

@@ -100,10 +100,20 @@ namespace Beltaro.OmniPOS
         PedidoEncerrado = 5, Fechado = PedidoEncerrado, Fiscalized = PedidoEncerrado,
         // Taken by the cashier to be billed.
         Out = 6,
+        // Final-customer order waiting in the express preparation queue; invoiced like a ready one.
+        FilaExpressaoPreparacao = 7,
         // Taken over by another station.
         Recuperado = 8,
         // Payment link sent, waiting for the customer to pay.
         Checkout = 10
+    }
+    /// <summary>
+    /// LX_TIPO_ENTREGA of the orders: taken in the store, picked up later, or shipped (the
+    /// automatic invoicing takes 1 and 2).
+    /// </summary>
+    public enum LxTipoEntregaEnum : System.Byte
+    {
+        Loja = 0, Retira = 1, Shipment = 2
     }
     /// <summary>
     /// LX_ID_TIPO_PGTO, the payment types of the back office.
