@@ -16,5 +16,11 @@ namespace Beltaro.OmniPOS
         private string _LxCodTefRede;
         [Column("LX_COD_TEF_REDE")]
         public string LxCodTefRede { get => _LxCodTefRede; set => SetProperty(ref _LxCodTefRede, value, nameof(LxCodTefRede)); }
+        private string _DescAdmCartao;
+        [Column("DESC_ADM_CARTAO")]
+        public string DescAdmCartao { get => _DescAdmCartao; set => SetProperty(ref _DescAdmCartao, value, nameof(DescAdmCartao)); }
+        private string _IdCodTefBandeira;
+        [Column("ID_COD_TEF_BANDEIRA")]
+        public string IdCodTefBandeira { get => _IdCodTefBandeira; set => SetProperty(ref _IdCodTefBandeira, value, nameof(IdCodTefBandeira)); }
     }
 }
