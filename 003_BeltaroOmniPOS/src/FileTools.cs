@@ -18,6 +18,12 @@ namespace Beltaro.OmniPOS
             File.Delete(fileName);
         }
 
+        /// <summary>Makes the folder (and its parents) when it does not exist yet.</summary>
+        public static void CreateDiretctoryDefault(string path)
+        {
+            Directory.CreateDirectory(path);
+        }
+
         /// <summary>Copies over an existing destination.</summary>
         public static void FileCopy(string sourceFileName, string destFileName)
         {
