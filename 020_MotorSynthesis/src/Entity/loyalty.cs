@@ -12,6 +12,12 @@ namespace MotorSynthesis.Entity
         public couponResponseValidation coupons { get; set;}
 
         /// <summary>
+        /// The customers of the session as the engine validated them.
+        /// </summary>
+        [XmlElement("customers")]
+        public customerResponseValidation customers { get; set; }
+
+        /// <summary>
         /// A null errors value is written as an element marked xsi:nil, not left out.
         /// </summary>
         [XmlElement("errors", IsNullable=true)]
