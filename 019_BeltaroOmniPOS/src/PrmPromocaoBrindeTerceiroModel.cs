@@ -16,8 +16,8 @@ namespace Beltaro.OmniPOS
         private int _IdPrmPromocaoTipoOferta;
         [Column("ID_PRM_PROMOCAO_TIPO_OFERTA")]
         public int IdPrmPromocaoTipoOferta { get => _IdPrmPromocaoTipoOferta; set => SetProperty(ref _IdPrmPromocaoTipoOferta, value, nameof(IdPrmPromocaoTipoOferta)); }
-        private int _QtdePecas;
+        private int? _QtdePecas;
         [Column("QTDE_PECAS")]
-        public int QtdePecas { get => _QtdePecas; set => SetProperty(ref _QtdePecas, value, nameof(QtdePecas)); }
+        public int? QtdePecas { get => _QtdePecas; set => SetProperty(ref _QtdePecas, value, nameof(QtdePecas)); }
     }
 }
