@@ -59,5 +59,14 @@ namespace Beltaro.OmniPOS
         private long? _IdImpostoRegra;
         [Column("ID_IMPOSTO_REGRA")]
         public long? IdImpostoRegra { get => _IdImpostoRegra; set => SetProperty(ref _IdImpostoRegra, value, nameof(IdImpostoRegra)); }
+        private string _CodClassTrib;
+        [Column("COD_CLASS_TRIB")]
+        public string CodClassTrib { get => _CodClassTrib; set => SetProperty(ref _CodClassTrib, value, nameof(CodClassTrib)); }
+        private decimal? _PorcReducaoAliquota;
+        [Column("PORC_REDUCAO_ALIQUOTA")]
+        public decimal? PorcReducaoAliquota { get => _PorcReducaoAliquota; set => SetProperty(ref _PorcReducaoAliquota, value, nameof(PorcReducaoAliquota)); }
+        private decimal? _TaxaImpostoOriginal;
+        [Column("TAXA_IMPOSTO_ORIGINAL")]
+        public decimal? TaxaImpostoOriginal { get => _TaxaImpostoOriginal; set => SetProperty(ref _TaxaImpostoOriginal, value, nameof(TaxaImpostoOriginal)); }
     }
 }
