@@ -13,5 +13,11 @@ namespace Beltaro.OmniPOS.Promotion.Business
         QtdVendasDia,
         SemFiltro,
         Valor,
+        // The engine's names for the same filters: payment type, time window, sale operation and
+        // the minimum value or quantity (reached once per multiple when the offer repeats).
+        FormaPgto = TipoPagto,
+        Horario = FiltroHorario,
+        Operacao = OperacaoVenda,
+        MultiploMinimo = Valor,
     }
 }

@@ -76,7 +76,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
             {
                 if (Parameter.GetParameter<bool>("HABILITA_PROMO", false, true) && !Parameter.GetParameter<bool>("HABILITA_CAMPANHAS_RESHOP", false, true))
                 {
-                    _Source.PromocaoList = Promo.Calls.GetPromotion(_Source, _Source._CurrentCustomer, _Source.CodLojaRef, Convert.ToInt32(_Source.CodTerminalRef), promoSelect, showloading: false);
+                    _Source.PromocaoList = Promo.Calls.GetPromotion(_Source, _Source._CurrentCustomer, _Source.CodLojaRef, Convert.ToInt32(_Source.CodTerminalRef), promoSelect);
 
 
                     OnDisplayStatusWindow(null);
@@ -111,7 +111,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
                 }
                 else if (Parameter.GetParameter<bool>("HABILITA_CAMPANHAS_RESHOP", false, true) && !Parameter.GetParameter<bool>("HABILITA_PROMO", false, true))
                 {
-                    _Source.PromocaoList = CallsCampaign.GetPromotion(_Source, _Source._CurrentCustomer, _Source.CodLojaRef, Convert.ToInt32(_Source.CodTerminalRef), promoSelect, showloading: false);
+                    _Source.PromocaoList = CallsCampaign.GetPromotion(_Source, _Source._CurrentCustomer, _Source.CodLojaRef, Convert.ToInt32(_Source.CodTerminalRef), promoSelect);
 
                     OnDisplayStatusWindow(null);
 
@@ -569,7 +569,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
                                     // written by bool.ToString becomes true/false before NCalc
                                     // evaluates it. A non-boolean result throws in ChangeType and
                                     // goes to the catch below.
-                                    Expression indRegra = new Expression(SyntaxFilters.ToLower());
+                                    NCalc.Expression indRegra = new NCalc.Expression(SyntaxFilters.ToLower());
                                     promocao.PromotionReachead.IndicaPromocaoAtingida = (bool)Convert.ChangeType(indRegra.Evaluate(), typeof(bool));
                                 }
                                 catch (Exception e)
@@ -789,7 +789,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
 
             if (Parameter.GetParameter<bool>("HABILITA_CAMPANHAS_RESHOP", false, true) && !Parameter.GetParameter<bool>("HABILITA_PROMO", false, true))
             {
-                promocoes = CallsCampaign.GetPromotion(_Source, _Source._CurrentCustomer, _Source.CodLojaRef, Convert.ToInt32(_Source.CodTerminalRef), null, showloading: true);
+                promocoes = CallsCampaign.GetPromotion(_Source, _Source._CurrentCustomer, _Source.CodLojaRef, Convert.ToInt32(_Source.CodTerminalRef), null);
             }
             else if (!Parameter.GetParameter<bool>("HABILITA_CAMPANHAS_RESHOP", false, true) && Parameter.GetParameter<bool>("HABILITA_PROMO", false, true))
                 promocoes = Calls.GetPromoSuggest(_Source, _Source.CodLojaRef, Convert.ToInt32(_Source.CodTerminalRef));
@@ -1288,7 +1288,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
                         // The service is sent the ids of all active local promotions. The coupon
                         // is valid for this promotion only when its id is in the returned list.
                         // Example of a percentage: total 300 at 10% gives 30.
-                        ServiceClient.Promotion.PromotionConsultaCupom retorno = svcPromotion.ConsultaCupom(new ServiceClient.Promotion.PromotionConsultaCupom
+                        ServiceClient.Promotion.PromocaoCupomResult retorno = svcPromotion.ConsultaCupom(new ServiceClient.Promotion.PromotionConsultaCupom
                         {
                             CodigoCupom = _Source.CodigoPromocional,
                             IdPromocoesAtivas = GetSuggestedPromos().Select(it => it.IdPromocao).ToList()

@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Beltaro.OmniPOS.Promotion.Model;
-using Beltaro.OmniPOS.Base.Model;
+using SQLite;
 using Beltaro.OmniPOS.ServiceClient.Models;
 using Beltaro.OmniPOS.Sale.Business.SaleDAO.SaleTransactionDAO;
 using Beltaro.OmniPOS.Promotion.Core;

@@ -318,7 +318,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
                 // Default promotions are recognised by IdPromocao below 1000 at the top of this
                 // method, so the two ranges must stay apart.
                 int idpromocao = 1000;// para nao conflitar com as promocoes padrao
-                List<Beltaro.OmniPOS.Promotion.Business.Model.PrmPromocao> prmpromocao = new List<PrmPromocao>();
+                List<PrmPromocao> prmpromocao = new List<PrmPromocao>();
                 decimal desconto = 0;
                 foreach (MotorSynthesis.Entity.Promo promo in optional.promo)
                 {
