@@ -1,0 +1,18 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq.Expressions;
+
+namespace Beltaro.OmniPOS.Sale.Business
+{
+    /// <summary>
+    /// Sale operation of the store (LJV_OPERACAO_VENDA): the price table a sale or order started
+    /// under it uses.
+    /// </summary>
+    public class LjvOperacaoVenda : LjvOperacaoVendaModel
+    {
+        public static new ObservableCollection<LjvOperacaoVenda> Query(Expression<Func<LjvOperacaoVenda, bool>> predicate = null)
+        {
+            return Query<LjvOperacaoVenda>(predicate);
+        }
+    }
+}
