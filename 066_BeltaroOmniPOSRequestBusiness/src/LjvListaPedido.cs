@@ -1,9 +1,8 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Model;
 using Beltaro.OmniPOS.Request.Business.Model;
-using NetExtensions.Libraries;
 using System.Linq;
-using static Beltaro.OmniPOS.Base.Business.DatabaseModel;
+using static Beltaro.OmniPOS.DatabaseModel;
 
 namespace Beltaro.OmniPOS.Request.Business
 {

@@ -1,3 +1,4 @@
+using LxTipoLogradouroEnum = Beltaro.Entities.Enums.TipoLogradouroEnum;
 using BeltaroPay;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
@@ -8,7 +9,7 @@ using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.ServiceClient.Utilities;
 using Beltaro.OmniPOS.ServiceClient.Utility;
-using Beltaro.OmniPOS.Messages;
+using SQLite;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -81,7 +82,7 @@ namespace Beltaro.OmniPOS.Request.Business {
         /// <returns>True para o item ser adicionado, false caso não.</returns>
         public bool AddItemNew(LxTipoItemEnum itemType, string itemCode, decimal itemQty, decimal? itemPrice = null, decimal? itemDiscount = null, decimal? itemIncrease = null, int? idSkuKit = null, short? seqKit = null) {
             // A customization hook can veto the addition before any work is done.
-            if (!ExecuteCustomization(this, nameof(AddItemBefore))) return false;
+            if (!ExecuteCustomization(this, nameof(Custom.LjvPedidoCtmBase.AddItemBefore))) return false;
 
             if (IsSaleInProgress() && !IsOmsInProgress()) {
                 OnDisplayStatusWindow(new DisplayMessageWindowEventArgs { Message = "Adicionando Item", BottomMessage = "Verificando detalhes do produto." });

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text;
-using Beltaro.OmniPOS.Business;
+using SQLite;
 using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Base.Business;
@@ -658,9 +658,9 @@ namespace Beltaro.OmniPOS.Request.Business
                       it =>
                       it.LxTipoPedido != (byte)LxTipoPedidoEnum.Pedido //não é pedido
                       && it.LxTipoPedido != (byte)LxTipoPedidoEnum.Orcamento //não é orçamento
-                      && it.LxPedidoOrigem != (byte)LxPedidoOrigemEnum.EstacaoPreIR //não é d estação do preIR
-                      && it.LxPedidoOrigem != (byte)LxPedidoOrigemEnum.EstacaoWebPDV //não é d estação do WEBPDV
-                      && it.LxPedidoOrigem != (byte)LxPedidoOrigemEnum.EstacaoAutoCancelar //não é d estação do auto-cancelar
+                      && it.LxPedidoOrigem != LxPedidoOrigemEnum.EstacaoPreIR //não é d estação do preIR
+                      && it.LxPedidoOrigem != LxPedidoOrigemEnum.EstacaoWebPDV //não é d estação do WEBPDV
+                      && it.LxPedidoOrigem != LxPedidoOrigemEnum.EstacaoAutoCancelar //não é d estação do auto-cancelar
                       && it.LxStatusPedido == (byte)LxStatusPedidoEnum.EmAtendimento //está em atendimento
                       && it.DataPedido >= DateTime.MinValue && it.DataPedido <= finishDay //até o dia limite
                       )
@@ -710,9 +710,9 @@ namespace Beltaro.OmniPOS.Request.Business
                       it.LxTipoPedido != (byte)LxTipoPedidoEnum.Pedido //não é pedido
                       && it.LxTipoPedido != (byte)LxTipoPedidoEnum.Orcamento //não é orçamento
                       && it.LxStatusPedido == (byte)LxStatusPedidoEnum.EmAtendimento //está em atendimento
-                      && it.LxPedidoOrigem != (byte)LxPedidoOrigemEnum.EstacaoPreIR //não é d estação do preIR
-                      && it.LxPedidoOrigem != (byte)LxPedidoOrigemEnum.EstacaoWebPDV //não é d estação do WEBPDV
-                      && it.LxPedidoOrigem != (byte)LxPedidoOrigemEnum.EstacaoAutoCancelar //não é d estação do auto-cancelar
+                      && it.LxPedidoOrigem != LxPedidoOrigemEnum.EstacaoPreIR //não é d estação do preIR
+                      && it.LxPedidoOrigem != LxPedidoOrigemEnum.EstacaoWebPDV //não é d estação do WEBPDV
+                      && it.LxPedidoOrigem != LxPedidoOrigemEnum.EstacaoAutoCancelar //não é d estação do auto-cancelar
                       && it.DataPedido >= DateTime.MinValue && it.DataPedido <= finishDate //até a data limite
 
                     ).Count;
@@ -761,7 +761,7 @@ namespace Beltaro.OmniPOS.Request.Business
                 //se não é o pedido que está em edição ou se não é local
                 if (ljvPedido.LxTipoPedido != (byte)LxTipoPedidoEnum.Pedido || list[0] != ljvPedido) //list está ordenada de forma a deixar o em atendimento na posição zero.
                 {
-                    ljvPedido.Delete(addLog: false);
+                    ljvPedido.Delete();
                 }
             }
 

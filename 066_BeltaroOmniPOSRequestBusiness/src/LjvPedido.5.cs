@@ -33,7 +33,7 @@ namespace Beltaro.OmniPOS.Request.Business
             // Number the next fiscal receipt will get, used only in status messages. For example,
             // counter 41 gives "000042".
             String sequencialCupom = (FiscalPrinter.FiscalReceiptCounter + 1).ToString().PadLeft(6, '0').Right(6);
-            String tpVenda = LxTipoPedido == (Int32)LxTipoVendaEnum.CONSULTA_ESTOQUE ? "orçamento" : "pré-atendimento";
+            String tpVenda = LxTipoPedido == (Int32)LxTipoPedidoEnum.Orcamento ? "orçamento" : "pré-atendimento";
             base.OnDisplayStatusWindow(new DisplayMessageWindowEventArgs()
             {
                 Message = String.Format("Transformando {0} número {1} em atendimento.\n\nCupom Fiscal: {2}.",
@@ -66,7 +66,7 @@ namespace Beltaro.OmniPOS.Request.Business
 
             // Pays the whole net total in cash. A zero return counts as failure. ValorTotalLiquido
             // must have a value, or .Value throws.
-            if (attendimento.AddPayment((Int16)LxEspecieTipoEnum.DINHEIRO, ValorTotalLiquido.Value) == 0)
+            if (attendimento.AddPayment((Int16)LxTipoPgtoEnum.Dinheiro, ValorTotalLiquido.Value) == 0)
             {
                 return false;
             }

@@ -211,7 +211,7 @@ namespace Beltaro.OmniPOS.Request.Business
                 // The first entry's IdPedido picks the order. The ref collection is then replaced
                 // by every line of that order, with no filter on cancellation.
                 var currentId = cartItems.FirstOrDefault().IdPedido;
-                cartItems = Query<LjvPedidoItem>(it => it.IdPedido == currentId);
+                cartItems = LjvPedidoItemModel.Query<LjvPedidoItem>(it => it.IdPedido == currentId);
             }
             catch (Exception ex)
             {
@@ -351,13 +351,13 @@ namespace Beltaro.OmniPOS.Request.Business
         public bool VerifyRequestStatus(bool montandoLocal = false, bool preAtendimento = false)
         {
             // Se o pedido ja tem status...
-            if (!montandoLocal && LxTipoPedido != LxTipoPedidoEnum.Indefinido
+            if (!montandoLocal && LxTipoPedido != (byte)LxTipoPedidoEnum.Indefinido
                 // Individa se é uma edição do pedido
-                && LxStatusPedido != LxStatusPedidoEnum.MontandoPedido)
+                && LxStatusPedido != (byte)LxStatusPedidoEnum.MontandoPedido)
             {
                 //...verifica se o status permite alterção
                 string detalhe = "";
-                switch (LxStatusPedido)
+                switch ((LxStatusPedidoEnum)LxStatusPedido)
                 {
                     case LxStatusPedidoEnum.PedidoCancelado:
                         detalhe = "já foi cancelado";

@@ -54,7 +54,7 @@ namespace Beltaro.OmniPOS.Request.Business
         public void CalculateDiscountPromotions()
         {
             // A cancelled order keeps its discounts and is not saved again.
-            if (this.LxStatusPedido == (int)LxPedidoStatusEnum.Cancelado)
+            if (this.LxStatusPedido == (int)LxStatusPedidoEnum.Cancelado)
                 return;
 
             // This collects the ids of the selected promotions. They are passed to the engine and
@@ -122,7 +122,7 @@ namespace Beltaro.OmniPOS.Request.Business
                     if (item.Desconto >= item.Preco)
                     {
                         item.Desconto = (item.Preco - 0.01M);
-                        SetDiscountValue(type: LxOrigemDescontoEnum.BOT, value: 0.01M, forceDiscountReason: false);
+                        SetDiscountValue(LxOrigemDescontoEnum.BOT, 0.01M);
                     }
 
                     // Apply discounts to item
@@ -193,12 +193,8 @@ namespace Beltaro.OmniPOS.Request.Business
                 // Lista com as promoções atuas do MotorPromocoes e as promoções HTTP (novas ou anteriores).
                 PromotionList = new ObservableCollection<PrmPromocao>();
                 // This result replaces the empty collection assigned just above.
-                PromotionList = PromotionEngine.GetCurrentPromos(promoteState: false,
-                                                                shouldGetBestPromo: false,
-                                                                getMostRecentPromotion: false,
-                                                                forceCalculate: false,
-                                                                selectedPromotionList: idPromotions,
-                                                                promotionsAlreadyCalculated: promotionsToApply);
+                PromotionList = PromotionEngine.GetCurrentPromos(selectedPromotions: idPromotions,
+                                                                promoSelect: promotionsToApply);
 
 
                 // This branch runs when exactly one promotion id is selected and it is below 1000.

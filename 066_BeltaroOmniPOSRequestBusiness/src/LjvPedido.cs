@@ -255,6 +255,10 @@ namespace Beltaro.OmniPOS.Request.Business
                 OnPropertyChanged(nameof(Intermediador));
             }
         }
+        /// <summary>
+        /// Name of the current intermediary, empty when there is none.
+        /// </summary>
+        public string Intermediador => CurrentIntermediator == null ? "" : CurrentIntermediator.Intermediador;
         private CrmPfj _CurrentCustomer;
         public CrmPfj CurrentCustomer
         {
@@ -460,11 +464,19 @@ namespace Beltaro.OmniPOS.Request.Business
             });
         }
 
+        /// <summary>
+        /// The orders of the local database as LjvPedido.
+        /// </summary>
+        public static new ObservableCollection<LjvPedido> Query(System.Linq.Expressions.Expression<Func<LjvPedido, bool>> predicate = null)
+        {
+            return Query<LjvPedido>(predicate);
+        }
+
         public LjvPedido GetLocalRequest()
         {
             // Returns the Request-type order with the highest IdPedido, or a new unsaved order
             // when none exists.
-            LjvPedido result = LjvPedido.Query(it => it.LxTipoPedido == LxTipoPedidoEnum.Request).OrderByDescending(it => it.IdPedido).FirstOrDefault();
+            LjvPedido result = LjvPedido.Query(it => it.LxTipoPedido == (byte)LxTipoPedidoEnum.Request).OrderByDescending(it => it.IdPedido).FirstOrDefault();
             if (result == null)
                 result = BeltaroActivator.CreateInstance<LjvPedido>();
             // The item count is stored on this instance, not on the returned order.
@@ -566,7 +578,7 @@ namespace Beltaro.OmniPOS.Request.Business
             // The DAV counter is used for DAV orders and the pre-sale counter for every other
             // type; an existing nonzero number is kept.
             if (this.NumeroPrevendaDav == null || this.NumeroPrevendaDav == 0)
-                this.NumeroPrevendaDav = LjvCtrlNumeracao.GetLastNumber(Parameter.GetParameter<int>("ID_LOJA"), this.LxTipoPedido == LxTipoPedidoEnum.DAV ? LxTipoNumeracaoEnum.DAV : LxTipoNumeracaoEnum.PrevendaRequest, true).Value;
+                this.NumeroPrevendaDav = LjvCtrlNumeracao.GetLastNumber(Parameter.GetParameter<int>("ID_LOJA"), this.LxTipoPedido == (byte)LxTipoPedidoEnum.DAV ? LxTipoNumeracaoEnum.DAV : LxTipoNumeracaoEnum.PrevendaRequest, true).Value;
         }
 
         public override bool Save()
@@ -599,7 +611,7 @@ namespace Beltaro.OmniPOS.Request.Business
             // commit, so nothing is queued for a rolled-back save.
             if (this.LxPedidoOrigem == LxPedidoOrigemEnum.FeitoViaIntegracao || this.LxPedidoOrigem == LxPedidoOrigemEnum.FeitoEmOutraEstacao)
             {
-                if (this.LxStatusPedido == LxStatusPedidoEnum.Aprovado || this.LxStatusPedido == LxStatusPedidoEnum.Fechado)
+                if (this.LxStatusPedido == (byte)LxStatusPedidoEnum.Aprovado || this.LxStatusPedido == (byte)LxStatusPedidoEnum.Fechado)
                 {
                     // Counts unsent rows for this order so a repeated save of an approved or
                     // closed order never queues a second pending entry; the type here must stay

@@ -1,13 +1,10 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
-using NetExtensions;
-using NetExtensions.Extensions;
-using NetExtensions.Libraries;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using static Beltaro.OmniPOS.Base.Business.DatabaseModel;
+using static Beltaro.OmniPOS.DatabaseModel;
 using Beltaro.OmniPOS.Request.Business.Model;
 
 namespace Beltaro.OmniPOS.Request.Business

@@ -1,8 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Responses.Enums;
-using NetExtensions;
-using NetExtensions.Extensions;
-using NetExtensions.Libraries;
+using Beltaro.OmniPOS.Catalog.Business;
 
 namespace Beltaro.OmniPOS.Request.Business
 {

@@ -1,5 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
+using SQLite;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
