@@ -30,6 +30,18 @@ namespace Beltaro.OmniPOS.Base.Business
             var tmp = listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NUMERO_TITULO") && it.Contains("(36)"));
 
             if (tmp != null)
+                RebuildLjvAtendimentoPgto();
+
+            return true;
+        }
+
+        /// <summary>
+        /// Rebuilds LJV_ATENDIMENTO_PGTO to the layout below (NUMERO_TITULO VARCHAR (128), NSU_TEF
+        /// VARCHAR (35)), keeping the rows; the two data type updates of the table share it, as
+        /// those of LJV_PEDIDO_PGTO share theirs.
+        /// </summary>
+        private static void RebuildLjvAtendimentoPgto()
+        {
             {
                 List<string> lstComandos = new List<string>();
                 lstComandos.Add(@"pragma foreign_keys=off;");
@@ -251,7 +263,60 @@ namespace Beltaro.OmniPOS.Base.Business
                     { }
                 }
             }
+        }
+        #endregion
 
+        #region UpdateDataTypeLjvAtendimentoPgto
+        /// <summary>
+        /// Widens LJV_ATENDIMENTO_PGTO when NUMERO_TITULO is still declared with length 25 or
+        /// NSU_TEF with length 15, as UpdateDataTypeLjvPedidoPgto does for LJV_PEDIDO_PGTO, to the
+        /// layout of UpdateDataTypeLjvAtendimentoPgtoNT2023_004. Returns true whether or not a
+        /// rebuild happened.
+        /// </summary>
+        public static bool UpdateDataTypeLjvAtendimentoPgto()
+        {
+            var listSqliteMasterTableDetail = new List<string>(DatabaseModel.Connection.ExecuteScalar<string>("select sql from SQLITE_MASTER where name = 'LJV_ATENDIMENTO_PGTO';").Split(Convert.ToChar(",")));
+
+            if (listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NUMERO_TITULO") && it.Contains("(25)")) != null ||
+                listSqliteMasterTableDetail.Find(it => it.ToUpper().Contains("NSU_TEF") && it.Contains("(15)")) != null)
+                RebuildLjvAtendimentoPgto();
+
+            return true;
+        }
+        #endregion
+
+        #region UpdateIdTerminalLjvEcfOPeracaoDetalhe
+        /// <summary>
+        /// Fills ID_TERMINAL, added to LJV_ECF_OPERACAO_DETALHE later, on the rows written before:
+        /// the terminal of the operation's cash control, else this terminal.
+        /// </summary>
+        public static bool UpdateIdTerminalLjvEcfOPeracaoDetalhe()
+        {
+            // As the statements of the update list, a failure is discarded.
+            try
+            {
+                DatabaseModel.Connection.Execute(@"UPDATE LJV_ECF_OPERACAO_DETALHE SET ID_TERMINAL = IFNULL((SELECT C.ID_TERMINAL FROM LJV_ECF_OPERACAO O INNER JOIN LJV_CAIXA_CTRL C ON C.ID_CAIXA_CTRL = O.ID_CAIXA_CTRL
+                                                   WHERE O.ID_ECF_OPERACAO = LJV_ECF_OPERACAO_DETALHE.ID_ECF_OPERACAO), ?) WHERE ID_TERMINAL IS NULL", DatabaseModel.IdTerminal);
+            }
+            catch
+            { }
+            return true;
+        }
+        #endregion
+
+        #region UpdateLxAplicacaoExternaLjvCaixaCtrl
+        /// <summary>
+        /// LX_APLICACAO_EXTERNA, added to LJV_CAIXA_CTRL as a nullable column, gets 0 (no external
+        /// application) on the cash controls written before.
+        /// </summary>
+        public static bool UpdateLxAplicacaoExternaLjvCaixaCtrl()
+        {
+            try
+            {
+                DatabaseModel.Connection.Execute("UPDATE LJV_CAIXA_CTRL SET LX_APLICACAO_EXTERNA = ? WHERE LX_APLICACAO_EXTERNA IS NULL", (byte)LxAplicacaoExternaEnum.Nenhuma);
+            }
+            catch
+            { }
             return true;
         }
         #endregion
