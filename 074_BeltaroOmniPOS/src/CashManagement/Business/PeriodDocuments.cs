@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Linq;
 using Beltaro.OmniPOS.Sale.Business;
-using DatabaseModel = Beltaro.OmniPOS.Base.Model.DatabaseModel;
 
 namespace Beltaro.OmniPOS.CashManagement.Business
 {
@@ -22,8 +21,8 @@ namespace Beltaro.OmniPOS.CashManagement.Business
         {
             return new ObservableCollection<PeriodDocuments>(
                         DatabaseModel.Connection.Table<LjvAtendimento>().Where(it =>
-                        it.LxStatusAtendimento == StatusAtendimentoEnum.Fechado
-                        && it.LxTipoAtendimento == TipoAtendimentoEnum.Venda
+                        it.LxStatusAtendimento == LxStatusAtendimentoEnum.Finished
+                        && it.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda
                         && it.AtendimentoCancelado == false
                         && it.IdCaixaCtrl == idCaixaCtrl)
                         .GroupBy(periodDoc => new { periodDoc.LxTipoFiscal })
@@ -42,8 +41,8 @@ namespace Beltaro.OmniPOS.CashManagement.Business
         public static ObservableCollection<PeriodDocuments> GetPeriodDevolutionDocuments(System.Guid idCaixaCtrl)
         {
             return new ObservableCollection<PeriodDocuments>(
-                        DatabaseModel.Connection.Table<LjvAtendimento>().Where(it => it.LxStatusAtendimento == StatusAtendimentoEnum.Fechado
-                                                       && it.LxTipoAtendimento == TipoAtendimentoEnum.Devolucao
+                        DatabaseModel.Connection.Table<LjvAtendimento>().Where(it => it.LxStatusAtendimento == LxStatusAtendimentoEnum.Finished
+                                                       && it.LxTipoAtendimento == LxTipoAtendimentoEnum.Devolucao
                                                        && it.AtendimentoCancelado == false
                                                        && it.IdCaixaCtrl == idCaixaCtrl)
                         .GroupBy(periodDoc => new { periodDoc.LxTipoFiscal })

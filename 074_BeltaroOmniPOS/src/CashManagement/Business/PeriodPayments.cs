@@ -126,14 +126,14 @@ namespace Beltaro.OmniPOS.CashManagement.Business
                 decimal cashBalance = TerminalManager.GetCashBalance(idCaixaCtrl);
                 if (cashBalance != decimal.Zero)
                 {
-                    PeriodPayments dinheiroTipoPgto = periodPayments.Where(it => it.LxIdTipoPgto == (int) XMLModel.Enums.LxTipoPgto.clDinheiro).FirstOrDefault();
+                    PeriodPayments dinheiroTipoPgto = periodPayments.Where(it => it.LxIdTipoPgto == (int) LxTipoPgtoEnum.Dinheiro).FirstOrDefault();
                     // A session with a balance but no cash payments still gets a cash row. It is
                     // appended at the end, so it is out of id order.
                     if (dinheiroTipoPgto == null)
                     {
                         dinheiroTipoPgto = new PeriodPayments
                         {
-                            LxIdTipoPgto = (int)XMLModel.Enums.LxTipoPgto.clDinheiro,
+                            LxIdTipoPgto = (int)LxTipoPgtoEnum.Dinheiro,
                             DescTipoPgto = "DINHEIRO",
                             ValorInformado = cashBalance,
                             IsValidHash = false,
@@ -163,7 +163,7 @@ namespace Beltaro.OmniPOS.CashManagement.Business
             if (_PaymentTypes == null) { _PaymentTypes = DatabaseModel.Connection.Table<LjvTipoPgto>().ToList(); }
 
             var payments = from payment in DatabaseModel.Connection.Table<LjvAtendimentoPgto>()
-                           where (int)payment.LjvAtendimentoRef.LxTipoAtendimento == (int)XMLModel.Enums.LxTipoAtendimento.catVenda 
+                           where (int)payment.LjvAtendimentoRef.LxTipoAtendimento == (int)LxTipoAtendimentoEnum.Venda 
                                  && payment.LjvAtendimentoRef.DataAtendimento >= startDate && payment.LjvAtendimentoRef.DataAtendimento <= endDate
                                  && payment.LjvAtendimentoRef.LjvCaixaCtrlRef.IdTerminal == terminalId && payment.LjvAtendimentoRef.LjvCaixaCtrlRef.LjvCtrlRef.IdLoja == storeId
                            join type in _PaymentTypes on payment.LxIdTipoPgto equals type.LxIdTipoPgto
