@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Model;
-using Beltaro.OmniPOS.Request.Business.Model;
 using System.Linq;
 using static Beltaro.OmniPOS.DatabaseModel;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using SQLite;
 using Beltaro.OmniPOS.Promotion.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using System.Linq.Expressions;

@@ -4,7 +4,6 @@ using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using System;
 using System.Collections.Generic;

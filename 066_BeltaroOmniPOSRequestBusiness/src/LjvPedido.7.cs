@@ -1,22 +1,13 @@
 using System;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.Base.Model.Generated;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Request.Business;
 using System.Linq;
 using Beltaro.OmniPOS.ClientTools;
 using System.Security.Cryptography;
-using Beltaro.OmniPOS.Resources.Strings;
-using Beltaro.OmniPOS.ClientTools.Wpf;
-using Beltaro.OmniPOS.ClientTools.Wpf.Controls.OmniPOSMessageDialog;
-using Beltaro.OmniPOS.ClientTools.Wpf.Markup;
 using System.Threading.Tasks;
-using Beltaro.OmniPOS.Base.Model.Utilities;
 using Beltaro.OmniPOS.Promotion.Business;
-using Beltaro.OmniPOS.ServiceClient.Interfaces;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
-using Beltaro.OmniPOS.ClientTools.Wpf.Controls.ShowMoreInfo;
 using Beltaro.OmniPOS.Sale.Business;
 
 namespace Beltaro.OmniPOS.Request.Business

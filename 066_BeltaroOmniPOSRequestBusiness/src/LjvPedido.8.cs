@@ -7,11 +7,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Business.Local;
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Promotion.Business.Model;
-using Beltaro.OmniPOS.Base.Business.Types;
 using BeltaroPay;
 
 #endregion

@@ -9,12 +9,8 @@ namespace Beltaro.OmniPOS.Request.Business
     using Beltaro.OmniPOS.Promotion.Business.Model;
     using Beltaro.OmniPOS.Sale.Business;
     using Beltaro.OmniPOS.ServiceClient;
-    using Beltaro.OmniPOS.ServiceClient.Catalog;
-    using Beltaro.OmniPOS.ServiceClient.Cobranca;
     using Beltaro.OmniPOS.ServiceClient.Customer;
     using Beltaro.OmniPOS.ServiceClient.Request;
-    using Beltaro.OmniPOS.ServiceClient.Sale;
-    using Beltaro.OmniPOS.ServiceClient.Warehouse;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

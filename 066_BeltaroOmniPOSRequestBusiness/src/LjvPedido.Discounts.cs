@@ -3,13 +3,9 @@ using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Request.Business;
 using System.Linq;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.ClientTools.Wpf.Controls.OmniPOSMessageDialog;
-using Beltaro.OmniPOS.Base.Model.Utilities;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.Promotion.Business;
-using Beltaro.OmniPOS.ClientTools.Wpf.Markup;
-using Beltaro.OmniPOS.ServiceClient.Interfaces;
 using Beltaro.OmniPOS.Sale.Business;
 
 namespace Beltaro.OmniPOS.Request.Business

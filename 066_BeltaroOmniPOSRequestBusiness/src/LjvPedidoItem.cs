@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using static Beltaro.OmniPOS.DatabaseModel;
-using Beltaro.OmniPOS.Request.Business.Model;
 
 namespace Beltaro.OmniPOS.Request.Business
 {

@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.ServiceClient.Retail;
 
 namespace Beltaro.OmniPOS.Promotion.Business
 {

@@ -8,7 +8,6 @@ using Beltaro.OmniPOS.ServiceClient;
 using System.Xml.Serialization;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Promotion.Business.Model;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Catalog.Business;
 
 

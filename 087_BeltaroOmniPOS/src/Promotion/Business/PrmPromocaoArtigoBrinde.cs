@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 namespace Beltaro.OmniPOS.Promotion.Business

@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Promotion.Business;
 

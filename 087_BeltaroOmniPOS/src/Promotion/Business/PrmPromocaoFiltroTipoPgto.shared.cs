@@ -1,9 +1,6 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using SQLite;
 using MotorSynthesis;
-using Beltaro.OmniPOS.Visit.Business;
-using Beltaro.OmniPOS.Promotion.Model;
 
 namespace Beltaro.OmniPOS.Promotion.Business
 {

@@ -1,10 +1,7 @@
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using SQLite;
 using MotorSynthesis;
-using Beltaro.OmniPOS.Visit.Business;
-using Beltaro.OmniPOS.Promotion.Model;
 
 namespace Beltaro.OmniPOS.Promotion.Business
 {

@@ -1,13 +1,6 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
-using Beltaro.OmniPOS.Base.Model;
 using MotorSynthesis;
-using Beltaro.OmniPOS.Catalog.Model;
-using Beltaro.OmniPOS.Visit.Business;
-using Beltaro.OmniPOS.Visit.Model;
-using CategoryModel = Beltaro.OmniPOS.Catalog.Model.CategoryModel;
-using Beltaro.OmniPOS.Base.Resources;
-using Beltaro.OmniPOS.Promotion.Model;
 using SQLite;
 
 namespace Beltaro.OmniPOS.Promotion.Business

@@ -1,12 +1,7 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using SQLite;
 using System.Collections.ObjectModel;
 using MotorSynthesis;
-using Beltaro.OmniPOS.Catalog.Model;
-using Beltaro.OmniPOS.Visit.Business;
-using Beltaro.OmniPOS.Visit.Model;
-using Beltaro.OmniPOS.Promotion.Model;
 
 namespace Beltaro.OmniPOS.Promotion.Business
 {

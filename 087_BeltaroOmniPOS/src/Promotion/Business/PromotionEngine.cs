@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Promotion.Business.Model;
-using Beltaro.OmniPOS.UI.Base.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Base.Business;
@@ -15,9 +14,6 @@ using Beltaro.OmniPOS.Promotion.Business.Promo;
 using Beltaro.OmniPOS.Sale.Business;
 using SQLite;
 using System.Windows;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.Sale.Business.Document;
-using Beltaro.OmniPOS.Catalog.Business.Document;
 
 namespace Beltaro.OmniPOS.Promotion.Business
 {

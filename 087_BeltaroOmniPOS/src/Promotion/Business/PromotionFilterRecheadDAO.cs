@@ -1,18 +1,10 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
-using Beltaro.OmniPOS.Promotion.Model;
 using SQLite;
-using Beltaro.OmniPOS.ServiceClient.Models;
-using Beltaro.OmniPOS.Sale.Business.SaleDAO.SaleTransactionDAO;
-using Beltaro.OmniPOS.Promotion.Core;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Client.Tools.ClientDAO;
 using NCalc;
-using Beltaro.OmniPOS.Base.Business.BaseDAO;
 using Beltaro.OmniPOS.Catalog.Business;
-using Beltaro.OmniPOS.Catalog.Model;
 
 namespace Beltaro.OmniPOS.Promotion.Business
 {

@@ -9,7 +9,6 @@ using MotorSynthesis;
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.Sale.Business;
 using System.Globalization;
-using Beltaro.OmniPOS.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
 #pragma warning disable 1591

@@ -7,9 +7,7 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Linq;
 using Beltaro.OmniPOS.ServiceClient.WebAPI;
-using Beltaro.OmniPOS.ClientTools.Otimization;
 using Beltaro.OmniPOS.ServiceClient.Customer;
-using static Beltaro.OmniPOS.ClientTools.Otimization.SaleProducts;
 
 namespace Beltaro.OmniPOS.Promotion.Business.Promo
 {
@@ -528,7 +526,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
             {
                 simulate.businessUnit = UnidadeNegocio;
 
-                Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("Simulate", simulate.AsJson(), null);
+                Calls.LogPromo("Simulate", simulate.AsJson(), null);
 
                 response = webApiPromo.GetPromoRequestSimulate(simulate);
                 response.Resultado = true;
@@ -539,11 +537,11 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
                 response.Resultado = false;
                 response.MensagemErro = ex.Message;
 
-                Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("Simulate", null, response.AsJson());
+                Calls.LogPromo("Simulate", null, response.AsJson());
                 throw;
             }
 
-            Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("Simulate", null, response.AsJson());
+            Calls.LogPromo("Simulate", null, response.AsJson());
             return response;
         }
 
@@ -558,7 +556,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
             ServiceClient.Promo.PromoResponse response = new ServiceClient.Promo.PromoResponse();
             try
             {
-                Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo(Metodo, input.AsJson(), null);
+                Calls.LogPromo(Metodo, input.AsJson(), null);
 
                 response = webApiPromo.GetPromoRequest(input);
                 response.Resultado = true;
@@ -569,11 +567,11 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
                 response.Resultado = false;
                 response.MensagemErro = ex.Message;
 
-                Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo(Metodo, null, response.AsJson());
+                Calls.LogPromo(Metodo, null, response.AsJson());
                 throw;
             }
 
-            Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo(Metodo, null, response.AsJson());
+            Calls.LogPromo(Metodo, null, response.AsJson());
             return response;
         }
 
@@ -627,7 +625,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
 
             try
             {
-                Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("FinishPromo", finish.AsJson(), null);
+                Calls.LogPromo("FinishPromo", finish.AsJson(), null);
                 response = webApiPromo.FinishPromo(finish);
 
                 response.Resultado = true;
@@ -637,7 +635,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
                 response.Resultado = false;
                 response.MensagemErro = ex.Message;
             }
-            Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("FinishPromo", null, response.AsJson());
+            Calls.LogPromo("FinishPromo", null, response.AsJson());
             CultureInfo.DefaultThreadCurrentCulture = culture;
 
             return true;
@@ -697,7 +695,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
             {
                 MessageError = "";                
                 
-                Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("EnvioVoucher", card.AsJson(), null);
+                Calls.LogPromo("EnvioVoucher", card.AsJson(), null);
                 response = webApiPromo.EnvioVoucher(card);
 
                 // Success requires a response with a payload and a message, and message.error
@@ -743,7 +741,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
                 response.MensagemErro = ex.Message;
                 MessageError = ex.Message;
             }
-            Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("EnvioVoucher", null, response.AsJson());
+            Calls.LogPromo("EnvioVoucher", null, response.AsJson());
             CultureInfo.DefaultThreadCurrentCulture = culture;
             return response.Resultado;
         }
@@ -770,7 +768,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
             cancel.ReceiptNumber = Atendimento.numeroDocumentoFiscal;
             try
             {
-                Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("Cancel", cancel.AsJson(), null);
+                Calls.LogPromo("Cancel", cancel.AsJson(), null);
                 response = webApiPromo.PromoCancel(cancel);
                 response.MensagemErro = "";
                 response.Resultado = true;
@@ -781,7 +779,7 @@ namespace Beltaro.OmniPOS.Promotion.Business.Promo
                 response.MensagemErro = ex.Message;
                 response.Resultado = false;
             }
-            Beltaro.OmniPOS.ClientTools.Otimization.Calls.LogPromo("Cancel", null, response.AsJson());
+            Calls.LogPromo("Cancel", null, response.AsJson());
             CultureInfo.DefaultThreadCurrentCulture = culture;
             return true;
         }
