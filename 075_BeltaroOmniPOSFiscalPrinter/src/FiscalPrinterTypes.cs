@@ -13,7 +13,14 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         /// <summary>Non-fiscal printers: the cash register's, a generic one, the register's through its DLL.</summary>
         ImpressoraNaoFiscalCaixa = 3,
         ImpressoraNaoFiscalGenerica = 4,
-        ImpressoraNaoFiscalCaixaDLL = 5
+        ImpressoraNaoFiscalCaixaDLL = 5,
+        /// <summary>NF-e, CF-e SAT, MF-e (CE), the ACBr monitor, and Santa Catarina's PAF NFC-e and NF-e, as the sale names them.</summary>
+        NFe = 6,
+        Sat = 7,
+        MFe = 8,
+        Acbr = 9,
+        NfceSAT = 10,
+        NfeSAT = 11
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>
