@@ -10,5 +10,7 @@ namespace Beltaro.OmniPOS.ServiceClient.Kairos.KairosResponse
 
     public class EnvioEpcResponse
     {
+        public int CodigoErro { get; set; }
+        public object mensagem { get; set; }
     }
 }

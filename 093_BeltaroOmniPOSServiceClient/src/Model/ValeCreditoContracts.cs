@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Beltaro.OmniPOS.ServiceClient.Model
@@ -83,10 +84,24 @@ namespace Beltaro.OmniPOS.ServiceClient.Model
 
     public class EstoqueConsignadoParam
     {
+        public string CodigoLoja { get; set; }
+        public string CodigoSku { get; set; }
+        public int Quantidade { get; set; }
     }
 
+    /// <summary>
+    /// Whether the consigned stock serves the item (Sucesso, else Mensagem), and the invoice the
+    /// consignment went out on, which the sale item references.
+    /// </summary>
     public class EstoqueConsignadoResult
     {
+        public bool Sucesso { get; set; }
+        public string Mensagem { get; set; }
+        public int? NumeroNfReferenciada { get; set; }
+        public string SerieNfReferenciada { get; set; }
+        public DateTime? DataEmissaoNfReferenciada { get; set; }
+        public string ChaveNfReferenciada { get; set; }
+        public List<string> IdRequisicaoConsignacaoList { get; set; }
     }
 
     public class ConfirmaVendaEstoqueConsignadoParam

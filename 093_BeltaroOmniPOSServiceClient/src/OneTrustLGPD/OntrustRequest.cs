@@ -2,5 +2,6 @@ namespace Beltaro.OmniPOS.ServiceClient.OneTrustLGPD.OntrustRequest
 {
     public class OnTrustRequestConsentimento
     {
+        public string requestInformation { get; set; }
     }
 }
