@@ -24,6 +24,12 @@ namespace Beltaro.OmniPOS
             Directory.CreateDirectory(path);
         }
 
+        /// <summary>Files of the folder whose names match the pattern; null when the folder does not exist.</summary>
+        public static string[] GetDirFiles(string path, string searchPattern)
+        {
+            return Directory.Exists(path) ? Directory.GetFiles(path, searchPattern) : null;
+        }
+
         /// <summary>Copies over an existing destination.</summary>
         public static void FileCopy(string sourceFileName, string destFileName)
         {
