@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SQLite;
 using SQLite.Extensions;
 
 namespace Beltaro.OmniPOS.Catalog.Business
