@@ -95,5 +95,41 @@ namespace Beltaro.OmniPOS
         private string _DavSituacaoTribAliquota;
         [Column("DAV_SITUACAO_TRIB_ALIQUOTA")]
         public string DavSituacaoTribAliquota { get => _DavSituacaoTribAliquota; set => SetProperty(ref _DavSituacaoTribAliquota, value, nameof(DavSituacaoTribAliquota)); }
+        private bool _IndicaEmbrulhaPresente;
+        [Column("INDICA_EMBRULHA_PRESENTE")]
+        public bool IndicaEmbrulhaPresente { get => _IndicaEmbrulhaPresente; set => SetProperty(ref _IndicaEmbrulhaPresente, value, nameof(IndicaEmbrulhaPresente)); }
+        private string _ChequeCartao;
+        [Column("CHEQUE_CARTAO")]
+        public string ChequeCartao { get => _ChequeCartao; set => SetProperty(ref _ChequeCartao, value, nameof(ChequeCartao)); }
+        private string _NsuTef;
+        [Column("NSU_TEF")]
+        public string NsuTef { get => _NsuTef; set => SetProperty(ref _NsuTef, value, nameof(NsuTef)); }
+        private DateTime? _DataHoraTef;
+        [Column("DATA_HORA_TEF")]
+        public DateTime? DataHoraTef { get => _DataHoraTef; set => SetProperty(ref _DataHoraTef, value, nameof(DataHoraTef)); }
+        private int? _IdSeqEntrega;
+        [Column("ID_SEQ_ENTREGA")]
+        public int? IdSeqEntrega { get => _IdSeqEntrega; set => SetProperty(ref _IdSeqEntrega, value, nameof(IdSeqEntrega)); }
+        private decimal? _ValorFrete;
+        [Column("VALOR_FRETE")]
+        public decimal? ValorFrete { get => _ValorFrete; set => SetProperty(ref _ValorFrete, value, nameof(ValorFrete)); }
+        private decimal? _TaxaManuseio;
+        [Column("TAXA_MANUSEIO")]
+        public decimal? TaxaManuseio { get => _TaxaManuseio; set => SetProperty(ref _TaxaManuseio, value, nameof(TaxaManuseio)); }
+        private string _CodLojaDestino;
+        [Column("COD_LOJA_DESTINO")]
+        public string CodLojaDestino { get => _CodLojaDestino; set => SetProperty(ref _CodLojaDestino, value, nameof(CodLojaDestino)); }
+        private string _QrCode;
+        [Column("QRCODE")]
+        public string QrCode { get => _QrCode; set => SetProperty(ref _QrCode, value, nameof(QrCode)); }
+        private bool _IndicaBrindeItem;
+        [Column("INDICA_BRINDE")]
+        public bool IndicaBrindeItem { get => _IndicaBrindeItem; set => SetProperty(ref _IndicaBrindeItem, value, nameof(IndicaBrindeItem)); }
+        private int? _QtdeItemPresente;
+        [Column("QTDE_ITEM_PRESENTE")]
+        public int? QtdeItemPresente { get => _QtdeItemPresente; set => SetProperty(ref _QtdeItemPresente, value, nameof(QtdeItemPresente)); }
+        private bool? _IndicaPromoOff;
+        [Column("INDICA_PROMO_OFF")]
+        public bool? IndicaPromoOff { get => _IndicaPromoOff; set => SetProperty(ref _IndicaPromoOff, value, nameof(IndicaPromoOff)); }
     }
 }

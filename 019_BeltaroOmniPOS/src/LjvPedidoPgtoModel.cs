@@ -32,5 +32,11 @@ namespace Beltaro.OmniPOS
         private decimal? _Valor;
         [Column("VALOR")]
         public decimal? Valor { get => _Valor; set => SetProperty(ref _Valor, value, nameof(Valor)); }
+        private string _NumeroTitulo;
+        [Column("NUMERO_TITULO")]
+        public string NumeroTitulo { get => _NumeroTitulo; set => SetProperty(ref _NumeroTitulo, value, nameof(NumeroTitulo)); }
+        private string _NsuTef;
+        [Column("NSU_TEF")]
+        public string NsuTef { get => _NsuTef; set => SetProperty(ref _NsuTef, value, nameof(NsuTef)); }
     }
 }
