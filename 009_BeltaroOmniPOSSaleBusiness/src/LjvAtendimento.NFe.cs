@@ -5,24 +5,19 @@ using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.Invoice;
 using Beltaro.OmniPOS.Request.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.ServiceClient.NFe;
-using Beltaro.OmniPOS.ServiceClient.OnlinePayment;
-using Beltaro.OmnPOS.Sale.Business;
-using Beltaro.OmnPOS.Sale.Business.Print;
-using Beltaro.OmniPOS.Sale.Business.OmsModule;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Newtonsoft.Json;
+using SQLite;
 using Beltaro.OmniPOS.Promotion.Business;
 using System.Reflection;
 using System.Linq.Expressions;
 using System.Collections.ObjectModel;
-using static Beltaro.OmnPOS.Sale.Business.Domain;
 
 namespace Beltaro.OmniPOS.Sale.Business
 {
@@ -318,7 +313,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             {
                 // The observation always starts with the system MD-5. Stores in DF also get the
                 // "NL" marker.
-                var obsNotaFiscal = string.Format("MD-5: " + Beltaro.OmniPOS.Base.Business.EnvironmentBase.SystemMD5 + "{0}", LjvLojaRef.DescUf == "DF" ? "\"NL\"" : "");
+                var obsNotaFiscal = string.Format("MD-5: " + EnvironmentBase.SystemMD5 + "{0}", LjvLojaRef.DescUf == "DF" ? "\"NL\"" : "");
                 obsNotaFiscal += UseFiscalPrinter && LxTipoAtendimento == LxTipoAtendimentoEnum.Venda && !isReturn
                     ? " " + string.Format("ICMS recolhido no COO numero {0} do ECF {1} com numero de serie {2} no dia {3:dd/MM/yyyy}.", LjvEcfOperacaoRef?.Coo, LjvEcfOperacaoRef?.LjvEcfRef?.Modelo?.Trim(), LjvEcfOperacaoRef?.LjvEcfRef?.NumeroSerie?.Trim(), this.DataAtendimento)
                     : "";
@@ -352,7 +347,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                         if (atendimentoItem.DocumentoOrigem.Length == 44)
                         {
                             string ModeloFiscal = atendimentoItem.DocumentoOrigem.Substring(20, 2);
-                            var composicaoAdFiscal = Base.Business.EnvironmentBase.RetornaComposicaoChaveAcesso(atendimentoItem.DocumentoOrigem);
+                            var composicaoAdFiscal = EnvironmentBase.RetornaComposicaoChaveAcesso(atendimentoItem.DocumentoOrigem);
                             if (composicaoAdFiscal != null)
                             {
                                 switch (ModeloFiscal)
@@ -571,7 +566,7 @@ namespace Beltaro.OmniPOS.Sale.Business
 
                 // For returns with freight-return modes 1 or 2, the first freight item's value
                 // replaces any freight computed above.
-                if (isReturn && LxTipoOMS == LxTipoOMSEnum.Normal && Parameter.GetParameter<int>("OMS_TIPO_DEVOLUCAO_FRETE", 0, true).InList(1, 2) && LjvAtendimentoItemList.Count(it => it.LxTipoItem == LxTipoItemEnum.Frete) > 0)
+                if (isReturn && LxTipoOMS == LxTipoOMSEnum.Nenhum && Parameter.GetParameter<int>("OMS_TIPO_DEVOLUCAO_FRETE", 0, true).InList(1, 2) && LjvAtendimentoItemList.Count(it => it.LxTipoItem == LxTipoItemEnum.Frete) > 0)
                 {
                     freteItem = LjvAtendimentoItemList
                     .Where(it => it.LxTipoItem == LxTipoItemEnum.Frete).FirstOrDefault().ValorItem;
@@ -751,7 +746,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                         COD_CLASSIF_FISCAL = (item.CodClassifFiscal ?? "").TrimEnd(),
                         EX_ID_SKU_ORIGEM = (indicaVendaOrdem == true ? (int)item.IdSkuExterno : item.CatSkuRef.IdSku),
                         COD_ITEM_FISCAL = item.CodSku ?? "",
-                        ID_FINALIDADE_ITEM = indicaVendaOrdem == true ? 100 : (item.CatSkuRef.IdFinalidade ?? 110),
+                        ID_FINALIDADE_ITEM = indicaVendaOrdem == true ? (short)100 : (item.CatSkuRef.IdFinalidade ?? 110),
                         EX_ID_BELTARO_ORIGEM = DatabaseModel.IdBeltaro,
                         ID_OPERACAO_FINALIDADE = (int)idOperacaoFinalidadeItem,
                         ID_ORIGEM_MERCADORIA = (byte)IdOrigemMercadoria,
@@ -931,7 +926,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                             };
 
                             // Se Forma Pagamento 3 = CC Ou 4 = CD  --Somente exibi se Admin. de cartão não for outros
-                            if (NumberExtension.InList(pedidoNFePagamento.LX_FORMA_PAGAMENTO_NFE, 3, 4))
+                            if (pedidoNFePagamento.LX_FORMA_PAGAMENTO_NFE.InList(3, 4))
                             {
                                 if (!item.AdministratorDocument.IsNullOrEmpty() && !item.CardFlag.IsNullOrEmpty())
                                 {

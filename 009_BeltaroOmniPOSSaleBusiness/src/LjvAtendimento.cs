@@ -5,7 +5,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.Request.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.FiscalRegister.Business;
@@ -14,7 +13,6 @@ using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using System.Collections.ObjectModel;
 using System.Runtime.Remoting.Messaging;
 using System.Security.Cryptography;
@@ -206,7 +204,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             // order came from another terminal.
             var pedidoDescontoModelList = LjvPedidoDescontoModel.Query<LjvPedidoDescontoModel>(f => f.IdPedido == requestId);
 
-            bool aptoUtilizaPagSplit = Parameter.GetParameter<bool>("MOB_HABILITA_SPLIT_PGTO", defaultValue: false, skipIfNull: true);
+            bool aptoUtilizaPagSplit = Parameter.GetParameter<bool>("MOB_HABILITA_SPLIT_PGTO", defaultValue: false, inCache: true);
 
             var ljvPedidoItemList = LjvPedidoItemModel.Query<LjvPedidoItemModel>(f => f.IdPedido == requestId).ToList();
 
@@ -253,7 +251,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                                     // of the whole order and the order has more than one item;
                                     // every other separator is ", ". For example, bad items 2, 3
                                     // and 5 in a five-item order give "2, 3 e 5".
-                                    items += (items.IsNullOrWhiteSpace() ? "" : (request.LjvPedidoItemList.Count > 1 && count == request.LjvPedidoItemList.Count ? " e " : ", ")) + item.SeqItem.ToString();
+                                    items += (string.IsNullOrWhiteSpace(items) ? "" : (request.LjvPedidoItemList.Count > 1 && count == request.LjvPedidoItemList.Count ? " e " : ", ")) + item.SeqItem.ToString();
                                 }
                             }
 
@@ -289,7 +287,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                     var freightValue = request.LjvPedidoEntregaList.Sum(at => at.ValorFrete.GetValueOrDefault());
                     if (freightValue > 0)
                     {
-                        AddItem(LxTipoItemEnum.Miscelaneas, null, 1, freightValue, 0, 0, request.IdPedido, request.NumeroPedido, sequencialGiftReg: seq);
+                        AddItem(LxTipoItemEnum.Miscelaneas, null, 1, freightValue, 0, 0, request.IdPedido, request.NumeroPedido);
                     }
                 }
 
@@ -297,7 +295,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 // alongside the delivery freight above. Both use the same seq.
                 if (request.MerchantOrderId != null && request.ShippingAmountLinkPgto > 0)
                 {
-                    AddItem(LxTipoItemEnum.Miscelaneas, null, 1, request.ShippingAmountLinkPgto, 0, 0, request.IdPedido, request.NumeroPedido, sequencialGiftReg: seq);
+                    AddItem(LxTipoItemEnum.Miscelaneas, null, 1, request.ShippingAmountLinkPgto, 0, 0, request.IdPedido, request.NumeroPedido);
                 }
 
 
@@ -395,7 +393,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 // The status is always set on the object. It is persisted only when the order is
                 // not a mixed order under split payment; in that case the order keeps its stored
                 // status.
-                request.LxStatusPedido = (byte)PedidoStatusEnum.BeginConsolidate;
+                request.LxStatusPedido = (byte)LxStatusPedidoEnum.EncerrandoPedido;
 
                 if (!(aptoUtilizaPagSplit && isPedidoMisto))
                     if (!request.SetPedidoStatus())
@@ -535,7 +533,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                         // item-discount step after all orders are processed.
                         bool podeAplicarRS = pedidoDescontoModelList != null ? pedidoDescontoModelList.Any(desc => desc.IdPedidoItem == requestItem.IdPedidoItem) : false;
 
-                        if (Parameter.GetParameter<bool>("REMARCACAO_RESHOP_HABILITA", defaultValue: false, skipIfNull: true)
+                        if (Parameter.GetParameter<bool>("REMARCACAO_RESHOP_HABILITA", defaultValue: false, inCache: true)
                             && (podeAplicarRS))
                         {
                             bool isRemarcacaoPromo = (pedidoDescontoModelList != null
@@ -627,8 +625,8 @@ namespace Beltaro.OmniPOS.Sale.Business
                                                     seqNumber++, requestItem.IdSku, requestItem.IdSkuPreco.GetValueOrDefault(), false, requestItem.IdSkuSolicitado, requestItem.SeqKit,
                                                     jsonReshopMotivoCompras,
                                                     request.TransactionNumberNSU, request,
-                                                    idAtendimentoItemPai: null, idMotivoDesconto: requestItem.IdMotivoDesconto,
-                                                    codTipoPagtoTransacao: null, codigoRastrerabilidade: null, qrCode: requestItem.QrCode, qtdeItemPresente: requestItem.QtdeItemPresente,
+                                                    discountReason: requestItem.IdMotivoDesconto,
+                                                    QrCode: requestItem.QrCode, qtdeItemPresente: requestItem.QtdeItemPresente,
                                                     codLojaDestino: requestItem.CodLojaDestino);
                             }
                             else if (request.LxTipoPedido == 5 && requestItem.LxTipoItem == LxTipoItemEnum.ProdutoNaoEstoque && !IsSaleRemoteControl)
@@ -642,8 +640,8 @@ namespace Beltaro.OmniPOS.Sale.Business
                                                     request.NumeroPedido,
                                                     isBrinde,
                                                     requestItemListCount, seqNumber++, requestItem.IdSku, requestItem.IdSkuPreco.GetValueOrDefault(), false, requestItem.IdSkuSolicitado, requestItem.SeqKit, null, null,
-                                                    request, tax: requestItem.TaxaManuseio, shipping: requestItem.ValorFrete, idAtendimentoItemPai: null, idMotivoDesconto: requestItem.IdMotivoDesconto,
-                                                    codTipoPagtoTransacao: null, codigoRastrerabilidade: null, qrCode: null, qtdeItemPresente: requestItem.QtdeItemPresente, codLojaDestino: requestItem.CodLojaDestino);
+                                                    request, taxaManuseio: requestItem.TaxaManuseio, valorFrete: requestItem.ValorFrete, discountReason: requestItem.IdMotivoDesconto,
+                                                    QrCode: null, qtdeItemPresente: requestItem.QtdeItemPresente, codLojaDestino: requestItem.CodLojaDestino);
                             }
                             else
                             {
@@ -655,8 +653,8 @@ namespace Beltaro.OmniPOS.Sale.Business
                                                     request.NumeroPedido,
                                                     isBrinde,
                                                     requestItemListCount, seqNumber++, requestItem.IdSku, requestItem.IdSkuPreco.GetValueOrDefault(), false, requestItem.IdSkuSolicitado, requestItem.SeqKit, null, null,
-                                                    request, tax: requestItem.TaxaManuseio, shipping: requestItem.ValorFrete,
-                                                    idAtendimentoItemPai: null, idMotivoDesconto: requestItem.IdMotivoDesconto, codTipoPagtoTransacao: null, codigoRastrerabilidade: null, qrCode: requestItem.QrCode, qtdeItemPresente: requestItem.QtdeItemPresente,
+                                                    request, taxaManuseio: requestItem.TaxaManuseio, valorFrete: requestItem.ValorFrete,
+                                                    discountReason: requestItem.IdMotivoDesconto, QrCode: requestItem.QrCode, qtdeItemPresente: requestItem.QtdeItemPresente,
                                                     codLojaDestino: requestItem.CodLojaDestino);
                             }
                             if (atendItem == null)
@@ -678,7 +676,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                                     }
 
                                     // Se for a STC pergunta se quer tentar novamente.
-                                    if (Parameter.GetParameter<bool>("SALE_REMOTE_CONTROL_INTERATIVO", defaultValue: false, skipIfNull: true))
+                                    if (Parameter.GetParameter<bool>("SALE_REMOTE_CONTROL_INTERATIVO", defaultValue: false, inCache: true))
                                         messageResult = new DisplayMessageWindowEventArgs
                                         {
                                             Message = "Tentar novamente.",
@@ -829,7 +827,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                         }
                         else
                         {
-                            request.LxStatusPedido = (byte)PedidoStatusEnum.BeginConsolidate;
+                            request.LxStatusPedido = (byte)LxStatusPedidoEnum.EncerrandoPedido;
                         }
 
                         if (!request.SetPedidoStatus())

@@ -17,7 +17,6 @@ namespace Beltaro.OmniPOS.Sale.Business
     using Beltaro.OmniPOS.ServiceClient;
     using Beltaro.OmniPOS.ServiceClient.LoyaltyPartner;
     using Beltaro.OmniPOS.ServiceClient.Model;
-    using BeltaroOms.DataTransfer;
     using ECF = Beltaro.OmniPOS.FiscalPrinter;
 
     public partial class LjvAtendimento : LjvAtendimentoModel, IDiscount
@@ -181,7 +180,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             string strEstado = string.Empty;
 
             // If no store row matches the ID_LOJA parameter, strEstado stays empty.
-            LjvLoja ojbLoja = LjvLoja.Query(it => it.IdLoja == iIdLoja).FirstOrDefault();
+            LjvLoja ojbLoja = LjvLoja.Query<LjvLoja>(it => it.IdLoja == iIdLoja).FirstOrDefault();
             if (ojbLoja != null)
                 strEstado = ojbLoja.DescUf.Trim().ToUpper();
 
@@ -194,13 +193,13 @@ namespace Beltaro.OmniPOS.Sale.Business
 
             // Only products and service fees count as fiscal items. Every printer step below is
             // gated on this flag.
-            var contaItem = Beltaro.OmniPOS.Base.Business.EnumExtension.InList(itemType, LxTipoItemEnum.Sku, LxTipoItemEnum.ServiceTax);
+            var contaItem = EnumExtension.InList(itemType, LxTipoItemEnum.Sku, LxTipoItemEnum.ServiceTax);
 
             // Printer health is checked only before the first fiscal item of a non-return sale,
             // because that item is what opens the receipt.
             if (this.UseFiscalPrinter && contaItem && !this.IndicaDevolucao && this.LjvAtendimentoItemList.Count(it => it.LxTipoItem.InList(LxTipoItemEnum.Sku, LxTipoItemEnum.ServiceTax)) == 0)
             {
-                if (this.FiscalPrinter.ECFOnline == ECF.TriStateReturn.NotSupported)
+                if (this.FiscalPrinter.ECFOnline == ECF.TriStateReturn.Fail)
                 {
                     base.OnDisplayStatusWindow(new DisplayMessageWindowEventArgs() { Message = "" });
                     return null;
@@ -208,7 +207,7 @@ namespace Beltaro.OmniPOS.Sale.Business
 
                 // A pending Z report blocks opening a new fiscal receipt, so the sale is refused
                 // up front.
-                if (this.FiscalPrinter.PrinterState == ECF.PrinterStatus.ZReportPending)
+                if (this.FiscalPrinter.PrinterState == ECF.PrinterStatus.Reduzir)
                 {
                     base.OnDisplayMessageWindow(new DisplayMessageWindowEventArgs()
                     {
@@ -235,7 +234,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 // For orders, the customer is asked for only when a fiscal type is configured. The
                 // prompt never repeats once a customer has been requested.
                 if (itemType != LxTipoItemEnum.GiftCard && this.LxPedidoOrigem != LxPedidoOrigemEnum.OMS
-                    && ((idPed && ECF.FiscalFile.Default.FiscalTypeOriginal != FiscalTypeEnum.Nenhum) || !idPed)
+                    && ((idPed && ECF.FiscalFile.Default.FiscalTypeOriginal != ECF.FiscalTypeEnum.Null) || !idPed)
                     && !this.CustomerAlreadyRequested && !CheckCurrentCustomer())
                 {
                     base.OnDisplayStatusWindow(new DisplayMessageWindowEventArgs() { Message = "" });
@@ -318,12 +317,12 @@ namespace Beltaro.OmniPOS.Sale.Business
 
                     // Verifica se a parametrização de venda conjunta de cartão de gift é válida para o modelo da sua impressora e se já não existe nenhum item de cartão gift no atendimento.
                     if ((!Parameter.GetParameter<bool>("PERMITE_VENDA_GIFT_COM_MERCADORIA", false)
-                        || (Parameter.GetParameter<bool>("PERMITE_VENDA_GIFT_COM_MERCADORIA") && ECF.FiscalFile.Default.FiscalType == FiscalTypeEnum.Nenhum))
+                        || (Parameter.GetParameter<bool>("PERMITE_VENDA_GIFT_COM_MERCADORIA") && ECF.FiscalFile.Default.FiscalType == ECF.FiscalTypeEnum.Null))
                         && (this.LjvAtendimentoItemList.Count(it => it.LxTipoItem == LxTipoItemEnum.GiftCard)) > 0)
                     {
                         string strMensagemAviso = "Não é permitida a venda de Cartão Presente e Mercadoria no mesmo atendimento.";
 
-                        if (ECF.FiscalFile.Default.FiscalType == FiscalTypeEnum.Nenhum)
+                        if (ECF.FiscalFile.Default.FiscalType == ECF.FiscalTypeEnum.Null)
                             strMensagemAviso = "Não é permitida a venda de Cartão Presente e Mercadoria no mesmo atendimento com ECF configurado.";
 
                         base.OnDisplayMessageWindow(new DisplayMessageWindowEventArgs()
@@ -345,7 +344,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                         product = idSkuPreSale != 0 ? CatVwSku.GetProduct(idSkuPreSale, this.IdTabPreco, null, true) : CatVwSku.GetProduct(itemCode, this.IdTabPreco);
 
                     // Verifica se o produto é parte de um Kit.
-                    if (product != null && product.LxEmbalagem == (byte)LxEmbalagemEnum.Pacote)
+                    if (product != null && product.LxEmbalagem == (byte)CatVwSku.LxEmbalagemEnum.KIT)
                     {
                         // Kits take a separate path and return early. They skip consignment, price
                         // campaigns, fiscal registration and every step below.
@@ -607,12 +606,12 @@ namespace Beltaro.OmniPOS.Sale.Business
                 case LxTipoItemEnum.GiftCard:
                     // Verifica se a parametrização de venda conjunta de cartão de gift é válida para o modelo da sua impressora e se já não existe nenhum item de mercadoria no atendimento.
                     if ((!Parameter.GetParameter<bool>("PERMITE_VENDA_GIFT_COM_MERCADORIA", false)
-                        || (Parameter.GetParameter<bool>("PERMITE_VENDA_GIFT_COM_MERCADORIA") && ECF.FiscalFile.Default.FiscalType == FiscalTypeEnum.Nenhum))
+                        || (Parameter.GetParameter<bool>("PERMITE_VENDA_GIFT_COM_MERCADORIA") && ECF.FiscalFile.Default.FiscalType == ECF.FiscalTypeEnum.Null))
                         && this.LjvAtendimentoItemList.Count(it => it.LxTipoItem == LxTipoItemEnum.Sku) > 0)
                     {
                         string strMensagemAviso = "Não é permitida a venda de Cartão Presente e Mercadoria no mesmo atendimento.";
 
-                        if (ECF.FiscalFile.Default.FiscalType == FiscalTypeEnum.Nenhum)
+                        if (ECF.FiscalFile.Default.FiscalType == ECF.FiscalTypeEnum.Null)
                             strMensagemAviso = "Não é permitida a venda de Cartão Presente e Mercadoria no mesmo atendimento com ECF configurado.";
 
                         base.OnDisplayMessageWindow(new DisplayMessageWindowEventArgs()
@@ -719,7 +718,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 /********************************************
                  *  VERIFICA SE POSSUI O ICMS OU ISS
                  *******************************************/
-                if (((CatSku)atItem.CatSkuRef).LxEmbalagem != (byte)LxEmbalagemEnum.Pacote && atendimentoImposto == null)
+                if (((CatSku)atItem.CatSkuRef).LxEmbalagem != (byte)CatVwSku.LxEmbalagemEnum.KIT && atendimentoImposto == null)
                 {
                     base.OnDisplayMessageWindow(new DisplayMessageWindowEventArgs()
                     {
@@ -735,9 +734,9 @@ namespace Beltaro.OmniPOS.Sale.Business
                  *******************************************/
                 if (Parameter.GetParameter<bool>("CEST_VERIFICA_CODIGO", false))
                 {
-                    if (ECF.FiscalFile.Default.FiscalType.InList(FiscalTypeEnum.NfceSAT, FiscalTypeEnum.Sat))
+                    if (ECF.FiscalFile.Default.FiscalType.InList(ECF.FiscalTypeEnum.NfceSAT, ECF.FiscalTypeEnum.Sat))
                     {
-                        if (((CatSku)atItem.CatSkuRef).LxEmbalagem != (byte)LxEmbalagemEnum.Pacote &&
+                        if (((CatSku)atItem.CatSkuRef).LxEmbalagem != (byte)CatVwSku.LxEmbalagemEnum.KIT &&
                             atendimentoImposto != null)
                         {
                             // Rate code 60 requires a CEST code on NFC-e/SAT when
@@ -774,7 +773,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             /********************************************
              * VERIFICA SE FOI INFORMADO CPF PARA VENDA NFE SC
              *******************************************/
-            if (base.LxStatusAtendimento == LxStatusAtendimentoEnum.NaoIniciado && this.CurrentCustomer == null && ECF.FiscalFile.Default.FiscalType == FiscalTypeEnum.NfeSAT)
+            if (base.LxStatusAtendimento == LxStatusAtendimentoEnum.NaoIniciado && this.CurrentCustomer == null && ECF.FiscalFile.Default.FiscalType == ECF.FiscalTypeEnum.NfeSAT)
             {
                 // This is only a warning. The item is still added without a customer.
                 base.OnDisplayMessageWindow(new DisplayMessageWindowEventArgs()
@@ -786,7 +785,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             /********************************************
              * RECUPERA CPF/CNPJ DO CUPOM PARA NFE SC
              *******************************************/
-            if (base.LxStatusAtendimento == LxStatusAtendimentoEnum.NaoIniciado && !(this.CurrentCustomer == null) && ECF.FiscalFile.Default.FiscalType == FiscalTypeEnum.NfeSAT)
+            if (base.LxStatusAtendimento == LxStatusAtendimentoEnum.NaoIniciado && !(this.CurrentCustomer == null) && ECF.FiscalFile.Default.FiscalType == ECF.FiscalTypeEnum.NfeSAT)
             {
                 // For NF-e, the receipt CPF/CNPJ defaults to the customer's document unless one
                 // was already entered.
@@ -834,7 +833,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                         {
                             base.OnDisplayStatusWindow(new DisplayMessageWindowEventArgs { Message = $"Cancelando o item no Beltaro UX." });
                             var ctlBucarAtendimentoDevOrigem = new BuscaAtendimentoOrigemDevolucaoUXClient();
-                            var item = new ItemTrocaUX() { idTransacao = atItem.IdTransacao };
+                            var item = new ItemTrocaUX() { idTransacao = atItem.IdTransacao?.ToString() };
                             ctlBucarAtendimentoDevOrigem.CancelamentoTrocaDevolucaoUX(item);
                         }
                         catch (Exception ex)
@@ -887,11 +886,11 @@ namespace Beltaro.OmniPOS.Sale.Business
                     // attach the receipt and operation to.
                     this.Save();
 
-                    this.SaveState(SaleState.Empty, false, false, null, null, null, null, null, this.TipoOperacaoGift, null, this.IndicaVendaForaEstabelecimento);
+                    this.SaveState(SaleState.Indefinido, false, false, null, null, null, null, null, this.TipoOperacaoGift, null, this.IndicaVendaForaEstabelecimento);
 
                     switch (this.FiscalPrinter.FiscalReceiptOpen)
                     {
-                        case ECF.TriStateReturn.NotSupported:
+                        case ECF.TriStateReturn.Fail:
                             return null;
 
                         case ECF.TriStateReturn.False:
@@ -1146,7 +1145,7 @@ namespace Beltaro.OmniPOS.Sale.Business
 
                             // The state is recorded as "fiscal receipt open" so a restart can
                             // recover this receipt.
-                            this.SaveState(SaleState.OpenFiscal, false, false, null, null, null, null, null, this.TipoOperacaoGift, null, this.IndicaVendaForaEstabelecimento);
+                            this.SaveState(SaleState.CupomAberto, false, false, null, null, null, null, null, this.TipoOperacaoGift, null, this.IndicaVendaForaEstabelecimento);
 
                             /********************************************
                              *  Verifica se o estoque foi sincronizado  *
@@ -1274,7 +1273,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             /*************************************************
              * Verifica se o estoque do caixa master esta ok**
              ************************************************/
-            if (DatabaseModel.IsMasterTerminal && this.PafNfceSc)
+            if (DatabaseModel.IsMasterTerminal && PafNfceSc)
             {
                 while (true)
                 {
@@ -1399,7 +1398,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 atendimentoImposto.LegendaFiscal = this.FiscalPrinter.LastFiscalTitle;
                 atendimentoImposto.SaveSingle();
 
-                this.SaveState(SaleState.RegisteredItem, false, false, null, null, null, null, null, this.TipoOperacaoGift, null, this.IndicaVendaForaEstabelecimento);
+                this.SaveState(SaleState.LancandoItens, false, false, null, null, null, null, null, this.TipoOperacaoGift, null, this.IndicaVendaForaEstabelecimento);
                 try
                 {
                     // Grand-total sync failures are deliberately ignored here, because the item is
@@ -1437,7 +1436,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 atItem.SeqItemEcf = (short)(seqItem + 1);
                 atendimentoImposto.LegendaFiscal = this.FiscalPrinter.LastFiscalTitle;
             }
-            else this.SaveState(SaleState.RegisteredItem, false, false, null, null, null, null, null, this.TipoOperacaoGift, null, this.IndicaVendaForaEstabelecimento);
+            else this.SaveState(SaleState.LancandoItens, false, false, null, null, null, null, null, this.TipoOperacaoGift, null, this.IndicaVendaForaEstabelecimento);
             /********************************************/
             /********************************************
              * AJUSTA ESTOQUE DO ITEM TEMPORARIAMENTE

@@ -61,8 +61,9 @@ namespace Beltaro.OmniPOS.Sale.Business
         /// <summary>The payment was granted by a promotion (not stored).</summary>
         public bool PgtoPromocional { get; set; }
 
-        /// <summary>Card brand code and card administrator CNPJ the fiscal document reports (not stored).</summary>
+        /// <summary>Card brand code and card administrator CNPJ and code the fiscal document reports (not stored).</summary>
         public string CardFlag { get; set; }
         public string AdministratorDocument { get; set; }
+        public string AdministratorCode { get; set; }
     }
 }

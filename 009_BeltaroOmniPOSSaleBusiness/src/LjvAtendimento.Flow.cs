@@ -1,0 +1,349 @@
+using Beltaro.OmniPOS.Base.Business;
+using Beltaro.OmniPOS.FiscalPrinter;
+using Beltaro.OmniPOS.Request.Business;
+using Beltaro.OmniPOS.ServiceClient.Customer;
+using Newtonsoft.Json;
+using System;
+using System.IO;
+using System.Linq;
+
+namespace Beltaro.OmniPOS.Sale.Business
+{
+    /// <summary>The sale's life: start, payments, finish or cancel, saving, and the state kept to resume it after a failure.</summary>
+    public partial class LjvAtendimento
+    {
+        /// <summary>The sale only turns a pre-sale into a cancelled receipt (it is finished and cancelled right away).</summary>
+        public bool IsCancelPreSale { get; set; }
+
+        /// <summary>
+        /// Starts a sale on the cash period: store, sale operation (ID_OPERACAO_VENDA unless one is
+        /// set) and its price table, today's date. False when the operation or its price table
+        /// is missing.
+        /// </summary>
+        public virtual bool Start(Guid idCaixaCtrl, bool newSale)
+        {
+            IdCaixaCtrl = idCaixaCtrl;
+            IdLoja = Parameter.GetParameter<int>("ID_LOJA");
+            IdFilialPfj = LjvLojaRef?.IdFilialPfj ?? 0;
+            if (IdOperacaoVenda.GetValueOrDefault() == 0)
+                IdOperacaoVenda = Parameter.GetParameter<int>("ID_OPERACAO_VENDA");
+            var idOperacaoVenda = IdOperacaoVenda;
+            var operacaoVenda = LjvOperacaoVenda.Query(it => it.IdOperacaoVenda == idOperacaoVenda).FirstOrDefault();
+            if (operacaoVenda == null || operacaoVenda.IdTabPreco == null)
+            {
+                OnDisplayMessageWindow(new DisplayMessageWindowEventArgs
+                {
+                    Message = operacaoVenda == null
+                        ? string.Format("A operação do atendimento \"{0}\" não foi encontrada na loja {1}.", IdOperacaoVenda, IdLoja)
+                        : string.Format("A tabela de preço não está configurada na operação do atendimento \"{0}\".", IdOperacaoVenda)
+                });
+                return false;
+            }
+            IdTabPreco = operacaoVenda.IdTabPreco;
+            DataAtendimento = DateTime.Today;
+            if (LxTipoAtendimento == 0)
+                LxTipoAtendimento = LxTipoAtendimentoEnum.Venda;
+            if (newSale)
+                LxStatusAtendimento = LxStatusAtendimentoEnum.NaoIniciado;
+            CalculateTotals(false);
+            return true;
+        }
+
+        /// <summary>Recovers a pre-sale order into this sale (AddPreSale with the order read by its id).</summary>
+        public bool AddPreSale(Guid? requestId, string numeroPedido = null, bool forCancel = false, CrmPfj crmPfj = null)
+        {
+            return AddPreSale(requestId, null, numeroPedido, forCancel, crmPfj);
+        }
+
+        /// <summary>
+        /// Saves the sale with its records, each carrying the sale's id (created here when the sale
+        /// has none yet).
+        /// </summary>
+        public override bool Save()
+        {
+            if (IdAtendimento == Guid.Empty)
+                IdAtendimento = Guid.NewGuid();
+            DataHoraAlteracao = DateTime.Now;
+            foreach (var item in LjvAtendimentoItemList)
+            {
+                item.IdAtendimento = IdAtendimento;
+                foreach (var imposto in item.LjvAtendimentoImpostoList)
+                    imposto.IdAtendimentoItem = item.IdAtendimentoItem;
+                foreach (var vendedor in item.LjvAtendimentoItemVendedorList)
+                    vendedor.IdAtendimentoItem = item.IdAtendimentoItem;
+            }
+            foreach (var pgto in LjvAtendimentoPgtoList)
+                pgto.IdAtendimento = IdAtendimento;
+            foreach (var doc in LjvAtendimentoDocFiscalList)
+                doc.IdAtendimento = IdAtendimento;
+            foreach (var vendedor in LjvAtendimentoVendedorList)
+                vendedor.IdAtendimento = IdAtendimento;
+            foreach (var desconto in LjvAtendimentoDescontoList)
+                desconto.IdAtendimento = IdAtendimento;
+            foreach (var pedido in LjvAtendimentoPedidoList)
+            {
+                pedido.IdAtendimento = IdAtendimento;
+                if (pedido.IdAtendimentoPedido == Guid.Empty)
+                    pedido.IdAtendimentoPedido = Guid.NewGuid();
+            }
+            foreach (var entrega in LjvAtendimentoEntregaList)
+            {
+                entrega.IdAtendimento = IdAtendimento;
+                if (entrega.IdAtendimentoEntrega == Guid.Empty)
+                    entrega.IdAtendimentoEntrega = Guid.NewGuid();
+                foreach (var endereco in entrega.LjvAtendimentoEntregaEnderecoList.Where(it => it.IdAtendimentoEntregaEndereco == Guid.Empty))
+                    endereco.IdAtendimentoEntregaEndereco = Guid.NewGuid();
+                foreach (var transportadora in entrega.LjvAtendimentoEntregaTransportadoraList.Where(it => it.IdAtendimentoEntregaTransportadora == Guid.Empty))
+                    transportadora.IdAtendimentoEntregaTransportadora = Guid.NewGuid();
+                foreach (var endereco in entrega.LjvAtendimentoEntregaEnderecoList)
+                    endereco.IdAtendimentoEntrega = entrega.IdAtendimentoEntrega;
+                foreach (var transportadora in entrega.LjvAtendimentoEntregaTransportadoraList)
+                    transportadora.IdAtendimentoEntrega = entrega.IdAtendimentoEntrega;
+            }
+            return base.Save();
+        }
+
+        #region Pagamentos
+
+        /// <summary>
+        /// Adds a payment of the payment type: its condition (or instalment), card administrator
+        /// and TEF data when known. A cash payment above what is left to pay keeps the difference
+        /// as change. Returns the amount taken (0 when refused). A payment already authorized
+        /// elsewhere (mobile) comes with pagamentoRealizado.
+        /// </summary>
+        public virtual decimal AddPayment(short lxIdTipoPgto, decimal valor, LjvCondicaoPagamentoModel condicaoPagamento = null, LjvCondicaoPagamentoParcelaModel condicaoPagamentoParcela = null,
+            short parcelasCartao = 0, short? idAdmCartao = null, string nsuTef = null, string chequeCartao = null, DateTime? dataHoraTef = null, bool pagamentoRealizado = false)
+        {
+            if (valor <= 0)
+            {
+                OnDisplayMessageWindow(new DisplayMessageWindowEventArgs { Message = "O valor do pagamento deve ser maior que zero.", Image = MessageWindowImage.Warning });
+                return 0;
+            }
+            var tipoPgto = LjvTipoPgto.Query<LjvTipoPgto>(it => it.LxIdTipoPgto == lxIdTipoPgto).FirstOrDefault();
+            if (tipoPgto == null)
+            {
+                OnDisplayMessageWindow(new DisplayMessageWindowEventArgs { Message = string.Format("O tipo de pagamento \"{0}\" não foi encontrado.", lxIdTipoPgto), Image = MessageWindowImage.Warning });
+                return 0;
+            }
+            CalculateTotals(false);
+            var restante = Math.Max((ValorTotal ?? 0) - LjvAtendimentoPgtoList.Sum(it => it.Valor ?? 0), 0);
+            decimal troco = 0;
+            if (valor > restante)
+            {
+                if (lxIdTipoPgto != (short)LxTipoPgtoEnum.Dinheiro)
+                {
+                    OnDisplayMessageWindow(new DisplayMessageWindowEventArgs { Message = string.Format("O valor do pagamento ({0:C}) não pode ser maior que o saldo a pagar ({1:C}).", valor, restante), Image = MessageWindowImage.Warning });
+                    return 0;
+                }
+                troco = valor - restante;
+            }
+            var pgto = new LjvAtendimentoPgto
+            {
+                IdAtendimentoPgto = Guid.NewGuid(),
+                IdAtendimento = IdAtendimento,
+                LjvAtendimentoRef = this,
+                LjvTipoPgtoRef = tipoPgto,
+                LxIdTipoPgto = (byte)lxIdTipoPgto,
+                IdCondicaoPagamento = condicaoPagamento?.IdCondicaoPagamento ?? condicaoPagamentoParcela?.IdCondicaoPagamento,
+                IdAdmCartao = idAdmCartao ?? condicaoPagamentoParcela?.IdAdmCartao ?? condicaoPagamento?.IdAdmCartao,
+                IdEcfOperacao = IdEcfOperacao,
+                Parcela = condicaoPagamentoParcela?.Parcela ?? LjvAtendimentoPgtoList.Count + 1,
+                Valor = valor - troco,
+                Troco = troco,
+                ValorPago = valor,
+                Vencimento = DateTime.Today.AddDays(condicaoPagamentoParcela?.DiasDaData ?? condicaoPagamento?.DiasVencimento ?? 0),
+                ParcelasCartao = parcelasCartao,
+                NsuTef = nsuTef,
+                ChequeCartao = chequeCartao,
+                DataHoraTef = dataHoraTef
+            };
+            LjvAtendimentoPgtoList.Add(pgto);
+            if (!Save())
+            {
+                LjvAtendimentoPgtoList.Remove(pgto);
+                OnDisplayMessageWindow(new DisplayMessageWindowEventArgs { Message = string.Format("Não foi possível salvar o pagamento.\n\n{0}", LastError), Image = MessageWindowImage.Error });
+                return 0;
+            }
+            return valor;
+        }
+
+        #endregion
+
+        #region Finalização e cancelamento
+
+        /// <summary>
+        /// Finishes the sale: items and payments must cover the total; on the fiscal printer the
+        /// receipt is totalized, paid and closed; a return, or a store that issues NF-e, gets its
+        /// NF-e. The sale is saved as finished and its saved state dropped.
+        /// </summary>
+        public virtual bool Finish(bool isService = false, bool skipInvoice = false, bool desabilitaImpressora = false)
+        {
+            if (!ExecuteCustomization(this, "FinishBefore"))
+                return false;
+
+            CalculateTotals(true);
+            var pago = LjvAtendimentoPgtoList.Sum(it => it.Valor ?? 0);
+            if (QttyValidItems == 0 || pago < (ValorTotal ?? 0))
+            {
+                MakeMessage(QttyValidItems == 0 ? "O atendimento não possui itens." : string.Format("O valor pago ({0:C}) é menor que o total do atendimento ({1:C}).", pago, ValorTotal), isService || IsSaleRemoteControl);
+                SaleRemoteControlMessageError = MessageDisplayForService;
+                return false;
+            }
+
+            if (UseFiscalPrinter && !desabilitaImpressora && !IndicaDevolucao && LjvAtendimentoItemList.Any(it => it.SeqItemEcf > 0 && !it.ItemCancelado))
+            {
+                OnDisplayStatusWindow(new DisplayMessageWindowEventArgs { Message = "Finalizando o cupom fiscal." });
+                if (!FiscalPrinter.TotalizeReceipt((ValorAcrescimoSubtotal ?? 0) - (ValorDescontoSubtotal ?? 0)))
+                    return FiscalPrinterError(isService);
+                SaveState(SaleState.CupomTotalizado);
+                foreach (var pgto in LjvAtendimentoPgtoList)
+                    if (!FiscalPrinter.RegisterPayment(pgto.DescTipoPgto ?? "", (pgto.Valor ?? 0) + (pgto.Troco ?? 0)))
+                        return FiscalPrinterError(isService);
+                if (!FiscalPrinter.CloseFiscalReceipt(GetMessageLoyaltyLines()))
+                    return FiscalPrinterError(isService);
+                SaveState(SaleState.CupomFechado);
+                try
+                {
+                    FiscalFile.Default.UpdateData(FiscalPrinter.GrandTotal);
+                }
+                catch { }
+            }
+
+            HoraFim = DateTime.Now;
+            TempoTotal = HoraInicio == null ? 0 : (int)HoraFim.Value.Subtract(HoraInicio.Value).TotalSeconds;
+            LxStatusAtendimento = LxStatusAtendimentoEnum.Finished;
+            if (!Save())
+            {
+                MakeMessage(string.Format("Não foi possível salvar o atendimento.\n\n{0}", LastError), isService || IsSaleRemoteControl, missingConfig: true);
+                return false;
+            }
+
+            if (!skipInvoice && (IndicaDevolucao || FiscalFile.Default.FiscalType == FiscalTypeEnum.NFe))
+            {
+                TipoDocumento = IndicaDevolucao ? LxTipoDocumentoEnum.Devolver : LxTipoDocumentoEnum.Vendido;
+                if (!FiscalInvoiceNFe(IndicaDevolucao, isService))
+                    return false;
+            }
+
+            RemoveState(this);
+            ExecuteCustomization(this, "FinishAfter");
+            OnDisplayStatusWindow(null);
+            return true;
+        }
+
+        private bool FiscalPrinterError(bool isService)
+        {
+            MakeMessage(string.Format("Não foi possível finalizar o cupom fiscal.\n\n{0}", FiscalPrinter.LastError ?? "Erro indefinido."), isService || IsSaleRemoteControl, missingConfig: true);
+            return false;
+        }
+
+        /// <summary>
+        /// Cancels the sale: the open receipt on the fiscal printer, the items' stock back
+        /// (devolveMercadoria), the reason, and the sale saved as cancelled (saveChanges).
+        /// </summary>
+        public virtual bool Cancel(bool saveChanges = true, bool devolveMercadoria = true, short? idMotivoCancelamento = null, bool desabilitaImpressora = false)
+        {
+            if (UseFiscalPrinter && !desabilitaImpressora && LjvAtendimentoItemList.Any(it => it.SeqItemEcf > 0))
+            {
+                if (!FiscalPrinter.CancelFiscalReceipt(LxStatusAtendimento == LxStatusAtendimentoEnum.EmAberto))
+                {
+                    OnDisplayMessageWindow(new DisplayMessageWindowEventArgs { Message = string.Format("Não foi possível cancelar o cupom fiscal.\n\n{0}", FiscalPrinter.LastError), Image = MessageWindowImage.Error });
+                    return false;
+                }
+                AtendimentoCanceladoEcf = true;
+            }
+            if (devolveMercadoria)
+                foreach (var item in LjvAtendimentoItemList.Where(it => !it.ItemCancelado))
+                    ManageProductStock(item.IdSku, item.QtdeItem, !IndicaDevolucao);
+
+            AtendimentoCancelado = true;
+            LxStatusAtendimento = LxStatusAtendimentoEnum.Cancelado;
+            DataHoraCancelamento = HoraFim = DateTime.Now;
+            IdMotivoCancelamento = idMotivoCancelamento ?? IdMotivoCancelamento;
+            if (saveChanges && !Save())
+                return false;
+            RemoveState(this);
+            return true;
+        }
+
+        #endregion
+
+        #region Estado da venda
+
+        /// <summary>Where the sale in progress stood, kept on disk so a restart can resume or undo it.</summary>
+        public class SaleStateInfo
+        {
+            public Guid IdAtendimento { get; set; }
+            public SaleState State { get; set; }
+            public bool EmissaoNFeIniciada { get; set; }
+            public bool EmissaoNFCeIniciada { get; set; }
+            public Guid? IdAtendimentoPgto { get; set; }
+            public string NsuTef { get; set; }
+            public decimal? ValorTef { get; set; }
+            public DateTime? DataHoraTef { get; set; }
+            public string RedeTef { get; set; }
+            public LxTipoRequisicaoGiftEnum? TipoOperacaoGift { get; set; }
+            public string NumeroCartaoGift { get; set; }
+            public bool IndicaVendaForaEstabelecimento { get; set; }
+        }
+
+        private static string StateFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SaleState.json");
+
+        /// <summary>Records where this sale stands: the receipt state, emissions started, the TEF payment and gift operation in progress.</summary>
+        public void SaveState(SaleState state, bool emissaoNFeIniciada = false, bool emissaoNFCeIniciada = false, Guid? idAtendimentoPgto = null, string nsuTef = null, decimal? valorTef = null,
+            DateTime? dataHoraTef = null, string redeTef = null, LxTipoRequisicaoGiftEnum? tipoOperacaoGift = null, string numeroCartaoGift = null, bool indicaVendaForaEstabelecimento = false)
+        {
+            File.WriteAllText(StateFile, JsonConvert.SerializeObject(new SaleStateInfo
+            {
+                IdAtendimento = IdAtendimento,
+                State = state,
+                EmissaoNFeIniciada = emissaoNFeIniciada,
+                EmissaoNFCeIniciada = emissaoNFCeIniciada,
+                IdAtendimentoPgto = idAtendimentoPgto,
+                NsuTef = nsuTef,
+                ValorTef = valorTef,
+                DataHoraTef = dataHoraTef,
+                RedeTef = redeTef,
+                TipoOperacaoGift = tipoOperacaoGift,
+                NumeroCartaoGift = numeroCartaoGift,
+                IndicaVendaForaEstabelecimento = indicaVendaForaEstabelecimento
+            }));
+        }
+
+        /// <summary>The state recorded for this sale; an empty one when none is.</summary>
+        public SaleStateInfo LoadState()
+        {
+            var state = File.Exists(StateFile) ? JsonConvert.DeserializeObject<SaleStateInfo>(File.ReadAllText(StateFile)) : null;
+            return state != null && state.IdAtendimento == IdAtendimento ? state : new SaleStateInfo { IdAtendimento = IdAtendimento };
+        }
+
+        /// <summary>Drops the recorded state when it is the sale's, so the sale is not resumed at start.</summary>
+        public static void RemoveState(LjvAtendimento sale)
+        {
+            if (sale != null && File.Exists(StateFile) && JsonConvert.DeserializeObject<SaleStateInfo>(File.ReadAllText(StateFile))?.IdAtendimento == sale.IdAtendimento)
+                File.Delete(StateFile);
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Keeps the remote-control transaction row (SRC_SALE_REMOTE_CONTROL_TRANSACTIONS) of the
+        /// order and this sale with the order's status, so a sale interrupted midway can be undone;
+        /// delete drops it once the sale is done.
+        /// </summary>
+        public void SaleRemoteControlRefreshControlTable(Guid idPedido, bool delete)
+        {
+            var idAtendimento = IdAtendimento;
+            var transacao = SrcSaleRemoteControlTransactions.Query<SrcSaleRemoteControlTransactions>(it => it.IdPedido == idPedido && it.IdAtendimento == idAtendimento).FirstOrDefault();
+            if (delete)
+            {
+                transacao?.Delete(false);
+                return;
+            }
+            if (transacao == null)
+                transacao = new SrcSaleRemoteControlTransactions { IdTransaction = Guid.NewGuid(), IdPedido = idPedido, IdAtendimento = idAtendimento };
+            transacao.StatusPedido = LjvPedido.Query<LjvPedido>(it => it.IdPedido == idPedido).FirstOrDefault()?.LxStatusPedido ?? 0;
+            transacao.Save();
+        }
+    }
+}
