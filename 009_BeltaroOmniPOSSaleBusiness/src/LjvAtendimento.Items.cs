@@ -77,9 +77,10 @@ namespace Beltaro.OmniPOS.Sale.Business
                 QtdeItemPresente = qtdeItemPresente,
                 CodLojaDestino = codLojaDestino
             };
-            // An explicit price is the net price: the gross adds the discount back. Otherwise the
-            // item is sold at the original price and the price table's discount comes after saving.
-            item.PrecoBrutoItem = itemPrice != null ? itemPrice + item.DescontoItem : product.PrecoOriginal ?? product.Preco;
+            // An explicit price is the item's gross price (a pre-sale's, with its own discount).
+            // Otherwise the item is sold at the original price and the price table's discount
+            // comes after saving.
+            item.PrecoBrutoItem = itemPrice ?? product.PrecoOriginal ?? product.Preco;
             if (itemPrice == null && itemDiscount == null && itemIncrease == null && (product.PrecoOriginal ?? 0) != (product.Preco ?? 0))
                 item.DescontoItemTabPreco = product.PrecoOriginal - product.Preco;
             if (product.ValorDescontoReshop != null)
@@ -157,7 +158,8 @@ namespace Beltaro.OmniPOS.Sale.Business
         }
 
         /// <summary>
-        /// A kit: each of its products is added as an item at its own price, quantity per kit times
+        /// A kit: each of its products is added as an item at its original price less its price
+        /// table's discount, quantity per kit times
         /// the kits sold, under one kit sequence. Returns the kit's last item.
         /// </summary>
         public virtual LjvAtendimentoItem AddKit(CatVwSku product, decimal itemQty, decimal? kitPrice = null, Guid? idPedidoItem = null, string numeroPedido = null)
@@ -186,7 +188,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             LjvAtendimentoItem ultimo = null;
             foreach (var componente in componentes)
             {
-                ultimo = AddItem(LxTipoItemEnum.Sku, componente.Item1.CodSku, componente.Item2 * itemQty, componente.Item1.Preco, componente.Item1.PrecoOriginal - componente.Item1.Preco, null,
+                ultimo = AddItem(LxTipoItemEnum.Sku, componente.Item1.CodSku, componente.Item2 * itemQty, componente.Item1.PrecoOriginal, componente.Item1.PrecoOriginal - componente.Item1.Preco, null,
                     idPedidoItem, numeroPedido, idSkuPreSale: componente.Item1.IdSku, idSkuSolicitado: product.IdSku, seqKit: (short)seqKit) ?? ultimo;
             }
             return ultimo;
@@ -213,7 +215,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 QtdeItem = itemQty,
                 DescontoItem = itemDiscount ?? itemIncrease ?? 0
             };
-            item.PrecoBrutoItem = itemPrice + item.DescontoItem;
+            item.PrecoBrutoItem = itemPrice;
             item.ValorItem = item.PrecoLiquidoItem * item.QtdeItem;
             return item;
         }

@@ -165,13 +165,13 @@ namespace Beltaro.OmniPOS.Sale.Business
             return true;
         }
 
-        /// <summary>Replaces the taxes of the invoiced items with the ones the NF-e service computed, matched by sequence.</summary>
+        /// <summary>Replaces the taxes of the invoiced items with the ones the NF-e service computed.</summary>
         public void UpdateTaxInfo(List<LnfNotaFiscalItemList> itensNotaFiscal)
         {
             var itens = NFeItems().ToList();
-            foreach (var itemNota in itensNotaFiscal.Where(it => it.Sequencia != null && it.LnfNotaFiscalItemImpostoList != null))
+            foreach (var itemNota in itensNotaFiscal.Where(it => it.LnfNotaFiscalItemImpostoList != null))
             {
-                var item = itens.ElementAtOrDefault(itemNota.Sequencia.Value - 1);
+                var item = NFeItem(itens, itemNota);
                 if (item == null)
                     continue;
                 foreach (var impostoNota in itemNota.LnfNotaFiscalItemImpostoList)
@@ -191,19 +191,26 @@ namespace Beltaro.OmniPOS.Sale.Business
             }
         }
 
-        /// <summary>Takes the CFOP the NF-e service chose for each invoiced item, matched by sequence.</summary>
+        /// <summary>Takes the CFOP the NF-e service chose for each invoiced item.</summary>
         private void UpdateCFOP(List<LnfNotaFiscalItemList> itensNotaFiscal)
         {
             var itens = NFeItems().ToList();
-            foreach (var itemNota in itensNotaFiscal.Where(it => it.Sequencia != null && !string.IsNullOrWhiteSpace(it.CFOP)))
+            foreach (var itemNota in itensNotaFiscal.Where(it => !string.IsNullOrWhiteSpace(it.CFOP)))
             {
-                var item = itens.ElementAtOrDefault(itemNota.Sequencia.Value - 1);
+                var item = NFeItem(itens, itemNota);
                 if (item != null)
                 {
                     item.CodCfop = itemNota.CFOP;
                     item.SaveSingle();
                 }
             }
+        }
+
+        /// <summary>The sale item of an invoice item: the one at its sequence when it is the same product, else the first of the product.</summary>
+        private static LjvAtendimentoItem NFeItem(List<LjvAtendimentoItem> itens, LnfNotaFiscalItemList itemNota)
+        {
+            var item = itemNota.Sequencia == null ? null : itens.ElementAtOrDefault(itemNota.Sequencia.Value - 1);
+            return item != null && (itemNota.IdSku == null || item.IdSku == itemNota.IdSku) ? item : itens.FirstOrDefault(it => it.IdSku == itemNota.IdSku);
         }
 
         /// <summary>Items the NF-e lists, in its order (freight travels apart).</summary>
@@ -225,6 +232,37 @@ namespace Beltaro.OmniPOS.Sale.Business
             docFiscal.DataHoraAutorizacao = aprovacao.DataHoraAutorizacaoNfe ?? docFiscal.DataHoraAutorizacao;
             if (aprovacao.LxStatusNfe != null)
                 docFiscal.Status = aprovacao.LxStatusNfe.ToString();
+        }
+
+        /// <summary>
+        /// Cancels the sale's NF-e at the NF-e service, justified by the sale's cancel reason, and
+        /// records the cancellation on the document (status 3). False, with the message, when the
+        /// service refuses or does not answer.
+        /// </summary>
+        public bool CancelFiscalInvoiceNFe(LjvAtendimentoDocFiscal docFiscal, bool isService)
+        {
+            var idMotivo = IdMotivoCancelamento;
+            var justificativa = LjvMotivoCancelamento.Query<LjvMotivoCancelamento>(it => it.IdMotivoCancelamento == idMotivo).FirstOrDefault()?.DescMotivoCancelamento?.Trim();
+            if ((justificativa ?? "").Length < 15)
+                justificativa = "Cancelamento do atendimento no PDV";
+            AprovacaoResult retorno;
+            using (var nfeService = new NFeClient())
+            {
+                RastreamentoDocFiscal(string.Format("[ Rastreamento doc fiscal ] - Chamando CancelaNotaNfe do UX ({0}, {1}).", docFiscal.IdNota, justificativa));
+                retorno = nfeService.CancelaNotaNfe(docFiscal.IdNota.GetValueOrDefault(), docFiscal.LxTipoDocumento != LxTipoDocumentoEnum.Devolver, justificativa);
+                RastreamentoDocFiscal(string.Format("[ Rastreamento doc fiscal ] - Retorno do CancelaNotaNfe:\r\n{0}", retorno.AsJson()));
+            }
+            if (retorno == null || !string.IsNullOrWhiteSpace(retorno.ErroExc) || !string.IsNullOrWhiteSpace(retorno.Erro))
+            {
+                MakeMessage(string.Format("Não foi possível cancelar a NF-e {0}.\r\n{1}", docFiscal.NumeroDocumento, retorno == null ? "Sem retorno" : retorno.ErroExc ?? retorno.Erro), isService, missingConfig: true);
+                return false;
+            }
+            docFiscal.ProtocoloCancelamento = retorno.ProtocoloAutorizacao ?? docFiscal.ProtocoloCancelamento;
+            docFiscal.DataHoraCancelamento = DateTime.Now;
+            docFiscal.Status = retorno.LxStatusNfe?.ToString() ?? docFiscal.Status;
+            docFiscal.LxStatusNF = 3;
+            MakeMessage(string.Format("A NF-e {0} foi cancelada.", docFiscal.NumeroDocumento), isService);
+            return true;
         }
 
         /// <summary>A payment group entry of the NF-e for one payment an OMS order made.</summary>

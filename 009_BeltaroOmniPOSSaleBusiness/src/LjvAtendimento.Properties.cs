@@ -243,6 +243,14 @@ namespace Beltaro.OmniPOS.Sale.Business
         public string CurrentPreSaleSequence { get; set; }
         public ObservableCollection<LjvPedido> PendingRequests { get; set; }
         public bool AtendimentoPedidoOms { get; set; }
+
+        /// <summary>Remote-control sale of an OMS order shipped to the customer, finished by the OMS flow, or of the store's self-checkout.</summary>
+        public bool IndicaPedidoShipment { get; set; }
+        public bool IsExecutedFinishFromOMS { get; set; }
+        public bool IndicaSelfCheckout { get; set; }
+
+        /// <summary>Official serial number of the SAT device that issues the remote-control sale's CF-e.</summary>
+        public string SerieOficialSAT { get; set; }
         public string TransactionNumber { get; set; }
         public ObservableCollection<string> ListVouchers { get; set; } = new ObservableCollection<string>();
 
