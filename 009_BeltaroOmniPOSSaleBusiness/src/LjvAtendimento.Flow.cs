@@ -12,7 +12,7 @@ namespace Beltaro.OmniPOS.Sale.Business
     /// <summary>The sale's life: start, payments, finish or cancel, saving, and the state kept to resume it after a failure.</summary>
     public partial class LjvAtendimento
     {
-        /// <summary>The sale only turns a pre-sale into a cancelled receipt (it is finished and cancelled right away).</summary>
+        /// <summary>The sale only turns a pre-sale into a cancelled receipt (finished and cancelled right away, with no NF-e).</summary>
         public bool IsCancelPreSale { get; set; }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 return false;
             }
 
-            if (!skipInvoice && (IndicaDevolucao || FiscalFile.Default.FiscalType == FiscalTypeEnum.NFe))
+            if (!skipInvoice && !IsCancelPreSale && (IndicaDevolucao || FiscalFile.Default.FiscalType == FiscalTypeEnum.NFe))
             {
                 TipoDocumento = IndicaDevolucao ? LxTipoDocumentoEnum.Devolver : LxTipoDocumentoEnum.Vendido;
                 if (!FiscalInvoiceNFe(IndicaDevolucao, isService))

@@ -159,8 +159,8 @@ namespace Beltaro.OmniPOS.Sale.Business
 
         /// <summary>
         /// A kit: each of its products is added as an item at its original price less its price
-        /// table's discount, quantity per kit times
-        /// the kits sold, under one kit sequence. Returns the kit's last item.
+        /// table's discount, quantity per kit times the kits sold, under one kit sequence. Returns
+        /// the kit's last item.
         /// </summary>
         public virtual LjvAtendimentoItem AddKit(CatVwSku product, decimal itemQty, decimal? kitPrice = null, Guid? idPedidoItem = null, string numeroPedido = null)
         {

@@ -167,8 +167,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             {
                 _CurrentCustomer = value;
                 OnPropertyChanged(nameof(CurrentCustomer));
-                if (value != null)
-                    NomeClienteVarejo = value.RazaoSocialNomeCompleto;
+                NomeClienteVarejo = value == null ? "" : value.RazaoSocialNomeCompleto;
             }
         }
 

@@ -36,7 +36,6 @@ namespace Beltaro.OmniPOS.Sale.Business
             ValorItensPedido = valor(new[] { LxTipoItemEnum.WebOrder });
             QtdeItensShowRooming = itens.Where(it => showRooming.Contains(it.LxTipoItem)).Sum(it => it.QtdeItem);
             ValorItensShowRooming = valor(showRooming);
-            ValorImpostoAgregado = fiscais.SelectMany(it => it.LjvAtendimentoImpostoList).Sum(it => it.ValorImposto ?? 0);
             ValorTotal = ValorCupomFiscal + ValorItensValePresente + ValorItensRecebimento + ValorItensPedido + ValorItensShowRooming;
             QttyValidItems = itens.Count;
 
