@@ -29,6 +29,15 @@ namespace Beltaro.OmniPOS.ServiceClient
         {
         }
 
+        /// <summary>
+        /// Client of another terminal's local bus (http://ip:port), with this terminal's user.
+        /// </summary>
+        public RequestClient(string ipEndpoint)
+            : base()
+        {
+            this.ServiceBusAddress = ipEndpoint;
+        }
+
         #endregion
 
         [ComVisible(false)]
