@@ -10,7 +10,7 @@ namespace Beltaro.OmniPOS.Sale.Business
     /// </summary>
     public class LjvOperacaoVenda : LjvOperacaoVendaModel
     {
-        public static new ObservableCollection<LjvOperacaoVenda> Query(Expression<Func<LjvOperacaoVenda, bool>> predicate = null)
+        public static ObservableCollection<LjvOperacaoVenda> Query(Expression<Func<LjvOperacaoVenda, bool>> predicate = null)
         {
             return Query<LjvOperacaoVenda>(predicate);
         }

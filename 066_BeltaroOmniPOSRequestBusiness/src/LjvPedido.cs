@@ -457,7 +457,7 @@ namespace Beltaro.OmniPOS.Request.Business
         /// <summary>
         /// The orders of the local database as LjvPedido.
         /// </summary>
-        public static new ObservableCollection<LjvPedido> Query(System.Linq.Expressions.Expression<Func<LjvPedido, bool>> predicate = null)
+        public static ObservableCollection<LjvPedido> Query(System.Linq.Expressions.Expression<Func<LjvPedido, bool>> predicate = null)
         {
             return Query<LjvPedido>(predicate);
         }
