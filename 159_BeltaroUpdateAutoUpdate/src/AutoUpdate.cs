@@ -382,7 +382,7 @@ namespace Beltaro.Update.AutoUpdate
             {
                 if (UpdateVersionAuthenticate.Autentication(Convert.ToString(_UpdateVersionConfig.GetValueAppSettings("UX_SERVICE_BUS")), Convert.ToString(_UpdateVersionConfig.GetValueAppSettings("UX_SERVICE_BUS_PORTA")), ref _WebApi, Convert.ToString(_UpdateVersionConfig.GetValueAppSettings("USERNAME")), UpdateVersionCryption.Decrypt(Convert.ToString(_UpdateVersionConfig.GetValueAppSettings("PASSWORD"))), Convert.ToString(_UpdateVersionConfig.GetValueAppSettings("UX_UPDATEVERSION_APPID"))))
                 {
-                    BV.WebApi.Historico beltaroUpdateVersionHistorico = new BV.WebApi.Historico() { IdTerminal = tbHistorico.ID_TERMINAL, IdVersao = tbHistorico.ID_AGENDAMENTO, Sucesso = tbHistorico.SUCESSO_EXECUCAO, Descricao = tbHistorico.DESCRICAO, IdStatusDownload = (byte)tbHistorico.STATUS_DOWNLOAD, IdStatusInstalacao = (byte)tbHistorico.STATUS_INSTALACAO };
+                    Beltaro.UpdateVersion.BV.WebApi.Historico beltaroUpdateVersionHistorico = new Beltaro.UpdateVersion.BV.WebApi.Historico() { IdTerminal = tbHistorico.ID_TERMINAL, IdVersao = tbHistorico.ID_AGENDAMENTO, Sucesso = tbHistorico.SUCESSO_EXECUCAO, Descricao = tbHistorico.DESCRICAO, IdStatusDownload = (byte)tbHistorico.STATUS_DOWNLOAD, IdStatusInstalacao = (byte)tbHistorico.STATUS_INSTALACAO };
                     _WebApi.PostInsereAgendamentoHistorico(beltaroUpdateVersionHistorico);
                 }
             }
