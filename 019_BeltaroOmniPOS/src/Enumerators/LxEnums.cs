@@ -12,7 +12,9 @@ namespace Beltaro.OmniPOS
     }
     public enum LxTipoAtendimentoEnum : System.Byte
     {
-        Venda=1, Devolucao, TrocasOuDevolucoes, AtendimentoPDV, Catalogo, MobAndDelivery, OrderDevolucao
+        Venda=1, Devolucao, TrocasOuDevolucoes, AtendimentoPDV, Catalogo, MobAndDelivery, OrderDevolucao,
+        // Customer change: the tree holds no value for it; it takes the next one.
+        TrocoCliente
     }
     public enum LxStatusAtendimentoEnum : System.Byte
     {

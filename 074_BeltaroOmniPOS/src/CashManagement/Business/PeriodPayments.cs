@@ -68,7 +68,7 @@ namespace Beltaro.OmniPOS.CashManagement.Business
                             from payment in
                                 (from payment in DatabaseModel.Connection.Table<LjvAtendimentoPgto>() 
                                  where payment.LjvAtendimentoRef.AtendimentoCancelado == false 
-                                       && (payment.LjvAtendimentoRef.LxTipoAtendimento != ((int) XMLModel.Enums.LxTipoAtendimento.catTrocoCliente))
+                                       && (payment.LjvAtendimentoRef.LxTipoAtendimento != (LxTipoAtendimentoEnum.TrocoCliente))
                                        && payment.LjvAtendimentoRef.IdCaixaCtrl==idCaixaCtrl 
                                        && payment.LjvAtendimentoRef.LjvCaixaCtrlRef.IdTerminal == terminalId
                                  join type in _PaymentTypes on payment.LxIdTipoPgto equals type.LxIdTipoPgto
