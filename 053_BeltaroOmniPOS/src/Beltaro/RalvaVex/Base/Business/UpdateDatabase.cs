@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace Beltaro.OmniPOS.Base.Business
 {
@@ -728,6 +729,248 @@ namespace Beltaro.OmniPOS.Base.Business
             }
 
             return true;
+        }
+        #endregion
+
+        #region UpdateConstraintLjvPedidoPgtoRateio
+        /// <summary>
+        /// Gives LJV_PEDIDO_PGTO_RATEIO the keys its CREATE in the update list declares (its own
+        /// primary key; the payment and the delivery it splits, both deleted in cascade), rebuilding
+        /// it with its rows when the live table has other keys. Returns true whether or not a
+        /// rebuild happened.
+        /// </summary>
+        public static bool UpdateConstraintLjvPedidoPgtoRateio()
+        {
+            UpdateTable("LJV_PEDIDO_PGTO_RATEIO", @"CREATE TABLE IF NOT EXISTS LJV_PEDIDO_PGTO_RATEIO ( 
+                    ID_PEDIDO_PGTO_RATEIO   VARCHAR (40) NOT NULL PRIMARY KEY, 
+                    ID_PEDIDO_PGTO     	    VARCHAR (40) NOT NULL,
+                    ID_PEDIDO_ENTREGA  	    VARCHAR (40), 
+                    PORCENTAGEM_RATEIO 	    NUMERIC (14, 10) DEFAULT 0, 
+                    VALOR_RATEIO       	    NUMERIC (14, 2) NOT NULL,
+                    CONSTRAINT XFK_LJV_PEDIDO_PGTO FOREIGN KEY (ID_PEDIDO_PGTO) REFERENCES LJV_PEDIDO_PGTO (ID_PEDIDO_PGTO) ON DELETE CASCADE,
+                    CONSTRAINT XFK_LJV_PEDIDO_ENTREGA FOREIGN KEY (ID_PEDIDO_ENTREGA) REFERENCES LJV_PEDIDO_ENTREGA (ID_PEDIDO_ENTREGA) ON DELETE CASCADE
+                  );", KeysDiffering);
+            return true;
+        }
+        #endregion
+
+        #region UpdateConstraintLjvPedidoDesconto
+        /// <summary>
+        /// Gives LJV_PEDIDO_DESCONTO the keys its CREATE in the update list declares (its own primary
+        /// key; the order, deleted in cascade; the order item, payment, approving salesperson and
+        /// discount reason), rebuilding it with its rows when the live table has other keys. Columns
+        /// added later (MENSAGEM) stay. Returns true whether or not a rebuild happened.
+        /// </summary>
+        public static bool UpdateConstraintLjvPedidoDesconto()
+        {
+            UpdateTable("LJV_PEDIDO_DESCONTO", @"CREATE TABLE IF NOT EXISTS LJV_PEDIDO_DESCONTO (
+                          ID_PEDIDO_DESCONTO    VARCHAR (40)    NOT NULL,
+                          ID_PEDIDO             VARCHAR (40),
+                          ID_PEDIDO_ITEM        VARCHAR (40),
+                          ID_PEDIDO_PGTO        VARCHAR (40),
+                          ID_BELTARO INT  NOT NULL,
+                          LX_ORIGEM_DESCONTO    TINYINT DEFAULT 0 NOT NULL,
+                          ID_MOTIVO_DESCONTO    SMALLINT,
+                          ID_VENDEDOR_APROVACAO INT,
+                          ID_PROMOCAO           INTEGER,
+                          VALOR_DESCONTO        NUMERIC (14, 2) DEFAULT 0,
+                          VALOR_ACRESCIMO       NUMERIC (14, 2) DEFAULT 0,
+                          CUPOM_DESCONTO        VARCHAR (100),
+                          HISTORICO             VARCHAR (300),
+                          ID_PROMO              VARCHAR (50),
+                          CONSTRAINT XPKLJV_PEDIDO_DESCONTO PRIMARY KEY (
+                          ID_PEDIDO_DESCONTO
+                          ),
+                           CONSTRAINT XFK1141_LJV_PEDIDO_DESCONTO FOREIGN KEY (
+                           ID_PEDIDO
+                          )
+                          REFERENCES LJV_PEDIDO (ID_PEDIDO) ON DELETE CASCADE,
+                          CONSTRAINT XFK271_LJV_PEDIDO_DESCONTO FOREIGN KEY (
+                          ID_PEDIDO_ITEM
+                          )
+                          REFERENCES LJV_PEDIDO_ITEM (ID_PEDIDO_ITEM),
+                          CONSTRAINT XFK272_LJV_PEDIDO_DESCONTO FOREIGN KEY (
+                          ID_PEDIDO_PGTO
+                          )
+                          REFERENCES LJV_PEDIDO_PGTO (ID_PEDIDO_PGTO),
+                          CONSTRAINT XFK273_LJV_PEDIDO_DESCONTO FOREIGN KEY (
+                          ID_VENDEDOR_APROVACAO
+                          )
+                          REFERENCES LJV_VENDEDOR (ID_VENDEDOR),
+                          CONSTRAINT XFK276_LJV_PEDIDO_DESCONTO FOREIGN KEY (
+                          ID_MOTIVO_DESCONTO
+                          )
+                          REFERENCES LJV_MOTIVO_DESCONTO (ID_MOTIVO_DESCONTO) 
+                          );", KeysDiffering);
+            return true;
+        }
+        #endregion
+
+        #region UpdateColumnLjvIntermediador
+        /// <summary>
+        /// Rebuilds LJV_INTERMEDIADOR, with its rows, to the layout of its CREATE in the update list
+        /// when the live table lacks one of its columns (their NOT NULL constraints keep ALTER TABLE
+        /// from adding them). Returns true whether or not a rebuild happened.
+        /// </summary>
+        public static bool UpdateColumnLjvIntermediador()
+        {
+            UpdateTable("LJV_INTERMEDIADOR", @"CREATE TABLE IF NOT EXISTS LJV_INTERMEDIADOR (
+                            ID_INTERMEDIADOR                  INTEGER         PRIMARY KEY NOT NULL,
+                            INTERMEDIADOR                VARCHAR (60)         NOT NULL,
+                            ID_CAD_INTERMEDIADOR         VARCHAR (60)         NOT NULL,
+                            CNPJ_INTERMEDIADOR           VARCHAR (20)         NOT NULL,
+                            INATIVO                      BIT                  DEFAULT 0 NOT NULL
+                        );", "SELECT COUNT(*) FROM pragma_table_info(?1, 'temp') WHERE name NOT IN (SELECT name FROM pragma_table_info(?1, 'main'))");
+            return true;
+        }
+        #endregion
+
+        #region UpdateLjvaAtendimentoItemAgranel
+        /// <summary>
+        /// Bulk (a granel) items are sold by weight, whose quantity has three decimal places: when
+        /// QTDE_ITEM of LJV_ATENDIMENTO_ITEM is still declared as an integer or with fewer decimal
+        /// places, it is retyped NUMERIC (10, 3), keeping the rows. Returns true whether or not a
+        /// rebuild happened.
+        /// </summary>
+        public static bool UpdateLjvaAtendimentoItemAgranel()
+        {
+            RetypeColumn("LJV_ATENDIMENTO_ITEM", "QTDE_ITEM", "NUMERIC (10, 3)", @"INT|,\s*[0-2]\s*\)");
+            return true;
+        }
+        #endregion
+
+        #region UpdateColumnLjvAtendimentoItem
+        /// <summary>
+        /// Adds to LJV_ATENDIMENTO_ITEM the columns of LjvAtendimentoItemModel that no statement of the
+        /// update list adds and an older table may lack: the gift flag, the origin of a returned item
+        /// (COO and ECF), the PAF-ECF hash and the spread of the subtotal discount and surcharge, typed
+        /// as the list types them for LJV_PEDIDO_ITEM. Columns already there are left alone.
+        /// </summary>
+        public static bool UpdateColumnLjvAtendimentoItem()
+        {
+            var columns = DatabaseModel.Connection.Query<SqliteMasterModel>("SELECT name FROM pragma_table_info('LJV_ATENDIMENTO_ITEM')").Select(it => it.Name).ToList();
+            foreach (var column in new[] { "INDICA_PRESENTE BIT NOT NULL DEFAULT(0)", "COO_ORIGEM INT NULL", "ECF_ORIGEM SMALLINT NULL", "LX_HASH VARCHAR(32) NULL",
+                                           "VALOR_DESCONTO_SUBTOTAL_RATEIO NUMERIC (14, 2) DEFAULT 0", "VALOR_ACRESCIMO_SUBTOTAL_RATEIO NUMERIC (14, 2) DEFAULT 0",
+                                           "PORCENTAGEM_ITEM_RATEIO NUMERIC (13, 9) DEFAULT 0", "VALOR_LIQUIDO_PAGO NUMERIC (14, 2) DEFAULT 0" })
+            {
+                if (columns.Contains(column.Substring(0, column.IndexOf(' ')), StringComparer.OrdinalIgnoreCase))
+                    continue;
+                // As the statements of the update list, a failure (no such table) is discarded.
+                try
+                {
+                    DatabaseModel.Connection.Execute("ALTER TABLE LJV_ATENDIMENTO_ITEM ADD " + column);
+                }
+                catch
+                { }
+            }
+            return true;
+        }
+        #endregion
+
+        #region UpdateDataTypeLjvAtendimentoDesconto
+        /// <summary>
+        /// ID_PROMO of LJV_ATENDIMENTO_DESCONTO, added by the update list as INTEGER, holds the
+        /// external promotion's code, a text of up to 50 characters (VARCHAR (50), as
+        /// LJV_PEDIDO_DESCONTO declares it; an integer column turns codes such as "007" into 7):
+        /// while it is declared as an integer it is retyped, keeping the rows. Returns true whether or
+        /// not a rebuild happened.
+        /// </summary>
+        public static bool UpdateDataTypeLjvAtendimentoDesconto()
+        {
+            RetypeColumn("LJV_ATENDIMENTO_DESCONTO", "ID_PROMO", "VARCHAR (50)", "INT");
+            return true;
+        }
+        #endregion
+
+        #region Rebuild helpers
+        /// <summary>
+        /// Counts the primary key columns and foreign keys (column, parent table, delete action) that
+        /// the live table (schema main) and the layout of its CREATE (schema temp) do not share.
+        /// </summary>
+        private const string KeysDiffering = @"SELECT COUNT(*) FROM (SELECT k FROM (
+                SELECT name AS k FROM pragma_table_info(?1, 'main') WHERE pk UNION ALL SELECT name FROM pragma_table_info(?1, 'temp') WHERE pk
+                UNION ALL SELECT ""from"" || ' ' || ""table"" || ' ' || on_delete FROM pragma_foreign_key_list(?1, 'main')
+                UNION ALL SELECT ""from"" || ' ' || ""table"" || ' ' || on_delete FROM pragma_foreign_key_list(?1, 'temp'))
+            GROUP BY k HAVING COUNT(*) = 1)";
+
+        /// <summary>
+        /// Rebuilds table to the layout create gives it when differences, a count that takes the
+        /// table's name and compares the live table (schema main) with that layout (made for the
+        /// moment as a temp table of the same name), is not 0.
+        /// </summary>
+        private static void UpdateTable(string table, string create, string differences)
+        {
+            DatabaseModel.Connection.Execute(create.Replace("CREATE TABLE IF NOT EXISTS", "CREATE TEMP TABLE"));
+            int count;
+            try
+            {
+                count = DatabaseModel.Connection.ExecuteScalar<int>(differences, table);
+            }
+            finally
+            {
+                DatabaseModel.Connection.Execute("DROP TABLE temp." + table);
+            }
+            if (count > 0)
+                RebuildTable(table, create);
+        }
+
+        /// <summary>
+        /// Retypes column of table to type when its declared type matches oldForm, rebuilding the
+        /// table from its own CREATE with only that column's type changed. A missing table or column
+        /// is left alone.
+        /// </summary>
+        private static void RetypeColumn(string table, string column, string type, string oldForm)
+        {
+            var declared = DatabaseModel.Connection.ExecuteScalar<string>("SELECT type FROM pragma_table_info(?) WHERE name = ? COLLATE NOCASE", table, column);
+            if (declared == null || !Regex.IsMatch(declared, oldForm, RegexOptions.IgnoreCase))
+                return;
+            var sql = DatabaseModel.Connection.ExecuteScalar<string>("SELECT sql FROM sqlite_master WHERE type = 'table' AND name = ?", table);
+            // The column's own definition comes before any table constraint naming it.
+            var create = new Regex($@"(\b{column}\W?\s+){Regex.Escape(declared)}", RegexOptions.IgnoreCase).Replace(sql, "${1}" + type, 1);
+            if (create != sql)
+                RebuildTable(table, create);
+        }
+
+        /// <summary>
+        /// Rebuilds table to the layout create gives it, keeping its rows, in one transaction: the
+        /// rows are set aside, the table is dropped and made again, columns the old table had and
+        /// the layout lacks are added with their old types, the rows are copied back by column name
+        /// (a NOT NULL column without default that the old table lacked gets an empty text), and the
+        /// table's indexes and triggers are made again. On a failure the transaction is rolled back,
+        /// the table stays as it was and, as in the update list, the failure is discarded.
+        /// </summary>
+        private static void RebuildTable(string table, string create)
+        {
+            var connection = DatabaseModel.Connection;
+            var columns = connection.Query<SqliteMasterModel>("SELECT name, type FROM pragma_table_info(?)", table);
+            var names = columns.Select(it => it.Name).ToList();
+            var objects = connection.Query<SqliteMasterModel>("SELECT sql FROM sqlite_master WHERE tbl_name = ? AND type IN ('index', 'trigger') AND sql IS NOT NULL", table);
+
+            // Off while the table is dropped, so that no row of the tables referring to it is
+            // deleted; SQLite ignores this pragma inside a transaction, so it comes first.
+            connection.Execute("PRAGMA foreign_keys = 0");
+            connection.BeginTransaction();
+            try
+            {
+                connection.Execute($"CREATE TABLE sqlitestudio_temp_table AS SELECT * FROM {table}");
+                connection.Execute($"DROP TABLE {table}");
+                connection.Execute(create);
+                var layout = connection.Query<SqliteMasterModel>("SELECT name FROM pragma_table_info(?)", table).Select(it => it.Name).ToList();
+                foreach (var column in columns.Where(it => !layout.Contains(it.Name, StringComparer.OrdinalIgnoreCase)))
+                    connection.Execute($"ALTER TABLE {table} ADD \"{column.Name}\" {column.Type}");
+                var empty = connection.Query<SqliteMasterModel>("SELECT name FROM pragma_table_info(?) WHERE \"notnull\" AND dflt_value IS NULL", table)
+                                      .Select(it => it.Name).Except(names, StringComparer.OrdinalIgnoreCase).ToList();
+                connection.Execute($"INSERT INTO {table} (\"{string.Join("\", \"", names.Concat(empty))}\") SELECT \"{string.Join("\", \"", names)}\"{string.Concat(empty.Select(it => ", ?"))} FROM sqlitestudio_temp_table",
+                                   empty.Select(it => (object)string.Empty).ToArray());
+                connection.Execute("DROP TABLE sqlitestudio_temp_table");
+                objects.ForEach(it => connection.Execute(it.Sql));
+                connection.Commit();
+            }
+            catch
+            {
+                connection.Rollback();
+            }
+            connection.Execute("PRAGMA foreign_keys = 1");
         }
         #endregion
     }
