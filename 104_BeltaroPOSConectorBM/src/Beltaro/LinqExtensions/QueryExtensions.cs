@@ -24,14 +24,5 @@ namespace Beltaro.LinqExtensions
                 }
             }
         }
-
-        /// <summary>Messages of the exception and its inner exceptions, outermost first, one a line.</summary>
-        public static string GetCompleteMessage(this Exception exception)
-        {
-            string message = string.Empty;
-            for (var e = exception; e != null; e = e.InnerException)
-                message += (message.Length > 0 ? "\n" : "") + e.Message;
-            return message;
-        }
     }
 }
