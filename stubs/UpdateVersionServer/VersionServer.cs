@@ -25,6 +25,8 @@ namespace UpdateVersionServer
         // Installed version of each application, as the terminal last reported it.
         private readonly Dictionary<int, Version> _Installed = new Dictionary<int, Version>();
         private string _Hostname = string.Empty, _EnderecoIp = string.Empty;
+        // Tokens handed out by AuthenticateJson; the API calls must carry one.
+        private readonly HashSet<string> _Tokens = new HashSet<string>();
 
         private class Ver
         {
@@ -90,11 +92,19 @@ namespace UpdateVersionServer
                 var segments = request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray();
                 var api = Array.FindIndex(segments, s => s.Equals("BeltaroUpdateVersionWebApi", StringComparison.OrdinalIgnoreCase));
                 if (api >= 0 && api + 1 < segments.Length)
-                    Reply(context.Response, 200, Api(segments[api + 1], request));
+                {
+                    bool authorized;
+                    lock (_Lock)
+                        authorized = _Tokens.Contains(request.Headers["AuthorizationToken"] ?? string.Empty);
+                    if (authorized)
+                        Reply(context.Response, 200, Api(segments[api + 1], request));
+                    else
+                        Reply(context.Response, 401, new { Message = "Usuário não autenticado." });
+                }
                 else if (segments.Length >= 4 && segments[segments.Length - 4] == "files")
                     SendFile(context, Path.Combine(_Folder, segments[segments.Length - 3], segments[segments.Length - 2], Path.GetFileName(segments[segments.Length - 1])));
-                else if (request.Url.AbsolutePath.IndexOf("Authenticat", StringComparison.OrdinalIgnoreCase) >= 0)
-                    Reply(context.Response, 200, Guid.NewGuid());
+                else if (segments.Last() == "AuthenticateJson")
+                    Authenticate(context.Response, request.QueryString["userName"], request.QueryString["password"], request.QueryString["applicationId"]);
                 else
                     Reply(context.Response, 404, new { Message = "Recurso não encontrado: " + request.Url.AbsolutePath });
             }
@@ -102,6 +112,25 @@ namespace UpdateVersionServer
             {
                 Reply(context.Response, 500, new { Message = ex.Message });
             }
+        }
+
+        /// <summary>
+        /// The service bus's sign-in: any user with a password gets a new token, in the
+        /// AuthenticateJsonResult pairs (1 company, 2 token, 3 user, 4 access group, 5 economic
+        /// group, 6 environment) the clients turn into headers.
+        /// </summary>
+        private void Authenticate(HttpListenerResponse response, string userName, string password, string applicationId)
+        {
+            if (string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(password))
+            {
+                Reply(response, 401, new { Message = "Usuário ou senha inválidos." });
+                return;
+            }
+            var token = Guid.NewGuid().ToString();
+            lock (_Lock)
+                _Tokens.Add(token);
+            var values = new[] { Guid.Empty.ToString(), token, userName, Guid.Empty.ToString(), Guid.Empty.ToString(), "Loja" };
+            Reply(response, 200, new { AuthenticateJsonResult = values.Select((value, i) => new { Key = i + 1, Value = value }) });
         }
 
         private object Api(string method, HttpListenerRequest request)
