@@ -81,6 +81,9 @@ namespace SQLite
         public int Insert(object obj)
         {
             var map = TableMapping.Get(obj.GetType());
+            // A Guid key has no row id to take: it gets a new Guid, as sqlite-net does.
+            foreach (var c in map.Columns.Where(c => c.IsAutoInc && (Nullable.GetUnderlyingType(c.Property.PropertyType) ?? c.Property.PropertyType) == typeof(Guid) && IsDefault(c.GetValue(obj))))
+                c.SetValue(obj, Guid.NewGuid());
             var cols = map.Columns.Where(c => !(c.IsAutoInc && IsDefault(c.GetValue(obj)))).ToArray();
             var sql = string.Format("INSERT INTO \"{0}\" ({1}) VALUES ({2})", map.TableName,
                 string.Join(",", cols.Select(c => "\"" + c.Name + "\"")), string.Join(",", cols.Select(c => "?")));
