@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.Linq;
 using Beltaro.Tools;
 
 namespace Beltaro.Business.Tools
@@ -29,7 +28,7 @@ namespace Beltaro.Business.Tools
 
         static bool HasId(Dictionary<string, string> headers, string name)
         {
-            string value = headers.Where(e => string.Equals(e.Key, name, StringComparison.OrdinalIgnoreCase)).Select(e => e.Value).FirstOrDefault();
+            string value = SecurityHelper.Header(headers, name);
             Guid id;
             return !value.IsNullOrEmpty() && (!Guid.TryParse(value, out id) || id != Guid.Empty);
         }

@@ -30,9 +30,7 @@ namespace Beltaro.Business.Tools
         /// </summary>
         public static string GetConnectionString(string connectionName, Dictionary<string, string> headers)
         {
-            string group = null;
-            if (headers != null)
-                group = headers.Where(e => string.Equals(e.Key, "AccessGroup", StringComparison.OrdinalIgnoreCase)).Select(e => e.Value).FirstOrDefault();
+            string group = SecurityHelper.Header(headers, "AccessGroup");
             string[] names = group.IsNullOrEmpty() ? new[] { connectionName } : new[] { connectionName + "_" + group, connectionName };
 
             string cacheKey = "ConnectionString_" + names[0];

@@ -13,7 +13,10 @@ namespace Beltaro.Business.Tools
     /// </summary>
     public class SecurityHelper : ISecurityHelper
     {
-        static string Header(Dictionary<string, string> headers, string name)
+        /// <summary>
+        /// Value of the header of that name, whatever its case; null when missing.
+        /// </summary>
+        internal static string Header(Dictionary<string, string> headers, string name)
         {
             return headers == null ? null : headers.Where(e => string.Equals(e.Key, name, StringComparison.OrdinalIgnoreCase)).Select(e => e.Value).FirstOrDefault();
         }
