@@ -58,20 +58,20 @@ namespace Beltaro.POSConector.BM
             if (!ContextEvents.BeforeSaveChanges(this))
                 return 0;
             int result = base.SaveChanges();
-            foreach (var views in _viewSets)
-                views.GetType().GetMethod("AcceptChanges").Invoke(views, null);
+            foreach (var acceptChanges in _viewSetsAcceptChanges)
+                acceptChanges();
             ContextEvents.AfterSaveChanges(this);
             return result;
         }
 
-        private readonly List<object> _viewSets = new List<object>();
+        private readonly List<System.Action> _viewSetsAcceptChanges = new List<System.Action>();
 
         private ExtendedDbSet<T> Views<T>(ref ExtendedDbSet<T> set) where T : class
         {
             if (set == null)
             {
                 set = new ExtendedDbSet<T>(this);
-                _viewSets.Add(set);
+                _viewSetsAcceptChanges.Add(set.AcceptChanges);
             }
             return set;
         }
