@@ -155,11 +155,12 @@ namespace Beltaro.Security.POS.Controler
 
         public OthersPaymentsInfo OthersPaymentsInfo()
         {
+            string url = Param("LINK_PGTO_URL");
             return new OthersPaymentsInfo
             {
                 UseBeltaroGiftCard = On("TEF_GIFT_CARD"),
-                URLLinkPgto = Param("LINK_PGTO_URL"),
-                UseLinkPgto = Param("LINK_PGTO_URL").Length > 0
+                URLLinkPgto = url,
+                UseLinkPgto = url.Length > 0
             };
         }
     }
