@@ -181,11 +181,12 @@ namespace SQLite
         /// <summary>Stamps the store's ids and, for a modified record, its hash (and the children's).</summary>
         public virtual bool UpdateCodes(bool skipRelations = false)
         {
-            foreach (var name in new[] { "IdBeltaro" })
+            var property = GetType().GetRuntimeProperty("IdBeltaro");
+            if (property != null && property.CanWrite)
             {
-                var property = GetType().GetRuntimeProperty(name);
-                if (property != null && property.CanWrite && !Equals(property.GetValue(this), DatabaseModel.IdBeltaro))
-                    property.SetValue(this, Convert.ChangeType(DatabaseModel.IdBeltaro, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
+                int idBeltaro = DatabaseModel.IdBeltaro;
+                if (!Equals(property.GetValue(this), idBeltaro))
+                    property.SetValue(this, Convert.ChangeType(idBeltaro, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
             }
 
             var hash = GetType().GetRuntimeProperty("LxHash");
