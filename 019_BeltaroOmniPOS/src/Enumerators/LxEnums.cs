@@ -118,11 +118,12 @@ namespace Beltaro.OmniPOS
         Loja = 0, Retira = 1, Shipment = 2
     }
     /// <summary>
-    /// LX_ID_TIPO_PGTO, the payment types of the back office.
+    /// LX_ID_TIPO_PGTO, the payment types of the back office: cash 3, credit card 7, debit card 9, as
+    /// the NFC-e payment table (051's EnumTools) and the mobile orders (041's Cartao) number them.
     /// </summary>
     public enum LxTipoPgtoEnum : System.Byte
     {
-        Dinheiro = 1, CartaoCredito = 3, CartaoDebito = 9, PROMOCIONAL = 12
+        Dinheiro = 3, CartaoCredito = 7, CartaoDebito = 9, PROMOCIONAL = 12
     }
     public enum LxStatusRequisicaoExternaEnum : System.Byte
     {
