@@ -226,8 +226,8 @@ namespace SQLite
         public void GetOne2Many<U>(ref ObservableCollection<U> destination)
         {
             destination = new ObservableCollection<U>();
-            var back = typeof(U).GetRuntimeProperties().FirstOrDefault(it => it.PropertyType.IsAssignableFrom(GetType()) && it.GetCustomAttribute<One2OneAttribute>() != null);
-            var key = GetType().GetRuntimeProperties().FirstOrDefault(it => it.GetCustomAttribute<PrimaryKeyAttribute>() != null);
+            var back = GetBackReference(typeof(U));
+            var key = GetKey();
             var relation = back?.GetCustomAttribute<One2OneAttribute>() ?? typeof(U).GetRuntimeProperties().Select(it => it.GetCustomAttribute<One2OneAttribute>())
                 .FirstOrDefault(it => it != null && it.DestinationColumn == key?.GetCustomAttribute<ColumnAttribute>()?.Name);
             if (relation == null || key == null || DatabaseModel.Connection == null)
@@ -274,13 +274,24 @@ namespace SQLite
         /// </summary>
         private void SetParentKey(object child)
         {
-            var back = child.GetType().GetRuntimeProperties().FirstOrDefault(it => it.PropertyType.IsAssignableFrom(GetType()) && it.GetCustomAttribute<One2OneAttribute>() != null);
-            var key = GetType().GetRuntimeProperties().FirstOrDefault(it => it.GetCustomAttribute<PrimaryKeyAttribute>() != null);
+            var back = GetBackReference(child.GetType());
+            var key = GetKey();
             if (back == null || key == null)
                 return;
             var column = child.GetType().GetRuntimeProperties().FirstOrDefault(it => it.GetCustomAttribute<ColumnAttribute>()?.Name == back.GetCustomAttribute<One2OneAttribute>().SourceColumn);
             if (column != null && column.CanWrite && (Nullable.GetUnderlyingType(column.PropertyType) ?? column.PropertyType) == key.PropertyType)
                 column.SetValue(child, key.GetValue(this));
+        }
+
+        /// <summary>The property of childType whose One2One points back at this record's type.</summary>
+        private PropertyInfo GetBackReference(Type childType)
+        {
+            return childType.GetRuntimeProperties().FirstOrDefault(it => it.PropertyType.IsAssignableFrom(GetType()) && it.GetCustomAttribute<One2OneAttribute>() != null);
+        }
+
+        private PropertyInfo GetKey()
+        {
+            return GetType().GetRuntimeProperties().FirstOrDefault(it => it.GetCustomAttribute<PrimaryKeyAttribute>() != null);
         }
 
         private static void WriteRecord(object record)
