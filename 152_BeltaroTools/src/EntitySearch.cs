@@ -344,7 +344,7 @@ namespace Beltaro.Tools
 
         /// <summary>
         /// Date range [start, end) that a PredefinedFilter keyword stands for, seen from today.
-        /// "XDays" with 3 covers the three days before today and today; "XDaysToDate" the same;
+        /// "XDays" with 3 covers the three days before today; "XDaysToDate" those and today;
         /// "XMonths" with 2 the two months before the current one.
         /// </summary>
         public static bool PredefinedRange(string keyword, int count, DateTime today, out DateTime start, out DateTime end)
