@@ -34,7 +34,8 @@ namespace Beltaro.OmniPOS
         /// </summary>
         public static void Write(Event eventType, string message, ParameterHashLog methodParameters = null, int eventId = 0, bool databaseLoggin = false)
         {
-            string text = message + (methodParameters?.ToString().Length > 0 ? "\r\n" + methodParameters : "");
+            string parameters = methodParameters?.ToString();
+            string text = message + (parameters?.Length > 0 ? "\r\n" + parameters : "");
             try
             {
                 lock (_lock)
