@@ -140,17 +140,11 @@ namespace Beltaro.OmniPOS
         /// </summary>
         public bool ExecuteCustomization(object obj, string methodName, params object[] parameters)
         {
-            for (var type = obj?.GetType(); type != null; type = type.BaseType)
-            {
-                var hook = GetCustomization(type.Name + "CtmBase");
-                var method = hook?.GetType().GetMethod(methodName);
-                if (method != null)
-                {
-                    var list = parameters?.ToList();
-                    return method.Invoke(hook, method.GetParameters().Length == 1 ? new object[] { list } : new object[] { obj, list }) as bool? ?? true;
-                }
-            }
-            return true;
+            var method = FindCustomization(obj?.GetType(), methodName, out object hook);
+            if (method == null)
+                return true;
+            var list = parameters?.ToList();
+            return method.Invoke(hook, method.GetParameters().Length == 1 ? new object[] { list } : new object[] { obj, list }) as bool? ?? true;
         }
 
         /// <summary>
@@ -159,14 +153,24 @@ namespace Beltaro.OmniPOS
         /// </summary>
         public static bool ExecuteCustomizationEstatic(Type type, string methodName, params object[] parameters)
         {
+            var method = FindCustomization(type, methodName, out object hook);
+            if (method == null)
+                return true;
+            return method.Invoke(hook, new object[] { parameters?.ToList() }) as bool? ?? true;
+        }
+
+        /// <summary>The hook's method methodName for type or its nearest base class that has one; null without.</summary>
+        private static MethodInfo FindCustomization(Type type, string methodName, out object hook)
+        {
             for (; type != null; type = type.BaseType)
             {
-                var hook = GetCustomization(type.Name + "CtmBase");
+                hook = GetCustomization(type.Name + "CtmBase");
                 var method = hook?.GetType().GetMethod(methodName);
                 if (method != null)
-                    return method.Invoke(hook, new object[] { parameters?.ToList() }) as bool? ?? true;
+                    return method;
             }
-            return true;
+            hook = null;
+            return null;
         }
 
         private static object GetCustomization(string interfaceName)
