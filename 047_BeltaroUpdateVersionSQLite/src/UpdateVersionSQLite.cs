@@ -1,3 +1,4 @@
+using Beltaro.Tools;
 using Beltaro.UpdateVersion.Tools;
 using System;
 using System.Collections.Generic;

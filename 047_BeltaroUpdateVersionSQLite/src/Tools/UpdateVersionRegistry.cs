@@ -118,12 +118,5 @@ namespace Beltaro.UpdateVersion.Tools
         {
             return list.Contains(value);
         }
-
-        /// <summary>The text after the last <paramref name="search"/>; empty when it is absent.</summary>
-        public static string Right(this string value, string search)
-        {
-            var index = value.LastIndexOf(search, StringComparison.Ordinal);
-            return index < 0 ? string.Empty : value.Substring(index + search.Length);
-        }
     }
 }
