@@ -56,49 +56,25 @@ namespace Beltaro.OmniPOS.Sale.Business
         }
 
         /// <summary>
-        /// Saves the sale with its records, each carrying the sale's id (created here when the sale
-        /// has none yet).
+        /// Saves the sale with its records: the sale's id (created here when the sale has none
+        /// yet) and the keys of new orders and deliveries are set here; ModelBase.Save gives each
+        /// record its parent's id.
         /// </summary>
         public override bool Save()
         {
             if (IdAtendimento == Guid.Empty)
                 IdAtendimento = Guid.NewGuid();
             DataHoraAlteracao = DateTime.Now;
-            foreach (var item in LjvAtendimentoItemList)
-            {
-                item.IdAtendimento = IdAtendimento;
-                foreach (var imposto in item.LjvAtendimentoImpostoList)
-                    imposto.IdAtendimentoItem = item.IdAtendimentoItem;
-                foreach (var vendedor in item.LjvAtendimentoItemVendedorList)
-                    vendedor.IdAtendimentoItem = item.IdAtendimentoItem;
-            }
-            foreach (var pgto in LjvAtendimentoPgtoList)
-                pgto.IdAtendimento = IdAtendimento;
-            foreach (var doc in LjvAtendimentoDocFiscalList)
-                doc.IdAtendimento = IdAtendimento;
-            foreach (var vendedor in LjvAtendimentoVendedorList)
-                vendedor.IdAtendimento = IdAtendimento;
-            foreach (var desconto in LjvAtendimentoDescontoList)
-                desconto.IdAtendimento = IdAtendimento;
-            foreach (var pedido in LjvAtendimentoPedidoList)
-            {
-                pedido.IdAtendimento = IdAtendimento;
-                if (pedido.IdAtendimentoPedido == Guid.Empty)
-                    pedido.IdAtendimentoPedido = Guid.NewGuid();
-            }
+            foreach (var pedido in LjvAtendimentoPedidoList.Where(it => it.IdAtendimentoPedido == Guid.Empty))
+                pedido.IdAtendimentoPedido = Guid.NewGuid();
             foreach (var entrega in LjvAtendimentoEntregaList)
             {
-                entrega.IdAtendimento = IdAtendimento;
                 if (entrega.IdAtendimentoEntrega == Guid.Empty)
                     entrega.IdAtendimentoEntrega = Guid.NewGuid();
                 foreach (var endereco in entrega.LjvAtendimentoEntregaEnderecoList.Where(it => it.IdAtendimentoEntregaEndereco == Guid.Empty))
                     endereco.IdAtendimentoEntregaEndereco = Guid.NewGuid();
                 foreach (var transportadora in entrega.LjvAtendimentoEntregaTransportadoraList.Where(it => it.IdAtendimentoEntregaTransportadora == Guid.Empty))
                     transportadora.IdAtendimentoEntregaTransportadora = Guid.NewGuid();
-                foreach (var endereco in entrega.LjvAtendimentoEntregaEnderecoList)
-                    endereco.IdAtendimentoEntrega = entrega.IdAtendimentoEntrega;
-                foreach (var transportadora in entrega.LjvAtendimentoEntregaTransportadoraList)
-                    transportadora.IdAtendimentoEntrega = entrega.IdAtendimentoEntrega;
             }
             return base.Save();
         }
