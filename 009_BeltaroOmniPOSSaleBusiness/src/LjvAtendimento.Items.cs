@@ -465,25 +465,21 @@ namespace Beltaro.OmniPOS.Sale.Business
 
         private void ConsultandoProdutoConsignadoSemTimer(Visibility isEscapeEnabled)
         {
-            result = null;
             AguardaConsulta(() => result == null, "Consultando estoque consignado. Aguarde.", isEscapeEnabled, 0);
         }
 
         private void ConsultandoProdutoConsignadoComTimer(Visibility isEscapeEnabled)
         {
-            result = null;
             AguardaConsulta(() => result == null, "Consultando estoque consignado. Aguarde.", isEscapeEnabled, Parameter.GetParameter<int>("VENDA_CONSIGNADO_TIMEOUT", 30));
         }
 
         private void ConsultandoRemarcacaoSemTimer(Visibility isEscapeEnabled)
         {
-            ResultConsultaRemarcacaoReshop = null;
             AguardaConsulta(() => ConsultandoRemarcacao || ResultConsultaRemarcacaoReshop == null, "Consultando remarcação de preço. Aguarde.", isEscapeEnabled, 0);
         }
 
         private void ConsultandoRemarcacaoComTimer(Visibility isEscapeEnabled)
         {
-            ResultConsultaRemarcacaoReshop = null;
             AguardaConsulta(() => ConsultandoRemarcacao || ResultConsultaRemarcacaoReshop == null, "Consultando remarcação de preço. Aguarde.", isEscapeEnabled, Parameter.GetParameter<int>("REMARCACAO_RESHOP_TIMEOUT", 30));
         }
 

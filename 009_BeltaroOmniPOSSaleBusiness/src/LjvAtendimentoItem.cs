@@ -389,6 +389,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                             // reads later for the referenced invoice data.
                             result = ConsultaVendaConsignado(product, (int)itemQty);
                         });
+                        result = null;
                         procurandoConsignado.Start();
 
 
@@ -469,6 +470,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                             {
                                 ExecutaRemarcacaoReshop(product, (int)itemQty, itemCode);
                             });
+                            ResultConsultaRemarcacaoReshop = null;
                             procurandoRemarcacao.Start();
 
                             //exibe uma mensagem informando cancalemento da consulta quando o Escape for pressionado
