@@ -116,8 +116,11 @@ namespace Backend.Tests.UpdateVersion
             foreach (var process in new[] { _Updater, _Xvfb }.Where(it => it != null && !it.HasExited))
             {
                 process.Kill();
-                process.WaitForExit();
+                // Bounded: the programs the updater started (the alert) may still hold its output open.
+                process.WaitForExit(10000);
             }
+            // Those programs outlive the updater: end whatever still runs from this run's folder.
+            Process.Start("pkill", "-f " + Root).WaitForExit(10000);
             _Server.Dispose();
             Directory.Delete(Root, true);
         }
