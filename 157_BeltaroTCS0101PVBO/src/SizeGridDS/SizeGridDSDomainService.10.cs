@@ -12,6 +12,7 @@ using System.Data.Objects;
 
 namespace Beltaro.TCS0101PV.BO.SizeGridDS
 {
+    using TCS0101PV = Beltaro.TCS0101PV.EDM.TCS0101PV;
     #region DomainService
 
     /// <summary>

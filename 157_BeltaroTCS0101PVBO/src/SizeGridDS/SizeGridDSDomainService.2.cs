@@ -9,6 +9,7 @@ using System.Data.Objects.DataClasses;
 
 namespace Beltaro.TCS0101PV.BO.SizeGridDS
 {
+    using TCS0101PV = Beltaro.TCS0101PV.EDM.TCS0101PV;
     // Implements application logic using the TCS0101PV context.
     public partial class SizeGridDSDomainService : LinqToEntitiesDomainService<TCS0101PV>, IDataServiceContext
     {

@@ -9,13 +9,13 @@ using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects;
 
 using Beltaro.TCS0101PV.EDM;
-using Beltaro.TCS0101PV.BO.Security;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Transactions;
 
 namespace Beltaro.TCS0101PV.BO.SizeGridDS
 {
+    using TCS0101PV = Beltaro.TCS0101PV.EDM.TCS0101PV;
     /// <summary>
     /// Serviço de domínio do SizeGridDS.
     /// </summary>

@@ -14,7 +14,6 @@ namespace Beltaro.TCS0101PV.BO.SizeGridDS
 {
     // Implements application logic using the TCS0101PV context.
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewSizeGridDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [SizeGridDSDomainServiceCustomAuthorization]
     public partial class SizeGridDSDomainService : LinqToEntitiesDomainService<Beltaro.TCS0101PV.EDM.TCS0101PV>, IDataServiceContext
     {

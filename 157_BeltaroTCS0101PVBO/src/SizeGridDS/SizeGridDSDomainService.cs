@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.Linq.Expressions;
@@ -12,6 +13,7 @@ using Beltaro.TCS0101PV.EDM;
 
 namespace Beltaro.TCS0101PV.BO.SizeGridDS
 {
+    using TCS0101PV = Beltaro.TCS0101PV.EDM.TCS0101PV;
     /// <summary>
     /// Serviço de domínio da grade de tamanhos.
     /// </summary>

@@ -1,6 +1,4 @@
 using System.Linq.Expressions;
-using Beltaro.Business.Tools.CustomAuthorization;
-using Beltaro.TCS0101PV.DALEntities;
 using Beltaro.Tools;
 
 namespace Beltaro.TCS0101PV.BO.SizeGridDS
