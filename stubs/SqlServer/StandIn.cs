@@ -1,0 +1,23 @@
+// Stands in for SQL Server, which does not run here: the entity models run on SQLite through the served
+// System.Data.SQLite providers. Mono's System.Data.Entity lacks the schema resources (System.Data.Resources.*)
+// that EF4 loads its metadata against; EntityFramework 6's assembly embeds the same resources under the same
+// names, so a host calls Install() once before its first entity context and they are answered from there.
+using System;
+using System.Reflection;
+
+namespace SqlServer
+{
+    public static class StandIn
+    {
+        static bool installed;
+
+        public static void Install()
+        {
+            if (installed) return;
+            installed = true;
+            Assembly schemas = typeof(System.Data.Entity.DbContext).Assembly;
+            AppDomain.CurrentDomain.ResourceResolve += (sender, args) =>
+                args.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal) ? schemas : null;
+        }
+    }
+}
