@@ -1,0 +1,463 @@
+-- Tables of the ETL model (SolsaDex.EDM.ssdl) for SQLite.
+CREATE TABLE "EMPRESA" (
+    "EMPRESA1" int NOT NULL,
+    "COD_FILIAL" nvarchar,
+    "DESC_EMPRESA" nvarchar NOT NULL,
+    "ID_GPECON" int,
+    "EMPRESA_SUPERIOR" int,
+    PRIMARY KEY ("EMPRESA1")
+);
+CREATE TABLE "LJ_ECF_AC1704_E14" (
+    "SERIE_ECF" nvarchar NOT NULL,
+    "MF_ADICIONAL" nvarchar NOT NULL,
+    "MODELO_ECF" nvarchar NOT NULL,
+    "USUARIO_ECF" smallint NOT NULL,
+    "CCF_" nvarchar NOT NULL,
+    "COO" nvarchar NOT NULL,
+    "DATA_INI_DOC" datetime NOT NULL,
+    "SUBTOTAL" decimal NOT NULL,
+    "DESCONTO_SUBTOTAL" decimal NOT NULL,
+    "TIPO_DESCONTO" nvarchar NOT NULL,
+    "ACRES_SUBTOTAL" decimal NOT NULL,
+    "TIPO_ACRES" nvarchar NOT NULL,
+    "VALOR_TOTAL_LIQ" decimal NOT NULL,
+    "DOC_CANCELADO" nvarchar NOT NULL,
+    "VALOR_CANC_ACRES_ST" decimal NOT NULL,
+    "ORDEM_APLIC_AC_DESC" nvarchar NOT NULL,
+    "NOME_CLIENTE" nvarchar NOT NULL,
+    "CPF_CNPJ" nvarchar NOT NULL,
+    "LX_STATUS_REGISTRO" tinyint NOT NULL,
+    "DATA_PARA_TRANSFERENCIA" datetime NOT NULL,
+    "CODIGO_FILIAL" nvarchar,
+    "TICKET" nvarchar,
+    "DATA_VENDA" datetime,
+    "IMPORTACAO_CONCLUIDA" bit NOT NULL,
+    PRIMARY KEY ("SERIE_ECF", "MF_ADICIONAL", "USUARIO_ECF", "COO")
+);
+CREATE TABLE "LJ_ETL_ARQUIVO" (
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "CODIGO_FILIAL_FK" nvarchar NOT NULL,
+    "ID_ETL_ARQUIVO" int NOT NULL,
+    "DATA_HORA_CRIACAO" datetime NOT NULL,
+    "XML_ARQUIVO" nvarchar NOT NULL,
+    "PROCESSADO" smallint NOT NULL,
+    "DATA_HORA_PROXIMO_PROCESSO" datetime,
+    "VERSAO" nvarchar,
+    "PREFIXO_ERP_ORIGEM" nvarchar NOT NULL,
+    "ID_MSG_ENSEMBLE" int,
+    "PRIORIDADE" bit NOT NULL,
+    "QTDE_REGISTROS" int NOT NULL,
+    "DATA_HORA_INICIO" datetime,
+    "LOJAS_VAREJO_CODIGO_FILIAL" nvarchar,
+    PRIMARY KEY ("ID_ETL_ARQUIVO")
+);
+CREATE TABLE "LJ_ETL_ARQUIVO_PROCESSADO" (
+    "ID_ETL_ARQUIVO" int NOT NULL,
+    PRIMARY KEY ("ID_ETL_ARQUIVO")
+);
+CREATE TABLE "LJ_ETL_CARGA" (
+    "ID_TABELA" int NOT NULL,
+    "TABELA" nvarchar NOT NULL,
+    "SOMENTE_MASTER" bit NOT NULL,
+    "DATA_HORA_ULTIMA_CARGA" datetime,
+    "FILTRO" nvarchar,
+    "TABELA_JOIN" nvarchar NOT NULL,
+    "DATA_INICIAL_VENDAS" datetime,
+    "INATIVO" bit NOT NULL,
+    PRIMARY KEY ("ID_TABELA")
+);
+CREATE TABLE "LJ_ETL_CARGA_COLUNA" (
+    "ID_TABELA_COLUNA" int NOT NULL,
+    "ID_TABELA" int NOT NULL,
+    "COLUNA" nvarchar NOT NULL,
+    "CHAVE" bit NOT NULL,
+    "TIPO_DADO" nvarchar NOT NULL,
+    "TAMANHO" int,
+    "NUMERICO_PRECISAO" tinyint,
+    "NUMERICO_ESCALA" int,
+    PRIMARY KEY ("ID_TABELA_COLUNA")
+);
+CREATE TABLE "LJ_ETL_CONFERENCIA" (
+    "ID" int NOT NULL,
+    PRIMARY KEY ("ID")
+);
+CREATE TABLE "LJ_ETL_ESTATISTICA" (
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "DATA_ESTATISTICA" datetime NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "QTDE_PROCESSADA" int NOT NULL,
+    "QTDE_ERRO" int NOT NULL,
+    "DATA_HORA_ULTIMO_PROCESSO" datetime,
+    PRIMARY KEY ("CODIGO_FILIAL", "DATA_ESTATISTICA", "ID_ETL_TIPO")
+);
+CREATE TABLE "LJ_ETL_ESTATISTICA_ARQUIVO" (
+    "ID_ETL_ESTATISTICA_ARQUIVO" int NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "DATA_ESTATISTICA" datetime NOT NULL,
+    "DATA_HORA_INICIO" datetime NOT NULL,
+    "DATA_HORA_FIM" datetime NOT NULL,
+    "QTDE_REGISTROS" int NOT NULL,
+    "ID_ETL_ARQUIVO" int,
+    "SUCESSO" bit NOT NULL,
+    PRIMARY KEY ("ID_ETL_ESTATISTICA_ARQUIVO")
+);
+CREATE TABLE "LJ_ETL_INSTANCIA" (
+    "ID_ETL_INSTANCIA" smallint NOT NULL,
+    "DESCRICAO" nvarchar NOT NULL,
+    "FATOR_PROCESSADOR" smallint NOT NULL,
+    "PERIODO_ARQUIVO" smallint NOT NULL,
+    PRIMARY KEY ("ID_ETL_INSTANCIA")
+);
+CREATE TABLE "LJ_ETL_INSTANCIA_ACAO" (
+    "ID_ETL_INSTANCIA_ACAO" smallint NOT NULL,
+    "ID_ETL_INSTANCIA" smallint NOT NULL,
+    "DESCRICAO" nvarchar NOT NULL,
+    "QTDE_REGISTRO" smallint NOT NULL,
+    "QTDE_REPETICAO" smallint NOT NULL,
+    "LJ_ETL_INSTANCIA_ID_ETL_INSTANCIA" smallint,
+    PRIMARY KEY ("ID_ETL_INSTANCIA_ACAO")
+);
+CREATE TABLE "LJ_ETL_INSTANCIA_ACAO_TIPO" (
+    "ID_ETL_INSTANCIA_ACAO" smallint NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL,
+    PRIMARY KEY ("ID_ETL_INSTANCIA_ACAO", "ID_ETL_TIPO")
+);
+CREATE TABLE "LJ_ETL_INSTANCIA_LOJA" (
+    "ID_ETL_INSTANCIA" smallint NOT NULL,
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_ETL_INSTANCIA", "CODIGO_FILIAL")
+);
+CREATE TABLE "LJ_ETL_LOG" (
+    "ID_ETL_LOG" int NOT NULL,
+    "METODO" nvarchar NOT NULL,
+    "ERRO" nvarchar,
+    "DATA_HORA_LOG" datetime,
+    "CODIGO_FILIAL" nvarchar,
+    PRIMARY KEY ("ID_ETL_LOG")
+);
+CREATE TABLE "LJ_ETL_LOG_STATUS" (
+    "ID_ETL_LOG_STATUS" int NOT NULL,
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "ID_ETL_ARQUIVO" int NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "COD_RETORNO" int NOT NULL,
+    "CRITICA_PROCESSO" nvarchar NOT NULL,
+    "XML_ARQUIVO" nvarchar,
+    "DATA_HORA_PROCESSO" datetime,
+    "QTDE_REGISTROS" int NOT NULL,
+    PRIMARY KEY ("ID_ETL_LOG_STATUS")
+);
+CREATE TABLE "LJ_ETL_LOJA_VENDA_NAO_FINALIZADA" (
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "TICKET" nvarchar NOT NULL,
+    "DATA_VENDA" datetime NOT NULL,
+    PRIMARY KEY ("CODIGO_FILIAL", "TICKET", "DATA_VENDA")
+);
+CREATE TABLE "LJ_ETL_MONITOR" (
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "FILIAL" nvarchar NOT NULL,
+    "EMPRESA" int NOT NULL,
+    "UF" nvarchar NOT NULL,
+    "DIA" int NOT NULL,
+    "MES" int NOT NULL,
+    "ANO" int NOT NULL,
+    "DIA1" int NOT NULL,
+    "DIA2" int NOT NULL,
+    "DIA3" int NOT NULL,
+    "DIA4" int NOT NULL,
+    "DIA5" int NOT NULL,
+    "DIA6" int NOT NULL,
+    "DIA7" int NOT NULL,
+    "DIA8" int NOT NULL,
+    "DIA9" int NOT NULL,
+    "DIA10" int NOT NULL,
+    "DIA11" int NOT NULL,
+    "DIA12" int NOT NULL,
+    "DIA13" int NOT NULL,
+    "DIA14" int NOT NULL,
+    "DIA15" int NOT NULL,
+    "DIA16" int NOT NULL,
+    "DIA17" int NOT NULL,
+    "DIA18" int NOT NULL,
+    "DIA19" int NOT NULL,
+    "DIA20" int NOT NULL,
+    "DIA21" int NOT NULL,
+    "DIA22" int NOT NULL,
+    "DIA23" int NOT NULL,
+    "DIA24" int NOT NULL,
+    "DIA25" int NOT NULL,
+    "DIA26" int NOT NULL,
+    "DIA27" int NOT NULL,
+    "DIA28" int NOT NULL,
+    "DIA29" int NOT NULL,
+    "DIA30" int NOT NULL,
+    "DIA31" int NOT NULL,
+    "ID" int NOT NULL,
+    PRIMARY KEY ("CODIGO_FILIAL", "FILIAL", "DIA", "MES", "ANO", "ID")
+);
+CREATE TABLE "LJ_ETL_MONITOR_DETALHES" (
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "FILIAL" nvarchar NOT NULL,
+    "LANCAMENTO_CAIXA" nvarchar,
+    "MENSAGEM" nvarchar,
+    "ID_ETL_ARQUIVO" int NOT NULL,
+    "ID_ETL_PROCESSO" int NOT NULL,
+    "TICKET" nvarchar,
+    "TERMINAL" nvarchar,
+    "STATUS_MOVIMENTO" int,
+    "ORIGEM" nvarchar,
+    "DATA_PROCESSO" datetime,
+    "DIA" int NOT NULL,
+    "MES" int NOT NULL,
+    "ANO" int NOT NULL,
+    "ID" int NOT NULL,
+    PRIMARY KEY ("CODIGO_FILIAL", "FILIAL", "DIA", "MES", "ANO", "ID")
+);
+CREATE TABLE "LJ_ETL_PROCESSO" (
+    "ID_ETL_ARQUIVO" int NOT NULL,
+    "ID_ETL_PROCESSO" int NOT NULL,
+    "DATA_HORA_PROCESSO" datetime NOT NULL,
+    "COD_RETORNO" int NOT NULL,
+    "CRITICA_PROCESSO" nvarchar,
+    PRIMARY KEY ("ID_ETL_PROCESSO")
+);
+CREATE TABLE "LJ_ETL_REPOSITORIO" (
+    "ID" integer NOT NULL,
+    "TABELA" nvarchar NOT NULL,
+    "FILTRO" nvarchar NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "INDICA_EXCLUSAO" bit NOT NULL,
+    "CODIGO_FILIAL" nvarchar,
+    "DATA_HORA_CRIACAO" datetime NOT NULL,
+    "VERSAO" nvarchar,
+    "USUARIO" nvarchar,
+    PRIMARY KEY ("ID")
+);
+CREATE TABLE "LJ_ETL_REQUISICAO_LOJA" (
+    "ID_ETL_REQUISICAO_LOJA" int NOT NULL,
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "DATA_HORA_REQUISICAO" datetime NOT NULL,
+    "DATA_HORA_CONCLUSAO" datetime,
+    "STATUS_REQUISICAO" smallint NOT NULL,
+    "ERRO_REQUISICAO" nvarchar,
+    "FILTRO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_ETL_REQUISICAO_LOJA")
+);
+CREATE TABLE "LJ_ETL_TIPO_COMPONENTE" (
+    "ID_ETL_TIPO_COMPONENTE" smallint NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "DESC_EAD" nvarchar,
+    "DESC_EAD_DESTINO" nvarchar,
+    "VERSAO" nvarchar,
+    "INATIVO" bit NOT NULL,
+    PRIMARY KEY ("ID_ETL_TIPO_COMPONENTE")
+);
+CREATE TABLE "LJ_ETL_URL_CONFIG_VERSAO" (
+    "ID_URL_CONFIG_VERSAO" int NOT NULL,
+    "VERSAO" nvarchar NOT NULL,
+    "VERSAOBUILD" nvarchar NOT NULL,
+    "URL_ETL" nvarchar,
+    "PORTA_ETL" nvarchar,
+    PRIMARY KEY ("ID_URL_CONFIG_VERSAO", "VERSAO")
+);
+CREATE TABLE "LJ_ETL_VERSAO_LOJA" (
+    "ID_VERSAO_LOJA" int NOT NULL,
+    "VERSAO" nvarchar,
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "FILIAL" nvarchar,
+    "INATIVO" bit,
+    "DATA_HORA_COMUNICACAO" datetime,
+    "VERSAOBUILD" nvarchar,
+    "URL_COMMUNICATOR" nvarchar,
+    PRIMARY KEY ("ID_VERSAO_LOJA")
+);
+CREATE TABLE "LJ_LX_ETL_TIPO" (
+    "DESC_ETL_TIPO" nvarchar NOT NULL,
+    "EXCLUI_PROCESSO_CONCLUIDO" bit NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "ORIGEM" tinyint NOT NULL,
+    "DESC_EAD" nvarchar,
+    "DESC_EAD_DESTINO" nvarchar,
+    "PERIODO_FECHAMENTO_LOTE" int,
+    "DATA_HORA_ULTIMO_LOTE" datetime,
+    "INDICA_SOMENTE_MASTER" bit NOT NULL,
+    "IND_SOMENTE_ENTIDADE_PRINCIPAL" bit NOT NULL,
+    "CTRL_EMPRESA" bit,
+    "CTRL_REDE" bit,
+    "CTRL_FILIAL" bit,
+    "TOTAL_REGISTROS_ARQUIVO" tinyint,
+    "INICIO_PROCESSAMENTO_LOTE" decimal NOT NULL,
+    "FIM_PROCESSAMENTO_LOTE" decimal NOT NULL,
+    "UTILIZA_LOTE" bit NOT NULL,
+    "ULTIMO_LOTE" int,
+    "FILTRO" nvarchar,
+    "ORDEM" int,
+    PRIMARY KEY ("ID_ETL_TIPO")
+);
+CREATE TABLE "LJ_LX_ETL_TIPO_FILIAL" (
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "ULTIMO_LOTE" int NOT NULL,
+    PRIMARY KEY ("ID_ETL_TIPO", "CODIGO_FILIAL")
+);
+CREATE TABLE "LOJAS_VAREJO" (
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "FILIAL" nvarchar NOT NULL,
+    "SEQUENCIA_TIKET" nvarchar,
+    "GERENTE_PERIODO" nvarchar,
+    "BENEFICIARIO_CHQ" nvarchar,
+    "CIDADE_CHQ" nvarchar,
+    "SENHA_DESISTENCIA_VENDA" nvarchar,
+    "NAO_ENVIA_ESTOQUE" bit NOT NULL,
+    "SEQUENCIA_RESERVA" nvarchar,
+    "SEQUENCIA_SAIDAS" nvarchar,
+    "SEQUENCIA_ENTRADAS" nvarchar,
+    "SEQUENCIA_CLIENTES" nvarchar,
+    "NAO_GERA_GIRO" bit NOT NULL,
+    "USA_CPF_RG_OU_CODIGO" smallint,
+    "DATA_PARA_TRANSFERENCIA" datetime,
+    "PERMANENCIA_TROCO" decimal,
+    "MOSTRA_FOTOS" bit NOT NULL,
+    "TIRA_FOTO" bit NOT NULL,
+    "VALIDA_PRODUTO" bit NOT NULL,
+    "ABRE_VENDA_VENDEDOR" bit NOT NULL,
+    "PEDE_SENHA_VEND" bit NOT NULL,
+    "CPF_OBRIGATORIO" bit NOT NULL,
+    "IMPRIME_ITEM_LANCADO" bit NOT NULL,
+    "ACUMULA_ITEM_VENDA" bit NOT NULL,
+    "SUSP_VENDA" bit NOT NULL,
+    "TROCA_VOLTA_VENDA" bit NOT NULL,
+    "LISTA_TIPO_PGTO_TICKET" bit NOT NULL,
+    "SENHA_DESCONTO" bit NOT NULL,
+    "DESC_CENTAVOS" bit NOT NULL,
+    "FIXA_DESCONTO" bit NOT NULL,
+    "PARCELAS_MESMO_DIA" bit NOT NULL,
+    "ENT_SAI_CBAR" bit NOT NULL,
+    "OBRIGA_TITULO" bit NOT NULL,
+    "RODIZIO_FOTOS" bit NOT NULL,
+    "DATAS_RESUMOS" bit NOT NULL,
+    "DATAS_VENDEDORES" bit NOT NULL,
+    "DESTACA_TROCA" bit NOT NULL,
+    "DESCONTA_TROCA" bit NOT NULL,
+    "MOSTRA_TICKET" int,
+    "SEQUENCIA_TICKET" nvarchar,
+    "PERG_IMP_ROMANEIOS" int,
+    "MOSTRA_NO_TICKET" int,
+    "IMPRIME_TICKETS_SUSPENSOS" int,
+    "PERG_IMP_TICKETS" int,
+    "MASCARA_CODIGO" nvarchar,
+    "JANELA_TROCO" bit NOT NULL,
+    "PREVISAO_RETORNO" int,
+    "ALTERA_NA_LOJA" bit NOT NULL,
+    "PARAMETRO_POR_LOJA" bit NOT NULL,
+    "NOME_GERENTE_LOJA" nvarchar,
+    "COD_GERENTE_LOJA" nvarchar,
+    "COD_GERENTE_PERIODO" nvarchar,
+    "NOME_GERENTE_PERIODO" nvarchar,
+    "OCULTAR_FAIXA_PGTO" bit NOT NULL,
+    "SENHA_TECNICA" nvarchar,
+    "CONTROLA_BAIXAS" bit NOT NULL,
+    "TIMESTAMP" blob,
+    "USA_TICKET" smallint,
+    "SALDO_INICIAL" smallint,
+    "ACEITA_MAIS_PERIODOS" smallint,
+    "IMP_NOTA_CUPOM" smallint,
+    "PERG_PERMITE_EST" smallint,
+    "DESC_CENTAVOS_VEND" smallint,
+    "MOSTRA_EST" smallint,
+    "ENT_NUMTICKET" smallint,
+    "SENHA_VENDA" nvarchar,
+    "COMANDO_EXCLUSAO" nvarchar,
+    "MOVIMENTA_CAIXA_FECHADO" smallint,
+    "DESC_PGTO_AVISTA" decimal,
+    "LANCA_ACRES" smallint,
+    "TICKET_AGRUPADO" smallint,
+    "VALIDA_CHEQUE" smallint,
+    "PERG_FUNCIONARIO" int,
+    "PERMITE_ENT_FORNEC" smallint,
+    "FUNC_POR_FORA" int,
+    "LIMITE_PGTO_CHQ" decimal,
+    "LANCAMENTO_PADRAO" int,
+    "PERMITE_FUNC" tinyint,
+    "NAO_IMP_PROD_TRANSITO" tinyint,
+    "ENTRADA_TRANSITO" tinyint,
+    "SUGERE_ADM" tinyint,
+    "SUGERE_ADM_DESABILITA" tinyint,
+    "ALIQUOTA_IMP_FISCAL" decimal,
+    "HAB_DESC_TROCA" bit NOT NULL,
+    "JOGA_PARA_SEGUNDA" bit NOT NULL,
+    "AUTOMATICA" bit NOT NULL,
+    "LANCAMENTO_PADRAO_IMPOSTOS" int,
+    "LANCAMENTO_PADRAO_IMPOSTO" int,
+    "SEQUENCIA_PEDIDO" int,
+    "SEQUENCIA_FATURA" nvarchar,
+    "SEQUENCIA_RECIBO" nvarchar,
+    "SEQUENCIA_PRE_VENDA" nvarchar,
+    "SEQUENCIA_DAV" nvarchar,
+    "LX_STATUS_LOJA" int,
+    "ID_LOJA" int,
+    "SEQUENCIA_VENDA_SAT" int,
+    PRIMARY KEY ("CODIGO_FILIAL")
+);
+CREATE TABLE "PARAMETROS" (
+    "PARAMETRO" nvarchar NOT NULL,
+    "PENULT_ATUALIZACAO" datetime NOT NULL,
+    "VALOR_DEFAULT" nvarchar,
+    "ULT_ATUALIZACAO" datetime NOT NULL,
+    "VALOR_ATUAL" nvarchar NOT NULL,
+    "DESC_PARAMETRO" nvarchar,
+    "TIPO_DADO" nvarchar,
+    "RANGE_VALOR_ATUAL" nvarchar,
+    "GLOBAL" bit NOT NULL,
+    "ESCOPO" int,
+    "POR_USUARIO_OK" bit NOT NULL,
+    "DATA_PARA_TRANSFERENCIA" datetime,
+    "NOTA_PROGRAMADOR" nvarchar,
+    "PERMITE_POR_EMPRESA" bit NOT NULL,
+    "ENVIA_PARA_LOJA" bit NOT NULL,
+    "PERMITE_POR_LOJA" bit NOT NULL,
+    "PERMITE_POR_TERMINAL" bit NOT NULL,
+    "PERMITE_ALTERAR_NA_LOJA" bit NOT NULL,
+    "PERMITE_ALTERAR_NO_TERMINAL" bit NOT NULL,
+    "ENVIA_PARA_REPRESENTANTE" bit NOT NULL,
+    "PERMITE_POR_REPRESENTANTE" bit NOT NULL,
+    "PERMITE_ALTERAR_NO_REPRESENTANTE" bit NOT NULL,
+    "APLICACAO" nvarchar,
+    PRIMARY KEY ("PARAMETRO")
+);
+CREATE TABLE "PARAMETROS_LOJA" (
+    "PARAMETRO" nvarchar NOT NULL,
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "VALOR_ATUAL" nvarchar NOT NULL,
+    "DATA_PARA_TRANSFERENCIA" datetime,
+    "PERMITE_ALTERAR_NA_LOJA" bit NOT NULL,
+    "LX_STATUS_PARAMETRO" tinyint NOT NULL,
+    PRIMARY KEY ("PARAMETRO", "CODIGO_FILIAL")
+);
+CREATE TABLE "W_LJ_ETL_PRODUTOS_FILIAL" (
+    "PRODUTO" nvarchar NOT NULL,
+    "CODIGO_TAB_PRECO" nvarchar NOT NULL,
+    "FILIAL" nvarchar NOT NULL,
+    PRIMARY KEY ("PRODUTO", "CODIGO_TAB_PRECO", "FILIAL")
+);
+CREATE TABLE "W_LJ_LX_ETL_PARAMETRO_FILIAL" (
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "COD_FILIAL" nvarchar NOT NULL,
+    "VALOR_ATUAL" nvarchar NOT NULL,
+    "EMPRESA" int NOT NULL,
+    "REDE_LOJAS" nvarchar NOT NULL,
+    "FILIAL" nvarchar NOT NULL,
+    "REDE_LOJAS_FILIAL" nvarchar NOT NULL,
+    "UF" nvarchar NOT NULL,
+    PRIMARY KEY ("CODIGO_FILIAL", "FILIAL", "UF")
+);
+CREATE TABLE "W_LJ_LX_ETL_TIPO_FILIAL" (
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL,
+    "ULTIMO_LOTE" int NOT NULL,
+    "REDE_LOJAS" nvarchar,
+    "EMPRESA_FILIAL" int NOT NULL,
+    PRIMARY KEY ("CODIGO_FILIAL", "ID_ETL_TIPO")
+);
