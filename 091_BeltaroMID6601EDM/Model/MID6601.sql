@@ -1,0 +1,1610 @@
+-- Tables of the MID6601 model (MID6601.ssdl) for SQLite.
+CREATE TABLE "GEO_CEP" (
+    "ID_CEP" int NOT NULL,
+    "LX_TIPO_LOGRADOURO" tinyint NOT NULL,
+    "LOGRADOURO" nvarchar,
+    "BAIRRO" nvarchar,
+    "CEP" nvarchar NOT NULL,
+    "MUNICIPIO" nvarchar,
+    "UF" nvarchar,
+    "ID_MUNICIPIO" int,
+    "OBS" nvarchar,
+    "INATIVO" bit NOT NULL,
+    "LOG_CORREIOS" nvarchar,
+    PRIMARY KEY ("ID_CEP")
+);
+CREATE TABLE "GEO_MUNICIPIO" (
+    "CODIGO_DE_AREA" smallint,
+    "INATIVO" bit NOT NULL,
+    "DESC_MUNICIPIO" nvarchar NOT NULL,
+    "SIGLA_MUNICIPIO" nvarchar NOT NULL,
+    "ID_UF_FK" smallint NOT NULL,
+    "COD_MUNICIPIO_IBGE" nvarchar,
+    "ID_MUNICIPIO" int NOT NULL,
+    "GEO_UNIDADE_FEDERACAO_ID_UF" smallint,
+    PRIMARY KEY ("ID_MUNICIPIO")
+);
+CREATE TABLE "GEO_PAIS" (
+    "ID_PAIS" smallint NOT NULL,
+    "ID_MOEDA_INDICADOR" smallint,
+    "DESC_PAIS" nvarchar NOT NULL,
+    "DESC_PAIS_ONU" nvarchar NOT NULL,
+    "SIGLA_PAIS" nvarchar,
+    "CODIGO_DE_AREA" smallint,
+    "LX_CODIGO_IDIOMA" smallint,
+    "COD_PAIS_BC" nvarchar,
+    "COD_PAIS_SISCOMEX" nvarchar,
+    "INATIVO" bit NOT NULL,
+    PRIMARY KEY ("ID_PAIS")
+);
+CREATE TABLE "GEO_UNIDADE_FEDERACAO" (
+    "LX_CODIGO_IDIOMA" smallint,
+    "INATIVO" bit NOT NULL,
+    "SIGLA_UF" nvarchar NOT NULL,
+    "DESC_UF" nvarchar NOT NULL,
+    "ID_PAIS" smallint NOT NULL,
+    "ID_UF" smallint NOT NULL,
+    "COD_UF_IBGE" nvarchar,
+    PRIMARY KEY ("ID_UF")
+);
+CREATE TABLE "MID_ATUALIZA_STATUS_CFE" (
+    "ID_ATUALIZA_STATUS_CFE" int NOT NULL,
+    "ID_CADASTRO_EMISSOR" int NOT NULL,
+    "NR_ULTIMO_CFE" integer NOT NULL,
+    "SERIE_SAT" nvarchar NOT NULL,
+    "LX_STATUS_PROCESSO" tinyint NOT NULL,
+    "DATA_CADASTRO" datetime,
+    "DATA_INICIO" datetime,
+    "DATA_FIM" datetime,
+    "OBS" nvarchar,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_ATUALIZA_STATUS_CFE")
+);
+CREATE TABLE "MID_CADASTRO" (
+    "INDICA_PRINCIPAL" bit NOT NULL,
+    "ID_SERVIDOR_REPOSITORIO_FK" int NOT NULL,
+    "ID_SERVIDOR_EMAIL_FK" int NOT NULL,
+    "UF" nvarchar NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "EMAIL_CC" nvarchar,
+    "ID_CADASTRO_MATRIZ_FK" int,
+    "SITE" nvarchar,
+    "LOGO" blob,
+    "ID_UF_FK" smallint NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "LX_TIPO_FILIAL" tinyint NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "ULTIMO_NSU" nvarchar NOT NULL,
+    "BUSCOU_DFE" bit,
+    "USA_ALERTA_REJEICAO" bit,
+    "LOCAL_TEMPLATE_EMAIL" nvarchar,
+    "ULTIMO_NSU_DESTINACAO" nvarchar,
+    "DATA_DESTINACAO" datetime,
+    "BUSCOU_DESTINACAO" bit,
+    "CHAVE_ACESSO_VALIDADOR" nvarchar,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_PFJ_ID_MID_PFJ" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_SERVIDOR_ID_SERVIDOR" int,
+    "MID_SERVIDOR_ID_SERVIDOR2" int,
+    "GEO_UNIDADE_FEDERACAO_ID_UF" smallint,
+    PRIMARY KEY ("ID_CADASTRO")
+);
+CREATE TABLE "MID_CADASTRO_ARGENTINA" (
+    "ID_CADASTRO_ARGENTINA" int NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "DATA_ATUALIZACAO_PTOVTA" datetime,
+    PRIMARY KEY ("ID_CADASTRO_ARGENTINA")
+);
+CREATE TABLE "MID_CADASTRO_ARG_PTOVTA" (
+    "ID_CADASTRO_ARG_PTOVTA" int NOT NULL,
+    "ID_CADASTRO_ARGENTINA" int NOT NULL,
+    "NRO" int,
+    "EMISSION_TIPO" nvarchar,
+    "BLOQUEADO" nvarchar,
+    "FCH_BAJA" nvarchar,
+    PRIMARY KEY ("ID_CADASTRO_ARG_PTOVTA")
+);
+CREATE TABLE "MID_CADASTRO_CERTIFICADO" (
+    "ID_CADASTRO_CERTIFICADO" uniqueidentifier NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "ID_CADASTRO_FK" int NOT NULL,
+    "ID_CERTIFICADO_FK" uniqueidentifier NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_CERTIFICADO_ID_CERTIFICADO" uniqueidentifier,
+    PRIMARY KEY ("ID_CADASTRO_CERTIFICADO")
+);
+CREATE TABLE "MID_CADASTRO_CERT_EXTERIOR" (
+    "ID_CADASTRO_CERT" int NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "ID_CERT" int NOT NULL,
+    PRIMARY KEY ("ID_CADASTRO_CERT")
+);
+CREATE TABLE "MID_CADASTRO_DESTINACAO" (
+    "ID_DESTINACAO" int NOT NULL,
+    "ID_CADASTRO" int,
+    "NSU" nvarchar NOT NULL,
+    "CHAVE_NFE" nvarchar NOT NULL,
+    "CNPJ_CPF" nvarchar NOT NULL,
+    "NOME" nvarchar NOT NULL,
+    "INSCRICAO_ESTADUAL" nvarchar,
+    "DATA_EMISSAO" datetime NOT NULL,
+    "TIPO_OPERACAO" smallint NOT NULL,
+    "VALOR_NFE" decimal NOT NULL,
+    "DATA_HORA_AUTORIZACAO" datetime,
+    "DATA_HORA_CANCELAMENTO" datetime,
+    "SITUACAO_NFE" smallint NOT NULL,
+    "SITUACAO_MANIFESTACAO" smallint,
+    PRIMARY KEY ("ID_DESTINACAO")
+);
+CREATE TABLE "MID_CADASTRO_EXTERIOR" (
+    "ID_CADASTRO" int NOT NULL,
+    "ID_PAIS" smallint NOT NULL,
+    "DOCUMENTO_IDENTIFICACAO" nvarchar NOT NULL,
+    "NOME" nvarchar NOT NULL,
+    "EMAIL" nvarchar,
+    "INATIVO" bit NOT NULL,
+    "ID_GPECON" int NOT NULL,
+    "ID_SERVIDOR_EMAIL" int NOT NULL,
+    "DATA_CADASTRO" datetime,
+    "DATA_ALTERACAO" datetime,
+    "DATA_GETEMISSORES" datetime,
+    "MID_SERVIDOR_ID_SERVIDOR" int,
+    PRIMARY KEY ("ID_CADASTRO")
+);
+CREATE TABLE "MID_CADASTRO_LOGO" (
+    "ID_CADASTRO_LOGO" int NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "LOGO" blob,
+    "LOGO_EM_BRANCO" bit NOT NULL,
+    PRIMARY KEY ("ID_CADASTRO_LOGO")
+);
+CREATE TABLE "MID_CADASTRO_PRODUTO" (
+    "DATA_INICIO_UTLIZACAO" datetime NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "LX_AMBIENTE" tinyint NOT NULL,
+    "DATA_FINAL_UTILIZACAO" datetime NOT NULL,
+    "LX_SITUACAO_SERVICO" int NOT NULL,
+    "INDICA_CONTINGENCIA_AUTO" bit NOT NULL,
+    "ID_CADASTRO_FK" int NOT NULL,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "INDICA_AUTORIZA_SINCRONO" bit NOT NULL,
+    "TEMPO_GUARDA" int NOT NULL,
+    "DATA_ENTRADA_CONTINGENCIA_AUTO" datetime,
+    "ID_CADASTRO_PRODUTO" uniqueidentifier NOT NULL,
+    "DATA_ENVIO_EMAIL" datetime,
+    "ERRO_ENVIO_EMAIL" nvarchar,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    PRIMARY KEY ("ID_CADASTRO_PRODUTO")
+);
+CREATE TABLE "MID_CADASTRO_PRODUTO_EMAIL" (
+    "ID_EMAIL_ENTRADA" uniqueidentifier NOT NULL,
+    "ID_CADASTRO_PRODUTO" uniqueidentifier NOT NULL,
+    PRIMARY KEY ("ID_EMAIL_ENTRADA", "ID_CADASTRO_PRODUTO")
+);
+CREATE TABLE "MID_CADASTRO_PRODUTO_EXTERIOR" (
+    "ID_CADASTRO_PRODUTO" int NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "ID_PRODUTO" int NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "DATA_INICIO_UTILIZACAO" datetime NOT NULL,
+    "DATA_FINAL_UTILIZACAO" datetime NOT NULL,
+    "LX_AMBIENTE" tinyint,
+    "LX_SITUACAO_SERVICO" tinyint,
+    PRIMARY KEY ("ID_CADASTRO_PRODUTO")
+);
+CREATE TABLE "MID_CADASTRO_RESP_LEGAL" (
+    "ID_RESP_LEGAL" int NOT NULL,
+    "ID_MID_PFJ" int NOT NULL,
+    "NOME" nvarchar NOT NULL,
+    "EMAIL" nvarchar NOT NULL,
+    "TELEFONE" nvarchar,
+    PRIMARY KEY ("ID_RESP_LEGAL")
+);
+CREATE TABLE "MID_CADASTRO_TOKEN_ARGENTINA" (
+    "ID_CADASTRO_TOKEN" int NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "UNIQUE_ID" integer NOT NULL,
+    "DATA_GERACAO" datetime NOT NULL,
+    "DATA_EXPIRACAO" datetime NOT NULL,
+    "TOKEN" nvarchar NOT NULL,
+    "SIGN" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_CADASTRO_TOKEN")
+);
+CREATE TABLE "MID_CADASTRO_URL" (
+    "ID_CADASTRO_URL" int NOT NULL,
+    "ID_CADASTRO" int,
+    "ID_URL" smallint NOT NULL,
+    "ORDEM" tinyint NOT NULL,
+    "TIPO_PROCESSAMENTO_URL" int,
+    PRIMARY KEY ("ID_CADASTRO_URL")
+);
+CREATE TABLE "MID_CERTIFICADO" (
+    "NR_SERIE" nvarchar NOT NULL,
+    "SENHA" nvarchar NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "CONTEUDO" blob NOT NULL,
+    "DATA_VALIDADE_TERMINO" datetime NOT NULL,
+    "DATA_VALIDADE_INICIO" datetime NOT NULL,
+    "CERTIFICADO_EMAIL" nvarchar,
+    "CERTIFICADO_RESPONSAVEL" nvarchar NOT NULL,
+    "ID_CADASTRO_MATRIZ_FK" int NOT NULL,
+    "ID_CERTIFICADO" uniqueidentifier NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "DATA_ENVIO_EMAIL" datetime,
+    "ERRO_ENVIO_EMAIL" nvarchar,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_CERTIFICADO")
+);
+CREATE TABLE "MID_CERTIFICADO_VOUCHER_V2" (
+    "ID_CERTIFICADO_VOUCHER" int NOT NULL,
+    "RAIZ_CNPJ" nvarchar NOT NULL,
+    "CNPJ_REQUISICAO" nvarchar NOT NULL,
+    "DATA" datetime NOT NULL,
+    "VOUCHER" nvarchar,
+    "LX_STATUS_VOUCHER" tinyint NOT NULL,
+    "DATA_REENVIO" datetime,
+    "LX_STATUS_VOUCHER_PORTAL" tinyint NOT NULL,
+    "IDENTIFICADOR" uniqueidentifier,
+    "NUMERO_OP" int,
+    PRIMARY KEY ("ID_CERTIFICADO_VOUCHER")
+);
+CREATE TABLE "MID_CERT_EXTERIOR" (
+    "ID_CERT" int NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "NR_SERIE" nvarchar NOT NULL,
+    "CONTEUDO" blob NOT NULL,
+    "SENHA" nvarchar NOT NULL,
+    "DATA_VALIDADE_INICIO" datetime NOT NULL,
+    "DATA_VALIDADE_TERMINO" datetime NOT NULL,
+    PRIMARY KEY ("ID_CERT")
+);
+CREATE TABLE "MID_CLIENT" (
+    "ENDERECO_IP" nvarchar NOT NULL,
+    "DATA_ULTIMA_CONEXAO" datetime,
+    "USUARIO_AUTORIZACAO" nvarchar,
+    "DATA_CADASTRO" datetime NOT NULL,
+    "HOST_NAME" nvarchar NOT NULL,
+    "MAC_ADDRESS" nvarchar NOT NULL,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "ID_MID_CLIENT" uniqueidentifier NOT NULL,
+    "IDENTIFICACAO_DIGITAL" nvarchar,
+    "VERSAO" nvarchar,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_MID_CLIENT")
+);
+CREATE TABLE "MID_CLIENT_CONFIG" (
+    "ID_CLIENT_CONFIG" uniqueidentifier NOT NULL,
+    "ID_CADASTRO_PROVEDOR_FK" int NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_CLIENT_CONFIG")
+);
+CREATE TABLE "MID_CLIENT_CONFIG_AGENDA" (
+    "DATA_AGENDAMENTO" datetime NOT NULL,
+    "URL_COMUNICACAO" nvarchar NOT NULL,
+    "ID_CLIENT_CONFIG_AGENDA" uniqueidentifier NOT NULL,
+    "ID_CLIENT_CONFIG_FK" uniqueidentifier NOT NULL,
+    "CODIGO_APLICACAO" nvarchar NOT NULL,
+    "MID_CLIENT_CONFIG_ID_CLIENT_CONFIG" uniqueidentifier,
+    PRIMARY KEY ("ID_CLIENT_CONFIG_AGENDA")
+);
+CREATE TABLE "MID_CLIENT_CONFIG_CADASTRO" (
+    "ID_CLIENT_CONFIG_CADASTRO" uniqueidentifier NOT NULL,
+    "ID_CADASTRO_FK" int NOT NULL,
+    "ID_CLIENT_CONFIG_FK" uniqueidentifier NOT NULL,
+    "USUARIO_AUTORIZACAO" nvarchar NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_CLIENT_CONFIG_ID_CLIENT_CONFIG" uniqueidentifier,
+    PRIMARY KEY ("ID_CLIENT_CONFIG_CADASTRO")
+);
+CREATE TABLE "MID_CLIENT_PRODUTO" (
+    "INDICA_CONTINGENCIA_DESATIVADA" bit NOT NULL,
+    "ID_MID_CLIENT_FK" uniqueidentifier NOT NULL,
+    "LX_SITUACAO_SERVICO" int NOT NULL,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "ID_MID_CLIENT_PRODUTO" uniqueidentifier NOT NULL,
+    "INDICA_CONFIG_MANUAL" bit NOT NULL,
+    "QTDE_AUTORIZACOES_PENDENTES" int NOT NULL,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    "MID_CLIENT_ID_MID_CLIENT" uniqueidentifier,
+    PRIMARY KEY ("ID_MID_CLIENT_PRODUTO")
+);
+CREATE TABLE "MID_CONCILIACAO_INTEGRADOR" (
+    "ID_CONCILIACAO_INTEGRADOR" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "ID_PAGAMENTO" int NOT NULL,
+    "ID_FILA" int,
+    "RETORNO_RESPOSTA_FISCAL" int NOT NULL,
+    "ID_REFERENCIA" int NOT NULL,
+    PRIMARY KEY ("ID_CONCILIACAO_INTEGRADOR")
+);
+CREATE TABLE "MID_CONCILIACAO_SAT" (
+    "ID_CONCILIACAO_SAT" int NOT NULL,
+    "ID_NOTA" integer NOT NULL,
+    "ID_REFERENCIA" int NOT NULL,
+    "ID_PAGAMENTO" int NOT NULL,
+    "ID_FILA" int,
+    "RETORNO_RESPOSTA_FISCAL" int NOT NULL,
+    PRIMARY KEY ("ID_CONCILIACAO_SAT")
+);
+CREATE TABLE "MID_CONSULTA_SEFAZ_LOG" (
+    "ID_CONSULTA_SEFAZ_LOG" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "INICIO" datetime NOT NULL,
+    "TEMPO" integer NOT NULL,
+    "ID_SERVICO_DETALHE" int NOT NULL,
+    "IS_SUCESSO" bit NOT NULL,
+    "MENSAGEM" nvarchar,
+    PRIMARY KEY ("ID_CONSULTA_SEFAZ_LOG")
+);
+CREATE TABLE "MID_CONTROLE_INCOMPLETO" (
+    "ID_NOTA" int NOT NULL,
+    "DATA_INCLUSAO" datetime NOT NULL,
+    "DATA_ALTERACAO" datetime NOT NULL,
+    "MENSAGEM" nvarchar,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_DISTRIBUICAO_DFE" (
+    "ID_DISTRIBUICAO_DFE" int NOT NULL,
+    "CHAVE_ACESSO_MID" nvarchar NOT NULL,
+    "NSU" nvarchar NOT NULL,
+    "CNPJ" nvarchar NOT NULL,
+    "NF_NUMERO" integer NOT NULL,
+    "NF_SERIE" nvarchar NOT NULL,
+    "ID_SERVICO_TIPO" int NOT NULL,
+    "XML_RECEBIDO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_DISTRIBUICAO_DFE")
+);
+CREATE TABLE "MID_DOWNLOAD" (
+    "ID_CADASTRO_EMISSOR_FK" int,
+    "INDICA_NFE" bit NOT NULL,
+    "ID_DOWNLOAD" int NOT NULL,
+    "INDICA_NFC" bit NOT NULL,
+    "EMISSAO_INICIAL" datetime,
+    "EMISSAO_FINAL" datetime,
+    "LX_STATUS_NOTA" tinyint,
+    "CNPJ" nvarchar,
+    "EMAIL_SOLICITANTE" nvarchar NOT NULL,
+    "DATA_MOV" datetime,
+    "OBS" nvarchar,
+    "ID_GPECON_FK" int NOT NULL,
+    "INDICA_NFE_ENTRADA" bit NOT NULL,
+    "NR_NOTA_INICIAL" integer,
+    "NR_NOTA_FINAL" integer,
+    "LX_STATUS_DOWNLOAD" tinyint NOT NULL,
+    "ULTIMO_ID_NOTA" int,
+    "ARQUIVO_DOWNLOAD" nvarchar,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_DOWNLOAD")
+);
+CREATE TABLE "MID_EMAIL_ENTRADA" (
+    "INATIVO" bit NOT NULL,
+    "INDICA_SSL" bit NOT NULL,
+    "PORTA" int,
+    "HOST" nvarchar NOT NULL,
+    "DESCR_EMAIL" nvarchar NOT NULL,
+    "SENHA" nvarchar NOT NULL,
+    "USUARIO" nvarchar NOT NULL,
+    "ID_EMAIL_ENTRADA" uniqueidentifier NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    PRIMARY KEY ("ID_EMAIL_ENTRADA")
+);
+CREATE TABLE "MID_ERRO_EMAIL_ESPERADO" (
+    "ID_ERRO_EMAIL_ESPERADO" int NOT NULL,
+    "MSG_ERRO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_ERRO_EMAIL_ESPERADO")
+);
+CREATE TABLE "MID_EXPORTA_XML_CONFIG" (
+    "SECAO" nvarchar NOT NULL,
+    "CHAVE" nvarchar NOT NULL,
+    "VALOR" nvarchar,
+    PRIMARY KEY ("SECAO", "CHAVE")
+);
+CREATE TABLE "MID_EXPORTA_XML_CONTROLE" (
+    "ID_GPECON" int NOT NULL,
+    "DATA_ULTIMA_GERACAO" datetime,
+    PRIMARY KEY ("ID_GPECON")
+);
+CREATE TABLE "MID_EXPORTA_XML_INFO" (
+    "CODIGO_INFO" smallint NOT NULL,
+    "INFO" nvarchar,
+    PRIMARY KEY ("CODIGO_INFO")
+);
+CREATE TABLE "MID_EXPORTA_XML_MONITORACAO" (
+    "DATA_HORA" datetime NOT NULL,
+    "SEQUENCIA" int NOT NULL,
+    "TIPO_INFORMACAO" smallint,
+    "DETALHE_INFORMACAO" smallint,
+    "STATUS" smallint,
+    "MENSAGEM" nvarchar,
+    PRIMARY KEY ("DATA_HORA", "SEQUENCIA")
+);
+CREATE TABLE "MID_FAT_GRUPO" (
+    "INATIVO" bit NOT NULL,
+    "ID_FAT_GRUPO" int NOT NULL,
+    "ID_CADASTRO_FATURAMENTO_FK" int NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_FAT_GRUPO")
+);
+CREATE TABLE "MID_FAT_GRUPO_MOV" (
+    "INDICA_FATURADO" bit NOT NULL,
+    "ID_FAT_GRUPO_MOV" int NOT NULL,
+    "LX_MES_FATURAMENTO" tinyint NOT NULL,
+    "DATA_EMISSAO" datetime,
+    "ANO_FATURAMENTO" int NOT NULL,
+    PRIMARY KEY ("ID_FAT_GRUPO_MOV")
+);
+CREATE TABLE "MID_FAT_GRUPO_MOV_EMISSOR" (
+    "ID_FAT_GRUPO_MOV_EMISSOR" int NOT NULL,
+    "QTDE" int NOT NULL,
+    "ID_FAT_GRUPO_MOV_PRODUTO_FK" int NOT NULL,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_FAT_GRUPO_MOV_PRODUTO_ID_FAT_GRUPO_MOV_PRODUTO" int,
+    PRIMARY KEY ("ID_FAT_GRUPO_MOV_EMISSOR")
+);
+CREATE TABLE "MID_FAT_GRUPO_MOV_EMISSOR_ITEM" (
+    "ID_FAT_GRUPO_MOV_EMISSOR_FK" int NOT NULL,
+    "ID_NOTA_FK" int NOT NULL,
+    "ID_FAT_GRUPO_MOV_EMISSOR_ITEM" integer NOT NULL,
+    "MID_NOTA_ID_NOTA" int,
+    "MID_FAT_GRUPO_MOV_EMISSOR_ID_FAT_GRUPO_MOV_EMISSOR" int,
+    PRIMARY KEY ("ID_FAT_GRUPO_MOV_EMISSOR_ITEM")
+);
+CREATE TABLE "MID_FAT_GRUPO_MOV_PRODUTO" (
+    "ID_FAT_GRUPO_MOV_PRODUTO" int NOT NULL,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "QTDE" int,
+    "ID_FAT_GRUPO_FK" int NOT NULL,
+    "ID_FAT_GRUPO_MOV_FK" int NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    "MID_FAT_GRUPO_ID_FAT_GRUPO" int,
+    "MID_FAT_GRUPO_MOV_ID_FAT_GRUPO_MOV" int,
+    PRIMARY KEY ("ID_FAT_GRUPO_MOV_PRODUTO")
+);
+CREATE TABLE "MID_FAT_GRUPO_VINCULO" (
+    "INATIVO" bit NOT NULL,
+    "ID_FAT_GRUPO_VINCULO" int NOT NULL,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "ID_FAT_GRUPO_FK" int NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_FAT_GRUPO_ID_FAT_GRUPO" int,
+    PRIMARY KEY ("ID_FAT_GRUPO_VINCULO")
+);
+CREATE TABLE "MID_HISTORICO_CONSULTA" (
+    "ID_HISTORICO_CONSULTA" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "MAC_ADDRESS" nvarchar NOT NULL,
+    "HOST_NAME" nvarchar NOT NULL,
+    "IP_ORIGEM" nvarchar NOT NULL,
+    "IP_DESTINO" nvarchar NOT NULL,
+    "DATA_HORA_CONSULTA" datetime NOT NULL,
+    PRIMARY KEY ("ID_HISTORICO_CONSULTA")
+);
+CREATE TABLE "MID_INTEGRACAO_LOG" (
+    "ID" int NOT NULL,
+    "EVENTO_ID" nvarchar NOT NULL,
+    "CONTEUDO" nvarchar NOT NULL,
+    "NIVEL" nvarchar NOT NULL,
+    "SERVIDOR" nvarchar NOT NULL,
+    "DT_EVENTO" datetime NOT NULL,
+    PRIMARY KEY ("ID")
+);
+CREATE TABLE "MID_INTEGRACAO_NOTA" (
+    "ID" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "ID_NOTA_PDE" int NOT NULL,
+    "PDE_ID" nvarchar NOT NULL,
+    "DT_EVENTO" datetime,
+    PRIMARY KEY ("ID")
+);
+CREATE TABLE "MID_INTEGRACAO_SERVICO" (
+    "ID" int NOT NULL,
+    "ID_SERVICO" int NOT NULL,
+    "ID_SERVICO_PDE" int NOT NULL,
+    "PDE_ID" nvarchar NOT NULL,
+    "DT_EVENTO" datetime,
+    PRIMARY KEY ("ID")
+);
+CREATE TABLE "MID_LOG" (
+    "DATA_AGENDAMENTO" datetime,
+    "LX_SITUACAO_SERVICO" int,
+    "LX_AMBIENTE" tinyint,
+    "INDICA_CONTINGENCIA_AUTO" bit,
+    "URL_COMUNICACAO" nvarchar,
+    "CODIGO_APLICACAO" nvarchar,
+    "ID_GPECON_FK" int,
+    "ID_UF_FK" smallint,
+    "ID_PRODUTO_FK" int,
+    "DATA_LOG" datetime NOT NULL,
+    "UID_USUARIO" uniqueidentifier NOT NULL,
+    "DATA_FINAL" datetime,
+    "ORIGEM" nvarchar NOT NULL,
+    "LX_TIPO_LOG" tinyint NOT NULL,
+    "ID_LOG" int NOT NULL,
+    "DATA_INICIAL" datetime,
+    "ID_MID_CLIENT_FK" uniqueidentifier,
+    "ID_CLIENT_CONFIG_FK" uniqueidentifier,
+    "ID_CADASTRO_FK" int,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "GEO_UNIDADE_FEDERACAO_ID_UF" smallint,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    "MID_CLIENT_CONFIG_ID_CLIENT_CONFIG" uniqueidentifier,
+    "MID_CLIENT_ID_MID_CLIENT" uniqueidentifier,
+    PRIMARY KEY ("ID_LOG")
+);
+CREATE TABLE "MID_LOG_HISTORICO_ALTERACAO" (
+    "ID_LOG_HISTORICO_ALTERACAO" int NOT NULL,
+    "DATA_HORA" datetime NOT NULL,
+    "USUARIO" nvarchar,
+    "OPERACAO" nvarchar,
+    "LOG" nvarchar,
+    "DETALHE" nvarchar,
+    PRIMARY KEY ("ID_LOG_HISTORICO_ALTERACAO")
+);
+CREATE TABLE "MID_LOG_MOTIVO_CONTINGENCIA" (
+    "ID_LOG_MOTIVO_CONTINGENCIA" int NOT NULL,
+    "DATA_HORA" datetime,
+    "MOTIVO" nvarchar,
+    "ID_CADASTRO_EMISSOR" int,
+    "LX_TIPO" tinyint NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_LOG_MOTIVO_CONTINGENCIA")
+);
+CREATE TABLE "MID_LOG_MOTIVO_DESVIO" (
+    "ID_LOG_MOTIVO_DESVIO" int NOT NULL,
+    "LX_TIPO_LOG_MOTIVO_DESVIO" tinyint NOT NULL,
+    "DATA_HORA" datetime,
+    "ENDERECO" nvarchar,
+    "AMBIENTE" nvarchar,
+    "VALOR_PARAMETRO" decimal,
+    "VALOR_MEDIDO" decimal,
+    "MOTIVO" nvarchar,
+    "ID_CADASTRO_EMISSOR" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_LOG_MOTIVO_DESVIO")
+);
+CREATE TABLE "MID_LOG_TEMPO_MEDIO_AUTORIZA" (
+    "ID_LOG_TEMPO_MEDIO_AUTORIZA" int NOT NULL,
+    "LX_TIPO_TEMPO_MEDIO" tinyint NOT NULL,
+    "DESCRICAO" nvarchar NOT NULL,
+    "TEMPO_MEDIO" decimal NOT NULL,
+    "DATA_ATUALIZACAO" datetime,
+    "OBS" nvarchar,
+    "QTDE_NOTAS" int,
+    PRIMARY KEY ("ID_LOG_TEMPO_MEDIO_AUTORIZA")
+);
+CREATE TABLE "MID_NOTA" (
+    "NF_EMAIL_TERCEIRO" nvarchar,
+    "NF_NUMERO_FINAL" integer,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "NF_SERIE" nvarchar NOT NULL,
+    "NF_NUMERO" integer NOT NULL,
+    "ID_NOTA_FILA_FK" int,
+    "CNPJ_EMISSOR_NFE_ENTRADA" nvarchar,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "LX_MODELO_NF" nvarchar NOT NULL,
+    "DT_INTEGRACAO" datetime,
+    "DATA_HORA_REC_AUTORIZACAO" datetime,
+    "DATA_HORA_RET_AUTORIZACAO" datetime,
+    "DATA_HORA_REC_CANCELAMENTO" datetime,
+    "DATA_HORA_RET_CANCELAMENTO" datetime,
+    "DATA_HORA_REC_INUTILIZACAO" datetime,
+    "DATA_HORA_RET_INUTILIZACAO" datetime,
+    "DATA_HORA_REC_DENEGADA" datetime,
+    "DATA_HORA_RET_DENEGADA" datetime,
+    "SERVIDOR" nvarchar,
+    "DATA_HORA_REC_CLIENT" datetime,
+    "DATA_HORA_RET_CLIENT" datetime,
+    "MID_PFJ_ID_MID_PFJ" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    "MID_NOTA_ENTRADA_ID_NOTA" int NOT NULL,
+    "MID_NOTA_FILA_ID_NOTA_FILA" int,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTAS_REJEITADAS_LOG" (
+    "ID_NOTAS_REJEITADAS_LOG" int NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "DATA_ULTIMO_ENVIO_EMAIL" datetime,
+    PRIMARY KEY ("ID_NOTAS_REJEITADAS_LOG")
+);
+CREATE TABLE "MID_NOTA_ARGENTINA" (
+    "ID_NOTA" integer NOT NULL,
+    "ID_PRODUTO" int NOT NULL,
+    "CANTREG" int NOT NULL,
+    "PTOVTA" int NOT NULL,
+    "CBTETIPO" int NOT NULL,
+    "DOCNRO" integer NOT NULL,
+    "CBTEDESDE" integer NOT NULL,
+    "CBTEHASTA" integer NOT NULL,
+    "JSON_DISTRIBUICAO" nvarchar,
+    "NR_CAE_RECIBO" nvarchar,
+    "CAEFCHVTO" nvarchar,
+    "LX_STATUS_NOTA" tinyint NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "NF_EMISSAO" datetime NOT NULL,
+    "DATA_HORA_RECEPCAO" datetime,
+    "DATA_HORA_RETORNO" datetime,
+    "PROTOCOLO" nvarchar,
+    "ID_RETORNO_ARGENTINA" int,
+    "CODIGO_RETORNO" nvarchar,
+    "DESCRICAO_RETORNO" nvarchar,
+    "LX_TIPO_NOTA" tinyint,
+    "NR_CAEA_RECIBO" nvarchar,
+    "CBTE_FCH_HS_GEN_CAEA" nvarchar,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_ARGENTINA_CAEA" (
+    "ID_CAEA" integer NOT NULL,
+    "ID_CADASTRO" int NOT NULL,
+    "CAEA" nvarchar NOT NULL,
+    "PERIODO" int NOT NULL,
+    "ORDEN" smallint NOT NULL,
+    "FCHVIGDESDE" datetime,
+    "FCHVIGHASTA" datetime,
+    "FCHTOPEINF" datetime,
+    "FCHPROCESO" nvarchar NOT NULL,
+    "ERROS" nvarchar,
+    "DATA_ALTERACAO" datetime,
+    PRIMARY KEY ("ID_CAEA")
+);
+CREATE TABLE "MID_NOTA_ARGENTINA_RETORNO" (
+    "ID_NOTA_ARGENTINA_RETORNO" integer NOT NULL,
+    "ID_NOTA" integer NOT NULL,
+    "ID_RETORNO_ARGENTINA" int,
+    "CODIGO" nvarchar NOT NULL,
+    "DESCRICAO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_NOTA_ARGENTINA_RETORNO")
+);
+CREATE TABLE "MID_NOTA_CC" (
+    "CORRECAO" nvarchar NOT NULL,
+    "PROTOCOLO_EVENTO_CC" nvarchar,
+    "ITEM_EVENTO_CC" smallint NOT NULL,
+    "DATA_EVENTO_CC" datetime,
+    "LX_STATUS_CC" tinyint,
+    "EMISSAO_CC" datetime NOT NULL,
+    "ID_NOTA_FK" int NOT NULL,
+    "ID_NOTA_CC" int NOT NULL,
+    "MID_NOTA_ID_NOTA" int,
+    PRIMARY KEY ("ID_NOTA_CC")
+);
+CREATE TABLE "MID_NOTA_CONSUMO" (
+    "ID_NOTA_CONSUMO" int NOT NULL,
+    "ID_NOTA" integer NOT NULL,
+    "ID_OPERACAO_LIMITE" int NOT NULL,
+    "ID_STATUS_SEFAZ" int NOT NULL,
+    "LX_ORIGEM" tinyint NOT NULL,
+    "QTDE" int NOT NULL,
+    "DATA" datetime,
+    "INDICA_ENVIO_EMAIL" bit NOT NULL,
+    "DESBLOQUEIO_TEMP" bit NOT NULL,
+    PRIMARY KEY ("ID_NOTA_CONSUMO")
+);
+CREATE TABLE "MID_NOTA_ENTRADA" (
+    "XML_RECEBIDO" nvarchar,
+    "DESCR_STATUS" nvarchar,
+    "NF_CNPJ_TERCEIRO" nvarchar NOT NULL,
+    "JUSTIFICATIVA_CONTINGENCIA" nvarchar,
+    "DATA_HORA_CANCELAMENTO" datetime,
+    "COD_STATUS" nvarchar,
+    "NF_EMISSAO" datetime NOT NULL,
+    "DATA_HORA_RETORNO" datetime,
+    "NF_NUMERO" integer,
+    "NF_EMAIL_TERCEIRO" nvarchar,
+    "NF_SERIE" nvarchar NOT NULL,
+    "DATA_HORA_CONTINGENCIA" datetime,
+    "DATA_HORA_AUTORIZACAO" datetime,
+    "DATA_HORA_RECEPCAO" datetime,
+    "ID_NOTA" int NOT NULL,
+    "PROTOCOLO_AUTORIZACAO" nvarchar,
+    "PROTOCOLO_CANCELAMENTO" nvarchar,
+    "CHAVE_ACESSO_RECEBIDA" nvarchar,
+    "LX_STATUS_HUBFISCAL" tinyint NOT NULL,
+    "DIGEST_VALUE" nvarchar,
+    "LX_STATUS_NOTA" tinyint NOT NULL,
+    "ID_CADASTRO_DESTINATARIO_FK" int NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int NOT NULL,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_ENTRADA_EVENTO" (
+    "PROTOCOLO_EVENTO" nvarchar NOT NULL,
+    "XML_EVENTO_DISTRIBUICAO" nvarchar,
+    "ID_SERVICO_DETALHE" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "MID_NOTA_ENTRADA_ID_NOTA" int NOT NULL,
+    PRIMARY KEY ("ID_SERVICO_DETALHE", "ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_ENTRADA_LOG" (
+    "ID_NOTA_ENTRADA_LOG" int NOT NULL,
+    "DATA_LOTE" datetime,
+    "XML_RETORNO" nvarchar,
+    "COD_STATUS" nvarchar,
+    "DATA_ENVIO_EMAIL" datetime,
+    "DATA_RETORNO_EMAIL" datetime,
+    "COD_STATUS_NOTA" nvarchar,
+    "ID_SERVICO_DETALHE_FK" int NOT NULL,
+    "DATA_RETORNO_MOV" datetime,
+    "NR_RECIBO" nvarchar,
+    "DESCR_STATUS_NOTA" nvarchar,
+    "DESCR_STATUS" nvarchar,
+    "QTDE_ENVIO" int,
+    "XML_LOTE" nvarchar,
+    "DATA_ENVIO_MOV" datetime,
+    "EMAIL_ENVIO" nvarchar,
+    "ID_NOTA_FK" int NOT NULL,
+    "MID_SERVICO_DETALHE_ID_SERVICO_DETALHE" int,
+    "MID_NOTA_ENTRADA_ID_NOTA" int NOT NULL,
+    PRIMARY KEY ("ID_NOTA_ENTRADA_LOG")
+);
+CREATE TABLE "MID_NOTA_ERRO_SINC" (
+    "ID_NOTA_ERRO_SINC" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "DH_TENTATIVA_SINC" datetime NOT NULL,
+    "DH_SINC" datetime,
+    "LOCAL_ORIGEM" nvarchar NOT NULL,
+    "LX_STATUS_SINC" tinyint NOT NULL,
+    "MSG_ERRO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_NOTA_ERRO_SINC")
+);
+CREATE TABLE "MID_NOTA_FILA" (
+    "ARQUIVO_RECEBIDO" nvarchar,
+    "ID_NOTA_FILA" int NOT NULL,
+    "LX_STATUS_FILA" tinyint NOT NULL,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    PRIMARY KEY ("ID_NOTA_FILA")
+);
+CREATE TABLE "MID_NOTA_LIMPEZA" (
+    "ID_NOTA" int NOT NULL,
+    "TIPO_PROCESSAMENTO" int NOT NULL,
+    "DATA_INCLUSAO" datetime,
+    "DATA_ALTERACAO" datetime,
+    "ID_PRODUTO" int,
+    "MENSAGEM" nvarchar,
+    "XML_DISTRIBUICAO" nvarchar,
+    "XML_EXPORT_PATH" nvarchar,
+    "DATA_EXCLUSAO" datetime,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_LIMPEZA_PDE" (
+    "ID_NOTA" int NOT NULL,
+    "TIPO_PROCESSAMENTO" int NOT NULL,
+    "ID_PRODUTO" int NOT NULL,
+    "DATA_INCLUSAO" datetime NOT NULL,
+    "DATA_ALTERACAO" datetime NOT NULL,
+    "MENSAGEM" nvarchar,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_LOTE" (
+    "DATA_LOTE" datetime NOT NULL,
+    "NR_RECIBO" nvarchar,
+    "XML_LOTE" nvarchar,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "NF_EMISSAO" datetime,
+    "LX_STATUS_LOTE" tinyint,
+    "ID_NOTA_FK" int NOT NULL,
+    "ID_SERVICO_DETALHE_FK" int NOT NULL,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "ID_NOTA_CC_FK" int,
+    "ID_NOTA_LOTE" int NOT NULL,
+    "ID_TOKEN_FK" uniqueidentifier,
+    "ID_GPECON_FK" int NOT NULL,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    "MID_SERVICO_DETALHE_ID_SERVICO_DETALHE" int,
+    "MID_NOTA_ID_NOTA" int,
+    "MID_NOTA_CC_ID_NOTA_CC" int,
+    "MID_TOKEN_ID_TOKEN" uniqueidentifier,
+    PRIMARY KEY ("ID_NOTA_LOTE")
+);
+CREATE TABLE "MID_NOTA_LOTE_ARGENTINA" (
+    "ID_NOTA_LOTE" integer NOT NULL,
+    "ID_NOTA" integer NOT NULL,
+    "JSON_LOTE_ENVIO" nvarchar NOT NULL,
+    "JSON_LOTE_RETORNO" nvarchar,
+    "ID_SERVICO_DETALHE" int NOT NULL,
+    "LX_STATUS_LOTE" tinyint,
+    "DATA_LOTE" datetime NOT NULL,
+    PRIMARY KEY ("ID_NOTA_LOTE")
+);
+CREATE TABLE "MID_NOTA_LOTE_DELETE" (
+    "ID_NOTA_LOTE_MOV_FK" int NOT NULL,
+    "ID_NOTA_FK" int NOT NULL,
+    "ID_NOTA_LOTE_FK" int NOT NULL,
+    "ID_NOTA_LOTE_MOV_EMAIL_FK" int,
+    "INDICA_PROCESSO" bit NOT NULL,
+    "ID_NOTA_LOTE_DELETE" int NOT NULL,
+    "MID_NOTA_LOTE_MOV_ID_NOTA_LOTE_MOV" int,
+    "MID_NOTA_LOTE_MOV_EMAIL_ID_NOTA_LOTE_MOV_EMAIL" int,
+    "MID_NOTA_ID_NOTA" int,
+    "MID_NOTA_LOTE_ID_NOTA_LOTE" int,
+    PRIMARY KEY ("ID_NOTA_LOTE_DELETE")
+);
+CREATE TABLE "MID_NOTA_LOTE_MOV" (
+    "DESCR_STATUS" nvarchar,
+    "XML_RETORNO" nvarchar,
+    "DESCR_STATUS_NOTA" nvarchar,
+    "QTDE_ENVIO" int NOT NULL,
+    "LX_STATUS_LOTE_MOV" tinyint NOT NULL,
+    "COD_STATUS" nvarchar,
+    "COD_STATUS_NOTA" nvarchar,
+    "DATA_RETORNO" datetime,
+    "DATA_ENVIO" datetime NOT NULL,
+    "ID_NOTA_LOTE_FK" int NOT NULL,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "ID_NOTA_LOTE_MOV" int NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    "MID_NOTA_LOTE_ID_NOTA_LOTE" int,
+    PRIMARY KEY ("ID_NOTA_LOTE_MOV")
+);
+CREATE TABLE "MID_NOTA_LOTE_MOV_EMAIL" (
+    "ID_SERVICO_DETALHE_FK" int NOT NULL,
+    "ID_NOTA_LOTE_FK" int NOT NULL,
+    "ID_NOTA_LOTE_MOV_FK" int NOT NULL,
+    "ID_NOTA_FK" int NOT NULL,
+    "ID_NOTA_CC_FK" int,
+    "ID_NOTA_LOTE_MOV_EMAIL" int NOT NULL,
+    "LX_STATUS_EMAIL" tinyint NOT NULL,
+    "DATA_RETORNO" datetime,
+    "DATA_ENVIO" datetime,
+    "EMAIL_ENVIO" nvarchar NOT NULL,
+    "OBS" nvarchar,
+    "ID_GPECON_FK" int NOT NULL,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_SERVICO_DETALHE_ID_SERVICO_DETALHE" int,
+    "MID_NOTA_LOTE_MOV_ID_NOTA_LOTE_MOV" int,
+    "MID_NOTA_ID_NOTA" int,
+    "MID_NOTA_CC_ID_NOTA_CC" int,
+    "MID_NOTA_LOTE_ID_NOTA_LOTE" int,
+    PRIMARY KEY ("ID_NOTA_LOTE_MOV_EMAIL")
+);
+CREATE TABLE "MID_NOTA_NFC" (
+    "XML_RECEBIDO" nvarchar,
+    "XML_DISTRIBUICAO" nvarchar,
+    "PROTOCOLO_AUTORIZACAO" nvarchar,
+    "PROTOCOLO_DENEGADA" nvarchar,
+    "PROTOCOLO_INUTILIZACAO" nvarchar,
+    "PROTOCOLO_CANCELAMENTO" nvarchar,
+    "ARQUIVO_RECEBIDO" nvarchar,
+    "CHAVE_ACESSO_MID" nvarchar,
+    "CHAVE_ACESSO_RECEBIDA" nvarchar,
+    "NF_EMISSAO" datetime NOT NULL,
+    "DATA_HORA_RECEPCAO" datetime NOT NULL,
+    "NF_NUMERO" integer NOT NULL,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "COD_STATUS" nvarchar,
+    "INDICA_CANCELADA" bit NOT NULL,
+    "DATA_HORA_CANCELAMENTO" datetime,
+    "NF_NUMERO_FINAL" integer,
+    "DATA_HORA_DENEGADA" datetime,
+    "DATA_HORA_CONTINGENCIA" datetime,
+    "NF_SERIE" nvarchar NOT NULL,
+    "DESCR_STATUS" nvarchar,
+    "NF_EMAIL_TERCEIRO" nvarchar,
+    "DATA_HORA_INUTILIZACAO" datetime,
+    "QRCODE" nvarchar,
+    "DATA_HORA_AUTORIZACAO" datetime,
+    "JUSTIFICATIVA_CONTINGENCIA" nvarchar,
+    "ID_NOTA" int NOT NULL,
+    "LX_TIPO_AUTORIZACAO" tinyint NOT NULL,
+    "DATA_HORA_RETORNO" datetime,
+    "LX_STATUS_HUBFISCAL" tinyint NOT NULL,
+    "LX_STATUS_NOTA" tinyint NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "INDICA_ALTERACAO" bit,
+    "NUMERO_SERIE_SAT" nvarchar,
+    "CHECK_SEFAZ" bit,
+    "GERADOR_CONTINGENCIA" smallint,
+    "XML_EXPORT_PATH" nvarchar,
+    "CONSULTA_EXTERNA" datetime,
+    "DATA_EXPORT_XML_S3" datetime,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_PFJ_ID_MID_PFJ" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_NFC_EVENTO" (
+    "PROTOCOLO_EVENTO" nvarchar NOT NULL,
+    "XML_EVENTO_DISTRIBUICAO" nvarchar NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "ID_SERVICO_DETALHE" int NOT NULL,
+    PRIMARY KEY ("ID_NOTA", "ID_SERVICO_DETALHE")
+);
+CREATE TABLE "MID_NOTA_NFC_LOG" (
+    "ID_NOTA_NFC_LOG" int NOT NULL,
+    "NR_RECIBO" nvarchar,
+    "DATA_RETORNO_MOV" datetime,
+    "COD_STATUS" nvarchar,
+    "DATA_ENVIO_MOV" datetime,
+    "DESCR_STATUS" nvarchar,
+    "ID_SERVICO_DETALHE_FK" int NOT NULL,
+    "ID_NOTA_CC_FK" int,
+    "ID_NOTA_FK" int NOT NULL,
+    "XML_LOTE" nvarchar,
+    "DATA_RETORNO_EMAIL" datetime,
+    "COD_STATUS_NOTA" nvarchar,
+    "DATA_LOTE" datetime,
+    "DESCR_STATUS_NOTA" nvarchar,
+    "XML_RETORNO" nvarchar,
+    "DATA_ENVIO_EMAIL" datetime,
+    "QTDE_ENVIO" int,
+    "EMAIL_ENVIO" nvarchar,
+    "ID_TOKEN_FK" uniqueidentifier,
+    "MID_SERVICO_DETALHE_ID_SERVICO_DETALHE" int,
+    "MID_NOTA_CC_ID_NOTA_CC" int,
+    "MID_NOTA_NFC_ID_NOTA" int,
+    "MID_TOKEN_ID_TOKEN" uniqueidentifier,
+    PRIMARY KEY ("ID_NOTA_NFC_LOG")
+);
+CREATE TABLE "MID_NOTA_NFE" (
+    "XML_RECEBIDO" nvarchar,
+    "XML_DISTRIBUICAO" nvarchar,
+    "ID_NOTA" int NOT NULL,
+    "ARQUIVO_RECEBIDO" nvarchar,
+    "PROTOCOLO_DENEGADA" nvarchar,
+    "PROTOCOLO_AUTORIZACAO" nvarchar,
+    "PROTOCOLO_INUTILIZACAO" nvarchar,
+    "PROTOCOLO_CANCELAMENTO" nvarchar,
+    "CHAVE_ACESSO_MID" nvarchar,
+    "CHAVE_ACESSO_RECEBIDA" nvarchar,
+    "INDICA_CANCELADA" bit NOT NULL,
+    "NF_SERIE" nvarchar NOT NULL,
+    "DATA_HORA_RECEPCAO" datetime NOT NULL,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "DATA_HORA_CANCELAMENTO" datetime,
+    "NF_NUMERO" integer NOT NULL,
+    "NF_EMISSAO" datetime NOT NULL,
+    "DATA_HORA_RETORNO" datetime,
+    "COD_STATUS" nvarchar,
+    "DESCR_STATUS" nvarchar,
+    "LX_STATUS_NOTA" tinyint NOT NULL,
+    "JUSTIFICATIVA_CONTINGENCIA" nvarchar,
+    "DATA_HORA_INUTILIZACAO" datetime,
+    "NF_NUMERO_FINAL" integer,
+    "LX_TIPO_AUTORIZACAO" tinyint NOT NULL,
+    "INDICA_MIGRACAO" bit NOT NULL,
+    "LX_STATUS_HUBFISCAL" tinyint NOT NULL,
+    "DATA_HORA_DENEGADA" datetime,
+    "DATA_HORA_AUTORIZACAO" datetime,
+    "NF_EMAIL_TERCEIRO" nvarchar,
+    "DATA_HORA_CONTINGENCIA" datetime,
+    "PROTOCOLO_CONTINGENCIA" nvarchar,
+    "ID_GPECON_FK" int NOT NULL,
+    "INDICA_ALTERACAO" bit,
+    "XML_EXPORT_PATH" nvarchar,
+    "CONSULTA_EXTERNA" datetime,
+    "DATA_EXPORT_XML_S3" datetime,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_PFJ_ID_MID_PFJ" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_NFE_EVENTO" (
+    "PROTOCOLO_EVENTO" nvarchar NOT NULL,
+    "ID_SERVICO_DETALHE" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "XML_EVENTO_DISTRIBUICAO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_SERVICO_DETALHE", "ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_NFE_LOG" (
+    "NR_RECIBO" nvarchar,
+    "ID_NOTA_NFE_LOG" int NOT NULL,
+    "ID_NOTA_FK" int NOT NULL,
+    "XML_RETORNO" nvarchar,
+    "XML_LOTE" nvarchar,
+    "ID_SERVICO_DETALHE_FK" int NOT NULL,
+    "DATA_RETORNO_EMAIL" datetime,
+    "DATA_LOTE" datetime,
+    "EMAIL" nvarchar,
+    "DATA_ENVIO_EMAIL" datetime,
+    "QTDE_ENVIO" int,
+    "ID_NOTA_CC_FK" int,
+    "COD_STATUS_NOTA" nvarchar,
+    "DESCR_STATUS_NOTA" nvarchar,
+    "DESCR_STATUS" nvarchar,
+    "DATA_RETORNO_MOV" datetime,
+    "COD_STATUS" nvarchar,
+    "OBS" nvarchar,
+    "DATA_ENVIO_MOV" datetime,
+    "MID_SERVICO_DETALHE_ID_SERVICO_DETALHE" int,
+    "MID_NOTA_CC_ID_NOTA_CC" int,
+    "MID_NOTA_NFE_ID_NOTA" int,
+    PRIMARY KEY ("ID_NOTA_NFE_LOG")
+);
+CREATE TABLE "MID_NOTA_NFS" (
+    "ID_NOTA" int NOT NULL,
+    "DATA_HORA_RETORNO" datetime,
+    "NF_CNPJ_TERCEIRO" nvarchar,
+    "NF_EMAIL_TERCEIRO" nvarchar,
+    "NF_SERIE" nvarchar NOT NULL,
+    "ID_CADASTRO_EMISSOR_FK" int NOT NULL,
+    "DATA_HORA_RECEPCAO" datetime NOT NULL,
+    "NF_EMISSAO" datetime NOT NULL,
+    "LX_STATUS_HUBFISCAL" tinyint NOT NULL,
+    "PROTOCOLO" nvarchar,
+    "NF_NUMERO_NFE" int NOT NULL,
+    "LX_STATUS_NOTA" tinyint NOT NULL,
+    "XML_RECEBIDO" nvarchar,
+    "NF_NUMERO" integer NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_NFS_EVENTO" (
+    "ID_SERVICO_DETALHE" int NOT NULL,
+    "ID_NOTA" int NOT NULL,
+    "PROTOCOLO_EVENTO" nvarchar NOT NULL,
+    "XML_EVENTO_DISTRIBUICAO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_SERVICO_DETALHE", "ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_NFS_LOG" (
+    "ID_NOTA_NFS_LOG" int NOT NULL,
+    "DATA_RETORNO_EMAIL" datetime,
+    "ID_NOTA_FK" int NOT NULL,
+    "DATA_ENVIO_EMAIL" datetime,
+    "DATA_ENVIO_MOV" datetime,
+    "XML_LOTE" nvarchar,
+    "OBS" nvarchar,
+    "DATA_LOTE" datetime,
+    "NR_RECIBO" nvarchar,
+    "QTDE_ENVIO" int,
+    "XML_RETORNO" nvarchar,
+    "DATA_RETORNO_MOV" datetime,
+    "ID_SERVICO_DETALHE_FK" int NOT NULL,
+    "EMAIL_ENVIO" nvarchar,
+    "MID_SERVICO_DETALHE_ID_SERVICO_DETALHE" int,
+    "MID_NOTA_NFS_ID_NOTA" int,
+    PRIMARY KEY ("ID_NOTA_NFS_LOG")
+);
+CREATE TABLE "MID_NOTA_PROCESSO_INCOMPLETO" (
+    "ID_NOTA_PROCESSO_INCOMPLETO" int NOT NULL,
+    "ID_CADASTRO_EMISSOR" int NOT NULL,
+    "NF_NUMERO" integer NOT NULL,
+    "NF_SERIE" nvarchar NOT NULL,
+    "ID_PRODUTO" int NOT NULL,
+    "LX_STATUS_PROCESSO_INCOMPLETO" tinyint NOT NULL,
+    "DATA_INCLUSAO" datetime NOT NULL,
+    "MENSAGEM" nvarchar,
+    "DATA_ALTERACAO" datetime NOT NULL,
+    "NF_NUMERO_FIM" integer NOT NULL,
+    "JUSTIFICATIVA" nvarchar,
+    "PERMITE_INUT_CONT" bit NOT NULL,
+    "INDICA_INUTILIZACAO" bit NOT NULL,
+    PRIMARY KEY ("ID_NOTA_PROCESSO_INCOMPLETO")
+);
+CREATE TABLE "MID_NOTA_REPROCESSO" (
+    "ID_NOTA" integer NOT NULL,
+    "REPROCESSAR_ERRO_UTF8" tinyint NOT NULL,
+    "DATA_ERRO_UTF8" datetime,
+    "AVISO_EMAIL" tinyint,
+    "MENSAGEM" nvarchar,
+    "DATA_ENVIO_EMAIL" datetime,
+    "DATA_INCLUSAO" datetime,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_SAT" (
+    "ID_NOTA" integer NOT NULL,
+    "ID_CADASTRO_EMISSOR" int NOT NULL,
+    "NF_EMISSAO" datetime NOT NULL,
+    "NF_SERIE" nvarchar NOT NULL,
+    "NF_NUMERO" integer NOT NULL,
+    "DT_INTEGRACAO" datetime,
+    "CHAVE_ACESSO_RECEBIDA" nvarchar,
+    "CHAVE_ACESSO_MID" nvarchar,
+    "LX_STATUS_NOTA" tinyint NOT NULL,
+    "DATA_HORA_AUTORIZACAO" datetime,
+    "DATA_HORA_CANCELAMENTO" datetime,
+    "DATA_HORA_RECEPCAO" datetime NOT NULL,
+    "ID_GPECON" int NOT NULL,
+    "COD_STATUS" nvarchar NOT NULL,
+    "DESCR_STATUS" nvarchar NOT NULL,
+    "QRCODE" nvarchar NOT NULL,
+    "VERSAO_SCHEMA" nvarchar NOT NULL,
+    "XML_EXPORT_PATH" nvarchar,
+    "DATA_EXPORT_XML_S3" datetime,
+    "SERVIDOR" nvarchar NOT NULL,
+    "MID_PFJ_ID_MID_PFJ" int,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_NOTA_SAT_EMAIL" (
+    "ID_NOTA_SAT_EMAIL" int NOT NULL,
+    "ID_NOTA" integer NOT NULL,
+    "DATA_ENVIO" datetime,
+    "DATA_RETORNO" datetime,
+    "OBS" nvarchar,
+    "LX_STATUS_EMAIL" tinyint NOT NULL,
+    "EMAIL_ENVIO" nvarchar NOT NULL,
+    "NR_REENVIOS" tinyint,
+    PRIMARY KEY ("ID_NOTA_SAT_EMAIL")
+);
+CREATE TABLE "MID_NOTA_SAT_XML" (
+    "ID_NOTA" integer NOT NULL,
+    "XML_DISTRIBUICAO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_NOTA")
+);
+CREATE TABLE "MID_OPERACAO_LIMITE" (
+    "ID_OPERACAO_LIMITE" int NOT NULL,
+    "LX_GRUPO_SERVICO" tinyint NOT NULL,
+    "QTDE" int NOT NULL,
+    "TEMPO_BLOQUEIO" int NOT NULL,
+    "DIAS_LIMPEZA" int NOT NULL,
+    "SEFAZ_QTDE" int NOT NULL,
+    PRIMARY KEY ("ID_OPERACAO_LIMITE")
+);
+CREATE TABLE "MID_PARAM" (
+    "ID_PARAM" int NOT NULL,
+    "CODIGO_PARAMETRO" int NOT NULL,
+    "CNPJ_CPF" nvarchar,
+    "ID_UF" smallint,
+    "ID_PRODUTO" int,
+    "TIPO_PARAMETRO" smallint NOT NULL,
+    "TITULO" nvarchar NOT NULL,
+    "VALOR_DEFAULT" nvarchar NOT NULL,
+    "PERMITE_ALT_EXCL" bit NOT NULL,
+    "DATA_ALTERACAO" datetime NOT NULL,
+    "VERSAO" blob,
+    "INATIVO" bit NOT NULL,
+    "GRUPO_ECONOMICO" int,
+    PRIMARY KEY ("ID_PARAM")
+);
+CREATE TABLE "MID_PDV" (
+    "ID_PDV" int NOT NULL,
+    "IDENTIFICACAO_DIGITAL" nvarchar,
+    "DATA_CADASTRO" datetime NOT NULL,
+    "DATA_ULTIMA_CONEXAO" datetime,
+    "INATIVO" bit NOT NULL,
+    "NOME" nvarchar NOT NULL,
+    "VERSAO" nvarchar NOT NULL,
+    "ID_SOLUCAO" tinyint,
+    PRIMARY KEY ("ID_PDV")
+);
+CREATE TABLE "MID_PFJ" (
+    "NUMERO" nvarchar,
+    "LX_PFJ_FISICA_JURIDICA" tinyint,
+    "INSCR_MUNICIPAL" nvarchar,
+    "LOGRADOURO" nvarchar NOT NULL,
+    "LX_TIPO_LOGRADOURO" tinyint,
+    "ENDERECO_ELETRONICO" nvarchar NOT NULL,
+    "INSCR_ESTADUAL" nvarchar,
+    "CEP" nvarchar,
+    "BAIRRO" nvarchar,
+    "RAZAO_SOCIAL_NOME_COMPLETO" nvarchar,
+    "COMPLEMENTO" nvarchar,
+    "LX_CRT" tinyint NOT NULL,
+    "CNAE" nvarchar NOT NULL,
+    "DDD" nvarchar,
+    "TELEFONE" nvarchar,
+    "CNPJ_CPF" nvarchar,
+    "NOME_FANTASIA_APELIDO" nvarchar,
+    "CODIGO_PFJ" nvarchar,
+    "ID_UF_FK" smallint NOT NULL,
+    "ID_MUNICIPIO_FK" int NOT NULL,
+    "DATA_CADASTRO" datetime,
+    "ID_MID_PFJ" int NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "DATA_ALTERACAO" datetime,
+    "ID_SOLUCAO" tinyint,
+    "VERSAO" blob,
+    "CNPJ_FATURAMENTO" nvarchar,
+    "TEM_ERRO_CSC" bit,
+    "CNPJ_SOFTWARE_HOUSE" nvarchar,
+    "SIGNAC" nvarchar,
+    "ORIGEM" nvarchar,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "GEO_UNIDADE_FEDERACAO_ID_UF" smallint,
+    "GEO_MUNICIPIO_ID_MUNICIPIO" int,
+    PRIMARY KEY ("ID_MID_PFJ")
+);
+CREATE TABLE "MID_PFJ_ASSINATURA_SAT" (
+    "ID_ASSINATURA_SAT" int NOT NULL,
+    "ID_MID_PFJ" int NOT NULL,
+    "NR_SERIE_SAT" nvarchar,
+    "DATA" datetime NOT NULL,
+    "SIGNAC" nvarchar,
+    "INDICA_ATIVA" bit,
+    "VERSAO" blob,
+    PRIMARY KEY ("ID_ASSINATURA_SAT")
+);
+CREATE TABLE "MID_PROCESSO" (
+    "INTERVALO_PROC_PADRAO" int,
+    "ID_PROCESSO" int NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "DESCR_PROCESSO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_PROCESSO")
+);
+CREATE TABLE "MID_PROCESSO_PRODUTO" (
+    "INATIVO" bit NOT NULL,
+    "ID_PROCESSO" int NOT NULL,
+    "ID_PRODUTO" int NOT NULL,
+    PRIMARY KEY ("ID_PROCESSO", "ID_PRODUTO")
+);
+CREATE TABLE "MID_PROCESSO_SERVIDOR" (
+    "INTERVALO_PROC" int,
+    "DESCR_PROCESSO_SERVIDOR" nvarchar NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "INDICA_PROCESSO_PARADO" bit NOT NULL,
+    "ID_PRODUTO_FK" int,
+    "ID_SERVIDOR_FK" int NOT NULL,
+    "ID_PROCESSO_FK" int NOT NULL,
+    "ID_PROCESSO_SERVIDOR" int NOT NULL,
+    "ID_URL" smallint,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    "MID_PROCESSO_ID_PROCESSO" int,
+    "MID_SERVIDOR_ID_SERVIDOR" int,
+    PRIMARY KEY ("ID_PROCESSO_SERVIDOR")
+);
+CREATE TABLE "MID_PROCESSO_SERVIDOR_AGENDA" (
+    "INDICA_QUINTA" bit NOT NULL,
+    "ID_PROCESSO_SERVIDOR_FK" int NOT NULL,
+    "DATA_FINAL" datetime,
+    "INDICA_SEXTA" bit NOT NULL,
+    "INDICA_TERCA" bit NOT NULL,
+    "LX_TIPO_AGENDAMENTO" tinyint NOT NULL,
+    "HORA_INICIO" nvarchar NOT NULL,
+    "INDICA_SABADO" bit NOT NULL,
+    "DATA_INICIO" datetime NOT NULL,
+    "INDICA_QUARTA" bit NOT NULL,
+    "INDICA_DOMINGO" bit NOT NULL,
+    "INDICA_SEGUNDA" bit NOT NULL,
+    "QTDE_MINUTOS_FINAL" int NOT NULL,
+    "DATA_FINAL_PROCESSO" datetime,
+    "INDICA_PROCESSANDO" bit NOT NULL,
+    "ID_PROCESSO_SERVIDOR_AGENDA" int NOT NULL,
+    "MID_PROCESSO_SERVIDOR_ID_PROCESSO_SERVIDOR" int,
+    PRIMARY KEY ("ID_PROCESSO_SERVIDOR_AGENDA")
+);
+CREATE TABLE "MID_PROCESSO_SERVIDOR_CADASTRO" (
+    "ID_CADASTRO" int NOT NULL,
+    "ID_PROCESSO_SERVIDOR" int NOT NULL,
+    PRIMARY KEY ("ID_CADASTRO", "ID_PROCESSO_SERVIDOR")
+);
+CREATE TABLE "MID_PROCESSO_SERVIDOR_ESTADO" (
+    "ID_PROCESSO_SERVIDOR_ESTADO" int NOT NULL,
+    "ID_PROCESSO_SERVIDOR" int NOT NULL,
+    "ID_UF" smallint NOT NULL,
+    PRIMARY KEY ("ID_PROCESSO_SERVIDOR_ESTADO")
+);
+CREATE TABLE "MID_PROCESSO_SERVIDOR_GPCON" (
+    "ID_PROCESSO_SERVIDOR_GPCON" int NOT NULL,
+    "ID_GPECON" int NOT NULL,
+    "ID_PROCESSO_SERVIDOR" int NOT NULL,
+    PRIMARY KEY ("ID_PROCESSO_SERVIDOR_GPCON")
+);
+CREATE TABLE "MID_PROCESSO_SERVIDOR_LOG" (
+    "LOG_DETALHE" nvarchar NOT NULL,
+    "LOG" nvarchar NOT NULL,
+    "DATA_LOG" datetime NOT NULL,
+    "LX_TIPO_PROCESSO_SERVIDOR_LOG" tinyint NOT NULL,
+    "ID_NOTA_FK" int,
+    "ID_PROCESSO_SERVIDOR_FK" int,
+    "ID_PROCESSO_SERVIDOR_LOG" uniqueidentifier NOT NULL,
+    "MID_NOTA_ID_NOTA" int,
+    "MID_PROCESSO_SERVIDOR_ID_PROCESSO_SERVIDOR" int,
+    PRIMARY KEY ("ID_PROCESSO_SERVIDOR_LOG")
+);
+CREATE TABLE "MID_PRODUTO" (
+    "DESCR_PRODUTO" nvarchar NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "CODIGO_EXPORTACAO" nvarchar,
+    "TEMPO_CONTINGENCIA" int,
+    "LX_TIPO_PRODUTO" smallint NOT NULL,
+    "ID_PRODUTO_GUARDA_FK" int,
+    "ID_PRODUTO" int NOT NULL,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    PRIMARY KEY ("ID_PRODUTO")
+);
+CREATE TABLE "MID_PRODUTO_UF" (
+    "LX_SITUACAO_SERVICO" tinyint NOT NULL,
+    "ID_PRODUTO" int NOT NULL,
+    "ID_UF" smallint NOT NULL,
+    "DATA_INICIAL" datetime,
+    "DATA_FINAL" datetime,
+    PRIMARY KEY ("ID_PRODUTO", "ID_UF")
+);
+CREATE TABLE "MID_RASTREAMENTO_CERTIFICADO" (
+    "ID_RASTREAMENTO_CERTIFICADO" int NOT NULL,
+    "ID_CERTIFICADO_VOUCHER" int NOT NULL,
+    "LX_STATUS_VOUCHER" tinyint NOT NULL,
+    "DATA_HORA_EVENTO" datetime NOT NULL,
+    "MENSAGEM" nvarchar NOT NULL,
+    "LX_STATUS_VOUCHER_PORTAL" tinyint NOT NULL,
+    PRIMARY KEY ("ID_RASTREAMENTO_CERTIFICADO")
+);
+CREATE TABLE "MID_RETORNO_ARGENTINA" (
+    "ID_RETORNO_ARGENTINA" int NOT NULL,
+    "CODIGO" nvarchar NOT NULL,
+    "DESCRICAO" nvarchar NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "LX_NIVEL_LOG" tinyint NOT NULL,
+    "COMPARTAMENTO_PDV" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_RETORNO_ARGENTINA")
+);
+CREATE TABLE "MID_SAT" (
+    "ID_SAT" int NOT NULL,
+    "ID_CADASTRO_EMISSOR" int NOT NULL,
+    "NUMERO_SERIE_SAT" nvarchar NOT NULL,
+    "DATA_CONSULTA_SEFAZ" datetime,
+    "DATA_RECEBIMENTO_CLIENT" datetime NOT NULL,
+    "ID_GPECON" int NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_SAT")
+);
+CREATE TABLE "MID_SAT_PROCESSAR" (
+    "ID_SAT_PROCESSAR" int NOT NULL,
+    "ID_SAT" int NOT NULL,
+    "DATA_AUTORIZACAO" datetime NOT NULL,
+    "DATA_PROCESSAMENTO" datetime,
+    "LX_STATUS_SAT" tinyint NOT NULL,
+    "ULTIMO_HORARIO_PROCESSADO" smallint,
+    PRIMARY KEY ("ID_SAT_PROCESSAR")
+);
+CREATE TABLE "MID_SAT_PROCESSAR_MOV" (
+    "ID_SAT_PROCESSAR_MOV" int NOT NULL,
+    "ID_SAT_PROCESSAR" int NOT NULL,
+    "XML_RETORNO" nvarchar,
+    "XML_ENVIADO" nvarchar,
+    PRIMARY KEY ("ID_SAT_PROCESSAR_MOV")
+);
+CREATE TABLE "MID_SERVICO" (
+    "UF" nvarchar NOT NULL,
+    "DESCR_SERVICO" nvarchar NOT NULL,
+    "URL" nvarchar NOT NULL,
+    "URL_HOMOLOGACAO" nvarchar NOT NULL,
+    "ENVIO_QTDE" int NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "LX_GRUPO_SERVICO" tinyint NOT NULL,
+    "ENVIO_INTERVALO" int NOT NULL,
+    "INDICA_ENVIO_COMPACTADO" bit NOT NULL,
+    "INDICA_ASSINCRONO" bit NOT NULL,
+    "URL_DANFE" nvarchar,
+    "URL_DANFE_HOMOLOGACAO" nvarchar,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "ID_UF_FK" smallint NOT NULL,
+    "ID_MUNICIPIO_FK" int,
+    "ID_SERVICO" int NOT NULL,
+    "VERSAO" blob,
+    "URL_DANFE_CONSULTA" nvarchar,
+    "URL_DANFE_HOMOLOGACAO_CONSULTA" nvarchar,
+    "SIMULACAO" bit NOT NULL,
+    "GEO_UNIDADE_FEDERACAO_ID_UF" smallint,
+    "GEO_MUNICIPIO_ID_MUNICIPIO" int,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    "MID_URL_QRCODE_ID_URL_QRCODE" int,
+    PRIMARY KEY ("ID_SERVICO")
+);
+CREATE TABLE "MID_SERVICO_DETALHE" (
+    "VERSAO_SCHEMA" nvarchar NOT NULL,
+    "ID_SERVICO_FK" int NOT NULL,
+    "ID_SERVICO_DETALHE" int NOT NULL,
+    "ID_SERVICO_TIPO_FK" int NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "MID_SERVICO_TIPO_ID_SERVICO_TIPO" int,
+    "MID_SERVICO_ID_SERVICO" int,
+    "MID_URL_CONSULTA_ID_URL_CONSULTA" int,
+    PRIMARY KEY ("ID_SERVICO_DETALHE")
+);
+CREATE TABLE "MID_SERVICO_TIPO" (
+    "DESCR_SERVICO_TIPO" nvarchar NOT NULL,
+    "LX_GRUPO_SERVICO" tinyint NOT NULL,
+    "ID_SERVICO_TIPO" int NOT NULL,
+    PRIMARY KEY ("ID_SERVICO_TIPO")
+);
+CREATE TABLE "MID_SERVIDOR" (
+    "SERVIDOR" nvarchar NOT NULL,
+    "ID_SERVIDOR" int NOT NULL,
+    "SMTP_INDICA_CREDENCIAL" bit NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "LX_TIPO_SERVIDOR" tinyint,
+    "PROXY_INDICA_USUARIO_FIXO" bit NOT NULL,
+    "PROXY_SENHA_USUARIO" nvarchar,
+    "PROXY_SERVIDOR" nvarchar,
+    "PROXY_USUARIO" nvarchar,
+    "UID_GRUPO_ACESSO" uniqueidentifier,
+    "SMTP_HOST" nvarchar,
+    "SMTP_SENHA_USUARIO" nvarchar,
+    "SMTP_USUARIO" nvarchar,
+    "PROXY_PORTA" int,
+    "SMTP_EMAIL_DE" nvarchar,
+    "SMTP_INDICA_SSL" bit NOT NULL,
+    "PROXY_UTILIZA" bit NOT NULL,
+    "SMTP_PORTA" int,
+    "SMTP_DISPLAY_NAME" nvarchar,
+    "PROXY_DOMINIO_USUARIO" nvarchar,
+    "SQL_SERVIDOR" nvarchar,
+    PRIMARY KEY ("ID_SERVIDOR")
+);
+CREATE TABLE "MID_SOLUCAO" (
+    "ID_SOLUCAO" tinyint NOT NULL,
+    "SOLUCAO" nvarchar NOT NULL,
+    "VERTICAL" nvarchar,
+    "EMAIL" nvarchar,
+    "VERSAO" blob,
+    "UID_USUARIO" uniqueidentifier,
+    PRIMARY KEY ("ID_SOLUCAO")
+);
+CREATE TABLE "MID_SOLUCAO_IP" (
+    "ID_IP" int NOT NULL,
+    "ID_SOLUCAO" tinyint NOT NULL,
+    "ENDERECO_IP" nvarchar NOT NULL,
+    "VERSAO" blob,
+    PRIMARY KEY ("ID_IP")
+);
+CREATE TABLE "MID_STATUS_SEFAZ" (
+    "INDICA_ENVIO_EMAIL" bit NOT NULL,
+    "INDICA_CONTINGENCIA" bit NOT NULL,
+    "INDICA_REJEICAO" bit NOT NULL,
+    "DESCR_STATUS_SEFAZ" nvarchar NOT NULL,
+    "INDICA_STATUS_MID" bit NOT NULL,
+    "COD_STATUS_SEFAZ" nvarchar NOT NULL,
+    "INDICA_DENEGADO" bit NOT NULL,
+    "INDICA_APROVADO" bit NOT NULL,
+    "ID_STATUS_SEFAZ" int NOT NULL,
+    "INDICA_PDV_AUTORIZACAO" nvarchar,
+    "INDICA_PDV_CANC_INUT" nvarchar,
+    "INDICA_PDV_CONSULTA" nvarchar,
+    PRIMARY KEY ("ID_STATUS_SEFAZ")
+);
+CREATE TABLE "MID_STATUS_SEFAZ_PRODUTO" (
+    "ID_STATUS_SEFAZ" int NOT NULL,
+    "ID_PRODUTO" int NOT NULL,
+    PRIMARY KEY ("ID_STATUS_SEFAZ", "ID_PRODUTO")
+);
+CREATE TABLE "MID_STATUS_SEFAZ_SOLUCAO" (
+    "ID_STATUS_SEFAZ_SOLUCAO" int NOT NULL,
+    "ID_STATUS_SEFAZ" int NOT NULL,
+    "ID_SOLUCAO" tinyint NOT NULL,
+    "MENSAGEM" nvarchar,
+    PRIMARY KEY ("ID_STATUS_SEFAZ_SOLUCAO")
+);
+CREATE TABLE "MID_TEMPO_MEDIO_AUTORIZACAO" (
+    "ID_TEMPO_MEDIO_AUTORIZACAO" int NOT NULL,
+    "LX_TIPO_TEMPO_MEDIO" tinyint NOT NULL,
+    "DESCRICAO" nvarchar NOT NULL,
+    "TEMPO_MEDIO" decimal NOT NULL,
+    "DATA_ATUALIZACAO" datetime,
+    "OBS" nvarchar,
+    "QTDE_NOTAS" int,
+    PRIMARY KEY ("ID_TEMPO_MEDIO_AUTORIZACAO")
+);
+CREATE TABLE "MID_TOKEN" (
+    "INATIVO" bit NOT NULL,
+    "ID_TOKEN_GOV" int,
+    "DATA_VALIDADE" datetime NOT NULL,
+    "TOKEN" nvarchar NOT NULL,
+    "ID_CADASTRO_MATRIZ_FK" int NOT NULL,
+    "ID_TOKEN" uniqueidentifier NOT NULL,
+    "ID_GPECON_FK" int NOT NULL,
+    "ID_UF_FK" smallint,
+    "DATA_ENVIO_EMAIL" datetime,
+    "ERRO_ENVIO_EMAIL" nvarchar,
+    "ID_PRODUTO" int NOT NULL,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    "GEO_UNIDADE_FEDERACAO_ID_UF" smallint,
+    PRIMARY KEY ("ID_TOKEN")
+);
+CREATE TABLE "MID_TOKEN_CADASTRO" (
+    "ID_CADASTRO_EMISSOR" int NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "ID_TOKEN" uniqueidentifier NOT NULL,
+    "MID_CADASTRO_ID_CADASTRO" int,
+    PRIMARY KEY ("ID_CADASTRO_EMISSOR", "ID_TOKEN")
+);
+CREATE TABLE "MID_URL" (
+    "ID_URL" smallint NOT NULL,
+    "URL" nvarchar NOT NULL,
+    "INDICA_PDE" bit,
+    "VERSAO" blob,
+    "TIPO_SERVIDOR" int,
+    "SERVIDOR_ATUAL" bit,
+    "TIPO_PROCESSAMENTO_URL" int,
+    PRIMARY KEY ("ID_URL")
+);
+CREATE TABLE "MID_URL_CONSULTA" (
+    "ID_URL_CONSULTA" int NOT NULL,
+    "ID_UF" smallint NOT NULL,
+    "VERSAO" nvarchar NOT NULL,
+    "URL_CONSULTA" nvarchar NOT NULL,
+    "URL_CONSULTA_HOMOLOGACAO" nvarchar NOT NULL,
+    PRIMARY KEY ("ID_URL_CONSULTA")
+);
+CREATE TABLE "MID_URL_QRCODE" (
+    "ID_URL_QRCODE" int NOT NULL,
+    "ID_UF" smallint NOT NULL,
+    "VERSAO" nvarchar NOT NULL,
+    "URL" nvarchar NOT NULL,
+    "URL_HOMOLOGACAO" nvarchar NOT NULL,
+    "VERSAO_SCHEMA" nvarchar,
+    PRIMARY KEY ("ID_URL_QRCODE")
+);
+CREATE TABLE "MID_URL_SOLUCAO" (
+    "ID_URL_SOLUCAO" smallint NOT NULL,
+    "ID_SOLUCAO" tinyint NOT NULL,
+    "ID_URL" smallint NOT NULL,
+    "ORDEM" tinyint NOT NULL,
+    "VERSAO" blob,
+    "TIPO_PROCESSAMENTO_URL" int,
+    PRIMARY KEY ("ID_URL_SOLUCAO")
+);
+CREATE TABLE "MID_XSD" (
+    "VERSAO_SCHEMA" decimal NOT NULL,
+    "DESCR_XSD" nvarchar NOT NULL,
+    "INATIVO" bit NOT NULL,
+    "ID_PRODUTO_FK" int NOT NULL,
+    "ID_XSD" uniqueidentifier NOT NULL,
+    "MID_PRODUTO_ID_PRODUTO" int,
+    PRIMARY KEY ("ID_XSD")
+);
+CREATE TABLE "MID_XSD_CONTEUDO" (
+    "NOME_ARQUIVO" nvarchar NOT NULL,
+    "CONTEUDO" nvarchar NOT NULL,
+    "ID_XSD_CONTEUDO" uniqueidentifier NOT NULL,
+    "ID_XSD_FK" uniqueidentifier NOT NULL,
+    "MID_XSD_ID_XSD" uniqueidentifier,
+    PRIMARY KEY ("ID_XSD_CONTEUDO")
+);
+CREATE TABLE "TBC_GRUPO_ECONOMICO" (
+    "DESC_GRUPO_ECONOMICO" nvarchar NOT NULL,
+    "FATOR_CAMBIO" tinyint NOT NULL,
+    "INDICA_MOEDA_FORTE" bit NOT NULL,
+    "ID_MOEDA_INDICADOR" smallint NOT NULL,
+    "ID_PFJ" int,
+    "ID_GPECON" int NOT NULL,
+    "ID_GPECON_SUPERIOR_FK" int,
+    "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
+    PRIMARY KEY ("ID_GPECON")
+);
+CREATE TABLE "TCS_INTEGRACAO_PARAMETRO" (
+    "ID" int NOT NULL,
+    "ID_PARAMETRO" int NOT NULL,
+    "ID_PARAMETRO_PDE" int NOT NULL,
+    "PDE_ID" nvarchar NOT NULL,
+    "DT_EVENTO" datetime,
+    PRIMARY KEY ("ID")
+);
+CREATE TABLE "TCS_PARAMETRO" (
+    "ID_PARAMETRO" int NOT NULL,
+    "ID_GRUPO_PARAMETRO" smallint NOT NULL,
+    "TITULO_PARAMETRO" nvarchar NOT NULL,
+    "DESC_PARAMETRO" nvarchar NOT NULL,
+    "OBS_PARAMETRO" nvarchar,
+    "LX_DATATYPE_PARAMETRO" tinyint NOT NULL,
+    "LX_TIPO_VALIDACAO_PARAMETRO" tinyint NOT NULL,
+    "FAIXA_INICIAL" nvarchar,
+    "FAIXA_FINAL" nvarchar,
+    "INDICA_PARAMETRO_BELTARO" bit NOT NULL,
+    "COLUNA_COD_VALIDA" nvarchar,
+    "COLUNA_DESC_VALIDA" nvarchar,
+    "UID_TABELA_VALIDA" uniqueidentifier,
+    "VERSAO" blob,
+    PRIMARY KEY ("ID_PARAMETRO")
+);
+CREATE TABLE "TCS_PARAMETRO_VALOR" (
+    "ID_PARAMETRO_VALOR" int NOT NULL,
+    "ID_PARAMETRO" int NOT NULL,
+    "DATA_DESATIVACAO" datetime,
+    "DATA_ATIVACAO" datetime,
+    "VALOR_PARAMETRO" nvarchar,
+    "ID_PARAMETRO_VALIDO" int,
+    "INATIVO" bit NOT NULL,
+    PRIMARY KEY ("ID_PARAMETRO_VALOR")
+);
