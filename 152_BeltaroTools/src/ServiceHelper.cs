@@ -27,6 +27,18 @@ namespace Beltaro.Tools
             }
             return headers;
         }
+
+        /// <summary>
+        /// A value the caller sent with the request (for example "*DevMode*"): from the given
+        /// headers, or from the current request's when none are given; null when it was not sent.
+        /// </summary>
+        public static string GetMessageProperty(string name, Dictionary<string, string> headers)
+        {
+            if (headers == null || headers.Count == 0)
+                headers = GetHttpHeaders();
+            string value;
+            return headers.TryGetValue(name, out value) ? value : null;
+        }
     }
 
     /// <summary>

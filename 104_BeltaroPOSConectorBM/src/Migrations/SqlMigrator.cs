@@ -13,7 +13,7 @@ namespace Beltaro.POSConector.BM.Migrations
     /// SQLite script is produced. It applies fixed index, primary key and foreign key names, column
     /// defaults and nullable columns, and it skips views and the history table.
     /// </summary>
-    internal sealed class SqlMigrator : SQLiteEntityMigrationSqlGenerator
+    public sealed class SqlMigrator : SQLiteEntityMigrationSqlGenerator
     {
         /// <summary>
         /// This object holds every per-table rule used by AdjustTable and AdjustForeignKey. It is

@@ -14,7 +14,8 @@ namespace Beltaro.LinqExtensions
     /// A set of views of a context: a view class maps no table of its own but reads through its
     /// static GetQuery(DbContext). Views added, attached or removed here are kept until the
     /// context's save hooks turn them into rows of the tables behind them (GetUpdatableEntity) and
-    /// the save clears them.
+    /// the save clears them. A set of an entity class (no GetQuery) reads the context's own set.
+    /// Either way the filters set by SetFilter restrict what it reads.
     /// </summary>
     public class ExtendedDbSet<TView> : IQueryable<TView> where TView : class
     {
@@ -23,6 +24,7 @@ namespace Beltaro.LinqExtensions
         private readonly List<TView> _updated = new List<TView>();
         private readonly List<TView> _deleted = new List<TView>();
         private readonly Dictionary<TView, object> _entities = new Dictionary<TView, object>();
+        private readonly List<Expression<Func<TView, bool>>> _filters = new List<Expression<Func<TView, bool>>>();
 
         public ExtendedDbSet(DbContext context)
         {
@@ -31,7 +33,27 @@ namespace Beltaro.LinqExtensions
 
         private IQueryable<TView> Query
         {
-            get { return (IQueryable<TView>)typeof(TView).GetMethod("GetQuery", new[] { typeof(DbContext) }).Invoke(null, new object[] { _context }); }
+            get
+            {
+                MethodInfo getQuery = typeof(TView).GetMethod("GetQuery", new[] { typeof(DbContext) });
+                IQueryable<TView> query = getQuery != null
+                    ? (IQueryable<TView>)getQuery.Invoke(null, new object[] { _context })
+                    : _context.Set<TView>();
+                foreach (var filter in _filters)
+                    query = query.Where(filter);
+                return query;
+            }
+        }
+
+        /// <summary>
+        /// Restricts what the set reads (the contexts' tenant, group and branch filters): with
+        /// append the filter is added to those already set, otherwise it replaces them.
+        /// </summary>
+        public void SetFilter(Expression<Func<TView, bool>> filter, bool append)
+        {
+            if (!append)
+                _filters.Clear();
+            _filters.Add(filter);
         }
 
         public TView Add(TView view) { _added.Add(view); return view; }
