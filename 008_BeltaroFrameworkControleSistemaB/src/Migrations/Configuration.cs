@@ -2,6 +2,7 @@ using System.Data.Entity.Infrastructure.Annotations;
 using System.Data.Entity.Migrations;
 using System.Data.Entity.Migrations.Sql;
 using Beltaro.Tools;
+using Beltaro.POSConector.BM.Migrations;
 
 namespace Beltaro.Framework.ControleSistema.BM.Migrations
 {

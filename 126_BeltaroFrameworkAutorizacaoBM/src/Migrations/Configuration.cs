@@ -2,6 +2,7 @@ namespace Beltaro.Framework.Autorizacao.BM.Migrations
 {
     using System.Data.Entity;
     using System.Data.Entity.Migrations;
+    using Beltaro.POSConector.BM.Migrations;
 
     internal sealed class Configuration : DbMigrationsConfiguration<AutorizacaoContext>
     {
