@@ -13,7 +13,7 @@ namespace Beltaro.Tools
     /// </summary>
     public static class BeltaroSqlErrors
     {
-        public static Exception SqlException(SqlException exception, Dictionary<string, string> constraintDescriptors)
+        public static Exception SqlException(SqlException exception, Dictionary<string, string> constraintDescriptors = null)
         {
             // The longest name first, so XAK1_X_2 is not taken for XAK1_X.
             string constraint = constraintDescriptors == null ? null : constraintDescriptors.Keys

@@ -5,6 +5,7 @@ namespace InsertTestModel.Migrations {
     using System.Data.Entity;
     using System.Data.Entity.Migrations;
     using System.Data.Entity.Migrations.History;
+    using Beltaro.POSConector.BM.Migrations;
     using System.Linq;
     using Beltaro.Tools;
 
@@ -28,9 +29,8 @@ namespace InsertTestModel
     using System.Data.Entity;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Linq;
-    using Linx.LinqExtensions;
+    using Beltaro.LinqExtensions;
     using Beltaro.Tools;
-    using System.Data;
     using System.Data.Entity.Infrastructure;
     using System.Data.Entity.ModelConfiguration.Conventions;
 
@@ -69,7 +69,7 @@ namespace InsertTestModel
                 {
                     try
                     {
-                        _securityHelper = ImplementationHelper<ISecurityHelper>.GetInstance("SecurityHelper", "Linx.Business.Tools");
+                        _securityHelper = ImplementationHelper<ISecurityHelper>.GetInstance("SecurityHelper", "Beltaro.Business.Tools");
                     }
                     catch
                     {
@@ -86,7 +86,7 @@ namespace InsertTestModel
             {
                 if (_idLinx == 0 && SecurityHelper != null)
                 {
-                    var idLinx = SecurityHelper.GetCurrentIdLinx("ConnMyTest", _headers);
+                    var idLinx = SecurityHelper.GetCurrentIdBeltaro("ConnMyTest", _headers);
                     if (!idLinx.IsNullOrEmpty()) _idLinx = idLinx.Value;
                 }
 
@@ -133,9 +133,9 @@ namespace InsertTestModel
         {
             if (!IdLinx.IsNullOrEmpty())
             {
-                foreach (var entry in ChangeTracker.Entries().Where(c => c.State == EntityState.Added && c.Entity is ILinx).ToArray())
+                foreach (var entry in ChangeTracker.Entries().Where(c => c.State == EntityState.Added && c.Entity is IBeltaro).ToArray())
                 {
-                    ((ILinx)entry.Entity).ID_LINX = IdLinx;
+                    ((IBeltaro)entry.Entity).ID_BELTARO = IdLinx;
                 }
             }
 
@@ -215,7 +215,7 @@ namespace InsertTestModel
                 {
                     var inner = e.InnerException != null && e.InnerException.InnerException != null ? e.InnerException.InnerException : e.InnerException ?? e;
                     if (inner is System.Data.SqlClient.SqlException)
-                        throw LinxSqlErrors.SqlException((System.Data.SqlClient.SqlException)inner);
+                        throw BeltaroSqlErrors.SqlException((System.Data.SqlClient.SqlException)inner);
                     else
                         throw new Exception(inner.Message);
                 }
