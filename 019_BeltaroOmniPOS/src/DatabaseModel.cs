@@ -28,6 +28,9 @@ namespace Beltaro.OmniPOS
 
         public static bool IsMasterTerminal => GetParameter<bool>("INDICA_TERMINAL_MESTRE");
 
+        /// <summary>The stock deposit of the items sold, when the program sets one.</summary>
+        public static int? IdStkDepositoPadrao { get; set; }
+
         public static int IdTabPrecoPadrao => GetParameter<int>("ID_TAB_PRECO");
 
         public static int IdBeltaro => GetStoreValue<int>("ID_BELTARO");

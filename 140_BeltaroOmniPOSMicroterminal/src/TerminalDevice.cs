@@ -288,7 +288,7 @@ namespace Beltaro.OmniPOS.Microterminal
 		{
 			Tools.SaveApplicationError(args.Message, IsService, true);
 
-			args.Return = MessageWindowReturn.NO;
+			args.Return = MessageWindowReturn.No;
 			return args.Return;
 		}
 
@@ -2442,20 +2442,20 @@ namespace Beltaro.OmniPOS.Microterminal
 					switch (model.Description)
 					{
 						case "RS-485":
-							FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "CSerial.dll");
-							FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "\\CSerial.ini");
+							FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "CSerial.dll");
+							FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "\\CSerial.ini");
 							break;
 						case "Shellby":
-							FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "Shellby.dll");
-							FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "Shellby_Base1.ini");
+							FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "Shellby.dll");
+							FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "Shellby_Base1.ini");
 							break;
 						case "VT100":
-							FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "TVT100.dll");
-							FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "TVT100.ini");
+							FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "TVT100.dll");
+							FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "TVT100.ini");
 							break;
 						case "Gradual":
-							FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "TGradual.dll");
-							FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "TGradual.ini");
+							FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "TGradual.dll");
+							FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "TGradual.ini");
 							break;
 					}
 				}

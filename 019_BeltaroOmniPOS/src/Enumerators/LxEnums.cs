@@ -93,8 +93,12 @@ namespace Beltaro.OmniPOS
         EM_ABERTO = 0,
         // Being put together on a station.
         EmAtendimento = 1, EM_ATENDIMENTO = EmAtendimento, MontandoPedido = EmAtendimento,
+        // A pre-sale reopened on a microterminal to be changed.
+        Changing = EmAtendimento,
         // Saved and ready for the cashier (pre-sale or issued DAV).
         Finalizado = 2, FINALIZADO = Finalizado, Aberto = Finalizado, ABERTO = Finalizado, Aprovado = Finalizado,
+        // A microterminal's finished pre-sale, ready for the cashier.
+        PreAtendimento = Finalizado,
         // Being closed at the cashier.
         EncerrandoPedido = 3,
         Cancelado = 4, CANCELADO = Cancelado, PedidoCancelado = Cancelado, Cancelled = Cancelado,

@@ -44,6 +44,20 @@ namespace Beltaro.OmniPOS.CashManagement.Business
         }
 
         /// <summary>
+        /// The status on the date; with verificaDataAnterior, when the store has no control on that
+        /// date, the status in its latest earlier control (a day not yet closed).
+        /// </summary>
+        public TerminalStatus GetTerminalStatus(int idLoja, int idTerminal, DateTime sysDate, bool verificaDataAnterior)
+        {
+            var status = GetTerminalStatus(idLoja, idTerminal, sysDate);
+            if (status != null || !verificaDataAnterior)
+                return status;
+            var date = sysDate.Date;
+            var previous = LjvCtrl.Query<LjvCtrl>(it => it.IdLoja == idLoja && it.DataCtrl < date).OrderBy(it => it.DataCtrl).LastOrDefault();
+            return previous == null ? null : GetTerminalStatus(idLoja, idTerminal, previous.DataCtrl);
+        }
+
+        /// <summary>
         /// Cash in the period's drawer: the cash payments of its sales that were not cancelled, plus
         /// its cash entries that were not cancelled, withdrawals (the entry type's IndicaSaida)
         /// subtracted.
