@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Linq.Expressions;
-using SQLiteMicroterminal;
 
 namespace Beltaro.OmniPOS.Microterminal.ModelBase
 {
@@ -14,22 +13,22 @@ namespace Beltaro.OmniPOS.Microterminal.ModelBase
     {
         public static ObservableCollection<T> Query(Expression<Func<T, bool>> predicate = null)
         {
-            return new ObservableCollection<T>(DatabaseModel.Connection.Table<T>().Where(predicate));
+            return new ObservableCollection<T>(SQLiteMicroterminal.DatabaseModel.Connection.Table<T>().Where(predicate));
         }
 
         public static ObservableCollection<U> Query<U>(Expression<Func<U, bool>> predicate = null) where U : ModelBase<T>, new()
         {
-            return new ObservableCollection<U>(DatabaseModel.Connection.Table<U>().Where(predicate));
+            return new ObservableCollection<U>(SQLiteMicroterminal.DatabaseModel.Connection.Table<U>().Where(predicate));
         }
 
         public virtual bool Save()
         {
             try
             {
-                lock (DatabaseModel.Connection)
+                lock (SQLiteMicroterminal.DatabaseModel.Connection)
                 {
-                    if (DatabaseModel.Connection.Update(this) == 0)
-                        DatabaseModel.Connection.Insert(this);
+                    if (SQLiteMicroterminal.DatabaseModel.Connection.Update(this) == 0)
+                        SQLiteMicroterminal.DatabaseModel.Connection.Insert(this);
                 }
                 ObjectModified = false;
                 return true;
@@ -45,8 +44,8 @@ namespace Beltaro.OmniPOS.Microterminal.ModelBase
         {
             try
             {
-                lock (DatabaseModel.Connection)
-                    DatabaseModel.Connection.Delete(this);
+                lock (SQLiteMicroterminal.DatabaseModel.Connection)
+                    SQLiteMicroterminal.DatabaseModel.Connection.Delete(this);
                 return true;
             }
             catch (Exception ex)

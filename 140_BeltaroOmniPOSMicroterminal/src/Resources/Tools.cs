@@ -81,15 +81,13 @@ namespace Beltaro.OmniPOS.Microterminal.Resources
         }
 
         /// <summary>
-        /// Null when the product can be sold; otherwise why not, as an error text. A product
-        /// without price cannot be sold, nor one of a kit, which the terminal does not sell.
+        /// Null when the product can be sold; otherwise why not, as an error text: it has no price
+        /// (price, when given, in place of the product's; the original price for a kit's product).
         /// </summary>
-        public static string CheckProductData(CatVwSku product, decimal? price, bool kit)
+        public static string CheckProductData(CatVwSku product, decimal? price, bool isKit)
         {
-            if ((price ?? product.PrecoOriginal ?? product.Preco ?? 0) <= 0)
+            if ((price ?? (isKit ? product.PrecoOriginal : product.PrecoOriginal ?? product.Preco) ?? 0) <= 0)
                 return $"O produto {product.CodSku?.Trim()} - {product.DescSku?.Trim()} está sem preço.\n/*\\\nProduto\nsem preco...";
-            if (!kit && product.CatSkuEmbalagemList != null && product.CatSkuEmbalagemList.Count > 0)
-                return $"O produto {product.CodSku?.Trim()} - {product.DescSku?.Trim()} é um kit.\n/*\\\nKit nao vendido\nno terminal...";
             return null;
         }
 

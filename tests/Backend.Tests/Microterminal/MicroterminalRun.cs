@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Backend.Tests.SmallPrograms;
+using Beltaro.OmniPOS;
+using MicroterminalStandIn;
+using SQLite;
+
+namespace Backend.Tests.Microterminal
+{
+    /// <summary>
+    /// One run of the microterminal service from its README start command (mono-service), in a
+    /// copy of its folder with the driver stand-in, a microterminal stand-in on a free port of
+    /// 127.0.0.1 (the Gradual model's port setting), the microterminal's database and a point of
+    /// sale's database with an open register, a salesperson and two priced products.
+    /// </summary>
+    public sealed class MicroterminalRun : IDisposable
+    {
+        public const string Camiseta = "7891000100103", Meia = "7891000100110", Cpf = "52998224725";
+
+        private readonly Process _Service;
+
+        public string Root { get; } = MonoProgram.NewFolder();
+        public string PosDatabase => Path.Combine(Root, "pos", "Database.sqlite");
+        public MicroterminalStandIn.Microterminal Terminal { get; }
+
+        public MicroterminalRun()
+        {
+            var app = Path.Combine(Root, "app");
+            var configuration = new DirectoryInfo(MonoProgram.BinDirectory).Name;
+            Directory.CreateDirectory(Path.Combine(app, "GradualLibraries"));
+            foreach (var file in Directory.GetFiles(Path.Combine(MonoProgram.RepoDirectory, "139_BeltaroOmniPOSMicroterminal", "bin", configuration)))
+                File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
+            var driver = Path.Combine(MonoProgram.RepoDirectory, "stubs", "Wtechlpt", "bin", "Wtechlpt.dll");
+            File.Copy(driver, Path.Combine(app, "GradualLibraries", "Wtechlpt.dll"));
+            File.Copy(driver, Path.Combine(app, "GradualLibraries", "TGradual.dll"));
+
+            Terminal = new MicroterminalStandIn.Microterminal(0);
+
+            Directory.CreateDirectory(Path.Combine(app, "Database"));
+            using (var db = new SQLiteConnection(Path.Combine(app, "Database", "Microterminal.sqlite"), SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create, false))
+            {
+                foreach (var table in new[] {
+                    "MicroterminalModel (IdModel PRIMARY KEY, Description, IsSelected, Port)",
+                    "MicroterminalModelTerminal (IdModel, Id, IPForVT100, PRIMARY KEY (IdModel, Id))",
+                    "Parameters (Id PRIMARY KEY, Parameter, Description, Type, Value)",
+                    "MicroterminalStorage (IdModel, Id, Process, SubProcess, LastProcess, LastSubProcess, TextInDisplay, LastTextInDisplay, Input, LastInput, InputMask, Line, " +
+                        "\"Column\", KeyPressed, LastKeyPressed, DisplayWithCursor, WaitAnswer, WaitDataConfirmation, Deleting, Alterando, ItemNavegandoVenda, CodVendedor, NomeVendedor, " +
+                        "Cpf, IdPedido, TerminalStatus, Connected, Initialized, PRIMARY KEY (IdModel, Id))",
+                    "MicroterminalStorageError (IdModel, Id, IdError, DateTime, ErrorDescription, PRIMARY KEY (IdModel, Id, IdError))",
+                    "MicroterminalStorageApplicationError (IdError PRIMARY KEY, DateTime, ErrorDescription)" })
+                    db.Execute("CREATE TABLE " + table);
+                db.Execute("INSERT INTO MicroterminalModel VALUES (4, 'Gradual', 1, ?)", Terminal.Port);
+                db.Execute("INSERT INTO MicroterminalModelTerminal VALUES (4, 1, '127.0.0.1')");
+                db.Execute("INSERT INTO Parameters (Id, Parameter, Value) VALUES (1, 'BeltaroOmniPOSDatabaseDirectory', ?)", Path.GetDirectoryName(PosDatabase));
+            }
+
+            Directory.CreateDirectory(Path.GetDirectoryName(PosDatabase));
+            using (var db = Create(PosDatabase, typeof(LjvLojaModel).Assembly))
+            {
+                int id = 1;
+                foreach (var parameter in new Dictionary<string, string> { { "ID_LOJA", "1" }, { "ID_TERMINAL", "1" }, { "ID_TAB_PRECO", "1" }, { "MICROTERMINAL_SOLICITA_CPF_VENDA", "1" } })
+                    db.Insert(new LjvParametroModel { IdParametro = id++, TituloParametro = parameter.Key, ValorParametro = parameter.Value });
+                db.Insert(new LjvLojaModel { IdLoja = 1, CodLoja = "000001", DescLoja = "LOJA CENTRO" });
+                var controle = Guid.NewGuid();
+                db.Insert(new LjvCtrlModel { IdControle = controle, IdLoja = 1, DataCtrl = DateTime.Today, IdGerenteLoja = 10 });
+                db.Insert(new LjvCaixaCtrlModel { IdCaixaCtrl = Guid.NewGuid(), IdControle = controle, IdTerminal = 1, IdOperadorCaixa = 10, DataHoraAbertura = DateTime.Now.AddHours(-1) });
+                db.Insert(new LjvVendedorModel { IdVendedor = 20, IdLoja = 1, CodVendedor = "123", NomeVendedor = "MARIA SILVA", Cpf = "11144477735", Inativo = false });
+                Product(db, 1, Camiseta, "CAMISETA BASICA", 49.90m);
+                Product(db, 2, Meia, "MEIA ESPORTIVA", 19.90m);
+            }
+
+            var start = new ProcessStartInfo("mono-service", string.Format("--no-daemon -d:{0} -l:{1} {2}",
+                app, Path.Combine(Root, "service.lock"), Path.Combine(app, "Beltaro.OmniPOS.Microterminal.Service.exe")))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            _Service = Process.Start(start);
+            _Service.OutputDataReceived += (s, e) => { };
+            _Service.ErrorDataReceived += (s, e) => { };
+            _Service.BeginOutputReadLine();
+            _Service.BeginErrorReadLine();
+        }
+
+        private static void Product(SQLiteConnection db, int idSku, string code, string description, decimal price)
+        {
+            db.Insert(new CatSkuModel { IdSku = idSku, CodSku = code, DescSku = description, StkSaldoQtde = 10 });
+            db.Insert(new CatVwSkuModel { IdSku = idSku, CodSku = code, DescSku = description, StkSaldoQtde = 10 });
+            db.Insert(new CatSkuPrecoModel { IdSkuPreco = idSku, IdSku = idSku, IdSkuMenor = idSku, IdTabPreco = 1, Preco = price, PrecoOriginal = price, Inativo = false });
+        }
+
+        /// <summary>The point of sale's database: a table for each table class of its model (columns as the class maps them).</summary>
+        private static SQLiteConnection Create(string file, System.Reflection.Assembly assembly)
+        {
+            var db = new SQLiteConnection(file, SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex, false);
+            var tables = assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters && t.GetCustomAttributes(false).Any(a => a.GetType().Name == "TableAttribute"))
+                .Select(TableMapping.Get).Where(m => !m.TableName.StartsWith("sqlite_")).GroupBy(m => m.TableName);
+            foreach (var table in tables)
+            {
+                var columns = table.SelectMany(m => m.Columns).GroupBy(c => c.Name).Select(c => c.First()).ToList();
+                var keys = table.First().PrimaryKeys.Select(c => "\"" + c.Name + "\"").ToList();
+                db.Execute(string.Format("CREATE TABLE \"{0}\" ({1}{2})", table.Key, string.Join(", ", columns.Select(c => "\"" + c.Name + "\"")),
+                    keys.Count == 0 ? "" : ", PRIMARY KEY (" + string.Join(", ", keys) + ")"));
+            }
+            return db;
+        }
+
+        /// <summary>Presses the keys once the display shows the text; false when it does not in time.</summary>
+        public bool On(string text, string keys, int seconds = 20)
+        {
+            if (!Terminal.WaitFor(display => display.Contains(text), TimeSpan.FromSeconds(seconds)))
+                return false;
+            Terminal.Press(keys);
+            return Terminal.WaitFor(display => Terminal.PendingKeys == 0, TimeSpan.FromSeconds(seconds));
+        }
+
+        public SQLiteConnection OpenPosDatabase()
+        {
+            return new SQLiteConnection(PosDatabase, SQLiteOpenFlags.ReadOnly | SQLiteOpenFlags.FullMutex, false);
+        }
+
+        public void Dispose()
+        {
+            if (!_Service.HasExited)
+            {
+                _Service.Kill();
+                _Service.WaitForExit(10000);
+            }
+            Terminal.Dispose();
+            Directory.Delete(Root, true);
+        }
+    }
+}
