@@ -16,13 +16,15 @@ namespace Backend.Tests.Microterminal
     /// One run of the microterminal service from its README start command (mono-service), in a
     /// copy of its folder with the driver stand-in, a microterminal stand-in on a free port of
     /// 127.0.0.1 (the Gradual model's port setting), the microterminal's database and a point of
-    /// sale's database with an open register, a salesperson and two priced products.
+    /// sale's database with an open register, a salesperson and two priced products, and the
+    /// loyalty service's stand-in (ENSEMBLE_URL_SERVICOS), which knows one customer.
     /// </summary>
     public sealed class MicroterminalRun : IDisposable
     {
         public const string Camiseta = "7891000100103", Meia = "7891000100110", Cpf = "52998224725";
 
         private readonly Process _Service;
+        private readonly HttpListener _Loyalty;
 
         public string Root { get; } = MonoProgram.NewFolder();
         public string PosDatabase => Path.Combine(Root, "pos", "Database.sqlite");
@@ -40,6 +42,11 @@ namespace Backend.Tests.Microterminal
             File.Copy(driver, Path.Combine(app, "GradualLibraries", "TGradual.dll"));
 
             Terminal = new MicroterminalStandIn.Microterminal(0);
+            var loyalty = string.Format("http://127.0.0.1:{0}/", FreePort());
+            _Loyalty = new HttpListener();
+            _Loyalty.Prefixes.Add(loyalty);
+            _Loyalty.Start();
+            _Loyalty.BeginGetContext(AnswerLoyalty, null);
 
             Directory.CreateDirectory(Path.Combine(app, "Database"));
             using (var db = new SQLiteConnection(Path.Combine(app, "Database", "Microterminal.sqlite"), SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create, false))
@@ -63,12 +70,14 @@ namespace Backend.Tests.Microterminal
             using (var db = Create(PosDatabase, typeof(LjvLojaModel).Assembly))
             {
                 int id = 1;
-                foreach (var parameter in new Dictionary<string, string> { { "ID_LOJA", "1" }, { "ID_TERMINAL", "1" }, { "ID_TAB_PRECO", "1" }, { "MICROTERMINAL_SOLICITA_CPF_VENDA", "1" } })
+                foreach (var parameter in new Dictionary<string, string> { { "ID_LOJA", "1" }, { "ID_TERMINAL", "1" }, { "ID_TAB_PRECO", "1" }, { "MICROTERMINAL_SOLICITA_CPF_VENDA", "True" },
+                    { "ENSEMBLE_FIDELIDADE", "True" }, { "ENSEMBLE_VALIDAR_SERVICO", "True" }, { "ENSEMBLE_URL_SERVICOS", loyalty } })
                     db.Insert(new LjvParametroModel { IdParametro = id++, TituloParametro = parameter.Key, ValorParametro = parameter.Value });
                 db.Insert(new LjvLojaModel { IdLoja = 1, CodLoja = "000001", DescLoja = "LOJA CENTRO" });
                 var controle = Guid.NewGuid();
                 db.Insert(new LjvCtrlModel { IdControle = controle, IdLoja = 1, DataCtrl = DateTime.Today, IdGerenteLoja = 10 });
                 db.Insert(new LjvCaixaCtrlModel { IdCaixaCtrl = Guid.NewGuid(), IdControle = controle, IdTerminal = 1, IdOperadorCaixa = 10, DataHoraAbertura = DateTime.Now.AddHours(-1) });
+                db.Insert(new LjvVendedorModel { IdVendedor = 10, IdLoja = 1, CodVendedor = "900", NomeVendedor = "OPERADOR CAIXA", Cpf = "39053344705", Inativo = false });
                 db.Insert(new LjvVendedorModel { IdVendedor = 20, IdLoja = 1, CodVendedor = "123", NomeVendedor = "MARIA SILVA", Cpf = "11144477735", Inativo = false });
                 Product(db, 1, Camiseta, "CAMISETA BASICA", 49.90m);
                 Product(db, 2, Meia, "MEIA ESPORTIVA", 19.90m);
@@ -87,6 +96,43 @@ namespace Backend.Tests.Microterminal
             _Service.ErrorDataReceived += (s, e) => { };
             _Service.BeginOutputReadLine();
             _Service.BeginErrorReadLine();
+        }
+
+        /// <summary>The loyalty service: it answers the ping and knows the customer with the tax ID Cpf; no sign-in (404).</summary>
+        private void AnswerLoyalty(IAsyncResult result)
+        {
+            HttpListenerContext context;
+            try
+            {
+                context = _Loyalty.EndGetContext(result);
+                _Loyalty.BeginGetContext(AnswerLoyalty, null);
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            string body = null;
+            var path = context.Request.Url.AbsolutePath;
+            if (path.EndsWith("api/OmniWebAPI/Ping"))
+                body = "\"" + DateTime.Now.ToString("s") + "\"";
+            else if (path.EndsWith("api/CrmPfjWebAPI/EnumCrmPfj"))
+                body = context.Request.QueryString["cnpjCpf"] == Cpf
+                    ? "{\"Resultado\":true,\"CrmPfjList\":[{\"IdCrmPfj\":501,\"CnpjCpf\":\"" + Cpf + "\",\"NomeCliente\":\"JOAO CLIENTE FIEL\"}],\"ClienteList\":[]}"
+                    : "{\"Resultado\":true,\"CrmPfjList\":[],\"ClienteList\":[]}";
+            context.Response.StatusCode = body == null ? 404 : 200;
+            var data = System.Text.Encoding.UTF8.GetBytes(body ?? "");
+            context.Response.ContentType = "application/json";
+            context.Response.OutputStream.Write(data, 0, data.Length);
+            context.Response.Close();
+        }
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         private static void Product(SQLiteConnection db, int idSku, string code, string description, decimal price)
@@ -134,6 +180,7 @@ namespace Backend.Tests.Microterminal
                 _Service.WaitForExit(10000);
             }
             Terminal.Dispose();
+            _Loyalty.Close();
             Directory.Delete(Root, true);
         }
     }

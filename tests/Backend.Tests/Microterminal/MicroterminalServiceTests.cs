@@ -22,5 +22,37 @@ namespace Backend.Tests.Microterminal
                 Assert.True(run.Terminal.WaitFor(d => d.Contains("nao encontrado"), TimeSpan.FromSeconds(20)), run.Terminal.Display);
             }
         }
+
+        [Fact]
+        public void SaleOfTwoItemsWithSellerAndCpfReachesThePointOfSalesOrders()
+        {
+            using (var run = new MicroterminalRun())
+            {
+                Assert.True(run.On("1-Consul. 2-Abre", "2", 90), "main menu: " + run.Terminal.Display);
+                Assert.True(run.On("Vendedor:", "123\r"), run.Terminal.Display);
+                Assert.True(run.On("MARIA SILVA", "."), run.Terminal.Display);
+                Assert.True(run.On("Pre-atendimento:", "42\r"), run.Terminal.Display);
+                Assert.True(run.On("CPF Fidelidade:", MicroterminalRun.Cpf + "\r"), run.Terminal.Display);
+                Assert.True(run.On("JOAO CLIENTE FIE\nConfirma? (S/N)", "."), run.Terminal.Display);
+                Assert.True(run.On("Digite o produto", MicroterminalRun.Camiseta + "\r"), run.Terminal.Display);
+                Assert.True(run.On("CAMISETA", MicroterminalRun.Meia + "\r"), run.Terminal.Display);
+                Assert.True(run.On("MEIA", "\r"), run.Terminal.Display);
+                Assert.True(run.On("Digite o produto", "\r"), run.Terminal.Display);
+                Assert.True(run.On("Finalizar? (S/N)", "."), run.Terminal.Display);
+                Assert.True(run.Terminal.WaitFor(d => d.Contains("1-Consul. 2-Abre"), TimeSpan.FromSeconds(20)), run.Terminal.Display);
+
+                using (var db = run.OpenPosDatabase())
+                {
+                    var pedido = db.Table<Beltaro.OmniPOS.LjvPedidoModel>().Where(it => it.IdentificacaoPedido == "42").Single();
+                    Assert.Equal((byte)Beltaro.OmniPOS.LxStatusPedidoEnum.PreAtendimento, pedido.LxStatusPedido);
+                    Assert.Equal(MicroterminalRun.Cpf, pedido.CpfCnpj);
+                    Assert.Equal(501, pedido.IdCrmPfj);
+                    var itens = db.Table<Beltaro.OmniPOS.LjvPedidoItemModel>().Where(it => it.IdPedido == pedido.IdPedido).OrderBy(it => it.SeqItem).ToList();
+                    Assert.Equal(new[] { 49.90m, 19.90m }, itens.Select(it => it.ValorItem.Value));
+                    var vendedor = db.Table<Beltaro.OmniPOS.LjvPedidoVendedorModel>().Where(it => it.IdPedido == pedido.IdPedido).Single();
+                    Assert.Equal("123", vendedor.CodVendedor);
+                }
+            }
+        }
     }
 }

@@ -36,6 +36,7 @@ namespace Beltaro.OmniPOS.CashManagement.Business
                 status.IdCaixaCtrl = period.IdCaixaCtrl;
                 status.IdGerentePeriodo = period.IdGerentePeriodo;
                 status.IdOperadorCaixa = period.IdOperadorCaixa;
+                status.IdOperadorCaixaLoja = period.IdOperadorCaixa;
                 status.DataHoraAberturaTerminal = period.DataHoraAbertura;
                 status.DataHoraFechamentoTerminal = period.DataHoraFechamento;
                 status.StatusOperacaoTerminal = period.DataHoraFechamento == null ? LxStatusTerminalEnum.TerminalAberto : LxStatusTerminalEnum.TerminalFechado;
