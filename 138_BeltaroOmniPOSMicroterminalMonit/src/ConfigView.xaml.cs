@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Controls;
+using Beltaro.OmniPOS.Microterminal.Monitor.Views.Helpers;
 using Beltaro.OmniPOS.Microterminal.Monitor;
 
 namespace Beltaro.OmniPOS.Microterminal.Monitor

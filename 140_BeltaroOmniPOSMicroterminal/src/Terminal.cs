@@ -169,11 +169,14 @@ namespace Beltaro.OmniPOS.Microterminal
         {
             try
             {
-                new Tables.MicroterminalStorageError
+                var idModel = MicroterminalStorage?.IdModel ?? IdModel;
+                var id = MicroterminalStorage?.Id ?? Id;
+                var errors = MicroterminalStorageError.Query(it => it.IdModel == idModel && it.Id == id);
+                new MicroterminalStorageError
                 {
-                    IdModel = MicroterminalStorage?.IdModel ?? IdModel,
-                    Id = MicroterminalStorage?.Id ?? Id,
-                    IdError = Guid.NewGuid(),
+                    IdModel = idModel,
+                    Id = id,
+                    IdError = errors.Count == 0 ? 1 : errors.Max(it => it.IdError) + 1,
                     DateTime = DateTime.Now,
                     ErrorDescription = error
                 }.Save();

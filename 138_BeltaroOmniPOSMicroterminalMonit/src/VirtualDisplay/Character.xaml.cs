@@ -1,5 +1,6 @@
 using System;
 using System.Windows;
+using Beltaro.OmniPOS.Microterminal.Monitor.Core.VirtualDisplay;
 
 namespace Beltaro.OmniPOS.Microterminal.Monitor.VirtualDisplay
 {

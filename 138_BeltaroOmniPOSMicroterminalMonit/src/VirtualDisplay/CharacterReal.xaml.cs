@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Beltaro.OmniPOS.Microterminal.Monitor.Core;
 using Beltaro.OmniPOS.Microterminal.Monitor.Core.VirtualDisplay;
 
 namespace Beltaro.OmniPOS.Microterminal.Monitor.VirtualDisplay

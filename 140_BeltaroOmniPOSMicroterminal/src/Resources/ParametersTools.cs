@@ -42,5 +42,24 @@ namespace Beltaro.OmniPOS.Microterminal.Resources
                 return defaultValue;
             }
         }
+    
+        /// <summary>Writes the parameter (adding it when missing) and keeps its new value.</summary>
+        public static bool SetParameter(string parameter, object value)
+        {
+            parameter = parameter.TrimEnd();
+            var name = parameter.ToLower();
+            var row = Tables.Parameters.Query(it => it.Parameter.ToLower() == name).FirstOrDefault();
+            if (row == null)
+            {
+                var ids = Tables.Parameters.Query();
+                row = new Tables.Parameters { Id = ids.Count == 0 ? 1 : ids.Max(it => it.Id) + 1, Parameter = parameter };
+            }
+            row.Value = Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (!row.Save())
+                return false;
+            lock (_Parameters)
+                _Parameters[parameter] = row.Value;
+            return true;
+        }
     }
 }

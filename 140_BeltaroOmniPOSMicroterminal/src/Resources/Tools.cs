@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.ServiceProcess;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 using Newtonsoft.Json;
@@ -56,9 +58,8 @@ namespace Beltaro.OmniPOS.Microterminal.Resources
         {
             try
             {
-                new Tables.MicroterminalStorageApplicationError
+                new MicroterminalStorageApplicationError
                 {
-                    IdError = Guid.NewGuid(),
                     DateTime = DateTime.Now,
                     ErrorDescription = (message ? "Mensagem: " : "") + error
                 }.Save();
@@ -68,10 +69,75 @@ namespace Beltaro.OmniPOS.Microterminal.Resources
             }
         }
 
-        /// <summary>The service can go on while both databases are open.</summary>
+        public const string ServiceName = "BeltaroOmniPOSMicroterminalService";
+
+        /// <summary>
+        /// The microterminal service is running. Where no service manager answers (Mono has none),
+        /// the service's own process counts as running while its loop runs.
+        /// </summary>
         public static bool VerifyService()
         {
-            return SQLiteMicroterminal.DatabaseModel.Connection != null && Beltaro.OmniPOS.DatabaseModel.Connection != null;
+            try
+            {
+                using (var service = new ServiceController(ServiceName))
+                    return service.Status == ServiceControllerStatus.Running;
+            }
+            catch (Exception ex) when (ex is NotImplementedException || ex is InvalidOperationException)
+            {
+                return TerminalDevice.IsService && TerminalDevice.ServiceRun;
+            }
+        }
+
+        public static void StartService()
+        {
+            using (var service = new ServiceController(ServiceName))
+                service.Start();
+        }
+
+        public static void StopService()
+        {
+            using (var service = new ServiceController(ServiceName))
+                service.Stop();
+        }
+
+        [DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "ConfigLpt")]
+        private static extern bool ConfigLpt(short Porta, short TimeOut);
+
+        [DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Status")]
+        private static extern byte Dll_Status(byte Terminal);
+
+        [DllImport(@"\GradualLibraries\Wtechlpt.dll", EntryPoint = "Dll_Close")]
+        private static extern void Dll_Close();
+
+        /// <summary>
+        /// Looks for the RS-485 model's terminals (while the service is stopped): the driver is
+        /// started and each address from 1 to 32 asked for its status; those that answer become the
+        /// model's terminals. Each answer is written to ScanCom.log beside the program. The window
+        /// arguments place the monitor's wait message (showWindow), which this search does not show.
+        /// </summary>
+        public static void AutoFindRS485(bool showWindow, double left, double top, double width, double height)
+        {
+            var model = MicroterminalModel.Query(it => it.Description == "RS-485").FirstOrDefault();
+            if (model == null)
+                return;
+            var log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ScanCom.log");
+            var found = new List<int>();
+            if (ConfigLpt((short)(model.Port ?? 0), 100))
+            {
+                for (int id = 1; id <= 32; id++)
+                {
+                    var status = Dll_Status((byte)id);
+                    File.AppendAllText(log, $"{DateTime.Now:s} terminal {id}: {status}\r\n");
+                    if (status != 0)
+                        found.Add(id);
+                }
+                Dll_Close();
+            }
+            foreach (var terminal in model.MicroterminalModelTerminalList.ToList())
+                terminal.Delete();
+            foreach (var id in found)
+                new MicroterminalModelTerminal { IdModel = model.IdModel, Id = id }.Save();
+            model.MicroterminalModelTerminalList = null;
         }
 
         /// <summary>The product with the barcode or SKU code, priced in the price table; null when unknown.</summary>

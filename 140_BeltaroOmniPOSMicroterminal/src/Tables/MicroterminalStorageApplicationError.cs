@@ -2,7 +2,7 @@ using System;
 using SQLite;
 using Beltaro.OmniPOS.Microterminal.ModelBase;
 
-namespace Beltaro.OmniPOS.Microterminal.Tables
+namespace Beltaro.OmniPOS.Microterminal
 {
     /// <summary>
     /// An error of the service or application, not of one terminal, which the monitor lists and deletes.
@@ -10,9 +10,9 @@ namespace Beltaro.OmniPOS.Microterminal.Tables
     [Table("MicroterminalStorageApplicationError")]
     public class MicroterminalStorageApplicationError : Beltaro.OmniPOS.Microterminal.ModelBase.ModelBase<MicroterminalStorageApplicationError>
     {
-        private Guid _IdError;
-        [Column("IdError"), PrimaryKey]
-        public Guid IdError
+        private int _IdError;
+        [Column("IdError"), PrimaryKey, AutoIncrement]
+        public int IdError
         {
             get => _IdError;
             set => SetProperty(ref _IdError, value);

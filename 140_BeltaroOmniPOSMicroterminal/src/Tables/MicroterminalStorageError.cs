@@ -2,7 +2,7 @@ using System;
 using SQLite;
 using Beltaro.OmniPOS.Microterminal.ModelBase;
 
-namespace Beltaro.OmniPOS.Microterminal.Tables
+namespace Beltaro.OmniPOS.Microterminal
 {
     /// <summary>
     /// An error of one terminal, which the monitor lists and deletes.
@@ -26,9 +26,9 @@ namespace Beltaro.OmniPOS.Microterminal.Tables
             set => SetProperty(ref _Id, value);
         }
 
-        private Guid _IdError;
+        private int _IdError;
         [Column("IdError"), PrimaryKey]
-        public Guid IdError
+        public int IdError
         {
             get => _IdError;
             set => SetProperty(ref _IdError, value);

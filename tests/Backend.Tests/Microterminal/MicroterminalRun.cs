@@ -59,7 +59,7 @@ namespace Backend.Tests.Microterminal
                         "\"Column\", KeyPressed, LastKeyPressed, DisplayWithCursor, WaitAnswer, WaitDataConfirmation, Deleting, Alterando, ItemNavegandoVenda, CodVendedor, NomeVendedor, " +
                         "Cpf, IdPedido, TerminalStatus, Connected, Initialized, PRIMARY KEY (IdModel, Id))",
                     "MicroterminalStorageError (IdModel, Id, IdError, DateTime, ErrorDescription, PRIMARY KEY (IdModel, Id, IdError))",
-                    "MicroterminalStorageApplicationError (IdError PRIMARY KEY, DateTime, ErrorDescription)" })
+                    "MicroterminalStorageApplicationError (IdError INTEGER PRIMARY KEY AUTOINCREMENT, DateTime, ErrorDescription)" })
                     db.Execute("CREATE TABLE " + table);
                 db.Execute("INSERT INTO MicroterminalModel VALUES (4, 'Gradual', 1, ?)", Terminal.Port);
                 db.Execute("INSERT INTO MicroterminalModelTerminal VALUES (4, 1, '127.0.0.1')");

@@ -16,7 +16,7 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.Config.Commands
             return true;
         }
 
-        public event System.EventHandler CanExecuteChanged;
+        public event global::System.EventHandler CanExecuteChanged;
 
         /// <summary>
         /// Opens a folder browser starting at the current database directory and stores the pick
@@ -24,12 +24,12 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.Config.Commands
         /// </summary>
         public void Execute(object parameter)
         {
-            var dialog = new System.Windows.Forms.FolderBrowserDialog();
+            var dialog = new global::System.Windows.Forms.FolderBrowserDialog();
             dialog.SelectedPath = _ViewModel.BeltaroOmniPOSDatabaseDirectory;
             // Only existing folders can be chosen from the dialog.
             dialog.ShowNewFolderButton = false;
             // Cancel or closing the dialog keeps the previous directory unchanged.
-            if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+            if (dialog.ShowDialog() != global::System.Windows.Forms.DialogResult.OK)
                 return;
 
             _ViewModel.BeltaroOmniPOSDatabaseDirectory = dialog.SelectedPath;

@@ -21,7 +21,7 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.Config.Commands
             return true;
         }
 
-        public event System.EventHandler CanExecuteChanged;
+        public event global::System.EventHandler CanExecuteChanged;
 
         public void Execute(object parameter)
         {

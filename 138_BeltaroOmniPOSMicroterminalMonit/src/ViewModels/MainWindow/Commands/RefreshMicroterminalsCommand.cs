@@ -5,6 +5,7 @@ using System.Threading;
 using System;
 using Beltaro.OmniPOS.Microterminal.Resources;
 using System.Windows;
+using Beltaro.OmniPOS.Microterminal.Monitor.Views.Helpers;
 
 namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.MainWindow.Commands
 {
@@ -40,7 +41,7 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.MainWindow.Commands
 
         if (execute)
         {
-          FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ResetService.rst");
+          FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ResetService.rst");
 
           _ViewModel.MessageTextAlignment = TextAlignment.Center;
           _ViewModel.ErrorMessageVisible = true;
@@ -66,10 +67,10 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.MainWindow.Commands
 
           // Marker and log files are cleared before the scan so it starts without leftovers from a
           // previous run.
-          FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ResetService.rst");
-          FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ExitLog.ext");
-          FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "VerifyMonitorCallRefresh.rfs");
-          FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ScanCom.log");
+          FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ResetService.rst");
+          FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ExitLog.ext");
+          FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "VerifyMonitorCallRefresh.rfs");
+          FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ScanCom.log");
 
           // The main window bounds are passed so the scan can place its own UI relative to it.
           Tools.AutoFindRS485(true, _ViewModel.MainWindowView.Left, _ViewModel.MainWindowView.Top, _ViewModel.MainWindowView.Width, _ViewModel.MainWindowView.Height);
@@ -83,8 +84,8 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor.ViewModels.MainWindow.Commands
           _ViewModel.ScanComOnCount = 1;
 
           // Cleared again because the scan or the restarted service may have recreated them.
-          FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "VerifyMonitorCallRefresh.rfs");
-          FileTools.DeleteFile(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ScanCom.log");
+          FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "VerifyMonitorCallRefresh.rfs");
+          FileTools.FileDelete(AppDomain.CurrentDomain.BaseDirectory.AddBS() + "ScanCom.log");
         }
       }
     }
