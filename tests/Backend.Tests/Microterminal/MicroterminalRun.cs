@@ -78,6 +78,7 @@ namespace Backend.Tests.Microterminal
                 db.Insert(new LjvCtrlModel { IdControle = controle, IdLoja = 1, DataCtrl = DateTime.Today, IdGerenteLoja = 10 });
                 db.Insert(new LjvCaixaCtrlModel { IdCaixaCtrl = Guid.NewGuid(), IdControle = controle, IdTerminal = 1, IdOperadorCaixa = 10, DataHoraAbertura = DateTime.Now.AddHours(-1) });
                 db.Insert(new LjvVendedorModel { IdVendedor = 10, IdLoja = 1, CodVendedor = "900", NomeVendedor = "OPERADOR CAIXA", Cpf = "39053344705", Inativo = false });
+                db.Insert(new LjvVendedorModel { IdVendedor = 21, IdLoja = 1, CodVendedor = "456", NomeVendedor = "JOSE INATIVO", Inativo = true });
                 db.Insert(new LjvVendedorModel { IdVendedor = 20, IdLoja = 1, CodVendedor = "123", NomeVendedor = "MARIA SILVA", Cpf = "11144477735", Inativo = false });
                 Product(db, 1, Camiseta, "CAMISETA BASICA", 49.90m);
                 Product(db, 2, Meia, "MEIA ESPORTIVA", 19.90m);

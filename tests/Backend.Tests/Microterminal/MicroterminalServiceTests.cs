@@ -54,5 +54,41 @@ namespace Backend.Tests.Microterminal
                 }
             }
         }
+    
+        [Fact]
+        public void SaleTakesOnlyAnActiveSalespersonAndAKnownCustomersValidCpf()
+        {
+            using (var run = new MicroterminalRun())
+            {
+                var erase = new string('\b', 11);
+                Assert.True(run.On("1-Consul. 2-Abre", "2", 90), "main menu: " + run.Terminal.Display);
+                Assert.True(run.On("Vendedor:", "999\r"), run.Terminal.Display);
+                Assert.True(run.On("nao encontrado", ""), run.Terminal.Display);
+                Assert.True(run.On("Vendedor:", "456\r"), run.Terminal.Display);
+                Assert.True(run.On("Vendedor inativo", ""), run.Terminal.Display);
+                Assert.True(run.On("Vendedor:", "123\r"), run.Terminal.Display);
+                Assert.True(run.On("MARIA SILVA", "."), run.Terminal.Display);
+                Assert.True(run.On("Pre-atendimento:", "43\r"), run.Terminal.Display);
+                Assert.True(run.On("CPF Fidelidade:", "12345678900\r"), run.Terminal.Display);
+                Assert.True(run.On("CPF Invalido", "\r"), run.Terminal.Display);
+                Assert.True(run.On("CPF Fidelidade:\n12345678900", erase + "11144477735\r"), run.Terminal.Display);
+                Assert.True(run.On("CPF n cadastrado", "\r"), run.Terminal.Display);
+                Assert.True(run.On("CPF Fidelidade:\n11144477735", erase + "\r"), run.Terminal.Display);
+                Assert.True(run.On("Digite o produto", MicroterminalRun.Meia + "\r"), run.Terminal.Display);
+                Assert.True(run.On("MEIA", "\r"), run.Terminal.Display);
+                Assert.True(run.On("Digite o produto", "\r"), run.Terminal.Display);
+                Assert.True(run.On("Finalizar? (S/N)", "."), run.Terminal.Display);
+                Assert.True(run.Terminal.WaitFor(d => d.Contains("1-Consul. 2-Abre"), TimeSpan.FromSeconds(20)), run.Terminal.Display);
+
+                using (var db = run.OpenPosDatabase())
+                {
+                    var pedido = db.Table<Beltaro.OmniPOS.LjvPedidoModel>().Where(it => it.IdentificacaoPedido == "43").Single();
+                    Assert.Null(pedido.CpfCnpj);
+                    Assert.Null(pedido.IdCrmPfj);
+                    Assert.Equal("123", db.Table<Beltaro.OmniPOS.LjvPedidoVendedorModel>().Where(it => it.IdPedido == pedido.IdPedido).Single().CodVendedor);
+                    Assert.Single(db.Table<Beltaro.OmniPOS.LjvPedidoItemModel>().Where(it => it.IdPedido == pedido.IdPedido));
+                }
+            }
+        }
     }
 }
