@@ -36,11 +36,26 @@ namespace Beltaro.OmniPOS.CashManagement.Business
                 status.IdCaixaCtrl = period.IdCaixaCtrl;
                 status.IdGerentePeriodo = period.IdGerentePeriodo;
                 status.IdOperadorCaixa = period.IdOperadorCaixa;
+                status.IdOperadorCaixaLoja = period.IdOperadorCaixa;
                 status.DataHoraAberturaTerminal = period.DataHoraAbertura;
                 status.DataHoraFechamentoTerminal = period.DataHoraFechamento;
                 status.StatusOperacaoTerminal = period.DataHoraFechamento == null ? LxStatusTerminalEnum.TerminalAberto : LxStatusTerminalEnum.TerminalFechado;
             }
             return status;
+        }
+
+        /// <summary>
+        /// The status on the date; with verificaDataAnterior, when the store has no control on that
+        /// date, the status in its latest earlier control (a day not yet closed).
+        /// </summary>
+        public TerminalStatus GetTerminalStatus(int idLoja, int idTerminal, DateTime sysDate, bool verificaDataAnterior)
+        {
+            var status = GetTerminalStatus(idLoja, idTerminal, sysDate);
+            if (status != null || !verificaDataAnterior)
+                return status;
+            var date = sysDate.Date;
+            var previous = LjvCtrl.Query<LjvCtrl>(it => it.IdLoja == idLoja && it.DataCtrl < date).OrderBy(it => it.DataCtrl).LastOrDefault();
+            return previous == null ? null : GetTerminalStatus(idLoja, idTerminal, previous.DataCtrl);
         }
 
         /// <summary>
