@@ -11,6 +11,8 @@ using System.Security.Cryptography;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Threading;
+using static Beltaro.OmniPOS.ExpressionExpander;
+using static Beltaro.OmniPOS.QueryableExtensions;
 
 namespace ModelBase
 {

@@ -17,6 +17,7 @@ using Resources.ViewModels.MessageWindowCommands;
 using Newtonsoft.Json;
 using System.Threading;
 using System.Windows.Controls;
+using static Beltaro.OmniPOS.StringExtension;
 
 namespace Resources
 {

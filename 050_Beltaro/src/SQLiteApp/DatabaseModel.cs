@@ -12,6 +12,11 @@ namespace SQLiteApp
         /// connection and IDs.
         /// </summary>
         public static SQLiteConnection Connection{ get; set; } 
+        /// <summary>
+        /// The point of sale's database, whose ServiceThread tables hold the service threads'
+        /// errors.
+        /// </summary>
+        public static SQLiteConnection SecundaryConnection { get; set; }
         public static bool IsMasterTerminal { get; set; }
         public static Int32 IdBeltaro { get; set; }
         public static Int32 IdGpecon { get; set; }

@@ -3,7 +3,8 @@ using System.Linq;
 using System.ServiceProcess;
 using System.Windows;
 using System.Windows.Media;
-using Beltaro.OmniPOS.Services.Monitor.Resources;
+using Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow;
+using Resources;
 using System.IO;
 
 namespace Beltaro.OmniPOS.Services.Monitor
@@ -458,8 +459,8 @@ namespace Beltaro.OmniPOS.Services.Monitor
             if (MainWindow.MessageWindow(MainWindow.MainWindowView, new MainWindowViewModel.MessageWindowEventArgsMonitor
             {
                 Message = String.Format("Você tem certeza que deseja ignorar o RequestId: {0} e requisitar outro pacote.", RequestId),
-                Buttons = MessageWindowButton.YesNo,
-                Image = MessageWindowImage.Question,
+                Buttons = Resources.MessageWindowButton.YesNo,
+                Image = Resources.MessageWindowImage.Question,
                 Background = BackgroundColorWarning,
                 Foreground = ForegroundColorWarning
             }) == MessageBoxResult.No)
@@ -484,7 +485,7 @@ namespace Beltaro.OmniPOS.Services.Monitor
             {
                 // All matches are removed. A leftover file would keep the old request visible to
                 // the service.
-                FileTools.DeleteFile(requestId);
+                FileTools.FileDelete(requestId);
             }
             // Deleting the files does not restart anything. The new request is made only when the
             // thread starts again.

@@ -5,6 +5,7 @@ using System.Windows.Input;
 using System.Runtime.InteropServices;
 using System.Windows.Interop;
 using System.Windows.Media;
+using Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow;
 using SQLiteApp;
 using System;
 using System.Text.RegularExpressions;

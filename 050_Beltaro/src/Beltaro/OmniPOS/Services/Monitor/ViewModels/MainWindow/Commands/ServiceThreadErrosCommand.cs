@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Input;
-using ServicesThreadsClass;
+using static Beltaro.OmniPOS.Services.Monitor.ServicesThreadsClass;
 
 namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow.Commands
 {

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows.Threading;
-using ServicesThreadsClass;
+using Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow;
+using static Beltaro.OmniPOS.Services.Monitor.ServicesThreadsClass;
 
 namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.ServiceThreadError.Commands
 {
@@ -55,9 +56,9 @@ namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.ServiceThreadError.Command
 
             _ViewModel.Errors.Where(it => it.Selected).ToList().ForEach(error => 
             {
-                DatabaseModel.SecundaryConnection.CreateCommand(String.Format(@"Delete From ServiceThreadErrorDateTime Where ServiceThreadId = {0} And IdError = {1}", error.ServiceThreadId, error.IdError).ToUpper()).ExecuteNonQuery();
+                SQLiteApp.DatabaseModel.SecundaryConnection.CreateCommand(String.Format(@"Delete From ServiceThreadErrorDateTime Where ServiceThreadId = {0} And IdError = {1}", error.ServiceThreadId, error.IdError).ToUpper()).ExecuteNonQuery();
                 
-                DatabaseModel.SecundaryConnection.CreateCommand(String.Format(@"Delete From ServiceThreadError Where ServiceThreadId = {0} And IdError = {1}", error.ServiceThreadId, error.IdError).ToUpper()).ExecuteNonQuery();
+                SQLiteApp.DatabaseModel.SecundaryConnection.CreateCommand(String.Format(@"Delete From ServiceThreadError Where ServiceThreadId = {0} And IdError = {1}", error.ServiceThreadId, error.IdError).ToUpper()).ExecuteNonQuery();
 
                 _ViewModel.Errors.Remove(error);
             });
@@ -66,7 +67,7 @@ namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.ServiceThreadError.Command
                @"Select Count(*) As TotalErrors
                                    From ServiceThread A Inner Join ServiceThreadError B On A.ServiceThreadId = B.ServiceThreadId 
                                    Where Upper(ServiceThreadDesc) = '{0}'", _ViewModel.ServiceThreadName.ToUpper().Replace("'", "''")), 
-                                   DatabaseModel.SecundaryConnection);
+                                   SQLiteApp.DatabaseModel.SecundaryConnection);
 
             if (_ViewModel.Errors.Count(it => !it.Selected) == 0)
             {
