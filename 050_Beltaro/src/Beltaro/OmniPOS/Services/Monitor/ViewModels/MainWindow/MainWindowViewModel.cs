@@ -34,8 +34,6 @@ namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow
             MonitorFile = String.Format("{0}\\Monitor\\Monitor.ctrl", AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/'));
             WindowTop = -1;
             WindowLeft = -1;
-            WindowState = WindowState.Normal;
-            BorderCornerRadiusAnt = new CornerRadius(20.0);
 
             DatabaseBeltaroOmniPOSInformationsTimer = new System.Timers.Timer(RefreshSalesTime) { AutoReset = false };
             DatabaseBeltaroOmniPOSInformationsTimer.Elapsed += DatabaseBeltaroOmniPOSInformationsTimer_Elapsed;
@@ -73,11 +71,15 @@ namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow
         public string MonitorFile { get; set; }
         public double WindowTop { get; set; }
         public double WindowLeft { get; set; }
-        public WindowState WindowState { get; set; }
         /// <summary>
-        /// Corner radius restored when the window leaves the maximized state.
+        /// State of the window when none is saved in the configuration.
         /// </summary>
-        public CornerRadius BorderCornerRadiusAnt { get; set; }
+        public WindowState WindowState { get { return WindowState.Normal; } }
+        /// <summary>
+        /// Corner radius restored when the window leaves the maximized state (MainWindowClass's
+        /// default).
+        /// </summary>
+        public CornerRadius BorderCornerRadiusAnt { get { return new CornerRadius(20.0); } }
         public System.Timers.Timer DatabaseBeltaroOmniPOSInformationsTimer { get; private set; }
 
         /// <summary>
