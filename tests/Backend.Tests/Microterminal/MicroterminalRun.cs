@@ -51,16 +51,8 @@ namespace Backend.Tests.Microterminal
             Directory.CreateDirectory(Path.Combine(app, "Database"));
             using (var db = new SQLiteConnection(Path.Combine(app, "Database", "Microterminal.sqlite"), SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create, false))
             {
-                foreach (var table in new[] {
-                    "MicroterminalModel (IdModel PRIMARY KEY, Description, IsSelected, Port)",
-                    "MicroterminalModelTerminal (IdModel, Id, IPForVT100, PRIMARY KEY (IdModel, Id))",
-                    "Parameters (Id PRIMARY KEY, Parameter, Description, Type, Value)",
-                    "MicroterminalStorage (IdModel, Id, Process, SubProcess, LastProcess, LastSubProcess, TextInDisplay, LastTextInDisplay, Input, LastInput, InputMask, Line, " +
-                        "\"Column\", KeyPressed, LastKeyPressed, DisplayWithCursor, WaitAnswer, WaitDataConfirmation, Deleting, Alterando, ItemNavegandoVenda, CodVendedor, NomeVendedor, " +
-                        "Cpf, IdPedido, TerminalStatus, Connected, Initialized, PRIMARY KEY (IdModel, Id))",
-                    "MicroterminalStorageError (IdModel, Id, IdError, DateTime, ErrorDescription, PRIMARY KEY (IdModel, Id, IdError))",
-                    "MicroterminalStorageApplicationError (IdError INTEGER PRIMARY KEY AUTOINCREMENT, DateTime, ErrorDescription)" })
-                    db.Execute("CREATE TABLE " + table);
+                foreach (var table in File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "139_BeltaroOmniPOSMicroterminal", "bin", configuration, "Database", "Microterminal.sql")).Split(';').Where(t => t.Contains("CREATE")))
+                    db.Execute(table);
                 db.Execute("INSERT INTO MicroterminalModel VALUES (4, 'Gradual', 1, ?)", Terminal.Port);
                 db.Execute("INSERT INTO MicroterminalModelTerminal VALUES (4, 1, '127.0.0.1')");
                 db.Execute("INSERT INTO Parameters (Id, Parameter, Value) VALUES (1, 'BeltaroOmniPOSDatabaseDirectory', ?)", Path.GetDirectoryName(PosDatabase));
