@@ -1,0 +1,248 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using SQLite;
+
+namespace Beltaro.OmniPOS.Services.Base
+{
+    /// <summary>
+    /// Base of the POS service's workers: a thread that calls ServiceStarted once, then DoWork
+    /// every Timeout seconds (at once when ForceDoWork is set) until DoWork returns false or the
+    /// worker is stopped, then ServiceStopped. Log and Exception hand the worker's messages to
+    /// the service.
+    /// </summary>
+    public abstract class OmniServiceBase
+    {
+        #region Static
+
+        /// <summary>Set while the database worker downloads a database or its updates.</summary>
+        public static bool DownloadDatabaseInProgress { get; set; }
+
+        /// <summary>Set while the upload worker sends files.</summary>
+        public static bool UploadInProgress { get; set; }
+
+        /// <summary>Set by the fiscal report worker once the day's fiscal report is done.</summary>
+        public static bool FiscalReportReady { get; set; }
+
+        private static readonly object _ConnectionLock = new object();
+        private static readonly Dictionary<string, string> _ServiceErrors = new Dictionary<string, string>();
+
+        /// <summary>
+        /// Opens the POS database (OmniConfiguration.DatabaseFile) as the connection the models
+        /// use, unless it is open on that file already.
+        /// </summary>
+        public static void OpenConnection()
+        {
+            lock (_ConnectionLock)
+            {
+                var databaseFile = OmniConfiguration.DatabaseFile;
+                if (DatabaseModel.Connection != null && DatabaseModel.Connection.DatabasePath == databaseFile)
+                {
+                    return;
+                }
+                DatabaseModel.Connection = new SQLiteConnection(databaseFile, false);
+            }
+        }
+
+        /// <summary>
+        /// Records the last error of a worker. clear forgets the worker's earlier error; a message
+        /// is kept and, with writeLog, written to the log as a service error (isError) or
+        /// information.
+        /// </summary>
+        public static void SaveServiceError(string serviceName, string methodName, string message, bool isError, bool clear, bool writeLog)
+        {
+            lock (_ServiceErrors)
+            {
+                if (clear)
+                {
+                    _ServiceErrors.Remove(serviceName);
+                }
+                if (string.IsNullOrWhiteSpace(message))
+                {
+                    return;
+                }
+                _ServiceErrors[serviceName] = message;
+            }
+            if (writeLog)
+            {
+                Logging.Write(isError ? Logging.Event.ServiceError : Logging.Event.Information, string.Format("{0}.{1}: {2}", serviceName, methodName, message));
+            }
+        }
+
+        #endregion
+
+        #region Events
+
+        public event EventHandler<System.Exception> Exception;
+
+        public event EventHandler<string> Log;
+
+        protected void OnException(object sender, System.Exception exception)
+        {
+            Exception?.Invoke(sender, exception);
+        }
+
+        protected void OnLog(object sender, string message)
+        {
+            Log?.Invoke(sender, message);
+        }
+
+        #endregion
+
+        #region Thread
+
+        private Thread _Thread;
+        private volatile bool _Stop;
+        private volatile bool _Paused;
+
+        /// <summary>Seconds between two passes of DoWork.</summary>
+        public int Timeout { get; set; } = 60;
+
+        /// <summary>Runs DoWork at once instead of waiting for the rest of Timeout.</summary>
+        public bool ForceDoWork { get; set; }
+
+        /// <summary>True while the worker's thread runs.</summary>
+        public bool On { get; private set; }
+
+        public virtual void ServiceStarted()
+        {
+        }
+
+        public virtual void ServiceStopped()
+        {
+        }
+
+        /// <summary>Does one pass of the worker's work. False stops the worker.</summary>
+        public abstract bool DoWork();
+
+        public void Start()
+        {
+            _Stop = false;
+            _Paused = false;
+            On = true;
+            _Thread = new Thread(Run) { IsBackground = true, Name = GetType().Name };
+            _Thread.Start();
+        }
+
+        /// <summary>Asks the thread to end after its current pass.</summary>
+        public void Stop()
+        {
+            _Stop = true;
+        }
+
+        /// <summary>Stops the worker and waits a bounded time for its thread to end.</summary>
+        public void StopThread()
+        {
+            _Stop = true;
+            if (_Thread != null && _Thread != Thread.CurrentThread)
+            {
+                _Thread.Join(TimeSpan.FromSeconds(30));
+            }
+        }
+
+        public void Pause()
+        {
+            _Paused = true;
+        }
+
+        public void Continue()
+        {
+            _Paused = false;
+        }
+
+        private void Run()
+        {
+            try
+            {
+                ServiceStarted();
+                while (!_Stop)
+                {
+                    if (!_Paused)
+                    {
+                        try
+                        {
+                            if (!DoWork())
+                            {
+                                break;
+                            }
+                        }
+                        catch (System.Exception ex)
+                        {
+                            OnException(this, ex);
+                        }
+                    }
+                    var until = DateTime.Now.AddSeconds(Timeout);
+                    while (!_Stop && !ForceDoWork && DateTime.Now < until)
+                    {
+                        Thread.Sleep(100);
+                    }
+                }
+                ServiceStopped();
+            }
+            catch (System.Exception ex)
+            {
+                OnException(this, ex);
+            }
+            finally
+            {
+                On = false;
+            }
+        }
+
+        #endregion
+
+        #region Monitor
+
+        /// <summary>
+        /// Writes the worker's status into its own section of the monitor's control file
+        /// (Monitor\Monitor.ctrl beside the service) as value/[*]\time, as the service writes
+        /// its own entries. Nothing is written while the monitor has made no control file.
+        /// </summary>
+        protected void WriteMonitor(string key, object value)
+        {
+            try
+            {
+                var path = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly()?.Location ?? AppDomain.CurrentDomain.BaseDirectory), "Monitor", "Monitor.ctrl");
+                if (!File.Exists(path))
+                {
+                    return;
+                }
+                var section = "[" + GetType().Name + "]";
+                var text = value == null ? "" : value.ToString();
+                var entry = key + "=" + text + (string.IsNullOrWhiteSpace(text) ? "" : "/[*]\\" + string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now));
+                lock (_ServiceErrors)
+                {
+                    var lines = new List<string>(File.ReadAllLines(path));
+                    var start = lines.FindIndex(l => l.Trim().Equals(section, StringComparison.OrdinalIgnoreCase));
+                    if (start < 0)
+                    {
+                        lines.Add(section);
+                        lines.Add(entry);
+                    }
+                    else
+                    {
+                        var end = lines.FindIndex(start + 1, l => l.TrimStart().StartsWith("["));
+                        end = end < 0 ? lines.Count : end;
+                        var at = lines.FindIndex(start + 1, end - start - 1, l => l.TrimStart().StartsWith(key + "=", StringComparison.OrdinalIgnoreCase));
+                        if (at < 0)
+                        {
+                            lines.Insert(end, entry);
+                        }
+                        else
+                        {
+                            lines[at] = entry;
+                        }
+                    }
+                    File.WriteAllLines(path, lines);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        #endregion
+    }
+}
