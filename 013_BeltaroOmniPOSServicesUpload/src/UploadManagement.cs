@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using Beltaro.OmniPOS.Services.Base;
+using Beltaro.RalvaVex;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Upload;
 using System.Configuration;

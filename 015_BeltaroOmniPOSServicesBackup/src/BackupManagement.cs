@@ -4,11 +4,8 @@ using System.IO;
 using System.Linq;
 using Ionic.Zip;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.DatabaseModel;
-using Beltaro.OmniPOS.Resources;
+using static Beltaro.OmniPOS.DatabaseModel;
 using Beltaro.OmniPOS.Services.Base;
-using Beltaro.OmniPOS.Utils;
 
 namespace Beltaro.OmniPOS.Services.Backup
 {

@@ -29,5 +29,8 @@ namespace Beltaro.OmniPOS
         private DateTime? _DataHoraEnvio;
         [Column("DATA_HORA_ENVIO")]
         public DateTime? DataHoraEnvio { get => _DataHoraEnvio; set => SetProperty(ref _DataHoraEnvio, value, nameof(DataHoraEnvio)); }
+        private long _Id;
+        [Column("ID")]
+        public long Id { get => _Id; set => SetProperty(ref _Id, value, nameof(Id)); }
     }
 }

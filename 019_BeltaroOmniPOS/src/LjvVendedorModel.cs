@@ -34,5 +34,8 @@ namespace Beltaro.OmniPOS
         private bool _Inativo;
         [Column("INATIVO")]
         public bool Inativo { get => _Inativo; set => SetProperty(ref _Inativo, value, nameof(Inativo)); }
+        private string _Senha;
+        [Column("SENHA")]
+        public string Senha { get => _Senha; set => SetProperty(ref _Senha, value, nameof(Senha)); }
     }
 }

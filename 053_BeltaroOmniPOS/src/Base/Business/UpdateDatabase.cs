@@ -69,6 +69,23 @@ namespace Beltaro.OmniPOS.Base.Business
         }
 
         /// <summary>
+        /// The purge run after the automatic backup: records its time in
+        /// LJV_DATABASE.DATA_ULTIMO_EXPURGO. A failure is returned in Mensagem, not thrown.
+        /// </summary>
+        public static (bool Resultado, string Mensagem) ExecutaExpurgo()
+        {
+            try
+            {
+                DatabaseModel.Connection.Execute("UPDATE LJV_DATABASE SET DATA_ULTIMO_EXPURGO = ?", System.DateTime.Now);
+                return (true, "");
+            }
+            catch (System.Exception ex)
+            {
+                return (false, ex.Message);
+            }
+        }
+
+        /// <summary>
         /// A null or unknown name, or any query error, yields false rather than an exception.
         /// </summary>
         public static bool ExistTable(string table)

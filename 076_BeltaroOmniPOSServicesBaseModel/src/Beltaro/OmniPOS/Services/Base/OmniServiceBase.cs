@@ -195,6 +195,14 @@ namespace Beltaro.OmniPOS.Services.Base
 
         #region Monitor
 
+        /// <summary>Set when the last read or write of the control file failed.</summary>
+        protected bool _ErrorMonitor;
+
+        private static string MonitorFile
+        {
+            get { return Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly()?.Location ?? AppDomain.CurrentDomain.BaseDirectory), "Monitor", "Monitor.ctrl"); }
+        }
+
         /// <summary>
         /// Writes the worker's status into its own section of the monitor's control file
         /// (Monitor\Monitor.ctrl beside the service) as value/[*]\time, as the service writes
@@ -202,15 +210,29 @@ namespace Beltaro.OmniPOS.Services.Base
         /// </summary>
         protected void WriteMonitor(string key, object value)
         {
+            WriteMonitor(key, value, false);
+        }
+
+        /// <summary>
+        /// As WriteMonitor(key, value); a multiLine value keeps its line breaks as \n, since an
+        /// entry of the control file is one line.
+        /// </summary>
+        protected void WriteMonitor(string key, object value, bool multiLine)
+        {
             try
             {
-                var path = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly()?.Location ?? AppDomain.CurrentDomain.BaseDirectory), "Monitor", "Monitor.ctrl");
+                var path = MonitorFile;
                 if (!File.Exists(path))
                 {
+                    _ErrorMonitor = true;
                     return;
                 }
                 var section = "[" + GetType().Name + "]";
                 var text = value == null ? "" : value.ToString();
+                if (multiLine)
+                {
+                    text = text.Replace("\r", "").Replace("\n", "\\n");
+                }
                 var entry = key + "=" + text + (string.IsNullOrWhiteSpace(text) ? "" : "/[*]\\" + string.Format("{0:yyyy-MM-dd HH:mm:ss}", DateTime.Now));
                 lock (_ServiceErrors)
                 {
@@ -237,9 +259,65 @@ namespace Beltaro.OmniPOS.Services.Base
                     }
                     File.WriteAllLines(path, lines);
                 }
+                _ErrorMonitor = false;
             }
             catch (System.Exception)
             {
+                _ErrorMonitor = true;
+            }
+        }
+
+        /// <summary>
+        /// Reads an entry of the worker's section of the control file (the value before its
+        /// /[*]\ stamp). A missing file or an entry that does not convert to T sets _ErrorMonitor
+        /// and gives default(T); an empty entry gives default(T).
+        /// </summary>
+        protected T ReadMonitor<T>(string key)
+        {
+            _ErrorMonitor = false;
+            try
+            {
+                var path = MonitorFile;
+                if (!File.Exists(path))
+                {
+                    _ErrorMonitor = true;
+                    return default(T);
+                }
+                var section = "[" + GetType().Name + "]";
+                string[] lines;
+                lock (_ServiceErrors)
+                {
+                    lines = File.ReadAllLines(path);
+                }
+                var inSection = false;
+                foreach (var line in lines)
+                {
+                    if (line.TrimStart().StartsWith("["))
+                    {
+                        inSection = line.Trim().Equals(section, StringComparison.OrdinalIgnoreCase);
+                        continue;
+                    }
+                    if (inSection && line.TrimStart().StartsWith(key + "=", StringComparison.OrdinalIgnoreCase))
+                    {
+                        var value = line.Substring(line.IndexOf('=') + 1);
+                        var mark = value.LastIndexOf("/[*]\\", StringComparison.Ordinal);
+                        if (mark > -1)
+                        {
+                            value = value.Substring(0, mark);
+                        }
+                        if (string.IsNullOrWhiteSpace(value))
+                        {
+                            return default(T);
+                        }
+                        return (T)Convert.ChangeType(value, typeof(T));
+                    }
+                }
+                return default(T);
+            }
+            catch (System.Exception)
+            {
+                _ErrorMonitor = true;
+                return default(T);
             }
         }
 
