@@ -17,7 +17,7 @@ namespace Beltaro.OmniPOS
             ConnectionIndisponibility, CustomerMessage, DEBUG, Debug, DebugInfo, DebugLog, ERROR_ENTITY, ErroServiceClient,
             Error, ErrorCrashException, ErrorLog, Exception, ExceptionLog, ExcessoesInesperadas, Excessoes_Conhecidas,
             FidelidadeReshop, FirstChanceException, FiscalDocument, FiscalFlowConfig, General, HUB_ENVIO_INFORMACOES, INFO,
-            Information, InitMethod, Internal, OnlinePayment, PLATFORM_DB_PROBLEM, ServerError, ServiceError,
+            Information, InitMethod, Internal, NewDatabaseReceiverCurrentBatchFileDoNotExists, OnlinePayment, PLATFORM_DB_PROBLEM, ServerError, ServiceError,
             ServiceWorkerError, Service_ConnectionFailed, ShowError, Success, System, SystemError, Trace,
             UnexpectedException, Unhandled, Warn, Warning, WebAPIDebug, WebAPIError, WebServiceRequest, debug
         }

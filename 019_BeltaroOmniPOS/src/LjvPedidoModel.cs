@@ -131,5 +131,17 @@ namespace Beltaro.OmniPOS
         private decimal? _ShippingAmountLinkPgto;
         [Column("SHIPPING_AMOUNT_LINK_PGTO")]
         public decimal? ShippingAmountLinkPgto { get => _ShippingAmountLinkPgto; set => SetProperty(ref _ShippingAmountLinkPgto, value, nameof(ShippingAmountLinkPgto)); }
+        private int? _LxTipoEntrega;
+        [Column("LX_TIPO_ENTREGA")]
+        public int? LxTipoEntrega { get => _LxTipoEntrega; set => SetProperty(ref _LxTipoEntrega, value, nameof(LxTipoEntrega)); }
+        private string _CrmPfjData;
+        [Column("CRM_PFJ_DATA")]
+        public string CrmPfjData { get => _CrmPfjData; set => SetProperty(ref _CrmPfjData, value, nameof(CrmPfjData)); }
+        private int _TentativasFaturamentoAutomatico;
+        [Column("TENTATIVAS_FATURAMENTO_AUTOMATICO")]
+        public int TentativasFaturamentoAutomatico { get => _TentativasFaturamentoAutomatico; set => SetProperty(ref _TentativasFaturamentoAutomatico, value, nameof(TentativasFaturamentoAutomatico)); }
+        private string _MensagemFaturamentoAutomatico;
+        [Column("MENSAGEM_FATURAMENTO_AUTOMATICO")]
+        public string MensagemFaturamentoAutomatico { get => _MensagemFaturamentoAutomatico; set => SetProperty(ref _MensagemFaturamentoAutomatico, value, nameof(MensagemFaturamentoAutomatico)); }
     }
 }

@@ -2,7 +2,6 @@ using lx = Beltaro.OmniPOS;
 using log = Beltaro.OmniPOS.Logging;
 using sc = Beltaro.OmniPOS.ServiceClient;
 using base_bs = Beltaro.OmniPOS.Base.Business;
-using base_md = Beltaro.OmniPOS.Base.Model;
 using rm = Beltaro.OmniPOS.Request.Business;
 using sm = Beltaro.OmniPOS.Sale.Business;
 

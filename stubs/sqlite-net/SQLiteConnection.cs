@@ -135,8 +135,13 @@ namespace SQLite
         public void Dispose() => Close();
     }
 
-    public class SQLiteCommand
+    public class SQLiteCommand : IDisposable
     {
+        /// <summary>The command holds no native statement between executions: nothing to free.</summary>
+        public void Dispose()
+        {
+        }
+
         readonly SQLiteConnection _Conn;
         readonly List<object> _Bindings = new List<object>();
 

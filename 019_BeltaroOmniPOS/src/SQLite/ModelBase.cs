@@ -318,7 +318,7 @@ namespace SQLite
         /// MD5 (upper-case hex) of the column values: those marked CustomHashOrder in that order when
         /// the class is [CustomHash], else every column but LxHash by property name.
         /// </summary>
-        private string GenerateHash()
+        public string GenerateHash()
         {
             var properties = GetType().GetRuntimeProperties().Where(it => it.Name != "LxHash" && it.GetCustomAttribute<ColumnAttribute>() != null);
             if (GetType().GetCustomAttribute<CustomHashAttribute>(true) == null)

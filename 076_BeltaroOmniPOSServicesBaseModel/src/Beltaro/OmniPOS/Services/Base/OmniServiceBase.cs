@@ -79,6 +79,9 @@ namespace Beltaro.OmniPOS.Services.Base
 
         public event EventHandler<string> Log;
 
+        /// <summary>Pieces of one progress line (a download's dots), not whole messages.</summary>
+        public event EventHandler<string> LogPercent;
+
         protected void OnException(object sender, System.Exception exception)
         {
             Exception?.Invoke(sender, exception);
@@ -87,6 +90,11 @@ namespace Beltaro.OmniPOS.Services.Base
         protected void OnLog(object sender, string message)
         {
             Log?.Invoke(sender, message);
+        }
+
+        protected void OnLogPercent(object sender, string message)
+        {
+            LogPercent?.Invoke(sender, message);
         }
 
         #endregion
@@ -208,6 +216,12 @@ namespace Beltaro.OmniPOS.Services.Base
         /// (Monitor\Monitor.ctrl beside the service) as value/[*]\time, as the service writes
         /// its own entries. Nothing is written while the monitor has made no control file.
         /// </summary>
+        /// <summary>Clears an entry of the worker's section.</summary>
+        protected void WriteMonitor(string key)
+        {
+            WriteMonitor(key, null, false);
+        }
+
         protected void WriteMonitor(string key, object value)
         {
             WriteMonitor(key, value, false);
@@ -322,5 +336,19 @@ namespace Beltaro.OmniPOS.Services.Base
         }
 
         #endregion
+
+        /// <summary>Number of lines of a text file.</summary>
+        protected int TotalLines(string fileName)
+        {
+            var count = 0;
+            using (var reader = File.OpenText(fileName))
+            {
+                while (reader.ReadLine() != null)
+                {
+                    count++;
+                }
+            }
+            return count;
+        }
     }
 }
