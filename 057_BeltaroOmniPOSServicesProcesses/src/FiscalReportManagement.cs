@@ -5,7 +5,6 @@ using Beltaro.OmniPOS.Sale.Business;
 using System;
 using System.Linq;
 using System.Threading;
-using Beltaro.OmniPOS.Invoice.Business;
 using FileIo = System.IO;
 
 namespace Beltaro.OmniPOS.Services.Processes

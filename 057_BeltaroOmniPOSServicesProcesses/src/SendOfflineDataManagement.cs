@@ -9,7 +9,6 @@ using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.Invoice;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Services.Base;
 using Beltaro.OmniPOS.ServiceClient;

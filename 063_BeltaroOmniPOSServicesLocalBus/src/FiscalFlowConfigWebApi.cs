@@ -1,9 +1,7 @@
 using Beltaro.OmniPOS;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Invoice.NFCe;
-using Beltaro.OmniPOS.ServiceClient.Catalog;
 using Beltaro.OmniPOS.Services.Base;
-using Beltaro.OmniPOS.Services.Business.Mid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Diagnostics;
@@ -91,7 +89,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             Logging.Write(Logging.Event.FiscalFlowConfig, "Iniciando a configuração do Fiscal Flow Client");
             // lojaAtual is dereferenced below for CnpjCpf, so a store row matching
             // OmniConfiguration.StoreId must exist.
-            LjvLoja lojaAtual = ModelBase<LjvLojaModel>.Query<LjvLoja>(f => f.IdLoja == OmniConfiguration.StoreId).FirstOrDefault();
+            LjvLoja lojaAtual = SQLite.ModelBase<LjvLojaModel>.Query<LjvLoja>(f => f.IdLoja == OmniConfiguration.StoreId).FirstOrDefault();
 
             // UX_MID_TIPO_EMISSAO 0 (or unset) means NFC-e: TipoEmissao 0 and no SatConfig; any
             // other value gives TipoEmissao 1 with SatConfig filled.

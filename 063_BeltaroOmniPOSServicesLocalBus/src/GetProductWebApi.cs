@@ -8,9 +8,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
     using Beltaro.OmniPOS;
     using Beltaro.OmniPOS.Base.Business;
     using Beltaro.OmniPOS.Catalog.Business;
-    using Beltaro.OmniPOS.ServiceClient.Catalog;
     using Beltaro.OmniPOS.Services.Base;
-    using Beltaro.OmniPOS.Services.Catalog;
 
     /// <summary>
     /// Endpoints that look up products with price and barcode in the terminal's local database.

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Http;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.ServiceClient;
-using Beltaro.OmniPOS.ServiceClient.Base;
 using Beltaro.OmniPOS.ServiceClient.Model;
-using Beltaro.OmniPOS.ServiceClient.OmniProductionClient;
-using Beltaro.OmniPOS.Invoice.Business;
 using Omni = Beltaro.OmniPOS.ServiceClient.Model;
 using Beltaro.OmniPOS.Services.Base;
 using Beltaro.OmniPOS.ServiceClient.Promotion;

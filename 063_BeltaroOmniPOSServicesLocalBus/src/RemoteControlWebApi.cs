@@ -15,7 +15,6 @@ using Beltaro.OmniPOS.Services.Base;
 using System.Net;
 using System.IO;
 using System.Threading;
-using Beltaro.OmniPOS.Queries.Business;
 using System.Threading.Tasks;
 using ModelBase = Beltaro.OmniPOS.ModelBase<Beltaro.OmniPOS.LjvParametroModel>;
 using System.Diagnostics;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Http;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.ServiceClient.WebAPI.RfidUXWebApi;
+using static Beltaro.OmniPOS.ServiceClient.WebAPI.RfidUXWebApi;
 using Beltaro.OmniPOS.Services.Base;
 
 namespace Beltaro.OmniPOS.Services.LocalBus

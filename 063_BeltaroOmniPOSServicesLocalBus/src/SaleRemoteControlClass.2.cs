@@ -10,8 +10,6 @@ namespace Beltaro.OmniPOS.Services.LocalBus
     using Beltaro.OmniPOS.FiscalRegister.Business;
     using Beltaro.OmniPOS.Invoice;
     using Beltaro.OmniPOS.Request.Business;
-    using Beltaro.OmniPOS.Resources;
-    using Beltaro.OmniPOS.Resources.Entities;
     using Beltaro.OmniPOS.Sale.Business;
     using Beltaro.OmniPOS.ServiceClient;
     using Beltaro.OmniPOS.ServiceClient.Customer;
@@ -22,7 +20,6 @@ namespace Beltaro.OmniPOS.Services.LocalBus
     using System.Reflection;
 
     using System.IO;
-    using Beltaro.OmniPOS.Queries.Business;
 
     #endregion
 

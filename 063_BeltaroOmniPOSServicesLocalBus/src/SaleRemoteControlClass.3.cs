@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Http;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Queries.Business;
 using System.Text.RegularExpressions;
 
 namespace Beltaro.OmniPOS.Services.LocalBus

@@ -1,8 +1,6 @@
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.ServiceClient.RemoteControl;
-using Beltaro.OmniPOS.ServiceClient.Sales;
-using Beltaro.OmniPOS.ServiceClient.Stock;
 using System;
 
 namespace Beltaro.OmniPOS.Services.LocalBus

@@ -13,7 +13,6 @@ using Beltaro.OmniPOS.Sale.Business;
 using System.Transactions;
 using System.Diagnostics;
 using System.IO;
-using Beltaro.OmniPOS.Resources;
 using System.Text;
 using static Beltaro.OmniPOS.ServiceClient.RemoteControl.RemoteControlResult;
 

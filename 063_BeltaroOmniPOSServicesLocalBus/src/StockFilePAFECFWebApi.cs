@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.ServiceClient.StockFilePAFECF;
-using Beltaro.OmniPOS.Services.Extension;
 using Beltaro.OmniPOS.Services.LocalBus;
 using System;
 using System.Collections.Generic;

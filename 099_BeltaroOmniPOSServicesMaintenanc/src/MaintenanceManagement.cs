@@ -1,6 +1,6 @@
 using Beltaro.OmniPOS;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.DatabaseModel;
+using static Beltaro.OmniPOS.DatabaseModel;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Services.Base;
