@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Services.LocalBus;
-using Beltaro.OmniPOS.Services.LocalBus.AppCode;
 using System;
 using System.Configuration.Install;
 using System.ServiceProcess;
