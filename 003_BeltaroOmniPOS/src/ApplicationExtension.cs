@@ -19,7 +19,10 @@ namespace Beltaro.OmniPOS
         /// <summary>Yes/No, as the fiscal printer classes name it.</summary>
         SimNao = YesNo,
         /// <summary>OK, as the sale and promotion classes spell it.</summary>
-        Ok = OK
+        Ok = OK,
+        OkCancel = OKCancel,
+        // No button: a status window.
+        None = -1
     }
 
     public enum MessageWindowReturn
@@ -35,6 +38,7 @@ namespace Beltaro.OmniPOS
         Ignore = 5,
         Yes = 6,
         No = 7,
+        Ok = OK
     }
 
     public enum MessageWindowImage

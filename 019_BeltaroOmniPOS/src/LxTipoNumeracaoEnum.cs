@@ -16,6 +16,7 @@ namespace Beltaro.OmniPOS
         PrevendaRequest = PreVenda,
         Dav = DAV,
         // Counter of the external requests (orders paid elsewhere).
-        RequisicaoExterna = 4
+        RequisicaoExterna = 4,
+        NumPrevenda = PreVenda, NumDav = DAV
     }
 }

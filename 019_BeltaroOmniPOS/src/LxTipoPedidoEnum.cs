@@ -31,5 +31,6 @@ namespace Beltaro.OmniPOS
         // pickup), and the order that cancels a sale.
         ClienteFinal = 9,
         Cancelamento = 10,
+        Ecommerce = eCommerce
     }
 }

@@ -9,6 +9,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
     using Beltaro.OmniPOS.Base.Business;
     using Beltaro.OmniPOS.Invoice.NFCe;
     using Beltaro.OmniPOS.ServiceClient.BuscaProdutoDevolucao;
+    using Beltaro.OmniPOS.ServiceClient.Catalog;
     using Beltaro.OmniPOS.Services.Base;
 
     using Newtonsoft.Json;

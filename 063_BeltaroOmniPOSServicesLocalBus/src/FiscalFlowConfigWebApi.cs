@@ -1,6 +1,7 @@
 using Beltaro.OmniPOS;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Invoice.NFCe;
+using Beltaro.OmniPOS.ServiceClient.Catalog;
 using Beltaro.OmniPOS.Services.Base;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -8,6 +8,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
     using Beltaro.OmniPOS;
     using Beltaro.OmniPOS.Base.Business;
     using Beltaro.OmniPOS.Catalog.Business;
+    using Beltaro.OmniPOS.ServiceClient.Catalog;
     using Beltaro.OmniPOS.Services.Base;
 
     /// <summary>

@@ -3,6 +3,7 @@ using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Invoice;
 using Beltaro.OmniPOS.Request.Business;
+using Beltaro.OmniPOS.ServiceClient.MRE;
 using Beltaro.OmniPOS.Services.Base;
 using System;
 using System.Collections.Generic;

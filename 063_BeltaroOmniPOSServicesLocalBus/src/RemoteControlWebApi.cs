@@ -16,7 +16,7 @@ using System.Net;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
-using ModelBase = Beltaro.OmniPOS.ModelBase<Beltaro.OmniPOS.LjvParametroModel>;
+using ModelBase = SQLite.ModelBase<Beltaro.OmniPOS.LjvParametroModel>;
 using System.Diagnostics;
 
 namespace Beltaro.OmniPOS.Services.LocalBus
@@ -438,7 +438,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             // idOperadorCaixa passed in. An unknown id ends the call with an error.
             if (idCaixaCtrl != null)
             {
-                LjvCaixaCtrl lxCaixaCtrl = ModelBase<LjvCaixaCtrlModel>.Query<LjvCaixaCtrl>(it => it.IdCaixaCtrl == idCaixaCtrl).FirstOrDefault();
+                LjvCaixaCtrl lxCaixaCtrl = SQLite.ModelBase<LjvCaixaCtrlModel>.Query<LjvCaixaCtrl>(it => it.IdCaixaCtrl == idCaixaCtrl).FirstOrDefault();
 
                 if (lxCaixaCtrl == null)
                 {

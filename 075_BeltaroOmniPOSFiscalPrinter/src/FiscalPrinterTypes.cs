@@ -20,7 +20,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         MFe = 8,
         Acbr = 9,
         NfceSAT = 10,
-        NfeSAT = 11
+        NfeSAT = 11,
+        /// <summary>The same types under the names the services use; the SAT of the VB client and the AC POS take new values.</summary>
+        None = Null, NFCe = NFCE, NFC_E_2 = NFCE, SAT = Sat, CFe = Sat, SATVB = 12, AcPos = 13
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>

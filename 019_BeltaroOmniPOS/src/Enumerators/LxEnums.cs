@@ -3,7 +3,9 @@ namespace Beltaro.OmniPOS
     // Codes of the local database's LX_ columns, as the sale, request and fiscal code use them.
     public enum LxTipoItemEnum : System.Byte
     {
-        Empty=0, Produto, Servico, Kit, Sku, Item, Entrega, EntregaFutura, Retirada, Frete, DeliveryFee, ServiceTax, GiftCard, RecargaCelular, RecargaPresente, Doacao, Loyalty, Account, Deposit, Bleed, Troco, Venda, Miscelaneas, DisplayPromocao, OmsItem, WebOrder, P43Item, PreSaleItem, PrazoOrder, RequisicaoProduto, PagamentoAntecipado, PagamentoAntecipadoFaturas, PagamentoCarne, PagtoAntecipadoIPTU, PagtoAntecipadoPredial, ProdutoEstoque, ProdutoNaoEstoque, ProdutosEstoque, ProdutoTipoItem, ServicoTipoItem, TransferenciaConvenio, TransferenciaValeOMni
+        Empty=0, Produto, Servico, Kit, Sku, Item, Entrega, EntregaFutura, Retirada, Frete, DeliveryFee, ServiceTax, GiftCard, RecargaCelular, RecargaPresente, Doacao, Loyalty, Account, Deposit, Bleed, Troco, Venda, Miscelaneas, DisplayPromocao, OmsItem, WebOrder, P43Item, PreSaleItem, PrazoOrder, RequisicaoProduto, PagamentoAntecipado, PagamentoAntecipadoFaturas, PagamentoCarne, PagtoAntecipadoIPTU, PagtoAntecipadoPredial, ProdutoEstoque, ProdutoNaoEstoque, ProdutosEstoque, ProdutoTipoItem, ServicoTipoItem, TransferenciaConvenio, TransferenciaValeOMni,
+        // Services sold as items (band, made-to-order, ready, store credit) and the goods.
+        ServicoBanda = 42, ServicoSob = 43, ServicoPronto = 44, ServicoCreditoLoja = 45, Mercadoria = Produto
     }
     // CAT_SKU.LX_EMBALAGEM: 3 is a kit (CatVwSku.LxEmbalagemEnum.KIT), sold as its CAT_SKU_EMBALAGEM components.
     public enum LxEmbalagemEnum : System.Byte
@@ -14,15 +16,21 @@ namespace Beltaro.OmniPOS
     {
         Venda=1, Devolucao, TrocasOuDevolucoes, AtendimentoPDV, Catalogo, MobAndDelivery, OrderDevolucao,
         // Customer change: the tree holds no value for it; it takes the next one.
-        TrocoCliente
+        TrocoCliente,
+        // The sale and the exchange under the names the services use; a return of an already
+        // settled sale and a cancelled one take the next values.
+        VendaProduto = Venda, Troca = TrocasOuDevolucoes, DevolucaoSaneada = 9, Cancelado = 10
     }
     public enum LxStatusAtendimentoEnum : System.Byte
     {
-        NaoIniciado=0, EmAberto, Finished, Cancelado, FINANCEIRO_PENDENTE
+        NaoIniciado=0, EmAberto, Finished, Cancelado, FINANCEIRO_PENDENTE,
+        Finalizado = Finished, Finalizada = Finished
     }
     public enum LxOrigemDescontoEnum : System.Byte
     {
-        NENHUM=0, Manual, Promocao, Promotion, PromotionAndManual, ManualAndCoupon, Desconto, DiscountTabPrice, Remarcacao, RemarcacaoReshop, BOT, Outros
+        NENHUM=0, Manual, Promocao, Promotion, PromotionAndManual, ManualAndCoupon, Desconto, DiscountTabPrice, Remarcacao, RemarcacaoReshop, BOT, Outros,
+        // Discounts of the order, of a manager and the loyalty credit.
+        DescontoPedido = 12, DescontoGerencial = 13, CreditoIxranoFidelidade = 14
     }
     public enum PayHubProductEnum : System.Byte
     {
@@ -30,15 +38,20 @@ namespace Beltaro.OmniPOS
     }
     public enum LxTipoDocumentoImpressaoEnum : System.Byte
     {
-        DocDanfe=1, PreAtendimento
+        DocDanfe=1, PreAtendimento,
+        DANFE = DocDanfe
     }
     public enum LxTipoDocumentoEnum : System.Byte
     {
-        Indefinido=0, NotaFiscal, NotaFiscalBoleto, NotaFiscalUltraCreditoPremiado, Simples, Vendido, Devolucao, Devolver, AtualizaPedido
+        Indefinido=0, NotaFiscal, NotaFiscalBoleto, NotaFiscalUltraCreditoPremiado, Simples, Vendido, Devolucao, Devolver, AtualizaPedido,
+        // Fiscal documents of the offline queue: NF-e, the ECF/NFC-e coupon, others.
+        NFe = 9, ECFNFCe = 10, Outros = 11
     }
     public enum LxTipoDadoOfflineEnum : System.Byte
     {
-        NFe=1, AtualizaPedido, Atendimento
+        NFe=1, AtualizaPedido, Atendimento,
+        // Further data the offline queue sends once the service bus answers.
+        CadastroCliente = 4, CancelamentoNFe = 5, ConsentimentosUXOneTrust = 6, ConsentimentosOneTrust = 7, EnvioEPCKairos = 8, PedidoOMS = 9, EnvioEPCItag = 10
     }
     public enum LxTipoAlteracaoEnum : System.Byte
     {
@@ -57,11 +70,14 @@ namespace Beltaro.OmniPOS
     }
     public enum LxStatusContratoCreditoEnum : System.Byte
     {
-        Pendente=1, Autorizado, Reservado
+        Pendente=1, Autorizado, Reservado,
+        Reservada = Reservado
     }
     public enum LxPedidoOrigemEnum : System.Byte
     {
-        FeitoNesteEquipamento=1, FeitoEmOutraEstacao, FeitoViaIntegracao, POS, Pedido, PreSale, RemoteControl, OMS, Oms, ECommerce, Marketplace, Mkt, IFood, EscritorioVendas, EstacaoAutoCancelar, EstacaoPreIR, EstacaoWebPDV, LJV_D, WEB_L, WEB_W
+        FeitoNesteEquipamento=1, FeitoEmOutraEstacao, FeitoViaIntegracao, POS, Pedido, PreSale, RemoteControl, OMS, Oms, ECommerce, Marketplace, Mkt, IFood, EscritorioVendas, EstacaoAutoCancelar, EstacaoPreIR, EstacaoWebPDV, LJV_D, WEB_L, WEB_W,
+        // Orders of the Omni app (sale and online return) and of the self-checkout.
+        OmniAppOnline = 21, OmniAppDevOnline = 22, SelfCheckout = 23, SelfCheckoutPdv = 24
     }
     public enum LxMetodoRecontagemEnum : System.Byte
     {
@@ -107,7 +123,11 @@ namespace Beltaro.OmniPOS
         // Taken over by another station.
         Recuperado = 8,
         // Payment link sent, waiting for the customer to pay.
-        Checkout = 10
+        Checkout = 10,
+        // Settled (billed) under the monitor's name; pre-sale as the ready order.
+        Baixado = PedidoEncerrado, PreVenda = Finalizado,
+        // Waiting for the customer's CPF before it can be billed.
+        WithoutCPF = 11
     }
     /// <summary>
     /// LX_TIPO_ENTREGA of the orders: taken in the store, picked up later, or shipped (the

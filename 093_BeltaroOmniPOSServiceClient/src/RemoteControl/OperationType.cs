@@ -9,5 +9,8 @@ namespace Beltaro.OmniPOS.ServiceClient.RemoteControl {
         CashCtrl,
         
         Sale,
+        
+        // A sale made by remote control, its start of processing, the cash control's upkeep.
+        SaleRemoteControl, SaleRemote = SaleRemoteControl, BeginningOfProcessing, ManterControleCaixa
     }
 }

@@ -9,5 +9,8 @@ namespace Beltaro.OmniPOS.CashManagement.Business
         TerminalAberto,
         TerminalFechado,
         TerminalEmFechamento,
+        // The same states under the names the remote control uses; no terminal chosen yet.
+        Aberto = TerminalAberto, CASH_DESK_OPEN = TerminalAberto, Fechado = TerminalFechado, EmFechamento = TerminalEmFechamento,
+        TerminalNaoSelecionado = 4
     }
 }

@@ -10,6 +10,14 @@ namespace Beltaro.OmniPOS.CashManagement.Business
     /// </summary>
     public class TerminalManager
     {
+        /// <summary>Raised while a period is being closed, before its closing is saved.</summary>
+        public event EventHandler<TerminalClosingEventArgs> TerminalClosing;
+
+        public class TerminalClosingEventArgs : EventArgs
+        {
+            public Guid IdCaixaCtrl { get; set; }
+        }
+
         /// <summary>
         /// The status on the date: the store's control of that day (LJV_CTRL) and the terminal's
         /// latest period in it, open while it has no closing time; null when the store has no
