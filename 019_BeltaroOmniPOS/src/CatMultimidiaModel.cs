@@ -31,5 +31,11 @@ namespace Beltaro.OmniPOS
         private int? _IdArtigoVarianteValor05;
         [Column("ID_ARTIGO_VARIANTE_VALOR_05")]
         public int? IdArtigoVarianteValor05 { get => _IdArtigoVarianteValor05; set => SetProperty(ref _IdArtigoVarianteValor05, value, nameof(IdArtigoVarianteValor05)); }
+        private string _UidDocumento;
+        [Column("UID_DOCUMENTO")]
+        public string UidDocumento { get => _UidDocumento; set => SetProperty(ref _UidDocumento, value, nameof(UidDocumento)); }
+        private string _Url;
+        [Column("URL")]
+        public string Url { get => _Url; set => SetProperty(ref _Url, value, nameof(Url)); }
     }
 }

@@ -7,6 +7,7 @@ using Beltaro.OmniPOS.ServiceClient.NFe;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.ServiceClient.OneTrustLGPD.OnTrustResponse;
+using Beltaro.OmniPOS.ServiceClient.OneTrustLGPD.LGPDConsentimentosUX;
 using System.Threading;
 using System.Linq;
 using Beltaro.OmniPOS.FiscalPrinter;
@@ -81,7 +82,7 @@ namespace Beltaro.OmniPOS.Services.Processes
                 // retorna todos os documentos fiscais emitidos nas últimas 24 horas e pendentes de publicação
 
                 var docsFiscais = LjvAtendimentoDocFiscal
-                .Query(it => it.LjvAtendimentoRef.HoraInicio >= dhLimit &&
+                .Query<LjvAtendimentoDocFiscal>(it => it.LjvAtendimentoRef.HoraInicio >= dhLimit &&
                 (//NFC-E PENDENTES DE ENVIO/CONSULTA
                  (it.ModeloDocumento == "65" && it.Status != "100" && it.Status != "102" && it.Status != "135" && it.Status != "150") ||
                  (it.ModeloDocumento == "55" && it.LxStatusNF == 1) ||
@@ -639,7 +640,7 @@ namespace Beltaro.OmniPOS.Services.Processes
                 int idLoja = Parameter.GetParameter<int>("ID_LOJA", 0, true);
                 string ufLoja = string.Empty;
 
-                LjvLoja loja = LjvLoja.Query(it => it.IdLoja == idLoja).FirstOrDefault();
+                LjvLoja loja = LjvLoja.Query<LjvLoja>(it => it.IdLoja == idLoja).FirstOrDefault();
                 if (loja != null)
                 {
                     // Without a store record ufLoja stays empty, so the CE check fails and nothing
@@ -672,7 +673,7 @@ namespace Beltaro.OmniPOS.Services.Processes
                     DateTime dataAtendimento = DateTime.Now.AddDays(Qtdedias).Date;
                     // Sorting by sale keeps payments of the same sale together. The idTemp check
                     // below relies on this to add each sale's document only once.
-                    var pgtos = LjvAtendimentoPgto.Query(it => it.LxIndicaCartaoConciliadoMFE == 0 && it.LjvAtendimentoRef.AtendimentoCancelado == false && it.LjvAtendimentoRef.DataAtendimento >= dataAtendimento).OrderBy(it => it.IdAtendimento).ToList();
+                    var pgtos = LjvAtendimentoPgto.Query<LjvAtendimentoPgto>(it => it.LxIndicaCartaoConciliadoMFE == 0 && it.LjvAtendimentoRef.AtendimentoCancelado == false && it.LjvAtendimentoRef.DataAtendimento >= dataAtendimento).OrderBy(it => it.IdAtendimento).ToList();
 
                     if (pgtos != null && pgtos.Count > 0)
                     {
