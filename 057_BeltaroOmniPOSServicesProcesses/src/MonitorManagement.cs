@@ -284,7 +284,7 @@ namespace Beltaro.OmniPOS.Services.Processes
                         // An NF-e status is read from the back-office API and not from the fiscal
                         // service, and a return (Devolucao) sale is flagged in the request.
                         SituacaoNotaResult retornoNFe = new NFeWebAPI(OmniConfiguration.UxSecondBus, OmniConfiguration.UxUserName, OmniConfiguration.UxPassword, OmniConfiguration.UxAppId)
-                        .SolicitaSituacao(docFiscal.IdNota, atendimento.LxTipoAtendimento == LxTipoAtendimentoEnum.Devolucao, true);
+                        .SolicitaSituacao(docFiscal.IdNota.GetValueOrDefault(), atendimento.LxTipoAtendimento == LxTipoAtendimentoEnum.Devolucao, true);
 
                         // A null reply leaves the document untouched. It is still at LxStatusNF 1,
                         // so it is picked up again on the next run.
@@ -522,7 +522,7 @@ namespace Beltaro.OmniPOS.Services.Processes
                             this.OnLog(this, string.Format("{0:dd/MM/yyyy HH:mm:ss} - Atualizando situação NF-e número: {1}", DateTime.Now, docFiscal.NumeroDocumento));
 
                             SituacaoNotaResult retornoNFe = new NFeWebAPI(OmniConfiguration.UxSecondBus, OmniConfiguration.UxUserName, OmniConfiguration.UxPassword, OmniConfiguration.UxAppId)
-                            .SolicitaSituacao(docFiscal.IdNota, atendimento.LxTipoAtendimento == LxTipoAtendimentoEnum.Devolucao, true);
+                            .SolicitaSituacao(docFiscal.IdNota.GetValueOrDefault(), atendimento.LxTipoAtendimento == LxTipoAtendimentoEnum.Devolucao, true);
 
                             if (retornoNFe == null)
                             {
@@ -936,7 +936,7 @@ namespace Beltaro.OmniPOS.Services.Processes
                                 foreach (var atendimento in LjvAtendimento.Query(f => f.CpfCnpj == item.Identificador && f.LxStatusAtendimento == LxStatusAtendimentoEnum.Finalizada))
                                 {
                                     atendimento.CpfCnpj = null;
-                                    atendimento.Save(DateTime.Now);
+                                    atendimento.Save();
                                 }
 
                                 // Only orders in the closed (Baixado) state are cleared.
