@@ -23,5 +23,16 @@ namespace Beltaro.OmniPOS
                 return Convert.ToBase64String(output.ToArray());
             }
         }
+
+        /// <summary>The object back from the text ObjToBase64StringCompacted made.</summary>
+        public static T Base64StringCompatedToObj<T>(string value)
+        {
+            using (var input = new MemoryStream(Convert.FromBase64String(value)))
+            using (var gzip = new GZipStream(input, CompressionMode.Decompress))
+            using (var reader = new StreamReader(gzip, Encoding.UTF8))
+            {
+                return JsonConvert.DeserializeObject<T>(reader.ReadToEnd());
+            }
+        }
     }
 }

@@ -17,5 +17,14 @@ namespace Beltaro.OmniPOS
         private int? _IdPromocao;
         [Column("ID_PROMOCAO")]
         public int? IdPromocao { get => _IdPromocao; set => SetProperty(ref _IdPromocao, value, nameof(IdPromocao)); }
+        private int? _IdSku;
+        [Column("ID_SKU")]
+        public int? IdSku { get => _IdSku; set => SetProperty(ref _IdSku, value, nameof(IdSku)); }
+        private decimal? _ValorDescontoEfetivo;
+        [Column("VALOR_DESCONTO_EFETIVO")]
+        public decimal? ValorDescontoEfetivo { get => _ValorDescontoEfetivo; set => SetProperty(ref _ValorDescontoEfetivo, value, nameof(ValorDescontoEfetivo)); }
+        private byte? _LxPromocaoTipoOferta;
+        [Column("LX_PROMOCAO_TIPO_OFERTA")]
+        public byte? LxPromocaoTipoOferta { get => _LxPromocaoTipoOferta; set => SetProperty(ref _LxPromocaoTipoOferta, value, nameof(LxPromocaoTipoOferta)); }
     }
 }

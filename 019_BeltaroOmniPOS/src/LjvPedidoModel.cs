@@ -143,5 +143,14 @@ namespace Beltaro.OmniPOS
         private string _MensagemFaturamentoAutomatico;
         [Column("MENSAGEM_FATURAMENTO_AUTOMATICO")]
         public string MensagemFaturamentoAutomatico { get => _MensagemFaturamentoAutomatico; set => SetProperty(ref _MensagemFaturamentoAutomatico, value, nameof(MensagemFaturamentoAutomatico)); }
+        private string _CnpjIntermediador;
+        [Column("CNPJ_INTERMEDIADOR")]
+        public string CnpjIntermediador { get => _CnpjIntermediador; set => SetProperty(ref _CnpjIntermediador, value, nameof(CnpjIntermediador)); }
+        private bool? _IndicaFidelidade;
+        [Column("INDICA_FIDELIDADE")]
+        public bool? IndicaFidelidade { get => _IndicaFidelidade; set => SetProperty(ref _IndicaFidelidade, value, nameof(IndicaFidelidade)); }
+        private decimal? _FidelidadeIxranoUtilizados;
+        [Column("FIDELIDADE_IXRANO_UTILIZADOS")]
+        public decimal? FidelidadeIxranoUtilizados { get => _FidelidadeIxranoUtilizados; set => SetProperty(ref _FidelidadeIxranoUtilizados, value, nameof(FidelidadeIxranoUtilizados)); }
     }
 }

@@ -38,5 +38,14 @@ namespace Beltaro.OmniPOS
         private string _NsuTef;
         [Column("NSU_TEF")]
         public string NsuTef { get => _NsuTef; set => SetProperty(ref _NsuTef, value, nameof(NsuTef)); }
+        private byte? _LxFormaPagamento;
+        [Column("LX_FORMA_PAGAMENTO_ORIGEM")]
+        public byte? LxFormaPagamento { get => _LxFormaPagamento; set => SetProperty(ref _LxFormaPagamento, value, nameof(LxFormaPagamento)); }
+        private string _CodLojaDestino;
+        [Column("COD_LOJA_DESTINO")]
+        public string CodLojaDestino { get => _CodLojaDestino; set => SetProperty(ref _CodLojaDestino, value, nameof(CodLojaDestino)); }
+        private decimal? _Troco;
+        [Column("TROCO")]
+        public decimal? Troco { get => _Troco; set => SetProperty(ref _Troco, value, nameof(Troco)); }
     }
 }

@@ -34,5 +34,11 @@ namespace Beltaro.OmniPOS
         private string _TefTerminal;
         [Column("TEF_TERMINAL")]
         public string TefTerminal { get => _TefTerminal; set => SetProperty(ref _TefTerminal, value, nameof(TefTerminal)); }
+        private int? _IdUsuarioLogado;
+        [Column("ID_USUARIO_LOGADO")]
+        public int? IdUsuarioLogado { get => _IdUsuarioLogado; set => SetProperty(ref _IdUsuarioLogado, value, nameof(IdUsuarioLogado)); }
+        private bool _Inativo;
+        [Column("INATIVO")]
+        public bool Inativo { get => _Inativo; set => SetProperty(ref _Inativo, value, nameof(Inativo)); }
     }
 }

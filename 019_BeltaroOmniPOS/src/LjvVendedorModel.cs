@@ -37,5 +37,8 @@ namespace Beltaro.OmniPOS
         private string _Senha;
         [Column("SENHA")]
         public string Senha { get => _Senha; set => SetProperty(ref _Senha, value, nameof(Senha)); }
+        private bool _IndicaGerente;
+        [Column("INDICA_GERENTE")]
+        public bool IndicaGerente { get => _IndicaGerente; set => SetProperty(ref _IndicaGerente, value, nameof(IndicaGerente)); }
     }
 }

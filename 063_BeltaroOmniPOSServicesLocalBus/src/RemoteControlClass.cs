@@ -2,6 +2,7 @@ using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.ServiceClient.RemoteControl;
 using Beltaro.OmniPOS.Services.Base;
+using SQLite;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.Services.Base;
+using SQLite;
 using Beltaro.OmniPOS.Services.Base.Model;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Request;

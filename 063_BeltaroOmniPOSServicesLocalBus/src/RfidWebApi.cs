@@ -5,6 +5,8 @@ using System.Web.Http;
 using Beltaro.OmniPOS.Sale.Business;
 using static Beltaro.OmniPOS.ServiceClient.WebAPI.RfidUXWebApi;
 using Beltaro.OmniPOS.Services.Base;
+using static Beltaro.OmniPOS.Services.Base.OmniServiceBase;
+using static Beltaro.OmniPOS.DatabaseModel;
 
 namespace Beltaro.OmniPOS.Services.LocalBus
 {  

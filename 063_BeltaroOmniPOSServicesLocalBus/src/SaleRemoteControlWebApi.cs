@@ -87,7 +87,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             string errorMessage = "";
             // The table is looked up in sqlite_master by a case-insensitive name, so this works
             // whatever case the table was created with.
-            if(SqliteMasterModel.Query<SqliteMaster>(it => it.name.ToLower() == "ljv_status_sefaz").Count() == 0)
+            if(SqliteMasterModel.Query<SqliteMaster>(it => it.Name.ToLower() == "ljv_status_sefaz").Count() == 0)
             {
                 errorMessage = "A tabela \"LJV_STATUS_SEFAZ\" não existe.";
             }
@@ -268,9 +268,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             int retryCount = 0;
             // With retryMax 1, each block runs at most twice, with 500 ms between attempts.
             int retryMax = 1;
+            bool error;
             do
             {
-                var error = false;
+                error = false;
                 try
                 {
                     // The order status is restored only when Cancel reports success. The exchange
@@ -304,9 +305,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             retryCount = 0;
 
             var message = new RemoteControlMessagesControl();
+            bool error;
             do
             {
-                var error = false;
+                error = false;
                 try
                 {
                     // The condition compares Operation with this.Operation, not with
@@ -357,9 +359,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             int retryCount = 0;
             int retryMax = 1;
             SrcSaleRemoteControlTransactions srcSaleRemoteControlTransactions = null;
+            bool error;
             do
             {
-                var error = false;
+                error = false;
                 try
                 {
                     srcSaleRemoteControlTransactions = SrcSaleRemoteControlTransactionsModel.Query<SrcSaleRemoteControlTransactions>(it => it.IdPedido == Id && it.IdAtendimento == ljvAtendimento.IdAtendimento).FirstOrDefault();
@@ -410,9 +413,10 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         {
             int retryCount = 0;
             int retryMax = 1;
+            bool error;
             do
             {
-                var error = false;
+                error = false;
                 try
                 {
                     if(RemoteControlMessagesResultList.Where(it => it.Id == Id).FirstOrDefault() == null)
@@ -620,7 +624,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         public bool VerifyIsControlTableExists()
         {
             var result = true;
-            if (SqliteMasterModel.Query<SqliteMaster>(it => it.name.ToLower() == "src_sale_remote_control_transactions").Count() == 0)
+            if (SqliteMasterModel.Query<SqliteMaster>(it => it.Name.ToLower() == "src_sale_remote_control_transactions").Count() == 0)
             {
                 try
                 {

@@ -35,9 +35,14 @@ namespace Beltaro.OmniPOS.Services.Base
         /// </summary>
         public static void OpenConnection()
         {
+            OpenConnection(OmniConfiguration.DatabaseFile);
+        }
+
+        /// <summary>Opens the given database file as the models' connection, unless it is open already.</summary>
+        public static void OpenConnection(string databaseFile)
+        {
             lock (_ConnectionLock)
             {
-                var databaseFile = OmniConfiguration.DatabaseFile;
                 if (DatabaseModel.Connection != null && DatabaseModel.Connection.DatabasePath == databaseFile)
                 {
                     return;
