@@ -40,5 +40,8 @@ namespace Beltaro.OmniPOS
         private bool _Inativo;
         [Column("INATIVO")]
         public bool Inativo { get => _Inativo; set => SetProperty(ref _Inativo, value, nameof(Inativo)); }
+        private DateTime? _DataHoraLogin;
+        [Column("DATA_HORA_LOGIN")]
+        public DateTime? DataHoraLogin { get => _DataHoraLogin; set => SetProperty(ref _DataHoraLogin, value, nameof(DataHoraLogin)); }
     }
 }

@@ -31,6 +31,8 @@ namespace Beltaro.OmniPOS
         // pickup), and the order that cancels a sale.
         ClienteFinal = 9,
         Cancelamento = 10,
-        Ecommerce = eCommerce
+        Ecommerce = eCommerce,
+        // The order service's orders, as the local bus lists them.
+        OMS = ClienteFinal
     }
 }

@@ -305,7 +305,6 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             retryCount = 0;
 
             var message = new RemoteControlMessagesControl();
-            bool error;
             do
             {
                 error = false;

@@ -77,7 +77,9 @@ namespace Beltaro.OmniPOS
     {
         FeitoNesteEquipamento=1, FeitoEmOutraEstacao, FeitoViaIntegracao, POS, Pedido, PreSale, RemoteControl, OMS, Oms, ECommerce, Marketplace, Mkt, IFood, EscritorioVendas, EstacaoAutoCancelar, EstacaoPreIR, EstacaoWebPDV, LJV_D, WEB_L, WEB_W,
         // Orders of the Omni app (sale and online return) and of the self-checkout.
-        OmniAppOnline = 21, OmniAppDevOnline = 22, SelfCheckout = 23, SelfCheckoutPdv = 24
+        OmniAppOnline = 21, OmniAppDevOnline = 22, SelfCheckout = 23, SelfCheckoutPdv = 24,
+        // The e-commerce order and the wish list under the names the order list uses.
+        Ecommerce = ECommerce, ListaDesejo = 25
     }
     public enum LxMetodoRecontagemEnum : System.Byte
     {
@@ -127,7 +129,9 @@ namespace Beltaro.OmniPOS
         // Settled (billed) under the monitor's name; pre-sale as the ready order.
         Baixado = PedidoEncerrado, PreVenda = Finalizado,
         // Waiting for the customer's CPF before it can be billed.
-        WithoutCPF = 11
+        WithoutCPF = 11,
+        // A copy of an order already received, not to be billed.
+        Duplicated = 12
     }
     /// <summary>
     /// LX_TIPO_ENTREGA of the orders: taken in the store, picked up later, or shipped (the
