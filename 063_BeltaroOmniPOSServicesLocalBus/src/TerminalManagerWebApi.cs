@@ -33,7 +33,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             using (var terminalManagerClient = new TerminalManagerClient(serviceUrl, user == "" ? OmniConfiguration.UxUserName : user,
                 Pass == "" ? OmniConfiguration.UxPassword : Pass, OmniConfiguration.UxAppId))
             {
-                return terminalManagerClient.GetMasterStore();
+                var masterStore = terminalManagerClient.GetMasterStore();
+                return new Tuple<int, string>(masterStore.Item1, masterStore.Item2);
             }
         }
 
@@ -47,7 +48,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             OmniServiceBase.OpenConnection();
 
             var storeDate = dateTime.Date;
-            var storeControl = LjvCtrl.Query(it => it.DataCtrl == storeDate).FirstOrDefault();
+            var storeControl = LjvCtrl.Query<LjvCtrl>(it => it.DataCtrl == storeDate).FirstOrDefault();
             if (storeControl == null)
                 return new Tuple<LjvCtrlModel, LjvCtrlLogModel>(null, null);
             var storeControlLog = storeControl.LjvCtrlLogList.LastOrDefault();
@@ -65,7 +66,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             OmniServiceBase.OpenConnection();
 
             var storeDate = dateTime.Date;
-            var storeControl = LjvCtrl.Query(it => it.DataCtrl == storeDate).FirstOrDefault();
+            var storeControl = LjvCtrl.Query<LjvCtrl>(it => it.DataCtrl == storeDate).FirstOrDefault();
             if (storeControl == null)
                 return null;
 

@@ -6,7 +6,7 @@ namespace Beltaro.OmniPOS.CashManagement.Business
 {
     /// <summary>
     /// The store's day control (LJV_CTRL): one per store date, holding the register periods opened
-    /// that day.
+    /// that day and the log of its status changes.
     /// </summary>
     public class LjvCtrl : LjvCtrlModel
     {
@@ -20,6 +20,18 @@ namespace Beltaro.OmniPOS.CashManagement.Business
                 return _LjvCaixaCtrlList;
             }
             set { SetProperty(ref _LjvCaixaCtrlList, value); }
+        }
+
+        private ObservableCollection<LjvCtrlLog> _LjvCtrlLogList;
+        [One2Many(typeof(LjvCtrlLog))]
+        public ObservableCollection<LjvCtrlLog> LjvCtrlLogList
+        {
+            get
+            {
+                if (_LjvCtrlLogList == null) GetOne2Many(ref _LjvCtrlLogList);
+                return _LjvCtrlLogList;
+            }
+            set { SetProperty(ref _LjvCtrlLogList, value); }
         }
 
         public override bool Save()
