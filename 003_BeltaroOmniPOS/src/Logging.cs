@@ -65,6 +65,11 @@ namespace Beltaro.OmniPOS
             Write(eventType, exception?.GetCompleteExceptionMessage() + (exception?.StackTrace != null ? "\r\n" + exception.StackTrace : ""), methodParameters, eventId, databaseLoggin);
         }
 
+        public static void Write(Event eventType, Exception exception, int eventId)
+        {
+            Write(eventType, exception, null, eventId);
+        }
+
         public static void Write(Event eventType, Exception exception, params Expression<Func<object>>[] parameters)
         {
             Write(eventType, exception, new ParameterHashLog(new StackTrace(1).GetFrame(0)?.GetMethod(), parameters));

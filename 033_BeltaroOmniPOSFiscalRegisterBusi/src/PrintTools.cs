@@ -25,6 +25,15 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
         /// <summary>Name of the print job.</summary>
         public string DocumentName { get; set; }
 
+        /// <summary>The printer's port (IMPRESSORA_NFCE_PORTA); the print goes through the printer's name.</summary>
+        public string PortName { get; set; }
+
+        /// <summary>Names of the printers installed on this machine.</summary>
+        public static System.Collections.Generic.List<string> GetAvailablePrinters()
+        {
+            return PrinterSettings.InstalledPrinters.Cast<string>().ToList();
+        }
+
         /// <summary>
         /// The code a pre-sale or DAV is brought to the cashier by: "PV" and the order number.
         /// </summary>

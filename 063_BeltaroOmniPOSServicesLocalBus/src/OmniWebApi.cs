@@ -39,7 +39,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
         /// <param name="idLoja">Identificador da loja</param>
         /// <returns>Lista de romaneios de ajuste</returns>
         [HttpGet]
-        public List<StkRomaneioAjuste> GetRomaneioAjuste(int idLoja)
+        public List<ServiceClient.Model.StkRomaneioAjuste> GetRomaneioAjuste(int idLoja)
         {
             using (OmniClient client = new OmniClient(
                         OmniConfiguration.UxPrimaryBus,

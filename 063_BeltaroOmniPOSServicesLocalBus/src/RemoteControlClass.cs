@@ -32,7 +32,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             // Payments are loaded per period through GetPeriodPaymentsRemoteControl, which opens
             // the database again for each period; a failed lookup flags ResultadoGetPeriods false
             // and skips the manager name and payments for that period, but the loop continues.
-            CashManagement.Business.LjvCaixaCtrl.GetOpenedPeriods(!indicaSelfCheckout, idOperadorCaixa, indicaSelfCheckout).ToList().ForEach(period =>
+            CashManagement.Business.LjvCaixaCtrl.GetOpenedPeriods(!indicaSelfCheckout, idOperadorCaixa ?? -1, indicaSelfCheckout).ToList().ForEach(period =>
             {
                 LjvCaixaCtrlWithPayments period2 = new LjvCaixaCtrlWithPayments();
                 period2.CopyPropertiesFrom(period);
