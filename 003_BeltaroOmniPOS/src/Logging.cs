@@ -17,7 +17,7 @@ namespace Beltaro.OmniPOS
             ConnectionIndisponibility, CustomerMessage, DEBUG, Debug, DebugInfo, DebugLog, ERROR_ENTITY, ErroServiceClient,
             Error, ErrorCrashException, ErrorLog, Exception, ExceptionLog, ExcessoesInesperadas, Excessoes_Conhecidas,
             FidelidadeReshop, FirstChanceException, FiscalDocument, FiscalFlowConfig, General, HUB_ENVIO_INFORMACOES, INFO,
-            Information, InitMethod, Internal, OnlinePayment, PLATFORM_DB_PROBLEM, ServerError, ServiceError,
+            Information, InitMethod, Internal, NewDatabaseReceiverCurrentBatchFileDoNotExists, OnlinePayment, PLATFORM_DB_PROBLEM, ServerError, ServiceError,
             ServiceWorkerError, Service_ConnectionFailed, ShowError, Success, System, SystemError, Trace,
             UnexpectedException, Unhandled, Warn, Warning, WebAPIDebug, WebAPIError, WebServiceRequest, debug
         }
@@ -63,6 +63,11 @@ namespace Beltaro.OmniPOS
         public static void Write(Event eventType, Exception exception, ParameterHashLog methodParameters = null, int eventId = 0, bool databaseLoggin = false)
         {
             Write(eventType, exception?.GetCompleteExceptionMessage() + (exception?.StackTrace != null ? "\r\n" + exception.StackTrace : ""), methodParameters, eventId, databaseLoggin);
+        }
+
+        public static void Write(Event eventType, Exception exception, int eventId)
+        {
+            Write(eventType, exception, null, eventId);
         }
 
         public static void Write(Event eventType, Exception exception, params Expression<Func<object>>[] parameters)

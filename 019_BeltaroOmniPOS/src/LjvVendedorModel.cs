@@ -34,5 +34,11 @@ namespace Beltaro.OmniPOS
         private bool _Inativo;
         [Column("INATIVO")]
         public bool Inativo { get => _Inativo; set => SetProperty(ref _Inativo, value, nameof(Inativo)); }
+        private string _Senha;
+        [Column("SENHA")]
+        public string Senha { get => _Senha; set => SetProperty(ref _Senha, value, nameof(Senha)); }
+        private bool _IndicaGerente;
+        [Column("INDICA_GERENTE")]
+        public bool IndicaGerente { get => _IndicaGerente; set => SetProperty(ref _IndicaGerente, value, nameof(IndicaGerente)); }
     }
 }

@@ -11,7 +11,6 @@ namespace Beltaro.OmniPOS.Services.LocalBus
     using Beltaro.OmniPOS.ServiceClient.BuscaProdutoDevolucao;
     using Beltaro.OmniPOS.ServiceClient.Catalog;
     using Beltaro.OmniPOS.Services.Base;
-    using Beltaro.OmniPOS.Services.Business.Mid;
 
     using Newtonsoft.Json;
 

@@ -10,7 +10,6 @@ namespace Beltaro.OmniPOS.Services.LocalBus
     using Beltaro.OmniPOS.Catalog.Business;
     using Beltaro.OmniPOS.ServiceClient.Catalog;
     using Beltaro.OmniPOS.Services.Base;
-    using Beltaro.OmniPOS.Services.Catalog;
 
     /// <summary>
     /// Endpoints that look up products with price and barcode in the terminal's local database.

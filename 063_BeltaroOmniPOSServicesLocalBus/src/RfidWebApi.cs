@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Http;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.ServiceClient.WebAPI.RfidUXWebApi;
+using static Beltaro.OmniPOS.ServiceClient.WebAPI.RfidUXWebApi;
 using Beltaro.OmniPOS.Services.Base;
+using static Beltaro.OmniPOS.Services.Base.OmniServiceBase;
+using static Beltaro.OmniPOS.DatabaseModel;
 
 namespace Beltaro.OmniPOS.Services.LocalBus
 {  
