@@ -66,7 +66,14 @@ namespace Beltaro.OmniPOS.Sale.Business
         OperacaoVendaOrdem = 1000300,
         OperacaoSalaoDeFesta = 1000400,
         OperacaoFaturamentoBrindeNFe = 5910100,
-        OperacaoFaturamentoDoacaoNFe = 5910200
+        OperacaoFaturamentoDoacaoNFe = 5910200,
+        // Output notes that the offline queue records for an NF-e found at the service without
+        // a local fiscal document: a sale at the store's front, a retail sale to the final
+        // consumer at a fiscal-printer POS, and an exchange's future delivery. Their codes are
+        // nowhere in the tree: chosen after the CFOP of each (5.102 sale, 5.117 future delivery).
+        NotaSaidaVendaFrenteLoja = 5102100,
+        NotaSaidaVendaVarejoConsumidorFinalPDV = 5102200,
+        NotaSaidaEntregaFutura = 5117100
     }
 
     /// <summary>indPres of the NF-e.</summary>

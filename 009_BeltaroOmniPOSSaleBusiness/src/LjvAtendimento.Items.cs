@@ -419,6 +419,57 @@ namespace Beltaro.OmniPOS.Sale.Business
             }
         }
 
+        /// <summary>
+        /// Once the sale's NF-e is issued, confirms to the consignment service the sale of its
+        /// consigned items: the requisitions their stock came from (IdRequisicaoConsignacao,
+        /// joined by ";") and the sale's model "55" invoice. Nothing is sent when consigned sales
+        /// are off or no consigned item is left; a refusal or a failure is logged (and shown to
+        /// the operator outside the service) and leaves the sale as it is.
+        /// </summary>
+        public void ConfirmaVendaEstoqueConsignado(bool isService)
+        {
+            if (!Parameter.GetParameter<bool>("VENDA_CONSIGNADO_HABILITA", false, true))
+                return;
+
+            var requisicoes = LjvAtendimentoItemList
+                .Where(it => it.IndicaItemConsignado && !it.ItemCancelado && !string.IsNullOrWhiteSpace(it.IdRequisicaoConsignacao))
+                .SelectMany(it => it.IdRequisicaoConsignacao.Split(';'))
+                .Distinct()
+                .ToList();
+            if (requisicoes.Count == 0)
+                return;
+
+            var nfe = LjvAtendimentoDocFiscalList.FirstOrDefault(it => it.ModeloDocumento == "55");
+            string erro;
+            try
+            {
+                using (var client = new VendaConsignadoClient())
+                {
+                    var result = client.ConfirmaVendaEstoqueConsignado(new ConfirmaVendaEstoqueConsignadoParam
+                    {
+                        CodigoLoja = LjvLojaRef.CodLoja,
+                        IdRequisicaoConsignacaoList = requisicoes,
+                        NumeroNf = nfe?.NumeroDocumento,
+                        SerieNf = nfe?.SerieDocumento,
+                        DataEmissaoNf = nfe?.DataHoraAutorizacao,
+                        ChaveNf = nfe?.ChaveAcesso
+                    });
+                    if (result != null && result.Sucesso)
+                        return;
+                    erro = result?.Mensagem ?? "Sem retorno";
+                }
+            }
+            catch (Exception ex)
+            {
+                erro = ex.Message;
+            }
+
+            var message = string.Format("Não foi possível confirmar a venda do estoque consignado do atendimento {0}: {1}", IdAtendimento, erro);
+            Logging.Write(Logging.Event.Warn, message);
+            if (!isService)
+                MakeMessage(message, false);
+        }
+
         /// <summary>Asks Reshop for a markdown campaign of the product; the answer is left in ResultConsultaRemarcacaoReshop.</summary>
         private void ExecutaRemarcacaoReshop(CatVwSku product, int itemQty, string itemCode)
         {

@@ -249,5 +249,213 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
             Logging.LogExit();
             return "";
         }
+
+        /// <summary>
+        /// The NFC-e counterpart of UpdateFiscalReportSAT: for each closed day of the range (by
+        /// default the last 20) on which the terminal worked and that has no closing record yet,
+        /// asks the NFC-e service for the day's summary of the terminal's active model "65" series
+        /// and stores it as an NZ operation with its closing record (origin NFCe), the day's
+        /// totalizers and payments. Returns a message only when the terminal has no NFC-e series
+        /// or the service query fails, which stops the run; otherwise an empty string.
+        /// </summary>
+        public string UpdateFiscalReport(int idLoja, int idTerminal, DateTime? dtInicial = null, DateTime? dtFinal = null)
+        {
+            Logging.LogEnter("", false, () => idLoja, () => idTerminal, () => dtInicial, () => dtFinal);
+
+            if (!Parameter.GetParameter<bool>("NFCE_GERA_RESUMO", true, true))
+            {
+                Logging.LogExit("Geração resumo NFC-e desabilitada.", false);
+                return "";
+            }
+
+            try
+            {
+                if (!dtInicial.HasValue && !dtFinal.HasValue)
+                {
+                    dtInicial = DateTime.Today.AddDays(-20);
+                    dtFinal = DateTime.Today.AddDays(-1);
+                }
+
+                var loja = LjvLoja.Query<LjvLoja>(it => it.IdLoja == idLoja).FirstOrDefault();
+
+                // The series the terminal issues NFC-e on, and the device record the sales name
+                // after store, terminal and series (see SaleRemoteControlClass).
+                var serieOficial = LjvNotaFiscalSerie.Query<LjvNotaFiscalSerie>(it => it.IdTerminal == idTerminal && it.IdLoja == idLoja && it.ModeloOficial == "65" && !it.Inativo).Select(it => it.SerieOficial).FirstOrDefault();
+                if (serieOficial == null)
+                {
+                    Logging.LogExit("Não foi encontrada a série para emissão de NFC-e.", true);
+                    return "Não foi encontrada a série para emissão de NFC-e.";
+                }
+                var numeroSerie = string.Format("{0}{1}{2}", idLoja, idTerminal, serieOficial);
+
+                var ctrls = new ObservableCollection<LjvCtrl>(LjvCtrl.Query<LjvCtrl>(it => it.DataCtrl >= dtInicial && it.DataCtrl <= dtFinal).OrderBy(it => it.DataCtrl));
+
+                foreach (var ctrl in ctrls)
+                {
+                    if (ctrl.LjvCaixaCtrlList == null || ctrl.LjvCaixaCtrlList.Where(it => it.IdTerminal == idTerminal).Count() == 0)
+                    {
+                        continue;
+                    }
+
+                    if (LjvEcfReducao.Query<LjvEcfReducao>(it => it.DataMovimento == ctrl.DataCtrl && it.LjvEcfOperacaoRef.LjvCaixaCtrlRef.IdTerminal == idTerminal).FirstOrDefault() != null)
+                    {
+                        continue;
+                    }
+
+                    try
+                    {
+                        // A missing device record is caught below and only this day is skipped.
+                        if (FiscalFile.Default.IdEcfNFCe == default(Guid))
+                        {
+                            FiscalFile.Default.IdEcfNFCe = LjvEcf.Query<LjvEcf>(it => it.NumeroSerie == numeroSerie && it.IdLoja == idLoja).FirstOrDefault().IdEcf;
+                        }
+
+                        var idsCaixaCtrl = ctrl.LjvCaixaCtrlList.Where(it => it.IdTerminal == idTerminal).Select(it => it.IdCaixaCtrl).ToArray();
+                        var atendimentoQuery = new ObservableCollection<LjvAtendimento>(LjvAtendimento.Query<LjvAtendimento>(it => it.DataAtendimento == ctrl.DataCtrl && !it.AtendimentoCancelado).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
+                        var atendimentoDocFiscalQuery = new ObservableCollection<LjvAtendimentoDocFiscal>(LjvAtendimentoDocFiscal.Query<LjvAtendimentoDocFiscal>(it => it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl)
+                                                                                                                .ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
+                        var atendimentoPgtoQuery = new ObservableCollection<LjvAtendimentoPgto>(LjvAtendimentoPgto.Query<LjvAtendimentoPgto>(it => it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl && !it.LjvAtendimentoRef.AtendimentoCancelado
+                                                                                                                && it.LjvAtendimentoRef.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
+                        var atendimentoItemQuery = new ObservableCollection<LjvAtendimentoItem>(LjvAtendimentoItem.Query<LjvAtendimentoItem>(it => it.LjvAtendimentoRef.LxStatusAtendimento == (LxStatusAtendimentoEnum)3
+                                                                                                            && !it.LjvAtendimentoRef.AtendimentoCancelado && it.LjvAtendimentoRef.DataAtendimento == ctrl.DataCtrl && !it.ItemCancelado).ToList().Where(it => idsCaixaCtrl.Contains(it.IdCaixaCtrl)));
+
+                        var atendimentoSaleQuery = atendimentoQuery.Where(it => it.LxTipoAtendimento == LxTipoAtendimentoEnum.Venda);
+
+                        SaleQuery = new SaleQuery();
+                        try
+                        {
+                            SaleQuery.CalculateTotalSales(atendimentoQuery, atendimentoItemQuery, atendimentoSaleQuery, idTerminal);
+                        }
+                        catch (Exception ex)
+                        {
+                            throw new Exception(String.Format("Erro ao Caclular vendas de NFCe do dia {0}", ctrl.DataCtrl), ex);
+                        }
+
+                        // The day's NFC-e numbers (cancelled sales included) bound the query and
+                        // the closing record's receipt range.
+                        var nfces = atendimentoDocFiscalQuery.Where(it => it.Tipo == "NFCE").ToList();
+                        var nfInicial = nfces.Count > 0 ? nfces.Min(it => it.NumeroDocumento) : 0;
+                        var nfFinal = nfces.Count > 0 ? nfces.Max(it => it.NumeroDocumento) : 0;
+
+                        string emsg = "";
+
+                        var ret = ConsultaSinteticoNFCe.ConsultaSintetica(loja.CnpjCpf, serieOficial, ctrl.DataCtrl, ctrl.DataCtrl, nfInicial.ToString(), nfFinal.ToString(), out emsg);
+
+                        if (!string.IsNullOrWhiteSpace(emsg))
+                        {
+                            return $"Não foi possível obter as informações de NFC-e com o Mid-e client devido ao seguinte erro:\r\n{emsg}";
+                        }
+
+                        if (ret == null || ret.Count() == 0)
+                        {
+                            continue;
+                        }
+
+                        if (ret.FirstOrDefault().CNPJ == null || ret.FirstOrDefault().CNPJ != null && ret.FirstOrDefault().CNPJ.Trim() != loja.CnpjCpf.Trim())
+                        {
+                            Logging.Write(Logging.Event.Warn, $"Não foi possível obter as informações de NFC-e com o Mid-e client referente a NZ data: {ctrl.DataCtrl}: o CNPJ retornado não é o da loja.");
+                            continue;
+                        }
+
+                        if (ret.FirstOrDefault().Autorizadas + ret.FirstOrDefault().Canceladas == 0)
+                        {
+                            Logging.Write(Logging.Event.Warn, $"Não foi possível obter as informações de NFC-e com o Mid-e client referente a NZ data:{ctrl.DataCtrl}");
+                            continue;
+                        }
+
+                        foreach (var item in ret)
+                        {
+                            var ecfOperacao = LjvEcfOperacao.AddNewOperationNew(idsCaixaCtrl.Last(), FiscalFile.Default.IdEcfNFCe, 1, "NZ", DateTime.Now, LjvEcfOperacao.GetNextSequence(), 0, 0, 0, 0, 0);
+
+                            if (ecfOperacao.IdEcf == default(Guid))
+                            {
+                                if (FiscalFile.Default.IdEcfNFCe == default(Guid))
+                                {
+                                    FiscalFile.Default.IdEcfNFCe = LjvEcf.Query<LjvEcf>(it => it.NumeroSerie == numeroSerie && it.IdLoja == idLoja).FirstOrDefault().IdEcf;
+                                }
+
+                                ecfOperacao.IdEcf = FiscalFile.Default.IdEcfNFCe;
+                            }
+
+                            if (!ecfOperacao.Save())
+                            {
+                                Logging.Write(Logging.Event.Warn, "Não foi possível gravar a operação.");
+                                continue;
+                            }
+
+                            var reducao = new LjvEcfReducao
+                            {
+                                IdEcfReducao = ecfOperacao.IdEcfOperacao,
+                                DataMovimento = ctrl.DataCtrl,
+                                Cro = 1,
+                                LxOrigemMovimento = (byte)LxOrigemMovimentoEnum.NFCe,
+                                CooInicial = nfInicial,
+                                CooFinal = nfFinal,
+                                GtInicial = 0.00M,
+                                GtFinal = 0.00M,
+                                ValorVendaBruta = SaleQuery.ValorMercadoria,
+                                ValorVendaLiquida = SaleQuery.Subtotal,
+                                GnfCancelado = 0,
+                                CcfCancelado = 0
+                            };
+
+                            byte nextSeq = 1;
+
+                            reducao.LjvEcfReducaoTotalizadorList.Add(new LjvEcfReducaoTotalizador
+                            {
+                                LegendaTotalizador = "DOCe-AUT",
+                                ValorTotalizador = item.Autorizadas,
+                                AliquotaImposto = 0.00M,
+                                SeqTotalizador = nextSeq++
+                            });
+
+                            reducao.LjvEcfReducaoTotalizadorList.Add(new LjvEcfReducaoTotalizador
+                            {
+                                LegendaTotalizador = "DOCe-CANC",
+                                ValorTotalizador = item.Canceladas,
+                                AliquotaImposto = 0.00M,
+                                SeqTotalizador = nextSeq++
+                            });
+
+                            GetTotalizadores(
+                                ref reducao,
+                                atendimentoQuery,
+                                atendimentoDocFiscalQuery,
+                                nextSeq);
+
+                            nextSeq = 1;
+                            foreach (var pgto in atendimentoPgtoQuery.GroupBy(it => it.LjvTipoPgtoRef.DescTipoPgto).Select(it =>
+                                                new { DescTipoPgto = it.Key, Valor = it.Sum(pm => pm.Valor) }))
+                            {
+                                reducao.LjvEcfReducaoPgtoList.Add(new LjvEcfReducaoPgto
+                                {
+                                    SeqPgto = nextSeq++,
+                                    DescPgto = pgto.DescTipoPgto,
+                                    ValorPgto = pgto.Valor
+                                });
+                            }
+
+                            if (!reducao.Save())
+                            {
+                                Logging.Write(Logging.Event.Warn, reducao.LastError ?? "Erro ao salvar controle de fechamento NFC-e.");
+                            }
+                        }
+                    }
+                    catch (Exception err)
+                    {
+                        Logging.Write(Logging.Event.Warn, err);
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                Logging.Write(Logging.Event.Warn, err);
+
+                return "";
+            }
+
+            Logging.LogExit();
+            return "";
+        }
     }
 }

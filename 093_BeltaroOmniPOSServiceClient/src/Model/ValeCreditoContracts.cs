@@ -104,11 +104,25 @@ namespace Beltaro.OmniPOS.ServiceClient.Model
         public List<string> IdRequisicaoConsignacaoList { get; set; }
     }
 
+    /// <summary>
+    /// The sale of consigned stock to confirm: the store, the consignment requisitions its items
+    /// were taken from (EstoqueConsignadoResult.IdRequisicaoConsignacaoList) and the sale's
+    /// invoice.
+    /// </summary>
     public class ConfirmaVendaEstoqueConsignadoParam
     {
+        public string CodigoLoja { get; set; }
+        public List<string> IdRequisicaoConsignacaoList { get; set; }
+        public int? NumeroNf { get; set; }
+        public string SerieNf { get; set; }
+        public DateTime? DataEmissaoNf { get; set; }
+        public string ChaveNf { get; set; }
     }
 
+    /// <summary>Whether the consignment service took the confirmation (Sucesso, else Mensagem).</summary>
     public class ConfirmaVendaEstoqueConsignadoResult
     {
+        public bool Sucesso { get; set; }
+        public string Mensagem { get; set; }
     }
 }
