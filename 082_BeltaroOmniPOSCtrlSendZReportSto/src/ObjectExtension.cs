@@ -8,7 +8,6 @@ using System.Text;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Beltaro.OmniPOS.CtrlSendZReportStock.Interface;
 using Beltaro.OmniPOS.CtrlSendZReportStock.ModelBase;
 
 namespace Beltaro.OmniPOS.CtrlSendZReportStockApp

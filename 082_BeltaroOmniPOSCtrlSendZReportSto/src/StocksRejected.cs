@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.CtrlSendZReportStock.Model;
 
 namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
 {

@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.CtrlSendZReportStock;
-using Beltaro.OmniPOS.CtrlSendZReportStock.Interface;
 
 namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
 {

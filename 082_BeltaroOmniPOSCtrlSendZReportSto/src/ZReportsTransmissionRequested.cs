@@ -1,5 +1,3 @@
-using Beltaro.OmniPOS.CtrlSendZReportStock.Model;
-using ZReportStockProvider = Beltaro.OmniPOS.CtrlSendZReportStock.ZReportStockProvider;
 
 namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
 {
