@@ -338,12 +338,13 @@ namespace Beltaro.OmniPOS.Services.Upload
                     WriteMonitor("Envio", String.Format("{0}: {1}-{2}", className, key.Count(), 0));
 
                     object classObject = null;
-                    // Assemblies are searched in this fixed order, and the first one that defines
+                    // Namespaces are searched in this fixed order, and the first one that defines
                     // the type by namespace plus class name wins. If none defines it, this upload
-                    // type is skipped and its repository rows stay unsent.
+                    // type is skipped and its repository rows stay unsent. The three namespaces
+                    // are built into one assembly (Beltaro.OmniPOS.Sale.Business).
                     foreach (string assemblyReference in assemblyReferences)
                     {
-                        Assembly assembly = Assembly.Load(assemblyReference);
+                        Assembly assembly = typeof(LjEtlRepositorio).Assembly;
                         if (assembly != null && assembly.GetType(assemblyReference + "." + className) != null)
                         {
                             classObject = assembly.CreateInstance(assemblyReference + "." + className);
