@@ -101,6 +101,9 @@ namespace SQLite
 
         public static Result Open(string filename, out IntPtr db, int flags)
         {
+            // Mono reads a path's backslashes as separators for its own file calls (MONO_IOMAP), not for SQLite's.
+            if (System.IO.Path.DirectorySeparatorChar == '/' && Environment.GetEnvironmentVariable("MONO_IOMAP") != null)
+                filename = filename.Replace('\\', '/');
             return OpenV2(System.Text.Encoding.UTF8.GetBytes(filename + "\0"), out db, flags, IntPtr.Zero);
         }
 
