@@ -11,6 +11,26 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStock
     public class CtrlSendZReportStockBase
     {
         /// <summary>
+        /// A message for the point of sale's main window (MainWindowView), which shows it through
+        /// DisplayMessageStatic.
+        /// </summary>
+        public class DisplayMessageEventArgs : EventArgs
+        {
+            public string Message { get; set; }
+
+            /// <summary>The message window's image, as MessageWindowImage numbers it.</summary>
+            public int Image { get; set; }
+
+            /// <summary>True when raised off the window's thread.</summary>
+            public bool InSeparatedThread { get; set; }
+        }
+
+        /// <summary>The point of sale's main window, set by the point of sale at its start.</summary>
+        public static System.Windows.Window MainWindowView { get; set; }
+
+        public static event EventHandler<DisplayMessageEventArgs> DisplayMessageStatic;
+
+        /// <summary>
         /// Records a generated Z report file for sending (one ZReportStockFile row by file name):
         /// its size, status and the figures of the Z report it carries. geradoEcf tells that it was
         /// rebuilt from the printer's records rather than from the database.

@@ -11,19 +11,14 @@ using System.Windows;
 using System.Windows.Controls;
 using Ionic.Zip;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
-using Beltaro.OmniPOS.Invoice.Transmitter;
-using Beltaro.OmniPOS.Resources;
-using Beltaro.OmniPOS.Sale.Business.NotaFiscal;
 using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.VisualTools;
-using Beltaro.OmniPOS.WalletPayment;
 
 namespace Beltaro.OmniPOS.Base.ViewModel
 	{

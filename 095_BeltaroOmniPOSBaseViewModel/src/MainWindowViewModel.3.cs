@@ -9,13 +9,11 @@ using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Threading;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalRegister.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.VisualTools;
 

@@ -10,15 +10,11 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     using Beltaro.OmniPOS.FiscalPrinter;
     using Beltaro.OmniPOS.FiscalRegister.Business;
     using Beltaro.OmniPOS.Invoice;
-    using Beltaro.OmniPOS.MonitorNfceNfe.Business;
-    using Beltaro.OmniPOS.MonitorNfceNfe.View;
     using Beltaro.OmniPOS.OnlinePayment;
     using Beltaro.OmniPOS.Request.Business;
-    using Beltaro.OmniPOS.Resources;
     using Beltaro.OmniPOS.Sale.Business;
     using Beltaro.OmniPOS.SendZReportStockMonitor.View;
     using Beltaro.OmniPOS.VisualTools;
-    using Beltaro.OmniPOS.WalletPayment.QRBeltaro;
     using Beltaro.OmniPOS.WalletPayment.QRBeltaro.View;
     using Telerik.Windows.Controls;
 

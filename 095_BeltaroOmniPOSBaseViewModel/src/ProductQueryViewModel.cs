@@ -9,7 +9,6 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     using System.Collections.ObjectModel;
     using System.Windows.Input;
     using Beltaro.OmniPOS.Catalog.Business;
-    using Beltaro.OmniPOS.Base.ViewModel.Command.ProductQueryModelCommands;
     using Beltaro.OmniPOS.Base.ViewModel.Events;
     using System.Runtime.CompilerServices;
     /// <summary>

@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.ViewModel.Events;
-using Beltaro.OmniPOS.Resources.Translator;
 using Beltaro.OmniPOS.VisualTools;
 using System.Collections.ObjectModel;
 using System.Windows.Input;

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Model;
 using Beltaro.OmniPOS.Sale.Business;
@@ -18,7 +17,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         /// carrier fields, saving the carrier record, then the delivery address. The first failure
         /// cancels the close, shows its message and moves focus to that field.
         /// </summary>
-        private void DeliveryCmd_DialogClosing(object sender, Presenters.DialogClosingEventArgs e)
+        private void DeliveryCmd_DialogClosing(object sender, Command.DialogClosingEventArgs e)
         {
             if (!e.DialogResult)
             {

@@ -5,21 +5,14 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.FiscalDevice;
 using Beltaro.OmniPOS.Base.View.Controls;
-using Beltaro.OmniPOS.BL;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Customer.Business;
 using Beltaro.OmniPOS.FiscalPrinter;
-using Beltaro.OmniPOS.FiscalRegister.Entity;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.ServiceClient;
-using Beltaro.OmniPOS.Invoice.Business;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.FiscalFiles;
-using Beltaro.OmniPOS.FiscalRegister.Core;
 using Newtonsoft.Json;
 
 namespace Beltaro.OmniPOS.Base.ViewModel
@@ -29,7 +22,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         #region Properties
 
         //CLASS
-        public DeliveryPresenceIndicatorClass DeliveryPresenceIndicator { get; set; }
+        public DeliveryPresenceIndicatorClass DeliveryPresenceIndicator { get; set; } = new DeliveryPresenceIndicatorClass();
 
         #endregion
 

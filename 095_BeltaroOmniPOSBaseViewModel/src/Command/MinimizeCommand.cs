@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.View;
 using System;
 using System.Windows;

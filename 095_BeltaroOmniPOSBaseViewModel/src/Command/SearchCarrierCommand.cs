@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Input;
-using Beltaro.OmniPOS.VisualTools.StandardDialog;
 
 namespace Beltaro.OmniPOS.Base.ViewModel.Command
 {

@@ -1,9 +1,3 @@
-using Beltaro.OmniPOS.Base.ViewModel.Model.FiscalScanner;
-using Beltaro.OmniPOS.Base.ViewModel.Primitives;
-using Beltaro.OmniPOS.Base.ViewModel.Util;
-using Beltaro.OmniPOS.Business.NfceNfe.FluxoBranch;
-using Beltaro.OmniPOS.Business.NfceNfe.FluxoHeadOffice;
-using Beltaro.OmniPOS.Model.NfceNfe.Domain;
 using System.Collections.Generic;
 using System.Windows.Documents;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using System.Windows;
 using System.Windows.Media;
 using Telerik.Windows.Controls;

@@ -6,11 +6,9 @@ using System.Diagnostics;
 using Beltaro.OmniPOS;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Infra_Business = Beltaro.OmniPOS.Base.Business;
-using Infra_Models = Beltaro.OmniPOS.Base.Model;
 using SQLite;
 using System.IO;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Client;
 
 namespace Beltaro.OmniPOS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using System.Windows;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.ServiceClient;

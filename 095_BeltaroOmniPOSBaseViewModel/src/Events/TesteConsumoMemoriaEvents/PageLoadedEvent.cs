@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using System;
 using System.Windows.Input;
 

@@ -1,0 +1,115 @@
+using System;
+using System.ComponentModel;
+using System.Windows;
+using System.Windows.Input;
+
+namespace Beltaro.OmniPOS.Base.ViewModel.Command
+{
+    /// <summary>
+    /// Shows a view (a Window type) as a dialog of the application's main window. The view's own
+    /// DataContext is its view model; a view without one gets the view model handed to the
+    /// command. DialogCreated comes before the dialog shows, DialogClosing when it is closing
+    /// (Cancel keeps it open) and DialogClosed once it is closed.
+    /// </summary>
+    public class ShowDialogWindowCommand : ICommand
+    {
+        private readonly object _ViewModel;
+        private readonly Type _ViewType;
+        private readonly bool _Modal;
+
+        public ShowDialogWindowCommand(object viewModel, Type viewType, bool modal)
+        {
+            _ViewModel = viewModel;
+            _ViewType = viewType;
+            _Modal = modal;
+        }
+
+        public event EventHandler CanExecuteChanged;
+
+        public event EventHandler<DialogCreatedEventArgs> DialogCreated;
+
+        public event EventHandler<DialogClosingEventArgs> DialogClosing;
+
+        public event EventHandler<DialogClosedEventArgs> DialogClosed;
+
+        public bool CanExecute(object parameter)
+        {
+            return true;
+        }
+
+        public void Execute(object parameter)
+        {
+            Window dialog = (Window)Activator.CreateInstance(_ViewType);
+            if (dialog.DataContext == null)
+                dialog.DataContext = _ViewModel;
+            if (Application.Current != null && Application.Current.MainWindow != null && Application.Current.MainWindow != dialog && Application.Current.MainWindow.IsLoaded)
+                dialog.Owner = Application.Current.MainWindow;
+
+            DialogCreated?.Invoke(this, new DialogCreatedEventArgs(dialog.DataContext, dialog));
+
+            dialog.Closing += delegate (object sender, CancelEventArgs e)
+            {
+                DialogClosingEventArgs args = new DialogClosingEventArgs(dialog.DataContext, dialog, dialog.DialogResult == true);
+                DialogClosing?.Invoke(this, args);
+                e.Cancel = args.Cancel;
+            };
+            dialog.Closed += delegate (object sender, EventArgs e)
+            {
+                DialogClosed?.Invoke(this, new DialogClosedEventArgs(dialog.DataContext, dialog, dialog.DialogResult == true));
+            };
+
+            if (_Modal)
+                dialog.ShowDialog();
+            else
+                dialog.Show();
+        }
+    }
+
+    public class DialogCreatedEventArgs : EventArgs
+    {
+        public DialogCreatedEventArgs(object viewModel, object dialogControl)
+        {
+            ViewModel = viewModel;
+            DialogControl = dialogControl;
+        }
+
+        /// <summary>The dialog's view model (its DataContext).</summary>
+        public object ViewModel { get; private set; }
+
+        /// <summary>The dialog's window.</summary>
+        public object DialogControl { get; private set; }
+    }
+
+    public class DialogClosingEventArgs : CancelEventArgs
+    {
+        public DialogClosingEventArgs(object viewModel, object dialogControl, bool dialogResult)
+        {
+            ViewModel = viewModel;
+            DialogControl = dialogControl;
+            DialogResult = dialogResult;
+        }
+
+        public object ViewModel { get; private set; }
+
+        public object DialogControl { get; private set; }
+
+        /// <summary>True when the dialog was confirmed (its DialogResult is true).</summary>
+        public bool DialogResult { get; private set; }
+    }
+
+    public class DialogClosedEventArgs : EventArgs
+    {
+        public DialogClosedEventArgs(object viewModel, object dialogControl, bool dialogResult)
+        {
+            ViewModel = viewModel;
+            DialogControl = dialogControl;
+            DialogResult = dialogResult;
+        }
+
+        public object ViewModel { get; private set; }
+
+        public object DialogControl { get; private set; }
+
+        public bool DialogResult { get; private set; }
+    }
+}

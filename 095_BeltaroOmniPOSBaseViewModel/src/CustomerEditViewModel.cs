@@ -1,0 +1,6 @@
+namespace Beltaro.OmniPOS.Base.ViewModel
+{
+    public class CustomerEditViewModel : ViewModelBase
+    {
+    }
+}
