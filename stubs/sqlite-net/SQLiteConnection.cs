@@ -139,7 +139,7 @@ namespace SQLite
 
         public string CommandText { get; set; }
 
-        internal SQLiteCommand(SQLiteConnection conn) { _Conn = conn; }
+        public SQLiteCommand(SQLiteConnection conn) { _Conn = conn; }
 
         public void Bind(object val) => _Bindings.Add(val);
 

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Media;
 
-namespace Classes
+namespace Beltaro.OmniPOS.Services.Monitor.Classes
 {
     /// <summary>
     /// Base window exposing title and resize-border settings as dependency properties so a style or

@@ -12,6 +12,10 @@ namespace SQLiteApp
         /// connection and IDs.
         /// </summary>
         public static SQLiteConnection Connection{ get; set; } 
+        /// <summary>
+        /// The services' monitor database (service threads and their errors), beside the application's.
+        /// </summary>
+        public static SQLiteConnection SecundaryConnection { get; set; }
         public static bool IsMasterTerminal { get; set; }
         public static Int32 IdBeltaro { get; set; }
         public static Int32 IdGpecon { get; set; }

@@ -3,7 +3,7 @@ using System.Linq;
 using System.ServiceProcess;
 using System.Windows;
 using System.Windows.Media;
-using Beltaro.OmniPOS.Services.Monitor.Resources;
+using Resources;
 using System.IO;
 
 namespace Beltaro.OmniPOS.Services.Monitor

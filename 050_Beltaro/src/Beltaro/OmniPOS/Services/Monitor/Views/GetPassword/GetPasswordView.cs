@@ -8,7 +8,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Media.Animation;
-using Beltaro.OmniPOS.Base.Business;
 
 namespace Beltaro.OmniPOS.Services.Monitor.Views.GetPassword
 {

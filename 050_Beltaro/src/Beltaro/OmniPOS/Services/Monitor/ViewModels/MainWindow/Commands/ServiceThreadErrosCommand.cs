@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Input;
-using ServicesThreadsClass;
 
 namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow.Commands
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows.Threading;
-using ServicesThreadsClass;
 
 namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.ServiceThreadError.Commands
 {

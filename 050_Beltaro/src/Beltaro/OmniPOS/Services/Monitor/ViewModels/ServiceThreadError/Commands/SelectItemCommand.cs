@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Input;
-using ServicesThreadsClass;
 using System.Windows;
 using System.Windows.Threading;
 

@@ -1,0 +1,9 @@
+namespace Beltaro.OmniPOS.Services.Monitor
+{
+    public abstract class ServicesThreadsClass : ModelBase.BindableBase
+    {
+        public class ServiceThreadErrorClass : ModelBase.BindableBase
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow
+{
+    public class MainWindowViewModel : ModelBase.BindableBase
+    {
+    }
+}
