@@ -83,3 +83,22 @@ namespace SQLiteApp
     {
     }
 }
+
+namespace SQLiteApp
+{
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public class TableQuery<T> : SQLite.TableQuery<T> where T : new()
+    {
+        public TableQuery(SQLite.SQLiteConnection conn) : base(conn) { }
+
+        /// <summary>The rows of the table of type whose column holds value.</summary>
+        public IEnumerable<object> GetObjects(Type type, string column, string value)
+        {
+            var map = SQLite.TableMapping.Get(type);
+            return Connection.CreateCommand(string.Format("SELECT * FROM \"{0}\" WHERE \"{1}\" = ?", map.TableName, column), value)
+                             .ExecuteDeferredQuery(type).ToList();
+        }
+    }
+}
