@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Media;
 using Resources;
 using System.IO;
+using Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow;
 
 namespace Beltaro.OmniPOS.Services.Monitor
 {

@@ -10,6 +10,7 @@ using System;
 using System.Text.RegularExpressions;
 using Resources;
 using System.Windows.Media.Animation;
+using Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow;
 
 namespace Beltaro.OmniPOS.Services.Monitor
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows.Threading;
+using Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow;
 
 namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.ServiceThreadError.Commands
 {
