@@ -8,20 +8,6 @@ using System.Reflection;
 namespace ModelBase
 {
     /// <summary>
-    /// The model base's exception text: the message of the exception and of each inner one.
-    /// </summary>
-    public static class ModelBaseExceptionExtension
-    {
-        public static string ModelBaseGetCompleteExceptionMessage(this Exception source)
-        {
-            string message = "";
-            for (Exception ex = source; ex != null; ex = ex.InnerException)
-                message += (message.Length > 0 ? "\r\n" : "") + ex.Message;
-            return message;
-        }
-    }
-
-    /// <summary>
     /// Expressions the model base builds its filters from: And joins two conditions, Expand
     /// (inside an expression) applies another expression to an argument, and ToExpandable lets a
     /// query's conditions hold such calls by inlining them before the query runs.
@@ -124,6 +110,9 @@ namespace ModelBase
     {
         public string SourceColumn { get; set; }
 
+        /// <summary>The column of the other record that SourceColumn's value is looked up in.</summary>
+        public string DestinationColumn { get; set; }
+
         public One2OneAttribute() { }
 
         public One2OneAttribute(string sourceColumn)
@@ -157,6 +146,23 @@ namespace ModelBase
         public CustomHashOrder(int order)
         {
             Order = order;
+        }
+    }
+}
+
+namespace SQLiteApp
+{
+    /// <summary>
+    /// The model base's exception text: the message of the exception and of each inner one.
+    /// </summary>
+    public static class ModelBaseExceptionExtension
+    {
+        public static string ModelBaseGetCompleteExceptionMessage(this Exception source)
+        {
+            string message = "";
+            for (Exception ex = source; ex != null; ex = ex.InnerException)
+                message += (message.Length > 0 ? "\r\n" : "") + ex.Message;
+            return message;
         }
     }
 }

@@ -485,7 +485,7 @@ namespace Beltaro.OmniPOS.Services.Monitor
             {
                 // All matches are removed. A leftover file would keep the old request visible to
                 // the service.
-                FileTools.FileDelete(requestId);
+                FileTools.DeleteFile(requestId);
             }
             // Deleting the files does not restart anything. The new request is made only when the
             // thread starts again.

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Input;
+using static Beltaro.OmniPOS.Services.Monitor.ServicesThreadsClass;
 
 namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow.Commands
 {

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows.Threading;
+using static Beltaro.OmniPOS.Services.Monitor.ServicesThreadsClass;
 using Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow;
+using SQLiteApp;
 
 namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.ServiceThreadError.Commands
 {

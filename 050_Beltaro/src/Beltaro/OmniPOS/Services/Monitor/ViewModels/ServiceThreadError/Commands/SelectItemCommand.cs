@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Input;
+using static Beltaro.OmniPOS.Services.Monitor.ServicesThreadsClass;
 using System.Windows;
 using System.Windows.Threading;
 
