@@ -45,7 +45,20 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
             if (Application.Current != null && Application.Current.MainWindow != null && Application.Current.MainWindow != dialog && Application.Current.MainWindow.IsLoaded)
                 dialog.Owner = Application.Current.MainWindow;
 
-            DialogCreated?.Invoke(this, new DialogCreatedEventArgs(dialog.DataContext, dialog));
+            var created = new DialogCreatedEventArgs(dialog.DataContext, dialog);
+            DialogCreated?.Invoke(this, created);
+            if (created.Cancel)
+            {
+                dialog.Close();
+                return;
+            }
+
+            // The view model that opened a dialog of the point of sale knows it as its current
+            // dialog while it is open.
+            var owner = _ViewModel as ViewModelBase;
+            var previousDialog = owner?.CurrentDialog;
+            if (owner != null && dialog is VisualTools.DialogControl)
+                owner.CurrentDialog = (VisualTools.DialogControl)dialog;
 
             dialog.Closing += delegate (object sender, CancelEventArgs e)
             {
@@ -55,6 +68,8 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
             };
             dialog.Closed += delegate (object sender, EventArgs e)
             {
+                if (owner != null && owner.CurrentDialog == dialog)
+                    owner.CurrentDialog = previousDialog;
                 DialogClosed?.Invoke(this, new DialogClosedEventArgs(dialog.DataContext, dialog, dialog.DialogResult == true));
             };
 
@@ -65,7 +80,8 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
         }
     }
 
-    public class DialogCreatedEventArgs : EventArgs
+    /// <summary>Before the dialog shows; Cancel keeps it from showing.</summary>
+    public class DialogCreatedEventArgs : CancelEventArgs
     {
         public DialogCreatedEventArgs(object viewModel, object dialogControl)
         {
