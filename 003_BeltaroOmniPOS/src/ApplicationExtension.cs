@@ -19,7 +19,20 @@ namespace Beltaro.OmniPOS
         /// <summary>Yes/No, as the fiscal printer classes name it.</summary>
         SimNao = YesNo,
         /// <summary>OK, as the sale and promotion classes spell it.</summary>
-        Ok = OK
+        Ok = OK,
+        /// <summary>OK/Cancel, as the point of sale's screens spell it.</summary>
+        OkCancel = OKCancel,
+        /// <summary>No and Yes, with No first.</summary>
+        NO_YES = 6,
+        /// <summary>A single Close button.</summary>
+        Close = 7,
+        /// <summary>Cancel and New (an OMS or pre-sale prompt); CancelNewEnter also answers New to Enter.</summary>
+        CancelNew = 8,
+        CancelNewEnter = 9,
+        /// <summary>Every button.</summary>
+        All = 10,
+        /// <summary>No button: a notice that closes by itself.</summary>
+        None = -1
     }
 
     public enum MessageWindowReturn
@@ -35,6 +48,10 @@ namespace Beltaro.OmniPOS
         Ignore = 5,
         Yes = 6,
         No = 7,
+        /// <summary>New, the answer of CancelNew's second button.</summary>
+        New = 8,
+        /// <summary>OK, as the point of sale's screens spell it.</summary>
+        Ok = OK,
     }
 
     public enum MessageWindowImage
@@ -69,5 +86,7 @@ namespace Beltaro.OmniPOS
         ThirdButton = 0x000200, 			// Third button is default
         /// <summary>Value of an unset DefaultButton: the message window keeps its own default.</summary>
         Default = 0,
+        /// <summary>No default button.</summary>
+        NoButton = NoDefaultFirst,
     }
 }

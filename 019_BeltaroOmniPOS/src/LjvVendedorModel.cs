@@ -34,5 +34,17 @@ namespace Beltaro.OmniPOS
         private bool _Inativo;
         [Column("INATIVO")]
         public bool Inativo { get => _Inativo; set => SetProperty(ref _Inativo, value, nameof(Inativo)); }
+        private bool _IndicaGerente;
+        [Column("INDICA_GERENTE")]
+        public bool IndicaGerente { get => _IndicaGerente; set => SetProperty(ref _IndicaGerente, value, nameof(IndicaGerente)); }
+        private bool _IndicaOperadorCaixa;
+        [Column("INDICA_OPERADOR_CAIXA")]
+        public bool IndicaOperadorCaixa { get => _IndicaOperadorCaixa; set => SetProperty(ref _IndicaOperadorCaixa, value, nameof(IndicaOperadorCaixa)); }
+        private string _Senha;
+        [Column("SENHA")]
+        public string Senha { get => _Senha; set => SetProperty(ref _Senha, value, nameof(Senha)); }
+        private DateTime? _DataNascimento;
+        [Column("DATA_NASCIMENTO")]
+        public DateTime? DataNascimento { get => _DataNascimento; set => SetProperty(ref _DataNascimento, value, nameof(DataNascimento)); }
     }
 }

@@ -40,12 +40,12 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
             
             // YesNo gives No, RetryCancel gives Cancel, CancelNewEnter and CancelNew give New,
             // anything else gives Cancel.
-            if (window.DisplayArgs.Buttons == Model.MessageWindowButton.YesNo)
-                window.Return = Model.MessageWindowReturn.No;
-            else if (window.DisplayArgs.Buttons == Model.MessageWindowButton.RetryCancel)
-                window.Return = Model.MessageWindowReturn.Cancel;
+            if (window.DisplayArgs.Buttons == MessageWindowButton.YesNo)
+                window.Return = MessageWindowReturn.No;
+            else if (window.DisplayArgs.Buttons == MessageWindowButton.RetryCancel)
+                window.Return = MessageWindowReturn.Cancel;
             else
-                window.Return = window.DisplayArgs.Buttons.InList(Model.MessageWindowButton.CancelNewEnter, Model.MessageWindowButton.CancelNew) ? Model.MessageWindowReturn.New : Model.MessageWindowReturn.Cancel;
+                window.Return = window.DisplayArgs.Buttons.InList(MessageWindowButton.CancelNewEnter, MessageWindowButton.CancelNew) ? MessageWindowReturn.New : MessageWindowReturn.Cancel;
 
             // Return is set before Close so it is already there when the window closes.
             messageWindow.Close();

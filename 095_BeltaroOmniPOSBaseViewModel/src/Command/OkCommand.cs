@@ -40,12 +40,12 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
             
             // YesNo gives Yes, RetryCancel gives Retry, Ok and CancelNewEnter give Ok, CancelNew
             // gives No, anything else gives Retry.
-            if (window.DisplayArgs.Buttons == Model.MessageWindowButton.YesNo)
-                window.Return = Model.MessageWindowReturn.Yes;
-            else if (window.DisplayArgs.Buttons == Model.MessageWindowButton.RetryCancel)
-                window.Return = Model.MessageWindowReturn.Retry;
+            if (window.DisplayArgs.Buttons == MessageWindowButton.YesNo)
+                window.Return = MessageWindowReturn.Yes;
+            else if (window.DisplayArgs.Buttons == MessageWindowButton.RetryCancel)
+                window.Return = MessageWindowReturn.Retry;
             else 
-                window.Return = window.DisplayArgs.Buttons.InList(Model.MessageWindowButton.Ok, Model.MessageWindowButton.CancelNewEnter) ? Model.MessageWindowReturn.Ok : window.DisplayArgs.Buttons == Model.MessageWindowButton.CancelNew ? Model.MessageWindowReturn.No : Model.MessageWindowReturn.Retry;
+                window.Return = window.DisplayArgs.Buttons.InList(MessageWindowButton.Ok, MessageWindowButton.CancelNewEnter) ? MessageWindowReturn.Ok : window.DisplayArgs.Buttons == MessageWindowButton.CancelNew ? MessageWindowReturn.No : MessageWindowReturn.Retry;
 
             // Return is set before Close so it is already there when the window closes.
             messageWindow.Close();

@@ -33,7 +33,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command.CustomerCommands
             {
                 if (!EnvironmentBase.IsCnpj(_ViewModel.CurrentCustomer.CnpjCpf ) )
                 {
-                    _ViewModel.DisplayMessage(new Base.View.DisplayMessageWindowEventArgs { Message = "O CNPJ informado não é válido.", Image = Base.View.MessageWindowImage.Information, Buttons = Base.View.MessageWindowButton.OK });
+                    _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs { Message = "O CNPJ informado não é válido.", Image = MessageWindowImage.Information, Buttons = MessageWindowButton.OK });
                     _ViewModel.RaiseMoveFocus("CurrentCustomer.CnpjCpf");
                     return;
                 }
@@ -42,7 +42,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command.CustomerCommands
             {
                   if (!EnvironmentBase.IsCpf(_ViewModel.CurrentCustomer.CnpjCpf ) )
                 {
-                    _ViewModel.DisplayMessage(new Base.View.DisplayMessageWindowEventArgs { Message = "O CPF informado não é válido.", Image = Base.View.MessageWindowImage.Information, Buttons = Base.View.MessageWindowButton.OK });
+                    _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs { Message = "O CPF informado não é válido.", Image = MessageWindowImage.Information, Buttons = MessageWindowButton.OK });
                     _ViewModel.RaiseMoveFocus("CurrentCustomer.CnpjCpf");
                     return;
                 }
