@@ -232,6 +232,12 @@ namespace Beltaro.OmniPOS.OnlinePayment
 
         /// <summary>TEF Direção.</summary>
         Direcao,
+
+        /// <summary>TEF Orbital.</summary>
+        ORBITAL,
+
+        /// <summary>The standard TEF (dedicated), as the TEF dialogs name it.</summary>
+        Padrao = Dedicated,
     }
 
     /// <summary>Tipo de operação de cartão de crédito.</summary>

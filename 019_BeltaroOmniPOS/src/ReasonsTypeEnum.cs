@@ -9,6 +9,11 @@ namespace Beltaro.OmniPOS
         CancelReason,
         DiscountReason,
         IncreaseReason,
-        ReturnReason
+        ReturnReason,
+        /// <summary>The reasons under the names the screens use.</summary>
+        Canceling = CancelReason,
+        Discount = DiscountReason,
+        Increment = IncreaseReason,
+        Return = ReturnReason
     }
 }

@@ -20,7 +20,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         MFe = 8,
         Acbr = 9,
         NfceSAT = 10,
-        NfeSAT = 11
+        NfeSAT = 11,
+        /// <summary>The ECF's receipt and the NF-e, as the delivery names them.</summary>
+        ECFCupom = ECF,
+        ECFNFE = NFe
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>

@@ -11,6 +11,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         Passivo,
         Reduzir,
         Mit,
-        Inativo
+        Inativo,
+        /// <summary>A Z reduction is due, as the main window names it.</summary>
+        OnRZ = Reduzir
     }
 }

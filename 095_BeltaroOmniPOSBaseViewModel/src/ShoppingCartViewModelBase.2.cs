@@ -1,3 +1,4 @@
+using LxTipoLogradouroEnum = Beltaro.Entities.Enums.TipoLogradouroEnum;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -18,7 +18,9 @@ namespace Beltaro.OmniPOS
     }
     public enum LxStatusAtendimentoEnum : System.Byte
     {
-        NaoIniciado=0, EmAberto, Finished, Cancelado, FINANCEIRO_PENDENTE
+        NaoIniciado=0, EmAberto, Finished, Cancelado, FINANCEIRO_PENDENTE,
+        /// <summary>A sale started (open), as the shopping cart names it.</summary>
+        Iniciada = EmAberto
     }
     public enum LxOrigemDescontoEnum : System.Byte
     {
@@ -61,7 +63,9 @@ namespace Beltaro.OmniPOS
     }
     public enum LxPedidoOrigemEnum : System.Byte
     {
-        FeitoNesteEquipamento=1, FeitoEmOutraEstacao, FeitoViaIntegracao, POS, Pedido, PreSale, RemoteControl, OMS, Oms, ECommerce, Marketplace, Mkt, IFood, EscritorioVendas, EstacaoAutoCancelar, EstacaoPreIR, EstacaoWebPDV, LJV_D, WEB_L, WEB_W
+        FeitoNesteEquipamento=1, FeitoEmOutraEstacao, FeitoViaIntegracao, POS, Pedido, PreSale, RemoteControl, OMS, Oms, ECommerce, Marketplace, Mkt, IFood, EscritorioVendas, EstacaoAutoCancelar, EstacaoPreIR, EstacaoWebPDV, LJV_D, WEB_L, WEB_W,
+        /// <summary>Orders of the OMS web services, as the pre-sale list names them; a store's own order; orders paid by payment link.</summary>
+        Ws = OMS, Varejo = Pedido, BeltaroPay = 21
     }
     public enum LxMetodoRecontagemEnum : System.Byte
     {
