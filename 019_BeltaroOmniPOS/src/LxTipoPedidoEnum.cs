@@ -17,6 +17,7 @@ namespace Beltaro.OmniPOS
         // Names the order code uses for the same types: the local order being edited has no
         // type yet, the pre-sale (pre-atendimento) is a sale order and the budget is the DAV.
         Indefinido = Local,
+        PreAtendimentoNaoDefinido = Local,
         Pedido = Local,
         Request = Local,
         Venda = PreVenda,

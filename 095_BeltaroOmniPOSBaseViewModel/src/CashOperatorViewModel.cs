@@ -4,6 +4,7 @@ using System.Linq;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Base.ViewModel {
     public class CashOperatorViewModel : ViewModelBase {
@@ -195,7 +196,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel {
 
 		public bool IsValidPassword () {
 			LjvVendedor ljvVendedor =
-				ModelBase.Query<LjvVendedor>(it => it.IdVendedor == CurrentOperator).FirstOrDefault();
+				ModelBase<LjvVendedorModel>.Query<LjvVendedor>(it => it.IdVendedor == CurrentOperator).FirstOrDefault();
 
 			if (Parameter.GetParameter<bool>("HABILITA_GOVERNANCA_ACESSO", false, true)) {
 				if (Password.IsNullOrEmpty()) {
@@ -219,7 +220,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel {
 				return false;
 			}
 
-			LjvVendedor ljvVendedor = ModelBase.Query<LjvVendedor>(it => it.IdVendedor == CurrentOperator).FirstOrDefault();
+			LjvVendedor ljvVendedor = ModelBase<LjvVendedorModel>.Query<LjvVendedor>(it => it.IdVendedor == CurrentOperator).FirstOrDefault();
 
             if (ljvVendedor.IsNullOrEmpty())
             {

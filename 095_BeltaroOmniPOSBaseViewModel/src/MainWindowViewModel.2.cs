@@ -19,6 +19,7 @@ using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.VisualTools;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Base.ViewModel
 	{

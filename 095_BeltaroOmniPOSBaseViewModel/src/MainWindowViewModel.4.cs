@@ -17,6 +17,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     using Beltaro.OmniPOS.VisualTools;
     using Beltaro.OmniPOS.WalletPayment.QRBeltaro.View;
     using Telerik.Windows.Controls;
+    using SQLite;
 
     /// <summary>
     /// ViewModel is the MainWindow.

@@ -13,6 +13,7 @@ using System.Management;
 using Beltaro.OmniPOS.Model;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Base.ViewModel
 {
@@ -336,16 +337,16 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 			(viewModel as PreSaleListViewModel).PreSaleListCount = new ObservableCollection<PedidoTotalizador>(totalizador.OrderBy(it => it.DescTerminal));
 
 			(viewModel as PreSaleListViewModel).TotalPreSale = (viewModel as PreSaleListViewModel).PreSaleListOriginal
-				.Where(f => f.LxTipoPedido != LxTipoPedidoEnum.DAV)
+				.Where(f => f.LxTipoPedido != (byte)LxTipoPedidoEnum.DAV)
 				.Count(it => !(it.LxPedidoOrigem == LxPedidoOrigemEnum.Ws ||
 				               it.LxPedidoOrigem == LxPedidoOrigemEnum.BeltaroPay));
 
 			(viewModel as PreSaleListViewModel).TotalOms = (viewModel as PreSaleListViewModel).PreSaleListOriginal
-				.Where(f => f.LxTipoPedido != LxTipoPedidoEnum.DAV)
+				.Where(f => f.LxTipoPedido != (byte)LxTipoPedidoEnum.DAV)
 				.Count(it => it.LxPedidoOrigem == LxPedidoOrigemEnum.Ws);
 
 			(viewModel as PreSaleListViewModel).TotalDav = (viewModel as PreSaleListViewModel).PreSaleListOriginal
-				.Count(it => it.LxTipoPedido == LxTipoPedidoEnum.DAV);
+				.Count(it => it.LxTipoPedido == (byte)LxTipoPedidoEnum.DAV);
 
 			if (list != null)
 			{

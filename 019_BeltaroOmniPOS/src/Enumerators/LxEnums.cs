@@ -98,7 +98,7 @@ namespace Beltaro.OmniPOS
         // Being put together on a station.
         EmAtendimento = 1, EM_ATENDIMENTO = EmAtendimento, MontandoPedido = EmAtendimento,
         // Saved and ready for the cashier (pre-sale or issued DAV).
-        Finalizado = 2, FINALIZADO = Finalizado, Aberto = Finalizado, ABERTO = Finalizado, Aprovado = Finalizado,
+        Finalizado = 2, FINALIZADO = Finalizado, Aberto = Finalizado, ABERTO = Finalizado, Aprovado = Finalizado, PedidoProcessado = Finalizado,
         // Being closed at the cashier.
         EncerrandoPedido = 3,
         Cancelado = 4, CANCELADO = Cancelado, PedidoCancelado = Cancelado, Cancelled = Cancelado,
