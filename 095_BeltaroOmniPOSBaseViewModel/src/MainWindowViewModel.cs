@@ -1,5 +1,6 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.CashManagement.Business;
+using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.CtrlSendZReportStock;
 using Beltaro.OmniPOS.FiscalFiles;

@@ -256,6 +256,9 @@ namespace Beltaro.OmniPOS.Services.Monitor.ViewModels.MainWindow
                         value = "";
                     }
 
+                    // The service writes its values wrapped in "|#|" (ProfileTools' one-line form).
+                    value = value.Replace("|#|", "");
+
                     if (!string.IsNullOrWhiteSpace(value))
                     {
                         int stamp = value.LastIndexOf("/[*]\\", StringComparison.Ordinal);
