@@ -136,7 +136,7 @@ namespace Beltaro.OmniPOS
         /// The odd extra pad char goes to the right: "ab" at width 5 becomes " ab  ". A null
         /// string, or one already at least width long, is returned unchanged.
         /// </summary>
-        public static string PadCenter(this string s, int width, char c)
+        public static string PadCenter(this string s, int width, char c = ' ')
         {
             if (s == null || width <= s.Length)
                 return s;

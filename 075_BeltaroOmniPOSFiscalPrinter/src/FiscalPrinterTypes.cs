@@ -8,6 +8,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         Null,
         ECF,
         NFCE,
+        /// <summary>The NFC-e printed through the NFC-e monitor, as the main window names it.</summary>
+        MonitorNFCE = NFCE,
         /// <summary>The ECF, as the order (DAV) printing names it.</summary>
         ImpressoraFiscal = ECF,
         /// <summary>Non-fiscal printers: the cash register's, a generic one, the register's through its DLL.</summary>

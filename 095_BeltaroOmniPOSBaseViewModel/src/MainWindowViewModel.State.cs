@@ -18,6 +18,9 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     {
         private static MainWindowViewModel _Current;
 
+        /// <summary>What RemoveDiacritics turns each character below 256 into.</summary>
+        private static readonly char[] s_Diacritics = GetDiacritics();
+
         /// <summary>The main window's view model (the first one made).</summary>
         public static MainWindowViewModel Current
         {

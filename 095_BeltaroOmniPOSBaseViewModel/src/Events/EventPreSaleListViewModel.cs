@@ -2,6 +2,7 @@ using System;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
 using System.Windows.Controls;
+using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Base.ViewModel.Events
 {

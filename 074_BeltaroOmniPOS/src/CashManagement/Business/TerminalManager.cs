@@ -10,6 +10,9 @@ namespace Beltaro.OmniPOS.CashManagement.Business
     /// </summary>
     public class TerminalManager
     {
+        /// <summary>The terminal's fiscal printer, which the main window hands on.</summary>
+        public Beltaro.OmniPOS.FiscalPrinter.FiscalPrinterBase FiscalPrinter { get; set; }
+
         /// <summary>
         /// The status on the date: the store's control of that day (LJV_CTRL) and the terminal's
         /// latest period in it, open while it has no closing time; null when the store has no
