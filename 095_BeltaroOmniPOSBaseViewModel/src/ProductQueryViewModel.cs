@@ -10,6 +10,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     using System.Windows.Input;
     using Beltaro.OmniPOS.Catalog.Business;
     using Beltaro.OmniPOS.Base.ViewModel.Events;
+    using Beltaro.OmniPOS.Base.ViewModel.Command.ProductQueryModelCommands;
     using System.Runtime.CompilerServices;
     /// <summary>
     /// View model for the product search screen. It holds the filters on ten article-attribute
@@ -486,7 +487,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
             // The catalogue view is used twice: once to turn attribute combinations into article
             // ids, and once to fetch the article rows for those ids.
-            var artigosCatalogo = CatVwArtigoModel.Query();
+            var artigosCatalogo = CatVwArtigoModel.Query<CatVwArtigo>();
 
             // Catalogue rows are matched to attribute rows on all ten level ids at once. An
             // article is kept only when its whole attribute combination equals a row that passed
