@@ -22,6 +22,18 @@ namespace Beltaro.OmniPOS
         }
 
         /// <summary>
+        /// The form a salesman's password is kept in under the back office's access governance
+        /// (HABILITA_GOVERNANCA_ACESSO), compared with the one typed. The back office's own login
+        /// hash is not in the tree: this is a plain stand-in for it (SHA-256 of the UTF-8 text, in
+        /// hexadecimal), one same text always giving one same result.
+        /// </summary>
+        public static string CriptoByLogin(string password)
+        {
+            using (var sha = System.Security.Cryptography.SHA256.Create())
+                return BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(password ?? ""))).Replace("-", "");
+        }
+
+        /// <summary>
         /// Encripta um texto e retorna o texto encriptado
         /// </summary>
         /// <param name="sourceText">Texto a ser encriptado</param>

@@ -238,7 +238,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel {
 
 			if (!ljvVendedor.DataNascimento.IsNullOrEmpty())
 			{
-				if (ljvVendedor.DataNascimento.Value.Date != DataNascimentoVendedor.Date)
+				if (ljvVendedor.DataNascimento.Value.Date != NascimentoOperador.Date)
 				{
 					switchTxt = new DisplayMessageWindowEventArgs { Message = "A data de nascimento não confere, a senha não será alterada." };
 					OnDisplayMessageWindow(switchTxt);

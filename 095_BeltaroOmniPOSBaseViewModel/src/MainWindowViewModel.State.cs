@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Media;
+using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalRegister.Business;
@@ -51,6 +52,12 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
         /// <summary>The terminal's opening, closing and cash operations.</summary>
         public TerminalManager TerminalManager { get; set; } = new TerminalManager();
+
+        /// <summary>The terminal's status today (its store day and register period).</summary>
+        public TerminalStatus TerminalStatus
+        {
+            get { return TerminalManager.GetTerminalStatus(Parameter.GetParameter<int>("ID_LOJA"), Parameter.GetParameter<int>("ID_TERMINAL"), DateTime.Today); }
+        }
 
         /// <summary>The SAT's last status.</summary>
         public ConsultaStatusSAT StatusSAT { get; set; }
