@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using System.Windows;
 using Beltaro.OmniPOS.Sale.Business;
 
 namespace Beltaro.OmniPOS.Base.ViewModel
@@ -36,16 +37,67 @@ namespace Beltaro.OmniPOS.Base.ViewModel
             MoveFocus?.Invoke(this, new MoveFocusEventArgs(focusedProperty));
         }
 
-        /// <summary>Shows a message window and gives the button pressed.</summary>
+        /// <summary>
+        /// Shows a message window over the main window and gives the button pressed (also left in
+        /// e.Return). The view models hand their models' DisplayMessageWindow here.
+        /// </summary>
         public Task<MessageWindowReturn> DisplayMessage(DisplayMessageWindowEventArgs e)
         {
-            return OnDisplayMessageWindow(e);
+            var application = Application.Current;
+            if (application == null)
+                return Task.FromResult(e.Return);
+
+            application.Dispatcher.Invoke(() =>
+            {
+                var window = new Base.View.MessageWindowView();
+                var viewModel = (MessageWindowViewModel)window.DataContext;
+                viewModel.SetArguments(e);
+                if (application.MainWindow != null && application.MainWindow != window && application.MainWindow.IsLoaded)
+                    window.Owner = application.MainWindow;
+                window.ShowDialog();
+                e.Return = viewModel.Return;
+            });
+            return Task.FromResult(e.Return);
         }
 
-        /// <summary>Shows a status message; an empty or missing message hides it.</summary>
+        /// <summary>
+        /// Asks an operator of the kind given (manager, cashier) to sign in with their password:
+        /// the operator's id, or 0 when the dialog is left without a valid sign-in.
+        /// </summary>
+        public int RequestOperator(OperatorTypeEnum operatorType)
+        {
+            int idOperator = 0;
+            var command = new Command.ShowDialogWindowCommand(this, typeof(Base.View.CashOperatorView), true);
+            command.DialogCreated += delegate (object sender, Command.DialogCreatedEventArgs e)
+            {
+                var viewModel = (CashOperatorViewModel)e.ViewModel;
+                viewModel.OperatorType = operatorType;
+                viewModel.LoadOperators();
+            };
+            command.DialogClosing += delegate (object sender, Command.DialogClosingEventArgs e)
+            {
+                if (!e.DialogResult)
+                    return;
+                var viewModel = (CashOperatorViewModel)e.ViewModel;
+                if (!viewModel.IsValidPassword())
+                {
+                    DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Senha inválida.", Image = MessageWindowImage.Warning });
+                    e.Cancel = true;
+                    return;
+                }
+                idOperator = viewModel.CurrentOperator;
+            };
+            command.Execute(null);
+            return idOperator;
+        }
+
+        /// <summary>
+        /// Shows a status message in the status window; an empty or missing message hides it. The
+        /// view models hand their models' DisplayStatusWindow here.
+        /// </summary>
         public void DisplayStatus(object sender, DisplayMessageWindowEventArgs e)
         {
-            OnDisplayStatusWindow(e ?? new DisplayMessageWindowEventArgs());
+            StatusWindowViewModel.Display(e?.Message ?? "", e?.BottomMessage ?? "");
         }
     }
 
@@ -61,11 +113,15 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         /// <summary>Whether the status window is to take the focus when it shows.</summary>
         public static bool RequiresActivation { get; set; }
 
-        /// <summary>Shows message (an empty one hides the window), with title below it; refresh shows it at once.</summary>
-        public static void Display(string message, string title = "", bool refresh = false)
+        /// <summary>
+        /// Shows message (an empty one hides the window), with bottomMessage below it, to the
+        /// status window (the main window listens to DisplayStatusWindowStatic); refresh shows it
+        /// at once.
+        /// </summary>
+        public static void Display(string message, string bottomMessage = "", bool refresh = false)
         {
             LastMessage = message;
-            OnDisplayStatusWindowStatic(new DisplayMessageWindowEventArgs { Message = message, BottomMessage = title });
+            OnDisplayStatusWindowStatic(new DisplayMessageWindowEventArgs { Message = message, BottomMessage = bottomMessage });
         }
     }
 }
