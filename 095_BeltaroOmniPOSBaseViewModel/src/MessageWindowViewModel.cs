@@ -179,9 +179,10 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
             this.IsButtonsFocusable = displayArgs.IsButtonsFocusable;
             this.IsKeyPressAvailable = displayArgs.IsKeyPressAvailable;
-            // Focus is moved only for a Cancel default. The name passed is the Cancel command
+            // Focus is moved only when the default is the second button (Cancel, in OkCancel and
+            // RetryCancel). The name passed is the Cancel command
             // property.
-            if (displayArgs.DefaultButton == MessageWindowResult.Cancel)
+            if (displayArgs.DefaultButton == MessageWindowDefaultButton.SecondButton)
             {
                 base.RaiseMoveFocus(nameof(Cancel));
             }

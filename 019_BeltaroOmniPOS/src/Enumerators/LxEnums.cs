@@ -110,6 +110,9 @@ namespace Beltaro.OmniPOS
         FilaExpressaoPreparacao = 7,
         // Taken over by another station.
         Recuperado = 8,
+        // A cancelled sale package (excluded from the pre-sale list beside cancelled orders); 9 is
+        // the number the codes leave free.
+        PacoteVendaCancelado = 9,
         // Payment link sent, waiting for the customer to pay.
         Checkout = 10
     }

@@ -33,7 +33,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
 
             // The lookup starts from the popup's child read as a Panel. Focus changes only when
             // that button is found.
-            var buttonControl = (popup.Child as Panel).FindChildControl<Button>("HideTopBar");
+            var buttonControl = (popup.Child as Panel).FindChild<Button>("HideTopBar");
             if (buttonControl != null)
             {
                 Button button = (Button)buttonControl;
