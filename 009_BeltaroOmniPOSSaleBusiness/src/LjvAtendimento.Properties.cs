@@ -140,6 +140,14 @@ namespace Beltaro.OmniPOS.Sale.Business
         }
         public bool ShouldSerializeLjvEcfOperacaoRef() => false;
 
+        /// <summary>When the sale was closed (its end time), as the Z reduction recovery names it.</summary>
+        public DateTime? DataFechamento => HoraFim;
+
+        /// <summary>The COO of the sale's fiscal document (0 without one), as the Z reduction recovery names it.</summary>
+        public int CooFinalAtendimento => LjvEcfOperacaoRef?.Coo ?? 0;
+        public bool ShouldSerializeDataFechamento() => false;
+        public bool ShouldSerializeCooFinalAtendimento() => false;
+
         private LjvCaixaCtrl _LjvCaixaCtrlRef;
         [SQLite.One2One(typeof(LjvCaixaCtrl), "ID_CAIXA_CTRL", "")]
         public LjvCaixaCtrl LjvCaixaCtrlRef

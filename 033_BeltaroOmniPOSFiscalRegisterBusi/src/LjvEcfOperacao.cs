@@ -15,6 +15,10 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
 {
     public class LjvEcfOperacao : LjvEcfOperacaoModel
     {
+        /// <summary>When the document was closed (issued), as the Z reduction recovery names it.</summary>
+        public DateTime? DataHoraEncerraDocumento => DataHoraEmissao;
+        public bool ShouldSerializeDataHoraEncerraDocumento() => false;
+
         private ObservableCollection<LjvEcfReducao> _LjvEcfReducaoList;
         [One2Many(typeof(LjvEcfReducao))]
         public ObservableCollection<LjvEcfReducao> LjvEcfReducaoList
