@@ -496,7 +496,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                     // current culture uses a comma as the decimal separator.
                     rz.ValorVendaBruta =
                         decimal.Parse(registroEcf.Substring(87, 11) + "," + registroEcf.Substring(98, 2));
-                    rz.LxOrigemMovimento = (byte)OrigemMovimento.Ecf;
+                    rz.LxOrigemMovimento = (byte)LxOrigemMovimentoEnum.Ecf;
                     rz.LjvEcfReducaoGerencialList =
                         new ObservableCollection<LjvEcfReducaoGerencial>(FillListReducaoGerencial(listtotalizadores));
                     listReducaoZ.Add(rz);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using Beltaro.OmniPOS.ClientTools;
@@ -132,6 +133,17 @@ namespace Beltaro.OmniPOS.Base.ViewModel
             {
                 StatusWindowViewModel.Display("");
             }
+        }
+
+        /// <summary>The place of the first line from start on that holds text, or -1.</summary>
+        private static int FindLineContains(List<string> lines, string text, int start = 0)
+        {
+            for (int i = Math.Max(start, 0); i < lines.Count; i++)
+            {
+                if (lines[i].Contains(text))
+                    return i;
+            }
+            return -1;
         }
     }
 }
