@@ -25,6 +25,17 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
         /// <summary>Name of the print job.</summary>
         public string DocumentName { get; set; }
 
+        /// <summary>The port the printer is attached to (as its settings name it).</summary>
+        public string PortName { get; set; }
+
+        /// <summary>Whether BasePrinter is one of the printers installed (an empty name is the default printer).</summary>
+        public bool CheckPrinterExists()
+        {
+            if (string.IsNullOrEmpty(BasePrinter))
+                return PrinterSettings.InstalledPrinters.Count > 0;
+            return PrinterSettings.InstalledPrinters.Cast<string>().Any(it => string.Equals(it, BasePrinter, StringComparison.OrdinalIgnoreCase));
+        }
+
         /// <summary>
         /// The code a pre-sale or DAV is brought to the cashier by: "PV" and the order number.
         /// </summary>

@@ -3,7 +3,9 @@ namespace Beltaro.OmniPOS
     // Codes of the local database's LX_ columns, as the sale, request and fiscal code use them.
     public enum LxTipoItemEnum : System.Byte
     {
-        Empty=0, Produto, Servico, Kit, Sku, Item, Entrega, EntregaFutura, Retirada, Frete, DeliveryFee, ServiceTax, GiftCard, RecargaCelular, RecargaPresente, Doacao, Loyalty, Account, Deposit, Bleed, Troco, Venda, Miscelaneas, DisplayPromocao, OmsItem, WebOrder, P43Item, PreSaleItem, PrazoOrder, RequisicaoProduto, PagamentoAntecipado, PagamentoAntecipadoFaturas, PagamentoCarne, PagtoAntecipadoIPTU, PagtoAntecipadoPredial, ProdutoEstoque, ProdutoNaoEstoque, ProdutosEstoque, ProdutoTipoItem, ServicoTipoItem, TransferenciaConvenio, TransferenciaValeOMni
+        Empty=0, Produto, Servico, Kit, Sku, Item, Entrega, EntregaFutura, Retirada, Frete, DeliveryFee, ServiceTax, GiftCard, RecargaCelular, RecargaPresente, Doacao, Loyalty, Account, Deposit, Bleed, Troco, Venda, Miscelaneas, DisplayPromocao, OmsItem, WebOrder, P43Item, PreSaleItem, PrazoOrder, RequisicaoProduto, PagamentoAntecipado, PagamentoAntecipadoFaturas, PagamentoCarne, PagtoAntecipadoIPTU, PagtoAntecipadoPredial, ProdutoEstoque, ProdutoNaoEstoque, ProdutosEstoque, ProdutoTipoItem, ServicoTipoItem, TransferenciaConvenio, TransferenciaValeOMni,
+        // Payment lines of the sale (cheque, cash, card, current account) and the discount of a payment method, which the item discount refuses.
+        PagtoCheque, PagtoDinheiro, PagtoCartao, PagtoContaCorrente, DescontoFormaPagamento
     }
     // CAT_SKU.LX_EMBALAGEM: 3 is a kit (CatVwSku.LxEmbalagemEnum.KIT), sold as its CAT_SKU_EMBALAGEM components.
     public enum LxEmbalagemEnum : System.Byte
