@@ -30,6 +30,37 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStock
 
         public static event EventHandler<DisplayMessageEventArgs> DisplayMessageStatic;
 
+        /// <summary>The last pending-files message shown (cleared before each check of the pendencies).</summary>
+        public static string DisplayedMessage { get; set; } = "";
+
+        /// <summary>
+        /// The tax office's addresses for the Z reduction and stock files must be set and be
+        /// absolute http(s) addresses: "" when they are, else the message that says which is not.
+        /// </summary>
+        public static string VerifyUriAddresses(string zReportUrl, string stockUrl)
+        {
+            string message = "";
+            foreach (var item in new[] { Tuple.Create("SEFAZ_URL_ENTREGA_ARQS_RZ", zReportUrl), Tuple.Create("SEFAZ_URL_ENTREGA_ARQS_STOCK", stockUrl) })
+            {
+                Uri uri;
+                if (string.IsNullOrWhiteSpace(item.Item2))
+                    message += $"O parâmetro {item.Item1} não está configurado.\n";
+                else if (!Uri.TryCreate(item.Item2, UriKind.Absolute, out uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
+                    message += $"O parâmetro {item.Item1} não tem um endereço válido: \"{item.Item2}\".\n";
+            }
+            return message.TrimEnd('\n');
+        }
+
+        /// <summary>
+        /// How many files of the type are in one of the states given (not cancelled); name, when
+        /// given, limits the count to that file.
+        /// </summary>
+        public static int GetZReportStockFileStatusCount(string name, ZReportStockTypeEnum type, System.Collections.Generic.List<ZReportStockStatusEnum> statusList)
+        {
+            return ZReportStockFile.Query<ZReportStockFile>(it => it.Type == type && !it.Cancelado)
+                .Count(it => statusList.Contains(it.LastStatus) && (name == null || it.Name == name));
+        }
+
         /// <summary>
         /// Records a generated Z report file for sending (one ZReportStockFile row by file name):
         /// its size, status and the figures of the Z report it carries. geradoEcf tells that it was
