@@ -16,7 +16,6 @@ using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
-using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.VisualTools;
 using SQLite;

@@ -13,7 +13,6 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     using Beltaro.OmniPOS.OnlinePayment;
     using Beltaro.OmniPOS.Request.Business;
     using Beltaro.OmniPOS.Sale.Business;
-    using Beltaro.OmniPOS.SendZReportStockMonitor.View;
     using Beltaro.OmniPOS.VisualTools;
     using Beltaro.OmniPOS.WalletPayment.QRBeltaro.View;
     using Telerik.Windows.Controls;

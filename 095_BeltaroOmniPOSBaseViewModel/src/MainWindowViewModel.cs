@@ -9,7 +9,6 @@ using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.OnlinePayment;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.View;
 using System;
 using System.Collections.Generic;
 using System.IO;
