@@ -401,7 +401,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                     // order the service returns them.
                     foreach (var item in result.ReducaoZPendente)
 					{
-						CheckLostZReduction(dtInicial: item.dataInicial, dtFinal: item.dataFinal, CRZ: item.crz);
+						CheckLostZReduction(false, dataRZinicial: item.dataInicial, dataRZFinal: item.dataFinal, Crz: item.crz);
 
 					}
 				}
