@@ -14,6 +14,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     using Beltaro.OmniPOS.Request.Business;
     using Beltaro.OmniPOS.Sale.Business;
     using Beltaro.OmniPOS.VisualTools;
+    using Beltaro.OmniPOS.WalletPayment.QRBeltaro;
     using Beltaro.OmniPOS.WalletPayment.QRBeltaro.View;
     using Telerik.Windows.Controls;
     using SQLite;
