@@ -11,6 +11,57 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStock
     public class CtrlSendZReportStockBase
     {
         /// <summary>
+        /// A message for the point of sale's main window (MainWindowView), which shows it through
+        /// DisplayMessageStatic.
+        /// </summary>
+        public class DisplayMessageEventArgs : EventArgs
+        {
+            public string Message { get; set; }
+
+            /// <summary>The message window's image, as MessageWindowImage numbers it.</summary>
+            public int Image { get; set; }
+
+            /// <summary>True when raised off the window's thread.</summary>
+            public bool InSeparatedThread { get; set; }
+        }
+
+        /// <summary>The point of sale's main window, set by the point of sale at its start.</summary>
+        public static System.Windows.Window MainWindowView { get; set; }
+
+        public static event EventHandler<DisplayMessageEventArgs> DisplayMessageStatic;
+
+        /// <summary>The last pending-files message shown (cleared before each check of the pendencies).</summary>
+        public static string DisplayedMessage { get; set; } = "";
+
+        /// <summary>
+        /// The tax office's addresses for the Z reduction and stock files must be set and be
+        /// absolute http(s) addresses: "" when they are, else the message that says which is not.
+        /// </summary>
+        public static string VerifyUriAddresses(string zReportUrl, string stockUrl)
+        {
+            string message = "";
+            foreach (var item in new[] { Tuple.Create("SEFAZ_URL_ENTREGA_ARQS_RZ", zReportUrl), Tuple.Create("SEFAZ_URL_ENTREGA_ARQS_STOCK", stockUrl) })
+            {
+                Uri uri;
+                if (string.IsNullOrWhiteSpace(item.Item2))
+                    message += $"O parâmetro {item.Item1} não está configurado.\n";
+                else if (!Uri.TryCreate(item.Item2, UriKind.Absolute, out uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
+                    message += $"O parâmetro {item.Item1} não tem um endereço válido: \"{item.Item2}\".\n";
+            }
+            return message.TrimEnd('\n');
+        }
+
+        /// <summary>
+        /// How many files of the type are in one of the states given (not cancelled); name, when
+        /// given, limits the count to that file.
+        /// </summary>
+        public static int GetZReportStockFileStatusCount(string name, ZReportStockTypeEnum type, System.Collections.Generic.List<ZReportStockStatusEnum> statusList)
+        {
+            return ZReportStockFile.Query<ZReportStockFile>(it => it.Type == type && !it.Cancelado)
+                .Count(it => statusList.Contains(it.LastStatus) && (name == null || it.Name == name));
+        }
+
+        /// <summary>
         /// Records a generated Z report file for sending (one ZReportStockFile row by file name):
         /// its size, status and the figures of the Z report it carries. geradoEcf tells that it was
         /// rebuilt from the printer's records rather than from the database.

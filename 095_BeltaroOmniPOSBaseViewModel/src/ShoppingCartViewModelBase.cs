@@ -3,22 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Request;
-using Beltaro.OmniPOS.ServiceClient.Stock;
-using Beltaro.OmniPOS.Sale.Model;
 using System.Collections.ObjectModel;
 using System.Management;
-using Beltaro.OmniPOS.Base.Business.Abstract;
-using Beltaro.OmniPOS.ClientTools.Printer;
 using Beltaro.OmniPOS.Model;
-using Beltaro.OmniPOS.VisualTools.Printer;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Base.ViewModel
 {
@@ -342,16 +337,16 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 			(viewModel as PreSaleListViewModel).PreSaleListCount = new ObservableCollection<PedidoTotalizador>(totalizador.OrderBy(it => it.DescTerminal));
 
 			(viewModel as PreSaleListViewModel).TotalPreSale = (viewModel as PreSaleListViewModel).PreSaleListOriginal
-				.Where(f => f.LxTipoPedido != LxTipoPedidoEnum.DAV)
+				.Where(f => f.LxTipoPedido != (byte)LxTipoPedidoEnum.DAV)
 				.Count(it => !(it.LxPedidoOrigem == LxPedidoOrigemEnum.Ws ||
 				               it.LxPedidoOrigem == LxPedidoOrigemEnum.BeltaroPay));
 
 			(viewModel as PreSaleListViewModel).TotalOms = (viewModel as PreSaleListViewModel).PreSaleListOriginal
-				.Where(f => f.LxTipoPedido != LxTipoPedidoEnum.DAV)
+				.Where(f => f.LxTipoPedido != (byte)LxTipoPedidoEnum.DAV)
 				.Count(it => it.LxPedidoOrigem == LxPedidoOrigemEnum.Ws);
 
 			(viewModel as PreSaleListViewModel).TotalDav = (viewModel as PreSaleListViewModel).PreSaleListOriginal
-				.Count(it => it.LxTipoPedido == LxTipoPedidoEnum.DAV);
+				.Count(it => it.LxTipoPedido == (byte)LxTipoPedidoEnum.DAV);
 
 			if (list != null)
 			{
