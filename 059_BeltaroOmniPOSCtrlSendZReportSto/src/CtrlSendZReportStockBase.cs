@@ -95,5 +95,92 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStock
             }
             return true;
         }
+        /// <summary>The states of a file still to be delivered to the tax office (the main window's count).</summary>
+        private static readonly System.Collections.Generic.List<ZReportStockStatusEnum> PendingStatus = new System.Collections.Generic.List<ZReportStockStatusEnum>
+        {
+            ZReportStockStatusEnum.GeradoSucesso, ZReportStockStatusEnum.EnviadoNaoRecebido, ZReportStockStatusEnum.EnviadoRecebidoNaoProcessado, ZReportStockStatusEnum.ErroAoEnviar
+        };
+
+        /// <summary>
+        /// Checks the type's files still to be delivered: the ZReportStock row whose MinQty..MaxQty
+        /// holds their count gives the message (shown when showMessage, kept in DisplayedMessage)
+        /// and whether that count blocks (BlockMessage other than 0). With blockUntilAllSent any
+        /// pending file blocks. True when nothing blocks; block false only reports.
+        /// name, when given, limits the check to that file (as GetZReportStockFileStatusCount).
+        /// </summary>
+        public static bool VerifyPendencies(ZReportStockTypeEnum type, bool block, bool showMessage, string name, bool blockUntilAllSent)
+        {
+            int count = GetZReportStockFileStatusCount(name, type, PendingStatus);
+            if (count == 0)
+                return true;
+
+            var range = ZReportStockQtyPendMessages.Query<ZReportStockQtyPendMessages>(it => it.Type == type)
+                .Where(it => it.MinQty <= count && count <= it.MaxQty)
+                .OrderByDescending(it => it.MainMessage).FirstOrDefault();
+            bool blocked = blockUntilAllSent || (range != null && range.BlockMessage != 0);
+            if (showMessage && range != null && !string.IsNullOrWhiteSpace(range.Message))
+            {
+                DisplayedMessage = range.Message;
+                // MessageWindowImage: 48 is the warning, 16 the error (blocked).
+                DisplayMessageStatic?.Invoke(null, new DisplayMessageEventArgs { Message = range.Message, Image = blocked && block ? 16 : 48 });
+            }
+            return !blocked;
+        }
+
+        /// <summary>The files of the types watched whose acceptance by the tax office was already told.</summary>
+        private static readonly System.Collections.Generic.List<ZReportStockFilesOkInfos> OkInfos = new System.Collections.Generic.List<ZReportStockFilesOkInfos>();
+        private static System.Collections.Generic.List<ZReportStockTypeEnum> OkTypes = new System.Collections.Generic.List<ZReportStockTypeEnum>();
+        private static System.Threading.Thread OkThread;
+
+        /// <summary>
+        /// Starts watching the files the sending program gets accepted (a receipt number and an
+        /// acceptance time), of the types given (both when none): each is told once through
+        /// DisplayMessageStatic, off the window's thread. The sending program's messages are nowhere
+        /// in the tree: the text is the plainest one. Files accepted before the start are not told.
+        /// </summary>
+        public static void InitVerifyBeltaroOmniPOSOkMessages(params ZReportStockTypeEnum[] types)
+        {
+            OkTypes = (types == null || types.Length == 0 ? new[] { ZReportStockTypeEnum.ReducaoZ, ZReportStockTypeEnum.Estoque } : types).ToList();
+            if (OkThread != null)
+                return;
+            lock (OkInfos)
+                OkInfos.AddRange(AcceptedFiles());
+            OkThread = new System.Threading.Thread(() =>
+            {
+                while (true)
+                {
+                    System.Threading.Thread.Sleep(5000);
+                    try
+                    {
+                        foreach (var info in AcceptedFiles())
+                        {
+                            lock (OkInfos)
+                            {
+                                if (OkInfos.Any(it => it.File == info.File && it.Type == info.Type))
+                                    continue;
+                                OkInfos.Add(info);
+                            }
+                            info.Message = $"Arquivo {info.File} recebido pelo fisco (recibo {info.ReceiptNumber}).";
+                            DisplayMessageStatic?.Invoke(null, new DisplayMessageEventArgs { Message = info.Message, Image = 64, InSeparatedThread = true });
+                            info.Displayed = true;
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Logging.Write(Logging.Event.Error, $"Erro verificando os arquivos aceitos pelo fisco: {ex.Message}");
+                    }
+                }
+            }) { Name = "VerifyBeltaroOmniPOSOkMessages", IsBackground = true, Priority = System.Threading.ThreadPriority.Lowest };
+            OkThread.Start();
+        }
+
+        private static System.Collections.Generic.List<ZReportStockFilesOkInfos> AcceptedFiles()
+        {
+            var types = OkTypes;
+            return ZReportStockFile.Query<ZReportStockFile>(it => !it.Cancelado)
+                .Where(it => types.Contains(it.Type) && !string.IsNullOrEmpty(it.ReceiptNumber) && it.DateTimeAccepted > DateTime.MinValue)
+                .Select(it => new ZReportStockFilesOkInfos { File = it.Name, Type = it.Type, ReceiptNumber = it.ReceiptNumber, Stamp = it.DateTimeAccepted, Size = (int)it.Size })
+                .ToList();
+        }
     }
 }

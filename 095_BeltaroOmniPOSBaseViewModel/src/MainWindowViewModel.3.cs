@@ -104,7 +104,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
 
 
-                var bematechMfdService = new Bematech();
+                var bematechMfdService = FiscalPrinterBase.GetNewObject("Bematech");
                 var escecfMfdService = new EscEcf();
 
                 var datautimaZ = DateTime.MinValue;

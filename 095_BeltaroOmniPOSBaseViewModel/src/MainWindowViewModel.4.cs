@@ -508,6 +508,9 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
         #region [não documentado ainda]
 
+        /// <summary>The NFC-e/NF-e monitor the window holds while loaded; released by Unloaded.</summary>
+        public Beltaro.OmniPOS.MonitorNfceNfe.Business.MonitorNfceNfeObj MonitorNfceNfeObj { get; set; }
+
         /// <summary>
         /// The loaded.
         /// </summary>

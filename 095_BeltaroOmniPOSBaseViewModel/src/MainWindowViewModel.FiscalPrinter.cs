@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Linq;
 using Beltaro.OmniPOS.ClientTools;
+using Beltaro.OmniPOS.FiscalRegister.Business;
 
 namespace Beltaro.OmniPOS.Base.ViewModel
 {
@@ -133,6 +134,58 @@ namespace Beltaro.OmniPOS.Base.ViewModel
             {
                 StatusWindowViewModel.Display("");
             }
+        }
+
+        /// <summary>
+        /// The managerial reports' lines of the Z reduction whose COO is coo, from the printer's
+        /// mirror files (MFD*.txt) of serialNumber: the lines after its "RELATORIO GERENCIAL" (or
+        /// "RELATÓRIO GERENCIAL") heading, up to the first empty or dashed line. The mirror's layout
+        /// is nowhere in the tree: this is the plainest reading the recovery needs.
+        /// </summary>
+        private static List<string> lstLjvEcfReducaoGerencial(IEnumerable<string> mfdFiles, string coo, string serialNumber)
+        {
+            var result = new List<string>();
+            int cooNumber;
+            var cooTexts = new List<string> { $"COO:{coo.Trim()}" };
+            if (int.TryParse(coo, out cooNumber))
+                cooTexts.Add($"COO:{cooNumber}");
+            foreach (var file in mfdFiles.Where(it => string.IsNullOrWhiteSpace(serialNumber) || System.IO.Path.GetFileName(it).Contains(serialNumber.Trim())))
+            {
+                var lines = System.IO.File.ReadLines(file).ToList();
+                int start = cooTexts.Select(it => FindLineContains(lines, it)).Where(it => it >= 0).DefaultIfEmpty(-1).Min();
+                if (start < 0)
+                    continue;
+                int heading = lines.FindIndex(start, it => it.ToUpper().Replace("Ó", "O").Contains("RELATORIO GERENCIAL"));
+                if (heading < 0)
+                    continue;
+                for (int i = heading + 1; i < lines.Count && !string.IsNullOrWhiteSpace(lines[i]) && !lines[i].Trim().StartsWith("-"); i++)
+                    result.Add(lines[i]);
+                break;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// A managerial report of the Z reduction from each of its lines: sequence, name and
+        /// counter ("01 RELATORIO GERAL 0003"); lines that do not read so are skipped.
+        /// </summary>
+        private static List<LjvEcfReducaoGerencial> FillListReducaoGerencial(List<string> lines)
+        {
+            var result = new List<LjvEcfReducaoGerencial>();
+            foreach (var line in lines)
+            {
+                var match = System.Text.RegularExpressions.Regex.Match(line, @"^\s*(\d{1,2})\s+(.*?)\s+(\d+)\s*$");
+                if (!match.Success)
+                    continue;
+                result.Add(new LjvEcfReducaoGerencial
+                {
+                    IdEcfReducaoGerencial = Guid.NewGuid(),
+                    SeqGerencial = byte.Parse(match.Groups[1].Value),
+                    DescGerencial = match.Groups[2].Value,
+                    ContadorGerencial = int.Parse(match.Groups[3].Value)
+                });
+            }
+            return result;
         }
 
         /// <summary>The place of the first line from start on that holds text, or -1.</summary>
