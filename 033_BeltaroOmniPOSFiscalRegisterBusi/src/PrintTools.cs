@@ -34,6 +34,14 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
             return PrinterSettings.InstalledPrinters.Cast<string>().ToList();
         }
 
+        /// <summary>Whether BasePrinter is one of the printers installed (an empty name is the default printer).</summary>
+        public bool CheckPrinterExists()
+        {
+            if (string.IsNullOrEmpty(BasePrinter))
+                return PrinterSettings.InstalledPrinters.Count > 0;
+            return PrinterSettings.InstalledPrinters.Cast<string>().Any(it => string.Equals(it, BasePrinter, StringComparison.OrdinalIgnoreCase));
+        }
+
         /// <summary>
         /// The code a pre-sale or DAV is brought to the cashier by: "PV" and the order number.
         /// </summary>

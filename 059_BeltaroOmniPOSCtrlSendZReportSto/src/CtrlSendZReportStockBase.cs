@@ -12,6 +12,57 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStock
     public class CtrlSendZReportStockBase
     {
         /// <summary>
+        /// A message for the point of sale's main window (MainWindowView), which shows it through
+        /// DisplayMessageStatic.
+        /// </summary>
+        public class DisplayMessageEventArgs : EventArgs
+        {
+            public string Message { get; set; }
+
+            /// <summary>The message window's image, as MessageWindowImage numbers it.</summary>
+            public int Image { get; set; }
+
+            /// <summary>True when raised off the window's thread.</summary>
+            public bool InSeparatedThread { get; set; }
+        }
+
+        /// <summary>The point of sale's main window, set by the point of sale at its start.</summary>
+        public static System.Windows.Window MainWindowView { get; set; }
+
+        public static event EventHandler<DisplayMessageEventArgs> DisplayMessageStatic;
+
+        /// <summary>The last pending-files message shown (cleared before each check of the pendencies).</summary>
+        public static string DisplayedMessage { get; set; } = "";
+
+        /// <summary>
+        /// The tax office's addresses for the Z reduction and stock files must be set and be
+        /// absolute http(s) addresses: "" when they are, else the message that says which is not.
+        /// </summary>
+        public static string VerifyUriAddresses(string zReportUrl, string stockUrl)
+        {
+            string message = "";
+            foreach (var item in new[] { Tuple.Create("SEFAZ_URL_ENTREGA_ARQS_RZ", zReportUrl), Tuple.Create("SEFAZ_URL_ENTREGA_ARQS_STOCK", stockUrl) })
+            {
+                Uri uri;
+                if (string.IsNullOrWhiteSpace(item.Item2))
+                    message += $"O parâmetro {item.Item1} não está configurado.\n";
+                else if (!Uri.TryCreate(item.Item2, UriKind.Absolute, out uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
+                    message += $"O parâmetro {item.Item1} não tem um endereço válido: \"{item.Item2}\".\n";
+            }
+            return message.TrimEnd('\n');
+        }
+
+        /// <summary>
+        /// How many files of the type are in one of the states given (not cancelled); name, when
+        /// given, limits the count to that file.
+        /// </summary>
+        public static int GetZReportStockFileStatusCount(string name, ZReportStockTypeEnum type, System.Collections.Generic.List<ZReportStockStatusEnum> statusList)
+        {
+            return ZReportStockFile.Query<ZReportStockFile>(it => it.Type == type && !it.Cancelado)
+                .Count(it => statusList.Contains(it.LastStatus) && (name == null || it.Name == name));
+        }
+
+        /// <summary>
         /// Records a generated Z report file for sending (one ZReportStockFile row by file name):
         /// its size, status and the figures of the Z report it carries. geradoEcf tells that it was
         /// rebuilt from the printer's records rather than from the database.
@@ -194,6 +245,93 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStock
             error.ErrorMessage = errorMessage;
             error.LastDateTime = DateTime.Now;
             error.Save();
+        }
+        /// <summary>The states of a file still to be delivered to the tax office (the main window's count).</summary>
+        private static readonly System.Collections.Generic.List<ZReportStockStatusEnum> PendingStatus = new System.Collections.Generic.List<ZReportStockStatusEnum>
+        {
+            ZReportStockStatusEnum.GeradoSucesso, ZReportStockStatusEnum.EnviadoNaoRecebido, ZReportStockStatusEnum.EnviadoRecebidoNaoProcessado, ZReportStockStatusEnum.ErroAoEnviar
+        };
+
+        /// <summary>
+        /// Checks the type's files still to be delivered: the ZReportStock row whose MinQty..MaxQty
+        /// holds their count gives the message (shown when showMessage, kept in DisplayedMessage)
+        /// and whether that count blocks (BlockMessage other than 0). With blockUntilAllSent any
+        /// pending file blocks. True when nothing blocks; block false only reports.
+        /// name, when given, limits the check to that file (as GetZReportStockFileStatusCount).
+        /// </summary>
+        public static bool VerifyPendencies(ZReportStockTypeEnum type, bool block, bool showMessage, string name, bool blockUntilAllSent)
+        {
+            int count = GetZReportStockFileStatusCount(name, type, PendingStatus);
+            if (count == 0)
+                return true;
+
+            var range = ZReportStockQtyPendMessages.Query<ZReportStockQtyPendMessages>(it => it.Type == type)
+                .Where(it => it.MinQty <= count && count <= it.MaxQty)
+                .OrderByDescending(it => it.MainMessage).FirstOrDefault();
+            bool blocked = blockUntilAllSent || (range != null && range.BlockMessage != 0);
+            if (showMessage && range != null && !string.IsNullOrWhiteSpace(range.Message))
+            {
+                DisplayedMessage = range.Message;
+                // MessageWindowImage: 48 is the warning, 16 the error (blocked).
+                DisplayMessageStatic?.Invoke(null, new DisplayMessageEventArgs { Message = range.Message, Image = blocked && block ? 16 : 48 });
+            }
+            return !blocked;
+        }
+
+        /// <summary>The files of the types watched whose acceptance by the tax office was already told.</summary>
+        private static readonly System.Collections.Generic.List<ZReportStockFilesOkInfos> OkInfos = new System.Collections.Generic.List<ZReportStockFilesOkInfos>();
+        private static System.Collections.Generic.List<ZReportStockTypeEnum> OkTypes = new System.Collections.Generic.List<ZReportStockTypeEnum>();
+        private static System.Threading.Thread OkThread;
+
+        /// <summary>
+        /// Starts watching the files the sending program gets accepted (a receipt number and an
+        /// acceptance time), of the types given (both when none): each is told once through
+        /// DisplayMessageStatic, off the window's thread. The sending program's messages are nowhere
+        /// in the tree: the text is the plainest one. Files accepted before the start are not told.
+        /// </summary>
+        public static void InitVerifyBeltaroOmniPOSOkMessages(params ZReportStockTypeEnum[] types)
+        {
+            OkTypes = (types == null || types.Length == 0 ? new[] { ZReportStockTypeEnum.ReducaoZ, ZReportStockTypeEnum.Estoque } : types).ToList();
+            if (OkThread != null)
+                return;
+            lock (OkInfos)
+                OkInfos.AddRange(AcceptedFiles());
+            OkThread = new System.Threading.Thread(() =>
+            {
+                while (true)
+                {
+                    System.Threading.Thread.Sleep(5000);
+                    try
+                    {
+                        foreach (var info in AcceptedFiles())
+                        {
+                            lock (OkInfos)
+                            {
+                                if (OkInfos.Any(it => it.File == info.File && it.Type == info.Type))
+                                    continue;
+                                OkInfos.Add(info);
+                            }
+                            info.Message = $"Arquivo {info.File} recebido pelo fisco (recibo {info.ReceiptNumber}).";
+                            DisplayMessageStatic?.Invoke(null, new DisplayMessageEventArgs { Message = info.Message, Image = 64, InSeparatedThread = true });
+                            info.Displayed = true;
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Logging.Write(Logging.Event.Error, $"Erro verificando os arquivos aceitos pelo fisco: {ex.Message}");
+                    }
+                }
+            }) { Name = "VerifyBeltaroOmniPOSOkMessages", IsBackground = true, Priority = System.Threading.ThreadPriority.Lowest };
+            OkThread.Start();
+        }
+
+        private static System.Collections.Generic.List<ZReportStockFilesOkInfos> AcceptedFiles()
+        {
+            var types = OkTypes;
+            return ZReportStockFile.Query<ZReportStockFile>(it => !it.Cancelado)
+                .Where(it => types.Contains(it.Type) && !string.IsNullOrEmpty(it.ReceiptNumber) && it.DateTimeAccepted > DateTime.MinValue)
+                .Select(it => new ZReportStockFilesOkInfos { File = it.Name, Type = it.Type, ReceiptNumber = it.ReceiptNumber, Stamp = it.DateTimeAccepted, Size = (int)it.Size })
+                .ToList();
         }
     }
 }

@@ -949,16 +949,16 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                 {
                     var newList = new List<Beltaro.OmniPOS.Request.Business.LjvListaPedido>();
                     newList = ModelBase<LjvListaPedidoModel>.Query<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(it =>
-                            (it.LxTipoPedido == requestType || it.LxTipoPedido == (int)LxTipoPedidoEnum.Ecommerce) && ((int)it.LxPedidoOrigem == (int)OmniPOS.LxPedidoOrigemEnum.Ecommerce || 
+                            ((byte)it.LxTipoPedido == requestType || (byte)it.LxTipoPedido == (int)LxTipoPedidoEnum.Ecommerce) && ((int)it.LxPedidoOrigem == (int)OmniPOS.LxPedidoOrigemEnum.Ecommerce || 
                             (int)it.LxPedidoOrigem != (int)OmniPOS.LxPedidoOrigemEnum.Ecommerce && it.DataPedido >= startDate && it.DataPedido <= finishDate)).ToList();
                     newList.AddRange(ModelBase<LjvListaPedidoModel>.Query<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(it =>
-                            (it.LxTipoPedido == (int)LxTipoPedidoEnum.OMS || it.LxTipoPedido == (int)LxTipoPedidoEnum.Ecommerce) &&  
+                            ((byte)it.LxTipoPedido == (int)LxTipoPedidoEnum.OMS || (byte)it.LxTipoPedido == (int)LxTipoPedidoEnum.Ecommerce) &&  
                             ((int)it.LxPedidoOrigem == (int)OmniPOS.LxPedidoOrigemEnum.ListaDesejo || it.DataPedido >= startDate && it.DataPedido <= finishDate)).ToList()); ;
                     ljvListaPedidoList = new ObservableCollection<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(newList);
                 } 
                 else
                 {
-                    ljvListaPedidoList = new ObservableCollection<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(ModelBase<LjvListaPedidoModel>.Query<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(it => it.LxTipoPedido == requestType && it.DataPedido >= startDate && it.DataPedido <= finishDate));
+                    ljvListaPedidoList = new ObservableCollection<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(ModelBase<LjvListaPedidoModel>.Query<Beltaro.OmniPOS.Request.Business.LjvListaPedido>(it => (byte)it.LxTipoPedido == requestType && it.DataPedido >= startDate && it.DataPedido <= finishDate));
                 }
 
                 // statusFilter is compared against the text form of each order's status code.
@@ -1500,7 +1500,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     // them. The status filter is applied afterwards, in memory.
                     Expression<Func<Beltaro.OmniPOS.Request.Business.LjvPedido, bool>> query = it => it.NumeroPedido == requestNumber && it.IdLoja == storeId;
                     if (requestType.HasValue)
-                        query = query.And(it => it.LxTipoPedido == (int)requestType);
+                        query = query.And(it => (byte)it.LxTipoPedido == (int)requestType);
                     if (date.HasValue)
                         query = query.And(it => it.DataPedido == date);
 
@@ -1572,7 +1572,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                                                                                     it.IdentificacaoPedido == requestNumber &&
                                                                                     it.DataPedido == requestDate &&
                                                                                     it.LxStatusPedido != (int)LxStatusPedidoEnum.Duplicated &&
-                                                                                    it.LxTipoPedido == (int)LxTipoPedidoEnum.PreVenda)
+                                                                                    (byte)it.LxTipoPedido == (int)LxTipoPedidoEnum.PreVenda)
                                                     .FirstOrDefault();
                     result = ljvPedido == null ? false : string.IsNullOrWhiteSpace(ljvPedido.IdentificacaoPedido) ? false : string.IsNullOrWhiteSpace(ljvPedido.NumeroPedido) ? false : true;
                 }

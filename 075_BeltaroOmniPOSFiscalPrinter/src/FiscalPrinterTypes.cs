@@ -8,6 +8,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         Null,
         ECF,
         NFCE,
+        /// <summary>The NFC-e printed through the NFC-e monitor, as the main window names it.</summary>
+        MonitorNFCE = NFCE,
         /// <summary>The ECF, as the order (DAV) printing names it.</summary>
         ImpressoraFiscal = ECF,
         /// <summary>Non-fiscal printers: the cash register's, a generic one, the register's through its DLL.</summary>
@@ -22,7 +24,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         NfceSAT = 10,
         NfeSAT = 11,
         /// <summary>The same types under the names the services use; the SAT of the VB client and the AC POS take new values.</summary>
-        None = Null, NFCe = NFCE, NFC_E_2 = NFCE, SAT = Sat, CFe = Sat, SATVB = 12, AcPos = 13
+        None = Null, NFCe = NFCE, NFC_E_2 = NFCE, SAT = Sat, CFe = Sat, SATVB = 12, AcPos = 13,
+        /// <summary>The ECF's receipt and the NF-e, as the delivery names them.</summary>
+        ECFCupom = ECF,
+        ECFNFE = NFe
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>

@@ -11,19 +11,14 @@ using System.Windows;
 using System.Windows.Controls;
 using Ionic.Zip;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
-using Beltaro.OmniPOS.Invoice.Transmitter;
-using Beltaro.OmniPOS.Resources;
-using Beltaro.OmniPOS.Sale.Business.NotaFiscal;
-using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.VisualTools;
-using Beltaro.OmniPOS.WalletPayment;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Base.ViewModel
 	{
@@ -406,7 +401,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                     // order the service returns them.
                     foreach (var item in result.ReducaoZPendente)
 					{
-						CheckLostZReduction(dtInicial: item.dataInicial, dtFinal: item.dataFinal, CRZ: item.crz);
+						CheckLostZReduction(false, dataRZinicial: item.dataInicial, dataRZFinal: item.dataFinal, Crz: item.crz);
 
 					}
 				}

@@ -9,13 +9,11 @@ using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Threading;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalRegister.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.VisualTools;
 
@@ -106,7 +104,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
 
 
 
-                var bematechMfdService = new Bematech();
+                var bematechMfdService = FiscalPrinterBase.GetNewObject("Bematech");
                 var escecfMfdService = new EscEcf();
 
                 var datautimaZ = DateTime.MinValue;
@@ -498,7 +496,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                     // current culture uses a comma as the decimal separator.
                     rz.ValorVendaBruta =
                         decimal.Parse(registroEcf.Substring(87, 11) + "," + registroEcf.Substring(98, 2));
-                    rz.LxOrigemMovimento = (byte)OrigemMovimento.Ecf;
+                    rz.LxOrigemMovimento = (byte)LxOrigemMovimentoEnum.Ecf;
                     rz.LjvEcfReducaoGerencialList =
                         new ObservableCollection<LjvEcfReducaoGerencial>(FillListReducaoGerencial(listtotalizadores));
                     listReducaoZ.Add(rz);

@@ -10,17 +10,14 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     using Beltaro.OmniPOS.FiscalPrinter;
     using Beltaro.OmniPOS.FiscalRegister.Business;
     using Beltaro.OmniPOS.Invoice;
-    using Beltaro.OmniPOS.MonitorNfceNfe.Business;
-    using Beltaro.OmniPOS.MonitorNfceNfe.View;
     using Beltaro.OmniPOS.OnlinePayment;
     using Beltaro.OmniPOS.Request.Business;
-    using Beltaro.OmniPOS.Resources;
     using Beltaro.OmniPOS.Sale.Business;
-    using Beltaro.OmniPOS.SendZReportStockMonitor.View;
     using Beltaro.OmniPOS.VisualTools;
     using Beltaro.OmniPOS.WalletPayment.QRBeltaro;
     using Beltaro.OmniPOS.WalletPayment.QRBeltaro.View;
     using Telerik.Windows.Controls;
+    using SQLite;
 
     /// <summary>
     /// ViewModel is the MainWindow.
@@ -510,6 +507,9 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         }
 
         #region [não documentado ainda]
+
+        /// <summary>The NFC-e/NF-e monitor the window holds while loaded; released by Unloaded.</summary>
+        public Beltaro.OmniPOS.MonitorNfceNfe.Business.MonitorNfceNfeObj MonitorNfceNfeObj { get; set; }
 
         /// <summary>
         /// The loaded.

@@ -5,7 +5,9 @@ namespace Beltaro.OmniPOS
     {
         Empty=0, Produto, Servico, Kit, Sku, Item, Entrega, EntregaFutura, Retirada, Frete, DeliveryFee, ServiceTax, GiftCard, RecargaCelular, RecargaPresente, Doacao, Loyalty, Account, Deposit, Bleed, Troco, Venda, Miscelaneas, DisplayPromocao, OmsItem, WebOrder, P43Item, PreSaleItem, PrazoOrder, RequisicaoProduto, PagamentoAntecipado, PagamentoAntecipadoFaturas, PagamentoCarne, PagtoAntecipadoIPTU, PagtoAntecipadoPredial, ProdutoEstoque, ProdutoNaoEstoque, ProdutosEstoque, ProdutoTipoItem, ServicoTipoItem, TransferenciaConvenio, TransferenciaValeOMni,
         // Services sold as items (band, made-to-order, ready, store credit) and the goods.
-        ServicoBanda = 42, ServicoSob = 43, ServicoPronto = 44, ServicoCreditoLoja = 45, Mercadoria = Produto
+        ServicoBanda = 42, ServicoSob = 43, ServicoPronto = 44, ServicoCreditoLoja = 45, Mercadoria = Produto,
+        // Payment lines of the sale (cheque, cash, card, current account) and the discount of a payment method, which the item discount refuses.
+        PagtoCheque = 46, PagtoDinheiro, PagtoCartao, PagtoContaCorrente, DescontoFormaPagamento
     }
     // CAT_SKU.LX_EMBALAGEM: 3 is a kit (CatVwSku.LxEmbalagemEnum.KIT), sold as its CAT_SKU_EMBALAGEM components.
     public enum LxEmbalagemEnum : System.Byte
@@ -24,7 +26,9 @@ namespace Beltaro.OmniPOS
     public enum LxStatusAtendimentoEnum : System.Byte
     {
         NaoIniciado=0, EmAberto, Finished, Cancelado, FINANCEIRO_PENDENTE,
-        Finalizado = Finished, Finalizada = Finished
+        Finalizado = Finished, Finalizada = Finished,
+        /// <summary>A sale started (open), as the shopping cart names it.</summary>
+        Iniciada = EmAberto
     }
     public enum LxOrigemDescontoEnum : System.Byte
     {
@@ -79,7 +83,9 @@ namespace Beltaro.OmniPOS
         // Orders of the Omni app (sale and online return) and of the self-checkout.
         OmniAppOnline = 21, OmniAppDevOnline = 22, SelfCheckout = 23, SelfCheckoutPdv = 24,
         // The e-commerce order and the wish list under the names the order list uses.
-        Ecommerce = ECommerce, ListaDesejo = 25
+        Ecommerce = ECommerce, ListaDesejo = 25,
+        /// <summary>Orders of the OMS web services, as the pre-sale list names them; a store's own order; orders paid by payment link.</summary>
+        Ws = OMS, Varejo = Pedido, BeltaroPay = 26
     }
     public enum LxMetodoRecontagemEnum : System.Byte
     {
@@ -114,7 +120,7 @@ namespace Beltaro.OmniPOS
         // A pre-sale reopened on a microterminal to be changed.
         Changing = EmAtendimento,
         // Saved and ready for the cashier (pre-sale or issued DAV).
-        Finalizado = 2, FINALIZADO = Finalizado, Aberto = Finalizado, ABERTO = Finalizado, Aprovado = Finalizado,
+        Finalizado = 2, FINALIZADO = Finalizado, Aberto = Finalizado, ABERTO = Finalizado, Aprovado = Finalizado, PedidoProcessado = Finalizado,
         // A microterminal's finished pre-sale, ready for the cashier.
         PreAtendimento = Finalizado,
         // Being closed at the cashier.
@@ -128,6 +134,9 @@ namespace Beltaro.OmniPOS
         FilaExpressaoPreparacao = 7,
         // Taken over by another station.
         Recuperado = 8,
+        // A cancelled sale package (excluded from the pre-sale list beside cancelled orders); 9 is
+        // the number the codes leave free.
+        PacoteVendaCancelado = 9,
         // Payment link sent, waiting for the customer to pay.
         Checkout = 10,
         // Settled (billed) under the monitor's name; pre-sale as the ready order.
