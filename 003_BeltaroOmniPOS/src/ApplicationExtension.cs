@@ -88,5 +88,7 @@ namespace Beltaro.OmniPOS
         Default = 0,
         /// <summary>No default button.</summary>
         NoButton = NoDefaultFirst,
+        /// <summary>No of a Yes/No message (its second button) is the default.</summary>
+        No = SecondButton,
     }
 }

@@ -21,7 +21,9 @@ namespace Beltaro.OmniPOS
         TrocoCliente,
         // The sale and the exchange under the names the services use; a return of an already
         // settled sale and a cancelled one take the next values.
-        VendaProduto = Venda, Troca = TrocasOuDevolucoes, DevolucaoSaneada = 9, Cancelado = 10
+        VendaProduto = Venda, Troca = TrocasOuDevolucoes, DevolucaoSaneada = 9, Cancelado = 10,
+        // The return, documented by a non-fiscal receipt, as the sales query names it (counted negative).
+        NaoFiscal = Devolucao
     }
     public enum LxStatusAtendimentoEnum : System.Byte
     {

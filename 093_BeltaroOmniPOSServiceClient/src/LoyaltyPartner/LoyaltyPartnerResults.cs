@@ -30,6 +30,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyPartner
         public bool Result { get; set; }
         public bool IsException { get; set; }
         public string Message { get; set; }
+        public decimal TotalDesconto { get; set; }
     }
 
     public class Campaigns

@@ -74,10 +74,13 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
             };
 
             if (_Modal)
-                dialog.ShowDialog();
+                DialogResult = dialog.ShowDialog() == true;
             else
                 dialog.Show();
         }
+
+        /// <summary>True when the last modal dialog shown was confirmed.</summary>
+        public bool DialogResult { get; private set; }
     }
 
     /// <summary>Before the dialog shows; Cancel keeps it from showing.</summary>

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.ObjectModel;
+using Beltaro.OmniPOS.Base.ViewModel.Command;
+using Beltaro.OmniPOS.Catalog.Business;
+using Beltaro.OmniPOS.ServiceClient;
+using Beltaro.OmniPOS.ServiceClient.LoyaltyPartner;
+
+namespace Beltaro.OmniPOS.Base.ViewModel
+{
+    /// <summary>
+    /// What the price query, the sale and the pre-sale share when a code is looked up: the stock
+    /// grid dialog, the SKUs of an article, the promotion bot's price and the partner's markdown.
+    /// </summary>
+    public abstract partial class ShoppingCartViewModelBase
+    {
+        /// <summary>The SKUs of the article last looked up (offered in the article selection).</summary>
+        protected ObservableCollection<CatVwSku> _Skus;
+
+        /// <summary>The dialog of the product's stock grid.</summary>
+        public ShowDialogWindowCommand DisplayProductStock { get; set; }
+
+        /// <summary>The stock dialog opens on the code typed in the item code field.</summary>
+        protected void DisplayProductStock_DialogCreated(object sender, DialogCreatedEventArgs e)
+        {
+            ProductStockViewModel viewModel = e.ViewModel as ProductStockViewModel;
+            if (viewModel != null)
+                viewModel.Search(this.GetPropertyValueAsString("ItemCode"));
+        }
+
+        /// <summary>The view's item properties read and written by name (IsPopupProductPrice, ItemQuantity, ItemCodeView).</summary>
+        public object GetPropertyValue(string propertyName)
+        {
+            return ObjectExtension.GetPropertyValue(this, propertyName);
+        }
+
+        public void SetPropertyValue(string propertyName, object value)
+        {
+            ObjectExtension.SetPropertyValue(this, propertyName, value);
+        }
+
+        /// <summary>
+        /// The promotion bot's price of a SKU. The bot is a service outside the tree (no client
+        /// of it is here): it answers no promotion, so the list price stands.
+        /// </summary>
+        public RetornoPromo GetPromo(CatVwSku sku, bool suggest)
+        {
+            return new RetornoPromo() { DescricaoPromo = "", ValorPromo = 0 };
+        }
+
+        /// <summary>True once the last markdown query (ExecuteConsultaRemarcacao) has answered.</summary>
+        public bool ConsultandoRemarcacaoReshop { get; set; }
+
+        /// <summary>The partner's answer to the last markdown query.</summary>
+        public ConsultaRemarcacaoResult ConsultaRemarcacaoResult { get; set; }
+
+        /// <summary>
+        /// Asks the loyalty partner for the markdown of a product at this store (run on a worker
+        /// thread: the caller polls ConsultandoRemarcacaoReshop).
+        /// </summary>
+        public void ExecuteConsultaRemarcacao(string codLoja, string codSku, int quantidade, decimal precoUnitario, string codArtigo)
+        {
+            try
+            {
+                using (LoyaltyPartnerClient loyalty = new LoyaltyPartnerClient())
+                {
+                    ConsultaRemarcacaoResult = loyalty.ConsultaRemarcacao(new ConsultaRemarcacaoParam()
+                    {
+                        CodigoLoja = codLoja,
+                        DataHora = DateTime.Now,
+                        CodigoProduto = codArtigo,
+                        CodigoSku = codSku,
+                        Quantidade = quantidade,
+                        PrecoUnitario = precoUnitario
+                    });
+                }
+            }
+            finally
+            {
+                ConsultandoRemarcacaoReshop = true;
+            }
+        }
+    }
+
+    /// <summary>The promotion bot's answer for one SKU: its description and promotional price (0: none).</summary>
+    public class RetornoPromo
+    {
+        public string DescricaoPromo { get; set; }
+        public decimal ValorPromo { get; set; }
+    }
+}
