@@ -37,7 +37,7 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
 
             _viewModel.SelectedTabIndex = tabIndex;
             _viewModel.SelectTabQuery(tabIndex);
-            Beltaro.OmniPOS.ClientTools.ProcessTools.ClearMemory();
+            Beltaro.OmniPOS.ProcessTools.ClearMemory();
         }
     }
 }

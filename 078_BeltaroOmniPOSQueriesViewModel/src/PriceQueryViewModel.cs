@@ -3,7 +3,6 @@ using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Catalog.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.ServiceClient.LoyaltyPartner;
 using System;
 using System.Linq;
@@ -13,6 +12,7 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Promotion.Business;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Queries.ViewModel
 {
@@ -562,7 +562,7 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
                         MessageWindowReturn ret;
                         do
                         {
-                            ret = this.DisplayMessage(new Base.ViewModel.Command.DisplayMessageWindowEventArgs()
+                            ret = this.DisplayMessage(new DisplayMessageWindowEventArgs()
                             {
                                 Message = "Consulta de remarcação foi abortado pelo usuário.",
                                 Image = MessageWindowImage.Information,
@@ -605,7 +605,7 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
 
                         if (this.ConsultaRemarcacaoResult.IsException)
                         {
-                            this.DisplayMessage(new Base.ViewModel.Command.DisplayMessageWindowEventArgs()
+                            this.DisplayMessage(new DisplayMessageWindowEventArgs()
                             {
                                 Message = "Consulta de remarcação de preço não obteve êxito.\r\nPreço padrão será utilizado.",
                                 Image = MessageWindowImage.Information,
@@ -614,7 +614,7 @@ namespace Beltaro.OmniPOS.Queries.ViewModel
                         }
                         else
                         {
-                            this.DisplayMessage(new Base.ViewModel.Command.DisplayMessageWindowEventArgs()
+                            this.DisplayMessage(new DisplayMessageWindowEventArgs()
                             {
                                 Message = this.ConsultaRemarcacaoResult.Message,
                                 Image = MessageWindowImage.Information,

@@ -6,14 +6,11 @@ using System.Threading;
 using System.Windows;
 using System.ComponentModel;
 
-using Beltaro.OmniPOS.Base.ViewModel.Lib;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Control;
 
 namespace Beltaro.OmniPOS.Queries.ViewModel
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Queries.Business;
-using Beltaro.OmniPOS.Queries.Resources.Properties;
 using Beltaro.OmniPOS.Sale.Business;
 
 namespace Beltaro.OmniPOS.Queries.ViewModel.Command

@@ -5,7 +5,6 @@ using System.Windows.Input;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
-using Beltaro.OmniPOS.Base.Resources.ExternalServiceLog;
 using Beltaro.OmniPOS.Queries.Business;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Customer;
@@ -54,11 +53,11 @@ namespace Beltaro.OmniPOS.Queries.ViewModel.Command
 
                     // First throws when no store matches ID_LOJA. The catch below then reports it
                     // as the service being unavailable.
-                    LjvLoja store = Base.Model.ModelBase<Base.Model.LjvLojaModel>.Query<LjvLoja>(it => it.IdLoja == storeId).First();
+                    LjvLoja store = SQLite.ModelBase<LjvLojaModel>.Query<LjvLoja>(it => it.IdLoja == storeId).First();
 
                     // Falls back to an empty record so sale.Cpf can still be passed when the
                     // operator has no matching row.
-                    LjvVendedor sale = Base.Model.ModelBase<Base.Model.LjvVendedorModel>.Query<LjvVendedor>(it => it.IdVendedor == MainWindowViewModel.Current.TerminalStatus.IdOperadorCaixaLoja).FirstOrDefault() ?? new LjvVendedor();
+                    LjvVendedor sale = SQLite.ModelBase<LjvVendedorModel>.Query<LjvVendedor>(it => it.IdVendedor == MainWindowViewModel.Current.TerminalStatus.IdOperadorCaixaLoja).FirstOrDefault() ?? new LjvVendedor();
 
                     //Somente para consulta
                     CrmPfjResult customerResult = cs.EnumCustomer(store.IdBandeiraRede, (int)Beltaro.OmniPOS.ServiceClient.Customer.EnumCustomer.Optional,

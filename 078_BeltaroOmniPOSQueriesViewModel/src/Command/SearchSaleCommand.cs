@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Resources.ExternalServiceLog;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Queries.Business;
-using Beltaro.OmniPOS.Queries.Resources.Properties;
 
 namespace Beltaro.OmniPOS.Queries.ViewModel.Command
 {
