@@ -34,6 +34,9 @@ namespace Beltaro.OmniPOS
         Cancelamento = 10,
         Ecommerce = eCommerce,
         // The order service's orders, as the local bus lists them.
-        OMS = ClienteFinal
+        OMS = ClienteFinal,
+        // The pre-sale and the DAV as the pre-sale screen names them (its title follows them:
+        // "Pré-atendimento", "Orçamento").
+        T1PRE = PreVenda, T2CDAV = DAV
     }
 }

@@ -13,7 +13,6 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
@@ -26,7 +25,6 @@ using Beltaro.OmniPOS.PreSale.ViewModel.Command.PopupSalesmanCommands;
 using Beltaro.OmniPOS.PreSale.ViewModel.Events;
 using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Request.Business;
-using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 
@@ -309,7 +307,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 				// afterwards so it follows the switch.
 				if (CurrentRequest.LxTipoPedido == (byte)LxTipoPedidoEnum.T2CDAV)
 				{
-					MainWindowViewModel.Current.MainMenuPageDav = true;
+					MainWindowViewModel.MainMenuPageDav = true;
 				}
 
 				Title = MainWindowViewModel.MainMenuPageDav ? "Orçamento" : "Pré-atendimento";
@@ -526,7 +524,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 
 				DescPreVenda = "";
 				// The type follows the current menu mode even for a recovered request.
-				CurrentRequest.LxTipoPedido = MainWindowViewModel.Current.MainMenuPageDav ? (byte)LxTipoPedidoEnum.T2CDAV : (byte)LxTipoPedidoEnum.T1PRE;
+				CurrentRequest.LxTipoPedido = MainWindowViewModel.MainMenuPageDav ? (byte)LxTipoPedidoEnum.T2CDAV : (byte)LxTipoPedidoEnum.T1PRE;
 				New = true;
 				// An empty IdPedido after recovery means nothing was recovered, so a new request
 				// is started. If Start fails, false is returned and the screen is left as it is.
@@ -990,7 +988,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 					return false;
 				}
 
-				if (MainWindowViewModel.Current.MainMenuPageDav && CurrentRequest.CurrentCustomer == null)
+				if (MainWindowViewModel.MainMenuPageDav && CurrentRequest.CurrentCustomer == null)
 				{
 					DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Necessário a identificação do cliente para concluir o orçamento." });
 					return false;
@@ -1000,7 +998,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 				// the request; a foreign customer needs CnpjCpf on the customer record. For
 				// example, a foreign customer with an empty CnpjCpf is refused even when CpfCnpj
 				// is filled.
-				if (MainWindowViewModel.Current.MainMenuPageDav && ((String.IsNullOrWhiteSpace(CurrentRequest.NomeClienteVarejo)) || ((String.IsNullOrWhiteSpace(CurrentRequest.CpfCnpj) && !CurrentRequest.CurrentCustomer.IndicaClienteEstrangeiro) || (String.IsNullOrWhiteSpace(CurrentRequest.CurrentCustomer.CnpjCpf) && CurrentRequest.CurrentCustomer.IndicaClienteEstrangeiro))))
+				if (MainWindowViewModel.MainMenuPageDav && ((String.IsNullOrWhiteSpace(CurrentRequest.NomeClienteVarejo)) || ((String.IsNullOrWhiteSpace(CurrentRequest.CpfCnpj) && !CurrentRequest.CurrentCustomer.IndicaClienteEstrangeiro) || (String.IsNullOrWhiteSpace(CurrentRequest.CurrentCustomer.CnpjCpf) && CurrentRequest.CurrentCustomer.IndicaClienteEstrangeiro))))
 				{
 					DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Necessário a identificação do cliente para concluir o orçamento." });
 					return false;
@@ -1034,7 +1032,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 					return false;
 				}
 
-				if (MainWindowViewModel.Current.MainMenuPageDav)
+				if (MainWindowViewModel.MainMenuPageDav)
 				{
 					// Custom Code
 					if (!base.ExecuteCustomization(this, "PreSaleDAVSaveBefore"))

@@ -129,7 +129,7 @@ namespace Beltaro.OmniPOS
         EncerrandoPedido = 3,
         Cancelado = 4, CANCELADO = Cancelado, PedidoCancelado = Cancelado, Cancelled = Cancelado,
         // Turned into a sale.
-        PedidoEncerrado = 5, Fechado = PedidoEncerrado, Fiscalized = PedidoEncerrado,
+        PedidoEncerrado = 5, Fechado = PedidoEncerrado, Fiscalized = PedidoEncerrado, Encerrado = PedidoEncerrado,
         // Taken by the cashier to be billed.
         Out = 6,
         // Final-customer order waiting in the express preparation queue; invoiced like a ready one.
