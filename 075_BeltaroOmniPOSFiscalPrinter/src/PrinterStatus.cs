@@ -13,6 +13,8 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         Mit,
         Inativo,
         /// <summary>A Z reduction is due, as the main window names it.</summary>
-        OnRZ = Reduzir
+        OnRZ = Reduzir,
+        /// <summary>Ready to print a document (in operation), as the pre-sale checks it.</summary>
+        Ready = Ativo
     }
 }

@@ -96,5 +96,13 @@ namespace Beltaro.OmniPOS.Base.ViewModel
             set { SetProperty(ref _TotalDav, value); }
         }
 
+        /// <summary>The identifier typed to pick a pre-sale of the list by it.</summary>
+        private string _RequestIdentifier;
+        public string RequestIdentifier
+        {
+            get { return _RequestIdentifier; }
+            set { SetProperty(ref _RequestIdentifier, value); }
+        }
+
     }
 }

@@ -7,7 +7,9 @@ namespace Beltaro.OmniPOS
         // Services sold as items (band, made-to-order, ready, store credit) and the goods.
         ServicoBanda = 42, ServicoSob = 43, ServicoPronto = 44, ServicoCreditoLoja = 45, Mercadoria = Produto,
         // Payment lines of the sale (cheque, cash, card, current account) and the discount of a payment method, which the item discount refuses.
-        PagtoCheque = 46, PagtoDinheiro, PagtoCartao, PagtoContaCorrente, DescontoFormaPagamento
+        PagtoCheque = 46, PagtoDinheiro, PagtoCartao, PagtoContaCorrente, DescontoFormaPagamento,
+        // The pre-sale's item of a SKU picked in the stock or article dialog (the price query passes Item there).
+        Generico = Item
     }
     // CAT_SKU.LX_EMBALAGEM: 3 is a kit (CatVwSku.LxEmbalagemEnum.KIT), sold as its CAT_SKU_EMBALAGEM components.
     public enum LxEmbalagemEnum : System.Byte
@@ -36,7 +38,9 @@ namespace Beltaro.OmniPOS
     {
         NENHUM=0, Manual, Promocao, Promotion, PromotionAndManual, ManualAndCoupon, Desconto, DiscountTabPrice, Remarcacao, RemarcacaoReshop, BOT, Outros,
         // Discounts of the order, of a manager and the loyalty credit.
-        DescontoPedido = 12, DescontoGerencial = 13, CreditoIxranoFidelidade = 14
+        DescontoPedido = 12, DescontoGerencial = 13, CreditoIxranoFidelidade = 14,
+        // The pre-sale's names: the promotional discounts and the attendant's own (manual) discount.
+        Promotor = Promocao, Atendente = Manual
     }
     public enum PayHubProductEnum : System.Byte
     {
@@ -87,7 +91,9 @@ namespace Beltaro.OmniPOS
         // The e-commerce order and the wish list under the names the order list uses.
         Ecommerce = ECommerce, ListaDesejo = 25,
         /// <summary>Orders of the OMS web services, as the pre-sale list names them; a store's own order; orders paid by payment link.</summary>
-        Ws = OMS, Varejo = Pedido, BeltaroPay = 26
+        Ws = OMS, Varejo = Pedido, BeltaroPay = 26,
+        // A showrooming order of the reshop partner, which the pre-sale may not change: the next free number.
+        Reshopping = 27
     }
     public enum LxMetodoRecontagemEnum : System.Byte
     {
