@@ -37,7 +37,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 	/// <summary>
 	/// Define a view model padrão para Venda usado pelo POS e as lojas.
 	/// </summary>
-	public class PreSaleViewModel : ShoppingCartViewModelBase
+	public partial class PreSaleViewModel : ShoppingCartViewModelBase
 	{
 			private System.Threading.Thread _CurrentThread;
 			private Guid? IdEcfOperacao;
@@ -159,7 +159,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 
 			private void DisplayPreSaleList_DialogCreated(object sender, DialogCreatedEventArgs e)
 			{
-				if (!PreSaleListNew(e.ViewModel, true, New))
+				if (!PreSaleListNew(e.ViewModel as ViewModelBase, true, New))
 				{
 					e.Cancel = true;
 					return;
@@ -197,7 +197,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 				{
 					Beltaro.OmniPOS.ServiceClient.Request.LjvPedidoResult rPreSales;
 					using (var serviceClient = new RequestClient())
-						rPreSales = serviceClient.EnumPreSale(Parameter.GetParameter<int>("ID_LOJA"), DateTime.Today, DateTime.Today);
+						rPreSales = serviceClient.EnumPreSale(Parameter.GetParameter<int>("ID_LOJA"), DateTime.Today, DateTime.Today, 0);
 
 					if (!rPreSales.Resultado)
 					{
@@ -734,7 +734,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 			public bool AddNewItem(string itemCode, decimal itemQuantity, decimal? itemPrice = null, decimal? itemDiscount = null, decimal? itemIncrease = null, LxTipoItemEnum itemType = 0, bool showroomingFromReshop = false, string ecommerceOrderId = null, string ecommerceOrderGroup = null, string channelId = null, string idSkuOms = null)
 			{
 
-				if (!CurrentRequest.VerifyRequestStatus(validaTerminal: true, exit: true))
+				if (!CurrentRequest.VerifyRequestStatus(montandoLocal: MontandoLocal, preAtendimento: true))
 					return false;
 
 				// A request still at status 0 needs an open receipt on the terminal before items
@@ -908,7 +908,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 					}
 				}
 
-				if (!CurrentRequest.AddItem(itemType: LxTipoItemEnum.Produto, itemCode: itemCode, itemQuantity: itemQuantity, itemPrice: itemPrice, itemDiscount: itemDiscount, itemIncrease: itemIncrease))
+				if (!CurrentRequest.AddItem(itemType: LxTipoItemEnum.Produto, itemCode: itemCode, itemQty: itemQuantity, itemPrice: itemPrice, itemDiscount: itemDiscount, itemIncrease: itemIncrease))
 				{
 					ProcessTools.ClearMemory();
 					return false;
@@ -1041,10 +1041,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 					}
 
 					if (!CurrentRequest.SaveRequestDav(
-						printReport: false
-						, printLabel: false
-						, forceSave: false
-						, setStatus: LxStatusPedidoEnum.Encerrado
+						status: LxStatusPedidoEnum.Encerrado
 						, executeLinkPgto: this.ExecuteLinkPgto
 					))
 						return false;
@@ -1062,10 +1059,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 					}
 
 					if (!CurrentRequest.SaveRequest(
-						printReport: false
-						, printLabel: false
-						, forceSave: false
-						, setStatus: LxStatusPedidoEnum.Encerrado
+						status: LxStatusPedidoEnum.Encerrado
 						, executeLinkPgto: this.ExecuteLinkPgto
 					))
 						return false;
