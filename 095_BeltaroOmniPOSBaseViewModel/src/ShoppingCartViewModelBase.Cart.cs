@@ -8,6 +8,7 @@ using System.Windows.Media;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Catalog.Business;
+using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.Request.Business;
 using SQLite;
@@ -136,8 +137,154 @@ namespace Beltaro.OmniPOS.Base.ViewModel
             set { SetProperty(ref _CurrentSearchCustomer, value); }
         }
 
-        /// <summary>The dialog in which the operator picks the operation's customer among those a search found.</summary>
-        public ShowDialogWindowCommand SelectCustomer { get; set; }
+        /// <summary>
+        /// The dialog in which the operator picks the operation's customer among those a search
+        /// found (SearchCustomerList); the one picked is fetched in full and put on the operation.
+        /// </summary>
+        private ShowDialogWindowCommand _SelectCustomer;
+        public ShowDialogWindowCommand SelectCustomer
+        {
+            get
+            {
+                if (_SelectCustomer == null)
+                {
+                    _SelectCustomer = new ShowDialogWindowCommand(this, typeof(View.CustomerSelectView), true);
+                    _SelectCustomer.DialogClosed += (s, e) =>
+                    {
+                        if (e.DialogResult && SelectedSearchCustomer != null)
+                            GetSelectedCustomer();
+                    };
+                }
+                return _SelectCustomer;
+            }
+            set { _SelectCustomer = value; }
+        }
+
+        private string _SearchCustomerDocument;
+        public string SearchCustomerDocument
+        {
+            get { return _SearchCustomerDocument; }
+            set { SetProperty(ref _SearchCustomerDocument, value); }
+        }
+
+        private string _SearchCustomerName;
+        public string SearchCustomerName
+        {
+            get { return _SearchCustomerName; }
+            set { SetProperty(ref _SearchCustomerName, value); }
+        }
+
+        private string _SearchCustomerPhone;
+        public string SearchCustomerPhone
+        {
+            get { return _SearchCustomerPhone; }
+            set { SetProperty(ref _SearchCustomerPhone, value); }
+        }
+
+        private ObservableCollection<Cliente> _SearchCustomerList;
+        public ObservableCollection<Cliente> SearchCustomerList
+        {
+            get { return _SearchCustomerList; }
+            set { SetProperty(ref _SearchCustomerList, value); }
+        }
+
+        private Cliente _SelectedSearchCustomer;
+        public Cliente SelectedSearchCustomer
+        {
+            get { return _SelectedSearchCustomer; }
+            set { SetProperty(ref _SelectedSearchCustomer, value); }
+        }
+
+        /// <summary>
+        /// Looks the customer up at the customer service by the typed document, name and phone
+        /// (SearchCustomerCommand calls it): one customer found goes on the operation; several are
+        /// offered in SelectCustomer. False when none is found, the operator gives up or the
+        /// service fails.
+        /// </summary>
+        public bool FindCustomer()
+        {
+            string uri = "";
+            DisplayStatus(this, new DisplayMessageWindowEventArgs { Message = "Consultando cliente." });
+
+            try
+            {
+                using (CustomerClient client = BeltaroActivator.CreateInstance<CustomerClient>())
+                {
+                    uri = client.ServiceBusAddress;
+
+                    int storeId = Parameter.GetParameter<int>("ID_LOJA");
+                    LjvLoja store = ModelBase<LjvLojaModel>.Query<LjvLoja>(it => it.IdLoja == storeId).First();
+                    LjvVendedor operador = ModelBase<LjvVendedorModel>.Query<LjvVendedor>(it => it.IdVendedor == MainWindowViewModel.Current.TerminalStatus.IdOperadorCaixaLoja).FirstOrDefault() ?? new LjvVendedor();
+
+                    CrmPfjResult result = client.EnumCustomer(store.IdBandeiraRede, (int)EnumCustomer.Optional, SearchCustomerDocument ?? "", SearchCustomerName ?? "", SearchCustomerPhone ?? "", null, null, store.CodBandeiraRede, store.CodLoja, operador.Cpf);
+
+                    if (!result.Resultado && result.MensagemErro != null && result.MensagemErro.Count > 0)
+                    {
+                        DisplayStatus(this, new DisplayMessageWindowEventArgs());
+                        DisplayMessage(new DisplayMessageWindowEventArgs { Message = string.Join("\r\n", result.MensagemErro), Image = MessageWindowImage.Warning });
+                        return false;
+                    }
+
+                    if ((result.CrmPfjList == null || result.CrmPfjList.Count == 0) && (result.ClienteList == null || result.ClienteList.Count == 0))
+                    {
+                        DisplayStatus(this, new DisplayMessageWindowEventArgs());
+                        DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Cliente não encontrado." });
+                        return false;
+                    }
+
+                    DisplayStatus(this, new DisplayMessageWindowEventArgs());
+
+                    if (result.ClienteList != null && result.ClienteList.Count > 1)
+                    {
+                        SearchCustomerList = new ObservableCollection<Cliente>(result.ClienteList);
+                        SelectedSearchCustomer = null;
+                        SelectCustomer.Execute(null);
+                        return SelectCustomer.DialogResult && CurrentSearchCustomer != null;
+                    }
+
+                    CurrentSearchCustomer = result.CrmPfjList.First();
+                }
+            }
+            catch
+            {
+                DisplayStatus(this, new DisplayMessageWindowEventArgs());
+                DisplayMessage(new DisplayMessageWindowEventArgs
+                {
+                    Message = string.Format("O serviço de busca está indisponível.\n\nServiço: {0}", string.IsNullOrWhiteSpace(uri) ? "Não configurado" : uri),
+                    Image = MessageWindowImage.Warning
+                });
+                return false;
+            }
+
+            SetCustomer();
+            return true;
+        }
+
+        /// <summary>Fetches the customer picked in SelectCustomer in full and puts it on the operation.</summary>
+        private void GetSelectedCustomer()
+        {
+            try
+            {
+                using (CustomerClient client = BeltaroActivator.CreateInstance<CustomerClient>())
+                {
+                    int storeId = Parameter.GetParameter<int>("ID_LOJA");
+                    LjvLoja store = ModelBase<LjvLojaModel>.Query<LjvLoja>(it => it.IdLoja == storeId).First();
+                    LjvVendedor operador = ModelBase<LjvVendedorModel>.Query<LjvVendedor>(it => it.IdVendedor == MainWindowViewModel.Current.TerminalStatus.IdOperadorCaixaLoja).FirstOrDefault() ?? new LjvVendedor();
+
+                    CrmPfj customer = client.GetCustomer(SelectedSearchCustomer.IdCrmPfj, store.CodBandeiraRede, store.CodLoja, operador.Cpf).CrmPfjList.FirstOrDefault();
+                    if (customer == null)
+                        return;
+                    CurrentSearchCustomer = customer;
+                }
+            }
+            catch (Exception ex)
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = ex.Message, Image = MessageWindowImage.Warning });
+                return;
+            }
+
+            SetCustomer();
+        }
 
         /// <summary>Puts the customer the search found on the operation.</summary>
         public void SetCustomer()
