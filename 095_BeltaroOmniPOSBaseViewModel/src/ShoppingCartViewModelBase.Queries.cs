@@ -1,5 +1,9 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
+using Beltaro.OmniPOS.Base.Business;
+using Beltaro.OmniPOS.Promotion.Business;
+using Beltaro.OmniPOS.Promotion.Business.Model;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ServiceClient;
@@ -39,12 +43,53 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         }
 
         /// <summary>
-        /// The promotion bot's price of a SKU. The bot is a service outside the tree (no client
-        /// of it is here): it answers no promotion, so the list price stands.
+        /// The promotional price of one unit of a SKU: the promotion engine runs on a sale of that
+        /// unit alone (as the sale asks it with HABILITA_PROMO_BOT) and the first promotion that
+        /// discounts it gives its price and description (suggested promotions too when suggest
+        /// is set). ValorPromo 0: no promotion.
         /// </summary>
         public RetornoPromo GetPromo(CatVwSku sku, bool suggest)
         {
-            return new RetornoPromo() { DescricaoPromo = "", ValorPromo = 0 };
+            RetornoPromo retorno = new RetornoPromo() { DescricaoPromo = "", ValorPromo = 0 };
+            if (sku == null)
+                return retorno;
+
+            decimal preco = sku.Preco ?? 0;
+            PromotionEngine engine = new PromotionEngine();
+            engine.Source = new Atendimento()
+            {
+                CepEntrega = "",
+                DataAtendimento = DateTime.Today,
+                IdLoja = Parameter.GetParameter<int>("ID_LOJA"),
+                IdOperacaoVenda = Parameter.GetParameter<int>("ID_OPERACAO_VENDA"),
+                ValorPagamento = preco,
+                ValorTotal = preco,
+                CodTerminalRef = Parameter.GetParameter<int>("ID_TERMINAL").ToString(),
+                ItemList = new ObservableCollection<AtendimentoItem>()
+                {
+                    new AtendimentoItem()
+                    {
+                        IdAtendimentoItem = Guid.NewGuid(),
+                        IdSku = sku.IdSku,
+                        IdArtigo = sku.IdArtigo,
+                        Qtde = 1,
+                        PrecoOriginal = sku.PrecoOriginal ?? preco,
+                        Desconto = 0,
+                        CodSku = sku.CodSku,
+                        SeqItem = 1,
+                        Preco = preco
+                    }
+                }
+            };
+
+            ObservableCollection<PrmPromocao> promos = engine.GetCurrentPromos(false, false, false, false);
+            PrmPromocao promo = promos == null ? null : promos.FirstOrDefault(it => (suggest || !it.IndicaSugestao) && it.ValorDescontoEfetivo > 0);
+            if (promo == null)
+                return retorno;
+
+            retorno.ValorPromo = preco - promo.ValorDescontoEfetivo;
+            retorno.DescricaoPromo = string.IsNullOrWhiteSpace(promo.DescPromocaoComercial) ? promo.NomePromocao : promo.DescPromocaoComercial;
+            return retorno;
         }
 
         /// <summary>True once the last markdown query (ExecuteConsultaRemarcacao) has answered.</summary>
