@@ -260,6 +260,22 @@ namespace Beltaro.OmniPOS.Base.ViewModel
             return true;
         }
 
+        /// <summary>Takes the customer off the operation and empties the search (ClearCustomerCommand calls it).</summary>
+        public void ClearSearchCustomer()
+        {
+            SearchCustomerDocument = "";
+            SearchCustomerName = "";
+            SearchCustomerPhone = "";
+            SearchCustomerList = null;
+            SelectedSearchCustomer = null;
+            CurrentSearchCustomer = null;
+
+            object operation = CurrentOperation;
+            if (operation != null)
+                operation.SetPropertyValue("CurrentCustomer", null);
+            OnPropertyChanged(nameof(SaleSubtitle));
+        }
+
         /// <summary>Fetches the customer picked in SelectCustomer in full and puts it on the operation.</summary>
         private void GetSelectedCustomer()
         {
