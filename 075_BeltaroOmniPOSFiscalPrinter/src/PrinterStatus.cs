@@ -13,6 +13,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         Mit,
         Inativo,
         /// <summary>A Z reduction is due, as the main window names it.</summary>
-        OnRZ = Reduzir
+        OnRZ = Reduzir,
+        /// <summary>The day is closed until its Z reduction, as the fiscal menu names it.</summary>
+        Closed = Reduzir,
+        /// <summary>The day is full (a Z reduction is due), as the PAF identification names it.</summary>
+        Full = Reduzir
     }
 }

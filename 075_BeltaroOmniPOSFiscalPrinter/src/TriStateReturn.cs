@@ -3,5 +3,7 @@ namespace Beltaro.OmniPOS.FiscalPrinter
     /// <summary>
     /// Fail is distinct from False: the call failed, not a negative answer.
     /// </summary>
-    public enum TriStateReturn {True, False, Fail}
+    public enum TriStateReturn {True, False, Fail,
+        /// <summary>The names the fiscal menu gives: Okay a positive answer, Error and Cancel a failed call.</summary>
+        Okay = True, Error = Fail, Cancel = Fail}
 }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.FiscalFiles;
@@ -36,7 +35,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel
             FiscalMenuOption02.DialogCreated += FiscalMenuOption02_DialogCreated;
             FiscalMenuOption02.DialogClosing += FiscalMenuOption02_DialogClosing;
 
-            FiscalMenuOption03 = new Command.FiscalMenuOption03Command(this);
+            FiscalMenuOption03 = new Command.FiscalMenuArqMFCommand(this);
 
             FiscalMenuOption04 = new ShowDialogWindowCommand(this, typeof(FiscalMemoryParameterView), true);
             FiscalMenuOption04.DialogCreated += FiscalMenuOption04_DialogCreated;
@@ -55,6 +54,10 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel
             FiscalMenuOption09 = new ShowDialogWindowCommand(this, typeof(FiscalRegisterView), true);
             FiscalMenuOption09.DialogCreated += FiscalMenuOption09_DialogCreated;
             FiscalMenuOption09.DialogClosing += FiscalMenuOption09_DialogClosing;
+
+            FiscalMenuEnvioFisco = new Command.FiscalMenuEnvioFiscoCmd(this);
+            FiscalMenuIdPafEcf = new Command.FiscalMenuIdPafEcfCommand(this);
+            FiscalMenuLX = new Command.FiscalMenuLXCommand(this);
         }
 
         #endregion
@@ -179,7 +182,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel
             // DialogResult true. The dialog is cancelled, so it is never shown.
             if (MainWindowViewModel.Current.FiscalPrinter.FiscalFileGenerationDataFilters == false)
             {
-                FiscalMenuOption04_DialogClosing(sender, new DialogClosingEventArgs { DialogResult = true });
+                FiscalMenuOption04_DialogClosing(sender, new DialogClosingEventArgs(e.ViewModel, e.DialogControl, true));
                 e.Cancel = true;
                 return;
             }
@@ -343,6 +346,53 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel
             (e.ViewModel as FiscalRegisterViewModel).DisplayMessage(new DisplayMessageWindowEventArgs { Message = string.Format("O arquivo {0} foi gerado com sucesso.", file.FileName) });
 
             StatusWindowViewModel.Display("", "", true);
+        }
+
+        #endregion
+
+        #region Menu do PAF
+
+        /// <summary>The MF file (option 03), the sending to the tax office, the PAF identification and the X reading of the PAF's menu.</summary>
+        public ICommand FiscalMenuArqMF => FiscalMenuOption03;
+        public ICommand FiscalMenuEnvioFisco { get; set; }
+        public ICommand FiscalMenuIdPafEcf { get; set; }
+        public ICommand FiscalMenuLX { get; set; }
+
+        /// <summary>The PAF identification's text, shown by its dialog in PAF-NFC-e.</summary>
+        private string _GeneralInfos;
+        public string GeneralInfos
+        {
+            get { return _GeneralInfos; }
+            set { SetProperty(ref _GeneralInfos, value, "GeneralInfos"); }
+        }
+
+        /// <summary>The application's main window, whose printer and version the menu's commands use.</summary>
+        public MainWindowViewModel MainWindowViewModel => MainWindowViewModel.Current;
+
+        /// <summary>The Z reduction the menu's reports ask for first, issued and recorded by the main window.</summary>
+        public bool CloseFiscal(bool zReport, bool adjustTime = false)
+        {
+            return MainWindowViewModel.Current.CloseFiscal(zReport, adjustTime);
+        }
+
+        /// <summary>
+        /// Copies a file the printer wrote into the fiscal menu's folder (MenuFiscal under the
+        /// current directory) and gives its new path; deleteSource moves it instead.
+        /// </summary>
+        public string CopyFileToFiscalMenuDirectory(string fileName, bool deleteSource)
+        {
+            var directory = System.IO.Path.Combine(EnvironmentBase.CurrentDirectory ?? "", "MenuFiscal");
+            if (!System.IO.Directory.Exists(directory))
+                System.IO.Directory.CreateDirectory(directory);
+
+            var target = System.IO.Path.Combine(directory, System.IO.Path.GetFileName(fileName));
+            if (string.Equals(System.IO.Path.GetFullPath(target), System.IO.Path.GetFullPath(fileName), StringComparison.OrdinalIgnoreCase))
+                return fileName;
+
+            System.IO.File.Copy(fileName, target, true);
+            if (deleteSource)
+                System.IO.File.Delete(fileName);
+            return target;
         }
 
         #endregion

@@ -15,9 +15,9 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
     /// </summary>
     public class FiscalMenuArqMFCommand : ICommand
     {
-        private FiscalMenuViewModelNew _ViewModel;
+        private FiscalMenuViewModel _ViewModel;
 
-        public FiscalMenuArqMFCommand(FiscalMenuViewModelNew viewModel)
+        public FiscalMenuArqMFCommand(FiscalMenuViewModel viewModel)
         {
             _ViewModel = viewModel;
         }

@@ -14,11 +14,11 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
     /// </summary>
     public class FiscalMenuEnvioFiscoCmd : ICommand
     {
-        private FiscalMenuViewModelNew _ViewModel;
+        private FiscalMenuViewModel _ViewModel;
 
         // parâmetro(type): 1 - Redução Z / 2 - Estoque
 
-        public FiscalMenuEnvioFiscoCmd(FiscalMenuViewModelNew viewModel)
+        public FiscalMenuEnvioFiscoCmd(FiscalMenuViewModel viewModel)
         {
             _ViewModel = viewModel;
         }

@@ -17,9 +17,9 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
     /// </summary>
     public class FiscalMenuIdPafEcfCommand : ICommand
     {
-        private FiscalMenuViewModelNew _ViewModel;
+        private FiscalMenuViewModel _ViewModel;
 
-        public FiscalMenuIdPafEcfCommand(FiscalMenuViewModelNew viewModel)
+        public FiscalMenuIdPafEcfCommand(FiscalMenuViewModel viewModel)
         {
             _ViewModel = viewModel;
         }
@@ -62,7 +62,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
                 // printed; if they accept, the report continues after CloseFiscal.
                 if (MainWindowViewModel.Current.FiscalPrinter.PrinterState == PrinterStatus.Closed)
                 {
-                    DisplayMessageWindowEventArgs message = _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs
+                    var message = _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs
                     {
                         Message = "É necessária a emissão do documento de redução Z.\nDeseja efetuar a emissão agora?",
                         Image = MessageWindowImage.Question,
@@ -206,7 +206,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
 
                 showDialogWindow.DialogCreated += delegate (object s, DialogCreatedEventArgs e)
                 {
-                    (e.ViewModel as FiscalMenuViewModelNew).GeneralInfos = reportText;
+                    (e.ViewModel as FiscalMenuViewModel).GeneralInfos = reportText;
                 };
 
                 showDialogWindow.Execute(null);

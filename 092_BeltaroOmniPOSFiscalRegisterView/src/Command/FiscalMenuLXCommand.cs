@@ -16,9 +16,9 @@ namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
     /// </summary>
     public class FiscalMenuLXCommand : ICommand
     {
-        private FiscalMenuViewModelNew _ViewModel;
+        private FiscalMenuViewModel _ViewModel;
 
-        public FiscalMenuLXCommand(FiscalMenuViewModelNew viewModel)
+        public FiscalMenuLXCommand(FiscalMenuViewModel viewModel)
         {
             _ViewModel = viewModel;
         }

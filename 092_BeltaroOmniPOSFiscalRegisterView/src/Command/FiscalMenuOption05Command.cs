@@ -8,7 +8,6 @@ using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using System.IO;
 using View = System.Windows;
-using Resources = Beltaro.OmniPOS.Resources.TextResources;
 
 namespace Beltaro.OmniPOS.FiscalRegister.ViewModel.Command
 {
