@@ -86,5 +86,130 @@ namespace Beltaro.OmniPOS.CashManagement.Business
 
             return payments + entries;
         }
+
+        /// <summary>
+        /// The status on the date of the operator's own period on the terminal (the self-checkout
+        /// and mobile operators each have one): as the status of the terminal, with the latest
+        /// period of idVendedor in the store's control instead of the terminal's latest.
+        /// </summary>
+        public TerminalStatus GetTerminalStatus(int idLoja, int idTerminal, DateTime sysDate, int idVendedor, bool verificaDataAnterior)
+        {
+            var status = GetTerminalStatus(idLoja, idTerminal, sysDate, verificaDataAnterior);
+            if (status == null || status.IdControle == null)
+                return status;
+
+            var idControle = status.IdControle.Value;
+            var period = LjvCaixaCtrl.Query<LjvCaixaCtrl>(it => it.IdControle == idControle && it.IdTerminal == idTerminal && it.IdOperadorCaixa == idVendedor)
+                                     .OrderBy(it => it.DataHoraAbertura).LastOrDefault();
+
+            status.IdCaixaCtrl = period?.IdCaixaCtrl;
+            status.IdGerentePeriodo = period?.IdGerentePeriodo;
+            status.IdOperadorCaixa = period?.IdOperadorCaixa;
+            status.IdOperadorCaixaLoja = period?.IdOperadorCaixa;
+            status.DataHoraAberturaTerminal = period?.DataHoraAbertura;
+            status.DataHoraFechamentoTerminal = period?.DataHoraFechamento;
+            status.StatusOperacaoTerminal = period != null && period.DataHoraFechamento == null ? LxStatusTerminalEnum.TerminalAberto : LxStatusTerminalEnum.TerminalFechado;
+            return status;
+        }
+
+        /// <summary>
+        /// Opens a register period of the terminal (ID_TERMINAL) for the cash operator, under the
+        /// manager, in the store's (ID_LOJA) control of today; mobile marks a mobile terminal's
+        /// period. False when the store has no open control today or the operator already has an
+        /// open period in it.
+        /// </summary>
+        public bool OpenTerminal(int idGerente, int idOperadorCaixa, bool mobile)
+        {
+            var idLoja = Beltaro.OmniPOS.Base.Business.Parameter.GetParameter<int>("ID_LOJA");
+            var idTerminal = Beltaro.OmniPOS.Base.Business.Parameter.GetParameter<int>("ID_TERMINAL");
+            var today = DateTime.Today;
+
+            var ctrl = LjvCtrl.Query<LjvCtrl>(it => it.IdLoja == idLoja && it.DataCtrl == today).FirstOrDefault();
+            if (ctrl == null || ctrl.LxStatusOperacao == (byte)LxStatusOperacaoEnum.LojaFechada || ctrl.LxStatusOperacao == (byte)LxStatusOperacaoEnum.MovimentoIntegrado)
+                return false;
+
+            var idControle = ctrl.IdControle;
+            if (LjvCaixaCtrl.Query<LjvCaixaCtrl>(it => it.IdControle == idControle && it.IdTerminal == idTerminal && it.IdOperadorCaixa == idOperadorCaixa && it.DataHoraFechamento == null).Any())
+                return false;
+
+            var period = new LjvCaixaCtrl
+            {
+                IdCaixaCtrl = Guid.NewGuid(),
+                IdControle = idControle,
+                IdTerminal = idTerminal,
+                IdGerentePeriodo = idGerente,
+                IdOperadorCaixa = idOperadorCaixa,
+                Mobile = mobile,
+                DataHoraAbertura = DateTime.Now
+            };
+            return period.Save();
+        }
+
+        /// <summary>
+        /// Closes the register period: TerminalClosing is raised, each payment type's counted value
+        /// (ValorInformado) is kept beside the calculated one (Valor) with its justification, and
+        /// the period gets its closing time. False when the period is missing, already closed or
+        /// could not be saved.
+        /// </summary>
+        public bool CloseTerminal(Guid idCaixaCtrl, System.Collections.ObjectModel.ObservableCollection<PeriodPayments> cashBalanceList, bool indicaSelfCheckout = false)
+        {
+            var period = LjvCaixaCtrl.Query<LjvCaixaCtrl>(it => it.IdCaixaCtrl == idCaixaCtrl).FirstOrDefault();
+            if (period == null || period.DataHoraFechamento != null)
+                return false;
+
+            TerminalClosing?.Invoke(this, new TerminalClosingEventArgs { IdCaixaCtrl = idCaixaCtrl });
+
+            foreach (var payment in cashBalanceList ?? new System.Collections.ObjectModel.ObservableCollection<PeriodPayments>())
+            {
+                period.LjvCaixaFechamentoList.Add(new LjvCaixaFechamento
+                {
+                    IdCaixaFechamento = Guid.NewGuid(),
+                    IdCaixaCtrl = idCaixaCtrl,
+                    LxIdTipoPgto = payment.LxIdTipoPgto,
+                    ValorCalculado = payment.Valor,
+                    ValorFechamento = payment.ValorInformado,
+                    Justificativa = payment.Justificativa
+                });
+            }
+
+            period.DataHoraFechamento = DateTime.Now;
+            return period.Save();
+        }
+
+        /// <summary>
+        /// Records a cash entry (supply or withdrawal, as its entry type says) of the value in the
+        /// period, in cash, with its history; idEcfOperacao is the printed receipt's document.
+        /// </summary>
+        public bool RegisterCashOperation(int idLancamentoTipo, decimal valor, Guid? idEcfOperacao, string historico, Guid idCaixaCtrl)
+        {
+            var entry = new LjvCaixaLancamento
+            {
+                IdCaixaLancamento = Guid.NewGuid(),
+                IdCaixaCtrl = idCaixaCtrl,
+                IdLancamentoTipo = (short)idLancamentoTipo,
+                IdEcfOperacao = idEcfOperacao,
+                LxIdTipoPgto = (byte)LxTipoPgtoEnum.Dinheiro,
+                DataHoraLancamento = DateTime.Now,
+                Valor = valor,
+                Historico = historico
+            };
+            return entry.Save();
+        }
+
+        /// <summary>The period's supplies: its cash entries that were not cancelled and whose type is no withdrawal.</summary>
+        public static decimal GetCashSupplies(Guid idCaixaCtrl)
+        {
+            return LjvCaixaLancamento.Query<LjvCaixaLancamento>(it => it.IdCaixaCtrl == idCaixaCtrl && !it.Cancelado)
+                                     .Where(it => it.LjvLancamentoTipoRef == null || !it.LjvLancamentoTipoRef.IndicaSaida)
+                                     .Sum(it => it.Valor ?? 0);
+        }
+
+        /// <summary>The period's withdrawals: its cash entries that were not cancelled and whose type is a withdrawal (IndicaSaida).</summary>
+        public static decimal GetCashWithdrawals(Guid idCaixaCtrl)
+        {
+            return LjvCaixaLancamento.Query<LjvCaixaLancamento>(it => it.IdCaixaCtrl == idCaixaCtrl && !it.Cancelado)
+                                     .Where(it => it.LjvLancamentoTipoRef != null && it.LjvLancamentoTipoRef.IndicaSaida)
+                                     .Sum(it => it.Valor ?? 0);
+        }
     }
 }
