@@ -7,7 +7,6 @@ using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalFiles;
 using Beltaro.OmniPOS.FiscalPrinter;
 using Beltaro.OmniPOS.FiscalRegister.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.VisualTools;
 using System;

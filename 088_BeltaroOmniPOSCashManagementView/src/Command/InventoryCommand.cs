@@ -61,9 +61,9 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command
                     if (!_ViewModel.Save())
                         break;
 
-                    if (_ViewModel.SelectedRomaneioAjuste.LxStatusInventario == Store.Business.LxStatusInventarioEnum.Finalizado)
+                    if (_ViewModel.SelectedRomaneioAjuste.LxStatusInventario == LxStatusInventarioEnum.Finalizado)
                         _ViewModel.NavigateTo(1);
-                    else if (_ViewModel.SelectedInventarioSetor.LxStatusInventarioSetor == Store.Business.LxStatusInventarioSetorEnum.Conclusao)
+                    else if (_ViewModel.SelectedInventarioSetor.LxStatusInventarioSetor == LxStatusInventarioSetorEnum.Conclusao)
                         _ViewModel.NavigateTo(2);
                     else
                         _ViewModel.PreviousPage(false);
@@ -100,9 +100,9 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command
                         // message. If the save fails, the screen moves to the next page.
                         if (_ViewModel.Save())
                         {
-                            if (_ViewModel.SelectedRomaneioAjuste.LxStatusInventario == Store.Business.LxStatusInventarioEnum.Finalizado)
+                            if (_ViewModel.SelectedRomaneioAjuste.LxStatusInventario == LxStatusInventarioEnum.Finalizado)
                                 _ViewModel.NavigateTo(1);
-                            else if (_ViewModel.SelectedInventarioSetor.LxStatusInventarioSetor == Store.Business.LxStatusInventarioSetorEnum.Conclusao)
+                            else if (_ViewModel.SelectedInventarioSetor.LxStatusInventarioSetor == LxStatusInventarioSetorEnum.Conclusao)
                                 _ViewModel.NavigateTo(2);
                             else
                                 _ViewModel.PreviousPage(false);

@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.CashManagement.Business;
 using System;

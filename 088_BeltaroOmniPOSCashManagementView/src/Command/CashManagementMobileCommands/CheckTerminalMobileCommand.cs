@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
 using System;
 using System.Windows.Input;
 using System.Windows;
