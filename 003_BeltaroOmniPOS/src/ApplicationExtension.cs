@@ -70,7 +70,9 @@ namespace Beltaro.OmniPOS
         Stop = 16,
         /// <summary>The point of sale's own pictures: loyalty programme and waiting.</summary>
         Loyalty = 80,
-        Clock = 96
+        Clock = 96,
+        /// <summary>Information, as the manual invoice names it.</summary>
+        Info = Information
     }
 
     public enum MessageWindowDefaultButton

@@ -46,5 +46,9 @@ namespace Beltaro.OmniPOS
         private DateTime? _DataNascimento;
         [Column("DATA_NASCIMENTO")]
         public DateTime? DataNascimento { get => _DataNascimento; set => SetProperty(ref _DataNascimento, value, nameof(DataNascimento)); }
+        private string _IdentificadorTotem;
+        /// <summary>The self-checkout totem the operator stands for (LJV_VENDEDOR.IDENTIFICADOR_TOTEM, added by the database update).</summary>
+        [Column("IDENTIFICADOR_TOTEM")]
+        public string IdentificadorTotem { get => _IdentificadorTotem; set => SetProperty(ref _IdentificadorTotem, value, nameof(IdentificadorTotem)); }
     }
 }

@@ -29,7 +29,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         ECFCupom = ECF,
         ECFNFE = NFe,
         /// <summary>No fiscal device (no communication with the ECF), as the fiscal menu's MF file names it.</summary>
-        NonFiscal = Null
+        NonFiscal = Null,
+        /// <summary>The ECF, as the cash screen's Z reduction names it.</summary>
+        FiscalPrinter = ECF
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>

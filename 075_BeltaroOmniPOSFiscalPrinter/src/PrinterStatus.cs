@@ -17,6 +17,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         /// <summary>The day is closed until its Z reduction, as the fiscal menu names it.</summary>
         Closed = Reduzir,
         /// <summary>The day is full (a Z reduction is due), as the PAF identification names it.</summary>
-        Full = Reduzir
+        Full = Reduzir,
+        /// <summary>A receipt is being issued, as the cash screen's X reading names it.</summary>
+        EmissaoCupom = Ativo,
+        /// <summary>After the Z reduction, before the day's first receipt, as the manual invoice names it.</summary>
+        EmissaoReducao = Inativo
     }
 }

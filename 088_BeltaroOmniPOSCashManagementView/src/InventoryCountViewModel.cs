@@ -7,7 +7,7 @@ using System.Windows.Input;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.ServiceClient;
-using Model = Beltaro.OmniPOS.ServiceClient.Model;
+using SvcModel = Beltaro.OmniPOS.ServiceClient.Model;
 
 namespace Beltaro.OmniPOS.CashManagement.ViewModel
 {
@@ -256,32 +256,10 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel
             }
 
             var idSetor = SelectedInventarioSetor.IdInventarioSetor;
-            var coletas = StkColeta.Query<StkColeta>(it => it.IdInventarioSetor == idSetor).Select(it => new Model.StkColeta
-            {
-                ID_COLETA = it.IdColeta,
-                ID_DOCUMENTO_TIPO = it.IdDocumentoTipo,
-                ID_STK_ROMANEIO = it.IdStkRomaneio,
-                ID_INVENTARIO_SETOR = it.IdInventarioSetor,
-                NUMERO_COLETA = it.NumeroColeta,
-                DESC_COLETA = it.DescColeta,
-                DATA_COLETA = it.DataColeta,
-                OBS_COLETA = it.ObsColeta,
-                NOME_RESPONSAVEL = it.NomeResponsavel,
-                LX_STATUS_COLETA = it.LxStatusColeta,
-                ColetaItem_LISTA = it.StkColetaItemList.Select(item => new Model.StkColetaItem
-                {
-                    ID_COLETA = item.IdColeta,
-                    ID_SKU = item.IdSku,
-                    QTDE_COLETADA = item.QtdeColetada,
-                    NUMERO_SERIE = item.NumeroSerie,
-                    OBS_ITEM = item.ObsItem,
-                    CODIGO_EPC = item.CodigoEpc,
-                    OBSERVACAO_EPC = item.ObservacaoEpc
-                }).ToList()
-            }).ToList();
+            var coletas = StkColeta.Query<StkColeta>(it => it.IdInventarioSetor == idSetor).ToList();
 
             DisplayStatus(this, new DisplayMessageWindowEventArgs { Message = "Enviando as coletas. Aguarde." });
-            Model.StkColetaResult result;
+            SvcModel.StkColetaResult result;
             using (var client = BeltaroActivator.CreateInstance<OmniClient>())
                 result = client.SubmitInventoryProduct(coletas);
             DisplayStatus(this, new DisplayMessageWindowEventArgs());
@@ -296,7 +274,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel
         public void SyncInventory()
         {
             DisplayStatus(this, new DisplayMessageWindowEventArgs { Message = "Sincronizando os inventários. Aguarde." });
-            Model.StkRomaneioAjusteResult result;
+            SvcModel.StkRomaneioAjusteResult result;
             using (var client = BeltaroActivator.CreateInstance<OmniClient>())
                 result = client.GetRomaneioAjuste(Parameter.GetParameter<int>("ID_LOJA"));
             DisplayStatus(this, new DisplayMessageWindowEventArgs());
@@ -307,7 +285,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel
                 return;
             }
 
-            foreach (var romaneio in result.StkRomaneioAjusteList ?? new List<Model.StkRomaneioAjuste>())
+            foreach (var romaneio in result.StkRomaneioAjusteList ?? new List<SvcModel.StkRomaneioAjuste>())
             {
                 new StkRomaneioAjuste
                 {
@@ -324,7 +302,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel
                     DataRomaneio = DateTime.Today
                 }.Save(false, false, true);
 
-                foreach (var setor in romaneio.Inventario_LISTA ?? new List<Model.StkInventarioSetor>())
+                foreach (var setor in romaneio.Inventario_LISTA ?? new List<SvcModel.StkInventarioSetor>())
                     new StkInventarioSetor
                     {
                         IdInventarioSetor = setor.ID_INVENTARIO_SETOR,

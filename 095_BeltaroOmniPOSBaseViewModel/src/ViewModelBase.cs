@@ -99,6 +99,12 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         {
             StatusWindowViewModel.Display(e?.Message ?? "", e?.BottomMessage ?? "");
         }
+
+        /// <summary>The status window's message; null hides it.</summary>
+        public void DisplayStatus(DisplayMessageWindowEventArgs e)
+        {
+            DisplayStatus(this, e);
+        }
     }
 
     /// <summary>

@@ -43,7 +43,9 @@ namespace Beltaro.OmniPOS
     public enum LxTipoDocumentoImpressaoEnum : System.Byte
     {
         DocDanfe=1, PreAtendimento,
-        DANFE = DocDanfe
+        DANFE = DocDanfe,
+        /// <summary>Documents of the cash screens (balance receipts, the A4 cash summary) and of the TEF and files (TCR, RDD, OT, PDF), as they name them; new values.</summary>
+        CertificadoFiscal = 3, FechamentoCaixaA4 = 4, TCR = 5, RDD = 6, OT = 7, Pdf = 8
     }
     public enum LxTipoDocumentoEnum : System.Byte
     {

@@ -5,6 +5,7 @@ using System.Windows.Media;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows;
+using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command
 {

@@ -52,7 +52,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command
             var idGerente = Base.Business.Parameter.GetParameter<int>("ID_GERENTE_LOJA", new int());
             // A missing ID_GERENTE_LOJA parameter gives 0, which is rejected below just like an id
             // with no seller row.
-            var ljvVendedor = (from it in Request.Business.LjvVendedor.Query(it => it.IdVendedor == idGerente) select it).FirstOrDefault();
+            var ljvVendedor = (from it in LjvVendedor.Query(it => it.IdVendedor == idGerente) select it).FirstOrDefault();
             if (idGerente == 0 || ljvVendedor == null)
             {
                 MainWindowViewModel.Current.DisplayMessage(new DisplayMessageWindowEventArgs { Message = "O gerente da loja não foi encontrado.\r\n" + "Verifique a tela de configuração." });

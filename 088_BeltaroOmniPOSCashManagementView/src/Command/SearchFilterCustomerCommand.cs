@@ -62,11 +62,11 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command
                     var intStoreId = Base.Business.Parameter.GetParameter<int>("ID_LOJA");
                     // First throws when no store row matches ID_LOJA. Like any exception in this
                     // block, that ends in the search-unavailable message.
-                    var ljvLoja = (from it in Request.Business.LjvLoja.Query(it => it.IdLoja == intStoreId) select it).First();
+                    var ljvLoja = (from it in LjvLoja.Query(it => it.IdLoja == intStoreId) select it).First();
 
                     // When the operator has no seller row, an empty LjvVendedor is used so that
                     // reading Cpf below never dereferences null.
-                    var ljvVendedor = (from it in Request.Business.LjvVendedor.Query(it => it.IdVendedor == MainWindowViewModel.Current.TerminalStatus.IdOperadorCaixaLoja) select it).FirstOrDefault() ?? new Request.Business.LjvVendedor();
+                    var ljvVendedor = (from it in LjvVendedor.Query(it => it.IdVendedor == MainWindowViewModel.Current.TerminalStatus.IdOperadorCaixaLoja) select it).FirstOrDefault() ?? new LjvVendedor();
 
                     // Null filters are sent as empty strings.
                     var rsCustomer = customerClient.EnumCustomer(ljvLoja.IdBandeiraRede, 1, _ViewModel.CustomerDocument ?? "", _ViewModel.CustomerName ?? "", "", null, null, ljvLoja.CodBandeiraRede, ljvLoja.CodLoja, ljvVendedor.Cpf);

@@ -68,6 +68,7 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
             };
             dialog.Closed += delegate (object sender, EventArgs e)
             {
+                DialogResult = dialog.DialogResult == true;
                 if (owner != null && owner.CurrentDialog == dialog)
                     owner.CurrentDialog = previousDialog;
                 DialogClosed?.Invoke(this, new DialogClosedEventArgs(dialog.DataContext, dialog, dialog.DialogResult == true));
@@ -78,6 +79,9 @@ namespace Beltaro.OmniPOS.Base.ViewModel.Command
             else
                 dialog.Show();
         }
+
+        /// <summary>The last dialog shown was confirmed (its DialogResult true), once it closed.</summary>
+        public bool DialogResult { get; private set; }
     }
 
     /// <summary>Before the dialog shows; Cancel keeps it from showing.</summary>

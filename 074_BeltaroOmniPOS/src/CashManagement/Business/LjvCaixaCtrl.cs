@@ -82,5 +82,9 @@ namespace Beltaro.OmniPOS.CashManagement.Business
                                                              .Where(it => openControls.Contains(it.IdControle))
                                                              .OrderBy(it => it.DataHoraAbertura));
         }
+
+        /// <summary>Cash in the period's drawer now (TerminalManager.GetCashBalance), as the self-checkout's balance transfer offers it.</summary>
+        [JsonIgnore]
+        public decimal CashBalance => TerminalManager.GetCashBalance(IdCaixaCtrl);
     }
 }

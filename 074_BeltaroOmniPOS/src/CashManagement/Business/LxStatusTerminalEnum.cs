@@ -11,6 +11,8 @@ namespace Beltaro.OmniPOS.CashManagement.Business
         TerminalEmFechamento,
         // The same states under the names the remote control uses; no terminal chosen yet.
         Aberto = TerminalAberto, CASH_DESK_OPEN = TerminalAberto, Fechado = TerminalFechado, EmFechamento = TerminalEmFechamento,
-        TerminalNaoSelecionado = 4
+        TerminalNaoSelecionado = 4,
+        /// <summary>The period is being closed, as the drawer's opening names it.</summary>
+        FechadoProcessohFechamento = TerminalEmFechamento
     }
 }

@@ -1,5 +1,6 @@
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.CashManagement.Business;
+using SQLite;
 using System;
 using System.Linq;
 using System.Windows;

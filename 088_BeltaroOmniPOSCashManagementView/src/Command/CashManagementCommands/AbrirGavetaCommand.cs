@@ -44,7 +44,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command.CashManagementCommand
 
             // Status is read for today's date on the configured store and terminal, with refresh
             // off.
-            var terminalStatus = MainWindowViewModel.Current.TerminalManager.GetTerminalStatus(Parameter.GetParameter<int>("ID_LOJA"), Parameter.GetParameter<int>("ID_TERMINAL"), DateTime.Today, false, refresh: false);
+            var terminalStatus = MainWindowViewModel.Current.TerminalManager.GetTerminalStatus(Parameter.GetParameter<int>("ID_LOJA"), Parameter.GetParameter<int>("ID_TERMINAL"), DateTime.Today, false);
             #endregion
 
             // Only this status blocks the drawer; every other status goes on to open it.

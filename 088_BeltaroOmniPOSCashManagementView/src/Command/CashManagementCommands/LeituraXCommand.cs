@@ -75,9 +75,9 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command.CashManagementCommand
             }
 
             // The busy message is cleared with an empty string once the reading is done.
-            BusyWindowViewModel.Display("Emitindo leitura X. Aguarde.");
-            MainWindowViewModel.Current.FiscalPrinter.XReport(printing: false);
-            BusyWindowViewModel.Display(string.Empty);
+            StatusWindowViewModel.Display("Emitindo leitura X. Aguarde.");
+            MainWindowViewModel.Current.FiscalPrinter.XReport(false);
+            StatusWindowViewModel.Display(string.Empty);
         }
     }
 }
