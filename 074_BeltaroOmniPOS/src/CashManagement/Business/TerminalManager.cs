@@ -178,16 +178,17 @@ namespace Beltaro.OmniPOS.CashManagement.Business
 
         /// <summary>
         /// Records a cash entry (supply or withdrawal, as its entry type says) of the value in the
-        /// period, in cash, with its history; idEcfOperacao is the printed receipt's document.
+        /// period, in cash, with its history. idDocumento is the printed receipt in the documents'
+        /// repository: the entry's table has no column for it (its IdEcfOperacao is a fiscal
+        /// operation), so it is not kept on the entry.
         /// </summary>
-        public bool RegisterCashOperation(int idLancamentoTipo, decimal valor, Guid? idEcfOperacao, string historico, Guid idCaixaCtrl)
+        public bool RegisterCashOperation(int idLancamentoTipo, decimal valor, Guid? idDocumento, string historico, Guid idCaixaCtrl)
         {
             var entry = new LjvCaixaLancamento
             {
                 IdCaixaLancamento = Guid.NewGuid(),
                 IdCaixaCtrl = idCaixaCtrl,
                 IdLancamentoTipo = (short)idLancamentoTipo,
-                IdEcfOperacao = idEcfOperacao,
                 LxIdTipoPgto = (byte)LxTipoPgtoEnum.Dinheiro,
                 DataHoraLancamento = DateTime.Now,
                 Valor = valor,
