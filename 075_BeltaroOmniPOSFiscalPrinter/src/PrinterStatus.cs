@@ -15,6 +15,14 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         /// <summary>A Z reduction is due, as the main window names it.</summary>
         OnRZ = Reduzir,
         /// <summary>Ready to print a document (in operation), as the pre-sale checks it.</summary>
-        Ready = Ativo
+        Ready = Ativo,
+        /// <summary>The day is closed until its Z reduction, as the fiscal menu names it.</summary>
+        Closed = Reduzir,
+        /// <summary>The day is full (a Z reduction is due), as the PAF identification names it.</summary>
+        Full = Reduzir,
+        /// <summary>A receipt is being issued, as the cash screen's X reading names it.</summary>
+        EmissaoCupom = Ativo,
+        /// <summary>After the Z reduction, before the day's first receipt, as the manual invoice names it.</summary>
+        EmissaoReducao = Inativo
     }
 }

@@ -13,6 +13,8 @@ namespace Beltaro.OmniPOS.CashManagement.Business
         Aberto = TerminalAberto, CASH_DESK_OPEN = TerminalAberto, Fechado = TerminalFechado, EmFechamento = TerminalEmFechamento,
         TerminalNaoSelecionado = 4,
         // The store's terminal open for receipts, as the pre-sale checks it ("O caixa não está aberto").
-        LOJA_CUPOM_ABERTO = TerminalAberto
+        LOJA_CUPOM_ABERTO = TerminalAberto,
+        /// <summary>The period is being closed, as the drawer's opening names it.</summary>
+        FechadoProcessohFechamento = TerminalEmFechamento
     }
 }
