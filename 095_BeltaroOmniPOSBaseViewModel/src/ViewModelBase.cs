@@ -121,7 +121,26 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         public static void Display(string message, string bottomMessage = "", bool refresh = false)
         {
             LastMessage = message;
+            _LastBottomMessage = bottomMessage;
+            CurrentVisibility = string.IsNullOrEmpty(message) ? Visibility.Collapsed : Visibility.Visible;
             OnDisplayStatusWindowStatic(new DisplayMessageWindowEventArgs { Message = message, BottomMessage = bottomMessage });
+        }
+
+        private static string _LastBottomMessage;
+
+        /// <summary>Whether the status window shows (a message is on it) or is hidden.</summary>
+        public static Visibility CurrentVisibility { get; private set; } = Visibility.Collapsed;
+
+        /// <summary>
+        /// Shows the status window again with its last messages, or hides it (the application
+        /// puts it back as it was when it is activated).
+        /// </summary>
+        public static void SetVisibility(Visibility visibility)
+        {
+            CurrentVisibility = visibility;
+            OnDisplayStatusWindowStatic(visibility == Visibility.Visible
+                ? new DisplayMessageWindowEventArgs { Message = LastMessage, BottomMessage = _LastBottomMessage }
+                : new DisplayMessageWindowEventArgs { Message = "" });
         }
     }
 }

@@ -17,7 +17,6 @@ using System.Globalization;
 using Beltaro.OmniPOSe.App.Views;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.OmniPOS.Base.Model;
 using SQLite;
 using System.Threading;
 
@@ -134,7 +133,7 @@ namespace Beltaro.OmniPOS.App {
                 typeof(Timeline),
                 new FrameworkPropertyMetadata { DefaultValue = 10 });
 
-         StartupUri = new Uri("pack://application:,,,/Beltaro.OmniPOS.Base.View;component/MainWindow.xaml", UriKind.Absolute);
+         StartupUri = new Uri("pack://application:,,,/Beltaro.OmniPOSe.App;component/MainWindow.xaml", UriKind.Absolute);
       }
 
       protected override void OnActivated(EventArgs e) {
