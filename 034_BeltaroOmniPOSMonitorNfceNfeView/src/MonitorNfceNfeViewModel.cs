@@ -1,12 +1,10 @@
 namespace Beltaro.OmniPOS.MonitorNfceNfe.ViewModel
 {
-    using Beltaro.OmniPOS.Base.Model;
     using Beltaro.OmniPOS.Base.ViewModel;
     using Beltaro.OmniPOS.ClientTools;
     using Beltaro.OmniPOS.FiscalPrinter;
     using Beltaro.OmniPOS.MonitorNfceNfe.Business;
     using Beltaro.OmniPOS.MonitorNfceNfe.View;
-    using Beltaro.OmniPOS.MonitorNfceNfe.ViewModel.Commands;
     using Beltaro.OmniPOS.MonitorNfceNfe.ViewModel.Commands.MonitorNfceNfeWindowCommands;
     using Beltaro.OmniPOS.MonitorNfceNfe.ViewModel.Commands.NfcesNfesCommands;
     using Beltaro.OmniPOS.MonitorNfceNfe.ViewModel.Events;
