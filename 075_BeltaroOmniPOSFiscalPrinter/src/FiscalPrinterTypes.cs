@@ -27,7 +27,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         None = Null, NFCe = NFCE, NFC_E_2 = NFCE, SAT = Sat, CFe = Sat, SATVB = 12, AcPos = 13,
         /// <summary>The ECF's receipt and the NF-e, as the delivery names them.</summary>
         ECFCupom = ECF,
-        ECFNFE = NFe
+        ECFNFE = NFe,
+        /// <summary>The NF-e, as the NFC-e/NF-e monitor names it.</summary>
+        NFE = NFe
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>

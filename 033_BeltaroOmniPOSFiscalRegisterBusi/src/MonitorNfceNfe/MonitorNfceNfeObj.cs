@@ -9,7 +9,7 @@ namespace Beltaro.OmniPOS.MonitorNfceNfe.Business
     /// Its messages reach the screen through BindableBase's DisplayMessageWindow and
     /// DisplayStatusWindow.
     /// </summary>
-    public class MonitorNfceNfeObj : BindableBase
+    public partial class MonitorNfceNfeObj : BindableBase
     {
         /// <summary>The name of the screen or process that holds the monitor.</summary>
         public string Name { get; set; }
