@@ -76,14 +76,11 @@ namespace Beltaro.OmniPOS.MonitorNfceNfe.Business
 
                 var start = startDate?.Date ?? DateTime.MinValue;
                 var end = (endDate?.Date ?? DateTime.MaxValue.Date).AddDays(endDate.HasValue ? 1 : 0);
-                var sales = LjvAtendimento.Query(it => it.DataAtendimento >= start && it.DataAtendimento < end);
+                var sales = LjvAtendimento.Query(it => it.DataAtendimento >= start && it.DataAtendimento < end)
+                    .ToDictionary(it => it.IdAtendimento);
 
-                foreach (var sale in sales)
-                {
-                    var idAtendimento = sale.IdAtendimento;
-                    foreach (var doc in LjvAtendimentoDocFiscal.Query<LjvAtendimentoDocFiscal>(it => it.IdAtendimento == idAtendimento))
-                        result.Add(new NfceNfe { DocFiscal = doc, Atendimento = sale });
-                }
+                foreach (var doc in LjvAtendimentoDocFiscal.Query<LjvAtendimentoDocFiscal>(it => sales.ContainsKey(it.IdAtendimento)))
+                    result.Add(new NfceNfe { DocFiscal = doc, Atendimento = sales[doc.IdAtendimento] });
             }
             catch (Exception ex)
             {
