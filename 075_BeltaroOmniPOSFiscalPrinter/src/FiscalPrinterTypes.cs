@@ -31,7 +31,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         /// <summary>No fiscal device (no communication with the ECF), as the fiscal menu's MF file names it.</summary>
         NonFiscal = Null,
         /// <summary>The ECF, as the cash screen's Z reduction names it.</summary>
-        FiscalPrinter = ECF
+        FiscalPrinter = ECF,
+        /// <summary>The NF-e, as the NFC-e/NF-e monitor names it.</summary>
+        NFE = NFe
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>
