@@ -122,4 +122,31 @@ namespace Beltaro.OmniPOS.Sale.Business
     public enum TipoPagtoEnum : byte { ValeTrocaDepositoMobile = 77 }
 
     public enum TipoPedidoEnum : byte { Promocional = 9 }
+
+    /// <summary>
+    /// Store payment types (LX_ID_TIPO_PGTO) of a partner's order the local bus turns into a sale:
+    /// cash as the store's cash type, and the partner's debit and credit (the loyalty credit the
+    /// customer redeems). The partner types have no number elsewhere in the tree; these are theirs.
+    /// </summary>
+    public enum TipoPagtoParceiro : byte
+    {
+        Dinheiro = LxTipoPgtoEnum.Dinheiro,
+        DebitoConvenio = 40,
+        CreditoConvenio = 41
+    }
+
+    /// <summary>Offer type (LX_PROMOCAO_TIPO_OFERTA) of an order's promotion action: on the order, on one item, on the freight.</summary>
+    public enum AcaoPromocaoTipoOfertaEnum : byte
+    {
+        DescontoPedido = 1,
+        DescontoEitemEspecifico = 2,
+        DescontoFrete = 3
+    }
+
+    /// <summary>How a loyalty program redeems points (LX_TIPO_RESGATE): as a payment or as a discount on the sale.</summary>
+    public enum LoyaltyRedemptionType : byte
+    {
+        Payment = 0,
+        Discount = 1
+    }
 }

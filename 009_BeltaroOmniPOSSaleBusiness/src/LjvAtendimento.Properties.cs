@@ -112,6 +112,32 @@ namespace Beltaro.OmniPOS.Sale.Business
             set { SetProperty(ref _LjvAtendimentoDescontoList, value); }
         }
 
+        private ObservableCollection<LjvAtendimentoAcaoPromocao> _LjvAtendimentoAcaoPromocaoList;
+        [SQLite.One2Many(typeof(LjvAtendimentoAcaoPromocao))]
+        public ObservableCollection<LjvAtendimentoAcaoPromocao> LjvAtendimentoAcaoPromocaoList
+        {
+            get
+            {
+                if (_LjvAtendimentoAcaoPromocaoList == null)
+                    GetOne2Many(ref _LjvAtendimentoAcaoPromocaoList);
+                return _LjvAtendimentoAcaoPromocaoList;
+            }
+            set { SetProperty(ref _LjvAtendimentoAcaoPromocaoList, value); }
+        }
+
+        private ObservableCollection<LjvAtendimentoFidelidade> _LjvAtendimentoFidelidadeList;
+        [SQLite.One2Many(typeof(LjvAtendimentoFidelidade))]
+        public ObservableCollection<LjvAtendimentoFidelidade> LjvAtendimentoFidelidadeList
+        {
+            get
+            {
+                if (_LjvAtendimentoFidelidadeList == null)
+                    GetOne2Many(ref _LjvAtendimentoFidelidadeList);
+                return _LjvAtendimentoFidelidadeList;
+            }
+            set { SetProperty(ref _LjvAtendimentoFidelidadeList, value); }
+        }
+
         private LjvLoja _LjvLojaRef;
         [SQLite.One2One(typeof(LjvLoja), "ID_LOJA", "")]
         public LjvLoja LjvLojaRef

@@ -127,9 +127,9 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     {
                         // The balance is the computed value of the last cash-type closing record;
                         // a missing record or a null value gives 0.
-                        LjvCaixaFechamento recebimento = caixa.LjvCaixaFechamentoList.Where(it => it.LxIdTipoPgto == (byte)LxPaymentType.Cash).LastOrDefault();
+                        LjvCaixaFechamento recebimento = caixa.LjvCaixaFechamentoList.Where(it => it.LxIdTipoPgto == (byte)LxTipoPgtoEnum.Dinheiro).LastOrDefault();
                         if (recebimento != null)
-                            valorSaldoData = caixa.LjvCaixaFechamentoList.Where(it => it.LxIdTipoPgto == (byte)LxPaymentType.Cash).Last().ValorCalculado ?? 0;
+                            valorSaldoData = caixa.LjvCaixaFechamentoList.Where(it => it.LxIdTipoPgto == (byte)LxTipoPgtoEnum.Dinheiro).Last().ValorCalculado ?? 0;
                         else
                             valorSaldoData = 0;
                     }
@@ -152,9 +152,9 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     LjvCaixaCtrl caixa = ctrl.LjvCaixaCtrlList.LastOrDefault(it => it.IdTerminal == terminalId);
                     if (ctrl != null && caixa != null)
                     {
-                        LjvCaixaFechamento recebimento = caixa.LjvCaixaFechamentoList.Where(it => it.LxIdTipoPgto == (byte)LxPaymentType.Cash).LastOrDefault();
+                        LjvCaixaFechamento recebimento = caixa.LjvCaixaFechamentoList.Where(it => it.LxIdTipoPgto == (byte)LxTipoPgtoEnum.Dinheiro).LastOrDefault();
                         if (recebimento != null)
-                            valorSaldoData = caixa.LjvCaixaFechamentoList.Where(it => it.LxIdTipoPgto == (byte)LxPaymentType.Cash).Last().ValorCalculado ?? 0;
+                            valorSaldoData = caixa.LjvCaixaFechamentoList.Where(it => it.LxIdTipoPgto == (byte)LxTipoPgtoEnum.Dinheiro).Last().ValorCalculado ?? 0;
                         else
                             valorSaldoData = 0;
                     }

@@ -620,7 +620,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                             {
                                 //SETA O CODIGO DO PROGRAMA DE FIDELIDADE USADO
                                 var loyaltyId = Beltaro.OmniPOS.Base.Business.Parameter.GetParameter<int>("ID_FIDELIDADE_PROGRAMA", -1);
-                                var program = LjvFidelidadePrograma.Query<LjvFidelidadePrograma>(it => it.IdFidelidadePrograma == loyaltyId).FirstOrDefault();
+                                var program = LjvFidelidadeProgramaModel.Query<LjvFidelidadeProgramaModel>(it => it.IdFidelidadePrograma == loyaltyId).FirstOrDefault();
 
                                 //AJUSTA VALORES DA VENDA
                                 if (program != null && program.LxTipoResgate == (byte)LoyaltyRedemptionType.Discount)
@@ -729,8 +729,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                                 {
                                     if (ljvAtendimento.SetItemDiscountValue(ljvAtendimentoItem,
                                                                        (decimal)ljvPedidoAcaoPromocaoItem.ValorDescontoEfetivo,
-                                                                       origem: LxOrigemDescontoEnum.Manual,
-                                                                       idPromocao: ljvPedidoAcaoPromocaoItem.IdPromocao))
+                                                                       origemDesconto: LxOrigemDescontoEnum.Manual,
+                                                                       idPromotion: ljvPedidoAcaoPromocaoItem.IdPromocao))
                                     {
                                         ljvAtendimentoAcaoPromocaoAdicionado = new LjvAtendimentoAcaoPromocao
                                         {
@@ -767,7 +767,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                                 if (ljvAtendimentoItem != null)
                                 {
                                     if (ljvAtendimento.SetDiscountValue(LxOrigemDescontoEnum.DescontoGerencial,
-                                                                        ljvAtendimentoItem.IdAtendimentoItem,
+                                                                        ljvAtendimentoItem,
                                                                         (decimal)ljvPedidoAcaoPromocaoItem.ValorDescontoEfetivo,
                                                                         false, false, null, null,
                                                                         ljvPedidoAcaoPromocaoItem.IdPromocao))
@@ -1276,7 +1276,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                         {
                             //SETA O CODIGO DO PROGRAMA DE FIDELIDADE USADO
                             var loyaltyId = Beltaro.OmniPOS.Base.Business.Parameter.GetParameter<int>("ID_FIDELIDADE_PROGRAMA", -1);
-                            var program = LjvFidelidadePrograma.Query<LjvFidelidadePrograma>(it => it.IdFidelidadePrograma == loyaltyId).FirstOrDefault();
+                            var program = LjvFidelidadeProgramaModel.Query<LjvFidelidadeProgramaModel>(it => it.IdFidelidadePrograma == loyaltyId).FirstOrDefault();
 
                             //AJUSTA VALORES DA VENDA
                             if (program != null && program.LxTipoResgate == (byte)LoyaltyRedemptionType.Discount)
@@ -1382,8 +1382,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                             {
                                 if (ljvAtendimento.SetItemDiscountValue(ljvAtendimentoItem,
                                                                    (decimal)ljvPedidoAcaoPromocaoItem.ValorDescontoEfetivo,
-                                                                   origem: LxOrigemDescontoEnum.Manual,
-                                                                   idPromocao: ljvPedidoAcaoPromocaoItem.IdPromocao))
+                                                                   origemDesconto: LxOrigemDescontoEnum.Manual,
+                                                                   idPromotion: ljvPedidoAcaoPromocaoItem.IdPromocao))
                                 {
                                     ljvAtendimentoAcaoPromocaoAdicionado = new LjvAtendimentoAcaoPromocao
                                     {
@@ -1420,7 +1420,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                             if (ljvAtendimentoItem != null)
                             {
                                 if (ljvAtendimento.SetDiscountValue(LxOrigemDescontoEnum.DescontoGerencial,
-                                                                    ljvAtendimentoItem.IdAtendimentoItem,
+                                                                    ljvAtendimentoItem,
                                                                     (decimal)ljvPedidoAcaoPromocaoItem.ValorDescontoEfetivo,
                                                                     false, false, null, null,
                                                                     ljvPedidoAcaoPromocaoItem.IdPromocao))

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.ObjectModel;
 using System.Linq;
+using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Sale.Business;
 
 namespace Beltaro.OmniPOS.CashManagement.Business
@@ -16,6 +18,113 @@ namespace Beltaro.OmniPOS.CashManagement.Business
         public class TerminalClosingEventArgs : EventArgs
         {
             public Guid IdCaixaCtrl { get; set; }
+        }
+
+        /// <summary>Messages for the operator (a refusal) and the progress of an opening or closing.</summary>
+        public event EventHandler<DisplayMessageWindowEventArgs> DisplayMessageWindow;
+        public event EventHandler<DisplayMessageWindowEventArgs> DisplayStatusWindow;
+
+        /// <summary>The period the last OpenTerminal opened.</summary>
+        public Guid IdCaixaCtrl { get; private set; }
+
+        private void OnDisplayMessageWindow(string message)
+        {
+            DisplayMessageWindow?.Invoke(this, new DisplayMessageWindowEventArgs { Message = message, Image = MessageWindowImage.Warning });
+        }
+
+        private void OnDisplayStatusWindow(string message)
+        {
+            DisplayStatusWindow?.Invoke(this, message == null ? null : new DisplayMessageWindowEventArgs { Message = message });
+        }
+
+        /// <summary>
+        /// Opens a period of this terminal (ID_LOJA, ID_TERMINAL) for the cash operator, under the
+        /// manager: the store's control of today is opened first when there is none. Refused when
+        /// the store's day is closed or the terminal already has an open period.
+        /// </summary>
+        public bool OpenTerminal(int idGerente, int idOperadorCaixa, bool indicaPdv, bool indicaSelfCheckout = false)
+        {
+            var idLoja = Parameter.GetParameter<int>("ID_LOJA");
+            var idTerminal = Parameter.GetParameter<int>("ID_TERMINAL");
+            var today = DateTime.Today;
+            var ctrl = LjvCtrl.Query<LjvCtrl>(it => it.IdLoja == idLoja && it.DataCtrl == today).FirstOrDefault();
+            if (ctrl != null && ctrl.LxStatusOperacao != (byte)LxStatusOperacaoEnum.LojaAberta)
+            {
+                OnDisplayMessageWindow("O movimento da loja deste dia já foi fechado.");
+                return false;
+            }
+            if (ctrl != null && ctrl.LjvCaixaCtrlList.Any(it => it.IdTerminal == idTerminal && it.DataHoraFechamento == null))
+            {
+                OnDisplayMessageWindow("O terminal já está aberto.");
+                return false;
+            }
+
+            OnDisplayStatusWindow("Abrindo o terminal.");
+            if (ctrl == null)
+            {
+                ctrl = new LjvCtrl
+                {
+                    IdControle = Guid.NewGuid(),
+                    IdLoja = idLoja,
+                    IdFilialPfj = Parameter.GetParameter<int>("ID_FILIAL_PFJ", 0),
+                    IdGerenteLoja = idGerente,
+                    DataCtrl = today,
+                    LxStatusOperacao = (byte)LxStatusOperacaoEnum.LojaAberta
+                };
+            }
+            var period = new LjvCaixaCtrl
+            {
+                IdCaixaCtrl = Guid.NewGuid(),
+                IdControle = ctrl.IdControle,
+                IdTerminal = idTerminal,
+                IdOperadorCaixa = idOperadorCaixa,
+                IdGerentePeriodo = idGerente,
+                DataHoraAbertura = DateTime.Now
+            };
+            ctrl.LjvCaixaCtrlList.Add(period);
+            var saved = ctrl.Save();
+            OnDisplayStatusWindow(null);
+            if (!saved)
+            {
+                OnDisplayMessageWindow("Não foi possível gravar a abertura do terminal.");
+                return false;
+            }
+            IdCaixaCtrl = period.IdCaixaCtrl;
+            return true;
+        }
+
+        /// <summary>
+        /// Closes the period: one closing row per payment type, the computed value beside the one
+        /// counted (the period's own payments when no list is given), and the closing time.
+        /// Refused when the period is unknown or already closed.
+        /// </summary>
+        public bool CloseTerminal(Guid idCaixaCtrl, ObservableCollection<PeriodPayments> cashBalanceList, bool indicaSelfCheckout = false)
+        {
+            var period = LjvCaixaCtrl.Query<LjvCaixaCtrl>(it => it.IdCaixaCtrl == idCaixaCtrl).FirstOrDefault();
+            if (period == null || period.DataHoraFechamento != null)
+            {
+                OnDisplayMessageWindow(period == null ? "O período do terminal não foi encontrado." : "O terminal já foi fechado.");
+                return false;
+            }
+
+            OnDisplayStatusWindow("Fechando o terminal.");
+            TerminalClosing?.Invoke(this, new TerminalClosingEventArgs { IdCaixaCtrl = idCaixaCtrl });
+            foreach (var payment in cashBalanceList ?? PeriodPayments.GetPeriodPayments(idCaixaCtrl, true))
+            {
+                period.LjvCaixaFechamentoList.Add(new LjvCaixaFechamento
+                {
+                    IdCaixaFechamento = Guid.NewGuid(),
+                    IdCaixaCtrl = idCaixaCtrl,
+                    LxIdTipoPgto = payment.LxIdTipoPgto,
+                    ValorCalculado = payment.Valor,
+                    ValorFechamento = cashBalanceList == null ? payment.Valor : payment.ValorInformado,
+                    Justificativa = payment.Justificativa
+                });
+            }
+            period.DataHoraFechamento = DateTime.Now;
+            var saved = period.Save();
+            OnDisplayStatusWindow(null);
+            return saved;
         }
 
         /// <summary>
@@ -64,6 +173,34 @@ namespace Beltaro.OmniPOS.CashManagement.Business
             var date = sysDate.Date;
             var previous = LjvCtrl.Query<LjvCtrl>(it => it.IdLoja == idLoja && it.DataCtrl < date).OrderBy(it => it.DataCtrl).LastOrDefault();
             return previous == null ? null : GetTerminalStatus(idLoja, idTerminal, previous.DataCtrl);
+        }
+
+        /// <summary>
+        /// The status on the date (the earlier control's too with isControlStatusAvailable, which
+        /// the remote control passes as verificaDataAnterior); with idVendedor, the period of that
+        /// cash operator instead of the terminal's latest. A self-checkout or return asks the same.
+        /// </summary>
+        public TerminalStatus GetTerminalStatus(int idLoja, int idTerminal, DateTime sysDate, int? idVendedor = null, bool isControlStatusAvailable = false, bool isDevolucao = false)
+        {
+            var status = GetTerminalStatus(idLoja, idTerminal, sysDate, isControlStatusAvailable);
+            if (status == null || !idVendedor.HasValue || status.IdOperadorCaixa == idVendedor)
+                return status;
+            var idControle = status.IdControle;
+            var period = LjvCaixaCtrl.Query<LjvCaixaCtrl>(it => it.IdControle == idControle && it.IdTerminal == idTerminal && it.IdOperadorCaixa == idVendedor.Value)
+                                     .OrderBy(it => it.DataHoraAbertura).LastOrDefault();
+            status.IdCaixaCtrl = period?.IdCaixaCtrl;
+            status.IdGerentePeriodo = period?.IdGerentePeriodo;
+            status.IdOperadorCaixa = period?.IdOperadorCaixa;
+            status.IdOperadorCaixaLoja = period?.IdOperadorCaixa;
+            status.DataHoraAberturaTerminal = period?.DataHoraAbertura;
+            status.DataHoraFechamentoTerminal = period?.DataHoraFechamento;
+            status.StatusOperacaoTerminal = period != null && period.DataHoraFechamento == null ? LxStatusTerminalEnum.TerminalAberto : LxStatusTerminalEnum.TerminalFechado;
+            return status;
+        }
+
+        public TerminalStatus GetTerminalStatus(int idLoja, int idTerminal, DateTime sysDate, bool verificaDataAnterior, bool indicaSelfCheckout)
+        {
+            return GetTerminalStatus(idLoja, idTerminal, sysDate, null, verificaDataAnterior, indicaSelfCheckout);
         }
 
         /// <summary>
