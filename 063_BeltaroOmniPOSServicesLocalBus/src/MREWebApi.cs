@@ -101,7 +101,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
             // The record is first saved with status Grava. Status is then switched to
             // ErroGravacaoDb, so any early exit that saves and commits leaves the error status.
             // Only a run that reaches the end overwrites it with Finalizado.
-            MreRequestResult.RequisicaoExterna.Save(savingChanges: true, refreshAfter: false, savingDb: false);
+            MreRequestResult.RequisicaoExterna.Save(beginTransactionAlreadyIsOn: true);
 
             MreRequestResult.RequisicaoExterna.LxStatusRequisicaoExterna = (byte)LxStatusRequisicaoExternaEnum.ErroGravacaoDb;
             // GetRequest writes MensagemDenegada, LxTipoPedido and NumeroPrevendaDav into
@@ -113,7 +113,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                 try
                 {
                     MreRequestResult.RequisicaoExterna.LxStatusRequisicaoExterna = (byte)LxStatusRequisicaoExternaEnum.ErroGravacaoDb;
-                    MreRequestResult.RequisicaoExterna.Save(savingChanges: true, refreshAfter: false, savingDb: false);
+                    MreRequestResult.RequisicaoExterna.Save(beginTransactionAlreadyIsOn: true);
                     DatabaseModel.Connection.Commit();
                     return MreRequestResult;
                 }
@@ -153,7 +153,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     MreRequestResult.RequisicaoExterna.MensagemDenegada = $"Erro recuperando o contador de {(pedido.LxTipoPedido == (byte)LxTipoPedidoEnum.PreVenda ? "Pre-Venda" : "DAV")} externa."
                                                                           + $"{(string.IsNullOrWhiteSpace(errExc) ? "" : "\r\n\r\n" + errExc)}";
                     MreRequestResult.MensagemErro.Add(MreRequestResult.RequisicaoExterna.MensagemDenegada);
-                    MreRequestResult.RequisicaoExterna.Save(savingChanges: true, refreshAfter: false, savingDb: false);
+                    MreRequestResult.RequisicaoExterna.Save(beginTransactionAlreadyIsOn: true);
                     DatabaseModel.Connection.Commit();
                     return MreRequestResult;
                 }
@@ -186,7 +186,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     var produto = CatVwSku.GetProduct(item.IdSku, pedido.IdTabPreco, null, false);
                     item.DavSituacaoTribAliquota = LjvPedido.GetDavSituacaoTribAliquota(produto);
                 });
-                pedido.Save(savingChanges: true, refreshAfter: false, savingDb: false);
+                pedido.Save(beginTransactionAlreadyIsOn: true);
                 if (pedido.LjvPedidoItemList != null)
                 {
                     // ObjectModified is forced on every item so each one is written, even though
@@ -194,7 +194,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                     pedido.LjvPedidoItemList.ToList().ForEach(item =>
                     {
                         item.ObjectModified = true;
-                        item.Save(savingChanges: true, refreshAfter: false, savingDb: false);
+                        item.Save(beginTransactionAlreadyIsOn: true);
                     });
                 }
 
@@ -203,7 +203,7 @@ namespace Beltaro.OmniPOS.Services.LocalBus
                 MreRequestResult.RequisicaoExterna.LxTipoPedido = pedido.LxTipoPedido;
                 MreRequestResult.RequisicaoExterna.NumeroPrevendaDav = numero;
                 MreRequestResult.RequisicaoExterna.LxStatusRequisicaoExterna = (byte)LxStatusRequisicaoExternaEnum.Finalizado;
-                MreRequestResult.RequisicaoExterna.Save(savingChanges: true, refreshAfter: false, savingDb: false);
+                MreRequestResult.RequisicaoExterna.Save(beginTransactionAlreadyIsOn: true);
 
                 DatabaseModel.Connection.Commit();
             }

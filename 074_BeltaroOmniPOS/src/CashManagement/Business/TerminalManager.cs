@@ -21,7 +21,7 @@ namespace Beltaro.OmniPOS.CashManagement.Business
         }
 
         /// <summary>Messages for the operator (a refusal) and the progress of an opening or closing.</summary>
-        public event EventHandler<DisplayMessageWindowEventArgs> DisplayMessageWindow;
+        public event BindableBase.DisplayMessageFunc DisplayMessageWindow;
         public event EventHandler<DisplayMessageWindowEventArgs> DisplayStatusWindow;
 
         /// <summary>The period the last OpenTerminal opened.</summary>
@@ -29,7 +29,7 @@ namespace Beltaro.OmniPOS.CashManagement.Business
 
         private void OnDisplayMessageWindow(string message)
         {
-            DisplayMessageWindow?.Invoke(this, new DisplayMessageWindowEventArgs { Message = message, Image = MessageWindowImage.Warning });
+            DisplayMessageWindow?.Invoke(new DisplayMessageWindowEventArgs { Message = message, Image = MessageWindowImage.Warning });
         }
 
         private void OnDisplayStatusWindow(string message)
