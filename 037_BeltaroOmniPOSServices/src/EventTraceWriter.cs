@@ -3,6 +3,7 @@ using System;
 using System.Diagnostics;
 using System.Net.Http;
 using System.Web.Http.Tracing;
+using TraceLevel = System.Web.Http.Tracing.TraceLevel;
 
 namespace Beltaro.OmniPOS.Services {
     public class EventTraceWriter : ITraceWriter {

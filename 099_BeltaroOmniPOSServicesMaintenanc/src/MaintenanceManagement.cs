@@ -1,5 +1,6 @@
 using Beltaro.OmniPOS;
 using Beltaro.OmniPOS.Base.Business;
+using Beltaro.OmniPOS.FiscalPrinter;
 using static Beltaro.OmniPOS.DatabaseModel;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.Sale.Business;

@@ -116,6 +116,9 @@ namespace Beltaro.OmniPOS.Services.Base
         /// <summary>Runs DoWork at once instead of waiting for the rest of Timeout.</summary>
         public bool ForceDoWork { get; set; }
 
+        /// <summary>The first pass waits one Timeout too (set in ServiceStarted), so the worker does not run as the service starts.</summary>
+        public bool DelayStart { get; set; }
+
         /// <summary>True while the worker's thread runs.</summary>
         public bool On { get; private set; }
 
@@ -165,11 +168,23 @@ namespace Beltaro.OmniPOS.Services.Base
             _Paused = false;
         }
 
+        /// <summary>Waits out Timeout, or less when asked to stop or to work now.</summary>
+        private void Wait()
+        {
+            var until = DateTime.Now.AddSeconds(Timeout);
+            while (!_Stop && !ForceDoWork && DateTime.Now < until)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
         private void Run()
         {
             try
             {
                 ServiceStarted();
+                if (DelayStart)
+                    Wait();
                 while (!_Stop)
                 {
                     if (!_Paused)
@@ -186,11 +201,7 @@ namespace Beltaro.OmniPOS.Services.Base
                             OnException(this, ex);
                         }
                     }
-                    var until = DateTime.Now.AddSeconds(Timeout);
-                    while (!_Stop && !ForceDoWork && DateTime.Now < until)
-                    {
-                        Thread.Sleep(100);
-                    }
+                    Wait();
                 }
                 ServiceStopped();
             }
