@@ -23,7 +23,7 @@ namespace Beltaro.OmniPOS.Services {
 
         private void LogTrace(TraceRecord traceRecord) {
             var traceMessage = "Erro ao executar a chamada de WebApi:\r\n" +
-                $"URI: {traceRecord.Request.RequestUri.AbsoluteUri}\r\n" +
+                $"URI: {traceRecord.Request?.RequestUri.AbsoluteUri}\r\n" +
                 $"Exception: {traceRecord.Exception?.GetCompleteExceptionMessage()}\r\n" +
                 $"Message: {traceRecord.Message}\r\n" +
                 $"Operation: {traceRecord.Operation}\r\n" +

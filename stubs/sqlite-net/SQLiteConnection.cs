@@ -28,7 +28,9 @@ namespace SQLite
         {
             DatabasePath = databasePath;
             StoreDateTimeAsTicks = storeDateTimeAsTicks;
-            var r = SQLite3.Open(databasePath, out IntPtr handle, (int)openFlags);
+            // The native library takes the path as it is: the code's Windows paths (backslashes) are
+            // opened with this system's separator, as Mono's MONO_IOMAP does for its own file calls.
+            var r = SQLite3.Open(System.IO.Path.DirectorySeparatorChar == '/' ? databasePath.Replace('\\', '/') : databasePath, out IntPtr handle, (int)openFlags);
             Handle = handle;
             if (r != SQLite3.Result.OK)
                 throw SQLiteException.New(r, string.Format("Could not open database file: {0} ({1})", DatabasePath, r));

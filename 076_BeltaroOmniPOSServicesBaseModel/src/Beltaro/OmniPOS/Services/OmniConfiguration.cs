@@ -5,7 +5,7 @@ namespace Beltaro.OmniPOS.Services
 {
     public static class OmniConfiguration
     {
-        private static string _ConfigurationFile = AppDomain.CurrentDomain.BaseDirectory + @"Beltaro.OmniPOS.Services.exe.Config";
+        private static string _ConfigurationFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Beltaro.OmniPOS.Services.exe.Config");
 
         public static System.Configuration.Configuration _ConfigurationManager
         {
