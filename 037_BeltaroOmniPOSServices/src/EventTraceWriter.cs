@@ -3,6 +3,7 @@ using System;
 using System.Diagnostics;
 using System.Net.Http;
 using System.Web.Http.Tracing;
+using TraceLevel = System.Web.Http.Tracing.TraceLevel;
 
 namespace Beltaro.OmniPOS.Services {
     public class EventTraceWriter : ITraceWriter {
@@ -22,7 +23,7 @@ namespace Beltaro.OmniPOS.Services {
 
         private void LogTrace(TraceRecord traceRecord) {
             var traceMessage = "Erro ao executar a chamada de WebApi:\r\n" +
-                $"URI: {traceRecord.Request.RequestUri.AbsoluteUri}\r\n" +
+                $"URI: {traceRecord.Request?.RequestUri.AbsoluteUri}\r\n" +
                 $"Exception: {traceRecord.Exception?.GetCompleteExceptionMessage()}\r\n" +
                 $"Message: {traceRecord.Message}\r\n" +
                 $"Operation: {traceRecord.Operation}\r\n" +
