@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Sale.ViewModel.Command;
-using Beltaro.Reshop.WebAPI;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 

@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.OmniPOS.Sale.Business.Crediario;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

@@ -1,5 +1,4 @@
 using System;
-using Beltaro.OmniPOS.Base.Model;
 using System.Windows;
 
 

@@ -1,4 +1,3 @@
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Sale.Business;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Base.View;
@@ -7,7 +6,6 @@ using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Promotion.Business.Model;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.ServiceClient.Request;
 using Beltaro.OmniPOS.VisualTools;
@@ -16,9 +14,7 @@ using System;
 using System.Linq;
 using Telerik.Windows.Controls;
 using System.Windows;
-using Reshop.WebAPI;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Resources.Resources;
 using System.Collections.ObjectModel;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel

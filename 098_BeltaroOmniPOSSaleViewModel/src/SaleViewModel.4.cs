@@ -4,7 +4,6 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
     using Base.ViewModel;
     using Base.ViewModel.Command;
     using Business;
-    using OmniPOS.Promotion.ViewModel.Command;
     using ServiceClient;
     using ServiceClient.Model;
     using Beltaro.OmniPOS.Base.View;
@@ -13,29 +12,12 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
     using System.Collections.ObjectModel;
     using System.Linq;
     using System.Windows.Controls;
-    using Base.ViewModel.Command.Authentication;
-    using Sale.View;
-    using Base.Model;
-    using Reshop;
-    using Print.Model;
-    using Print.ViewModel.Command.Sale;
     using Microsoft.VisualBasic.CompilerServices;
     using System.Windows;
-    using VisualTools.Library;
-    using Sale.View.Custom;
-    using Sale.Business.Client;
     using StringWithEventsHandlerDelegate = StringWithEventsHandlerDelegate;
     using ViewModel.Command;
-    using Business.Model;
-    using ViewModel.Command.Printer;
-    using ViewModel.Command.Dialog;
     using System.Windows.Threading;
     using Promotion;
-    using Promotion.ViewModel;
-    using Beltaro.OmniPOS.Sale.Business.Model.Dto;
-    using Sale.ViewModel.Command.QRCode;
-    using Sale.ViewModel.Command.LeituraIdentificadorPessoa;
-    using Beltaro.OmniPOS.Sale.ViewModel.Command.Partner;
 
     public partial class SaleViewModel : ShoppingCartViewModelBase
     {

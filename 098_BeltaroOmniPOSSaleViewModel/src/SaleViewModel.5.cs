@@ -1,7 +1,6 @@
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Sale.View;
 using System;
 using System.Linq;
 using System.Collections.ObjectModel;
@@ -12,7 +11,6 @@ using System.Collections.Generic;
 using Beltaro.OmniPOS.ClientTools;
 using Windows = System.Windows;
 using Beltaro.OmniPOS.FiscalPrinter;
-using Beltaro.OmniPOS.Resources.Properties;
 using System.Collections.Concurrent;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel

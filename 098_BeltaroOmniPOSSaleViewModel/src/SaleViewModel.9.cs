@@ -1,14 +1,9 @@
 using System;
 using System.Linq;
-using Beltaro.OmniPOS.Sale.ViewModel.Enums;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.ClientTools.Utility;
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.Agility.ClientTools.Extensions;
-using Beltaro.Agility.Library.Entities.Extensions;
 using Beltaro.OmniPOS.ClientTools;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel

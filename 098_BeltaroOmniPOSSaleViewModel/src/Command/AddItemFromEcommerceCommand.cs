@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.Reshop.WebAPI;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

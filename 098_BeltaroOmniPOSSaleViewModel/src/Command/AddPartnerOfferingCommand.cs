@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 using System.Linq;
-using Beltaro.OmniPOS.Base.EventArgs;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Promotion.Business;
 

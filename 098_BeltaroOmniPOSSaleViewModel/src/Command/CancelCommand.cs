@@ -2,17 +2,12 @@
 
 using System.Windows;
 using System.Windows.Controls.Primitives;
-using Beltaro.OmniPOS.Base.Callback;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.Base.Util.Extension;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
-using Beltaro.OmniPOS.Base.ViewModel.Enum;
 using Beltaro.OmniPOS.Base.View;
 using System;
 using System.Linq;
-using Beltaro.OmniPOS.Promotion.Business.Enum;
 using Beltaro.OmniPOS.Sale.Business;
 
 #endregion

@@ -1,9 +1,6 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Sale.ViewModel.Copy;
-using Beltaro.OmniPOS.Sale.ViewModel.ViewController;
-using Beltaro.OmniPOS.VisualTools.ExtensionMethods;
 using System;
 using System.Windows;
 using System.Windows.Controls.Primitives;

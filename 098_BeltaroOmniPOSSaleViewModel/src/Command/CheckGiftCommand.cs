@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Input;
 using System.Linq;
-using Beltaro.OmniPOS.Base.EventArgs;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Sale.Business;
 

@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Sale.Business;

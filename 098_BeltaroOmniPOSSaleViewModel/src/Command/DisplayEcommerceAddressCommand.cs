@@ -1,8 +1,5 @@
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
-using Beltaro.OmniPOS.Sale.View;
-using Beltaro.Reshop.WebAPI;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -1,8 +1,6 @@
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Catalog.Business;
-using Beltaro.OmniPOS.Sale.View;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -14,7 +12,6 @@ using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Base.ViewModel;
 using System.Threading;
 using Newtonsoft.Json;
-using Beltaro.Reshop.WebAPI;
 using Beltaro.OmniPOS.ServiceClient;
 using Newtonsoft.Json.Linq;
 

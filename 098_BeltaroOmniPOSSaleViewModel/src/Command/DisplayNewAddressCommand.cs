@@ -1,7 +1,5 @@
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
-using Beltaro.OmniPOS.Sale.View;
-using Beltaro.Reshop.WebAPI;
 using System;
 using System.Threading;
 using System.Windows.Input;

@@ -3,10 +3,8 @@ using System.Windows;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Linq;
-using Beltaro.OmniPOS.Base.EventArgs;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Sale.Business.Tools;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {

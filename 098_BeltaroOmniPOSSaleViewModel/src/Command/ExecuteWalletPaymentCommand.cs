@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
-using Beltaro.OmniPOS.Sale.Business.Wallet;
 using Beltaro.OmniPOS.WalletPayment;
 using System;
 using System.Windows.Input;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Input;
-using Beltaro.OmniPOS.Sale.ViewModel.Copy;
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.OmniPOS.Base.Interfaces.Model;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command

@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
-using Beltaro.Reshop.WebAPI;
 using System;
 using System.Threading;
 using System.Windows.Input;

@@ -3,7 +3,6 @@ using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Model;
-using Beltaro.OmniPOS.VisualTools.CustomControls;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

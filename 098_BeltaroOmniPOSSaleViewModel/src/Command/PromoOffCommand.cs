@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Input;
-using Beltaro.OmniPOS.Sale.ViewModel.Copy;
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.OmniPOS.Base.Interfaces.Model;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Base.Business;

@@ -2,7 +2,6 @@ using static RFIDTools;
 using System;
 using System.Linq;
 using System.Windows.Input;
-using Beltaro.OmniPOS.Sale.ViewModel.Copy;
 using System.Windows;
 using Beltaro.OmniPOS.Base.ViewModel;
 

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
-using Beltaro.OmniPOS.Sale.ViewModel.Copy;
 using Beltaro.OmniPOS.Sale.Business;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command

@@ -1,6 +1,5 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Sale.ViewModel.Copy;
 using static RFIDTools;
 using System;
 using System.Collections.Generic;

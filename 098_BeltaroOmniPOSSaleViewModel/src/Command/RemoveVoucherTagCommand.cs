@@ -2,7 +2,6 @@ using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Promotion.Business;
-using Beltaro.OmniPOS.Promotion.Model;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -3,11 +3,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls.Primitives;
-using Beltaro.OmniPOS.Base.Callback;
-using Beltaro.OmniPOS.Base.Model;
-using Beltaro.OmniPOS.Base.Util.Extension;
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.OmniPOS.Base.ViewModel.Enum;
 
 #endregion
 

@@ -8,12 +8,10 @@ using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Events
 {
