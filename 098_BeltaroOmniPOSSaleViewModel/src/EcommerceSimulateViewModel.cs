@@ -1,5 +1,6 @@
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Sale.ViewModel.Command;
+using Beltaro.Reshop.WebAPI;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
 

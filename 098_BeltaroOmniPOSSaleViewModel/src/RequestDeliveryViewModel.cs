@@ -1,8 +1,11 @@
 using Beltaro.OmniPOS.Base.ViewModel;
+using Beltaro.Reshop.WebAPI;
 using System.Collections.ObjectModel;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {
+    using Request = Beltaro.Reshop.WebAPI.Request;
+
     /// <summary>
     /// Both setters raise no notification. Assign Requests before the view binds, because a later
     /// replacement will not refresh the list.

@@ -1,4 +1,5 @@
 using Beltaro.OmniPOS.Base.ViewModel;
+using Beltaro.Reshop.WebAPI;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

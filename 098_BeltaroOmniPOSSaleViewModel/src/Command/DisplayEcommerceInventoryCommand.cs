@@ -12,6 +12,7 @@ using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Base.ViewModel;
 using System.Threading;
 using Newtonsoft.Json;
+using Beltaro.Reshop.WebAPI;
 using Beltaro.OmniPOS.ServiceClient;
 using Newtonsoft.Json.Linq;
 

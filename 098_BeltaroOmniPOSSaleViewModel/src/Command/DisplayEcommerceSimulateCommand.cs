@@ -2,6 +2,7 @@ using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Catalog.Business;
+using Beltaro.Reshop.WebAPI;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,5 +1,6 @@
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
+using Beltaro.Reshop.WebAPI;
 using System;
 using System.Threading;
 using System.Windows.Input;

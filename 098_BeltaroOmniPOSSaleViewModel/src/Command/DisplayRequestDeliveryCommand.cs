@@ -3,6 +3,7 @@ using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Sale.Business;
+using Beltaro.Reshop.WebAPI;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -12,6 +13,8 @@ using System.Windows.Input;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {
+    using Request = Beltaro.Reshop.WebAPI.Request;
+
     /// <summary>
     /// Imports a pending store order into the current sale. It lists the orders for the store and
     /// lets the operator pick one in a dialog. Items are added only after every barcode is found

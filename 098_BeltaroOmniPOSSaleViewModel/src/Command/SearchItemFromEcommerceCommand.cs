@@ -4,6 +4,7 @@ using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Sale.Business;
+using Beltaro.Reshop.WebAPI;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
