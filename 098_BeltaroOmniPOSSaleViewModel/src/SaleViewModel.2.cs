@@ -19,6 +19,8 @@ using System.Collections.ObjectModel;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {
+    using LjvPedido = Beltaro.OmniPOS.ServiceClient.Request.LjvPedido;
+
     public partial class SaleViewModel : ShoppingCartViewModelBase
     {
         #region Pre Venda

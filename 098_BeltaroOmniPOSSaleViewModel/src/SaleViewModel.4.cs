@@ -14,7 +14,6 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
     using System.Windows.Controls;
     using Microsoft.VisualBasic.CompilerServices;
     using System.Windows;
-    using StringWithEventsHandlerDelegate = StringWithEventsHandlerDelegate;
     using ViewModel.Command;
     using System.Windows.Threading;
     using Promotion;

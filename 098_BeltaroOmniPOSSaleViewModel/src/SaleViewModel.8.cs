@@ -3,7 +3,7 @@ using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Events;
 using Beltaro.OmniPOS.CashManagement.Business;
-using Beltaro.OmniPOS.CashManagement.View;
+using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.FiscalPrinter;

@@ -17,7 +17,6 @@ using System.Threading;
 using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
-using static Beltaro.OmniPOS.Base.Business.Enum;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

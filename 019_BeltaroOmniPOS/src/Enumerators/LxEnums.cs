@@ -9,7 +9,9 @@ namespace Beltaro.OmniPOS
         // Payment lines of the sale (cheque, cash, card, current account) and the discount of a payment method, which the item discount refuses.
         PagtoCheque = 46, PagtoDinheiro, PagtoCartao, PagtoContaCorrente, DescontoFormaPagamento,
         // The pre-sale's item of a SKU picked in the stock or article dialog (the price query passes Item there).
-        Generico = Item
+        Generico = Item,
+        // No type given: the sale screen's AddNewItem default, which leaves the type to the item found.
+        Undefined = Empty
     }
     // CAT_SKU.LX_EMBALAGEM: 3 is a kit (CatVwSku.LxEmbalagemEnum.KIT), sold as its CAT_SKU_EMBALAGEM components.
     public enum LxEmbalagemEnum : System.Byte

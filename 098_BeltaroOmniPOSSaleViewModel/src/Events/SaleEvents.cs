@@ -5,7 +5,6 @@ using Beltaro.OmniPOS.VisualTools;
 using System.Windows.Controls.Primitives;
 using System.Windows;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Resources;
 using Beltaro.OmniPOS.ClientTools;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
