@@ -1,4 +1,5 @@
 using Beltaro.OmniPOS.Base.ViewModel;
+using Beltaro.OmniPOS.Sale.Business.Crediario;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

@@ -4,6 +4,8 @@ using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Sale.Business;
+using Beltaro.OmniPOS.Sale.Business.Crediario;
+using Beltaro.OmniPOS.Sale.Business.Wallet;
 using Beltaro.OmniPOS.Sale.ViewModel.Command;
 using Beltaro.OmniPOS.Sale.ViewModel.Events;
 using Beltaro.OmniPOS.ServiceClient.Model;

@@ -9,8 +9,43 @@ namespace Beltaro.OmniPOS.ServiceClient.Model
         public string MensagemErro { get; set; }
     }
 
+    /// <summary>
+    /// A credit contract (agreement or credit limit) of the customer as the back office's
+    /// FinanceiroCredito service returns it, with the instalment plans it offers for the amount;
+    /// the sale screen keeps on it what the payment financed.
+    /// </summary>
     public class ContratoCreditoConvenio
     {
+        public int IdContratoCreditoDependente { get; set; }
+        /// <summary>1 is an agreement (convênio); any other a credit limit.</summary>
+        public int TipoContratoCredito { get; set; }
+        public string NumeroContrato { get; set; }
+        public string CnpjCpfDependente { get; set; }
+        public string RazaoSocialDependente { get; set; }
+        public string ObsContrato { get; set; }
+        public decimal SaldoCreditoContrato { get; set; }
+        public decimal? SaldoCreditoDependente { get; set; }
+        public List<ConvenioParcela> ConvenioParcelas { get; set; }
+        public decimal ValorFinanciado { get; set; }
+        public decimal ValorJurosOuDesconto { get; set; }
+        public LxOrigemDescontoEnum LxOrigemDesconto { get; set; }
+        public List<Guid> IdAtendimentoPgtoList { get; set; }
+    }
+
+    /// <summary>An instalment plan of a credit contract: the amount financed, its interest or discount and its instalments.</summary>
+    public class ConvenioParcela
+    {
+        public decimal VlrFinanciamento { get; set; }
+        public decimal VlrJurosTotal { get; set; }
+        public decimal TaxaDesconto { get; set; }
+        public List<ConvenioParcelaValor> Parcelas { get; set; }
+    }
+
+    /// <summary>One instalment of a plan.</summary>
+    public class ConvenioParcelaValor
+    {
+        public decimal VlrParcelaComJuros { get; set; }
+        public decimal VlrJurosParcela { get; set; }
     }
 
     public class AtualizaSaldoContratoCreditoResult

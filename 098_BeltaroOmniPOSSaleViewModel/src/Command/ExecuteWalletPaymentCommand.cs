@@ -1,5 +1,6 @@
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
+using Beltaro.OmniPOS.Sale.Business.Wallet;
 using Beltaro.OmniPOS.WalletPayment;
 using System;
 using System.Windows.Input;
