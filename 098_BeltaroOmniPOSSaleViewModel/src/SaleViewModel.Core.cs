@@ -1,0 +1,143 @@
+using System;
+using System.Linq;
+using Beltaro.OmniPOS.Base.View;
+using Beltaro.OmniPOS.Base.ViewModel;
+using Beltaro.OmniPOS.Base.ViewModel.Command;
+using Beltaro.OmniPOS.Sale.Business;
+
+namespace Beltaro.OmniPOS.Sale.ViewModel
+{
+    /// <summary>
+    /// The sale screen's own state, which its other files read and set: the sale on the screen,
+    /// the exchange that goes along with it and the item chosen in the list; and the item
+    /// operations the shopping cart leaves to each screen.
+    /// </summary>
+    public partial class SaleViewModel
+    {
+        private LjvAtendimento _CurrentSale;
+        /// <summary>The sale on the screen (the shopping cart's CurrentOperation).</summary>
+        public LjvAtendimento CurrentSale
+        {
+            get { return _CurrentSale; }
+            set { SetProperty(ref _CurrentSale, value); }
+        }
+
+        private LjvAtendimento _CurrentExchange;
+        /// <summary>The exchange (return) made along with the sale.</summary>
+        public LjvAtendimento CurrentExchange
+        {
+            get { return _CurrentExchange; }
+            set
+            {
+                SetProperty(ref _CurrentExchange, value);
+                CurrentOperationExchange = value;
+            }
+        }
+
+        private LjvAtendimentoItem _CurrentItem;
+        /// <summary>The item chosen in the sale's list (the last one added, unless one is picked).</summary>
+        public LjvAtendimentoItem CurrentItem
+        {
+            get { return _CurrentItem; }
+            set { SetProperty(ref _CurrentItem, value); }
+        }
+
+        /// <summary>The item of position seq in the sale (or its last item) becomes the current item.</summary>
+        public override void SetCurrentItem(int? index = null)
+        {
+            if (index != null)
+                CurrentItem = CurrentSale.LjvAtendimentoItemList.Where(it => it.SeqItem == (short)index.Value).FirstOrDefault();
+            else
+                CurrentItem = CurrentSale.LjvAtendimentoItemList.LastOrDefault();
+        }
+
+        /// <summary>
+        /// Cancels the sale's item of position seq through the sale (which asks the operator and
+        /// cancels it on the fiscal printer); an unknown or cancelled seq does nothing.
+        /// </summary>
+        public override void RemoverItem(int seq)
+        {
+            var item = CurrentSale.LjvAtendimentoItemList.Where(it => !it.ItemCancelado && it.SeqItem == (short)seq).FirstOrDefault();
+            if (item == null)
+                return;
+
+            CurrentSale.RemoveItem(item);
+            RaiseMoveFocus("ItemCode");
+        }
+
+        /// <summary>
+        /// Asks the salesman of the item of position seq in the salesman dialog; the one chosen
+        /// (SelectedSalesman) is put on the item. Cancelling leaves the item as it was.
+        /// </summary>
+        public override void IncluirVendedorNoItem(int seq)
+        {
+            var item = CurrentSale.LjvAtendimentoItemList.Where(it => it.SeqItem == (short)seq).FirstOrDefault();
+            if (item == null)
+                return;
+
+            CurrentItem = item;
+            bool dialogReturn = false;
+            var command = new ShowDialogWindowCommand(this, typeof(SalesmanView), true);
+            command.DialogClosing += (s, e) =>
+            {
+                if (e.DialogResult && SelectedSalesman == null)
+                {
+                    DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Você deve escolher um vendedor." });
+                    e.Cancel = true;
+                }
+            };
+            command.DialogClosed += (s, e) => { dialogReturn = e.DialogResult; };
+            command.Execute(null);
+
+            if (!dialogReturn || SelectedSalesman == null)
+                return;
+
+            // As the sale puts a pre-sale item's salesman on it: one sale-salesman row per
+            // salesman, the item's row pointing at it, shown when it is not the sale's salesman.
+            int idVendedor = SelectedSalesman.IdVendedor;
+            if (CurrentSale.LjvAtendimentoVendedorList.Where(it => it.IdVendedor == idVendedor).Count() == 0)
+                CurrentSale.LjvAtendimentoVendedorList.Add(new LjvAtendimentoVendedor
+                {
+                    IdAtendimento = CurrentSale.IdAtendimento,
+                    LjvAtendimentoRef = CurrentSale,
+                    IdAtendimentoVendedor = Guid.NewGuid(),
+                    IdVendedor = idVendedor
+                });
+            var atendVendedor = CurrentSale.LjvAtendimentoVendedorList.Where(it => it.IdVendedor == idVendedor).FirstOrDefault();
+
+            item.LjvAtendimentoItemVendedorList.Clear();
+            item.LjvAtendimentoItemVendedorList.Add(new LjvAtendimentoItemVendedor
+            {
+                IdAtendimentoItem = item.IdAtendimentoItem,
+                LjvAtendimentoItemRef = item,
+                IdAtendimentoVendedor = atendVendedor.IdAtendimentoVendedor,
+                LjvAtendimentoVendedorRef = atendVendedor
+            });
+            item.CurrentSalesman = LjvVendedor.Query<LjvVendedor>(it => it.IdVendedor == idVendedor).FirstOrDefault();
+            item.SalesmanVisible = CurrentSale.CurrentSalesman == null || item.CurrentSalesman.IdVendedor != CurrentSale.CurrentSalesman.IdVendedor;
+        }
+
+        /// <summary>An item is in progress while it is not cancelled and the sale is still open.</summary>
+        public override bool IsInProgress(int seq)
+        {
+            var item = CurrentSale?.LjvAtendimentoItemList.Where(it => it.SeqItem == (short)seq).FirstOrDefault();
+            return item != null && !item.ItemCancelado && CurrentSale.LxStatusAtendimento == LxStatusAtendimentoEnum.EmAberto;
+        }
+    }
+
+    /// <summary>
+    /// The card administrator a payment link's card was paid through (found by the sub-merchant's
+    /// CNPJ and the card's brand), with the TEF codes the sale's payment takes from it.
+    /// </summary>
+    public class AdmCartaoResult
+    {
+        public bool Resultado { get; set; }
+        public string Mensagem { get; set; }
+        public byte LxTipoCartao { get; set; }
+        public short? IdAdmCartao { get; set; }
+        public string LxCodTefRede { get; set; }
+        public string IdRedeControladora { get; set; }
+        public string IdBandeiraTef { get; set; }
+        public int? DiasPrimeiraParcela { get; set; }
+    }
+}
