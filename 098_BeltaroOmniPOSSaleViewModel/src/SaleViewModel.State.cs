@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Threading;
+using System.Windows;
+using Beltaro.OmniPOS.Sale.Business;
+using Beltaro.OmniPOS.Sale.Business.Crediario;
+using Beltaro.OmniPOS.Sale.Business.Wallet;
+using Beltaro.OmniPOS.ServiceClient.Model;
+
+namespace Beltaro.OmniPOS.Sale.ViewModel
+{
+    /// <summary>
+    /// The sale screen's fields and the values its view binds, as its constructor, dialogs and
+    /// commands set and read them.
+    /// </summary>
+    public partial class SaleViewModel
+    {
+        #region Fields set by the constructor
+
+        private bool _canEditValue;
+        private int _OMSQuantity;
+        private DateTime auxDate;
+        private ObservableCollection<AtendimentoItemTrocaConsultaLojaResult> _AtendimentosToca;
+        private ObservableCollection<LjvAtendimentoItem> _ItemsOperation;
+        private ObservableCollection<BuscaLojasUXResult> _LojasTroca;
+        private string _BillTitle;
+        private int _CurrentValueSize;
+        private DateTime _DataAtendimento;
+        private LxTipoAtendimentoEnum _TipoAtendimento;
+        private List<Tuple<Guid, string, string, int, decimal>> _ItemsOfSubmitInfo;
+        private Wallet wallet;
+        private Contrato contrato;
+        private string cnpjCpf;
+        private ObservableCollection<LjvAdmCartao> _CreditCardholders;
+        private ObservableCollection<LjvAdmCartao> _DebitCardholders;
+        private ObservableCollection<LjvAdmCartao> _WalletPaymentholders;
+        private SynchronizationContext _UI_Context;
+        private bool _DocumentTypeElectronic;
+
+        /// <summary>Checks every minute, at night, for a sale left open (see the constructor).</summary>
+        public System.Timers.Timer CheckingPendingSaleTimer { get; set; }
+
+        #endregion
+
+        #region Store credit (crediário/convênio) payment
+
+        private BuscaSaldoParcelasContratoCreditoResult financeiroCreditoResult;
+        private AtualizaSaldoContratoCreditoResult saldoReservado;
+        private ContratoCreditoConvenio contratoSelecionado;
+        private ConvenioParcela condicaoPagamentoSelecionado;
+
+        #endregion
+
+        #region Values the view binds
+
+        public bool CanEditValue { get { return _canEditValue; } set { SetProperty(ref _canEditValue, value); } }
+
+        public bool DocumentTypeElectronic { get { return _DocumentTypeElectronic; } set { SetProperty(ref _DocumentTypeElectronic, value); } }
+
+        /// <summary>The states (IBGE code, abbreviation) offered for the exchange between stores.</summary>
+        public ObservableCollection<KeyValuePair<byte, string>> LxUfList { get; set; }
+
+        private byte _LxUF;
+        public byte LxUF { get { return _LxUF; } set { SetProperty(ref _LxUF, value); } }
+
+        public List<PayHubProductEnum> PayHubList { get; set; }
+
+        private ObservableCollection<LjvOperacaoVenda> _AvailableSaleOperations;
+        public ObservableCollection<LjvOperacaoVenda> AvailableSaleOperations { get { return _AvailableSaleOperations; } set { SetProperty(ref _AvailableSaleOperations, value); } }
+
+        private ObservableCollection<LjvTipoPgto> _AvailablePaymentTypes;
+        public ObservableCollection<LjvTipoPgto> AvailablePaymentTypes { get { return _AvailablePaymentTypes; } set { SetProperty(ref _AvailablePaymentTypes, value); } }
+
+        private ObservableCollection<LjvCanalVendaLoja> _AvailableCanalVenda;
+        public ObservableCollection<LjvCanalVendaLoja> AvailableCanalVenda { get { return _AvailableCanalVenda; } set { SetProperty(ref _AvailableCanalVenda, value); } }
+
+        private ObservableCollection<LjvAdmCartao> _AvailableCardholders;
+        public ObservableCollection<LjvAdmCartao> AvailableCardholders { get { return _AvailableCardholders; } set { SetProperty(ref _AvailableCardholders, value); } }
+
+        public ObservableCollection<BuscaLojasUXResult> LojasTroca { get { return _LojasTroca; } set { SetProperty(ref _LojasTroca, value); } }
+
+        private Visibility _HabilitaTrocaViaSAC;
+        public Visibility HabilitaTrocaViaSAC { get { return _HabilitaTrocaViaSAC; } set { SetProperty(ref _HabilitaTrocaViaSAC, value); } }
+
+        private Visibility _GerarValeBtnVisibility;
+        public Visibility GerarValeBtnVisibility { get { return _GerarValeBtnVisibility; } set { SetProperty(ref _GerarValeBtnVisibility, value); } }
+
+        private Visibility _GerarValeCreditoBtnVisibility;
+        public Visibility GerarValeCreditoBtnVisibility { get { return _GerarValeCreditoBtnVisibility; } set { SetProperty(ref _GerarValeCreditoBtnVisibility, value); } }
+
+        private Visibility _ExibePrecoPromocional;
+        public Visibility ExibePrecoPromocional { get { return _ExibePrecoPromocional; } set { SetProperty(ref _ExibePrecoPromocional, value); } }
+
+        private Visibility _ExibirLojas;
+        public Visibility ExibirLojas { get { return _ExibirLojas; } set { SetProperty(ref _ExibirLojas, value); } }
+
+        private Visibility _ExibeDadosOrigem;
+        public Visibility ExibeDadosOrigem { get { return _ExibeDadosOrigem; } set { SetProperty(ref _ExibeDadosOrigem, value); } }
+
+        private Visibility _ExibeAtendimentos;
+        public Visibility ExibeAtendimentos { get { return _ExibeAtendimentos; } set { SetProperty(ref _ExibeAtendimentos, value); } }
+
+        private bool _DisplayTabLojas;
+        public bool DisplayTabLojas { get { return _DisplayTabLojas; } set { SetProperty(ref _DisplayTabLojas, value); } }
+
+        private bool _DisplayTabDadosOrigem;
+        public bool DisplayTabDadosOrigem { get { return _DisplayTabDadosOrigem; } set { SetProperty(ref _DisplayTabDadosOrigem, value); } }
+
+        private bool _DisplayTabAtendimentos;
+        public bool DisplayTabAtendimentos { get { return _DisplayTabAtendimentos; } set { SetProperty(ref _DisplayTabAtendimentos, value); } }
+
+        private int _TabItemIndex;
+        public int TabItemIndex { get { return _TabItemIndex; } set { SetProperty(ref _TabItemIndex, value); } }
+
+        private bool _IndicaMesmaCidadeOrigemLoja;
+        public bool IndicaMesmaCidadeOrigemLoja { get { return _IndicaMesmaCidadeOrigemLoja; } set { SetProperty(ref _IndicaMesmaCidadeOrigemLoja, value); } }
+
+        #endregion
+
+        #region Card typed by the operator
+
+        private int? _CartaoParcelas;
+        public int? CartaoParcelas { get { return _CartaoParcelas; } set { SetProperty(ref _CartaoParcelas, value); } }
+
+        private int? _CartaoIdAdm;
+        public int? CartaoIdAdm { get { return _CartaoIdAdm; } set { SetProperty(ref _CartaoIdAdm, value); } }
+
+        private string _CartaoAprovacao;
+        public string CartaoAprovacao { get { return _CartaoAprovacao; } set { SetProperty(ref _CartaoAprovacao, value); } }
+
+        private string _CartaoNumero;
+        public string CartaoNumero { get { return _CartaoNumero; } set { SetProperty(ref _CartaoNumero, value); } }
+
+        private string _CartaoValidade;
+        public string CartaoValidade { get { return _CartaoValidade; } set { SetProperty(ref _CartaoValidade, value); } }
+
+        private string _CartaoCodigoSeguranca;
+        public string CartaoCodigoSeguranca { get { return _CartaoCodigoSeguranca; } set { SetProperty(ref _CartaoCodigoSeguranca, value); } }
+
+        private string _DescModalidadeCartao;
+        public string DescModalidadeCartao { get { return _DescModalidadeCartao; } set { SetProperty(ref _DescModalidadeCartao, value); } }
+
+        private List<string> _CreditDebitDesc;
+        /// <summary>The card kinds offered (debit, credit, digital wallet).</summary>
+        public List<string> CreditDebitDesc { get { return _CreditDebitDesc; } set { SetProperty(ref _CreditDebitDesc, value); } }
+
+        private string _CreditDebitDescSelected;
+        public string CreditDebitDescSelected { get { return _CreditDebitDescSelected; } set { SetProperty(ref _CreditDebitDescSelected, value); } }
+
+        private string _NumberManualInvoice;
+        /// <summary>The number of the manual invoice typed in its dialog.</summary>
+        public string NumberManualInvoice { get { return _NumberManualInvoice; } set { SetProperty(ref _NumberManualInvoice, value); } }
+
+        #endregion
+
+        #region Returned item's sale of origin
+
+        private decimal? _ItemSourceDiscount;
+        public decimal? ItemSourceDiscount { get { return _ItemSourceDiscount; } set { SetProperty(ref _ItemSourceDiscount, value); } }
+
+        private string _ItemSourceDocument;
+        public string ItemSourceDocument { get { return _ItemSourceDocument; } set { SetProperty(ref _ItemSourceDocument, value); } }
+
+        private int? _ItemSourceOperation;
+        public int? ItemSourceOperation { get { return _ItemSourceOperation; } set { SetProperty(ref _ItemSourceOperation, value); } }
+
+        private short? _ItemSourcePrinterId;
+        public short? ItemSourcePrinterId { get { return _ItemSourcePrinterId; } set { SetProperty(ref _ItemSourcePrinterId, value); } }
+
+        private bool _ItemSourceUnavailable;
+        public bool ItemSourceUnavailable { get { return _ItemSourceUnavailable; } set { SetProperty(ref _ItemSourceUnavailable, value); } }
+
+        private string _ItemDescricao;
+        public string ItemDescricao { get { return _ItemDescricao; } set { SetProperty(ref _ItemDescricao, value); } }
+
+        #endregion
+    }
+}
