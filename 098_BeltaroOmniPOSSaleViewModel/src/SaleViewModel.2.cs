@@ -16,6 +16,7 @@ using Telerik.Windows.Controls;
 using System.Windows;
 using Beltaro.OmniPOS.ClientTools;
 using System.Collections.ObjectModel;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

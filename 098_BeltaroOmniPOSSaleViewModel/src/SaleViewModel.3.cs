@@ -15,6 +15,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

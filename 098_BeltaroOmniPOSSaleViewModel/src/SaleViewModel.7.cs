@@ -25,6 +25,7 @@ using Microsoft.VisualBasic;
 using Beltaro.OmniPOS.Invoice;
 using System.Reflection;
 using Beltaro.OmniPOS.OnlinePayment;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

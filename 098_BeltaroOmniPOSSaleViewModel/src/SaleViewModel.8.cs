@@ -17,6 +17,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

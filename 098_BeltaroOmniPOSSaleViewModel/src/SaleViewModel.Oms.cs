@@ -13,6 +13,7 @@ using System.Threading;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

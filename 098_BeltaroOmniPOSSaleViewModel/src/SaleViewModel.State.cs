@@ -175,5 +175,65 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         public string ItemDescricao { get { return _ItemDescricao; } set { SetProperty(ref _ItemDescricao, value); } }
 
         #endregion
+
+        #region Entry, exchange and parameters
+
+        private readonly object syncObject = new object();
+        /// <summary>Set when the night check for an open sale is due (a new day began).</summary>
+        private bool flag;
+
+        private decimal? _ItemSourcePrice;
+        /// <summary>The price the returned item was sold at (suggested on the return).</summary>
+        public decimal? ItemSourcePrice { get { return _ItemSourcePrice; } set { SetProperty(ref _ItemSourcePrice, value); } }
+
+        private string _DesPromo;
+        public string DesPromo { get { return _DesPromo; } set { SetProperty(ref _DesPromo, value); } }
+
+        /// <summary>The QR code read for the item being entered, and the EPC date it carries.</summary>
+        public string QrCode { get; set; }
+        public string DataEpc { get; set; }
+
+        /// <summary>Set by the dialogs while Escape is held, read through the application's property of this name.</summary>
+        public bool EscapePressed { get; set; }
+
+        private bool _EnableVendaNaoPresencial;
+        public bool EnableVendaNaoPresencial { get { return _EnableVendaNaoPresencial; } set { SetProperty(ref _EnableVendaNaoPresencial, value); } }
+
+        private bool _Exchange;
+        /// <summary>Whether the items entered go on the exchange (return) instead of the sale.</summary>
+        public bool Exchange { get { return _Exchange; } set { SetProperty(ref _Exchange, value); } }
+
+        private string _InvoiceCancelReason;
+        public string InvoiceCancelReason { get { return _InvoiceCancelReason; } set { SetProperty(ref _InvoiceCancelReason, value); } }
+
+        private string _LabelTextBuscaLojas;
+
+        private BuscaLojasUXResult _LojasTrocaSelecionada;
+        /// <summary>The store chosen for the exchange between stores.</summary>
+        public BuscaLojasUXResult LojasTrocaSelecionada
+        {
+            get { return _LojasTrocaSelecionada; }
+            set { SetProperty(ref _LojasTrocaSelecionada, value); OnPropertyChanged(nameof(LabelTextBuscaLojas)); }
+        }
+
+        /// <summary>The sale and its exchange in one operation (PERMITE_VENDA_TROCA_MESMA_OPERACAO).</summary>
+        public bool PermiteVendaTrocaMesmaOperacao
+        {
+            get { return Base.Business.Parameter.GetParameter<bool>("PERMITE_VENDA_TROCA_MESMA_OPERACAO", false, true); }
+        }
+
+        /// <summary>The promotion bot (HABILITA_PROMO_BOT).</summary>
+        public bool HabilitaPromoBot
+        {
+            get { return Base.Business.Parameter.GetParameter<bool>("HABILITA_PROMO_BOT", false, true); }
+        }
+
+        /// <summary>Reshop's consents (HABILITA_RESHOP_LGPD).</summary>
+        public bool HabiltaReshopLGPD
+        {
+            get { return Base.Business.Parameter.GetParameter<bool>("HABILITA_RESHOP_LGPD", false, true); }
+        }
+
+        #endregion
     }
 }

@@ -9,6 +9,7 @@ using Beltaro.OmniPOS.Base.View;
 using System;
 using System.Linq;
 using Beltaro.OmniPOS.Sale.Business;
+using SQLite;
 
 #endregion
 

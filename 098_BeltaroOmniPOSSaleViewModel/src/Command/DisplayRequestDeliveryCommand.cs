@@ -10,6 +10,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading;
 using System.Windows.Input;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {

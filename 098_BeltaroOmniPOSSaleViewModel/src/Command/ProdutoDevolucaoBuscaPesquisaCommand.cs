@@ -12,6 +12,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
+using SQLite;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {
