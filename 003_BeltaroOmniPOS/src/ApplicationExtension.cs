@@ -52,6 +52,9 @@ namespace Beltaro.OmniPOS
         New = 8,
         /// <summary>OK, as the point of sale's screens spell it.</summary>
         Ok = OK,
+        /// <summary>Yes and No, as the sale screen spells them.</summary>
+        YES = Yes,
+        NO = No,
     }
 
     public enum MessageWindowImage
@@ -72,7 +75,10 @@ namespace Beltaro.OmniPOS
         Loyalty = 80,
         Clock = 96,
         /// <summary>Information, as the manual invoice names it.</summary>
-        Info = Information
+        Info = Information,
+        /// <summary>Error and Warning, as the sale screen spells them.</summary>
+        ERROR = Error,
+        WARNING = Warning
     }
 
     public enum MessageWindowDefaultButton
@@ -92,5 +98,7 @@ namespace Beltaro.OmniPOS
         NoButton = NoDefaultFirst,
         /// <summary>No of a Yes/No message (its second button) is the default.</summary>
         No = SecondButton,
+        /// <summary>The second button, as the sale screen names it.</summary>
+        Button2 = SecondButton,
     }
 }

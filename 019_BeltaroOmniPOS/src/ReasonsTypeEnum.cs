@@ -14,6 +14,9 @@ namespace Beltaro.OmniPOS
         Canceling = CancelReason,
         Discount = DiscountReason,
         Increment = IncreaseReason,
-        Return = ReturnReason
+        Return = ReturnReason,
+        /// <summary>The reasons of a sale's cancellation and return, as the sale screen names them.</summary>
+        CancelSale = CancelReason,
+        DevolSale = ReturnReason
     }
 }

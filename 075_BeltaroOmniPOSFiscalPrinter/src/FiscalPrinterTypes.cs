@@ -33,7 +33,10 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         /// <summary>The ECF, as the cash screen's Z reduction names it.</summary>
         FiscalPrinter = ECF,
         /// <summary>The NF-e, as the NFC-e/NF-e monitor names it.</summary>
-        NFE = NFe
+        NFE = NFe,
+        /// <summary>The NFC-e and the NF-e, as the sale screen spells them.</summary>
+        NFC_e = NFCE,
+        NF_e = NFe
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>

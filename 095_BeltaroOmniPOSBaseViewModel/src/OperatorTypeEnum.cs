@@ -8,6 +8,9 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         /// </summary>
         Manager = 1, Operator = 2, Both = 3,
         /// <summary>The one who opens the drawer by hand: a manager or an operator.</summary>
-        OperadorAbertura = Both
+        OperadorAbertura = Both,
+        /// <summary>The administrator or supervisor the sale screen asks for an authorization: a manager.</summary>
+        Administrador = Manager,
+        Supervisor = Manager
     }
 }

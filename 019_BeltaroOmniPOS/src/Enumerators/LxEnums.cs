@@ -11,7 +11,9 @@ namespace Beltaro.OmniPOS
         // The pre-sale's item of a SKU picked in the stock or article dialog (the price query passes Item there).
         Generico = Item,
         // No type given: the sale screen's AddNewItem default, which leaves the type to the item found.
-        Undefined = Empty
+        Undefined = Empty,
+        // The sale screen's names: the article (product, goods), the service, the donation and the gift card.
+        Artigo = Produto, Produto_Mercadoria = Produto, Serviço = Servico, DOACAO = Doacao, CartaoPresente = GiftCard
     }
     // CAT_SKU.LX_EMBALAGEM: 3 is a kit (CatVwSku.LxEmbalagemEnum.KIT), sold as its CAT_SKU_EMBALAGEM components.
     public enum LxEmbalagemEnum : System.Byte
@@ -27,14 +29,18 @@ namespace Beltaro.OmniPOS
         // settled sale and a cancelled one take the next values.
         VendaProduto = Venda, Troca = TrocasOuDevolucoes, DevolucaoSaneada = 9, Cancelado = 10,
         // The return, documented by a non-fiscal receipt, as the sales query names it (counted negative).
-        NaoFiscal = Devolucao
+        NaoFiscal = Devolucao,
+        // The sale and the exchange as the sale screen spells them.
+        VENDA = Venda, TROCA = Troca
     }
     public enum LxStatusAtendimentoEnum : System.Byte
     {
         NaoIniciado=0, EmAberto, Finished, Cancelado, FINANCEIRO_PENDENTE,
         Finalizado = Finished, Finalizada = Finished,
         /// <summary>A sale started (open), as the shopping cart names it.</summary>
-        Iniciada = EmAberto
+        Iniciada = EmAberto,
+        /// <summary>Open and finished, as the sale screen spells them.</summary>
+        EMABERTO = EmAberto, Concluido = Finished
     }
     public enum LxOrigemDescontoEnum : System.Byte
     {
@@ -42,7 +48,9 @@ namespace Beltaro.OmniPOS
         // Discounts of the order, of a manager and the loyalty credit.
         DescontoPedido = 12, DescontoGerencial = 13, CreditoIxranoFidelidade = 14,
         // The pre-sale's names: the promotional discounts and the attendant's own (manual) discount.
-        Promotor = Promocao, Atendente = Manual
+        Promotor = Promocao, Atendente = Manual,
+        // The promotion's discount, as the sale screen spells it.
+        PROMOCAO = Promocao
     }
     public enum PayHubProductEnum : System.Byte
     {
