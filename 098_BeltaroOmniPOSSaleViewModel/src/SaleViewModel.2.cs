@@ -17,6 +17,7 @@ using System.Windows;
 using Beltaro.OmniPOS.ClientTools;
 using System.Collections.ObjectModel;
 using SQLite;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

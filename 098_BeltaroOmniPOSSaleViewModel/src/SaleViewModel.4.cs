@@ -7,6 +7,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
     using ServiceClient;
     using ServiceClient.Model;
     using Beltaro.OmniPOS.Base.View;
+    using Sale.View;
     using Beltaro.OmniPOS.ClientTools;
     using System;
     using System.Collections.ObjectModel;

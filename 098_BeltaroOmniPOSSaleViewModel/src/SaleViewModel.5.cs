@@ -12,6 +12,7 @@ using Beltaro.OmniPOS.ClientTools;
 using Windows = System.Windows;
 using Beltaro.OmniPOS.FiscalPrinter;
 using System.Collections.Concurrent;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

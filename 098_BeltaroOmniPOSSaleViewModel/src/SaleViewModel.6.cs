@@ -16,6 +16,7 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Input;
 using Keyboard = System.Windows.Input.Keyboard;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

@@ -26,6 +26,7 @@ using Beltaro.OmniPOS.Invoice;
 using System.Reflection;
 using Beltaro.OmniPOS.OnlinePayment;
 using SQLite;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

@@ -19,6 +19,7 @@ using System.Threading;
 using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {
@@ -210,7 +211,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             ChangeOutdoorSale = new ChangeOutdoorSaleCommand(this);
             ChangeVendaConsignado = new ChangeVendaConsignadoCommand(this);
             Suspend = new SuspendCommand(this);
-            Cancel = new CancelCommand(this);
+            Cancel = new Command.CancelCommand(this);
             ClearSale = new ClearSaleCommand(this);
             HidePopup = new HidePopupCommand(this, "ItemCode");
             AdmTef = new AdmTefCommand(this);

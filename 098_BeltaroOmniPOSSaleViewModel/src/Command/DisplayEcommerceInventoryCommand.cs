@@ -15,6 +15,7 @@ using Newtonsoft.Json;
 using Beltaro.Reshop.WebAPI;
 using Beltaro.OmniPOS.ServiceClient;
 using Newtonsoft.Json.Linq;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {

@@ -4,6 +4,7 @@ using Beltaro.Reshop.WebAPI;
 using System;
 using System.Threading;
 using System.Windows.Input;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Input;
 using SQLite;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {

@@ -11,6 +11,7 @@ using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Events
 {
