@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Base.ViewModel;
+using Beltaro.OmniPOS.VisualTools;
  
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {

@@ -13,6 +13,9 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
 using SQLite;
+using Beltaro.OmniPOS.VisualTools;
+using Beltaro.OmniPOS.Base.View.Controls;
+using System.Windows.Controls.Primitives;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Input;
 using System.Windows;
 using Beltaro.OmniPOS.Base.ViewModel;
+using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {
