@@ -6,6 +6,7 @@ using System.Windows;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Sale.Business.Crediario;
 using Beltaro.OmniPOS.Sale.Business.Wallet;
+using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.ServiceClient.Model;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
@@ -233,6 +234,54 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         {
             get { return Base.Business.Parameter.GetParameter<bool>("HABILITA_RESHOP_LGPD", false, true); }
         }
+
+        #endregion
+
+        #region Items, gifts, RFID and OMS return
+
+        /// <summary>The items of the sale (and exchange) as the list shows them.</summary>
+        public ObservableCollection<LjvAtendimentoItem> ItemsOperation { get { return _ItemsOperation; } set { SetProperty(ref _ItemsOperation, value); } }
+
+        private PrmPromocaoOfferingSku _SelectedOfferingItem;
+        public PrmPromocaoOfferingSku SelectedOfferingItem { get { return _SelectedOfferingItem; } set { SetProperty(ref _SelectedOfferingItem, value); } }
+
+        private PrmPromocaoBrindeTerceiro _SelectedPartnerOfferingItem;
+        public PrmPromocaoBrindeTerceiro SelectedPartnerOfferingItem { get { return _SelectedPartnerOfferingItem; } set { SetProperty(ref _SelectedPartnerOfferingItem, value); } }
+
+        private bool _IsToast;
+        /// <summary>Messages go as a toast instead of a window while set.</summary>
+        public bool IsToast { get { return _IsToast; } set { SetProperty(ref _IsToast, value); } }
+
+        private bool _IndicaVendaFutura;
+        public bool IndicaVendaFutura { get { return _IndicaVendaFutura; } set { SetProperty(ref _IndicaVendaFutura, value); } }
+
+        private bool _IndicaDevDiferente;
+        public bool IndicaDevDiferente { get { return _IndicaDevDiferente; } set { SetProperty(ref _IndicaDevDiferente, value); } }
+
+        private int _TipoDevolucaopDif;
+        public int TipoDevolucaopDif { get { return _TipoDevolucaopDif; } set { SetProperty(ref _TipoDevolucaopDif, value); } }
+
+        private string _DeliveryOrderId;
+        /// <summary>The e-commerce order delivered from the store.</summary>
+        public string DeliveryOrderId { get { return _DeliveryOrderId; } set { SetProperty(ref _DeliveryOrderId, value); } }
+
+        private ObservableCollection<RFIDTools.RfidLog> _ListaRfidLogs = new ObservableCollection<RFIDTools.RfidLog>();
+        /// <summary>The tags read (or imported) and what was found wrong with each.</summary>
+        public ObservableCollection<RFIDTools.RfidLog> ListaRfidLogs { get { return _ListaRfidLogs; } set { SetProperty(ref _ListaRfidLogs, value); } }
+
+        private int _ListaRfidLogsTotal;
+        public int ListaRfidLogsTotal { get { return _ListaRfidLogsTotal; } set { SetProperty(ref _ListaRfidLogsTotal, value); } }
+
+        private int _ListaRfidLogsValidos;
+        public int ListaRfidLogsValidos { get { return _ListaRfidLogsValidos; } set { SetProperty(ref _ListaRfidLogsValidos, value); } }
+
+        private int _ListaRfidLogsInvalidos;
+        public int ListaRfidLogsInvalidos { get { return _ListaRfidLogsInvalidos; } set { SetProperty(ref _ListaRfidLogsInvalidos, value); } }
+
+        private string _OMSBarCode;
+        /// <summary>The barcode typed for an OMS order's return, and its quantity.</summary>
+        public string OMSBarCode { get { return _OMSBarCode; } set { SetProperty(ref _OMSBarCode, value); } }
+        public int OMSQuantity { get { return _OMSQuantity; } set { SetProperty(ref _OMSQuantity, value); } }
 
         #endregion
     }
