@@ -22,5 +22,19 @@ namespace Beltaro.OmniPOS
         private string _IdCodTefBandeira;
         [Column("ID_COD_TEF_BANDEIRA")]
         public string IdCodTefBandeira { get => _IdCodTefBandeira; set => SetProperty(ref _IdCodTefBandeira, value, nameof(IdCodTefBandeira)); }
+        // The card kind, whether inactive or a digital wallet, and the days to the first
+        // instalment, as the sale screen reads them (columns as the back office's LJV_ADM_CARTAO holds them).
+        private byte _LxTipoCartao;
+        [Column("LX_TIPO_CARTAO")]
+        public byte LxTipoCartao { get => _LxTipoCartao; set => SetProperty(ref _LxTipoCartao, value, nameof(LxTipoCartao)); }
+        private bool _Inativo;
+        [Column("INATIVO")]
+        public bool Inativo { get => _Inativo; set => SetProperty(ref _Inativo, value, nameof(Inativo)); }
+        private bool _IndicaCarteiraDigital;
+        [Column("INDICA_CARTEIRA_DIGITAL")]
+        public bool IndicaCarteiraDigital { get => _IndicaCarteiraDigital; set => SetProperty(ref _IndicaCarteiraDigital, value, nameof(IndicaCarteiraDigital)); }
+        private int? _DiasPrimeiraParcela;
+        [Column("DIAS_PRIMEIRA_PARCELA")]
+        public int? DiasPrimeiraParcela { get => _DiasPrimeiraParcela; set => SetProperty(ref _DiasPrimeiraParcela, value, nameof(DiasPrimeiraParcela)); }
     }
 }
