@@ -41,12 +41,12 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     {
                         if (itemReshop.Qtde == 0)
                         {
-                            _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = $"Informe a quantidade.", Image = OmniPOS.Base.ViewModel.Command.MessageWindowImage.Error });
+                            _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = $"Informe a quantidade.", Image = OmniPOS.MessageWindowImage.Error });
                             return;
                         }
                         if (itemReshop.Qtde > itemReshop.Inventory)
                         {
-                            _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = $"Estoque insuficiente.", Image = OmniPOS.Base.ViewModel.Command.MessageWindowImage.Error });
+                            _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = $"Estoque insuficiente.", Image = OmniPOS.MessageWindowImage.Error });
                             return;
                         }
 
@@ -57,7 +57,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                             // 2, the row is rejected whatever its own quantity.
                             if (_ViewModel.EcommerceInventoryAddedList.Sum(it => it.QtdeAdded) >= itemReshop.Inventory)
                             {
-                                _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = $"Estoque insuficiente.", Image = OmniPOS.Base.ViewModel.Command.MessageWindowImage.Error });
+                                _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = $"Estoque insuficiente.", Image = OmniPOS.MessageWindowImage.Error });
                                 return;
                             }
                         }

@@ -48,7 +48,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 // a fiscal type set, it opens even mid-sale.
                 if (_ViewModel.CurrentSale.LxStatusAtendimento == LxStatusAtendimentoEnum.EmAndamento && FiscalFile.Default.FiscalType == FiscalTypeEnum.None)
                 {
-                    _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = "Não é permitida a abertura do Adm-TEF com um atendimento em andamento.", Image = OmniPOS.Base.ViewModel.Command.MessageWindowImage.Error});
+                    _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = "Não é permitida a abertura do Adm-TEF com um atendimento em andamento.", Image = OmniPOS.MessageWindowImage.Error});
                     return;
                 }
                 _ViewModel.TefAdministration(3);

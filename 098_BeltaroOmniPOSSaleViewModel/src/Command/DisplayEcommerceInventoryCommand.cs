@@ -243,7 +243,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     }
                     catch (Exception exception)
                     {
-                        Logging.Write(Base.Business.Logging.Event.Debug, "Erro ao cadastrar cliente:\r\n" + exception.Message);
+                        Logging.Write(Logging.Event.Debug, "Erro ao cadastrar cliente:\r\n" + exception.Message);
                         Logging.LogExit();
                     }
                 }
@@ -543,7 +543,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                                         ljvAtendimentoItem.LjvAtendimentoImpostoList.Add(ljvAtendimentoImposto);
                                     }
                                     
-                                    Logging.Write(Base.Business.Logging.Event.Debug, "Impostos do item:" + ljvAtendimentoItem.CodSku + "\r\n" + ljvAtendimentoItem.AsJson());
+                                    Logging.Write(Logging.Event.Debug, "Impostos do item:" + ljvAtendimentoItem.CodSku + "\r\n" + ljvAtendimentoItem.AsJson());
                                     Logging.LogExit();
 
                                 }

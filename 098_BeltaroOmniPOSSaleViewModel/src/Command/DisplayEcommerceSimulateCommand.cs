@@ -51,13 +51,13 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             // any request is built.
             if (_ViewModel.EcommerceInventoryAddedList == null || (_ViewModel.EcommerceInventoryAddedList != null && _ViewModel.EcommerceInventoryAddedList.Count == 0))
             {
-                _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = "Adicione um produto E-commerce para calcular o frete", Image = Base.Model.MessageWindowImage.Warning });
+                _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = "Adicione um produto E-commerce para calcular o frete", Image = MessageWindowImage.Warning });
                 return;
             }
 
             if (_ViewModel.SelectedAddress == null)
             {
-                _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = "Selecione um endereço para calcular o frete", Image = Base.Model.MessageWindowImage.Warning });
+                _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() { Message = "Selecione um endereço para calcular o frete", Image = MessageWindowImage.Warning });
                 return;
             }
 
@@ -70,7 +70,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             int idLoja = Parameter.GetParameter<int>("ID_LOJA", 0);
             string storeCode = String.Empty;
             string storeEmail = String.Empty;
-            var loja = Business.LjvLoja.Query<Business.LjvLoja>(it => it.IdLoja == idLoja).FirstOrDefault();
+            var loja = LjvLoja.Query<LjvLoja>(it => it.IdLoja == idLoja).FirstOrDefault();
 
             if (loja != null)
             {
@@ -153,7 +153,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     _ViewModel.DisplayMessage(
                         new DisplayMessageWindowEventArgs() 
                         { 
-                            Message = "O módulo Beltaro Reshop retornou a seguinte informação:\r\n" + SimulateResponse.Message, Image = Base.Model.MessageWindowImage.Warning 
+                            Message = "O módulo Beltaro Reshop retornou a seguinte informação:\r\n" + SimulateResponse.Message, Image = MessageWindowImage.Warning 
                         });
                 }
             }

@@ -72,7 +72,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     e.Cancel = true;
                     _ViewModel.DisplayMessage(new DisplayMessageWindowEventArgs() 
                     { 
-                        Message = message, Image = Base.Model.MessageWindowImage.Information 
+                        Message = message, Image = MessageWindowImage.Information 
                     });
                     return;
                 }
@@ -125,7 +125,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                         new DisplayMessageWindowEventArgs()
                         {
                             Message = "O módulo Beltaro Reshop retornou a seguinte informação:\r\n" + AddModifyAddressResponse.Message,
-                            Image = Base.Model.MessageWindowImage.Warning
+                            Image = MessageWindowImage.Warning
                         });
                         return;
                     }
