@@ -1,5 +1,4 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Base.View;
@@ -7,7 +6,6 @@ using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Promotion.Business.Model;
 using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.ServiceClient.Customer;
 using Beltaro.OmniPOS.ServiceClient.Request;
 using Beltaro.OmniPOS.VisualTools;
@@ -16,13 +14,15 @@ using System;
 using System.Linq;
 using Telerik.Windows.Controls;
 using System.Windows;
-using Reshop.WebAPI;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.Resources.Resources;
 using System.Collections.ObjectModel;
+using SQLite;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {
+    using LjvPedido = Beltaro.OmniPOS.ServiceClient.Request.LjvPedido;
+
     public partial class SaleViewModel : ShoppingCartViewModelBase
     {
         #region Pre Venda

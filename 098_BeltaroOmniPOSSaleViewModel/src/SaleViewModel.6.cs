@@ -1,20 +1,14 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.ClientTools;
-using Beltaro.OmniPOS.CommonDialog.Services.Controls.MessageWindow;
 using Beltaro.OmniPOS.FiscalRegister.Business;
 using Beltaro.OmniPOS.Invoice;
 using Beltaro.OmniPOS.Request.Business;
-using Beltaro.OmniPOS.Resources.Strings.SaleView;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Sale.Business.Crediario;
-using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Model;
-using Beltaro.OmniPOS.ServiceClient.ValeTroca;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,6 +16,7 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Input;
 using Keyboard = System.Windows.Input.Keyboard;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {

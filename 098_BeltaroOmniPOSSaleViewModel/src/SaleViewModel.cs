@@ -1,25 +1,13 @@
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Base.View;
 using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
-using Beltaro.OmniPOS.ClientTools.HardwareHelpers;
-using Beltaro.OmniPOS.ClientTools.PersistentCache;
-using Beltaro.OmniPOS.ClientTools.Services;
-using Beltaro.OmniPOS.ClientTools.Services.ExternalService;
 using Beltaro.OmniPOS.Promotion.Business;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Sale.Business.Crediario;
-using Beltaro.OmniPOS.Sale.Business.PreSaleBoleto;
 using Beltaro.OmniPOS.Sale.Business.Wallet;
-using Beltaro.OmniPOS.Sale.View;
 using Beltaro.OmniPOS.Sale.ViewModel.Command;
 using Beltaro.OmniPOS.Sale.ViewModel.Events;
-using Beltaro.OmniPOS.Sale.ViewModel.Helper;
-using Beltaro.OmniPOS.Sale.ViewModel.ProcessingTime;
-using Beltaro.OmniPOS.Sale.ViewModel.Resources;
-using Beltaro.OmniPOS.Sale.ViewModel.Resources.Message;
-using Beltaro.OmniPOS.Sale.ViewModel.SaleFlow;
 using Beltaro.OmniPOS.ServiceClient.Model;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
@@ -31,7 +19,7 @@ using System.Threading;
 using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
-using static Beltaro.OmniPOS.Base.Business.Enum;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
 {
@@ -223,7 +211,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             ChangeOutdoorSale = new ChangeOutdoorSaleCommand(this);
             ChangeVendaConsignado = new ChangeVendaConsignadoCommand(this);
             Suspend = new SuspendCommand(this);
-            Cancel = new CancelCommand(this);
+            Cancel = new Command.CancelCommand(this);
             ClearSale = new ClearSaleCommand(this);
             HidePopup = new HidePopupCommand(this, "ItemCode");
             AdmTef = new AdmTefCommand(this);

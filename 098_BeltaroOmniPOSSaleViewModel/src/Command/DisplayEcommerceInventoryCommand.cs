@@ -1,8 +1,6 @@
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.Base.Business;
-using Beltaro.OmniPOS.Base.Model;
 using Beltaro.OmniPOS.Catalog.Business;
-using Beltaro.OmniPOS.Sale.View;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -17,6 +15,7 @@ using Newtonsoft.Json;
 using Beltaro.Reshop.WebAPI;
 using Beltaro.OmniPOS.ServiceClient;
 using Newtonsoft.Json.Linq;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {
@@ -244,7 +243,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     }
                     catch (Exception exception)
                     {
-                        Logging.Write(Base.Business.Logging.Event.Debug, "Erro ao cadastrar cliente:\r\n" + exception.Message);
+                        Logging.Write(Logging.Event.Debug, "Erro ao cadastrar cliente:\r\n" + exception.Message);
                         Logging.LogExit();
                     }
                 }
@@ -544,7 +543,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                                         ljvAtendimentoItem.LjvAtendimentoImpostoList.Add(ljvAtendimentoImposto);
                                     }
                                     
-                                    Logging.Write(Base.Business.Logging.Event.Debug, "Impostos do item:" + ljvAtendimentoItem.CodSku + "\r\n" + ljvAtendimentoItem.AsJson());
+                                    Logging.Write(Logging.Event.Debug, "Impostos do item:" + ljvAtendimentoItem.CodSku + "\r\n" + ljvAtendimentoItem.AsJson());
                                     Logging.LogExit();
 
                                 }

@@ -3,7 +3,6 @@ using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Base.ViewModel.Command;
 using Beltaro.OmniPOS.Catalog.Business;
 using Beltaro.OmniPOS.Sale.Business;
-using Beltaro.OmniPOS.Sale.View;
 using Beltaro.Reshop.WebAPI;
 using System;
 using System.Collections.Generic;
@@ -11,9 +10,13 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading;
 using System.Windows.Input;
+using SQLite;
+using Beltaro.OmniPOS.Sale.View;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {
+    using Request = Beltaro.Reshop.WebAPI.Request;
+
     /// <summary>
     /// Imports a pending store order into the current sale. It lists the orders for the store and
     /// lets the operator pick one in a dialog. Items are added only after every barcode is found

@@ -3,7 +3,6 @@ using Beltaro.OmniPOS.Base.ViewModel;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Model;
-using Beltaro.OmniPOS.VisualTools.CustomControls;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -13,6 +12,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
+using SQLite;
+using Beltaro.OmniPOS.VisualTools;
+using Beltaro.OmniPOS.Base.View.Controls;
+using System.Windows.Controls.Primitives;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {

@@ -2,9 +2,9 @@ using static RFIDTools;
 using System;
 using System.Linq;
 using System.Windows.Input;
-using Beltaro.OmniPOS.Sale.ViewModel.Copy;
 using System.Windows;
 using Beltaro.OmniPOS.Base.ViewModel;
+using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {
