@@ -182,53 +182,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
                                 Obs = item.Mensagem
                             };
 
-                            // The authorised and cancelled counters take sequences 1 and 2.
-                            // GetTotalizadores receives 3 by value, so it continues from there.
-                            byte nextSeq = 1;
-
-                            reducao.LjvEcfReducaoTotalizadorList.Add(new LjvEcfReducaoTotalizador
-                            {
-                                LegendaTotalizador = "DOCe-AUT",
-                                ValorTotalizador = item.Autorizadas,
-                                AliquotaImposto = 0.00M,
-                                SeqTotalizador = nextSeq++
-                            });
-                            
-                            reducao.LjvEcfReducaoTotalizadorList.Add(new LjvEcfReducaoTotalizador
-                            {
-                                LegendaTotalizador = "DOCe-CANC",
-                                ValorTotalizador = item.Canceladas,
-                                AliquotaImposto = 0.00M,
-                                SeqTotalizador = nextSeq++
-                            });
-
-                            GetTotalizadores( 
-                                ref reducao, 
-                                atendimentoQuery, 
-                                atendimentoDocFiscalQuery, 
-                                nextSeq);
-
-                            // Payments are a separate list, so their sequence starts again at 1.
-                            nextSeq = 1;
-                            // Payments are grouped by description. Card payments of 10.00 and 5.50
-                            // become one 15.50 row.
-                            foreach (var pgto in atendimentoPgtoQuery.GroupBy(it => it.LjvTipoPgtoRef.DescTipoPgto).Select(it => 
-                                                new { DescTipoPgto = it.Key, Valor = it.Sum(pm => pm.Valor) }))
-                            {
-                                reducao.LjvEcfReducaoPgtoList.Add(new LjvEcfReducaoPgto
-                                {
-                                    SeqPgto = nextSeq++,
-                                    DescPgto = pgto.DescTipoPgto,
-                                    ValorPgto = pgto.Valor
-                                });
-                            }
-
-                            // A failed save is only logged. The operation saved above stays in
-                            // place.
-                            if (!reducao.Save())
-                            {
-                                Logging.Write(Logging.Event.Warn, reducao.LastError ?? "Erro ao salvar controle de fechamento SAT.");
-                            }
+                            SaveReducao(reducao, item.Autorizadas, item.Canceladas, atendimentoQuery, atendimentoDocFiscalQuery, atendimentoPgtoQuery, "SAT");
                         }
                         
                     }
@@ -399,46 +353,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
                                 CcfCancelado = 0
                             };
 
-                            byte nextSeq = 1;
-
-                            reducao.LjvEcfReducaoTotalizadorList.Add(new LjvEcfReducaoTotalizador
-                            {
-                                LegendaTotalizador = "DOCe-AUT",
-                                ValorTotalizador = item.Autorizadas,
-                                AliquotaImposto = 0.00M,
-                                SeqTotalizador = nextSeq++
-                            });
-
-                            reducao.LjvEcfReducaoTotalizadorList.Add(new LjvEcfReducaoTotalizador
-                            {
-                                LegendaTotalizador = "DOCe-CANC",
-                                ValorTotalizador = item.Canceladas,
-                                AliquotaImposto = 0.00M,
-                                SeqTotalizador = nextSeq++
-                            });
-
-                            GetTotalizadores(
-                                ref reducao,
-                                atendimentoQuery,
-                                atendimentoDocFiscalQuery,
-                                nextSeq);
-
-                            nextSeq = 1;
-                            foreach (var pgto in atendimentoPgtoQuery.GroupBy(it => it.LjvTipoPgtoRef.DescTipoPgto).Select(it =>
-                                                new { DescTipoPgto = it.Key, Valor = it.Sum(pm => pm.Valor) }))
-                            {
-                                reducao.LjvEcfReducaoPgtoList.Add(new LjvEcfReducaoPgto
-                                {
-                                    SeqPgto = nextSeq++,
-                                    DescPgto = pgto.DescTipoPgto,
-                                    ValorPgto = pgto.Valor
-                                });
-                            }
-
-                            if (!reducao.Save())
-                            {
-                                Logging.Write(Logging.Event.Warn, reducao.LastError ?? "Erro ao salvar controle de fechamento NFC-e.");
-                            }
+                            SaveReducao(reducao, item.Autorizadas, item.Canceladas, atendimentoQuery, atendimentoDocFiscalQuery, atendimentoPgtoQuery, "NFC-e");
                         }
                     }
                     catch (Exception err)
@@ -456,6 +371,62 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
 
             Logging.LogExit();
             return "";
+        }
+
+        /// <summary>
+        /// Completes a closing record (SAT or NFC-e) with the day's authorised and cancelled
+        /// counters, its totalizers and its payments, and saves it.
+        /// </summary>
+        private void SaveReducao(LjvEcfReducao reducao, int autorizadas, int canceladas, ObservableCollection<LjvAtendimento> atendimentoQuery,
+            ObservableCollection<LjvAtendimentoDocFiscal> atendimentoDocFiscalQuery, ObservableCollection<LjvAtendimentoPgto> atendimentoPgtoQuery, string documento)
+        {
+            // The authorised and cancelled counters take sequences 1 and 2.
+            // GetTotalizadores receives 3 by value, so it continues from there.
+            byte nextSeq = 1;
+
+            reducao.LjvEcfReducaoTotalizadorList.Add(new LjvEcfReducaoTotalizador
+            {
+                LegendaTotalizador = "DOCe-AUT",
+                ValorTotalizador = autorizadas,
+                AliquotaImposto = 0.00M,
+                SeqTotalizador = nextSeq++
+            });
+            
+            reducao.LjvEcfReducaoTotalizadorList.Add(new LjvEcfReducaoTotalizador
+            {
+                LegendaTotalizador = "DOCe-CANC",
+                ValorTotalizador = canceladas,
+                AliquotaImposto = 0.00M,
+                SeqTotalizador = nextSeq++
+            });
+
+            GetTotalizadores( 
+                ref reducao, 
+                atendimentoQuery, 
+                atendimentoDocFiscalQuery, 
+                nextSeq);
+
+            // Payments are a separate list, so their sequence starts again at 1.
+            nextSeq = 1;
+            // Payments are grouped by description. Card payments of 10.00 and 5.50
+            // become one 15.50 row.
+            foreach (var pgto in atendimentoPgtoQuery.GroupBy(it => it.LjvTipoPgtoRef.DescTipoPgto).Select(it => 
+                                new { DescTipoPgto = it.Key, Valor = it.Sum(pm => pm.Valor) }))
+            {
+                reducao.LjvEcfReducaoPgtoList.Add(new LjvEcfReducaoPgto
+                {
+                    SeqPgto = nextSeq++,
+                    DescPgto = pgto.DescTipoPgto,
+                    ValorPgto = pgto.Valor
+                });
+            }
+
+            // A failed save is only logged. The operation the caller saved stays in
+            // place.
+            if (!reducao.Save())
+            {
+                Logging.Write(Logging.Event.Warn, reducao.LastError ?? "Erro ao salvar controle de fechamento " + documento + ".");
+            }
         }
     }
 }
