@@ -1,6 +1,6 @@
 // Stand-in for the central UX service bus that the POS services (024's workers, 105's ping) call,
 // a server the tree does not hold. It signs the terminal in (AuthenticateJson), answers the
-// ping of OmniWebAPI and records every call it gets (received.jsonl in its folder), so a run can
+// ping of OmniWebAPI and the database worker's batch request (no batch) and records every call it gets (received.jsonl in its folder), so a run can
 // be checked against what reached it.
 using System;
 using System.Collections.Generic;
@@ -103,6 +103,11 @@ namespace UxServiceBus
                 {
                     // The bus answers with its own time; DateTime.MinValue would mean "not reached".
                     Reply(context.Response, 200, DateTime.Now);
+                }
+                else if (path.EndsWith("/api/DatabaseWebAPI/GenerateAllChanges", StringComparison.OrdinalIgnoreCase))
+                {
+                    // No batch waits for the terminal: no request id, so its database stays as it is.
+                    Reply(context.Response, 200, new { Resultado = true, MensagemErro = "", RequestId = Guid.Empty });
                 }
                 else
                 {

@@ -101,10 +101,15 @@ namespace SQLite
 
         public static Result Open(string filename, out IntPtr db, int flags)
         {
-            // Mono reads a path's backslashes as separators for its own file calls (MONO_IOMAP), not for SQLite's.
+            return OpenV2(System.Text.Encoding.UTF8.GetBytes(MapPath(filename) + "\0"), out db, flags, IntPtr.Zero);
+        }
+
+        /// <summary>Mono reads a path's backslashes as separators for its own file calls (MONO_IOMAP), not for SQLite's.</summary>
+        public static string MapPath(string filename)
+        {
             if (System.IO.Path.DirectorySeparatorChar == '/' && Environment.GetEnvironmentVariable("MONO_IOMAP") != null)
                 filename = filename.Replace('\\', '/');
-            return OpenV2(System.Text.Encoding.UTF8.GetBytes(filename + "\0"), out db, flags, IntPtr.Zero);
+            return filename;
         }
 
         public static IntPtr Prepare2(IntPtr db, string query)

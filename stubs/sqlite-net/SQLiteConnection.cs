@@ -55,7 +55,7 @@ namespace SQLite
         public T ExecuteScalar<T>(string query, params object[] args) => CreateCommand(query, args).ExecuteScalar<T>();
 
         /// <summary>Copies the open database into a new file (SQLite's VACUUM INTO).</summary>
-        public void BackupDatabase(string destinationDatabasePath) => Execute("VACUUM INTO ?", destinationDatabasePath);
+        public void BackupDatabase(string destinationDatabasePath) => Execute("VACUUM INTO ?", SQLite3.MapPath(destinationDatabasePath));
 
         public List<T> Query<T>(string query, params object[] args) where T : new() => CreateCommand(query, args).ExecuteQuery<T>();
 

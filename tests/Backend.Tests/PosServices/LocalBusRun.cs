@@ -108,7 +108,7 @@ namespace Backend.Tests.PosServices
         }
 
         /// <summary>The point of sale's database: a table for each table class of its model (columns as the class maps them).</summary>
-        private static SQLiteConnection Create(string file, System.Reflection.Assembly assembly)
+        internal static SQLiteConnection Create(string file, System.Reflection.Assembly assembly)
         {
             var db = new SQLiteConnection(file, SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex, false);
             var tables = assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters && t.GetCustomAttributes(false).Any(a => a.GetType().Name == "TableAttribute"))
