@@ -1,0 +1,66 @@
+using System.Collections.ObjectModel;
+using Beltaro.OmniPOS.ServiceClient.Model.OmniPlat;
+using Beltaro.Reshop.WebAPI;
+using PreSaleOrder = Beltaro.OmniPOS.Request.Business.LjvPedido;
+
+namespace Beltaro.OmniPOS.Sale.ViewModel
+{
+    /// <summary>
+    /// The sale screen's values its commands and pre-sale loading set and read: the carrier the
+    /// OMS answers, the confirmed pre-sale's data, the OMS order lines to return and the ones
+    /// added, the vouchers typed, the payment condition and instalment picked, the delivery address.
+    /// </summary>
+    public partial class SaleViewModel
+    {
+        private ResponseCarrier responseCarrier;
+
+        public PreSaleOrder ConfirmPreSaleData { get; set; }
+
+        private ObservableCollection<OMSOrderToReturn> _OmsOrderToReturnList = new ObservableCollection<OMSOrderToReturn>();
+        public ObservableCollection<OMSOrderToReturn> OmsOrderToReturnList { get { return _OmsOrderToReturnList; } set { SetProperty(ref _OmsOrderToReturnList, value); } }
+
+        private ObservableCollection<OmsOrderToReturnAdded> _OmsOrderToReturnAddedList;
+        public ObservableCollection<OmsOrderToReturnAdded> OmsOrderToReturnAddedList { get { return _OmsOrderToReturnAddedList; } set { SetProperty(ref _OmsOrderToReturnAddedList, value); } }
+
+        private ObservableCollection<string> _LstVouchers;
+        public ObservableCollection<string> LstVouchers { get { return _LstVouchers; } set { SetProperty(ref _LstVouchers, value); } }
+
+        private LjvCondicaoPagamento _SelectedCondition;
+        public LjvCondicaoPagamento SelectedCondition { get { return _SelectedCondition; } set { SetProperty(ref _SelectedCondition, value); } }
+
+        private LjvCondicaoPagamentoParcela _SelectedInstallment;
+        public LjvCondicaoPagamentoParcela SelectedInstallment { get { return _SelectedInstallment; } set { SetProperty(ref _SelectedInstallment, value); } }
+
+        private Address _SelectedAddress;
+        public Address SelectedAddress { get { return _SelectedAddress; } set { SetProperty(ref _SelectedAddress, value); } }
+    }
+
+    /// <summary>
+    /// One line of the OMS order being returned: its SKU and barcode, quantity still returnable,
+    /// net price, OMS SKU id and freight.
+    /// </summary>
+    public class OMSOrderToReturn
+    {
+        public string SKU { get; set; }
+        public string GtinDevolucaoOMS { get; set; }
+        public int QtdeParaDevolucao { get; set; }
+        public decimal PrecoLiquido { get; set; }
+        public string IdSkuOms { get; set; }
+        public decimal Frete { get; set; }
+    }
+
+    /// <summary>
+    /// One entry added on the OMS return screen for an order line, with the quantity typed.
+    /// </summary>
+    public class OmsOrderToReturnAdded
+    {
+        public int ItemIdAdded { get; set; }
+        public string CodSku { get; set; }
+        public string SkuAdded { get; set; }
+        public int QtdeAdded { get; set; }
+        public decimal PriceAdded { get; set; }
+        public decimal TotalPriceAdded { get; set; }
+        public string IdSkuOmsAdded { get; set; }
+        public decimal FreteAdded { get; set; }
+    }
+}
