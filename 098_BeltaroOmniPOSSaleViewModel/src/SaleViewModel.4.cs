@@ -432,35 +432,35 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                     // then the number if it is enabled and empty, and the date otherwise.
                     if (ProdutoDevolucaoBuscaDadosProdutoVisible)
                     {
-                        var field = "";
+                        var @field = "";
 
                         if (!value)
                         {
-                            field = "CpfCnpj";
+                            @field = "CpfCnpj";
                         }
                         else if (ProdutoDevolucaoCupomFiscal)
                         {
                             if (string.IsNullOrWhiteSpace(ProdutoDevolucaoRead.CooCupomFiscalOrigem))
-                                field = "CooCupomFiscalOrigem";
+                                @field = "CooCupomFiscalOrigem";
                             else
-                                field = "DataAtendimentoOrigem";
+                                @field = "DataAtendimentoOrigem";
                         }
                         else if (string.IsNullOrWhiteSpace(ProdutoDevolucaoRead.NumeroDocFiscalOrigem) &&
                                 string.IsNullOrWhiteSpace(ProdutoDevolucaoRead.DataAtendimentoOrigem) &&
                                 string.IsNullOrWhiteSpace(ProdutoDevolucaoRead.ChaveAcessoDocEletronico))
                         {
-                            field = "ChaveAcessoDocEletronico";
+                            @field = "ChaveAcessoDocEletronico";
                         }
                         else if (string.IsNullOrWhiteSpace(ProdutoDevolucaoRead.NumeroDocFiscalOrigem) && ProdutoDevolucaoRead.NumeroDocumentoOrigemEnabled)
                         {
-                            field = "NumeroDocFiscalOrigem";
+                            @field = "NumeroDocFiscalOrigem";
                         }
                         else
                         {
-                            field = "DataAtendimentoOrigem";
+                            @field = "DataAtendimentoOrigem";
                         }
 
-                        this.RaiseMoveFocus("ProdutoDevolucaoRead." + field);
+                        this.RaiseMoveFocus("ProdutoDevolucaoRead." + @field);
                     }
                 }
             }

@@ -1,6 +1,7 @@
 using System.Collections.ObjectModel;
 using Beltaro.OmniPOS.ServiceClient.Model.OmniPlat;
 using Beltaro.Reshop.WebAPI;
+using Beltaro.OmniPOS.Promotion.Business;
 using PreSaleOrder = Beltaro.OmniPOS.Request.Business.LjvPedido;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel
@@ -33,6 +34,21 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 
         private Address _SelectedAddress;
         public Address SelectedAddress { get { return _SelectedAddress; } set { SetProperty(ref _SelectedAddress, value); } }
+
+        private Logistics _SelectedLogisticInfo;
+        public Logistics SelectedLogisticInfo { get { return _SelectedLogisticInfo; } set { SetProperty(ref _SelectedLogisticInfo, value); } }
+
+        private ObservableCollection<EcommerceAddedInventory> _EcommerceAddedInventoryList;
+        public ObservableCollection<EcommerceAddedInventory> EcommerceAddedInventoryList { get { return _EcommerceAddedInventoryList; } set { SetProperty(ref _EcommerceAddedInventoryList, value); } }
+
+        private PrmPromocaoOfferingSku _SelectedOfferingItemAdded;
+        public PrmPromocaoOfferingSku SelectedOfferingItemAdded { get { return _SelectedOfferingItemAdded; } set { SetProperty(ref _SelectedOfferingItemAdded, value); } }
+
+        private PrmPromocaoBrindeTerceiro _SelectedPartnerOfferingItemAdded;
+        public PrmPromocaoBrindeTerceiro SelectedPartnerOfferingItemAdded { get { return _SelectedPartnerOfferingItemAdded; } set { SetProperty(ref _SelectedPartnerOfferingItemAdded, value); } }
+
+        private bool _EnableCustomer;
+        public bool EnableCustomer { get { return _EnableCustomer; } set { SetProperty(ref _EnableCustomer, value); } }
     }
 
     /// <summary>

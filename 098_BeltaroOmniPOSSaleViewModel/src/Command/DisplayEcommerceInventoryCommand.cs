@@ -117,7 +117,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             if (!Parameter.GetParameter<bool>("HABILITA_VITRINE", false, true))
                 return;
 
-            if (_ViewModel.HabilitaVendaConsignado)
+            if (_ViewModel.CurrentSale.HabilitaVendaConsignado)
             {
                 return;
             }

@@ -122,7 +122,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
             // excluded in both modes.
             if(!IndicaOficina && !Parameter.GetParameter<bool>("HABILITA_FACA_VOCE", false))
                 return;
-            if(IndicaOficina && !Parameter.GetParameter<bool>("HABILITA_OFICINA", fromBase: true))
+            if(IndicaOficina && !Parameter.GetParameter<bool>("HABILITA_OFICINA", false, inCache: false))
                 return;
 
             if(_ViewModel.CurrentSale.HabilitaVendaConsignado)
@@ -130,7 +130,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 
             // The price table comes from the sale operation set by ID_OPERACAO_VENDA. It stays
             // empty when that operation or its table code is missing.
-            int idOperacaoVenda = Parameter.GetParameter<int>("ID_OPERACAO_VENDA", fromBase: true);
+            int idOperacaoVenda = Parameter.GetParameter<int>("ID_OPERACAO_VENDA", 0, inCache: false);
             var operacaoVenda = ModelBase<LjvOperacaoVendaModel>.Query<LjvOperacaoVenda>(it => it.IdOperacaoVenda == idOperacaoVenda).FirstOrDefault();
             if (operacaoVenda != null && operacaoVenda.CodTabelaPreco != null)
                 priceTable = operacaoVenda.CodTabelaPreco.Trim();
@@ -230,7 +230,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     return;
 
                 string priceTable = string.Empty;
-                int idOperacaoVenda = Parameter.GetParameter<int>("ID_OPERACAO_VENDA", fromBase: true);
+                int idOperacaoVenda = Parameter.GetParameter<int>("ID_OPERACAO_VENDA", 0, inCache: false);
                 var operacaoVenda = ModelBase<LjvOperacaoVendaModel>.Query<LjvOperacaoVenda>(it => it.IdOperacaoVenda == idOperacaoVenda).FirstOrDefault();
                 if (operacaoVenda != null && operacaoVenda.CodTabelaPreco != null)
                     priceTable = operacaoVenda.CodTabelaPreco.Trim();
@@ -245,7 +245,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 cpfCnpj = sale.CpfCnpj;
                 // terminal is used without a null check, so ID_TERMINAL must match a terminal of
                 // the current store.
-                int idTerminal = Parameter.GetParameter<int>("ID_TERMINAL", fromBase: true);
+                int idTerminal = Parameter.GetParameter<int>("ID_TERMINAL", 0, inCache: false);
                 var terminal = _ViewModel.CurrentSale.LjvLojaRef.LjvTerminalList.Where(it => it.IdTerminal == idTerminal).FirstOrDefault();
                 string terminalCode = terminal.CodTerminal;
 

@@ -46,7 +46,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 if (_SaleViewModel.LstVouchers == null)
                     return;
 
-                if (Parameter.GetParameter<bool>("VALIDA_VOUCHER_UNITARIO", fromBase: true))
+                if (Parameter.GetParameter<bool>("VALIDA_VOUCHER_UNITARIO", false, inCache: false))
                 {
                     _SaleViewModel.DisplayStatus(null, new DisplayMessageWindowEventArgs()
                     {
