@@ -31,7 +31,9 @@ namespace Beltaro.OmniPOS
         // The return, documented by a non-fiscal receipt, as the sales query names it (counted negative).
         NaoFiscal = Devolucao,
         // The sale and the exchange as the sale screen spells them.
-        VENDA = Venda, TROCA = Troca
+        VENDA = Venda, TROCA = Troca,
+        /// <summary>The sale (shown "Atendimento"), the return (an item returned) and the exchange or return, as the sale screen names them.</summary>
+        Atendimento = Venda, Devolvido = Devolucao, Devolucaotroca = TrocasOuDevolucoes
     }
     public enum LxStatusAtendimentoEnum : System.Byte
     {
@@ -40,7 +42,9 @@ namespace Beltaro.OmniPOS
         /// <summary>A sale started (open), as the shopping cart names it.</summary>
         Iniciada = EmAberto,
         /// <summary>Open and finished, as the sale screen spells them.</summary>
-        EMABERTO = EmAberto, Concluido = Finished
+        EMABERTO = EmAberto, Concluido = Finished,
+        /// <summary>Open, as the sale screen's exchange and sale type commands name it (a sale being edited, "em edição (Aberto)").</summary>
+        EmEdicao = EmAberto, INICIADO = EmAberto
     }
     public enum LxOrigemDescontoEnum : System.Byte
     {
