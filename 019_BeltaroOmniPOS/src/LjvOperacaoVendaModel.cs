@@ -22,5 +22,9 @@ namespace Beltaro.OmniPOS
         private string _DescTabelaPreco;
         [Column("DESC_TABELA_PRECO")]
         public string DescTabelaPreco { get => _DescTabelaPreco; set => SetProperty(ref _DescTabelaPreco, value, nameof(DescTabelaPreco)); }
+        // The price table's code, as the database update adds the column and the sale screen reads it.
+        private string _CodTabelaPreco;
+        [Column("COD_TABELA_PRECO")]
+        public string CodTabelaPreco { get => _CodTabelaPreco; set => SetProperty(ref _CodTabelaPreco, value, nameof(CodTabelaPreco)); }
     }
 }

@@ -131,5 +131,14 @@ namespace Beltaro.OmniPOS.Sale.Business
                 OnPropertyChanged(nameof(PrecoLiquidoItem));
             return true;
         }
+
+        /// <summary>
+        /// A sale of origin's item as a return uses it: marked as picked for the return (1), the
+        /// quantity already returned and the quantity this return is about to use, as the sale
+        /// screen's return search sets and sums them.
+        /// </summary>
+        public int ProdDevolucao { get; set; }
+        public decimal? ProdDevolucaoQtdeJaUsada { get; set; }
+        public decimal? ProdDevolucaoQtdeVaiSerUsada { get; set; }
     }
 }
