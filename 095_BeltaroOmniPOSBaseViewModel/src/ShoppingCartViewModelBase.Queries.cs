@@ -31,6 +31,41 @@ namespace Beltaro.OmniPOS.Base.ViewModel
                 viewModel.Search(this.GetPropertyValueAsString("ItemCode"));
         }
 
+        /// <summary>
+        /// A confirmed stock choice fills the input field in popup mode, or is queried again
+        /// through AddNewItem (as the price query and the sale do it).
+        /// </summary>
+        protected void DisplayProductStock_DialogClosing(object sender, DialogClosingEventArgs e)
+        {
+            if (e.DialogResult)
+            {
+                ProductStockViewModel vm = e.ViewModel as ProductStockViewModel;
+
+                if ((bool)GetPropertyValue("IsPopupProductPrice"))
+                {
+                    SetPropertyValue("ItemCodeView", vm.SkuResearched.CodSku);
+                }
+                else
+                {
+                    GetType().GetMethod("AddNewItem").Invoke(this,
+                        new object[]
+                        {
+                            vm.SkuResearched.CodSku,
+                            Decimal.Parse(GetPropertyValue("ItemQuantity").ToString()),
+                            default(decimal?),
+                            default(decimal?),
+                            default(decimal?),
+                            LxTipoItemEnum.Item,
+                            false,
+                            null,
+                            null,
+                            null,
+                            null
+                        });
+                }
+            }
+        }
+
         /// <summary>The view's item properties read and written by name (IsPopupProductPrice, ItemQuantity, ItemCodeView).</summary>
         public object GetPropertyValue(string propertyName)
         {

@@ -27,6 +27,17 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
     }
 
     /// <summary>
+    /// How a sale of origin's item stands in a return (its ProdDevolucao): picked in the sale of
+    /// origin for this return (1, which the return reads as picked), or already declared by an
+    /// earlier line of the same return.
+    /// </summary>
+    public enum ProdDevolucaoOrigemEnum
+    {
+        ProdSelecionadoNoAtendimentoOrigem = 1,
+        ProdDeclaraNoAtendimentoDevolucao
+    }
+
+    /// <summary>
     /// A product brought back in a return or exchange: the sale item as it goes on the return,
     /// with the document, date and customer of the sale it came from as the operator types or
     /// the search finds them.
