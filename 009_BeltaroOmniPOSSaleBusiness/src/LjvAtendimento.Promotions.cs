@@ -2,6 +2,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Promotion.Business;
+using Beltaro.OmniPOS.Promotion.Business.Model;
 
 namespace Beltaro.OmniPOS.Sale.Business
 {
@@ -57,5 +58,40 @@ namespace Beltaro.OmniPOS.Sale.Business
 
         private string _CodigoVoucher;
         public string CodigoVoucher { get => _CodigoVoucher; set => SetProperty(ref _CodigoVoucher, value); }
+
+        /// <summary>
+        /// Creates the atendimento (source) of promotions from the sale, as the pre-sale creates
+        /// it from the order: the sale's store, operation, customer and total, and its items not
+        /// cancelled (IdArtigo 0 when the item has no CatSkuRef).
+        /// </summary>
+        public Atendimento CreatePromotionSource()
+        {
+            return new Atendimento()
+            {
+                CepEntrega = "",
+                CodigoCliente = this.IdCrmPfj.ToString(),
+                DataAtendimento = this.DataAtendimento,
+                IdLoja = this.IdLoja,
+                IdOperacaoVenda = this.IdOperacaoVenda ?? 0,
+                ValorPagamento = this.ValorTotal ?? 0,
+                ValorTotal = this.ValorTotal ?? 0,
+                CodLojaRef = this.LjvLojaRef?.CodLoja,
+                CurrentCustomer = this.CurrentCustomer,
+                CodTerminalRef = Parameter.GetParameter<int>("ID_TERMINAL").ToString(),
+                ItemList = new ObservableCollection<AtendimentoItem>((from item in LjvAtendimentoItemList.Where(item => !item.ItemCancelado)
+                                                                       select new AtendimentoItem()
+                                                                       {
+                                                                           IdAtendimentoItem = item.IdAtendimentoItem,
+                                                                           IdSku = item.IdSku ?? 0,
+                                                                           IdArtigo = item.CatSkuRef != null ? item.CatSkuRef.IdArtigo : 0,
+                                                                           Qtde = item.QtdeItem,
+                                                                           PrecoOriginal = item.PrecoBrutoItem ?? 0,
+                                                                           Desconto = item.DescontoItem ?? 0,
+                                                                           CodSku = item.CodSku,
+                                                                           SeqItem = item.SeqItem,
+                                                                           Preco = item.PrecoLiquidoItem
+                                                                       }))
+            };
+        }
     }
 }
