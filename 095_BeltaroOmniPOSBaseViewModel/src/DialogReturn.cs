@@ -9,6 +9,8 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         /// Values start at 1, so a default of 0 matches neither member.
         /// </summary>
         Confirm = 1,
-        Back = 2
+        Back = 2,
+        /// <summary>Back, as the sale screen's dialogs name it (a dialog closed unconfirmed).</summary>
+        Cancel = Back
     }
 }

@@ -562,7 +562,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                         {
                             OnDisplayStatusWindow(new DisplayMessageWindowEventArgs { Message = "Consultando promoções." });
                             base.SuggestedPromotions = promoEngine.GetPromoSuggest();
-                            OnDisplayStatusWindow();
+                            OnDisplayStatusWindow(null);
                         }
                     }
                     else if (Base.Business.Parameter.GetParameter<bool>("HABILITA_PROMO_BOT", false, true))
