@@ -3,6 +3,7 @@ using Beltaro.OmniPOS.Request.Business;
 using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.ServiceClient;
 using Beltaro.OmniPOS.ServiceClient.Model.OmniPlat;
+using Beltaro.OmniPOS.ServiceClient.OmniPlat;
 using BeltaroPay;
 using BeltaroPay.Model;
 using System;
@@ -316,7 +317,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         /// </summary>
         public async void ExecuteCarrier(string idTransportadoraExterno)
         {
-            responseCarrier = await new OmniPlatClient(Base.Business.Parameter.GetParameter("OMS_URL_PEDIDO", string.Empty),
+            responseCarrier = await new OmniPlatWebAPI(Base.Business.Parameter.GetParameter("OMS_URL_PEDIDO", string.Empty),
                                                        Base.Business.Parameter.GetParameter("OMS_CLIENT_ID", string.Empty),
                                                        Base.Business.Parameter.GetParameter("OMS_PASS", string.Empty)).RequestCarrier(Base.Business.Parameter.GetParameter("OMS_CLIENT_ID", string.Empty), idTransportadoraExterno);
         }
