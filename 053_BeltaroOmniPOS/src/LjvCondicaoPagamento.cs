@@ -31,5 +31,11 @@ namespace Beltaro.OmniPOS
     /// <summary>One instalment of a payment condition (LJV_CONDICAO_PAGAMENTO_PARCELA).</summary>
     public partial class LjvCondicaoPagamentoParcela : LjvCondicaoPagamentoParcelaModel
     {
+        /// <summary>The due date and the dependant's credit contract the sale screen sets on the
+        /// instalment it hands the payment (own credit), not columns of the table.</summary>
+        [Ignore]
+        public System.DateTime? Vencimento { get; set; }
+        [Ignore]
+        public int? IdContratoCreditoDependente { get; set; }
     }
 }

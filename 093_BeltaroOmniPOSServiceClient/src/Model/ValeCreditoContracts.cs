@@ -46,6 +46,8 @@ namespace Beltaro.OmniPOS.ServiceClient.Model
     {
         public decimal VlrParcelaComJuros { get; set; }
         public decimal VlrJurosParcela { get; set; }
+        /// <summary>The instalment's due date, which the sale hands its store credit payment.</summary>
+        public System.DateTime? DataVencimento { get; set; }
     }
 
     public class AtualizaSaldoContratoCreditoResult
