@@ -117,6 +117,35 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             item.SalesmanVisible = CurrentSale.CurrentSalesman == null || item.CurrentSalesman.IdVendedor != CurrentSale.CurrentSalesman.IdVendedor;
         }
 
+        /// <summary>
+        /// The sale asks for its salesman (CheckCurrentSalesman): the salesman dialog opens on the
+        /// sale's salesman, a confirmed choice must name one and becomes the sale's; closing the
+        /// dialog unconfirmed cancels.
+        /// </summary>
+        private void CurrentSale_SelectSalesman(object sender, LjvAtendimento.SalesmanEventArgs e)
+        {
+            SelectedSalesman = e.Salesman;
+            bool dialogReturn = false;
+            var command = new ShowDialogWindowCommand(this, typeof(SalesmanView), true);
+            command.DialogClosing += (s, args) =>
+            {
+                if (args.DialogResult && SelectedSalesman == null)
+                {
+                    DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Você deve escolher um vendedor." });
+                    args.Cancel = true;
+                }
+            };
+            command.DialogClosed += (s, args) => { dialogReturn = args.DialogResult; };
+            command.Execute(null);
+
+            if (!dialogReturn || SelectedSalesman == null)
+            {
+                e.Cancel = true;
+                return;
+            }
+            e.Salesman = SelectedSalesman;
+        }
+
         /// <summary>An item is in progress while it is not cancelled and the sale is still open.</summary>
         public override bool IsInProgress(int seq)
         {
