@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.Linq;
 using Beltaro.OmniPOS.ServiceClient.Model.OmniPlat;
 using Beltaro.Reshop.WebAPI;
 using Beltaro.OmniPOS.Promotion.Business;
@@ -46,6 +47,11 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 
         private PrmPromocaoBrindeTerceiro _SelectedPartnerOfferingItemAdded;
         public PrmPromocaoBrindeTerceiro SelectedPartnerOfferingItemAdded { get { return _SelectedPartnerOfferingItemAdded; } set { SetProperty(ref _SelectedPartnerOfferingItemAdded, value); } }
+
+        /// <summary>The sale, or the exchange, holds valid items: items not cancelled (an operation
+        /// with none cannot be closed).</summary>
+        public bool IsValidSale => CurrentSale != null && CurrentSale.LjvAtendimentoItemList != null && CurrentSale.LjvAtendimentoItemList.Any(it => !it.ItemCancelado);
+        public bool IsValidExchange => CurrentExchange != null && CurrentExchange.LjvAtendimentoItemList != null && CurrentExchange.LjvAtendimentoItemList.Any(it => !it.ItemCancelado);
 
         private bool _EnableCustomer;
         public bool EnableCustomer { get { return _EnableCustomer; } set { SetProperty(ref _EnableCustomer, value); } }
