@@ -8,7 +8,6 @@ using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Linq;
 using System.Xml.Serialization;
-using Beltaro.Tools.DataAnnotations;
 
 using Data = Beltaro.Data;
 using DataEntityFramework = System.Data.Entity;

@@ -4,15 +4,8 @@ using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Beltaro.Business.Tools.Extensions;
 using Beltaro.Data;
-using Beltaro.Data.Externals;
-using Beltaro.Data.Extensions;
-using Beltaro.Data.Shared;
 using Beltaro.Tools;
-using Beltaro.Tools.Data;
-using Beltaro.Tools.Presentation;
-using Beltaro.Tools.Reporting;
 namespace Beltaro.ETL9001.BO
 {
     namespace LjEtlEstoqueProdutos

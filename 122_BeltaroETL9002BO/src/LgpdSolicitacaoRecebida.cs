@@ -14,7 +14,6 @@ using System.Transactions;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using Beltaro.Data;
-using Beltaro.Tools.ExpandableQuery;
 using Beltaro.Tools;
 
 using Beltaro.POS9502.EDM;

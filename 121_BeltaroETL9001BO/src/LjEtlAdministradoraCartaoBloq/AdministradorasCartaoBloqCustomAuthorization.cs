@@ -4,14 +4,11 @@ using System.Security.Principal;
 using System.Data.SqlClient;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.DB;
 using Beltaro.Data;
 using Beltaro.Tools;
-using SolsaDex.Resources;
 using System.Data.Objects;
 using Beltaro.Business.Tools;
 using SolsaDex.EDM;
-using SolsaDex.EDM.Auxiliar;
 
 namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 {

@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.Server;
 using model = SolsaDex.EDM;
 using dto = Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.POS9530;
   
 namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 {

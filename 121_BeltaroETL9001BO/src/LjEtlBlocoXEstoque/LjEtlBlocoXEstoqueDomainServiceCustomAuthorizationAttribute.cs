@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using System.Data.EntityClient;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.ETL9001.BO.LjEtlEstoque;
-using Beltaro.ETL9001.BO.LjEtlExecucao;
 
 
 namespace Beltaro.ETL9001.BO.LjEtlBlocoXEstoque

@@ -12,7 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Security.Principal;
-	using Beltaro.Business.Tools.Extensions;
 	using System.Data.Objects;
 	using System.Data.EntityClient;
 	using System.ServiceModel.DomainServices.EntityFramework;

@@ -1,7 +1,3 @@
-using Beltaro.ETL9001.Resources.Exceptions;
-using Beltaro.Infra;
-using Beltaro.POS9502.Resources;
-using Beltaro.POS9531.Resources.Exceptions;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 

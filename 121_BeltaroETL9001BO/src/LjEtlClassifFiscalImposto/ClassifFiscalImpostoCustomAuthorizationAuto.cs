@@ -3,9 +3,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Security.Principal;
 using Beltaro.Business;
 using Beltaro.Business.Tools;
-using Beltaro.Infra;
 using Beltaro.Tools;
-using Beltaro.BusinessObjects;
 
 namespace Beltaro.ETL9001.BO.LjEtlClassifFiscalImposto
 {

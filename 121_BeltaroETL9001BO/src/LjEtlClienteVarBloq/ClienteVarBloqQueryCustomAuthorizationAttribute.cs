@@ -6,19 +6,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarBloq
     using System.Data.Linq.SqlClient;
     using Beltaro.Tools; 
     using Beltaro.Business.Tools; 
-    using Beltaro.Branding; 
-    using Beltaro.Products; 
-    using Beltaro.SalesManage; 
-    using Beltaro.Financial; 
-    using Beltaro.Inventory; 
-    using Beltaro.Invoices; 
-    using Beltaro.Orders; 
-    using Beltaro.Sustentation; 
-    using Beltaro.Transactions; 
-    using Beltaro.Services; 
-    using Beltaro.Administration; 
-    using Beltaro.Rubix; 
-    using Beltaro.Fiscal; 
     /// <summary>
     /// Returns Allowed unconditionally. The Query decision is made by the Auto attribute.
     /// </summary>

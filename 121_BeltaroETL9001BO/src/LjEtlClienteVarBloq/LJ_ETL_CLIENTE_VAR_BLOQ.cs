@@ -9,11 +9,6 @@ using Beltaro.Data;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations.Linx;
-using Beltaro.Tools.Validation.CustomAttributes;
-using Beltaro.Tools.Validation.Validators;
-using Beltaro.Tools.Validation;
-using Beltaro.Data.Tools;
-using Beltaro.Tools.Validation.LxAttributes;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarBloq

@@ -3,21 +3,13 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.POS9531.EDM;
 using System.Linq.Expressions;
-using Beltaro.Data.Tools;
 using Beltaro.Tools;
 using System.Dynamic;
-using Beltaro.Tools.Import;
-using Beltaro.Tools.Loader;
 using Beltaro.Data;
 using BusLogic = Beltaro.ETL9001.BO.LjEtlClienteVarBloq;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.Logging;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Message;
 using System.Transactions;
-using Beltaro.Tools.Settings;
-using Beltaro.Data.EntityAdapter;
-using Beltaro.Tools.Validation;
 
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarBloq
 {

@@ -4,10 +4,6 @@ using System.Security.Principal;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.ETL9001.BO.Entities;
-using Beltaro.POS9531.EDM.Entities;
-using Beltaro.Tools.ETL9001;
-using Beltaro.Tools.Log;
 
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
 {

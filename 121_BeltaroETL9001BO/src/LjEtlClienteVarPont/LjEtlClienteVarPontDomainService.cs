@@ -6,9 +6,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 
 // Inicio do Intellisense
-using Beltaro.ETL9001.EDM;
 using Beltaro.Business.Tools;
-using Beltaro.ETL9001.EDM.Mapped;
 // Fim do Intellisense
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
 {

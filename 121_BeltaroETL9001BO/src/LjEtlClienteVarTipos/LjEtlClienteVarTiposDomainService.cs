@@ -3,7 +3,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework; 
 using System.ServiceModel.DomainServices.Server; 
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.ETL9001.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 {

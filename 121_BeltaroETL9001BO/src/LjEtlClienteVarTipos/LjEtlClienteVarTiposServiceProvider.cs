@@ -1,5 +1,4 @@
 using System;
-using beltaroEdmResources = Beltaro.ETL9001.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 {

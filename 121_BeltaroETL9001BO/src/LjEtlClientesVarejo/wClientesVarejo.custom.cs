@@ -1,4 +1,3 @@
-using SolsaDex.DataTier.LjEtlClientesVarejoManager;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;

@@ -20,7 +20,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd {
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
     using SolsaDex.EDM;
-    using SolsaDex.EDM.Mappers;
     using System.Data.SqlClient;
     using Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd;
     using Beltaro.POS9522.EDM;

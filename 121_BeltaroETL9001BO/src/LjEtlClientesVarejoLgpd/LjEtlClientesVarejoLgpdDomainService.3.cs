@@ -1,4 +1,3 @@
-using Beltaro.ETL9001.BO.WEtlLgpdClientesVarejo;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;

@@ -1,8 +1,5 @@
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Attributes;
-using Beltaro.Data.CasoDeUso;
-using Beltaro.Data.DynamicMethodUtils;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
 using System.Data.Entity;

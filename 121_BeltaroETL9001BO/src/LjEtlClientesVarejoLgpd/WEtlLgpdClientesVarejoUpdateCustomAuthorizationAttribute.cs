@@ -6,19 +6,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
     using System.Data.Linq.SqlClient;
     using Beltaro.Tools; 
     using Beltaro.Business.Tools; 
-    using Beltaro.Branding; 
-    using Beltaro.Products; 
-    using Beltaro.SalesManage; 
-    using Beltaro.Financial; 
-    using Beltaro.Inventory; 
-    using Beltaro.Invoices; 
-    using Beltaro.Orders; 
-    using Beltaro.Sustentation; 
-    using Beltaro.Transactions; 
-    using Beltaro.Services; 
-    using Beltaro.Administration; 
-    using Beltaro.Rubix; 
-    using Beltaro.Fiscal; 
     /// <summary>
     /// Returns Allowed for every principal and context, so Update access is decided by the Auto
     /// attribute and the server-side check.

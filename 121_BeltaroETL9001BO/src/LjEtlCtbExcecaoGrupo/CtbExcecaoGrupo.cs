@@ -9,7 +9,6 @@ using Beltaro.Tools;
 using System.Collections.Generic;
 using System.Data.Objects;
 using System.Data;
-using Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupoDomainService;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Security.Cryptography;

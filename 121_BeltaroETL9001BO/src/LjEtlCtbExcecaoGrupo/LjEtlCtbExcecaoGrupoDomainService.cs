@@ -8,17 +8,9 @@ using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using System.Data.Entity;
 using Beltaro.POS9531;
-using Beltaro.POS9531.Dominio;
 using Beltaro.POS9522;
-using Beltaro.POS9522.Dominio;
 using Beltaro.POS9503;
-using Beltaro.POS9503.Dominio;
 using Beltaro.POS9502;
-using Beltaro.POS9502.Dominio;
-using Beltaro.ETL9001.BO.EmpresaLoja;
-using Beltaro.ETL9001.BO.LjEtlSpedFiscalC110;
-using Beltaro.ETL9001.BO.LjEtlSpedFiscalC170;
-using Beltaro.ETL9001.BO.LjEtlSpedFiscalC600;
 using SolsaDex;
 
 

@@ -13,8 +13,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 using SolsaDex.EDM;
-using Beltaro.Business.Tools.Core;
-using Beltaro.Business.Tools.Core.Security;
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
     using System;
@@ -31,8 +29,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
     using System.Data.Objects;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.Business.Tools.Core;
-    using Beltaro.Business.Tools.Core.Security;
     using System.Reflection.Emit;
 
     public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext

@@ -8,8 +8,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.Tools.Logging;
-    using Beltaro.Tools.Resource;
     using Beltaro.Data;
     using System.Data.Objects.SqlClient;
     

@@ -19,8 +19,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.ETL9001.BO.Classes;
-using SolsaDex.Util;
-using SolsaDex.Strings;
 using SolsaDex.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9502.EDM;

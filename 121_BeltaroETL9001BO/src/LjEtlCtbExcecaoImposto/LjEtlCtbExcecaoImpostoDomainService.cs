@@ -10,9 +10,7 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
-	using Beltaro.ETL9001.Filter;
     using System;
-    using Beltaro.ETL9001.Domain.LjEtlCtbExcecaoImposto;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Server;

@@ -10,8 +10,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Attributes;
-using Beltaro.Tools.ModularPlus.Services;
 using Beltaro.POS9531.EDM;
 using POS5000 = Beltaro.POS9502.EDM;
 using POS9522 = Beltaro.POS9522.EDM;

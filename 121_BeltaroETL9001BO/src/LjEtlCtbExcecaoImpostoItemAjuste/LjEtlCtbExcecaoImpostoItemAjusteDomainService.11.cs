@@ -14,19 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 	using System.ComponentModel.DataAnnotations;
 	using Beltaro.Tools;
 	using Beltaro.Data;
-	using W_ETL_CTB_EXCECAO		= Beltaro.POS9531.EDM.W_ETL_CTB_EXCECAO;
-	using W_ETL_CTB_EXCECAO_IMPOSTO		= Beltaro.POS9531.EDM.W_ETL_CTB_EXCECAO_IMPOSTO;
 	using W_ETL_CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE		= Beltaro.POS9531.EDM.W_ETL_CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE;
-    using VW_PAIS		= Beltaro.POS9502.EDM.VW_PAIS;
-    using VW_UF		= Beltaro.POS9502.EDM.VW_UF;
-    using LJ_EMPRESA		= Beltaro.POS9522.EDM.LJ_EMPRESA;
-    using TBS_NOTA_FISCAL		= Beltaro.POS9503.EDM.TBS_NOTA_FISCAL;
-    using W_ETL_CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE_IMPOSTO		= Beltaro.POS9531.EDM.W_ETL_CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE_IMPOSTO;
-    using TBS_CEST		= Beltaro.POS9503.EDM.TBS_CEST;
-    using TRANSFERENCIA_SAP		= SolsaDex.EDM.TRANSFERENCIA_SAP;
-    using TRANSFERENCIA_SAP_FISCAL		= SolsaDex.EDM.TRANSFERENCIA_SAP_FISCAL;
-    using TBS_BENEFICIO_FISCAL		= Beltaro.POS9503.EDM.TBS_BENEFICIO_FISCAL;
-    using W_ETL_CTB_EXCECAO_FORNEC		= Beltaro.POS9531.EDM.W_ETL_CTB_EXCECAO_FORNEC;
 
 	[EnableClientAccess()]
 	[DomainIdentifierAttribute("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -18,7 +18,6 @@ using Beltaro.Tools;
 using System.Xml;
 
 #region Diretivas específicas de cada tabela
-using Beltaro.Business.BO.Core;
 #endregion
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste

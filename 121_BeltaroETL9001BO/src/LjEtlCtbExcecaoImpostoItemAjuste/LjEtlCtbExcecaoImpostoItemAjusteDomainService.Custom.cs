@@ -4,11 +4,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9531.EDM.Tables;
-using Beltaro.POS9531.EDM.Tables.QueriesJSON;
-using Beltaro.POS9531.EDM.Tables.QueriesJSON.Enums;
-using Beltaro.POS9531.EDM.Tables.QueriesJSON.Enums.AUTO;
-using Beltaro.POS9531.EDM.Views;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste {

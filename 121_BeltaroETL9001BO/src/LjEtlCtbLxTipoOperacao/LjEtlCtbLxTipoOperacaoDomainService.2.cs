@@ -7,7 +7,6 @@ using System.Security.Principal;
 using System.Data.Objects;
 using System.Data.EntityClient;
 using System.Data.Objects.DataClasses;
-using Beltaro.ETL9001.DAO;
 using SolsaDex.EDM;
 using System.Data.Entity;
 using System.Data.Objects.SqlClient;

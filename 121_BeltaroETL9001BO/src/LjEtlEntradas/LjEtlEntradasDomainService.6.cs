@@ -10,7 +10,6 @@ using System.Data.Entity;
 using System.Data.Objects;
 using System.Data.EntityClient;
 using Beltaro.Data;
-using Beltaro.Data.Default;
 using Beltaro.Tools;
 using System.Data.SqlClient;
 using Beltaro.POS9531.EDM;

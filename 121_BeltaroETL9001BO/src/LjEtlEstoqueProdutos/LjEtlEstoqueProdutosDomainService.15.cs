@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.EF;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
 
@@ -16,7 +15,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
-	using Beltaro.ETL9001.BO.WEtlEstoqueProdutos;
 	
 	// EntitySet DomainService class.
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

@@ -5,11 +5,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Data.Attributes;
-    using Beltaro.Data.Criteria;
-    using Beltaro.Data.Enumeracoes;
     using Beltaro.POS9531.EDM;
-    using Beltaro.POS9531.Tabelas;
 
     // As regras de domínio para a entidade 'LjEtlEstoqueProdutos' são definidas na classe parcial 'LjEtlEstoqueProdutosDomainService'.
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

@@ -15,7 +15,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
-    using Beltaro.Tools.DataAnnotations;
     [BeltaroPublicationView(PrimaryKeys="W_ETL_ESTOQUE_PRODUTO.COR_PRODUTO,W_ETL_ESTOQUE_PRODUTO.FILIAL,W_ETL_ESTOQUE_PRODUTO.PRODUTO", IsUpdatable=true, EdmName=@"Beltaro.POS9531.EDM.POS9531")]
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[WEtlEstoqueProduto];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[W_ETL_ESTOQUE_PRODUTO];EdmParentEntityName[];IsIQueryable[true]")]
     [DataContract(Name="WEtlEstoqueProduto", IsReference=false)]

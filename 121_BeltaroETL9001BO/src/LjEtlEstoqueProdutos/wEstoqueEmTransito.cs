@@ -12,7 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
     using Beltaro.Business.Tools;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.ValidationEngine;
     using System.Xml.Serialization;
 
     #region Classes

@@ -13,7 +13,6 @@ using System.Transactions;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using Beltaro.Data;
-using Beltaro.Data.Linq;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
 

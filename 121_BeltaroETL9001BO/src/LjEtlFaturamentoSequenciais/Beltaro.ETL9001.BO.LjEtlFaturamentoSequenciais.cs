@@ -12,7 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlFaturamentoSequenciais
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Data.POJOs;
 
     /// <summary>
     /// Class FaturamentoSequenciais.

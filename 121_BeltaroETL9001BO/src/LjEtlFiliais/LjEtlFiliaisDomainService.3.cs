@@ -7,7 +7,6 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.POS9531.EDM;
-    using BeltaroSecurityAttributes=Beltaro.Tools.Security.SecurityAttributes;
     using System.Data.Common;
     using System.Data;
 

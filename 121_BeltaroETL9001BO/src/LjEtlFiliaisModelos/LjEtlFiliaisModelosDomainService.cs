@@ -12,10 +12,6 @@ using System.Data.Objects;
 using System.Data.SqlClient;
 
 using Beltaro.Data;
-using Beltaro.Business.BO;
-using Beltaro.Business.DAL;
-using Beltaro.Business.DAL.ScriptPackages;
-using Beltaro.Business.ScriptPackages;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos

@@ -11,7 +11,6 @@ using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
-using Beltaro.ETL9001.BO.LjEtlLcfLxMunicipio;
 namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 {
     /// <summary>

@@ -9,7 +9,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.Configurator;
 
 
 	/// <summary>

@@ -6,8 +6,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using SolsaDex.Loja;
-using SolsaDex.Loja.EDM;
 using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques {

@@ -2,7 +2,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using System.Web;
 using System.Data.Entity;
-using Beltaro.ETL9001.EDM;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;

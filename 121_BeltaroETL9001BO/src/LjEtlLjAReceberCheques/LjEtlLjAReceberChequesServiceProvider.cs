@@ -5,9 +5,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.SqlClient;
-using SolsaDex.EDM.LjEtlLjAReceberCheques;
 using Beltaro.ETL9001.BO.LjEtlLjAReceberCheques;
-using Beltaro.POS9503.EDM.LjCaixaLjTipoLocal;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 {

@@ -13,8 +13,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Business.Tools.Services.ServiceTypes;
-using Beltaro.Tools.ExtensionMethods;
 
 using Beltaro.POS9531.EDM;
 using Beltaro.ETL9001.BO;

@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Data;
-using Beltaro.Data.Providers;
 using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 

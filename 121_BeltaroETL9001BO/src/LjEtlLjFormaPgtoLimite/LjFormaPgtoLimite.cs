@@ -11,7 +11,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFormaPgtoLimite
 	using System.Data.Objects;
 	using Beltaro.POS9531.EDM	;
 	using System.Data;
-	using Beltaro.Tools.EdmGeneratorClientSide;
 	using /*componentModel*/ System.ComponentModel.DataAnnotations;
 	using /*componentModel*/ System.ComponentModel.DataAnnotations.Schema;
 	using /*serialization*/ System.Runtime.Serialization;

@@ -1,8 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using SolsaDex._9001.BO;
-using SolsaDex._9001.EDM;
 using System.Web.Services;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjLimiteParcelamento

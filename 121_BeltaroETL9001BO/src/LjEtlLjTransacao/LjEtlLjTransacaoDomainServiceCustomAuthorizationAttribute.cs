@@ -5,16 +5,8 @@ using System.ServiceModel.DomainServices.Server;
 using System.Security.Principal;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.Enums;
-using Beltaro.Business.Tools.Interfaces;
-using Beltaro.Business.Tools.Metadados;
-using SolsaDex.EDM.Metadados;
 using Beltaro.ETL9001.BO;
-using Beltaro.ETL9001.EDM;
 using Beltaro.ETL9001.BO;
-using Beltaro.ETL9001.EDM;
-using Beltaro.Data.Storages;
-using Beltaro.Data.Models;
 
 
 namespace Beltaro.ETL9001.BO.LjEtlLjTransacao

@@ -6,7 +6,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
-    using Beltaro.Business.Tools.Data;
     using System.Data.Objects.DataClasses;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;

@@ -9,7 +9,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCaixaTipos
 
     using Beltaro.Business.Tools;
 
-    using Error = Beltaro.Tools.Error;
     #region LjEtlLojaCaixaTiposUpdateCustomAuthorization
     /// <summary>
     /// Atributo de Autorização indica que o metodo para atualização implementa codigo propio de autorização.

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Spec;
 using Beltaro.POS9531.EDM;
 using Beltaro.Business.Tools;
 

@@ -9,7 +9,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCicloConserto
 
     using Beltaro.Business.Tools;
 
-    using Error = Beltaro.Tools.Error;
     #region LjEtlLojaCicloConsertoDomainServiceCustomAuthorization
 
     /// <summary>

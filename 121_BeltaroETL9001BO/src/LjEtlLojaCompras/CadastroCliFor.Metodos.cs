@@ -2,27 +2,20 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Security.Principal;
-using Beltaro.Components.Security.BO;
-using Beltaro.Components.Security.BO.Security;
 using System.Xml.Serialization;
 using Beltaro.Business.Tools;
 using System;
 using System.Data.Entity.Infrastructure;
 using System.Linq.Expressions;
 using Beltaro.Data;
-using Beltaro.Data.Queries;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9502.EDM.Enum;
 using Beltaro.POS9522.EDM;
-using Beltaro.POS9522.EDM.Enum;
 using Beltaro.POS9503.EDM;
-using Beltaro.POS9503.EDM.Enum;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Transactions;
-using Beltaro.POS9503.EDM.Sp;
 
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras

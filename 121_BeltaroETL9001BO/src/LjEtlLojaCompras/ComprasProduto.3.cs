@@ -11,7 +11,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Transactions;
 using Beltaro.Data;
-using Beltaro.Data.CQRS;
 using Beltaro.POS9531.EDM;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;

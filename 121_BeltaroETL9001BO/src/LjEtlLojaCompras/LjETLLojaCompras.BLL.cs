@@ -11,7 +11,6 @@ using System.Transactions;
 using Beltaro.POS9503.EDM;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
-using PG = Beltaro.Data.PagedQuery;
 using Beltaro.Data;
 using Beltaro.POS9531.EDM;
 using SolsaDex.EDM;

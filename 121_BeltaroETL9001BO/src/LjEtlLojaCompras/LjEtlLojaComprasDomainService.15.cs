@@ -6,9 +6,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 	using System.ServiceModel.DomainServices.EntityFramework;
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
-	using Beltaro.Business.Tools.EntitiesBo;
 	using Beltaro.Data;
-	using Beltaro.Data.EntityTools;
 	using SolsaDex.EDM;
 	using Beltaro.POS9502.EDM;
 	using Beltaro.POS9503.EDM;

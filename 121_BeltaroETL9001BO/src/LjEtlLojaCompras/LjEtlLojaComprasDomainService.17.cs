@@ -8,17 +8,11 @@ using Beltaro.Tools;
 using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using Beltaro.POS9503.EDM;
 using SolsaDex.EDM;
-using Beltaro.BusinessTools;
-using Beltaro.BusinessTools.ServiceUtil;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9531.EDM;
 using System.Data.Entity;
-using Beltaro.BusinessTools.ServiceUtil.GetRelatorioEx;
-using Beltaro.BusinessTools.ServiceUtil.Usuario;
-using Beltaro.ETL9001.BO.LjEtlGeral;
-using Beltaro.BusinessTools.AdminTaskServiceUtil;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Common.Data;
 using ObjectContext_LjEtlLojaComprasDomainService = Beltaro.POS9503.EDM.POS9503;
 using Beltaro.Data;
 using Beltaro.POS9503.EDM;
@@ -10,7 +9,6 @@ using Beltaro.POS9522.EDM;
 using SolsaDex;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.Common;
 using ServiceConfiguration = System.ServiceModel.DomainServices.Hosting.ServiceConfiguration;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {

@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.Schema.Extensions;
 using Beltaro.POS9503.EDM;
 using Beltaro.Tools;
 

@@ -5,7 +5,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 using Beltaro.POS9503.EDM;
 using System.Transactions;
 using Beltaro.Tools;
-using Beltaro.Tools.DependencyInjection;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -13,9 +12,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq;
 using Beltaro.Data;
-using Beltaro.Tools.Helpers;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Mappers;
 using System.Data.Objects;
                
     using System.ServiceModel.DomainServices.Server.ApplicationServices;

@@ -7,11 +7,8 @@ using System.Linq.Expressions;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.DataAnnotations;
-using Beltaro.Tools.Extensions;
 using Beltaro.Business.Tools;
 using Entities = Beltaro.POS9503.EDM;
-using BaseCore = Beltaro.Tools.Core;
 
 
 

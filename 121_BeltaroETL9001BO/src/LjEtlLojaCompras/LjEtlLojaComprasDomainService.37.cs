@@ -1,6 +1,3 @@
-using Beltaro.POS9503.BO.CadastroCliFor.QueryCustomAuthorization;
-using Beltaro.POS9503.BO.CadastroCliFor.QueryCustomAuthorizationAuto;
-using Beltaro.POS9503.BO.CadastroCliFor.QueryCustomAuthorizationCustom;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using System.Collections.Generic;

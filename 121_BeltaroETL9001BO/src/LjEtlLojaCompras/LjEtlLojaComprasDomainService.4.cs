@@ -11,9 +11,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Data;
     using Beltaro.Tools;
-	using Beltaro.Tools.Model;
-	using Beltaro.Tools.Controller;
-    using Beltaro.Tools.Attributes;
 
     // The identifier string names this service for the code processor; renaming it changes how
     // generated client code refers to the service.

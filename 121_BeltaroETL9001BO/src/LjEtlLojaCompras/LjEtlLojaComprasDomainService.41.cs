@@ -11,13 +11,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Data;
-using Beltaro.Data.Context;
 using Beltaro.Tools;
-using Beltaro.Tools.Enumeracao;
-using Beltaro.Tools.Logging;
-using Beltaro.Tools.Serialization;
 using Beltaro.POS9503.EDM;
-using Beltaro.Data.Utilidades;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {

@@ -11,13 +11,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.ETL9001.Resources;
     using Beltaro.POS9503.EDM;
-    using Beltaro.POS9503.EDM.Domain;
-    using Beltaro.POS9503.EDM.Operations;
-    using Beltaro.POS9503.EDM.Operations.Domain;
     using Beltaro.Tools;
-    using Beltaro.Tools.Extensions;
     using System.Data.SqlClient;
     using System.Data.EntityClient;
     using Beltaro.POS9531.EDM;

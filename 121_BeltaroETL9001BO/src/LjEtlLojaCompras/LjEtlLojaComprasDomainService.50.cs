@@ -2,9 +2,6 @@ using System.Linq;
 using Beltaro.Data;
 
 using Beltaro.POS9503.EDM;
-using Beltaro.POS9503.EDM.Utils;
-using Beltaro.POS9503.EDM.EntityExt;
-using Beltaro.POS9531.EDM.Utils;
 
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.EntityFramework;

@@ -10,11 +10,8 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9503.EDM;
-using Beltaro.Tools.CustomAuthorization;
 using SolsaDex.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.ETL9001.BO.LjEtlMemoria;
-using Beltaro.Data.ExceptionHolder;
 
 
 

@@ -1,6 +1,4 @@
 using Beltaro.Data;
-using Beltaro.Data.Linq;
-using Beltaro.Tools.Validation;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;

@@ -10,7 +10,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.Tools;
 using System.Data.Objects;
 using System.Transactions;
-using TransactionMode = Beltaro.Tools.TransactionMode;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
 	[LjEtlLojaComprasDomainServiceCustomAuthorization]

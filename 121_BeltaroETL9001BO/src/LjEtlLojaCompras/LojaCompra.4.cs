@@ -12,22 +12,10 @@ using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Transactions;
 using System.Xml.XPath;
 using Beltaro.Data;
-using Beltaro.Data.DataService;
-using Beltaro.Data.Hierarchy;
 using Beltaro.Tools;
-using Beltaro.Tools.Expressions;
-using Beltaro.Tools.ExtensionMethods;
-using Beltaro.Data.Core;
-using Beltaro.Data.EDM;
-using Beltaro.Data.Interfaces;
 using System.Data.EntityClient;
-using Beltaro.ETL9001.BO.ExtensionMethods;
-using Beltaro.ETL9001.EDM;
 using SolsaDex;
 using System.Collections.Concurrent;
-using Beltaro.ETL9001.BO.Interfaces;
-using Beltaro.Tools.Extensions;
-using Beltaro.Data.Validation;
 using System.Data.SqlClient;
 
 #endregion Diretivas

@@ -10,7 +10,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.Data;
     using SolsaDex.EDM;
     using Beltaro.Tools;
-    using Beltaro.Tools.Functions;
     
     
     // Entidade 'LojaCompraProduto'.

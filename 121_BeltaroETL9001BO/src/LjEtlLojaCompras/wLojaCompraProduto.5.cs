@@ -10,7 +10,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.Controls;
     using Beltaro.Tools;
     
 	

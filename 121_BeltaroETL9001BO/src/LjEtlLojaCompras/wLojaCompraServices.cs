@@ -7,8 +7,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using SolsaDex.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
-using Beltaro.Tools.ServiceConnection;
 using System.Data.Entity;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras

@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.ETL9001.BO.Properties;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.Data;

@@ -11,8 +11,6 @@ using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.POS9502.EDM;
 using Beltaro.Tools;
-using SolsaDex.EDM.Tipagem;
-using SolsaDex.EDM.Abstract;
 using SolsaDex.EDM;
 using Beltaro.POS9503.EDM;
 using System.Data;

@@ -1,12 +1,9 @@
 using System.Web;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.ETL9001.Componentes.Share;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using DTO = Beltaro.POS9518.DTO;
 using System.ComponentModel.DataAnnotations;
-using IBLL = Beltaro.POS9522.BLL;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 {

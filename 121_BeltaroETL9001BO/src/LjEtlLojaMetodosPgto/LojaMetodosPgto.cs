@@ -14,7 +14,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
 	using System.Runtime.Serialization;
-	using Beltaro.Business.Tools.Entity;
 	using System.Data.Objects;
 
 	/// <summary>

@@ -10,7 +10,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaPedidoTipo
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-using Beltaro.Tools.Types;
 
     using Beltaro.Data;
     using Beltaro.POS9531.EDM;

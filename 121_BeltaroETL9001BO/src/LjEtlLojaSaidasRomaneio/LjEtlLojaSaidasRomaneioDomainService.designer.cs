@@ -14,7 +14,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
     using Beltaro.POS9502.EDM;
     using System.Data.Entity;
     using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
 
 
 	// Implements application logic using the POS9502 context.

@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel;
 using Beltaro.POS9502.EDM;
 using Beltaro.Data;
-using Beltaro.Data.Extensions;
 using System.Collections.Generic;
 using Beltaro.Tools;
 using System.Linq;

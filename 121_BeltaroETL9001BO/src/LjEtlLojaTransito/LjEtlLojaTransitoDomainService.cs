@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.DBVariables;
 using SolsaDex.EDM;
 using Beltaro.Tools;
 

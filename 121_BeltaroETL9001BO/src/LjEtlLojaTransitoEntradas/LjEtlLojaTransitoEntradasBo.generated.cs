@@ -10,7 +10,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     using System.Transactions;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Common.LINQ;
     using Beltaro.Tools;
     using SolsaDex.EDM;
     using Beltaro.POS9502.EDM;

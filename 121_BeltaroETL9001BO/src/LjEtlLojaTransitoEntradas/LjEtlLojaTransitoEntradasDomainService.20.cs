@@ -8,14 +8,11 @@ using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Data;
 
 using Beltaro.POS9503.EDM;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
-using Beltaro.Tools.DomainServiceExtensions;
-using Beltaro.Data.Authorization;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {

@@ -10,8 +10,6 @@ using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.BO.Base;
-using Beltaro.ETL9001.BO.LojaEntradas;
 using System.Transactions;
 using PriviNia.BO.LN_BO_Base;
 using rh = System.Globalization.CultureInfo;

@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.POS9503.EDM;
-using Beltaro.POS9503.EDM.ClassExtension;
 
 // Implements application logic using the POS9503 context.
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas

@@ -13,11 +13,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     using Beltaro.POS9522.EDM;
     using Beltaro.Tools;
     using Beltaro.Tools.Cache;
-    using Beltaro.Tools.Compilers;
-    using Beltaro.Tools.Criptografa;
-    using Beltaro.Tools.EntityFramework;
-    using Beltaro.Tools.Json;
-    using Beltaro.Tools.Penta;
     using global::Beltaro.Tools.Seguranca;
     
     

@@ -9,7 +9,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using System.Data.Entity;
-    using Beltaro.ETL9001.BO.Properties;
     using Beltaro.Data;
     using Beltaro.Tools;
     

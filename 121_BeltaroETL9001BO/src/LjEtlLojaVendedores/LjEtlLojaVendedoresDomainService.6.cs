@@ -13,7 +13,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.Data.Entity;
 using Beltaro.POS9531.EDM;
-using Beltaro.ETL9001.EDM;
 using Beltaro.ETL9001.BO;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;

@@ -10,11 +10,6 @@ using System.Data.EntityClient;
 using System.Transactions;
 using Beltaro.Tools;
 using SolsaDex.EDM;
-using Beltaro.ETL9001.BO.CustomAuthorization;
-using Beltaro.Tools.Error;
-using Beltaro.Tools.Erp;
-using Beltaro.Tools.ServiceConfig;
-using Beltaro.Tools.Util;
 using Beltaro.Data;
 namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 {

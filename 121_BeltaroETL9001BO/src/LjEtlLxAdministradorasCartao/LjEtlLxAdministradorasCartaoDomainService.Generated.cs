@@ -13,7 +13,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using Beltaro.POS9531.EDM;
-    using Beltaro.POS9531.EDM.Common;
     using Beltaro.Data;
     using System.Linq.Dynamic;    
     

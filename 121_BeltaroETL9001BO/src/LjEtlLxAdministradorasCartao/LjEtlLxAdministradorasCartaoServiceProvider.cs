@@ -7,9 +7,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Transactions;
-	using Beltaro.Tools.Full.Validacao;
-	using Beltaro.Tools.Full.Services;
-	using Beltaro.BusinessTools.Full.Services;
 	using SolsaDex.EDM;
 	using Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao;
 

@@ -11,7 +11,6 @@ using NetTiers = Beltaro.Data;
 using Beltaro.Tools;
 using System.Linq.Expressions;
 using Beltaro.Data;
-using Beltaro.Data.Util;
 using Beltaro.POS9531.EDM;
 using System.Collections;
 using System.Data;

@@ -11,7 +11,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg
 	using Beltaro.Tools;
 	using System.Data.Objects;
 	using Beltaro.Data;
-	using Beltaro.Data.BusinessGenerator;
 
 [Serializable()]
 [Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="LX_SCHEMA_XML_MSG.TAG_XML", IsUpdatable=false, EdmName="Beltaro.POS9502.EDM.POS9502")]

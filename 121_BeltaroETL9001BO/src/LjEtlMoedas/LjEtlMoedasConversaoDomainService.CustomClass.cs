@@ -7,7 +7,6 @@ using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
-using Beltaro.ETL9001.BO.LjEtlMoedas.Resources;
 
 namespace Beltaro.ETL9001.BO.LjEtlMoedas
 {

@@ -8,7 +8,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 
-using Beltaro.ETL9001.BO.LjEtlNfe.Resources;
 
 namespace Beltaro.ETL9001.BO.LjEtlNfe
 {

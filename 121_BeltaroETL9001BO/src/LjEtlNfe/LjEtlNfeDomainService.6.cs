@@ -12,12 +12,8 @@ using System.Data.Objects.SqlClient;
 using System.Data.Objects.DataClasses;
 using System.Linq.Expressions;
 using Beltaro.Tools;
-using AttributeViewModel = Beltaro.Tools.AttributeViewModel;
 using Beltaro.Data;
 using System;
-using Beltaro.Data.Reports;
-using Beltaro.Data.Certificates;
-using Beltaro.Data.Attributes;
 
 namespace Beltaro.ETL9001.BO.LjEtlNfe
 {

@@ -12,10 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	
-	using Beltaro.Tools.Generators;
-	using Beltaro.Tools.Services;
-	using Beltaro.Tools.Record.BeltaroXmlSchemaExportation;
-	using Beltaro.Tools.Attributes;
 	using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;

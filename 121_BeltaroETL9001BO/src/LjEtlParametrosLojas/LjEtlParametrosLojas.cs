@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.ComponentModel;
-	using Beltaro.ETL9001.EDM;
 	using Beltaro.POS9502.EDM;
 	using Beltaro.POS9503.EDM;
 	using Beltaro.POS9522.EDM;

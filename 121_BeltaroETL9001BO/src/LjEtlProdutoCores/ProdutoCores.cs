@@ -9,7 +9,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Methods;
 using System.ComponentModel;
 
 using Beltaro.POS9531.EDM;

@@ -16,7 +16,6 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9502.EDM;
-using Beltaro.Tools.ExceptionManagers;
 using Beltaro.POS9531.EDM;
 using Beltaro.Business.Tools;
 

@@ -9,13 +9,10 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.POS9531.EDM;
 using Beltaro.Data;
-using Beltaro.Data.Authentication;
 using System.Reflection;
 using Beltaro.Tools;
-using Beltaro.Data.Exportation;
 using System.Data;
 using System.Data.Objects;
-using Beltaro.Retaguarda.Utility;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {

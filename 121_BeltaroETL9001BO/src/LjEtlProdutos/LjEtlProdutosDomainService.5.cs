@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.POS9531.EDM;
-using Beltaro.Business.Tools.Resources;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos

@@ -17,9 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     using System.Data;
     using System.Data.EntityClient;
     using Beltaro.Data;
-    using Beltaro.Data.Exceptions;
     using SolsaDex.EDM;
-    using SolsaDex.EDM.POS9531;
     using Beltaro.POS9531.EDM;
     using Beltaro.ETL9001.BO.Classes;
     using System.Data.Common;

@@ -6,10 +6,6 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Tools.BusinessEntities;
-using Beltaro.Tools.DataAccess;
-using Beltaro.POS9531.EDM.EDM;
-using Beltaro.POS9531.EDM.STRUCT;
 using System.ComponentModel;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos

@@ -19,7 +19,6 @@ using System.Runtime.Serialization;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.Business.Tools;
-using Beltaro.Etl.EDM;
 using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos

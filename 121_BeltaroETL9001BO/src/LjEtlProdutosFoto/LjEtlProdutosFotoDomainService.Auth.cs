@@ -2,10 +2,8 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
-using Beltaro.Data.EF;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Tools;
 using SolsaDex.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto

@@ -7,9 +7,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Business.Tools;
-using Beltaro.Data.DatabaseHelper;
 using Beltaro.ETL9001.BO.LjEtlProdutosNve;
-using Beltaro.ETL9001.EDM;
 using Beltaro.Tools;
 
 

@@ -9,7 +9,6 @@ using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Utils;
 
 #region Tabelas
 

@@ -11,12 +11,9 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.Xml.Serialization;
 using System.Data;
-using Beltaro.Util.Info;
-using Beltaro.Business.Tools.ReportGen;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Module.Info;
 using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial

@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9531.EDM.Objects;
 using Beltaro.Data;
 using System.Data.Objects;
 using System.ComponentModel.DataAnnotations;

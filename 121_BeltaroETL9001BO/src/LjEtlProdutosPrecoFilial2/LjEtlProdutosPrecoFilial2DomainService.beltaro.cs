@@ -11,8 +11,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Linq;
 using Beltaro.Data;
-using Beltaro.Data.Linq;
-using Beltaro.Data.Linq.Lambda;
 using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 

@@ -9,9 +9,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.POS9531.EDM;
-    using Beltaro.POS9531.EDM.POS;
     using Beltaro.Data;
-    using Beltaro.Data.Extensions;
     using System.Data.Common;
     using System.Data.Objects;
     using Beltaro.Business.Tools;

@@ -10,15 +10,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Hosting;
     using Beltaro.POS9531.EDM;
-    using Beltaro.POS9531.Resources;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
     using Beltaro.Data;
     using System.Data.SqlClient;
     using System.Data.Entity;
-    using Beltaro.ETL9001.BO.Enumerados;
     using Beltaro.Business.Tools;
-    using Beltaro.Business.Tools.Common;
 
     public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

@@ -1,4 +1,3 @@
-using Beltaro.ETL9001.Data.ETL9001;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.EntityFramework;

@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Tools;
-using Beltaro.Tools.Resources;
 using Beltaro.Data;
 using System.Data.Objects;
 using System.Linq.Dynamic;

@@ -12,7 +12,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Domain;
 using System.ServiceModel.DomainServices;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn

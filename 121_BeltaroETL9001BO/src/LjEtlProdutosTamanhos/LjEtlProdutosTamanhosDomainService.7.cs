@@ -17,8 +17,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
     using Beltaro.Tools;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.Tools.DataAnnotations;
-    using Beltaro.Business.Tools.Attributes;
 
     /// <summary>
     /// This DomainService class represents the application's access to data for the POS9531 database.

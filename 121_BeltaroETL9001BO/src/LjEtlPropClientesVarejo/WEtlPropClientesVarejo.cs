@@ -12,7 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
     using System.Xml.Serialization;
     //Using Models
     using Beltaro.Business.Tools;
-    using Beltaro.Tools.Attributes;
     using Beltaro.Tools;
     using Beltaro.POS9531.EDM;
 

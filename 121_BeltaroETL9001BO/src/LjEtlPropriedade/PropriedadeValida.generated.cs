@@ -12,7 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using System.ServiceModel.DomainServices.Server;
-	using Beltaro.Data.Expressions;
 	using Beltaro.Tools;
 	using Beltaro.Data;
 

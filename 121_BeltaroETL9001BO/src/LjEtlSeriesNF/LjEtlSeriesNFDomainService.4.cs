@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.Linq.Expressions;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
-using Beltaro.Business.Tools.Extension;
 using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9001.BO.LjEtlSeriesNF

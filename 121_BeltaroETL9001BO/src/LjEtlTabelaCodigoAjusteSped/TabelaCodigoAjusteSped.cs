@@ -12,7 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.DataServiceHelpers;
         
     /// <summary>
     /// EdmEntityName and the FilterDataKey values below all refer to TABELA_CODIGO_AJUSTE_SPED.

@@ -7,14 +7,12 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     using System.Linq;
     using System.Transactions;
     using SolsaDex.EDM;
-    using Beltaro.ETL9001.BO.Tools;
     using System.ComponentModel.DataAnnotations;
     using System.Data;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.EntityFramework;
     using Beltaro.POS9531.EDM;
-    using SolsaDex.EDM.Tools;
     using Beltaro.Tools;
     using Beltaro.Data;
     using System.Data.Objects;

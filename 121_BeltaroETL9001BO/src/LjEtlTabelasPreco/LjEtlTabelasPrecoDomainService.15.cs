@@ -6,7 +6,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9531.EDM.Objects;
 
 namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 {

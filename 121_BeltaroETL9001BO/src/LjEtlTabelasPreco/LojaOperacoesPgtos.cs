@@ -8,7 +8,6 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     using Beltaro.Data;
     using Beltaro.POS9531.EDM;
     using Beltaro.Tools;
-    using Beltaro.Tools.Metadata;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Server;

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Beltaro.ETL9001.EDM.LjEtlTransportadoras;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Server;
 

@@ -1,14 +1,12 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.MetaData;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
 using Beltaro.ETL9002.EDM;
 using System.Security.Principal;
-using Beltaro.ETL9002.EDM.Models;
 
 namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 {

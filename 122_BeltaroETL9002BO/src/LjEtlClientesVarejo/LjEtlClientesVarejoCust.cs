@@ -5,28 +5,14 @@ using System.Net;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
-using Beltaro.Data.Extensions.EntityFramework;
-using Beltaro.Tools.Serialization;
-using Beltaro.Tools.Extensions;
 using Beltaro.Tools;
 using System.Security.Principal;
-using Beltaro.Data.Objects;
-using Beltaro.Base;
-using Beltaro.Tools.Json;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
 using System.Security.Cryptography;
 
-using Beltaro.Base.User;
-using Beltaro.Data.Providers;
-using Beltaro.Tools.Json.Client;
-using Beltaro.Tools.Json.Mobile;
-using Beltaro.Base.MobileEntries;
-using Beltaro.Tools.Json.Serialization;
-using Beltaro.Tools.Extensions.Mobile;
 using Beltaro.POS9502.EDM;
-using Beltaro.Linq;
 
 namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 {

@@ -1,8 +1,6 @@
 using System.Linq;
 using Beltaro.Tools;
-using Beltaro.Base;
 using Beltaro.Data;
-using Beltaro.Data.Objects;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Net;
@@ -10,17 +8,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Data.Extensions.EntityFramework;
-using Beltaro.Tools.Serialization;
-using Beltaro.Tools.Extensions;
 using System.Security.Principal;
-using Beltaro.Data.Providers;
-using Beltaro.Tools.Json.Client;
-using Beltaro.Tools.Json.Mobile;
-using Beltaro.Base.MobileEntries;
-using Beltaro.Tools.Json.Serialization;
-using Beltaro.Data.Extensions.Mobile;
-using Beltaro.Linq;
 
 namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento
 {

@@ -11,8 +11,6 @@ using System.Security.Principal;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.POS9502.EDM;
-using Beltaro.POS9502.EDM.Dto;
-using Beltaro.POS9502.EDM.VOS;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios

@@ -14,13 +14,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Collections.Generic;
-using Beltaro.Tools.ComponentModel.DataAnnotations;
-using Beltaro.Tools.EntityFramework.Data.Objects;
-using Beltaro.Tools.EntityFramework.Data.Objects.DataClasses;
-using Beltaro.Tools.ExpressionDynamicLinq;
-using Beltaro.Tools.IncludedEntityFacility;
-using Beltaro.Tools.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
 {

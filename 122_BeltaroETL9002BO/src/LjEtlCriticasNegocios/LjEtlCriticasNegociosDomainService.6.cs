@@ -4,7 +4,6 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios {
 	using System.Collections.Generic;
 	using System.Data.Objects;
 	using System.Linq;
-	using Beltaro.Tools.DomainServices;
 	using System.Linq.Expressions;
 	using System.ServiceModel;
 	using System.ServiceModel.DomainServices.Hosting;

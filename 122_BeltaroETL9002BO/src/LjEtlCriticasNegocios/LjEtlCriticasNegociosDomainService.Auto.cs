@@ -4,9 +4,6 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
-using Beltaro.Data.Framework;
-using Beltaro.ETL9002.DAL.EDM;
-using Beltaro.ETL9002.DAL.LjEtlCriticasNegocios;
 using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios

@@ -4,7 +4,6 @@ using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.ETL9002.BO.Resources;
 using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario

@@ -6,10 +6,7 @@ using System.Data.Entity;
 using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.Data;
 using Beltaro.POS9522.EDM;
-using Beltaro.POS9522.EDM.Custom;
 using System.Linq.Expressions;
-using Beltaro.POS9522.EDM.Globalization;
-using Beltaro.Data.Helpers;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario

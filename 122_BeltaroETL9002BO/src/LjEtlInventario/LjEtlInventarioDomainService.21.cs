@@ -7,15 +7,12 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using SolsaDex.EDM;
-using Beltaro.ETL9002.AppLib.ValuesObjects;
-using Beltaro.ETL9002.BO.LjEtlInventario.Resources;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
-using IEntidade = SolsaDex.EDM.IEntidade;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario {
 [LjEtlInventarioDomainServiceCustomAuthorization]

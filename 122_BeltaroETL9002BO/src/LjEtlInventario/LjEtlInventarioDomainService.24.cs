@@ -1,5 +1,4 @@
 using Beltaro.Data;
-using Beltaro.ETL9002.BO.Custom.LjEtlInventario.LjEtlInventario;
 using Beltaro.ETL9002.BO.LjEtlInventario;
 using System.Collections.Generic;
 using System.Data;
@@ -10,15 +9,8 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.Data.Transactions;
-using Beltaro.Data.Validation;
 using Beltaro.Tools;
-using Beltaro.Business.Tools.BreBusinessRule;
-using Beltaro.Business.Tools.BreException;
-using Beltaro.Business.Tools.BreBusinessRule.BreModels;
-using Beltaro.ETL9002.EDM.ClasseParcial.LjEtlInventario.LjEtlInventario;
 using Beltaro.ETL9002.EDM;
-using Beltaro.ETL9002.BO.Helper.LjEtlInventario.LjEtlInventario;
 using Etl9002EdmManager;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario

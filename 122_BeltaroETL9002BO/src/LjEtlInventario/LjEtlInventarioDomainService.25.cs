@@ -13,7 +13,6 @@ using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.POS9522.EDM;
-using Beltaro.POS9508.EDM.Repority;
 
 
 // Classe desenvolvida para expor operações especificas do inventario 

@@ -13,7 +13,6 @@ using Beltaro.POS9503.EDM;
 using Beltaro.Data;
 using System.Data.Objects.DataClasses;
 using Beltaro.Tools;
-using Beltaro.Data.Internals;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {

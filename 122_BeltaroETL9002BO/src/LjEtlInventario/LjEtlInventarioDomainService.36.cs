@@ -3,11 +3,7 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Business.Tools.ExceptionManager;
 using Beltaro.Data;
-using Beltaro.Data.DomainServices;
-using Beltaro.Data.ErrorManager;
-using Beltaro.Data.Tools;
 using Beltaro.POS9522.EDM;
 using Beltaro.Tools;
 

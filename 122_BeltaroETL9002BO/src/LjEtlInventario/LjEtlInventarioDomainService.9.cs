@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Objects;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {

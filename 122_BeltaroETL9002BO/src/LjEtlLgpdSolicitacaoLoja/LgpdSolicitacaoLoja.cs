@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using Beltaro.Tools;
 using Ext = Beltaro.Business.Tools;
 using Beltaro.Data;
-using Midas = Beltaro.Data.Midas;
 using Beltaro.POS9502.EDM;
 using PriviNia;
 

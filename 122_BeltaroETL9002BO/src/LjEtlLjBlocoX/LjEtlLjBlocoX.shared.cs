@@ -8,8 +8,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.QueryFilters;
-using Beltaro.ConfigurationManagement;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.POS9502.EDM;

@@ -17,12 +17,8 @@ using System.Data.Objects.DataClasses;
 using System.Data.Entity;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Infrastructure;
-using Beltaro.DomainServices;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Services;
 using System.Data.SqlClient;
-using Beltaro.Data.Services.BeltaroBackup;
 using System.Transactions;
 using Beltaro.POS9502.EDM;
 

@@ -15,8 +15,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 
-using Beltaro.POS9502.EDM.LjEtl;
-using LjEtlLjEtlDadosMonitoria = Beltaro.POS9502.EDM.LjEtl.LjEtlDadosMonitoria;
 using Beltaro.POS9502.EDM;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;

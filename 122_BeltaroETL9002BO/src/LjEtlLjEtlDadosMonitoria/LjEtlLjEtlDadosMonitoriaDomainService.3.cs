@@ -10,12 +10,6 @@ using Beltaro.POS9503.EDM;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.ETL9002.BO.LjEtl;
-using Beltaro.ETL9002.BO.BcLibComponentes;
-using Beltaro.ETL9002.BO.LjEtl.HashFileProcessingTransformers.SistemaLegado.OperadoraDeCartao.Componentes;
-using Beltaro.ETL9002.BO.LjEtlBcSplitAutorizacoes;
-using Beltaro.ETL9002.BO.LjEtlLjResumosCardsPorNSU;
-using Beltaro.ETL9002.BO.LjEtlPar;
 
 namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
 {

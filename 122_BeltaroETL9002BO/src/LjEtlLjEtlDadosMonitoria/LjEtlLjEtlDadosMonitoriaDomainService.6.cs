@@ -13,12 +13,7 @@ using System.Data.EntityClient;
 using System.Linq.Expressions;
 using System.Transactions;
 using Beltaro.Data;
-using Beltaro.POS9522.EDM.ViewModel;
-using Beltaro.POS9503.EDM.ViewModel;
 using System.Data.Objects;
-using Beltaro.Tools.Filter.Generico;
-using Beltaro.POS9503.EDM.QueryExtensions;
-using Beltaro.POS9522.EDM.QueryExtensions;
 using SolsaDex.EDM;
 
 

@@ -14,7 +14,6 @@ using Beltaro.POS9508.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.Tools.Localizacao;
 using System.Data.Objects.SqlClient;
 using System.ServiceModel.DomainServices.Server;
 using System.Runtime.Serialization;

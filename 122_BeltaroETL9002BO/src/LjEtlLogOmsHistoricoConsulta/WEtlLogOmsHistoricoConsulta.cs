@@ -14,7 +14,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.POS9531.EDM;
-using Beltaro.Business.Tools.Attributes;
 
 namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
 {

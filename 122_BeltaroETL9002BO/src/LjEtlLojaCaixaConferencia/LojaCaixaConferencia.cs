@@ -18,7 +18,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.Transactions;
 using System.Xml.Serialization;
-using Beltaro.Tools.Services;
 
 #endregion
 

@@ -10,14 +10,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.Data.Input;
     using SolsaDex.EDM;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9503.EDM;
     using Beltaro.POS9508.EDM;
     using Beltaro.POS9522.EDM;
     using Beltaro.POS9531.EDM;
-    using Beltaro.Tools.Data.Log;
     using System.Data.Objects;
 
 

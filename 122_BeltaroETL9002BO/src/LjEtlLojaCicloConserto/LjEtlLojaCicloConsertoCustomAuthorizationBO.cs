@@ -7,7 +7,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCicloConserto
 	using Beltaro.ETL9002;
 	using Beltaro.Tools;
 	using Beltaro.Business.Tools;
-	using Beltaro.Data.Enumerators;
 
 	public class LojaCicloConsertoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
 	{

@@ -9,7 +9,6 @@ using System.Data.Objects.DataClasses;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.MetadataFilter;
 using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaConserto

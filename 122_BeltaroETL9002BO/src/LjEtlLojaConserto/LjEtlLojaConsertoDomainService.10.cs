@@ -5,12 +5,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.Commons.Cache;
-using Beltaro.Commons.Collections.Specialized;
-using Beltaro.Commons.Configuration;
 using Beltaro.Data;
-using Beltaro.Data.QueryableProvider;
-using Beltaro.Data.QueryableProvider.Intercepting;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 ////BEGIN CUSTOM CODE

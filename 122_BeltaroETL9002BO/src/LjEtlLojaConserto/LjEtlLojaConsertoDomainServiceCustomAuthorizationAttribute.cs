@@ -6,7 +6,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 	using System.ComponentModel.DataAnnotations;
 	using Beltaro.ETL9002;
 	using Beltaro.Tools;
-	using Beltaro.Data.Enumerators;
 
 	public class LjEtlLojaConsertoDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
 	{

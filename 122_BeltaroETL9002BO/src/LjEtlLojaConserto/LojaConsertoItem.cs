@@ -6,16 +6,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Runtime.Serialization;
-	using Beltaro.Tools.BusinessRegistry;
 	using Beltaro.Tools;
 	using Beltaro.Data;
-	using Beltaro.Common.BusinessObjectMap;
-	using Beltaro.Common.BusinessRules;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Transactions;
 	using System.ComponentModel.DataAnnotations;
-	using Beltaro.Tools.Globalization;
-	using Beltaro.Tools.WCF;
 	
 	
 	#region Entities

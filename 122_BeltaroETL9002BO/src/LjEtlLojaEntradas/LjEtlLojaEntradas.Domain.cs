@@ -6,11 +6,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Data.DynamicLinq;
     using Beltaro.Tools;
-    using Beltaro.Tools.Validation;
-    using Beltaro.BusinessTools;
-    using Beltaro.Tools.Languages;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9531.EDM;
     using Beltaro.POS9508.EDM;

@@ -8,7 +8,6 @@ using System.Transactions;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using System.Data.Objects;
-using Beltaro.Tools.Ext;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {

@@ -5,7 +5,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
     using System.Collections.Generic;
     using System.Linq;
     using Beltaro.POS9531.EDM;
-    using Beltaro.POS9531.EDM.Domains;
     using System.ComponentModel.DataAnnotations;
     using System.Data.Common;
     using System.Data.Entity;
@@ -18,19 +17,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using SolsaDex.EDM;
-    using SolsaDex.EDM.Domains;
     using Beltaro.POS9503.EDM;
-    using Beltaro.POS9503.EDM.Domains;
     using Beltaro.Tools;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.Data.EDMExtension;
-    using Beltaro.POS9508.EDM.Domains;
     using Beltaro.POS9508.EDM;
     using Beltaro.POS9502.EDM;
-    using Beltaro.POS9502.EDM.Domains;
     using Beltaro.POS9522.EDM;
-    using Beltaro.POS9522.EDM.Domains;
     using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
     public partial class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext

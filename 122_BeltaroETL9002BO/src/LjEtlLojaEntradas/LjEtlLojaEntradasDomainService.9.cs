@@ -5,21 +5,12 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using SolsaDex.EDM;
-using SolsaDex.EDM.DALC;
-using Beltaro.ETL9002.BO.Common;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9531.EDM;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9522.EDM;
-using Beltaro.POS9531.EDM.DALC;
-using Beltaro.POS9531.EDM.SupplementedClasses;
 using Beltaro.Data;
-using SolsaDex.EDM.SupplementedClasses;
-using Beltaro.POS9502.EDM.DALC;
-using Beltaro.POS9503.EDM.DALC;
-using Beltaro.POS9508.EDM.DALC;
-using Beltaro.POS9522.EDM.DALC;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {

@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Logger;
 using Beltaro.Business.Tools;
 #if CLIENTSIDE
 using Beltaro.ETL9002.BO.LjEtlLojaEntradas;

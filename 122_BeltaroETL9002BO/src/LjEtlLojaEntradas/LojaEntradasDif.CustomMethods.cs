@@ -5,7 +5,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using Beltaro.Data.ExtensionMethods;
 using SolsaDex.EDM;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9503.EDM;
@@ -14,10 +13,8 @@ using Beltaro.POS9522.EDM;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
 using System.Data.Objects;                                             
-using Beltaro.Tools.ExtensionMethods;
 using System.ComponentModel;
 using ExtendedType = System.ComponentModel.TypeDescriptor;
-using Beltaro.Tools.Configuration;
 
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
-using Beltaro.Data.Utilities;
 using System.Data.Entity.Validation;
 using PriviNia.Primitives;
-using Beltaro.Business.Primitives.Exceptions;
 using Beltaro.POS9503.EDM;
 using Beltaro.Data;
 using Beltaro.Business.Tools;

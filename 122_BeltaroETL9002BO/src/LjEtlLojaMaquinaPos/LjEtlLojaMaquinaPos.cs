@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.ETL9002.EDM;
-using Beltaro.ETL9002.BO.Misc;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using Beltaro.Tools;

@@ -1,4 +1,3 @@
-using Beltaro.ETL9002.BO.Queries;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;

@@ -16,7 +16,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
     using System.Xml.Serialization;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Repositories;
     using Beltaro.POS9502.EDM;
     using Beltaro.Tools;
 

@@ -4,8 +4,6 @@ using System.Data.Objects;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.Globalization;
-using Beltaro.Business.Tools.Service;
 using Beltaro.POS9502.EDM;
 using Beltaro.Tools;
 using Beltaro.Data;

@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Tools;
-using Beltaro.Tools.Extension;
 using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 

@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.SqlClient;
-using Beltaro.Tools.Data;
 using Beltaro.Data;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9502.EDM;

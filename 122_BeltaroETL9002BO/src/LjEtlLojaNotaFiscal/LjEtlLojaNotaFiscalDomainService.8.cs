@@ -1,10 +1,8 @@
-using Beltaro.AreaDeTrabalho.Seguranca;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.POSM.ETL9002.BO;
 using Beltaro.POS9502.EDM;
 using Beltaro.Data;
 using System.Data.Objects;

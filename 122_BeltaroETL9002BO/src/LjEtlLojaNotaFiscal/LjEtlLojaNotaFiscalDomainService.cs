@@ -14,8 +14,6 @@ using Beltaro.POS9502.EDM;
 using System.Transactions;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
-using SolsaDex.EDM.Arquitetura;
-using SolsaDex.EDM.Arquitetura.Payload;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {

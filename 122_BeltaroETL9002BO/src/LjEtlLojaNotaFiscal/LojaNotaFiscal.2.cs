@@ -6,7 +6,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.Internal;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     

@@ -4,7 +4,6 @@ using Beltaro.POS9502.EDM;
 using System.Runtime.Serialization;
 using Beltaro.Data;
 using System.Xml.Serialization;
-using Beltaro.Data.Expressions;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal

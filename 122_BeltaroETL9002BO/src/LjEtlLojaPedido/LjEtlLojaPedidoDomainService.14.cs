@@ -9,7 +9,6 @@ using System.Transactions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.Data.Entity;
 using System.Xml.Serialization;
-using Beltaro.ETL9002.BO.LjEtlHost;
 using Beltaro.ETL9002.BO.LjEtlLojaPedido;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaPedido

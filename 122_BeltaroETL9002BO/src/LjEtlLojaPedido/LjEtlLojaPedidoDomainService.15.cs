@@ -1,9 +1,4 @@
 using Beltaro.Data;
-using SolsaDex.BO.Impl;
-using SolsaDex.BO.ImportaEtlPosDw;
-using SolsaDex.BO.Status;
-using SolsaDex.BO.VersaoDw;
-using Beltaro.ETL9002.BO.Impl;
 using Beltaro.ETL9002.EDM;
 using Beltaro.Tools;
 using System;

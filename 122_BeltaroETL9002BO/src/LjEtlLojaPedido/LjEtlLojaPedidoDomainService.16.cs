@@ -14,7 +14,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
-    using Beltaro.Tools.Global;
 
     public partial class LjEtlLojaPedidoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

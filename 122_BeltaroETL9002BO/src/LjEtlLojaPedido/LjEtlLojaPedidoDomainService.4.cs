@@ -12,8 +12,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido {
     using Beltaro.Tools;
     using Beltaro.Data;
     using Beltaro.Business.Tools;
-    using Beltaro.Business.Tools.Authorization;
-    using Beltaro.Business.Tools.Auditing;
     using LOJA = Beltaro.POS9502.EDM;
 
 

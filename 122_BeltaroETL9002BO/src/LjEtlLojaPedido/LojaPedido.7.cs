@@ -3,9 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Business.Tools.Common;
 using Beltaro.Data;
-using Beltaro.ETL9002.BO.EtlPedidoExportado;
 using System.Data;
 
 

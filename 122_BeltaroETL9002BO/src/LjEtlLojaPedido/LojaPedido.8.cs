@@ -2,12 +2,9 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.Business.Tools.Reflection;
-using Beltaro.ETL9002.BO.LjEtlShared;
 using Beltaro.Tools;
 using System.Runtime.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.Validations;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 {

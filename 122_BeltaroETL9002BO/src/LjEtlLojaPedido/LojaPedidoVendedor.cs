@@ -12,19 +12,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 	using Beltaro.Data;
 	using System.Transactions;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Csv;
 	using System.ComponentModel.DataAnnotations;
 	using System.Runtime.Serialization;
 	using System.ComponentModel;
 	using Beltaro.Business.Tools;
-	using Beltaro.Business.Tools.BackgroundTaskInfrastructure;
-	using Beltaro.Business.Tools.Services.RequestInfoService;
 	using System.Data.SqlClient;
 	using EF = Beltaro.POS9502.EDM;
- using Beltaro.Tools.Logger; 	using System.Linq.Expressions;
-	using Beltaro.Tools.Properties;
-	using BAT = Beltaro.Business.Tools.BackgroundTaskInfrastructure;
-	using DEF=Beltaro.Data.EntityFramework; 
 	
 	/// <summary>
 	/// Links an order (LojaPedido) to a salesperson on the point-of-sale database. The row key is

@@ -16,7 +16,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
     using Beltaro.ETL9002.BO;
     using EntityAttributes;
     using Object1Attributes;    
-    using Beltaro.ETL9002.Resources;
     using Beltaro.Tools;
     
     

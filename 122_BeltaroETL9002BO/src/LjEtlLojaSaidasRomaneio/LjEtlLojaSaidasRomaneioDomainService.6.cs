@@ -5,15 +5,12 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.Transactions;
 using Beltaro.Business.Tools;
-using SolsaDex.EDM.ETL2014;
 using Beltaro.POS9502.EDM;
-using Beltaro.POS9502.EDM.Entity;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
-using SolsaDex.EDM.ETL2014.Entity;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 

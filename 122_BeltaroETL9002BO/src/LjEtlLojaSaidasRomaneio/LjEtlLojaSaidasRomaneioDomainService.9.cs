@@ -11,13 +11,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.Data.CustomAttributes;
-    using Beltaro.ETL9002.BO.LojaSaidasRomaneio;
     using Beltaro.POS9502.EDM;
     using Beltaro.Tools;
     using System.Collections;
-    using Beltaro.Tools.TipoDado;
-    using Beltaro.Data.AttributeParameter;
     
     public partial class LjEtlLojaSaidasRomaneioDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

@@ -15,7 +15,6 @@ using Beltaro.POS9503.EDM;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;
 using System.Transactions;
-using Beltaro.Business.Exceptions;
 using Beltaro.Business.Tools;
 using System.Data.Objects;
 using Beltaro.Business;

@@ -8,11 +8,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
     using System.Data.Objects;
     using System.Linq;
     using System;
-    using Beltaro.PDV.BO.ExtensionMethods;
     using System.Linq.Expressions;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Data.DataServiceFilter;
     using System.Transactions;
     using SolsaDex.EDM;
     using Beltaro.POS9531.EDM;

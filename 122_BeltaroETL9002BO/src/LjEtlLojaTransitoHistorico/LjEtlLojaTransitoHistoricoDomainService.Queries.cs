@@ -12,7 +12,6 @@ using Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico;
 using Beltaro.POS9531.EDM;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico

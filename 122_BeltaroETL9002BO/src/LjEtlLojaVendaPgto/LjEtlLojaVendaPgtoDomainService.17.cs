@@ -9,13 +9,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.POS9502.EDM;
     using Beltaro.Data;
-    using Beltaro.ETL9002.BO.Helpers;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9503.EDM;
     using Beltaro.POS9508.EDM;
     using Beltaro.POS9522.EDM;
     using Beltaro.POS9531.EDM;
-    using Beltaro.POS9508.EDM.Filters;
 
     // Implements application logic using the POS9502 context.
     public partial class LjEtlLojaVendaPgtoDomainService : LinqToEntitiesDomainService<Beltaro.POS9502.EDM.POS9502>, Beltaro.Data.IDataServiceContext

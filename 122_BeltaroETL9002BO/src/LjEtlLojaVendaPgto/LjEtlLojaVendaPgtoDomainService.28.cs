@@ -10,14 +10,10 @@ using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.ETL9002.BO;
-using Beltaro.ETL9002.BO.Security;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9502.BO;
 using Beltaro.Tools.Cache;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
-using Beltaro.Data.CustomFilteringTypes;
-using Beltaro.Data.CustomFilteringTypes.FilterImplementation.Database;
-using Beltaro.ETL9002.BO.LjTransacaoPdv;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {
         public partial class LjEtlLojaVendaPgtoDomainService :  LinqToEntitiesDomainService<POS9502>, IDataServiceContext {

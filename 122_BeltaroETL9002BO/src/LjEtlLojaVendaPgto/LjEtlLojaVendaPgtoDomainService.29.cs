@@ -9,7 +9,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices;
-using Beltaro.ETL9002.BO.POS9502;
 using System.Data.Objects;
 using Beltaro.Data;
 using Beltaro.Tools;

@@ -5,13 +5,10 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.ETL9002.BO.Auth;
-using Beltaro.ETL9002.BO.webHtmlClient.Models;
 using Beltaro.Tools;
 using System.Data.Objects;
 using Beltaro.Data;
 using System.Xml.Serialization;
-using Beltaro.ETL9002.BO.Publico;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {

@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.EntityFramework;
 
 using Beltaro.Data;
-using Beltaro.ETL9002.BO.Resources;
 using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto

@@ -9,7 +9,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {
     using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using System.Xml.Serialization;
     using System.Linq.Expressions;
-    using Beltaro.ETL9002.BO.Base;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9531.EDM;
     using Beltaro.POS9508.EDM;
@@ -18,9 +17,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {
     using SolsaDex.EDM;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.ComponentModel;
-    using Beltaro.Tools.IO;
-    using Beltaro.Tools.Zip;
  
     public partial class LjEtlLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext {
         // - Selection Methods:

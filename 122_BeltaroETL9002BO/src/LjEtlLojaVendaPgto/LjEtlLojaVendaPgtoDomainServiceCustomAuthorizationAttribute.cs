@@ -1,5 +1,4 @@
 using Beltaro.Business.Tools;
-using Beltaro.Data.Message;
 using SolsaDex.EDM;
 using Beltaro.Tools;
 using System.Web;

@@ -7,8 +7,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.Data;
-using Beltaro.Data.Messaging;
-using Beltaro.Data.QueryBuilders;
 using Beltaro.Tools;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9531.EDM;
@@ -16,7 +14,6 @@ using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9522.EDM;
 
-using F = Beltaro.Data.QueryBuilders.PostFilterFunction;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {

@@ -1,4 +1,3 @@
-using Beltaro.Business.Tools.Resource;
 using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 using Beltaro.Tools;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;
-using Beltaro.BusinessTools;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ServiceModel;
@@ -14,9 +13,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Beltaro.Data;
-using Beltaro.EnterpriseFramework.Services;
 using Beltaro.Tools;
-using Beltaro.Data.Linq;
 using System.Data.EntityClient;
 using System.Runtime.Serialization;
 using System.Data.Common;
@@ -31,7 +28,6 @@ using Beltaro.POS9531.EDM;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9522.EDM;
-using Beltaro.Tools.Attributes;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {

@@ -4,10 +4,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Security.Cryptography;
 
-using Beltaro.Data.Database;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Pattern;
 
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao

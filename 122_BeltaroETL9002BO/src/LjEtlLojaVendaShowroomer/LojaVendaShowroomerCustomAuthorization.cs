@@ -6,7 +6,6 @@ using System.Diagnostics;
 
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using Beltaro.Data.Attributes;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer
 {

@@ -10,7 +10,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Text;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.Services;
 using Beltaro.Tools;
 
 

@@ -9,7 +9,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
     using System.Linq;
     using System.Runtime.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.Model;
     using Beltaro.Tools;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9508.EDM;

@@ -5,11 +5,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Beltaro.Base.Configuration;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsgDomainService;
 
 namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
 {

@@ -9,21 +9,14 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Validate;
-using Beltaro.Data.Extensions;
-using Beltaro.POS9502.Common;
 using Beltaro.POS9502.EDM;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9502.BO.CoreCom;
 using System.Data.Objects.SqlClient;
-using Beltaro.POS9508.BO.CoreCom;
 using SolsaDex.EDM;
-using SolsaDex.BO.Entities;
-using Beltaro.Tools.Transporte;
 
 namespace Beltaro.ETL9002.BO.LjEtlPaf
 {

@@ -4,13 +4,6 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojas
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Security.Principal;
     using System.Security.Authentication;
-    using Beltaro.Tools.BusinessObjects;
-    using Beltaro.Tools.BusinessHierarchy;
-    using Beltaro.Tools.DependencyInjection;
-    using Beltaro.Tools.ExceptionManagement;
-    using Beltaro.Tools.Email;
-    using Beltaro.Business.Tools.DependencyInjection.Security;
-    using Beltaro.Business.Tools.DependencyInjection.Core;
 	
     /// <summary>
     /// Atributo de Autorizaçăo dos Campos.

@@ -5,8 +5,6 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojas {
     using System.ComponentModel.DataAnnotations;
     using System.Transactions;
     using System.Security.Principal;
-    using Beltaro.Tools.Log;
-    using Beltaro.Tools.Log.Enum;
 
 
     public class LjEtlParametrosLojasDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute {

@@ -6,13 +6,6 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojasTerminal
     using System.Security.Authentication;
 
     using Beltaro.Tools;
-    using Beltaro.Tools.BusinessObjects;
-    using Beltaro.Tools.BusinessHierarchy;
-    using Beltaro.Tools.DependencyInjection;
-    using Beltaro.Tools.ExceptionManagement;
-    using Beltaro.Tools.Email;
-    using Beltaro.Business.Tools.DependencyInjection.Security;
-    using Beltaro.Business.Tools.DependencyInjection.Core;
 
     /// <summary>
     /// Atributo de Autorizaçăo dos Campos.

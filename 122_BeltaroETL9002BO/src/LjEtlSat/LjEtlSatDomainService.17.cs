@@ -13,7 +13,6 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 	using System.ComponentModel.DataAnnotations;
 	using Beltaro.Business.Tools;
 	using Beltaro.Data;
-    using Beltaro.Data.Flat;
 	using Beltaro.POS9502.EDM;
     using Beltaro.POS9531.EDM;
     using Beltaro.POS9508.EDM;

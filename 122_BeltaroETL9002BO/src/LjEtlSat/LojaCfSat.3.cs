@@ -15,7 +15,6 @@ using SolsaDex.EDM;
 using System.Data.Objects;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Documentation;
 using Beltaro.Business.Tools;
 using System.ComponentModel.DataAnnotations;
 

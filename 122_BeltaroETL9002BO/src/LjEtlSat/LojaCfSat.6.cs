@@ -11,7 +11,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Beltaro.Tools.DomainService;
 
 namespace Beltaro.ETL9002.BO.LjEtlSat
 {

@@ -10,7 +10,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
-using Beltaro.Tools.DomainServiceExtensions;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using System.ServiceModel.DomainServices.Hosting;

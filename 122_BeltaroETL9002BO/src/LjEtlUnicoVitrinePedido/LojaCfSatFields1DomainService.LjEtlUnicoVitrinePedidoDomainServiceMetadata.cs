@@ -3,11 +3,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
     using System.ServiceModel.DomainServices.Server;
     using System.ComponentModel.DataAnnotations.Schema;
     using Beltaro.Data;
-    using Beltaro.Data.Flat;
     using Beltaro.Tools;
-    using Beltaro.Tools.Logger;
-    using Beltaro.Tools.Notification;
-    using Beltaro.Tools.Notification.Http;
     using System.Linq.Expressions;
 
     /// <summary>

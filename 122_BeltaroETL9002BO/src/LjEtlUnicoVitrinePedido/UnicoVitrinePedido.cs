@@ -6,9 +6,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.QueryEngine;
 using Beltaro.Tools;
-using Beltaro.Tools.Server;
 using EDMX=Beltaro.POS9502.EDM;
 
 // Dependency on Beltaro.Data assembly

@@ -4,7 +4,6 @@ using System.Security.Permissions;
 using System.Diagnostics;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using Beltaro.Data.Attributes;
 
 namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
 {

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Beltaro.ETL9004.BO.LjEtlLjEcfAC;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.BeltaroLogSystem;
 
 namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 	/// <summary>

@@ -1,6 +1,5 @@
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Filter;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -12,8 +11,6 @@ using System.Reflection.Emit;
 using System.ComponentModel;
 using System.Linq;
 using Beltaro.Tools;
-using qb = Beltaro.Tools.NQBuilder;
-using sc = Beltaro.Tools.SearchComponents;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using Beltaro.POS9508.EDM;

@@ -13,10 +13,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     using System.ServiceModel.DomainServices.Server;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Business.Tools;
-    using Beltaro.Business.Tools.Authentication;
     using Beltaro.Data;
     using SolsaDex.EDM;
-    using SolsaDex.EDM.Auxiliar;
     using Beltaro.POS9503.EDM;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9508.EDM;

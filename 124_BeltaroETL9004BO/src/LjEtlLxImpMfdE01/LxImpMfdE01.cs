@@ -12,7 +12,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
 	using System.ComponentModel.DataAnnotations;
 	using System.Xml.Serialization;
 	using Beltaro.Data;
-	using Beltaro.Data.Bo;
 	using Beltaro.Tools;
 	using Beltaro.Business.Tools;
 	/// <summary>

@@ -18,7 +18,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
     using System.Transactions;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Business.Tools.Common;
     using Beltaro.POS9531.EDM;
 	using Beltaro.POS9502.EDM;
 	using Beltaro.POS9508.EDM;

@@ -15,10 +15,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15 {
     using System.Xml.Serialization;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Tools.Resources;
     using Beltaro.Data;
     using Beltaro.POS9508.EDM;
-    using Beltaro.POS9508.EDM.Linq;
     using Beltaro.Tools;
     
     #endregion

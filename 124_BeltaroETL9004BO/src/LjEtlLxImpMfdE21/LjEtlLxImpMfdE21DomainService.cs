@@ -6,7 +6,6 @@ using System.Security.Principal;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Resources;
 using Beltaro.Tools;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Business.Tools;
 using System.Data.Entity;
 

@@ -5,12 +5,9 @@ using System.ServiceModel.DomainServices.Server;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Data.Entity;
-using Beltaro.Tools.Query;
-using Beltaro.Tools.Resources;
 using Beltaro.Tools;
 using System.Data.Entity.Infrastructure;
 using System.Transactions;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 

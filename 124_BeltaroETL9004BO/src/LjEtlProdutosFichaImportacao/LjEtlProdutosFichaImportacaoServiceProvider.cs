@@ -1,5 +1,4 @@
 using System;
-using Beltaro.Data.DomainServices;
 namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao
 {
     /// <summary>

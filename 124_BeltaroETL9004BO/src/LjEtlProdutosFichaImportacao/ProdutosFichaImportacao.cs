@@ -10,8 +10,6 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao
 	using System.Xml.Serialization;
 	using System.ComponentModel.DataAnnotations;
 	using Beltaro.POS9502.EDM;
-	using Beltaro.ETL9004.BO.ExensaoEditores;
-	using Beltaro.ETL9004.BO.Estr;
 	using Beltaro.POS9531.EDM;
 
 

@@ -15,9 +15,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.ETL9004.DataBase;
-using Beltaro.Business.BaseClasses;
-using Beltaro.Tools.Context;
 using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor

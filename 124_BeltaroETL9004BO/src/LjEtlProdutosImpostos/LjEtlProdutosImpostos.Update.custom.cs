@@ -4,7 +4,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 
-using Beltaro.ETL9004.EDM;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.ETL9004.BO.LjEtlProdutosImpostos;

@@ -3,10 +3,8 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos {
     using System.Linq.Expressions;
     using System.ComponentModel.DataAnnotations;
     using System.Data.Objects.DataClasses;
-    using Beltaro.Tools.LxTraceLibrary;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.NorleBex;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Data.Odbc;

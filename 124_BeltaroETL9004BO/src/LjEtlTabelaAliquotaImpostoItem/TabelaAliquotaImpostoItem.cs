@@ -7,13 +7,11 @@ using Beltaro.Data;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
 using System.Linq;
-using Beltaro.Tools.Exceptions;
 using System.Data.SqlClient;
 using System.Data;
 using System.Data.Objects.SqlClient;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Tools.Web;
 using Beltaro.Business.Tools;
 
 

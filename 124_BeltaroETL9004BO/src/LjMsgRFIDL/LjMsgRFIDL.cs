@@ -12,25 +12,13 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Core;
     using Beltaro.Tools;
-    using Beltaro.Tools.ExecutionContext;
-    using Beltaro.Tools.ExecutionContext.Basic;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-using Beltaro.Data.Attributes;
-using Beltaro.Data.Common;
-    using Beltaro.Data.Linq;
 using System.Transactions;
 using System.Data.SqlClient;
 using System.Data.Objects;
-using Beltaro.Tools.ExecutionContext.WebRoute;
-using NotInfraFunctionalPoint = Beltaro.Tools.FunctionalPoint;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
-using Beltaro.Data.SqlExpressionVisitors;
-using Beltaro.Data.Translators.SqlServer;
-using Beltaro.Data.Expressions;
-using Beltaro.Data.QueryTransformers;
     using System.Data.Odbc;
 using EntityClass = Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovItem;
 

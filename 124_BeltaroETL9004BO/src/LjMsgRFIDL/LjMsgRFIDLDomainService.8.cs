@@ -6,7 +6,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.DynamicLinqQuery;
 using Beltaro.Tools;
 using Beltaro.POS9508.EDM;
 using Beltaro.ETL9004.BO;

@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using Beltaro.Business.Tools.Helpers;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9508.EDM;

@@ -7,7 +7,6 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
     using System.Security.Principal;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
-    using Beltaro.Tools.Exts.HelperV1;
 
     public class MegaEpcMovWsQueryCustomAuthorizationAutoAttribute: AuthorizationAttribute
     {

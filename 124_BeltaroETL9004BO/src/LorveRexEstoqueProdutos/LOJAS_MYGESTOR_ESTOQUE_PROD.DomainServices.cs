@@ -12,10 +12,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos {
     using System.Transactions;
     using Beltaro.POS9508.EDM;
     using Beltaro.Data; 
-    using Beltaro.Data.ControlRep;
-    using Beltaro.Data.CustomerDomainService;
-    using Beltaro.Data.DataServicesConfig;
-    using Beltaro.Data.Tools;
 
     public partial class LorveRexEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

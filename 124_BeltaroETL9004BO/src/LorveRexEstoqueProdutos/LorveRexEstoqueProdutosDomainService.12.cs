@@ -10,7 +10,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.ETL9004.BO;
 using Beltaro.POS9508.EDM;
-using Beltaro.POS9508.EDM.Views;
 
 namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 {

@@ -13,12 +13,10 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
     using System.ServiceModel.DomainServices.Server;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.POS9508.EDM;
-    using Beltaro.Data.CustomAttributes;
     using System.Data.Objects;
     using System.Data.Objects.DataClasses;
     using System.Data.Objects.SqlClient;
     using Beltaro.Data;
-    using Beltaro.Data.Helpers;
 
     [DomainIdentifierAttribute("ProcessorOverviewLorveRexEstoqueSugestaoProdutoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexEstoqueSugestaoProdutoDomainServiceCustomAuthorization]

@@ -12,15 +12,8 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     using System.Xml.Serialization;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.LinqExtensions;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.POS9508.EDM;
-    using Beltaro.POS9508.EDM.Cache;
-	using Beltaro.Tools.Log;
-	using Beltaro.Tools.Messaging;
-	using Beltaro.Tools.Integration;
-	using Beltaro.Tools.Integration.Message;
-    using Beltaro.Data.MessageProcessor;
     using Beltaro.Business.Tools;
             	
         public partial class Inventario

@@ -8,7 +8,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 	using Beltaro.Data;
 	using Beltaro.POS9508.EDM;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Fields;
 	using System.Xml.Serialization;
 	using System.Diagnostics.CodeAnalysis;
 	using System.ComponentModel;

@@ -2,7 +2,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
     using System;
     using Beltaro.Data;
-    using Beltaro.DomainServices.Attribute;
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Server;
     

@@ -9,9 +9,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Resources;
 using Beltaro.Tools;
-using Beltaro.Tools.Validators;
 using Beltaro.Data;
 
 #region BELTARO_CODEGEN_Includes

@@ -9,7 +9,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Resources;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario {
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508.EDM.POS9508>, IDataServiceContext {

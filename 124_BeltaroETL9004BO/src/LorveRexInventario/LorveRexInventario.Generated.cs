@@ -23,8 +23,6 @@ using System.ComponentModel.DataAnnotations;
 
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.TypeHelper;
-using Beltaro.Data.CommonTypeHelper;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;

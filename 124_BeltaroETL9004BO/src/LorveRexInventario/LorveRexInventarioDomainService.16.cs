@@ -1,4 +1,3 @@
-using Beltaro.ETL9004.BO.Utility;
 using System;
 using System.Collections.Generic;
 using System.Linq;

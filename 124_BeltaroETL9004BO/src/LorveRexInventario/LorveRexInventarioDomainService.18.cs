@@ -13,7 +13,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     using System.Xml.Serialization;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Metadata;
     using SolsaDex.EDM;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9503.EDM;

@@ -9,8 +9,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     // ReSharper disable UnusedParameter.Local
     // ReSharper disable InconsistentNaming
 
-    using Beltaro.ETL9004.BO.ETL_MOVIMENTACAO_INVENTARIO;
-    using Beltaro.ETL9004.BO.RetencaoLojas;
 
     /// <summary>
     /// Expõe operações CRUD para o contexto atual

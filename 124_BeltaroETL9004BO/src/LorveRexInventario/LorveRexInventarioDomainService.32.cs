@@ -9,7 +9,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     using Beltaro.Data;
     using Beltaro.POS9508.EDM;
     using Beltaro.Tools;
-    using Beltaro.Data.Security;
     using System.Linq.Expressions;
     using Beltaro.POS9502.EDM;
     using System.Data.Objects;

@@ -1,11 +1,7 @@
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
     using Beltaro.Data;
-    using Beltaro.Data.Financeiro;
-    using Beltaro.Data.Interfaces;
-    using Beltaro.Data.Interfaces.Financeiro;
     using Beltaro.Tools;
-    using Beltaro.Tools.Microsoft.ComponentModel.DataAnnotations;
     using System.Configuration.Provider;
     using System.Data.Entity;
     using System.Data.SqlClient;

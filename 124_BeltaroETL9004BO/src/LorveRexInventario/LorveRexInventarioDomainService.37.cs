@@ -7,13 +7,11 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects;
 using Beltaro.Data;
-using Beltaro.ETL9004.BO.Base;
 using Beltaro.POS9508.EDM;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using SolsaDex.EDM;
 using Beltaro.ETL9004.BO;
-using Beltaro.ETL9004.BO.Queries;
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
 

@@ -8,7 +8,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     using System.Transactions;
     using Beltaro.Data;
     using Beltaro.POS9508.EDM;
-    using Beltaro.Tools.BusinessException;
 
     /// <summary>
     /// Base partial class for LorveRexInventarioDomainService.

@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using Beltaro.ETL9004.BO.LorveRexInventario;
-using Beltaro.ETL9004.EDM.ETL9004;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario

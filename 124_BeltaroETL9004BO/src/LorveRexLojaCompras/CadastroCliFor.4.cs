@@ -20,13 +20,9 @@ using System.Xml.Serialization;
 
 using Beltaro.Tools;
 
-using Beltaro.Data.Flex;
 
-using Beltaro.Data.ViewModels;
 
-using Beltaro.Business.Utils;
 
-using Beltaro.Data.Queryable;
 
 using Beltaro.Data;
 

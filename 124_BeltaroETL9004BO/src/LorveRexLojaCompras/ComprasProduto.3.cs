@@ -7,8 +7,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using System.Runtime.Serialization;
     using System.Transactions;
     using Beltaro.POS9508.EDM;
-    using Beltaro.Data.Metadata;
-    using Beltaro.Tools.XmlFormat;
     
     
     [global::System.Serializable()]

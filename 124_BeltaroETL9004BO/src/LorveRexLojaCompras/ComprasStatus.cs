@@ -9,7 +9,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Data.Tools;
 
     using System.Data;
     using System.Xml.Serialization;

@@ -14,27 +14,10 @@ using System.Transactions;
 using BeltaroTools = Beltaro.Tools;
 
 using Beltaro.Tools;
-using Beltaro.Tools.Integration;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.Serialization;
 using Beltaro.Data;
-using Beltaro.Data.Infrastructure;
-using Beltaro.Data.Enumerations;
-using Beltaro.Data.Exceptions;
-using Beltaro.Data.Properties;
 using System.Data.Objects;
-using Beltaro.Tools.Common.FeatureHandling;
-using Beltaro.Tools.Common.FeatureHandling.Updates;
 using Beltaro.Business.Tools;
-using Beltaro.Data.MetaDataExtensions;
-using Beltaro.Tools.Common.Rules;
-using Beltaro.Tools.Common.Threading.PartitionedQueriesMethodology;
-using Beltaro.Tools.Common.Threading.PartitionedQueriesMethodology.Scopes;
-using Beltaro.Tools.Common.Threading.PartitionedQueriesMethodology.Scopes.DomainAggregation.Manager;
-using Beltaro.Tools.Common.Threading.PartitionedQueriesMethodology.Scopes.DomainAggregation.Manager.Exceptions;
-using Beltaro.Tools.Common.Threading.PartitionedQueriesMethodology.Queries;
-using Beltaro.Tools.Common.Threading.PartitionedQueriesMethodology.Queries.Performance;
-using Beltaro.Tools.MetaData;
 
 // Beltaro ETL Final 9004
 using SolsaDex.EDM;

@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
     using Beltaro.POS9502.EDM;
 
-    using Beltaro.Data.EntityFramework;
 
     using System.Xml.Serialization;
 

@@ -8,7 +8,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using System.Xml.Serialization;
 
     using Beltaro.Tools;
-    using Beltaro.Tools.ExtensionMethods;
     using Beltaro.Data;
     using Beltaro.Business.Tools;
 

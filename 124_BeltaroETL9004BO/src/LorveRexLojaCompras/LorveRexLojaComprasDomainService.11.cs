@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 	using System.Xml.Serialization;
 	using Beltaro.Data;
 	using Beltaro.Business.Tools;
-	using Beltaro.Business.Tools.LorveRexLojaCompras;
 	
 	using Beltaro.POS9508.EDM;
 

@@ -2,7 +2,6 @@ using System.Data;
 using System.Linq;
 using Beltaro.Data;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Transactions;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.POS9508.EDM;
 using ETL9004.ResX;

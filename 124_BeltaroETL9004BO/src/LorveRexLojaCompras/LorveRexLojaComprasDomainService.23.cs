@@ -5,15 +5,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using System.Linq;
     using System.Transactions;
     using SolsaDex.EDM;
-    using Beltaro.ETL9004.BO.LXReceb;
     using Beltaro.POS9502.EDM;
-    using Beltaro.POS9502.EDM.Tabelas;
-    using Beltaro.POS9502.EDM.Views;
     using Beltaro.POS9503.EDM;
     using Beltaro.POS9508.EDM;
-    using Beltaro.Tools.DataServices;
-    using Beltaro.Tools.Exceptions;
-    using Beltaro.Utils;
 
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

@@ -19,7 +19,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
     using Beltaro.POS9508.EDM;
     using Beltaro.POS9531.EDM;
     using Beltaro.Tools;
-    using Beltaro.Business.Tools.DynamicDomainServices;
     using System.Transactions;
 
 

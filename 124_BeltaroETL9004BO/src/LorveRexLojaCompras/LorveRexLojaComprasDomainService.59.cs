@@ -13,7 +13,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Transactions;
-	using Beltaro.Business.Tools.Exceptions;
 	using Beltaro.Data;
 	using Beltaro.Tools;
 	using Beltaro.POS9508.EDM;

@@ -7,7 +7,6 @@ using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.POS9508.EDM;
 using SolsaDex.EDM;
-using Beltaro.Business.Tools.AdvancedFiltering;
 using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras

@@ -9,14 +9,10 @@ using System.Collections.Generic;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Data.EntityClient;
-using Beltaro.ETL9004.BO.TabelaRepCompra;
-using Beltaro.ETL9004.BO.TabelaRepVenda;
 using Beltaro.POS9508.EDM;
-using Beltaro.Tools.Diagnostics;
 using Beltaro.POS9502.EDM;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.POS9508.EDM.Types;
 using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras

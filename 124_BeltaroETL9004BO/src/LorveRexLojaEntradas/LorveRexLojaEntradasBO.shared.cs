@@ -11,8 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;
-using Beltaro.ETL9004.BO.LorveRexLojaEntradas.Authorization.Metadata;
-using Beltaro.ETL9004.BO.LorveRexLojaEntradas.Authorization.Patch;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {

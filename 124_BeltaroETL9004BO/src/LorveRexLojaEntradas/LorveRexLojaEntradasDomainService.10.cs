@@ -10,10 +10,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.ETL9004.BO.Annotations;
     using Beltaro.Tools;
     using Beltaro.POS9508.EDM;
-    using Beltaro.POS9508.EDM.EntityUtil;
 
 
 [LorveRexLojaEntradasDomainServiceCustomAuthorization]

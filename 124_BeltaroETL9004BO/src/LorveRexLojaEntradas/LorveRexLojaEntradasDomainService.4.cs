@@ -7,7 +7,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
-    using Beltaro.ETL9004.BO.Common;
     using SolsaDex.EDM;
     using Beltaro.Data;
     using Beltaro.POS9508.EDM;

@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.ETL9004.Resources;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using System.Data.Objects;
@@ -11,7 +10,6 @@ using System.Data.Objects.DataClasses;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9508.EDM;
-using Beltaro.POS9531.EDM.CreatedTypes;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {

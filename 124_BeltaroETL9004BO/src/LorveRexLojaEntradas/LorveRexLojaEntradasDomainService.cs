@@ -14,7 +14,6 @@ using Beltaro.POS9502.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9531.EDM;
 using SolsaDex.EDM;
-using Beltaro.Business.Tools.BusinessServer;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {

@@ -4,7 +4,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using SolsaDex.EDM;
 using Beltaro.POS9503.EDM;
-using Beltaro.Tools.Entity.Extensions;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9531.EDM;
 

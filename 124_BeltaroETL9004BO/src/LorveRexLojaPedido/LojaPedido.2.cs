@@ -10,7 +10,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using Beltaro.Data.TypeConverters;
     using System.Diagnostics.CodeAnalysis;
 
     #region Entity

@@ -6,12 +6,10 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Attributes;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9531.EDM;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9503.EDM;
-using Beltaro.Business.Presentation;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.ExceptionsBeltaro;
-using Beltaro.Tools.StringConverter;
-using Beltaro.Tools.Configuration;
 
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data.Objects;
 using SolsaDex.EDM;
 using System.Data.Entity;
-using Beltaro.Tools.Excecoes;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {

@@ -12,8 +12,6 @@ using System.Xml.Serialization;
 using System.Linq;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.ExtensionMethods;
-using Beltaro.Tools.Querying;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {

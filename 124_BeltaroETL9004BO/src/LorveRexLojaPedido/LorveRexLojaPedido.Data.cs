@@ -20,28 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     
     // Entidades EDM ETL
     using _LojaPedido = Beltaro.POS9508.EDM.LOJA_PEDIDO;
-    using _LojaPedidoItem = Beltaro.POS9531.EDM.LOJA_PEDIDO_VENDA;
-    using _LojaMotorista = Beltaro.POS9508.EDM.LOJA_MOTORISTA;
-    using _LojaVeiculo = Beltaro.POS9508.EDM.LOJA_VEICULO;
-    using _LojaPedidoPagamento = Beltaro.POS9503.EDM.LOJA_PEDIDO_PGTO;
-    using _LojaPedidoLote = Beltaro.POS9508.EDM.LOJA_PEDIDO_LOTE;
-    using _Filial = Beltaro.POS9502.EDM.FILIAL;
-    using _FilialPOS = Beltaro.POS9508.EDM.LOJA_FILIAL_POS;
-    using _Vendedor = Beltaro.POS9502.EDM.VENDEDOR;
-    using _FormaPagamento = Beltaro.POS9502.EDM.FORMA_PGTO;
-    using _TipoCobranca = Beltaro.POS9502.EDM.TIPO_COB;
-    using _ClienteEndereco = Beltaro.POS9503.EDM.CLIENTE_ENDERECO;
-    using _ClienteLimite = Beltaro.POS9508.EDM.LOJA_CLIENTE_LIMITE;
-    using _ClienteCartao = Beltaro.POS9508.EDM.LOJA_CLIENTE_CARTAO;   
-    using _Cliente = Beltaro.POS9502.EDM.CLIENTE;
-    using _TabelaPreco = Beltaro.POS9502.EDM.TAB_PRECO;
-    using _CondicaoPagamento = Beltaro.POS9502.EDM.COND_PGTO_VENDA;
-    using _Atendimento = Beltaro.POS9508.EDM.LOJA_ATENDIMENTO_CLIENTE;
-    using _Produto = Beltaro.POS9502.EDM.PRODUTO;
-    using _ProdutoGrade = Beltaro.POS9502.EDM.FILIAL_PRECO; 
-    using _ParamAnaliseCredito = Beltaro.POS9508.EDM.LOJA_ANALISE_CREDITO_PARAM;
-    using _enumFilialPOSParams = Beltaro.POS9508.EDM.enumFilialPOSParams;
-    using _System_IBTFilialService = Beltaro.POS9508.EDM.SP_SIS_IBT_FILIAL_SERVICE_SELECT_Result;
     using Beltaro.POS9502.EDM;
 
     [LorveRexLojaPedidoDomainServiceCustomAuthorization]    

@@ -13,8 +13,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;
-using Beltaro.POS9508.EDM.Context;
-using Beltaro.Tools.MetadataDomain;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 

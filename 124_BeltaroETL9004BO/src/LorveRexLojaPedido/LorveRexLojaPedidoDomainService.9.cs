@@ -16,9 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     using System.Transactions;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.BusinessLogic;
-    using Beltaro.BusinessLogic.Attributes;
-    using Beltaro.Domain;
 
     // Classe que permiti x autorização
     public class LorveRexLojaPedidoDomainServiceCustomAuthorizationAttribute : VersionableCustomAuthorizationAttribute { }

@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.POS9502.EDM;
 using System.Linq.Expressions;
-using Beltaro.Tools.Entity.Extensions;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Business.Tools;
 using System.ComponentModel.DataAnnotations;

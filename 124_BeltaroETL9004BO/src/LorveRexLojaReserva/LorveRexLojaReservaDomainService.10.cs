@@ -11,10 +11,6 @@ using Beltaro.Tools;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Security.Principal;
-using Beltaro.BusinessObjects;
-using Beltaro.Tools.DataServices;
-using Beltaro.Tools.Reflection;
-using Beltaro.BusinessObjects.Security;
 using Beltaro.Business.Tools;
 using System.Data.Entity;
 

@@ -8,11 +8,9 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.BusinessTools;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;
 using Beltaro.Tools;
-using SolsaDex.Classes;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 {

@@ -8,8 +8,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
     using System.ServiceModel.DomainServices.Server;
     using System.Linq.Expressions;
     using Beltaro.POS9508.EDM;
-    using Beltaro.ETL9004.Infra;
-    using Beltaro.Tools.Reflection;
     using System.Data.SqlClient;
     using Beltaro.Business.Tools;
     using System.Data.Objects;

@@ -11,10 +11,7 @@ using System.Runtime.Serialization;
 using SolsaDex.EDM;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Expressions;
-using Beltaro.Data.New;
 using Beltaro.Tools;
-using Beltaro.Tools.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 {

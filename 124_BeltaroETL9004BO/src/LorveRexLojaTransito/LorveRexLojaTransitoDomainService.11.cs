@@ -6,14 +6,12 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq;
-using Beltaro.ETL9004.BO.LorveRexLojaTransito.Resources;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9508.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.Resources;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 {

@@ -8,13 +8,11 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Business.Tools.Util;
 using Beltaro.Data;
 using SolsaDex.EDM;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9508.EDM;
 using Beltaro.Tools;
-using DescriptionAttribute = Beltaro.Tools.DescriptionAttribute;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 {

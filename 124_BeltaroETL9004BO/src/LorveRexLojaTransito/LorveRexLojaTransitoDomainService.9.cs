@@ -10,7 +10,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito {
     using Beltaro.Business.Tools;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.ETL9004.BO.Services;
     
     
     public partial class LorveRexLojaTransitoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Beltaro.Tools.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas

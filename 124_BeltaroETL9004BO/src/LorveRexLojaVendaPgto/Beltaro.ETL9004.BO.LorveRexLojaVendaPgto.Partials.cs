@@ -17,16 +17,11 @@ using System.Xml.Serialization;
 using Beltaro.Tools;
 using System.Collections;
 
-using Beltaro.Tools.Pessimistic;
-using Beltaro.Tools.SecurityManager;
-using Beltaro.Tools.ComponentModel;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.Data;
-using Beltaro.Tools.HTSXXC;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9508.EDM;
-using Beltaro.POS9502.EDM.Enums;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
-using SolsaDex.EDM.Enums;
 using Beltaro.Tools;
 
 

@@ -9,7 +9,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 	using System.Xml.Serialization;
 	using Beltaro.Data;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Serialization;
 	
 	
 	/// <summary>

@@ -3,7 +3,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto {
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Tools;
     using System.Linq;
-    using Beltaro.Tools.Validation;
     using Beltaro.Data;
     using Beltaro.Business.Tools;
 

@@ -7,7 +7,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.Data.Json;
     using Beltaro.Tools;
     using Beltaro.POS9508.EDM;
     using Beltaro.Business.Tools;
@@ -15,17 +14,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9531.EDM;
     using SolsaDex.EDM;
-    using Beltaro.ETL9004.BO.LorveRexLojaVenda;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaItemPgto;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaItemOperador;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaItemSerrilhas;
     using Beltaro.ETL9004.BO.LorveRexLojaVendaPgto;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaItemDev;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaItemDetalhe;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaPgtoBandeiras;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaPgtoComprovantes;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaPgtoParcelas;
-    using Beltaro.ETL9004.BO.LorveRexLojaVendaPgtoLojasRede;
     
     
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

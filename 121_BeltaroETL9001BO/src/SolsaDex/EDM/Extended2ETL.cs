@@ -1,6 +1,5 @@
 using Beltaro.Business.Tools;
 using SolsaDex.EDM;
-using SolsaDex.Resources;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
