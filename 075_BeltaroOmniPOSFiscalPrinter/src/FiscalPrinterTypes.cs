@@ -36,7 +36,9 @@ namespace Beltaro.OmniPOS.FiscalPrinter
         NFE = NFe,
         /// <summary>The NFC-e and the NF-e, as the sale screen spells them.</summary>
         NFC_e = NFCE,
-        NF_e = NFe
+        NF_e = NFe,
+        /// <summary>The service invoice (NFS-e), which the sale screen closes as a fiscal type of its own: a new value.</summary>
+        NFS_e = 14
     }
 
     /// <summary>Filter type of the ESC/ECF receipt search (command 0x96): 1 is the date, 4 the search key.</summary>

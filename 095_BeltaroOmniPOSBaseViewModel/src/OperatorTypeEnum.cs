@@ -11,6 +11,8 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         OperadorAbertura = Both,
         /// <summary>The administrator or supervisor the sale screen asks for an authorization: a manager.</summary>
         Administrador = Manager,
-        Supervisor = Manager
+        Supervisor = Manager,
+        /// <summary>The manager who authorizes an exchange, and a return whose NFC-e differs from the sale's, on the sale screen.</summary>
+        Exchange = Manager, ReturnNfceDifferent = Manager
     }
 }

@@ -13,12 +13,16 @@ namespace Beltaro.OmniPOS
         // No type given: the sale screen's AddNewItem default, which leaves the type to the item found.
         Undefined = Empty,
         // The sale screen's names: the article (product, goods), the service, the donation and the gift card.
-        Artigo = Produto, Produto_Mercadoria = Produto, Serviço = Servico, DOACAO = Doacao, CartaoPresente = GiftCard
+        Artigo = Produto, Produto_Mercadoria = Produto, Serviço = Servico, DOACAO = Doacao, CartaoPresente = GiftCard,
+        // The sale screen's further item kinds: a showrooming transfer, the Omni voucher, the e-commerce and workshop order items, store credits (rebate, liability) and the gift and exchange vouchers.
+        ShowroomTransfer = 51, OmniVoucher = TransferenciaValeOMni, ECOMMERCE = WebOrder, ItemPedidoEcommerce = WebOrder, ItemPedidoOficina = 52, CreditoAbatimento = 53, CreditoPassivo = 54, ValePresente = RecargaPresente, ValeTroca = 55
     }
     // CAT_SKU.LX_EMBALAGEM: 3 is a kit (CatVwSku.LxEmbalagemEnum.KIT), sold as its CAT_SKU_EMBALAGEM components.
     public enum LxEmbalagemEnum : System.Byte
     {
-        Pacote=3
+        Pacote=3,
+        // A delivery fee sold as a service: not a service of the sale's type.
+        Delivery = 4
     }
     public enum LxTipoAtendimentoEnum : System.Byte
     {
@@ -33,7 +37,9 @@ namespace Beltaro.OmniPOS
         // The sale and the exchange as the sale screen spells them.
         VENDA = Venda, TROCA = Troca,
         /// <summary>The sale (shown "Atendimento"), the return (an item returned) and the exchange or return, as the sale screen names them.</summary>
-        Atendimento = Venda, Devolvido = Devolucao, Devolucaotroca = TrocasOuDevolucoes
+        Atendimento = Venda, Devolvido = Devolucao, Devolucaotroca = TrocasOuDevolucoes,
+        /// <summary>A data-only record (no sale), which the promotion-off command skips: the next free value.</summary>
+        Data = 11
     }
     public enum LxStatusAtendimentoEnum : System.Byte
     {
@@ -44,7 +50,9 @@ namespace Beltaro.OmniPOS
         /// <summary>Open and finished, as the sale screen spells them.</summary>
         EMABERTO = EmAberto, Concluido = Finished,
         /// <summary>Open, as the sale screen's exchange and sale type commands name it (a sale being edited, "em edição (Aberto)").</summary>
-        EmEdicao = EmAberto, INICIADO = EmAberto
+        EmEdicao = EmAberto, INICIADO = EmAberto,
+        /// <summary>The sale screen's names: not yet started (new), a draft being keyed (open, "em andamento"), being closed and a quote, the last two new values.</summary>
+        New = NaoIniciado, Novo = NaoIniciado, Rascunho = EmAberto, EmAndamento = EmAberto, EmFechamento = 5, orcamento = 6
     }
     public enum LxOrigemDescontoEnum : System.Byte
     {
@@ -54,7 +62,9 @@ namespace Beltaro.OmniPOS
         // The pre-sale's names: the promotional discounts and the attendant's own (manual) discount.
         Promotor = Promocao, Atendente = Manual,
         // The promotion's discount, as the sale screen spells it.
-        PROMOCAO = Promocao
+        PROMOCAO = Promocao,
+        // The credit contract's surcharge and discount, of an agreement (convenio) or a credit limit.
+        Convenio = 15, LimiteDeCredito = 16, ConvenioDesconto = 17, LimiteCreditoDesconto = 18
     }
     public enum PayHubProductEnum : System.Byte
     {
@@ -109,7 +119,9 @@ namespace Beltaro.OmniPOS
         /// <summary>Orders of the OMS web services, as the pre-sale list names them; a store's own order; orders paid by payment link.</summary>
         Ws = OMS, Varejo = Pedido, BeltaroPay = 26,
         // A showrooming order of the reshop partner, which the pre-sale may not change: the next free number.
-        Reshopping = 27
+        Reshopping = 27,
+        // Orders of the OMS internet channel, picked up in the store, and of the warranty management: new values.
+        OmsInternet = 28, InternetPickup = 29, GestaoGarantidos = 30
     }
     public enum LxMetodoRecontagemEnum : System.Byte
     {
