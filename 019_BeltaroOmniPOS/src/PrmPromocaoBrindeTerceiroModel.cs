@@ -19,5 +19,8 @@ namespace Beltaro.OmniPOS
         private int? _QtdePecas;
         [Column("QTDE_PECAS")]
         public int? QtdePecas { get => _QtdePecas; set => SetProperty(ref _QtdePecas, value, nameof(QtdePecas)); }
+        private string _DescBrindeParceiro;
+        [Column("DESC_BRINDE_PARCEIRO")]
+        public string DescBrindeParceiro { get => _DescBrindeParceiro; set => SetProperty(ref _DescBrindeParceiro, value, nameof(DescBrindeParceiro)); }
     }
 }
