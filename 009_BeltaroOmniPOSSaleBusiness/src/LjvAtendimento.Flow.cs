@@ -102,7 +102,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 return 0;
             }
             CalculateTotals(false);
-            var restante = Math.Max((ValorTotal ?? 0) - LjvAtendimentoPgtoList.Sum(it => it.Valor ?? 0), 0);
+            var restante = SaldoAPagar;
             decimal troco = 0;
             if (valor > restante)
             {
@@ -141,6 +141,37 @@ namespace Beltaro.OmniPOS.Sale.Business
                 return 0;
             }
             return valor;
+        }
+
+
+        /// <summary>
+        /// Takes a payment off the sale: its row is deleted and it leaves the payment list; with
+        /// removePaymentMethod, the discounts and surcharges its payment method granted (the rows
+        /// tied to it) go too. The totals are worked out again and, when asked, the sale saved.
+        /// </summary>
+        public virtual bool RemovePayment(LjvAtendimentoPgto payment, bool removePaymentMethod, bool saveChanges, bool beginTransactionAlreadyIsOn)
+        {
+            var pgto = payment == null ? null : LjvAtendimentoPgtoList.FirstOrDefault(it => it.IdAtendimentoPgto == payment.IdAtendimentoPgto);
+            if (pgto == null)
+                return false;
+            pgto.DeleteSingle(beginTransactionAlreadyIsOn);
+            LjvAtendimentoPgtoList.Remove(pgto);
+            if (removePaymentMethod)
+                foreach (var desconto in LjvAtendimentoDescontoList.Where(it => it.IdAtendimentoPgto == pgto.IdAtendimentoPgto).ToList())
+                {
+                    desconto.DeleteSingle(beginTransactionAlreadyIsOn);
+                    LjvAtendimentoDescontoList.Remove(desconto);
+                }
+            CalculateTotals(true);
+            return !saveChanges || Save();
+        }
+
+        /// <summary>Takes every payment off the sale (RemovePayment), saving the sale once at the end.</summary>
+        public virtual bool RemovePayments(bool beginTransactionAlreadyIsOn, bool removePaymentMethod)
+        {
+            foreach (var pgto in LjvAtendimentoPgtoList.ToList())
+                RemovePayment(pgto, removePaymentMethod, false, beginTransactionAlreadyIsOn);
+            return Save();
         }
 
         #endregion

@@ -68,6 +68,26 @@ namespace Beltaro.OmniPOS.Sale.Business
                 item.ValorLiquidoPago = (item.ValorItem ?? 0) - (item.ValorDescontoSubtotalRateio ?? 0) + (item.ValorAcrescimoSubtotalRateio ?? 0);
         }
 
+        /// <summary>The items' totals with the subtotal discount and surcharge spread over them, as the order's CalculateItems spreads them.</summary>
+        public bool CalculateItems()
+        {
+            CalculateTotals(true);
+            return true;
+        }
+
+        /// <summary>The sale's discount and surcharge totals, worked out again from its discount rows.</summary>
+        public void CalculateDiscounts()
+        {
+            CalculateTotals(false);
+        }
+
+        /// <summary>What is left to pay: the total less the payments made (never below zero).</summary>
+        public decimal SaldoAPagar => Math.Max((ValorTotal ?? 0) - LjvAtendimentoPgtoList.Sum(it => it.Valor ?? 0), 0);
+
+        private decimal _ValorPagamento;
+        /// <summary>The amount typed for the next payment; zero pays what is left (SaldoAPagar).</summary>
+        public decimal ValorPagamento { get => _ValorPagamento; set => SetProperty(ref _ValorPagamento, value); }
+
         /// <summary>What the customer saved in the sale: the item discounts and the subtotal discount.</summary>
         public decimal ValorEconomia => Math.Max(0, (ValorDescontoItens ?? 0) + (ValorDescontoSubtotal ?? 0));
 

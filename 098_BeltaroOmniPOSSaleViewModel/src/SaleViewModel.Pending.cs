@@ -1,5 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Windows;
+using Beltaro.OmniPOS.Sale.Business;
 using Beltaro.OmniPOS.ServiceClient.Model.OmniPlat;
 using Beltaro.Reshop.WebAPI;
 using Beltaro.OmniPOS.Promotion.Business;
@@ -52,6 +54,25 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         /// with none cannot be closed).</summary>
         public bool IsValidSale => CurrentSale != null && CurrentSale.LjvAtendimentoItemList != null && CurrentSale.LjvAtendimentoItemList.Any(it => !it.ItemCancelado);
         public bool IsValidExchange => CurrentExchange != null && CurrentExchange.LjvAtendimentoItemList != null && CurrentExchange.LjvAtendimentoItemList.Any(it => !it.ItemCancelado);
+
+        /// <summary>The operation the payment screen charges: the exchange when only it holds valid items, else the sale.</summary>
+        LjvAtendimento ChargedOperation => !IsValidSale && IsValidExchange ? CurrentExchange : CurrentSale;
+
+        /// <summary>The payment screen's values: what is left to pay, the total to pay, the sale's surcharges and discounts (shown only when there are any).</summary>
+        public decimal SaldoAPagar => ChargedOperation?.SaldoAPagar ?? 0;
+        public decimal ValorAPagar => ChargedOperation?.ValorTotal ?? 0;
+        public decimal ValorAcrescimosVenda => ChargedOperation?.ValorAcrescimoSubtotal ?? 0;
+        public decimal ValorDescontosVenda => (ChargedOperation?.ValorDescontoItens ?? 0) + (ChargedOperation?.ValorDescontoSubtotal ?? 0);
+        public Visibility IsVisibleAcrescimos => ValorAcrescimosVenda > 0 ? Visibility.Visible : Visibility.Collapsed;
+        public Visibility IsVisibleDescontos => ValorDescontosVenda > 0 ? Visibility.Visible : Visibility.Collapsed;
+
+        /// <summary>After payments change: the totals worked out again and the payment screen's values refreshed.</summary>
+        public void RefreshPaymentList()
+        {
+            ChargedOperation?.CalculateTotals(false);
+            foreach (var name in new[] { nameof(SaldoAPagar), nameof(ValorAPagar), nameof(ValorAcrescimosVenda), nameof(ValorDescontosVenda), nameof(IsVisibleAcrescimos), nameof(IsVisibleDescontos) })
+                OnPropertyChanged(name);
+        }
 
         private bool _EnableCustomer;
         public bool EnableCustomer { get { return _EnableCustomer; } set { SetProperty(ref _EnableCustomer, value); } }
