@@ -30,6 +30,7 @@ namespace Beltaro.OmniPOS.Sale.Business
         public Task<AddModifyAddressResponse> ModifyEcommerceAddress(AddModifyAddress address) { return Fail<AddModifyAddressResponse>(); }
         public Task<InventoryResponse> GetEcommerceInventory(ProductInfo productInfo) { return Fail<InventoryResponse>(); }
         public Task<ConsultaClienteResponse> ConsultaCliente(string customerDocument, string storeCode) { return Fail<ConsultaClienteResponse>(); }
+        public Task<CadastraClienteResponse> CadastraCliente(string customerDocument, string customerName, string storeCode) { return Fail<CadastraClienteResponse>(); }
         public Task<SimulateResponse> SimulateEcommerce(SimulateInfo simulateInfo) { return Fail<SimulateResponse>(); }
         public Task<ConsultaCampanhaResponse> ConsultaCampanha(ConsultaCampanhaInfo consultaCampanhaInfo) { return Fail<ConsultaCampanhaResponse>(); }
         public Task<SubmitResponse> SubmitEcommerce(SubmitInfo submitInfo) { return Fail<SubmitResponse>(); }

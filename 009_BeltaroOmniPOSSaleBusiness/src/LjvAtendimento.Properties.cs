@@ -1,3 +1,4 @@
+using Beltaro.OmniPOS.OnlinePayment;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.CashManagement.Business;
 using Beltaro.OmniPOS.FiscalPrinter;
@@ -241,6 +242,11 @@ namespace Beltaro.OmniPOS.Sale.Business
         #region Impressora fiscal
 
         public FiscalPrinterBase FiscalPrinter { get; set; }
+
+        /// <summary>The terminal's TEF (online payment), when it has one.</summary>
+        public OnlinePaymentBase OnlinePayment { get; set; }
+
+        public bool UseOnlinePayment => OnlinePayment != null;
 
         /// <summary>A fiscal printer is set and initialized.</summary>
         public bool UseFiscalPrinter => FiscalPrinter != null && FiscalPrinter.Initialized;

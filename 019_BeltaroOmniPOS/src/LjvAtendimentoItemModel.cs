@@ -371,6 +371,16 @@ namespace Beltaro.OmniPOS
         /// </summary>
         [Column("OBSERVACAO_EPC")]
         public string ObservacaoEpc { get { return _ObservacaoEpc; } set { SetProperty(ref _ObservacaoEpc, value); } }
+
+        private string _UidDocumento;
+        /// <summary>The product's fiscal document id (CAT_VW_SKU.UID_DOCUMENTO), as an e-commerce item from another store's stock takes it.</summary>
+        [Column("UID_DOCUMENTO")]
+        public string UidDocumento { get { return _UidDocumento; } set { SetProperty(ref _UidDocumento, value); } }
+
+        private int? _IdItemReshop;
+        /// <summary>The item's id in the Reshop (e-commerce) order it was added to.</summary>
+        [Column("ID_ITEM_RESHOP")]
+        public int? IdItemReshop { get { return _IdItemReshop; } set { SetProperty(ref _IdItemReshop, value); } }
         #endregion Propriedades
     }
 }

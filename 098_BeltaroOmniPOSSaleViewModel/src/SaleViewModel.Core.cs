@@ -42,6 +42,110 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             set { SetProperty(ref _CurrentItem, value); }
         }
 
+        /// <summary>The OMS client's sales channels.</summary>
+        private System.Collections.Generic.List<Beltaro.OmniPOS.ServiceClient.Model.OmniPlat.ResponseChannel> comboChannels;
+
+        /// <summary>
+        /// Starts a new sale, and an empty exchange beside it, on the terminal's cash control, as a
+        /// pre-sale's sale is started (SetPreSaleSelected): the fiscal printer, a promotion engine
+        /// and the screen's handlers; the sales channel of the previous sale is kept. updateDiscount
+        /// also hands the sale's discount source the screen's message and status windows.
+        /// </summary>
+        public void NewSale(bool updateDiscount = false)
+        {
+            if (CurrentSale != null)
+            {
+                CurrentSale.DisplayMessageWindow -= DisplayMessage;
+                CurrentSale.DisplayStatusWindow -= DisplayStatus;
+                CurrentSale.SelectSalesman -= CurrentSale_SelectSalesman;
+                CurrentSale.SelectCustomer -= CurrentSale_SelectCustomer;
+                CurrentSale.SelectCanalVenda -= CurrentSale_SelectCanalVenda;
+            }
+            var idCanalVendaLoja = CurrentSale?.IdCanalVendaLoja;
+            CurrentSale = NewOperation();
+            CurrentSale.IdCanalVendaLoja = idCanalVendaLoja;
+            CurrentSale.SelectSalesman += CurrentSale_SelectSalesman;
+            CurrentSale.SelectCustomer += CurrentSale_SelectCustomer;
+            CurrentSale.SelectCanalVenda += CurrentSale_SelectCanalVenda;
+            if (updateDiscount)
+            {
+                CurrentSale.DiscountSource.DisplayMessageWindow += DisplayMessage;
+                CurrentSale.DiscountSource.DisplayStatusWindow += DisplayStatus;
+            }
+            CurrentExchange = NewOperation();
+            CurrentItem = null;
+            SetSaleContext();
+            CalculateTotalValue();
+        }
+
+        LjvAtendimento NewOperation()
+        {
+            var operation = BeltaroActivator.CreateInstance<LjvAtendimento>();
+            operation.Start(MainWindowViewModel.Current.TerminalStatus.IdCaixaCtrl.Value, true);
+            operation.FiscalPrinter = MainWindowViewModel.Current.FiscalPrinter;
+            operation.OnlinePayment = MainWindowViewModel.Current.OnlinePayment;
+            operation.PromotionEngine = new Beltaro.OmniPOS.Promotion.Business.PromotionEngine();
+            operation.DisplayMessageWindow += DisplayMessage;
+            operation.DisplayStatusWindow += DisplayStatus;
+            return operation;
+        }
+
+        /// <summary>The screen works on the sale (the one given, which becomes the current sale): its items are listed.</summary>
+        public void SetSaleContext(LjvAtendimento sale = null)
+        {
+            if (sale != null)
+                CurrentSale = sale;
+            Exchange = false;
+            CurrentOperationSelected = CurrentSale;
+            RefreshItemsOperation();
+        }
+
+        /// <summary>The screen works on the exchange (the one given, which becomes the current exchange): its items are listed with the sale's.</summary>
+        public void SetExchangeContext(LjvAtendimento exchange)
+        {
+            CurrentExchange = exchange;
+            Exchange = true;
+            CurrentOperationSelected = CurrentExchange;
+            RefreshItemsOperation();
+        }
+
+        /// <summary>The sale's and the exchange's totals worked out again, and the screen's values refreshed.</summary>
+        public void CalculateTotalValue()
+        {
+            CurrentSale?.CalculateTotals(true);
+            CurrentExchange?.CalculateTotals(true);
+            RefreshPaymentList();
+        }
+
+        /// <summary>
+        /// The grid of the operation's items: the sale's and then the exchange's, or only the
+        /// operation's given, numbered (SeqItemOperation) in that order.
+        /// </summary>
+        public void RefreshItemsOperation(LjvAtendimento operation = null)
+        {
+            var operations = operation != null ? new[] { operation } : new[] { CurrentSale, CurrentExchange };
+            var items = operations.Where(it => it != null).SelectMany(it => it.LjvAtendimentoItemList).ToList();
+            short seq = 0;
+            foreach (var item in items)
+                item.SeqItemOperation = ++seq;
+            ItemsOperation = new System.Collections.ObjectModel.ObservableCollection<LjvAtendimentoItem>(items);
+        }
+
+        /// <summary>
+        /// The sale asks for its sales channel (CheckCanalVenda): the first of the store's channels
+        /// (AvailableCanalVenda) when the sale has none; none available cancels.
+        /// </summary>
+        private void CurrentSale_SelectCanalVenda(object sender, LjvAtendimento.CanalVendaEventArgs e)
+        {
+            if (e.IdCanalVendaLoja.GetValueOrDefault() != 0)
+                return;
+            var canal = AvailableCanalVenda?.FirstOrDefault();
+            if (canal == null)
+                e.Cancel = true;
+            else
+                e.IdCanalVendaLoja = canal.IdCanalVendaLoja;
+        }
+
         /// <summary>The item of position seq in the sale (or its last item) becomes the current item.</summary>
         public override void SetCurrentItem(int? index = null)
         {

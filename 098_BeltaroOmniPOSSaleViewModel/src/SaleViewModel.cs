@@ -9,6 +9,7 @@ using Beltaro.OmniPOS.Sale.Business.Wallet;
 using Beltaro.OmniPOS.Sale.ViewModel.Command;
 using Beltaro.OmniPOS.Sale.ViewModel.Events;
 using Beltaro.OmniPOS.ServiceClient.Model;
+using Channel = Beltaro.OmniPOS.ServiceClient.Model.OmniPlat.ResponseChannel;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
 using System;

@@ -80,6 +80,8 @@ namespace Beltaro.Reshop.WebAPI
         public bool ClienteCadastrado { get; set; }
     }
 
+    public class CadastraClienteResponse : ResponseBase { }
+
     public class Item
     {
         public string Id { get; set; }

@@ -1,5 +1,6 @@
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Catalog.Business;
+using Beltaro.OmniPOS.Request.Business;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -65,6 +66,36 @@ namespace Beltaro.OmniPOS.Sale.Business
             set { SetProperty(ref _CatSkuRef, value); }
         }
         public bool ShouldSerializeCatSkuRef() => false;
+
+        LjvPedido _LjvPedidoRef;
+        /// <summary>The order (pre-sale, OMS) the item came from.</summary>
+        [SQLite.One2One(typeof(LjvPedido), "ID_PEDIDO", "")]
+        public LjvPedido LjvPedidoRef
+        {
+            get
+            {
+                if (_LjvPedidoRef == null && IdPedido != null)
+                    GetOne2One(ref _LjvPedidoRef);
+                return _LjvPedidoRef;
+            }
+            set { SetProperty(ref _LjvPedidoRef, value); }
+        }
+        public bool ShouldSerializeLjvPedidoRef() => false;
+
+        /// <summary>The item's position in the sale screen's grid of the sale's and the exchange's items.</summary>
+        public short SeqItemOperation { get; set; }
+
+        /// <summary>The item can still be changed: it is not cancelled and its sale is open (em edição).</summary>
+        public bool IsInProgress => !ItemCancelado && LjvAtendimentoRef?.LxStatusAtendimento == LxStatusAtendimentoEnum.EmEdicao;
+
+        private bool _IndicaPresenteValida;
+        /// <summary>The gift mark the sale screen toggles with IndicaPresente.</summary>
+        public bool IndicaPresenteValida { get => _IndicaPresenteValida; set => SetProperty(ref _IndicaPresenteValida, value); }
+
+        /// <summary>The item's promotion discount as the sale screen shows it (value, tooltip, shown), cleared when the item's promotion is turned off.</summary>
+        public decimal DisplayValorDescontoPromo { get; set; }
+        public string DisplayValorDescontoPromoToolTip { get; set; }
+        public bool VisibleDescPromo { get; set; }
 
         /// <summary>Cash control of the item's sale.</summary>
         public Guid IdCaixaCtrl => LjvAtendimentoRef?.IdCaixaCtrl ?? Guid.Empty;
