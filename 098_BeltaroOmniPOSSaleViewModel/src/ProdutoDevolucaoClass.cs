@@ -37,6 +37,20 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         ProdDeclaraNoAtendimentoDevolucao
     }
 
+    /// <summary>The same states as the sale screen names them when an item is added: picked (the highest, still to use) and declared (the lowest, used).</summary>
+    public enum TipoDevolucaoVendaEnum
+    {
+        ALTO_DEVOLUCAO_MAXIMA = ProdDevolucaoOrigemEnum.ProdSelecionadoNoAtendimentoOrigem,
+        BAIXO_DEVOLUCAO_MINIMA = ProdDevolucaoOrigemEnum.ProdDeclaraNoAtendimentoDevolucao
+    }
+
+    /// <summary>The lookups of the sale of origin that work from the catalogue: by the customer's CPF (the UX lookup by CPF, 5) and by the receipt's QR code (a new number).</summary>
+    public enum LxTipoRecuperacaoAtendimento
+    {
+        CATALOGO_CPF_CLIENTE = 5,
+        CATALOGO_QRCODE = 15
+    }
+
     /// <summary>
     /// A product brought back in a return or exchange: the sale item as it goes on the return,
     /// with the document, date and customer of the sale it came from as the operator types or

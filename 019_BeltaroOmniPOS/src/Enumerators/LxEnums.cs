@@ -196,7 +196,14 @@ namespace Beltaro.OmniPOS
     /// </summary>
     public enum LxTipoPgtoEnum : System.Byte
     {
-        Dinheiro = 3, CartaoCredito = 7, CartaoDebito = 9, PROMOCIONAL = 12
+        Dinheiro = 3, CartaoCredito = 7, CartaoDebito = 9, PROMOCIONAL = 12,
+        // The cheque, the store's own credit (crediário) and the exchange voucher, as the NFC-e's payment table groups them (cheque 2, store credit 5, vouchers 13).
+        Cheque = 2, CrediarioProprio = 5, ValeTroca = 13
+    }
+    /// <summary>LJV_ADM_CARTAO.LX_TIPO_CARTAO: the card issuer's credit or debit cards (guessed numbers).</summary>
+    public enum LxTipoCartaoEnum : System.Byte
+    {
+        Credito = 1, Debito = 2
     }
     public enum LxStatusRequisicaoExternaEnum : System.Byte
     {

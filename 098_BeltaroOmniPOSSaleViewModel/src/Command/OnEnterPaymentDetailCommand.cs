@@ -7,6 +7,7 @@ using Beltaro.OmniPOS.Sale.Business;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {
+    using FormasPagamentoEnum = Beltaro.OmniPOS.LxTipoPgtoEnum;
     /// <summary>
     /// Comando para focar no datepicker da parcela
     /// </summary>
