@@ -283,6 +283,42 @@ namespace Beltaro.OmniPOS.Sale.Business
         public ObservableCollection<LjvPedido> PendingRequests { get; set; }
         public bool AtendimentoPedidoOms { get; set; }
 
+        /// <summary>An OMS order's sale that also holds the store's own items (not from an order).</summary>
+        public bool AtendimentoOMSComItemLoja => AtendimentoPedidoOms && LjvAtendimentoItemList.Any(it => !it.ItemCancelado && it.IdPedido == null);
+
+        /// <summary>The sale holds OMS order items and a discount on its subtotal.</summary>
+        public bool IndicaAtendimentoOMSComDescontoNoSubTotal()
+        {
+            return LjvAtendimentoItemList.Any(it => !it.ItemCancelado && it.IdPedido != null) && LjvAtendimentoDescontoList.Any(it => it.IdAtendimentoItem == null && (it.ValorDesconto ?? 0) > 0);
+        }
+
+        /// <summary>The OMS order is delivered to another state than the store's.</summary>
+        public bool EntregaInterEstadual { get; set; }
+
+        /// <summary>The sale's items came from a Reshop showrooming (or are Reshop credits).</summary>
+        public bool ShowRoomingFromReshop { get; set; }
+
+        /// <summary>The vouchers and tags left on the sale passed the promotion engine's check.</summary>
+        public bool TagIsValid { get; set; }
+
+        /// <summary>The exchange's credit still to use in the sale.</summary>
+        public decimal AvailableExchangeTotal { get; set; }
+
+        /// <summary>Promotions are on (HABILITA_PROMO).</summary>
+        public bool HabilitaPromo => Parameter.GetParameter<bool>("HABILITA_PROMO", false, true);
+
+        /// <summary>The customer's document by its size: a CPF (11 digits, person), a CNPJ (14, company), or neither (a document kept as typed).</summary>
+        public bool Pf => (CpfCnpj ?? "").Trim().Length == 11;
+        public bool Pj => (CpfCnpj ?? "").Trim().Length == 14;
+        public bool PfPjInd => !Pf && !Pj;
+
+        /// <summary>The sale's Reshop transaction number, made once: the store's code and the date and time.</summary>
+        public void GenerateTransactionNumberReshop()
+        {
+            if (string.IsNullOrEmpty(TransactionNumber))
+                TransactionNumber = IdLoja.ToString() + DateTime.Now.ToString("yyMMddHHmmssfff");
+        }
+
         /// <summary>Remote-control sale of an OMS order shipped to the customer, finished by the OMS flow, or of the store's self-checkout.</summary>
         public bool IndicaPedidoShipment { get; set; }
         public bool IsExecutedFinishFromOMS { get; set; }

@@ -24,6 +24,10 @@ namespace Beltaro.OmniPOS.Sale.Business
         public class RequestCancelReasonEventArgs : EventArgs
         {
             public bool Cancel { get; set; }
+            /// <summary>The cancellation is an item's (not the whole sale's).</summary>
+            public bool Item { get; set; }
+            /// <summary>The reason chosen (0 when none is required).</summary>
+            public short ReasonId { get; set; }
         }
 
         /// <summary>The reason of an invoice's cancellation and the dialog's answer.</summary>
@@ -31,6 +35,8 @@ namespace Beltaro.OmniPOS.Sale.Business
         {
             public bool Cancel { get; set; }
             public bool DialogResult { get; set; }
+            /// <summary>The reason typed, which the invoice's cancellation sends.</summary>
+            public string ReasonText { get; set; }
         }
 
         /// <summary>A discount on the sale: whether a value is asked and a reason is required.</summary>

@@ -388,6 +388,14 @@ namespace Beltaro.OmniPOS.Request.Business
             set { SetProperty(ref this._EscolheVendedor, value); }
         }
 
+        private LjvVendedor _SelectedSalesmanForPresaleItensNull;
+        /// <summary>The salesman chosen (EscolheVendedor) for the pre-sale's items that name none.</summary>
+        public LjvVendedor SelectedSalesmanForPresaleItensNull
+        {
+            get { return _SelectedSalesmanForPresaleItensNull; }
+            set { SetProperty(ref this._SelectedSalesmanForPresaleItensNull, value); }
+        }
+
         private Guid _IdPedidoRequest;
         public Guid IdPedidoRequest
         {
