@@ -7,7 +7,6 @@ using Beltaro.Resources.Localization;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.EntityFramework;
-using Beltaro.TCS0101.EDM.Classes;
 
 namespace Beltaro.TCS0101.BO.DocMultimidia
 {

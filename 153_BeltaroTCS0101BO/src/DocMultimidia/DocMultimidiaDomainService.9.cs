@@ -14,10 +14,9 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
 			using Beltaro.Data;
 			using Beltaro.Resources.Localization;
 			using Beltaro.TCS0101_AUTORIZACAO.EDM;
-			using Beltaro.Tools;	using Beltaro.Tools.DataAnnotations;
+			using Beltaro.Tools;
 							using Beltaro.TCS0101.EDM;
 						using Beltaro.TCS0101.BO.Domains;
-				using Beltaro.TCS0101.BO.Domains.TCS0101_AUTORIZACAO_Adapters;
     #endregion
 	
 [Serializable]

@@ -10,7 +10,6 @@ using Beltaro.Data;
 using Beltaro.Resources;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;
-using Beltaro.TCS0101.EDM.Enums;
 
 namespace Beltaro.TCS0101.BO.DocMultimidia
 {

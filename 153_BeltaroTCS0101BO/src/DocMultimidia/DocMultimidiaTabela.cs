@@ -7,7 +7,6 @@ using System.Security.Principal;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Localization;
 using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.TCS0101.BO.DocMultimidia

@@ -1,6 +1,5 @@
 using Beltaro.Data;
 using Beltaro.TCS0101.BO.Domains;
-using Beltaro.TCS0101.BO.DomainServices;
 using Beltaro.TCS0101.BO.TcsAutorizacao;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;

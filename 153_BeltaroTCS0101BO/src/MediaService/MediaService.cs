@@ -3,8 +3,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.TCS0101.EDM.Data;
-using Beltaro.TCS0101.EDM.Data.TCS0101_Entities;
 using System.Web;
 
 namespace Beltaro.TCS0101.BO.MediaService {

@@ -5,9 +5,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.TCS0101.EDM.TcsAutorizacao;
 using Beltaro.Tools;
-using Beltaro.Tools.Interfaces;
 using Beltaro.Resources.Localization;
 namespace Beltaro.TCS0101.BO.TcsAutorizacao
 {

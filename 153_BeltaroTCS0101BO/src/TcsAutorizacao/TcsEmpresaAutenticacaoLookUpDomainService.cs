@@ -1,12 +1,9 @@
 using System.Security.Authentication;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.TCS0101.EDM.TcsAutorizacao;
 using Beltaro.Data;
-using Beltaro.Data.Mensagens;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.Util;
 using Beltaro.Resources.Localization;
 
 namespace Beltaro.TCS0101.BO.TcsAutorizacao

@@ -15,7 +15,6 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
 	using Beltaro.Data;
 	using System.ServiceModel.DomainServices.Server;
 	using System.Linq;
-	using Beltaro.TCS0101.BO.DTO;
 	using Beltaro.Resources.Localization;
 	using Beltaro.Tools;
 

@@ -10,8 +10,6 @@ using Beltaro.Data;
 using Beltaro.Resources;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.Transactions;
-using LocationResources = Beltaro.Resources.Localization.LocalizationResources;
-using EntityResources = Beltaro.Data.Localization.LocalizationResources;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 

@@ -4,7 +4,6 @@ namespace Beltaro.TCS0101.BO.TcsExecutaImportacao
     using System.Security.Principal;
 
     using Beltaro.Resources.Localization;
-    using Beltaro.Tools.Utils.Extensions;
 
     /// <summary>
     /// Classe responsável em verificar se pode executar a importação

@@ -1,8 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using System.Web.Security;
-using Beltaro.Utils;
-using Beltaro.Utils.Resources;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;
 

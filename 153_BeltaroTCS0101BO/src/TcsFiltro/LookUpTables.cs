@@ -4,13 +4,11 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Utils;
 using Beltaro.Data;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Dynamic;
-using Beltaro.Utils.Resources;
 
 namespace Beltaro.TCS0101.BO.TcsFiltro
 {

@@ -12,7 +12,6 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Reflection;
     using System.ServiceModel.DomainServices;
-    using Beltaro.ControllerComponent;
     using Beltaro.Resources.Localization;
     using Beltaro.TCS0101.EDM;
     using Beltaro.Tools;

@@ -6,13 +6,10 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Utils;
-using Beltaro.Utils.Serialization;
 using Beltaro.Data;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.Linq.Dynamic;
-using Beltaro.Utils.Resources;
 
 namespace Beltaro.TCS0101.BO.TcsGrupoLayoutArquivo
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
-using Beltaro.Utils;
 using Beltaro.Data;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;

@@ -9,11 +9,8 @@ namespace Beltaro.TCS0101.BO.TcsIndicadorMedidaDS
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Security.Principal;
-    using Beltaro.Tools.Extensions;
-    using Beltaro.Resources.Localization.Beltaro.TCS0101;
     using Beltaro.TCS0101.BO;
     using Beltaro.TCS0101.EDM;
-    using Beltaro.TCS0101.EDM.TcsIndicadorMedidaDS;
     #endregion
 
     /// <summary>

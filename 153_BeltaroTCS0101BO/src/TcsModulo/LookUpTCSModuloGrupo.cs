@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
 using Beltaro.Tools;
 using Beltaro.Tools.Cache;
-using Beltaro.Tools.DataAccess;
-using Beltaro.Resources.LocTranslator;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {

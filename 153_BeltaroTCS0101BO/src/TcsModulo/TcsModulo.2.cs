@@ -1,11 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.DataAccess;
-using Beltaro.TCS0101.Edm.TcsModulo;
 using Beltaro.Tools;
 using Beltaro.Tools.Cache;
-using Beltaro.Tools.DataAccess.Query;
-using Beltaro.Resources.LocTranslator;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {

@@ -10,7 +10,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Web.Configuration;
 using Beltaro.Data;
-using Beltaro.Resources.Localization.Messages;
 using Beltaro.Tools;
 
 namespace Beltaro.TCS0101.BO.TcsModulo

@@ -1,6 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Resources.LocTranslator;
-using Beltaro.Tools.DataAccess;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {

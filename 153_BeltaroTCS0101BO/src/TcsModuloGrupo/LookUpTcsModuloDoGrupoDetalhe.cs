@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Tools.Constantes;
 
 namespace Beltaro.TCS0101.BO.TcsModuloGrupo
 {

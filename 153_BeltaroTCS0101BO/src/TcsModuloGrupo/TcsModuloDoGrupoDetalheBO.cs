@@ -2,9 +2,6 @@ using System.Xml.Serialization;
 using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Tools.Security;
-using Beltaro.Tools.Constantes;
-using Beltaro.Tools.Enumeradores;
 using Beltaro.TCS0101.EDM;
 
 namespace Beltaro.TCS0101.BO.TcsModuloGrupo

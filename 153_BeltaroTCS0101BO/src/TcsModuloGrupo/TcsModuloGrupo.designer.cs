@@ -14,8 +14,6 @@ namespace Beltaro.TCS0101.BO.TcsModuloGrupo
 	using System.Web;
 	using Beltaro.Tools;
 	using Beltaro.Data;
-	using Beltaro.Data.Transaction;
-	using Beltaro.Data.Context.Tools;
 	using System.Data.Entity;
 	
 	/// <summary> 

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.DataAccess;
 
 namespace Beltaro.TCS0101.BO.TcsModuloGrupo
 {

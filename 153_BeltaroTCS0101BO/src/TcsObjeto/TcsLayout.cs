@@ -21,8 +21,6 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
     using Beltaro.TCS0101.EDM;
     using System.Resources;
     using Beltaro.Resources.Localization;
-    using Beltaro.Tools.Sql;
-    using Beltaro.Tools.ExtensionMethods;
     using Beltaro.TCS0101.BO.Domains;    
 
     #region TcsLayout

@@ -8,8 +8,6 @@ using System.Transactions;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Cryptography;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Resources.Localization;
 using Beltaro.TCS0101.BO.Domains;
 using System.ServiceModel.DomainServices.Server;

@@ -10,8 +10,6 @@ using System.Data.Objects;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.TCS0101.EDM;
-using Beltaro.TCS0101.BO.Validations;
-using Beltaro.TCS0101.BO.TcsObjetoConteudo;
 
 namespace Beltaro.TCS0101.BO.TcsObjeto
 {

@@ -5,7 +5,6 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Tools.Localization;
     using Beltaro.TCS0101.BO.Domains;
     using System.Xml.Serialization;
 

@@ -4,7 +4,6 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Tools.Localization;
     using System.Xml.Serialization;
  
     /// <summary>

@@ -6,9 +6,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.TCS0101.EDM;
-using Beltaro.TCS0101.BO.ResourceStrings;
 using Beltaro.Tools;
-using Beltaro.Tools.Proxy;
 using Beltaro.Data;
 
 namespace Beltaro.TCS0101.BO.TcsPerfil

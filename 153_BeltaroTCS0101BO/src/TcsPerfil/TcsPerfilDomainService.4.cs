@@ -5,8 +5,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;
-using Beltaro.TCS0101.BO.Core;
-using Beltaro.TCS0101.BO.Core.Authentication;
 using System.Linq;
 using Beltaro.Data;
 using Beltaro.TCS0101.BO.TcsFiltro;

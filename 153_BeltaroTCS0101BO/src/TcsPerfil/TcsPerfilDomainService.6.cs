@@ -12,7 +12,6 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
     using Beltaro.Data;
     using Beltaro.TCS0101.EDM;
     using Beltaro.Tools;
-    using Beltaro.TCS0101.BO.Tcs;
     using System.Data.Objects;
     public partial class TcsPerfilDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {

@@ -2,14 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal.es_CR;
 using Beltaro.Tools;
-using Beltaro.Data.Query;
 using Beltaro.TCS0101.EDM;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal.Generic;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal.en_US;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal.pt_BR;
 
 namespace Beltaro.TCS0101.BO.TcsPerfil
 {

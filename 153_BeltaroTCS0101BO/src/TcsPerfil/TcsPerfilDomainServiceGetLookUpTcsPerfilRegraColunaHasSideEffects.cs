@@ -6,13 +6,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using System.Data.Objects;
 using Beltaro.Data;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal.es_CR;
-using Beltaro.Data.Query;
 using Beltaro.TCS0101.EDM;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal.Generic;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal.en_US;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal;
-using Beltaro.Resources.Localization.BeltaroResourceManagerGlobal.pt_BR;
 
 namespace Beltaro.TCS0101.BO.TcsPerfil
 {

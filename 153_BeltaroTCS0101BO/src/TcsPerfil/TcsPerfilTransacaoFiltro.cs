@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.Tools.Messages;
 using System.Collections;
 using System.Runtime.Serialization;
 using Beltaro.Data;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization; 
 using System.ComponentModel.DataAnnotations; 
 using Beltaro.Tools; 
-using Beltaro.QueryLinq; 
 namespace Beltaro.TCS0101.BO.TcsTransacao
 {  
     /// <summary>

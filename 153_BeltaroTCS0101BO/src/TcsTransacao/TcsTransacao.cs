@@ -13,9 +13,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Data.EntityClient;
-using Beltaro.Data.Log;
-using Beltaro.Data.Spatial;
-using Beltaro.Data.Util;
 using Beltaro.TCS0101.BO.Domains;
 
 

@@ -3,7 +3,6 @@ namespace Beltaro.TCS0101.BO.TcsTransacao
      using System.ComponentModel.DataAnnotations;
      using System.Security.Authentication;
      using System.Security.Principal;	
-     using Beltaro.Tools.Exceptions;
 
     public class TcsTransacaoDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
     {

@@ -20,11 +20,8 @@ using Beltaro.Resources;
 #endregion
 
 using Beltaro.TCS0101.BO.Domains;
-using Beltaro.TCS0101.BO.TcsUsuario.DomainServices;
 using System.Reflection;
-using Beltaro.TCS0101.BO.TcsUsuario.DomainServices.Hosting;
 using System.Transactions;
-using Beltaro.Tools.Configuration;
 
 
 
