@@ -21,6 +21,7 @@ using Beltaro.TCS0101.EDM;
 using Beltaro.Resources.Localization;
 namespace Beltaro.TCS0101.BO.DocMultimidia
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
 	/// <summary>
 	/// Classe para acesso a dados da entidade DocMultimidia.
 	/// </summary>

@@ -10,6 +10,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.TCS0101.BO.DocMultimidia
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     public partial class DocMultimidiaDomainService:LinqToEntitiesDomainService<TCS0101>,Beltaro.Data.IDataServiceContext
     {
         /// <summary>

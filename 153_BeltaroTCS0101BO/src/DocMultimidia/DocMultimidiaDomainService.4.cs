@@ -9,7 +9,6 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
 
     [DocMultimidiaDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewDocMultimidiaDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class DocMultimidiaDomainService : LinqToEntitiesDomainService<Beltaro.TCS0101.EDM.TCS0101>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

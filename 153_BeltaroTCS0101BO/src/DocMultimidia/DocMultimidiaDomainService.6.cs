@@ -13,6 +13,7 @@ using System.Data.Objects;
 
 namespace Beltaro.TCS0101.BO.DocMultimidia
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     public partial class DocMultimidiaDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {
         #region EntitySearch

@@ -13,9 +13,9 @@ using Beltaro.Tools;
 
 namespace Beltaro.TCS0101.BO.DocMultimidia
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     // Methods containing your application logic.
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewDocMultimidiaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [DocMultimidiaDomainServiceCustomAuthorization]
     public partial class DocMultimidiaDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {

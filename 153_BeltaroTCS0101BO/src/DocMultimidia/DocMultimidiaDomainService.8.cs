@@ -12,7 +12,6 @@ using System.Linq.Expressions;
 using System.Data.Objects.DataClasses;
 using Beltaro.TCS0101.EDM;
 using System.Data.EntityClient;
-using System.ComponentModel.DataAnnotations.Linx;
 using Beltaro.Data;
 using Beltaro.Tools;
 

@@ -18,7 +18,6 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
     /// </summary>
     [DocMultimidiaDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewDocMultimidiaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class DocMultimidiaDomainService : LinqToEntitiesDomainService<EDM.TCS0101>, IDataServiceContext
     {
         #region Metodos Custom

@@ -13,7 +13,6 @@ namespace Beltaro.TCS0101.BO.DocMultimidiaTabela {
     
     [EnableClientAccess()]
     [DocMultimidiaTabelaDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewDocMultimidiaTabelaDomainService",CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class DocMultimidiaTabelaDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext {
         /// <summary>
         /// HasSideEffects makes RIA Services send this query by POST instead of GET, so a long

@@ -1,5 +1,6 @@
 namespace Beltaro.TCS0101.BO.Domains 
 {
+    using Beltaro.Tools;
     using System.Collections.Generic;
     using System.Web.UI.WebControls;
     

@@ -2,7 +2,6 @@ namespace Beltaro.TCS0101.BO.TbcGrupoEconomico
 {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Design;
     using System.Data.EntityClient;
     using System.Runtime.Serialization;
     using System.Security;

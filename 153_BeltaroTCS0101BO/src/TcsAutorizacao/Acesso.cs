@@ -6,7 +6,6 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
     using System.Xml.Serialization;
     using System.Xml;
     using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel.DataAnnotations.Design;
     using System.Security;
     using EF = global::Beltaro.TCS0101_AUTORIZACAO.EDM;
     using Beltaro.Data;

@@ -8,7 +8,6 @@ using Beltaro.Data;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.ServiceModel.DomainServices.Server;
-using System.Linq.Dynamic;
 
 namespace Beltaro.TCS0101.BO.TcsFiltro
 {

@@ -9,7 +9,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
-using System.Linq.Dynamic;
 
 namespace Beltaro.TCS0101.BO.TcsGrupoLayoutArquivo
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
 using Beltaro.Tools;
-using Beltaro.Tools.Cache;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {

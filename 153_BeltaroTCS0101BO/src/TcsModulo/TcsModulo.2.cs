@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Tools.Cache;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {

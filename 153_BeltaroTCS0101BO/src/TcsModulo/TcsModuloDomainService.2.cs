@@ -14,6 +14,7 @@ using Beltaro.Resources.Localization;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
 	public partial class TcsModuloDomainService: LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
 	{	
 		[Query(HasSideEffects = true)]

@@ -11,6 +11,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     // Implements application logic using the TCS0101 context.
     public partial class TcsModuloDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {

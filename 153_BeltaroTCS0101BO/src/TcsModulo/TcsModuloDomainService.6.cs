@@ -12,7 +12,6 @@ namespace Beltaro.TCS0101.BO.TcsModulo
     using Beltaro.TCS0101.EDM;
 
 
-    [DomainIdentifier("ProcessorOverviewTcsModuloDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [TcsModuloDomainServiceCustomAuthorization]
     public partial class TcsModuloDomainService : LinqToEntitiesDomainService<TCS0101>, Beltaro.Data.IDataServiceContext

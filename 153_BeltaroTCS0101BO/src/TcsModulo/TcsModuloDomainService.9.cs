@@ -12,6 +12,7 @@ using Beltaro.TCS0101.EDM;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     public partial class TcsModuloDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {
         [Insert()]

@@ -16,7 +16,6 @@ namespace Beltaro.TCS0101.BO.TcsModulo
     /// <summary>
     /// Classe de serviço de domínio para a entidade 'TcsModulo'.
     /// </summary>
-    [DomainIdentifier("ProcessorOverviewTcsModuloDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
 	[TcsModuloDomainServiceCustomAuthorization]
     public partial class TcsModuloDomainService : LinqToEntitiesDomainService<Beltaro.TCS0101.EDM.TCS0101>, IDataServiceContext

@@ -17,6 +17,7 @@ using Beltaro.Resources.Localization;
 
 namespace Beltaro.TCS0101.BO.TcsModulo
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     [DomainIdentifier("ProcessorOverviewTcsModuloDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [TcsModuloDomainServiceCustomAuthorization()]

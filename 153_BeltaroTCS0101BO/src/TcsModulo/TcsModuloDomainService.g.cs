@@ -17,7 +17,6 @@ namespace Beltaro.TCS0101.BO.TcsModulo
     // Código gerado automaticamente. NÃO ALTERE.
     [TcsModuloDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewTcsModuloDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     public partial class TcsModuloDomainService : LinqToEntitiesDomainService<Beltaro.TCS0101.EDM.TCS0101>, IDataServiceContext
     {
         [Query(HasSideEffects=true)]

@@ -19,6 +19,7 @@ using Beltaro.TCS0101_AUTORIZACAO.EDM;
 
 namespace Beltaro.TCS0101.BO.TcsModuloGrupo
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     /// <summary>
     /// The 'TcsModuloGrupoDomainService' domain service class.
     /// </summary>

@@ -21,7 +21,6 @@ using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.Data.Objects;
 using Beltaro.Tools;
 
-[DomainIdentifier("ProcessorOverviewTcsObjetoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 [TcsObjetoDomainServiceCustomAuthorization]
 [EnableClientAccess()]
 public partial class TcsObjetoDomainService : LinqToEntitiesDomainService<Beltaro.TCS0101.EDM.TCS0101>, IDataServiceContext

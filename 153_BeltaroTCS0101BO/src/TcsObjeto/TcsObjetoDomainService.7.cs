@@ -14,7 +14,7 @@ using Beltaro.Resources.Localization;
 
 namespace Beltaro.TCS0101.BO.TcsObjeto
 {
-    [DomainIdentifier("ProcessorOverviewTcsObjetoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     [EnableClientAccess()]
     [TcsObjetoDomainServiceCustomAuthorization]
     public partial class TcsObjetoDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext

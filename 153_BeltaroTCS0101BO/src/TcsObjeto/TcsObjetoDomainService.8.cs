@@ -9,6 +9,7 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
     using System.Data.Objects.DataClasses;
     using System.Linq;
     using System.ServiceModel.DomainServices;
+    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Web.Configuration;
@@ -17,7 +18,6 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
     using Beltaro.Tools;
 
     // Implements application logic using the TCS0101 context.
-    [DomainIdentifier("ProcessorOverviewTcsObjetoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [TcsObjetoDomainServiceCustomAuthorization]
     [EnableClientAccess]
     public partial class TcsObjetoDomainService : LinqToEntitiesDomainService<Beltaro.TCS0101.EDM.TCS0101>, IDataServiceContext

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Objects;
 using System.Linq;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;

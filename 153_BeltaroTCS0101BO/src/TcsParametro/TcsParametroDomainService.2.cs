@@ -18,9 +18,9 @@ using System.Linq.Expressions;
 
 namespace Beltaro.TCS0101.BO.TcsParametro
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     // Implements application logic using the TCS0101 context.
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewTcsParametroDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [TcsParametroDomainServiceCustomAuthorization]
     public partial class TcsParametroDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {

@@ -12,13 +12,11 @@ namespace Beltaro.TCS0101.BO.TcsParametro
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.TCS0101.EDM;
-    using System.Linq.Dynamic;
     using Beltaro.Resources.Localization;
     
     
     // Implements application logic using the TCS0101 context.
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewTcsParametroDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     [TcsParametroDomainServiceCustomAuthorization()]
     public partial class TcsParametroDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {

@@ -12,8 +12,8 @@ using Beltaro.TCS0101.EDM;
 
 namespace Beltaro.TCS0101.BO.TcsParametro
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewTcsParametroDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [TcsParametroDomainServiceCustomAuthorization]
     public partial class TcsParametroDomainService : LinqToEntitiesDomainService<TCS0101>, Beltaro.Data.IDataServiceContext
     {

@@ -16,6 +16,7 @@ using Beltaro.TCS0101.BO.TcsParametro;
 
 namespace Beltaro.TCS0101.BO.TcsParametro
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     public partial class TcsParametroDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {
         /// <summary>

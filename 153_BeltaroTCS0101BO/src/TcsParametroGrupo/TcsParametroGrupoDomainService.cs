@@ -14,6 +14,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.TCS0101.BO.TcsParametroGrupo
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     // Implements application logic using the TCS0101 context.
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewTcsParametroGrupoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

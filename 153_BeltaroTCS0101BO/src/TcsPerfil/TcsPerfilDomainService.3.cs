@@ -11,6 +11,7 @@ using Beltaro.Data;
 
 namespace Beltaro.TCS0101.BO.TcsPerfil
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     // Implements application logic using the TCS0101 context.
     public partial class TcsPerfilDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {
