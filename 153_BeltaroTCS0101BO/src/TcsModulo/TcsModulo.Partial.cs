@@ -100,7 +100,7 @@ namespace Beltaro.TCS0101.BO.TcsModulo
         #region Custom Methods
 
         [Ignore]
-        partial void SetTcsTransacaoMenuBusinessFilter(ref IQueryable<TcsTransacaoMenu> query, List<EntitySearch> entitySearchList)
+        void SetTcsTransacaoMenuBusinessFilter(ref IQueryable<TcsTransacaoMenu> query, List<EntitySearch> entitySearchList)
         {
             if (entitySearchList.Count > 0)
             {

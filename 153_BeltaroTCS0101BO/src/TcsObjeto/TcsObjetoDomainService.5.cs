@@ -115,7 +115,7 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
         /// which the generic criteria handling does not cover.
         /// </summary>
         [Ignore()]
-        partial void SetTcsObjetoBusinessFilter(ref IQueryable<TcsObjeto> query, List<EntitySearch> entitySearchList)
+        void SetTcsObjetoBusinessFilter(ref IQueryable<TcsObjeto> query, List<EntitySearch> entitySearchList)
         {
             if (entitySearchList.Count > 0)
             {
@@ -171,7 +171,7 @@ namespace Beltaro.TCS0101.BO.TcsObjeto
         /// the same way as the object filter.
         /// </summary>
         [Ignore()]
-        partial void SetTcsLayoutBusinessFilter(ref IQueryable<TcsLayout> query, List<EntitySearch> entitySearchList)
+        void SetTcsLayoutBusinessFilter(ref IQueryable<TcsLayout> query, List<EntitySearch> entitySearchList)
         {
             if (entitySearchList.Count > 0)
             {

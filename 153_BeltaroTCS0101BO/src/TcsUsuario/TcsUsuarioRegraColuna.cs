@@ -29,6 +29,7 @@ using System.Transactions;
 
 namespace Beltaro.TCS0101.BO.TcsUsuario
 {
+    using LookUpTcsUsuarioRegraColuna = Beltaro.TCS0101.BO.TcsPerfil.LookUpTcsPerfilRegraColuna;
     /// <summary>
     /// Assembly:Beltaro.TCS0101.BO
     /// Namespace:Beltaro.TCS0101.BO.TcsUsuario

@@ -14,6 +14,7 @@ using Beltaro.TCS0101.EDM;
 
 namespace Beltaro.TCS0101.BO.TcsUsuario
 {
+    using LookUpTcsUsuarioRegraModulo = Beltaro.TCS0101.BO.TcsPerfil.LookUpTcsPerfilRegraModulo;
 
     // Classe responsável por mapear entidades e seus relacionamentos
     [FunctionalPointAttribute("ClassDescription[ ];DisplayName[Módulo];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsAggregationView[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[IdUsuarioRegraModulo];ReadOnly[false];Entities[TCS_USUARIO_REGRA_MODULO:IdUsuarioRegraModulo];SubQueryInfo[Select 1 From TCS_USUARIO_REGRA_MODULO as #Alias#  where #Alias#.TCS_USUARIO.UID_USUARIO == #ParentAlias#.UID_USUARIO];EdmEntityName[TCS_USUARIO_REGRA_MODULO];EdmParentEntityName[TCS_USUARIO];IsIQueryable[true]")]

@@ -1,5 +1,6 @@
 namespace Beltaro.TCS0101.BO.TcsUsuario
 {
+    using LookUpTcsUsuarioRegraTransacao = Beltaro.TCS0101.BO.TcsPerfil.LookUpTcsPerfilRegraTransacao;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

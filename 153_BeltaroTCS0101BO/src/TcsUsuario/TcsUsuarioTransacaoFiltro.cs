@@ -1,5 +1,6 @@
 namespace Beltaro.TCS0101.BO.TcsUsuario
 {
+    using LookUpTcsObjeto = Beltaro.TCS0101.BO.TcsPerfil.LookUpTcsObjeto;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
