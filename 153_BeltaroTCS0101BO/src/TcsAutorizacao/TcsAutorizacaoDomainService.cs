@@ -97,6 +97,27 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
                    };
         }
 
+        [Insert()]
+        [TcsUsuarioAutenticacaoInsertCustomAuthorization]
+        public void InsertTcsUsuarioAutenticacao(TcsUsuarioAutenticacao entity)
+        {
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert, null);
+        }
+
+        [Update()]
+        [TcsUsuarioAutenticacaoUpdateCustomAuthorization]
+        public void UpdateTcsUsuarioAutenticacao(TcsUsuarioAutenticacao entity)
+        {
+            entity.ApplyChanges(this.ObjectContext, this.ChangeSet.GetOriginal(entity), ChangeOperation.Update, null);
+        }
+
+        [Delete()]
+        [TcsUsuarioAutenticacaoDeleteCustomAuthorization]
+        public void DeleteTcsUsuarioAutenticacao(TcsUsuarioAutenticacao entity)
+        {
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Delete, null);
+        }
+
         /// <summary>
         /// O usuário de chave uidUsuario, ou null quando não existe.
         /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
@@ -202,5 +203,33 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
             }
         }
         private string _Email;
+        /// <summary>
+        /// Maps the properties onto TCS_USUARIO_AUTENTICACAO's columns, for saving.
+        /// </summary>
+        public override List<EdmEntityMetaData> CreateMetaDataMaps()
+        {
+            var maps = base.CreateMetaDataMaps();
+            var firstMap = maps.FirstOrDefault(e => e.QualifiedEntitySetName == "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO");
+            if (firstMap == null)
+            {
+                firstMap = new EdmEntityMetaData()
+                {
+                    CheckExistence = false,
+                    EdmEntityType = typeof(Beltaro.TCS0101_AUTORIZACAO.EDM.TCS_USUARIO_AUTENTICACAO),
+                    QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO"
+                };
+                maps.Add(firstMap);
+            }
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "UidUsuario", Target = "UID_USUARIO", IsKey = true, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "NomeAutenticacao", Target = "NOME_AUTENTICACAO", IsKey = false, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "NomeUsuario", Target = "NOME_USUARIO", IsKey = false, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "NomeCurtoUsuario", Target = "NOME_CURTO_USUARIO", IsKey = false, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "Inativo", Target = "INATIVO", IsKey = false, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "VigenciaInicial", Target = "VIGENCIA_INICIAL", IsKey = false, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "VigenciaFinal", Target = "VIGENCIA_FINAL", IsKey = false, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "DataExpiracaoSenha", Target = "DATA_EXPIRACAO_SENHA", IsKey = false, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            firstMap.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "Email", Target = "EMAIL", IsKey = false, IsFK = false, QualifiedEntitySetName = "TCS0101_AUTORIZACAO.TCS_USUARIO_AUTENTICACAO", RelationPropertyName = "TCS_USUARIO_AUTENTICACAO" });
+            return maps;
+        }
     }
 }
