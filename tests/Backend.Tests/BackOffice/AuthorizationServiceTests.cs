@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using Backend.Tests.SmallPrograms;
+using Beltaro.Tools;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The security back office's authorization service (153) on its model (156), run by the RIA host
+    /// stand-in against a SQLite database made from the model's SQL, as the README starts it.
+    /// </summary>
+    public class AuthorizationServiceTests
+    {
+        const string Service = "Beltaro.TCS0101.BO.TcsAutorizacao.TcsAutorizacaoDomainService";
+
+        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
+
+        static string Part => Path.Combine(MonoProgram.RepoDirectory, "153_BeltaroTCS0101BO", "bin", "Debug", "Beltaro.TCS0101.BO.dll");
+
+        static (int ExitCode, string Output) Run(string folder, string arguments) =>
+            MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Service + " " + arguments, folder);
+
+        /// <summary>A JSON value as one command-line argument (quotes escaped as the runtime reads them).</summary>
+        static string Argument(object value) => "\"" + JsonConvert.SerializeObject(value).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+
+        static string NewDatabase()
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101_AUTORIZACAO.db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "156_BeltaroTCS0101AUTORIZACAOEDM", "Model", "TCS0101_AUTORIZACAO.sql")));
+                Execute(connection, "INSERT INTO TCS_USUARIO_AUTENTICACAO VALUES ('maria', '0f8fad5b-d9cb-469f-a165-70867728950e', 'Maria', 'Maria Silva', 0, '2020-01-01 00:00:00', '2099-12-31 00:00:00', '2099-12-31 00:00:00', 'maria@example.com')");
+                Execute(connection, "INSERT INTO TCS_OBJETO_AUTORIZACAO VALUES ('7c9e6679-7425-40de-944b-e07fc1f90ae7', 1, 'Vendas', 'VND', NULL)");
+                Execute(connection, "INSERT INTO TCS_TRANSACAO_AUTORIZACAO VALUES ('1b4e28ba-2fa1-11d2-883f-0016d3cca427', '7c9e6679-7425-40de-944b-e07fc1f90ae7', 'VND01', 'Venda balcao', 1, 'TVND01', 0, NULL)");
+                Execute(connection, "INSERT INTO TCS_TRANSACAO_AUTORIZACAO VALUES ('3f2504e0-4f89-11d3-9a0c-0305e82c3301', '7c9e6679-7425-40de-944b-e07fc1f90ae7', 'VND02', 'Troca', 1, 'TVND02', 0, NULL)");
+            }
+            return folder;
+        }
+
+        static void Execute(SQLiteConnection connection, string sql)
+        {
+            using (var command = new SQLiteCommand(sql, connection))
+                command.ExecuteNonQuery();
+        }
+
+        [Fact]
+        public void QueriesAndSubmitsUsersAndTransactionsThroughTheRiaHost()
+        {
+            var folder = NewDatabase();
+
+            var users = Run(folder, "query GetTcsUsuarioAutenticacaoNoAssociations");
+            Assert.True(users.ExitCode == 0, users.Output);
+            Assert.Contains("\"NomeAutenticacao\": \"maria\"", users.Output);
+            Assert.Contains("\"NomeCurtoUsuario\": \"Maria\"", users.Output);
+
+            var insert = Run(folder, "submit Insert Beltaro.TCS0101.BO.TcsAutorizacao.TcsUsuarioAutenticacao " + Argument(new
+            {
+                UidUsuario = "6ba7b810-9dad-11d1-80b4-00c04fd430c8", NomeAutenticacao = "joao", NomeUsuario = "Joao Souza", NomeCurtoUsuario = "Joao",
+                Inativo = true, VigenciaInicial = "2021-01-01", VigenciaFinal = "2030-01-01", DataExpiracaoSenha = "2030-01-01", Email = "joao@example.com"
+            }));
+            Assert.True(insert.ExitCode == 0, insert.Output);
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101_AUTORIZACAO.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand("SELECT NOME_USUARIO || '/' || INATIVO FROM TCS_USUARIO_AUTENTICACAO WHERE NOME_AUTENTICACAO = 'joao'", connection))
+                    Assert.Equal("Joao Souza/1", command.ExecuteScalar());
+            }
+
+            var search = new EntitySearch("TcsTransacaoAutorizacao");
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "ClasseNome"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "TVND02"));
+            var transactions = Run(folder, "query GetTcsTransacaoAutorizacaoByEntitySearchNoAssociations "
+                + Argument(SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { search })));
+            Assert.True(transactions.ExitCode == 0, transactions.Output);
+            Assert.Contains("\"DescTransacao\": \"Troca\"", transactions.Output);
+            Assert.DoesNotContain("Venda balcao", transactions.Output);
+        }
+    }
+}
