@@ -852,7 +852,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         {
             // The caller's query is replaced through the ref parameter, not combined with it. Only
             // the four listed columns are projected into the lookup rows.
-            searchDefinition = Beltaro.TCS0101.BO.TcsFiltro.Utils.GetLookUpObjeto(entitySearch).Select(result => new LookUpTcsObjetoFiltro
+            searchDefinition = Beltaro.TCS0101.BO.Utils.GetLookUpObjeto(entitySearch).Select(result => new LookUpTcsObjetoFiltro
             {
                 UidObjeto = result.UidObjeto,
                 DescObjeto = result.DescObjeto,

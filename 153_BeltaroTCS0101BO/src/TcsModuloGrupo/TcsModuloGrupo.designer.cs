@@ -300,7 +300,7 @@ namespace Beltaro.TCS0101.BO.TcsModuloGrupo
 		}
 		public static void OnLookUpingLookUpTcsModuloDoGrupoDetalhe(ref IQueryable<LookUpTcsModuloDoGrupoDetalhe> searchDefinition, string propertyName, EntitySearch entitySearch)
 		{
-			searchDefinition = from results in Beltaro.TCS0101.BO.TcsModuloGrupo.Utils.GetLookUpModulo(entitySearch)
+			searchDefinition = from results in Beltaro.TCS0101.BO.Utils.GetLookUpModulo(entitySearch)
 							   select new LookUpTcsModuloDoGrupoDetalhe()
 							   {
 								   UidModulo = results.UidModulo,
@@ -315,7 +315,7 @@ namespace Beltaro.TCS0101.BO.TcsModuloGrupo
 			if (!(ObjectExtension.IsNullOrEmpty(this._DescModulo)) || (ObjectExtension.IsNullOrEmpty(this.UidModulo)))
 				return this._DescModulo;
 
-			return Beltaro.TCS0101.BO.TcsModuloGrupo.Utils.GetDescModulo(this.UidModulo);
+			return Beltaro.TCS0101.BO.Utils.GetDescModulo(this.UidModulo);
 		}
 
 		#endregion	Auxiliary Methods

@@ -375,7 +375,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
         /// </summary>
         public Dictionary<string, string> GetConditionValues()
         { 
-			return Beltaro.TCS0101.BO.Domains.FilterCondition.GetValues();
+			return Beltaro.Framework.Domains.BM.Domains.FilterCondition.GetValues();
         }
 		#endregion
 
@@ -471,7 +471,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
         /// </summary>
         public Dictionary<string, string> GetOperatorValues()
         { 
-			return Beltaro.TCS0101.BO.Domains.FilterOperator.GetValues();
+			return Beltaro.Framework.Domains.BM.Domains.FilterOperator.GetValues();
         }
 
 		#endregion
