@@ -53,7 +53,7 @@ namespace Beltaro.Tools
             get { return HttpRuntime.Cache; }
         }
 
-        public static void AddWebCache(string key, object value, int hours = 1)
+        public static void AddWebCache(this string key, object value, int hours = 1)
         {
             if (value == null)
                 RemoveWebCache(key);
@@ -61,13 +61,13 @@ namespace Beltaro.Tools
                 Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(hours));
         }
 
-        public static object GetWebCache(string key, object defaultValue = null)
+        public static object GetWebCache(this string key, object defaultValue = null)
         {
             object value = key == null ? null : Cache.Get(key);
             return value ?? defaultValue;
         }
 
-        public static void RemoveWebCache(string key)
+        public static void RemoveWebCache(this string key)
         {
             if (key != null)
                 Cache.Remove(key);
