@@ -7,10 +7,10 @@ using Beltaro.Resources.Localization;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.EntityFramework;
-using Beltaro.TCS0101.EDM.Classes;
 
 namespace Beltaro.TCS0101.BO.DocMultimidia
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     public partial class DocMultimidiaDomainService:LinqToEntitiesDomainService<TCS0101>,Beltaro.Data.IDataServiceContext
     {
         /// <summary>

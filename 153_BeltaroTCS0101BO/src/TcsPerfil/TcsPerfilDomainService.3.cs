@@ -6,13 +6,12 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.TCS0101.EDM;
-using Beltaro.TCS0101.BO.ResourceStrings;
 using Beltaro.Tools;
-using Beltaro.Tools.Proxy;
 using Beltaro.Data;
 
 namespace Beltaro.TCS0101.BO.TcsPerfil
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
     // Implements application logic using the TCS0101 context.
     public partial class TcsPerfilDomainService : LinqToEntitiesDomainService<TCS0101>, IDataServiceContext
     {

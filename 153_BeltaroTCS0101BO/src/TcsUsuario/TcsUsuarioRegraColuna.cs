@@ -20,11 +20,8 @@ using Beltaro.Resources;
 #endregion
 
 using Beltaro.TCS0101.BO.Domains;
-using Beltaro.TCS0101.BO.TcsUsuario.DomainServices;
 using System.Reflection;
-using Beltaro.TCS0101.BO.TcsUsuario.DomainServices.Hosting;
 using System.Transactions;
-using Beltaro.Tools.Configuration;
 
 
 
@@ -32,6 +29,7 @@ using Beltaro.Tools.Configuration;
 
 namespace Beltaro.TCS0101.BO.TcsUsuario
 {
+    using LookUpTcsUsuarioRegraColuna = Beltaro.TCS0101.BO.TcsPerfil.LookUpTcsPerfilRegraColuna;
     /// <summary>
     /// Assembly:Beltaro.TCS0101.BO
     /// Namespace:Beltaro.TCS0101.BO.TcsUsuario
