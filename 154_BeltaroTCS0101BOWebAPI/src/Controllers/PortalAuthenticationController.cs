@@ -6,7 +6,6 @@ using AttributeRouting.Web.Http;
 using System.Web.Http;
 using Beltaro.Security;
 using Beltaro.TCS0101.BO.TcsAutorizacao;
-using Beltaro.Data.Repositories;
 using Beltaro.Tools;
 
 

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Beltaro.TCS0101.BO.WebAPI.WebApiApplication" Language="C#" %>
