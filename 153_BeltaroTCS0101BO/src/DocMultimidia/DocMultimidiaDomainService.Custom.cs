@@ -10,7 +10,6 @@ using Beltaro.Data;
 using Beltaro.Resources;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;
-using Beltaro.TCS0101.EDM.Enums;
 
 namespace Beltaro.TCS0101.BO.DocMultimidia
 {
@@ -19,7 +18,6 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
     /// </summary>
     [DocMultimidiaDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewDocMultimidiaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class DocMultimidiaDomainService : LinqToEntitiesDomainService<EDM.TCS0101>, IDataServiceContext
     {
         #region Metodos Custom
