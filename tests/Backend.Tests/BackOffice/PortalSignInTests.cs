@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using Backend.Tests.SmallPrograms;
 using Beltaro.Security;
 using Newtonsoft.Json;
@@ -25,16 +24,32 @@ namespace Backend.Tests.BackOffice
             var site = MonoProgram.NewFolder();
             Copy(Path.Combine(MonoProgram.RepoDirectory, "154_BeltaroTCS0101BOWebAPI", "bin", "Debug"), site);
             var config = Path.Combine(site, "Web.config");
-            File.WriteAllText(config, File.ReadAllText(config).Replace("users=\"\"", "users=\"maria.souza:Segredo1;joao.lima:Outro2\""));
+            File.WriteAllText(config, File.ReadAllText(config).Replace("users=\"\"", "users=\"maria.souza:Segredo1;joao.lima:Outro2;pedro.alves:Senha3;ana.costa:Senha4\""));
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(site, "TCS0101_AUTORIZACAO.db")))
             {
                 connection.Open();
                 Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "156_BeltaroTCS0101AUTORIZACAOEDM", "Model", "TCS0101_AUTORIZACAO.sql")));
-                Execute(connection, "INSERT INTO TCS_USUARIO_AUTENTICACAO (NOME_AUTENTICACAO, UID_USUARIO, NOME_CURTO_USUARIO, NOME_USUARIO, INATIVO, " +
-                    "VIGENCIA_INICIAL, VIGENCIA_FINAL, DATA_EXPIRACAO_SENHA, EMAIL) VALUES ('maria.souza', '" + Guid.NewGuid() + "', 'Maria', 'Maria Souza', 0, " +
-                    "'2020-01-01 00:00:00', '2099-12-31 00:00:00', '2099-12-31 00:00:00', 'maria@example.com')");
+                AddUser(connection, "maria.souza", "Maria", "Maria Souza", false, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
+                AddUser(connection, "pedro.alves", "Pedro", "Pedro Alves", true, DateTime.Today.AddYears(-1), DateTime.Today.AddYears(1));
+                AddUser(connection, "ana.costa", "Ana", "Ana Costa", false, DateTime.Today.AddYears(-1), DateTime.Today.AddDays(-1));
             }
             return site;
+        }
+
+        static void AddUser(SQLiteConnection connection, string login, string shortName, string name, bool inactive, DateTime from, DateTime to)
+        {
+            using (var command = new SQLiteCommand("INSERT INTO TCS_USUARIO_AUTENTICACAO (NOME_AUTENTICACAO, UID_USUARIO, NOME_CURTO_USUARIO, NOME_USUARIO, INATIVO, " +
+                "VIGENCIA_INICIAL, VIGENCIA_FINAL, DATA_EXPIRACAO_SENHA, EMAIL) VALUES (@login, @uid, @short, @name, @inactive, @from, @to, @to, 'portal@example.com')", connection))
+            {
+                command.Parameters.AddWithValue("@login", login);
+                command.Parameters.AddWithValue("@uid", Guid.NewGuid().ToString());
+                command.Parameters.AddWithValue("@short", shortName);
+                command.Parameters.AddWithValue("@name", name);
+                command.Parameters.AddWithValue("@inactive", inactive);
+                command.Parameters.AddWithValue("@from", from.ToString("yyyy-MM-dd HH:mm:ss"));
+                command.Parameters.AddWithValue("@to", to.ToString("yyyy-MM-dd HH:mm:ss"));
+                command.ExecuteNonQuery();
+            }
         }
 
         static void Copy(string from, string to)
@@ -76,8 +91,8 @@ namespace Backend.Tests.BackOffice
             }
         }
 
-        [Fact]
-        public void SignsInAUserOfTheSignInDatabaseAndRefusesAWrongPassword()
+        // Serves a new copy of the site on a free port while the action runs.
+        static void WithSite(Action<int> action)
         {
             var site = NewSite();
             var port = FreePort();
@@ -91,11 +106,7 @@ namespace Backend.Tests.BackOffice
             try
             {
                 Assert.True(host.StandardOutput.ReadLineAsync().Wait(60000), "the IIS stand-in did not start"); // "Servindo ..." once it listens
-                Assert.Equal(new[] { "1", "Maria Souza", "Maria" }, SignIn(port, "maria.souza", "Segredo1"));
-
-                var refused = SignIn(port, "maria.souza", "errada");
-                Assert.Equal("0", refused[0]);
-                Assert.StartsWith(ErrorConstants._UserBadNameOrPassword.Code + " - ", refused[1]);
+                action(port);
             }
             finally
             {
@@ -103,6 +114,33 @@ namespace Backend.Tests.BackOffice
                 host.WaitForExit(10000);
                 host.Dispose();
             }
+        }
+
+        static void AssertRefused(string[] answer, ErrorConstants.Error error)
+        {
+            Assert.Equal("0", answer[0]);
+            Assert.StartsWith(error.Code + " - ", answer[1]);
+        }
+
+        [Fact]
+        public void SignsInAUserOfTheSignInDatabaseAndRefusesAWrongPassword()
+        {
+            WithSite(port =>
+            {
+                Assert.Equal(new[] { "1", "Maria Souza", "Maria" }, SignIn(port, "maria.souza", "Segredo1"));
+                AssertRefused(SignIn(port, "maria.souza", "errada"), ErrorConstants._UserBadNameOrPassword);
+            });
+        }
+
+        [Fact]
+        public void RefusesSignedInUsersThatTheAuthorizationDatabaseDoesNotAdmit()
+        {
+            WithSite(port =>
+            {
+                AssertRefused(SignIn(port, "joao.lima", "Outro2"), ErrorConstants._UserNotFound);
+                AssertRefused(SignIn(port, "pedro.alves", "Senha3"), ErrorConstants._UserNotActive);
+                AssertRefused(SignIn(port, "ana.costa", "Senha4"), ErrorConstants._UserLoginExpired);
+            });
         }
     }
 }
