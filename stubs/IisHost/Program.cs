@@ -76,10 +76,10 @@ namespace IisHost
                 Query = request.Url.Query.TrimStart('?'),
                 Version = "HTTP/" + request.ProtocolVersion,
                 Headers = request.Headers.AllKeys.Select(k => new[] { k, request.Headers[k] }).ToArray(),
-                RemoteAddress = request.RemoteEndPoint.Address.ToString(),
-                RemotePort = request.RemoteEndPoint.Port,
-                LocalAddress = request.LocalEndPoint.Address.ToString(),
-                LocalPort = request.LocalEndPoint.Port,
+                RemoteAddress = request.RemoteEndPoint?.Address.ToString(),
+                RemotePort = request.RemoteEndPoint?.Port ?? 0,
+                LocalAddress = request.LocalEndPoint?.Address.ToString(),
+                LocalPort = request.LocalEndPoint?.Port ?? 0,
             };
             using (var body = new MemoryStream())
             {
