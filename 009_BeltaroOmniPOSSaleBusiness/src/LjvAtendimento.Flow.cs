@@ -145,6 +145,52 @@ namespace Beltaro.OmniPOS.Sale.Business
 
 
         /// <summary>
+        /// The card payment's instalments fit the store's payment conditions of that payment type
+        /// (and card issuer, or none), active today, whose value range holds the amount (or the
+        /// condition given): at least one must allow the count. A type with no condition has no
+        /// limit. False, with a message, when the count is outside every limit.
+        /// </summary>
+        public bool CheckLimitPayment(short lxIdTipoPgto, decimal valor, int? parcelas, int? idAdmCartao, int? idCondicaoPagamento = null)
+        {
+            var hoje = DateTime.Now;
+            var condicoes = LjvCondicaoPagamentoModel.Query<LjvCondicaoPagamentoModel>(it => it.LxIdTipoPgto == lxIdTipoPgto).ToList()
+                .Where(it => (it.IdAdmCartao == null || it.IdAdmCartao == idAdmCartao) && (idCondicaoPagamento == null || it.IdCondicaoPagamento == idCondicaoPagamento)
+                    && (it.DataAtivar == null || it.DataAtivar <= hoje) && (it.DataDesativar == null || it.DataDesativar > hoje)
+                    && (it.ValorMinimo == null || valor >= it.ValorMinimo) && (it.ValorMaximo == null || valor <= it.ValorMaximo)).ToList();
+            if (condicoes.Count == 0 || parcelas == null || condicoes.Any(it => parcelas >= (it.ParcelasMinimo ?? 1) && (it.ParcelasMaximo == null || parcelas <= it.ParcelasMaximo)))
+                return true;
+            OnDisplayMessageWindow(new DisplayMessageWindowEventArgs { Message = string.Format("O número de parcelas ({0}) não é permitido para este pagamento (máximo {1}).", parcelas, condicoes.Max(it => it.ParcelasMaximo ?? 0)), Image = MessageWindowImage.Warning });
+            return false;
+        }
+
+        /// <summary>
+        /// The store credit (crediário or agreement) contract's balance moved for this sale, as the
+        /// sale screen reserves it: authorized or cancelled (status) by the credit service. False
+        /// when the service refuses, its message shown when displayMessage.
+        /// </summary>
+        public bool AutorizaCrediarioConvenio(LxStatusContratoCreditoEnum status, int idContratoCreditoDependente, decimal valor, bool displayMessage)
+        {
+            var result = new Crediario.Contrato().AtualizaSaldoContratoCredito(idContratoCreditoDependente, IdAtendimento, DateTime.Now, valor, status);
+            if (!result.Resultado && displayMessage)
+                OnDisplayMessageWindow(new DisplayMessageWindowEventArgs { Message = result.Mensagem, Image = MessageWindowImage.Warning });
+            return result.Resultado;
+        }
+
+        /// <summary>The store credit contracts, with the plan chosen, the sale's payments were made with.</summary>
+        public System.Collections.Generic.List<Beltaro.OmniPOS.ServiceClient.Model.ContratoCreditoConvenio> ContratoSelecionadoList { get; } = new System.Collections.Generic.List<Beltaro.OmniPOS.ServiceClient.Model.ContratoCreditoConvenio>();
+
+        /// <summary>The e-commerce items reserved in the sale taken off it (a new one may be reserved).</summary>
+        public void CancelEcommerce()
+        {
+            foreach (var item in LjvAtendimentoItemList.Where(it => it.LxTipoItem == LxTipoItemEnum.ECOMMERCE && !it.ItemCancelado).ToList())
+                RemoveItem(item);
+        }
+
+        /// <summary>The NFC-e's DANFE is made as an image (NFCE_DANFE_IMAGEM), and the image is to be shown on the screen.</summary>
+        public bool GenerateDanfeImage { get; set; }
+        public bool ShowImage { get; set; }
+
+        /// <summary>
         /// Takes a payment off the sale: its row is deleted and it leaves the payment list; with
         /// removePaymentMethod, the discounts and surcharges its payment method granted (the rows
         /// tied to it) go too. The totals are worked out again and, when asked, the sale saved.

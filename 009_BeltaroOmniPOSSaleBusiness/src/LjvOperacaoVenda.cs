@@ -14,5 +14,11 @@ namespace Beltaro.OmniPOS.Sale.Business
         {
             return Query<LjvOperacaoVenda>(predicate);
         }
+
+        /// <summary>The store's sale operations a sale may start under (the terminal's table holds the active ones).</summary>
+        public static ObservableCollection<LjvOperacaoVenda> GetActiveOperations()
+        {
+            return Query();
+        }
     }
 }

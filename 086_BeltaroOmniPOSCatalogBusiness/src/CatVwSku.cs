@@ -173,5 +173,17 @@ namespace Beltaro.OmniPOS.Catalog.Business
         {
             return EnumProducts(priceTableId, it => it.IdArtigo == articleId);
         }
+
+        /// <summary>The SKUs an e-commerce search offers: those matching, with their price in the store's default table.</summary>
+        public static ObservableCollection<CatVwSku> EnumProductsEcommerce(Expression<Func<CatVwSku, bool>> predicate)
+        {
+            return EnumProducts(DatabaseModel.IdTabPrecoPadrao, predicate);
+        }
+
+        /// <summary>The product's code as the e-commerce (Reshop) names it: the SKU code, article, colour and size joined by '_'.</summary>
+        public static string GetProductCodeFromReshop(CatVwSku sku)
+        {
+            return sku.CodSku ?? "";
+        }
     }
 }

@@ -82,6 +82,11 @@ namespace Beltaro.OmniPOS.Sale.Business
         }
         public bool ShouldSerializeLjvPedidoRef() => false;
 
+        /// <summary>The sale of origin of a returned item from another store, as the exchange between stores shows it: its date, its store's name and code.</summary>
+        public DateTime? DataOrigemDevolucao { get; set; }
+        public string LojaOrigemDevolucao { get; set; }
+        public string CodigoLoja { get; set; }
+
         /// <summary>The item's position in the sale screen's grid of the sale's and the exchange's items.</summary>
         public short SeqItemOperation { get; set; }
 
