@@ -68,6 +68,11 @@ namespace Beltaro.OmniPOS.Sale.Business
         /// and gross price; the receipt's number, COO when ecf, else the fiscal document's; the
         /// date; the customer's CPF/CNPJ). Newest first.
         /// </summary>
+        public static List<LjvAtendimento> BuscaAtendimentoOrigemDevolucao(string chaveAcessoDocEletronico)
+        {
+            return BuscaAtendimentoOrigemDevolucao(chaveAcessoDocEletronico: chaveAcessoDocEletronico, idAtendimentoAtual: default(Guid));
+        }
+
         public static List<LjvAtendimento> BuscaAtendimentoOrigemDevolucao(Guid idAtendimentoAtual = default(Guid), int idSku = 0, bool ecf = false, int? numeroDocumentoOrigem = null,
             DateTime? dataAtendimento = null, string cpfCnpj = null, decimal? precoBrutoItem = null, Guid? idAtendimento = null, string chaveAcessoDocEletronico = null)
         {

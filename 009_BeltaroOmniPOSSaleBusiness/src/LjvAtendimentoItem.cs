@@ -835,7 +835,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                         {
                             base.OnDisplayStatusWindow(new DisplayMessageWindowEventArgs { Message = $"Cancelando o item no Beltaro UX." });
                             var ctlBucarAtendimentoDevOrigem = new BuscaAtendimentoOrigemDevolucaoUXClient();
-                            var item = new ItemTrocaUX() { idTransacao = atItem.IdTransacao?.ToString() };
+                            var item = new ItemTrocaUX() { idTransacao = atItem.IdTransacao };
                             ctlBucarAtendimentoDevOrigem.CancelamentoTrocaDevolucaoUX(item);
                         }
                         catch (Exception ex)

@@ -8,14 +8,14 @@ namespace Beltaro.OmniPOS.ServiceClient.Model
     /// </summary>
     public class ItemTrocaUX
     {
-        public string idAtendimentoTroca { get; set; }
-        public string idTransacao { get; set; }
+        public Guid idAtendimentoTroca { get; set; }
+        public Guid? idTransacao { get; set; }
         public string cnpjLoja { get; set; }
         public string codSKU { get; set; }
         public string chaveAcesso { get; set; }
         public string cpf_cnpjCliente { get; set; }
-        public DateTime? dataAtendimento { get; set; }
-        public int? coo { get; set; }
+        public string dataAtendimento { get; set; }
+        public string coo { get; set; }
         public int? ecf { get; set; }
         public string numeroNF { get; set; }
         public string serie { get; set; }
@@ -56,7 +56,7 @@ namespace Beltaro.OmniPOS.ServiceClient.Model
 
     public class RequestLojasTrocaUX
     {
-        public int? idGepecon { get; set; }
+        public string idGepecon { get; set; }
         public string idUF { get; set; }
         public string codigoIBGE { get; set; }
     }

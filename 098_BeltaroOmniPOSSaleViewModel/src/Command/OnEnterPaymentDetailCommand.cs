@@ -62,7 +62,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                     {
                         // The picker is found by the name DataVencimento. If it is renamed in the
                         // view, focus is silently skipped.
-                        var datePicker = listView.FindChildControl<DatePicker>("DataVencimento");
+                        var datePicker = listView.FindChild<DatePicker>("DataVencimento");
                         if (datePicker != null)
                         {
                             datePicker.Focus();

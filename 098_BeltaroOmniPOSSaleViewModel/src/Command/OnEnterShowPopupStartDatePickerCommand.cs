@@ -37,7 +37,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 
             if (dateStart != null)
             {
-                dateStart.IsDropDownOpenStartDate = true;
+                dateStart.IsDropDownOpen = true;
                 // The template is reapplied only after the flag is set, so it sees the open state.
                 dateStart.OnApplyTemplate();
             }
