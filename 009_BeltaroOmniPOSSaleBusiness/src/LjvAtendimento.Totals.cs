@@ -18,7 +18,7 @@ namespace Beltaro.OmniPOS.Sale.Business
         /// (gift cards, receipts, web orders, showrooming) that add to the amount to pay. The full
         /// calculation also spreads the subtotal discount and surcharge over the fiscal items.
         /// </summary>
-        public void CalculateTotals(bool full)
+        public void CalculateTotals(bool full = true)
         {
             var itens = LjvAtendimentoItemList.Where(it => !it.ItemCancelado).ToList();
             var fiscais = itens.Where(it => it.IndicaItemFiscal).ToList();

@@ -25,7 +25,7 @@ namespace Beltaro.OmniPOS.Catalog.Business
         /// Returns the pictures and documents of one product for one first-dimension variant value,
         /// each URL once, in display order. It returns an empty collection when nothing matches.
         /// </summary>
-        public static ObservableCollection<ProductImage> GetArticleMultimedia(int articleId, int variationId)
+        public static ObservableCollection<ProductImage> GetArticleMultimedia(int articleId, int variationId = 0)
         {
             // Sorting comes before grouping because each group keeps the place of its first
             // element, so a URL lands at its lowest display order. Example: rows (order 3, A),

@@ -498,6 +498,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                 numeroPedido = atendimentoAtivo.TransactionNumber;
             }
 
+            // AddItem as the sale writes it: the arguments of another version's form it has no
+            // place for (the original sale's document data, the quick quote's id) are left out.
             CurrentItem = atendimentoAtivo.AddItem(
                 itemType,                                                   // Tipo do Item
                 itemCode,                                                   // Código do ítem ou código de barras
@@ -505,26 +507,11 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                 itemPrice,                                                  // Preço Unitário do ítem
                 itemDiscount,                                               // Desconto Unitário do ítem
                 itemIncrease,                                               // Acréscimo Unitário do ítem
-                skuOriginalVenda: null,                                     // Número do ítem fornecido na nota de saida no caso de devolução
-                ItemCancelado: false,                                       // Indica que o item está cancelado
-                numeroCaixaVendaOriginal: 0,                                // Número do caixa que o ítem foi comprado
-                numeroLojaVendaOriginal: 0,                                 // Número da loja que o ítem foi comprado
-                orderSequenceVendaOriginal: 0,                              // Sequencia do item na nota fiscal emitida no momento da venda no caso de devolução
-                indicaTrocaPorOutro: false,                                 // Indica se a troca será feita por outro ítem diferente do original
-                IndicaItemDevolucao: false,                                 // Indica se é uma devolução
-                idTabPreco: null,                                           // Id da tabela de preco
-                indicaVendaOff: null,                                       // Indica se a venda é offline
                 ecommerceOrderId: ecommerceOrderId,
-                note: numeroPedido,
-                oMSPedido: null,
-                ecommerceOrderGroup,
-                channelId,
-                vlrDescontoTotal: null,
-                vlrPrecoTotal: null,
-                IdOrcamentoRapido: orcamentoRapidoIdGuid,
-                LxTipoVinculavelParaCliente: (short?)null,
-                LxModificadorVenda: null,
-                IdSkuOms: idSkuOms,
+                transactionNumber: numeroPedido,
+                ecommerceOrderGroup: ecommerceOrderGroup,
+                channelId: channelId,
+                idSkuOms: idSkuOms,
                 QrCode: this.QrCode
             );
 

@@ -652,7 +652,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 
             StatusWindowViewModel.Display("", "", true);
 
-            if (!Parameter.GetParameter<bool>("OBRIGA_MOTIVO_DEVOLUCAO", defaultValue: false, convertToNull: true))
+            if (!Parameter.GetParameter<bool>("OBRIGA_MOTIVO_DEVOLUCAO", defaultValue: false, inCache: true))
             {
                 return result = 0;
             }

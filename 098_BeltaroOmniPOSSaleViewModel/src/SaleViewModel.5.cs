@@ -190,7 +190,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         /// <summary>
         /// Limpa campos
         /// </summary>
-        private void LimpaCampos()
+        public void LimpaCampos()
         {
             LxUF = 0;
             IndicaMesmaCidadeOrigemLoja = false;

@@ -80,7 +80,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                                     + ((LjvAtendimentoItemModel)item).ValorDescontoSubtotalRateio.Value
                                     - ((LjvAtendimentoItemModel)item).ValorAcrescimoSubtotalRateio.Value;
                             }
-                            quantidade += item.ProdDevolucaoQtdeVaiSerUsada.GetValueOrDefault();
+                            quantidade += (int)item.ProdDevolucaoQtdeVaiSerUsada.GetValueOrDefault();
                         }
 
                         var produtoDevolucao = new ProdutoDevolucaoClass();

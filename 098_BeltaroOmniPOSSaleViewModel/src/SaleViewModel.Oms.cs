@@ -150,7 +150,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             // reset, so IsExecutedFinishFromOMS and IndicaPedidoShipment stay true on the sale.
             if (CurrentSale.AtendimentoOMSComItemLoja && Parameter.GetParameter("OMS_PERMITE_ITEM_LOJA_MESMA_OPERACAO", false, true))
             {
-                CurrentSale.Save(null);
+                CurrentSale.Save();
                 RefreshPaymentList();
 
                 return true;

@@ -284,12 +284,11 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                                     // order id stored on the sale item.
                                     var tipoItem = IndicaOficina ? LxTipoItemEnum.ItemPedidoOficina : LxTipoItemEnum.ItemPedidoEcommerce;
                                     _ViewModel.AddNewItem(
-                                        barcode: item.Barcode,
-                                        quantity: item.Quantity,
-                                        unitPrice: item.Price,
-                                        discountPercentage: null,
-                                        discountAmount: null,
-                                        tipoItem: tipoItem
+                                        itemCode: item.Barcode,
+                                        itemQuantity: item.Quantity,
+                                        itemPrice: item.Price,
+                                        itemDiscount: null,
+                                        itemType: tipoItem
                                     );
                                     // CurrentItem is taken as the item AddNewItem just created. It
                                     // is looked up again by IdAtendimentoItem so the row that gets
