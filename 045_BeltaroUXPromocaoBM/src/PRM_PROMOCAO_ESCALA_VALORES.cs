@@ -2,8 +2,6 @@ using System;
 using System.Data.Entity;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.Extensions.Enumerable;
-using Beltaro.Extensions.Queryable;
 using Beltaro.Tools;
 
 namespace Beltaro.UXPromocao.BM
