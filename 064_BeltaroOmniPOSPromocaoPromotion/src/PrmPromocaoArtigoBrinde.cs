@@ -7,6 +7,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Linq;
+using System.Runtime.Serialization;
 using Beltaro.UXPromocao.BM;
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Beltaro.Data;
-using Beltaro.Tools.BusinessPatterns;
-using Beltaro.Data.ChangeTracking;
 using Beltaro.UXPromocao.BM;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Beltaro.Tools.Messages;
 using Beltaro.Tools;
 using System.Xml.Serialization;
 

@@ -11,7 +11,6 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
     using BM = Beltaro.UXPromocao.BM;
     using System.Collections.Generic;
     using System.Linq;
-    using LinqExtensions.EF6;
     #endregion Using
 
     #region Class PrmPromocaoFiltroProdutoParentComposition

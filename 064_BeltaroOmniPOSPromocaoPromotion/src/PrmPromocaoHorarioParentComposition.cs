@@ -1,8 +1,5 @@
 using Beltaro.Data;
-using Beltaro.Data.Resources;
 using Beltaro.Tools;
-using Beltaro.Tools.Collections.Generic;
-using Beltaro.Tools.Collections.Specialized;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

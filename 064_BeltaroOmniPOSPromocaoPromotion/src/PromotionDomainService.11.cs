@@ -8,11 +8,8 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
 
     using Beltaro.Data;
-    using Beltaro.Data.Enum;
-    using Beltaro.Data.Repository;
     using System.Transactions;
 
     public partial class PromotionDomainService : DomainService, IDataServiceContext

@@ -6,7 +6,6 @@ using Beltaro.Tools;
 using Beltaro.UXPromocao.BM;
 using Beltaro.Data;
 using System.Data.Entity;
-using Beltaro.UXPromocao.PromocaoService;
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {
     public partial class PromotionDomainService : DomainService, IDataServiceContext

@@ -19,7 +19,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         /// cannot call it through the generated proxy.
         /// </summary>
         [Ignore()]
-        public IEnumerable<Beltaro.OmniPOS.Promocao.PromotionProductResult> GetPromotionProductResultByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        public IEnumerable<PromotionProductResult> GetPromotionProductResultByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
             // A null or empty filter string becomes an empty filter list without calling the
             // deserializer, so a missing filter never reaches StringToObject.
@@ -33,7 +33,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         }
 
         [Ignore()]
-        public IEnumerable<Beltaro.OmniPOS.Promocao.AuthInformation> GetAuthInformationByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
+        public IEnumerable<AuthInformation> GetAuthInformationByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             // An empty filter string is taken as no conditions rather than being deserialized.
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
@@ -44,7 +44,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         }
 
         [Ignore()]
-        public IEnumerable<Beltaro.OmniPOS.Promocao.AuthInformation> GetAuthInformationByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        public IEnumerable<AuthInformation> GetAuthInformationByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
@@ -54,7 +54,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         }
 
         [Ignore()]
-        public IEnumerable<Beltaro.OmniPOS.Promocao.PromotionCupom> GetPromotionCupomByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
+        public IEnumerable<PromotionCupom> GetPromotionCupomByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
@@ -64,7 +64,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         }
 
         [Ignore()]
-        public IEnumerable<Beltaro.OmniPOS.Promocao.PromotionCupom> GetPromotionCupomByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        public IEnumerable<PromotionCupom> GetPromotionCupomByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 

@@ -1,4 +1,3 @@
-using Beltaro.UXPromocao.Params;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -7,8 +6,6 @@ using System.Data.Common;
 using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using Beltaro.UXPromocao.BM;
-using Beltaro.UXPromocao.BM.Validations;
-using Beltaro.UXPromocao.DM;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Tools;
 namespace Beltaro.OmniPOS.Promocao.Promotion

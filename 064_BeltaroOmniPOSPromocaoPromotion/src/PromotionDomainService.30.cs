@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.UXPromocao.BM;
 using Beltaro.Tools;
-using Beltaro.UX;
 using ChangeSet = System.ServiceModel.DomainServices.Server.ChangeSet;
 using ChangeSetEntry = System.ServiceModel.DomainServices.Server.ChangeSetEntry;
 using Beltaro.Data;

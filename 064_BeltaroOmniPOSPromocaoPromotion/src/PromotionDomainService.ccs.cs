@@ -13,7 +13,6 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Tools.Extensions;
 
 
     // Esta classe representa o DomainService de aplicação. Ela contém "métodos de

@@ -9,8 +9,6 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using Beltaro.Data.BaseClasses;
-    using Beltaro.Data.Interface;
     using Beltaro.Tools;
 
     /// <summary>

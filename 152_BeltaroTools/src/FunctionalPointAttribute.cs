@@ -111,6 +111,12 @@ namespace Beltaro.Tools
         public object LookUpColumns { get { return this["LookUpColumns"]; } set { this.Set("LookUpColumns", value); } }
         public object LookUpDisplayColumns { get { return this["LookUpDisplayColumns"]; } set { this.Set("LookUpDisplayColumns", value); } }
         public object LookUpFinalize { get { return this["LookUpFinalize"]; } set { this.Set("LookUpFinalize", value); } }
+        public object IsRootTable { get { return this["IsRootTable"]; } set { this.Set("IsRootTable", value); } }
+        public object IsPARAMTable { get { return this["IsPARAMTable"]; } set { this.Set("IsPARAMTable", value); } }
+        public object IsConsulta { get { return this["IsConsulta"]; } set { this.Set("IsConsulta", value); } }
+        public object IsCatalogoAuxiliar { get { return this["IsCatalogoAuxiliar"]; } set { this.Set("IsCatalogoAuxiliar", value); } }
+        public object IsMonitoraSql { get { return this["IsMonitoraSql"]; } set { this.Set("IsMonitoraSql", value); } }
+        public object IsBeltaroConfigStore { get { return this["IsBeltaroConfigStore"]; } set { this.Set("IsBeltaroConfigStore", value); } }
 
         void Set(string name, object value)
         {
