@@ -116,11 +116,11 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				// SKU's key.
 				var entitySearch = String.IsNullOrEmpty(serializedEntitySearch) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 				var parentEntitySearchToDetail = new EntitySearch("CatSkuPrecoBD");
-				parentEntitySearchToDetail.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COE_PROPRIEDADE_ENTIDADEBUSCA, "IdSku"));
-				parentEntitySearchToDetail.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COE_OPERADOR_ENTIDADEBUSCA, "=="));
+				parentEntitySearchToDetail.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdSku"));
+				parentEntitySearchToDetail.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				// The key value is read when the search is built. If IdSku changes afterwards, a
 				// list that was already loaded is not refreshed.
-				parentEntitySearchToDetail.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.VAL_ENTIDADEBUSCA, this.IdSku));
+				parentEntitySearchToDetail.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdSku));
 				entitySearch.Add(parentEntitySearchToDetail);
 				var serializedEntitySearchForDetail = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearch);
 				// An existing non-empty list short-circuits the query. To force a reload, call

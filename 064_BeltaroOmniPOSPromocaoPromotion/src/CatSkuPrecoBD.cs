@@ -52,12 +52,12 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
             var lstEntities = new List<EntitySearch>();
             var es = new EntitySearch("CatSkuBD");
             
-            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Column, "IdSku"));
-            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Op, "=="));
+            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdSku"));
+            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The filter is column, operator, parameter in that order, giving "IdSku ==
             // <this.IdSku>". The three expressions must stay in this sequence to form one
             // comparison.
-            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Parameter, IdSku));
+            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdSku));
 
             lstEntities.Add(es);
 

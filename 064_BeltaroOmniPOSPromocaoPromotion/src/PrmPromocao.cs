@@ -203,7 +203,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				// Operator and Value in that order, and together they filter on IdPromocao ==
 				// IdPromocao.
 				EntitySearch esPrmPromocaoTipoOferta = new EntitySearch("PrmPromocaoTipoOferta");
-				esPrmPromocaoTipoOferta.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "IdPromocao"));
+				esPrmPromocaoTipoOferta.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 				esPrmPromocaoTipoOferta.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				esPrmPromocaoTipoOferta.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPromocao));
 				listPrmPromocaoTipoOferta.Add(esPrmPromocaoTipoOferta);
@@ -237,7 +237,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				// Serializa EntitySearch para Expression
 				List<EntitySearch> listPrmPromocaoTag = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 				EntitySearch esPrmPromocaoTag = new EntitySearch("PrmPromocaoTag");
-				esPrmPromocaoTag.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "IdPromocao"));
+				esPrmPromocaoTag.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 				esPrmPromocaoTag.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				esPrmPromocaoTag.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPromocao));
 				listPrmPromocaoTag.Add(esPrmPromocaoTag);
@@ -258,7 +258,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				// Serializa EntitySearch para Expression
 				List<EntitySearch> listPromotionFilterReached = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 				EntitySearch esPromotionFilterReached = new EntitySearch("PromotionFilterReached");
-				esPromotionFilterReached.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "IdPromocao"));
+				esPromotionFilterReached.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 				esPromotionFilterReached.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				esPromotionFilterReached.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPromocao));
 				listPromotionFilterReached.Add(esPromotionFilterReached);
@@ -283,7 +283,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				// Serializa EntitySearch para Expression
 				List<EntitySearch> listPrmPromocaoFiltroTipoPgto = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 				EntitySearch esPrmPromocaoFiltroTipoPgto = new EntitySearch("PrmPromocaoFiltroTipoPgto");
-				esPrmPromocaoFiltroTipoPgto.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "IdPromocao"));
+				esPrmPromocaoFiltroTipoPgto.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 				esPrmPromocaoFiltroTipoPgto.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				esPrmPromocaoFiltroTipoPgto.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPromocao));
 				listPrmPromocaoFiltroTipoPgto.Add(esPrmPromocaoFiltroTipoPgto);
@@ -304,7 +304,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				// Serializa EntitySearch para Expression
 				List<EntitySearch> listPrmPromocaoHorario = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 				EntitySearch esPrmPromocaoHorario = new EntitySearch("PrmPromocaoHorario");
-				esPrmPromocaoHorario.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "IdPromocao"));
+				esPrmPromocaoHorario.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 				esPrmPromocaoHorario.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				esPrmPromocaoHorario.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPromocao));
 				listPrmPromocaoHorario.Add(esPrmPromocaoHorario);
@@ -325,7 +325,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				// Serializa EntitySearch para Expression
 				List<EntitySearch> listPrmPromocaoFiltroOperacaoVenda = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 				EntitySearch esPrmPromocaoFiltroOperacaoVenda = new EntitySearch("PrmPromocaoFiltroOperacaoVenda");
-				esPrmPromocaoFiltroOperacaoVenda.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "IdPromocao"));
+				esPrmPromocaoFiltroOperacaoVenda.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 				esPrmPromocaoFiltroOperacaoVenda.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				esPrmPromocaoFiltroOperacaoVenda.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPromocao));
 				listPrmPromocaoFiltroOperacaoVenda.Add(esPrmPromocaoFiltroOperacaoVenda);
@@ -346,7 +346,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 				// Serializa EntitySearch para Expression
 				List<EntitySearch> listPrmPromocaoFiltroProduto = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 				EntitySearch esPrmPromocaoFiltroProduto = new EntitySearch("PrmPromocaoFiltroProduto");
-				esPrmPromocaoFiltroProduto.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "IdPromocao"));
+				esPrmPromocaoFiltroProduto.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 				esPrmPromocaoFiltroProduto.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				esPrmPromocaoFiltroProduto.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPromocao));
 				listPrmPromocaoFiltroProduto.Add(esPrmPromocaoFiltroProduto);

@@ -33,11 +33,11 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
 			// serialized to a string. The service query takes its filter in that string form.
 			List<EntitySearch> Associations = new List<EntitySearch>();
 			EntitySearch EntitySearch_1 = new EntitySearch( "PrmPromocaoTipoOferta" );
-			EntitySearch_1.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.LeftOperand,  "IdPrmPromocaoTipoOferta" ));
+			EntitySearch_1.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.Field,  "IdPrmPromocaoTipoOferta" ));
 			EntitySearch_1.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.Operator,  "==" ));
 			// The current foreign key value is the right operand, so the parent must be loaded
 			// after IdPrmPromocaoTipoOferta is set.
-			EntitySearch_1.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.RightOperand,  _IdPrmPromocaoTipoOferta ));
+			EntitySearch_1.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.Value,  _IdPrmPromocaoTipoOferta ));
 			Associations.Add( EntitySearch_1 );
 			string EntitySearchFilters = Beltaro.Tools.SerializationManager<List<EntitySearch>>.ObjectToString( Associations );
 			// FirstOrDefault leaves PrmPromocaoTipoOferta null when no offer type matches the key.

@@ -52,12 +52,12 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         public void LoadParent(PromotionDomainService context) {
             var entityFilterList = new List<EntitySearch>();
             EntitySearch search = new EntitySearch("PrmPromocaoTipoOferta");
-                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPrmPromocaoTipoOferta"));
+                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPrmPromocaoTipoOferta"));
             search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
               // The filter value is read when LoadParent runs, so IdPrmPromocaoTipoOferta must
               // already hold the parent's key. Changing the key afterwards does not reload
               // PrmPromocaoTipoOferta.
-              search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Filter, IdPrmPromocaoTipoOferta));
+              search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPrmPromocaoTipoOferta));
             entityFilterList.Add(search);
             // The search list is serialized to a string because the domain-service query takes its
             // filter in that form, not as the list itself.

@@ -31,7 +31,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
             {
                 EntitySearch entitySearchInner = new EntitySearch("PrmPromocaoTipoOferta");
 
-                entitySearchInner.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPrmPromocaoTipoOferta"));
+                entitySearchInner.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPrmPromocaoTipoOferta"));
                 entitySearchInner.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 // IdPrmPromocaoTipoOferta is a non-nullable int; when it was never set, the search
                 // runs with 0 and usually yields no parent.

@@ -33,9 +33,9 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         {
             List<EntitySearch> searchParameters = new List<EntitySearch>();
             EntitySearch promocao = new EntitySearch("PrmPromocao");
-            promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightPropertyName, "IdPromocao"));
+            promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
             promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightPropertyValue, this.IdPromocao));
+            promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdPromocao));
             searchParameters.Add(promocao);
             string searchParametersInput = SerializationManager<List<EntitySearch>>.ObjectToString(searchParameters);
             this.PrmPromocao = context.GetPrmPromocaoByEntitySearchNoAssociations(searchParametersInput, string.Empty).Select(r => r).FirstOrDefault();

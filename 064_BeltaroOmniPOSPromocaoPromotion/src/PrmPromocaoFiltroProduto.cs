@@ -34,11 +34,11 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
             //Monta a pesquisa de acordo com os dados da entidade atual
 			EntitySearch entitySearch_PrmPromocao = new EntitySearch("PrmPromocao");
 			//Linha da pesquisa
-			entitySearch_PrmPromocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "IdPromocao"));
+			entitySearch_PrmPromocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 			entitySearch_PrmPromocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			// The value is read at call time, so IdPromocao must already hold the parent key
 			// before LoadParent is called.
-			entitySearch_PrmPromocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, this.IdPromocao));
+			entitySearch_PrmPromocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdPromocao));
 			
 			p_en_EntitySearchList.Add(entitySearch_PrmPromocao);
             // The search criteria are sent as a string, so the list is serialized first. The

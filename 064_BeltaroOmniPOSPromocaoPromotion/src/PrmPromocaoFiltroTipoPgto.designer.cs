@@ -49,8 +49,8 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         {
             System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch> entities = new System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>();
             global::Beltaro.Tools.EntitySearch ParentFilter = new global::Beltaro.Tools.EntitySearch("PrmPromocao");
-            ParentFilter.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.EntityPropertyName, "IdPromocao"));
-            ParentFilter.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Comparer, "=="));
+            ParentFilter.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Field, "IdPromocao"));
+            ParentFilter.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
             ParentFilter.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Value, this.IdPromocao));
             entities.Add(ParentFilter);
             string entitySearch = global::Beltaro.Tools.SerializationManager<System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>>.ObjectToString(entities);

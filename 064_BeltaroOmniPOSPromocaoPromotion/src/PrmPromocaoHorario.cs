@@ -37,11 +37,11 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         {
             List<EntitySearch> searchParameters = new List<EntitySearch>();
             EntitySearch promocao = new EntitySearch("PrmPromocao");
-            promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightPropertyName, "IdPromocao"));
+            promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
             promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The value is read when the search is built. Set IdPromocao before calling, or the
             // search runs on whatever value it holds at that moment, 0 on a new row.
-            promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightPropertyValue, this.IdPromocao));
+            promocao.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdPromocao));
             searchParameters.Add(promocao);
             // The domain service takes the search as one serialized string, not as the list object
             // itself.

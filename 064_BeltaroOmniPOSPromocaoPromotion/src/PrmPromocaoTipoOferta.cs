@@ -113,9 +113,9 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
         public void LoadParent(PromotionDomainService context) {
 			var entitySearchParameters = new List<EntitySearch>();
             var parentSearch1 = new EntitySearch("PrmPromocao");
-            parentSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Argument1, "IdPromocao"));
+            parentSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
             parentSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            parentSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Argument2, IdPromocao));
+            parentSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPromocao));
             entitySearchParameters.Add(parentSearch1);
 			// The search is passed to the service as a serialized string, the same form
 			// FillDetails uses.
@@ -212,11 +212,11 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
                 // below applies.
                 subEntityEntitySearchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
                 var subEntitySearch2 = new EntitySearch("PrmPromocaoBrindeTerceiro");
-                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Argument1, "IdPrmPromocaoTipoOferta"));
+                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPrmPromocaoTipoOferta"));
                 subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 // The child's foreign key is compared with this record's key. The key must be set
                 // before this call, or the query matches on whatever value the key holds.
-                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Argument2, IdPrmPromocaoTipoOferta));
+                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPrmPromocaoTipoOferta));
                 subEntityEntitySearchParameters.Add(subEntitySearch2);
                 subEntitySerializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(subEntityEntitySearchParameters);
                 // A list that is already filled is kept and not queried again. Call ResetDetails
@@ -236,9 +236,9 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
                 // must not carry over.
                 subEntityEntitySearchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
                 var subEntitySearch2 = new EntitySearch("PrmPromocaoArtigoBrinde");
-                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Argument1, "IdPrmPromocaoTipoOferta"));
+                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPrmPromocaoTipoOferta"));
                 subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Argument2, IdPrmPromocaoTipoOferta));
+                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPrmPromocaoTipoOferta));
                 subEntityEntitySearchParameters.Add(subEntitySearch2);
                 subEntitySerializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(subEntityEntitySearchParameters);
                 // As above, an already filled list is not queried again.
@@ -255,9 +255,9 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
                 // Parsed again for the same reason: the filters start clean for each child type.
                 subEntityEntitySearchParameters = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
                 var subEntitySearch2 = new EntitySearch("PrmPromocaoEscalaValores");
-                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Argument1, "IdPrmPromocaoTipoOferta"));
+                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPrmPromocaoTipoOferta"));
                 subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Argument2, IdPrmPromocaoTipoOferta));
+                subEntitySearch2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPrmPromocaoTipoOferta));
                 subEntityEntitySearchParameters.Add(subEntitySearch2);
                 subEntitySerializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(subEntityEntitySearchParameters);
                 // As above, an already filled list is not queried again.

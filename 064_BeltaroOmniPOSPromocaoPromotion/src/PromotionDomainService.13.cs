@@ -198,7 +198,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// The property name is passed as text and is only resolved when the serialized query
 			// runs. It must match the entity's key property exactly, and the compiler will not
 			// catch a rename.
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocao"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			// The value goes into the search as the int given. Passing 0 or a negative id is not
 			// rejected here; it just finds no row unless one has that key.
@@ -217,7 +217,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoTipoOferta).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPrmPromocaoTipoOferta"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPrmPromocaoTipoOferta"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPrmPromocaoTipoOferta));
 			query.Add(q);
@@ -231,7 +231,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoTag).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocaoTag"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocaoTag"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPromocaoTag));
 			query.Add(q);
@@ -245,7 +245,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoFiltroTipoPgto).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocaoTipoPgto"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocaoTipoPgto"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPromocaoTipoPgto));
 			query.Add(q);
@@ -259,7 +259,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoHorario).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocaoHorario"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocaoHorario"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPromocaoHorario));
 			query.Add(q);
@@ -276,14 +276,14 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoFiltroOperacaoVenda).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdOperacaoVenda"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdOperacaoVenda"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			// Both conditions are joined with && in one EntitySearch, so a row must match
-			// idOperacaoVenda and idPromocao together. The order must stay Property, Operator,
-			// Value, then LogicalOperator before the next Property.
+			// idOperacaoVenda and idPromocao together. The order must stay Field, Operator,
+			// Value, then Condition before the next Field.
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idOperacaoVenda));
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocao"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPromocao));
 			query.Add(q);
@@ -297,7 +297,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoBrindeTerceiro).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocaoBrindeTerceiro"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocaoBrindeTerceiro"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPromocaoBrindeTerceiro));
 			query.Add(q);
@@ -311,7 +311,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoFiltroProduto).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocaoFiltroProduto"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocaoFiltroProduto"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPromocaoFiltroProduto));
 			query.Add(q);
@@ -325,7 +325,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoArtigoBrinde).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocaoArtigoBrinde"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocaoArtigoBrinde"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPromocaoArtigoBrinde));
 			query.Add(q);
@@ -339,7 +339,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(PrmPromocaoEscalaValores).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdPromocaoEscala"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocaoEscala"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPromocaoEscala));
 			query.Add(q);
@@ -356,7 +356,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(CatSkuBD).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdSku"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdSku"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idSku));
 			query.Add(q);
@@ -373,7 +373,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(CatSkuPrecoBD).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdSkuPreco"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdSkuPreco"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idSkuPreco));
 			query.Add(q);
@@ -390,13 +390,13 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(CatArtigoAtributoBD).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdArtigo"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdArtigo"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			// Same composite-key layout as the sale-operation filter lookup: the row must match
 			// both idArtigo and idAtributo, joined by the && expression that follows.
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idArtigo));
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdAtributo"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtributo"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idAtributo));
 			query.Add(q);
@@ -414,7 +414,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion {
 			// Monta a query
 			List<EntitySearch> query = new List<EntitySearch>();
 			EntitySearch q = new EntitySearch(typeof(CatSkuCodigoBarra).Name);
-			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdSkuCodigoBarra"));
+			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdSkuCodigoBarra"));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			q.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idSkuCodigoBarra));
 			query.Add(q);

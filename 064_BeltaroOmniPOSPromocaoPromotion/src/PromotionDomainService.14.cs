@@ -14,6 +14,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
     using Beltaro.Data;
 	using Beltaro.UXPromocao.BM;
     using System.Data.Entity.Core.Objects;
+    using Beltaro.LinqExtensions.Dynamic;
 
     public partial class PromotionDomainService : DomainService, IDataServiceContext
     {

@@ -6,6 +6,7 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Data;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.OmniPOS.Promocao.Promotion {
 	// Classe - Beltaro.OmniPOS.Promocao.Promotion.PromotionDomainService.cs

@@ -10,6 +10,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
+using Beltaro.LinqExtensions.Dynamic;
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {
     public partial class PromotionDomainService : DomainService, IDataServiceContext

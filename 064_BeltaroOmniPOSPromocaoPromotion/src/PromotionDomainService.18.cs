@@ -12,6 +12,7 @@ using Beltaro.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using Beltaro.OmniPOS.Promocao;
+using Beltaro.LinqExtensions.Dynamic;
 
 
 namespace Beltaro.OmniPOS.Promocao.Promotion

@@ -10,6 +10,7 @@ using System.Linq.Expressions;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.UXPromocao.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 #endregion
 

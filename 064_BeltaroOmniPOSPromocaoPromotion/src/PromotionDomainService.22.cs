@@ -6,6 +6,7 @@ using Beltaro.Tools;
 using Beltaro.UXPromocao.BM;
 using Beltaro.Data;
 using System.Data.Entity;
+using Beltaro.LinqExtensions.Dynamic;
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {
     public partial class PromotionDomainService : DomainService, IDataServiceContext

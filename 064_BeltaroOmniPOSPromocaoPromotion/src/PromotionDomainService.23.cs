@@ -16,6 +16,7 @@ using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
 using Beltaro.UXPromocao.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {

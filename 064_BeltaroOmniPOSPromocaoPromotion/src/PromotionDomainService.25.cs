@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 using Beltaro.UXPromocao.BM;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {
     public partial class PromotionDomainService : DomainService, Beltaro.Data.IDataServiceContext

@@ -7,6 +7,7 @@ using System.Data;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {

@@ -15,6 +15,7 @@ using TF = Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.UXPromocao.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {

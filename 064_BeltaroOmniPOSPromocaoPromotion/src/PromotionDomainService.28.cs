@@ -13,6 +13,7 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.UXPromocao.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 
 

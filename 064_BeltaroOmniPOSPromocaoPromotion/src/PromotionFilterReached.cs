@@ -44,7 +44,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         {
             List<EntitySearch> entitySearchList = new List<EntitySearch>();
     				EntitySearch entitySearch = new EntitySearch("PrmPromocao");
-    				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "IdPromocao"));
+    				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromocao"));
     				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
     				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdPromocao));				
     				entitySearchList.Add(entitySearch);
@@ -105,7 +105,7 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
     				SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
     
     				EntitySearch entitySearch = new EntitySearch("PromotionItemReached");
-    				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "IdPromotionFilterReached"));
+    				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPromotionFilterReached"));
     				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
     				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdPromotionFilterReached));				
     				entitySearchList.Add(entitySearch);

@@ -9,6 +9,7 @@ using Beltaro.Data;
 using Beltaro.OmniPOS.Promocao.Promotion;
 using Beltaro.Tools;
 using Beltaro.UXPromocao.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {

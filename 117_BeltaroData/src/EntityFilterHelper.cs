@@ -208,7 +208,7 @@ namespace Beltaro.Data
         /// Initializes a domain service called in process, without a request: the operation is a
         /// submit and the services resolve to the domain service itself.
         /// </summary>
-        public static void Initialize(System.ServiceModel.DomainServices.Server.DomainService domainService)
+        public static void Initialize(this System.ServiceModel.DomainServices.Server.DomainService domainService)
         {
             domainService.Initialize(new System.ServiceModel.DomainServices.Server.DomainServiceContext(new SelfServiceProvider(domainService), System.ServiceModel.DomainServices.Server.DomainOperationType.Submit));
         }

@@ -36,5 +36,15 @@ namespace Beltaro.LinqExtensions.Dynamic
         {
             return System.Linq.Dynamic.Core.DynamicQueryableExtensions.Where(source, predicate, values);
         }
+
+        /// <summary>
+        /// The domain services' form of the filter: Entity SQL with its ObjectParameters, as
+        /// GetEntityQueryExpression writes it, run through ToDynamicLinqExpression.
+        /// </summary>
+        public static IQueryable<T> Where<T>(this IQueryable<T> source, string predicate, params ObjectParameter[] parameters)
+        {
+            List<object> values = new List<object>();
+            return Where(source, predicate.ToDynamicLinqExpression(typeof(T), parameters, values), values.ToArray());
+        }
     }
 }
