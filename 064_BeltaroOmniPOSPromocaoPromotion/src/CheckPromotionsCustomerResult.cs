@@ -1,0 +1,63 @@
+#pragma warning disable 1591
+
+namespace Beltaro.OmniPOS.Promocao.Promotion
+{
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using System.Runtime.Serialization;
+    using System.ServiceModel.DomainServices.Server;
+    using Beltaro.Tools;
+
+    /// <summary>
+    /// A result of the promotion processor: the promotions checked for a customer.
+    /// </summary>
+    [Serializable()]
+    [BeltaroPublicationView(PrimaryKeys = "CheckPromotionsCustomerResult.EntityUniqueKey", IsUpdatable = false, EdmName = "")]
+    [DataContract(IsReference = false, Name = "CheckPromotionsCustomerResult")]
+    public class CheckPromotionsCustomerResult : Beltaro.Data.Entity
+    {
+        Guid _entityUniqueKey;
+
+        /// <summary>
+        /// A one-element list holding only this instance: the class has no child entities.
+        /// </summary>
+        public virtual System.Collections.Generic.List<object> GetFlatEntities()
+        {
+            return new System.Collections.Generic.List<object>() { this };
+        }
+
+        public virtual void ResetDetails()
+        {
+        }
+
+        /// <summary>
+        /// The key, as in the service's other result entities: a new Guid on the first read of an
+        /// unkeyed instance.
+        /// </summary>
+        [DataMember(Name = "EntityUniqueKey", EmitDefaultValue = true)]
+        [System.Xml.Serialization.XmlAttribute]
+        [System.ComponentModel.DataAnnotations.RoundtripOriginal()]
+        [System.ComponentModel.DataAnnotations.Editable(true)]
+        [Key()]
+        public Guid EntityUniqueKey
+        {
+            get
+            {
+                if (this._entityUniqueKey.IsNullOrEmpty()) this._entityUniqueKey = Guid.NewGuid();
+                return this._entityUniqueKey;
+            }
+            set
+            {
+                if ((this._entityUniqueKey != value))
+                {
+                    ValidateProperty("EntityUniqueKey", value);
+                    this.RaiseDataMemberChanging("EntityUniqueKey");
+                    this._entityUniqueKey = value;
+                    this.RaiseDataMemberChanged("EntityUniqueKey");
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
