@@ -431,8 +431,10 @@ namespace Beltaro.Tools
         /// <summary>
         /// Copy of the searches on entityType (by class name; searches without a name are taken as
         /// its own) with each field written as its FilterDataKey, the "TABLE.COLUMN" the property
-        /// reads, and the EDM names taken from the type when missing. With onlyEntity the searches
-        /// on other entities are left out; otherwise they are copied unchanged.
+        /// reads, and the EDM entity name taken from the type when missing. The searches stand at
+        /// the root of the query on the type (a child entity's own search is not nested under its
+        /// parent). With onlyEntity the searches on other entities are left out; otherwise they are
+        /// copied unchanged.
         /// </summary>
         public static List<EntitySearch> ReplaceFieldToFilterDataKey(List<EntitySearch> entitySearchList, Type entityType, bool onlyEntity = false)
         {
@@ -455,10 +457,6 @@ namespace Beltaro.Tools
                     copy.EntityName = entityType.Name;
                 if (copy.EdmEntityName.IsNullOrEmpty())
                     copy.EdmEntityName = entityType.GetFunctionalPointOfType("EdmEntityName");
-                if (copy.EdmParentEntityName.IsNullOrEmpty())
-                    copy.EdmParentEntityName = entityType.GetFunctionalPointOfType("EdmParentEntityName");
-                if (copy.SubQueryInfo.IsNullOrEmpty())
-                    copy.SubQueryInfo = entityType.GetFunctionalPointOfType("SubQueryInfo");
 
                 foreach (EntitySearchExpression field in copy.Expressions.Where(e => e.Name == "Field" && e.Value is string))
                 {
