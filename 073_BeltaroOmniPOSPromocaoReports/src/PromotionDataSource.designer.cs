@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Telerik.Reporting;
-using Telerik.Reporting.Drawing;
 using Telerik.Reporting.Processing;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
