@@ -1,4 +1,3 @@
-using Beltaro.UXPromocao.Params;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -7,10 +6,9 @@ using System.Data.Common;
 using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using Beltaro.UXPromocao.BM;
-using Beltaro.UXPromocao.BM.Validations;
-using Beltaro.UXPromocao.DM;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {
     public partial class PromotionDomainService : DomainService, Beltaro.Data.IDataServiceContext

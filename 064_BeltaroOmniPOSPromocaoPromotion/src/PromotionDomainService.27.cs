@@ -11,14 +11,11 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.ComponentModel.Composition;
-using Beltaro.Commons;
-using Beltaro.Commons.Configuration;
-using Beltaro.Commons.Utils.Security;
 using TF = Beltaro.Tools;
-using Beltaro.Tools.MetadataAttributes;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.UXPromocao.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.OmniPOS.Promocao.Promotion
 {
