@@ -2,8 +2,12 @@ using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
 {
-    /// <summary>The sale screen's SaleListView, in its plainest form (its view model is the one that opens it and holds its data).</summary>
+    /// <summary>The sale screen's list of sales, in its plainest form, with its own view model (LoadSaleCommand reads it).</summary>
     public class SaleListView : DialogControl
     {
+        public SaleListView()
+        {
+            DataContext = new Beltaro.OmniPOS.Sale.ViewModel.SaleListViewModel();
+        }
     }
 }
