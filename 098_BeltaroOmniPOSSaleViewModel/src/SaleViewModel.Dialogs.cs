@@ -214,5 +214,104 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             SelectedCondition = null;
             SelectedInstallment = null;
         }
+        /// <summary>The stores found for the exchange between stores (LojasTroca); none found, the dialog does not open.</summary>
+        private void DisplayLojasUX_DialogCreated(object sender, DialogCreatedEventArgs e)
+        {
+            if (LojasTroca == null || LojasTroca.Count == 0)
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Nenhuma loja encontrada para a troca.", Image = MessageWindowImage.Warning });
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>A confirmed choice must name the store (LojasTrocaSelecionada).</summary>
+        private void DisplayLojasUX_DialogClosing(object sender, DialogClosingEventArgs e)
+        {
+            if (e.DialogResult && LojasTrocaSelecionada == null)
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Selecione a loja.", Image = MessageWindowImage.Warning });
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>The voucher, tag and coupon dialogs open on an empty code (the sale's CodigoVoucher).</summary>
+        private void Voucher_DialogCreated(object sender, DialogCreatedEventArgs e)
+        {
+            CurrentSale.CodigoVoucher = null;
+        }
+
+        private void TAGPromocional_DialogCreated(object sender, DialogCreatedEventArgs e)
+        {
+            Voucher_DialogCreated(sender, e);
+        }
+
+        private void CupomPromocional_DialogCreated(object sender, DialogCreatedEventArgs e)
+        {
+            Voucher_DialogCreated(sender, e);
+        }
+
+        /// <summary>A confirmed voucher is checked by the promotion engine and, valid, joins the sale's vouchers.</summary>
+        private void Voucher_DialogClosing(object sender, DialogClosingEventArgs e)
+        {
+            e.Cancel = e.DialogResult && !ValidaCodigoPromocional(true);
+        }
+
+        /// <summary>A confirmed tag is checked by the promotion engine; valid, the promotions are looked for with it.</summary>
+        private void TAGPromocional_DialogClosing(object sender, DialogClosingEventArgs e)
+        {
+            if (!e.DialogResult)
+                return;
+            if (!ValidaCodigoPromocional(false))
+            {
+                e.Cancel = true;
+                return;
+            }
+            CurrentSale.PromotionEngine.Source = CurrentSale.CreatePromotionSource();
+            CurrentSale.PromotionList = CurrentSale.PromotionEngine.GetCurrentPromos(tagIsValid: true);
+        }
+
+        /// <summary>A confirmed coupon is checked by the promotion engine; valid, the promotions are looked for with it.</summary>
+        private void DisplayCouponPromotion_DialogClosing(object sender, DialogClosingEventArgs e)
+        {
+            if (!e.DialogResult)
+                return;
+            if (!ValidaCodigoPromocional(false))
+            {
+                e.Cancel = true;
+                return;
+            }
+            CurrentSale.PromotionEngine.Source = CurrentSale.CreatePromotionSource();
+            CurrentSale.PromotionList = CurrentSale.PromotionEngine.GetCurrentPromos(couponIsValid: true);
+        }
+
+        /// <summary>
+        /// The code typed (CodigoVoucher) checked by the promotion engine: missing or refused, the
+        /// engine's message is shown; valid, the sale's tag is valid and, for a voucher, the code
+        /// joins the sale's vouchers (LstVouchers).
+        /// </summary>
+        private bool ValidaCodigoPromocional(bool voucher)
+        {
+            var codigo = CurrentSale.CodigoVoucher;
+            if (string.IsNullOrWhiteSpace(codigo))
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Informe o código.", Image = MessageWindowImage.Warning });
+                return false;
+            }
+            CurrentSale.PromotionEngine.Source = CurrentSale.CreatePromotionSource();
+            if (!CurrentSale.PromotionEngine.VoucherValidate(codigo, out string mensagem))
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = mensagem, Image = MessageWindowImage.Warning });
+                return false;
+            }
+            CurrentSale.TagIsValid = true;
+            if (voucher)
+            {
+                LstVouchers = LstVouchers ?? new ObservableCollection<string>();
+                if (!LstVouchers.Contains(codigo))
+                    LstVouchers.Add(codigo);
+                CurrentSale.ListVouchers = LstVouchers;
+            }
+            return true;
+        }
     }
 }
