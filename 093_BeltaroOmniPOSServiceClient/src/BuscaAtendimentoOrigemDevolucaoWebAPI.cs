@@ -24,7 +24,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             queryString += !numeroDocumentoOrigem.HasValue ? "" : ((string.IsNullOrWhiteSpace(queryString)) ? "" : "&") + $"numeroDocumentoOrigem={numeroDocumentoOrigem}"; 
             queryString += !dataAtendimento.HasValue ? "" : ((string.IsNullOrWhiteSpace(queryString)) ? "" : "&") + $"dataAtendimento={dataAtendimento:yyyy-MM-dd}";
             queryString += cpfCnpj == null ? "" : ((string.IsNullOrWhiteSpace(queryString)) ? "" : "&") + $"cpfCnpj={cpfCnpj}";
-            queryString += !precoBrutoItem.HasValue ? "" : ((string.IsNullOrWhiteSpace(queryString)) ? "" : "&") + $"={precoBrutoItem.Value.ToString("0.00", CultureInfo.InvariantCulture)}";
+            queryString += !precoBrutoItem.HasValue ? "" : ((string.IsNullOrWhiteSpace(queryString)) ? "" : "&") + $"precoBrutoItem={precoBrutoItem.Value.ToString("0.00", CultureInfo.InvariantCulture)}";
 
             return GetAsync<BuscaAtendimentoOrigemDevolucaoResult>(string.Format("api/DevolucaoBuscaWebApi/DevolucaoBusca?{0}", queryString));
         }
