@@ -4,7 +4,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Base.Business;
 using Beltaro.OmniPOS.Base.ViewModel;
-using Beltaro.OmniPOS.FiscalPrinter;
 
 namespace Beltaro.OmniPOS.Sale.ViewModel.Command
 {
@@ -12,8 +11,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
     /// Switches the not-in-person sale (the customer is not at the store: the invoice's presence
     /// indicator "operação não presencial") on or off, when HABILITA_VENDA_NAO_PRESENCIAL allows it.
     /// The screen's flag is what adding an item copies to the sale; a sale already open takes it at
-    /// once. A not-in-person sale is not sent to the fiscal printer (NaoEnviado), as
-    /// ChangeSaleTypeCommand sets it, and is not an outside-the-store sale.
+    /// once (its invoice reads the flag for the presence indicator). A not-in-person sale is not
+    /// an outside-the-store sale.
     /// </summary>
     public class ChangeNoPresentialSaleCommand : ICommand
     {
@@ -68,11 +67,6 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 operation.IndicaVendaForaEstabelecimento = _ViewModel.EnableVendaForaEstabelecimento;
                 operation.Save();
             }
-
-            if (_ViewModel.CurrentSale.LxTipoAtendimento == LxTipoAtendimentoEnum.TROCA || _ViewModel.EnableVendaNaoPresencial)
-                _ViewModel.CurrentSale.LxTipoFiscal = FiscalTypeSaleEnum.NaoEnviado;
-            else
-                _ViewModel.CurrentSale.LxTipoFiscal = (FiscalTypeSaleEnum)Enum.Parse(typeof(FiscalTypeSaleEnum), FiscalFile.Default.FiscalType.ToString());
 
             _ViewModel.UpdateTypeDisplay(_ViewModel.Exchange, _ViewModel.EnableVendaNaoPresencial, _ViewModel.EnableVendaForaEstabelecimento);
             _ViewModel.RaiseMoveFocus("ItemCode");
