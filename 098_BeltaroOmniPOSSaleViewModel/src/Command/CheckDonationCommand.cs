@@ -9,7 +9,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
     /// Switches the rounding-up donation (the DOACAO item "Arredondar") of the sale: without one,
     /// the donation dialog (ArredondarCmd) is opened; with one, it is taken off the sale
     /// (ArredondarCancel), as cancelling the payments takes it off. Only an open sale with valid
-    /// items takes a donation, and not once payments are launched.
+    /// items takes a donation.
     /// </summary>
     public class CheckDonationCommand : ICommand
     {
@@ -38,9 +38,6 @@ namespace Beltaro.OmniPOS.Sale.ViewModel.Command
                 });
                 return;
             }
-
-            if (_ViewModel.CurrentSale.IsSaleInProgress())
-                return;
 
             var doacao = _ViewModel.CurrentSale.LjvAtendimentoItemList.FirstOrDefault(it => it.LxTipoItem == LxTipoItemEnum.DOACAO && !it.ItemCancelado);
             if (doacao != null)
