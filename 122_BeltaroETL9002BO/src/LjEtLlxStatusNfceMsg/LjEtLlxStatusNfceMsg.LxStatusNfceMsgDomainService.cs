@@ -18,6 +18,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	[DomainIdentifier("ProcessorOverviewLjEtLlxStatusNfceMsgDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor), Exclude = false)]
 	[EnableClientAccess()]
 	[LjEtLlxStatusNfceMsgDomainServiceCustomAuthorization]

@@ -14,6 +14,7 @@ using System.Data.Objects.SqlClient;
 using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     [LjEtlBeltaroPayLogEnvioRecebimentoDomainServiceCustomAuthorization]
     [EnableClientAccess()]

@@ -18,6 +18,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 {    
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// DomainService class for the entity 'BlocoxControleGeraXml'.
     /// </summary>

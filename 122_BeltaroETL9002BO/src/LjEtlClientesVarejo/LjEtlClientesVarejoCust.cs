@@ -16,6 +16,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     #region Domain Service Queries Authorization
 
     public class PropClientesVarejoUpdateCustomAuthorizationAttribute: AuthorizationAttribute

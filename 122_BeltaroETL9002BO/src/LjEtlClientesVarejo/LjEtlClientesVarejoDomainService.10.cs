@@ -17,6 +17,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [LjEtlClientesVarejoDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoDomainService",  CodeProcessor = typeof(MethodPatchingCodeProcessor))]

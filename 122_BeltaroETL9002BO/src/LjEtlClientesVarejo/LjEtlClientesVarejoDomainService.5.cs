@@ -13,6 +13,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the LjEtlClientesVarejoDomainService context.
     public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

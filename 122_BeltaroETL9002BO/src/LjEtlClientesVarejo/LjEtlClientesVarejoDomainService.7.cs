@@ -11,6 +11,7 @@ using System.Data;
 
 namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
 

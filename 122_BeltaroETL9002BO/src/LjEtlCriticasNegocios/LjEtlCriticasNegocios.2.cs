@@ -15,6 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 ObjectContext. 
     public partial class LjEtlCriticasNegociosDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

@@ -9,6 +9,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	// Implements application logic using the POS9502 context.
 	public partial class LjEtlCriticasNegociosDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
 	{

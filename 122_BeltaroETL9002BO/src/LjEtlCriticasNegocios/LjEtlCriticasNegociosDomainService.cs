@@ -25,6 +25,7 @@ using System.Transactions;
 
 namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	/// <summary>
 	/// Processador padrão para o DomainService LjEtlCriticasNegociosDomainService.
 	/// </summary>

@@ -16,6 +16,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlFaturamentoSequencias
 {
+	using POS9503 = Beltaro.POS9503.EDM.POS9503;
 	#region Domain Service Class
 	/// <summary>
 	/// LjEtlFaturamentoSequenciasDomainService

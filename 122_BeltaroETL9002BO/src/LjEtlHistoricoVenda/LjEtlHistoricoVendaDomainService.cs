@@ -19,6 +19,7 @@ using Beltaro.ETL9002.BO.LjEtlHistoricoVenda;
 
 namespace Beltaro.ETL9002.BO.LjEtlHistoricoVenda
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [DomainIdentifier("ProcessorOverviewLjEtlHistoricoVendaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlHistoricoVendaDomainServiceCustomAuthorization()]

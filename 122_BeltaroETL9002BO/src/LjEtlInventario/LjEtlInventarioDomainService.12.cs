@@ -10,6 +10,7 @@ using Beltaro.POS9522.EDM;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [EnableClientAccess()]
     [LjEtlInventarioDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

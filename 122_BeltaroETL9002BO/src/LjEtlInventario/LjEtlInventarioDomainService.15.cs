@@ -16,6 +16,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     /// <summary>
     /// Domain Service que expõe os mapeamentos das entidades geradas do EDM para as telas
     /// Usa o POS9522.EDM

@@ -16,6 +16,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [LjEtlInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess()]    
     [DomainIdentifier("ProcessorOverviewLjEtlInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

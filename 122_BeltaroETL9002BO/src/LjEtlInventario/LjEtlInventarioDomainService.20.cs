@@ -14,6 +14,7 @@ using Beltaro.Data;
 using Beltaro.POS9522.EDM;
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	/// <summary>
 	///  Classe Domain criada para disponibilizar os servicos da tabela ljEtlInventario
 	/// </summary>

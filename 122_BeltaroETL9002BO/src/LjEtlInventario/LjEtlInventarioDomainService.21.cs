@@ -15,6 +15,7 @@ using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
 [LjEtlInventarioDomainServiceCustomAuthorization]
 [EnableClientAccess]
 [DomainIdentifier("ProcessorOverviewLjEtlInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

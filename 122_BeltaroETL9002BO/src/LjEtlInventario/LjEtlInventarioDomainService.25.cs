@@ -17,6 +17,7 @@ using Beltaro.POS9522.EDM;
 
 // Classe desenvolvida para expor operações especificas do inventario 
 namespace Beltaro.ETL9002.BO.LjEtlInventario {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
         public partial class LjEtlInventarioDomainService: LinqToEntitiesDomainService<POS9522>, IDataServiceContext
         {
             /// <summary>

@@ -13,6 +13,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlInventarioDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
     {
         /// <summary>

@@ -12,6 +12,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlInventarioDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
     {
 

@@ -8,6 +8,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccess()]
     [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlInventarioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlInventarioDomainServiceCustomAuthorization]

@@ -16,6 +16,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	// Implementa o serviço de domínio LjEtlInventarioDomainService.
 	// Esta classe define as operações de serviço que podem ser usadas pelos clientes.
 	public partial class LjEtlInventarioDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext

@@ -18,6 +18,7 @@ using SolsaDex.EDM;
 using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [LjEtlInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

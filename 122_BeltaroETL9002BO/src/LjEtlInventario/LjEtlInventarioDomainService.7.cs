@@ -12,6 +12,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     /// <summary>
     /// Implementação do DomainService desenvolvido para a aplicação
     /// </summary>

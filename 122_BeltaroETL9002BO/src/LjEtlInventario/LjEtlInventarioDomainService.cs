@@ -17,6 +17,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [LjEtlInventarioDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

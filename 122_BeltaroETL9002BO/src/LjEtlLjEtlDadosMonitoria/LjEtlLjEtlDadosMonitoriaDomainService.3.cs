@@ -13,6 +13,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	public partial class LjEtlLjEtlDadosMonitoriaDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
 	{
 

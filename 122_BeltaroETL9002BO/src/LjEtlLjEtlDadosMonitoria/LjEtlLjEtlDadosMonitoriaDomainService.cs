@@ -14,6 +14,7 @@ using Beltaro.POS9502.EDM;
 /// Descrição resumida de LjEtlLjEtlDadosMonitoriaDomainService
 /// </summary>
 namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 
 	[System.ServiceModel.DomainServices.Hosting.EnableClientAccess()]
 	[System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlLjEtlDadosMonitoriaDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -20,6 +20,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLog
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Domain service exposing LJ_ETL_LOG and LJ_ETL_LOG_STATUS rows as LjEtlLog and LjEtlLogStatus
     /// to clients. Every query and write re-checks authorization itself unless IsSecure is already

@@ -16,6 +16,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Classe de Serviço "LjEtlLojaCaixaConferencia", responsável por abstrair as regras de negócios do pacote "LjEtlLojaCaixaConferencia"
     /// </summary>

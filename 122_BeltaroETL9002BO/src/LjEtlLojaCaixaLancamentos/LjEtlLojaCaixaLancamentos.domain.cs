@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
     #region DomainService
 
     // The EnableClientAccessAttribute flags the DomainService to allow client access.

@@ -18,6 +18,7 @@ using Beltaro.Tools;
 using Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// DomainService exposing operations for <see cref="LojaCaixaLancamentos"/> and related entities.
     /// </summary>

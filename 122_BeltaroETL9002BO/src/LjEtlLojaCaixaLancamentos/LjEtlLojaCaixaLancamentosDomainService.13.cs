@@ -12,6 +12,7 @@ using System.Data.Objects;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [LjEtlLojaCaixaLancamentosDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaCaixaLancamentosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

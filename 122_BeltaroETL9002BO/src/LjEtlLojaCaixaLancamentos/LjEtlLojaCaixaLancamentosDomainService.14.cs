@@ -14,6 +14,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Expose CRUD operations and custom methods for  of the 'ETL9002.BO.LjEtlLojaCaixaLancamentos' business object .
     /// </summary>

@@ -20,6 +20,7 @@ using Beltaro;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlLojaCaixaLancamentosDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
         /// <summary>

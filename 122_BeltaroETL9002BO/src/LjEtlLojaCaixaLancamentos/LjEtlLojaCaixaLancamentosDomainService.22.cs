@@ -12,6 +12,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     #region LojaCaixaLancamentos
     public partial class LjEtlLojaCaixaLancamentosDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

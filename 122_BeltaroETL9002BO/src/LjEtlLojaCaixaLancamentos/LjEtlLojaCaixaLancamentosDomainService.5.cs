@@ -11,6 +11,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlLojaCaixaLancamentosDomainService : LinqToEntitiesDomainService<POS9502>, Beltaro.Data.IDataServiceContext
     {
         [Query(HasSideEffects = false)]

@@ -19,6 +19,7 @@ using System.Data.Objects.DataClasses;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCicloConserto
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// DomainService with CRUD and Query for Entities of LojaCicloConserto
     /// </summary>

@@ -13,6 +13,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [DomainIdentifier("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaConsertoDomainServiceCustomAuthorization]
     [EnableClientAccess()]

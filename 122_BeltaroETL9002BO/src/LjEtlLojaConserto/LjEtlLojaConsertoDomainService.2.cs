@@ -13,6 +13,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [DomainIdentifier("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaConsertoDomainServiceCustomAuthorization()]

@@ -15,6 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
     {
         /// <summary>

@@ -16,6 +16,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [LjEtlLojaConsertoDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

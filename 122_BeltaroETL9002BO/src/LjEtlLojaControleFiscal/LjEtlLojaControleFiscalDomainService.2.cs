@@ -12,6 +12,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [DomainIdentifier("ProcessorOverviewLjEtlLojaControleFiscalDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaControleFiscalDomainServiceCustomAuthorization]

@@ -14,6 +14,7 @@ using System.Data.Entity.Validation;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlLojaControleFiscalDomainService : LinqToEntitiesDomainService<POS9522>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

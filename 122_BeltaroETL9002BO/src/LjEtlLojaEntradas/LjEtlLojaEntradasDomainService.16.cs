@@ -12,6 +12,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
+    using POS9503 = Beltaro.POS9503.EDM.POS9503;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaEntradasDomainServiceCustomAuthorization]

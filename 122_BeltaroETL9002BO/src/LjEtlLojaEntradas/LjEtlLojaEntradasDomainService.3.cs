@@ -15,6 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
+    using POS9503 = Beltaro.POS9503.EDM.POS9503;
     // Implements application logic using the POS9503 context.
     public partial class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
     {

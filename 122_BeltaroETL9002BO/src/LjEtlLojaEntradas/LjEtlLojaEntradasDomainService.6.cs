@@ -18,6 +18,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
+    using POS9503 = Beltaro.POS9503.EDM.POS9503;
     public partial class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
     {
         /// <summary>

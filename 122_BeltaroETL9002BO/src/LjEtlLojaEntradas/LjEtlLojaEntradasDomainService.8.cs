@@ -10,6 +10,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
+    using POS9503 = Beltaro.POS9503.EDM.POS9503;
     public partial class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
     {
         /// <summary>

@@ -14,6 +14,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
+	using POS9503 = Beltaro.POS9503.EDM.POS9503;
     /// <summary>
     /// Componente Loja Entradas
     /// </summary>

@@ -9,6 +9,7 @@ using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
+    using POS9503 = Beltaro.POS9503.EDM.POS9503;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaEntradasDomainServiceCustomAuthorization]

@@ -10,6 +10,7 @@ using System.Data.Objects;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
+    using POS9503 = Beltaro.POS9503.EDM.POS9503;
     //Esta classe contém os método que efetuam operações referentes à Entidade em questão (Ex: Create, Read, Update e Delete). 
     public partial class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
     {

@@ -19,6 +19,7 @@ using System.Data.Objects.SqlClient;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Datasources representam a lógica de autorização e validação das operações realizadas pela camada de Serviço de domínio.
     // Elas incluem regras de autorização, que determinam se um usuário pode acessar ou modificar os dados, e invariantes de negócio, que
     // verificam a consistência dos dados no caso de operações de modificação como inserir, atualizar ou excluir.

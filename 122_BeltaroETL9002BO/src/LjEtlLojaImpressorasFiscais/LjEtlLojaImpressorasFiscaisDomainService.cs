@@ -19,6 +19,7 @@ using Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	#region domain service class
 	///<summary>
 	///Classe de serviço de domínio apresenta uma visão geral dos processos envolvidos

@@ -19,6 +19,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlLojaNotaFiscalDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
         /// <summary>

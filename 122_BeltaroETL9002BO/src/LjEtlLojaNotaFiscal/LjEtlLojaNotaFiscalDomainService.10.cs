@@ -17,6 +17,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [LjEtlLojaNotaFiscalDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaNotaFiscalDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

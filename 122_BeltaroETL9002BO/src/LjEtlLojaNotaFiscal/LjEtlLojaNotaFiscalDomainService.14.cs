@@ -25,6 +25,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 /// <summary>
 /// Domain service object for ETL_LOJA_NOTA_FISCAL
 /// </summary>

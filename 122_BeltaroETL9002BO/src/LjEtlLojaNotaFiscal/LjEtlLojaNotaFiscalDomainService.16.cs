@@ -11,6 +11,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Serviço servidor de domínio de persistência da visão principal "LjEtlLojaNotaFiscal"
     /// </summary>

@@ -13,6 +13,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     public partial class LjEtlLojaNotaFiscalDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

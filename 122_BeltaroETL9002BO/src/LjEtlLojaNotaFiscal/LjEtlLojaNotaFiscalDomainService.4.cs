@@ -17,6 +17,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	#region DomainService
 	public partial class LjEtlLojaNotaFiscalDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
 	{

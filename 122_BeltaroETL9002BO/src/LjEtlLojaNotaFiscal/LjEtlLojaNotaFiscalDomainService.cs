@@ -17,6 +17,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     [EnableClientAccess]
     [LjEtlLojaNotaFiscalDomainServiceCustomAuthorization]

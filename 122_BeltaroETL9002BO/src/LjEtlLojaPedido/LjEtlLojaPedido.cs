@@ -18,6 +18,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlLojaPedidoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
         [Invoke(HasSideEffects = true)]

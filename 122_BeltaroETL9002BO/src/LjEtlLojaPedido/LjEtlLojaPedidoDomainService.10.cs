@@ -12,6 +12,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [LjEtlLojaPedidoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaPedidoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

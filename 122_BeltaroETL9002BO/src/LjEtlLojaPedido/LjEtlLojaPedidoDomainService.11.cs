@@ -14,6 +14,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     #region DomainService
 
     [LjEtlLojaPedidoDomainServiceCustomAuthorization]

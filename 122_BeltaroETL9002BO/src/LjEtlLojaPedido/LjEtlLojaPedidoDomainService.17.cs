@@ -17,6 +17,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	public partial class LjEtlLojaPedidoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
 	{
 

@@ -12,6 +12,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	public partial class LjEtlLojaPedidoDomainService : LinqToEntitiesDomainService<POS9502>, Beltaro.Data.IDataServiceContext
 	{
         /// <summary>

@@ -13,6 +13,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [DomainIdentifier("ProcessorOverviewLjEtlLojaReservaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaReservaDomainServiceCustomAuthorization] // Esta classe de serviço de domínio implementa a política de autorização customizada.
     [EnableClientAccess()]

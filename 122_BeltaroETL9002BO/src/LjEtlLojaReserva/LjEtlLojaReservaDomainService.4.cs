@@ -14,6 +14,7 @@ using Beltaro.POS9522.EDM;
 using Beltaro.Business.Tools;
 namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     // Implements application logic using the POS9522 context.
     public partial class LjEtlLojaReservaDomainService : LinqToEntitiesDomainService<POS9522>, Beltaro.Data.IDataServiceContext
     {

@@ -12,6 +12,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	public partial class LjEtlLojaReservaDomainService : LinqToEntitiesDomainService<POS9522> , IDataServiceContext
 	{
 		#region GET ByEntitySearch

@@ -14,6 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlLojaReservaDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
     {
 

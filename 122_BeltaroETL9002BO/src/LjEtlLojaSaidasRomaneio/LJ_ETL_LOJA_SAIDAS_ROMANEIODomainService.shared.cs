@@ -10,6 +10,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 
 	// Implements application logic using the POS9502 context.
 	public partial class LjEtlLojaSaidasRomaneioDomainService : LinqToEntitiesDomainService<POS9502>, Beltaro.Data.IDataServiceContext

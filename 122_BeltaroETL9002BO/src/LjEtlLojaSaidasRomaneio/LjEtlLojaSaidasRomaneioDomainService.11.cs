@@ -15,7 +15,9 @@ using System.Collections.Generic;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
-{/// <summary>
+{
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
+/// <summary>
  /// Classe de serviço de dados para a entidade <see cref="LojaSaidasRomaneio" />.
  /// </summary>
 [EnableClientAccess()]

@@ -24,6 +24,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	/// <summary>
 	/// Exposes EDM entities and custom methods in a <see cref="DomainService"/>.
 	/// </summary>

@@ -5,6 +5,7 @@ using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlLojaSaidasRomaneioDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext {
         
         /// <summary>

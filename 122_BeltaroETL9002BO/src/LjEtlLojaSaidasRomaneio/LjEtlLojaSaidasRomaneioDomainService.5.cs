@@ -14,6 +14,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
 	/// The 'DomainService' derived class.
 	/// </summary>

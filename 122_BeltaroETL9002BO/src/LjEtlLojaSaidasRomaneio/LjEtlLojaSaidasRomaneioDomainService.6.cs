@@ -16,6 +16,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [DomainIdentifier("ProcessorOverviewLjEtlLojaSaidasRomaneioDomainService", CodeProcessor = typeof (MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     [LjEtlLojaSaidasRomaneioDomainServiceCustomAuthorization]

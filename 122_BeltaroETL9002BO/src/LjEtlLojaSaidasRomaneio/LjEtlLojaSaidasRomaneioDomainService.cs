@@ -16,6 +16,7 @@ using System.Collections;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Essa classe foi alterada para processar as alterações do DataSet como uma transação.
     [DomainIdentifier("ProcessorOverviewLjEtlLojaSaidasRomaneioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

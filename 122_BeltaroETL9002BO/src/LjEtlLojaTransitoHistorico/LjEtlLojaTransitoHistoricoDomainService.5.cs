@@ -11,6 +11,7 @@ using System.Data.Objects.SqlClient;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     #region DomainService
     public partial class LjEtlLojaTransitoHistoricoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

@@ -12,6 +12,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlLojaTransitoHistoricoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
         /// <summary>
         /// With HasSideEffects = true, RIA Services sends the query as POST, which keeps long

@@ -16,6 +16,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
 {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	/// <summary>
 	/// This Domain Service exposes database operations for the underlying database.
 	/// </summary>

@@ -14,6 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// DomainService LjEtlLojaTransitoHistoricoDomainService.
     /// Para editar as capacidades do DomainService, abra o arquivo

@@ -17,6 +17,7 @@ using System.Transactions;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 /// <summary>
 /// Classe que contém os métodos referentes ao serviço de domínio ProcessorOverview
 /// </summary>

@@ -10,6 +10,7 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Implementation of DomainService 'LjEtlLojaVendaPgtoDomainService'
     /// </summary>

@@ -20,6 +20,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [LjEtlLojaVendaPgtoDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

@@ -14,6 +14,7 @@ using Beltaro.ETL9002.BO.LjEtlLojaVendaPgto;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaVendaPgtoDomainServiceCustomAuthorization]

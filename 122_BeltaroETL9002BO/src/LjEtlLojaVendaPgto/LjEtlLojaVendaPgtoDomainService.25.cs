@@ -16,6 +16,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {	
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9502>, Beltaro.Data.IDataServiceContext
     {
         #region Queries

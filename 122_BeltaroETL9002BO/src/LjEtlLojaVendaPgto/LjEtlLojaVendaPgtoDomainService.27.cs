@@ -16,6 +16,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
         /// <summary>

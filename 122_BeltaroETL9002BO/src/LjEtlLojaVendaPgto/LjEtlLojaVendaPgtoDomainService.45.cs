@@ -17,6 +17,7 @@ using Beltaro.POS9531.EDM;
 using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaVendaPgtoDomainServiceCustomAuthorization()]

@@ -25,6 +25,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	/// <summary>
 	/// Esta classe fornece uma interface e as operações de domínio para o namespace LjEtlLojaVendaPgto
 	/// </summary>

@@ -24,6 +24,7 @@ using Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // ///////////////////////////////////////////////////////////////////////
     // DomainService definition
     // ///////////////////////////////////////////////////////////////////////

@@ -22,6 +22,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9522>, Beltaro.Data.IDataServiceContext
 	{
 		[Query(HasSideEffects = true)]

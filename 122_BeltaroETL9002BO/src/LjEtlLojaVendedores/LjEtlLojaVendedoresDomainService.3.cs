@@ -12,6 +12,7 @@ using POS9522 = Beltaro.POS9522.EDM.POS9522;
 // Implementa칞칚o do DomainService LjEtlLojaVendedoresDomainService.
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9522>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

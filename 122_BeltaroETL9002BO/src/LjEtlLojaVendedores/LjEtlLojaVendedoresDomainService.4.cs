@@ -11,6 +11,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [LjEtlLojaVendedoresDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaVendedoresDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

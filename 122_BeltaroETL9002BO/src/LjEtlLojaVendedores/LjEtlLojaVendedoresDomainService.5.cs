@@ -20,6 +20,7 @@ using System.Transactions;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	#region " DataObject "
 
 	[LjEtlLojaVendedoresDomainServiceCustomAuthorization()]

@@ -14,6 +14,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
     {
 

@@ -19,6 +19,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [EnableClientAccess()]
 	[LjEtlLojasVarejoDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojasVarejoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

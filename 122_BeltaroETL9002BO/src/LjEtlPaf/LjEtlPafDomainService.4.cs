@@ -20,6 +20,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlPaf
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlPafDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
     {
 

@@ -16,6 +16,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlPaf
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	public partial class LjEtlPafDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
 	{
 		#region Inserts

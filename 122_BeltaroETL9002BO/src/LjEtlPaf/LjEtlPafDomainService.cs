@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlPaf
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	[DomainIdentifier("ProcessorOverviewLjEtlPafDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]		
 	[EnableClientAccess()]
 	[LjEtlPafDomainServiceCustomAuthorization()]

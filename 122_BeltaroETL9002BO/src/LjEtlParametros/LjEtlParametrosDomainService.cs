@@ -18,6 +18,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.ETL9002.BO.LjEtlParametros
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlParametrosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlParametrosDomainServiceCustomAuthorization]

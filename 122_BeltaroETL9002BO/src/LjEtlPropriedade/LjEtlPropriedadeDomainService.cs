@@ -20,6 +20,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [DomainIdentifierAttribute("ProcessorOverviewLjEtlPropriedadeDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
 	[LjEtlPropriedadeDomainServiceCustomAuthorization]

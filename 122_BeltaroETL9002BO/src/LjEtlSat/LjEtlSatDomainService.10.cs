@@ -27,6 +27,7 @@ using Beltaro.POS9522.EDM;
 ///</summary>
 namespace Beltaro.ETL9002.BO.LjEtlSat
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	/// <summary>
 	/// Domínio de Serviço LjEtlSat
 	/// </summary>

@@ -22,6 +22,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlSat
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     //Service
     public partial class LjEtlSatDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

@@ -16,6 +16,7 @@ using Beltaro.ETL9002.BO.LjEtlSat;
 
 namespace Beltaro.ETL9002.BO.LjEtlSat
 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	// Implements application logic using the POS9502 context.
 	[EnableClientAccess, LjEtlSatDomainServiceCustomAuthorization, DomainIdentifier("ProcessorOverviewLjEtlSatDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LjEtlSatDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext

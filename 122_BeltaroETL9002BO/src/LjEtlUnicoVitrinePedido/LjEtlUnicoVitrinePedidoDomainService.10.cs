@@ -16,6 +16,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Classe de servico para manipulacao da entidade W_ETL_UNICO_VITRINE_PEDIDO
     /// </summary>

@@ -19,6 +19,7 @@ using POS9502 = Beltaro.POS9502.EDM.POS9502;
 
 namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlUnicoVitrinePedidoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
         /// <summary>

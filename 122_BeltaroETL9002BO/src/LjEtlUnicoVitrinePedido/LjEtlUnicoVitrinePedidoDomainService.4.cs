@@ -17,6 +17,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [LjEtlUnicoVitrinePedidoDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlUnicoVitrinePedidoDomainService", CodeProcessor = 

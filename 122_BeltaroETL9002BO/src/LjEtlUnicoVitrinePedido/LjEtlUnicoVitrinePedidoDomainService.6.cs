@@ -15,6 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	public partial class LjEtlUnicoVitrinePedidoDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
 	{
 
