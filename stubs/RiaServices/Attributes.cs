@@ -55,8 +55,9 @@ namespace System.ServiceModel.DomainServices.Hosting
 
 namespace System.ServiceModel.DomainServices
 {
-    /// <summary>Names a domain service for client code generation; CodeProcessor post-processes the generated code.</summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false, Inherited = true)]
+    /// <summary>Names a domain service for client code generation; CodeProcessor post-processes the generated code.
+    /// Allowed more than once: the partial files of a service each carry it.</summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
     public sealed class DomainIdentifierAttribute : Attribute
     {
         public DomainIdentifierAttribute(string name)
@@ -66,5 +67,6 @@ namespace System.ServiceModel.DomainServices
 
         public string Name { get; }
         public Type CodeProcessor { get; set; }
+        public bool Exclude { get; set; }
     }
 }
