@@ -12,9 +12,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
     /// <summary>
     /// Класс LjEtlDadosMonitoria
     /// </summary>    
-    [Serializable]
-    [DataContract(IsReference = false, Name = "LjEtlDadosMonitoria")]
-    [BeltaroPublicationView(PrimaryKeys = "LJ_ETL_DADOS_MONITORIA.CODIGO_FILIAL,LJ_ETL_DADOS_MONITORIA.DATA_MOVIMENTO,LJ_ETL_DADOS_MONITORIA.ORIGEM", IsUpdatable = false, EdmName = "Beltaro.POS9502.EDM.POS9502")]
     [InjectClientsideCode("GetIdentity", @"
             if (_codigoFilial == null) _codigoFilial =  String.Empty;
             if (_origem == null) _origem =  String.Empty;")]

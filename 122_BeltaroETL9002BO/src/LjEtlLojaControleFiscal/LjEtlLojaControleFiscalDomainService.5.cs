@@ -9,7 +9,6 @@ using Beltaro.Tools;
 using System.Linq.Expressions;
 using System.Data.Entity.Validation;
 
-[assembly: System.Reflection.AssemblyVersion("3.1.13.0")]
 
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal

@@ -16,7 +16,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaEntradasDomainServiceCustomAuthorization]
-    public class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
     {
         [LojaEntradasProdutoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]

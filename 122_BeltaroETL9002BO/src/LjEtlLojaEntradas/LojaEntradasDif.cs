@@ -22,13 +22,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 	/// <summary>
 	/// Business Object que representa a entidade SolsaDex.EDM.LOJA_ENTRADAS_DIF
 	/// </summary>
-	[Serializable()]
-	[DataContract(IsReference = false, Name = "LojaEntradasDif")]
 	[FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlLojaEntradasDomainService:LxStatusEntrada];CompositionHierarchy[LojaEntradasDif,LojaEntradasDif.LojaEntradasProdutoDif];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_ENTRADAS_DIF];EdmParentEntityName[];IsIQueryable[true]")]
 	[InjectClientsideCode("GetIdentity", @"
             if (_filial == null) _filial =  String.Empty;
             if (_romaneioProduto == null) _romaneioProduto =  String.Empty;")]
-	[BeltaroPublicationView(PrimaryKeys = "LOJA_ENTRADAS_DIF.FILIAL,LOJA_ENTRADAS_DIF.ROMANEIO_PRODUTO", IsUpdatable = false, EdmName = "Beltaro.POS9503.EDM.POS9503")]
 	public partial class LojaEntradasDif : Beltaro.Data.Entity
 	{
 		#region Preenchimento da Composição de LojaEntradasProdutoDif

@@ -20,7 +20,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[Serializable]
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From LOJA_ENTRADAS_PRODUTO as #Alias#  where #Alias#.FILIAL == #ParentAlias#.FILIAL && #Alias#.ROMANEIO_PRODUTO == #ParentAlias#.ROMANEIO_PRODUTO];EdmEntityName[LOJA_ENTRADAS_PRODUTO];EdmParentEntityName[LOJA_ENTRADAS];IsIQueryable[true]")]
     [InjectClientsideCode("GetIdentity", @"
             if (_corProduto == null) _corProduto =  String.Empty;
@@ -29,7 +28,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
             if (_romaneioProduto == null) _romaneioProduto =  String.Empty;")]
     [BeltaroPublicationViewAttribute(PrimaryKeys = "LOJA_ENTRADAS_PRODUTO.COR_PRODUTO,LOJA_ENTRADAS_PRODUTO.FILIAL,LOJA_ENTRADAS_PRODUTO.PRODUTO,LOJA_ENTRADAS_PRODUTO.ROMANEIO_PRODUTO", IsUpdatable = false, EdmName = "Beltaro.POS9503.EDM.POS9503")]
     [DataContract(IsReference = false, Name = "LojaEntradasProduto")]
-    public class LojaEntradasProduto: Data.Entity
+    public partial class LojaEntradasProduto: Data.Entity
     { 
         #region Data storage fields
         private string _CorProduto;

@@ -10,14 +10,11 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 {
-    [Serializable]
-    [BeltaroPublicationView(PrimaryKeys = "LOJA_NOTA_FISCAL.CODIGO_FILIAL,LOJA_NOTA_FISCAL.NF_NUMERO,LOJA_NOTA_FISCAL.SERIE_NF", IsUpdatable = false, EdmName = "Beltaro.POS9502.EDM.POS9502")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlLojaNotaFiscalDomainService:LxStatusNotaFiscal];CompositionHierarchy[LojaNotaFiscal,LojaNotaFiscal.LojaNotaFiscalItem,LojaNotaFiscalItem.LojaNotaFiscalImposto,LojaNotaFiscal.LojaNotaFiscalReferenciadaItem];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_NOTA_FISCAL];EdmParentEntityName[];IsIQueryable[true]")]
     [InjectClientsideCode("GetIdentity", @"
             if (_codigoFilial == null) _codigoFilial =  String.Empty;
             if (_nfNumero == null) _nfNumero =  String.Empty;
             if (_serieNf == null) _serieNf =  String.Empty;")]
-    [DataContract(IsReference = false, Name = "LojaNotaFiscal")]
     public partial class LojaNotaFiscal : Entity
     {
 

@@ -15,9 +15,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
     /// Entity class for 'LojaPedido'  
     /// </summary>
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlLojaPedidoDomainService:LxStatusPedido];CompositionHierarchy[LojaPedido,LojaPedido.LojaPedidoVendedor,LojaPedido.LojaPedidoProduto,LojaPedido.LojaPedidoVenda,LojaPedido.LojaPedidoPgto,LojaPedido.LojaPedidoDevolucao,LojaPedido.LojaPedidoEntrega];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_PEDIDO];EdmParentEntityName[];IsIQueryable[true]")]
-    [BeltaroPublicationView(PrimaryKeys="LOJA_PEDIDO.CODIGO_FILIAL_ORIGEM,LOJA_PEDIDO.PEDIDO", IsUpdatable=false, EdmName = "Beltaro.POS9502.EDM.POS9502")]
-    [System.Serializable()]
-    [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name = "LojaPedido")]
     [InjectClientsideCode("GetIdentity", "\r\n            if (_codigoFilialOrigem == null) _codigoFilialOrigem =  String.Empty;")]
     public partial class LojaPedido : Entity
     {

@@ -24,7 +24,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva {
     [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaReservaDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaReservaDomainServiceCustomAuthorization()]
     [EnableClientAccessAttribute()]
-    public class LjEtlLojaReservaDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>, Beltaro.Data.IDataServiceContext {
+    public partial class LjEtlLojaReservaDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>, Beltaro.Data.IDataServiceContext {
         
         /// <summary>
         /// Query-level authorization is applied in addition to the class-level rule above; a caller

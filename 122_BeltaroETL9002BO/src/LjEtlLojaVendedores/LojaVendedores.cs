@@ -27,7 +27,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 	[InjectClientsideCode("GetIdentity", @"
             if (_vendedor == null) _vendedor =  String.Empty;")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlLojaVendedoresDomainService:LxStatusVendedor];CompositionHierarchy[LojaVendedores];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_VENDEDORES];EdmParentEntityName[];IsIQueryable[true]")]
-	public class LojaVendedores : Entity
+	public partial class LojaVendedores : Entity
 	{
         #region Properties
 

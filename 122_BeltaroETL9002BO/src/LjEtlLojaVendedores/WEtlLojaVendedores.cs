@@ -18,7 +18,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 	[FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[WEtlLojaVendedores];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[W_ETL_LOJA_VENDEDORES];EdmParentEntityName[];IsIQueryable[true]")]
 	[InjectClientsideCode("GetIdentity",@"
             if (_vendedor == null) _vendedor =  String.Empty;")]
-	public class WEtlLojaVendedores : Entity
+	public partial class WEtlLojaVendedores : Entity
 	{
 		#region Propriedades de Modelo (Overrides)
 		/// <summary>

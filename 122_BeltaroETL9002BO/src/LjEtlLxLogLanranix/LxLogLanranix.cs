@@ -36,7 +36,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
     [BeltaroPublicationView(PrimaryKeys = "LX_LOG_LANRANIX.CODIGO_FILIAL,LX_LOG_LANRANIX.ID_LOG_LANRANIX", IsUpdatable = false, EdmName = "Beltaro.POS9502.EDM.POS9502")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlLxLogLanranixDomainService:LxStatusRegistro];CompositionHierarchy[LxLogLanranix];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LX_LOG_LANRANIX];EdmParentEntityName[];IsIQueryable[true]")]
     [DataContract(IsReference=false, Name="LxLogLanranix")]
-    public class LxLogLanranix : Entity {
+    public partial class LxLogLanranix : Entity {
 
         #region CodigoFilial Property (6 : 0)
 

@@ -10,12 +10,9 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlSat {
 
-    [Serializable()]
     [Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlSatDomainService:LxStatusRegistro];CompositionHierarchy[LojaCfSat,LojaCfSat.LojaCfSatItem,LojaCfSatItem.LojaCfSatImposto];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_CF_SAT];EdmParentEntityName[];IsIQueryable[true]")]
-    [BeltaroPublicationView(PrimaryKeys = "LOJA_CF_SAT.CODIGO_FILIAL,LOJA_CF_SAT.ID_LOJA_CF_SAT", IsUpdatable = false, EdmName = "Beltaro.POS9502.EDM.POS9502")]
     [InjectClientsideCode("GetIdentity", @"
             if (_codigoFilial == null) _codigoFilial =  String.Empty;")]
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference = false, Name = "LojaCfSat")]
     public partial class LojaCfSat : Beltaro.Data.Entity {
 
         #region SaveAuditLog Metodo Geral

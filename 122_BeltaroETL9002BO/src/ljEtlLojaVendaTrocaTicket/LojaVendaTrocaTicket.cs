@@ -23,7 +23,7 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket {
             if (_ticket == null) _ticket =  String.Empty;")]
     [Serializable]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LojaVendaTrocaTicket];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_VENDA_TROCA_TICKET];EdmParentEntityName[];IsIQueryable[true]")]
-    public class LojaVendaTrocaTicket : global::Beltaro.Data.Entity {
+    public partial class LojaVendaTrocaTicket : global::Beltaro.Data.Entity {
         #region Properties
 
         private string _CodigoBarra;
