@@ -505,15 +505,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 		/// </summary>
 		private string _RomaneioProduto;
 		private string _SerieNfEntrada;
-		private string _StatusTransito;
-		private string _TipoEntradaSaida;
-		private decimal? _ValorNaoConferido;
-		private decimal? _ValorTotal;
-		/// <summary>
-		/// This field holds the product-discrepancy lines of this receipt. It is typed as
-		/// IEnumerable because it may hold either an array or a List.
-		/// </summary>
-		private IEnumerable<LojaEntradasProdutoDif> _LojaEntradasProdutoDifList;
 		#endregion
 		#region RulesStateMachines
 		

@@ -94,7 +94,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
         private System.Nullable<decimal> _ValorTotal;
         private string _VendedorFk;
         private string _FiltroRep;
-        private string _TabelaRep;
         private IEnumerable<LojaPedidoDevolucao> _LojaPedidoDevolucaoList;
         private IEnumerable<LojaPedidoEntrega> _LojaPedidoEntregaList;
         private IEnumerable<LojaPedidoPgto> _LojaPedidoPgtoList;
@@ -175,16 +174,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
         
         #region Details Members
     
-        /// <summary>
-        /// Null until FillDetails assigns them. After that they are never null, only empty arrays
-        /// when no row matches. The setters are public, so a caller can replace a loaded list.
-        /// </summary>
-        public IEnumerable<LojaPedidoDevolucao> LojaPedidoDevolucaoList { get; set; }
-        public IEnumerable<LojaPedidoEntrega> LojaPedidoEntregaList { get; set; }
-        public IEnumerable<LojaPedidoPgto> LojaPedidoPgtoList { get; set; }
-        public IEnumerable<LojaPedidoProduto> LojaPedidoProdutoList { get; set; }
-        public IEnumerable<LojaPedidoVenda> LojaPedidoVendaList { get; set; }
-        public IEnumerable<LojaPedidoVendedor> LojaPedidoVendedorList { get; set; }
 
         #endregion
 		

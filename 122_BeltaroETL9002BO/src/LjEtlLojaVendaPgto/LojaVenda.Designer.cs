@@ -110,15 +110,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
         
         private string _VendedorFk;
         
-        private LojaVendaPgto _LojaVendaPgto;
         
-        private System.Collections.Generic.IEnumerable<LojaVendaProduto> _LojaVendaProdutoList;
         
-        private System.Collections.Generic.IEnumerable<LojaVendaPromocao> _LojaVendaPromocaoList;
         
-        private System.Collections.Generic.IEnumerable<LojaVendaTroca> _LojaVendaTrocaList;
         
-        private System.Collections.Generic.IEnumerable<LojaVendaVendedores> _LojaVendaVendedoresList;
         
         private VisualStateRule _CodFidelidadeProgramaStateRule;
         

@@ -17,7 +17,6 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
     public partial class LjEtlSatDomainService : LinqToEntitiesDomainService<Beltaro.POS9502.EDM.POS9502>, IDataServiceContext
     {
 
-		public bool IsSecure {get;set;}
 
         /// <summary>
         /// Exposes the same rows without side effects, delegating so both entry points share one

@@ -20,7 +20,6 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
     public partial class LjEtlUnicoVitrinePedidoDomainService : LinqToEntitiesDomainService<POS9502.EDM.POS9502>, IDataServiceContext
     {
         #region Propriedades
-        public bool IsSecure { get; set; }
 
         public Dictionary<String, String> Headers { get; set; }
         #endregion
