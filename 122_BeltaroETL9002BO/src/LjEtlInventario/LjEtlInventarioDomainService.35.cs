@@ -5,6 +5,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
     using System.Linq;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Business.Tools;
     using Beltaro.Data;

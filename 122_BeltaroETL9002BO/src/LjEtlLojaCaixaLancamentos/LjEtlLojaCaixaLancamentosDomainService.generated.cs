@@ -6,6 +6,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
     using System.Linq.Expressions;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Tools;

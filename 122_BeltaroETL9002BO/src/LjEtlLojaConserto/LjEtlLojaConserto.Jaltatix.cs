@@ -4,6 +4,7 @@ using System.Data.Objects.SqlClient;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects.DataClasses;
 using Beltaro.Tools;

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;

@@ -9,6 +9,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
     using System.Linq.Expressions;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Business.Tools;
     using Beltaro.Data;

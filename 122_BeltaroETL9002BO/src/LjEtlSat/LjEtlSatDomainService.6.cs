@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
