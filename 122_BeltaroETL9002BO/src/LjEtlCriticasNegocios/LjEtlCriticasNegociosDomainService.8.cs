@@ -1,4 +1,3 @@
-using BELTARO.ETL9002.BO.Business;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -17,7 +17,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
         CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlInventarioDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
-    public partial class LjEtlInventarioDomainService : LinqToEntitiesDomainService<POS9522.EDM.POS9522>, IDataServiceContext
+    public partial class LjEtlInventarioDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
     {
         /// <summary>
         /// Marked side-effect free so clients may issue it as a GET; the method-level authorization

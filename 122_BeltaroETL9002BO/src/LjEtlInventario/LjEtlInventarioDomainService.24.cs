@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.ETL9002.EDM;
-using Etl9002EdmManager;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {

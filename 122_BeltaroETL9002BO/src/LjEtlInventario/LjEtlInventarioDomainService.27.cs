@@ -35,7 +35,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
         /// </summary>
         [Query(HasSideEffects = false)]
         [Etl02InventarioSetorQueryCustomAuthorization]
-        public IQueryable<Beltaro.POS9522.EDM.Etl02InventarioSetor> GetJsonEtl02InventarioSetorByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IQueryable<Etl02InventarioSetor> GetJsonEtl02InventarioSetorByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // Delegates to the non-Json overload, so this entry point adds no filtering or parsing
             // of its own. The serialized search text passes through unchanged, and null or empty

@@ -16,7 +16,6 @@ using Beltaro.Tools;
 using Ext = Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.POS9502.EDM;
-using PriviNia;
 
 
 namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja {

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using System.Data.EntityClient;
-using System.Data.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;

@@ -10,7 +10,6 @@ using System.Linq;
 using Beltaro.Data;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.SqlClient;
-using System.Linq.Dynamic;
 using Beltaro.POS9502.EDM;
 using System.Data;
 using Beltaro.Tools;

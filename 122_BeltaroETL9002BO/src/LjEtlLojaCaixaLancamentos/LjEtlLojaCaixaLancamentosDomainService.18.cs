@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Data.Objects;
-using System.Linq.Dynamic;
 
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos

@@ -8,7 +8,6 @@ using System.Linq.Expressions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Data.Objects;
-using System.Linq.Dynamic;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9531.EDM;
 using Beltaro.POS9508.EDM;

@@ -25,7 +25,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
         /// <summary>
         /// Retorna a query de LojaConsertoItemMotivo [Sem associações]
         /// </summary>
-        [LojaConsertoItemMotivoQueryCustomAuthorization(HasSideEffects=true)]
+        [LojaConsertoItemMotivoQueryCustomAuthorization]
         [Query(HasSideEffects=true)]
         public IQueryable<LojaConsertoItemMotivo> GetLojaConsertoItemMotivoNoAssociations() {
             // The projection builds new LojaConsertoItemMotivo objects from the

@@ -5,6 +5,7 @@ using System.Linq;
 
 using System.Data.Objects.DataClasses;
 using System.Linq.Expressions;
+using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Collections.Generic;

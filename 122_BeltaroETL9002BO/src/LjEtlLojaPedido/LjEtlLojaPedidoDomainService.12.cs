@@ -24,7 +24,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
         /// </summary>
         /// <param name='serializedEntitySearch'>Serialized entity search.</param>
         /// <returns>A query of LojaPedidoProduto entities without related entities.</returns>
-		[Beltaro.Business.Tools.LojaPedidoProdutoQueryCustomAuthorization()]
+		[LojaPedidoProdutoQueryCustomAuthorization()]
         [QueryAttribute(HasSideEffects = true)]
         public IQueryable<LojaPedidoProduto> GetLojaPedidoProdutoByEntitySearchNoAssociations(string serializedEntitySearch)
         {
@@ -99,7 +99,7 @@ Unidade = entity0.UNIDADE});
         /// </summary>
         /// <param name='serializedEntitySearch'>Serialized entity search.</param>
         /// <returns>A query of LojaPedidoVenda entities without related entities.</returns>
-        [Beltaro.Business.Tools.LojaPedidoVendaQueryCustomAuthorization()]
+        [LojaPedidoVendaQueryCustomAuthorization()]
         [QueryAttribute(HasSideEffects = false)]
         public IQueryable<LojaPedidoVenda> GetJsonLojaPedidoVendaByEntitySearchNoAssociations(string serializedEntitySearch)
         {

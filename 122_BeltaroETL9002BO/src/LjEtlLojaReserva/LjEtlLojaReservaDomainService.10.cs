@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Tools;
-using ETL9002.Resources;
 using System.Data.Objects;
 using System.Linq.Expressions;
 using Beltaro.Data;

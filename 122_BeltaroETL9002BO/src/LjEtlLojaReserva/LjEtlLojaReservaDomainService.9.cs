@@ -14,8 +14,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
     using Beltaro.Data;
     using System.Data.Objects.SqlClient;
     using Beltaro.ETL9002.BO;
-    using EntityAttributes;
-    using Object1Attributes;    
     using Beltaro.Tools;
     
     

@@ -25,11 +25,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
     {
 
         /// <summary>
-        /// Overridable method that can be used to modify the query's parameter values.
-        /// </summary>
-        partial void OnParameterValueCreating(global::System.ServiceModel.DomainServices.Server.Parameter parameter, ref object value);
-
-        /// <summary>
         /// HasSideEffects = true makes RIA Services send this query as an HTTP POST instead of a
         /// GET, so intermediaries do not cache it. The vendedores query below uses false and is
         /// sent as a GET. Changing either flag changes how clients reach the operation.

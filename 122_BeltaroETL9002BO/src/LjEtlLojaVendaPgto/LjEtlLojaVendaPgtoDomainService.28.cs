@@ -11,8 +11,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.ETL9002.BO;
 using Beltaro.POS9502.EDM;
-using Beltaro.POS9502.BO;
-using Beltaro.Tools.Cache;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {

@@ -11,7 +11,6 @@ using Beltaro.Data;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using System.Data.SqlClient;
-using TrackChanges;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {

@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Client;
-using System.ServiceModel.DomainServices.Client.ApplicationServices;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -19,7 +17,6 @@ using System.Runtime.Serialization;
 using System.Data.Common;
 using System.Linq.Expressions;
 using System.Data.Metadata.Edm;
-using System.Data.Linq;
 using System.Data.Objects.DataClasses;
 using System.Transactions;
 

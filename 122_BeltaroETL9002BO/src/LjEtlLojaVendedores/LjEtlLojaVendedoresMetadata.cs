@@ -26,7 +26,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 			/// </summary>
 			[Required(ErrorMessage="O campo \"Chave\" não pode ser vazio.")]
 			[Key()]
-			[ReferenceAttribute(typeof(WEtlDataKey))]
 			public Int32 WKey;
 		}
 	}

@@ -25,7 +25,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix
 			/// </summary>
 			[Required(ErrorMessage="O campo \"Chave\" não pode ser vazio.")]
 			[Key()]
-			[ReferenceAttribute(typeof(WEtlDataKey))]
 			public Int32 WKey;
 		}
 	}

@@ -4,7 +4,6 @@ using Beltaro.Tools;
 using System.Transactions;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.EntityFramework;
-using System.Linq.Dynamic;
 using Beltaro.Data;
 using System.ServiceModel.DomainServices;
 using System.Data.Entity;

@@ -41,7 +41,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [BeltaroStringLength(25)]
         [FunctionalPoint("Precision[25:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.CODIGO_BARRA]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.CODIGO_BARRA")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.CODIGO_BARRA")]
 		public string CodigoBarra
         {
 		    get
@@ -76,7 +76,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [BeltaroStringLength(6)]
         [FunctionalPoint("Precision[6:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.CODIGO_FILIAL]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.CODIGO_FILIAL")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.CODIGO_FILIAL")]
 		public string CodigoFilial
         {
 		    get
@@ -116,7 +116,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [RoundtripOriginal()]
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [FunctionalPoint("Precision[10:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.DATA_VENDA]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.DATA_VENDA")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.DATA_VENDA")]
 		public DateTime DataVenda
         {
 		    get
@@ -146,7 +146,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [RoundtripOriginal()]
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [FunctionalPoint("Precision[9:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.DESCONTO]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.DESCONTO")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.DESCONTO")]
 		public Decimal? Desconto
         {
 		    get
@@ -177,7 +177,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [RoundtripOriginal()]
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.ID_PEDIDO]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.ID_PEDIDO")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.ID_PEDIDO")]
 		public int IdPedido
         {
 		    get
@@ -208,7 +208,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [RoundtripOriginal()]
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[true];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.ID_PEDIDO_ITEM]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.ID_PEDIDO_ITEM")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.ID_PEDIDO_ITEM")]
 		public int IdPedidoItem
         {
 		    get
@@ -238,7 +238,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [XmlAttribute()]
         [Editable(true)]
 		[Display(Name = "Preco Unitario", Description = "", Order = 6, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.PRECO_UNITARIO")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.PRECO_UNITARIO")]
 		public decimal PrecoUnitario
         {
 		    get
@@ -267,7 +267,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [RoundtripOriginal()]
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.QTDE]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.QTDE")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.QTDE")]
 		public int Qtde
         {
 		    get
@@ -298,7 +298,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [BeltaroStringLength(8)]
         [FunctionalPoint("Precision[8:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.TICKET]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.TICKET")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.TICKET")]
 		public string Ticket
         {
 		    get
@@ -334,7 +334,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         [BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
         [BeltaroStringLength(4)]
         [FunctionalPoint("Precision[4:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[W_ETL_UNICO_VITRINE_PEDIDO_ITEM.VENDEDOR]")]
-        [BeltaroPublicationField(LookUp = null, LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.VENDEDOR")]
+        [BeltaroPublicationField(LookUpInfo = "", IsSuggestion = false, EdmKey = "W_ETL_UNICO_VITRINE_PEDIDO_ITEM.VENDEDOR")]
 		public string Vendedor
         {
 		    get
