@@ -3,6 +3,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.Classes
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public static class ValidacoesBD
     {
         /// <summary>

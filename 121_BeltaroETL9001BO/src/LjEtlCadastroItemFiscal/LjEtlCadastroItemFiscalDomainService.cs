@@ -17,6 +17,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [DomainIdentifier("ProcessorOverviewLjEtlCadastroItemFiscalDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlCadastroItemFiscalDomainServiceCustomAuthorization]
     [EnableClientAccess()]

@@ -12,6 +12,7 @@ using Beltaro.ETL9001.BO.LjEtlCestNcm;
 
 namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 {	
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	/// <summary>
 	/// Providing CRUD operations, custom update operations, and named queries for the following entities: 
 	///     - CEST_NCM.

@@ -17,6 +17,7 @@ using Beltaro.ETL9001.BO.LjEtlCestNcm;
 
 namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	public partial class LjEtlCestNcmDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext 
 	{
 		/// <summary>

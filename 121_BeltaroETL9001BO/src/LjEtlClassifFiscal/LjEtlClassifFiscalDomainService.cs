@@ -12,6 +12,7 @@ using Beltaro.ETL9001.BO.LjEtlClassifFiscal;
 
 namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 {	
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	/// <summary>
 	/// Providing CRUD operations, entities: 
 	///     - CLASSIF_FISCAL.

@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 
     #region LjEtlClienteVarFinalidadeDomainService
 

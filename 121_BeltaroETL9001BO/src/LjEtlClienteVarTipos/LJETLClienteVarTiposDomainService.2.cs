@@ -21,6 +21,7 @@ using System.ServiceModel.DomainServices.Hosting;
 
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     #region DomainService
     /// <summary>
     /// Domain service for ClienteVarTipos based on LinqToEntitiesDomainService.

@@ -19,6 +19,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Entitie Business Layer component for CtbEspecieSerie
     /// </summary>

@@ -32,6 +32,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+  using POS9531 = Beltaro.POS9531.EDM.POS9531;
   [EnableClientAccess()]
   [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
   [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization()]

@@ -11,6 +11,7 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implementa a lógica do aplicativo usando o contexto da entidade 'POS9531'.
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -24,6 +24,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
 		/// <summary>

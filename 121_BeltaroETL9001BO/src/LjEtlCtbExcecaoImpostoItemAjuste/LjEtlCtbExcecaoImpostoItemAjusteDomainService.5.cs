@@ -17,6 +17,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	[DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
     [LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorizationAttribute()]

@@ -22,6 +22,7 @@ using System.Xml;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         #region CtbExcecaoImpostoItemAjuste_Query

@@ -16,6 +16,7 @@ using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlCtbLxCaracteristicaCfopDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LjEtlCtbLxCaracteristicaCfopDomainServiceCustomAuthorization]

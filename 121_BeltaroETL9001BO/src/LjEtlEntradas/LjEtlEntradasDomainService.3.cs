@@ -20,6 +20,7 @@ using ETL.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Domain Service LjEtlEntradasDomainService
     /// </summary>

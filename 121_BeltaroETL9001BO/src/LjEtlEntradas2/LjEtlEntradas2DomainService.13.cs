@@ -17,6 +17,7 @@ using System.Data.Objects.SqlClient;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

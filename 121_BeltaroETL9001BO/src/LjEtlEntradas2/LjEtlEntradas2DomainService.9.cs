@@ -25,6 +25,7 @@ using Beltaro.POS9502.EDM;
 using Beltaro.Data;
         namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     [LjEtlEntradas2DomainServiceCustomAuthorization]
     [EnableClientAccess()]

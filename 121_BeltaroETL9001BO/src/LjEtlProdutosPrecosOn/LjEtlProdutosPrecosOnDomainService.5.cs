@@ -24,6 +24,7 @@ using Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn 
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlProdutosPrecosOnDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         [Query(HasSideEffects = true)]

@@ -18,6 +18,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// LjEtlProdutosPrecosOnDomainService.
     /// Domain Service to Entity: PRODUTOS_PRECOS.
