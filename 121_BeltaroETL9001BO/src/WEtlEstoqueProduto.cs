@@ -16,14 +16,11 @@ namespace Beltaro.ETL9001.BO
 {
 	namespace LjEtlEstoqueProdutos
 	{
-		[DataContract(IsReference = false, Name = "WEtlEstoqueProduto")]
-		[BeltaroPublicationView(EdmName = "Beltaro.POS9531.EDM.POS9531", PrimaryKeys = "W_ETL_ESTOQUE_PRODUTO.COR_PRODUTO,W_ETL_ESTOQUE_PRODUTO.FILIAL,W_ETL_ESTOQUE_PRODUTO.PRODUTO", IsUpdatable = true)]
 		[FunctionalPointAttribute(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[WEtlEstoqueProduto];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[W_ETL_ESTOQUE_PRODUTO];EdmParentEntityName[];IsIQueryable[true]")]
 		[InjectClientsideCodeAttribute("GetIdentity",@"
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_filial == null) _filial =  String.Empty;
             if (_produto == null) _produto =  String.Empty;")]
-		[Serializable()]
 		public partial class WEtlEstoqueProduto : Beltaro.Data.Entity
 		{
 			/// <summary>

@@ -21,7 +21,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 
     [EnableClientAccess()]
 	[LjEtlCestNcmDomainServiceCustomAuthorization()]
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlCestNcmDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlCestNcmDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>, IDataServiceContext
 	{
 		private bool _controlKeyMapping = false;

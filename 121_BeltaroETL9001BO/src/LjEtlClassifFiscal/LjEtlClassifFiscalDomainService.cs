@@ -21,7 +21,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 	/// Place custom code in a partial class.
 	/// </remarks>
     [EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLjEtlClassifFiscalDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[LjEtlClassifFiscalDomainServiceCustomAuthorization()]
     public class LjEtlClassifFiscalDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {  

@@ -1,3 +1,4 @@
+using System.ServiceModel.DomainServices;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -17,7 +17,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
     // Implements application logic using the POS9531 context.
     [LjEtlClientesVarejoDomainServiceCustomAuthorizationAttribute]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
      {
         /// <summary>

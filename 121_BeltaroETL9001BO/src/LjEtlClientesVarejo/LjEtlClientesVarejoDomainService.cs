@@ -26,7 +26,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
     /// Contém uma coleção de métodos para acesso ao banco de dados.
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     [LjEtlClientesVarejoDomainServiceCustomAuthorization()]
     public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

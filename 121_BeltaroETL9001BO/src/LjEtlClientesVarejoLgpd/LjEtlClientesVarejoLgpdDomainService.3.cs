@@ -11,7 +11,6 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 {
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlClientesVarejoLgpdDomainServiceCustomAuthorization]
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext
     {

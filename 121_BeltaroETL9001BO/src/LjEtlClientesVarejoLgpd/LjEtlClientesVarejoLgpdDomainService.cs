@@ -25,7 +25,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
     using Beltaro.Tools;
     
     
-    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlClientesVarejoLgpdDomainServiceCustomAuthorization()]
     

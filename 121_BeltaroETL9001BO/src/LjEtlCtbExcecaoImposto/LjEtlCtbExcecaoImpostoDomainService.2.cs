@@ -34,7 +34,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
   using POS9531 = Beltaro.POS9531.EDM.POS9531;
   [EnableClientAccess()]
-  [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
   [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization()]
   public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
   {

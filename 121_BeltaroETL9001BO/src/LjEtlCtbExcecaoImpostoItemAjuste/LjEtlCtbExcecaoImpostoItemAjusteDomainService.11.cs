@@ -17,7 +17,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 	using W_ETL_CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE		= Beltaro.POS9531.EDM.W_ETL_CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE;
 
 	[EnableClientAccess()]
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorization()]
 	public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
 	{

@@ -17,7 +17,6 @@ using Beltaro.Business.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
     using POS9531 = Beltaro.POS9531.EDM.POS9531;
-    [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorization]
     public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531> , IDataServiceContext

@@ -18,7 +18,6 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
 	using POS9531 = Beltaro.POS9531.EDM.POS9531;
-	[DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
     [LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorizationAttribute()]
     public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

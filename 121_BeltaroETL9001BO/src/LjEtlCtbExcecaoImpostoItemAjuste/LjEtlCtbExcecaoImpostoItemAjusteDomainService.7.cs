@@ -20,7 +20,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 	
 	// Implements application logic using the POS9531 context.
 	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorization()]
 	public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{

@@ -16,7 +16,6 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
 	using POS9531 = Beltaro.POS9531.EDM.POS9531;
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
 	[LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorization]
 

@@ -29,7 +29,6 @@ using Beltaro.Data;
     // Implements application logic using the POS9502 context.
     [LjEtlEntradas2DomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlEntradas2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
         #region Extensibility Method Definitions

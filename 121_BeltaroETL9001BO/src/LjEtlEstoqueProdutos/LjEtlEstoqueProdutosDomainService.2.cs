@@ -16,7 +16,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
     [EnableClientAccess()]
 	[LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]
-	[DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
 		/// <summary>

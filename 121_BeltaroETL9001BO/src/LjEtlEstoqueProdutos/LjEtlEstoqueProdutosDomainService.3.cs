@@ -19,7 +19,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
     /// </summary>
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService",CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
     {
         

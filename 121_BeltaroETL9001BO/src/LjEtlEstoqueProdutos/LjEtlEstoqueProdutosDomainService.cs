@@ -22,7 +22,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 	/// </summary>
 	[EnableClientAccess]
 	[LjEtlEstoqueProdutosDomainServiceCustomAuthorization]
-	[DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
 		private bool _controlKeyMapping;

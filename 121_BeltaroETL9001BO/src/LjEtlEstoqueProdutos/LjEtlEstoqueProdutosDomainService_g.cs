@@ -23,7 +23,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
                     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]	/* Serviço de OO */
-    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         public bool IsSecure { get; set; }

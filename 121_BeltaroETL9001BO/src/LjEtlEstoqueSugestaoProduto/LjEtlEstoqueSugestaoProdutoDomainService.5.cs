@@ -15,7 +15,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
     // Implementa o serviço de domínio LjEtlEstoqueSugestaoProdutoDomainService.
 
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueSugestaoProdutoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlEstoqueSugestaoProdutoDomainServiceCustomAuthorization()]
     public partial class LjEtlEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

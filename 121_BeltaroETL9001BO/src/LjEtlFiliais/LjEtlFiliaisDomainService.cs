@@ -24,7 +24,6 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 
     // Implements application logic using the POS9531 context.
 	[LjEtlFiliaisDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLjEtlFiliaisDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]    
     public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

@@ -19,7 +19,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
 
 	[LjEtlProdutosDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         private Boolean _controlKeyMapping = false;

@@ -26,7 +26,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     
     
     // Implements application logic using the POS9531 context.
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlProdutosDomainServiceCustomAuthorization]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

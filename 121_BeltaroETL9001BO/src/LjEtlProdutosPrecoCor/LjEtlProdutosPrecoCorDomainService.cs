@@ -26,7 +26,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
     using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [LjEtlProdutosPrecoCorDomainServiceCustomAuthorization]
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlProdutosPrecoCorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecoCorDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>

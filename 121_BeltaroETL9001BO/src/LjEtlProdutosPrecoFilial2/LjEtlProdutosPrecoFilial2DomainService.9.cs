@@ -22,7 +22,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
     /// </summary>
     [EnableClientAccess()]
     [LjEtlProdutosPrecoFilial2DomainServiceCustomAuthorization()]
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlProdutosPrecoFilial2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecoFilial2DomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>

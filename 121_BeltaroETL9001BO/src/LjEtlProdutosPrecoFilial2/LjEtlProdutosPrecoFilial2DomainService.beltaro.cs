@@ -22,7 +22,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
     /// </summary>
     [EnableClientAccess]
     [LjEtlProdutosPrecoFilial2DomainServiceCustomAuthorizationAttribute]
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecoFilial2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecoFilial2DomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         private bool _controlKeyMapping;

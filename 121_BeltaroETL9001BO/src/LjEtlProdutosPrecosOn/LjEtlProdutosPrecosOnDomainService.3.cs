@@ -13,7 +13,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
     using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [LjEtlProdutosPrecosOnDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecosOnDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecosOnDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>
