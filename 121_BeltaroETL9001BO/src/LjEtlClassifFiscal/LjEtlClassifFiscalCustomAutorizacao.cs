@@ -10,11 +10,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
     using global::System.Security;
     using global::System.Security.Principal;
     using global::System.Transactions;
-    using global::Beltaro.BackOffice.DS.ETL_EDM;
     using global::Beltaro.Business.Tools;
     using global::Beltaro.Tools;
     using global::System.Collections;
-    using global::Beltaro.Data.QueryPlus.Extensions;
 
     public class ClassifFiscalInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {

@@ -2,7 +2,6 @@
 using System;
 using System.Xml.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 using System.Data;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.Composition;
 using System.Linq;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -9,7 +9,6 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
-using System.ServiceModel.DomainServices.EntityFramework.Resources;
 using System.Xml.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;

@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Client;
 using System.Data.Objects;
 using System.Data.Metadata.Edm;
 using System.Data.Entity;

@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Data.Objects;
-using System.Linq.Dynamic;
 using System.ComponentModel.DataAnnotations;
 using System.Data.EntityClient;
 using System.Data.SqlClient;

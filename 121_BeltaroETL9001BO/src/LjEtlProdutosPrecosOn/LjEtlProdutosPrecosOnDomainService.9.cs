@@ -12,7 +12,6 @@ using Beltaro.POS9531.EDM;
 using System.Linq.Expressions;
 using System.Data.Objects;
 using Beltaro.Tools;
-using System.Linq.Dynamic;
 using Beltaro.Business.Tools;
 using SolsaDex.EDM;
 
