@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System;
 using System.Linq;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
 using Beltaro.Data;
 using Beltaro.POS9531.EDM;
 using System.Collections.Generic;

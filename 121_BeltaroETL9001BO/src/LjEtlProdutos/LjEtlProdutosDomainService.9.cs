@@ -1,5 +1,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
     using System;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
