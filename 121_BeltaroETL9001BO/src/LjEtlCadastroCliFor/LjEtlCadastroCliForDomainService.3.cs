@@ -1,4 +1,3 @@
-using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;

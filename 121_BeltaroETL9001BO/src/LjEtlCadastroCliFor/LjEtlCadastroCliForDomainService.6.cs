@@ -1,6 +1,5 @@
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
-    using Beltaro.ETL9001.BO.LjEtlLojaCompras;
     using System;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;

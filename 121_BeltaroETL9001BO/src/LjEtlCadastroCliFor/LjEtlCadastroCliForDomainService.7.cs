@@ -1,4 +1,3 @@
-using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System.Data.Entity;
 using System.Linq;
 using System.ServiceModel.DomainServices;

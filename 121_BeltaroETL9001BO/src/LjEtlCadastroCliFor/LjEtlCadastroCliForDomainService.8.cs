@@ -2,7 +2,6 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
-    using Beltaro.ETL9001.BO.LjEtlLojaCompras;
     using System;
     using System.Collections.Generic;
     using System.Data;

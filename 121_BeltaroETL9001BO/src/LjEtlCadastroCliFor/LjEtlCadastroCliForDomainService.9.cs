@@ -1,7 +1,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
 	#region Usings
-	using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 	using System;
 	using System.Linq;
 	using System.Data;

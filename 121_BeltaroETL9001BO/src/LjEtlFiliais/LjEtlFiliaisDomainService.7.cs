@@ -1,4 +1,3 @@
-using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 #region Usings
 
-using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,5 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
-    using Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor;
     using System;
     using System.Collections.Generic;
     using System.Data;

@@ -1,4 +1,3 @@
-using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
 using Beltaro.Data;
 using Beltaro.POS9531.EDM;
 using System.Collections.Generic;

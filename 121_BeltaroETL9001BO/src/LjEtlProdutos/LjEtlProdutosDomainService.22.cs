@@ -2,7 +2,6 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
-    using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
     using System;
     using System.Collections.Generic;
     using System.Linq;

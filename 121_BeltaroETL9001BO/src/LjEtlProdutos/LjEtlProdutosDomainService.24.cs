@@ -1,5 +1,3 @@
-using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
-using Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor;
 using System.Data.Objects;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;

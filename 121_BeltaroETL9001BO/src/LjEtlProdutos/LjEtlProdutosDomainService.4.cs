@@ -1,4 +1,3 @@
-using Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;

@@ -1,4 +1,3 @@
-using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data;

@@ -1,6 +1,5 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
-    using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
     using System;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
