@@ -11,7 +11,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
-	[DomainIdentifier("ProcessorOverviewLjEtlCadastroCliForDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	[EnableClientAccess()]
 	[LjEtlCadastroCliForDomainServiceCustomAuthorization]
 	public partial class LjEtlCadastroCliForDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

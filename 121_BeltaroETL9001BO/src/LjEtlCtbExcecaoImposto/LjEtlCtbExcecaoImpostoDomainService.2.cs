@@ -2,7 +2,6 @@
 using System;
 using System.Xml.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 using System.Data;
@@ -32,8 +31,8 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+  using POS9531 = Beltaro.POS9531.EDM.POS9531;
   [EnableClientAccess()]
-  [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
   [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization()]
   public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
   {

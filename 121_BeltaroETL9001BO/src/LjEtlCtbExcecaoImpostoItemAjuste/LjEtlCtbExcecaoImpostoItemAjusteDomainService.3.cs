@@ -16,7 +16,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorization]
     public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531> , IDataServiceContext

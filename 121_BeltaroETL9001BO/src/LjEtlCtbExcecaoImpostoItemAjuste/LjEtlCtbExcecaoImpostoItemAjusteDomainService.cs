@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.Composition;
 using System.Linq;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -15,7 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	[EnableClientAccess()]
 	[LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorization]
 

@@ -15,7 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [LjEtlProdutosPrecosDomainServiceCustomAuthorization()]
     public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
