@@ -178,7 +178,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
         [BeltaroPublicationField(EdmKey = "INVENTARIO.FILIAL", IsSuggestion = false, LookUpInfo = "")]
         [Key()]
         [DataMember(EmitDefaultValue = true, Name = "Filial")]
-        public Beltaro.Tools.VisualStateRule Filial
+        public string Filial
         {
             get
             {

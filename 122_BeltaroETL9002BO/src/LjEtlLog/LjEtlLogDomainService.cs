@@ -16,7 +16,6 @@ using Beltaro.Business.Tools;
 using Beltaro.POS9508.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9503.EDM;
-using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLog
 {

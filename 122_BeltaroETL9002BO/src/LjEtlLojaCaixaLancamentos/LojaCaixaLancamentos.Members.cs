@@ -36,7 +36,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
         [BeltaroPublicationField(EdmKey = "LOJA_CAIXA_LANCAMENTOS.CODIGO_FILIAL", IsSuggestion = false, LookUpInfo = "")]
         [Key()]
         [DataMember(EmitDefaultValue = true, Name = "CodigoFilial")]
-        public VisualStateRule CodigoFilial
+        public string CodigoFilial
         {
             get
             {
@@ -122,7 +122,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 
         [BeltaroPublicationField(EdmKey = "LOJA_CAIXA_LANCAMENTOS.DATA_PARA_TRANSFERENCIA", IsSuggestion = false, LookUpInfo = "")]
         [DataMember(EmitDefaultValue = true, Name = "DataParaTransferencia")]
-        public VisualStateRule DataParaTransferencia
+        public System.Nullable<DateTime> DataParaTransferencia
         {
             get
             {
@@ -297,7 +297,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
         [BeltaroPublicationField(EdmKey = "LOJA_CAIXA_LANCAMENTOS.LANCAMENTO_CAIXA", IsSuggestion = false, LookUpInfo = "")]
         [Key()]
         [DataMember(EmitDefaultValue = true, Name = "LancamentoCaixa")]
-        public VisualStateRule LancamentoCaixa
+        public string LancamentoCaixa
         {
             get
             {
@@ -317,7 +317,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 
         [BeltaroPublicationField(EdmKey = "LOJA_CAIXA_LANCAMENTOS.LOTE_REMESSA", IsSuggestion = false, LookUpInfo = "")]
         [DataMember(EmitDefaultValue = true, Name = "LoteRemessa")]
-        public VisualStateRule LoteRemessa
+        public string LoteRemessa
         {
             get
             {
@@ -426,7 +426,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
         [BeltaroPublicationField(EdmKey = "LOJA_CAIXA_LANCAMENTOS.TERMINAL", IsSuggestion = false, LookUpInfo = "")]
         [Key()]
         [DataMember(EmitDefaultValue = true, Name = "Terminal")]
-        public VisualStateRule Terminal
+        public string Terminal
         {
             get
             {

@@ -1,6 +1,5 @@
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
 {
-    using SolsaDex.EDM;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;

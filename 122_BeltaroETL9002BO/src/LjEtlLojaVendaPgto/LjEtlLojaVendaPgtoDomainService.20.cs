@@ -13,7 +13,6 @@ using Beltaro.POS9502.EDM;
 using System.Linq.Expressions;
 using System.Reflection;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9522.EDM;
 using SolsaDex.EDM;

@@ -11,7 +11,6 @@ using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto

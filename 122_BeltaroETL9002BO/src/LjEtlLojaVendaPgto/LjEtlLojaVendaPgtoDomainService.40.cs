@@ -11,7 +11,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {
     using System.Linq.Expressions;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9531.EDM;
-    using Beltaro.POS9508.EDM;
     using Beltaro.POS9503.EDM;
     using Beltaro.POS9522.EDM;
     using SolsaDex.EDM;

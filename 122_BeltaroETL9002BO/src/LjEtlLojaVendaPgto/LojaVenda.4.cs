@@ -18,6 +18,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
             /// Handlers are kept in the aki delegate rather than a field-like event, so adding or
             /// removing a handler changes aki and OnPropertyChanged reads that same delegate.
             /// </summary>
+            private System.ComponentModel.PropertyChangedEventHandler aki;
+
             public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
             {
                 add

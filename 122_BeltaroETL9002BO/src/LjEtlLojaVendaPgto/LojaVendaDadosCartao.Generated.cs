@@ -12,7 +12,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
     using SolsaDex.EDM;
     using Beltaro.POS9502.EDM;
     using Beltaro.POS9503.EDM;
-    using Beltaro.POS9508.EDM;
     using Beltaro.POS9522.EDM;
     using Beltaro.POS9531.EDM;
     using Beltaro.Tools;

@@ -10,7 +10,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9522.EDM;
 

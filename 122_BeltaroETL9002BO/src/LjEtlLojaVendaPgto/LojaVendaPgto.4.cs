@@ -4,7 +4,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
-using SolsaDex.EDM;
 using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {

@@ -22,7 +22,6 @@ using System.Transactions;
 
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9522.EDM;
 

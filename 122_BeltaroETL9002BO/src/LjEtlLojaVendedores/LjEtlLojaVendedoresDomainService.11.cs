@@ -15,7 +15,6 @@ using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;
 using SolsaDex.EDM;
 using Beltaro.POS9503.EDM;
-using Beltaro.POS9531.EDM;
 using Beltaro.POS9508.EDM;
 
 

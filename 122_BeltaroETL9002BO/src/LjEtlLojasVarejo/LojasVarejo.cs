@@ -12,10 +12,6 @@ using Beltaro.Business.Tools;
 using System.Transactions;
 using System.Data;
 using System.Data.Objects;
-using Beltaro.POS9502.EDM;
-using Beltaro.POS9508.EDM;
-using Beltaro.POS9531.EDM;
-using Beltaro.POS9503.EDM;
 using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
