@@ -103,7 +103,7 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento
                 _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBeltaroPayLogEnvioRecebimentoDomainService domainService = null)

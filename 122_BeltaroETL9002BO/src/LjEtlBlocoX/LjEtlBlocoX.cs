@@ -120,8 +120,8 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 			if (_domainService == null)
 				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
 
-			// Insert maps to AuthorizationType.Create, checked against the parent entity name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			// Insert maps to AuthorizationType.Insert, checked against the parent entity name.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
 		}
 
 		/// <summary>
@@ -188,8 +188,8 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 			if (_domainService == null)
 				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
 
-			// Query maps to AuthorizationType.Read, checked against the parent entity name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			// Query maps to AuthorizationType.Query, checked against the parent entity name.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
 		}
 
 		/// <summary>

@@ -104,7 +104,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)

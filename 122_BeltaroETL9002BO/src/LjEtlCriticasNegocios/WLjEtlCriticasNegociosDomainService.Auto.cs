@@ -167,7 +167,7 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCriticasNegociosDomainService)) as LjEtlCriticasNegociosDomainService;
 
-            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var resultado = BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlCriticasNegocios.WLjEtlCriticasNegocios", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
             return resultado;
         }
 

@@ -37,14 +37,14 @@ public class FaturamentoSequenciais: Entity
 	private System.Nullable<short> _TipoSerie;
 	private string _FiltroRep;
 	private string _TabelaRep;
-	private VisualStateRule _DataParaTransferenciaStateRule = null;
-	private VisualStateRule _FilialStateRule = null;
-	private VisualStateRule _InativaStateRule = null;
-	private VisualStateRule _SequencialStateRule = null;
-	private VisualStateRule _SerieNfStateRule = null;
-	private VisualStateRule _TipoSerieStateRule = null;
-	private VisualStateRule _FiltroRepStateRule = null;
-	private VisualStateRule _TabelaRepStateRule = null;
+	private VisualStateRule _DataParaTransferenciaStateRule;
+	private VisualStateRule _FilialStateRule;
+	private VisualStateRule _InativaStateRule;
+	private VisualStateRule _SequencialStateRule;
+	private VisualStateRule _SerieNfStateRule;
+	private VisualStateRule _TipoSerieStateRule;
+	private VisualStateRule _FiltroRepStateRule;
+	private VisualStateRule _TabelaRepStateRule;
 	
 	#endregion
 	

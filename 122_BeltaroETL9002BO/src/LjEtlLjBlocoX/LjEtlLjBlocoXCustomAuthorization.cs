@@ -66,7 +66,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
         {
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -102,7 +102,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
         {
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -170,7 +170,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
         {
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -206,7 +206,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
         {
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)

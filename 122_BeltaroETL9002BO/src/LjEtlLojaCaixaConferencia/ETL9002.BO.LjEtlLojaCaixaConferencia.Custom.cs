@@ -113,7 +113,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
             // come from the domain service when one is held, otherwise from the current HTTP
             // request through ServiceHelper. The string must match the name the shared checker
             // knows, or the check will target a different resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modificar, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 
             // Insert maps to Cadastrar on the same entity name, with the same header source rule:
             // domain service headers when a service is held, HTTP request headers otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Cadastrar, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 
             // Delete maps to Excluir on the same entity name. Headers fall back to the HTTP
             // request when no service is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 
             // Query maps to Consultar on the same entity name. Headers fall back to the HTTP
             // request when no service is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

@@ -441,15 +441,15 @@ where e.Entity is Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos.LojaCaixaLancamen
             var list = new List<LojaCaixaLancamentos>();
             list.Add(new LojaCaixaLancamentos());
             list[0].LojaCaixaLoteList = new List<LojaCaixaLote>();
-            list[0].LojaCaixaLoteList.Add(new LojaCaixaLote());
-            list[0].LojaCaixaLoteList[0].LojaCaixaLoteParcelaList = new List<LojaCaixaLoteParcela>();
-            list[0].LojaCaixaLoteList[0].LojaCaixaLoteParcelaList.Add(new LojaCaixaLoteParcela());
-            list[0].LojaCaixaLoteList[0].LojaCaixaLotePgtoList = new List<LojaCaixaLotePgto>();
-            list[0].LojaCaixaLoteList[0].LojaCaixaLotePgtoList.Add(new LojaCaixaLotePgto());
+            ((List<LojaCaixaLote>)list[0].LojaCaixaLoteList).Add(new LojaCaixaLote());
+            ((List<LojaCaixaLote>)list[0].LojaCaixaLoteList)[0].LojaCaixaLoteParcelaList = new List<LojaCaixaLoteParcela>();
+            ((List<LojaCaixaLoteParcela>)((List<LojaCaixaLote>)list[0].LojaCaixaLoteList)[0].LojaCaixaLoteParcelaList).Add(new LojaCaixaLoteParcela());
+            ((List<LojaCaixaLote>)list[0].LojaCaixaLoteList)[0].LojaCaixaLotePgtoList = new List<LojaCaixaLotePgto>();
+            ((List<LojaCaixaLotePgto>)((List<LojaCaixaLote>)list[0].LojaCaixaLoteList)[0].LojaCaixaLotePgtoList).Add(new LojaCaixaLotePgto());
             list[0].LojaPgtoClienteList = new List<LojaPgtoCliente>();
-            list[0].LojaPgtoClienteList.Add(new LojaPgtoCliente());
-            list[0].LojaPgtoClienteList[0].LojaPgtoClienteQuitadosList = new List<LojaPgtoClienteQuitados>();
-            list[0].LojaPgtoClienteList[0].LojaPgtoClienteQuitadosList.Add(new LojaPgtoClienteQuitados());
+            ((List<LojaPgtoCliente>)list[0].LojaPgtoClienteList).Add(new LojaPgtoCliente());
+            ((List<LojaPgtoCliente>)list[0].LojaPgtoClienteList)[0].LojaPgtoClienteQuitadosList = new List<LojaPgtoClienteQuitados>();
+            ((List<LojaPgtoClienteQuitados>)((List<LojaPgtoCliente>)list[0].LojaPgtoClienteList)[0].LojaPgtoClienteQuitadosList).Add(new LojaPgtoClienteQuitados());
             return list;
         }
 
@@ -468,9 +468,9 @@ where e.Entity is Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos.LojaCaixaLancamen
             var list = new List<LojaCaixaLote>();
             list.Add(new LojaCaixaLote());
             list[0].LojaCaixaLoteParcelaList = new List<LojaCaixaLoteParcela>();
-            list[0].LojaCaixaLoteParcelaList.Add(new LojaCaixaLoteParcela());
+            ((List<LojaCaixaLoteParcela>)list[0].LojaCaixaLoteParcelaList).Add(new LojaCaixaLoteParcela());
             list[0].LojaCaixaLotePgtoList = new List<LojaCaixaLotePgto>();
-            list[0].LojaCaixaLotePgtoList.Add(new LojaCaixaLotePgto());
+            ((List<LojaCaixaLotePgto>)list[0].LojaCaixaLotePgtoList).Add(new LojaCaixaLotePgto());
             return list;
         }
 
@@ -519,7 +519,7 @@ where e.Entity is Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos.LojaCaixaLancamen
             var list = new List<LojaPgtoCliente>();
             list.Add(new LojaPgtoCliente());
             list[0].LojaPgtoClienteQuitadosList = new List<LojaPgtoClienteQuitados>();
-            list[0].LojaPgtoClienteQuitadosList.Add(new LojaPgtoClienteQuitados());
+            ((List<LojaPgtoClienteQuitados>)list[0].LojaPgtoClienteQuitadosList).Add(new LojaPgtoClienteQuitados());
             return list;
         }
 

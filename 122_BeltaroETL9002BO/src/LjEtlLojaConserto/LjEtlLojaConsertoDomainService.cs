@@ -518,9 +518,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
             _lstLojaConserto.Add(new LojaConserto());
         
             _lstLojaConserto[0].LojaConsertoItemList = new System.Collections.Generic.List<LojaConsertoItem>();
-            _lstLojaConserto[0].LojaConsertoItemList.Add(new LojaConsertoItem());
-            _lstLojaConserto[0].LojaConsertoItemList[0].LojaConsertoItemMotivoList = new System.Collections.Generic.List<LojaConsertoItemMotivo>();
-            _lstLojaConserto[0].LojaConsertoItemList[0].LojaConsertoItemMotivoList.Add(new LojaConsertoItemMotivo());
+            ((List<LojaConsertoItem>)_lstLojaConserto[0].LojaConsertoItemList).Add(new LojaConsertoItem());
+            ((List<LojaConsertoItem>)_lstLojaConserto[0].LojaConsertoItemList)[0].LojaConsertoItemMotivoList = new System.Collections.Generic.List<LojaConsertoItemMotivo>();
+            ((List<LojaConsertoItemMotivo>)((List<LojaConsertoItem>)_lstLojaConserto[0].LojaConsertoItemList)[0].LojaConsertoItemMotivoList).Add(new LojaConsertoItemMotivo());
             
             return _lstLojaConserto;
         }
@@ -548,7 +548,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
             _lstLojaConsertoItem.Add(new LojaConsertoItem());
         
             _lstLojaConsertoItem[0].LojaConsertoItemMotivoList = new System.Collections.Generic.List<LojaConsertoItemMotivo>();
-            _lstLojaConsertoItem[0].LojaConsertoItemMotivoList.Add(new LojaConsertoItemMotivo());
+            ((List<LojaConsertoItemMotivo>)_lstLojaConsertoItem[0].LojaConsertoItemMotivoList).Add(new LojaConsertoItemMotivo());
             
             return _lstLojaConsertoItem;
         }

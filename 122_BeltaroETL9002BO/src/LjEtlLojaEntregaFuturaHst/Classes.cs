@@ -120,7 +120,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
                 _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Include,
+                Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst.LojaEntregaFuturaHst",
                 _domainService == null ? 
                     Beltaro.Tools.ServiceHelper.GetHttpHeaders() : 

@@ -166,7 +166,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
         {                       
 			if (_domainService == null)
 			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }		
 		public AuthorizationResult Authorize(LjEtlLojaMaquinaPosDomainService domainService = null)
 		{

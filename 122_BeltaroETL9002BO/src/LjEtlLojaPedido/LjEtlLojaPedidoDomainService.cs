@@ -400,17 +400,17 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 
             coll.Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedido());
             coll[0].LojaPedidoVendedorList = new List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoVendedor>();
-            coll[0].LojaPedidoVendedorList.Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoVendedor());
+            ((List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoVendedor>)coll[0].LojaPedidoVendedorList).Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoVendedor());
             coll[0].LojaPedidoProdutoList = new List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoProduto>();
-            coll[0].LojaPedidoProdutoList.Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoProduto());
+            ((List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoProduto>)coll[0].LojaPedidoProdutoList).Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoProduto());
             coll[0].LojaPedidoVendaList = new List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoVenda>();
-            coll[0].LojaPedidoVendaList.Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoVenda());
+            ((List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoVenda>)coll[0].LojaPedidoVendaList).Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoVenda());
             coll[0].LojaPedidoPgtoList = new List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoPgto>();
-            coll[0].LojaPedidoPgtoList.Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoPgto());
+            ((List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoPgto>)coll[0].LojaPedidoPgtoList).Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoPgto());
             coll[0].LojaPedidoDevolucaoList = new List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoDevolucao>();
-            coll[0].LojaPedidoDevolucaoList.Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoDevolucao());
+            ((List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoDevolucao>)coll[0].LojaPedidoDevolucaoList).Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoDevolucao());
             coll[0].LojaPedidoEntregaList = new List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoEntrega>();
-            coll[0].LojaPedidoEntregaList.Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoEntrega());
+            ((List<Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoEntrega>)coll[0].LojaPedidoEntregaList).Add(new Beltaro.ETL9002.BO.LjEtlLojaPedido.LojaPedidoEntrega());
 
             return coll;
         }

@@ -493,7 +493,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva {
             // The template holds one reservation with one empty product, which gives the client a
             // blank master row and a blank detail row.
             lstLojaReserva[0].LojaReservaProdutoList = new List<LojaReservaProduto>();
-            lstLojaReserva[0].LojaReservaProdutoList.Add(new LojaReservaProduto());
+            ((List<LojaReservaProduto>)lstLojaReserva[0].LojaReservaProdutoList).Add(new LojaReservaProduto());
             return lstLojaReserva;
         }
         

@@ -444,7 +444,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
         {
             List<LojaTransito> result = new List<LojaTransito>() { new LojaTransito() };
             result[0].LojaTransitoProdutoList = new List<LojaTransitoProduto>();
-            result[0].LojaTransitoProdutoList.Add(new LojaTransitoProduto());
+            ((List<LojaTransitoProduto>)result[0].LojaTransitoProdutoList).Add(new LojaTransitoProduto());
             return result;
         }
 

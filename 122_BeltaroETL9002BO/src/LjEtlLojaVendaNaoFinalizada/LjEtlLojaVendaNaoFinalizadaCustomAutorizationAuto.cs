@@ -88,7 +88,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
 
             // Create is checked against the same resource name as update, delete and query, so one
             // permission entry covers all four kinds of operation.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
                                                           "Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada.LjEtlLojaVendaNaoFinalizada",
                                                           (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
@@ -176,7 +176,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
             }
 
             // Query maps to the Retrieve permission kind.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Retrieve,
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                                           "Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada.LjEtlLojaVendaNaoFinalizada",
                                                           (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
         }

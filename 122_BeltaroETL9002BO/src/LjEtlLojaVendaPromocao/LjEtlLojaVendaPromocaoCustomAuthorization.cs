@@ -52,7 +52,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
       if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
-      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.New, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
+      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
         _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     }
 
@@ -88,7 +88,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
       if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
-      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
+      return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
         _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     }
 

@@ -14,7 +14,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 	#region Metadata
     
     /// <summary>
-    /// This attribute checks the LjIdPafEcf update permission as AuthorizationType.Post against the
+    /// This attribute checks the LjIdPafEcf update permission as AuthorizationType.Insert against the
     /// request headers.
     /// </summary>
     public class LjIdPafEcfUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -38,7 +38,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
             // With no service, headers come from the current HTTP request. Outside a request,
             // ServiceHelper decides what is returned. The type name string must match the name
             // used by the permission store.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Post, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		/// <summary>
@@ -56,7 +56,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 	}
 
     /// <summary>
-    /// Inserts map to AuthorizationType.Put. The service's insert method relies on this mapping.
+    /// Inserts map to AuthorizationType.Update. The service's insert method relies on this mapping.
     /// </summary>
     public class LjIdPafEcfInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {        
@@ -73,7 +73,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
             // This checks the Put permission on LjIdPafEcf. The result is returned unchanged to
             // the caller.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Put, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		/// <summary>
@@ -114,7 +114,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 	}
 
     /// <summary>
-    /// Queries map to AuthorizationType.Get for LjIdPafEcf.
+    /// Queries map to AuthorizationType.Query for LjIdPafEcf.
     /// </summary>
     public class LjIdPafEcfQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {        
@@ -127,7 +127,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
                 _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Get, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
@@ -139,7 +139,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 	}
 
     /// <summary>
-    /// LjIdPafEcfFilial updates map to AuthorizationType.Post, matching the LjIdPafEcf mapping.
+    /// LjIdPafEcfFilial updates map to AuthorizationType.Insert, matching the LjIdPafEcf mapping.
     /// </summary>
     public class LjIdPafEcfFilialUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {        
@@ -154,7 +154,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
             // The type name differs from the LjIdPafEcf checks, so the two entities carry separate
             // permissions.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Post, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
@@ -166,7 +166,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 	}
 
     /// <summary>
-    /// LjIdPafEcfFilial inserts map to AuthorizationType.Put.
+    /// LjIdPafEcfFilial inserts map to AuthorizationType.Update.
     /// </summary>
     public class LjIdPafEcfFilialInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {        
@@ -179,7 +179,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
                 _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Put, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
@@ -216,7 +216,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 	}
 
     /// <summary>
-    /// LjIdPafEcfFilial queries map to AuthorizationType.Get.
+    /// LjIdPafEcfFilial queries map to AuthorizationType.Query.
     /// </summary>
     public class LjIdPafEcfFilialQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {        
@@ -229,7 +229,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
                 _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Get, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		/// <summary>

@@ -159,7 +159,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 			// Create is the permission kind the settings check for insertion. The resource name is
 			// the same one used by the Update, Delete and Query variants, so all four share one
 			// permission entry and differ only in the action.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 			// View is the permission kind for fetching records. The headers are chosen the same
 			// way as in the other variants, from the service when known and otherwise from the
 			// current request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
 		}
 
 		/// <summary>
@@ -389,7 +389,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 
 			// With no service, the current request headers are the only input besides the fixed
 			// action and resource.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
 		}
 
 		/// <summary>
@@ -463,7 +463,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 
 			// View permission is checked with the same header selection rule as the other
 			// variants.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
 		}
 
 		/// <summary>

@@ -331,7 +331,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
             
             // Carga de FK para recuperação no Client
             result[0].PropriedadeValidaList = new List<PropriedadeValida>();
-            result[0].PropriedadeValidaList.Add(new PropriedadeValida());
+            ((List<PropriedadeValida>)result[0].PropriedadeValidaList).Add(new PropriedadeValida());
 
             return result;
         }

@@ -495,9 +495,9 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 			List <Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat> returnCollection = new List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat>();
 			returnCollection.Add(new Beltaro.ETL9002.BO.LjEtlSat.LojaCfSat());
 			returnCollection[0].LojaCfSatItemList = new List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem>();
-			returnCollection[0].LojaCfSatItemList.Add(new Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem());
-			returnCollection[0].LojaCfSatItemList[0].LojaCfSatImpostoList = new List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto>();
-			returnCollection[0].LojaCfSatItemList[0].LojaCfSatImpostoList.Add(new Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto());
+			((List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem>)returnCollection[0].LojaCfSatItemList).Add(new Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem());
+			((List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem>)returnCollection[0].LojaCfSatItemList)[0].LojaCfSatImpostoList = new List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto>();
+			((List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto>)((List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem>)returnCollection[0].LojaCfSatItemList)[0].LojaCfSatImpostoList).Add(new Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto());
 			return returnCollection;
 		}
 
@@ -513,7 +513,7 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 			List <Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem> returnCollection = new List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem>();
 			returnCollection.Add(new Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatItem());
 			returnCollection[0].LojaCfSatImpostoList = new List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto>();
-			returnCollection[0].LojaCfSatImpostoList.Add(new Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto());
+			((List<Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto>)returnCollection[0].LojaCfSatImpostoList).Add(new Beltaro.ETL9002.BO.LjEtlSat.LojaCfSatImposto());
 			return returnCollection;
 		}
 

@@ -195,8 +195,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 				_domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
 			}
 
-			// A query maps to AuthorizationType.Select on the UnicoVitrinePedido resource name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			// A query maps to AuthorizationType.Query on the UnicoVitrinePedido resource name.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

@@ -238,9 +238,9 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 				_domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
 			}
 
-			// A query maps to AuthorizationType.Select on the WEtlUnicoVitrinePedido resource
+			// A query maps to AuthorizationType.Query on the WEtlUnicoVitrinePedido resource
 			// name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

@@ -163,7 +163,7 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
                     _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
                 
                 // Chamando metodo de validação e retornando resposta
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consult,
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                     "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
             }
 
