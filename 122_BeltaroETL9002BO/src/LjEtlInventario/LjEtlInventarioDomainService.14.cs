@@ -42,7 +42,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
                        CorProduto = entity.COR_PRODUTO,
                        Filial = entity.FILIAL,
                        Produto = entity.PRODUTO,
-                       S1 = entity.S1,
+                       S1 = (int?)entity.S1,
                        S10 = entity.S10,
                        S11 = entity.S11,
                        S12 = entity.S12,

@@ -221,7 +221,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
                                     CorProduto = entity1.COR_PRODUTO, 
                                     Filial = entity1.FILIAL, 
                                     Produto = entity1.PRODUTO, 
-                                    S1 = entity1.S1, 
+                                    S1 = (int?)entity1.S1, 
                                     S10 = entity1.S10, 
                                     S11 = entity1.S11, 
                                     S12 = entity1.S12, 

@@ -53,7 +53,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
                              CorProduto = entity0.COR_PRODUTO,
                              Filial = entity0.FILIAL,
                              Produto = entity0.PRODUTO,
-                             S1 = entity0.S1,
+                             S1 = (int?)entity0.S1,
                              S10 = entity0.S10,
                              S11 = entity0.S11,
                              S12 = entity0.S12,

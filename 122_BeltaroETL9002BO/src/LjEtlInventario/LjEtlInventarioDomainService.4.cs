@@ -22,6 +22,16 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
 	public partial class LjEtlInventarioDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
 	{
 		/// <summary>
+		/// The product counts have no child lists, so without associations they are the same rows.
+		/// </summary>
+		[Etl01InventarioProdutoQueryCustomAuthorization]
+		[Query(HasSideEffects = true)]
+		public IQueryable<Etl01InventarioProduto> GetEtl01InventarioProdutoNoAssociations()
+		{
+			return this.GetEtl01InventarioProduto();
+		}
+
+		/// <summary>
 		/// HasSideEffects = true makes the client issue this query as an HTTP POST rather than GET,
 		/// so the request is not cached and the query is not limited by URL length.
 		/// </summary>

@@ -38,7 +38,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
                        CorProduto = w.COR_PRODUTO,
                        Filial = w.FILIAL,
                        Produto = w.PRODUTO,
-                       S1 = w.S1,
+                       S1 = (int?)w.S1,
                        S10 = w.S10,
                        S11 = w.S11,
                        S12 = w.S12,

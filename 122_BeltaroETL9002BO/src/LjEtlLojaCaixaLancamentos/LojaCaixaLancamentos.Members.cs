@@ -11,6 +11,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 
     public partial class LojaCaixaLancamentos
     {
+        private string _CodigoFilial;
+        private System.Nullable<DateTime> _DataParaTransferencia;
+        private string _LancamentoCaixa;
+        private string _LoteRemessa;
+        private string _Terminal;
         private string _CaixaVendedorFk;
 
         [BeltaroPublicationField(EdmKey = "LOJA_CAIXA_LANCAMENTOS.CAIXA_VENDEDOR_FK", IsSuggestion = false, LookUpInfo = "")]

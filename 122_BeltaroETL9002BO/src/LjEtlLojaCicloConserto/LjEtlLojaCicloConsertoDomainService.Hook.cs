@@ -395,7 +395,7 @@ return SerializationManager<List<BeltaroEntityReferenceInfo>>.ObjectToString(met
             var newEntitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto), true);
             newEntitySearchList.GetEntityQueryExpression(ref queryCondition, objectParameters, "", "it", 0);
             if (queryCondition.IsNullOrEmpty()) queryCondition = "true";
-            ObjectQuery<POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray());
+            ObjectQuery<Beltaro.POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray());
             IQueryable<Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto> returnResult = queryEntityObjectSet.Select(entity0 => new Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto() { CodigoFilial = entity0.CODIGO_FILIAL, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, DataProtocolo = entity0.DATA_PROTOCOLO, Fornecedor = entity0.FORNECEDOR, Lancamento = entity0.LANCAMENTO, NfNumeroEntrada = entity0.NF_NUMERO_ENTRADA, NfNumeroEntradaTerceiro = entity0.NF_NUMERO_ENTRADA_TERCEIRO, NfNumeroSaidaTerceiro = entity0.NF_NUMERO_SAIDA_TERCEIRO, Protocolo = entity0.PROTOCOLO, SerieNfEntrada = entity0.SERIE_NF_ENTRADA, SerieNfEntradaTerceiro = entity0.SERIE_NF_ENTRADA_TERCEIRO, SerieNfSaidaTerceiro = entity0.SERIE_NF_SAIDA_TERCEIRO, TituloGerado = entity0.TITULO_GERADO, Valor = entity0.VALOR, FiltroRep =
 "PROTOCOLO=" + SqlFunctions.StringConvert((decimal?)entity0.PROTOCOLO).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL, TabelaRep = "LOJA_CICLO_CONSERTO" });
             SetLojaCicloConsertoBusinessFilter(ref returnResult, entitySearchList);
@@ -431,7 +431,7 @@ return SerializationManager<List<BeltaroEntityReferenceInfo>>.ObjectToString(met
             var newEntitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto), true);
             newEntitySearchList.GetEntityQueryExpression(ref queryCondition, objectParameters, "", "it", 0);
             if (queryCondition.IsNullOrEmpty()) queryCondition = "true";
-            ObjectQuery<POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray());
+            ObjectQuery<Beltaro.POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray());
             IQueryable<Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto> returnResult = queryEntityObjectSet.Select(entity0 => new Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto() { CodigoFilial = entity0.CODIGO_FILIAL, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, DataProtocolo = entity0.DATA_PROTOCOLO, Fornecedor = entity0.FORNECEDOR, Lancamento = entity0.LANCAMENTO, NfNumeroEntrada = entity0.NF_NUMERO_ENTRADA, NfNumeroEntradaTerceiro = entity0.NF_NUMERO_ENTRADA_TERCEIRO, NfNumeroSaidaTerceiro = entity0.NF_NUMERO_SAIDA_TERCEIRO, Protocolo = entity0.PROTOCOLO, SerieNfEntrada = entity0.SERIE_NF_ENTRADA, SerieNfEntradaTerceiro = entity0.SERIE_NF_ENTRADA_TERCEIRO, SerieNfSaidaTerceiro = entity0.SERIE_NF_SAIDA_TERCEIRO, TituloGerado = entity0.TITULO_GERADO, Valor = entity0.VALOR, FiltroRep =
 "PROTOCOLO=" + SqlFunctions.StringConvert((decimal?)entity0.PROTOCOLO).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL, TabelaRep = "LOJA_CICLO_CONSERTO" });
             SetLojaCicloConsertoBusinessFilter(ref returnResult, entitySearchList);
@@ -611,7 +611,7 @@ return SerializationManager<List<BeltaroEntityReferenceInfo>>.ObjectToString(met
             var newEntitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto), true);
             newEntitySearchList.GetEntityQueryExpression(ref queryCondition, objectParameters, "", "it", 0);
             if (queryCondition.IsNullOrEmpty()) queryCondition = "true";
-            IOrderedQueryable<POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray()).OrderBy(entity0 => entity0.CODIGO_FILIAL).ThenBy(entity0 => entity0.PROTOCOLO);
+            IOrderedQueryable<Beltaro.POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray()).OrderBy(entity0 => entity0.CODIGO_FILIAL).ThenBy(entity0 => entity0.PROTOCOLO);
             IQueryable<Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto> returnResult = queryEntityObjectSet.Select(entity0 => new Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto() { CodigoFilial = entity0.CODIGO_FILIAL, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, DataProtocolo = entity0.DATA_PROTOCOLO, Fornecedor = entity0.FORNECEDOR, Lancamento = entity0.LANCAMENTO, NfNumeroEntrada = entity0.NF_NUMERO_ENTRADA, NfNumeroEntradaTerceiro = entity0.NF_NUMERO_ENTRADA_TERCEIRO, NfNumeroSaidaTerceiro = entity0.NF_NUMERO_SAIDA_TERCEIRO, Protocolo = entity0.PROTOCOLO, SerieNfEntrada = entity0.SERIE_NF_ENTRADA, SerieNfEntradaTerceiro = entity0.SERIE_NF_ENTRADA_TERCEIRO, SerieNfSaidaTerceiro = entity0.SERIE_NF_SAIDA_TERCEIRO, TituloGerado = entity0.TITULO_GERADO, Valor = entity0.VALOR, FiltroRep =
 "PROTOCOLO=" + SqlFunctions.StringConvert((decimal?)entity0.PROTOCOLO).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL, TabelaRep = "LOJA_CICLO_CONSERTO" }).Skip(skip).Take(take);
             SetLojaCicloConsertoBusinessFilter(ref returnResult, entitySearchList);
@@ -639,7 +639,7 @@ return SerializationManager<List<BeltaroEntityReferenceInfo>>.ObjectToString(met
             var newEntitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto), true);
             newEntitySearchList.GetEntityQueryExpression(ref queryCondition, objectParameters, "", "it", 0);
             if (queryCondition.IsNullOrEmpty()) queryCondition = "true";
-            ObjectQuery<POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray());
+            ObjectQuery<Beltaro.POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray());
             return queryEntityObjectSet.Select(entity => 1).Count();
         }
 
