@@ -5,7 +5,6 @@ using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
-using Beltaro.ETL9002.EDM;
 using System.Security.Principal;
 
 namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg

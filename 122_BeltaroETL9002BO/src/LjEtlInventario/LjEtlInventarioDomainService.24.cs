@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Tools;
-using Beltaro.ETL9002.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {

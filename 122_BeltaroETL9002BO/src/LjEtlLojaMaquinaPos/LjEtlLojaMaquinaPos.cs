@@ -5,7 +5,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.ETL9002.EDM;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using Beltaro.Tools;

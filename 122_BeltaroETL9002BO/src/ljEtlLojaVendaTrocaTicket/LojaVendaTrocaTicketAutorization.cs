@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.ETL9002.BO.LjEtlLojaVendedores;
 using Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket;
 using Beltaro.Tools;
 
