@@ -55,7 +55,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
             });
             // OnSearching receives the query by ref and may replace it, so the returned query must
             // be read after this call.
-            Inventario.OnSearching(ref inventarioQuery, true,null);
+            Inventario.OnSearching(ref inventarioQuery, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return inventarioQuery;
         }
 

@@ -270,7 +270,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
                                     S8 = entity1.S8, 
                                     S9 = entity1.S9, 
                                     SaldoEstoque = entity1.SALDO_ESTOQUE})});
-            Inventario.OnSearching(ref e, false, null);
+            Inventario.OnSearching(ref e, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return e;
         }
     }
