@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
-using System.Data.Linq;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.ServiceModel.DomainServices;

@@ -2,7 +2,6 @@
 using System;
 using System.Linq.Expressions;
 using System.Data.Entity;
-using System.Data.Linq;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.ServiceModel.DomainServices;

@@ -19,6 +19,7 @@ using Beltaro.Tools;
 #endregion
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
+	using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
 	// Implements application logic using the POS9531 context.
 	[EnableClientAccess()]
 	[LjEtlFiliaisDomainServiceCustomAuthorization]

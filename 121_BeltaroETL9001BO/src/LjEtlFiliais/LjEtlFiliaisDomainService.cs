@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
+    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     using System;
     using System.Collections;
     using System.Collections.Generic;
