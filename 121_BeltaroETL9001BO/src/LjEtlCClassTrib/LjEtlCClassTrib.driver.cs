@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib {
             if (_cstIbsCbs == null) _cstIbsCbs =  String.Empty;")]
     [Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlCClassTribDomainService:LxStatusRegistro];CompositionHierarchy[Cclasstrib];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[CCLASSTRIB];EdmParentEntityName[];IsIQueryable[true]")]
     [Beltaro.Tools.BeltaroPublicationView(PrimaryKeys = "CCLASSTRIB.CCLASSTRIB_PK,CCLASSTRIB.CST_IBS_CBS", IsUpdatable = false, EdmName = "Beltaro.POS9531.EDM.POS9531")]
-    public class Cclasstrib : global::Beltaro.Data.Entity {
+    public partial class Cclasstrib : global::Beltaro.Data.Entity {
         #region Simple Properties
         /// <summary>
         /// No Metadata Documentation available.

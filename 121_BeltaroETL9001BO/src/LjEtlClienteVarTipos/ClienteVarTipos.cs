@@ -3,6 +3,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.ComponentModel.DataAnnotations;
     using System.Data;
     using System.Linq;
     using Beltaro.Tools;

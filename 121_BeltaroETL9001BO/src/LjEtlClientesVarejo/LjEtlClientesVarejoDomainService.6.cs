@@ -1,10 +1,8 @@
-using RiaServicesEndToEndLjEtlClientesVarejo.Web;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using RiaServicesEndToEndLjEtlClientesVarejo.Web.Resources;
 using Beltaro.ETL9001.BO.LjEtlClientesVarejo;
 using Beltaro.Tools;
 using Beltaro.Data;

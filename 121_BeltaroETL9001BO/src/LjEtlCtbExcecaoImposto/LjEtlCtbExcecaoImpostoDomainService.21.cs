@@ -20,7 +20,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
     [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization]
     public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
-        public Boolean IsSecure { get; set; }
         #region [Query] GetPaged - Método de paginação CtbExcecaoParametrosTipo do CTB_EXCECAO_PARAMETROS_TIPO
         [CtbExcecaoParametrosTipoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]

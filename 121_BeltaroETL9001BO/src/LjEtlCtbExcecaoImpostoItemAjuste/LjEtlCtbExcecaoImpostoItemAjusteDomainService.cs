@@ -23,7 +23,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 	/// </summary>
     public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {
-		public bool IsSecure { get; set; }
 		public Dictionary<string, string> Headers { get; set; }
 		/// <summary>
 		/// Construtor padrão.

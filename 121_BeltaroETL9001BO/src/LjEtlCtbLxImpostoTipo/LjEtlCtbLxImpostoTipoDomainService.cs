@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 	[EnableClientAccess]
 	[DomainIdentifier("ProcessorOverviewLjEtlCtbLxImpostoTipoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlCtbLxImpostoTipoDomainServiceCustomAuthorization]
-    public class LjEtlCtbLxImpostoTipoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlCtbLxImpostoTipoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
 	    private bool _controlKeyMapping = false;
 

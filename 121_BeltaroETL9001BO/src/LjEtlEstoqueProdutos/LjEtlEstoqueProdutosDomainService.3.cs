@@ -24,8 +24,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         
         //-- As next declarations is applied to entity that is a IDataServiceContext for save behavior
         private bool _controlKeyMapping;
-        private ChangeSet currentChangeSet;
-        private System.Transactions.TransactionScope transactionScope;
         private List<DataKeyMapping> _keyMappings;
 
         #region "OnSaving or OnSaved events"

@@ -24,7 +24,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 	[LjEtlEstoqueProdutosDomainServiceCustomAuthorization]
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
-		private bool _controlKeyMapping;
 		private POS9531 dataContext;
 		private string connectionString;
 		private bool _isInitialized;

@@ -45,7 +45,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 
         #region   "Properties & Fields"
 
-        List<DataKeyMapping> _keyMappings = new List<DataKeyMapping>();
 
         #endregion
 

@@ -36,7 +36,6 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         private string connectionString;
         private bool _isInitialized = false;
 
-		public bool IsSecure { get; set; }
         public Dictionary<string, string> Headers { get; set; }
 
         private ChangeSet currentChangeSet;

@@ -23,12 +23,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     {
         private Boolean _controlKeyMapping = false;
         
-        private ChangeSet currentChangeSet;
-        private TransactionScope transactionScope;
 
-        private List<DataKeyMapping> _keyMappings;
         
-        public Boolean IsSecure { get; set; }
 
         #region IDataServiceContext Members
 

@@ -30,7 +30,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     [LjEtlProdutosDomainServiceCustomAuthorization]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
-        private bool _controlKeyMapping;
         private POS9531 dataContext = null;
         private string connectionString;
         private bool _isInitialized;

@@ -27,7 +27,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
         /// <summary>
         /// Gets the Business Rules Authorization from the BusinessDecorator result
         /// </summary>
-        public Boolean IsSecure { get; set; }
         #region Business Rules
 
         #region WEtlProdutosPrecoFilial
