@@ -10,7 +10,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 using System.Data.Common;
-using ETL.EDM;
 
 
 // Implementação do serviço de domínio LjEtlEntradasDomainService.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Objects;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.POS9502.EDM;
 using System.Data;
 using System.Transactions;
