@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     using System.ServiceModel.DomainServices.Server;
 	using System.Linq.Expressions;
 
-    public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
+    public partial class LjEtlLjAReceberChequesDomainService
     {
         #region WCtbValesAReceber
 

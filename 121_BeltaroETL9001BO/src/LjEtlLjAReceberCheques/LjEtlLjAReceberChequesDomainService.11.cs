@@ -12,7 +12,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     using Beltaro.Tools;
     using Beltaro.Data; 	
     
-    public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>,  IDataServiceContext
+    public partial class LjEtlLjAReceberChequesDomainService
     {
         #region Paging      
         /// <summary>

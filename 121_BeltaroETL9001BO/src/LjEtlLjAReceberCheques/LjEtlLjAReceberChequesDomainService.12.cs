@@ -13,7 +13,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 {
-    public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
+    public partial class LjEtlLjAReceberChequesDomainService
     {
         // Cada método usado para atualizar, inserir ou excluir precisa estar marcado com o atributo Update,
         // Insert, ou Delete, respectivamente.

@@ -14,7 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     using System.Transactions;
 
 
-    public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<POS9522.EDM.POS9522>, IDataServiceContext
+    public partial class LjEtlLjAReceberChequesDomainService
     {
         #region wCtbValesAReceber
 

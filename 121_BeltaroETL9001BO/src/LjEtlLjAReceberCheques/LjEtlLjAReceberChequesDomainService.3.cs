@@ -12,7 +12,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques {
     /// <summary>
     /// Serviço de domínio para processo visual de extração de dados de Vales A Receber (cheques e cartões) da loja
     /// </summary>
-    public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<POS9522> , IDataServiceContext{
+    public partial class LjEtlLjAReceberChequesDomainService {
 
         /// <summary>
         /// Retorna os dados de Vales A Receber para o processo de linkedServer, sem associações e chaves estrangeiras, afim de evitar lentidão na busca em consultas complexas.

@@ -17,9 +17,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 	#region LjEtlLjAReceberCheques
 
 	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLjEtlLjAReceberChequesDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LjEtlLjAReceberChequesDomainServiceCustomAuthorization]
-	public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
+	public partial class LjEtlLjAReceberChequesDomainService
 	{
 		#region QueryAttribute
 

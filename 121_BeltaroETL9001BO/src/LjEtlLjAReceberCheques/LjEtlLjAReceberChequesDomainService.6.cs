@@ -15,7 +15,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 {
-    public partial class LjEtlLjAReceberChequesDomainService : global::System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9522>, IDataServiceContext
+    public partial class LjEtlLjAReceberChequesDomainService
     {
         /// <summary>
         /// Retorna um conjunto de entidades e permite busca complexa disponível nas bibliotecas,

@@ -13,7 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     using Beltaro.POS9522.EDM;
     using System.Data.Objects;
 
-    public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
+    public partial class LjEtlLjAReceberChequesDomainService
     {
         /// <summary>
         /// Load operation for Object Overview Application

@@ -11,7 +11,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 {
-    public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<POS9522>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLjAReceberChequesDomainService
     {
         /// <summary>
         /// HasSideEffects makes RIA clients send this query by POST, which keeps a long serialized

@@ -12,7 +12,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 {
-    public partial class LjEtlLjAReceberChequesDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>, IDataServiceContext
+    public partial class LjEtlLjAReceberChequesDomainService
     {
         /// <summary>
         /// Marked HasSideEffects, so clients invoke it with POST rather than a cacheable GET.

@@ -15,7 +15,7 @@ using Beltaro.POS9531.EDM;
 // Implements application logic using the POS9531 context.
 namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 {
-    public partial class LjEtlLjFidelidadeProgramaDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLjFidelidadeProgramaDomainService
     {
         /// <summary>
         /// DomainService Query method

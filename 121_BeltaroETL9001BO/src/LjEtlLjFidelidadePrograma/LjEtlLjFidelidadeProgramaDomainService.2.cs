@@ -13,10 +13,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
     using System.ServiceModel.DomainServices.Hosting;
     using EF = Beltaro.POS9531.EDM;
 
-    [DomainIdentifier("ProcessorOverviewLjEtlLjFidelidadeProgramaDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlLjFidelidadeProgramaDomainServiceCustomAuthorization]
     [EnableClientAccess]
-    public partial class LjEtlLjFidelidadeProgramaDomainService : LinqToEntitiesDomainService<EF.POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLjFidelidadeProgramaDomainService
     {
         /// <summary>
         /// Recupera a consulta de LjFidelidadePrograma.

@@ -14,10 +14,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     
-    [DomainIdentifier("ProcessorOverviewLjEtlLjFidelidadeProgramaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLjFidelidadeProgramaDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    public partial class LjEtlLjFidelidadeProgramaDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlLjFidelidadeProgramaDomainService
     {
         #region Code Snippet (DomainService Query)
         

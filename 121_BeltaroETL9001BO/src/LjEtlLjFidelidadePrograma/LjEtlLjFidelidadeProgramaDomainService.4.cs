@@ -20,7 +20,7 @@ using Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 {
-	public partial class LjEtlLjFidelidadeProgramaDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext 
+	public partial class LjEtlLjFidelidadeProgramaDomainService
 	{
         
         /// <summary>

@@ -20,7 +20,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 {
-    public partial class LjEtlLjFidelidadeProgramaDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlLjFidelidadeProgramaDomainService
     {
         [Query(HasSideEffects = true)]
         [LjFidelidadePontoQueryCustomAuthorizationAuto()]

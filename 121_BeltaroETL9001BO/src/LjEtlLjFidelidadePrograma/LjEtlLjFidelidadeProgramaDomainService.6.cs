@@ -26,7 +26,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
     /// Tabela relacional entre LJ_ETL_REPOSITORIO e LJ_FIDELIDADE_PROGRAMA.
     /// </summary>
     /*Dominio (DomainService) para entidade LjEtlLjFidelidadePrograma*/
-    public partial class LjEtlLjFidelidadeProgramaDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLjFidelidadeProgramaDomainService
     {
         #region Metodos publicos
 

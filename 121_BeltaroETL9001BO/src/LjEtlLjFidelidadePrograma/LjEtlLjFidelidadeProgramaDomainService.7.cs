@@ -12,7 +12,7 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 {
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlLjFidelidadeProgramaDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLjFidelidadeProgramaDomainService
     {
         [QueryAttribute(HasSideEffects = true)]
         [LjFidelidadeProgramaQueryCustomAuthorizationAuto]

@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 
     //WARNING!!: This line will be deleted after the first build. After this
     //           point, all changes made to this file will be ignored.
-    public partial class LjEtlLjFidelidadeProgramaDomainService : LinqToEntitiesDomainService<POS9531> // <= Change here to any domain service to be used
+    public partial class LjEtlLjFidelidadeProgramaDomainService
     {
         /// <summary>
         /// Query page of replication repository records; HasSideEffects makes the client send it as

@@ -16,7 +16,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 {
-    public partial class LjEtlLjValeProdutoDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
+    public partial class LjEtlLjValeProdutoDomainService
     {
         #region Consultas
         [wLjValeProdutoQueryCustomAuthorization]

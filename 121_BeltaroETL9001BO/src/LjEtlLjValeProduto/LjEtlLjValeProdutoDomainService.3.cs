@@ -8,7 +8,7 @@ using Beltaro.ETL9001.BO;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 {
-    public partial class LjEtlLjValeProdutoDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLjValeProdutoDomainService
     {
 
 

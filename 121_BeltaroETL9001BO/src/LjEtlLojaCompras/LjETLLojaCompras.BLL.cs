@@ -19,10 +19,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     #region Domain Service
 
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Both attributes are checked by the RIA Services pipeline when the method is invoked as a

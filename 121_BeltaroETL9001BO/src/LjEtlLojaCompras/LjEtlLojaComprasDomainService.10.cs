@@ -10,7 +10,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.Tools;
     using Beltaro.POS9503.EDM;
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// With HasSideEffects true, the client sends this query as a POST rather than a cacheable

@@ -16,10 +16,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// <summary>
     /// Fornece o acesso aos dados para o processor overview LjEtlLojaCompras
     /// </summary>
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region Queries
         /// <summary>

@@ -18,7 +18,7 @@ using Beltaro.POS9522.EDM;
 using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         [Query(HasSideEffects = false)]
         [ComprasStatusQueryCustomAuthorizationAutoAttribute]

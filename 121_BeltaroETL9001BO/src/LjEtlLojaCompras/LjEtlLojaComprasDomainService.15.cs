@@ -23,7 +23,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     // LJ_ETL_LOJACOMPRAS
     // ====================================================================================
 
-	public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+	public partial class LjEtlLojaComprasDomainService
 	{
 		// ====================================================================================
 		// * Métodos JSON *

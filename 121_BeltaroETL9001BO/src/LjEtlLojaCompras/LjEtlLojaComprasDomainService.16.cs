@@ -15,10 +15,9 @@ using Beltaro.Business.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     // Implements application logic using the POS9503 context.
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
             /// <summary>
             /// Query returning every purchase-order item line, projected flat with no navigation

@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// Codigo Fonte do LjEtlLojaComprasDomainService
     /// Gerado automaticamente em: 07/12/2016 09:36:57
     /// </summary>
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>,  IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {/// <summary>
     /// Obtem uma lista de ComprasProdCancelada
     /// </summary>

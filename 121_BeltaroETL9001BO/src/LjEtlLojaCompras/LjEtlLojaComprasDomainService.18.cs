@@ -11,7 +11,7 @@ using IsolationLevel = System.Transactions.IsolationLevel;
 using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
-	public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext {
+	public partial class LjEtlLojaComprasDomainService {
 		
 		#region Métodos de consulta
 

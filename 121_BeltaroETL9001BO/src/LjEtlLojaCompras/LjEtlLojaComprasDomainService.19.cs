@@ -13,7 +13,7 @@ using ServiceConfiguration = System.ServiceModel.DomainServices.Hosting.ServiceC
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<ObjectContext_LjEtlLojaComprasDomainService>, IDataServiceContext {
+    public partial class LjEtlLojaComprasDomainService {
         #region Métodos Gerados
 
         /// <summary>

@@ -11,10 +11,9 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 
         #region Query methods

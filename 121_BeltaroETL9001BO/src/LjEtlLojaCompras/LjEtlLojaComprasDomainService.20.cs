@@ -10,7 +10,7 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<global::Beltaro.POS9503.EDM.POS9503>, global::Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region Query methods
         /// <summary>

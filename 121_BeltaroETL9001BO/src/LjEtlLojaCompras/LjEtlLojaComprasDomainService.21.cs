@@ -13,7 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 	/// <summary>
 	/// DomainService que contém as operações relacionadas às entidades: wLojaCompra, 
 	/// </summary>
-	public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+	public partial class LjEtlLojaComprasDomainService
 	{
 		/// <summary>
 		/// Read-only query exposed for JSON clients; it applies this method's own authorization

@@ -18,7 +18,7 @@ using System.Data.Objects;
     using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
     
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 		[wLojaCompraProdutoQueryCustomAuthorizationAuto]
 		[Query(HasSideEffects=true)]

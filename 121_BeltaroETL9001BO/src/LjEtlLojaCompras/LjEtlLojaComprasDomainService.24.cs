@@ -16,7 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using System.ComponentModel.DataAnnotations;
     
     
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// JSON entry point; it declares no side effects, so it can be reached by GET, and it

@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     // Métodos de Query personalizados podem ser adicionados a esta classe ou a outras partes da classe.
     // Se alguma parte da classe for em uma nova classe parcial, você precisa adicionar a interface ad IProcessorOverviewLjEtlLojaComprasDomainServiceContract a este arquivo.
     // Consulte http://go.microsoft.com/fwlink/?LinkId=254285 para obter mais detalhes.
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region EntitySearch methods
 

@@ -18,10 +18,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// <summary>
     /// Contains operations related to LJ_ETL_LOJA_COMPRAS expressions.
     /// </summary>
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Gets LJ_ETL_LOJA_COMPRAS expression.

@@ -7,10 +7,9 @@ using System.ServiceModel.DomainServices.Hosting;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 	    /// <summary>
 	    /// Both custom authorization attributes apply, and either can deny the call. HasSideEffects

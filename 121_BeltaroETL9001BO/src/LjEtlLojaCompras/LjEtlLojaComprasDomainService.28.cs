@@ -16,7 +16,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-	public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+	public partial class LjEtlLojaComprasDomainService
 	{
 		/// <summary>
 		/// HasSideEffects = true makes RIA Services send this query as a POST, so the serialized

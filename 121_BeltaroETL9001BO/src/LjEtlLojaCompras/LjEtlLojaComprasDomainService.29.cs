@@ -13,7 +13,6 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
     public partial class LjEtlLojaComprasDomainService
         : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext

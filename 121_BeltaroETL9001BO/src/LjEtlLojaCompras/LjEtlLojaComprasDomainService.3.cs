@@ -17,10 +17,9 @@ using Entities = Beltaro.POS9503.EDM;
 // Se você não deseja utilizar esse tipo de recurso, apague esta classe e estenda 'DomainService' ou 'LinqToSqlDomainService' diretamente.
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Entities.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 
         

@@ -21,9 +21,8 @@ using System.Data.Objects.SqlClient;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Narrows purchases by status from the client search; only LojaCompra entries are read,

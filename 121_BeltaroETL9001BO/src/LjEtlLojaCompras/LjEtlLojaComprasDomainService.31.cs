@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// <summary>
     /// DomainDataSource para a tabela COMPRAS, da Loja.
     /// </summary>
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         // *** Este arquivo tem codigo inserido/alterado automaticamente pelo padrão Factory (Begin/End) *** //
 

@@ -5,7 +5,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 	using Beltaro.Tools;
 	using Entity = Beltaro.POS9503.EDM.POS9503;
 	#endregion
-	public partial class LjEtlLojaComprasDomainService : global::System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Entity>, global::Beltaro.Data.IDataServiceContext
+	public partial class LjEtlLojaComprasDomainService
 	{
 		///<summary>
 		///Specifies the query method exposed by the LjEtlLojaComprasDomainService and handles calls from clients.

@@ -16,10 +16,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// <summary>
     /// Esta classe representa o DomainService para a entidade LJ_ETL_LOJA_COMPRAS.
     /// </summary>
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
 	[LjEtlLojaComprasDomainServiceCustomAuthorization]
-	public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+	public partial class LjEtlLojaComprasDomainService
 	{
 
 		#region Métodos Auxiliares

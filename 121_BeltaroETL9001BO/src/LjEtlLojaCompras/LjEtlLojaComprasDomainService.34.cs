@@ -18,7 +18,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
 
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 
         // Property used to avoid multiple executions of authorization in query methods

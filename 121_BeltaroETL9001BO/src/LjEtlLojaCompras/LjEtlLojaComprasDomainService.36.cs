@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.POS9503.EDM;
     using AuthorizationResult = System.ComponentModel.DataAnnotations.AuthorizationResult;
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext 
+    public partial class LjEtlLojaComprasDomainService
     {
         [LojasVarejoQueryCustomAuthorization]
         [LojasVarejoQueryCustomAuthorizationAuto]

@@ -16,10 +16,9 @@ using Beltaro.POS9503.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     // Implements application logic using the POS9503 context.
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Read-only query for client access: besides the service-level authorization attribute,

@@ -13,7 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.Data;
     using Beltaro.Tools;
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region Custom [CadastroCliFor]
 

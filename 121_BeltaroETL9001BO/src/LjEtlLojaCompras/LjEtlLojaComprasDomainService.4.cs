@@ -19,7 +19,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 #pragma warning disable 673
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]
 #pragma warning restore 673
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Marked as having side effects, so clients must invoke it with POST rather than a

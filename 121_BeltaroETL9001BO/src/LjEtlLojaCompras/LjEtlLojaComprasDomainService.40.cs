@@ -14,7 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.Tools;
     using Trace = System.Diagnostics.Trace;
 
-    public partial class LjEtlLojaComprasDomainService : IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Delegates, so this gets the same filtering and flag restriction as the other entry

@@ -17,7 +17,7 @@ using Beltaro.POS9503.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     // Uma implementação de DomainService que foi descrita em http://go.microsoft.com/fwlink/?LinkId=254657.
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 		/// <summary>
 		/// Both authorization attributes decorate this operation. HasSideEffects = true makes the

@@ -8,7 +8,7 @@ using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region Entity / IQueryable Specific Methods
 

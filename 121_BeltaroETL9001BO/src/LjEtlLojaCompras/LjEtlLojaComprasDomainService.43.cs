@@ -10,8 +10,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         [ComprasProdutoQueryCustomAuthorization]
         [ComprasProdutoQueryCustomAuthorizationAuto]

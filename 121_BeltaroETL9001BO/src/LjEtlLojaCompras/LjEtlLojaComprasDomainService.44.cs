@@ -19,10 +19,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.Business;
 
     // Implements application logic using the POS9503 context.
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {        
         // DTOs
         [Query(HasSideEffects = false)]

@@ -20,7 +20,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 
         [ComprasProdCanceladaQueryCustomAuthorization]

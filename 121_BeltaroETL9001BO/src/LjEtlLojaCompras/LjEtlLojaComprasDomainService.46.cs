@@ -11,7 +11,7 @@ using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Exposed as a query with HasSideEffects false, so clients may call it through a GET

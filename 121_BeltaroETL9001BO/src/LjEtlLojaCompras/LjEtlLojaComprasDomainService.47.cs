@@ -22,10 +22,9 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[EnableClientAccessAttribute()]
 	[LjEtlLojaComprasDomainServiceCustomAuthorization()]
-	public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+	public partial class LjEtlLojaComprasDomainService
 	{
         [ComprasProdCanceladaQueryCustomAuthorization()]
         [QueryAttribute(HasSideEffects = true)]

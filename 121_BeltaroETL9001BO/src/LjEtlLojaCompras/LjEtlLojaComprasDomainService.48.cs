@@ -9,10 +9,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
     using Beltaro.Tools;
 
     
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext {
+    public partial class LjEtlLojaComprasDomainService {
         #region Operações de consulta
 		
 		/// <summary>

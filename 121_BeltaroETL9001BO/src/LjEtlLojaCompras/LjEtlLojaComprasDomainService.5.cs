@@ -15,8 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorizationAttribute]
-    [global::System.ServiceModel.DomainServices.DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(global::Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<global::Beltaro.POS9503.EDM.POS9503>, global::Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// JSON variant that shares the same query and authorization; it is marked without side

@@ -19,7 +19,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 	#region LjEtlLojaComprasDomainService
 
 	// ============================================================
-	public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Container>, IDataServiceContext
+	public partial class LjEtlLojaComprasDomainService
 	{
         /// <summary>
         /// Read-only query taking the search criteria as one serialized string, so clients can send

@@ -15,7 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// HasSideEffects makes RIA Services send this query as a POST. This keeps the serialized

@@ -22,7 +22,7 @@ using System.Reflection.Emit;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         [FiliaisComprasQueryCustomAuthorization()]
         [FiliaisComprasQueryCustomAuthorizationAuto()]

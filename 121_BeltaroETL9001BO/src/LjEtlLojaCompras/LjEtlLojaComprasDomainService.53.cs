@@ -19,7 +19,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503> , IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region LojaComprasPaginada
         /// <summary>

@@ -25,7 +25,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 	/// <summary>
 	/// Serviço de Domínio da POS9503.EDM
 	/// </summary>
-	public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext { 
+	public partial class LjEtlLojaComprasDomainService { 
 		#region Métodos para leitura
 
 		/// <summary>

@@ -12,7 +12,7 @@ using SolsaDex.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     // Implementa o serviço de domínio usando o LINQ to Entities
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// HasSideEffects = true makes RIA Services send the call as POST, so the serialized search

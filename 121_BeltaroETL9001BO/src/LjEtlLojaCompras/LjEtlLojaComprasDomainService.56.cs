@@ -18,7 +18,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 
 
     // Implements application logic using the POS9503 context.
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext {
+    public partial class LjEtlLojaComprasDomainService {
 
         #region Compras
 

@@ -12,7 +12,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Tools;
     using Beltaro.Data;
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Esta rotina serve como base para a rotina <see cref="GetJsonPagedCondEntPgtos" /> do domínio LjEtlLojaCompras, não devendo nunca ser chamada na camada de apresentação

@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// Projeto:[Beltaro.ETL9001.BO]
     /// Classe:[LjEtlLojaComprasDomainService]
     /// </summary>
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region Querys Customizadas
                 ///<summary>

@@ -17,8 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
     
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext {
+    public partial class LjEtlLojaComprasDomainService {
 
 		[Query(HasSideEffects = true)]
 		[CadastroCliForQueryCustomAuthorizationAuto()]

@@ -15,10 +15,9 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     // Implements application logic using the POS9503 context.
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region << CRUD BusinessObject >>
 

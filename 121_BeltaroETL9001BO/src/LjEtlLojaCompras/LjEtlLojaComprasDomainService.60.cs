@@ -18,7 +18,7 @@ using Beltaro.Data;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     /// <summary>Gerencia as operações referentes ao(a) LjEtlLojaCompras.</summary>
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503> , IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         #region ComprasDocAutorizacao
         [Invoke(HasSideEffects = true)]

@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using SolsaDex.EDM;
     using Beltaro.POS9502.EDM;
     
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Recupera todas as linhas da tabela [COMPRAS_PRODUTO] que obedecem aos critérios de busca para paginação.

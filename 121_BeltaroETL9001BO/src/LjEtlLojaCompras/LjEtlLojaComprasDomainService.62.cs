@@ -12,10 +12,9 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         [Invoke(HasSideEffects = true)]
         public Int32 GetComprasProdutoCounting(String serializedEntitySearch)

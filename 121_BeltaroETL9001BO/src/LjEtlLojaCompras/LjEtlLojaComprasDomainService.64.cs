@@ -17,8 +17,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>,
-						     IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 	[Invoke(HasSideEffects=true)]
 	public int GetComprasProdCanceladaCounting(String serializedEntitySearch)

@@ -22,7 +22,7 @@ using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         [Invoke(HasSideEffects = true)]
         public Int32 GetwLojaCompraProdutoCounting(String serializedEntitySearch)

@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.POS9522.EDM;
     using Beltaro.POS9531.EDM;
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 		/// <summary>
 		/// Matches only a search term named "Field" whose value is either the column name TabelaRep

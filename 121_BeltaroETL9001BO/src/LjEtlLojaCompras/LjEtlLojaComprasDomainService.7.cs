@@ -11,7 +11,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.POS9522.EDM;
     using Beltaro.POS9531.EDM;
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         [ComprasQueryCustomAuthorization]
         [Query(HasSideEffects = true)]

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService 
+    public partial class LjEtlLojaComprasDomainService
     {
 		
         /// <summary>

@@ -14,9 +14,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
     // Implements application logic using the POS9503 context.
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503> , IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 		/// <summary>
         /// QUERY

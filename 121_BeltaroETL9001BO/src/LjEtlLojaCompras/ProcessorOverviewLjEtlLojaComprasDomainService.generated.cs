@@ -14,10 +14,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
 
     // Implements application logic using the POS9503 context.
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(global::Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, global::Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Returns purchase order lines with colour, per-size, cost, quantity, value and date

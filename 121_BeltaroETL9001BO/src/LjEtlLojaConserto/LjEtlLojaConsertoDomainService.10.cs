@@ -9,7 +9,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 	using System.ServiceModel.DomainServices.EntityFramework;
 	using System.ServiceModel.DomainServices.Hosting;
 
-	public partial class LjEtlLojaConsertoDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+	public partial class LjEtlLojaConsertoDomainService
 	{
 		[LojaConsertoQueryCustomAuthorizationAuto()]
 		[QueryAttribute(HasSideEffects = true)]

@@ -19,7 +19,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
     // Implements application logic using the POS9531 context.
 
-    public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLojaConsertoDomainService
     {
         [LojaConsertoItemMotivoQueryCustomAuthorization]
         [LojaConsertoItemMotivoQueryCustomAuthorizationAuto]

@@ -17,10 +17,9 @@ using Beltaro.POS9531.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 {
 	// Implements application logic using the POS9531 context.
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[LjEtlLojaConsertoDomainServiceCustomAuthorization]
 	[EnableClientAccessAttribute()]
-	public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
+	public partial class LjEtlLojaConsertoDomainService
 	{
 		// List all ETL_LOJA_CONSERTO_ITEM across all Companies and Branches
         [LojaConsertoItemQueryCustomAuthorizationAuto]

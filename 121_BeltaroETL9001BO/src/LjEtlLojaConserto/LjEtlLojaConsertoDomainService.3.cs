@@ -14,8 +14,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 {
-	public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>
-, IDataServiceContext
+	public partial class LjEtlLojaConsertoDomainService
 
     {
         [LojaConsertoItemMotivoQueryCustomAuthorizationAuto]

@@ -14,7 +14,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 {
-	public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext      
+	public partial class LjEtlLojaConsertoDomainService
 	{
 		/// <summary>
 		/// Marked as having side effects because the call may set IsSecure on the service instance.

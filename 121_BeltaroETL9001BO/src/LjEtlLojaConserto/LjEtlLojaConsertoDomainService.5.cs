@@ -16,10 +16,9 @@ using System.Data.SqlClient;
 using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaConserto {
-  [System.ServiceModel.DomainServices.DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(Tools.MethodPatchingCodeProcessor))]
   [LjEtlLojaConsertoDomainServiceCustomAuthorization]
   [EnableClientAccess()]
-  public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
+  public partial class LjEtlLojaConsertoDomainService {
     [Query(HasSideEffects = true)]
     [LojaConsertoQueryCustomAuthorization]
     [LojaConsertoQueryCustomAuthorizationAuto]

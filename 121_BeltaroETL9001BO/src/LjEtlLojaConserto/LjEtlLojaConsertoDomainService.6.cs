@@ -17,7 +17,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 {
-    public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLojaConsertoDomainService
     {
 
         /// <summary>

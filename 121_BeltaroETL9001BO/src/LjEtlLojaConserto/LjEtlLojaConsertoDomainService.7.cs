@@ -14,7 +14,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 {
-    public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLojaConsertoDomainService
     {
         [Query(HasSideEffects = true)]
         [LojaConsertoItemMotivoQueryCustomAuthorization()]

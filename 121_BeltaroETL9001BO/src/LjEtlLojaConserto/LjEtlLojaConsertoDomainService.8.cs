@@ -17,8 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto {
     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]
     [LjEtlLojaConsertoDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531> , IDataServiceContext{
+    public partial class LjEtlLojaConsertoDomainService {
 
         [LojaConsertoItemQueryCustomAuthorizationAuto]
         [QueryAttribute(HasSideEffects=true)]

@@ -12,10 +12,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
     using Beltaro.Tools;
 
     // Cria a classe LjEtlLojaConsertoDomainService que extende das características da classe LinqToEntitiesDomainService.
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaConsertoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlLojaConsertoDomainService
     {
         /// <summary>
         /// Ignore keeps this helper from being exposed as a domain operation to clients.

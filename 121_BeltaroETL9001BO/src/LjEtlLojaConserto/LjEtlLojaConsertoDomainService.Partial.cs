@@ -25,10 +25,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto {
 	/// <summary>
 	/// Classe DomainService para ser utilizada como referência de desenvolvimento.
 	/// </summary>
-	[DomainIdentifier("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LjEtlLojaConsertoDomainServiceCustomAuthorization]
 	[EnableClientAccess()]
-	public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
+	public partial class LjEtlLojaConsertoDomainService {
 
         /// <summary>
         /// This is true only while SaveEntities is submitting. It makes Submit record temporary and

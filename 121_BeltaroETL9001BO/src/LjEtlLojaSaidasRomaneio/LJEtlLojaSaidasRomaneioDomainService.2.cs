@@ -13,11 +13,10 @@ using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio  {
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaSaidasRomaneioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[LjEtlLojaSaidasRomaneioDomainServiceCustomAuthorization]
 	[EnableClientAccess()]
-	public partial class LjEtlLojaSaidasRomaneioDomainService : LinqToEntitiesDomainService<POS9502.EDM.POS9502>
-		, IDataServiceContext {
+	public partial class LjEtlLojaSaidasRomaneioDomainService
+		{
 		
 		#region BELTARO ADDED QUERY METHODS
 		/// <summary>

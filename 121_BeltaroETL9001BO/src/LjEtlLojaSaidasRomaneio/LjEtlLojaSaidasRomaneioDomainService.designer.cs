@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
 
 	// Implements application logic using the POS9502 context.
-    public partial class LjEtlLojaSaidasRomaneioDomainService : LinqToEntitiesDomainService<POS9502> ,Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaSaidasRomaneioDomainService
     {
         [Ignore()]
         public IEnumerable<LojaSaidasRomaneioFiscal> GetLojaSaidasRomaneioFiscalByExampleNoAssociations(LojaSaidasRomaneioFiscal entity)

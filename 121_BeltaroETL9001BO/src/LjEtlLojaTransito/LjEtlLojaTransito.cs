@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 	/// <summary>
 	/// Domain Service class for the LjEtlLojaTransito domain class.
 	/// </summary>
-	public partial class LjEtlLojaTransitoDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+	public partial class LjEtlLojaTransitoDomainService
 	{
 		#region LojaTransito
 

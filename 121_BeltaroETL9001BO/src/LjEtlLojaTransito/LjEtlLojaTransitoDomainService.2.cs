@@ -10,7 +10,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 {
     // Implements application logic using the POS9503 ObjectContext.
     // For more information on WCF DomainService see http://go.microsoft.com/fwlink/?LinkId=254260
-    public partial class LjEtlLojaTransitoDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoDomainService
     {
         [LojaTransitoProdutoQueryCustomAuthorizationAuto]
         [LojaTransitoProdutoQueryCustomAuthorization]

@@ -14,7 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 {
-    public partial class LjEtlLojaTransitoDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoDomainService
     {
         /// <summary>
         /// HasSideEffects marks the query as changing state, which makes the framework expect a

@@ -7,7 +7,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
     using Beltaro.POS9503.EDM;
     using Beltaro.Data;
 
-    public partial class LjEtlLojaTransitoDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoDomainService
     {
         /// <summary>
         /// Both authorization attributes must pass before the query runs. HasSideEffects = false

@@ -14,7 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     /// <summary>
     /// Conexão com a base de dados
     /// </summary>
-    public partial class LjEtlLojaTransitoEntradasDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         #region  BRMenuOperationDemand
 

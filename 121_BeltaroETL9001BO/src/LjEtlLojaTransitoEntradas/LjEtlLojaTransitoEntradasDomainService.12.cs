@@ -12,7 +12,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas   {
     // To support paging you will need to add ordering to the 'LojaEntradasProduto' query.
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext {
+    public partial class LjEtlLojaTransitoEntradasDomainService {
         [Query(HasSideEffects = true)]
         [LojaEntradasProdutoQueryCustomAuthorizationAuto()]
         [LojaEntradasProdutoQueryCustomAuthorization()]

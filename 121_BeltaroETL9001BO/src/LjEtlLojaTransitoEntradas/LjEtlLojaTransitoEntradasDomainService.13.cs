@@ -21,7 +21,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
 	// Define o serviço de domínio associado ao domínio 'LjEtlLojaTransitoEntradas'.
-	public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+	public partial class LjEtlLojaTransitoEntradasDomainService
 	{
 		#region Métodos de consulta
 

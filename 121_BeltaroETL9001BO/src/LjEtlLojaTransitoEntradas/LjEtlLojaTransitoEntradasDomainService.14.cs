@@ -13,7 +13,7 @@ using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
-    public partial class LjEtlLojaTransitoEntradasDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Consulta com todas as 'entradas' diferentes e campos mapeados

@@ -14,7 +14,7 @@ using DBF=Beltaro.Data;
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
     // Implements application logic using the POS9503 context.
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, DBF.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
 
     /// <summary>

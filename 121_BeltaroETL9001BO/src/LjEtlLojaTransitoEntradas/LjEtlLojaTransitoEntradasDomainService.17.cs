@@ -17,9 +17,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         #region Query wrappers
 

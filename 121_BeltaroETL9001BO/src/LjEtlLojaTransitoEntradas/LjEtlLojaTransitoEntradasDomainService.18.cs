@@ -21,7 +21,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     #endregion
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Filters transit rows by a serialized list of EntitySearch criteria. A null or empty

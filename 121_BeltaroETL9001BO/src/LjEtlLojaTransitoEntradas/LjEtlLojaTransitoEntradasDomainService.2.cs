@@ -20,8 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
     [EnableClientAccess()]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
 
       	/// <summary>

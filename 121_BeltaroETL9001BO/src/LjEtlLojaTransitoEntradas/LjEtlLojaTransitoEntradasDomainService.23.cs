@@ -15,8 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
     [EnableClientAccess()]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         #region Consultas
 

@@ -7,7 +7,7 @@ using Beltaro.Data;
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
     // Implements application logic using the POS9503.EDM context.
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Both custom authorization attributes apply to this query; do not drop one assuming the

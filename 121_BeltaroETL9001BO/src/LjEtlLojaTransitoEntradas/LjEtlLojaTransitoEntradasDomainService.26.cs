@@ -9,7 +9,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
     /// <summary>
     /// Each custom authorization attribute is evaluated before the query runs; if any one denies

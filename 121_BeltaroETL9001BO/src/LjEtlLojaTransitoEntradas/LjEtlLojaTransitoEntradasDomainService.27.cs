@@ -21,9 +21,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
   // Define o servi&#231;o de dominio que pode ser acessado remotamente.
   [EnableClientAccess]
-  [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
   [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-  public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+  public partial class LjEtlLojaTransitoEntradasDomainService
   {
     /// <summary>
     /// HasSideEffects makes RIA Services clients call this query by POST instead of GET.

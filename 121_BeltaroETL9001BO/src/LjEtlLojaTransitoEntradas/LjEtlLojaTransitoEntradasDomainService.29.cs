@@ -15,7 +15,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
-	public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503> , IDataServiceContext
+	public partial class LjEtlLojaTransitoEntradasDomainService
     { 
         #region GetLojaEntradasDifByEntitySearch
         [Query(HasSideEffects=true)]

@@ -16,9 +16,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 	/// Métodos de acesso a dados.
 	/// </summary>
 	[EnableClientAccessAttribute()]
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-	public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+	public partial class LjEtlLojaTransitoEntradasDomainService
 	{
 		
 		/// <summary>

@@ -11,7 +11,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
-	public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext
+	public partial class LjEtlLojaTransitoEntradasDomainService
     {
 		#region wLojaTransitoEntradasProdutos
 		

@@ -23,7 +23,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
   
 
 
-public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext
+public partial class LjEtlLojaTransitoEntradasDomainService
 {
 
 		// Nome: Métodos de consulta de Lojas Transito Entradas

@@ -12,7 +12,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
 	{
 
 		#region Query GetPagedLojaTransitoEntradas

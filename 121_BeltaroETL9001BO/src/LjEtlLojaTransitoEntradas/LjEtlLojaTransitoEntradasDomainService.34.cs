@@ -21,7 +21,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization()]
     
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// HasSideEffects makes the client send this query by POST rather than GET.

@@ -8,7 +8,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
 
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Metodo para retornar os registros paginados conforme o filtro informado.

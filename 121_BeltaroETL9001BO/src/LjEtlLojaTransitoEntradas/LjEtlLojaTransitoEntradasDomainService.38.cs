@@ -12,7 +12,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Query que retorna a página atual da tabela LojaEntradasProduto ID = {O que foi pesquisado na search} e alias no {o que está após o #}

@@ -2,7 +2,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
-    public partial class LjEtlLojaTransitoEntradasDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
         public int GetwLojaTransitoEntradasProdutosCounting(string serializedEntitySearch)

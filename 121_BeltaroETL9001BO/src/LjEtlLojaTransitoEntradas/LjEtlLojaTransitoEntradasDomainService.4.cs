@@ -11,7 +11,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
-public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503> , IDataServiceContext{
+public partial class LjEtlLojaTransitoEntradasDomainService {
 /// <summary>
 /// Both custom authorization attributes must pass before the query runs; HasSideEffects = false
 /// lets clients issue it as a plain read, so nothing here may change state.

@@ -17,9 +17,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     
     
     [EnableClientAccessAttribute()]
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         
         /// <summary>

@@ -15,9 +15,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     
     // Implements application logic using the POS9503 context.
     [EnableClientAccess()]
-    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
 
         /// <summary>

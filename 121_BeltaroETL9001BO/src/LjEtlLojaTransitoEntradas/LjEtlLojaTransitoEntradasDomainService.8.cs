@@ -28,9 +28,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     /// the generated file.
     /// </remarks>
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Query stays read-only: HasSideEffects=false marks it as a read with no side effects, so

@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 
     // Implements application logic using the POS9503 context.
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
 
     

@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     /// <summary>
     /// Define o DomainService exposto para a camada de apresentação tendo o POS9503 como contexto de dados.
     /// </summary>
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         // Métodos Query são usados pela camada de apresentação (a.k.a RIA client) para fazer consultas
         // ao banco de dados e obter os dados de apresentação.

@@ -8,9 +8,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     /// Representa o DomainService que gerencia a manutenção de dados da funcionalidade 'Loja Trânsito Entradas'.
     /// </summary>
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccess()]
-    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaTransitoEntradasDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Implementa a lógica para consultar a quantidade de registros que vão ser retornados.

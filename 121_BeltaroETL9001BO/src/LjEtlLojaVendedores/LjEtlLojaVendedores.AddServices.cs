@@ -10,7 +10,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
     using Beltaro.Data;
 
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaVendedoresDomainService
     {
         [Query(HasSideEffects = true)]
         [LojaVendedoresQueryCustomAuthorization]

@@ -21,7 +21,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
 {
-    public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlLojaVendedoresDomainService
     {
         [WEtlLojaVendedoresQueryCustomAuthorization]
         [WEtlLojaVendedoresQueryCustomAuthorizationAuto]

@@ -43,7 +43,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
     /// <summary>
     /// Implementa os metodos do DomainService..
     /// </summary>
-    public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaVendedoresDomainService
     {
         /// <summary>
         /// Retorna a entidade <see cref="LojaVendedores"/>

@@ -9,7 +9,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
     /// <summary>
     /// Classe que representa o Serviço de Domínio que expõe as operações de leitura de W_ETL_LOJA_VENDEDORES.
     /// </summary>
-    public partial class LjEtlLojaVendedoresDomainService : global::System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<global::Beltaro.POS9531.EDM.POS9531>, global::Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaVendedoresDomainService
     {
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores{
     
 
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext {
+    public partial class LjEtlLojaVendedoresDomainService {
 
         #region LjEtlLojaVendedores
 

@@ -20,7 +20,7 @@ using Beltaro.Data;
 
 
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLojaVendedoresDomainService
     {
         #pragma warning disable 1591
 

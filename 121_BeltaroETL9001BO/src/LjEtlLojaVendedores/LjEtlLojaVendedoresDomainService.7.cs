@@ -28,7 +28,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
     [LjEtlLojaVendedoresDomainServiceCustomAuthorization]
     [EnableClientAccess()]
 
-    public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaVendedoresDomainService
     {
         public bool IsSecure { get; set; }
 		#region Métodos de Leitura

@@ -16,7 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
     using Beltaro.Data;
     
     
-    public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
+    public partial class LjEtlLojaVendedoresDomainService {
 
         [WEtlLojaVendedoresQueryCustomAuthorization()]
         [QueryAttribute(HasSideEffects=true)]

@@ -17,7 +17,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
 {
-    public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLojaVendedoresDomainService
     {
         //=======  FUNÇÕES UTILIZADAS PELO ENTITYSEARCH CONTROLER ======//
 

@@ -16,7 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
 {
 	#region Class Impl
 
-public partial class LjEtlLojaVendedoresDomainService: LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
+public partial class LjEtlLojaVendedoresDomainService {
 
         /// <summary>
         /// MethodPatching

@@ -12,7 +12,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 {
-    public partial class LjEtlLorsanexXmlComprasLpDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlLorsanexXmlComprasLpDomainService
     {
 
         /// <summary>

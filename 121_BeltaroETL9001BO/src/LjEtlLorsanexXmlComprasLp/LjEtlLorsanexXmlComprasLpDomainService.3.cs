@@ -16,7 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
     /// <summary>
     /// Domain Service for LjEtlLorsanexXmlComprasLp
     /// </summary>
-    public partial class LjEtlLorsanexXmlComprasLpDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlLorsanexXmlComprasLpDomainService
     {
 		/// <summary>
 		/// Gets the data in Interpreted mode.

@@ -15,8 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 {
     [EnableClientAccess()]
     [LjEtlLorsanexXmlComprasLpDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLorsanexXmlComprasLpDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public partial class LjEtlLorsanexXmlComprasLpDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlLorsanexXmlComprasLpDomainService
     {
         [WEtlLorsanexXmlComprasLpQueryCustomAuthorization()]
         [WEtlLorsanexXmlComprasLpQueryCustomAuthorizationAuto()]

@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
     /// <summary>
     /// Representa o mapeamento do domínio de entidade. Isso fornece a capacidade de consultar e Insert/Update/Delete em um determinado domínio de entidade. 
     /// </summary>
-    public partial class LjEtlLorsanexXmlComprasLpDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLorsanexXmlComprasLpDomainService
     {
         #region GetWEtlLorsanexXmlComprasLpByEntitySearchNoAssociations 
         /// <summary>

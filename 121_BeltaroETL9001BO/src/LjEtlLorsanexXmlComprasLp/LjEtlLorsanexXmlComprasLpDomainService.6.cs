@@ -14,7 +14,7 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 {
 	// Implements application logic using the POS9531 context.
-	public partial class LjEtlLorsanexXmlComprasLpDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
+	public partial class LjEtlLorsanexXmlComprasLpDomainService
 	{
 		/// <summary>
 		/// Narrows the query in place through ref. Each matching criterion adds another Where, so

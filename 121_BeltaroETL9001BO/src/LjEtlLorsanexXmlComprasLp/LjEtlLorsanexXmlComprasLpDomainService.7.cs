@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp {
     using POS9531 = Beltaro.POS9531.EDM.POS9531;
 
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlLorsanexXmlComprasLpDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
+    public partial class LjEtlLorsanexXmlComprasLpDomainService {
         /// <summary>
         /// Returns invoice XML rows that match the serialized search criteria. The query is
         /// deferred and runs only when the caller enumerates it.

@@ -15,7 +15,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 {
-    public partial class LjEtlLorsanexXmlComprasLpDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLorsanexXmlComprasLpDomainService
     {
         /// <summary>
         /// Atenção! O número total de resultados (totalRowsCount, definido pelo método de contagem) não será compatível com os resultados exibidos neste método.

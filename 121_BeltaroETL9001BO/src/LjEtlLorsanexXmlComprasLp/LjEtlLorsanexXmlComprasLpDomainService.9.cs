@@ -9,7 +9,7 @@ using Beltaro.ETL9001.BO;
 namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 {
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlLorsanexXmlComprasLpDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLorsanexXmlComprasLpDomainService
     {
         /// <summary>
         /// Gets Paged LORSANEX_XML_COMPRAS_LP data.

@@ -13,7 +13,7 @@ using SolsaDex.EDM;
 using Beltaro.Data;
 namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 {
-  public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+  public partial class LjEtlLxAdministradorasCartaoDomainService
   {
 		
     [Query( HasSideEffects = true)]

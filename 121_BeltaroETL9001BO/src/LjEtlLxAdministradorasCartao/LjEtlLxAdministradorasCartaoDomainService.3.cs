@@ -16,10 +16,9 @@ using Beltaro.Data;
 namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 {
     // Implements application logic using the Beltaro.POS9531.EDM.POS9531 context.
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLxAdministradorasCartaoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccessAttribute()]
     [LjEtlLxAdministradorasCartaoDomainServiceCustomAuthorization]
-    public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>,IDataServiceContext
+    public partial class LjEtlLxAdministradorasCartaoDomainService
     {
         /// <summary>
         /// Tells the authorization check in GetAdministradorasCartaoNoAssociations to skip itself.

@@ -18,8 +18,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 {
     [EnableClientAccess()]
     [LjEtlLxAdministradorasCartaoDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLxAdministradorasCartaoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLxAdministradorasCartaoDomainService
     {
 
         /// <summary>

@@ -21,10 +21,9 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 {
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLxAdministradorasCartaoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLxAdministradorasCartaoDomainServiceCustomAuthorization()]
-    public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLxAdministradorasCartaoDomainService
     {
         #region AdministradorasCartaoByEntitySearch
         [Query(HasSideEffects = true)]

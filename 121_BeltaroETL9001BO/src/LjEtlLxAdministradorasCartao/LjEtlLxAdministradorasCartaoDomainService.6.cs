@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
     /// <summary>
     /// Administradoras de Cartao
     /// </summary>
-    public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLxAdministradorasCartaoDomainService
     {
         #region SetLxAdministradorasCartaoBusinessFilter
 

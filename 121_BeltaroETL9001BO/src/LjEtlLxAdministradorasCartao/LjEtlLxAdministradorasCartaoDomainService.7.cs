@@ -12,7 +12,7 @@ using Beltaro.Data;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
 
-    public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<POS9531>,IDataServiceContext
+    public partial class LjEtlLxAdministradorasCartaoDomainService
     {
         [AdministradorasCartaoQueryCustomAuthorizationAuto]
         [AdministradorasCartaoQueryCustomAuthorization]

@@ -7,7 +7,7 @@ using System.Security.Principal;
 
 namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 {
-public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+public partial class LjEtlLxAdministradorasCartaoDomainService
 {
 }
 

@@ -34,7 +34,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 	///			}
 	///     }
 	/// </summary>
-	public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+	public partial class LjEtlLxAdministradorasCartaoDomainService
 	{
         /// <summary>
         /// Consulta dados da LxAdministradorasCartao

@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     #pragma warning disable 1591
 
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlNfeDomainService
     {
         [Query(HasSideEffects = true)]
         [ControleSaldoStQueryCustomAuthorization]

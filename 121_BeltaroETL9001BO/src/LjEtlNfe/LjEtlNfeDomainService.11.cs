@@ -23,7 +23,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// Define o serviço que expõe métodos de manipulação de dados de uma tabela, geralmente por meio de parâmetros do tipo "EntitySearch"
     /// Define o serviço que expõe métodos para manipulação de dados de uma tabela, geralmente por meio de parâmetros do tipo "EntitySearch"
     /// </summary>
-    public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlNfeDomainService
     {
         /// <summary>
         /// Representa uma consulta que retorna a listagem paginada de objetos "VwEtlControleSaldoSt" conforme os parâmetros de pesquisa e parâmetros de paginação

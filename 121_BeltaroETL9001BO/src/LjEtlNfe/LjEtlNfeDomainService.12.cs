@@ -17,7 +17,7 @@ using Beltaro.POS9531.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlNfe
 {
     // Implementa operações com a fonte de dados definida por POS9531.
-    public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<POS9531> , Beltaro.Data.IDataServiceContext
+    public partial class LjEtlNfeDomainService
     {
 
         #region VwEtlControleSaldoStUf

@@ -14,7 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         /// <summary>
         /// The 'ProcessorOverviewLjEtlNfeDomainService' domain service.
         /// </summary>
-        public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+        public partial class LjEtlNfeDomainService
         {
             
             /// <summary>

@@ -21,9 +21,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 {
     #region VwEtlControleSaldoSt
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLjEtlNfeDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlNfeDomainServiceCustomAuthorization]
-    public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
+    public partial class LjEtlNfeDomainService {
 
         [VwEtlControleSaldoStQueryCustomAuthorization]
         [Query(HasSideEffects = true)]

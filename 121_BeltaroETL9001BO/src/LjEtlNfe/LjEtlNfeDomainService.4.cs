@@ -13,7 +13,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9001.BO.LjEtlNfe
 {
-    public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext 
+    public partial class LjEtlNfeDomainService
     {
         #region "VW_ETL_CONTROLE_SALDO_ST"
 

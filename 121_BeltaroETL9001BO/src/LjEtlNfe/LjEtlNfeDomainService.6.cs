@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 	///<summary>
 	/// DomainServices para uso do cliente Silverlight
 	///</summary>
-	public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+	public partial class LjEtlNfeDomainService
 	{	
      	#region  GetVwEtlControleSaldoStByEntitySearch
 

@@ -23,7 +23,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     // ATENÇÃO: Esta classe é um serviço de domínio destinado para a implementação de qualquer lógica de negócio personalizado.
     //          Ou seja, esta mesma informação deverá ser informada no arquivo de designer do serviço de domínio gerado, para que os
     //          códigos gerados pelo processo de compilação possam realizar chamadas a customizações do desenvolvedor.
-    public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlNfeDomainService
     {
         #region Consultas de Entidades STSaldoEstoque
 

@@ -13,7 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 	using System.ServiceModel.DomainServices.Hosting;
 	using Beltaro.Data;
 	
-    public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlNfeDomainService
     {
 		#region Security
 

@@ -19,7 +19,7 @@ using System.Data.Objects.SqlClient;
 
 namespace Beltaro.ETL9001.BO.LjEtlNfe
 {
-    public partial class LjEtlNfeDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlNfeDomainService
     {
         #region Query
         [VwEtlControleSaldoStUfQueryCustomAuthorizationAuto()]

@@ -12,7 +12,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlNfe
 {
-	public partial class LjEtlNfeDomainService : Beltaro.Data.IDataServiceContext
+	public partial class LjEtlNfeDomainService
 	{
 		#region Queries With no Assocations
 

@@ -13,7 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
     using Beltaro.POS9531.EDM;
     using Beltaro.Tools;
 
-    public partial class LjEtlSeriesNFDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlSeriesNFDomainService
     {
         /// <summary>
         /// HasSideEffects = true makes RIA Services send this query as a POST rather than a GET.

@@ -18,7 +18,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
     /// <summary>
     /// Domain Service que acessa o banco de dados.
     /// </summary>
-    public partial class LjEtlSeriesNFDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlSeriesNFDomainService
     {
         /// <summary>
         /// HasSideEffects = true makes WCF RIA Services require a POST for this query, so long

@@ -13,7 +13,7 @@ using System.ServiceModel.DomainServices.Server;
 namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 {
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlSeriesNFDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlSeriesNFDomainService
 	{
         #region BusinessFilter
 

@@ -19,7 +19,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
     /// Modulo:        L&J ETL - EDI
     /// Programa:      BO_LjEtlSeriesNF (LJETL.02.0002.0002)
     /// </remarks>
-    public partial class LjEtlSeriesNFDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlSeriesNFDomainService
     {
         /// <summary>
         /// Recupera os dados do PDV de Série de NF x Filial ( FATURAMENTO_SEQUENCIAIS )

@@ -23,7 +23,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 	
 
 
-	public partial class LjEtlSeriesNFDomainService: LinqToEntitiesDomainService<POS9531> ,IDataServiceContext
+	public partial class LjEtlSeriesNFDomainService
 	{
 
 		#region SeriesNf ********************************************************

@@ -31,7 +31,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
     /// DS se mantem atualizado sem q alteracoes devam/ possam ser feitas no mesmo, para este fim. Desta forma,
     /// caso seja necessario o Refresh, nao se perde as configuracoes feitas em nenhum partial class deste DomainService.
     /// </remarks>
-    public partial class LjEtlSeriesNFDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlSeriesNFDomainService
     {
         #region Counting
         /// <summary>

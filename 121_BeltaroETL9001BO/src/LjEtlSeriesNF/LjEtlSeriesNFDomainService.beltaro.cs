@@ -16,10 +16,9 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using PriviNia9531 = Beltaro.POS9531;
 
-[DomainIdentifier("ProcessorOverviewLjEtlSeriesNFDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
 [LjEtlSeriesNFDomainServiceCustomAuthorization]
 [EnableClientAccess()]
-public partial class LjEtlSeriesNFDomainService : LinqToEntitiesDomainService<PriviNia9531.EDM.POS9531>, IDataServiceContext
+public partial class LjEtlSeriesNFDomainService
 {
     #region Propriedades
     public bool IsSecure { get; set; }

@@ -12,7 +12,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     /// <summary>
     /// DomainService para obtenção de informações para a pagina do ETL.
     /// </summary>
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         /// <summary>
         /// Metodo para obter os dados referentes a operação de venda

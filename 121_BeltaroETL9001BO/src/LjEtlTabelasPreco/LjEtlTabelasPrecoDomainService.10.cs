@@ -21,7 +21,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     /// <summary>
     /// ETL TABELAS PRECO
     /// </summary>
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
 
         [LojaOperacoesPgtosQueryCustomAuthorizationAuto]

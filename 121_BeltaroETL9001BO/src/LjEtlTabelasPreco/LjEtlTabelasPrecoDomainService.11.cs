@@ -21,7 +21,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     /// <summary>
     /// Web Service Methods for LJ_ETL_TABELAS_PRECO Table/View
     /// </summary>
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         #region Extended Web Methods
         /// <summary>

@@ -19,7 +19,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     /// to support server side data access. The service is used to encapsulate query, insert, update and
     /// delete operations.
     /// </summary>
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         [Query(HasSideEffects = true)]
         [LjFidelidadeOperacaoVendaQueryCustomAuthorizationAuto()]

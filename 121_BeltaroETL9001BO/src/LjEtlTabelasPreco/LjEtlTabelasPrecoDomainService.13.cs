@@ -19,7 +19,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 {
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         /// <summary>
         /// Returns one page of sales operations matching the serialized search filters, after

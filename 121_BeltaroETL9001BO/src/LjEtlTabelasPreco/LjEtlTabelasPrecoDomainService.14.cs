@@ -12,7 +12,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     using System.ServiceModel.DomainServices.EntityFramework;
 
 
-        public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+        public partial class LjEtlTabelasPrecoDomainService
         {
         [System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects = true)]
         [LjFidelidadeOperacaoVendaQueryCustomAuthorizationAttribute()]

@@ -10,7 +10,7 @@ using Beltaro.POS9531.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 {
 // Implements application logic using the POS9531 context.
-public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531> , IDataServiceContext 
+public partial class LjEtlTabelasPrecoDomainService
 {
 	[Insert]
 	[LjFidelidadeOperacaoVendaInsertCustomAuthorization()]

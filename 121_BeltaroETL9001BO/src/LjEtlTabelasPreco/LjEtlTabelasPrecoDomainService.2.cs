@@ -18,9 +18,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     /// Descrição sobre domínio de serviço LjEtlTabelasPreco
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlTabelasPrecoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlTabelasPrecoDomainServiceCustomAuthorization]
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Entity.POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         /// <summary>
         /// Realiza a pesquisa com filtros na tabela TABELAS_PRECO.

@@ -12,9 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     /// Serviço de domínio para as tabelas de preço do ETL.
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlTabelasPrecoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlTabelasPrecoDomainServiceCustomAuthorization]
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         /// <summary>
         /// Read-only query for clients that delegates to GetLojaOperacoesVenda, so it returns the

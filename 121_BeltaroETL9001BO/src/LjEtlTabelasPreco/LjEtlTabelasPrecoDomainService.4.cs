@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     /// <summary>
     /// Implements application logic using the <see cref="POS9531"/> context.
     /// </summary>
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         #region GetJsonLojaOperacoesPgtos
             /// <summary>

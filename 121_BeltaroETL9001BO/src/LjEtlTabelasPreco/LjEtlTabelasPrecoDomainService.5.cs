@@ -17,7 +17,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 {
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         [Query(HasSideEffects = true)]
         [LojaOperacoesVendaQueryCustomAuthorization()]

@@ -11,7 +11,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 {
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         #region Métodos Customizados de Pesquisa Sem Associações
 

@@ -20,8 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     // Implements application logic using the POS9531 context.
     [LjEtlTabelasPrecoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlTabelasPrecoDomainService", CodeProcessor = typeof(global::Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
 
 

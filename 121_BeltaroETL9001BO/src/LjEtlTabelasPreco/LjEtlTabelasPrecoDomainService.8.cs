@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
     using System.ServiceModel.DomainServices.Server;
 
 
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlTabelasPrecoDomainService
     {
         [Query(HasSideEffects = false)]
         [LojaOperacoesVendaQueryCustomAuthorization()]

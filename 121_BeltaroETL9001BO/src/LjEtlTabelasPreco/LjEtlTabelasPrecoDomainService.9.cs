@@ -22,7 +22,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco {
     [DomainIdentifier("ProcessorOverviewLjEtlTabelasPrecoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlTabelasPrecoDomainServiceCustomAuthorization]
 
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext {
+    public partial class LjEtlTabelasPrecoDomainService {
 
         /// <summary>
         /// HasSideEffects lets the client send this query by POST, since the serialized search can
