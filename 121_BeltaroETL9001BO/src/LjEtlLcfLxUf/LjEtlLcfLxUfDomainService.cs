@@ -18,6 +18,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Every public operation of this service is first checked by this class-level authorization
     /// attribute. The per-method attributes and the manual checks inside the methods are applied on

@@ -17,6 +17,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [DomainIdentifier("ProcessorOverviewLjEtlLjFidelidadeProgramaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLjFidelidadeProgramaDomainServiceCustomAuthorization]
     [EnableClientAccess()]

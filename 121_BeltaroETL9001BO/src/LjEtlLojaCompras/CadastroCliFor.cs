@@ -8,9 +8,6 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    [Serializable()]
-	[DataContract(IsReference = false, Name = "CadastroCliFor")]
-	[BeltaroPublicationView(PrimaryKeys = "CADASTRO_CLI_FOR.NOME_CLIFOR", IsUpdatable = false, EdmName = "Beltaro.POS9503.EDM.POS9503")]
     [InjectClientsideCode("GetIdentity", @"
             if (_nomeClifor == null) _nomeClifor =  String.Empty;")]
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[CadastroCliFor];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[CADASTRO_CLI_FOR];EdmParentEntityName[];IsIQueryable[true]")]

@@ -18,9 +18,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// <summary>
     /// No Metadata documentation available.
     /// </summary>
-    [Serializable()]
-    [DataContract(IsReference = false, Name = "ComprasProduto")]
-    [BeltaroPublicationView(PrimaryKeys = "COMPRAS_PRODUTO.COR_PRODUTO,COMPRAS_PRODUTO.ENTREGA,COMPRAS_PRODUTO.PEDIDO,COMPRAS_PRODUTO.PRODUTO", IsUpdatable = false, EdmName = "Beltaro.POS9503.EDM.POS9503")]
     [InjectClientsideCode("GetIdentity", @"
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_pedido == null) _pedido =  String.Empty;

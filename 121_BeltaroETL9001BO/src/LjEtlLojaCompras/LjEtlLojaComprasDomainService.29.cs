@@ -17,7 +17,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     public partial class LjEtlLojaComprasDomainService
         : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
     {
-        public bool IsSecure { get; set; }
 
         /// <summary>
         /// The Json variant delegates so both names share one code path and one access check.

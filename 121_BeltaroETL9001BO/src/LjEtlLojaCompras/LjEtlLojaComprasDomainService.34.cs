@@ -13,7 +13,6 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
 
 
@@ -21,8 +20,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     public partial class LjEtlLojaComprasDomainService
     {
 
-        // Property used to avoid multiple executions of authorization in query methods
-        public bool IsSecure {get;set;}
 
         /// <summary>
         /// Obter as Condições de Pagamento de entradas

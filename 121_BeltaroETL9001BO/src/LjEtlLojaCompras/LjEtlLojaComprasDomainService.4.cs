@@ -14,7 +14,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
     // The identifier string names this service for the code processor; renaming it changes how
     // generated client code refers to the service.
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
 #pragma warning disable 673
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]

@@ -20,10 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// EdmParentEntityName[LOJA_COMPRA]
     /// IsIQueryable[true]
     /// </summary>
-    [global::System.Serializable()]
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name=@"wLojaCompraProduto")]
     [global::Beltaro.Tools.FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From COMPRAS_PRODUTO as #Alias# ];EdmEntityName[COMPRAS_PRODUTO];EdmParentEntityName[LOJA_COMPRA];IsIQueryable[true]")]
-    [global::Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="wLojaCompraProduto.EntityUniqueKey", IsUpdatable=false, EdmName="")]
     public partial class wLojaCompraProduto : global::Beltaro.Data.Entity
     {
         #region Member Variables

@@ -22,6 +22,7 @@ using Beltaro.ETL9001.BO;
 using Beltaro.ETL9001.BO.LjEtlLojaConserto;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaConserto {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	/// <summary>
 	/// Classe DomainService para ser utilizada como referência de desenvolvimento.
 	/// </summary>

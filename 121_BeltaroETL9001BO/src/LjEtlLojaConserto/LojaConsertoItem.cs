@@ -31,7 +31,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
     [InjectClientsideCode("GetIdentity", @"
             if (_codigoFilial == null) _codigoFilial =  String.Empty;")]
 
-    public class LojaConsertoItem : Beltaro.Data.Entity
+    public partial class LojaConsertoItem : Beltaro.Data.Entity
     {
         #region .ctors
         public LojaConsertoItem()

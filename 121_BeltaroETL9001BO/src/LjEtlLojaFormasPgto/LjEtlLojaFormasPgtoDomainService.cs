@@ -22,6 +22,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 {	
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	/// <summary>
 	/// Interface base para manipulação de informações do contexto. Contém métodos para gravação de informações do tipo table (INSERT), UPDATE e DELETE, além de métodos para localização de registros com base em chaves ou objetos de exemplo.
 	/// </summary>

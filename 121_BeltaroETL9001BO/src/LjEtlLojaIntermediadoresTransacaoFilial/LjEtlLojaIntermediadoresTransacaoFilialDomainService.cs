@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -21,6 +22,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
 {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	/// <summary>
 	/// Domain service over the POS9531 context for WEtlIntermediadoresFilial and
 	/// LojaIntermediadoresTransacaoFilial. Each public query has a Json twin that only forwards to

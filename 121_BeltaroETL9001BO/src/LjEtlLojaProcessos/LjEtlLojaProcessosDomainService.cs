@@ -5,6 +5,7 @@ using System.Data.Objects.DataClasses;
 using System.Data.Objects.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -17,6 +18,7 @@ using System.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implements application logic using the POS9531
 
     [EnableClientAccess()]

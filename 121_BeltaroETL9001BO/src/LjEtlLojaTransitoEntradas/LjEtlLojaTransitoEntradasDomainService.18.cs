@@ -18,7 +18,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     // Exposes this domain service to RIA Services clients. The class-level authorization attribute
     // applies to every operation on it.
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     #endregion
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LjEtlLojaTransitoEntradasDomainService

@@ -25,7 +25,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     		
     		
     		
-    		public Boolean IsSecure { get; set; }
 
     		[LojaTransitoEntradasQueryCustomAuthorization]
     		[LojaTransitoEntradasQueryCustomAuthorizationAuto]

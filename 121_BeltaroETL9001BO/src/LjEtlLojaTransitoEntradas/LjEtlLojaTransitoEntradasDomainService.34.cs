@@ -18,7 +18,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     using Beltaro.POS9503.EDM;
     
     [EnableClientAccess]
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization()]
     
     public partial class LjEtlLojaTransitoEntradasDomainService

@@ -24,13 +24,11 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaVendedoresDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaVendedoresDomainServiceCustomAuthorization]
     [EnableClientAccess()]
 
     public partial class LjEtlLojaVendedoresDomainService
     {
-        public bool IsSecure { get; set; }
 		#region Métodos de Leitura
 
         [QueryAttribute(HasSideEffects = true)]

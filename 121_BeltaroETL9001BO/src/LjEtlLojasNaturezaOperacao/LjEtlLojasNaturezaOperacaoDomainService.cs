@@ -7,6 +7,7 @@ using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.Linq.Expressions;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -15,6 +16,7 @@ using Beltaro.ETL9001.BO.LjEtlLojasNaturezaOperacao;
 using Beltaro.POS9531.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlLojasNaturezaOperacao
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojasNaturezaOperacaoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojasNaturezaOperacaoDomainServiceCustomAuthorization()]

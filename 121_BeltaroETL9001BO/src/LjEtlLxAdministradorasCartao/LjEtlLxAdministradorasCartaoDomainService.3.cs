@@ -20,11 +20,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
     [LjEtlLxAdministradorasCartaoDomainServiceCustomAuthorization]
     public partial class LjEtlLxAdministradorasCartaoDomainService
     {
-        /// <summary>
-        /// Tells the authorization check in GetAdministradorasCartaoNoAssociations to skip itself.
-        /// It is set to true after a successful check and can also be set from outside.
-        /// </summary>
-        public Boolean IsSecure { get; set; }
 
         /// <summary>
         /// This is the default "All" Query for the AdministradorasCartao.

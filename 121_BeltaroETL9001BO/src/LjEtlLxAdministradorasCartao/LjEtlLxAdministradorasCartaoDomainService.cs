@@ -19,6 +19,7 @@ using System.Transactions;
 
 namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	/// <summary>
 	/// Represents a DomainService class that provides access to the EntityFrameworkContext.
 	/// </summary>

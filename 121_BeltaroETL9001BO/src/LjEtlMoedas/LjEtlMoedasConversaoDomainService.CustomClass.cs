@@ -16,7 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     /// Class-level update rule for LjEtlMoedasConversao; it always returns Allowed, so only the
     /// Auto attributes below restrict access.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class MoedasConversaoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -29,7 +29,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     /// <summary>
     /// Class-level insert rule for LjEtlMoedasConversao; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class MoedasConversaoInsertCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -42,7 +42,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     /// <summary>
     /// Class-level delete rule for LjEtlMoedasConversao; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class MoedasConversaoDeleteCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -55,7 +55,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     /// <summary>
     /// Class-level query rule for LjEtlMoedasConversao; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class MoedasConversaoQueryCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)

@@ -16,7 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     /// Class-level rule for updates on LjEtlMoedas: it performs no check and always lets the call
     /// through, so any real permission check must come from the method-level Auto attributes.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class MoedasUpdateCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -30,7 +30,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     /// Class-level insert rule for LjEtlMoedas; it always returns Allowed, so access depends on the
     /// method-level checks alone.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class MoedasInsertCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -44,7 +44,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     /// Class-level delete rule for LjEtlMoedas; it always returns Allowed and reads neither the
     /// principal nor the context.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class MoedasDeleteCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -57,7 +57,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     /// <summary>
     /// Class-level query rule for LjEtlMoedas; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class MoedasQueryCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)

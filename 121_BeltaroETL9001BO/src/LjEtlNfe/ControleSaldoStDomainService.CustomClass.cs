@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// Class-level update rule for ControleSaldoSt; it always returns Allowed, so the real check
     /// sits in ControleSaldoStUpdateCustomAuthorizationAutoAttribute.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class ControleSaldoStUpdateCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -30,7 +30,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// <summary>
     /// Class-level insert rule for ControleSaldoSt; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class ControleSaldoStInsertCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -43,7 +43,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// <summary>
     /// Class-level delete rule for ControleSaldoSt; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class ControleSaldoStDeleteCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -56,7 +56,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// <summary>
     /// Class-level query rule for ControleSaldoSt; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class ControleSaldoStQueryCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -182,7 +182,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// <summary>
     /// Class-level update rule for ControleSaldoStUf; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class ControleSaldoStUfUpdateCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -195,7 +195,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// <summary>
     /// Class-level insert rule for ControleSaldoStUf; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class ControleSaldoStUfInsertCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -208,7 +208,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// <summary>
     /// Class-level delete rule for ControleSaldoStUf; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class ControleSaldoStUfDeleteCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -221,7 +221,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// <summary>
     /// Class-level query rule for ControleSaldoStUf; it always returns Allowed.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class ControleSaldoStUfQueryCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -339,7 +339,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     /// <summary>
     /// Provides the set of authorization rules defined for the <see cref="LjEtlNfeDomainService"/> DomainService class.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class, Inherited = true, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, Inherited = true, AllowMultiple = true)]
     public class LjEtlNfeDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
     {
         /// <summary>

@@ -17,6 +17,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlReservaTipo
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [DomainIdentifier("ProcessorOverviewLjEtlReservaTipoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     [LjEtlReservaTipoDomainServiceCustomAuthorization]

@@ -6,6 +6,7 @@ using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -21,6 +22,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlSat
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [LjEtlSatDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlSatDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -14,6 +14,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlSeriesNFDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {
         //------------------------------  Insira seus métodos após esta linha -------------------------------

@@ -19,7 +19,6 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco {
     [EnableClientAccess()]
     // Identifica o provedor de domínio para processamento de código customizado.
     // E informa a classe reponsável por processar a codificação customizada na codificação gerada.
-    [DomainIdentifier("ProcessorOverviewLjEtlTabelasPrecoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlTabelasPrecoDomainServiceCustomAuthorization]
 
     public partial class LjEtlTabelasPrecoDomainService {

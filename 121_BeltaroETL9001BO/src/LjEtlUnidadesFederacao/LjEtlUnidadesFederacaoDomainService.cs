@@ -12,6 +12,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [LjEtlUnidadesFederacaoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlUnidadesFederacaoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
