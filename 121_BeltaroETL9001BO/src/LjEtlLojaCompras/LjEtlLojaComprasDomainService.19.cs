@@ -9,7 +9,6 @@ using Beltaro.POS9522.EDM;
 using SolsaDex;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
-using ServiceConfiguration = System.ServiceModel.DomainServices.Hosting.ServiceConfiguration;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 

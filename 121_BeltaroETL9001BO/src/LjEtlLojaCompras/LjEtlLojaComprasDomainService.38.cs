@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using System.Linq.Dynamic;
 using System.Data.Entity;
 using System.Data.SqlTypes;
 using Beltaro.POS9503.EDM;

@@ -148,20 +148,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 
             private VisualStateRule _Co2;
 
-            [XmlIgnore]
-            [IgnoreDataMember]
-            public VisualStateRule Co2 {
-                get {
-                    return this._Co2;
-                }
-                set {
-                    if ((this._Co2 != value)) {
-                        this._Co2 = value;
-                        this.RaisePropertyChanged("Co2");
-                    }
-                }
-            }
-
             private VisualStateRule _Ce3;
 
             [IgnoreDataMember]
@@ -179,20 +165,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
             }
 
             private VisualStateRule _Co3;
-
-            [XmlIgnore]
-            [IgnoreDataMember]
-            public VisualStateRule Co3 {
-                get {
-                    return this._Co3;
-                }
-                set {
-                    if ((this._Co3 != value)) {
-                        this._Co3 = value;
-                        this.RaisePropertyChanged("Co3");
-                    }
-                }
-            }
 
             private VisualStateRule _Ce4;
 
@@ -212,20 +184,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 
             private VisualStateRule _Co4;
 
-            [XmlIgnore]
-            [IgnoreDataMember]
-            public VisualStateRule Co4 {
-                get {
-                    return this._Co4;
-                }
-                set {
-                    if ((this._Co4 != value)) {
-                        this._Co4 = value;
-                        this.RaisePropertyChanged("Co4");
-                    }
-                }
-            }
-
             private VisualStateRule _Ce5;
 
             [XmlIgnore]
@@ -243,20 +201,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
             }
 
             private VisualStateRule _Co5;
-
-            [IgnoreDataMember]
-            [XmlIgnore]
-            public VisualStateRule Co5 {
-                get {
-                    return this._Co5;
-                }
-                set {
-                    if ((this._Co5 != value)) {
-                        this._Co5 = value;
-                        this.RaisePropertyChanged("Co5");
-                    }
-                }
-            }
 
             private VisualStateRule _Ce6;
 
@@ -276,20 +220,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 
             private VisualStateRule _Co6;
 
-            [IgnoreDataMember]
-            [XmlIgnore]
-            public VisualStateRule Co6 {
-                get {
-                    return this._Co6;
-                }
-                set {
-                    if ((this._Co6 != value)) {
-                        this._Co6 = value;
-                        this.RaisePropertyChanged("Co6");
-                    }
-                }
-            }
-
             private VisualStateRule _Ce7;
 
             [XmlIgnore]
@@ -307,20 +237,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
             }
 
             private VisualStateRule _Co7;
-
-            [IgnoreDataMember]
-            [XmlIgnore]
-            public VisualStateRule Co7 {
-                get {
-                    return this._Co7;
-                }
-                set {
-                    if ((this._Co7 != value)) {
-                        this._Co7 = value;
-                        this.RaisePropertyChanged("Co7");
-                    }
-                }
-            }
 
             private VisualStateRule _Ce8;
 
@@ -340,20 +256,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 
             private VisualStateRule _Co8;
 
-            [XmlIgnore]
-            [IgnoreDataMember]
-            public VisualStateRule Co8 {
-                get {
-                    return this._Co8;
-                }
-                set {
-                    if ((this._Co8 != value)) {
-                        this._Co8 = value;
-                        this.RaisePropertyChanged("Co8");
-                    }
-                }
-            }
-
             private VisualStateRule _Ce9;
 
             [XmlIgnore]
@@ -371,20 +273,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
             }
 
             private VisualStateRule _Co9;
-
-            [XmlIgnore]
-            [IgnoreDataMember]
-            public VisualStateRule Co9 {
-                get {
-                    return this._Co9;
-                }
-                set {
-                    if ((this._Co9 != value)) {
-                        this._Co9 = value;
-                        this.RaisePropertyChanged("Co9");
-                    }
-                }
-            }
 
             private VisualStateRule _Ce10;
 

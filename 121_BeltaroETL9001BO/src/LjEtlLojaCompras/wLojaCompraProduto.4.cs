@@ -55,12 +55,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        /// <summary>
-        /// The field starts as null, and a new instance exposes null until a value is assigned. The
-        /// setter is the only place shown that writes it, so writing the field directly bypasses
-        /// validation and notifications.
-        /// </summary>
-        private Nullable<int> _Co32;
     
         /// <summary>
         /// Same pattern as Co32. Only the name, the DataMember name and the EdmKey differ, and all
@@ -93,7 +87,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co33;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO34]")]
         [DataMember( IsRequired = true, Name = "Co34", EmitDefaultValue = true)]
@@ -120,7 +113,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co34;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO35]")]
         [DataMember( IsRequired = true, Name = "Co35", EmitDefaultValue = true)]
@@ -147,7 +139,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co35;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO36]")]
         [DataMember( IsRequired = true, Name = "Co36", EmitDefaultValue = true)]
@@ -174,7 +165,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co36;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO37]")]
         [DataMember( IsRequired = true, Name = "Co37", EmitDefaultValue = true)]
@@ -201,7 +191,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co37;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO38]")]
         [DataMember( IsRequired = true, Name = "Co38", EmitDefaultValue = true)]
@@ -228,7 +217,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co38;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO39]")]
         [DataMember( IsRequired = true, Name = "Co39", EmitDefaultValue = true)]
@@ -255,7 +243,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co39;
     
         /// <summary>
         /// Co4 sits between Co39 and Co40 because the members are ordered by name as text, and
@@ -290,7 +277,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co4;
     
         /// <summary>
         /// Co40 follows Co4 in name order, not numeric order. The attribute block is otherwise
@@ -321,7 +307,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co40;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO41]")]
         [DataMember( IsRequired = true, Name = "Co41", EmitDefaultValue = true)]
@@ -348,7 +333,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co41;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO42]")]
         [DataMember( IsRequired = true, Name = "Co42", EmitDefaultValue = true)]
@@ -375,7 +359,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co42;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO43]")]
         [DataMember( IsRequired = true, Name = "Co43", EmitDefaultValue = true)]
@@ -402,7 +385,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co43;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO44]")]
         [DataMember( IsRequired = true, Name = "Co44", EmitDefaultValue = true)]
@@ -429,7 +411,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co44;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO45]")]
         [DataMember( IsRequired = true, Name = "Co45", EmitDefaultValue = true)]
@@ -456,7 +437,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co45;
     
         [FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[COMPRAS_PRODUTO.CO46]")]
         [DataMember( IsRequired = true, Name = "Co46", EmitDefaultValue = true)]
@@ -486,7 +466,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 }
             }
         }
-        private Nullable<int> _Co46;
 
         #endregion
 

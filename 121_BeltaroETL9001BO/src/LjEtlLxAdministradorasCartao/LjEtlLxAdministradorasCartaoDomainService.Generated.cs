@@ -14,7 +14,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
     using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using Beltaro.POS9531.EDM;
     using Beltaro.Data;
-    using System.Linq.Dynamic;    
     
     
     public partial class LjEtlLxAdministradorasCartaoDomainService
