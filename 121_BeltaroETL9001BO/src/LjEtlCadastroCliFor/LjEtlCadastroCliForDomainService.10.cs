@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -21,6 +22,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	#region Domain Service Class
 
 	/// <summary>

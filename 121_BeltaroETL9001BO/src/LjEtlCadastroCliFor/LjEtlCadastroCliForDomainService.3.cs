@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
@@ -15,6 +16,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlCadastroCliForDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
 

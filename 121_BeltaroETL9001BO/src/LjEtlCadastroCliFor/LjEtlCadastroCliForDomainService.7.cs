@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System.Data.Entity;
 using System.Linq;
 using System.ServiceModel.DomainServices;
@@ -11,7 +12,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
-	[DomainIdentifier("ProcessorOverviewLjEtlCadastroCliForDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	[EnableClientAccess()]
 	[LjEtlCadastroCliForDomainServiceCustomAuthorization]
 	public partial class LjEtlCadastroCliForDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

@@ -1,6 +1,7 @@
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
 	#region Usings
+	using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 	using System;
 	using System.Linq;
 	using System.Data;
@@ -21,7 +22,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 	/// <summary>
 	/// Esta classe será utilizada por clientes Silverlight através do WCF RiaServices
 	/// </summary>
-	[DomainIdentifierAttribute( "ProcessorOverviewLjEtlCadastroCliForDomainService", CodeProcessor = typeof( MethodPatchingCodeProcessor ) )]
 	[EnableClientAccess()]
 	[LjEtlCadastroCliForDomainServiceCustomAuthorization]
 	public partial class LjEtlCadastroCliForDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

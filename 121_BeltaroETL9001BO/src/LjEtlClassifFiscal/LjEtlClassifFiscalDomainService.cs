@@ -12,6 +12,7 @@ using Beltaro.ETL9001.BO.LjEtlClassifFiscal;
 
 namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 {	
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	/// <summary>
 	/// Providing CRUD operations, entities: 
 	///     - CLASSIF_FISCAL.
@@ -20,7 +21,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 	/// Place custom code in a partial class.
 	/// </remarks>
     [EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLjEtlClassifFiscalDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[LjEtlClassifFiscalDomainServiceCustomAuthorization()]
     public class LjEtlClassifFiscalDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {  

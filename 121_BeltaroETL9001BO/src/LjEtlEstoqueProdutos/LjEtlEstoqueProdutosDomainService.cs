@@ -14,6 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	#region Metadata
 
 	/// <summary>
@@ -21,7 +22,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 	/// </summary>
 	[EnableClientAccess]
 	[LjEtlEstoqueProdutosDomainServiceCustomAuthorization]
-	[DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
 		private bool _controlKeyMapping;

@@ -1,5 +1,6 @@
 #region Usings
 
+using Beltaro.ETL9001.BO.LjEtlLojaCompras;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -21,7 +22,6 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
 	// Implements application logic using the POS9531 context.
 	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLjEtlFiliaisDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[LjEtlFiliaisDomainServiceCustomAuthorization]
 	public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
 	{

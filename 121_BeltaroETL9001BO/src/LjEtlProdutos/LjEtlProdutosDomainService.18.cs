@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlProdutosPrecos;
 using Beltaro.Data;
 using Beltaro.POS9531.EDM;
 using System.Collections.Generic;
@@ -23,6 +24,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         #region GetEtl01ProdutosPrecosByEntitySearchNoAssociations

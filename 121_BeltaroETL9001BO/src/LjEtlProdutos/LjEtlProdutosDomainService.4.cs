@@ -1,3 +1,4 @@
+using Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
@@ -14,7 +15,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     
     
     // Especificação e atribuições de segurança por domínio.
-    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlProdutosDomainServiceCustomAuthorization()]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

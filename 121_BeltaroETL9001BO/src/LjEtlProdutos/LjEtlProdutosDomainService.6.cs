@@ -1,5 +1,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor;
     using System;
     using System.Linq;
     using System.ServiceModel.DomainServices;
@@ -10,7 +11,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     using Beltaro.POS9531.EDM;
 
 
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlProdutosDomainServiceCustomAuthorization()]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
