@@ -12,7 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 	using System.Transactions;
 	using Beltaro.Tools;
 	using Beltaro.Data;
-	using beltaro.Business.ApplicationTools;
 	using System.Data;
     using System.Security.Cryptography;
 	using Beltaro.ETL9001.BO.LjEtlLjAReceberCheques;

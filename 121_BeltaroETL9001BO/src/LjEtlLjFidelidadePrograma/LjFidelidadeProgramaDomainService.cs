@@ -1,8 +1,5 @@
 using System.Web;
 using System.ServiceModel.DomainServices.Server;
-using ETL9001.Resources;
-using ETL9001.Resources.LjFidelidadeProgramaResources;
-using ETL9001.EDMx;
 using Beltaro.Tools;
 
 

@@ -10,6 +10,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
     using System.Data.Objects.DataClasses;
     using System.Linq;
     using System.ServiceModel.DomainServices;
+    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;

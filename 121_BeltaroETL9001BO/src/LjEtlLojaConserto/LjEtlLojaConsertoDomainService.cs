@@ -17,10 +17,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
         /// <summary>
         /// HasSideEffects=true makes the client send this query as a POST instead of a GET.
         /// </summary>
-        [Beltaro.POS9531.EDM.LojaConsertoQueryCustomAuthorization]
-        [Beltaro.POS9531.EDM.LojaConsertoQueryCustomAuthorizationAuto]
+        [LojaConsertoQueryCustomAuthorization]
+        [LojaConsertoQueryCustomAuthorizationAuto]
         [System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=true)]
-        public System.Linq.IQueryable<Beltaro.POS9531.EDM.LojaConserto> GetLojaConserto() {
+        public System.Linq.IQueryable<LojaConserto> GetLojaConserto() {
             // IsSecure is set only after a successful check, so later calls on this same service
             // instance skip authorization.
             if ((! this.IsSecure)) {
@@ -33,7 +33,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
                             || (false == ",GetLojaConserto,GetJsonLojaConserto,".Contains("," + this.ServiceContext.Operation.Name + ",")))) {
                     // The attribute's Authorize is called directly so the check also happens when
                     // this method is reached by a path other than those two operations.
-                    System.ComponentModel.DataAnnotations.AuthorizationResult databaseAuthorizationResult = new Beltaro.POS9531.EDM.LojaConsertoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    System.ComponentModel.DataAnnotations.AuthorizationResult databaseAuthorizationResult = new LojaConsertoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if ((databaseAuthorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)) {
                         // A denied result ends the request here with the result's message, and
                         // IsSecure stays false.
@@ -50,8 +50,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
             // StringConvert takes only double or decimal. Items are matched to their order on both
             // PROTOCOLO and CODIGO_FILIAL, and repair reasons are matched on those two plus
             // ITEM_CONSERTO. An order with no items gets an empty list, not null.
-            System.Linq.IQueryable<Beltaro.POS9531.EDM.LojaConserto> query = ((System.Linq.IQueryable<Beltaro.POS9531.EDM.LojaConserto>)(((System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>)(this)).ObjectContext.LOJA_CONSERTO.OrderBy(entity0 => entity0.DATA_PARA_TRANSFERENCIA)
-                        .Select(entity1 => new Beltaro.POS9531.EDM.LojaConserto {
+            System.Linq.IQueryable<LojaConserto> query = ((System.Linq.IQueryable<LojaConserto>)(((System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>)(this)).ObjectContext.LOJA_CONSERTO.OrderBy(entity0 => entity0.DATA_PARA_TRANSFERENCIA)
+                        .Select(entity1 => new LojaConserto {
                             ChecksumOrigem = entity1.CHECKSUM_ORIGEM,
                             CodigoClienteFk = entity1.CODIGO_CLIENTE_FK,
                             CodigoFilial = entity1.CODIGO_FILIAL,
@@ -71,7 +71,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
                             LojaConsertoItemList = (this.ObjectContext.LOJA_CONSERTO_ITEM
                                     .Where(entity1i => (entity1i.PROTOCOLO == entity1.PROTOCOLO)
                                             && (entity1i.CODIGO_FILIAL == entity1.CODIGO_FILIAL))
-                                    .Select(entity1i => new Beltaro.POS9531.EDM.LojaConsertoItem {
+                                    .Select(entity1i => new LojaConsertoItem {
                                         ChecksumOrigem = entity1i.CHECKSUM_ORIGEM,
                                         CodigoFilial = entity1i.CODIGO_FILIAL,
                                         CorProdutoFk = entity1i.COR_PRODUTO_FK,
@@ -94,7 +94,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
                                         LojaConsertoItemMotivoList = (this.ObjectContext.LOJA_CONSERTO_ITEM_MOTIVO
                                                 .Where(entity2 => (entity2.CODIGO_FILIAL == entity1i.CODIGO_FILIAL)
                                                         && (entity2.ITEM_CONSERTO == entity1i.ITEM_CONSERTO)
-                                                        && (entity2.PROTOCOLO == entity1i.PROTOCOLO)).Select(entity2 => new Beltaro.POS9531.EDM.LojaConsertoItemMotivo {
+                                                        && (entity2.PROTOCOLO == entity1i.PROTOCOLO)).Select(entity2 => new LojaConsertoItemMotivo {
                                                             ChecksumOrigem = entity2.CHECKSUM_ORIGEM,
                                                             CodigoFilial = entity2.CODIGO_FILIAL,
                                                             CodMotivoConserto = entity2.COD_MOTIVO_CONSERTO,
@@ -107,7 +107,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
             // The query is passed by ref, so this hook may replace the query that is returned.
             // Because it runs after the projection, any filter it adds applies to the projected
             // LojaConserto shape and not to the table rows.
-            Beltaro.POS9531.EDM.LojaConserto.OnSearching(ref query, false, null);
+            LojaConserto.OnSearching(ref query, false, null);
             return query;
         }
     }

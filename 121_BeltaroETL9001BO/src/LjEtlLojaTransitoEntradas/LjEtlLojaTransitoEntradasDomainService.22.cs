@@ -5,13 +5,11 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.POS9503.EDM;
-using PriviNia.BO;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using System.Transactions;
-using PriviNia.BO.LN_BO_Base;
 using rh = System.Globalization.CultureInfo;
 
 

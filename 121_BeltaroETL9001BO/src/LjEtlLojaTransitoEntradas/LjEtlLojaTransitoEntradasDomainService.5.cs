@@ -12,8 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     using Beltaro.POS9503.EDM;
     using Beltaro.POS9522.EDM;
     using Beltaro.Tools;
-    using Beltaro.Tools.Cache;
-    using global::Beltaro.Tools.Seguranca;
     
     
     [EnableClientAccessAttribute()]
