@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
@@ -17,6 +16,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [DomainIdentifier("ProcessorOverviewLjEtlLjFidelidadeProgramaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLjFidelidadeProgramaDomainServiceCustomAuthorization]
     [EnableClientAccess()]

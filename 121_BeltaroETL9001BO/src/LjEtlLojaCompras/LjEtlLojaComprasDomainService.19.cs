@@ -9,11 +9,10 @@ using Beltaro.POS9522.EDM;
 using SolsaDex;
 using Beltaro.POS9531.EDM;
 using Beltaro.Tools;
-using ServiceConfiguration = System.ServiceModel.DomainServices.Hosting.ServiceConfiguration;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<ObjectContext_LjEtlLojaComprasDomainService>, IDataServiceContext {
+    public partial class LjEtlLojaComprasDomainService {
         #region Métodos Gerados
 
         /// <summary>

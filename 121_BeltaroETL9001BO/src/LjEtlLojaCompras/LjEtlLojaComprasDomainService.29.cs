@@ -13,12 +13,10 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
     public partial class LjEtlLojaComprasDomainService
         : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
     {
-        public bool IsSecure { get; set; }
 
         /// <summary>
         /// The Json variant delegates so both names share one code path and one access check.

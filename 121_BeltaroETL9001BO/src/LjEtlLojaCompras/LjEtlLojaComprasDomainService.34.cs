@@ -13,16 +13,13 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
 
 
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 
-        // Property used to avoid multiple executions of authorization in query methods
-        public bool IsSecure {get;set;}
 
         /// <summary>
         /// Obter as Condições de Pagamento de entradas

@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using System.Linq.Dynamic;
 using System.Data.Entity;
 using System.Data.SqlTypes;
 using Beltaro.POS9503.EDM;
@@ -16,10 +15,9 @@ using Beltaro.POS9503.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     // Implements application logic using the POS9503 context.
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Read-only query for client access: besides the service-level authorization attribute,

@@ -22,13 +22,13 @@ using Beltaro.ETL9001.BO;
 using Beltaro.ETL9001.BO.LjEtlLojaConserto;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaConserto {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	/// <summary>
 	/// Classe DomainService para ser utilizada como referência de desenvolvimento.
 	/// </summary>
-	[DomainIdentifier("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LjEtlLojaConsertoDomainServiceCustomAuthorization]
 	[EnableClientAccess()]
-	public partial class LjEtlLojaConsertoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
+	public partial class LjEtlLojaConsertoDomainService {
 
         /// <summary>
         /// This is true only while SaveEntities is submitting. It makes Submit record temporary and

@@ -16,16 +16,10 @@ using Beltaro.Data;
 namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 {
     // Implements application logic using the Beltaro.POS9531.EDM.POS9531 context.
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLxAdministradorasCartaoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccessAttribute()]
     [LjEtlLxAdministradorasCartaoDomainServiceCustomAuthorization]
-    public partial class LjEtlLxAdministradorasCartaoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>,IDataServiceContext
+    public partial class LjEtlLxAdministradorasCartaoDomainService
     {
-        /// <summary>
-        /// Tells the authorization check in GetAdministradorasCartaoNoAssociations to skip itself.
-        /// It is set to true after a successful check and can also be set from outside.
-        /// </summary>
-        public Boolean IsSecure { get; set; }
 
         /// <summary>
         /// This is the default "All" Query for the AdministradorasCartao.
