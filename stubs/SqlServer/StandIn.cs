@@ -2,6 +2,7 @@
 // System.Data.SQLite providers. Mono's System.Data.Entity lacks the schema resources (System.Data.Resources.*)
 // that EF4 loads its metadata against; EntityFramework 6's assembly embeds the same resources under the same
 // names, so a host calls Install() once before its first entity context and they are answered from there.
+// Install() also registers SQL Server's built-in functions the queries call (SqlServer.ssdl) with SQLite.
 using System;
 using System.Reflection;
 
@@ -18,6 +19,9 @@ namespace SqlServer
             Assembly schemas = typeof(System.Data.Entity.DbContext).Assembly;
             AppDomain.CurrentDomain.ResourceResolve += (sender, args) =>
                 args.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal) ? schemas : null;
+            System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(StrFunction));
+            System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(DatePartFunction));
+            System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(DateNameFunction));
         }
     }
 }
