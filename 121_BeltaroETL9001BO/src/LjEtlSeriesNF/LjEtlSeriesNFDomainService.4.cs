@@ -275,7 +275,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         [Query(HasSideEffects = false)]
         [wSeriesNfQueryCustomAuthorization()]
         [wSeriesNfQueryCustomAuthorizationAuto()]
-        public IEnumerable<Beltaro.ETL9001.BO.wSeriesNf.wSeriesNf> GetJsonwSeriesNfByEntitySearch(String serializedEntitySearch)
+        public IEnumerable<wSeriesNf> GetJsonwSeriesNfByEntitySearch(String serializedEntitySearch)
 		{
 		    // This passes the same serialized search through unchanged, so results match the
 		    // method it delegates to.
@@ -288,7 +288,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         [Query(HasSideEffects = false)]
         [wSeriesNfQueryCustomAuthorization()]
         [wSeriesNfQueryCustomAuthorizationAuto()]
-        public IEnumerable<Beltaro.ETL9001.BO.wSeriesNf.wSeriesNf> GetJsonwSeriesNfByEntitySearchNoAssociations(String serializedEntitySearch)
+        public IEnumerable<wSeriesNf> GetJsonwSeriesNfByEntitySearchNoAssociations(String serializedEntitySearch)
 		{
 		    // This delegates to the variant that leaves out associations, with the same search
 		    // text.
@@ -302,7 +302,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         [Query(HasSideEffects = false)]
         [FaturamentoSequenciaisQueryCustomAuthorization()]
         [FaturamentoSequenciaisQueryCustomAuthorizationAuto()]
-        public IQueryable<Beltaro.ETL9001.BO.FaturamentoSequenciais.FaturamentoSequenciais> GetJsonFaturamentoSequenciaisByEntitySearch(String serializedEntitySearch)
+        public IQueryable<FaturamentoSequenciais> GetJsonFaturamentoSequenciaisByEntitySearch(String serializedEntitySearch)
 		{
 		    return this.GetFaturamentoSequenciaisByEntitySearch(serializedEntitySearch);
 		}

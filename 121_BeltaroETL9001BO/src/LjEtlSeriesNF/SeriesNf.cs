@@ -24,7 +24,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
     [Serializable()]
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlSeriesNFDomainService:LxStatusRegistro];CompositionHierarchy[SeriesNf];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[SERIES_NF];EdmParentEntityName[];IsIQueryable[true]")]
     [BeltaroPublicationView(PrimaryKeys = "SERIES_NF.SERIE_NF", IsUpdatable = false, EdmName = "Beltaro.POS9531.EDM.POS9531")]
-	[InjectClientsideCode(functionName="GetIdentity",codeLines=
+	[InjectClientsideCode("GetIdentity",
 @"
             if (_serieNf == null) _serieNf =  String.Empty;")]
     public class SeriesNf : Beltaro.Data.Entity
