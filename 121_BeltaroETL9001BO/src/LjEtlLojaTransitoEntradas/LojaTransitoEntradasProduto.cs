@@ -18,7 +18,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     /// </summary>
     [Serializable()]
     [DataContract(IsReference = false), BeltaroPublicationView(PrimaryKeys="LOJA_TRANSITO_PRODUTO.COR_PRODUTO,LOJA_TRANSITO_PRODUTO.FILIAL,LOJA_TRANSITO_PRODUTO.PRODUTO,LOJA_TRANSITO_PRODUTO.ROMANEIO_PRODUTO", IsUpdatable=false, EdmName="Beltaro.POS9503.EDM.POS9503")]
-    [InjectClientsideCode(Key="GetIdentity", Text= @"
+    [InjectClientsideCode("GetIdentity", @"
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_filial == null) _filial =  String.Empty;
             if (_produto == null) _produto =  String.Empty;
