@@ -1,6 +1,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
-    using Beltaro.ETL9001.BO.LjEtlLojaCompras;
+    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     using System;
     using System.Data.Objects;
     using System.ServiceModel.DomainServices.EntityFramework;
