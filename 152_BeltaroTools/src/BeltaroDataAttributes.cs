@@ -55,6 +55,8 @@ namespace Beltaro.Tools
   {
     public BeltaroPublicationFieldAttribute() { }
 
+    public BeltaroPublicationFieldAttribute(bool isSuggestion, string lookUpInfo, string edmKey) : this(edmKey, lookUpInfo, isSuggestion) { }
+
     public BeltaroPublicationFieldAttribute(string edmKey, string lookUpInfo, bool isSuggestion)
     {
       EdmKey = edmKey; LookUpInfo = lookUpInfo; IsSuggestion = isSuggestion;
