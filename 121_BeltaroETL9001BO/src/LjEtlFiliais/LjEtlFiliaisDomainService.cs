@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
+    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -35,7 +36,6 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         private string connectionString;
         private bool _isInitialized = false;
 
-		public bool IsSecure { get; set; }
         public Dictionary<string, string> Headers { get; set; }
 
         private ChangeSet currentChangeSet;

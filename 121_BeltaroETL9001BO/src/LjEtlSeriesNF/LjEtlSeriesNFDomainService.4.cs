@@ -13,7 +13,7 @@ using System.ServiceModel.DomainServices.Server;
 namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 {
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlSeriesNFDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlSeriesNFDomainService
 	{
         #region BusinessFilter
 
@@ -275,7 +275,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         [Query(HasSideEffects = false)]
         [wSeriesNfQueryCustomAuthorization()]
         [wSeriesNfQueryCustomAuthorizationAuto()]
-        public IEnumerable<Beltaro.ETL9001.BO.wSeriesNf.wSeriesNf> GetJsonwSeriesNfByEntitySearch(String serializedEntitySearch)
+        public IEnumerable<wSeriesNf> GetJsonwSeriesNfByEntitySearch(String serializedEntitySearch)
 		{
 		    // This passes the same serialized search through unchanged, so results match the
 		    // method it delegates to.
@@ -288,7 +288,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         [Query(HasSideEffects = false)]
         [wSeriesNfQueryCustomAuthorization()]
         [wSeriesNfQueryCustomAuthorizationAuto()]
-        public IEnumerable<Beltaro.ETL9001.BO.wSeriesNf.wSeriesNf> GetJsonwSeriesNfByEntitySearchNoAssociations(String serializedEntitySearch)
+        public IEnumerable<wSeriesNf> GetJsonwSeriesNfByEntitySearchNoAssociations(String serializedEntitySearch)
 		{
 		    // This delegates to the variant that leaves out associations, with the same search
 		    // text.
@@ -302,7 +302,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         [Query(HasSideEffects = false)]
         [FaturamentoSequenciaisQueryCustomAuthorization()]
         [FaturamentoSequenciaisQueryCustomAuthorizationAuto()]
-        public IQueryable<Beltaro.ETL9001.BO.FaturamentoSequenciais.FaturamentoSequenciais> GetJsonFaturamentoSequenciaisByEntitySearch(String serializedEntitySearch)
+        public IQueryable<FaturamentoSequenciais> GetJsonFaturamentoSequenciaisByEntitySearch(String serializedEntitySearch)
 		{
 		    return this.GetFaturamentoSequenciaisByEntitySearch(serializedEntitySearch);
 		}

@@ -19,10 +19,9 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco {
     [EnableClientAccess()]
     // Identifica o provedor de domínio para processamento de código customizado.
     // E informa a classe reponsável por processar a codificação customizada na codificação gerada.
-    [DomainIdentifier("ProcessorOverviewLjEtlTabelasPrecoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlTabelasPrecoDomainServiceCustomAuthorization]
 
-    public partial class LjEtlTabelasPrecoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext {
+    public partial class LjEtlTabelasPrecoDomainService {
 
         /// <summary>
         /// HasSideEffects lets the client send this query by POST, since the serialized search can
