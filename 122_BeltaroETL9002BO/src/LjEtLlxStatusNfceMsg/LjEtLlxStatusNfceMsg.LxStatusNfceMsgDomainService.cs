@@ -424,7 +424,7 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 			query = inList.Select(Expression.Lambda<Func<LX_STATUS_NFCE_MSG, LxStatusNfceMsg>>(listInit, new ParameterExpression[] { param }));
 			// False means the associations variant. The NoAssociations, paged and
 			// by-search-NoAssociations methods pass true.
-			LxStatusNfceMsg.OnSearching(ref query, false, null);
+			LxStatusNfceMsg.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
 			return query;
 		}
@@ -479,7 +479,7 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 							,Expression.Bind(typeof(LxStatusNfceMsg).GetMethod("set_TabelaRep", new Type[] { typeof(string) }), Expression.Constant("LX_STATUS_NFCE_MSG", typeof(string)))
 					});
 			query = inList.Select(Expression.Lambda<Func<LX_STATUS_NFCE_MSG, LxStatusNfceMsg>>(listInit, new ParameterExpression[] { param }));
-			LxStatusNfceMsg.OnSearching(ref query, true, null);
+			LxStatusNfceMsg.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
 			return query;
 		}

@@ -35,7 +35,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo {
                         Inativo = entity0.INATIVO});
 			// The projected query is passed by ref so the search hook can replace it with a
 			// filtered query before it is returned.
-			ClientesVarejoEmpresa.OnSearching(ref result, false, null);
+			ClientesVarejoEmpresa.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return result;
         }
 

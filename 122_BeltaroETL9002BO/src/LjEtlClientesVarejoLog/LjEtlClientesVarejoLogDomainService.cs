@@ -408,7 +408,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoLog
             // FiltroRep and TabelaRep are constants set in the projection, not table columns, so
             // every row carries "" and "CLIENTES_VAREJO_LOG".
             IQueryable<ClientesVarejoLog> query = queryResult.Select(entity0 => new ClientesVarejoLog { Bairro = entity0.BAIRRO, Cep = entity0.CEP, Cidade = entity0.CIDADE, ClienteVarejo = entity0.CLIENTE_VAREJO, CodigoCliente = entity0.CODIGO_CLIENTE, Complemento = entity0.COMPLEMENTO, CpfCgc = entity0.CPF_CGC, DataAlteracao = entity0.DATA_ALTERACAO, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, Ddd = entity0.DDD, Email = entity0.EMAIL, Endereco = entity0.ENDERECO, LxStatusClienteLog = entity0.LX_STATUS_CLIENTE_LOG, Numero = entity0.NUMERO, Pais = entity0.PAIS, PfPj = entity0.PF_PJ, RgIe = entity0.RG_IE, Telefone = entity0.TELEFONE, TipoLogradouro = entity0.TIPO_LOGRADOURO, Uf = entity0.UF, FiltroRep = "", TabelaRep="CLIENTES_VAREJO_LOG"});
-	ClientesVarejoLog.OnSearching(ref query, false, null);
+	ClientesVarejoLog.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -426,7 +426,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoLog
             ObjectSet<Beltaro.POS9531.EDM.CLIENTES_VAREJO_LOG> queryResult = this.ObjectContext.CLIENTES_VAREJO_LOG;
 
             IQueryable<ClientesVarejoLog> query = queryResult.Select(entity0 => new ClientesVarejoLog { Bairro = entity0.BAIRRO, Cep = entity0.CEP, Cidade = entity0.CIDADE, ClienteVarejo = entity0.CLIENTE_VAREJO, CodigoCliente = entity0.CODIGO_CLIENTE, Complemento = entity0.COMPLEMENTO, CpfCgc = entity0.CPF_CGC, DataAlteracao = entity0.DATA_ALTERACAO, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, Ddd = entity0.DDD, Email = entity0.EMAIL, Endereco = entity0.ENDERECO, LxStatusClienteLog = entity0.LX_STATUS_CLIENTE_LOG, Numero = entity0.NUMERO, Pais = entity0.PAIS, PfPj = entity0.PF_PJ, RgIe = entity0.RG_IE, Telefone = entity0.TELEFONE, TipoLogradouro = entity0.TIPO_LOGRADOURO, Uf = entity0.UF, FiltroRep = "", TabelaRep="CLIENTES_VAREJO_LOG" });
-	ClientesVarejoLog.OnSearching(ref query, true, null);
+	ClientesVarejoLog.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 

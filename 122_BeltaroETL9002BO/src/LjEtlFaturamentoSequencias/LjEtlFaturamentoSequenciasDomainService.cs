@@ -324,7 +324,7 @@ namespace Beltaro.ETL9002.BO.LjEtlFaturamentoSequencias
 				TabelaRep = "FATURAMENTO_SEQUENCIAIS"
 			});
 
-			FaturamentoSequenciais.OnSearching(ref query, false, null);
+			FaturamentoSequenciais.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
 			return query;
 		}
@@ -351,7 +351,7 @@ namespace Beltaro.ETL9002.BO.LjEtlFaturamentoSequencias
 				TabelaRep = "FATURAMENTO_SEQUENCIAIS"
 			});
 
-			FaturamentoSequenciais.OnSearching(ref query, true, null);
+			FaturamentoSequenciais.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return query;
 		}
 

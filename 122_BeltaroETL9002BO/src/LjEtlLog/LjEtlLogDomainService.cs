@@ -552,7 +552,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
             // false marks the query variant with associations. OnSearching may replace the query
             // through ref.
-            LjEtlLog.OnSearching(ref query, false, null);
+            LjEtlLog.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -604,7 +604,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
                         TabelaRep = "LJ_ETL_LOG"
                     };
 
-            LjEtlLog.OnSearching(ref query, true, null);
+            LjEtlLog.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -659,7 +659,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
                     };
 
             // false marks the variant with associations.
-            LjEtlLogStatus.OnSearching(ref query, false, null);
+            LjEtlLogStatus.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -710,7 +710,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
                     };
 
             // true marks the variant without associations.
-            LjEtlLogStatus.OnSearching(ref query, true, null);
+            LjEtlLogStatus.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 

@@ -469,7 +469,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 
             // The false flag marks the variant with associations. The NoAssociations methods pass
             // true.
-            LojaCaixaConferencia.OnSearching(ref query, false, null);
+            LojaCaixaConferencia.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -526,7 +526,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 				};
 
             // The true flag marks the no-associations variant.
-            LojaCaixaConferencia.OnSearching(ref query, true, null);
+            LojaCaixaConferencia.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
         #endregion

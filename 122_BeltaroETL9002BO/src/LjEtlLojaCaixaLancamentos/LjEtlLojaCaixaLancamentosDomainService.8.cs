@@ -64,7 +64,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
 			// OnSearching receives the query by reference, so it may replace the query with a
 			// filtered or extended one; the method returns whatever it leaves in results, not the
 			// projection built above.
-			LojaCaixaLancamentos.OnSearching(ref results, true, null);
+			LojaCaixaLancamentos.OnSearching(ref results, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return results;
 		}
 

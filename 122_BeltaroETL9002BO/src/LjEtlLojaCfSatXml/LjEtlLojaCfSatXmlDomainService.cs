@@ -465,7 +465,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml
  
             // The false flag marks the query as the full variant; the NoAssociations queries pass
             // true.
-            LojaCfSatXml.OnSearching(ref query, false, null);
+            LojaCfSatXml.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return query;
         }
@@ -515,7 +515,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml
                             FiltroRep = "ID_CF_SAT_XML=" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal?)entity0.ID_CF_SAT_XML).Trim() + "{#}ID_LOJA_CF_SAT=" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal?)entity0.ID_LOJA_CF_SAT).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL,
                             TabelaRep = "LOJA_CF_SAT_XML",
                          };
-            LojaCfSatXml.OnSearching(ref query, true, null);
+            LojaCfSatXml.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
         [Invoke(HasSideEffects = true)]

@@ -531,7 +531,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 						}
 						)
 						};
-			LojaImpressorasFiscais.OnSearching(ref query, false, null);
+			LojaImpressorasFiscais.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return query;
 		}
 		
@@ -593,7 +593,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 							FiltroRep = ( "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}ID_IMPRESSORA=" + (SqlFunctions.StringConvert((decimal)entity0.ID_IMPRESSORA)).Trim() ),
 							TabelaRep = "LOJA_IMPRESSORAS_FISCAIS"
 						};
-			LojaImpressorasFiscais.OnSearching(ref query, true, null);
+			LojaImpressorasFiscais.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return query;
 		}
 		

@@ -346,7 +346,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
                                                            FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}NUMERO_DE_SERIE=" + entity0.NUMERO_DE_SERIE
                                                        });
             
-            LjCadastroMaquinaPos.OnSearching(ref result, false, null);
+            LjCadastroMaquinaPos.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return result;
         }
@@ -393,7 +393,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
                                                            FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}NUMERO_DE_SERIE=" + entity0.NUMERO_DE_SERIE
                                                        });
             
-            LjCadastroMaquinaPos.OnSearching(ref result, true, null);
+            LjCadastroMaquinaPos.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return result;
         }

@@ -59,7 +59,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio {
             };
             // OnSearching can rewrite the query before it is returned; the query runs only when
             // the caller enumerates it.
-            LojaSaidasRomaneio.OnSearching(ref result, true, null);
+            LojaSaidasRomaneio.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return result;
         }
         [LojaSaidasRomaneioProdutoQueryCustomAuthorization()]

@@ -54,7 +54,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
             // OnSearching takes the query by ref and may replace it with a filtered or reshaped
             // one. It must run after the projection, because it works on LojaEventosLog and not on
             // the store entity, and before the return, so that the caller gets its version.
-            LojaEventosLog.OnSearching(ref result, true, null);
+            LojaEventosLog.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return result;
         }
 

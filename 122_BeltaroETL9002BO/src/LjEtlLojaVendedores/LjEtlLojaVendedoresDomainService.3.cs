@@ -62,7 +62,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 			// OnSearching receives the query by ref and may replace it, so the caller must return
 			// the variable after this call rather than the original projection; false and null are
 			// passed as the flags for this search path.
-			WEtlLojaVendedores.OnSearching(ref result, false, null);
+			WEtlLojaVendedores.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return result;
         }
 

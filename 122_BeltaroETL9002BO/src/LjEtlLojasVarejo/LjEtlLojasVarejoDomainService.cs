@@ -443,7 +443,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
             
                         // The last argument is null because no search list applies to the
                         // unfiltered listing.
-                        LojasVarejo.OnSearching(ref query, false, null);
+                        LojasVarejo.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return query;
         }
@@ -484,7 +484,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
                 TabelaRep = "LOJAS_VAREJO",
             });
             
-                        LojasVarejo.OnSearching(ref query, true, null);
+                        LojasVarejo.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return query;
         }

@@ -390,7 +390,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
 
             // The second argument is false here and true in the NoAssociations variants. That flag
             // is the only difference between the two queries.
-            LxLogLanranix.OnSearching(ref result, false, null);
+            LxLogLanranix.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return result;
         }
@@ -442,7 +442,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                 TabelaRep = "LX_LOG_LANRANIX",
             });
 
-            LxLogLanranix.OnSearching(ref result, true, null);
+            LxLogLanranix.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return result;
         }

@@ -59,7 +59,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
                 FiltroRep = "VERSAO_APLICATIVO=" + entity0.VERSAO_APLICATIVO
             });
             // OnSearching may replace the query through ref before it is returned.
-            LjIdPafEcf.OnSearching(ref result, true, null);
+            LjIdPafEcf.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return result;
         }
 

@@ -361,7 +361,7 @@ namespace Beltaro.ETL9002.BO.LjEtlParametros
                                     FiltroRep = "PARAMETRO=" + entity0.PARAMETRO,
                                     TabelaRep = "PARAMETROS"
                                };
-            Parametros.OnSearching(ref query, false, null);
+            Parametros.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -403,7 +403,7 @@ namespace Beltaro.ETL9002.BO.LjEtlParametros
                                     FiltroRep = "PARAMETRO=" + entity0.PARAMETRO,
                                     TabelaRep = "PARAMETROS"
                                };
-            Parametros.OnSearching(ref query, true, null);
+            Parametros.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 

@@ -155,7 +155,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
             });
             // This hook receives the query by ref, so it can replace or narrow it before it is
             // returned. Passing false and null gives it no extra search arguments.
-            WEtlUnicoVitrinePedido.OnSearching(ref _result, false, null);
+            WEtlUnicoVitrinePedido.OnSearching(ref _result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return _result;
             
         }

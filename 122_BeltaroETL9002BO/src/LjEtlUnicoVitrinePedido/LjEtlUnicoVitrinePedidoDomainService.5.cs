@@ -111,7 +111,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 
             // The query is passed by ref, so OnSearching can replace it, and the returned query
             // may differ from the projection above.
-            WEtlUnicoVitrinePedido.OnSearching(ref serviceQuery, true, null);
+            WEtlUnicoVitrinePedido.OnSearching(ref serviceQuery, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return serviceQuery;
         }

@@ -506,7 +506,7 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
                         TabelaRep = "LOJA_VENDA_TROCA_TICKET"
                     };
 
-            LojaVendaTrocaTicket.OnSearching(ref returnQuery, false, null);
+            LojaVendaTrocaTicket.OnSearching(ref returnQuery, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return returnQuery;
         }
@@ -567,7 +567,7 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
                         TabelaRep = "LOJA_VENDA_TROCA_TICKET"
                     };
 
-            LojaVendaTrocaTicket.OnSearching(ref returnQuery, true, null);
+            LojaVendaTrocaTicket.OnSearching(ref returnQuery, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return returnQuery;
         }
