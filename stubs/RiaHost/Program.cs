@@ -6,7 +6,6 @@
 //   RiaHost <assembly> <domain service type> query  <operation> [JSON parameter ...]
 //   RiaHost <assembly> <domain service type> invoke <operation> [JSON parameter ...]
 //   RiaHost <assembly> <domain service type> submit <Insert|Update|Delete> <entity type> <JSON entity> [JSON original]
-//   RiaHost <assembly> <domain service type> bulk   <JSON array of {Operation, Type, Entity, Original}>  (one change set)
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -26,7 +25,6 @@ namespace RiaHost
             {
                 Console.Error.WriteLine("usage: RiaHost <assembly> <domain service type> query|invoke <operation> [JSON parameter ...]");
                 Console.Error.WriteLine("       RiaHost <assembly> <domain service type> submit Insert|Update|Delete <entity type> <JSON entity> [JSON original]");
-                Console.Error.WriteLine("       RiaHost <assembly> <domain service type> bulk <JSON array of {Operation, Type, Entity, Original}>");
                 return 2;
             }
             SqlServer.StandIn.Install();
@@ -40,21 +38,7 @@ namespace RiaHost
                     DomainServiceDescription description = DomainServiceDescription.GetDescription(serviceType);
                     IEnumerable<ValidationResult> errors;
                     object result;
-                    if (kind == "bulk")
-                    {
-                        service.Initialize(new DomainServiceContext(new NoServices(), DomainOperationType.Submit));
-                        var changes = Newtonsoft.Json.Linq.JArray.Parse(args[3]);
-                        ChangeSet changeSet = new ChangeSet(changes.Select((c, i) =>
-                        {
-                            Type entityType = assembly.GetType((string)c["Type"], true);
-                            object original = c["Original"] == null || c["Original"].Type == Newtonsoft.Json.Linq.JTokenType.Null ? null : c["Original"].ToObject(entityType);
-                            return new ChangeSetEntry(i, c["Entity"].ToObject(entityType), original, (DomainOperation)Enum.Parse(typeof(DomainOperation), (string)c["Operation"], true));
-                        }).ToArray());
-                        errors = service.Submit(changeSet) ? null : changeSet.ChangeSetEntries.Where(e => e.HasError)
-                            .SelectMany(e => e.ValidationErrors).Select(e => new ValidationResult(e.Message, e.SourceMemberNames)).ToList();
-                        result = changeSet.ChangeSetEntries.Select(e => e.Entity).ToList();
-                    }
-                    else if (kind == "submit")
+                    if (kind == "submit")
                     {
                         service.Initialize(new DomainServiceContext(new NoServices(), DomainOperationType.Submit));
                         Type entityType = assembly.GetType(args[4], true);
