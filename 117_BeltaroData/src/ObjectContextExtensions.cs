@@ -19,6 +19,14 @@ namespace Beltaro.Data
             GetQueryExpression(entitySearchList, ref query, queryParameters, edmParentEntityName, alias, level, new List<EntitySearch>());
         }
 
+        /// <summary>
+        /// The same filter, asked of the context the query runs on (this.ObjectContext.GetEntityQueryExpression(...)).
+        /// </summary>
+        public static void GetEntityQueryExpression(this ObjectContext context, List<EntitySearch> entitySearchList, ref string query, List<ObjectParameter> queryParameters, string edmParentEntityName = "", string alias = "it", int level = 0)
+        {
+            entitySearchList.GetEntityQueryExpression(ref query, queryParameters, edmParentEntityName, alias, level);
+        }
+
 		/// <summary>
 		/// Builds Entity SQL filter text in place and collects its parameters. It recurses once for
 		/// each level of parent and child searches.
