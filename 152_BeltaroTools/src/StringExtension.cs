@@ -167,10 +167,10 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
-        /// A negative length gives "". A length beyond the string passes through to Substring
-        /// unchecked.
+        /// The first character unless a length is given. A negative length gives "". A length
+        /// beyond the string passes through to Substring unchecked.
         /// </summary>
-        public static string Left(this string value, int length)
+        public static string Left(this string value, int length = 1)
         {
 
             if (length < 0)
@@ -196,9 +196,9 @@ namespace Beltaro.Tools
         /// <summary>
         /// Despite the name, length is the number of characters dropped from the left, not the
         /// number kept. For example "abcd".Right(1) gives "bcd". Returns "" when length is not less
-        /// than the string length.
+        /// than the string length. Without a length, one character.
         /// </summary>
-        public static string Right(this string value, int length)
+        public static string Right(this string value, int length = 1)
         {
             if (value.Length <= length)
                 return "";
