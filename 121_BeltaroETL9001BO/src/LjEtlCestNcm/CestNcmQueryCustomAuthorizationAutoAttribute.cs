@@ -12,9 +12,9 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
             {
                 this._domainService = (authorizationContext != null? authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService : null);
             }
-            // Reads map to Retrieve. The domain service's headers win, and the current web
+            // Reads map to Query. The domain service's headers win, and the current web
             // request's headers are used only when no service was found.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Retrieve, "Beltaro.ETL9001.BO.LjEtlCestNcm.CestNcm", (this._domainService != null? this._domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders()));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCestNcm.CestNcm", (this._domainService != null? this._domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders()));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = default(LjEtlCestNcmDomainService))

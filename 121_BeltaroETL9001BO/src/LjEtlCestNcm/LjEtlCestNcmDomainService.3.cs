@@ -47,7 +47,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
                     // Reached when this query is called from another operation or without a
                     // service context, where the attribute on this method was not applied, so the
                     // filter is run by hand.
-                    FilterAttribute codeFilterObject = new CestNcmQueryCustomAuthorizationAutoAttribute();
+                    CestNcmQueryCustomAuthorizationAutoAttribute codeFilterObject = new CestNcmQueryCustomAuthorizationAutoAttribute();
                     AuthorizationResult codeResult = codeFilterObject.Authorize(this);
                     if (codeResult != AuthorizationResult.Allowed)
                     {
@@ -105,7 +105,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
             {
                 if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetUnidadesFederacaoIcmsPartilha,GetJsonUnidadesFederacaoIcmsPartilha,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))
                 {
-                    FilterAttribute codeFilterObject = new UnidadesFederacaoIcmsPartilhaQueryCustomAuthorizationAutoAttribute();
+                    UnidadesFederacaoIcmsPartilhaQueryCustomAuthorizationAutoAttribute codeFilterObject = new UnidadesFederacaoIcmsPartilhaQueryCustomAuthorizationAutoAttribute();
                     AuthorizationResult codeResult = codeFilterObject.Authorize(this);
                     if (codeResult != AuthorizationResult.Allowed)
                     {
@@ -157,7 +157,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
             {
                 if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetUnidadesFederacaoIcmsPartilhaNoAssociations,GetJsonUnidadesFederacaoIcmsPartilhaNoAssociations,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))
                 {
-                    FilterAttribute codeFilterObject = new UnidadesFederacaoIcmsPartilhaQueryCustomAuthorizationAutoAttribute();
+                    UnidadesFederacaoIcmsPartilhaQueryCustomAuthorizationAutoAttribute codeFilterObject = new UnidadesFederacaoIcmsPartilhaQueryCustomAuthorizationAutoAttribute();
                     AuthorizationResult codeResult = codeFilterObject.Authorize(this);
                     if (codeResult != AuthorizationResult.Allowed)
                     {

@@ -448,7 +448,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 
 			// This hook may replace the query, so filters applied here reach every caller,
 			// including GetJsonTabelaLxCest.
-			TabelaLxCest.OnSearching(ref result);
+			TabelaLxCest.OnSearching(ref result, false, new List<EntitySearch>());
 
 			return result;
 		}
