@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
         		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
         	}
     
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     	}
     
     	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
@@ -43,7 +43,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
         		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
         	}
     
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     	}
     
     	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
@@ -69,7 +69,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
         		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
         	}
     
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     	}
     
     	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
@@ -95,7 +95,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
         		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
         	}
     
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     	}
     
     	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)

@@ -45,7 +45,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
             if (_domainService == null) {
                 _domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(    AuthorizationType.Modify,
+            return BeltaroAutorization.ValidateAuthorization(    AuthorizationType.Update,
                                                               "Beltaro.ETL9001.BO",
                                                               _domainService == null ?
                                                               ServiceHelper.GetHttpHeaders() :

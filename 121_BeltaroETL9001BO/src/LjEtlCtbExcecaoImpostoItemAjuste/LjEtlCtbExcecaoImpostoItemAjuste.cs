@@ -465,7 +465,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
             }
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Tools.AuthorizationType.Select, 
+                Tools.AuthorizationType.Query, 
                 "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.WEtlCtbExcecaoImpostoItemAjuste",
                 _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
             );

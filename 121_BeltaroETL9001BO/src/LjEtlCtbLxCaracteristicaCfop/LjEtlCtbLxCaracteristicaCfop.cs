@@ -193,7 +193,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
 
             // Reads are checked as Select against the namespace-level key.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Tools.AuthorizationType.Select, 
+                Tools.AuthorizationType.Query, 
                 "Beltaro.ETL9001.BO",
                 _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
             );
