@@ -6,6 +6,8 @@
 //   RiaHost <assembly> <domain service type> query  <operation> [JSON parameter ...]
 //   RiaHost <assembly> <domain service type> invoke <operation> [JSON parameter ...]
 //   RiaHost <assembly> <domain service type> submit <Insert|Update|Delete> <entity type> <JSON entity> [JSON original]
+//   RiaHost <assembly> <domain service type> submit Changes <JSON array of {Operation, Type, Entity[, Original]}>
+//     (several changes submitted together, as one change set)
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -25,6 +27,7 @@ namespace RiaHost
             {
                 Console.Error.WriteLine("usage: RiaHost <assembly> <domain service type> query|invoke <operation> [JSON parameter ...]");
                 Console.Error.WriteLine("       RiaHost <assembly> <domain service type> submit Insert|Update|Delete <entity type> <JSON entity> [JSON original]");
+                Console.Error.WriteLine("       RiaHost <assembly> <domain service type> submit Changes <JSON array of {Operation, Type, Entity, Original}>");
                 return 2;
             }
             SqlServer.StandIn.Install();
@@ -41,14 +44,27 @@ namespace RiaHost
                     if (kind == "submit")
                     {
                         service.Initialize(new DomainServiceContext(new NoServices(), DomainOperationType.Submit));
-                        Type entityType = assembly.GetType(args[4], true);
-                        object entity = JsonConvert.DeserializeObject(args[5], entityType);
-                        object original = args.Length > 6 ? JsonConvert.DeserializeObject(args[6], entityType) : null;
-                        DomainOperation operation = (DomainOperation)Enum.Parse(typeof(DomainOperation), args[3], true);
-                        ChangeSet changeSet = new ChangeSet(new[] { new ChangeSetEntry(0, entity, original, operation) });
+                        ChangeSetEntry[] entries;
+                        if (args[3].Equals("Changes", StringComparison.OrdinalIgnoreCase))
+                        {
+                            entries = Newtonsoft.Json.Linq.JArray.Parse(args[4]).Select((c, i) =>
+                            {
+                                Type type = assembly.GetType((string)c["Type"], true);
+                                return new ChangeSetEntry(i, c["Entity"].ToObject(type), c["Original"]?.ToObject(type),
+                                    (DomainOperation)Enum.Parse(typeof(DomainOperation), (string)c["Operation"], true));
+                            }).ToArray();
+                        }
+                        else
+                        {
+                            Type entityType = assembly.GetType(args[4], true);
+                            object original = args.Length > 6 ? JsonConvert.DeserializeObject(args[6], entityType) : null;
+                            entries = new[] { new ChangeSetEntry(0, JsonConvert.DeserializeObject(args[5], entityType), original,
+                                (DomainOperation)Enum.Parse(typeof(DomainOperation), args[3], true)) };
+                        }
+                        ChangeSet changeSet = new ChangeSet(entries);
                         errors = service.Submit(changeSet) ? null : changeSet.ChangeSetEntries.Where(e => e.HasError)
                             .SelectMany(e => e.ValidationErrors).Select(e => new ValidationResult(e.Message, e.SourceMemberNames)).ToList();
-                        result = entity;
+                        result = entries.Length == 1 ? entries[0].Entity : entries.Select(e => e.Entity).ToArray();
                     }
                     else
                     {
