@@ -107,7 +107,7 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"CodigoInventario\": \"00000002\"", counts.Output);
             Assert.DoesNotContain("00000003", counts.Output);
             Assert.DoesNotContain("00000004", counts.Output);
-            var bulk = Run(folder, Inventory, "bulk \"[" +
+            var bulk = Run(folder, Inventory, "submit Changes \"[" +
                 "{'Operation':'Insert','Type':'" + Count + "','Entity':{'Filial':'LOJA05','CodigoInventario':'00000010','Emissao':'2026-05-01T00:00:00','ValidoEFinalizado':true}}," +
                 "{'Operation':'Insert','Type':'" + Count + "','Entity':{'Filial':'LOJA05','CodigoInventario':'00000011','Emissao':'2026-05-02T00:00:00'}}," +
                 "{'Operation':'Delete','Type':'" + Count + "','Entity':{'Filial':'LOJA01','CodigoInventario':'00000001','Emissao':'2026-01-10T00:00:00'}}]\"");
@@ -119,7 +119,7 @@ namespace Backend.Tests.BackOffice
             const string Sequences = "LjEtlFaturamentoSequencias.LjEtlFaturamentoSequenciasDomainService";
             const string Sequence = Namespace + "LjEtlFaturamentoSequencias.FaturamentoSequenciais";
             const string Rep = "'FiltroRep':'-','TabelaRep':'FATURAMENTO_SEQUENCIAIS','TipoSerie':1";
-            var sequences = Run(folder, Sequences, "bulk \"[" +
+            var sequences = Run(folder, Sequences, "submit Changes \"[" +
                 "{'Operation':'Insert','Type':'" + Sequence + "','Entity':{'Filial':'LOJA03','SerieNf':'7','Sequencial':'000700'," + Rep + "}}," +
                 "{'Operation':'Update','Type':'" + Sequence + "','Entity':{'Filial':'LOJA01','SerieNf':'1','Sequencial':'000101','Inativa':false," + Rep + "},'Original':{'Filial':'LOJA01','SerieNf':'1','Sequencial':'000100','Inativa':false," + Rep + "}}," +
                 "{'Operation':'Delete','Type':'" + Sequence + "','Entity':{'Filial':'LOJA02','SerieNf':'1','Sequencial':'000300'," + Rep + "}}]\"");
