@@ -1,3 +1,4 @@
+using System.Linq;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria

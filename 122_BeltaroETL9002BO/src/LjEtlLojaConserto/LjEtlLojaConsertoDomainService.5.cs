@@ -43,7 +43,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
             List<ObjectParameter> parameterList = new List<ObjectParameter>();
             // Maps the caller's property names to the LOJA_CONSERTO_ITEM column names the
             // expression needs.
-            IList<EntitySearch> finalEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LojaConsertoItem), true);
+            List<EntitySearch> finalEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LojaConsertoItem), true);
             finalEntitySearch.GetEntityQueryExpression(ref expression, parameterList, "", "it");
             // An empty criteria list yields no expression; "true" keeps Where valid and returns
             // every row.

@@ -128,8 +128,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
             // The business filter and OnSearching both run on the projected query and receive the
             // raw serialized search, so they can narrow by criteria beyond the generated where
             // clause.
-            SetLojaConsertoBusinessFilter(ref query,serializedEntitySearch);
-            LojaConserto.OnSearching(ref query,true,serializedEntitySearch);
+            SetLojaConsertoBusinessFilter(ref query,entitySearch);
+            LojaConserto.OnSearching(ref query,true,entitySearch);
             return query;
         }
 

@@ -466,7 +466,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
                 TabelaRep="LOJA_ENTREGA_FUTURA_HST"
             });
 
-            LojaEntregaFuturaHst.OnSearching(ref query);
+            LojaEntregaFuturaHst.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -547,7 +547,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
                 TabelaRep="LOJA_ENTREGA_FUTURA_HST"
             });
 
-            LojaEntregaFuturaHst.OnSearching(ref query, true);
+            LojaEntregaFuturaHst.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
         
@@ -694,7 +694,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
                 TabelaRep="LOJA_ENTREGA_FUTURA_HST"
             });
 			SetLojaEntregaFuturaHstBusinessFilter(ref query, entitySearch);
-            LojaEntregaFuturaHst.OnSearching(ref query, searchQuery: entitySearch);
+            LojaEntregaFuturaHst.OnSearching(ref query, false, entitySearch);
             return query;
         }
 

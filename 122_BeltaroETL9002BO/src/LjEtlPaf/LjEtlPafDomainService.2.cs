@@ -63,6 +63,17 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
             return result;
         }
 
+        /// <summary>
+        /// A branch's PAF-ECF rows have no child lists, so with associations they are the rows without them.
+        /// </summary>
+        [Query(HasSideEffects = true)]
+        [LjIdPafEcfFilialQueryCustomAuthorization]
+        [LjIdPafEcfFilialQueryCustomAuthorizationAuto]
+        public IQueryable<LjIdPafEcfFilial> GetLjIdPafEcfFilial()
+        {
+            return this.GetLjIdPafEcfFilialNoAssociations();
+        }
+
         [QueryAttribute(HasSideEffects=false)]
         [Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilialQueryCustomAuthorization()]
         [Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilialQueryCustomAuthorizationAuto()]

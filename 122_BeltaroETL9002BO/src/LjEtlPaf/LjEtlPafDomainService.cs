@@ -371,7 +371,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 		
 			// May replace the query before it is returned, so any filter it adds applies to every
 			// caller.
-			LjIdPafEcf.OnSearching(ref result);
+			LjIdPafEcf.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 		
 			return result;
 		}

@@ -400,7 +400,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 					TabelaRep = "PROPRIEDADE"
 				};
 
-			Propriedade.OnSearching(ref query, false);
+			Propriedade.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -479,7 +479,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 					TabelaRep = "PROPRIEDADE"
 				};
 
-			Propriedade.OnSearching(ref query, true);
+			Propriedade.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
