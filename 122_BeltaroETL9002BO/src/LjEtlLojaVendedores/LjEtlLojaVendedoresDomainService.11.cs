@@ -109,42 +109,42 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 		[LojaVendedoresUpdateCustomAuthorization]
 		public void UpdateLojaVendedores(LojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Update);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update);
 		}
 		
 		[Insert()]
 		[LojaVendedoresInsertCustomAuthorization]
 		public void InsertLojaVendedores(LojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Insert);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert);
 		}
 		
 		[Delete()]
 		[LojaVendedoresDeleteCustomAuthorization]
 		public void DeleteLojaVendedores(LojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Delete);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete);
 		}
 		
 		[Update()]
 		[WEtlLojaVendedoresUpdateCustomAuthorization]
 		public void UpdateWEtlLojaVendedores(WEtlLojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Update);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update);
 		}
 		
 		[Insert()]
 		[WEtlLojaVendedoresInsertCustomAuthorization]
 		public void InsertWEtlLojaVendedores(WEtlLojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Insert);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert);
 		}
 		
 		[Delete()]
 		[WEtlLojaVendedoresDeleteCustomAuthorization]
 		public void DeleteWEtlLojaVendedores(WEtlLojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Delete);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete);
 		}
 		
 	}

@@ -55,7 +55,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
                     TabelaRep = "LOJA_VENDEDORES"
                 });
 
-            WEtlLojaVendedores.OnSearching(ref query, fGetEFEntities: true, entitySearch: null);
+            WEtlLojaVendedores.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return query;
         }

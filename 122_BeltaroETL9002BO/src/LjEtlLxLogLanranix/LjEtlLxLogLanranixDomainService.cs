@@ -897,9 +897,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                     this.IsSecure = true;
                 }
             }
-            // A null dbOrigin means no original row is given with the change. The same holds for
+            // A null original means no original row is given with the change. The same holds for
             // insert and delete below.
-            entity.ApplyChanges(this.ObjectContext, dbOrigin: null, operation: ChangeOperation.Update);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Update);
         }
 
         /// <summary>
@@ -922,7 +922,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                     this.IsSecure = true;
                 }
             }
-            entity.ApplyChanges(this.ObjectContext, dbOrigin: null, operation: ChangeOperation.Insert);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert);
         }
 
         /// <summary>
@@ -945,7 +945,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                     this.IsSecure = true;
                 }
             }
-            entity.ApplyChanges(this.ObjectContext, dbOrigin: null, operation: ChangeOperation.Delete);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Delete);
         }
     }
 }

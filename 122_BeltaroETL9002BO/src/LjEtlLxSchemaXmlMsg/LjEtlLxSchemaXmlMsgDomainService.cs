@@ -546,7 +546,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
             string entitySearchExpression = string.Empty;
             List<ObjectParameter> objectParameterList = new List<ObjectParameter>();
 
-            entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxSchemaXmlMsg), useInnerWhereClause: true);
+            entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxSchemaXmlMsg), true);
 
             // Builds an Entity SQL predicate over the alias "it", together with the parameters it
             // references.
@@ -617,7 +617,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
             string entitySearchExpression = string.Empty;
             List<ObjectParameter> objectParameterList = new List<ObjectParameter>();
 
-            entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxSchemaXmlMsg), useInnerWhereClause: true);
+            entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxSchemaXmlMsg), true);
 
             ObjectContextExtensions.GetEntityQueryExpression(entitySearchList, ref entitySearchExpression, objectParameterList, "", "it", 0);
 
@@ -832,7 +832,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
             string entitySearchExpression = string.Empty;
             List<ObjectParameter> objectParameterList = new List<ObjectParameter>();
 
-            entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxSchemaXmlMsg), useInnerWhereClause: true);
+            entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxSchemaXmlMsg), true);
 
             ObjectContextExtensions.GetEntityQueryExpression(entitySearchList, ref entitySearchExpression, objectParameterList, "", "it", 0);
 
@@ -893,7 +893,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
             string entitySearchExpression = string.Empty;
             List<ObjectParameter> objectParameterList = new List<ObjectParameter>();
 
-            entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxSchemaXmlMsg), useInnerWhereClause: true);
+            entitySearchList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxSchemaXmlMsg), true);
 
             ObjectContextExtensions.GetEntityQueryExpression(entitySearchList, ref entitySearchExpression, objectParameterList, "", "it", 0);
 
