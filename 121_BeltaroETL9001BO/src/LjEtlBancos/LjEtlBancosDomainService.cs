@@ -350,7 +350,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
 				TabelaRep = "BANCOS"
 			});
 
-			Bancos.OnSearching(ref query, false, null);
+			Bancos.OnSearching(ref query, false, new List<EntitySearch>());
 
 			return query;
 		}
@@ -395,7 +395,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
 				TabelaRep = "BANCOS"
 			});
 
-			Bancos.OnSearching(ref query, true, null);
+			Bancos.OnSearching(ref query, true, new List<EntitySearch>());
 
 			return query;
 		}

@@ -1,0 +1,134 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using Backend.Tests.SmallPrograms;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The store ETL load-table services (121) on their models (036 POS9522, 148 POS9531, 145 POS9502), run by
+    /// the RIA host stand-in against SQLite databases made from the models' SQL, as the README starts them.
+    /// </summary>
+    public class EtlLoadTablesTests
+    {
+        const string Bo = "Beltaro.ETL9001.BO.";
+
+        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
+
+        static string Part => Path.Combine(MonoProgram.RepoDirectory, "121_BeltaroETL9001BO", "bin", "Debug", "Beltaro.ETL9001.BO.dll");
+
+        static string Run(string folder, string service, string arguments)
+        {
+            var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Bo + service + " " + arguments, folder);
+            Assert.True(run.ExitCode == 0, run.Output);
+            return run.Output;
+        }
+
+        /// <summary>A search on one field as a client sends it: the search list serialized, as a JSON string argument.</summary>
+        static string Search(string entity, string field, string op, string value) =>
+            "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
+            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
+            "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>" + op + "</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>" + value + "</Value></EntitySearchExpression>" +
+            "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+
+        static void Database(string folder, string model, string part, params string[] rows)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, part, "Model", "Beltaro." + model + ".EDM.sql")));
+                foreach (var row in rows)
+                    Execute(connection, row);
+            }
+        }
+
+        static void Execute(SQLiteConnection connection, string sql)
+        {
+            using (var command = new SQLiteCommand(sql, connection))
+                command.ExecuteNonQuery();
+        }
+
+        static string Rows(string folder, string model, string sql)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                using (var reader = command.ExecuteReader())
+                {
+                    var rows = "";
+                    while (reader.Read())
+                    {
+                        for (int i = 0; i < reader.FieldCount; i++)
+                            rows += (i > 0 ? "|" : "") + Convert.ToString(reader.GetValue(i));
+                        rows += ";";
+                    }
+                    return rows;
+                }
+            }
+        }
+
+        static string Cest(int id, string code, string description) =>
+            "{'Id':" + id + ",'CodigoCest':'" + code + "','Descricao':'" + description + "','FiltroRep':'ID_TABELA_LX_CEST=" + id + "','TabelaRep':'TABELA_LX_CEST'}";
+
+        static string Bank(string code, string name) =>
+            "{'Banco':'" + code + "','NomeBanco':'" + name + "','FiltroRep':'BANCO=" + code + "','TabelaRep':'BANCOS'}";
+
+        [Fact]
+        public void QueriesAndSubmitsLoadTablesOfThreeModelsThroughTheRiaHost()
+        {
+            var folder = MonoProgram.NewFolder();
+            Database(folder, "POS9522", "036_BeltaroPOS9522EDM",
+                "INSERT INTO TABELA_LX_CEST (ID, CODIGO_CEST, DESCRICAO) VALUES (1, '0100100', 'Cimentos'), (2, '0100200', 'Tintas'), (3, '0100300', 'Telhas')");
+            Database(folder, "POS9531", "148_BeltaroPOS9531EDM",
+                "INSERT INTO BANCOS (BANCO, NOME_BANCO) VALUES ('001', 'Banco do Brasil'), ('237', 'Bradesco')");
+            Database(folder, "POS9502", "145_BeltaroPOS9502EDM",
+                "INSERT INTO CLIENTE_VAR_FINALIDADE (CODIGO_CLIENTE, ID_FINALIDADE, CONSENTIDO, CODIGO_FILIAL) VALUES ('C001', 1, 1, '000001'), ('C001', 2, 0, '000001'), ('C002', 1, 1, '000002')");
+
+            // CEST codes (POS9522): a filtered page, then an insert, an update and a delete.
+            const string cest = "LjEtlCestNcm.LjEtlCestNcmDomainService", cestType = Bo + "LjEtlCestNcm.TabelaLxCest";
+            var page = Run(folder, cest, "query GetPagedTabelaLxCest " + Search("TabelaLxCest", "Descricao", "Like", "T%") + " 1 1");
+            Assert.Contains("\"Descricao\": \"Telhas\"", page);
+            Assert.DoesNotContain("Tintas", page);
+            Assert.DoesNotContain("Cimentos", page);
+            Run(folder, cest, "submit Insert " + cestType + " \"" + Cest(4, "0100400", "Vidros") + "\"");
+            Run(folder, cest, "submit Update " + cestType + " \"" + Cest(4, "0100400", "Vidros planos") + "\" \"" + Cest(4, "0100400", "Vidros") + "\"");
+            Run(folder, cest, "submit Delete " + cestType + " \"" + Cest(1, "0100100", "Cimentos") + "\"");
+            Assert.Equal("2|Tintas;3|Telhas;4|Vidros planos;", Rows(folder, "POS9522", "SELECT ID, DESCRICAO FROM TABELA_LX_CEST ORDER BY ID"));
+
+            // Banks (POS9531): several changes in one bulk submit, then the query sees them.
+            const string banks = "LjEtlBancos.LjEtlBancosDomainService", bankType = Bo + "LjEtlBancos.Bancos";
+            Run(folder, banks, "submit Changes \"[" +
+                "{'Operation':'Insert','Type':'" + bankType + "','Entity':" + Bank("341", "Itau") + "}," +
+                "{'Operation':'Insert','Type':'" + bankType + "','Entity':" + Bank("104", "Caixa") + "}," +
+                "{'Operation':'Update','Type':'" + bankType + "','Entity':" + Bank("237", "Bradesco SA") + ",'Original':" + Bank("237", "Bradesco") + "}," +
+                "{'Operation':'Delete','Type':'" + bankType + "','Entity':" + Bank("001", "Banco do Brasil") + "}]\"");
+            Assert.Equal("104|Caixa;237|Bradesco SA;341|Itau;", Rows(folder, "POS9531", "SELECT BANCO, NOME_BANCO FROM BANCOS ORDER BY BANCO"));
+            Assert.Contains("\"NomeBanco\": \"Caixa\"", Run(folder, banks, "query GetBancos"));
+
+            // Customer consent purposes (POS9502): a filtered page, then an insert.
+            const string purposes = "LjEtlClienteVarFinalidade.LjEtlClienteVarFinalidadeDomainService";
+            var consents = Run(folder, purposes, "query GetPagedClienteVarFinalidade " + Search("ClienteVarFinalidade", "CodigoCliente", "==", "C001") + " 1 5");
+            Assert.Contains("\"IdFinalidade\": 2", consents);
+            Assert.DoesNotContain("C002", consents);
+            Assert.DoesNotContain("\"IdFinalidade\": 1", consents);
+            Run(folder, purposes, "submit Insert " + Bo + "LjEtlClienteVarFinalidade.ClienteVarFinalidade \"{'CodigoCliente':'C003','IdFinalidade':3,'Consentido':true,'CodigoFilial':'000003'}\"");
+            Assert.Equal("C003|3|True;", Rows(folder, "POS9502", "SELECT CODIGO_CLIENTE, ID_FINALIDADE, CONSENTIDO FROM CLIENTE_VAR_FINALIDADE WHERE CODIGO_CLIENTE = 'C003'"));
+        }
+
+        [Fact]
+        public void CestRowsCarryTheirReplicationKeyFromSqlServerStr()
+        {
+            var folder = MonoProgram.NewFolder();
+            Database(folder, "POS9522", "036_BeltaroPOS9522EDM",
+                "INSERT INTO TABELA_LX_CEST (ID, CODIGO_CEST, DESCRICAO) VALUES (7, '2800700', 'Pneus')");
+
+            // The query builds FiltroRep with SqlFunctions.StringConvert(ID, 10, 0): SQL Server's STR, ten characters right-aligned.
+            var rows = Run(folder, "LjEtlCestNcm.LjEtlCestNcmDomainService", "query GetTabelaLxCest");
+            Assert.Contains("\"FiltroRep\": \"ID_TABELA_LX_CEST=         7\"", rows);
+        }
+    }
+}
