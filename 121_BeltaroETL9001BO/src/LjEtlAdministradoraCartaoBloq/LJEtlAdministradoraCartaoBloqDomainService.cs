@@ -1,6 +1,5 @@
 namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 {
-    using WEtlAdministradorasCartaoBloq = Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -21,6 +21,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 	/// <summary>
 	/// Esta classe será utilizada por clientes Silverlight através do WCF RiaServices
 	/// </summary>
+	[DomainIdentifierAttribute( "ProcessorOverviewLjEtlCadastroCliForDomainService", CodeProcessor = typeof( MethodPatchingCodeProcessor ) )]
 	[EnableClientAccess()]
 	[LjEtlCadastroCliForDomainServiceCustomAuthorization]
 	public partial class LjEtlCadastroCliForDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

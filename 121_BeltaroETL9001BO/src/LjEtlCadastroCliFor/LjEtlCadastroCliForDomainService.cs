@@ -14,6 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
     using Beltaro.Tools;
     [EnableClientAccess()]
     [LjEtlCadastroCliForDomainServiceCustomAuthorizationAttribute]
+    [DomainIdentifier("ProcessorOverviewLjEtlCadastroCliForDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlCadastroCliForDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
     {
         public bool IsSecure { get; set; }

@@ -19,7 +19,6 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [LjEtlClientesVarejoDomainServiceCustomAuthorization]
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

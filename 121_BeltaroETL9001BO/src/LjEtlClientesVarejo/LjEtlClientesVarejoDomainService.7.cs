@@ -11,8 +11,8 @@ using Beltaro.ETL9001.BO;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 {	
-	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	[LjEtlClientesVarejoDomainServiceCustomAuthorization]
+	[DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
 	public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<POS9531> , IDataServiceContext
 	{

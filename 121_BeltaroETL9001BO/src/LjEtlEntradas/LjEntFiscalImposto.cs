@@ -87,7 +87,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		private VisualStateRule _ValorImpostoEspelhoStateRule;
 
 		[XmlAttribute, Display(Name = "Agrega Apos Desconto", Description = "", Order = 1, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = LayoutControlClass.CheckBox, Precision = "0:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.AGREGA_APOS_DESCONTO")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = ObjectClass.CheckBox, Precision = "0:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.AGREGA_APOS_DESCONTO")]
 		[Editable(true)]
 		[BeltaroRequired(ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, Name = "AgregaAposDesconto", EmitDefaultValue = true)]
@@ -114,7 +114,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		}
 
 		[XmlAttribute, Display(Name = "Agrega Apos Encargo", Description = "", Order = 2, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = LayoutControlClass.CheckBox, Precision = "0:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.AGREGA_APOS_ENCARGO")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = ObjectClass.CheckBox, Precision = "0:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.AGREGA_APOS_ENCARGO")]
 		[Editable(true)]
 		[BeltaroRequired(ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, Name = "AgregaAposEncargo", EmitDefaultValue = true)]
@@ -136,7 +136,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		}
 
 		[XmlAttribute, Display(Name = "Base Imposto Espelho", Description = "", Order = 3, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = true, ObjectClass = LayoutControlClass.NumericTextBox, Precision = "14:2", Mask = "", ConnectedField = "", DataFormatString = "N2", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.BASE_IMPOSTO_ESPELHO")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = true, ObjectClass = ObjectClass.NumericTextBox, Precision = "14:2", Mask = "", ConnectedField = "", DataFormatString = "N2", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.BASE_IMPOSTO_ESPELHO")]
 		[Editable(true)]
 		[DataMember(Name = "BaseImpostoEspelho", EmitDefaultValue = true)]
 		[BeltaroPublicationField(EdmKey = "LJ_ENT_FISCAL_IMPOSTO.BASE_IMPOSTO_ESPELHO", IsSuggestion = false, LookUpInfo = "")]
@@ -164,7 +164,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		/// </summary>
 		[XmlAttribute, Display(Name = "Id Imposto", Description = "", Order = 4, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[Key(), Editable(true)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = true, IsNull = false, ObjectClass = LayoutControlClass.NumericTextBox, Precision = "3:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.ID_IMPOSTO")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = true, IsNull = false, ObjectClass = ObjectClass.NumericTextBox, Precision = "3:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.ID_IMPOSTO")]
 		[BeltaroRequired(ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, Name = "IdImposto", EmitDefaultValue = true)]
 		[BeltaroPublicationField(EdmKey = "LJ_ENT_FISCAL_IMPOSTO.ID_IMPOSTO", IsSuggestion = false, LookUpInfo = "")]
@@ -188,7 +188,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		/// This is nullable and not a key, so unlike IdImposto it may be left empty.
 		/// </summary>
 		[XmlAttribute, Display(Name = "Incidencia", Description = "", Order = 5, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = true, ObjectClass = LayoutControlClass.NumericTextBox, Precision = "3:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.INCIDENCIA")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = true, ObjectClass = ObjectClass.NumericTextBox, Precision = "3:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.INCIDENCIA")]
 		[Editable(true)]
 		[DataMember(Name = "Incidencia", EmitDefaultValue = true)]
 		[BeltaroPublicationField(EdmKey = "LJ_ENT_FISCAL_IMPOSTO.INCIDENCIA", IsSuggestion = false, LookUpInfo = "")]
@@ -209,7 +209,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		}
 
 		[XmlAttribute, Display(Name = "Item Impressao", Description = "", Order = 6, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = true, IsNull = false, ObjectClass = LayoutControlClass.TextBox, Precision = "4:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.ITEM_IMPRESSAO")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = true, IsNull = false, ObjectClass = ObjectClass.TextBox, Precision = "4:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.ITEM_IMPRESSAO")]
 		[Key(), Editable(true)]
 		[BeltaroRequired(ErrorMessage = "RequiredMessage")]
 		[BeltaroStringLength(4)]
@@ -239,7 +239,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		}
 
 		[XmlAttribute, Display(Name = "Nf Entrada", Description = "", Order = 7, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = LayoutControlClass.TextBox, Precision = "15:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.NF_ENTRADA")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = ObjectClass.TextBox, Precision = "15:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.NF_ENTRADA")]
 		[Key(), Editable(true)]
 		[BeltaroRequired(ErrorMessage = "RequiredMessage")]
 		[BeltaroStringLength(15)]
@@ -266,7 +266,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		}
 
 		[XmlAttribute, Display(Name = "Nome Clifor", Description = "", Order = 8, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = LayoutControlClass.TextBox, Precision = "25:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.NOME_CLIFOR")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = ObjectClass.TextBox, Precision = "25:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.NOME_CLIFOR")]
 		[Key(), Editable(true)]
 		[BeltaroRequired(ErrorMessage = "RequiredMessage")]
 		[BeltaroStringLength(25)]
@@ -293,7 +293,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		}
 
 		[XmlAttribute, Display(Name = "Serie Nf Entrada", Description = "", Order = 9, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = LayoutControlClass.TextBox, Precision = "6:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.SERIE_NF_ENTRADA")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = false, ObjectClass = ObjectClass.TextBox, Precision = "6:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.SERIE_NF_ENTRADA")]
 		[Key(), Editable(true)]
 		[BeltaroRequired(ErrorMessage = "RequiredMessage")]
 		[BeltaroStringLength(6)]
@@ -325,7 +325,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		/// composite key then clashes.
 		/// </summary>
 		[XmlAttribute, Display(Name = "Sub Item Tamanho", Description = "", Order = 10, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = true, IsNull = false, ObjectClass = LayoutControlClass.NumericTextBox, Precision = "12:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.SUB_ITEM_TAMANHO")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = true, IsNull = false, ObjectClass = ObjectClass.NumericTextBox, Precision = "12:0", Mask = "", ConnectedField = "", DataFormatString = "", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.SUB_ITEM_TAMANHO")]
 		[Key(), Editable(true)]
 		[BeltaroRequired(ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, Name = "SubItemTamanho", EmitDefaultValue = true)]
@@ -353,7 +353,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		/// the base and value columns keep two.
 		/// </summary>
 		[XmlAttribute, Display(Name = "Taxa Imposto Espelho", Description = "", Order = 11, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = true, ObjectClass = LayoutControlClass.NumericTextBox, Precision = "8:5", Mask = "", ConnectedField = "", DataFormatString = "N5", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.TAXA_IMPOSTO_ESPELHO")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = true, ObjectClass = ObjectClass.NumericTextBox, Precision = "8:5", Mask = "", ConnectedField = "", DataFormatString = "N5", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.TAXA_IMPOSTO_ESPELHO")]
 		[Editable(true)]
 		[DataMember(Name = "TaxaImpostoEspelho", EmitDefaultValue = true)]
 		[BeltaroPublicationField(EdmKey = "LJ_ENT_FISCAL_IMPOSTO.TAXA_IMPOSTO_ESPELHO", IsSuggestion = false, LookUpInfo = "")]
@@ -374,7 +374,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas {
 		}
 
 		[XmlAttribute, Display(Name = "Valor Imposto Espelho", Description = "", Order = 12, AutoGenerateField = true, GroupName = "", ResourceType = null)]
-		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = true, ObjectClass = LayoutControlClass.NumericTextBox, Precision = "14:2", Mask = "", ConnectedField = "", DataFormatString = "N2", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.VALOR_IMPOSTO_ESPELHO")]
+		[FunctionalPoint(CustomMediaTable = "", DefaultValue = "", IsAutomaticSequency = false, IsNull = true, ObjectClass = ObjectClass.NumericTextBox, Precision = "14:2", Mask = "", ConnectedField = "", DataFormatString = "N2", MaskType = MaskType.None, IsEditable = true, DomainName = "", KpiName = "", KpiRelatedAttribute = "", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ExcludedAsFilter = false, FilterDataKey = "LJ_ENT_FISCAL_IMPOSTO.VALOR_IMPOSTO_ESPELHO")]
 		[Editable(true)]
 		[DataMember(Name = "ValorImpostoEspelho", EmitDefaultValue = true)]
 		[BeltaroPublicationField(EdmKey = "LJ_ENT_FISCAL_IMPOSTO.VALOR_IMPOSTO_ESPELHO", IsSuggestion = false, LookUpInfo = "")]

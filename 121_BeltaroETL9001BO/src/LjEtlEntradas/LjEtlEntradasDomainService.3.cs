@@ -10,6 +10,7 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 using System.Data.Common;
+using ETL.EDM;
 
 
 // Implementação do serviço de domínio LjEtlEntradasDomainService.
@@ -19,7 +20,6 @@ using System.Data.Common;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Domain Service LjEtlEntradasDomainService
     /// </summary>

@@ -18,7 +18,6 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlEntradasDomainService : LinqToEntitiesDomainService<POS9531> , IDataServiceContext
     {
 

@@ -15,6 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 {
     // Implements application logic using the POS9531 context.
     [LjEtlEntradasDomainServiceCustomAuthorization()] 
+    [DomainIdentifier("ProcessorOverviewLjEtlEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))] 
     [EnableClientAccess()]
 
     public partial class LjEtlEntradasDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext

@@ -11,7 +11,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     #region <<< LjEtlEstoqueProdutosDomainService >>>
 
     /// <summary>

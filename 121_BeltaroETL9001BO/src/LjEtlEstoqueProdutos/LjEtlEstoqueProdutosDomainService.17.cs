@@ -13,6 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization]
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
     {

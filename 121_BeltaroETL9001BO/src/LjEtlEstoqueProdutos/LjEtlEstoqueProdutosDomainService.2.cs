@@ -16,6 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
     [EnableClientAccess()]
 	[LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]
+	[DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
 		/// <summary>

@@ -19,11 +19,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
     /// </summary>
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService",CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
     {
         
         //-- As next declarations is applied to entity that is a IDataServiceContext for save behavior
         private bool _controlKeyMapping;
+        private ChangeSet currentChangeSet;
+        private System.Transactions.TransactionScope transactionScope;
         private List<DataKeyMapping> _keyMappings;
 
         #region "OnSaving or OnSaved events"

@@ -14,6 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
     {
         #region WEtlEstoqueProduto

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
-	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
 	{
 		/// <summary>

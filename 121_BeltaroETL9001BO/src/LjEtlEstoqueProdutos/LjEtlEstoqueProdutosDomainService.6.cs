@@ -15,6 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
     /// </summary>
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
     {
         #region Método GetWEtlEstoqueProdutoNoAssociations

@@ -14,7 +14,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
-	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	#region Metadata
 
 	/// <summary>
@@ -22,8 +21,10 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 	/// </summary>
 	[EnableClientAccess]
 	[LjEtlEstoqueProdutosDomainServiceCustomAuthorization]
+	[DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
+		private bool _controlKeyMapping;
 		private POS9531 dataContext;
 		private string connectionString;
 		private bool _isInitialized;

@@ -19,10 +19,10 @@ using Beltaro.POS9531.EDM;
 
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
-                    using POS9531 = Beltaro.POS9531.EDM.POS9531;
                     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]
     [LjEtlEstoqueProdutosDomainServiceCustomAuthorization()]	/* Serviço de OO */
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         public bool IsSecure { get; set; }
@@ -45,6 +45,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 
         #region   "Properties & Fields"
 
+        List<DataKeyMapping> _keyMappings = new List<DataKeyMapping>();
 
         #endregion
 

@@ -14,11 +14,13 @@ using System.Runtime.Serialization;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
+    [BeltaroPublicationView(PrimaryKeys="W_ETL_ESTOQUE_PRODUTO.COR_PRODUTO,W_ETL_ESTOQUE_PRODUTO.FILIAL,W_ETL_ESTOQUE_PRODUTO.PRODUTO",EdmName="Beltaro.POS9531.EDM.POS9531",IsUpdatable=true)]
     [InjectClientsideCode("GetIdentity", @"
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_filial == null) _filial =  String.Empty;
             if (_produto == null) _produto =  String.Empty;")]
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[WEtlEstoqueProduto];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[W_ETL_ESTOQUE_PRODUTO];EdmParentEntityName[];IsIQueryable[true]")]
+    [Serializable, DataContract(IsReference = false, Name="WEtlEstoqueProduto")]
     public partial class WEtlEstoqueProduto : Entity
     {
         public static void OnSearching(ref IQueryable<WEtlEstoqueProduto> searchDefinition, bool noAssociations, List<EntitySearch> searchList)

@@ -15,7 +15,10 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 {
+	[Serializable()]
+	[BeltaroPublicationView(PrimaryKeys = "W_ETL_ESTOQUE_PRODUTO.COR_PRODUTO,W_ETL_ESTOQUE_PRODUTO.FILIAL,W_ETL_ESTOQUE_PRODUTO.PRODUTO", IsUpdatable = true, EdmName = "Beltaro.POS9531.EDM.POS9531")]
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[WEtlEstoqueProduto];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[W_ETL_ESTOQUE_PRODUTO];EdmParentEntityName[];IsIQueryable[true]")]
+	[DataContract(IsReference=false, Name="WEtlEstoqueProduto")]
 	[InjectClientsideCode("GetIdentity", @"
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_filial == null) _filial =  String.Empty;

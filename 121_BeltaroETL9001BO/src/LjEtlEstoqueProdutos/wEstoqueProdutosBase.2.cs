@@ -21,7 +21,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es25")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES25 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES25 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES25 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es25 {
 				// The getter returns the stored field as is. A null here means no value was set or
@@ -65,7 +65,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es26")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES26 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES26 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES26 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es26 {
 				get {
@@ -98,7 +98,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es27")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES27 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES27 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES27 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es27 {
 				get {
@@ -129,7 +129,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es28")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES28 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES28 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES28 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es28 {
 				get {
@@ -160,7 +160,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es29")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES29 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES29 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES29 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es29 {
 				get {
@@ -190,7 +190,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es3")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES3 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES3 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES3 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es3 {
 				get {
@@ -221,7 +221,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es30")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES30 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES30 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES30 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es30 {
 				get {
@@ -250,7 +250,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es31")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES31 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES31 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES31 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es31 {
 				get {
@@ -279,7 +279,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es32")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES32 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES32 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES32 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es32 {
 				get {
@@ -310,7 +310,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es33")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES33 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES33 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES33 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es33 {
 				get {
@@ -341,7 +341,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es34")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES34 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES34 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES34 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es34 {
 				get {
@@ -370,7 +370,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es35")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES35 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES35 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES35 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es35 {
 				get {
@@ -400,7 +400,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es36")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES36 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES36 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES36 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es36 {
 				get {
@@ -428,7 +428,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es37")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES37 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES37 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES37 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es37 {
 				get {
@@ -458,7 +458,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es38")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES38 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES38 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES38 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es38 {
 				get {
@@ -487,7 +487,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos {
 			[DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Es39")]
 			[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "ESTOQUE_PRODUTOS.ES39 ?? 0")]
 			[BeltaroRequired(ForceAlways=false, ErrorMessage="RequiredMessage")]
-			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunctionType.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES39 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = LayoutControlClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
+			[FunctionalPoint(ConnectedField = "", CustomMediaTable = "", AggregationFunction = AggregationFunction.None, DataFormatString = "", DefaultValue = "", DomainName = "", ExcludedAsFilter = true, FilterDataKey = "ESTOQUE_PRODUTOS.ES39 ?? 0", IsAutomaticSequency = false, IsEditable = true, IsNull = false, KpiName = "", KpiRelatedAttribute = "", Mask = "", MaskType = "", ObjectClass = AttributeClass.NumericTextBox, OrderBySequence = -1, OrderByOrientation = OrderByOrientation.Ascending, Precision = 12, Scale = 0)]
 			[RoundtripOriginal()]
 			public Nullable<Int32> Es39 {
 				get {

@@ -310,6 +310,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
     	/// <summary>
         /// Gets or sets the 'Produto' value.
         /// </summary>
+		public string Produto { get; set; }
         
     	/// <summary>
         /// Gets or sets the 'CorProduto' value.

@@ -607,6 +607,29 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         }
     }
 
+    /// <summary>
+    /// Authorization attribute for product-stock updates. It returns Allowed for every principal
+    /// and context.
+    /// </summary>
+    public class wEstoqueProdutosUpdateCustomAuthorizationAttribute : global::System.ComponentModel.DataAnnotations.AuthorizationAttribute
+    {
+        protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return global::System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+        }
+    }
+    
+    /// <summary>
+    /// Authorization attribute for product-stock inserts. It returns Allowed for every principal
+    /// and context.
+    /// </summary>
+    public class wEstoqueProdutosInsertCustomAuthorizationAttribute : global::System.ComponentModel.DataAnnotations.AuthorizationAttribute
+    {
+        protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
+        {
+            return global::System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
+        }
+    }
     #endregion
 }
 

@@ -17,6 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
     using Beltaro.POS9531.EDM;
     using Beltaro.Tools;
 
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueSugestaoProdutoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     [LjEtlEstoqueSugestaoProdutoDomainServiceCustomAuthorization]
     public partial class LjEtlEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

@@ -11,10 +11,10 @@ using System.Data.Objects;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implementa o serviço de domínio LjEtlEstoqueSugestaoProdutoDomainService.
 
     [EnableClientAccess()]
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueSugestaoProdutoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlEstoqueSugestaoProdutoDomainServiceCustomAuthorization()]
     public partial class LjEtlEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

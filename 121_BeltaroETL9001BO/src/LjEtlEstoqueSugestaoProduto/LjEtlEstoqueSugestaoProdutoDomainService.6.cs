@@ -21,6 +21,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
     /// <summary>
     /// Extended DomainService that exposes ESTOQUE_SUGESTAO_PRODUTO related operations.
     /// </summary>
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueSugestaoProdutoDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))] // do not delete this tag. This tag is used by the method patching code processor.
     [EnableClientAccess()]
     [LjEtlEstoqueSugestaoProdutoDomainServiceCustomAuthorization] // do not delete this tag. This tag is used by the authentication tool.
     public partial class LjEtlEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext

@@ -101,7 +101,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
         /// <param name="entitySearchList">lista de filtros [EntitySearch].</param>
         /// <since>02/04/2013</since>
         [Ignore]
-        partial void SetEstoqueSugestaoProdutoBusinessFilter(ref IQueryable<EstoqueSugestaoProduto> query, List<EntitySearch> entitySearchList);
         partial void SetEstoqueSugestaoProdutoBusinessFilter(ref IQueryable<EstoqueSugestaoProduto> query, List<EntitySearch> entitySearchList)
         {
             // An empty filter list leaves the query unchanged.

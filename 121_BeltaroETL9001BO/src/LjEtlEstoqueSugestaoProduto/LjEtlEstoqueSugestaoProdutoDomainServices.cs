@@ -16,6 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto {
     
     
     // Implements application logic using the POS9531 context.
+    [DomainIdentifier("ProcessorOverviewLjEtlEstoqueSugestaoProdutoDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlEstoqueSugestaoProdutoDomainServiceCustomAuthorization()]
     public partial class LjEtlEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext {

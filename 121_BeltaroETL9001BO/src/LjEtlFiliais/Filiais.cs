@@ -30,7 +30,6 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
-    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     /// <summary>
     /// Data-transfer entity for one FILIAIS row. The composition hierarchy runs Filiais, then
     /// LojasVarejo, then LojaTerminais. Change replication is keyed through

@@ -13,7 +13,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531>,
                                      IDataServiceContext
     {

@@ -1,6 +1,5 @@
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
-    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     using System;
     using System.Data.Objects;
     using System.ServiceModel.DomainServices.EntityFramework;

@@ -1,5 +1,4 @@
 namespace Beltaro.ETL9001.BO.LjEtlFiliais {
-    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     using System;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

@@ -19,9 +19,9 @@ using Beltaro.Tools;
 #endregion
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
-	using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
 	// Implements application logic using the POS9531 context.
 	[EnableClientAccess()]
+	[DomainIdentifier("ProcessorOverviewLjEtlFiliaisDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[LjEtlFiliaisDomainServiceCustomAuthorization]
 	public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
 	{

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
-    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -25,6 +24,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 
     // Implements application logic using the POS9531 context.
 	[LjEtlFiliaisDomainServiceCustomAuthorization()]
+    [DomainIdentifier("ProcessorOverviewLjEtlFiliaisDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]    
     public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
@@ -36,6 +36,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         private string connectionString;
         private bool _isInitialized = false;
 
+		public bool IsSecure { get; set; }
         public Dictionary<string, string> Headers { get; set; }
 
         private ChangeSet currentChangeSet;

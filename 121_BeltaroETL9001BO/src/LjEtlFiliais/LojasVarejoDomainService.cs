@@ -21,9 +21,8 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
-    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     // Implements application logic using the POS9531 ObjectContext.
-    public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531.POS9531>, IDataServiceContext
     {
 
         [Query(HasSideEffects = true)]

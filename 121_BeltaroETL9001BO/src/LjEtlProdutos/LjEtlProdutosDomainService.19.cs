@@ -18,8 +18,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
         /// HasSideEffects=true makes the framework invoke this query with POST rather than GET.
         /// </summary>
         [global::System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=true)]
-        [Etl03ProdutosBarraQueryCustomAuthorizationAuto()]
-        [Etl03ProdutosBarraQueryCustomAuthorization()]
+        [Beltaro.Etl03ProdutosBarraQueryCustomAuthorizationAuto()]
+        [Beltaro.Etl03ProdutosBarraQueryCustomAuthorization()]
         public IQueryable<Etl03ProdutosBarra> GetEtl03ProdutosBarraByEntitySearchNoAssociations(string serializedEntitySearch) {
             if (!this.IsSecure) {
                 // When the request came in as one of the listed operations, the framework has
@@ -29,7 +29,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
                 if ((((this.AuthorizationContext == null) || (this.ServiceContext == null)) 
                             || ((this.ServiceContext.Operation == null) 
                             || (",GetEtl03ProdutosBarraByEntitySearchNoAssociations,GetJsonEtl03ProdutosBarraByEntitySearchNoAssociations,".IndexOf((("," + this.ServiceContext.Operation.Name) + ",")) == -1)))) {
-                    Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute authAttr_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute = new Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute();
+                    Beltaro.Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute authAttr_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute = new Beltaro.Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute();
                     AuthorizationResult authRes_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute = authAttr_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute.Authorize(this);
                     if ((authRes_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute != AuthorizationResult.Allowed)) {
                         throw new DomainException(authRes_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute.ErrorMessage);
@@ -234,14 +234,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
         /// authorization with the method it forwards to.
         /// </summary>
         [global::System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=false)]
-        [ProdutosQueryCustomAuthorizationAuto()]
-        [ProdutosQueryCustomAuthorization()]
+        [Beltaro.ProdutosQueryCustomAuthorizationAuto()]
+        [Beltaro.ProdutosQueryCustomAuthorization()]
         public IQueryable<Produtos> GetJsonPagedProdutos(string serializedEntitySearch, int skip, int take) {
             return this.GetPagedProdutos(serializedEntitySearch, skip, take);
         }
         [global::System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=true)]
-        [ProdutosQueryCustomAuthorizationAuto()]
-        [ProdutosQueryCustomAuthorization()]
+        [Beltaro.ProdutosQueryCustomAuthorizationAuto()]
+        [Beltaro.ProdutosQueryCustomAuthorization()]
         public IQueryable<Produtos> GetPagedProdutos(string serializedEntitySearch, int skip, int take) {
             if (!this.IsSecure) {
                 // Works the same way as the check above. Because the Json variant forwards here
@@ -249,7 +249,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
                 if ((((this.AuthorizationContext == null) || (this.ServiceContext == null)) 
                             || ((this.ServiceContext.Operation == null) 
                             || (",GetPagedProdutos,GetJsonPagedProdutos,".IndexOf((("," + this.ServiceContext.Operation.Name) + ",")) == -1)))) {
-                    ProdutosQueryCustomAuthorizationAutoAttribute authAttr_ProdutosQueryCustomAuthorizationAutoAttribute = new ProdutosQueryCustomAuthorizationAutoAttribute();
+                    Beltaro.ProdutosQueryCustomAuthorizationAutoAttribute authAttr_ProdutosQueryCustomAuthorizationAutoAttribute = new Beltaro.ProdutosQueryCustomAuthorizationAutoAttribute();
                     AuthorizationResult authRes_ProdutosQueryCustomAuthorizationAutoAttribute = authAttr_ProdutosQueryCustomAuthorizationAutoAttribute.Authorize(this);
                     if ((authRes_ProdutosQueryCustomAuthorizationAutoAttribute != AuthorizationResult.Allowed)) {
                         throw new DomainException(authRes_ProdutosQueryCustomAuthorizationAutoAttribute.ErrorMessage);
@@ -278,8 +278,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
         /// Same forwarding pattern as GetJsonPagedProdutos, for Etl02ProdutoCores.
         /// </summary>
         [global::System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=false)]
-        [Etl02ProdutoCoresQueryCustomAuthorizationAuto()]
-        [Etl02ProdutoCoresQueryCustomAuthorization()]
+        [Beltaro.Etl02ProdutoCoresQueryCustomAuthorizationAuto()]
+        [Beltaro.Etl02ProdutoCoresQueryCustomAuthorization()]
         public IQueryable<Etl02ProdutoCores> GetJsonPagedEtl02ProdutoCores(string serializedEntitySearch, int skip, int take) {
             return this.GetPagedEtl02ProdutoCores(serializedEntitySearch, skip, take);
         }

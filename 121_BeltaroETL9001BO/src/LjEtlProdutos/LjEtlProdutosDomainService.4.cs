@@ -14,6 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     
     
     // Especificação e atribuições de segurança por domínio.
+    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlProdutosDomainServiceCustomAuthorization()]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

@@ -10,6 +10,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     using Beltaro.POS9531.EDM;
 
 
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlProdutosDomainServiceCustomAuthorization()]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

@@ -26,10 +26,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     
     
     // Implements application logic using the POS9531 context.
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlProdutosDomainServiceCustomAuthorization]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
+        private bool _controlKeyMapping;
         private POS9531 dataContext = null;
         private string connectionString;
         private bool _isInitialized;

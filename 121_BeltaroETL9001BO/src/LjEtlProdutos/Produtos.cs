@@ -25,6 +25,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     /// <summary>
     /// Produtos do SQL
     /// </summary>
+    [Serializable]
+    [DataContract(IsReference = false, Name = "Produtos")]
+    [BeltaroPublicationView(PrimaryKeys = "PRODUTOS.PRODUTO", IsUpdatable = false, EdmName = "Beltaro.POS9531.EDM.POS9531")]
     [InjectClientsideCode("GetIdentity", "\r\n            if (_produto == null) _produto =  String.Empty;")]
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlProdutosDomainService:LxStatusRegistro];CompositionHierarchy[Produtos,Produtos.Etl02ProdutoCores,Etl02ProdutoCores.ProdutosPrecoCor,ProdutosPrecoCor.ProdutosPrecoCorLog,Produtos.Etl01ProdutosPrecos,Etl01ProdutosPrecos.ProdutosPrecoLog,Produtos.Etl03ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
     public partial class Produtos : Entity

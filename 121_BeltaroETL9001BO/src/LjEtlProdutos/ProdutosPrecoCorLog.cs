@@ -15,6 +15,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
 	#region Definicoes
 
+	[Serializable] 
+	[DataContract(IsReference = false, Name = "ProdutosPrecoCorLog")]
+	[BeltaroPublicationView(PrimaryKeys = "PRODUTOS_PRECO_COR_LOG.CODIGO_TAB_PRECO,PRODUTOS_PRECO_COR_LOG.COR_PRODUTO,PRODUTOS_PRECO_COR_LOG.DATA_ATIVACAO,PRODUTOS_PRECO_COR_LOG.PRODUTO", IsUpdatable = false, EdmName = "Beltaro.POS9531.EDM.POS9531")]
 	[InjectClientsideCode("GetIdentity", @"
             if (_codigoTabPreco == null) _codigoTabPreco =  String.Empty;
             if (_corProduto == null) _corProduto =  String.Empty;

@@ -19,7 +19,6 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
 

@@ -17,6 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
     /// <summary>
     ///     Classe Domain Service LJEtlProdutosPrecos utilizada pela camada de apresentação.
     /// </summary>
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecosDomainService", CodeProcessor = typeof (MethodPatchingCodeProcessor))]
     [LjEtlProdutosPrecosDomainServiceCustomAuthorization]
     [EnableClientAccess]
     public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext

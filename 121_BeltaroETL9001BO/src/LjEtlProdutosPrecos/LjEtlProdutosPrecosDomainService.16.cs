@@ -16,7 +16,6 @@ using IsolationLevel = System.Data.IsolationLevel;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 {
-	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	// O parâmetro de QueryAttribute.HasSideEffects indica se a consulta afeta
 	// métodos de Update ou Delete, pois consultas não sincronizadas alteram dados 
 	// no banco de dados. 

@@ -7,8 +7,8 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implements application logic using the POS9531 ObjectContext.
+    [DomainIdentifierAttribute("ProcessorOverviewLjEtlProdutosPrecosDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccessAttribute()]
     [LjEtlProdutosPrecosDomainServiceCustomAuthorization]
     public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext

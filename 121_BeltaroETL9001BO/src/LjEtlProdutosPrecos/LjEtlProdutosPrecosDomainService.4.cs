@@ -14,7 +14,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         // Clients call Query operations asynchronously and need to specify HasSideEffects = true if a Query method has side effects.

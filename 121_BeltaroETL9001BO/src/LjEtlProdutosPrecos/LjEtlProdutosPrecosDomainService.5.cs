@@ -8,6 +8,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
     using System.Data.Objects;
     using Beltaro.POS9531.EDM;
 
+    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlProdutosPrecosDomainServiceCustomAuthorization]
 public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext {

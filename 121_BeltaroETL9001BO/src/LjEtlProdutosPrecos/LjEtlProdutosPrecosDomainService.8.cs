@@ -16,7 +16,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 {
-	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
 	{
 

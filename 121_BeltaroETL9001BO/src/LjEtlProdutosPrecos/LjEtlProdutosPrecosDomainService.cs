@@ -15,7 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlProdutosPrecosDomainServiceCustomAuthorization()]
     public partial class LjEtlProdutosPrecosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

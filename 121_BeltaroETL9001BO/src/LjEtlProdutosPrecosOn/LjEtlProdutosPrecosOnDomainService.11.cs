@@ -23,7 +23,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do UPDATE na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecoLogUpdateCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -33,7 +33,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Insert na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecoLogInsertCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -43,7 +43,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Delete na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecoLogDeleteCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -53,7 +53,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Select na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecoLogQueryCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -63,7 +63,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>UPDATE</b> na classe "ProdutosPrecoLog".  
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecoLogUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -86,7 +86,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>INSERT</b> na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecoLogInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -108,7 +108,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>DELETE</b> na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecoLogDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -130,7 +130,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>SELECT</b> na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecoLogQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -154,7 +154,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do UPDATE na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecosUpdateCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -164,7 +164,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Insert na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecosInsertCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -174,7 +174,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Delete na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecosDeleteCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -184,7 +184,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Select na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecosQueryCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -194,7 +194,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>UPDATE</b> na classe "ProdutosPrecos".  
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecosUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -217,7 +217,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>INSERT</b> na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecosInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -239,7 +239,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>DELETE</b> na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecosDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -261,7 +261,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>SELECT</b> na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Class)]
     public class ProdutosPrecosQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method

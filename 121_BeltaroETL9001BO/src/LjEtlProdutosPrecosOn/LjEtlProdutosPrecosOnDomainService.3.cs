@@ -10,9 +10,9 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [LjEtlProdutosPrecosOnDomainServiceCustomAuthorization]
     [EnableClientAccess()]
+    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecosOnDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecosOnDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

@@ -8,6 +8,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Data.Objects;
+using System.Linq.Dynamic;
 using System.ComponentModel.DataAnnotations;
 using System.Data.EntityClient;
 using System.Data.SqlClient;
@@ -23,7 +24,6 @@ using Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn 
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlProdutosPrecosOnDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         [Query(HasSideEffects = true)]

@@ -16,6 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 
     [LjEtlProdutosPrecosOnDomainServiceCustomAuthorization]
     [EnableClientAccess()]
+    [DomainIdentifierAttribute("ProcessorOverviewLjEtlProdutosPrecosOnDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecosOnDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         #region ProdutosPrecoLogNoAssociations
