@@ -44,7 +44,7 @@ namespace Beltaro.Tools
     /// <summary>
     /// Values kept on the server between requests, for example a search definition registered by
     /// id (AddEntitySearchId) and read by a later query. Entries expire after the given hours
-    /// without use.
+    /// without use. The key may also be asked as the string's own method (id.ToString().GetWebCache()).
     /// </summary>
     public static class WebCacheHelper
     {
@@ -53,7 +53,7 @@ namespace Beltaro.Tools
             get { return HttpRuntime.Cache; }
         }
 
-        public static void AddWebCache(string key, object value, int hours = 1)
+        public static void AddWebCache(this string key, object value, int hours = 1)
         {
             if (value == null)
                 RemoveWebCache(key);
@@ -61,13 +61,13 @@ namespace Beltaro.Tools
                 Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(hours));
         }
 
-        public static object GetWebCache(string key, object defaultValue = null)
+        public static object GetWebCache(this string key, object defaultValue = null)
         {
             object value = key == null ? null : Cache.Get(key);
             return value ?? defaultValue;
         }
 
-        public static void RemoveWebCache(string key)
+        public static void RemoveWebCache(this string key)
         {
             if (key != null)
                 Cache.Remove(key);
