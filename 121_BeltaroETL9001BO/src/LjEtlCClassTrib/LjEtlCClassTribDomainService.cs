@@ -382,7 +382,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
                 };
 
 
-            Cclasstrib.OnSearching(ref result, false);
+            Cclasstrib.OnSearching(ref result, false, new List<EntitySearch>());
 
             return result;
         }
@@ -461,7 +461,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
                 };
 
 
-            Cclasstrib.OnSearching(ref result, true);
+            Cclasstrib.OnSearching(ref result, true, new List<EntitySearch>());
 
             return result;
         }
@@ -570,7 +570,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
 
             string strwhereExpression = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
-            List<EntitySearch> entitySearchListTemp = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Cclasstrib), replaceFieldToFilterDataKeyToText: true);
+            List<EntitySearch> entitySearchListTemp = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Cclasstrib), true);
             entitySearchListTemp.GetEntityQueryExpression(ref strwhereExpression, objectParameters);
 
             if (strwhereExpression.IsNullOrEmpty())
@@ -660,7 +660,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
 
             string strwhereExpression = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
-            List<EntitySearch> entitySearchListTemp = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Cclasstrib), replaceFieldToFilterDataKeyToText: true);
+            List<EntitySearch> entitySearchListTemp = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Cclasstrib), true);
             entitySearchListTemp.GetEntityQueryExpression(ref strwhereExpression, objectParameters);
 
             if (strwhereExpression.IsNullOrEmpty())
@@ -901,7 +901,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
 
             string strwhereExpression = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
-            List<EntitySearch> entitySearchListTemp = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Cclasstrib), replaceFieldToFilterDataKeyToText: true);
+            List<EntitySearch> entitySearchListTemp = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Cclasstrib), true);
             entitySearchListTemp.GetEntityQueryExpression(ref strwhereExpression, objectParameters);
 
             if (strwhereExpression.IsNullOrEmpty())
@@ -971,7 +971,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
 
             string strwhereExpression = string.Empty;
             List<ObjectParameter> objectParameters = new List<ObjectParameter>();
-            List<EntitySearch> entitySearchListTemp = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Cclasstrib), replaceFieldToFilterDataKeyToText: true);
+            List<EntitySearch> entitySearchListTemp = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Cclasstrib), true);
             entitySearchListTemp.GetEntityQueryExpression(ref strwhereExpression, objectParameters);
 
             if (strwhereExpression.IsNullOrEmpty())

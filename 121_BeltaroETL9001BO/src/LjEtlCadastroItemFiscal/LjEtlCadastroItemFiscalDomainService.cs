@@ -403,7 +403,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
 
             // The false flag marks the variant with associations. The NoAssociations methods pass
             // true.
-            CadastroItemFiscal.OnSearching(ref query, false);
+            CadastroItemFiscal.OnSearching(ref query, false, new List<EntitySearch>());
 
             return query;
         
@@ -456,7 +456,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
         });
 
             // The true flag marks the NoAssociations variant for OnSearching.
-            CadastroItemFiscal.OnSearching(ref query, true);
+            CadastroItemFiscal.OnSearching(ref query, true, new List<EntitySearch>());
 
             return query;
         

@@ -377,7 +377,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 				TabelaRep = "CLIENTE_VAR_TIPOS"
 			});
 
-            ClienteVarTipos.OnSearching(ref result, false);
+            ClienteVarTipos.OnSearching(ref result, false, new List<EntitySearch>());
             return result;
         }
 
@@ -420,7 +420,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 				TabelaRep = "CLIENTE_VAR_TIPOS"
 			});
 
-            ClienteVarTipos.OnSearching(ref result, true);
+            ClienteVarTipos.OnSearching(ref result, true, new List<EntitySearch>());
             return result;
         }
 

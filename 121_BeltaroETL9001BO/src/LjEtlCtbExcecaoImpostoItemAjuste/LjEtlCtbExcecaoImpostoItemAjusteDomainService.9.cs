@@ -80,7 +80,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
             #region CtbExcecaoImpostoItemAjuste
 
             var query =
-                (from entity0 in this.ObjectContext.CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE.Where<CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE>(entityQueryExpression, parameterList.ToArray()).OrderBy(entity0 => entity0.ID_EXCECAO_AJUSTE).ThenBy(entity0 => entity0.ID_EXCECAO_IMPOSTO).ThenBy(entity0 => entity0.ID_IMPOSTO)
+                (from entity0 in this.ObjectContext.CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE.Where(entityQueryExpression, parameterList.ToArray()).OrderBy(entity0 => entity0.ID_EXCECAO_AJUSTE).ThenBy(entity0 => entity0.ID_EXCECAO_IMPOSTO).ThenBy(entity0 => entity0.ID_IMPOSTO)
                 select new CtbExcecaoImpostoItemAjuste()
                 {
                      // The ordering by the three key columns comes before the projection so that

@@ -484,7 +484,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
         
         
 
-            CtbLxNaturezasOperacao.OnSearching(ref returnQuery, false);
+            CtbLxNaturezasOperacao.OnSearching(ref returnQuery, false, new List<EntitySearch>());
 
         return returnQuery;
     }
@@ -548,7 +548,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
         });
         
         
-            CtbLxNaturezasOperacao.OnSearching(ref returnQuery, true);
+            CtbLxNaturezasOperacao.OnSearching(ref returnQuery, true, new List<EntitySearch>());
 
         return returnQuery;
     }
@@ -648,7 +648,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
         // The where text is built from the key-replaced list, but the business filter below gets
         // the original entitySearchList, so the FiltroRep and TabelaRep conditions are applied to
         // the projected rows.
-        var entitySearchListByFieldToFilterDataKey = entitySearchList.ReplaceFieldToFilterDataKey(typeof(CtbLxNaturezasOperacao), true);
+        var entitySearchListByFieldToFilterDataKey = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(CtbLxNaturezasOperacao), true);
         entitySearchListByFieldToFilterDataKey.GetEntityQueryExpression(ref commandTextWhere, prms);
         
         // When the search produces no condition, the literal predicate "true" is used, so an empty
@@ -731,7 +731,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
         List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
         String commandTextWhere = String.Empty;
         List<ObjectParameter> prms = new List<ObjectParameter>();
-        var entitySearchListByFieldToFilterDataKey = entitySearchList.ReplaceFieldToFilterDataKey(typeof(CtbLxNaturezasOperacao), true);
+        var entitySearchListByFieldToFilterDataKey = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(CtbLxNaturezasOperacao), true);
         entitySearchListByFieldToFilterDataKey.GetEntityQueryExpression(ref commandTextWhere, prms);
         
         if (commandTextWhere.IsNullOrEmpty())
@@ -970,7 +970,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
         List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
         String commandTextWhere = String.Empty;
         List<ObjectParameter> prms = new List<ObjectParameter>();
-        var entitySearchListByFieldToFilterDataKey = entitySearchList.ReplaceFieldToFilterDataKey(typeof(CtbLxNaturezasOperacao), true);
+        var entitySearchListByFieldToFilterDataKey = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(CtbLxNaturezasOperacao), true);
         entitySearchListByFieldToFilterDataKey.GetEntityQueryExpression(ref commandTextWhere, prms);
         
         if (commandTextWhere.IsNullOrEmpty())
@@ -1040,7 +1040,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
         List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
         String commandTextWhere = String.Empty;
         List<ObjectParameter> prms = new List<ObjectParameter>();
-        var entitySearchListByFieldToFilterDataKey = entitySearchList.ReplaceFieldToFilterDataKey(typeof(CtbLxNaturezasOperacao), true);
+        var entitySearchListByFieldToFilterDataKey = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(CtbLxNaturezasOperacao), true);
         entitySearchListByFieldToFilterDataKey.GetEntityQueryExpression(ref commandTextWhere, prms);
         
         if (commandTextWhere.IsNullOrEmpty())

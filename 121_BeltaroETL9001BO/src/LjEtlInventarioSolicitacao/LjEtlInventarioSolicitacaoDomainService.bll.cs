@@ -548,7 +548,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
                 FiltroRep = "ID_INVENTARIO=" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.ID_INVENTARIO)).Trim()
 , 
                 TabelaRep = "INVENTARIO_SOLICITACAO", 
-                InventarioSolicitacaoProdutoList = base.ObjectContext.INVENTARIO_SOLICITACAO_PRODUTO.Where(entity1 => entity1.ID_INVENTARIO == entity0.ID_INVENTARIO).Select(entity1 => new InventarioSolicitacaoProduto
+                InventarioSolicitacaoProdutoList = this.ObjectContext.INVENTARIO_SOLICITACAO_PRODUTO.Where(entity1 => entity1.ID_INVENTARIO == entity0.ID_INVENTARIO).Select(entity1 => new InventarioSolicitacaoProduto
 {
     CorProduto = entity1.COR_PRODUTO, 
     DataParaTransferencia = entity1.DATA_PARA_TRANSFERENCIA, 
@@ -560,7 +560,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
 
             // OnSearching can replace the query through the ref parameter, so the value returned
             // is whatever it leaves there.
-            InventarioSolicitacao.OnSearching(ref byQuery);
+            InventarioSolicitacao.OnSearching(ref byQuery, false, new List<EntitySearch>());
 
             return byQuery;
         }
@@ -663,7 +663,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             });
 
             // The true argument marks this as the version without associations.
-            InventarioSolicitacao.OnSearching(ref byQuery, true);
+            InventarioSolicitacao.OnSearching(ref byQuery, true, new List<EntitySearch>());
 
             return byQuery;
         }
@@ -971,7 +971,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
     FiltroRep = "ID_INVENTARIO=" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.ID_INVENTARIO)).Trim()
 , 
     TabelaRep = "INVENTARIO_SOLICITACAO", 
-    InventarioSolicitacaoProdutoList = base.ObjectContext.INVENTARIO_SOLICITACAO_PRODUTO.Where(entity1 => entity1.ID_INVENTARIO == entity0.ID_INVENTARIO).Select(entity1 => new InventarioSolicitacaoProduto
+    InventarioSolicitacaoProdutoList = this.ObjectContext.INVENTARIO_SOLICITACAO_PRODUTO.Where(entity1 => entity1.ID_INVENTARIO == entity0.ID_INVENTARIO).Select(entity1 => new InventarioSolicitacaoProduto
 {
     CorProduto = entity1.COR_PRODUTO, 
     DataParaTransferencia = entity1.DATA_PARA_TRANSFERENCIA, 
@@ -985,7 +985,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
 			// Entity SQL. They are filtered afterwards on the projected query instead.
 			SetInventarioSolicitacaoBusinessFilter(ref byQuery, tmpEntitySearchList);
 			
-			InventarioSolicitacao.OnSearching(ref byQuery);
+			InventarioSolicitacao.OnSearching(ref byQuery, false, entitySearchList);
 
             return byQuery;
         }
@@ -1112,7 +1112,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
 
             SetInventarioSolicitacaoBusinessFilter(ref byQuery, tmpEntitySearchList);
             
-            InventarioSolicitacao.OnSearching(ref byQuery, true);
+            InventarioSolicitacao.OnSearching(ref byQuery, true, entitySearchList);
 
             return byQuery;
         }
@@ -1450,7 +1450,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
 			}
 			
            
-				InventarioSolicitacao.OnSearching(ref byQuery, true);
+				InventarioSolicitacao.OnSearching(ref byQuery, true, entitySearchList);
 
             // Paging is applied last, after filters and OnSearching. For example, skip 20 and take
             // 10 returns rows 21 to 30 in that order.

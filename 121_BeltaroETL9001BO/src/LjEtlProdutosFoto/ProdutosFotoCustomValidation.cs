@@ -74,7 +74,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
             }
             // Without a domain service, the headers come from the live HTTP request. With one, its
             // Headers are used, so code outside an HTTP call can still be authorized.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

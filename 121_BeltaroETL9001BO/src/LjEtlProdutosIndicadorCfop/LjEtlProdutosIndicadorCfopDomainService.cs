@@ -296,7 +296,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
         public string GetMetaData(string entityName)
         {
             List<BeltaroEntityReferenceInfo> result = new List<BeltaroEntityReferenceInfo>();
-            if (entityName.InList<string>("Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop.ProdutosIndicadorCfop"))
+            if (entityName.InList("Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop.ProdutosIndicadorCfop"))
             {
                 result.Add(new BeltaroEntityReferenceInfo() { 
                     ClassName = "ProdutosIndicadorCfop",
