@@ -17,8 +17,8 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implements application logic using the POS9531 context.
+    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlClientesVarejoLgpdDomainServiceCustomAuthorization()]
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

@@ -97,7 +97,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 				_domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             // Insert operations are checked against the Create permission type, not a type named
             // Insert.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)

@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 {
+    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlClientesVarejoLgpdDomainServiceCustomAuthorization()]
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext

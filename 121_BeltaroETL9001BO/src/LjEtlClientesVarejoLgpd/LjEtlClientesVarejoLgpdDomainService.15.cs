@@ -20,6 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 
 
     // Implements application logic using the POS9531 context.
+    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlClientesVarejoLgpdDomainServiceCustomAuthorizationAttribute]
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

@@ -20,6 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
     /// Representa o ProcessorOverview do domínio.
     /// </summary>
     [EnableClientAccess()]
+    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlClientesVarejoLgpdDomainServiceCustomAuthorization]
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
     {

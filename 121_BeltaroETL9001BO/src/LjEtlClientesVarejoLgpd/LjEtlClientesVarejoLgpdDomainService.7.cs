@@ -12,6 +12,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd {
     using Beltaro.Business.Tools;
 
 
+    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlClientesVarejoLgpdDomainServiceCustomAuthorization]
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {

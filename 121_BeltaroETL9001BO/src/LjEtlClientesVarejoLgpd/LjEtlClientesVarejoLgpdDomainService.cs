@@ -25,6 +25,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
     using Beltaro.Tools;
     
     
+    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlClientesVarejoLgpdDomainServiceCustomAuthorization()]
     

@@ -13,6 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
     
     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]
+    [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization]
     public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
     {

@@ -2,10 +2,12 @@
 using System;
 using System.Xml.Linq;
 using System.Linq;
+using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
+using System.Data.Linq;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.ServiceModel.DomainServices;
@@ -30,8 +32,8 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
-  using POS9531 = Beltaro.POS9531.EDM.POS9531;
   [EnableClientAccess()]
+  [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
   [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization()]
   public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
   {

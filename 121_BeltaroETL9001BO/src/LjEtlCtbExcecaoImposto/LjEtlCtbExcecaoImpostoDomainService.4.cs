@@ -11,9 +11,9 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implementa a lógica do aplicativo usando o contexto da entidade 'POS9531'.
     [EnableClientAccess]
+    [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization]
     public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {

@@ -16,6 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]
+    [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization]
     public partial class LjEtlCtbExcecaoImpostoDomainService:LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
     {
@@ -25,6 +26,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 		/// Once true, GetCtbExcecaoImpostoItem skips its explicit authorization check for the rest
 		/// of this service instance's life. It is set only after that check succeeds.
 		/// </summary>
+		public bool IsSecure { get; set; }
 
 		#endregion
 

@@ -1,7 +1,9 @@
 #region [ using ] 
 using System;
+using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Data.Entity;
+using System.Data.Linq;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.ServiceModel.DomainServices;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Objects;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.POS9502.EDM;
 using System.Data;
 using System.Transactions;
@@ -18,7 +17,6 @@ using System.Data.Objects.SqlClient;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
-    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {

@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects.DataClasses;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9502;
 using Beltaro.POS9502.EDM;

@@ -13,6 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 	
 	[LjEtlEntradas2DomainServiceCustomAuthorization()]
 	[EnableClientAccess()]
+	[DomainIdentifierAttribute("ProcessorOverviewLjEtlEntradas2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
 		

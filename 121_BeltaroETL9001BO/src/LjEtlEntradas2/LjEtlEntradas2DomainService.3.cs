@@ -20,9 +20,9 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
-    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [LjEtlEntradas2DomainServiceCustomAuthorization]
     [EnableClientAccess]
+    [DomainIdentifier("ProcessorOverviewLjEtlEntradas2DomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
 

@@ -6,6 +6,7 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Client;
 using System.Data.Objects;
 using System.Data.Metadata.Edm;
 using System.Data.Entity;
@@ -24,10 +25,10 @@ using Beltaro.POS9502.EDM;
 using Beltaro.Data;
         namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
-    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     [LjEtlEntradas2DomainServiceCustomAuthorization]
     [EnableClientAccess()]
+    [DomainIdentifier("ProcessorOverviewLjEtlEntradas2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
         #region Extensibility Method Definitions

@@ -14,6 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
     using Beltaro.Data;
 
     [EnableClientAccess()]
+    [DomainIdentifier("ProcessorOverviewLjEtlEntradas2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlEntradas2DomainServiceCustomAuthorizationAttribute()]
     public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<Beltaro.POS9502.EDM.POS9502>, IDataServiceContext
     {

@@ -23,6 +23,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 	
 	[EnableClientAccess()]
 	[LjEtlProdutosPrecoCorDomainServiceCustomAuthorization]
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecoCorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LjEtlProdutosPrecoCorDomainService : LinqToEntitiesDomainService<p.POS9531>, IDataServiceContext
 	{
 		#region "Métodos"

@@ -15,6 +15,7 @@ using System;
     /// </summary>
     [EnableClientAccess]
     [LjEtlProdutosPrecoCorDomainServiceCustomAuthorization]
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecoCorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecoCorDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext
     {
     	//Filtro

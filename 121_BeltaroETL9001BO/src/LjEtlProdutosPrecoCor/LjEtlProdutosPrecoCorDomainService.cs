@@ -23,9 +23,9 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [LjEtlProdutosPrecoCorDomainServiceCustomAuthorization]
+    [DomainIdentifierAttribute("ProcessorOverviewLjEtlProdutosPrecoCorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecoCorDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>

@@ -17,6 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
     /// </summary>
     /// <seealso cref="LjEtlProdutosPrecoFilial2DomainService"/>
     [EnableClientAccess()]
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecoFilial2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlProdutosPrecoFilial2DomainServiceCustomAuthorization]
     public partial class LjEtlProdutosPrecoFilial2DomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
     {

@@ -22,11 +22,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
     /// </summary>
     [EnableClientAccess()]
     [LjEtlProdutosPrecoFilial2DomainServiceCustomAuthorization()]
+    [DomainIdentifierAttribute("ProcessorOverviewLjEtlProdutosPrecoFilial2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecoFilial2DomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>
         /// Gets the Business Rules Authorization from the BusinessDecorator result
         /// </summary>
+        public Boolean IsSecure { get; set; }
         #region Business Rules
 
         #region WEtlProdutosPrecoFilial

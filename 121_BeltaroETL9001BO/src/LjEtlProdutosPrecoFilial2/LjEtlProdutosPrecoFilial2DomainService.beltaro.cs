@@ -16,12 +16,12 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Domain Service para planilha 'LjEtlProdutosPrecoFilial2.xlsm'
     /// </summary>
     [EnableClientAccess]
     [LjEtlProdutosPrecoFilial2DomainServiceCustomAuthorizationAttribute]
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecoFilial2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecoFilial2DomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         private bool _controlKeyMapping;

@@ -3,7 +3,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 {
     using System;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ComponentModel.DataAnnotations;
     using System.Data;
     using System.Data.Objects.DataClasses;

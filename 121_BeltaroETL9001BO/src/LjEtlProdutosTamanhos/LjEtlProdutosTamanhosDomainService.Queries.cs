@@ -13,7 +13,8 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
+    [DomainIdentifier("ProcessorOverviewLjEtlProdutosTamanhosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+    [LjEtlProdutosTamanhosDomainServiceCustomAuthorization]
     [EnableClientAccess]
     public partial class LjEtlProdutosTamanhosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

@@ -19,8 +19,9 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
+    [LjEtlProdutosTamanhosDomainServiceCustomAuthorizationAttribute]
+	[DomainIdentifier("ProcessorOverviewLjEtlProdutosTamanhosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosTamanhosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
 		#region Members
