@@ -63,7 +63,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
             // one with no conversion, so a type or nullability change in the entity must be
             // mirrored in LojaCompraProduto.
             return this.ObjectContext.LOJA_COMPRA_PRODUTO.Select(entity0 => new LojaCompraProduto() {
-                Ce1 = entity0.CE1, 
+                Ce1 = (int?)entity0.CE1, 
                 Ce10 = entity0.CE10, 
                 Ce11 = entity0.CE11, 
                 Ce12 = entity0.CE12, 
@@ -111,7 +111,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 Ce7 = entity0.CE7, 
                 Ce8 = entity0.CE8, 
                 Ce9 = entity0.CE9, 
-                Co1 = entity0.CO1, 
+                Co1 = (int?)entity0.CO1, 
                 Co10 = entity0.CO10, 
                 Co11 = entity0.CO11, 
                 Co12 = entity0.CO12, 
@@ -170,9 +170,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 ItemPedido = entity0.ITEM_PEDIDO, 
                 Pedido = entity0.PEDIDO, 
                 Produto = entity0.PRODUTO, 
-                QtdeEntregar = entity0.QTDE_ENTREGAR, 
-                QtdeEntregue = entity0.QTDE_ENTREGUE, 
-                QtdeOriginal = entity0.QTDE_ORIGINAL, 
+                QtdeEntregar = (int?)entity0.QTDE_ENTREGAR, 
+                QtdeEntregue = (int?)entity0.QTDE_ENTREGUE, 
+                QtdeOriginal = (int?)entity0.QTDE_ORIGINAL, 
                 ValorEntregar = entity0.VALOR_ENTREGAR, 
                 ValorEntregue = entity0.VALOR_ENTREGUE, 
                 ValorOriginal = entity0.VALOR_ORIGINAL

@@ -104,7 +104,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 			// query. For example, skip 40 and take 20 return rows 41 to 60 of the ordered result.
 			return _LojaCompraProdutoTemp.Select(p0 => new LojaCompraProduto
 			{
-				Ce1 = p0.CE1
+				Ce1 = (int?)p0.CE1
                 ,Ce10 = p0.CE10
                 ,Ce11 = p0.CE11
                 ,Ce12 = p0.CE12
@@ -152,7 +152,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
                 ,Ce7 = p0.CE7
                 ,Ce8 = p0.CE8
                 ,Ce9 = p0.CE9
-                ,Co1 = p0.CO1
+                ,Co1 = (int?)p0.CO1
                 ,Co10 = p0.CO10
                 ,Co11 = p0.CO11
                 ,Co12 = p0.CO12
@@ -211,9 +211,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
                 ,ItemPedido = p0.ITEM_PEDIDO
                 ,Pedido = p0.PEDIDO
                 ,Produto = p0.PRODUTO
-                ,QtdeEntregar = p0.QTDE_ENTREGAR
-                ,QtdeEntregue = p0.QTDE_ENTREGUE
-                ,QtdeOriginal = p0.QTDE_ORIGINAL
+                ,QtdeEntregar = (int?)p0.QTDE_ENTREGAR
+                ,QtdeEntregue = (int?)p0.QTDE_ENTREGUE
+                ,QtdeOriginal = (int?)p0.QTDE_ORIGINAL
                 ,ValorEntregar = p0.VALOR_ENTREGAR
                 ,ValorEntregue = p0.VALOR_ENTREGUE
                 ,ValorOriginal = p0.VALOR_ORIGINAL

@@ -61,7 +61,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
             // paging has been added.
             var setResult = this.ObjectContext.LOJA_COMPRA_PRODUTO.Select(entity => new LojaCompraProduto
             {
-                Ce1 = entity.CE1,
+                Ce1 = (int?)entity.CE1,
                 Ce10 = entity.CE10,
                 Ce11 = entity.CE11,
                 Ce12 = entity.CE12,
@@ -109,7 +109,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 Ce7 = entity.CE7,
                 Ce8 = entity.CE8,
                 Ce9 = entity.CE9,
-                Co1 = entity.CO1,
+                Co1 = (int?)entity.CO1,
                 Co10 = entity.CO10,
                 Co11 = entity.CO11,
                 Co12 = entity.CO12,
@@ -168,9 +168,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 ItemPedido = entity.ITEM_PEDIDO,
                 Pedido = entity.PEDIDO,
                 Produto = entity.PRODUTO,
-                QtdeEntregar = entity.QTDE_ENTREGAR,
-                QtdeEntregue = entity.QTDE_ENTREGUE,
-                QtdeOriginal = entity.QTDE_ORIGINAL,
+                QtdeEntregar = (int?)entity.QTDE_ENTREGAR,
+                QtdeEntregue = (int?)entity.QTDE_ENTREGUE,
+                QtdeOriginal = (int?)entity.QTDE_ORIGINAL,
                 ValorEntregar = entity.VALOR_ENTREGAR,
                 ValorEntregue = entity.VALOR_ENTREGUE,
                 ValorOriginal = entity.VALOR_ORIGINAL

@@ -79,7 +79,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                     .Select(entity0 =>
                         new LojaCompraProduto
                         {
-                            Ce1 = entity0.CE1,
+                            Ce1 = (int?)entity0.CE1,
                             Ce10 = entity0.CE10,
                             Ce11 = entity0.CE11,
                             Ce12 = entity0.CE12,
@@ -127,7 +127,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                             Ce7 = entity0.CE7,
                             Ce8 = entity0.CE8,
                             Ce9 = entity0.CE9,
-                            Co1 = entity0.CO1,
+                            Co1 = (int?)entity0.CO1,
                             Co10 = entity0.CO10,
                             Co11 = entity0.CO11,
                             Co12 = entity0.CO12,
@@ -186,9 +186,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                             ItemPedido = entity0.ITEM_PEDIDO,
                             Pedido = entity0.PEDIDO,
                             Produto = entity0.PRODUTO,
-                            QtdeEntregar = entity0.QTDE_ENTREGAR,
-                            QtdeEntregue = entity0.QTDE_ENTREGUE,
-                            QtdeOriginal = entity0.QTDE_ORIGINAL,
+                            QtdeEntregar = (int?)entity0.QTDE_ENTREGAR,
+                            QtdeEntregue = (int?)entity0.QTDE_ENTREGUE,
+                            QtdeOriginal = (int?)entity0.QTDE_ORIGINAL,
                             ValorEntregar = entity0.VALOR_ENTREGAR,
                             ValorEntregue = entity0.VALOR_ENTREGUE,
                             ValorOriginal = entity0.VALOR_ORIGINAL,

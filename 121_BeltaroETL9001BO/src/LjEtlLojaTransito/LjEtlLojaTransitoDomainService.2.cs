@@ -48,7 +48,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
             return ObjectContext.LOJA_TRANSITO_PRODUTO.Select(entity => new LojaTransitoProduto {
                 CorProduto = entity.COR_PRODUTO,
                 DataParaTransferencia = entity.DATA_PARA_TRANSFERENCIA,
-                En1 = entity.EN1,
+                En1 = (int?)entity.EN1,
                 En10 = entity.EN10,
                 En11 = entity.EN11,
                 En12 = entity.EN12,
@@ -104,7 +104,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
                 Preco3 = entity.PRECO3,
                 Preco4 = entity.PRECO4,
                 Produto = entity.PRODUTO,
-                QtdeSaida = entity.QTDE_SAIDA,
+                QtdeSaida = (int?)entity.QTDE_SAIDA,
                 RomaneioProduto = entity.ROMANEIO_PRODUTO,
                 Valor = entity.VALOR
             });

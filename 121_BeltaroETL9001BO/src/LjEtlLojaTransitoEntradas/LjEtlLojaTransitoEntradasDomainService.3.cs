@@ -81,7 +81,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 							LojaTransitoEntradasProdutoList = ((IQueryable<LOJA_TRANSITO_PRODUTO>)this.ObjectContext.LOJA_TRANSITO_PRODUTO).Where(entity1 => entity1.ROMANEIO_PRODUTO == entity0.ROMANEIO_PRODUTO && entity1.FILIAL == entity0.FILIAL).Select(entity1 => new LojaTransitoEntradasProduto {
 							CorProduto = entity1.COR_PRODUTO,
 							DataParaTransferencia = entity1.DATA_PARA_TRANSFERENCIA,
-							En1 = entity1.EN1,
+							En1 = (int?)entity1.EN1,
 							En10 = entity1.EN10,
 							En11 = entity1.EN11,
 							En12 = entity1.EN12,
@@ -137,7 +137,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 							Preco3 = entity1.PRECO3,
 							Preco4 = entity1.PRECO4,
 							Produto = entity1.PRODUTO,
-							QtdeSaida = entity1.QTDE_SAIDA,
+							QtdeSaida = (int?)entity1.QTDE_SAIDA,
 							RomaneioProduto = entity1.ROMANEIO_PRODUTO,
 							Valor = entity1.VALOR
 						})};

@@ -70,7 +70,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                                                                  // and all 48 are present.
                                                                  CorProduto = entity0.COR_PRODUTO,
                                                                  DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
-                                                                 En1 = entity0.EN1,
+                                                                 En1 = (int?)entity0.EN1,
                                                                  En10 = entity0.EN10,
                                                                  En11 = entity0.EN11,
                                                                  En12 = entity0.EN12,
@@ -126,7 +126,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                                                                  Preco3 = entity0.PRECO3,
                                                                  Preco4 = entity0.PRECO4,
                                                                  Produto = entity0.PRODUTO,
-                                                                 QtdeSaida = entity0.QTDE_SAIDA,
+                                                                 QtdeSaida = (int?)entity0.QTDE_SAIDA,
                                                                  RomaneioProduto = entity0.ROMANEIO_PRODUTO,
                                                                  Valor = entity0.VALOR
                                                              };
