@@ -30,7 +30,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 
             // Query permission is checked for the "Beltaro.ETL9001.BO" module, reading headers
             // from the domain service when one is known and otherwise from the HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, "Beltaro.ETL9001.BO",
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO",
            (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 

@@ -109,7 +109,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 
             // Update permission is validated for the "Beltaro.ETL9001.BO" module, with headers
             // from the domain service or else the HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Alteracao, "Beltaro.ETL9001.BO",
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO",
            (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
@@ -152,7 +152,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 
             // Inclusion permission is validated for the "Beltaro.ETL9001.BO" module, with headers
             // from the domain service or the HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inclusao, "Beltaro.ETL9001.BO",
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO",
            (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
@@ -195,7 +195,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 
             // Exclusion permission is validated for the "Beltaro.ETL9001.BO" module, falling back
             // to HTTP headers when no domain service is known.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Exclusao, "Beltaro.ETL9001.BO",
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO",
            (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
@@ -238,7 +238,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 
             // Query permission is validated for the "Beltaro.ETL9001.BO" module, with headers from
             // the domain service or else the HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, "Beltaro.ETL9001.BO",
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO",
            (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 

@@ -72,7 +72,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCicloConserto
 			}
 			// Headers come from the domain service when one is known. Otherwise they come from the
 			// current HTTP request. The resource key here is the entity's full type name.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.UpdateCustomAuthorizationType, "Beltaro.ETL9001.BO.LjEtlLojaCicloConserto.LojaCicloConserto", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaCicloConserto.LojaCicloConserto", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		/// <summary>
@@ -98,7 +98,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCicloConserto
 			{
 				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InsertCustomAuthorizationType, "Beltaro.ETL9001.BO.LjEtlLojaCicloConserto.LojaCicloConserto", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaCicloConserto.LojaCicloConserto", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaCicloConsertoDomainService domainService = null)
@@ -118,7 +118,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCicloConserto
 			{
 				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.DeleteCustomAuthorizationType, "Beltaro.ETL9001.BO.LjEtlLojaCicloConserto.LojaCicloConserto", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaCicloConserto.LojaCicloConserto", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaCicloConsertoDomainService domainService = null)
@@ -138,7 +138,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCicloConserto
 			{
 				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.QueryCustomAuthorizationType, "Beltaro.ETL9001.BO.LjEtlLojaCicloConserto.LojaCicloConserto", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaCicloConserto.LojaCicloConserto", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaCicloConsertoDomainService domainService = null)

@@ -69,7 +69,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 			}
 			// The resource key is "Beltaro.ETL9001.BO", the same key passed by the Compras and
 			// ComprasProdCancelada checks. Only the authorization type changes between them.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.UpdateCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		/// <summary>
@@ -98,7 +98,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 			{
 				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InsertCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -121,7 +121,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 			{
 				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.DeleteCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -144,7 +144,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 			{
 				_domainService = (authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService);
 			}
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.QueryCustomAuthorizationType, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)

@@ -56,7 +56,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroUpdate, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -81,7 +81,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroInsert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -106,7 +106,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroDelete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -131,7 +131,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroQuery, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -219,7 +219,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroUpdate, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -244,7 +244,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroInsert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -269,7 +269,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroDelete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -294,7 +294,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroQuery, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)

@@ -53,7 +53,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
                 this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
@@ -77,7 +77,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
                 this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
@@ -101,7 +101,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
                 this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
@@ -125,7 +125,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
                 this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.VIEW, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)

@@ -207,7 +207,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoCancConserto
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoCancConsertoDomainService)) as LjEtlLojaMotivoCancConsertoDomainService;
             }
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.GetObject, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

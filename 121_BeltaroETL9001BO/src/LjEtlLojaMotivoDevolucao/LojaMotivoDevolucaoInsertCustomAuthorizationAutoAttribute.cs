@@ -32,9 +32,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDevolucao
                 // tenta obter o domainservice através do contexto
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoDevolucaoDomainService)) as LjEtlLojaMotivoDevolucaoDomainService;
             }
-            // Insert maps to AuthorizationType.Create, not a type named Insert. Without a domain
+            // Insert maps to AuthorizationType.Insert, not a type named Insert. Without a domain
             // service, the headers come from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create,"Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

@@ -32,9 +32,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDevolucao
                 // tenta obter o domainservice através do contexto
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoDevolucaoDomainService)) as LjEtlLojaMotivoDevolucaoDomainService;
             }
-            // Query maps to AuthorizationType.Read, not a type named Query. Without a domain
+            // Query maps to AuthorizationType.Query, not a type named Query. Without a domain
             // service, the headers come from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read,"Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

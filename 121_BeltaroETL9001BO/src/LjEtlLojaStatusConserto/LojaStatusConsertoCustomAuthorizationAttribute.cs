@@ -49,7 +49,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
                 _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaStatusConsertoDomainService domainService = null)
@@ -71,7 +71,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
                 _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaStatusConsertoDomainService domainService = null)
@@ -94,7 +94,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
                     GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.ETL9001.BO", 
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", 
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
@@ -117,7 +117,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
                 _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaStatusConsertoDomainService domainService = null)

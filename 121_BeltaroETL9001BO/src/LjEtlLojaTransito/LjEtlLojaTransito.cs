@@ -476,7 +476,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Queries are checked against the select permission of the same module.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
 		/// <summary>

@@ -19,7 +19,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.SOAPREST, 
+                AuthorizationType.Query, 
                 "Beltaro.ETL9001.BO", 
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }

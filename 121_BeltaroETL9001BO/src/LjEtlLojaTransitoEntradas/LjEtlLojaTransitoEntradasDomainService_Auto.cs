@@ -76,7 +76,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             // Every check in this file passes the same module name. One UPDATE grant therefore
             // covers updates of entries, differences and transit entries alike, and only the
             // operation type tells the checks apart.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Checks the INSERT permission for the module, whatever entity is being added.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -146,7 +146,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             // Checks the DELETE permission for the module. The always-allowed delete attribute
             // earlier in the file does not weaken this one: each attribute on an operation is
             // evaluated separately.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -177,7 +177,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
             // Checks the QUERY permission for the module. Reads of entries, differences and
             // transit entries all share this one permission.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -254,7 +254,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
             // Same UPDATE permission and module as for entries. A caller allowed to update entries
             // may update differences too.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -279,7 +279,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same INSERT permission and module as for entries.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -304,7 +304,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same DELETE permission and module as for entries.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -329,7 +329,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same QUERY permission and module as for entries.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -405,7 +405,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same UPDATE permission and module as for entries and differences.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -430,7 +430,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same INSERT permission and module as for entries and differences.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -455,7 +455,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same DELETE permission and module as for entries and differences.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -480,7 +480,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same QUERY permission and module as for entries and differences.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -563,7 +563,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same UPDATE permission and module as every other update check in this file.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -588,7 +588,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same INSERT permission and module as every other insert check in this file.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -613,7 +613,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same DELETE permission and module as every other delete check in this file.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -638,7 +638,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             }
 
             // Same QUERY permission and module as every other query check in this file.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)

@@ -27,7 +27,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojasNaturezaOperacao
       }
 
       //Retorno de autorização
-      return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     }
     #endregion
 

@@ -27,7 +27,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
             }
             // Falls back to ServiceHelper.GetHttpHeaders() when no domain service is known. The
             // principal is ignored, so the result depends only on the headers.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Alterar, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }    
         /// <summary>
         /// Always overwrites the cached service, including with null. Because IsAuthorized gets a
@@ -55,7 +55,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
             }
             // Inserir rights, with the same header source rules as the update check.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inserir, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
         {
@@ -78,7 +78,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
             }
             // Excluir rights, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Excluir, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
         {
@@ -101,7 +101,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
             }
             // Consultar rights, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consultar, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
         {

@@ -351,7 +351,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService;
             }
             // Without a domain service, the headers of the current HTTP request are used instead.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Edit, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         //Called by UpdateWEtlLorsanexXmlComprasLp
@@ -383,7 +383,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
             }
             // Falls back to the current request's HTTP headers when no domain service is
             // available.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         //Called by InsertWEtlLorsanexXmlComprasLp

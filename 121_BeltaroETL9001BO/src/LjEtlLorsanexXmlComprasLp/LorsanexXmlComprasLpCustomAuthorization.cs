@@ -82,7 +82,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
             // The entity name string is the key the permission check uses; keep it equal to the
             // entity's full type name. Without a domain service, headers come from the current
             // HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
             if(this._domainService == null)
                 this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
             // Same entity key and header fallback as the update rule.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasLpDomainService domainService = null)
@@ -131,7 +131,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
         {
             if(this._domainService == null)
                 this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasLpDomainService domainService = null)
@@ -152,7 +152,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
         {
             if(this._domainService == null)
                 this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.SELECT, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ public class LxAdministradorasCartaoUpdateCustomAuthorizationAutoAttribute : Aut
             _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
         }
         
-        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.UPDATE, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     }    
 
     public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
@@ -76,7 +76,7 @@ public class LxAdministradorasCartaoInsertCustomAuthorizationAutoAttribute : Aut
             _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
         }
         
-        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.INSERT, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     }    
 
     public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
@@ -98,7 +98,7 @@ public class LxAdministradorasCartaoDeleteCustomAuthorizationAutoAttribute : Aut
             _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
         }
         
-        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     }    
 
     public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
@@ -120,7 +120,7 @@ public class LxAdministradorasCartaoQueryCustomAuthorizationAutoAttribute : Auth
             _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
         }
         
-        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.QUERY, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
     }    
 
     public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)

@@ -117,7 +117,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg
             }
             
             resultado = BeltaroAutorization.ValidateAuthorization(
-                                                              Tools.AuthorizationType.Deletion,
+                                                              Tools.AuthorizationType.Delete,
                                                               "Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg",
                                                               this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
             return resultado;

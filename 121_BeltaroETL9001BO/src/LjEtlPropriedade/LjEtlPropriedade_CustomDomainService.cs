@@ -188,10 +188,10 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
-            // Insert maps to AuthorizationType.Create in the access table, under module
+            // Insert maps to AuthorizationType.Insert in the access table, under module
             // "Beltaro.ETL9001.BO". Without a service, the headers come from the current web
             // request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 		
 		/// <summary>
@@ -291,9 +291,9 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
-            // Query maps to AuthorizationType.Read under module "Beltaro.ETL9001.BO". Without a
+            // Query maps to AuthorizationType.Query under module "Beltaro.ETL9001.BO". Without a
             // service, the web request headers are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 		
 		/// <summary>
@@ -489,7 +489,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 
             // Shares the Create permission with the insert check. Headers come from the service,
             // or else from the current web request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 		
 		/// <summary>
@@ -587,7 +587,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 
             // Shares the Read permission with the query check, under the same module name and the
             // same header fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 		
 		/// <summary>

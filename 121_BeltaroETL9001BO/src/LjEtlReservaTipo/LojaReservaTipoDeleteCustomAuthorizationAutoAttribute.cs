@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlReservaTipo
             {
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlReservaTipoDomainService)) as LjEtlReservaTipoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlReservaTipoDomainService domainService = null)

@@ -16,7 +16,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSat
             {
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlSatDomainService domainService = null)

@@ -65,7 +65,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
             // are read only when no domain service was found. The second argument names the entity
             // whose Edit permission is checked; the string must match the name the central check
             // knows, and renaming the class does not update it.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Edit, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
         }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
             // Edit permission on the W entity, with the same header precedence as the other
             // checks.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Edit, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
         }
 
         public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)

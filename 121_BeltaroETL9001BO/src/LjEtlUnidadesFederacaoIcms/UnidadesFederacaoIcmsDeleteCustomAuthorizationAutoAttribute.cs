@@ -31,7 +31,7 @@ using System.ComponentModel.DataAnnotations;
             }
             // Headers come from the domain service when one was found, otherwise from the current
             // HTTP request, and the decision is made as DELETE for this assembly name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

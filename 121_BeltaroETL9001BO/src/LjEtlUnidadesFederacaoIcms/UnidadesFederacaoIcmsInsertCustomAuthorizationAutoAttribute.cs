@@ -31,7 +31,7 @@ using System.ComponentModel.DataAnnotations;
             }
             // Insert maps to CREATE. Headers come from the domain service when one was found,
             // otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.CREATE, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
