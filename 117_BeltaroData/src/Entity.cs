@@ -340,7 +340,7 @@ namespace Beltaro.Data
     /// One change to submit (IDataServiceContext.SubmitData): the entity, as the client read it
     /// (Original) and what to do with it.
     /// </summary>
-    public class EntityChange
+    public partial class EntityChange
     {
         public EntityChange()
         {
