@@ -434,7 +434,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 					break;
 				case ChangeOperation.Insert:
 					
-					Beltaro.POS9503.EDM.Compras representation2 = new Beltaro.POS9503.EDM.Compras() {
+					Compras representation2 = new Compras() {
 						    CondicaoPgto = entity.CondicaoPgto,
 						    DataAprovacao = entity.ConfirmacaoFornecedor,
 						    DataParaTransferencia = entity.DataParaTransferencia,
@@ -462,7 +462,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 					break;
 				case ChangeOperation.Update:
 					
-					Beltaro.POS9503.EDM.Compras representation3 = new Beltaro.POS9503.EDM.Compras() {
+					Compras representation3 = new Compras() {
 						    CondicaoPgto = entity.CondicaoPgto,
 						    DataAprovacao = entity.ConfirmacaoFornecedor,
 						    DataParaTransferencia = entity.DataParaTransferencia,
@@ -480,7 +480,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 					
 					// The original can be null when no original was supplied, and the update then
 					// carries no prior values.
-					Beltaro.POS9503.EDM.Compras representation4 = original == null ? null : new Beltaro.POS9503.EDM.Compras() {
+					Compras representation4 = original == null ? null : new Compras() {
 						    CondicaoPgto = original.CondicaoPgto,
 						    DataAprovacao = original.ConfirmacaoFornecedor,
 						    DataParaTransferencia = original.DataParaTransferencia,

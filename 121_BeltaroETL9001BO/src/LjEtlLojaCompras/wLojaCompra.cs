@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
@@ -356,6 +357,44 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                     this.RaisePropertyChanged("wLojaCompraProdutoList");
                 }
             }
+        }
+
+        /// <summary>
+        /// Links the view lines created in this change set to this order, on both the objects and
+        /// the change set entries, as LojaCompra does with its lines. Returns true when lines were linked.
+        /// </summary>
+        public virtual bool AdjustHierarchyForSaving(ChangeSetEntry entity, ChangeSet changeSet)
+        {
+            bool newDetailsAdded = false;
+
+            var newDetails = changeSet.ChangeSetEntries.Where(e =>
+                 e.Entity is wLojaCompraProduto && ((wLojaCompraProduto)e.Entity).wLojaCompra == null && e.Associations == null &&
+                 e.OriginalAssociations == null && ((wLojaCompraProduto)e.Entity).Pedido == this.Pedido).ToList();
+
+            if (newDetails.Count > 0 && this.wLojaCompraProdutoList.Count() == 0)
+            {
+                this.wLojaCompraProdutoList = newDetails.Select(e => (wLojaCompraProduto)e.Entity).ToList();
+                var sortedList = new List<int>();
+                int parentIndex = changeSet.ChangeSetEntries.IndexOf(entity);
+
+                foreach (ChangeSetEntry newDetail in newDetails)
+                {
+                    sortedList.Add(changeSet.ChangeSetEntries.IndexOf(newDetail));
+                    ((wLojaCompraProduto)newDetail.Entity).wLojaCompra = this;
+                    newDetail.Associations = new Dictionary<string, int[]>();
+                    ((Dictionary<string, int[]>)(newDetail.Associations)).Add("wLojaCompra", new[] { parentIndex });
+                }
+
+                newDetailsAdded = true;
+
+                if (entity.Associations == null)
+                {
+                    entity.Associations = new Dictionary<string, int[]>();
+                }
+
+                ((Dictionary<string, int[]>)(entity.Associations)).Add("wLojaCompraProdutoList", sortedList.ToArray());
+            }
+            return newDetailsAdded;
         }
     }
 }
