@@ -23,7 +23,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         [CadastroCliForQueryCustomAuthorizationAuto]
         public IQueryable<CadastroCliFor> GetCadastroCliForByEntitySearch(string serializedEntitySearch)
         {
-            QueryCadastroCliForCustomAuthorizationAuto(null);
+            AuthorizationResult authorizationResult = new CadastroCliForQueryCustomAuthorizationAutoAttribute().Authorize(this);
+            if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
             
             List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ?
                 (new List<EntitySearch>() { }) : serializedEntitySearch.StringToObject<List<EntitySearch>>();

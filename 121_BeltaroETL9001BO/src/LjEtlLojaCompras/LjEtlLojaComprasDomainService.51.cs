@@ -30,7 +30,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
                         // IsSecure is kept on the instance, so once a check passes, later calls on
                         // this service skip the block.
-                        if (!base.IsSecure)
+                        if (!this.IsSecure)
             {
                 // Both the list and the operation name are wrapped in commas, so only a whole name
                 // matches. A name that merely contains one of the listed names, such as one with
@@ -57,7 +57,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
                     // This is set only after a successful check, so a failed call leaves the
                     // service unsecured for the next attempt.
-                    base.IsSecure = true;
+                    this.IsSecure = true;
                 }
             }
 
@@ -218,7 +218,7 @@ string modSearch = serializedEntitySearch;
             // call. If IsSecure is still false, because the operation-name branch above was taken,
             // the inner service runs its own check.
             LjEtlLojaComprasDomainService domServ = new LjEtlLojaComprasDomainService(GetEDM(), Headers)
-                                                        {IsSecure = base.IsSecure};
+                                                        {IsSecure = this.IsSecure};
 
             // The nested call returns an IQueryable over ComprasProduto. At this point no rows
             // have been read; the filter in modSearch is applied inside the inner query.

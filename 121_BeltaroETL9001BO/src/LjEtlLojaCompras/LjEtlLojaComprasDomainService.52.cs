@@ -22,6 +22,7 @@ using System.Reflection.Emit;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
+    using FILIAIS = Beltaro.POS9503.EDM.FILIAIS;
     public partial class LjEtlLojaComprasDomainService
     {
         [FiliaisComprasQueryCustomAuthorization()]

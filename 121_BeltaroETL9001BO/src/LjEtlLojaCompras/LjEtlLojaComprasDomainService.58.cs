@@ -29,7 +29,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		[LojasVarejoQueryCustomAuthorizationAuto]
 		public IQueryable<LojasVarejo> GetPagedLojasVarejo(string serializedEntitySearch, int skip, int take)
         {
-			Verify.IsANamedMethodForSecurityAutoExecutedBefore(this, "GetPagedLojasVarejo");
+			if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetPagedLojasVarejo,GetJsonPagedLojasVarejo,".Contains("," + this.ServiceContext.Operation.Name + ",")))
+			{
+				AuthorizationResult authorizationResult = new LojasVarejoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+				if (authorizationResult != AuthorizationResult.Allowed) throw new DomainException(authorizationResult.ErrorMessage);
+				this.IsSecure = true;
+			}
 			System.Collections.Generic.List<EntitySearch> estatametoEntitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			string queryExpression = String.Empty;
 			List<ObjectParameter> lstParameters = new List<ObjectParameter>();

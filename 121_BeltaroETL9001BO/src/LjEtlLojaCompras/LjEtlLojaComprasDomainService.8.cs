@@ -28,7 +28,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
             {
                 // A result other than Allowed aborts the query with its error message before any
                 // data is read.
-                AuthorizationResult validateSecurityResult = new ComprasQueryCustomAuthorizationAutoAttribute().Authorize((object)this);
+                AuthorizationResult validateSecurityResult = new ComprasQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (validateSecurityResult != AuthorizationResult.Allowed)
                 {
                     /// Stop EXECUTION!

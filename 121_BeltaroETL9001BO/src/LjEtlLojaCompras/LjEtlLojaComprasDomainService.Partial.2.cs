@@ -41,7 +41,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                     {
                          // The denial message is raised as a UI message exception so it reaches
                          // the client as text.
-                         throw new Beltaro.Tools.ExceptionHandling.UIMessageException(authorizationResult.ErrorMessage);
+                         throw new DomainException(authorizationResult.ErrorMessage);
                     }
 
                     // Marks this service instance as authorized, so later calls on the same
@@ -52,7 +52,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
             // A null or empty filter becomes an empty collection, which applies no condition and
             // returns every row.
-            var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new EntitySearchCollection() : Beltaro.Tools.SerializationManager<EntitySearchCollection>.StringToObject(serializedEntitySearch);
+            var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new System.Collections.Generic.List<EntitySearch>() : Beltaro.Tools.SerializationManager<System.Collections.Generic.List<EntitySearch>>.StringToObject(serializedEntitySearch);
             string sql = string.Empty;
             var parameters = new System.Collections.Generic.List<System.Data.Objects.ObjectParameter>();
 

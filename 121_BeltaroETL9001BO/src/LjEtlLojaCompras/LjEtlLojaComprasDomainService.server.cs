@@ -25,7 +25,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         public IQueryable<wLojaCompraProduto> GetPagedwLojaCompraProduto(string serializedEntitySearch, int skip, int take)
         {
             if (!this.IsSecure) {
-                DomainService CurrentService = this;
+                LjEtlLojaComprasDomainService CurrentService = this;
                 // The attribute check runs only when the call does not arrive as one of the two
                 // named operations. The list is wrapped in commas and the name is formatted as
                 // ",Name," so that a name which is only part of another, such as
