@@ -44,7 +44,7 @@ namespace Beltaro.Tools
     /// <summary>
     /// Values kept on the server between requests, for example a search definition registered by
     /// id (AddEntitySearchId) and read by a later query. Entries expire after the given hours
-    /// without use.
+    /// without use. The key may also be asked as the string's own method (id.ToString().GetWebCache()).
     /// </summary>
     public static class WebCacheHelper
     {

@@ -17,6 +17,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [DomainIdentifier("ProcessorOverviewLjEtlCadastroItemFiscalDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlCadastroItemFiscalDomainServiceCustomAuthorization]
     [EnableClientAccess()]
@@ -402,7 +403,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
 
             // The false flag marks the variant with associations. The NoAssociations methods pass
             // true.
-            CadastroItemFiscal.OnSearching(ref query, false);
+            CadastroItemFiscal.OnSearching(ref query, false, new List<EntitySearch>());
 
             return query;
         
@@ -455,7 +456,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
         });
 
             // The true flag marks the NoAssociations variant for OnSearching.
-            CadastroItemFiscal.OnSearching(ref query, true);
+            CadastroItemFiscal.OnSearching(ref query, true, new List<EntitySearch>());
 
             return query;
         

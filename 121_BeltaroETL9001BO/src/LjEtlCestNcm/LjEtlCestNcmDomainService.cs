@@ -21,7 +21,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 
     [EnableClientAccess()]
 	[LjEtlCestNcmDomainServiceCustomAuthorization()]
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlCestNcmDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlCestNcmDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>, IDataServiceContext
 	{
 		private bool _controlKeyMapping = false;
@@ -449,7 +448,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 
 			// This hook may replace the query, so filters applied here reach every caller,
 			// including GetJsonTabelaLxCest.
-			TabelaLxCest.OnSearching(ref result);
+			TabelaLxCest.OnSearching(ref result, false, new List<EntitySearch>());
 
 			return result;
 		}

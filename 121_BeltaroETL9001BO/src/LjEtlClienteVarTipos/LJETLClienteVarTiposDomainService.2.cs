@@ -21,6 +21,7 @@ using System.ServiceModel.DomainServices.Hosting;
 
 namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     #region DomainService
     /// <summary>
     /// Domain service for ClienteVarTipos based on LinqToEntitiesDomainService.
@@ -376,7 +377,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 				TabelaRep = "CLIENTE_VAR_TIPOS"
 			});
 
-            ClienteVarTipos.OnSearching(ref result, false);
+            ClienteVarTipos.OnSearching(ref result, false, new List<EntitySearch>());
             return result;
         }
 
@@ -419,7 +420,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 				TabelaRep = "CLIENTE_VAR_TIPOS"
 			});
 
-            ClienteVarTipos.OnSearching(ref result, true);
+            ClienteVarTipos.OnSearching(ref result, true, new List<EntitySearch>());
             return result;
         }
 

@@ -17,7 +17,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
-	[DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	[EnableClientAccess()]
     [LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorizationAttribute()]
     public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext

@@ -22,6 +22,7 @@ using System.Xml;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlCtbExcecaoImpostoItemAjusteDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         #region CtbExcecaoImpostoItemAjuste_Query
@@ -79,7 +80,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
             #region CtbExcecaoImpostoItemAjuste
 
             var query =
-                (from entity0 in this.ObjectContext.CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE.Where<CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE>(entityQueryExpression, parameterList.ToArray()).OrderBy(entity0 => entity0.ID_EXCECAO_AJUSTE).ThenBy(entity0 => entity0.ID_EXCECAO_IMPOSTO).ThenBy(entity0 => entity0.ID_IMPOSTO)
+                (from entity0 in this.ObjectContext.CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE.Where(entityQueryExpression, parameterList.ToArray()).OrderBy(entity0 => entity0.ID_EXCECAO_AJUSTE).ThenBy(entity0 => entity0.ID_EXCECAO_IMPOSTO).ThenBy(entity0 => entity0.ID_IMPOSTO)
                 select new CtbExcecaoImpostoItemAjuste()
                 {
                      // The ordering by the three key columns comes before the projection so that

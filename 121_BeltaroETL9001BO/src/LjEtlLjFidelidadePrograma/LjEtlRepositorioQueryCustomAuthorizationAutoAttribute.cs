@@ -1,8 +1,5 @@
 using System.Web;
 using System.ServiceModel.DomainServices.Server;
-using ETL9001.Resources;
-using ETL9001.Resources.LjEtlLjFidelidadeProgramaResources;
-using ETL9001.EDMx;
 using Beltaro.Tools;
 
 
@@ -33,7 +30,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 
             // Query permission is checked for the "Beltaro.ETL9001.BO" module, reading headers
             // from the domain service when one is known and otherwise from the HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consulta, "Beltaro.ETL9001.BO",
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO",
            (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 

@@ -19,10 +19,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     #region Domain Service
 
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Both attributes are checked by the RIA Services pipeline when the method is invoked as a
@@ -73,7 +72,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 					                 // The CE and CO series each run from 1 to 48, and a field
 					                 // added to ComprasProduto must also be assigned here or it
 					                 // will stay at its default value.
-					                 Ce1 = entity.CE1,
+					                 Ce1 = (int?)entity.CE1,
 					                 Ce10 = entity.CE10,
 					                 Ce11 = entity.CE11,
 					                 Ce12 = entity.CE12,
@@ -122,7 +121,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 					                 Ce8 = entity.CE8,
 					                 Ce9 = entity.CE9,
 					                 ChegadaPrevista = entity.CHEGADA_PREVISTA,
-					                 Co1 = entity.CO1,
+					                 Co1 = (int?)entity.CO1,
 					                 Co10 = entity.CO10,
 					                 Co11 = entity.CO11,
 					                 Co12 = entity.CO12,
@@ -192,12 +191,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 					                 Packs = entity.PACKS,
 					                 Pedido = entity.PEDIDO,
 					                 Produto = entity.PRODUTO,
-					                 QtdeCancelada = entity.QTDE_CANCELADA,
+					                 QtdeCancelada = (int?)entity.QTDE_CANCELADA,
 					                 QtdeCompraRateio = entity.QTDE_COMPRA_RATEIO,
-					                 QtdeEntregar = entity.QTDE_ENTREGAR,
-					                 QtdeEntregue = entity.QTDE_ENTREGUE,
-					                 QtdeLiquida = entity.QTDE_LIQUIDA,
-					                 QtdeOriginal = entity.QTDE_ORIGINAL,
+					                 QtdeEntregar = (int?)entity.QTDE_ENTREGAR,
+					                 QtdeEntregue = (int?)entity.QTDE_ENTREGUE,
+					                 QtdeLiquida = (int?)entity.QTDE_LIQUIDA,
+					                 QtdeOriginal = (int?)entity.QTDE_ORIGINAL,
 					                 Requisicao = entity.REQUISICAO,
 					                 Timestamp = entity.TIMESTAMP,
 					                 ValorCompraRateio = entity.VALOR_COMPRA_RATEIO,

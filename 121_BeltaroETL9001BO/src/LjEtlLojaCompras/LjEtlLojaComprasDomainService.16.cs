@@ -15,10 +15,9 @@ using Beltaro.Business.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
     // Implements application logic using the POS9503 context.
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
             /// <summary>
             /// Query returning every purchase-order item line, projected flat with no navigation
@@ -67,7 +66,7 @@ select new ComprasProduto
 {
    // Every target property is copied straight from its matching column with no conversion, so
    // column nulls and values reach the client unchanged.
-   Ce1 = entity0.CE1,
+   Ce1 = (int?)entity0.CE1,
       Ce10 = entity0.CE10,
       Ce11 = entity0.CE11,
       Ce12 = entity0.CE12,
@@ -116,7 +115,7 @@ select new ComprasProduto
       Ce8 = entity0.CE8,
       Ce9 = entity0.CE9,
       ChegadaPrevista = entity0.CHEGADA_PREVISTA,
-      Co1 = entity0.CO1,
+      Co1 = (int?)entity0.CO1,
       Co10 = entity0.CO10,
       Co11 = entity0.CO11,
       Co12 = entity0.CO12,
@@ -186,12 +185,12 @@ select new ComprasProduto
       Packs = entity0.PACKS,
       Pedido = entity0.PEDIDO,
       Produto = entity0.PRODUTO,
-      QtdeCancelada = entity0.QTDE_CANCELADA,
+      QtdeCancelada = (int?)entity0.QTDE_CANCELADA,
       QtdeCompraRateio = entity0.QTDE_COMPRA_RATEIO,
-      QtdeEntregar = entity0.QTDE_ENTREGAR,
-      QtdeEntregue = entity0.QTDE_ENTREGUE,
-      QtdeLiquida = entity0.QTDE_LIQUIDA,
-      QtdeOriginal = entity0.QTDE_ORIGINAL,
+      QtdeEntregar = (int?)entity0.QTDE_ENTREGAR,
+      QtdeEntregue = (int?)entity0.QTDE_ENTREGUE,
+      QtdeLiquida = (int?)entity0.QTDE_LIQUIDA,
+      QtdeOriginal = (int?)entity0.QTDE_ORIGINAL,
       Requisicao = entity0.REQUISICAO,
       Timestamp = entity0.TIMESTAMP,
       ValorCompraRateio = entity0.VALOR_COMPRA_RATEIO,

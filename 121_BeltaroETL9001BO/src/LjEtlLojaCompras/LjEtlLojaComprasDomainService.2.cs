@@ -11,10 +11,9 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
 
         #region Query methods
@@ -87,7 +86,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                     ValorOriginal = entity0.VALOR_ORIGINAL,
                     LojaCompraProdutoList = this.ObjectContext.LOJA_COMPRA_PRODUTO.Where(entity1 => (entity1.PEDIDO == entity0.PEDIDO)).Select(entity1 => new LojaCompraProduto
                     {
-                        Ce1 = entity1.CE1,
+                        Ce1 = (int?)entity1.CE1,
                         Ce10 = entity1.CE10,
                         Ce11 = entity1.CE11,
                         Ce12 = entity1.CE12,
@@ -135,7 +134,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                         Ce7 = entity1.CE7,
                         Ce8 = entity1.CE8,
                         Ce9 = entity1.CE9,
-                        Co1 = entity1.CO1,
+                        Co1 = (int?)entity1.CO1,
                         Co10 = entity1.CO10,
                         Co11 = entity1.CO11,
                         Co12 = entity1.CO12,
@@ -194,9 +193,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                         ItemPedido = entity1.ITEM_PEDIDO,
                         Pedido = entity1.PEDIDO,
                         Produto = entity1.PRODUTO,
-                        QtdeEntregar = entity1.QTDE_ENTREGAR,
-                        QtdeEntregue = entity1.QTDE_ENTREGUE,
-                        QtdeOriginal = entity1.QTDE_ORIGINAL,
+                        QtdeEntregar = (int?)entity1.QTDE_ENTREGAR,
+                        QtdeEntregue = (int?)entity1.QTDE_ENTREGUE,
+                        QtdeOriginal = (int?)entity1.QTDE_ORIGINAL,
                         ValorEntregar = entity1.VALOR_ENTREGAR,
                         ValorEntregue = entity1.VALOR_ENTREGUE,
                         ValorOriginal = entity1.VALOR_ORIGINAL,

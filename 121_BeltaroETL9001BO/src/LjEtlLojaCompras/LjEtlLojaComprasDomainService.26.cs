@@ -18,10 +18,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     /// <summary>
     /// Contains operations related to LJ_ETL_LOJA_COMPRAS expressions.
     /// </summary>
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Gets LJ_ETL_LOJA_COMPRAS expression.
@@ -113,7 +112,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                 ValorOriginal = entity0.VALOR_ORIGINAL,
                 LojaCompraProdutoList = this.ObjectContext.LOJA_COMPRA_PRODUTO.Where(entity1 => (entity1.PEDIDO == entity0.PEDIDO)).Select(entity1 => new LojaCompraProduto()
                 {
-                    Ce1 = entity1.CE1,
+                    Ce1 = (int?)entity1.CE1,
                     Ce10 = entity1.CE10,
                     Ce11 = entity1.CE11,
                     Ce12 = entity1.CE12,
@@ -161,7 +160,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                     Ce7 = entity1.CE7,
                     Ce8 = entity1.CE8,
                     Ce9 = entity1.CE9,
-                    Co1 = entity1.CO1,
+                    Co1 = (int?)entity1.CO1,
                     Co10 = entity1.CO10,
                     Co11 = entity1.CO11,
                     Co12 = entity1.CO12,
@@ -220,9 +219,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                     ItemPedido = entity1.ITEM_PEDIDO,
                     Pedido = entity1.PEDIDO,
                     Produto = entity1.PRODUTO,
-                    QtdeEntregar = entity1.QTDE_ENTREGAR,
-                    QtdeEntregue = entity1.QTDE_ENTREGUE,
-                    QtdeOriginal = entity1.QTDE_ORIGINAL,
+                    QtdeEntregar = (int?)entity1.QTDE_ENTREGAR,
+                    QtdeEntregue = (int?)entity1.QTDE_ENTREGUE,
+                    QtdeOriginal = (int?)entity1.QTDE_ORIGINAL,
                     ValorEntregar = entity1.VALOR_ENTREGAR,
                     ValorEntregue = entity1.VALOR_ENTREGUE,
                     ValorOriginal = entity1.VALOR_ORIGINAL,

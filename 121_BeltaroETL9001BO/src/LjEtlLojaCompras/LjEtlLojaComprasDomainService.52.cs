@@ -22,7 +22,8 @@ using System.Reflection.Emit;
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 {
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    using FILIAIS = Beltaro.POS9503.EDM.FILIAIS;
+    public partial class LjEtlLojaComprasDomainService
     {
         [FiliaisComprasQueryCustomAuthorization()]
         [FiliaisComprasQueryCustomAuthorizationAuto()]

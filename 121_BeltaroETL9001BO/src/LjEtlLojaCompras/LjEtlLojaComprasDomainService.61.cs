@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using SolsaDex.EDM;
     using Beltaro.POS9502.EDM;
     
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Recupera todas as linhas da tabela [COMPRAS_PRODUTO] que obedecem aos critérios de busca para paginação.
@@ -71,7 +71,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
             // fail at execution.
             var query0 = this.ObjectContext.COMPRAS_PRODUTO.Where(where, parameters.ToArray()).OrderBy(entity0 => entity0.COR_PRODUTO).ThenBy(entity0 => entity0.ENTREGA).ThenBy(entity0 => entity0.PEDIDO).ThenBy(entity0 => entity0.PRODUTO).Select(entity0 => new ComprasProduto()
 			{
-				Ce1 = entity0.CE1, 
+				Ce1 = (int?)entity0.CE1, 
 				Ce10 = entity0.CE10, 
 				Ce11 = entity0.CE11, 
 				Ce12 = entity0.CE12, 
@@ -120,7 +120,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				Ce8 = entity0.CE8, 
 				Ce9 = entity0.CE9, 
 				ChegadaPrevista = entity0.CHEGADA_PREVISTA, 
-				Co1 = entity0.CO1, 
+				Co1 = (int?)entity0.CO1, 
 				Co10 = entity0.CO10, 
 				Co11 = entity0.CO11, 
 				Co12 = entity0.CO12, 
@@ -190,12 +190,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 				Packs = entity0.PACKS, 
 				Pedido = entity0.PEDIDO, 
 				Produto = entity0.PRODUTO, 
-				QtdeCancelada = entity0.QTDE_CANCELADA, 
+				QtdeCancelada = (int?)entity0.QTDE_CANCELADA, 
 				QtdeCompraRateio = entity0.QTDE_COMPRA_RATEIO, 
-				QtdeEntregar = entity0.QTDE_ENTREGAR, 
-				QtdeEntregue = entity0.QTDE_ENTREGUE, 
-				QtdeLiquida = entity0.QTDE_LIQUIDA, 
-				QtdeOriginal = entity0.QTDE_ORIGINAL, 
+				QtdeEntregar = (int?)entity0.QTDE_ENTREGAR, 
+				QtdeEntregue = (int?)entity0.QTDE_ENTREGUE, 
+				QtdeLiquida = (int?)entity0.QTDE_LIQUIDA, 
+				QtdeOriginal = (int?)entity0.QTDE_ORIGINAL, 
 				Requisicao = entity0.REQUISICAO, 
 				Timestamp = entity0.TIMESTAMP, 
 				ValorCompraRateio = entity0.VALOR_COMPRA_RATEIO, 

@@ -13,7 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     using Beltaro.POS9522.EDM;
     using Beltaro.POS9531.EDM;
 
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         [ComprasQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
@@ -28,7 +28,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
             {
                 // A result other than Allowed aborts the query with its error message before any
                 // data is read.
-                AuthorizationResult validateSecurityResult = new ComprasQueryCustomAuthorizationAutoAttribute().Authorize((object)this);
+                AuthorizationResult validateSecurityResult = new ComprasQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (validateSecurityResult != AuthorizationResult.Allowed)
                 {
                     /// Stop EXECUTION!

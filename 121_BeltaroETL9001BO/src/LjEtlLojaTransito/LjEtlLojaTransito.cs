@@ -20,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 	/// <summary>
 	/// Domain Service class for the LjEtlLojaTransito domain class.
 	/// </summary>
-	public partial class LjEtlLojaTransitoDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+	public partial class LjEtlLojaTransitoDomainService
 	{
 		#region LojaTransito
 
@@ -476,7 +476,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Queries are checked against the select permission of the same module.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
 		/// <summary>

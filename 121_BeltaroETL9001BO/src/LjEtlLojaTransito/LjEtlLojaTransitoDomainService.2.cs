@@ -10,7 +10,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 {
     // Implements application logic using the POS9503 ObjectContext.
     // For more information on WCF DomainService see http://go.microsoft.com/fwlink/?LinkId=254260
-    public partial class LjEtlLojaTransitoDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoDomainService
     {
         [LojaTransitoProdutoQueryCustomAuthorizationAuto]
         [LojaTransitoProdutoQueryCustomAuthorization]
@@ -48,7 +48,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
             return ObjectContext.LOJA_TRANSITO_PRODUTO.Select(entity => new LojaTransitoProduto {
                 CorProduto = entity.COR_PRODUTO,
                 DataParaTransferencia = entity.DATA_PARA_TRANSFERENCIA,
-                En1 = entity.EN1,
+                En1 = (int?)entity.EN1,
                 En10 = entity.EN10,
                 En11 = entity.EN11,
                 En12 = entity.EN12,
@@ -104,7 +104,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
                 Preco3 = entity.PRECO3,
                 Preco4 = entity.PRECO4,
                 Produto = entity.PRODUTO,
-                QtdeSaida = entity.QTDE_SAIDA,
+                QtdeSaida = (int?)entity.QTDE_SAIDA,
                 RomaneioProduto = entity.ROMANEIO_PRODUTO,
                 Valor = entity.VALOR
             });

@@ -18,10 +18,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     // Exposes this domain service to RIA Services clients. The class-level authorization attribute
     // applies to every operation on it.
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     #endregion
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Filters transit rows by a serialized list of EntitySearch criteria. A null or empty
@@ -111,7 +110,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                     {
                         CorProduto = entity1.COR_PRODUTO,
                         DataParaTransferencia = entity1.DATA_PARA_TRANSFERENCIA,
-                        En1 = entity1.EN1,
+                        En1 = (int?)entity1.EN1,
                         En10 = entity1.EN10,
                         En11 = entity1.EN11,
                         En12 = entity1.EN12,
@@ -167,7 +166,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                         Preco3 = entity1.PRECO3,
                         Preco4 = entity1.PRECO4,
                         Produto = entity1.PRODUTO,
-                        QtdeSaida = entity1.QTDE_SAIDA,
+                        QtdeSaida = (int?)entity1.QTDE_SAIDA,
                         RomaneioProduto = entity1.ROMANEIO_PRODUTO,
                         Valor = entity1.VALOR,
                     })

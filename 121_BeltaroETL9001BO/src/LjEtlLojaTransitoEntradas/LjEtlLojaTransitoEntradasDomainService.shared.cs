@@ -15,7 +15,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     /// <summary>
     /// Define o DomainService exposto para a camada de apresentação tendo o POS9503 como contexto de dados.
     /// </summary>
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         // Métodos Query são usados pela camada de apresentação (a.k.a RIA client) para fazer consultas
         // ao banco de dados e obter os dados de apresentação.
@@ -58,7 +58,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                         {
                             CorProduto = entity0.COR_PRODUTO,
                             DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
-                            En1 = entity0.EN1,
+                            En1 = (int?)entity0.EN1,
                             En10 = entity0.EN10,
                             En11 = entity0.EN11,
                             En12 = entity0.EN12,
@@ -114,7 +114,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                             Preco3 = entity0.PRECO3,
                             Preco4 = entity0.PRECO4,
                             Produto = entity0.PRODUTO,
-                            QtdeSaida = entity0.QTDE_SAIDA,
+                            QtdeSaida = (int?)entity0.QTDE_SAIDA,
                             RomaneioProduto = entity0.ROMANEIO_PRODUTO,
                             Valor = entity0.VALOR
                         });

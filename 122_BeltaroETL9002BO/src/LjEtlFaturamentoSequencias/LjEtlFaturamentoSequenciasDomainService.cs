@@ -8,6 +8,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Data;
@@ -16,6 +17,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlFaturamentoSequencias
 {
+	using POS9503 = Beltaro.POS9503.EDM.POS9503;
 	#region Domain Service Class
 	/// <summary>
 	/// LjEtlFaturamentoSequenciasDomainService
@@ -322,7 +324,7 @@ namespace Beltaro.ETL9002.BO.LjEtlFaturamentoSequencias
 				TabelaRep = "FATURAMENTO_SEQUENCIAIS"
 			});
 
-			FaturamentoSequenciais.OnSearching(ref query, false, null);
+			FaturamentoSequenciais.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
 			return query;
 		}
@@ -349,7 +351,7 @@ namespace Beltaro.ETL9002.BO.LjEtlFaturamentoSequencias
 				TabelaRep = "FATURAMENTO_SEQUENCIAIS"
 			});
 
-			FaturamentoSequenciais.OnSearching(ref query, true, null);
+			FaturamentoSequenciais.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return query;
 		}
 

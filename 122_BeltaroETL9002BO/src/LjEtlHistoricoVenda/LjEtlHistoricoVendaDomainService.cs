@@ -19,6 +19,7 @@ using Beltaro.ETL9002.BO.LjEtlHistoricoVenda;
 
 namespace Beltaro.ETL9002.BO.LjEtlHistoricoVenda
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [DomainIdentifier("ProcessorOverviewLjEtlHistoricoVendaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlHistoricoVendaDomainServiceCustomAuthorization()]
@@ -277,7 +278,7 @@ namespace Beltaro.ETL9002.BO.LjEtlHistoricoVenda
 			ObjectSet<LOJA_HISTORICO_VENDA> lojaHistoricoVenda = ObjectContext.LOJA_HISTORICO_VENDA;
             IQueryable<LojaHistoricoVenda> result = lojaHistoricoVenda.Select(entity0 => new LojaHistoricoVenda() { CodigoCliente = entity0.CODIGO_CLIENTE, CodigoDesconto = entity0.CODIGO_DESCONTO, CodigoFilial = entity0.CODIGO_FILIAL, CodigoTabPreco = entity0.CODIGO_TAB_PRECO, DataDigitacao = entity0.DATA_DIGITACAO, DataHoraCancelamento = entity0.DATA_HORA_CANCELAMENTO, DataVenda = entity0.DATA_VENDA, Desconto = entity0.DESCONTO, LancamentoCaixa = entity0.LANCAMENTO_CAIXA, OperacaoVenda = entity0.OPERACAO_VENDA, Periodo = entity0.PERIODO, QtdeTotal = entity0.QTDE_TOTAL, QtdeTrocaTotal = entity0.QTDE_TROCA_TOTAL, Terminal = entity0.TERMINAL, Ticket = entity0.TICKET, TicketImpresso = entity0.TICKET_IMPRESSO, TotalQtdeCancelada = entity0.TOTAL_QTDE_CANCELADA, ValorCancelado = entity0.VALOR_CANCELADO, ValorPago = entity0.VALOR_PAGO, ValorTiket = entity0.VALOR_TIKET, ValorTroca = entity0.VALOR_TROCA, ValorVendaBruta = entity0.VALOR_VENDA_BRUTA, Vendedor = entity0.VENDEDOR, FiltroRep = (("CODIGO_FILIAL=" + entity0.CODIGO_FILIAL) + "{#}DATA_VENDA=" + ((((System.Data.Objects.SqlClient.SqlFunctions.DateName("year", entity0.DATA_VENDA) + "/") + System.Data.Objects.SqlClient.SqlFunctions.DateName("month", entity0.DATA_VENDA)) + "/") + System.Data.Objects.SqlClient.SqlFunctions.DateName("day", entity0.DATA_VENDA)).Trim()) + "{#}TICKET=" + entity0.TICKET, TabelaRep = "LOJA_HISTORICO_VENDA" });
             
-            LojaHistoricoVenda.OnSearching(ref result, false, null);
+            LojaHistoricoVenda.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             
 			return result; 
 		}
@@ -296,7 +297,7 @@ namespace Beltaro.ETL9002.BO.LjEtlHistoricoVenda
             ObjectSet<LOJA_HISTORICO_VENDA> lojaHistoricoVenda = ObjectContext.LOJA_HISTORICO_VENDA;
             IQueryable<LojaHistoricoVenda> result = lojaHistoricoVenda.Select(entity0 => new LojaHistoricoVenda() { CodigoCliente = entity0.CODIGO_CLIENTE, CodigoDesconto = entity0.CODIGO_DESCONTO, CodigoFilial = entity0.CODIGO_FILIAL, CodigoTabPreco = entity0.CODIGO_TAB_PRECO, DataDigitacao = entity0.DATA_DIGITACAO, DataHoraCancelamento = entity0.DATA_HORA_CANCELAMENTO, DataVenda = entity0.DATA_VENDA, Desconto = entity0.DESCONTO, LancamentoCaixa = entity0.LANCAMENTO_CAIXA, OperacaoVenda = entity0.OPERACAO_VENDA, Periodo = entity0.PERIODO, QtdeTotal = entity0.QTDE_TOTAL, QtdeTrocaTotal = entity0.QTDE_TROCA_TOTAL, Terminal = entity0.TERMINAL, Ticket = entity0.TICKET, TicketImpresso = entity0.TICKET_IMPRESSO, TotalQtdeCancelada = entity0.TOTAL_QTDE_CANCELADA, ValorCancelado = entity0.VALOR_CANCELADO, ValorPago = entity0.VALOR_PAGO, ValorTiket = entity0.VALOR_TIKET, ValorTroca = entity0.VALOR_TROCA, ValorVendaBruta = entity0.VALOR_VENDA_BRUTA, Vendedor = entity0.VENDEDOR, FiltroRep = (("CODIGO_FILIAL=" + entity0.CODIGO_FILIAL) + "{#}DATA_VENDA=" + ((((System.Data.Objects.SqlClient.SqlFunctions.DateName("year", entity0.DATA_VENDA) + "/") + System.Data.Objects.SqlClient.SqlFunctions.DateName("month", entity0.DATA_VENDA)) + "/") + System.Data.Objects.SqlClient.SqlFunctions.DateName("day", entity0.DATA_VENDA)).Trim()) + "{#}TICKET=" + entity0.TICKET, TabelaRep = "LOJA_HISTORICO_VENDA" });
             
-            LojaHistoricoVenda.OnSearching(ref result, true, null);
+            LojaHistoricoVenda.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             
 			return result; 
         }

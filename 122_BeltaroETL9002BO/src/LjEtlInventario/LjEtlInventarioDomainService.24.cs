@@ -7,11 +7,10 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Tools;
-using Beltaro.ETL9002.EDM;
-using Etl9002EdmManager;
 
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
@@ -59,7 +58,7 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
 				CorProduto = entity0.COR_PRODUTO,
 				Filial = entity0.FILIAL,
 				Produto = entity0.PRODUTO,
-				S1 = entity0.S1,
+				S1 = (int?)entity0.S1,
 				S10 = entity0.S10,
 				S11 = entity0.S11,
 				S12 = entity0.S12,

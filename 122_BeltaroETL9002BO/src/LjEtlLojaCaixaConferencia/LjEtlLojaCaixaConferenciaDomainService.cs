@@ -16,6 +16,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Classe de Serviço "LjEtlLojaCaixaConferencia", responsável por abstrair as regras de negócios do pacote "LjEtlLojaCaixaConferencia"
     /// </summary>
@@ -468,7 +469,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 
             // The false flag marks the variant with associations. The NoAssociations methods pass
             // true.
-            LojaCaixaConferencia.OnSearching(ref query, false, null);
+            LojaCaixaConferencia.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -525,7 +526,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 				};
 
             // The true flag marks the no-associations variant.
-            LojaCaixaConferencia.OnSearching(ref query, true, null);
+            LojaCaixaConferencia.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
         #endregion

@@ -1,12 +1,12 @@
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
 
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Data.Objects;
-using System.Linq.Dynamic;
 
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos

@@ -4,6 +4,7 @@ using System.Data.Objects.SqlClient;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects.DataClasses;
 using Beltaro.Tools;
@@ -13,6 +14,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [DomainIdentifier("ProcessorOverviewLjEtlLojaConsertoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaConsertoDomainServiceCustomAuthorization]
     [EnableClientAccess()]

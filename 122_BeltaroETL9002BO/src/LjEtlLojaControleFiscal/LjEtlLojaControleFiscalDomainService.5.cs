@@ -9,11 +9,11 @@ using Beltaro.Tools;
 using System.Linq.Expressions;
 using System.Data.Entity.Validation;
 
-[assembly: System.Reflection.AssemblyVersion("3.1.13.0")]
 
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     public partial class LjEtlLojaControleFiscalDomainService : LinqToEntitiesDomainService<POS9522>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

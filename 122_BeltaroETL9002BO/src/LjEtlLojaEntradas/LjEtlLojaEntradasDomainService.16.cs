@@ -12,10 +12,11 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 {
+    using POS9503 = Beltaro.POS9503.EDM.POS9503;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaEntradasDomainServiceCustomAuthorization]
-    public class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
     {
         [LojaEntradasProdutoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]

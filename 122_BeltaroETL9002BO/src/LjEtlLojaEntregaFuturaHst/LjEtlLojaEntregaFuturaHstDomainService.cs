@@ -19,6 +19,7 @@ using System.Data.Objects.SqlClient;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Datasources representam a lógica de autorização e validação das operações realizadas pela camada de Serviço de domínio.
     // Elas incluem regras de autorização, que determinam se um usuário pode acessar ou modificar os dados, e invariantes de negócio, que
     // verificam a consistência dos dados no caso de operações de modificação como inserir, atualizar ou excluir.
@@ -465,7 +466,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
                 TabelaRep="LOJA_ENTREGA_FUTURA_HST"
             });
 
-            LojaEntregaFuturaHst.OnSearching(ref query);
+            LojaEntregaFuturaHst.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -546,7 +547,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
                 TabelaRep="LOJA_ENTREGA_FUTURA_HST"
             });
 
-            LojaEntregaFuturaHst.OnSearching(ref query, true);
+            LojaEntregaFuturaHst.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
         
@@ -693,7 +694,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
                 TabelaRep="LOJA_ENTREGA_FUTURA_HST"
             });
 			SetLojaEntregaFuturaHstBusinessFilter(ref query, entitySearch);
-            LojaEntregaFuturaHst.OnSearching(ref query, searchQuery: entitySearch);
+            LojaEntregaFuturaHst.OnSearching(ref query, false, entitySearch);
             return query;
         }
 

@@ -19,6 +19,7 @@ using Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	#region domain service class
 	///<summary>
 	///Classe de serviço de domínio apresenta uma visão geral dos processos envolvidos
@@ -530,7 +531,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 						}
 						)
 						};
-			LojaImpressorasFiscais.OnSearching(ref query, false, null);
+			LojaImpressorasFiscais.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return query;
 		}
 		
@@ -592,7 +593,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 							FiltroRep = ( "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}ID_IMPRESSORA=" + (SqlFunctions.StringConvert((decimal)entity0.ID_IMPRESSORA)).Trim() ),
 							TabelaRep = "LOJA_IMPRESSORAS_FISCAIS"
 						};
-			LojaImpressorasFiscais.OnSearching(ref query, true, null);
+			LojaImpressorasFiscais.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return query;
 		}
 		

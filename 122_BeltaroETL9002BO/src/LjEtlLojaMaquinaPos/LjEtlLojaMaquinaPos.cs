@@ -5,7 +5,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.ETL9002.EDM;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using Beltaro.Tools;
@@ -166,7 +165,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
         {                       
 			if (_domainService == null)
 			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }		
 		public AuthorizationResult Authorize(LjEtlLojaMaquinaPosDomainService domainService = null)
 		{

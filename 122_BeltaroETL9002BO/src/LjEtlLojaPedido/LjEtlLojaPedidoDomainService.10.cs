@@ -5,6 +5,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
@@ -12,6 +13,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [LjEtlLojaPedidoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaPedidoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -15,9 +15,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
     /// Entity class for 'LojaPedido'  
     /// </summary>
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlLojaPedidoDomainService:LxStatusPedido];CompositionHierarchy[LojaPedido,LojaPedido.LojaPedidoVendedor,LojaPedido.LojaPedidoProduto,LojaPedido.LojaPedidoVenda,LojaPedido.LojaPedidoPgto,LojaPedido.LojaPedidoDevolucao,LojaPedido.LojaPedidoEntrega];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_PEDIDO];EdmParentEntityName[];IsIQueryable[true]")]
-    [BeltaroPublicationView(PrimaryKeys="LOJA_PEDIDO.CODIGO_FILIAL_ORIGEM,LOJA_PEDIDO.PEDIDO", IsUpdatable=false, EdmName = "Beltaro.POS9502.EDM.POS9502")]
-    [System.Serializable()]
-    [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name = "LojaPedido")]
     [InjectClientsideCode("GetIdentity", "\r\n            if (_codigoFilialOrigem == null) _codigoFilialOrigem =  String.Empty;")]
     public partial class LojaPedido : Entity
     {
@@ -97,7 +94,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
         private System.Nullable<decimal> _ValorTotal;
         private string _VendedorFk;
         private string _FiltroRep;
-        private string _TabelaRep;
         private IEnumerable<LojaPedidoDevolucao> _LojaPedidoDevolucaoList;
         private IEnumerable<LojaPedidoEntrega> _LojaPedidoEntregaList;
         private IEnumerable<LojaPedidoPgto> _LojaPedidoPgtoList;
@@ -178,16 +174,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
         
         #region Details Members
     
-        /// <summary>
-        /// Null until FillDetails assigns them. After that they are never null, only empty arrays
-        /// when no row matches. The setters are public, so a caller can replace a loaded list.
-        /// </summary>
-        public IEnumerable<LojaPedidoDevolucao> LojaPedidoDevolucaoList { get; set; }
-        public IEnumerable<LojaPedidoEntrega> LojaPedidoEntregaList { get; set; }
-        public IEnumerable<LojaPedidoPgto> LojaPedidoPgtoList { get; set; }
-        public IEnumerable<LojaPedidoProduto> LojaPedidoProdutoList { get; set; }
-        public IEnumerable<LojaPedidoVenda> LojaPedidoVendaList { get; set; }
-        public IEnumerable<LojaPedidoVendedor> LojaPedidoVendedorList { get; set; }
 
         #endregion
 		

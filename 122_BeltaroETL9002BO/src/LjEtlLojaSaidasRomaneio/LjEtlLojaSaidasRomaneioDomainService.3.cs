@@ -10,6 +10,7 @@ using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlLojaSaidasRomaneioDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext {
 
         [LojaSaidasRomaneioQueryCustomAuthorization()]
@@ -58,7 +59,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio {
             };
             // OnSearching can rewrite the query before it is returned; the query runs only when
             // the caller enumerates it.
-            LojaSaidasRomaneio.OnSearching(ref result, true, null);
+            LojaSaidasRomaneio.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return result;
         }
         [LojaSaidasRomaneioProdutoQueryCustomAuthorization()]

@@ -13,13 +13,13 @@ using Beltaro.POS9502.EDM;
 using System.Linq.Expressions;
 using System.Reflection;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;
 using Beltaro.POS9522.EDM;
 using SolsaDex.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [LjEtlLojaVendaPgtoDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

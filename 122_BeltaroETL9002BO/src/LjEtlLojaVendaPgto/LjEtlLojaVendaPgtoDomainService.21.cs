@@ -11,11 +11,11 @@ using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.POS9531.EDM;
-using Beltaro.POS9508.EDM;
 using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	public partial class LjEtlLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9502> , IDataServiceContext
     {
     #region LojaVendaTroca

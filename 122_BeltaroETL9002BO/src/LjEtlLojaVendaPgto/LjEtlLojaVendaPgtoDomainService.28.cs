@@ -11,11 +11,10 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.ETL9002.BO;
 using Beltaro.POS9502.EDM;
-using Beltaro.POS9502.BO;
-using Beltaro.Tools.Cache;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
         public partial class LjEtlLojaVendaPgtoDomainService :  LinqToEntitiesDomainService<POS9502>, IDataServiceContext {
 
             /// <summary>

@@ -15,13 +15,13 @@ using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;
 using SolsaDex.EDM;
 using Beltaro.POS9503.EDM;
-using Beltaro.POS9531.EDM;
 using Beltaro.POS9508.EDM;
 
 
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	public partial class LjEtlLojaVendedoresDomainService : LinqToEntitiesDomainService<POS9522>, Beltaro.Data.IDataServiceContext
 	{
 		[Query(HasSideEffects = true)]
@@ -109,42 +109,42 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 		[LojaVendedoresUpdateCustomAuthorization]
 		public void UpdateLojaVendedores(LojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Update);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update);
 		}
 		
 		[Insert()]
 		[LojaVendedoresInsertCustomAuthorization]
 		public void InsertLojaVendedores(LojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Insert);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert);
 		}
 		
 		[Delete()]
 		[LojaVendedoresDeleteCustomAuthorization]
 		public void DeleteLojaVendedores(LojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Delete);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete);
 		}
 		
 		[Update()]
 		[WEtlLojaVendedoresUpdateCustomAuthorization]
 		public void UpdateWEtlLojaVendedores(WEtlLojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Update);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update);
 		}
 		
 		[Insert()]
 		[WEtlLojaVendedoresInsertCustomAuthorization]
 		public void InsertWEtlLojaVendedores(WEtlLojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Insert);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert);
 		}
 		
 		[Delete()]
 		[WEtlLojaVendedoresDeleteCustomAuthorization]
 		public void DeleteWEtlLojaVendedores(WEtlLojaVendedores entity)
 		{
-			entity.ApplyChanges(ObjectContext, ChangeOperation.Delete);
+			entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete);
 		}
 		
 	}

@@ -11,6 +11,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [LjEtlLojaVendedoresDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlLojaVendedoresDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
@@ -54,7 +55,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
                     TabelaRep = "LOJA_VENDEDORES"
                 });
 
-            WEtlLojaVendedores.OnSearching(ref query, fGetEFEntities: true, entitySearch: null);
+            WEtlLojaVendedores.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return query;
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.XPath;
 using System.Data.Objects;
@@ -20,6 +21,7 @@ using System.Transactions;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	#region " DataObject "
 
 	[LjEtlLojaVendedoresDomainServiceCustomAuthorization()]

@@ -19,6 +19,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [EnableClientAccess()]
 	[LjEtlLojasVarejoDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlLojasVarejoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
@@ -442,7 +443,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
             
                         // The last argument is null because no search list applies to the
                         // unfiltered listing.
-                        LojasVarejo.OnSearching(ref query, false, null);
+                        LojasVarejo.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return query;
         }
@@ -483,7 +484,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
                 TabelaRep = "LOJAS_VAREJO",
             });
             
-                        LojasVarejo.OnSearching(ref query, true, null);
+                        LojasVarejo.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return query;
         }

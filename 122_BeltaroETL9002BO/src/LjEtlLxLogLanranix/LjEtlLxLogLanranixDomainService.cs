@@ -390,7 +390,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
 
             // The second argument is false here and true in the NoAssociations variants. That flag
             // is the only difference between the two queries.
-            LxLogLanranix.OnSearching(ref result, false, null);
+            LxLogLanranix.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return result;
         }
@@ -442,7 +442,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                 TabelaRep = "LX_LOG_LANRANIX",
             });
 
-            LxLogLanranix.OnSearching(ref result, true, null);
+            LxLogLanranix.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 
             return result;
         }
@@ -897,9 +897,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                     this.IsSecure = true;
                 }
             }
-            // A null dbOrigin means no original row is given with the change. The same holds for
+            // A null original means no original row is given with the change. The same holds for
             // insert and delete below.
-            entity.ApplyChanges(this.ObjectContext, dbOrigin: null, operation: ChangeOperation.Update);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Update);
         }
 
         /// <summary>
@@ -922,7 +922,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                     this.IsSecure = true;
                 }
             }
-            entity.ApplyChanges(this.ObjectContext, dbOrigin: null, operation: ChangeOperation.Insert);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert);
         }
 
         /// <summary>
@@ -945,7 +945,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                     this.IsSecure = true;
                 }
             }
-            entity.ApplyChanges(this.ObjectContext, dbOrigin: null, operation: ChangeOperation.Delete);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Delete);
         }
     }
 }

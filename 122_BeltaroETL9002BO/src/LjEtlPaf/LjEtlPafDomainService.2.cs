@@ -59,8 +59,19 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
                 FiltroRep = "VERSAO_APLICATIVO=" + entity0.VERSAO_APLICATIVO
             });
             // OnSearching may replace the query through ref before it is returned.
-            LjIdPafEcf.OnSearching(ref result, true, null);
+            LjIdPafEcf.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return result;
+        }
+
+        /// <summary>
+        /// A branch's PAF-ECF rows have no child lists, so with associations they are the rows without them.
+        /// </summary>
+        [Query(HasSideEffects = true)]
+        [LjIdPafEcfFilialQueryCustomAuthorization]
+        [LjIdPafEcfFilialQueryCustomAuthorizationAuto]
+        public IQueryable<LjIdPafEcfFilial> GetLjIdPafEcfFilial()
+        {
+            return this.GetLjIdPafEcfFilialNoAssociations();
         }
 
         [QueryAttribute(HasSideEffects=false)]

@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlPaf
 {
+	using POS9522 = Beltaro.POS9522.EDM.POS9522;
 	[DomainIdentifier("ProcessorOverviewLjEtlPafDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]		
 	[EnableClientAccess()]
 	[LjEtlPafDomainServiceCustomAuthorization()]
@@ -370,7 +371,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 		
 			// May replace the query before it is returned, so any filter it adds applies to every
 			// caller.
-			LjIdPafEcf.OnSearching(ref result);
+			LjIdPafEcf.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 		
 			return result;
 		}

@@ -18,6 +18,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.ETL9002.BO.LjEtlParametros
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlParametrosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlParametrosDomainServiceCustomAuthorization]
@@ -360,7 +361,7 @@ namespace Beltaro.ETL9002.BO.LjEtlParametros
                                     FiltroRep = "PARAMETRO=" + entity0.PARAMETRO,
                                     TabelaRep = "PARAMETROS"
                                };
-            Parametros.OnSearching(ref query, false, null);
+            Parametros.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -402,7 +403,7 @@ namespace Beltaro.ETL9002.BO.LjEtlParametros
                                     FiltroRep = "PARAMETRO=" + entity0.PARAMETRO,
                                     TabelaRep = "PARAMETROS"
                                };
-            Parametros.OnSearching(ref query, true, null);
+            Parametros.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 

@@ -20,6 +20,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 {
+    using POS9522 = Beltaro.POS9522.EDM.POS9522;
     [DomainIdentifierAttribute("ProcessorOverviewLjEtlPropriedadeDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
 	[LjEtlPropriedadeDomainServiceCustomAuthorization]
@@ -330,7 +331,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
             
             // Carga de FK para recuperação no Client
             result[0].PropriedadeValidaList = new List<PropriedadeValida>();
-            result[0].PropriedadeValidaList.Add(new PropriedadeValida());
+            ((List<PropriedadeValida>)result[0].PropriedadeValidaList).Add(new PropriedadeValida());
 
             return result;
         }
@@ -399,7 +400,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 					TabelaRep = "PROPRIEDADE"
 				};
 
-			Propriedade.OnSearching(ref query, false);
+			Propriedade.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 
@@ -478,7 +479,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 					TabelaRep = "PROPRIEDADE"
 				};
 
-			Propriedade.OnSearching(ref query, true);
+			Propriedade.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 

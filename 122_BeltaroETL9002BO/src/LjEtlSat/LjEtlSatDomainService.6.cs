@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Business.Tools;
@@ -17,7 +18,6 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
     public partial class LjEtlSatDomainService : LinqToEntitiesDomainService<Beltaro.POS9502.EDM.POS9502>, IDataServiceContext
     {
 
-		public bool IsSecure {get;set;}
 
         /// <summary>
         /// Exposes the same rows without side effects, delegating so both entry points share one

@@ -17,6 +17,7 @@ using Beltaro.POS9502.EDM;
 
 namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [LjEtlUnicoVitrinePedidoDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlUnicoVitrinePedidoDomainService", CodeProcessor = 
@@ -154,7 +155,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
             });
             // This hook receives the query by ref, so it can replace or narrow it before it is
             // returned. Passing false and null gives it no extra search arguments.
-            WEtlUnicoVitrinePedido.OnSearching(ref _result, false, null);
+            WEtlUnicoVitrinePedido.OnSearching(ref _result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return _result;
             
         }
