@@ -10,6 +10,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9004.BO
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	namespace LorveRexLojaTransitoEntradas
 	{
 		// Implements application logic using the POS9508 context.

@@ -27,7 +27,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LjEcfAc1704E14];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LJ_ECF_AC1704_E14];EdmParentEntityName[];IsIQueryable[true]")]
     [DataContract(IsReference = false, Name = "LjEcfAc1704E14")]
     [BeltaroPublicationView(PrimaryKeys = "LJ_ECF_AC1704_E14.COO,LJ_ECF_AC1704_E14.MF_ADICIONAL,LJ_ECF_AC1704_E14.SERIE_ECF,LJ_ECF_AC1704_E14.USUARIO_ECF", IsUpdatable = false, EdmName = "Beltaro.POS9508.EDM.POS9508")]
-    public class LjEcfAc1704E14 : Entity
+    public partial class LjEcfAc1704E14 : Entity
     {
         #region ENTITY_AC1704_E14
 

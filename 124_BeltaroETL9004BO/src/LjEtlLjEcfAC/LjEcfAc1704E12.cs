@@ -37,7 +37,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
             if (_serieEcf == null) _serieEcf =  String.Empty;")]
 
 	[System.Serializable]
-	public class  LjEcfAc1704E12 : Entity
+	public partial class  LjEcfAc1704E12 : Entity
 	{
 		#region Constructor and/or Singletons
 

@@ -26,7 +26,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
             if (_mfAdicional == null) _mfAdicional =  String.Empty;
             if (_serieEcf == null) _serieEcf =  String.Empty;
             if (_totalizadorParcial == null) _totalizadorParcial =  String.Empty;")]
-    public class LjEcfAc1704E13 : Entity
+    public partial class LjEcfAc1704E13 : Entity
     {
         /// <summary>
         /// Backing fields hold raw values. Key strings can be null here until their getter first

@@ -42,7 +42,7 @@ IsIQueryable[true]".CleanCrLf())]
             if (_coo == null) _coo =  String.Empty;
             if (_mfAdicional == null) _mfAdicional =  String.Empty;
             if (_serieEcf == null) _serieEcf =  String.Empty;")]
-    public class LjEcfAc1704E15 : Entity
+    public partial class LjEcfAc1704E15 : Entity
     {
         #region Private Fields
         /// <summary>

@@ -31,7 +31,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
             if (_serieEcf == null) _serieEcf =  String.Empty;")]
     [BeltaroPublicationView(PrimaryKeys = "LJ_ECF_AC1704_E21.COO,LJ_ECF_AC1704_E21.MF_ADICIONAL,LJ_ECF_AC1704_E21.PARCELA,LJ_ECF_AC1704_E21.SERIE_ECF,LJ_ECF_AC1704_E21.USUARIO_ECF", EdmName = "Beltaro.POS9508.EDM.POS9508", IsUpdatable = false)]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LjEcfAc1704E21];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LJ_ECF_AC1704_E21];EdmParentEntityName[];IsIQueryable[true]")]
-    public class LjEcfAc1704E21 : Entity
+    public partial class LjEcfAc1704E21 : Entity
     {
         /// <summary>
         /// Backing fields for the data members. FiltroRep and TabelaRep are not table columns. They

@@ -18,6 +18,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 		

@@ -11,10 +11,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlLjEcfACDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {
-        /// <summary>
-        /// Gets or sets a value indicating whether if the service context is running with security bypass settings.
-        /// </summary>
-        public bool IsSecure { get; set; }
 
         /// <summary>
         /// Traz os dados do LJ-ECF-AC através de Jobs. Tabela: LJ_ECF_AC1704_E12.

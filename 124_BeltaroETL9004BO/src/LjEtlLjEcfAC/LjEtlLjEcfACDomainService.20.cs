@@ -22,11 +22,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 	{
 		#region To Support Security
 		
-		/// <summary>
-		/// Reference to determine secure entity as allowed.
-		/// </summary>
-		public bool IsSecure { get; set; }
-		
 		#endregion
 		/// <summary>
 		/// This method is used to retrieve the LjEcfAc1704E15.

@@ -17,6 +17,7 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Operações de dados de união de tabelas para Overview
     /// </summary>

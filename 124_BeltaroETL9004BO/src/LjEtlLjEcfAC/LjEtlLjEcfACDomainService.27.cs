@@ -16,6 +16,7 @@ using Beltaro.POS9508.EDM;
 using SolsaDex.EDM;
 
 namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {
 
         [Query(HasSideEffects = true)]

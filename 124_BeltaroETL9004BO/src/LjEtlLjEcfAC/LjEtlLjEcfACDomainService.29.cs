@@ -18,6 +18,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// Implements application logic using the POS9508 context.
 	[EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
@@ -26,7 +27,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 	{
 		#region Customização do DomainService
 
-		public bool IsSecure{ get; set; }
 
 		#endregion
 

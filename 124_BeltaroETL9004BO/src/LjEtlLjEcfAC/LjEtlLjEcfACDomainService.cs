@@ -67,7 +67,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 
         #region Informacoes para o segundo Contexto
 
-		public bool IsSecure { get; set; }
 
 		public Dictionary<string, string> Headers
 		{

@@ -16,6 +16,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// LjEtlLojaNotaFiscalXmlDomainService implementation.
     /// </summary>

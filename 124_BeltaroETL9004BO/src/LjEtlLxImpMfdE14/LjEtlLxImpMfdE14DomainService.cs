@@ -1,6 +1,7 @@
 using System;using System.ServiceModel.DomainServices;using System.ServiceModel.DomainServices.Server;using System.ServiceModel.DomainServices.EntityFramework;using System.ServiceModel.DomainServices.Hosting;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Data.Objects;using System.Data.Objects.SqlClient;using System.Linq;using System.Text;using System.Transactions;using Beltaro.Data;using Beltaro.Tools;using System.ServiceModel.DomainServices.Server.ApplicationServices;using Beltaro.POS9531.EDM;using Beltaro.POS9502.EDM;using Beltaro.POS9508.EDM;using Beltaro.POS9503.EDM;using SolsaDex.EDM;using Beltaro.ETL9004.BO.LjEtlLxImpMfdE14;
 using ChangeOperation = System.ServiceModel.DomainServices.Server.ChangeOperation;
 namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 /// <summary>
 /// LjEtlLxImpMfdE14DomainService.cs
 /// </summary>

@@ -18,6 +18,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 
     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]

@@ -14,7 +14,8 @@ using Beltaro.Business.Tools;
 using Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem;
 
 namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
-{	
+{
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;	
 	/// <summary>
 	/// Contém operações básicas de serviço.
 	/// </summary>

@@ -14,6 +14,7 @@ using System;
 
 namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlTabelaAliquotaImpostoItemDomainService : LinqToEntitiesDomainService<POS9531> , IDataServiceContext
     {
         #region Methods               

@@ -85,8 +85,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
             return ret;
         }
         
-        public bool IsSecure { get; set; }
-        
         public Dictionary<string, string> Headers { get; set; }
         
         public LjEtlTabelaAliquotaImpostoItemDomainService()

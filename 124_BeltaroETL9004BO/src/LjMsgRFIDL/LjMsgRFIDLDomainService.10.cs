@@ -25,6 +25,7 @@ using Beltaro.Tools;
 using SolsaDex.EDM;
 
 namespace Beltaro.ETL9004.BO.LjMsgRFIDL {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LjMsgRFIDLDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
           /// <summary>
@@ -410,6 +411,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL {
 
 namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     #region MegaEpcDetalhe
     public class MegaEpcDetalheUpdateCustomAuthorizationAttribute : AuthorizationAttribute
     {

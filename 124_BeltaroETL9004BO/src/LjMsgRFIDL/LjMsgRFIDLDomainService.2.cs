@@ -16,6 +16,7 @@ using Beltaro.POS9508.EDM;
 #endregion
 namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	public partial class LjMsgRFIDLDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 		[Query(HasSideEffects = true)]

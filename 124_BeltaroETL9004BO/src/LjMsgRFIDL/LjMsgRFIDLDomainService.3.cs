@@ -11,13 +11,13 @@ using Beltaro.Business.Tools;
 
 
 namespace Beltaro.ETL9004.BO.LjMsgRFIDL {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     [DomainIdentifier("ProcessorOverviewLjMsgRFIDLDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjMsgRFIDLDomainServiceCustomAuthorization]
     public partial class LjMsgRFIDLDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
-        public bool IsSecure { get; set; }
 
         /// <summary>
         /// HasSideEffects = true makes clients send this query as POST rather than GET.

@@ -24,12 +24,6 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
 		#region Author SetMegaEpcDetalheBusinessFilters
 		
-		/// <summary>
-		/// Optional partial hook that can narrow the MegaEpcDetalhe query with business rules. It
-		/// is given the filter list as deserialized, before field names are mapped to data keys.
-		/// </summary>
-		partial void SetMegaEpcDetalheBusinessFilter(ref IQueryable<MegaEpcDetalhe> query, List<EntitySearch> entitySearchList);
-		
 		#endregion
 
 				

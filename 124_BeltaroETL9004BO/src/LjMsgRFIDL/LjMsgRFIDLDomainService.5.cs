@@ -15,6 +15,7 @@ using System.Data.Objects;
 
 namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LjMsgRFIDLDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

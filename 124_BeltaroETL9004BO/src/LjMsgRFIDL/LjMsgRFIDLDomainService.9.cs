@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	public partial class LjMsgRFIDLDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{ 
 		#region Query MEGA EPC DETALHE

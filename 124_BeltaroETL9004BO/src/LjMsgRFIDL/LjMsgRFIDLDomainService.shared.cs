@@ -18,7 +18,6 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
     [DomainIdentifier("ProcessorOverviewLjMsgRFIDLDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjMsgRFIDLDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
-    public bool IsSecure { get; set; }
         [Query(HasSideEffects = false)]
         [MegaEpcMovLogQueryCustomAuthorizationAuto()]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "json")]

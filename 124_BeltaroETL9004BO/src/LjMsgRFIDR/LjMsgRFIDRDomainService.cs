@@ -15,6 +15,7 @@ using IsolationLevel = System.Transactions.IsolationLevel;
 
 namespace Beltaro.ETL9004.BO.LjMsgRFIDR
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Domain service for the MEGA_EPC_DETALHE and MEGA_EPC_MOV_LOG tables. Each public read or
     /// write has two authorization paths. When the call is the service operation itself, the

@@ -95,19 +95,4 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
             }
         }
     }
-    public class LorveRexEstoqueProdutosServiceProvider : IServiceProvider
-    {
-        private LorveRexEstoqueProdutosDomainService instance;
-        public LorveRexEstoqueProdutosServiceProvider(LorveRexEstoqueProdutosDomainService serviceInstance)
-        {
-            instance = serviceInstance;
-        }
-        /// <summary>
-        /// Hands back the same domain service for every requested type.
-        /// </summary>
-        public object GetService(Type serviceType)
-        {
-            return instance;
-        }
-    }
 }

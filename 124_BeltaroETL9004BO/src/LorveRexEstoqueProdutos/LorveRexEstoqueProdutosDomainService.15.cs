@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Providencia comunicação entre o aplicativo de lado cliente e o EDM por
     /// meio de métodos que podem ser chamados por lado cliente.

@@ -19,6 +19,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexEstoqueProdutosDomainServiceCustomAuthorization]																																																			
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLorveRexEstoqueProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -12,6 +12,7 @@ using Beltaro.ETL9004.BO.LorveRexEstoqueProdutos;
 
 namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Application service containing queries, invoke and update operations
     /// for the data source exposed via the POS9508 context.

@@ -24,14 +24,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
     public partial class EstoqueSugestaoProduto: Entity
     {
 		#region [ Propriedades de Controle Visual (Cada propriedade representa uma regra de alterar o estado visual de campos que estao relacionadas a sua propria entidade) ]
-		
-		
-		/// <summary>
-		/// Each state rule raises a change notification only when a different instance is assigned,
-		/// so reassigning the same rule leaves bound screens untouched. The fields are excluded
-		/// from XML and data contract serialization and stay on the side that sets them.
-		/// </summary>
-		private VisualStateRule _CorProdutoStateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule CorProdutoStateRule 
@@ -50,8 +42,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _DataParaTransferenciaStateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule DataParaTransferenciaStateRule 
@@ -70,8 +60,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _FilialStateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule FilialStateRule 
@@ -90,8 +78,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _FilialDestinoStateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule FilialDestinoStateRule 
@@ -110,8 +96,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _ProdutoStateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule ProdutoStateRule 
@@ -130,8 +114,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _QtdeStateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule QtdeStateRule 
@@ -150,8 +132,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa1StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa1StateRule 
@@ -170,8 +150,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa10StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa10StateRule 
@@ -190,8 +168,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa11StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa11StateRule 
@@ -210,8 +186,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa12StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa12StateRule 
@@ -230,8 +204,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa13StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa13StateRule 
@@ -250,8 +222,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa14StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa14StateRule 
@@ -270,8 +240,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa15StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa15StateRule 
@@ -290,8 +258,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa16StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa16StateRule 
@@ -310,8 +276,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa17StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa17StateRule 
@@ -330,8 +294,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa18StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa18StateRule 
@@ -350,8 +312,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa19StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa19StateRule 
@@ -370,8 +330,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa2StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa2StateRule 
@@ -390,8 +348,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa20StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa20StateRule 
@@ -410,8 +366,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 			}
 		}
 
-		
-		private VisualStateRule _Sa21StateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule Sa21StateRule 
@@ -447,11 +401,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
         /// </summary>
         public String StatusSugestao { get; set; }
         public String SugestaoTransferencia { get; set; }
-        /// <summary>
-        /// The first element supplies every column of the parent suggestion when it is created on
-        /// import. The list must not be null or empty in that case.
-        /// </summary>
-        public IEnumerable<EstoqueSugestaoTransferencia> EstoqueSugestaoTransferenciaList { get; set; }
 		//
 		// Methods
 		//

@@ -22,6 +22,7 @@ using POS9508 = Beltaro.POS9508.EDM.POS9508;
 // definem as operações (consultas, inserções, atualizações e exclusões) para seu modelo.
 namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implementa um DomainService cujas operações de consulta retornam entidades de modelo.
     public partial class LorveRexEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -14,6 +14,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     ///	Classe referente ao grupo de operações de manipulações de LORVEREX_ESTOQUE_SUGESTAO_PRODUTOs.
     ///	Utiliza o contexto de dados do banco "POS9508",

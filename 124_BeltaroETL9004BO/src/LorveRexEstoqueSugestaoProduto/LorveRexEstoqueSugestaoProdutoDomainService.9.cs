@@ -16,6 +16,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     public partial class LorveRexEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

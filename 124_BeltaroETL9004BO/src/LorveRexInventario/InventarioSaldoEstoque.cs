@@ -40,7 +40,7 @@ using Beltaro.POS9508.EDM;
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_filial == null) _filial =  String.Empty;
             if (_produto == null) _produto =  String.Empty;")]
-    public class InventarioSaldoEstoque : Entity /*[#Inherits#]*/
+    public partial class InventarioSaldoEstoque : Entity /*[#Inherits#]*/
     {
    #region("BELTARO_CODEGEN Business/LorveRexInventario/InventarioSaldoEstoque/Footer>/Properties ")
         /// <summary>

@@ -15,6 +15,7 @@ using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     #region Domain Service Class
 
     [LorveRexInventarioDomainServiceCustomAuthorization]

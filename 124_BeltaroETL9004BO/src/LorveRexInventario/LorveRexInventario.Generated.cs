@@ -31,6 +31,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// DomainService que gera o código da classe LorveRexInventarioDomainService.
     /// Classe 'DomainService' responsável por expor os métodos de acesso aos objetos do Model.

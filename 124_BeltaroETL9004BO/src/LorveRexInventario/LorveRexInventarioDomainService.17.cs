@@ -12,6 +12,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Implementa a classe de DomainService padr&atilde;o para os objetos business desta entidade.
     /// </summary>

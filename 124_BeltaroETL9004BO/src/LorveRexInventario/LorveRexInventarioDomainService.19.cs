@@ -15,6 +15,7 @@ using Beltaro.Data;
 using Beltaro.Tools;
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess()]

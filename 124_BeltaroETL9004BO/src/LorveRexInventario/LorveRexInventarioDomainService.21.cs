@@ -16,7 +16,8 @@ using Beltaro.Data;
 using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
-{    
+{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;    
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]        

@@ -6,6 +6,7 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Lógica de negócios de LorveRexInventario
     /// </summary>

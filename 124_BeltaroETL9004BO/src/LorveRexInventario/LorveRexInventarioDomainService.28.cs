@@ -13,6 +13,7 @@ using Beltaro.Tools;
 using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {
         [Query(HasSideEffects = true)]

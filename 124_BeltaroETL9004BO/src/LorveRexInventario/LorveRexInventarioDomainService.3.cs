@@ -14,6 +14,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [DomainIdentifierAttribute("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

@@ -14,6 +14,7 @@ using SolsaDex.EDM;
 using Beltaro.ETL9004.BO;
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 
    [LorveRexInventarioDomainServiceCustomAuthorization]
    [EnableClientAccess()]

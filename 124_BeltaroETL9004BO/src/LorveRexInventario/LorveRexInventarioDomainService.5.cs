@@ -15,6 +15,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

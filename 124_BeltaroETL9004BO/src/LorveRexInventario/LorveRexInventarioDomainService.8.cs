@@ -13,6 +13,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor =typeof (MethodPatchingCodeProcessor))]    

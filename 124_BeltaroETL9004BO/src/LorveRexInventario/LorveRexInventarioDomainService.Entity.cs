@@ -10,6 +10,7 @@ using System.Data.Entity;
 using Beltaro.Data;
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Implements application logic using the POS9508 context.
     /// </summary>

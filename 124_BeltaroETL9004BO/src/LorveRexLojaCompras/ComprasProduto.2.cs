@@ -73,11 +73,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		/// <summary>
-		/// Backing field for Co2. It defaults to null until a value is loaded or set.
-		/// EmitDefaultValue=true means null is still serialized rather than dropped.
-		/// </summary>
-		private Int32? _Co2;
 
 		/// <summary>
 		/// Same pattern as Co2, with Display Order 62, directly after Co2.
@@ -104,10 +99,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		/// <summary>
-		/// Backing field for Co20. It is null by default.
-		/// </summary>
-		private Int32? _Co20;
 
 		/// <summary>
 		/// Same pattern, with Order 63.
@@ -132,7 +123,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co21;
 
 		/// <summary>
 		/// Same pattern, with Order 64.
@@ -157,7 +147,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co22;
 
 		/// <summary>
 		/// Same pattern, with Order 65.
@@ -182,7 +171,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co23;
 
 		/// <summary>
 		/// Same pattern, with Order 66.
@@ -207,7 +195,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co24;
 
 		/// <summary>
 		/// Same pattern, with Order 67.
@@ -232,7 +219,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co25;
 
 		/// <summary>
 		/// Same pattern, with Order 68.
@@ -257,7 +243,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co26;
 
 		/// <summary>
 		/// Same pattern, with Order 69.
@@ -282,7 +267,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co27;
 
 		/// <summary>
 		/// Same pattern, with Order 70.
@@ -307,7 +291,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co28;
 
 		/// <summary>
 		/// Same pattern, with Order 71. This is the last of the Co2x group before Co3.
@@ -332,7 +315,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co29;
 
 		/// <summary>
 		/// Co3 follows Co29 (Order 72) because the ordering is textual, not numeric.
@@ -359,7 +341,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co3;
 
 		/// <summary>
 		/// Same pattern, with Order 73.
@@ -384,7 +365,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co30;
 
 		/// <summary>
 		/// Same pattern, with Order 74.
@@ -409,7 +389,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co31;
 
 		/// <summary>
 		/// Same pattern, with Order 75.
@@ -434,7 +413,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co32;
 
 		/// <summary>
 		/// Same pattern, with Order 76.
@@ -459,7 +437,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		private Int32? _Co33;
 
 		/// <summary>
 		/// Same pattern, with Order 77. This is the highest Order in the file, so a new column
@@ -488,10 +465,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 				}
 			}
 		}
-		/// <summary>
-		/// Backing field for Co34. It is null by default and written only through the setter above.
-		/// </summary>
-		private Int32? _Co34;
 
 		#endregion
 	}

@@ -20,39 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     public partial class ComprasProduto : Beltaro.Data.Entity
     {
 		#region Members
-		
-		/// <summary>
-		/// Each slot is a nullable int because its metadata marks the column as IsNull[true]. Null
-		/// here means no quantity was recorded, which is kept apart from an explicit zero. Code
-		/// reading these slots has to handle HasValue being false before it does any arithmetic.
-		/// </summary>
-		private Nullable<int> _Co35;
-		private Nullable<int> _Co36;
-		private Nullable<int> _Co37;
-		private Nullable<int> _Co38;
-		private Nullable<int> _Co39;
-		/// <summary>
-		/// Co4 is declared between Co39 and Co40 because the slots are ordered by name as text, not
-		/// by number. The Display Order values follow the same text order: Co39 is 82, Co4 is 83
-		/// and Co40 is 84. Sorting by number would change the column sequence that the generated UI
-		/// shows.
-		/// </summary>
-		private Nullable<int> _Co4;
-		private Nullable<int> _Co40;
-		private Nullable<int> _Co41;
-		private Nullable<int> _Co42;
-		private Nullable<int> _Co43;
-		private Nullable<int> _Co44;
-		private Nullable<int> _Co45;
-		private Nullable<int> _Co46;
-		private Nullable<int> _Co47;
-		private Nullable<int> _Co48;
-		/// <summary>
-		/// Co5 and Co6 come after Co48 for the same reason, with Display Order 93 and 94. Keep this
-		/// ordering in step with the Order values if a slot is added or removed.
-		/// </summary>
-		private Nullable<int> _Co5;
-		private Nullable<int> _Co6;
 		#endregion
 		#region Properties
 		

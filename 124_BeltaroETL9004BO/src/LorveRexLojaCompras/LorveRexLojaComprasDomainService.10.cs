@@ -10,6 +10,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization()]

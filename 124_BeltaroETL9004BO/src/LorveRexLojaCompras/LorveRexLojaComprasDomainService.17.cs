@@ -7,7 +7,8 @@ using Beltaro.POS9508.EDM;
 using ETL9004.ResX;
 using System;
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
-{        
+{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;        
     // Contracts
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -19,7 +19,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
-        public bool IsSecure { get; set; }
 
         /// <summary>
         /// Busca as Compras por filtro

@@ -13,6 +13,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 ObjectContext.
     [EnableClientAccess()]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]

@@ -13,7 +13,8 @@ using Beltaro.POS9508.EDM;
 
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
-{    
+{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;    
     /// <summary>
     /// Serviço para a entidade LORVEREX_LOJA_COMPRAS
     /// </summary>

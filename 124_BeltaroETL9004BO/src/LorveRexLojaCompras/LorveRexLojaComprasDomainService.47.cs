@@ -14,6 +14,7 @@ using Beltaro.Tools;
 // Implements application logic using the POS9508 context.
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]

@@ -13,6 +13,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	/// <summary>Servi&#231;o de dom&#237;nio para LorveRexLojaCompra.</summary>
 	[EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -11,15 +11,8 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     #region CustomAuthorization
-    public class LorveRexLojaComprasDomainServiceCustomAuthorizationAttribute : LorveRexLojaComprasDomainServiceCustomAuthorizationAutoAttribute
-    {
-        public override AuthorizationResult IsAuthorized(DomainService domainService)
-        {
-            return AuthorizationResult.Allowed;
-        }
-    }
-
     public class wLojaCompraQueryCustomAuthorizationAttribute : wLojaCompraQueryCustomAuthorizationAutoAttribute
     {
         public override AuthorizationResult IsAuthorized(DomainService domainService)

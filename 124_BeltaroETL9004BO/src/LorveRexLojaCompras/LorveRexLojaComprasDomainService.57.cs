@@ -14,6 +14,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Entity:   LorveRexLojaCompras
     /// Objetivo: Domínio associado a entidade LorveRexLojaCompras.

@@ -13,6 +13,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>
 		, Beltaro.Data.IDataServiceContext
 	{

@@ -19,6 +19,7 @@ using Beltaro.ETL9004.BO.LorveRexLojaCompras;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
 

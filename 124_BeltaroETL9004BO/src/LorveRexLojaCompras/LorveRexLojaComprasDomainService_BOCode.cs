@@ -17,6 +17,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	[EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LorveRexLojaComprasDomainServiceCustomAuthorization()]

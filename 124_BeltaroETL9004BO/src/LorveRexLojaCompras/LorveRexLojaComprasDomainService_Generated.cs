@@ -9,6 +9,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -14,6 +14,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     #region "Área: MGS" - "Menu:Loja Compras"
 
     #region Base Classes

@@ -14,6 +14,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     [LorveRexLojaEntradasDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -20,13 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
 {
     #region Data
-    /// <summary>
-    /// Gets or sets a value indicating whether this instance is secure.
-    /// </summary>
-    /// <value>
-    ///   <c>true</c> if this instance is secure; otherwise, <c>false</c>.
-    /// </value>
-    public bool IsSecure { get; set; }
 
     [LojaEntradasDifQueryCustomAuthorizationAuto]
     [LojaEntradasDifQueryCustomAuthorization]

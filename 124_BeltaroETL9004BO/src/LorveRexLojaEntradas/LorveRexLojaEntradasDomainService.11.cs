@@ -21,6 +21,7 @@ using Beltaro.POS9508.EDM;
 //Implementa a classe LorveRexLojaEntradasDomainService que implementa as funções da entidade LojaEntradasProdutoDif.
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {      
         /// <summary>

@@ -12,6 +12,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService",
       CodeProcessor = typeof(MethodPatchingCodeProcessor))]

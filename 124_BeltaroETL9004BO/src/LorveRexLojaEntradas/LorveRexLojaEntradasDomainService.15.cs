@@ -15,6 +15,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
     {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
         #region 1 - DomainService Base.
 
         public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

@@ -14,6 +14,7 @@ using ETL_COMPONENT;
 using MGS.POS2008.Business.BO;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	/// <summary>
 	/// O roteiro de Loja Entradas.
 	/// Classe de serviço que provê métodos para consulta e manutenção da entidade LojaEntradas

@@ -13,6 +13,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Classe LorveRexLojaEntradasDomainService que representa o serviço de domínio LorveRexLojaEntradasDomainService
     /// </summary>

@@ -17,6 +17,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	/// <summary>
 	/// Serviço de domínio que provê operações sobre
 	/// as entidades do modelo de dados do objeto de negócio ETL9004 para que possa ser consumido pelas interfaces.

@@ -22,6 +22,7 @@ using System;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Classe do Serviço de domínio LorveRexLojaEntradasDomainService
     /// </summary>

@@ -16,6 +16,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Declaração do serviço de domínio
     /// </summary>

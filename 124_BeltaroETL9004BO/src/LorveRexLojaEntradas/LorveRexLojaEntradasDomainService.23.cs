@@ -13,6 +13,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

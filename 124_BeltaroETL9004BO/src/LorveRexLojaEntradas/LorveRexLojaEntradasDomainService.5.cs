@@ -24,6 +24,7 @@ using System.Security.Principal;
 #endregion
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaEntradasDomainServiceCustomAuthorization()]
     [EnableClientAccess()]

@@ -17,6 +17,7 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// Custom authorization attributes
 	[LorveRexLojaEntradasDomainServiceCustomAuthorization]
 	// Customized unique identifier for the service

@@ -14,6 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// This domain service exposes read methods for entity type LORVEREX_LOJA_PEDIDO.
     /// </summary>

@@ -18,6 +18,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// Implements application logic using the POS9508 context.
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -21,6 +21,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

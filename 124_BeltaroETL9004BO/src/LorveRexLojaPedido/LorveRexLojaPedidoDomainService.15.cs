@@ -6,11 +6,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     [System.ServiceModel.DomainServices.DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {
-        public bool IsSecure
-        {
-            get;
-            set;
-        }
         [Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedidoProdutoQueryCustomAuthorizationAttribute()]
         [Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedidoProdutoQueryCustomAuthorizationAuto()]
         [System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=false)]

@@ -14,7 +14,8 @@ using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
-{    
+{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;    
     [EnableClientAccess()]
 	[LorveRexLojaPedidoDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -17,11 +17,12 @@ using Beltaro.POS9503.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// Implements application logic using the POS9508 context.
 	[EnableClientAccessAttribute()]
 	[LorveRexLojaPedidoDomainServiceCustomAuthorization()]
 	[DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-	public class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
+	public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 		#region LojaPedido
 

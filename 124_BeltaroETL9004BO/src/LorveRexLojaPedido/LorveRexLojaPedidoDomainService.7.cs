@@ -18,6 +18,7 @@ using System.Data.Objects.SqlClient;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// DomainService class for entity LorveRexLojaPedido
     /// </summary>

@@ -32,10 +32,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 
         #region public bool IsSecure
 
-        /// <summary>
-        /// Indica se a consulta já passou pelo CustomAuthorization. Utilizada para evitar chamar varias vezes o mesmo (IncludeMembers)
-        /// </summary>
-        public bool IsSecure { get; set; }
         #endregion
 
         #region Query GetLojaPedidoProdutoByEntitySearch/GetJsonLojaPedidoProdutoByEntitySearch

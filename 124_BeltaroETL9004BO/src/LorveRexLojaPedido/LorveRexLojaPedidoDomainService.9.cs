@@ -17,9 +17,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     using Beltaro.Tools;
     using Beltaro.Data;
 
-    // Classe que permiti x autorização
-    public class LorveRexLojaPedidoDomainServiceCustomAuthorizationAttribute : VersionableCustomAuthorizationAttribute { }
-
     /// <summary>
     /// Processador Geral
     /// </summary>

@@ -28,7 +28,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From LOJA_RESERVA_PRODUTO as #Alias#  where #Alias#.FILIAL == #ParentAlias#.FILIAL && #Alias#.NUMERO_RESERVA == #ParentAlias#.NUMERO_RESERVA];EdmEntityName[LOJA_RESERVA_PRODUTO];EdmParentEntityName[LOJA_RESERVA];IsIQueryable[true]")]
     [DataContract(IsReference = false, Name = "LojaReservaProduto")]
     [InjectClientsideCode("GetIdentity", "\r\n            if (_corProduto == null) _corProduto =  String.Empty;\r\n            if (_filial == null) _filial =  String.Empty;\r\n            if (_numeroReserva == null) _numeroReserva =  String.Empty;\r\n            if (_produto == null) _produto =  String.Empty;")]
-    public class LojaReservaProduto : Beltaro.Data.Entity
+    public partial class LojaReservaProduto : Beltaro.Data.Entity
     {
         private string _CorProduto;
         private DateTime? _DataParaTransferencia;

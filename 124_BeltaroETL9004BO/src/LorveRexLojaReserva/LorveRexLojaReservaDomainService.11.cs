@@ -14,6 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	public partial class LorveRexLojaReservaDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 		[LojaReservaQueryCustomAuthorization]

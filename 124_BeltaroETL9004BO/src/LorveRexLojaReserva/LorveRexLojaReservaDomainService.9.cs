@@ -15,6 +15,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaReservaDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

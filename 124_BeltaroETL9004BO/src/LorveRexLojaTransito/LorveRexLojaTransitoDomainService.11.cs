@@ -15,6 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public class LojaTransitoUpdateCustomAuthorizationAttribute : AuthorizationAttribute
     {
         /// <summary>

@@ -9,6 +9,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     #region POS9508
     public partial class LorveRexLojaTransitoDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -14,6 +14,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Implements application logic using the POS9508 context.
     /// </summary>

@@ -10,6 +10,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// DomainService class for the 'LorveRexLojaTransito' detail page.
     /// The class must be public so that Microsoft.ServiceModel.DomainServices.Hosting

@@ -16,6 +16,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	public partial class LorveRexLojaTransitoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 	        [LojaTransitoProdutoQueryCustomAuthorizationAuto]

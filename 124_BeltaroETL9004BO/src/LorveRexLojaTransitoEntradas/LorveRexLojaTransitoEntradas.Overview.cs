@@ -22,6 +22,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

@@ -21,7 +21,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
 
-        public bool IsSecure { get; set; }
 
         [wLojaTransitoEntradasQueryCustomAuthorization]
         [wLojaTransitoEntradasQueryCustomAuthorizationAuto]

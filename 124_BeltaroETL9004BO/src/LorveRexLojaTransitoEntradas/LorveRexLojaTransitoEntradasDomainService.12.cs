@@ -10,6 +10,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// ****************************************************
 	/// <summary>
 	/// Processo W_ETL_LOJA_TRANSITO_ENTRADAS_PRODUTOS

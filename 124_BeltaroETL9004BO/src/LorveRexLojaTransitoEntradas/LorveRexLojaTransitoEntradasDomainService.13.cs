@@ -23,6 +23,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 [EnableClientAccessAttribute()]
 [DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]

@@ -10,6 +10,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

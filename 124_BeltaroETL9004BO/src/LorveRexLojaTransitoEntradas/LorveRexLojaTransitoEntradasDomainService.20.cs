@@ -15,6 +15,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     #region LorveRexLojaTransitoEntradasDomainService
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {

@@ -12,6 +12,7 @@ using Beltaro.Tools;
 using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess()]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

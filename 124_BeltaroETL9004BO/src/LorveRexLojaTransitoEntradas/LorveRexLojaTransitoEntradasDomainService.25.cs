@@ -19,10 +19,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
-        /// <summary>
-        /// Gets a value indicating whether it is secure,.
-        /// </summary>
-        public bool IsSecure { get; set; }
 
         #region LojaEntradas
 

@@ -18,6 +18,7 @@ using Beltaro.Business.Tools;
 // Implementation of Domain Service 'LorveRexLojaTransitoEntradasDomainService'
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

@@ -12,6 +12,7 @@ using System.Linq.Expressions;
 using System.Data.Objects;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {
 
         [LojaEntradasDifQueryCustomAuthorization]

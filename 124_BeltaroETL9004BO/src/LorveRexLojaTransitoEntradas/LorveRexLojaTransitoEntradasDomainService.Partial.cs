@@ -16,6 +16,7 @@ using System.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Defines the <see cref="LorveRexLojaTransitoEntradasDomainService" />.
     /// </summary>

@@ -35,7 +35,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From LOJA_VENDA_TROCA as #Alias#  where #Alias#.CODIGO_FILIAL == #ParentAlias#.CODIGO_FILIAL && #Alias#.TICKET == #ParentAlias#.TICKET && #Alias#.DATA_VENDA == #ParentAlias#.DATA_VENDA];EdmEntityName[LOJA_VENDA_TROCA];EdmParentEntityName[LOJA_VENDA];IsIQueryable[true]")]
     [BeltaroPublicationView(PrimaryKeys = "LOJA_VENDA_TROCA.CODIGO_FILIAL,LOJA_VENDA_TROCA.DATA_VENDA,LOJA_VENDA_TROCA.ITEM,LOJA_VENDA_TROCA.TICKET", IsUpdatable = false, EdmName = "Beltaro.POS9508.EDM.POS9508")]
     [InjectClientsideCode("GetIdentity", "\r\n            if (_codigoFilial == null) _codigoFilial =  String.Empty;\r\n            if (_item == null) _item =  String.Empty;\r\n            if (_ticket == null) _ticket =  String.Empty;")]
-    public class LojaVendaTroca : Entity
+    public partial class LojaVendaTroca : Entity
     {
         #region Extensibility Method Definitions
 

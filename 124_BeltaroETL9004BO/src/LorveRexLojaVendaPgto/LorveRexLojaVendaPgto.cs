@@ -14,8 +14,6 @@ using Beltaro.Data;
 namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 {
     #region Authorization
-    [System.ComponentModel.Description("Autorização no método JSON da tabela Validade.")]
-    public sealed class LojaVendaTrocaQueryCustomAuthorizationAttribute : System.Attribute { }
     #endregion Authorization
 
     public partial class LorveRexLojaVendaPgtoDomainService

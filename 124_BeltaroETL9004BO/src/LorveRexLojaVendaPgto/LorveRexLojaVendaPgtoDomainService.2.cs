@@ -10,6 +10,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {
 		/// <summary>

@@ -13,7 +13,8 @@ using Beltaro.Data;
 using SolsaDex.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
-{    
+{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;    
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
 

@@ -13,6 +13,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexLojaVendaPgtoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLorveRexLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -32,7 +32,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
         private bool _isInitialized;
         private ChangeSet currentChangeSet;
         private TransactionScope transactionScope;
-        public bool IsSecure { get; set; }
         public Dictionary<string, string> Headers { get; set; }
 
         public LorveRexLojaVendaPgtoDomainService() : this("", null, null)
