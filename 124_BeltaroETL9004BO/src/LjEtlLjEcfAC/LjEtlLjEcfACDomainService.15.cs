@@ -20,7 +20,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context
     [LjEtlLjEcfACDomainServiceCustomAuthorization]
-    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {

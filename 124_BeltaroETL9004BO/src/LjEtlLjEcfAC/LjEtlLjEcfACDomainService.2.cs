@@ -8,7 +8,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     /// </summary>
     [LjEtlLjEcfACDomainServiceCustomAuthorization]
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccess()]
-    [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlLjEcfACDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {
 

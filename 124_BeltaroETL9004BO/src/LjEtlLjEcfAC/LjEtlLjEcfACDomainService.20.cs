@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 	using Beltaro.POS9508.EDM;
 
     // Implements application logic using the POS9508 context
-	[DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess]
 	[LjEtlLjEcfACDomainServiceCustomAuthorization]
 	public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

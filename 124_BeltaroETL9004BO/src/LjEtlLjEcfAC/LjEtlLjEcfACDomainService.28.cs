@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
     using Beltaro.Data;
 
     [LjEtlLjEcfACDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {
         /// <summary>

@@ -21,7 +21,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// Implements application logic using the POS9508 context.
 	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LjEtlLjEcfACDomainServiceCustomAuthorization()]
 	public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{

@@ -12,7 +12,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     /// de consultas que utilizam a tecnologia Domain Services da Microsoft
     /// </summary>
     [LjEtlLjEcfACDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {

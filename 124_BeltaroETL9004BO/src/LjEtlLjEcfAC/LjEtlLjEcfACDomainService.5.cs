@@ -38,7 +38,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 
     // Implements application logic using the POS9508 context.
     [EnableClientAccess]
-      [DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LjEtlLjEcfACDomainServiceCustomAuthorization]
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>
         , Beltaro.Data.IDataServiceContext

@@ -23,7 +23,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     using System.Collections;
 
     [LjEtlLjEcfACDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

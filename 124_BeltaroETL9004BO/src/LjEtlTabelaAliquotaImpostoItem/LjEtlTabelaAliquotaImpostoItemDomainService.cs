@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
     using Beltaro.POS9531.EDM;
 
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlTabelaAliquotaImpostoItemDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlTabelaAliquotaImpostoItemDomainServiceCustomAuthorization]
     public partial class LjEtlTabelaAliquotaImpostoItemDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

@@ -26,7 +26,6 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	/// Supports querying for <see cref="MegaEpcMov"/>
 	/// through a web service hosting framework.
 	/// </summary>
-	[DomainIdentifier("ProcessorOverviewLjMsgRFIDLDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
 	[LjMsgRFIDLDomainServiceCustomAuthorization]
 	public partial class LjMsgRFIDLDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext

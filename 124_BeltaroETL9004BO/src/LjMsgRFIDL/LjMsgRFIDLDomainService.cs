@@ -19,7 +19,6 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
     using Beltaro.Tools;
 
 	// Implements application logic using the POS9508 context.
-    [DomainIdentifier("ProcessorOverviewLjMsgRFIDLDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjMsgRFIDLDomainServiceCustomAuthorization()]
     public partial class LjMsgRFIDLDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

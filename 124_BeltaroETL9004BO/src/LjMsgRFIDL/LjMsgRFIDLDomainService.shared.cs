@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
     /// </summary>
     [EnableClientAccess()]
     [LjMsgRFIDLDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjMsgRFIDLDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjMsgRFIDLDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         [Query(HasSideEffects = false)]

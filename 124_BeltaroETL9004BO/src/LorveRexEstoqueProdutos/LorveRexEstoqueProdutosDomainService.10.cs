@@ -11,7 +11,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
     // Implements application logic using the POS9508 context.
     [LorveRexEstoqueProdutosDomainServiceCustomAuthorization]
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexEstoqueProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
     // Custom authorization for the overall domain service
 [LorveRexEstoqueProdutosDomainServiceCustomAuthorization]
 [EnableClientAccess()]
-[DomainIdentifier("ProcessorOverviewLorveRexEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
     

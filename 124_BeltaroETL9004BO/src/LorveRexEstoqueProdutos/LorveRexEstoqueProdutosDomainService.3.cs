@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
     [LorveRexEstoqueProdutosDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexEstoqueProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

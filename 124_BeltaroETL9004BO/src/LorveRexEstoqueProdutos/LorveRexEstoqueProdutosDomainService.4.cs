@@ -10,7 +10,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
     [LorveRexEstoqueProdutosDomainServiceCustomAuthorization]
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccessAttribute()]
-    [System.ServiceModel.DomainServices.DomainIdentifierAttribute("ProcessorOverviewLorveRexEstoqueProdutosDomainService", CodeProcessor = typeof(global::Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexEstoqueProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
         #region Queries

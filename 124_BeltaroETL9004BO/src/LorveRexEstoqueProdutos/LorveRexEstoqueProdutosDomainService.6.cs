@@ -21,7 +21,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
     /// </summary>
     [LorveRexEstoqueProdutosDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexEstoqueProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         [WEtlEstoqueProdutoQueryCustomAuthorization()]

@@ -22,7 +22,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexEstoqueProdutosDomainServiceCustomAuthorization]																																																			
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexEstoqueProdutosDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         #region GetEstoqueProdutos

@@ -7,10 +7,7 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Serializable()]
     [global::Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[WEtlEstoqueProduto];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[W_ETL_ESTOQUE_PRODUTO];EdmParentEntityName[];IsIQueryable[true]")]
-    [global::Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="W_ETL_ESTOQUE_PRODUTO.COR_PRODUTO,W_ETL_ESTOQUE_PRODUTO.EMPRESA,W_ETL_ESTOQUE_PRODUTO.FILIAL,W_ETL_ESTOQUE_PRODUTO.PRODUTO", IsUpdatable=true, EdmName="Beltaro.POS9508.EDM.POS9508")]
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference = false, Name = "WEtlEstoqueProduto")]
     [global::Beltaro.Tools.InjectClientsideCodeAttribute("GetIdentity", "\r\n            if (_corProduto == null) _corProduto =  String.Empty;\r\n            if (_filial == null) _filial =  String.Empty;\r\n            if (_produto == null) _produto =  String.Empty;")]
     public partial class WEtlEstoqueProduto : global::Beltaro.Data.Entity
     {

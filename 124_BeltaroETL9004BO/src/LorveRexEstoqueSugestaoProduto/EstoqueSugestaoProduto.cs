@@ -21,14 +21,7 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 	/// <summary>
 	/// This class was generated automatically and represents the final business entity as needed for its modification and query.
 	/// </summary>
-	[global::System.Serializable()]
-	[BeltaroPublicationView(PrimaryKeys="ESTOQUE_SUGESTAO_PRODUTO.COR_PRODUTO,"+
-	"ESTOQUE_SUGESTAO_PRODUTO.FILIAL,"+
-	"ESTOQUE_SUGESTAO_PRODUTO.FILIAL_DESTINO,"+
-	"ESTOQUE_SUGESTAO_PRODUTO.PRODUTO,"+
-	"ESTOQUE_SUGESTAO_PRODUTO.SUGESTAO_TRANSFERENCIA", EdmName="Beltaro.POS9508.EDM.POS9508", IsUpdatable=false)]
 	[FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LorveRexEstoqueSugestaoProdutoDomainService:LxStatusRegistro];CompositionHierarchy[EstoqueSugestaoProduto,EstoqueSugestaoProduto.EstoqueSugestaoTransferencia];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[ESTOQUE_SUGESTAO_PRODUTO];EdmParentEntityName[];IsIQueryable[true]")]
-	[DataContract(IsReference=false, Name="EstoqueSugestaoProduto")]
 	[InjectClientsideCode("GetIdentity", @"
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_filial == null) _filial =  String.Empty;

@@ -18,7 +18,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
-    [DomainIdentifier("ProcessorOverviewLorveRexEstoqueSugestaoProdutoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexEstoqueSugestaoProdutoDomainServiceCustomAuthorizationAttribute]
     [EnableClientAccess]
     public partial class LorveRexEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<POS9508> , IDataServiceContext

@@ -17,7 +17,6 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 	
     [EnableClientAccess()]
 	[LorveRexEstoqueSugestaoProdutoDomainServiceCustomAuthorization()]
-	[DomainIdentifier("ProcessorOverviewLorveRexEstoqueSugestaoProdutoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexEstoqueSugestaoProdutoDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
 		private Beltaro.POS9508.EDM.POS9508				dataContext = null;

@@ -17,9 +17,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
     ///</remarks> <para /> 
     //<summary />
     [global::Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LorveRexInventarioDomainService:LxStatusInventario];CompositionHierarchy[Inventario,Inventario.InventarioProduto,Inventario.InventarioSetor,Inventario.InventarioAjuste,Inventario.InventarioSaldoEstoque];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[INVENTARIO];EdmParentEntityName[];IsIQueryable[true]")]
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=false,Name="Inventario")]
-    [global::System.Serializable()]
-    [global::Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="INVENTARIO.CODIGO_INVENTARIO,INVENTARIO.FILIAL", IsUpdatable = false, EdmName ="Beltaro.POS9508.EDM.POS9508")]
     [global::Beltaro.Tools.InjectClientsideCodeAttribute("GetIdentity", @"
             if (_codigoInventario == null) _codigoInventario =  String.Empty;
             if (_filial == null) _filial =  String.Empty;")]

@@ -38,7 +38,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     /// </summary>
     [EnableClientAccess]
     [LorveRexInventarioDomainServiceCustomAuthorization]
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
 

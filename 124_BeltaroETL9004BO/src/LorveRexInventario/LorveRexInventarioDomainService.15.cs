@@ -13,7 +13,6 @@ using System.Transactions;
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LorveRexInventarioDomainServiceCustomAuthorization()]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

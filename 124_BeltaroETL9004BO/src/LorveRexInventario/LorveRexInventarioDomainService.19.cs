@@ -19,7 +19,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     // Implements application logic using the POS9508 context.
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
     

@@ -13,7 +13,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

@@ -22,7 +22,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 	
     [LorveRexInventarioDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

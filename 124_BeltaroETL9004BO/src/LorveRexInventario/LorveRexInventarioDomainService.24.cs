@@ -11,7 +11,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
 	[EnableClientAccess()]
 	[LorveRexInventarioDomainServiceCustomAuthorization]
-	[DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
         /// <summary>

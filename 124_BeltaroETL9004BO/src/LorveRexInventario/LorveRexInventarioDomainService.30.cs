@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
     /// </summary>	
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext {
         #region InventarioSaldoEstoque
 

@@ -20,7 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
     [LorveRexInventarioDomainServiceCustomAuthorizationAttribute]
     [EnableClientAccessAttribute]
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<Entity>, Beltaro.Data.IDataServiceContext
     {
         #region #CodeGeneratingCenter#

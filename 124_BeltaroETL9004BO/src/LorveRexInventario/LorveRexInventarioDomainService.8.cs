@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor =typeof (MethodPatchingCodeProcessor))]    
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
 

@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
     #endregion
     // Implements application logic using the POS9508 context.
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]    
     [LorveRexInventarioDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

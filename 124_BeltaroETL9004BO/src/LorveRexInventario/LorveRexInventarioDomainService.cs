@@ -14,7 +14,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
     using System.ComponentModel.DataAnnotations;
 
     [EnableClientAccess()]
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexInventarioDomainServiceCustomAuthorization()]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

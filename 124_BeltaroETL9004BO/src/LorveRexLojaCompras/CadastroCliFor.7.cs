@@ -13,11 +13,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 	/// <summary>
 	/// A publication view called CadastroCliFor for entity CADASTRO_CLI_FOR
 	/// </summary>
-	[DataContract(Name = "CadastroCliFor", IsReference = false)]
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[CadastroCliFor];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[CADASTRO_CLI_FOR];EdmParentEntityName[];IsIQueryable[true]")]
-	[BeltaroPublicationView(IsUpdatable = false, PrimaryKeys = "CADASTRO_CLI_FOR.NOME_CLIFOR", EdmName = "Beltaro.POS9508.EDM.POS9508")]
 	[InjectClientsideCode("GetIdentity", "\r\n            if (_nomeClifor == null) _nomeClifor =  String.Empty;")]
-		 [Serializable]
 	 
 	 	public partial class CadastroCliFor : Beltaro.Data.Entity 
 		{

@@ -10,10 +10,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     /// Entity for Business Object CadastroCliFor
     /// </summary>
     [InjectClientsideCodeAttribute("GetIdentity", "\r\n            if (_nomeClifor == null) _nomeClifor =  String.Empty;")]
-    [BeltaroPublicationViewAttribute(PrimaryKeys = "CADASTRO_CLI_FOR.NOME_CLIFOR", IsUpdatable = false, EdmName = "Beltaro.POS9508.EDM.POS9508")]
-    [Serializable]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[CadastroCliFor];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[CADASTRO_CLI_FOR];EdmParentEntityName[];IsIQueryable[true]")]
-    [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="CadastroCliFor")]
     public partial class CadastroCliFor : Entity
     {
         #region Private field

@@ -9,14 +9,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using Beltaro.POS9508.EDM;
     
     
-    [global::System.Serializable()]
     [InjectClientsideCode("GetIdentity", @"
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_pedido == null) _pedido =  String.Empty;
             if (_produto == null) _produto =  String.Empty;")]
-    [BeltaroPublicationView(EdmName="Beltaro.POS9508.EDM.POS9508", PrimaryKeys="COMPRAS_PRODUTO.COR_PRODUTO,COMPRAS_PRODUTO.ENTREGA,COMPRAS_PRODUTO.PEDIDO,COMPRAS_PRODUTO.PRODUTO", IsUpdatable=false)]
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[ComprasProduto];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[COMPRAS_PRODUTO];EdmParentEntityName[];IsIQueryable[true]")]
-    [DataContract(IsReference=false, Name="ComprasProduto")]
     public partial class ComprasProduto : Beltaro.Data.Entity
     {
 		#region Members

@@ -3,14 +3,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 /// <summary>
 /// Classe que representa uma instância da tabela 'COMPRAS_PRODUTO'.
 /// </summary>
-[global::Beltaro.Tools.BeltaroPublicationViewAttribute(IsUpdatable=false, PrimaryKeys="COMPRAS_PRODUTO.COR_PRODUTO,COMPRAS_PRODUTO.ENTREGA,COMPRAS_PRODUTO.PEDIDO,COMPRAS_PRODUTO.PRODUTO", EdmName="Beltaro.POS9508.EDM.POS9508")]
 [global::Beltaro.Tools.InjectClientsideCodeAttribute("GetIdentity", @"
             if (_corProduto == null) _corProduto =  String.Empty;
             if (_pedido == null) _pedido =  String.Empty;
             if (_produto == null) _produto =  String.Empty;")]
-[global::System.Runtime.Serialization.DataContractAttribute(Name="ComprasProduto", IsReference=false)]
 [global::Beltaro.Tools.FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[ComprasProduto];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[COMPRAS_PRODUTO];EdmParentEntityName[];IsIQueryable[true]")]
-[global::System.Serializable]
 public partial class ComprasProduto : global::Beltaro.Data.Entity {
 	
 	#region Atributos e Propriedades

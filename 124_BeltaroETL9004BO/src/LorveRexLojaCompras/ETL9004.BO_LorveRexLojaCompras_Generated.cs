@@ -32,7 +32,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using System.ServiceModel.DomainServices;
 
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorizationAttribute()]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {

@@ -15,9 +15,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [Serializable()]
-    [DataContract(IsReference=false, Name="LojaCompraProduto")]
-    [BeltaroPublicationView(PrimaryKeys = "LOJA_COMPRA_PRODUTO.ITEM_PEDIDO,LOJA_COMPRA_PRODUTO.PEDIDO", IsUpdatable=false, EdmName="Beltaro.POS9508.EDM.POS9508")]
     [InjectClientsideCode("GetIdentity", @"
             if (_pedido == null) _pedido =  String.Empty;")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From LOJA_COMPRA_PRODUTO as #Alias#  where #Alias#.PEDIDO == #ParentAlias#.PEDIDO];EdmEntityName[LOJA_COMPRA_PRODUTO];EdmParentEntityName[LOJA_COMPRA];IsIQueryable[true]")]

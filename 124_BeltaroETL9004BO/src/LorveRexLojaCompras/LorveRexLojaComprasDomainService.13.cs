@@ -11,7 +11,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using Beltaro.POS9508.EDM;
 
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

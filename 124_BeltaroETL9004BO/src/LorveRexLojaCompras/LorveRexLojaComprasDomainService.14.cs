@@ -12,7 +12,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
 
     // Tabela: COMPRAS_PROD_CANCELADA
-    [System.ServiceModel.DomainServices.Hosting.EnableClientAccess(), System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
+    [System.ServiceModel.DomainServices.Hosting.EnableClientAccess()]
     [LorveRexLojaComprasDomainServiceCustomAuthorization()]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {

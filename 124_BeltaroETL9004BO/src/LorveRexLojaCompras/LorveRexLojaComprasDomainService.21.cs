@@ -9,7 +9,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using Beltaro.POS9508.EDM;
 
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {

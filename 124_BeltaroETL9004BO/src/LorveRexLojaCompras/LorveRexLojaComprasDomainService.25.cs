@@ -24,7 +24,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     /// Provides CRUD operations for LORVEREX_LOJA_COMPRAS
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -17,7 +17,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     // Implements application logic using the POS9508 ObjectContext.
     [EnableClientAccess()]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         #region Compras

@@ -17,7 +17,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
     // Implements application logic using the POS9508 context.
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {

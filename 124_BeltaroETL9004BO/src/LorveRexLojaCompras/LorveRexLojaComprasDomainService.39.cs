@@ -14,7 +14,6 @@ using Beltaro.POS9531.EDM;
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization()]
     public partial class LorveRexLojaComprasDomainService :
         LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>,

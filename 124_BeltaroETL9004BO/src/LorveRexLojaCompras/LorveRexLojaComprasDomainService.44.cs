@@ -19,7 +19,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     /// Serviço para a entidade LORVEREX_LOJA_COMPRAS
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {

@@ -14,7 +14,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     /// Domain Service for LorveRexLojaCompras.
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization()]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {

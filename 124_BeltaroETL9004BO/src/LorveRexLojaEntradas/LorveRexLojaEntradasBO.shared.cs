@@ -17,7 +17,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     [LorveRexLojaEntradasDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 [LorveRexLojaEntradasDomainServiceCustomAuthorization]
 [EnableClientAccess()]
-[DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
 {
     #region Data

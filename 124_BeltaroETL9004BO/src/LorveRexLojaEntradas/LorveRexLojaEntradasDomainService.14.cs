@@ -14,8 +14,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService",
-      CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -29,7 +29,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 	/// </remarks>
 	[EnableClientAccess()]
 	[LorveRexLojaEntradasDomainServiceCustomAuthorization()]
-	[DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 		/// <summary>

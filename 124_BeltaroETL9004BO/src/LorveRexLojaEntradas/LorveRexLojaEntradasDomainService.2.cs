@@ -14,7 +14,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
    
     // Implements application logic using the POS9508 context.
     [LorveRexLojaEntradasDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
    
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

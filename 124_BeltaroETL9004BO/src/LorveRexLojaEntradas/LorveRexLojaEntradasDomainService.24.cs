@@ -21,7 +21,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
     /// </summary>
     [Beltaro.ETL9004.BO.LorveRexLojaEntradas.LorveRexLojaEntradasDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         #region Methods

@@ -11,7 +11,6 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 
     [LorveRexLojaEntradasDomainServiceCustomAuthorization]
 

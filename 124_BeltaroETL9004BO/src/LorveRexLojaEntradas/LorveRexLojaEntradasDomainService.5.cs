@@ -25,7 +25,6 @@ using System.Security.Principal;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas{
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaEntradasDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext{

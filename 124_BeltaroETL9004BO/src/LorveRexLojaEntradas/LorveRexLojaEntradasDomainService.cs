@@ -21,7 +21,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 	// Custom authorization attributes
 	[LorveRexLojaEntradasDomainServiceCustomAuthorization]
 	// Customized unique identifier for the service
-	[DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	// Client access to the service
 	[EnableClientAccess()]
 	public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

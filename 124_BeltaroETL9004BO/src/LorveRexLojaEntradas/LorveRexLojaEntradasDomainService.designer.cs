@@ -23,7 +23,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
     // Implements application logic using the POS9508 context.
     [LorveRexLojaEntradasDomainServiceCustomAuthorization]
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         [LojaEntradasQueryCustomAuthorization]

@@ -17,7 +17,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 
     // Implements application logic using the POS9508 context.
     [EnableClientAccess()]
-	[LorveRexLojaPedidoDomainServiceCustomAuthorization]
 	[DomainIdentifier("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508.EDM.POS9508>, IDataServiceContext {
 

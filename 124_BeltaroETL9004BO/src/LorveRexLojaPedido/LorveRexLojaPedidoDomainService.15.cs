@@ -2,8 +2,6 @@ using System.Linq;
 namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccessAttribute()]
-    [Beltaro.ETL9004.BO.LorveRexLojaPedido.LorveRexLojaPedidoDomainServiceCustomAuthorization()]
-    [System.ServiceModel.DomainServices.DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {
         [Beltaro.ETL9004.BO.LorveRexLojaPedido.LojaPedidoProdutoQueryCustomAuthorizationAttribute()]

@@ -17,8 +17,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;    
     [EnableClientAccess()]
-	[LorveRexLojaPedidoDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508> , IDataServiceContext
     {
         #region Metodos

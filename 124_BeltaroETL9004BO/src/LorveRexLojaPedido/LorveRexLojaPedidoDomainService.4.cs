@@ -14,8 +14,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 	using Beltaro.Data;
 
 	[EnableClientAccess()]
-	[LorveRexLojaPedidoDomainServiceCustomAuthorization]
-	[DomainIdentifier("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
         /// <summary>

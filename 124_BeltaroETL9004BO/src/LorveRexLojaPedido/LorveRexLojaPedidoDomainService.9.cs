@@ -21,8 +21,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     /// Processador Geral
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    [LorveRexLojaPedidoDomainServiceCustomAuthorization]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508.EDM.POS9508>, IDataServiceContext
     {
         /// <summary>

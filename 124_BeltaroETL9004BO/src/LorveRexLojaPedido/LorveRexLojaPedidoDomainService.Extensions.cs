@@ -20,8 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     /// Para obter mais informações, consulte http://go.microsoft.com/fwlink/?LinkId=254285
     ///</summary>
     [EnableClientAccess()]
-    [LorveRexLojaPedidoDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {
 		#region LorveRexLojaPedido

@@ -15,8 +15,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     /// <summary>
     /// Controladora do serviço de domínio
     /// </summary>
-    [EnableClientAccess(), LorveRexLojaPedidoDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+    [EnableClientAccess()]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

@@ -18,8 +18,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     [EnableClientAccess()]
-    [LorveRexLojaPedidoDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

@@ -12,7 +12,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaReservaDomainService", CodeProcessor = typeof(global::Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LorveRexLojaReservaDomainServiceCustomAuthorization]
     public partial class LorveRexLojaReservaDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

@@ -11,7 +11,6 @@ using Beltaro.POS9508.EDM;
 namespace Beltaro.ETL9004.BO.LorveRexLojaReserva {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaReservaDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     [LorveRexLojaReservaDomainServiceCustomAuthorization]
     public partial class LorveRexLojaReservaDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {

@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
 
 	// Implements application logic using the POS9508 context.
 	[LorveRexLojaTransitoDomainServiceCustomAuthorization]
-	[DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
 	public partial class LorveRexLojaTransitoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{

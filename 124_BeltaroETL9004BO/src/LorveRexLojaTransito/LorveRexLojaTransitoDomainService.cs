@@ -23,7 +23,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito {
     using SolsaDex.EDM;
 
     [System.ServiceModel.DomainServices.Hosting.EnableClientAccessAttribute()]
-    [System.ServiceModel.DomainServices.DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaTransitoDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoDomainServiceCustomAuthorization()]
     public partial class LorveRexLojaTransitoDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext {
         private Beltaro.POS9508.EDM.POS9508 dataContext;

@@ -25,7 +25,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
 [EnableClientAccessAttribute()]
-[DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
 public partial class LorveRexLojaTransitoEntradasDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 {

@@ -24,7 +24,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
     using System.ServiceModel;
 
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

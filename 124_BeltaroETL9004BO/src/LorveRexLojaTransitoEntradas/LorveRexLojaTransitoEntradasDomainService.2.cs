@@ -17,7 +17,6 @@ using Edm = Beltaro.POS9508.EDM;
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
     [EnableClientAccessAttribute()]
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Edm.POS9508>, Beltaro.Data.IDataServiceContext
     {

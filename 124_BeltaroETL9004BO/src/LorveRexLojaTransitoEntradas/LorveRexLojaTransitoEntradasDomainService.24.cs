@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess()]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {
         [IgnoreAttribute()]
         private void SetwLojaTransitoEntradasBusinessFilter(ref IQueryable<wLojaTransitoEntradas> query, List<EntitySearch> entitySearchList) {

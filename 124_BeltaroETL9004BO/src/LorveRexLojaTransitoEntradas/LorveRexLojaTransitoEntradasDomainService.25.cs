@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
     // Implements application logic using the POS9508 context.
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
 
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -23,7 +23,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     #region Class LorveRexLojaTransitoEntradasDomainService
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

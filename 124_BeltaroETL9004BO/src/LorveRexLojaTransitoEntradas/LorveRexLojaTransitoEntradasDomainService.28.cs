@@ -18,7 +18,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     // Implements application logic using the POS9508 context.
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

@@ -11,7 +11,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
 	// Implements application logic using the POS9508 context.
 	[EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext {
 

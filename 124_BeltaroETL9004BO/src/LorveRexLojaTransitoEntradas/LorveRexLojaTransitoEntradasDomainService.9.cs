@@ -14,7 +14,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
     /// <summary>
     /// Indica o uso do Assembler no Attribute: CodeProcessor (Atribute da RIA Services)
     /// </summary>
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

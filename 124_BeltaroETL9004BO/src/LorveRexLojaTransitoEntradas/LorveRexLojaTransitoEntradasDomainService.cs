@@ -26,7 +26,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
     #endregion REFERENCES
 
     #region PERSISTENCE
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

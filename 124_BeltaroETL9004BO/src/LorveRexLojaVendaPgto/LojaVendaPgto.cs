@@ -22,9 +22,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 	/// <summary>
 		/// View for LOJA_VENDA_PGTO (POS9508)
 		/// </summary>
-		[Serializable()]
-		[BeltaroPublicationView(PrimaryKeys = @"LOJA_VENDA_PGTO.CODIGO_FILIAL,LOJA_VENDA_PGTO.LANCAMENTO_CAIXA,LOJA_VENDA_PGTO.TERMINAL", EdmName = @"Beltaro.POS9508.EDM.POS9508", IsUpdatable = false)]
-		[DataContract(IsReference = false, Name = @"LojaVendaPgto")]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LorveRexLojaVendaPgtoDomainService:LxStatusVenda];CompositionHierarchy[LojaVendaPgto,LojaVendaPgto.LojaVendaParcelas,LojaVendaParcelas.LojaVendaDadosCartao,LojaVendaParcelas.LojaVendaParcelasMfe,LojaVendaPgto.LojaVenda,LojaVenda.LojaVendaTroca,LojaVendaTroca.LojaVendaTrocaOrigem,LojaVendaTroca.LojaVendaTrocaOms,LojaVenda.LojaVendaProduto,LojaVenda.LojaVendaVendedores,LojaVenda.LojaVendaPromocao,LojaVendaPromocao.LojaVendaPromocaoCupom];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LOJA_VENDA_PGTO];EdmParentEntityName[];IsIQueryable[true]")]
 		[InjectClientsideCode("GetIdentity", "\r\n            if (_codigoFilial == null) _codigoFilial =  String.Empty;\r\n            if (_lancamentoCaixa == null) _lancamentoCaixa =  String.Empty;\r\n            if (_terminal == null) _terminal =  String.Empty;")]

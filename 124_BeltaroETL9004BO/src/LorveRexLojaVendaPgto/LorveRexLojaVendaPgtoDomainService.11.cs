@@ -20,7 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 
 	[LorveRexLojaVendaPgtoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
         /// <summary>

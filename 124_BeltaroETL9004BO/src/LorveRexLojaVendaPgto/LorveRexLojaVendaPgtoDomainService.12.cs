@@ -20,7 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
     // Implements application logic using the POS9508 context.
     [LorveRexLojaVendaPgtoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

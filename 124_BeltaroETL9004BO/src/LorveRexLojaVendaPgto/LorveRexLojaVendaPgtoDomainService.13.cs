@@ -20,7 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
     // Implements application logic using the POS9508 context.
     [LorveRexLojaVendaPgtoDomainServiceCustomAuthorizationAttribute]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaVendaPgtoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
 

@@ -11,7 +11,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 
     [EnableClientAccess]
     [LorveRexLojaVendaPgtoDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaVendaPgtoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {
         #region Query  methods

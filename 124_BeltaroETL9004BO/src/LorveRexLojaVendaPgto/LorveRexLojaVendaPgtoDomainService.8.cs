@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexLojaVendaPgtoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         public Boolean IsSecure { get; set; }

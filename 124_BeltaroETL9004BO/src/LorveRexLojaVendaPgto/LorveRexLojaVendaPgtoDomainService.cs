@@ -23,7 +23,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
     /// </summary>
     [LorveRexLojaVendaPgtoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         private bool _controlKeyMapping;
