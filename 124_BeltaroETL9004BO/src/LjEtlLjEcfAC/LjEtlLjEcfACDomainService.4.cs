@@ -23,7 +23,6 @@ using Beltaro.Business.Tools;
 namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 {
     [LjEtlLjEcfACDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {

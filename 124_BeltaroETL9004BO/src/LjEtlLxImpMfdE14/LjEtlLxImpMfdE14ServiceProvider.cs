@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.Linq.Expressions;
-using System.ServiceModel.DomainServices.Hosting.Configuration;
 using System.Security.Policy;
 
 // Implementation of Beltaro.ETL9004.BO.LjEtlLxImpMfdE14.LjEtlLxImpMfdE14DomainService

@@ -7,6 +7,8 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices;
+using MegaEpcMovLog = Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;

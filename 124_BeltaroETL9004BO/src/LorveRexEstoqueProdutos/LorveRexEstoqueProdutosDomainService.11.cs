@@ -2,7 +2,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;
-using EntityReference = System.Data.Objects.EntityReference;
+using EntityReference = System.Data.Objects.DataClasses.EntityReference;
 using System.Linq;
 using System;
 using System.Collections.Generic;

@@ -18,7 +18,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     /// </summary>
     [LorveRexInventarioDomainServiceCustomAuthorization]
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

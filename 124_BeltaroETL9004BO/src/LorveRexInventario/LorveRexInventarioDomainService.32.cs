@@ -17,7 +17,7 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
     /// <summary>
     /// Overview for <see cref="DomainService"/>.
     /// </summary>
-    public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508.EDM.POS9508>, IDataServiceContext
+    public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
         /// <summary>
         /// Consulta paginada para a entidade <see cref="Inventario"/> respeitando filtros e 

@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
     [EnableClientAccess()]
     [LorveRexInventarioDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         /// <summary>

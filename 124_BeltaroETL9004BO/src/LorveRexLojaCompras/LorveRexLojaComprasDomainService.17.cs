@@ -11,7 +11,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using POS9508 = Beltaro.POS9508.EDM.POS9508;        
     // Contracts
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]    
     public partial class LorveRexLojaComprasDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

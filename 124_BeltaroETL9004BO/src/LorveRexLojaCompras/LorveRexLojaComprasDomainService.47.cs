@@ -16,7 +16,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508> , IDataServiceContext
     {

@@ -4,7 +4,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using ETL_1_0.Web.Helpers;
-using System.Linq.Dynamic;
 using ETL_1_0.Web;
 using Beltaro.Data;
 using Beltaro.Tools;

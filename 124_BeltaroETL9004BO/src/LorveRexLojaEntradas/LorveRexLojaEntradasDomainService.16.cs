@@ -20,7 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas {
 	/// Classe de serviço que provê métodos para consulta e manutenção da entidade LojaEntradas
 	/// </summary>
 	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
 	[LorveRexLojaEntradasDomainServiceCustomAuthorization]
 	public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {
 		/// <remarks>

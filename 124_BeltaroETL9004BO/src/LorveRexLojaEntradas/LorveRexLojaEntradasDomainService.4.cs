@@ -13,7 +13,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
     using Beltaro.Tools;
 
     [LorveRexLojaEntradasDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

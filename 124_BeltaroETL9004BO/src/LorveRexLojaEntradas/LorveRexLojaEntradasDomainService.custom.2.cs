@@ -11,7 +11,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
 	#region Atributos
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasDifQueryCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -20,7 +20,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasDifUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -38,7 +38,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasDifInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -56,7 +56,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasDifDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -74,7 +74,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasDifQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -93,7 +93,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
         }
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoUpdateCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -102,7 +102,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoInsertCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -111,7 +111,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDeleteCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -120,7 +120,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoQueryCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -129,7 +129,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -147,7 +147,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -165,7 +165,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -183,7 +183,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -202,7 +202,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
         }
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDifUpdateCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -211,7 +211,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDifInsertCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -220,7 +220,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDifDeleteCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -229,7 +229,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDifQueryCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
@@ -238,7 +238,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		}
 	}
 
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDifUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -256,7 +256,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDifInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -274,7 +274,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDifDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -292,7 +292,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasProdutoDifQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute 
 	{
 		private LorveRexLojaEntradasDomainService _domainService;
@@ -310,7 +310,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             return IsAuthorized(null, null);
         }
 	}
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple=false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Method, AllowMultiple=false)]
 	public class LojaEntradasDifDeleteCustomAuthorizationAttribute : AuthorizationAttribute 
 	{
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)

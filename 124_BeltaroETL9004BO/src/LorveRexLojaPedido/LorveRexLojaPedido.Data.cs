@@ -24,7 +24,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 
     [LorveRexLojaPedidoDomainServiceCustomAuthorization]    
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
         /// <summary>

@@ -20,7 +20,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// Implements application logic using the POS9508 context.
 	[EnableClientAccessAttribute()]
-	[DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 		#region LojaPedido

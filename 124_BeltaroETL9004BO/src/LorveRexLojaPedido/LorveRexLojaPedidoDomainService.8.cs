@@ -25,7 +25,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     #region public class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>
 
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverview" + "LorveRexLojaPedidoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
 

@@ -17,7 +17,6 @@ using System.Transactions;
 // Implements application logic using the Beltaro.POS9508.EDM.POS9508 context.
 namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 {
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaReservaDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LorveRexLojaReservaDomainServiceCustomAuthorization()]
     public partial class LorveRexLojaReservaDomainService : LinqToEntitiesDomainService<BELTARO_DATA.POS9508>, IDataServiceContext

@@ -25,7 +25,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
     /// The 'LorveRexLojaReservaDomainService' domain service exposes entity
     /// operations for the 'POS9508' model.
     /// </summary>
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaReservaDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     [LorveRexLojaReservaDomainServiceCustomAuthorization]
     public partial class LorveRexLojaReservaDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

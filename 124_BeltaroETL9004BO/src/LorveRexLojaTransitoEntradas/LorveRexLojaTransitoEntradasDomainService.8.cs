@@ -18,7 +18,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
     using System.Data.Objects.DataClasses;
 
 
-    public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508.EDM.POS9508>, IDataServiceContext
+    public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
     {
 
         /// <summary>
