@@ -16,6 +16,11 @@ namespace Beltaro.Tools
     {
         public bool ForceAlways { get; set; }
 
+        public BeltaroRequiredAttribute() { }
+
+        /// <summary>The message given positionally, as the ErrorMessage the other callers name.</summary>
+        public BeltaroRequiredAttribute(string errorMessage) { ErrorMessage = errorMessage; }
+
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
             if (!this.ForceAlways && validationContext != null && validationContext.MemberName != null && validationContext.ObjectType != null

@@ -258,8 +258,4 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 		}
 		#endregion
 	}
-
-	public class LjEtlTabelaAliquotaImpostoItemDomainServiceCustomAuthorization : Attribute
-	{
-	}
 }

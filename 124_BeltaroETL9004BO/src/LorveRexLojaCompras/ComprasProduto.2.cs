@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using ETLEDMNOVO;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 	#region Metadados

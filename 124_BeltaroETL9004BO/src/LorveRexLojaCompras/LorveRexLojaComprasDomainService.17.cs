@@ -4,7 +4,6 @@ using Beltaro.Data;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.POS9508.EDM;
-using ETL9004.ResX;
 using System;
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {

@@ -7,7 +7,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using System.Data.Objects.DataClasses;
     using System.ServiceModel.DomainServices.EntityFramework;
     using Tools;
-    using Authentication;
 
 	using Beltaro.POS9508.EDM;
 	using Beltaro.Tools;

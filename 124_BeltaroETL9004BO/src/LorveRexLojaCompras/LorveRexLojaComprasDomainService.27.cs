@@ -15,7 +15,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using Beltaro.POS9508.EDM;
 
     [EnableClientAccess]
-    [DomainIdentifier(domainIdentifier: "ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

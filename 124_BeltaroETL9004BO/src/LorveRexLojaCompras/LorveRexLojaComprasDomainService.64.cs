@@ -7,6 +7,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using System.ComponentModel.DataAnnotations;
     using System.Data;
     using System.Linq;
+    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;

@@ -3,8 +3,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using ETL_1_0.Web.Helpers;
-using ETL_1_0.Web;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.ServiceModel;

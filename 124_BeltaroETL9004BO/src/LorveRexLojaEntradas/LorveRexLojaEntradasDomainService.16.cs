@@ -10,8 +10,6 @@ using System.Linq.Expressions;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;
-using ETL_COMPONENT;
-using MGS.POS2008.Business.BO;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;

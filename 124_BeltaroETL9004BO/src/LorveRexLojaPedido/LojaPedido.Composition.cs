@@ -9,7 +9,7 @@ using Beltaro.POS9508.EDM;
 using Beltaro.Tools;
 
 using DomainService   = System.ServiceModel.DomainServices.Server.DomainService;
-using EnableClientAccess  = System.ServiceModel.DomainServices.Server.EnableClientAccessAttribute;
+using EnableClientAccess  = System.ServiceModel.DomainServices.Hosting.EnableClientAccessAttribute;
 using Query           = System.ServiceModel.DomainServices.Server.QueryAttribute;
 using Invoke          = System.ServiceModel.DomainServices.Server.InvokeAttribute;
 using Update          = System.ServiceModel.DomainServices.Server.UpdateAttribute;

@@ -13,6 +13,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
     using System.Linq;
     using System.Net.Configuration;
     using System.Security.Permissions;
+    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Server.ApplicationServices;
