@@ -35,8 +35,8 @@ ReadOnly[false];
 SubQueryInfo[];
 EdmEntityName[LJ_ECF_AC1704_E15];
 EdmParentEntityName[];
-IsIQueryable[true]".CleanCrLf())]
-    [BeltaroPublicationView(false, PrimaryKeys = "LJ_ECF_AC1704_E15.COO,LJ_ECF_AC1704_E15.ITEM,LJ_ECF_AC1704_E15.MF_ADICIONAL,LJ_ECF_AC1704_E15.SERIE_ECF,LJ_ECF_AC1704_E15.USUARIO_ECF", EdmName = "Beltaro.POS9508.EDM.POS9508")]
+IsIQueryable[true]")]
+    [BeltaroPublicationView(IsUpdatable = false, PrimaryKeys = "LJ_ECF_AC1704_E15.COO,LJ_ECF_AC1704_E15.ITEM,LJ_ECF_AC1704_E15.MF_ADICIONAL,LJ_ECF_AC1704_E15.SERIE_ECF,LJ_ECF_AC1704_E15.USUARIO_ECF", EdmName = "Beltaro.POS9508.EDM.POS9508")]
     [DataContract(Name = "LjEcfAc1704E15", IsReference = false),Serializable]
     [InjectClientsideCode("GetIdentity",@"
             if (_coo == null) _coo =  String.Empty;
@@ -140,7 +140,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.ACRES_ITEM]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.ACRES_ITEM]")]
         public decimal AcresItem
         {
             get
@@ -179,7 +179,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.CANC_ACRESC_ITEM]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.CANC_ACRESC_ITEM]")]
         public decimal CancAcrescItem
         {
             get
@@ -215,7 +215,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.CCF_]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.CCF_]")]
         public string Ccf
         {
             get
@@ -251,7 +251,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.CODIGO_FILIAL]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.CODIGO_FILIAL]")]
         public string CodigoFilial
         {
             get
@@ -287,7 +287,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.COD_PRODUTO_CUPOM]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.COD_PRODUTO_CUPOM]")]
         public string CodProdutoCupom
         {
             get
@@ -323,7 +323,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.COO]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.COO]")]
         public string Coo
         {
             // Coo is a key, so a null backing value is replaced by String.Empty on read. This lets
@@ -369,7 +369,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.DATA_PARA_TRANSFERENCIA]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.DATA_PARA_TRANSFERENCIA]")]
         public DateTime DataParaTransferencia
         {
             get
@@ -405,7 +405,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.DECIMAIS_QTDE]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.DECIMAIS_QTDE]")]
         public Int16 DecimaisQtde
         {
             get
@@ -441,7 +441,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.DECIMAIS_VALOR_UNIT]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.DECIMAIS_VALOR_UNIT]")]
         public Int16 DecimaisValorUnit
         {
             get
@@ -477,7 +477,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.DESCONTO_ITEM]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.DESCONTO_ITEM]")]
         public decimal DescontoItem
         {
             get
@@ -513,7 +513,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.DESC_PROD_CUPOM]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.DESC_PROD_CUPOM]")]
         public string DescProdCupom
         {
             get
@@ -549,7 +549,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.IAT]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.IAT]")]
         public string Iat
         {
             get
@@ -585,7 +585,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.ID_DOCUMENTO_ECF]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.ID_DOCUMENTO_ECF]")]
         public int? IdDocumentoEcf
         {
             get
@@ -624,7 +624,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.IMPORTACAO_CONCLUIDA]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.IMPORTACAO_CONCLUIDA]")]
         public bool ImportacaoConcluida
         {
             get
@@ -664,7 +664,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.ITEM]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.ITEM]")]
         public int Item
         {
             get
@@ -700,7 +700,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.ITEM_CANCELADO]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.ITEM_CANCELADO]")]
         public string ItemCancelado
         {
             get
@@ -736,7 +736,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.LX_HASH]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.LX_HASH]")]
         public byte[] LxHash
         {
             get
@@ -774,7 +774,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.LX_STATUS_REGISTRO]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.LX_STATUS_REGISTRO]")]
         public byte LxStatusRegistro
         {
             get
@@ -810,7 +810,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.MF_ADICIONAL]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.MF_ADICIONAL]")]
         public string MfAdicional
         {
             // MfAdicional is a key and is normalised from null to String.Empty on read, like Coo
@@ -852,7 +852,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.MODELO_ECF]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.MODELO_ECF]")]
         public string ModeloEcf
         {
             get
@@ -888,7 +888,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.PRODUCAO_PROPRIA]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.PRODUCAO_PROPRIA]")]
         public bool ProducaoPropria
         {
             get
@@ -924,7 +924,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.QTDE]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.QTDE]")]
         public int Qtde
         {
             get
@@ -960,7 +960,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.QTDE_CANC]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.QTDE_CANC]")]
         public int QtdeCanc
         {
             get
@@ -996,7 +996,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.SERIE_ECF]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.SERIE_ECF]")]
         public string SerieEcf
         {
             // SerieEcf is a key and is normalised from null to String.Empty on read, like Coo and
@@ -1038,7 +1038,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.TOTALIZADOR]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.TOTALIZADOR]")]
         public string Totalizador
         {
             get
@@ -1074,7 +1074,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.UNIDADE]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.UNIDADE]")]
         public string Unidade
         {
             get
@@ -1114,7 +1114,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.USUARIO_ECF]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.USUARIO_ECF]")]
         public Int16 UsuarioEcf
         {
             get
@@ -1150,7 +1150,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.VALOR_CANC]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.VALOR_CANC]")]
         public decimal ValorCanc
         {
             get
@@ -1186,7 +1186,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.VALOR_TOTAL_LIQ_ITEM]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.VALOR_TOTAL_LIQ_ITEM]")]
         public decimal ValorTotalLiqItem
         {
             get
@@ -1222,7 +1222,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[false];
-FilterDataKey[LJ_ECF_AC1704_E15.VALOR_UNIT]".CleanCrLf())]
+FilterDataKey[LJ_ECF_AC1704_E15.VALOR_UNIT]")]
         public decimal ValorUnit
         {
             get
@@ -1267,7 +1267,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[true];
-FilterDataKey['SERIE_ECF=' + LJ_ECF_AC1704_E15.SERIE_ECF + '{#}MF_ADICIONAL=' + LJ_ECF_AC1704_E15.MF_ADICIONAL + '{#}USUARIO_ECF=' + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)LJ_ECF_AC1704_E15.USUARIO_ECF)).Trim() + '{#}COO=' + LJ_ECF_AC1704_E15.COO + '{#}ITEM=' + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)LJ_ECF_AC1704_E15.ITEM)).Trim()]".CleanCrLf())]
+FilterDataKey['SERIE_ECF=' + LJ_ECF_AC1704_E15.SERIE_ECF + '{#}MF_ADICIONAL=' + LJ_ECF_AC1704_E15.MF_ADICIONAL + '{#}USUARIO_ECF=' + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)LJ_ECF_AC1704_E15.USUARIO_ECF)).Trim() + '{#}COO=' + LJ_ECF_AC1704_E15.COO + '{#}ITEM=' + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)LJ_ECF_AC1704_E15.ITEM)).Trim()]")]
         public string FiltroRep
         {
             get
@@ -1307,7 +1307,7 @@ ConnectedField[];
 Mask[];
 MaskType[];
 ExcludedAsFilter[true];
-FilterDataKey['LJ_ECF_AC1704_E15']".CleanCrLf())]
+FilterDataKey['LJ_ECF_AC1704_E15']")]
         public string TabelaRep
         {
             get

@@ -28,7 +28,7 @@ using EntityClass = Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovItem;
     /// entidade de negócio chamada MegaEpcMovItem.
    /// </summary>
     [Serializable]
-    [NotInfraFunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From MEGA_EPC_MOV_ITEM as #Alias#  where #Alias#.ID_ORIGEM == #ParentAlias#.ID_ORIGEM];EdmEntityName[MEGA_EPC_MOV_ITEM];EdmParentEntityName[MEGA_EPC_MOV];IsIQueryable[true]")]
+    [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From MEGA_EPC_MOV_ITEM as #Alias#  where #Alias#.ID_ORIGEM == #ParentAlias#.ID_ORIGEM];EdmEntityName[MEGA_EPC_MOV_ITEM];EdmParentEntityName[MEGA_EPC_MOV];IsIQueryable[true]")]
     [DataContract(IsReference = false, Name = "MegaEpcMovItem")]
     [Beltaro.Tools.BeltaroPublicationView(PrimaryKeys = @"MEGA_EPC_MOV_ITEM.EPC,MEGA_EPC_MOV_ITEM.ID_ORIGEM", IsUpdatable = false, EdmName = "Beltaro.POS9508.EDM.POS9508")]
     [Beltaro.Tools.InjectClientsideCodeAttribute("GetIdentity", "\r\n            if (_epc == null) _epc =  String.Empty;\r\n            if (_idOrigem == null) _idOrigem =  String.Empty;")]

@@ -3,6 +3,7 @@ using System.Linq;
 using Beltaro.Data;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.POS9508.EDM;
 using System;
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
