@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.Composition;
 using System.Linq;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -16,7 +15,6 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 {
 	using POS9531 = Beltaro.POS9531.EDM.POS9531;
-	[DomainIdentifierAttribute("ProcessorOverviewLjEtlCtbExcecaoImpostoItemAjusteDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
 	[LjEtlCtbExcecaoImpostoItemAjusteDomainServiceCustomAuthorization]
 

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
+    using LojasVarejo = Beltaro.ETL9001.BO.LjEtlLojaCompras.LojasVarejo;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -24,7 +25,6 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 
     // Implements application logic using the POS9531 context.
 	[LjEtlFiliaisDomainServiceCustomAuthorization()]
-    [DomainIdentifier("ProcessorOverviewLjEtlFiliaisDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]    
     public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
