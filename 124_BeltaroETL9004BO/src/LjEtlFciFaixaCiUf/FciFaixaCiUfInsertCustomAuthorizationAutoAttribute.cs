@@ -23,7 +23,7 @@ namespace Beltaro.ETL9004.BO.LjEtlFciFaixaCiUf {
 
             // Inserts are checked as the Add right, not a separate Insert right. The principal is
             // never read. Without a domain service, headers come from ServiceHelper instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.ETL9004.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlFciFaixaCiUfDomainService domainService = null) {

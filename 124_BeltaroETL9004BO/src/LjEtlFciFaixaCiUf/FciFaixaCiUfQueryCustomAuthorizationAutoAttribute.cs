@@ -24,7 +24,7 @@ namespace Beltaro.ETL9004.BO.LjEtlFciFaixaCiUf {
 
             // Queries are checked as the Select right on the package. The principal is never read.
             // Without a domain service, headers come from ServiceHelper instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9004.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlFciFaixaCiUfDomainService domainService = null) {

@@ -97,7 +97,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
             // Headers come from the domain service when one was found, otherwise from the current
             // HTTP request. The permission service decides the result from these headers, the
             // UPDATE action and the assembly name, not from the principal argument.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
             }
             // Same header choice as the Update check, but asks whether the caller may add records
             // (INSERT).
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
             }
             // Same header choice as the Update check, but asks whether the caller may remove
             // records (DELETE).
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
             }
             // Same header choice as the Update check, but asks whether the caller may read records
             // (QUERY).
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>

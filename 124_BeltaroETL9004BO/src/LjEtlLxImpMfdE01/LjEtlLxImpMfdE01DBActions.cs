@@ -111,7 +111,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
             {
                 this._domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Creation, "Beltaro.ETL9004.BO", ((this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", ((this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
         }
         
         /// <summary>
@@ -142,7 +142,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
             {
                 this._domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Removal, "Beltaro.ETL9004.BO", ((this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", ((this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
         }
         
         /// <summary>

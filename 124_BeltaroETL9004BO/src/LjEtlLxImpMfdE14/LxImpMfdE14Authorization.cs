@@ -79,7 +79,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
             {
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE14DomainService domainService = null)
@@ -119,7 +119,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
             {
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE14DomainService domainService = null)

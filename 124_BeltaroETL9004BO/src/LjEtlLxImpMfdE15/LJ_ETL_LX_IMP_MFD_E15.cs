@@ -61,7 +61,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
             {
                 _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
             }
-            return BeltaroAut.ValidateAuthorization(AuthorizationType.ActionUpdate, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAut.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
         }
     }
 
@@ -80,7 +80,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
             {
                 _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
             }
-            return BeltaroAut.ValidateAuthorization(AuthorizationType.ActionInsert, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAut.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
         }
     }
 
@@ -99,7 +99,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
             {
                 _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
             }
-            return BeltaroAut.ValidateAuthorization(AuthorizationType.ActionDelete, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAut.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
         }
     }
 
@@ -118,7 +118,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
             {
                 _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
             }
-            return BeltaroAut.ValidateAuthorization(AuthorizationType.ActionSelect, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAut.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
         }
     }
     #endregion

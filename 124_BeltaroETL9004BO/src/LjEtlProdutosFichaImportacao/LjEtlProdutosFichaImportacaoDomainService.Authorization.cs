@@ -58,7 +58,7 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosFichaImportacaoDomainService domainService = null) {

@@ -309,7 +309,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 			{
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 			}
 
 
@@ -435,7 +435,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 			{
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 			}
 
 

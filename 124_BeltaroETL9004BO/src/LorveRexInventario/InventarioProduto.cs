@@ -212,113 +212,113 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 		/// Per-field UI rules. They live only on this instance: the properties that expose them are
 		/// excluded from data-contract and XML serialization, so they do not cross the wire.
 		/// </summary>
-		private VisualStateRule _CodigoInventarioStateRule = null;
+		private VisualStateRule _CodigoInventarioStateRule;
 
-		private VisualStateRule _CorProdutoStateRule = null;
+		private VisualStateRule _CorProdutoStateRule;
 
-		private VisualStateRule _DataParaTransferenciaStateRule = null;
+		private VisualStateRule _DataParaTransferenciaStateRule;
 
-		private VisualStateRule _En1StateRule = null;
+		private VisualStateRule _En1StateRule;
 
-		private VisualStateRule _En10StateRule = null;
+		private VisualStateRule _En10StateRule;
 
-		private VisualStateRule _En11StateRule = null;
+		private VisualStateRule _En11StateRule;
 
-		private VisualStateRule _En12StateRule = null;
+		private VisualStateRule _En12StateRule;
 
-		private VisualStateRule _En13StateRule = null;
+		private VisualStateRule _En13StateRule;
 
-		private VisualStateRule _En14StateRule = null;
+		private VisualStateRule _En14StateRule;
 
-		private VisualStateRule _En15StateRule = null;
+		private VisualStateRule _En15StateRule;
 
-		private VisualStateRule _En16StateRule = null;
+		private VisualStateRule _En16StateRule;
 
-		private VisualStateRule _En17StateRule = null;
+		private VisualStateRule _En17StateRule;
 
-		private VisualStateRule _En18StateRule = null;
+		private VisualStateRule _En18StateRule;
 
-		private VisualStateRule _En19StateRule = null;
+		private VisualStateRule _En19StateRule;
 
-		private VisualStateRule _En2StateRule = null;
+		private VisualStateRule _En2StateRule;
 
-		private VisualStateRule _En20StateRule = null;
+		private VisualStateRule _En20StateRule;
 
-		private VisualStateRule _En21StateRule = null;
+		private VisualStateRule _En21StateRule;
 
-		private VisualStateRule _En22StateRule = null;
+		private VisualStateRule _En22StateRule;
 
-		private VisualStateRule _En23StateRule = null;
+		private VisualStateRule _En23StateRule;
 
-		private VisualStateRule _En24StateRule = null;
+		private VisualStateRule _En24StateRule;
 
-		private VisualStateRule _En25StateRule = null;
+		private VisualStateRule _En25StateRule;
 
-		private VisualStateRule _En26StateRule = null;
+		private VisualStateRule _En26StateRule;
 
-		private VisualStateRule _En27StateRule = null;
+		private VisualStateRule _En27StateRule;
 
-		private VisualStateRule _En28StateRule = null;
+		private VisualStateRule _En28StateRule;
 
-		private VisualStateRule _En29StateRule = null;
+		private VisualStateRule _En29StateRule;
 
-		private VisualStateRule _En3StateRule = null;
+		private VisualStateRule _En3StateRule;
 
-		private VisualStateRule _En30StateRule = null;
+		private VisualStateRule _En30StateRule;
 
-		private VisualStateRule _En31StateRule = null;
+		private VisualStateRule _En31StateRule;
 
-		private VisualStateRule _En32StateRule = null;
+		private VisualStateRule _En32StateRule;
 
-		private VisualStateRule _En33StateRule = null;
+		private VisualStateRule _En33StateRule;
 
-		private VisualStateRule _En34StateRule = null;
+		private VisualStateRule _En34StateRule;
 
-		private VisualStateRule _En35StateRule = null;
+		private VisualStateRule _En35StateRule;
 
-		private VisualStateRule _En36StateRule = null;
+		private VisualStateRule _En36StateRule;
 
-		private VisualStateRule _En37StateRule = null;
+		private VisualStateRule _En37StateRule;
 
-		private VisualStateRule _En38StateRule = null;
+		private VisualStateRule _En38StateRule;
 
-		private VisualStateRule _En39StateRule = null;
+		private VisualStateRule _En39StateRule;
 
-		private VisualStateRule _En4StateRule = null;
+		private VisualStateRule _En4StateRule;
 
-		private VisualStateRule _En40StateRule = null;
+		private VisualStateRule _En40StateRule;
 
-		private VisualStateRule _En41StateRule = null;
+		private VisualStateRule _En41StateRule;
 
-		private VisualStateRule _En42StateRule = null;
+		private VisualStateRule _En42StateRule;
 
-		private VisualStateRule _En43StateRule = null;
+		private VisualStateRule _En43StateRule;
 
-		private VisualStateRule _En44StateRule = null;
+		private VisualStateRule _En44StateRule;
 
-		private VisualStateRule _En45StateRule = null;
+		private VisualStateRule _En45StateRule;
 
-		private VisualStateRule _En46StateRule = null;
+		private VisualStateRule _En46StateRule;
 
-		private VisualStateRule _En47StateRule = null;
+		private VisualStateRule _En47StateRule;
 
-		private VisualStateRule _En48StateRule = null;
+		private VisualStateRule _En48StateRule;
 
-		private VisualStateRule _En5StateRule = null;
+		private VisualStateRule _En5StateRule;
 
-		private VisualStateRule _En6StateRule = null;
+		private VisualStateRule _En6StateRule;
 
-		private VisualStateRule _En7StateRule = null;
+		private VisualStateRule _En7StateRule;
 
-		private VisualStateRule _En8StateRule = null;
+		private VisualStateRule _En8StateRule;
 
-		private VisualStateRule _En9StateRule = null;
+		private VisualStateRule _En9StateRule;
 
-		private VisualStateRule _FilialStateRule = null;
+		private VisualStateRule _FilialStateRule;
 
-		private VisualStateRule _ProdutoStateRule = null;
+		private VisualStateRule _ProdutoStateRule;
 
-		private VisualStateRule _QtdeStateRule = null;
+		private VisualStateRule _QtdeStateRule;
 
 
 

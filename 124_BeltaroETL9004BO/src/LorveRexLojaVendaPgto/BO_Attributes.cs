@@ -71,7 +71,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
@@ -223,7 +223,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
@@ -375,7 +375,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
@@ -527,7 +527,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.View, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)

@@ -83,7 +83,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
             }
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)

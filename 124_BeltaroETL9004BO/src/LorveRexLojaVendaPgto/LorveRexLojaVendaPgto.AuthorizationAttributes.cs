@@ -92,7 +92,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
                     
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 		
 		public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
@@ -136,7 +136,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaVendaPgtoDomainService)) as LorveRexLojaVendaPgtoDomainService;
                     
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Search, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaVendaPgto.LojaVendaPgto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 		
 		public AuthorizationResult Authorize(LorveRexLojaVendaPgtoDomainService domainService = null)
