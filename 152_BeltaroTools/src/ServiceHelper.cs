@@ -61,6 +61,17 @@ namespace Beltaro.Tools
                 Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(hours));
         }
 
+        /// <summary>The sliding expirations a caller may name instead of a number of hours.</summary>
+        public enum ExpirationTimeTypes { FifteenMinutes }
+
+        public static void AddWebCache(string key, object value, ExpirationTimeTypes expiration)
+        {
+            if (value == null)
+                RemoveWebCache(key);
+            else
+                Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromMinutes(15));
+        }
+
         public static object GetWebCache(string key, object defaultValue = null)
         {
             object value = key == null ? null : Cache.Get(key);

@@ -349,7 +349,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
                     };
 
 
-            LojaNotaFiscalXml.OnSearching(ref query, false);
+            LojaNotaFiscalXml.OnSearching(ref query, false, null);
             return query;
         }
 
@@ -396,7 +396,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
                     };
 
 
-            LojaNotaFiscalXml.OnSearching(ref query, true);
+            LojaNotaFiscalXml.OnSearching(ref query, true, null);
             return query;
         }
 

@@ -401,13 +401,13 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor
             int paginacaoTake = 0;
             if (!exportation.IsNullOrEmpty())
             {
-                carga = (bool)exportation.GetExpressionValue("CARGA", (int)EqualityOperators.Equals);
-                paginacaoTake = (int)exportation.GetExpressionValue("PAGINACAO_TAKE", (int)EqualityOperators.Equals);
+                carga = (bool)exportation.GetExpressionValue("CARGA", 1);
+                paginacaoTake = (int)exportation.GetExpressionValue("PAGINACAO_TAKE", 1);
             }
 		    if (!exportation.IsNullOrEmpty() && !carga)
 		    {
-			    DateTime dtHrLeituraRepositorio = (DateTime)exportation.GetExpressionValue("DATA_HORA_CRIACAO", (int)EqualityOperators.Equals);
-			    string versao = (string)exportation.GetExpressionValue("VERSAO", (int)EqualityOperators.Equals);
+			    DateTime dtHrLeituraRepositorio = (DateTime)exportation.GetExpressionValue("DATA_HORA_CRIACAO", 1);
+			    string versao = (string)exportation.GetExpressionValue("VERSAO", 1);
 			    var mapping = (from ViewRepositorio in Ctx.LJ_ETL_REPOSITORIO
 						    where	ViewRepositorio.TABELA == "PRODUTOS_FICHA_IMPORTACAO_VALOR" &&
 								    ViewRepositorio.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&

@@ -49,7 +49,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
             // and a branch with several matches appears once per match.
             var queryResult = from entity0 in ObjectContext.FILIAIS
                               join entity0Al1 in ObjectContext.CADASTRO_CLI_FOR
-                                  on new { entity0.FILIAL2, } equals new { entity0Al1.FILIAL2 }
+                                  on entity0.FILIAL2.NOME_CLIFOR equals entity0Al1.NOME_CLIFOR
                               select new
                               {
                                   Filial = entity0.FILIAL,

@@ -336,12 +336,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 				if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetMegaEpcDetalheByEntitySearch,GetJsonMegaEpcDetalheByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ","))
 				{
 					MegaEpcDetalheQueryCustomAuthorizationAutoAttribute customAuth = new MegaEpcDetalheQueryCustomAuthorizationAutoAttribute();
-					AuthorizationResult result = customAuth.Authorize(this);
+					AuthorizationResult authorization = customAuth.Authorize(this);
 					// Any result other than Allowed stops the query and raises a DomainException
 					// that carries the authorization error message, so the client never receives
 					// an unfiltered query.
-					if (result != AuthorizationResult.Allowed)
-						throw new DomainException(result.ErrorMessage);
+					if (authorization != AuthorizationResult.Allowed)
+						throw new DomainException(authorization.ErrorMessage);
 						
 					// Set only after a successful authorization, so a denied call leaves the flag
 					// false and the next call checks again.

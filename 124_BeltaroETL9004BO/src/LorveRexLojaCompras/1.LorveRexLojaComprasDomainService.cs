@@ -100,7 +100,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 			});
 			// Runs after the filter and projection, so any extra filtering it adds applies to the
 			// projected rows and can replace the query through the ref argument.
-			wLojaCompra.OnSearching(ref result_wLojaCompra, true, this);
+			wLojaCompra.OnSearching(ref result_wLojaCompra, true, null);
 			return result_wLojaCompra;
 		}
 		#endregion

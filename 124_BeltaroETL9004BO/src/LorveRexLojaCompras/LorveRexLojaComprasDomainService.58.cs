@@ -32,7 +32,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
 			entitySearch.GetEntityQueryExpression(ref entityKeyFilterExpression , entityKeyFilterParameters, "", "it");
 			if(entityKeyFilterExpression.IsNullOrEmpty()) entityKeyFilterExpression = "true";
 			var itensContagem = ObjectContext.COMPRAS_PRODUTO.Where(entityKeyFilterExpression, entityKeyFilterParameters.ToArray());
-			var pe = System.Linq.Expressions.Expression.Parameter(typeof(COMPRAS_PRODUTO), "entity");
+			var pe = System.Linq.Expressions.Expression.Parameter(typeof(Beltaro.POS9508.EDM.COMPRAS_PRODUTO), "entity");
 			return itensContagem.Select(
 				System.Linq.Expressions.Expression.Lambda<Func<Beltaro.POS9508.EDM.COMPRAS_PRODUTO, int>>(
 					System.Linq.Expressions.Expression.Constant(1, typeof(int)),

@@ -703,7 +703,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
             List<LojaCompra> newEntity = new List<LojaCompra>();
             newEntity.Add(new LojaCompra());
             newEntity[0].LojaCompraProdutoList = new List<LojaCompraProduto>();
-            newEntity[0].LojaCompraProdutoList.Add(new LojaCompraProduto());
+            ((List<LojaCompraProduto>)newEntity[0].LojaCompraProdutoList).Add(new LojaCompraProduto());
 
             return newEntity;
         }
@@ -737,7 +737,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
             List<wLojaCompra> newEntity = new List<wLojaCompra>();
             newEntity.Add(new wLojaCompra());
             newEntity[0].wLojaCompraProdutoList = new List<wLojaCompraProduto>();
-            newEntity[0].wLojaCompraProdutoList.Add(new wLojaCompraProduto());
+            ((List<wLojaCompraProduto>)newEntity[0].wLojaCompraProdutoList).Add(new wLojaCompraProduto());
 
             return newEntity;
         }

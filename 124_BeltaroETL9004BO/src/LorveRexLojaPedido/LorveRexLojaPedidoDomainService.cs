@@ -590,17 +590,17 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
             // client receives the full structure of the hierarchy.
             result.Add(new LorveRexLojaPedido.LojaPedido());
             result[0].LojaPedidoProdutoList = new List<LorveRexLojaPedido.LojaPedidoProduto>();
-            result[0].LojaPedidoProdutoList.Add(new LorveRexLojaPedido.LojaPedidoProduto());
+            ((List<LojaPedidoProduto>)result[0].LojaPedidoProdutoList).Add(new LorveRexLojaPedido.LojaPedidoProduto());
             result[0].LojaPedidoPgtoList = new List<LorveRexLojaPedido.LojaPedidoPgto>();
-            result[0].LojaPedidoPgtoList.Add(new LorveRexLojaPedido.LojaPedidoPgto());
+            ((List<LojaPedidoPgto>)result[0].LojaPedidoPgtoList).Add(new LorveRexLojaPedido.LojaPedidoPgto());
             result[0].LojaPedidoVendedorList = new List<LorveRexLojaPedido.LojaPedidoVendedor>();
-            result[0].LojaPedidoVendedorList.Add(new LorveRexLojaPedido.LojaPedidoVendedor());
+            ((List<LojaPedidoVendedor>)result[0].LojaPedidoVendedorList).Add(new LorveRexLojaPedido.LojaPedidoVendedor());
             result[0].LojaPedidoDevolucaoList = new List<LorveRexLojaPedido.LojaPedidoDevolucao>();
-            result[0].LojaPedidoDevolucaoList.Add(new LorveRexLojaPedido.LojaPedidoDevolucao());
+            ((List<LojaPedidoDevolucao>)result[0].LojaPedidoDevolucaoList).Add(new LorveRexLojaPedido.LojaPedidoDevolucao());
             result[0].LojaPedidoVendaList = new List<LorveRexLojaPedido.LojaPedidoVenda>();
-            result[0].LojaPedidoVendaList.Add(new LorveRexLojaPedido.LojaPedidoVenda());
+            ((List<LojaPedidoVenda>)result[0].LojaPedidoVendaList).Add(new LorveRexLojaPedido.LojaPedidoVenda());
             result[0].LojaPedidoEntregaList = new List<LorveRexLojaPedido.LojaPedidoEntrega>();
-            result[0].LojaPedidoEntregaList.Add(new LorveRexLojaPedido.LojaPedidoEntrega());
+            ((List<LojaPedidoEntrega>)result[0].LojaPedidoEntregaList).Add(new LorveRexLojaPedido.LojaPedidoEntrega());
 
             return result;
         }

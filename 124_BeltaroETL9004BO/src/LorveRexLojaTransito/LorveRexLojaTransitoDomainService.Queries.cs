@@ -55,5 +55,17 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
                 ValorTotal = entity0.VALOR_TOTAL
             });
         }
+
+        /// <summary>
+        /// One page of the LojaTransito rows the serialized search selects, in the order of the keys
+        /// (packing list, branch), as the paged query of its items pages them.
+        /// </summary>
+        [Query(HasSideEffects = true)]
+        public IQueryable<LojaTransito> GetPagedLojaTransito(string serializedEntitySearch, int skip, int take)
+        {
+            return this.GetLojaTransitoByEntitySearch(serializedEntitySearch)
+                .OrderBy(e => e.RomaneioProduto).ThenBy(e => e.Filial)
+                .Skip(skip).Take(take);
+        }
     }
 }

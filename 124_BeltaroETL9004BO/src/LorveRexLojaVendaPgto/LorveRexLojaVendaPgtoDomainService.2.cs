@@ -102,10 +102,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			
 			// Child Table
 			listReturn[0].LojaVendaDadosCartaoList = new List<LojaVendaDadosCartao>();
-			listReturn[0].LojaVendaDadosCartaoList.Add(new LojaVendaDadosCartao());
+			((List<LojaVendaDadosCartao>)listReturn[0].LojaVendaDadosCartaoList).Add(new LojaVendaDadosCartao());
 			// Child Table
 			listReturn[0].LojaVendaParcelasMfeList = new List<LojaVendaParcelasMfe>();
-			listReturn[0].LojaVendaParcelasMfeList.Add(new LojaVendaParcelasMfe());
+			((List<LojaVendaParcelasMfe>)listReturn[0].LojaVendaParcelasMfeList).Add(new LojaVendaParcelasMfe());
 			
 
 			return listReturn;
@@ -156,25 +156,25 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			
 			// Child Table
 			listReturn[0].LojaVendaTrocaList = new List<LojaVendaTroca>();
-			listReturn[0].LojaVendaTrocaList.Add(new LojaVendaTroca());
+			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList).Add(new LojaVendaTroca());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaTrocaList[0].LojaVendaTrocaOrigemList = new List<LojaVendaTrocaOrigem>();
-			listReturn[0].LojaVendaTrocaList[0].LojaVendaTrocaOrigemList.Add(new LojaVendaTrocaOrigem());
+			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)[0].LojaVendaTrocaOrigemList = new List<LojaVendaTrocaOrigem>();
+			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)((List<LojaVendaTrocaOrigem>)[0].LojaVendaTrocaOrigemList).Add(new LojaVendaTrocaOrigem());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaTrocaList[0].LojaVendaTrocaOmsList = new List<LojaVendaTrocaOms>();
-			listReturn[0].LojaVendaTrocaList[0].LojaVendaTrocaOmsList.Add(new LojaVendaTrocaOms());
+			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)[0].LojaVendaTrocaOmsList = new List<LojaVendaTrocaOms>();
+			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)((List<LojaVendaTrocaOms>)[0].LojaVendaTrocaOmsList).Add(new LojaVendaTrocaOms());
 			// Child Table
 			listReturn[0].LojaVendaProdutoList = new List<LojaVendaProduto>();
-			listReturn[0].LojaVendaProdutoList.Add(new LojaVendaProduto());
+			((List<LojaVendaProduto>)listReturn[0].LojaVendaProdutoList).Add(new LojaVendaProduto());
 			// Child Table
 			listReturn[0].LojaVendaVendedoresList = new List<LojaVendaVendedores>();
-			listReturn[0].LojaVendaVendedoresList.Add(new LojaVendaVendedores());
+			((List<LojaVendaVendedores>)listReturn[0].LojaVendaVendedoresList).Add(new LojaVendaVendedores());
 			// Child Table
 			listReturn[0].LojaVendaPromocaoList = new List<LojaVendaPromocao>();
-			listReturn[0].LojaVendaPromocaoList.Add(new LojaVendaPromocao());
+			((List<LojaVendaPromocao>)listReturn[0].LojaVendaPromocaoList).Add(new LojaVendaPromocao());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaPromocaoList[0].LojaVendaPromocaoCupomList = new List<LojaVendaPromocaoCupom>();
-			listReturn[0].LojaVendaPromocaoList[0].LojaVendaPromocaoCupomList.Add(new LojaVendaPromocaoCupom());
+			((List<LojaVendaPromocao>)listReturn[0].LojaVendaPromocaoList)[0].LojaVendaPromocaoCupomList = new List<LojaVendaPromocaoCupom>();
+			((List<LojaVendaPromocao>)listReturn[0].LojaVendaPromocaoList)((List<LojaVendaPromocaoCupom>)[0].LojaVendaPromocaoCupomList).Add(new LojaVendaPromocaoCupom());
 			
 
 			return listReturn;
@@ -196,10 +196,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			
 			// Child Table
 			listReturn[0].LojaVendaTrocaOrigemList = new List<LojaVendaTrocaOrigem>();
-			listReturn[0].LojaVendaTrocaOrigemList.Add(new LojaVendaTrocaOrigem());
+			((List<LojaVendaTrocaOrigem>)listReturn[0].LojaVendaTrocaOrigemList).Add(new LojaVendaTrocaOrigem());
 			// Child Table
 			listReturn[0].LojaVendaTrocaOmsList = new List<LojaVendaTrocaOms>();
-			listReturn[0].LojaVendaTrocaOmsList.Add(new LojaVendaTrocaOms());
+			((List<LojaVendaTrocaOms>)listReturn[0].LojaVendaTrocaOmsList).Add(new LojaVendaTrocaOms());
 			
 
 			return listReturn;
@@ -269,7 +269,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			
 			// Child Table
 			listReturn[0].LojaVendaPromocaoCupomList = new List<LojaVendaPromocaoCupom>();
-			listReturn[0].LojaVendaPromocaoCupomList.Add(new LojaVendaPromocaoCupom());
+			((List<LojaVendaPromocaoCupom>)listReturn[0].LojaVendaPromocaoCupomList).Add(new LojaVendaPromocaoCupom());
 			
 
 			return listReturn;
