@@ -14,12 +14,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
     // The identifier string names this service for the code processor; renaming it changes how
     // generated client code refers to the service.
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
 #pragma warning disable 673
     [LjEtlLojaComprasDomainServiceCustomAuthorization()]
 #pragma warning restore 673
-    public partial class LjEtlLojaComprasDomainService : LinqToEntitiesDomainService<POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaComprasDomainService
     {
         /// <summary>
         /// Marked as having side effects, so clients must invoke it with POST rather than a

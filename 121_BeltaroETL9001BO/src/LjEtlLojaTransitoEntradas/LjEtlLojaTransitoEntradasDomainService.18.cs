@@ -18,10 +18,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     // Exposes this domain service to RIA Services clients. The class-level authorization attribute
     // applies to every operation on it.
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     #endregion
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9503.EDM.POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Filters transit rows by a serialized list of EntitySearch criteria. A null or empty

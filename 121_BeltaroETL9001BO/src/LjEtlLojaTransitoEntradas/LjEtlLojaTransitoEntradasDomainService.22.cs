@@ -5,22 +5,19 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.POS9503.EDM;
-using PriviNia.BO;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9522.EDM;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using System.Transactions;
-using PriviNia.BO.LN_BO_Base;
 using rh = System.Globalization.CultureInfo;
 
 
 namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 {
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         /// <summary>
         /// Pesquisa entidade por filtros predefinidos

@@ -12,14 +12,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
     using Beltaro.POS9503.EDM;
     using Beltaro.POS9522.EDM;
     using Beltaro.Tools;
-    using Beltaro.Tools.Cache;
-    using global::Beltaro.Tools.Seguranca;
     
     
     [EnableClientAccessAttribute()]
-    [DomainIdentifierAttribute("ProcessorOverviewLjEtlLojaTransitoEntradasDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
     [LjEtlLojaTransitoEntradasDomainServiceCustomAuthorization()]
-    public partial class LjEtlLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9503>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaTransitoEntradasDomainService
     {
         
         /// <summary>
