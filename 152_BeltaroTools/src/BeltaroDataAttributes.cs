@@ -64,8 +64,6 @@ namespace Beltaro.Tools
 
     public BeltaroPublicationFieldAttribute(string edmKey, bool isSuggestion, string lookUpInfo) : this(edmKey, lookUpInfo, isSuggestion) { }
 
-    public BeltaroPublicationFieldAttribute(bool isSuggestion, string lookUpInfo, string edmKey) : this(edmKey, lookUpInfo, isSuggestion) { }
-
     public bool IsSuggestion { get; set; }
     public bool IsKey { get; set; }
     public string EdmKey { get; set; }
