@@ -366,7 +366,7 @@ namespace Beltaro.ETL9004.BO.LjEtlFciFaixaCiUf
 			// runs against the same context. This lets EF compose both sides into one SQL
 			// statement.
 			ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-			EntitySearch exportingSearch = searchList.Where(e=>e.EntityName == "Exporting").FirstOrDefault();
+			EntitySearch exportingSearch = (searchList ?? new List<EntitySearch>()).Where(e=>e.EntityName == "Exporting").FirstOrDefault();
 
 			bool isLoad = false;
 			int paginationTake = 0;

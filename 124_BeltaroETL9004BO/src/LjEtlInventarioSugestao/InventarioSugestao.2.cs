@@ -518,7 +518,7 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao
             // The context is read by property name through reflection; if the query does not come
             // from an ExtendedPOS9531 context this is null, and the join below throws.
             var modelContext = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-            var exporting = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+            var exporting = (searchList ?? new List<EntitySearch>()).FirstOrDefault(e => e.EntityName == "Exporting");
             var permiteAdicionarMaisDoQueCadastradoEmLjEtlFiltro = false;
             var takeSemN1QueryParaCarga = 0;
             if (!exporting.IsNullOrEmpty())

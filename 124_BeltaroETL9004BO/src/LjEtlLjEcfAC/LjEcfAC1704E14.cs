@@ -1393,7 +1393,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
             Beltaro.POS9508.EDM.ExtendedPOS9508 Objectctx = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
 
             // Obtem os parametros de pesquisa
-            var searcherParams = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var searcherParams = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             // These defaults apply only when no "Exporting" entry was sent. In that case the
             // repository branch below is skipped, so PaginacaoTake stays at zero and is never
             // used.

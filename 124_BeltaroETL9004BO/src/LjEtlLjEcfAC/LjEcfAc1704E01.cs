@@ -755,7 +755,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
             // This cast assumes the query was built from an ExtendedPOS9508 context. A query from
             // any other source fails here before filtering.
             var context = (ExtendedPOS9508)searchDefinition.GetPropertyValue("Context");
-            var searchItens = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+            var searchItens = (searchList ?? new List<EntitySearch>()).FirstOrDefault(e => e.EntityName == "Exporting");
             bool Carga = false;
             // The page size stays 0 unless the Exporting item supplies PAGINACAO_TAKE. Take(0) on
             // the repository groups matches nothing, so a filtered search then returns no records.

@@ -377,7 +377,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 				ExtendedPOS9508 ctx = (searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508);
 				// Only the first search entry with the entity name "Exporting" is used. Any
 				// further entries with that name are ignored.
-				var exportinView = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+				var exportinView = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 				bool notLoad = false;
 				int telegram_size = 0;
 

@@ -1406,7 +1406,7 @@ FilterDataKey['LJ_ECF_AC1704_E15']")]
             // ExtendedPOS9508, context is null and the replica path fails when it builds the join.
             var context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508;
             // Only the first search entry named "Exporting" is used; any others are ignored.
-            var searchExporting= searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var searchExporting= (searchList ?? new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             var carga = false;
             var pagingTake=0;
 

@@ -858,7 +858,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
             ExtendedPOS9508 entities = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508;
             // FirstOrDefault: if there is no "Exporting" entry, exportingData stays null and both
             // export branches are skipped.
-            EntitySearch exportingData = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exportingData = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool searchOnlyCounter = false;
             int pageSize = 0;
 

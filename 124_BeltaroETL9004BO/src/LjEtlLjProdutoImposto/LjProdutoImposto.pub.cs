@@ -199,7 +199,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
 		{
 
 			var context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-			var search = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var search = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			var carga = false;           
 
 			var parans = 0;

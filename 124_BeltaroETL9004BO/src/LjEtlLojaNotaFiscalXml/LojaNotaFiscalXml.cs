@@ -417,7 +417,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
 			// The export parameters travel as a pseudo-entity named "Exporting" in the search
 			// list. When it is absent, FirstOrDefault yields null and the method applies no filter
 			// at all.
-			EntitySearch exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			EntitySearch exporting = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			bool executarCarga = false;
 			int take = 0;
 

@@ -918,7 +918,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
 			// name, so the cast yields null when the query comes from a different context type.
 			Beltaro.POS9508.EDM.ExtendedPOS9508 context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
 
-			EntitySearch expBlocao = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			EntitySearch expBlocao = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			
 			bool isDropDownFiltering = false;
 			int take = 0;

@@ -1431,7 +1431,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
             // ctx.LJ_ETL_REPOSITORIO.
             var ctx = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
 
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             bool LocalData = false;
 

@@ -970,7 +970,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15 {
             // it.
             Beltaro.POS9508.EDM.ExtendedPOS9508 context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
             // Only the first search entry named "Exporting" is used, and any others are ignored.
-            EntitySearch exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exporting = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int pagina = 0;
             if (!exporting.IsNullOrEmpty()) {

@@ -892,7 +892,7 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao
             // Only the first search entry named "Exporting" is used. When there is none, the query
             // passes through unchanged, so an ordinary search is not filtered by replication
             // entries.
-            var exportingSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exportingSearch = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             bool carga = false;
             int paginacaoTake = 0;

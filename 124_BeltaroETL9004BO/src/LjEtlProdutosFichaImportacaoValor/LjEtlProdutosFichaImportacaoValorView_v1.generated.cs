@@ -396,7 +396,7 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor
         public static void OnSearching(ref IQueryable<ProdutosFichaImportacaoValor> searchDefinition, bool noAssociations, List<EntitySearch> searchList)
         {
             ExtendedPOS9531 Ctx = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-            var exportation = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exportation = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int paginacaoTake = 0;
             if (!exportation.IsNullOrEmpty())

@@ -288,7 +288,7 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos
 			// repository access below throws.
 			var edmContext = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
 			// Only the first "Exporting" entry is read; any others are ignored.
-			var exportingSearch = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+			var exportingSearch = (searchList ?? new List<EntitySearch>()).FirstOrDefault(e => e.EntityName == "Exporting");
 			bool isCarga = false;
 			int paginacaoTake = 0;
 

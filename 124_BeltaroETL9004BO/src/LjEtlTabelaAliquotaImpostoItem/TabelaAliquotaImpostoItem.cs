@@ -791,7 +791,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 	        // query below dereferences it, so the export path depends on this context type.
 	        var context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
 
-            var exportando = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exportando = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int take = 0;
 

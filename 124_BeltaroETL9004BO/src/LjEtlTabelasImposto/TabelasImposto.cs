@@ -476,7 +476,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto
             // change-export branch pos is used without a null check, so a query from another
             // context fails there.
             var pos = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-            var expEntity = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var expEntity = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool isCarga = false;
             // take stays 0 when there is no "Exporting" entry. That is harmless only because the
             // join below runs only when such an entry exists.

@@ -25,7 +25,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImpostoFiliais
             // it does not, the context is null and the join below fails.
             ExtendedPOS9531 contextoEntitiesPOS9531 = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             //Entidade
-            EntitySearch entityExportingParams = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch entityExportingParams = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool propCarga = false;
             int propPAGINACAO_TAKE = 0;
             //Leitura COB

@@ -849,7 +849,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
             // the query comes from another context type this is null and the incremental join
             // would fail when it dereferences context.
             var context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508;
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             bool carga = false;
             // Stays 0 when no Exporting entry exists; that is harmless only because the paged join

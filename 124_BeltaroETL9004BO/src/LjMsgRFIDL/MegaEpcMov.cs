@@ -599,7 +599,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
             // no "Context" of type ExtendedPOS9508, this is null and the repository query below
             // fails.
             var context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508;
-            var exportingEntitySearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exportingEntitySearch = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             // Stays 0 when there is no "Exporting" search. That is harmless only because the
             // paging branch below is skipped in that case.

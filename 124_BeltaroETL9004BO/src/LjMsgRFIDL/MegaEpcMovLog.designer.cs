@@ -486,7 +486,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
         {
             POS9508.EDM.ExtendedPOS9508 conn = searchDefinition.GetPropertyValue("Context") as POS9508.EDM.ExtendedPOS9508;
 
-            EntitySearch exportinfSeach = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exportinfSeach = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int take = 0;
 

@@ -658,7 +658,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDR
             var ctx = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
 
 
-                EntitySearch exportacao = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+                EntitySearch exportacao = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             var exportando = false;
             var takeExport = 0;

@@ -36,7 +36,7 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
         public static void OnSearching(ref IQueryable<WEtlEstoqueProduto> searchDefinition, bool noAssociations, List<EntitySearch> searchList)
         {
             var POS9508 = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508;
-            var exportSearch = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+            var exportSearch = (searchList ?? new List<EntitySearch>()).FirstOrDefault(e => e.EntityName == "Exporting");
             var isRegular = false;
             int top = 0;
 

@@ -412,7 +412,7 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 		    // Contexto externo para a execução da query de replicação
 		    var context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
             // Pesquisa pelo filtro do exporting
-		    var exportingFilter = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+		    var exportingFilter = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
 		    // Without an "Exporting" filter, the defaults stand and the query is left unchanged.
 		    bool exportingDadosCarregados = false;

@@ -76,7 +76,7 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
             // The EDM context is pulled from the query itself, so the repository join runs against
             // the same context as the counts.
             Beltaro.POS9508.EDM.ExtendedPOS9508 context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
-            EntitySearch searchSetup = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch searchSetup = (searchList ?? new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool noFilter = false;
             int top = 0;
             if (!searchSetup.IsNullOrEmpty())

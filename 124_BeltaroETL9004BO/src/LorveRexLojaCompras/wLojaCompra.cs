@@ -2784,7 +2784,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
             Beltaro.POS9508.EDM.ExtendedPOS9508 extEntities = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
             // Only the first search entry named "Exporting" is used. Any others with the same name
             // are ignored.
-            var exportingEntitySearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exportingEntitySearch = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int take = 0;
             // CARGA and PAGINACAO_TAKE are unboxed with direct casts. Each must be present and

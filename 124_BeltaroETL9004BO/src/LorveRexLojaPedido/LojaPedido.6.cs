@@ -48,7 +48,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
             ExtendedPOS9508 databaseContext = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508;
 
             //obtenho o objeto de busca do exportador
-            var searchExporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var searchExporting = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             bool doSearch = false;
             // This stays 0 without an Exporting search, but it is only read inside the branch

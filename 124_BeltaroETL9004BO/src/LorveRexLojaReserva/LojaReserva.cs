@@ -1113,7 +1113,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
             // Exporting is not a real entity name. The caller passes the export parameters as an
             // EntitySearch with this name. When it is absent, _exporting is null and nothing below
             // filters.
-            var _exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var _exporting = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             var _isExport = false;
             var _take = 0;

@@ -946,7 +946,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 		public static void OnSearching(ref IQueryable<LojaSaidas> searchDefinition, bool noAssociations, List<EntitySearch> searchList)
 		{
 			ExtendedPOS9508 loContext = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508;
-			EntitySearch metaData = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			EntitySearch metaData = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			var isNotCopy = false;
 			var take = 0;
 

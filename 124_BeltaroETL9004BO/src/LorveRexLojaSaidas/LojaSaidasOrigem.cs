@@ -1628,7 +1628,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
             #endregion
             // Only the first search entry named Exporting is used, and any other Exporting entries
             // are ignored.
-            var hasSearchExporting = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+            var hasSearchExporting = (searchList ?? new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>()).FirstOrDefault(e => e.EntityName == "Exporting");
             var hasCarga = false;
             var top = 0;
             if (!hasSearchExporting.IsNullOrEmpty()) {

@@ -2467,7 +2467,7 @@ public class wLojaTransitoEntradasProdutosVisualStateRule : INotifyPropertyChang
             Beltaro.POS9508.EDM.ExtendedPOS9508 context = ObjectExtension.GetPropertyValue(searchDefinition, "Context") as Beltaro.POS9508.EDM.ExtendedPOS9508;
             // The "Exporting" entry marks an export run. Without it, the query is left as it is
             // and the full view is returned.
-            EntitySearch exportingSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exportingSearch = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int paginacaoTake = 0;
             // CARGA and PAGINACAO_TAKE are read only when an export entry exists. Their casts

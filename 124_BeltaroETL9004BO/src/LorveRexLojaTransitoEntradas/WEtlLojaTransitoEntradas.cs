@@ -31,7 +31,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
             var contextExpressions = (searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508);
 
 			//Lendo os parametros recebidos da entidade Exporting
-			var param = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var param = (searchList ?? new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
 			// These defaults only matter when no Exporting entry is present, and in that case the
 			// filter below is skipped anyway.

@@ -46,7 +46,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto {
             // The join needs the POS9508 context behind the query to reach LJ_ETL_REPOSITORIO; the
             // filtered branch relies on that context being present.
             ExtendedPOS9508 priviNia9508Context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9508;
-            EntitySearch entityExporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch entityExporting = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int paginacaoTop = 0;
             if (!entityExporting.IsNullOrEmpty()) {
