@@ -1,0 +1,111 @@
+using System.Data.SQLite;
+using System.IO;
+using Backend.Tests.SmallPrograms;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The ETL9004 store back office (124): its purchases service on the POS9508 model (147) and its tax-rate
+    /// service on the POS9531 model (148), run by the RIA host stand-in against SQLite databases made from the
+    /// models' SQL, as the README starts it.
+    /// </summary>
+    public class Etl9004Tests
+    {
+        const string Purchases = "Beltaro.ETL9004.BO.LorveRexLojaCompras.LorveRexLojaComprasDomainService";
+        const string Status = "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus";
+        const string TaxRates = "Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem.LjEtlTabelaAliquotaImpostoItemDomainService";
+        const string Rate = "Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem.TabelaAliquotaImpostoItem";
+
+        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
+
+        static string Part => Path.Combine(MonoProgram.RepoDirectory, "124_BeltaroETL9004BO", "bin", "Debug", "Beltaro.ETL9004.BO.dll");
+
+        static (int ExitCode, string Output) Run(string folder, string service, string arguments) =>
+            MonoProgram.Run(RiaHost, "\"" + Part + "\" " + service + " " + arguments, folder);
+
+        static void Execute(SQLiteConnection connection, string sql)
+        {
+            using (var command = new SQLiteCommand(sql, connection))
+                command.ExecuteNonQuery();
+        }
+
+        static void NewDatabase(string folder, string model, string edmPart, string rows)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, edmPart, "Model", "Beltaro." + model + ".EDM.sql")));
+                Execute(connection, rows);
+            }
+        }
+
+        static string Rows(string folder, string model, string sql)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                using (var reader = command.ExecuteReader())
+                {
+                    var rows = new System.Collections.Generic.List<string>();
+                    while (reader.Read())
+                        rows.Add(reader.GetValue(0) + "=" + System.Convert.ToString(reader.GetValue(1), System.Globalization.CultureInfo.InvariantCulture));
+                    return string.Join(";", rows);
+                }
+            }
+        }
+
+        static string TaxRate(string uf, string ncm, decimal state) =>
+            "{'Uf_Fk':'" + uf + "','NcmNbs':'" + ncm + "','ExcessaoFiscalTabela':0,'Tabela':0,'AliqnacFederal':13.45,'AliqimpFederal':15.2,'AliqMunicipal':0," +
+            "'AliqEstadual':" + state.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",'Versao':'21.1.B','FiltroRep':'UF=" + uf + "','TabelaRep':'TABELA_ALIQUOTA_IMPOSTO_ITEM'}";
+
+        static string PurchaseStatus(string code, string description) =>
+            "{'StatusCompra':'" + code + "','DescStatusCompra':'" + description + "','VerificarVerba':false,'EnviaFornecedor':true}";
+
+        [Fact]
+        public void QueriesAndSubmitsPurchaseStatusesAndTaxRatesThroughTheRiaHost()
+        {
+            var folder = MonoProgram.NewFolder();
+            NewDatabase(folder, "POS9508", "147_BeltaroPOS9508EDM",
+                "INSERT INTO COMPRAS_STATUS (STATUS_COMPRA, DESC_STATUS_COMPRA, VERIFICAR_VERBA, ENVIA_FORNECEDOR) VALUES ('A', 'ABERTA', 0, 1)");
+            NewDatabase(folder, "POS9531", "148_BeltaroPOS9531EDM",
+                "INSERT INTO TABELA_ALIQUOTA_IMPOSTO_ITEM (UF, NCM_NBS, EXCESSAO_FISCAL_TABELA, TABELA, ALIQNAC_FEDERAL, ALIQIMP_FEDERAL, ALIQ_MUNICIPAL, ALIQ_ESTADUAL, VERSAO) " +
+                "VALUES ('SP', '61091000', 0, 0, 13.45, 15.2, 0, 18, '21.1.B')");
+
+            // Purchases (POS9508): query, insert, update, delete, then several changes as one change set.
+            var query = Run(folder, Purchases, "query GetComprasStatus");
+            Assert.True(query.ExitCode == 0, query.Output);
+            Assert.Contains("\"DescStatusCompra\": \"ABERTA\"", query.Output);
+            var insert = Run(folder, Purchases, "submit Insert " + Status + " \"" + PurchaseStatus("B", "BLOQUEADA") + "\"");
+            Assert.True(insert.ExitCode == 0, insert.Output);
+            var update = Run(folder, Purchases, "submit Update " + Status + " \"" + PurchaseStatus("A", "EM ANALISE") + "\" \"" + PurchaseStatus("A", "ABERTA") + "\"");
+            Assert.True(update.ExitCode == 0, update.Output);
+            Assert.Equal("A=EM ANALISE;B=BLOQUEADA", Rows(folder, "POS9508", "SELECT STATUS_COMPRA, DESC_STATUS_COMPRA FROM COMPRAS_STATUS ORDER BY 1"));
+            var delete = Run(folder, Purchases, "submit Delete " + Status + " \"" + PurchaseStatus("B", "BLOQUEADA") + "\"");
+            Assert.True(delete.ExitCode == 0, delete.Output);
+            var bulk = Run(folder, Purchases, "submit Changes \"[{'Operation':'Insert','Type':'" + Status + "','Entity':" + PurchaseStatus("C", "CANCELADA") + "}," +
+                "{'Operation':'Insert','Type':'" + Status + "','Entity':" + PurchaseStatus("D", "DIGITADA") + "}," +
+                "{'Operation':'Delete','Type':'" + Status + "','Entity':" + PurchaseStatus("A", "EM ANALISE") + "}]\"");
+            Assert.True(bulk.ExitCode == 0, bulk.Output);
+            Assert.Equal("C=CANCELADA;D=DIGITADA", Rows(folder, "POS9508", "SELECT STATUS_COMPRA, DESC_STATUS_COMPRA FROM COMPRAS_STATUS ORDER BY 1"));
+
+            // Tax rates (POS9531): the same operations on the rates of an NCM per state.
+            query = Run(folder, TaxRates, "query GetTabelaAliquotaImpostoItem");
+            Assert.True(query.ExitCode == 0, query.Output);
+            Assert.Contains("\"NcmNbs\": \"61091000\"", query.Output);
+            Assert.Contains("\"TabelaRep\": \"TABELA_ALIQUOTA_IMPOSTO_ITEM\"", query.Output);
+            insert = Run(folder, TaxRates, "submit Insert " + Rate + " \"" + TaxRate("RJ", "61091000", 20m) + "\"");
+            Assert.True(insert.ExitCode == 0, insert.Output);
+            update = Run(folder, TaxRates, "submit Update " + Rate + " \"" + TaxRate("SP", "61091000", 18.5m) + "\" \"" + TaxRate("SP", "61091000", 18m) + "\"");
+            Assert.True(update.ExitCode == 0, update.Output);
+            Assert.Equal("RJ=20;SP=18.5", Rows(folder, "POS9531", "SELECT UF, ALIQ_ESTADUAL FROM TABELA_ALIQUOTA_IMPOSTO_ITEM ORDER BY 1"));
+            delete = Run(folder, TaxRates, "submit Delete " + Rate + " \"" + TaxRate("RJ", "61091000", 20m) + "\"");
+            Assert.True(delete.ExitCode == 0, delete.Output);
+            bulk = Run(folder, TaxRates, "submit Changes \"[{'Operation':'Insert','Type':'" + Rate + "','Entity':" + TaxRate("MG", "64039990", 18m) + "}," +
+                "{'Operation':'Update','Type':'" + Rate + "','Entity':" + TaxRate("SP", "61091000", 19m) + ",'Original':" + TaxRate("SP", "61091000", 18.5m) + "}]\"");
+            Assert.True(bulk.ExitCode == 0, bulk.Output);
+            Assert.Equal("MG=18;SP=19", Rows(folder, "POS9531", "SELECT UF, ALIQ_ESTADUAL FROM TABELA_ALIQUOTA_IMPOSTO_ITEM ORDER BY 1"));
+        }
+    }
+}
