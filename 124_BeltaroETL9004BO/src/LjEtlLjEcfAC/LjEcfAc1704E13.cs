@@ -553,7 +553,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
             // The EF context is read from the query itself, so the repository subquery runs in the
             // same context and is translated into one SQL statement.
             var entityContext = (searchDefinition.GetPropertyValue("Context") as global::Beltaro.POS9508.EDM.ExtendedPOS9508);
-            EntitySearch lsExporting = (searchList ?? new List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch lsExporting = (searchList ?? new System.Collections.Generic.List<EntitySearch>()).Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool zExporting = false;
             int zPagingAmount = 0;
             // CARGA and PAGINACAO_TAKE are cast directly, so the Exporting entry must supply a

@@ -108,8 +108,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                 FiltroRep = "SERIE_ECF=" + entity0.SERIE_ECF + "{#}MF_ADICIONAL=" + entity0.MF_ADICIONAL + "{#}USUARIO_ECF=" + SqlFunctions.StringConvert((decimal?)entity0.USUARIO_ECF).Trim() + "{#}CRZ=" + entity0.CRZ,
                 TabelaRep = "LJ_ECF_AC1704_E12"
             }).Skip(skip).Take(take);
-            SetLjEcfAc1704E12BusinessFilter(ref query, entityQuery);
-            LjEcfAc1704E12.OnSearching(ref query, true, entityQuery);
+            SetLjEcfAc1704E12BusinessFilter(ref query, entitySearch);
+            LjEcfAc1704E12.OnSearching(ref query, true, entitySearch);
     
             return query;
     

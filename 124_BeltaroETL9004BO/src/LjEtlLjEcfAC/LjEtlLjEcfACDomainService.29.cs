@@ -156,8 +156,8 @@ TabelaRep = "LJ_ECF_AC1704_E21"
 			.Take(take);
 			// Both hooks receive the query after Skip and Take, so any filtering they add works
 			// within the page already cut.
-			this.SetLjEcfAc1704E21BusinessFilter(ref entities, filter);
-			LjEcfAc1704E21.OnSearching(ref entities, true, filter);
+			this.SetLjEcfAc1704E21BusinessFilter(ref entities, entitySearch);
+			LjEcfAc1704E21.OnSearching(ref entities, true, entitySearch);
 			return entities;
 		}		
 		

@@ -99,7 +99,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 			            UsuarioEcf = entity0.USUARIO_ECF,
 			            ValorCancAcresSt = entity0.VALOR_CANC_ACRES_ST,
 			            ValorTotalLiq = entity0.VALOR_TOTAL_LIQ,
-			            FiltroRep = ((((((("SERIE_ECF=" + entity0.SERIE_ECF) + "{#}MF_ADICIONAL=") + entity0.MF_ADICIONAL) + "{#}USUARIO_ECF=") + SqlFunctions.StringConvert(((decimal?)(((decimal)(entity0.USUARIO_ECF)))).Trim())) + "{#}COO=") + entity0.COO),
+			            FiltroRep = ((((((("SERIE_ECF=" + entity0.SERIE_ECF) + "{#}MF_ADICIONAL=") + entity0.MF_ADICIONAL) + "{#}USUARIO_ECF=") + SqlFunctions.StringConvert(((decimal?)(((decimal)(entity0.USUARIO_ECF))))).Trim()) + "{#}COO=") + entity0.COO),
 			            TabelaRep = "LJ_ECF_AC1704_E14"
 			        });
 			        	// Shared search filters are applied to the projected query by reference,

@@ -285,7 +285,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 				// from any other operation, or with no service context, runs the check itself. For
 				// example, GetTabelasImposto called from inside GetPagedTabelasImposto is checked
 				// here. Once the check passes, IsSecure skips later checks on this instance.
-				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImposto,GetJsonTabelasImposto,".Contains(",{0},".FormatWith(base.ServiceContext.Operation.Name))) {
+				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImposto,GetJsonTabelasImposto,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
 					this.IsSecure = true;
@@ -303,7 +303,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 						FiltroRep = ("COD_TAB_IMPOSTO=" + entity0.COD_TAB_IMPOSTO), 
 						TabelaRep = "TABELAS_IMPOSTO"
 					});
-			TabelasImposto.OnSearching(ref query);
+			TabelasImposto.OnSearching(ref query, false, null);
 			return query;
 		}
 
@@ -319,7 +319,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 		[TabelasImpostoQueryCustomAuthorizationAutoAttribute()]
 		public IQueryable<TabelasImposto> GetTabelasImpostoNoAssociations() {
 			if (!IsSecure) {
-				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoNoAssociations,GetJsonTabelasImpostoNoAssociations,".Contains(",{0},".FormatWith(base.ServiceContext.Operation.Name))) {
+				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoNoAssociations,GetJsonTabelasImpostoNoAssociations,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
 					this.IsSecure = true;
@@ -337,7 +337,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 						FiltroRep = ("COD_TAB_IMPOSTO=" + entity0.COD_TAB_IMPOSTO), 
 						TabelaRep = "TABELAS_IMPOSTO"
 					});
-			TabelasImposto.OnSearching(ref query, true);
+			TabelasImposto.OnSearching(ref query, true, null);
 			return query;
 		}
 
@@ -392,7 +392,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 		[QueryAttribute(HasSideEffects=true)]
 		public IQueryable<TabelasImposto> GetTabelasImpostoByEntitySearch(string serializedEntitySearch) {
 			if (!IsSecure) {
-				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoByEntitySearch,GetJsonTabelasImpostoByEntitySearch,".Contains(",{0},".FormatWith(base.ServiceContext.Operation.Name))) {
+				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoByEntitySearch,GetJsonTabelasImpostoByEntitySearch,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
 					this.IsSecure = true;
@@ -403,7 +403,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 			List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 			string whereClause = string.Empty;
 			List<ObjectParameter> objectParameters = new List<ObjectParameter>();
-			var listaComConversoes = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList,typeof(TabelasImposto), onlyBusinessFilter: true);
+			var listaComConversoes = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList,typeof(TabelasImposto), onlyEntity: true);
 			ObjectContextExtensions.GetEntityQueryExpression(listaComConversoes, ref whereClause, objectParameters, "", "it");
 			// An entity SQL Where cannot take an empty predicate, so "true" stands in for "no
 			// filter".
@@ -421,7 +421,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 						TabelaRep = "TABELAS_IMPOSTO"
 					});
 			SetTabelasImpostoBusinessFilter(ref query, entitySearchList);
-			TabelasImposto.OnSearching(ref query, onlyBusinessFilter: false, entitySearch: entitySearchList);
+			TabelasImposto.OnSearching(ref query, false, entitySearchList);
 			return query;
 		}
 
@@ -437,7 +437,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 		[QueryAttribute(HasSideEffects=true)]
 		public IQueryable<TabelasImposto> GetTabelasImpostoByEntitySearchNoAssociations(string serializedEntitySearch) {
 			if (!IsSecure) {
-				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoByEntitySearchNoAssociations,GetJsonTabelasImpostoByEntitySearchNoAssociations,".Contains(",{0},".FormatWith(base.ServiceContext.Operation.Name))) {
+				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoByEntitySearchNoAssociations,GetJsonTabelasImpostoByEntitySearchNoAssociations,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
 					this.IsSecure = true;
@@ -446,7 +446,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 			List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 			string whereClause = string.Empty;
 			List<ObjectParameter> objectParameters = new List<ObjectParameter>();
-			var listaComConversoes = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList,typeof(TabelasImposto), onlyBusinessFilter: true);
+			var listaComConversoes = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList,typeof(TabelasImposto), onlyEntity: true);
 			ObjectContextExtensions.GetEntityQueryExpression(listaComConversoes, ref whereClause, objectParameters, "", "it");
 			if (whereClause.IsNullOrEmpty()) whereClause = "true";
 			ObjectQuery<Beltaro.POS9531.EDM.TABELAS_IMPOSTO> qr = base.ObjectContext.TABELAS_IMPOSTO.Where(whereClause, objectParameters.ToArray());
@@ -462,7 +462,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 						TabelaRep = "TABELAS_IMPOSTO"
 					});
 			SetTabelasImpostoBusinessFilter(ref query, entitySearchList);
-			TabelasImposto.OnSearching(ref query, onlyBusinessFilter: true, entitySearch: entitySearchList);
+			TabelasImposto.OnSearching(ref query, true, entitySearchList);
 			return query;
 		}
 
@@ -593,7 +593,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 		[TabelasImpostoQueryCustomAuthorizationAutoAttribute()]
 		public IQueryable<TabelasImposto> GetPagedTabelasImposto(string serializedEntitySearch, int skip, int take) {
 			if (!IsSecure) {
-				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetPagedTabelasImposto,GetJsonPagedTabelasImposto,".Contains(",{0},".FormatWith(base.ServiceContext.Operation.Name))) {
+				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetPagedTabelasImposto,GetJsonPagedTabelasImposto,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
 					this.IsSecure = true;
@@ -602,7 +602,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 			List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 			string whereClause = string.Empty;
 			List<ObjectParameter> objectParameters = new List<ObjectParameter>();
-			var listaComConversoes = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList,typeof(TabelasImposto), onlyBusinessFilter: true);
+			var listaComConversoes = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList,typeof(TabelasImposto), onlyEntity: true);
 			ObjectContextExtensions.GetEntityQueryExpression(listaComConversoes, ref whereClause, objectParameters, "", "it");
 			if (whereClause.IsNullOrEmpty()) whereClause = "true";
 			IQueryable<TabelasImposto> query;
@@ -624,7 +624,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 			// already been cut. A page can therefore return fewer than take rows even when more
 			// matching rows exist.
 			SetTabelasImpostoBusinessFilter(ref query, entitySearchList);
-			TabelasImposto.OnSearching(ref query, onlyBusinessFilter: true, entitySearch: entitySearchList);
+			TabelasImposto.OnSearching(ref query, true, entitySearchList);
 			return query;
 		}
 
@@ -633,7 +633,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 		[InvokeAttribute(HasSideEffects=true)]
 		public int GetTabelasImpostoCounting(string serializedEntitySearch) {
 			if (!IsSecure) {
-				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoCounting,".Contains(",{0},".FormatWith(base.ServiceContext.Operation.Name))) {
+				if ((AuthorizationContext == null) || (base.ServiceContext == null) || (base.ServiceContext.Operation == null) || !",GetTabelasImpostoCounting,".Contains(string.Format(",{0},", base.ServiceContext.Operation.Name))) {
 					var result = new TabelasImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (result != AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
 					this.IsSecure = true;
@@ -642,7 +642,7 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 			List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch));
 			string whereClause = string.Empty;
 			List<ObjectParameter> objectParameters = new List<ObjectParameter>();
-			var listaComConversoes = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList,typeof(TabelasImposto), onlyBusinessFilter: true);
+			var listaComConversoes = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList,typeof(TabelasImposto), onlyEntity: true);
 			ObjectContextExtensions.GetEntityQueryExpression(listaComConversoes, ref whereClause, objectParameters, "", "it");
 			if (whereClause.IsNullOrEmpty()) whereClause = "true";
 			ObjectQuery<Beltaro.POS9531.EDM.TABELAS_IMPOSTO> qr = base.ObjectContext.TABELAS_IMPOSTO.Where(whereClause, objectParameters.ToArray());
