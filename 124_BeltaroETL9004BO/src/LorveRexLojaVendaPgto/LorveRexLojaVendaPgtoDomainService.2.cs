@@ -159,10 +159,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList).Add(new LojaVendaTroca());
 			// Child GrandChild Table
 			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)[0].LojaVendaTrocaOrigemList = new List<LojaVendaTrocaOrigem>();
-			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)((List<LojaVendaTrocaOrigem>)[0].LojaVendaTrocaOrigemList).Add(new LojaVendaTrocaOrigem());
+			((List<LojaVendaTrocaOrigem>)((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)[0].LojaVendaTrocaOrigemList).Add(new LojaVendaTrocaOrigem());
 			// Child GrandChild Table
 			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)[0].LojaVendaTrocaOmsList = new List<LojaVendaTrocaOms>();
-			((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)((List<LojaVendaTrocaOms>)[0].LojaVendaTrocaOmsList).Add(new LojaVendaTrocaOms());
+			((List<LojaVendaTrocaOms>)((List<LojaVendaTroca>)listReturn[0].LojaVendaTrocaList)[0].LojaVendaTrocaOmsList).Add(new LojaVendaTrocaOms());
 			// Child Table
 			listReturn[0].LojaVendaProdutoList = new List<LojaVendaProduto>();
 			((List<LojaVendaProduto>)listReturn[0].LojaVendaProdutoList).Add(new LojaVendaProduto());
@@ -174,7 +174,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			((List<LojaVendaPromocao>)listReturn[0].LojaVendaPromocaoList).Add(new LojaVendaPromocao());
 			// Child GrandChild Table
 			((List<LojaVendaPromocao>)listReturn[0].LojaVendaPromocaoList)[0].LojaVendaPromocaoCupomList = new List<LojaVendaPromocaoCupom>();
-			((List<LojaVendaPromocao>)listReturn[0].LojaVendaPromocaoList)((List<LojaVendaPromocaoCupom>)[0].LojaVendaPromocaoCupomList).Add(new LojaVendaPromocaoCupom());
+			((List<LojaVendaPromocaoCupom>)((List<LojaVendaPromocao>)listReturn[0].LojaVendaPromocaoList)[0].LojaVendaPromocaoCupomList).Add(new LojaVendaPromocaoCupom());
 			
 
 			return listReturn;
