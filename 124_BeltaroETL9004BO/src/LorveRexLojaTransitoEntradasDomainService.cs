@@ -10,11 +10,11 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9004.BO
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	namespace LorveRexLojaTransitoEntradas
 	{
 		// Implements application logic using the POS9508 context.
         [EnableClientAccess()]
-        [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
         [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
         public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
         {

@@ -15,17 +15,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 	using Beltaro.POS9508.EDM;
 
     // Implements application logic using the POS9508 context
-	[DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess]
 	[LjEtlLjEcfACDomainServiceCustomAuthorization]
 	public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 		#region To Support Security
-		
-		/// <summary>
-		/// Reference to determine secure entity as allowed.
-		/// </summary>
-		public bool IsSecure { get; set; }
 		
 		#endregion
 		/// <summary>

@@ -18,15 +18,14 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// Implements application logic using the POS9508 context.
 	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LjEtlLjEcfACDomainServiceCustomAuthorization()]
 	public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
 	{
 		#region Customização do DomainService
 
-		public bool IsSecure{ get; set; }
 
 		#endregion
 
@@ -157,8 +156,8 @@ TabelaRep = "LJ_ECF_AC1704_E21"
 			.Take(take);
 			// Both hooks receive the query after Skip and Take, so any filtering they add works
 			// within the page already cut.
-			this.SetLjEcfAc1704E21BusinessFilter(ref entities, filter);
-			LjEcfAc1704E21.OnSearching(ref entities, true, filter);
+			this.SetLjEcfAc1704E21BusinessFilter(ref entities, entitySearch);
+			LjEcfAc1704E21.OnSearching(ref entities, true, entitySearch);
 			return entities;
 		}		
 		

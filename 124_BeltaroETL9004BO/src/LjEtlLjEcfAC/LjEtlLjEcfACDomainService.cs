@@ -23,7 +23,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     using System.Collections;
 
     [LjEtlLjEcfACDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjEtlLjEcfACDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     public partial class LjEtlLjEcfACDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
@@ -67,7 +66,6 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 
         #region Informacoes para o segundo Contexto
 
-		public bool IsSecure { get; set; }
 
 		public Dictionary<string, string> Headers
 		{

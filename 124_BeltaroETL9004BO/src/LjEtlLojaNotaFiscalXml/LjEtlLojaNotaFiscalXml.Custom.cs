@@ -16,6 +16,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// LjEtlLojaNotaFiscalXmlDomainService implementation.
     /// </summary>
@@ -348,7 +349,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
                     };
 
 
-            LojaNotaFiscalXml.OnSearching(ref query, false);
+            LojaNotaFiscalXml.OnSearching(ref query, false, null);
             return query;
         }
 
@@ -395,7 +396,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
                     };
 
 
-            LojaNotaFiscalXml.OnSearching(ref query, true);
+            LojaNotaFiscalXml.OnSearching(ref query, true, null);
             return query;
         }
 

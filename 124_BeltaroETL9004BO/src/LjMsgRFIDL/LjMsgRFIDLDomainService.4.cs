@@ -24,12 +24,6 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
 		#region Author SetMegaEpcDetalheBusinessFilters
 		
-		/// <summary>
-		/// Optional partial hook that can narrow the MegaEpcDetalhe query with business rules. It
-		/// is given the filter list as deserialized, before field names are mapped to data keys.
-		/// </summary>
-		partial void SetMegaEpcDetalheBusinessFilter(ref IQueryable<MegaEpcDetalhe> query, List<EntitySearch> entitySearchList);
-		
 		#endregion
 
 				
@@ -342,12 +336,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 				if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetMegaEpcDetalheByEntitySearch,GetJsonMegaEpcDetalheByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ","))
 				{
 					MegaEpcDetalheQueryCustomAuthorizationAutoAttribute customAuth = new MegaEpcDetalheQueryCustomAuthorizationAutoAttribute();
-					AuthorizationResult result = customAuth.Authorize(this);
+					AuthorizationResult authorization = customAuth.Authorize(this);
 					// Any result other than Allowed stops the query and raises a DomainException
 					// that carries the authorization error message, so the client never receives
 					// an unfiltered query.
-					if (result != AuthorizationResult.Allowed)
-						throw new DomainException(result.ErrorMessage);
+					if (authorization != AuthorizationResult.Allowed)
+						throw new DomainException(authorization.ErrorMessage);
 						
 					// Set only after a successful authorization, so a denied call leaves the flag
 					// false and the next call checks again.

@@ -15,10 +15,8 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
     /// </summary>
     [EnableClientAccess()]
     [LjMsgRFIDLDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLjMsgRFIDLDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjMsgRFIDLDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
-    public bool IsSecure { get; set; }
         [Query(HasSideEffects = false)]
         [MegaEpcMovLogQueryCustomAuthorizationAuto()]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId = "json")]

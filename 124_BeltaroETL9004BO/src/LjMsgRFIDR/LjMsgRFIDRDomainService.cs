@@ -7,6 +7,8 @@ using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices;
+using MegaEpcMovLog = Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog;
 using System.Transactions;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;
@@ -15,6 +17,7 @@ using IsolationLevel = System.Transactions.IsolationLevel;
 
 namespace Beltaro.ETL9004.BO.LjMsgRFIDR
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// Domain service for the MEGA_EPC_DETALHE and MEGA_EPC_MOV_LOG tables. Each public read or
     /// write has two authorization paths. When the call is the service operation itself, the

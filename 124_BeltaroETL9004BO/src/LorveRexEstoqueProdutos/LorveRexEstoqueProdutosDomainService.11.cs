@@ -2,7 +2,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;
-using EntityReference = System.Data.Objects.EntityReference;
+using EntityReference = System.Data.Objects.DataClasses.EntityReference;
 using System.Linq;
 using System;
 using System.Collections.Generic;
@@ -14,6 +14,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexEstoqueProdutosDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
 

@@ -31,13 +31,13 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     /// <summary>
     /// DomainService que gera o código da classe LorveRexInventarioDomainService.
     /// Classe 'DomainService' responsável por expor os métodos de acesso aos objetos do Model.
     /// </summary>
     [EnableClientAccess]
     [LorveRexInventarioDomainServiceCustomAuthorization]
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
 

@@ -12,7 +12,7 @@ using System.Transactions;
 
 namespace Beltaro.ETL9004.BO.LorveRexInventario
 {
-    [DomainIdentifier("ProcessorOverviewLorveRexInventarioDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [EnableClientAccess()]
     [LorveRexInventarioDomainServiceCustomAuthorization()]
     public partial class LorveRexInventarioDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

@@ -3,14 +3,14 @@ using System.Linq;
 using Beltaro.Data;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.POS9508.EDM;
-using ETL9004.ResX;
 using System;
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
-{        
+{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;        
     // Contracts
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]    
     public partial class LorveRexLojaComprasDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {

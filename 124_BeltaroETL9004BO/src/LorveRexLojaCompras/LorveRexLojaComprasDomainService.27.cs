@@ -15,11 +15,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
     using Beltaro.POS9508.EDM;
 
     [EnableClientAccess]
-    [DomainIdentifier(domainIdentifier: "ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
-        public bool IsSecure { get; set; }
 
         /// <summary>
         /// Busca as Compras por filtro

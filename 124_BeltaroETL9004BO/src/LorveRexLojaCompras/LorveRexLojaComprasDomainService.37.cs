@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using System.Data.Objects;
 using System.Linq;
+using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -17,7 +18,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
     // Implements application logic using the POS9508 context.
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508EDM.POS9508>, Beltaro.Data.IDataServiceContext
     {

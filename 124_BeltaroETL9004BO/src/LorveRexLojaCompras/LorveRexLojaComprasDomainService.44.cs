@@ -13,12 +13,12 @@ using Beltaro.POS9508.EDM;
 
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
-{    
+{
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;    
     /// <summary>
     /// Serviço para a entidade LORVEREX_LOJA_COMPRAS
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaComprasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, Beltaro.Data.IDataServiceContext
     {

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -17,8 +18,8 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLorveRexLojaComprasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[LorveRexLojaComprasDomainServiceCustomAuthorization()]
 	public partial class LorveRexLojaComprasDomainService : LinqToEntitiesDomainService<POS9508>, Data.IDataServiceContext
 	{

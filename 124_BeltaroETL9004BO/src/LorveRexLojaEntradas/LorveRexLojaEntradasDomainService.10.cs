@@ -16,17 +16,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 [LorveRexLojaEntradasDomainServiceCustomAuthorization]
 [EnableClientAccess()]
-[DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<Beltaro.POS9508.EDM.POS9508>, IDataServiceContext
 {
     #region Data
-    /// <summary>
-    /// Gets or sets a value indicating whether this instance is secure.
-    /// </summary>
-    /// <value>
-    ///   <c>true</c> if this instance is secure; otherwise, <c>false</c>.
-    /// </value>
-    public bool IsSecure { get; set; }
 
     [LojaEntradasDifQueryCustomAuthorizationAuto]
     [LojaEntradasDifQueryCustomAuthorization]

@@ -3,9 +3,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using ETL_1_0.Web.Helpers;
-using System.Linq.Dynamic;
-using ETL_1_0.Web;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.ServiceModel;
@@ -21,6 +18,7 @@ using Beltaro.POS9508.EDM;
 //Implementa a classe LorveRexLojaEntradasDomainService que implementa as funções da entidade LojaEntradasProdutoDif.
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {      
         /// <summary>

@@ -10,16 +10,14 @@ using System.Linq.Expressions;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.POS9508.EDM;
-using ETL_COMPONENT;
-using MGS.POS2008.Business.BO;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	/// <summary>
 	/// O roteiro de Loja Entradas.
 	/// Classe de serviço que provê métodos para consulta e manutenção da entidade LojaEntradas
 	/// </summary>
 	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor=typeof(MethodPatchingCodeProcessor))]
 	[LorveRexLojaEntradasDomainServiceCustomAuthorization]
 	public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext {
 		/// <remarks>

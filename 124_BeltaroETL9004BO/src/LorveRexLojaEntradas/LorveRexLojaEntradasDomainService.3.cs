@@ -10,7 +10,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 
     [LorveRexLojaEntradasDomainServiceCustomAuthorization]
 

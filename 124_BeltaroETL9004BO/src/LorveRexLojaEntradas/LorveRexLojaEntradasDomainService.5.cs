@@ -24,7 +24,7 @@ using System.Security.Principal;
 #endregion
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas{
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
     [LorveRexLojaEntradasDomainServiceCustomAuthorization()]
     [EnableClientAccess()]
     public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext{

@@ -17,10 +17,10 @@ using SolsaDex.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 {
+    using POS9508 = Beltaro.POS9508.EDM.POS9508;
 	// Custom authorization attributes
 	[LorveRexLojaEntradasDomainServiceCustomAuthorization]
 	// Customized unique identifier for the service
-	[DomainIdentifier("ProcessorOverviewLorveRexLojaEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	// Client access to the service
 	[EnableClientAccess()]
 	public partial class LorveRexLojaEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext

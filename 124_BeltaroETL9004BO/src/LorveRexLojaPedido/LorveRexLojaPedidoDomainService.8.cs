@@ -25,17 +25,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     #region public class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>
 
     [EnableClientAccess]
-    [LorveRexLojaPedidoDomainServiceCustomAuthorization]
-    [DomainIdentifier("ProcessorOverview" + "LorveRexLojaPedidoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
 
         #region public bool IsSecure
 
-        /// <summary>
-        /// Indica se a consulta já passou pelo CustomAuthorization. Utilizada para evitar chamar varias vezes o mesmo (IncludeMembers)
-        /// </summary>
-        public bool IsSecure { get; set; }
         #endregion
 
         #region Query GetLojaPedidoProdutoByEntitySearch/GetJsonLojaPedidoProdutoByEntitySearch

@@ -17,15 +17,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
     using Beltaro.Tools;
     using Beltaro.Data;
 
-    // Classe que permiti x autorização
-    public class LorveRexLojaPedidoDomainServiceCustomAuthorizationAttribute : VersionableCustomAuthorizationAttribute { }
-
     /// <summary>
     /// Processador Geral
     /// </summary>
     [EnableClientAccess()]
-    [DomainIdentifierAttribute("ProcessorOverviewLorveRexLojaPedidoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    [LorveRexLojaPedidoDomainServiceCustomAuthorization]
     public partial class LorveRexLojaPedidoDomainService : LinqToEntitiesDomainService<POS9508.EDM.POS9508>, IDataServiceContext
     {
         /// <summary>

@@ -15,14 +15,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
     // Implements application logic using the POS9508 context.
     [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaTransitoEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     public partial class LorveRexLojaTransitoEntradasDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
-        /// <summary>
-        /// Gets a value indicating whether it is secure,.
-        /// </summary>
-        public bool IsSecure { get; set; }
 
         #region LojaEntradas
 

@@ -23,7 +23,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
     /// </summary>
     [LorveRexLojaVendaPgtoDomainServiceCustomAuthorization]
     [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLorveRexLojaVendaPgtoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LorveRexLojaVendaPgtoDomainService : LinqToEntitiesDomainService<POS9508>, IDataServiceContext
     {
         private bool _controlKeyMapping;
@@ -32,7 +31,6 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
         private bool _isInitialized;
         private ChangeSet currentChangeSet;
         private TransactionScope transactionScope;
-        public bool IsSecure { get; set; }
         public Dictionary<string, string> Headers { get; set; }
 
         public LorveRexLojaVendaPgtoDomainService() : this("", null, null)
