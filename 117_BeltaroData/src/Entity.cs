@@ -358,6 +358,38 @@ namespace Beltaro.Data
         public Entity Original { get; set; }
 
         public ChangeOperation Operation { get; set; }
+
+        /// <summary>
+        /// Which of the caller's services the change goes to (e.g. "serviceContext0").
+        /// </summary>
+        public string Mark { get; set; }
+
+        /// <summary>
+        /// The view the change was made from (one entity of another service standing for it), when its
+        /// keys are to be refreshed after saving.
+        /// </summary>
+        public Entity Representation { get; set; }
+
+        /// <summary>
+        /// Keys that RefreshKeys copies: property of Entity, property of Representation.
+        /// </summary>
+        public Dictionary<string, string> KeysForRefresh
+        {
+            get { return this.keysForRefresh; }
+        }
+
+        readonly Dictionary<string, string> keysForRefresh = new Dictionary<string, string>();
+
+        /// <summary>
+        /// After saving, copies the keys that Entity was given back into Representation.
+        /// </summary>
+        public void RefreshKeys()
+        {
+            if (this.Representation == null || this.Entity == null)
+                return;
+            foreach (KeyValuePair<string, string> key in this.KeysForRefresh)
+                this.Representation.SetPropertyValue(key.Value, this.Entity.GetPropertyValue(key.Key));
+        }
     }
 
     /// <summary>

@@ -23,20 +23,17 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
             // runs surface where the caller enumerates it.
             try
             {
-                // ID_PERFIL on the rule is nullable, and GetValueOrDefault turns null into 0. A
-                // rule without a profile therefore matches only a profile whose ID_PERFIL is 0,
-                // and the inner join drops it otherwise. Both anonymous keys need the same member
+                // The rule's profile key is ID_PERFIL_FK. Both anonymous keys need the same member
                 // name and type for the join to compile.
                 return from entity0 in this.ObjectContext.TCS_PERFIL_REGRA_MODULO
                        join entity0Al1 in this.ObjectContext.TCS_PERFIL
-                       on new { icPerfil = entity0.ID_PERFIL.GetValueOrDefault() }
+                       on new { icPerfil = entity0.ID_PERFIL_FK }
                        equals new { icPerfil = entity0Al1.ID_PERFIL }
 
                        select new TcsPerfilRegraModulo()
                        {
 
-                           // This is taken from the joined TCS_PERFIL row, so it is never null,
-                           // unlike the rule's own ID_PERFIL.
+                           // This is taken from the joined TCS_PERFIL row.
                            IdPerfil = entity0Al1.ID_PERFIL,
 
                            IdPerfilRegraModulo = entity0.ID_PERFIL_REGRA_MODULO,
@@ -72,10 +69,10 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         [TcsPerfilRegraColunaQueryCustomAuthorization]
         public IQueryable<TcsPerfilRegraColuna> GetTcsPerfilRegraColuna()
         {
-            // This uses the same null-to-0 join rule as GetTcsPerfilRegraModulo.
+            // This uses the same join as GetTcsPerfilRegraModulo.
             return from entity0 in this.ObjectContext.TCS_PERFIL_REGRA_COLUNA
                    join entity0Al1 in this.ObjectContext.TCS_PERFIL
-                   on new { icPerfil = entity0.ID_PERFIL.GetValueOrDefault() }
+                   on new { icPerfil = entity0.ID_PERFIL_FK }
                    equals new { icPerfil = entity0Al1.ID_PERFIL }
 
                    select new TcsPerfilRegraColuna()
@@ -110,7 +107,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         {
             return from entity0 in this.ObjectContext.TCS_PERFIL_REGRA_TRANSACAO
                    join entity0Al1 in this.ObjectContext.TCS_PERFIL
-                   on new { icPerfil = entity0.ID_PERFIL.GetValueOrDefault() }
+                   on new { icPerfil = entity0.ID_PERFIL }
                    equals new { icPerfil = entity0Al1.ID_PERFIL }
 
 
