@@ -128,11 +128,13 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         }
 
         /// <summary>
-        /// COMANDO_FILTRO for the comparisons given (taken in Id order).
+        /// COMANDO_FILTRO for the comparisons given (taken in Id order), as one search that keeps the
+        /// entity names of the first search of the filter's former COMANDO_FILTRO.
         /// </summary>
-        public static string Write(IEnumerable<FilterExpressions> expressions)
+        public static string Write(IEnumerable<FilterExpressions> expressions, string comandoFiltro)
         {
-            EntitySearch search = new EntitySearch();
+            EntitySearch search = comandoFiltro.IsNullOrEmpty() ? new EntitySearch() : SerializationManager<List<EntitySearch>>.StringToObject(comandoFiltro).Select(e => e.Copy()).FirstOrDefault() ?? new EntitySearch();
+            search.Expressions.Clear();
             int? group = null;
             bool first = true;
             foreach (FilterExpressions expression in expressions.OrderBy(e => e.Id))
@@ -220,7 +222,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
                             break;
                     }
                 }
-                filter.COMANDO_FILTRO = Write(expressions);
+                filter.COMANDO_FILTRO = Write(expressions, filter.COMANDO_FILTRO);
             }
         }
 
