@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
 using Backend.Tests.SmallPrograms;
 using Beltaro.Tools;
 using Newtonsoft.Json;
@@ -79,6 +80,68 @@ namespace Backend.Tests.BackOffice
             Assert.True(transactions.ExitCode == 0, transactions.Output);
             Assert.Contains("\"DescTransacao\": \"Troca\"", transactions.Output);
             Assert.DoesNotContain("Venda balcao", transactions.Output);
+        }
+
+        const string ProfileService = "Beltaro.TCS0101.BO.TcsPerfil.TcsPerfilDomainService";
+
+        [Fact]
+        public void QueriesAndSubmitsProfilesAndTheirFilterExpressionsThroughTheRiaHost()
+        {
+            // A profile with a transaction filter whose stored search (COMANDO_FILTRO) is "FILIAIS.UF == SP".
+            var folder = MonoProgram.NewFolder();
+            var database = Path.Combine(folder, "TCS0101.db");
+            var stored = new EntitySearch("Filiais");
+            stored.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "FILIAIS.UF"));
+            stored.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            stored.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "SP"));
+            using (var connection = new SQLiteConnection("data source=" + database))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "155_BeltaroTCS0101EDM", "Model", "TCS0101.sql")));
+                Execute(connection, "INSERT INTO TCS_PERFIL VALUES (0, 'Gerente', 0, NULL, 1)");
+                using (var command = new SQLiteCommand("INSERT INTO TCS_FILTRO (DESC_FILTRO, INATIVO, INDICA_USO_BELTARO, ID_FILTRO, COMANDO_FILTRO, PUBLICO, LX_TIPO_FILTRO, UID_OBJETO) "
+                    + "VALUES ('Lojas', 0, 0, 10, @comando, 1, 2, '7c9e6679-7425-40de-944b-e07fc1f90ae7')", connection))
+                {
+                    command.Parameters.AddWithValue("@comando", SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { stored }));
+                    command.ExecuteNonQuery();
+                }
+                Execute(connection, "INSERT INTO TCS_PERFIL_TRANSACAO_FILTRO VALUES (NULL, 10, 1)");
+            }
+            (int ExitCode, string Output) Profiles(string arguments) =>
+                MonoProgram.Run(RiaHost, "\"" + Part + "\" " + ProfileService + " " + arguments, folder);
+
+            var profiles = Profiles("query GetTcsPerfilNoAssociations");
+            Assert.True(profiles.ExitCode == 0, profiles.Output);
+            Assert.Contains("\"DescPerfil\": \"Gerente\"", profiles.Output);
+
+            var insert = Profiles("submit Insert Beltaro.TCS0101.BO.TcsPerfil.TcsPerfil " + Argument(new { IdPerfil = 2, DescPerfil = "Estoquista", Inativo = true, IndicaPerfilBeltaro = false }));
+            Assert.True(insert.ExitCode == 0, insert.Output);
+
+            // A comparison added to the filter through the profile service's view is written into COMANDO_FILTRO
+            // after the stored one, joined by its condition, and takes the filter's next Id.
+            var expression = Profiles("submit Insert Beltaro.TCS0101.BO.TcsPerfil.TcsFiltroExpressaoView "
+                + Argument(new { Id = 0, IdFilter = 10, Condition = "||", Field = "FILIAIS.UF", Operator = "==", Value = "RJ", ParentId = (int?)null }));
+            Assert.True(expression.ExitCode == 0, expression.Output);
+            Assert.Contains("\"Id\": 2", expression.Output);
+
+            using (var connection = new SQLiteConnection("data source=" + database))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand("SELECT DESC_PERFIL || '/' || INATIVO FROM TCS_PERFIL WHERE ID_PERFIL = 2", connection))
+                    Assert.Equal("Estoquista/1", command.ExecuteScalar());
+                using (var command = new SQLiteCommand("SELECT COMANDO_FILTRO FROM TCS_FILTRO WHERE ID_FILTRO = 10", connection))
+                {
+                    var search = Assert.Single(SerializationManager<List<EntitySearch>>.StringToObject((string)command.ExecuteScalar()));
+                    Assert.Equal("Filiais", search.EntityName);
+                    Assert.Equal("Field FILIAIS.UF Operator == Value SP Condition || Field FILIAIS.UF Operator == Value RJ",
+                        string.Join(" ", search.Expressions.Select(e => e.Name + " " + e.Value)));
+                }
+            }
+
+            var view = Profiles("query GetTcsFiltroExpressaoViewNoAssociations");
+            Assert.True(view.ExitCode == 0, view.Output);
+            Assert.Contains("\"Value\": \"SP\"", view.Output);
+            Assert.Contains("\"Condition\": \"||\"", view.Output);
         }
     }
 }
