@@ -55,7 +55,6 @@ namespace Beltaro.TCS0101.BO.DocMultimidia
                                      ChecksumConteudo = entity0.CHECKSUM_CONTEUDO,
                                      ChecksumThumbnail = entity0.CHECKSUM_THUMBNAIL,
                                      Conteudo = entity0.CONTEUDO,
-                                     IdDocumento = entity0.ID_DOCUMENTO,
                                      DescDocumento = entity0.DESC_DOCUMENTO,
                                      LxTipoDocumento = entity0.LX_TIPO_DOCUMENTO,
                                      LxTipoExtensao = entity0.LX_TIPO_EXTENSAO,

@@ -176,7 +176,26 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
                                                               UidObjetoConteudo = conteudo.UID_OBJETO_CONTEUDO,
                                                               UidObjeto = conteudo.UID_OBJETO_FK,
                                                               ConteudoXml = conteudo.CONTEUDO_XML
-                                                          }
+                                                          },
+                       TcsObjetoAutorizacaoLayoutList = from conteudo in entity0.TCS_OBJETO_AUTORIZACAO_CONTEUDO_LISTA
+                                                        let layout = conteudo.TCS_LAYOUT_AUTORIZACAO_LISTA
+                                                        where layout != null
+                                                        select new TcsObjetoAutorizacaoLayout()
+                                                        {
+                                                            ConteudoXml = conteudo.CONTEUDO_XML,
+                                                            DescLayout = layout.DESC_LAYOUT,
+                                                            Detalhes = layout.DETALHES,
+                                                            Idioma = layout.IDIOMA,
+                                                            Inativo = layout.INATIVO,
+                                                            LayoutPadrao = layout.LAYOUT_PADRAO,
+                                                            LxConteudoObjeto = conteudo.LX_CONTEUDO_OBJETO,
+                                                            LxTipoLayout = layout.LX_TIPO_LAYOUT,
+                                                            PossuiFiltro = layout.POSSUI_FILTRO,
+                                                            UidLayout = layout.UID_OBJETO_CONTEUDO,
+                                                            UidObjeto = conteudo.UID_OBJETO_FK,
+                                                            UidObjetoConteudo = conteudo.UID_OBJETO_CONTEUDO,
+                                                            UltAtualizacao = layout.ULT_ATUALIZACAO
+                                                        }
                    };
         }
 

@@ -155,5 +155,22 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
             }
         }
         private IEnumerable<TcsObjetoAutorizacaoConteudo> _TcsObjetoAutorizacaoConteudoList;
+
+        [DataMember(Name = "TcsObjetoAutorizacaoLayoutList", EmitDefaultValue = true)]
+        [Include()]
+        [XmlIgnore()]
+        public IEnumerable<TcsObjetoAutorizacaoLayout> TcsObjetoAutorizacaoLayoutList
+        {
+            get { return _TcsObjetoAutorizacaoLayoutList; }
+            set
+            {
+                if (_TcsObjetoAutorizacaoLayoutList != value)
+                {
+                    _TcsObjetoAutorizacaoLayoutList = value;
+                    RaisePropertyChanged("TcsObjetoAutorizacaoLayoutList");
+                }
+            }
+        }
+        private IEnumerable<TcsObjetoAutorizacaoLayout> _TcsObjetoAutorizacaoLayoutList;
     }
 }
