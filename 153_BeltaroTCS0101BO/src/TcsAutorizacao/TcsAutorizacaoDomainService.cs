@@ -252,16 +252,30 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
         #region [ Menus de módulo ]
 
         [Query(HasSideEffects = true)]
-        public IQueryable<LookUpTcsModuloMenuAutorizacao> GetTcsModuloMenuAutorizacaoNoAssociations()
+        public IQueryable<TcsModuloMenuAutorizacao> GetTcsModuloMenuAutorizacaoNoAssociations()
         {
             return from entity0 in this.ObjectContext.TCS_MODULO_MENU_AUTORIZACAO
-                   select new LookUpTcsModuloMenuAutorizacao()
+                   select new TcsModuloMenuAutorizacao()
                    {
                        UidModuloMenu = entity0.UID_MODULO_MENU,
                        DescModuloMenu = entity0.DESC_MODULO_MENU,
+                       OrdemNavegacao = entity0.ORDEM_NAVEGACAO,
                        UidModulo = entity0.UID_MODULO_FK,
                        DescModulo = entity0.TCS_MODULO_AUTORIZACAO.DESC_MODULO,
-                       InativoModulo = entity0.TCS_MODULO_AUTORIZACAO.INATIVO
+                       UidModuloMenuSuperior = entity0.UID_MODULO_MENU_SUPERIOR_FK,
+                       DescModuloMenuSuperior = entity0.MODULO_MENU_SUPERIOR.DESC_MODULO_MENU
+                   };
+        }
+
+        [Query(HasSideEffects = true)]
+        public IQueryable<TcsModuloAutorizacao> GetTcsModuloAutorizacaoNoAssociations()
+        {
+            return from entity0 in this.ObjectContext.TCS_MODULO_AUTORIZACAO
+                   select new TcsModuloAutorizacao()
+                   {
+                       UidModulo = entity0.UID_MODULO,
+                       DescModulo = entity0.DESC_MODULO,
+                       Inativo = entity0.INATIVO
                    };
         }
 
