@@ -237,7 +237,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 			}
 		}
 
-		VisualStateRule _DescPerfilStateRule = null;
+		VisualStateRule _DescPerfilStateRule;
 		[XmlIgnore]
 		[IgnoreDataMember]
 		public VisualStateRule DescPerfilStateRule
@@ -249,7 +249,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 			set
 			{
 				// The state rules are UI-only: excluded from XML and data contract serialization,
-				// so they are not sent across the service boundary and are reset to null on a
+				// so they are not sent across the service boundary and are reset to None on a
 				// received copy.
 				if (this._DescPerfilStateRule != value)
 				{
@@ -258,7 +258,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 				}
 			}
 		}
-		VisualStateRule _IdPerfilStateRule = null;
+		VisualStateRule _IdPerfilStateRule;
 		[IgnoreDataMember]
 		[XmlIgnore]
 		public VisualStateRule IdPerfilStateRule
@@ -276,7 +276,7 @@ namespace Beltaro.TCS0101.BO.TcsUsuario
 				}
 			}
 		}
-		VisualStateRule _UidUsuarioStateRule = null;
+		VisualStateRule _UidUsuarioStateRule;
 		[IgnoreDataMember]
 		[XmlIgnore]
 		public VisualStateRule UidUsuarioStateRule
