@@ -110,5 +110,27 @@ namespace Beltaro.TCS0101.BO
                 return context.TCS_OBJETO.Where(e => e.UID_OBJETO == uidObjeto).ToArray()
                     .Select(e => "[" + e.DESC_OBJETO + "],[" + e.CLASSE_NOME + "],[" + e.LX_TIPO_OBJETO + "]").FirstOrDefault() ?? string.Empty;
         }
+
+        static readonly object logLock = new object();
+
+        /// <summary>
+        /// Appends a line "time thread method - message" (and the error, when given) to the day's log,
+        /// Log\LogyyyyMMdd.txt in the application folder. A line with gravarLog false is a test line,
+        /// written only when the LOG_TESTES setting is "true".
+        /// </summary>
+        public static void GravaArquivo_Log(string thread, Exception erro, string metodo, string mensagem, bool gravarLog = true)
+        {
+            if (!gravarLog && System.Configuration.ConfigurationManager.AppSettings["LOG_TESTES"] != "true")
+                return;
+            lock (logLock)
+            {
+                string folder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log");
+                System.IO.Directory.CreateDirectory(folder);
+                string line = DateTime.Now.ToString("HH:mm:ss:fff") + " " + thread + " " + metodo
+                    + (string.IsNullOrEmpty(mensagem) ? "" : " - " + mensagem)
+                    + (erro == null ? "" : " - " + erro);
+                System.IO.File.AppendAllText(System.IO.Path.Combine(folder, "Log" + DateTime.Today.ToString("yyyyMMdd") + ".txt"), line + Environment.NewLine);
+            }
+        }
     }
 }
