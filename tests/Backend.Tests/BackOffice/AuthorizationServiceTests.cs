@@ -142,6 +142,18 @@ namespace Backend.Tests.BackOffice
             Assert.True(view.ExitCode == 0, view.Output);
             Assert.Contains("\"Value\": \"SP\"", view.Output);
             Assert.Contains("\"Condition\": \"||\"", view.Output);
+
+            // Deleting the first comparison leaves the second one alone, with no condition before it.
+            var delete = Profiles("submit Delete Beltaro.TCS0101.BO.TcsPerfil.TcsFiltroExpressaoView "
+                + Argument(new { Id = 1, IdFilter = 10, Condition = (string)null, Field = "FILIAIS.UF", Operator = "==", Value = "SP", ParentId = (int?)null }));
+            Assert.True(delete.ExitCode == 0, delete.Output);
+            using (var connection = new SQLiteConnection("data source=" + database))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand("SELECT COMANDO_FILTRO FROM TCS_FILTRO WHERE ID_FILTRO = 10", connection))
+                    Assert.Equal("Field FILIAIS.UF Operator == Value RJ", string.Join(" ",
+                        SerializationManager<List<EntitySearch>>.StringToObject((string)command.ExecuteScalar()).Single().Expressions.Select(e => e.Name + " " + e.Value)));
+            }
         }
     }
 }
