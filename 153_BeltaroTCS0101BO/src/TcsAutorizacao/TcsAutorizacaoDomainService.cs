@@ -176,7 +176,26 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
                                                               UidObjetoConteudo = conteudo.UID_OBJETO_CONTEUDO,
                                                               UidObjeto = conteudo.UID_OBJETO_FK,
                                                               ConteudoXml = conteudo.CONTEUDO_XML
-                                                          }
+                                                          },
+                       TcsObjetoAutorizacaoLayoutList = from conteudo in entity0.TCS_OBJETO_AUTORIZACAO_CONTEUDO_LISTA
+                                                        let layout = conteudo.TCS_LAYOUT_AUTORIZACAO_LISTA
+                                                        where layout != null
+                                                        select new TcsObjetoAutorizacaoLayout()
+                                                        {
+                                                            ConteudoXml = conteudo.CONTEUDO_XML,
+                                                            DescLayout = layout.DESC_LAYOUT,
+                                                            Detalhes = layout.DETALHES,
+                                                            Idioma = layout.IDIOMA,
+                                                            Inativo = layout.INATIVO,
+                                                            LayoutPadrao = layout.LAYOUT_PADRAO,
+                                                            LxConteudoObjeto = conteudo.LX_CONTEUDO_OBJETO,
+                                                            LxTipoLayout = layout.LX_TIPO_LAYOUT,
+                                                            PossuiFiltro = layout.POSSUI_FILTRO,
+                                                            UidLayout = layout.UID_OBJETO_CONTEUDO,
+                                                            UidObjeto = conteudo.UID_OBJETO_FK,
+                                                            UidObjetoConteudo = conteudo.UID_OBJETO_CONTEUDO,
+                                                            UltAtualizacao = layout.ULT_ATUALIZACAO
+                                                        }
                    };
         }
 
@@ -233,16 +252,30 @@ namespace Beltaro.TCS0101.BO.TcsAutorizacao
         #region [ Menus de módulo ]
 
         [Query(HasSideEffects = true)]
-        public IQueryable<LookUpTcsModuloMenuAutorizacao> GetTcsModuloMenuAutorizacaoNoAssociations()
+        public IQueryable<TcsModuloMenuAutorizacao> GetTcsModuloMenuAutorizacaoNoAssociations()
         {
             return from entity0 in this.ObjectContext.TCS_MODULO_MENU_AUTORIZACAO
-                   select new LookUpTcsModuloMenuAutorizacao()
+                   select new TcsModuloMenuAutorizacao()
                    {
                        UidModuloMenu = entity0.UID_MODULO_MENU,
                        DescModuloMenu = entity0.DESC_MODULO_MENU,
+                       OrdemNavegacao = entity0.ORDEM_NAVEGACAO,
                        UidModulo = entity0.UID_MODULO_FK,
                        DescModulo = entity0.TCS_MODULO_AUTORIZACAO.DESC_MODULO,
-                       InativoModulo = entity0.TCS_MODULO_AUTORIZACAO.INATIVO
+                       UidModuloMenuSuperior = entity0.UID_MODULO_MENU_SUPERIOR_FK,
+                       DescModuloMenuSuperior = entity0.MODULO_MENU_SUPERIOR.DESC_MODULO_MENU
+                   };
+        }
+
+        [Query(HasSideEffects = true)]
+        public IQueryable<TcsModuloAutorizacao> GetTcsModuloAutorizacaoNoAssociations()
+        {
+            return from entity0 in this.ObjectContext.TCS_MODULO_AUTORIZACAO
+                   select new TcsModuloAutorizacao()
+                   {
+                       UidModulo = entity0.UID_MODULO,
+                       DescModulo = entity0.DESC_MODULO,
+                       Inativo = entity0.INATIVO
                    };
         }
 
