@@ -1,14 +1,8 @@
 namespace Beltaro.AppPedido.BV.Pedido
 {
-	using Beltaro.AppPedido.BV.AppPedido;
-	using Beltaro.AppPedido.BV.WebCRM;
 	using Beltaro.LinqExtensions;
 	using Beltaro.Data;
-	using Beltaro.Extensions.System.ComponentModel.DataAnnotations;
-	using Beltaro.Extensions.System.ComponentModel.DataAnnotations.EditorPatterns;
-	using Beltaro.Extensions.System.ComponentModel.DataAnnotations.ModelProcessors;
 	using Beltaro.Tools;
-	using Beltaro.Utils;
 	using Beltaro.POSConector.BM;
 	using System;
 	using System.ComponentModel.Composition;
@@ -26,9 +20,6 @@ namespace Beltaro.AppPedido.BV.Pedido
 	using System.ServiceModel.DomainServices.Server.ApplicationServices;
 	using ERPMobile.Domain;
 	using TCIMobile;
-	using Beltaro.Enums.LX_STATUS_ATENDIMENTO;
-	using Beltaro.Enums.LX_TIPO_ATENDIMENTO;
-	using Beltaro.AppPedido.BV.Compensation;
 
 	// Implements application logic using the ConectorPOS context.
 	public partial class PedidoDomainService : DomainService, Beltaro.Data.IDataServiceContext

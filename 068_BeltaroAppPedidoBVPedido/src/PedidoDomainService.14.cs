@@ -1,5 +1,4 @@
 using Beltaro.Data;
-using Beltaro.MobHelper.Geral;
 using Beltaro.POSConector.BM;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

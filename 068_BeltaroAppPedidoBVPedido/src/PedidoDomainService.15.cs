@@ -2,7 +2,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.POSConector.BM;
-using Beltaro.AppPedido.BV.DtoServerToClient;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -11,11 +11,9 @@ namespace Beltaro.AppPedido.BV.Pedido
     using Beltaro.MobHelper;
     using Beltaro.MobService;
     using Beltaro.MobService.Service;
-    using Beltaro.MobService.Service.Authorization;
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.POSConector.BM;
-    using Beltaro.POSConector.Mapping;
     
     public partial class PedidoDomainService : DomainService, IDataServiceContext
     {

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace Beltaro.AppPedido.BV.Pedido {
-    using Beltaro.MobService.Hosting;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;

@@ -1,7 +1,4 @@
-using Beltaro.AppPedido.BV.Common.Exceptions;
-using Beltaro.AppPedido.BV.Common.Settings;
 using Beltaro.Data;
-using Beltaro.MobHelper.Common;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
 using Newtonsoft.Json;

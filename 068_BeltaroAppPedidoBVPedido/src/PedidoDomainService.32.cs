@@ -4,12 +4,10 @@ using Beltaro.Tools;
 using System.Data.Entity;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
-using Beltaro.Data.Operacao;
 using System.Data.Entity.Core.Objects;
 using Beltaro.Data;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.MobService.Service;
-using Beltaro.MobService.Service.Data;
 using Beltaro.POSConector.BM;
 namespace Beltaro.AppPedido.BV.Pedido {
     public partial class PedidoDomainService : DomainService, IDataServiceContext {

@@ -3,17 +3,8 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using log4net;
-using Beltaro.AppPedido.BV.Consignado;
-using Beltaro.AppPedido.BV.DataAccess;
-using Beltaro.AppPedido.BV.Pedido.Components;
 using Beltaro.AppPedido.BV.Util;
 using Beltaro.Data;
-using Beltaro.MobHelper.Errors;
-using Beltaro.MobService.Service.Util;
-using Beltaro.POSConector.BM.Complementos;
-using Beltaro.POSConector.BM.Helpers;
-using Beltaro.POSConector.BM.Util;
-using Beltaro.POSConector.Comum.POSResult;
 using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using POS_ATENDIMENTO = Beltaro.POSConector.BM.POS_ATENDIMENTO;
@@ -23,16 +14,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using AppPedidoBV;
 using AppPedidoBV.Comum;
-using Beltaro.AppPedido.BV.Pedido.Dto;
-using Beltaro.AppPedido.BV.Util.VgPReserva;
-using Beltaro.POSConector.BM.Domain;
-using Beltaro.POSConector.BM.Entities;
-using Beltaro.POSConector.BM.Enums;
-using Beltaro.POSConector.BM.Helpers.Interface;
-using Beltaro.POSConector.BM.Util.Constantes;
-using Beltaro.POSConector.BM.Validations;
-using Beltaro.Tools.Extensions;
-using POS_PAGAMENTO_VALE_PRESENTE = Beltaro.POSConector.BM.POS_PAGAMENTO_VALE_PRESENTE;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -5,7 +5,6 @@ using System.Web;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 
-using Beltaro.Utils;
 using Beltaro.Data;
 
 using Beltaro.POSConector.BM;

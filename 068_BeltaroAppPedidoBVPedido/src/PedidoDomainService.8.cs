@@ -8,8 +8,6 @@ namespace Beltaro.AppPedido.BV.Pedido
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Data;
-    using Beltaro.MobHelper.Services;
-    using Beltaro.MobHelper.Util;
     using Beltaro.Tools;
     
 

@@ -8,7 +8,6 @@ namespace Beltaro.AppPedido.BV.Pedido
     using Beltaro.Data;
     using Beltaro.MobService.Service;
     using Beltaro.Tools;
-    using Beltaro.Tools.Exceptions;
     using log4net;
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Server;

@@ -10,7 +10,6 @@ namespace Beltaro.AppPedido.BV.Pedido
 	using System.Data.Entity;
 	using System.Runtime.Serialization;
 	using Beltaro.MobService.Service;
-	using Beltaro.Data.DataModel;
 	using Beltaro.POSConector.BM;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;

@@ -14,7 +14,6 @@ namespace Beltaro.AppPedido.BV.Pedido
     using System.Xml.Serialization;
     using Beltaro.Tools;
     using System.Net.Http;
-    using Beltaro.MobHelper.Publication.Configurations;
     using Newtonsoft.Json;
     using Beltaro.POSConector;
     using Beltaro.POSConector.BM;

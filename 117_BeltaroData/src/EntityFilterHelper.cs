@@ -42,7 +42,7 @@ namespace Beltaro.Data
             return JExpressionToEntitySql((ObjectContext)null, jExpression, parameters);
         }
 
-        public static string JExpressionToEntitySql(System.Data.Entity.DbContext context, string jExpression, List<Ef6.ObjectParameter> parameters)
+        public static string JExpressionToEntitySql(this System.Data.Entity.DbContext context, string jExpression, List<Ef6.ObjectParameter> parameters)
         {
             List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
             System.Data.Entity.Core.Metadata.Edm.MetadataWorkspace workspace = context == null ? null : ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.MetadataWorkspace;

@@ -5,7 +5,6 @@ namespace Beltaro.AppCliente.BV.Cliente
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.DB.EntityFramework.Entities;
     using Beltaro.Tools;
     using Beltaro.MobService.Service;
     using Beltaro.MobHelper;

@@ -1,15 +1,7 @@
 using Beltaro.Data;
 using Beltaro.Entities;
 using Beltaro.MobHelper;
-using Beltaro.MobService.Model.Contract.Request;
-using Beltaro.MobService.Model.Contract.Response;
-using Beltaro.MobService.Model.Entidades;
-using Beltaro.MobService.Model.Entidades.PagedViewDto;
 using Beltaro.MobService.Service;
-using Beltaro.MobService.Service.Cache;
-using Beltaro.POSConector.BM.Add_OnsNaCore.Bonificacao;
-using Beltaro.POSConector.BM.Add_OnsNaCore.Cliente;
-using Beltaro.POSConector.BM.BMs.Regras_de_Negocio;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using System;

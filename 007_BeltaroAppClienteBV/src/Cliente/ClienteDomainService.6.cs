@@ -13,7 +13,6 @@ namespace Beltaro.AppCliente.BV.Cliente {
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.AppCliente.BV;
-    using Beltaro.Data.Metadata;
 
 
     public partial class ClienteDomainService : DomainService, IDataServiceContext {

@@ -8,9 +8,7 @@ namespace Beltaro.AppCliente.BV.Cliente
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using Beltaro.Tools;
-    using Beltaro.MobService.BLL;
     using System.Linq;
-    using Beltaro.MobService.BLL.Seguranca;
 
     /// <summary>
     /// Loyalty points keyed by customer tax id plus occurrence date; EdmName is empty, so it is not

@@ -1,5 +1,4 @@
 using Beltaro.AppCliente.BV.Cliente;
-using Beltaro.Entities.CRM;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

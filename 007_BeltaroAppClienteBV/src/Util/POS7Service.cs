@@ -1,5 +1,4 @@
 using Beltaro.AppCliente.BV.Cliente;
-using Beltaro.MVC;
 using System;
 using System.Collections.Generic;
 using System.Linq;

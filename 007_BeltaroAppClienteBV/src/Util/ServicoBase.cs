@@ -1,7 +1,6 @@
 using Beltaro.AppCliente.BV.Cliente;
 using Beltaro.MobHelper;
 using Beltaro.MobService.Service;
-using Beltaro.MobService.Util;
 using Beltaro.Tools;
 using log4net;
 using Newtonsoft.Json.Linq;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Tools;
 using Beltaro.POSConector.BM;
-using Beltaro.POSConector.BM.DataObjects;
 using Beltaro.Data;
 
 namespace Beltaro.POSClienteVarejo.BV.Domains

@@ -6,7 +6,6 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo {
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using Beltaro.POSConector.BM.POSClienteVarejo;
     using Beltaro.Tools;
     
     

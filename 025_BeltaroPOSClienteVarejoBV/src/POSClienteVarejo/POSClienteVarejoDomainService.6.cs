@@ -11,14 +11,11 @@ using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.Data;
 
-using Beltaro.POSClienteVarejo.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Helpers;
 using System.Transactions;
 using System.Web.Resources;
 using System.Resources;
 using System.Linq.Expressions;
-using Beltaro.POSClienteVarejo.BM.Entities;
 using Beltaro.POSConector.BM;
 
 namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo

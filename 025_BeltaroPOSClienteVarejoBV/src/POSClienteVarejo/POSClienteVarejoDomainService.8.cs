@@ -1,7 +1,6 @@
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POSConector.BM;
-using Beltaro.POSConector.BM.State;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -11,7 +11,6 @@ using Beltaro.Tools;
 using Beltaro.POSConector.BM;
 using Beltaro.AppConsultaStkPreco.BV.Util;
 using System.Data.SqlClient;
-using BSLog = Beltaro.Tools.BSLog;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;

@@ -2,7 +2,6 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 {
     using Beltaro.POSConector.BM;
     using Beltaro.Data;
-	using Beltaro.Data.Validation;
 	using Beltaro.Tools;
 	using Beltaro.MobHelper;
 	using System;

@@ -16,18 +16,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Linq.Expressions;
     using Beltaro.Tools;
-    using Beltaro.Extensions;
-    using Beltaro.AppPDV.Class;
-    using Beltaro.AppPDV.Class.App;
-    using Beltaro.AppConsultaStkPreco.BE;
-    using Beltaro.AppConsultaStkPreco.BE.ArtigoStkPreco;
-    using Beltaro.Tools.Classes;
-    using Beltaro.Tools.Filter;
     using Beltaro.LinqExtensions;
-    using Beltaro.AppConsultaStkPreco.BE.ArtigoStkPreco.Metadata;
-    using Beltaro.AppPDV.Class.Interfaces;
-    using Beltaro.AppPDV.BE.MetaDados;
-    using Beltaro.AppPDV.BE.Outros;
     using Beltaro.Data;
 
     #endregion Usings

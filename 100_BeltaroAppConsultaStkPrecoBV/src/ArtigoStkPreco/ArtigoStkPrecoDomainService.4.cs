@@ -1,11 +1,8 @@
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
 using Beltaro.Tools;
-using Beltaro.Tools.ExceptionManagement;
-using Beltaro.Tools.Extensions;
 using Newtonsoft.Json;
 using Beltaro.POSConector.BM;
-using Beltaro.POSConector.BM.Server.Domain.BV.Operacoes;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -15,12 +12,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel;
 using System.Linq.Expressions;
-using Beltaro.Tools.DomainServices.Models;
 using System.Diagnostics.CodeAnalysis;
-using Beltaro.AppConsultaStkPreco.BV.ArtigoConta;
 using Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco;
-using Beltaro.AppConsultaStkPreco.BV.ArtigoRelacionado;
-using Beltaro.AppConsultaStkPreco.BV.ArtigoVariante;
 namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 {
     #region DomainService

@@ -14,8 +14,6 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
     using Beltaro.Tools;
     using data = Beltaro.Data;
     using Beltaro.Data;
-    using Beltaro.Data.ComponentOptions;
-    using Beltaro.Data.Core;
 
 
     public partial class ArtigoStkPrecoDomainService  : DomainService, IDataServiceContext

@@ -7,10 +7,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Server;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Beltaro.AppPDV.Class.Interfaces;
     using Beltaro.Tools;
-    using Beltaro.Tools.Classes;
-    using Beltaro.Tools.Filter;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.ServiceModel;

@@ -1,5 +1,4 @@
 using Beltaro.Tools;
-using Beltaro.Data.Bases;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -5,7 +5,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Interfaces;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq.Expressions;

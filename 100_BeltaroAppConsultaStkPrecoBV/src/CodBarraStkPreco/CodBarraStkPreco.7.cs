@@ -13,7 +13,6 @@ using Beltaro.MobHelper;
 using Beltaro.POSConector.BM;
 using System.ComponentModel;
 using Beltaro.LinqExtensions;
-using Beltaro.LinqExtensions.Bridge;
 using System.ComponentModel.Composition;
 
 

@@ -1,5 +1,3 @@
-using Beltaro.MobService.Service.Request;
-using Beltaro.MobService.Service.Response;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Net.Http.Headers;
