@@ -56,12 +56,12 @@ namespace System.ServiceModel.DomainServices.Hosting
 namespace System.ServiceModel.DomainServices
 {
     /// <summary>Names a domain service for client code generation; CodeProcessor post-processes the generated code.</summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false, Inherited = true)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
     public sealed class DomainIdentifierAttribute : Attribute
     {
-        public DomainIdentifierAttribute(string name)
+        public DomainIdentifierAttribute(string identifier)
         {
-            Name = name;
+            Name = identifier;
         }
 
         public string Name { get; }
