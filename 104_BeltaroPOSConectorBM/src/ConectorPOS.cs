@@ -14,7 +14,7 @@ namespace Beltaro.POSConector.BM
     /// ContextStartEvents.Load runs on every new context; SaveChanges runs ContextEvents'
     /// hooks around the save.
     /// </summary>
-    public class ConectorPOS : DbContext
+    public partial class ConectorPOS : DbContext
     {
         static ConectorPOS()
         {

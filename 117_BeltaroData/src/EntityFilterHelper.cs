@@ -60,7 +60,7 @@ namespace Beltaro.Data
         /// Describes the properties of the EDM entity entityName of the model, each with its path
         /// under parentDataPath ("PARENT.COLUMN"), for the clients' filter builders.
         /// </summary>
-        public static List<BmMetaDataProperty> GetBmEntityProperties(System.Data.Entity.DbContext context, string entityName, string parentDataPath)
+        public static List<BmMetaDataProperty> GetBmEntityProperties(this System.Data.Entity.DbContext context, string entityName, string parentDataPath)
         {
             System.Data.Entity.Core.Metadata.Edm.MetadataWorkspace workspace = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.MetadataWorkspace;
             System.Data.Entity.Core.Metadata.Edm.EntityType type = workspace.GetItems<System.Data.Entity.Core.Metadata.Edm.EntityType>(System.Data.Entity.Core.Metadata.Edm.DataSpace.CSpace).FirstOrDefault(e => e.Name == entityName);
@@ -183,6 +183,12 @@ namespace Beltaro.Data
         {
             entitySearchList.GetEntityQueryExpression(ref query, queryParameters, edmParentEntityName, alias, level);
         }
+
+        /// <summary>The same filter asked of the context the query runs on.</summary>
+        public static void GetEntityQueryExpression(this System.Data.Entity.DbContext context, List<EntitySearch> entitySearchList, ref string query, List<Ef6.ObjectParameter> queryParameters, string edmParentEntityName = "", string alias = "it")
+        {
+            entitySearchList.GetEntityQueryExpression(ref query, queryParameters, edmParentEntityName, alias);
+        }
     }
 
     /// <summary>
@@ -208,7 +214,7 @@ namespace Beltaro.Data
         /// Initializes a domain service called in process, without a request: the operation is a
         /// submit and the services resolve to the domain service itself.
         /// </summary>
-        public static void Initialize(System.ServiceModel.DomainServices.Server.DomainService domainService)
+        public static void Initialize(this System.ServiceModel.DomainServices.Server.DomainService domainService)
         {
             domainService.Initialize(new System.ServiceModel.DomainServices.Server.DomainServiceContext(new SelfServiceProvider(domainService), System.ServiceModel.DomainServices.Server.DomainOperationType.Submit));
         }

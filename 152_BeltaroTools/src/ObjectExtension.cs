@@ -209,7 +209,7 @@ namespace Beltaro.Tools
         /// <summary>
         /// Names of the key properties ([Key]) of the type, in declaration order.
         /// </summary>
-        public static IEnumerable<string> GetKeyProperties(this Type type)
+        public static List<string> GetKeyProperties(this Type type)
         {
             return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
                        .Where(p => p.GetCustomAttributes(typeof(System.ComponentModel.DataAnnotations.KeyAttribute), true).Length > 0)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Tools;
+using Beltaro.POSConector.BM.Domains;
 
 namespace Beltaro.AppLojaSetup.BV.Domains
 {

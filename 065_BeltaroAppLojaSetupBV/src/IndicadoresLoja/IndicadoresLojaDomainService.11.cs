@@ -2,7 +2,6 @@ using System.Data;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using LinqExtensions;
 using Beltaro.Data;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
@@ -13,6 +12,7 @@ using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;
 using System.Transactions;
 using log4net;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
 {

@@ -8,6 +8,7 @@ using Beltaro.Data;
 using Beltaro.Entities;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
 {
@@ -74,10 +75,10 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
                 IdTabPreco = entity0.ID_TAB_PRECO,
                 LxHash = entity0.LX_HASH,
                 LxStatusAtendimento = entity0.LX_STATUS_ATENDIMENTO,
-                LxStatusAtendimentoName = ((((int?)entity0.LX_STATUS_ATENDIMENTO) == ((int?)ValoresStatusAtendimento.Encerrado)) ? "Atendimento Concluido" : ((((int?)entity0.LX_STATUS_ATENDIMENTO) == ((int?)ValoresStatusAtendimento.EmExecucao)) ? "Atendimento em Andamento" : ((((int?)entity0.LX_STATUS_ATENDIMENTO) == ((int?)ValoresStatusAtendimento.Suspenso)) ? "Atendimento Suspenso" : ((((int?)entity0.LX_STATUS_ATENDIMENTO) == ((int?)ValoresStatusAtendimento.Indefinido)) ? "Indefinido" : "")))),
+                LxStatusAtendimentoName = ((((int?)entity0.LX_STATUS_ATENDIMENTO) == ((int?)Beltaro.POSConector.BM.Enums.TATENDIMENTO_STATUS.ATENDIMENTO_CONCLUIDO)) ? "Atendimento Concluido" : ((((int?)entity0.LX_STATUS_ATENDIMENTO) == ((int?)Beltaro.POSConector.BM.Enums.TATENDIMENTO_STATUS.ATENDIMENTO_EM_ANDAMENTO)) ? "Atendimento em Andamento" : ((((int?)entity0.LX_STATUS_ATENDIMENTO) == ((int?)Beltaro.POSConector.BM.Enums.TATENDIMENTO_STATUS.ATENDIMENTO_SUSPENSO)) ? "Atendimento Suspenso" : ((((int?)entity0.LX_STATUS_ATENDIMENTO) == ((int?)Beltaro.POSConector.BM.Enums.TATENDIMENTO_STATUS.INDEFINIDO)) ? "Indefinido" : "")))),
                 LxStatusRegistro = entity0.LX_STATUS_REGISTRO,
                 LxTipoAtendimento = entity0.LX_TIPO_ATENDIMENTO,
-                LxTipoAtendimentoName = ((((int?)entity0.LX_TIPO_ATENDIMENTO) == ((int?)ValoresTipoAtendimento.Devolucao)) ? "Devolucao" : ((((int?)entity0.LX_TIPO_ATENDIMENTO) == ((int?)ValoresTipoAtendimento.Indefinido)) ? "Indefinido" : ((((int?)entity0.LX_TIPO_ATENDIMENTO) == ((int?)ValoresTipoAtendimento.Venda)) ? "Venda" : ((((int?)entity0.LX_TIPO_ATENDIMENTO) == ((int?)ValoresTipoAtendimento.VendaNotaManual)) ? "Venda Nota Manual" : "")))),
+                LxTipoAtendimentoName = ((((int?)entity0.LX_TIPO_ATENDIMENTO) == ((int?)Beltaro.POSConector.BM.Enums.TATENDIMENTO_TIPO.FISCAL_DEVOLUCAO)) ? "Devolucao" : ((((int?)entity0.LX_TIPO_ATENDIMENTO) == ((int?)Beltaro.POSConector.BM.Enums.TATENDIMENTO_TIPO.INDEFINIDO)) ? "Indefinido" : ((((int?)entity0.LX_TIPO_ATENDIMENTO) == ((int?)Beltaro.POSConector.BM.Enums.TATENDIMENTO_TIPO.FISCAL_VENDA)) ? "Venda" : ((((int?)entity0.LX_TIPO_ATENDIMENTO) == ((int?)Beltaro.POSConector.BM.Enums.TATENDIMENTO_TIPO.FISCAL_VENDA_NOTA_AVULSA)) ? "Venda Nota Manual" : "")))),
                 LxTipoFiscal = entity0.LX_TIPO_FISCAL,
                 NomeClienteVarejo = entity0.NOME_CLIENTE_VAREJO,
                 NumeroAtendimento = entity0.NUMERO_ATENDIMENTO,

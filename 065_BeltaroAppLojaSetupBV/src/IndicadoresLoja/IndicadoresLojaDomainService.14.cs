@@ -7,6 +7,7 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
+    using Beltaro.LinqExtensions.Dynamic;
 
     /// <summary>
     /// Contexto
@@ -33,9 +34,8 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
             var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<Beltaro.Tools.EntitySearch>() : Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
             string whereCondition = string.Empty;
             List<System.Data.Entity.Core.Objects.ObjectParameter> resultParameter = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
-            // Filters from GetExcludedFilters are adjusted first, then array-string filters are
-            // rewritten by data key index. The result replaces the list used below.
-            entitySearch = Beltaro.Tools.EntitySearch.GetModifiedArrayStringsFilterDatakeyIndex(Beltaro.Tools.EntitySearch.AdjustExcludedFilters(entitySearch, this.GetExcludedFilters()));
+            // Filters from GetExcludedFilters are marked excluded in the list used below.
+            Beltaro.Tools.EntitySearch.AdjustExcludedFilters(entitySearch, this.GetExcludedFilters());
             // Client field names are mapped to the data key of PosPedido before the condition is
             // built.
             List<Beltaro.Tools.EntitySearch> l = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(PosPedido), true);

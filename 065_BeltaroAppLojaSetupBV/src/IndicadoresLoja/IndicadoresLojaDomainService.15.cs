@@ -12,6 +12,7 @@ using Beltaro.Entities;
 using Beltaro.POSConector.BM;
 using Beltaro.Data;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
 {

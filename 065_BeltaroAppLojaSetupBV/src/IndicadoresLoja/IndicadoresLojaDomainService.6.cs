@@ -7,14 +7,6 @@ using System.Linq.Expressions;
 using System.Collections;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.PersistenceLayer;
-using Beltaro.Data.Extensions;
-using Beltaro.Entities.Log;
-using Beltaro.Entities.Log.Extensions;
-using Beltaro.Entities.Public;
-using Beltaro.Entities.Public.Extensions;
-using Beltaro.Entities.System;
-using Beltaro.Entities.System.Extensions;
 
 namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
 {
@@ -320,9 +312,9 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
         	// The key search is built by hand as a single PropertyName, Operator "==",
         	// ConstantValue triple, then serialized into the same string format the cached and
         	// by-example searches use.
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimento"));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
         	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, idAtendimento));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idAtendimento));
         	definition.Add(searchQuery);
         	string definitionString = SerializationManager<List<EntitySearch>>.ObjectToString(definition);
         	// Only the first match is returned; null when no row has this key. The lookup goes
@@ -337,9 +329,9 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
         {
         	List<EntitySearch> definition = new List<EntitySearch>();
         	EntitySearch searchQuery = new EntitySearch("LjvAtendimentoItem");
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoItem1"));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoItem1"));
         	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, idAtendimentoItem1));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idAtendimentoItem1));
         	definition.Add(searchQuery);
         	string definitionString = SerializationManager<List<EntitySearch>>.ObjectToString(definition);
         	LjvAtendimentoItem result = GetLjvAtendimentoItemByEntitySearchNoAssociations(definitionString, "").Select(r => r).FirstOrDefault();
@@ -351,9 +343,9 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
         {
         	List<EntitySearch> definition = new List<EntitySearch>();
         	EntitySearch searchQuery = new EntitySearch("LjvAtendimentoVendedor");
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoVendedor"));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoVendedor"));
         	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, idAtendimentoVendedor));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idAtendimentoVendedor));
         	definition.Add(searchQuery);
         	string definitionString = SerializationManager<List<EntitySearch>>.ObjectToString(definition);
         	LjvAtendimentoVendedor result = GetLjvAtendimentoVendedorByEntitySearchNoAssociations(definitionString, "").Select(r => r).FirstOrDefault();
@@ -365,9 +357,9 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
         {
         	List<EntitySearch> definition = new List<EntitySearch>();
         	EntitySearch searchQuery = new EntitySearch("PosPedido");
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedido"));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedido"));
         	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, idChavePedido));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedido));
         	definition.Add(searchQuery);
         	string definitionString = SerializationManager<List<EntitySearch>>.ObjectToString(definition);
         	PosPedido result = GetPosPedidoByEntitySearchNoAssociations(definitionString, "").Select(r => r).FirstOrDefault();
@@ -379,9 +371,9 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
         {
         	List<EntitySearch> definition = new List<EntitySearch>();
         	EntitySearch searchQuery = new EntitySearch("PosPedidoVendedor");
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedidoVendedor"));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedidoVendedor"));
         	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, idChavePedidoVendedor));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedidoVendedor));
         	definition.Add(searchQuery);
         	string definitionString = SerializationManager<List<EntitySearch>>.ObjectToString(definition);
         	PosPedidoVendedor result = GetPosPedidoVendedorByEntitySearchNoAssociations(definitionString, "").Select(r => r).FirstOrDefault();
@@ -399,16 +391,16 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
         	// Each condition is a PropertyName, Operator, ConstantValue triple added in that
         	// order; the property names are strings and must match the entity's property names
         	// exactly, so renaming a property breaks this lookup without a compile error.
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdMetaValor"));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdMetaValor"));
         	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, idMetaValor));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idMetaValor));
         	// The "&&" connector joins the two property tests into one search, so a target matches
         	// only when both IdMetaValor and IdVendedor are equal to the arguments. Without it the
         	// second triple would not be combined with the first.
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Connector, "&&"));
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdVendedor"));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdVendedor"));
         	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, idVendedor));
+        	searchQuery.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idVendedor));
         	definition.Add(searchQuery);
         	string definitionString = SerializationManager<List<EntitySearch>>.ObjectToString(definition);
         	LjvMetaVendedor result = GetLjvMetaVendedorByEntitySearchNoAssociations(definitionString, "").Select(r => r).FirstOrDefault();

@@ -13,6 +13,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.Xml.Serialization;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
 {
@@ -38,7 +39,7 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
             EntitySearch.AdjustExcludedFilters(entitySearches, GetExcludedFilters());
             // This maps the client's field names to data keys of LjvAtendimento, so the expression
             // built next refers to this entity's columns.
-            entitySearches = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LjvAtendimento), generateValueTypeFilterKey: true);
+            entitySearches = EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(LjvAtendimento), true);
             
             // The filter is appended into entityFilter by reference, and its values are added to
             // listObjParams. The JSON filter below adds to the same list, so parameter names from

@@ -5,10 +5,10 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 
-using Beltaro.AppLojaSetup.BV.PosPedidos;
 using Beltaro.Data;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
 {

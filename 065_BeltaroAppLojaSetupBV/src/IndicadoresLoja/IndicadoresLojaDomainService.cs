@@ -20,7 +20,7 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja {
     // Implements application logic using the ConectorPOS context.
     [EnableClientAccess()]
     [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewIndicadoresLojaDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    public class IndicadoresLojaDomainService : DomainService, Beltaro.Data.IDataServiceContext {
+    public partial class IndicadoresLojaDomainService : DomainService, Beltaro.Data.IDataServiceContext {
         private bool _isInitialized;
                 
         #region Connection Variables
@@ -124,7 +124,7 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja {
 
             if (changeSetEntries.Count == 0) return null;
 
-            ServiceExtensions.Initialize<IndicadoresLojaDomainService>(this);
+            this.Initialize();
 
 
             _keyMappings.Clear();
@@ -240,7 +240,7 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja {
             // With no DomainServiceContext, ServiceExtensions.Initialize prepares the instance for
             // calls made outside a hosted request.
             if (context == null)
-                ServiceExtensions.Initialize<IndicadoresLojaDomainService>(this);
+                this.Initialize();
             else
                 this.Initialize(context);
             this.Submit(new ChangeSet(Entries));
@@ -256,7 +256,7 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja {
             }
 
             if (context == null)
-                ServiceExtensions.Initialize<IndicadoresLojaDomainService>(this);
+                this.Initialize();
             else
                 this.Initialize(context);
             this.Submit(new ChangeSet(Entries));

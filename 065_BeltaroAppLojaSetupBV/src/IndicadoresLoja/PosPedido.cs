@@ -21,7 +21,7 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[PosPedido];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[POS_PEDIDO];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
 	[Export(typeof(object))]
 	[System.ComponentModel.Composition.ExportMetadata("ImplementationName",  "Beltaro.AppLojaSetup.BV.IndicadoresLoja.PosPedido" )]	
-	public class PosPedido : Entity
+	public partial class PosPedido : Entity
 	{
  
 		#region Attributes

@@ -7,9 +7,6 @@ using System.Xml.Serialization;
 
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Layer;
-using Beltaro.Linq.Extensions;
-using BeltaroJsonResult = BeltaroMessageRules.BeltaroJsonResult;
 
 
 namespace Beltaro.AppLojaSetup.BV.ParametrosLoja

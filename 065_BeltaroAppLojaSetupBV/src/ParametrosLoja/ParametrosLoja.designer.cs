@@ -13,6 +13,7 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
     using Beltaro.Tools;
     using Beltaro.Entities;
     using Beltaro.Data;
+    using Beltaro.LinqExtensions.Dynamic;
 			using Beltaro.MobService.Service;
 		using Beltaro.MobService.Model;
 	using Beltaro.POSConector.BM;

@@ -3,14 +3,10 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.MobService.Model.DTO;
 using Beltaro.POSConector.BM;
-using Beltaro.Data.TypedLinq;
-using Beltaro.MobService.Model.Util;
 using System.Data.Entity.Core.Objects;
 using System.Linq;
-using Beltaro.Entities.Lts;
-using Beltaro.MobService.Service.Servicos.Mobile;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 {
@@ -19,14 +15,14 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 	public partial class ParametrosLojaDomainService : DomainService, IDataServiceContext
 	{
 		[IgnoreAttribute]
-		public IQueryable<Beltaro.Entities.Lts.PosParametroLoja> GetPagedPosParametroLoja(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
+		public IQueryable<PosParametroLoja> GetPagedPosParametroLoja(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
 		{
 			string sEntityQuery = string.Empty;
 			List<ObjectParameter> lParameters = new List<ObjectParameter>();
 
 			var eqList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			EntitySearch.AdjustExcludedFilters(eqList, GetExcludedFilters());
-			var aeqList = EntitySearch.ReplaceFieldToFilterDataKey(eqList, typeof(Beltaro.Entities.Lts.PosParametroLoja), true);
+			var aeqList = EntitySearch.ReplaceFieldToFilterDataKey(eqList, typeof(PosParametroLoja), true);
 			aeqList.GetEntityQueryExpression(ref sEntityQuery, lParameters);
 
 			if (!jEntitySearch.IsNullOrEmpty())

@@ -8,6 +8,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 {

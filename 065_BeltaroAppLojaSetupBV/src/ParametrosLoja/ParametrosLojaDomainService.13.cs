@@ -5,6 +5,7 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
     using Beltaro.Data;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Hosting;
+    using Beltaro.LinqExtensions.Dynamic;
 
     /// <summary>
     /// Class ParametrosLojaDomainService.

@@ -4,8 +4,6 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 
     using System.ComponentModel.DataAnnotations;
 
-    using Beltaro.AppLojaSetup.BM;
-    using Beltaro.AppLojaSetup.Entities;
     using Beltaro.Data;
     using Beltaro.Tools;
     using System.ServiceModel.DomainServices.Hosting;
@@ -31,11 +29,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             // A new list is built on every call, so callers get their own copy to change. When
             // nothing is disabled in either table, the result is an empty list and never null.
             System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
-            // The cast needs the model returned by GetEDM to be a NorleBexSetupEDM. Any other
-            // model type throws InvalidCastException here before any entry is added. The argument
-            // is the table name, and the entries in the returned array are qualified as
+            // The argument is the table name, and the entries in the returned array are qualified as
             // "TABLE.COLUMN". Every Contains check below compares against that qualified form.
-            string[] excludePropertySet = ((NorleBexSetupEDM)this.GetEDM()).GetFilteringDisabledList("POS_SETUP_LOJA");
+            string[] excludePropertySet = this.GetEDM().GetFilteringDisabledList("POS_SETUP_LOJA");
             // An empty array skips all of the checks below. Without it the result would be the
             // same, only slower, since every Contains would return false.
             if ((excludePropertySet.Length != 0))
@@ -867,10 +863,10 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
                     list.Add("PosParametroLoja|POS_SETUP_LOJA.REQUEST_TIMEOUT_RESHOP");
                 }
             }
-            // The model is fetched again for the second table, and the same cast rule applies. The
+            // The model is fetched again for the second table. The
             // store-parameter entries above are already in the list when this runs, so this
             // table's entries always follow them.
-            string[] excludePropertySet2 = ((NorleBexSetupEDM)this.GetEDM()).GetFilteringDisabledList("POS_OPERACAO_VENDA");
+            string[] excludePropertySet2 = this.GetEDM().GetFilteringDisabledList("POS_OPERACAO_VENDA");
             // As with the first table, an empty disabled set adds nothing for this table.
             if ((excludePropertySet2.Length != 0))
             {

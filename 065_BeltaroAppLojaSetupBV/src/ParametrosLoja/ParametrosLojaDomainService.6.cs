@@ -24,9 +24,8 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
         public void AddEntitySearchId(Guid entitySearchId, string searchDefinition)
         {
             // The Guid's string form is the cache key, so Add, Remove and every ByEntitySearchId
-            // query must format it the same way or lookups miss. The 8 is passed through to
-            // WebCacheHelper unchanged.
-            WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, 8, null);
+            // query must format it the same way or lookups miss. The definition is kept 8 hours.
+            WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, 8);
         }
 
         /// <summary>Remove um identificador de busca do cache.</summary>
@@ -34,7 +33,7 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
         [Ignore]
         public void RemoveEntitySearchId(Guid entitySearchId)
         {
-            WebCacheHelper.RemoveWebCache(entitySearchId.ToString(), null);
+            WebCacheHelper.RemoveWebCache(entitySearchId.ToString());
         }
 
         #endregion
@@ -128,10 +127,10 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             var entitySearch = new EntitySearch("PosParametroLoja");
             // "CodLoja" is a property name matched as text, so renaming the entity property
             // without changing this string breaks the lookup.
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodLoja"));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ComparisonCondition, "=="));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodLoja"));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // codLoja goes in as given; a null or empty key is not checked here.
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, codLoja));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codLoja));
             entitySearchList.Add(entitySearch);
             var searchString = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchList);
 
@@ -148,9 +147,9 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
             var entitySearchList = new List<EntitySearch>();
             var entitySearch = new EntitySearch("POSOperacaoVenda");
             // "OperacaoVenda" must match the entity property name exactly, as with CodLoja above.
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "OperacaoVenda"));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ComparisonCondition, "=="));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, operacaoVenda));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "OperacaoVenda"));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, operacaoVenda));
             entitySearchList.Add(entitySearch);
             var searchString = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchList);
 

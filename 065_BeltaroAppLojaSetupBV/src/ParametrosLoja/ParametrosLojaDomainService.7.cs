@@ -10,6 +10,7 @@ using Beltaro.POSConector.BM;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 {

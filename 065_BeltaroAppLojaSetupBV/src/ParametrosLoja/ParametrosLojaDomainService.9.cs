@@ -4,6 +4,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 {

@@ -19,6 +19,7 @@ using Beltaro.POSConector.BM;
 using System.Collections;
 using System.Data.Entity.Core.Objects;
 using Newtonsoft.Json;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 {

@@ -14,15 +14,6 @@ namespace Beltaro.AppLojaSetup.BV.ParametrosLoja
 	/// <summary>
 	/// Informações sobre loja
 	/// </summary>
-	[Serializable()]
-	[BeltaroPublicationView(
-			PrimaryKeys="POS_SETUP_LOJA.COD_LOJA",
-			IsUpdatable=false,
-			EdmName="Beltaro.POSConector.BM.ConectorPOS")]
-	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[PosParametroLoja];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[POS_SETUP_LOJA];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
-	[DataContract(IsReference = false, Name = "PosParametroLoja")]
-	[Export(typeof (object))]
-	[ExportMetadata("ImplementationName", "Beltaro.AppLojaSetup.BV.ParametrosLoja.PosParametroLoja")]
 	public partial class PosParametroLoja : Entity
 	{
 		#region Cache Information

@@ -17,8 +17,6 @@ namespace Beltaro.AppLojaSetup.BV.VendedoresLoja
     using System.ServiceModel.DomainServices.Server;
     using System.Linq.Expressions;
     using Beltaro.Tools;
-    using Beltaro.Tools.Controls;
-    using Beltaro.Tools.DomainServices;	
     using System.Data.Entity;
     using System.Transactions;
     using System.Data.Entity.Core.Objects;
@@ -30,9 +28,9 @@ namespace Beltaro.AppLojaSetup.BV.VendedoresLoja
     using System.Data.Entity.Migrations;
     using Beltaro.MobService.Model;
     using Beltaro.MobService.Service;
-    using Beltaro.Data.ErpMobile;
     using Beltaro.LinqExtensions;
     using System.Net.Http;
+    using Beltaro.LinqExtensions.Dynamic;
     
     [EnableClientAccess()]
     // 'Processor' generated meta data file attribute.
@@ -168,7 +166,7 @@ namespace Beltaro.AppLojaSetup.BV.VendedoresLoja
             // An empty batch returns null instead of an empty list and skips initialization
             // altogether.
             if (changeSetEntries.Count == 0) return null;
-            this.Initialize(this);
+            this.Initialize();
             // The mappings list is a field that is reused for each batch, so it is cleared here.
             // The returned list is that same instance, and the next call empties it.
             _keyMappings.Clear();
@@ -279,7 +277,7 @@ namespace Beltaro.AppLojaSetup.BV.VendedoresLoja
             var entries = new[] { new ChangeSetEntry(0, changedEntity, originalEntity, (DomainOperation)Enum.Parse(typeof(DomainOperation), operation.ToString())) { HasMemberChanges = true }};
             // A null context makes the service act as its own context.
             if (context == null)
-                this.Initialize(this);
+                this.Initialize();
             else this.Initialize(context);
             this.Submit(new ChangeSet(entries));
         }
@@ -297,7 +295,7 @@ namespace Beltaro.AppLojaSetup.BV.VendedoresLoja
                     (DomainOperation)Enum.Parse(typeof(DomainOperation), entityChanges[x].Operation.ToString())) { HasMemberChanges = true });
             }
             if (context == null)
-                this.Initialize(this);
+                this.Initialize();
             else this.Initialize(context);
             this.Submit(new ChangeSet(entries));
         }

@@ -1,0 +1,6 @@
+namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
+{
+    public partial class Indicador : Beltaro.Data.Entity
+    {
+    }
+}
