@@ -575,7 +575,7 @@ namespace Beltaro.AppConfigManager.BV.QrcodePage
             // matches.
             List<EntitySearch> entitySearchExp = new List<EntitySearch>();
             EntitySearch entSearch = new EntitySearch("Qrcode");
-            entSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ColumnName, "IdQrcode"));
+            entSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdQrcode"));
             entSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             entSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idQrcode));
             entitySearchExp.Add(entSearch); 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Entity;
 using System.Transactions;
@@ -725,9 +726,9 @@ namespace Beltaro.AppConfigManager.BV.SelfHost
 			List<EntitySearch> serializedEntitySearch = new List<EntitySearch>();
 
 			EntitySearch entitySearch = new EntitySearch("ConfigResult");
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Filter, "IdLojaConfig"));  // Using IdLojaConfig as entity Key
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdLojaConfig"));  // Using IdLojaConfig as entity Key
 			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Param, idLojaConfig));    // Using the idLojaConfig passed as method argument
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idLojaConfig));    // Using the idLojaConfig passed as method argument
 			serializedEntitySearch.Add(entitySearch);
 
 			string serializedEntitySearchStr = SerializationManager<List<EntitySearch>>.ObjectToString(serializedEntitySearch);
@@ -744,9 +745,9 @@ namespace Beltaro.AppConfigManager.BV.SelfHost
 			List<EntitySearch> serializedEntitySearch = new List<EntitySearch>();
 
 			EntitySearch entitySearch = new EntitySearch("SetupConfig");
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Filter, "IdSetupConfig"));  // Using IdSetupConfig as entity Key
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdSetupConfig"));  // Using IdSetupConfig as entity Key
 			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Param, idSetupConfig));    // Using the idSetupConfig passed as method argument
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idSetupConfig));    // Using the idSetupConfig passed as method argument
 			serializedEntitySearch.Add(entitySearch);
 
 			string serializedEntitySearchStr = SerializationManager<List<EntitySearch>>.ObjectToString(serializedEntitySearch);
