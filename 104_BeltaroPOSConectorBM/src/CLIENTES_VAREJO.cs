@@ -242,6 +242,15 @@ namespace Beltaro.POSConector.BM
 		[Tools.Precision(10)]
 		public int? ID_CRM_PFJ { get; set; }
 
+		// FILIAL varchar(25): the store (FILIAIS) the customer belongs to, as the customer
+		// register reads and checks it
+		[Column("FILIAL", Order = 42)]
+		[ForeignKey("FILIAIS")]
+		[MaxLength(25)]
+		public string FILIAL { get; set; }
+
+		public virtual FILIAIS FILIAIS { get; set; }
+
     }
 
 	/// <summary>

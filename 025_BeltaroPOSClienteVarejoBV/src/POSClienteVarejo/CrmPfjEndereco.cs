@@ -71,7 +71,7 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
 		{
 			List<EntitySearch> entitySearchs = new List<EntitySearch>();
 			EntitySearch entitySearch = new EntitySearch("CrmPfj");
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityProperty,"CodigoPfj"));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field,"CodigoPfj"));
 			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator,"=="));
 			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value,this.CodigoPfj));
 			entitySearchs.Add(entitySearch);

@@ -12,6 +12,7 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
     using System.Reflection;
     using Beltaro.LinqExtensions;
     using System.Linq.Expressions;
+    using Beltaro.LinqExtensions.Dynamic;
 
     public partial class POSClienteVarejoDomainService : DomainService, IDataServiceContext
     {
@@ -417,7 +418,7 @@ entities[0].CrmPfjEnderecoList  = new List<Beltaro.POSClienteVarejo.BV.POSClient
         [Ignore]
         public IQueryable<CrmPfjEndereco> GetCrmPfjEndereco()
         {
-            Beltaro.LinqExtensions.ExtendedDbSet<Beltaro.POSConector.BM.CLIENTE_VAR_ENDERECOS> query = DbContext.CLIENTE_VAR_ENDERECOS;
+            IQueryable<Beltaro.POSConector.BM.CLIENTE_VAR_ENDERECOS> query = DbContext.CLIENTE_VAR_ENDERECOS;
             return query.Select(entity0 => new global::Beltaro.POSClienteVarejo.BV.POSClienteVarejo.CrmPfjEndereco{
                Bairro = entity0.BAIRRO,
                Cep = entity0.CEP,

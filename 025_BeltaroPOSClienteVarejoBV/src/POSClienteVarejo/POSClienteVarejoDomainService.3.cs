@@ -334,12 +334,12 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo {
         /// </summary>
         [IgnoreAttribute()]
         public void AddEntitySearchId(Guid entitySearchId, string searchDefinition) {
-            WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, 8, null);
+            WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, 8);
         }
         
         [IgnoreAttribute()]
         public void RemoveEntitySearchId(Guid entitySearchId) {
-            WebCacheHelper.RemoveWebCache(entitySearchId.ToString(), null);
+            WebCacheHelper.RemoveWebCache(entitySearchId.ToString());
         }
         
         [QueryAttribute(HasSideEffects=false)]
@@ -470,9 +470,9 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo {
             // The name "CrmPfj" must match the entity name that the search parser expects; the
             // excluded-filter keys use the same prefix.
             EntitySearch entity1 = new EntitySearch("CrmPfj");
-            entity1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Left, "CodigoPfj"));
-            entity1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorEqualsTo, "=="));
-            entity1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Right, codigoPfj));
+            entity1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoPfj"));
+            entity1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            entity1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codigoPfj));
             list.Add(entity1);
             string serialization = SerializationManager<List<EntitySearch>>.ObjectToString(list);
             // The Select(d => d) is an identity projection. FirstOrDefault takes an arbitrary row

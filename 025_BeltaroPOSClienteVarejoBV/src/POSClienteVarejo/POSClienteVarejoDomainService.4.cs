@@ -23,6 +23,7 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
 	
 	using Beltaro.LinqExtensions;
 	using System.Transactions;
+	using Beltaro.LinqExtensions.Dynamic;
 
 	public partial class POSClienteVarejoDomainService : DomainService, IDataServiceContext
 	{       
@@ -75,7 +76,7 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
 			searchEntityFitlter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codigoPfj));
 			// Both conditions sit in one EntitySearch joined by "&&", so a row must match the
 			// customer code and the item number together.
-			searchEntityFitlter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+			searchEntityFitlter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 			searchEntityFitlter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "ItemEndereco"));
 			searchEntityFitlter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			searchEntityFitlter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, itemEndereco));

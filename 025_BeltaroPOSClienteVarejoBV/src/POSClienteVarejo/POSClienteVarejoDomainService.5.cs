@@ -13,6 +13,7 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
 {

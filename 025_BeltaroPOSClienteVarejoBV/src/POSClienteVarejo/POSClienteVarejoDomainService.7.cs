@@ -11,6 +11,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
 {
@@ -50,7 +51,7 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
             var entitySqlParameters = new List<ObjectParameter>();
             // Excluded filters are dropped before field names are mapped to data keys, so they
             // never reach the generated where clause.
-            entitySearch.AdjustExcludedFilters(GetExcludedFilters());
+            EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
             var searchFilters = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(Cliente), true);
             // Builds the Entity SQL where clause from the serialized filters and fills
             // entitySqlParameters in step with it; the clause and parameter list must stay paired
@@ -102,7 +103,7 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
             var entitySqlParameters = new List<ObjectParameter>();
             // Same steps and order as GetClienteByEntitySearch; keep both in step when changing
             // the filter logic.
-            entitySearch.AdjustExcludedFilters(GetExcludedFilters());
+            EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
             var searchFilters = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(Cliente), true);
             DbContextExtensions.GetEntityQueryExpression(searchFilters, ref queryClause, entitySqlParameters);
 

@@ -11,6 +11,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
 using System.Transactions;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
 {

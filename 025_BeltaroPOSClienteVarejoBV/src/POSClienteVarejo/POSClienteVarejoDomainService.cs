@@ -13,6 +13,7 @@ using Beltaro.Tools;
 using Beltaro.POSConector.BM;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 
 
 // Implements application logic using the ConectorPOS context.
