@@ -56,62 +56,62 @@ namespace Beltaro.POSClienteVarejo.BV.WebAPI.Controllers
                    
                     if ((cnpjCpf ?? "") != string.Empty)
                     {
-                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorField, "&&"));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LeftField, nameof(Cliente.CnpjCpf)));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.MiddleField, "=="));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightField, cnpjCpf));
+                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, nameof(Cliente.CnpjCpf)));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, cnpjCpf));
                     }
                
                     if ((codigoPfj ?? "") != string.Empty)
                     {
-                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorField, "&&"));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LeftField, nameof(Cliente.CodigoPfj)));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.MiddleField, "=="));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightField, codigoPfj));
+                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, nameof(Cliente.CodigoPfj)));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codigoPfj));
                     }
                     
                     if ((nomeCompleto ?? "") != string.Empty && tipoNomePes != null)
                     {
-                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorField, "&&"));
+                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         if (tipoNomePes == 0)
                         {
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LeftField, nameof(Cliente.RazaoSocialNomeCompleto)));
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.MiddleField, "=="));
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightField, nomeCompleto));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, nameof(Cliente.RazaoSocialNomeCompleto)));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, nomeCompleto));
                         }
                         if (tipoNomePes == 1)
                         {
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LeftField, nameof(Cliente.RazaoSocialNomeCompleto)));
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.MiddleField, "LIKE"));
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightField, nomeCompleto + "%"));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, nameof(Cliente.RazaoSocialNomeCompleto)));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "LIKE"));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, nomeCompleto + "%"));
                         }
                         if (tipoNomePes == 2)
                         {
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LeftField, nameof(Cliente.RazaoSocialNomeCompleto)));
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.MiddleField, "LIKE"));
-                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightField, "%" + nomeCompleto + "%"));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, nameof(Cliente.RazaoSocialNomeCompleto)));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "LIKE"));
+                            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "%" + nomeCompleto + "%"));
                         }
                     }
                     if ((telefone ?? "") != string.Empty)
                     {
-                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorField, "&&"));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LeftField, nameof(Cliente.Telefone)));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.MiddleField, "=="));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightField, telefone));
+                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, nameof(Cliente.Telefone)));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, telefone));
                     }
                     if ((celular ?? "") != string.Empty)
                     {
-                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorField, "&&"));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LeftField, nameof(Cliente.Celular)));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.MiddleField, "=="));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightField, celular));
+                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, nameof(Cliente.Celular)));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, celular));
                     }
                     if ((rgIe ?? "") != string.Empty)
                     {
-                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorField, "&&"));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LeftField, nameof(Cliente.RgIe)));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.MiddleField, "=="));
-                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.RightField, rgIe));
+                        if (expression.Expressions.Count > 0) expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, nameof(Cliente.RgIe)));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                        expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, rgIe));
                     }
 
 

@@ -495,6 +495,18 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
         public List<CrmPfjEndereco> CrmPfjEnderecoList { get; set; } = new List<CrmPfjEndereco>();
 
         /// <summary>
+        /// Fills the customer's details (its addresses) from the service, as a search with
+        /// associations returns them. The search arguments and the level are not narrowed further.
+        /// </summary>
+        public virtual void FillDetails(POSClienteVarejoDomainService context, object detailSearch, object jDetailSearch, object parent, int level)
+        {
+            string codigoPfj = this.CodigoPfj;
+            CrmPfjEnderecoList = context.GetCrmPfjEndereco().Where(e => e.CodigoPfj == codigoPfj).ToList();
+            foreach (var address in CrmPfjEnderecoList)
+                address.CrmPfj = this;
+        }
+
+        /// <summary>
         /// Ties the change set's addresses of this customer (same CodigoPfj, not yet associated) to
         /// it as its composition, so they are saved with it. True when the entry was touched.
         /// </summary>

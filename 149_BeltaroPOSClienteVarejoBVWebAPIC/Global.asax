@@ -1,0 +1,1 @@
+<%@ Application Inherits="Beltaro.POSClienteVarejo.BV.WebAPI.WebApiApplication" Language="C#" %>
