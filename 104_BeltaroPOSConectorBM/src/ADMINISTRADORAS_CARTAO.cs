@@ -41,6 +41,7 @@ namespace Beltaro.POSConector.BM
 
 
         //CODIGO_ADMINISTRADORA
+        [Key]
         [Column("CODIGO_ADMINISTRADORA", Order=0)]
         [Required(AllowEmptyStrings=true)]
         [MaxLength(2)]

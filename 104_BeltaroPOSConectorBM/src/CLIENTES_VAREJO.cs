@@ -251,6 +251,38 @@ namespace Beltaro.POSConector.BM
 
 		public virtual FILIAIS FILIAIS { get; set; }
 
+		// TIPO_BLOQUEIO varchar(25): the customer's CLIENTE_VAR_BLOQ entry (the inverse of its CLIENTES_VAREJO_LISTA)
+		[Column("TIPO_BLOQUEIO", Order = 43)]
+		[ForeignKey("CLIENTE_VAR_BLOQ")]
+		[MaxLength(25)]
+		public string TIPO_BLOQUEIO { get; set; }
+
+		public virtual CLIENTE_VAR_BLOQ CLIENTE_VAR_BLOQ { get; set; }
+
+		// CONCEITO varchar(25): the customer's CLIENTE_VAR_CONCEITOS entry (the inverse of its CLIENTES_VAREJO_LISTA)
+		[Column("CONCEITO", Order = 44)]
+		[ForeignKey("CLIENTE_VAR_CONCEITOS")]
+		[MaxLength(25)]
+		public string CONCEITO { get; set; }
+
+		public virtual CLIENTE_VAR_CONCEITOS CLIENTE_VAR_CONCEITOS { get; set; }
+
+		// PONTUALIDADE varchar(25): the customer's CLIENTE_VAR_PONT entry (the inverse of its CLIENTES_VAREJO_LISTA)
+		[Column("PONTUALIDADE", Order = 45)]
+		[ForeignKey("CLIENTE_VAR_PONT")]
+		[MaxLength(25)]
+		public string PONTUALIDADE { get; set; }
+
+		public virtual CLIENTE_VAR_PONT CLIENTE_VAR_PONT { get; set; }
+
+		// TIPO_VAREJO varchar(25): the customer's CLIENTE_VAR_TIPOS entry (the inverse of its CLIENTES_VAREJO_LISTA)
+		[Column("TIPO_VAREJO", Order = 46)]
+		[ForeignKey("CLIENTE_VAR_TIPOS")]
+		[MaxLength(25)]
+		public string TIPO_VAREJO { get; set; }
+
+		public virtual CLIENTE_VAR_TIPOS CLIENTE_VAR_TIPOS { get; set; }
+
     }
 
 	/// <summary>

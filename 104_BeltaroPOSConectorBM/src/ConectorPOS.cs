@@ -159,7 +159,8 @@ namespace Beltaro.POSConector.BM
         public DbSet<POS_ESTOQUE_BARRA> POS_ESTOQUE_BARRA { get; set; }
         private ExtendedDbSet<POS_ESTOQUE_SKU> _POS_ESTOQUE_SKU;
         public ExtendedDbSet<POS_ESTOQUE_SKU> POS_ESTOQUE_SKU { get { return Views(ref _POS_ESTOQUE_SKU); } }
-        public DbSet<POS_LOJA> POS_LOJA { get; set; }
+        private ExtendedDbSet<POS_LOJA> _POS_LOJA;
+        public ExtendedDbSet<POS_LOJA> POS_LOJA { get { return Views(ref _POS_LOJA); } }
         private ExtendedDbSet<POS_MOTIVO_DESCONTO> _POS_MOTIVO_DESCONTO;
         public ExtendedDbSet<POS_MOTIVO_DESCONTO> POS_MOTIVO_DESCONTO { get { return Views(ref _POS_MOTIVO_DESCONTO); } }
         private ExtendedDbSet<POS_NUMERO_PEDIDO_LOJA> _POS_NUMERO_PEDIDO_LOJA;
@@ -287,7 +288,6 @@ namespace Beltaro.POSConector.BM
             modelBuilder.Configurations.Add(new PARAMETROSConfiguration());
             modelBuilder.Configurations.Add(new PARAMETROS_LOJAConfiguration());
             modelBuilder.Configurations.Add(new PARAMETROS_LOJA_TERMINALConfiguration());
-            modelBuilder.Configurations.Add(new POS_LOJAConfiguration());
             modelBuilder.Configurations.Add(new POS_PRECO_ESTOQUE_PROCConfiguration());
             modelBuilder.Configurations.Add(new POS_PRECO_KIT_PROCConfiguration());
             modelBuilder.Configurations.Add(new PRODUTOSConfiguration());
