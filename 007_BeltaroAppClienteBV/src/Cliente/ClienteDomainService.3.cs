@@ -44,7 +44,7 @@ namespace Beltaro.AppCliente.BV.Cliente
         }
 
         [Ignore()]
-        public Cliente.ClienteEndereco GetClienteEnderecoByKey(string codigoPfj, string itemEndereco)
+        public ClienteEndereco GetClienteEnderecoByKey(string codigoPfj, string itemEndereco)
         {
             List<EntitySearch> entitysearch = new List<EntitySearch>();
             EntitySearch esearch = new EntitySearch("ClienteEndereco");
