@@ -495,11 +495,13 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
         public List<CrmPfjEndereco> CrmPfjEnderecoList { get; set; } = new List<CrmPfjEndereco>();
 
         /// <summary>
-        /// Fills the customer's details (its addresses) from the service, as a search with
-        /// associations returns them. The search arguments and the level are not narrowed further.
+        /// Fills the customer's details from the service, as a search with associations returns
+        /// them: its addresses (CrmPfjEnderecoList), when no detail names are given or they name it.
         /// </summary>
-        public virtual void FillDetails(POSClienteVarejoDomainService context, object detailSearch, object jDetailSearch, object parent, int level)
+        public virtual void FillDetails(POSClienteVarejoDomainService context, object detailSearch, object jDetailSearch, string[] detailsForLoading, int level = 0)
         {
+            if (detailsForLoading != null && !detailsForLoading.Contains("CrmPfjEnderecoList"))
+                return;
             string codigoPfj = this.CodigoPfj;
             CrmPfjEnderecoList = context.GetCrmPfjEndereco().Where(e => e.CodigoPfj == codigoPfj).ToList();
             foreach (var address in CrmPfjEnderecoList)
