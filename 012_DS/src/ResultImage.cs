@@ -1,6 +1,3 @@
-using Beltaro.MobHelper.Service.Interface;
-using Beltaro.Data.Repository.Interface;
-using Beltaro.Tools.Helper;
 
 /// <summary>
 /// Result of an image request; Imagem and MensagemErro are both plain strings.

@@ -4,7 +4,6 @@ namespace Beltaro.AppLojaSetup.BV.WebAPI.DS.Model
 	using System.Net.Http;
 
 	using Beltaro.AppLojaSetup.BV.VendedoresLoja;
-	using Beltaro.LinqExtensions.Poco;
 
 	/// <summary>
 	/// Login PIN validation result, bundling HTTP status, seller details, token and attendance

@@ -1,6 +1,5 @@
 namespace Beltaro.AppLojaSetup.BV.WebAPI.DS.Model
 {
-	using Beltaro.LinqExtensions.Expressions;
 
 	/// <summary>
 	/// Seller performance figures; nullable so absent values stay distinct from zero.
