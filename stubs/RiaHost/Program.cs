@@ -6,6 +6,11 @@
 //   RiaHost <assembly> <domain service type> query  <operation> [JSON parameter ...]
 //   RiaHost <assembly> <domain service type> invoke <operation> [JSON parameter ...]
 //   RiaHost <assembly> <domain service type> submit <Insert|Update|Delete> <entity type> <JSON entity> [JSON original]
+//   RiaHost <assembly> <domain service type> search <operation> <search definition>
+//
+// search plays the client's part in the services' search-id queries: it hands the (serialized EntitySearch)
+// definition to the service's own AddEntitySearchId under a new id, runs the query operation with that id
+// and removes the definition again (RemoveEntitySearchId), all in this one process as under IIS.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -25,6 +30,7 @@ namespace RiaHost
             {
                 Console.Error.WriteLine("usage: RiaHost <assembly> <domain service type> query|invoke <operation> [JSON parameter ...]");
                 Console.Error.WriteLine("       RiaHost <assembly> <domain service type> submit Insert|Update|Delete <entity type> <JSON entity> [JSON original]");
+                Console.Error.WriteLine("       RiaHost <assembly> <domain service type> search <operation> <search definition>");
                 return 2;
             }
             SqlServer.StandIn.Install();
@@ -52,14 +58,20 @@ namespace RiaHost
                     }
                     else
                     {
-                        bool query = kind == "query";
+                        bool search = kind == "search";
+                        bool query = kind == "query" || search;
                         service.Initialize(new DomainServiceContext(new NoServices(), query ? DomainOperationType.Query : DomainOperationType.Invoke));
                         DomainOperationEntry operation = (query ? description.GetQueryMethod(args[3]) : description.GetInvokeOperation(args[3]))
                             ?? throw new ArgumentException(serviceType.Name + " has no " + kind + " operation " + args[3]);
-                        object[] parameters = Parameters(serviceType, args[3], args.Skip(4).ToArray());
+                        Guid searchId = Guid.NewGuid();
+                        if (search)
+                            serviceType.GetMethod("AddEntitySearchId").Invoke(service, new object[] { searchId, args[4] });
+                        object[] parameters = search ? new object[] { searchId } : Parameters(serviceType, args[3], args.Skip(4).ToArray());
                         result = query
                             ? service.Query(new QueryDescription(operation, parameters), out errors, out int totalCount)
                             : service.Invoke(new InvokeDescription(operation, parameters), out errors);
+                        if (search)
+                            serviceType.GetMethod("RemoveEntitySearchId").Invoke(service, new object[] { searchId });
                     }
                     if (errors != null && errors.Any())
                     {
