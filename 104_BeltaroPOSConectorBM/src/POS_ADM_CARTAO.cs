@@ -205,10 +205,10 @@ namespace Beltaro.POSConector.BM
 	{
 		public POS_ADM_CARTAOConfiguration()
 		{
-			// TAXA_ADMINISTRACAO is always projected as 0, and precision 0, scale 0 leaves it no
-			// decimal places.
+			// TAXA_ADMINISTRACAO is always projected as 0, and scale 0 leaves it no decimal places
+			// (a decimal's precision is at least 1).
 			Property(p => p.TAXA_ADMINISTRACAO)
-				.HasPrecision(0, 0)
+				.HasPrecision(18, 0)
 				.IsOptional();
 
 		}

@@ -168,18 +168,18 @@ namespace Beltaro.POSConector.BM
         {
             // Each decimal column is also declared optional here, which matches its nullable
             // property type.
-            this.Property(p => p.PESO).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.IPI).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.ALIQUOTA).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.ISS).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.PRECO).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.PRECO_LIQUIDO).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.LIMITE_DESCONTO).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.PROMOCAO_DESCONTO).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.CUSTO_REPOSICAO1).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.CUSTO_REPOSICAO2).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.CUSTO_REPOSICAO3).HasPrecision(0, 0).IsOptional();
-            this.Property(p => p.CUSTO_REPOSICAO4).HasPrecision(0, 0).IsOptional();
+            this.Property(p => p.PESO).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.IPI).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.ALIQUOTA).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.ISS).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.PRECO).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.PRECO_LIQUIDO).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.LIMITE_DESCONTO).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.PROMOCAO_DESCONTO).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.CUSTO_REPOSICAO1).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.CUSTO_REPOSICAO2).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.CUSTO_REPOSICAO3).HasPrecision(18, 0).IsOptional();
+            this.Property(p => p.CUSTO_REPOSICAO4).HasPrecision(18, 0).IsOptional();
         }
     }
 }
