@@ -10,14 +10,14 @@ CREATE TABLE "ADMINISTRADORAS_CARTAO" (
 );
 CREATE TABLE "CADCEP" (
     "ID_CADCEP" int NOT NULL,
-    "NOME_LOG" nvarchar,
-    "LOCAL_LOG" nvarchar,
-    "BAIRRO_1_LOG" nvarchar,
-    "BAIRRO_2_LOG" nvarchar,
-    "CEP5_LOG" nvarchar,
-    "CEP8_LOG" nvarchar,
-    "UF_LOG" nvarchar,
-    "TIPO_LOG" nvarchar,
+    "NOME_LOG" nvarchar NOT NULL,
+    "LOCAL_LOG" nvarchar NOT NULL,
+    "BAIRRO_1_LOG" nvarchar NOT NULL,
+    "BAIRRO_2_LOG" nvarchar NOT NULL,
+    "CEP5_LOG" nvarchar NOT NULL,
+    "CEP8_LOG" nvarchar NOT NULL,
+    "UF_LOG" nvarchar NOT NULL,
+    "TIPO_LOG" nvarchar NOT NULL,
     "OBS_NOME_LOG" nvarchar,
     "DATA_IMPORTACAO" datetime,
     "VERSAO_LAYOUT" nvarchar,
@@ -26,38 +26,38 @@ CREATE TABLE "CADCEP" (
 CREATE TABLE "CAT_ARTIGO" (
     "ID_ARTIGO" int NOT NULL,
     "ID_UNIDADE_MEDIDA" smallint NOT NULL,
-    "COD_ARTIGO" nvarchar,
-    "DESC_ARTIGO" nvarchar,
-    "LX_INDICADOR_MERCADORIA" nvarchar,
+    "COD_ARTIGO" nvarchar NOT NULL,
+    "DESC_ARTIGO" nvarchar NOT NULL,
+    "LX_INDICADOR_MERCADORIA" nvarchar NOT NULL,
     "NUMERO_DECIMAIS" tinyint,
     "CTRL_ESTOQUE" bit NOT NULL,
     "LX_INDICADOR_FISCAL_MERCADORIA" tinyint NOT NULL,
     "REF_MARCA_FABRICANTE" nvarchar,
     "ID_MERCADOLOGICO" int NOT NULL,
     "ID_CLASSE_VARIANTE" int NOT NULL,
-    "ID_ATRIBUTO_01" int NOT NULL,
-    "ID_ATRIBUTO_02" int NOT NULL,
-    "ID_ATRIBUTO_03" int NOT NULL,
-    "ID_ATRIBUTO_04" int NOT NULL,
-    "ID_ATRIBUTO_05" int NOT NULL,
-    "ID_ATRIBUTO_06" int NOT NULL,
-    "ID_ATRIBUTO_07" int NOT NULL,
-    "ID_ATRIBUTO_08" int NOT NULL,
-    "ID_ATRIBUTO_09" int NOT NULL,
-    "ID_ATRIBUTO_10" int NOT NULL,
+    "ID_ATRIBUTO_01" int,
+    "ID_ATRIBUTO_02" int,
+    "ID_ATRIBUTO_03" int,
+    "ID_ATRIBUTO_04" int,
+    "ID_ATRIBUTO_05" int,
+    "ID_ATRIBUTO_06" int,
+    "ID_ATRIBUTO_07" int,
+    "ID_ATRIBUTO_08" int,
+    "ID_ATRIBUTO_09" int,
+    "ID_ATRIBUTO_10" int,
     "INATIVO" bit NOT NULL,
     PRIMARY KEY ("ID_ARTIGO")
 );
 CREATE TABLE "CAT_MULTIMIDIA" (
     "ID_MULTIMIDIA" int NOT NULL,
     "UID_DOCUMENTO" nvarchar,
-    "ID_ARTIGO" int NOT NULL,
-    "ID_SKU" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_01" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_02" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_03" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_04" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_05" int NOT NULL,
+    "ID_ARTIGO" int,
+    "ID_SKU" int,
+    "ID_ARTIGO_VARIANTE_VALOR_01" int,
+    "ID_ARTIGO_VARIANTE_VALOR_02" int,
+    "ID_ARTIGO_VARIANTE_VALOR_03" int,
+    "ID_ARTIGO_VARIANTE_VALOR_04" int,
+    "ID_ARTIGO_VARIANTE_VALOR_05" int,
     "DESC_DOCUMENTO" nvarchar,
     "LX_TIPO_DOCUMENTO" tinyint NOT NULL,
     "ORDEM_APRESENTACAO" smallint NOT NULL,
@@ -72,11 +72,11 @@ CREATE TABLE "CAT_SKU" (
     "MULTIPLO_UNIDADE" decimal,
     "LX_EMBALAGEM" tinyint NOT NULL,
     "ORDEM_VISUALIZACAO" smallint,
-    "ID_ARTIGO_VARIANTE_VALOR_01" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_02" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_03" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_04" int NOT NULL,
-    "ID_ARTIGO_VARIANTE_VALOR_05" int NOT NULL,
+    "ID_ARTIGO_VARIANTE_VALOR_01" int,
+    "ID_ARTIGO_VARIANTE_VALOR_02" int,
+    "ID_ARTIGO_VARIANTE_VALOR_03" int,
+    "ID_ARTIGO_VARIANTE_VALOR_04" int,
+    "ID_ARTIGO_VARIANTE_VALOR_05" int,
     "DESMEMBRA_ITEM_VENDA" bit NOT NULL,
     "DESMEMBRA_ITEM_FISCAL" bit NOT NULL,
     "DESMEMBRA_ITEM_ESTOQUE" bit NOT NULL,
@@ -121,7 +121,7 @@ CREATE TABLE "CAT_SKU_PRECO" (
 );
 CREATE TABLE "CLIENTES_VAREJO" (
     "CODIGO_CLIENTE" nvarchar NOT NULL,
-    "CLIENTE_VAREJO" nvarchar,
+    "CLIENTE_VAREJO" nvarchar NOT NULL,
     "ENDERECO" nvarchar,
     "PF_PJ" bit NOT NULL,
     "RG_IE" nvarchar,
@@ -162,11 +162,11 @@ CREATE TABLE "CLIENTES_VAREJO" (
     "ID_ACAO_CAMPANHA" int,
     "LX_STATUS_CLIENTE" int NOT NULL,
     "ID_CRM_PFJ" int,
-    "FILIAL" nvarchar NOT NULL,
-    "TIPO_BLOQUEIO" nvarchar NOT NULL,
-    "CONCEITO" nvarchar NOT NULL,
-    "PONTUALIDADE" nvarchar NOT NULL,
-    "TIPO_VAREJO" nvarchar NOT NULL,
+    "FILIAL" nvarchar,
+    "TIPO_BLOQUEIO" nvarchar,
+    "CONCEITO" nvarchar,
+    "PONTUALIDADE" nvarchar,
+    "TIPO_VAREJO" nvarchar,
     PRIMARY KEY ("CODIGO_CLIENTE")
 );
 CREATE TABLE "CLIENTE_VAR_BLOQ" (
@@ -216,7 +216,7 @@ CREATE TABLE "CLIENTE_VAR_TIPOS" (
 );
 CREATE TABLE "COLECOES" (
     "COLECAO" nvarchar NOT NULL,
-    "DESC_COLECAO" nvarchar,
+    "DESC_COLECAO" nvarchar NOT NULL,
     "ENVIA_LOJA_VAREJO" bit NOT NULL,
     "ENVIA_LOJA_ATACADO" bit NOT NULL,
     "ENVIA_REPRESENTANTE" bit NOT NULL,
@@ -304,13 +304,13 @@ CREATE TABLE "ESTOQUE_PRODUTOS" (
 );
 CREATE TABLE "FILIAIS" (
     "FILIAL" nvarchar NOT NULL,
-    "COD_FILIAL" nvarchar,
+    "COD_FILIAL" nvarchar NOT NULL,
     "TIPO_FILIAL" nvarchar,
-    "CLIFOR" nvarchar,
+    "CLIFOR" nvarchar NOT NULL,
     "FILIAL_PROPRIA" bit NOT NULL,
-    "CGC_CPF" nvarchar,
+    "CGC_CPF" nvarchar NOT NULL,
     "MATRIZ" nvarchar,
-    "REGIAO" nvarchar,
+    "REGIAO" nvarchar NOT NULL,
     "ESTOQUE_CTRL_PECA_UNICA" bit NOT NULL,
     "ESTOQUE_CTRL_PECA" bit NOT NULL,
     "SEQUENCIA_PECAS" nvarchar,
@@ -326,10 +326,10 @@ CREATE TABLE "FILIAIS" (
 CREATE TABLE "LJV_ADM_CARTAO" (
     "ID_ADM_CARTAO" smallint NOT NULL,
     "ID_TARIFA" int NOT NULL,
-    "ID_COD_TEF_BANDEIRA" nvarchar,
-    "LX_COD_TEF_REDE" nvarchar,
-    "COD_ADM_CARTAO" nvarchar,
-    "DESC_ADM_CARTAO" nvarchar,
+    "ID_COD_TEF_BANDEIRA" nvarchar NOT NULL,
+    "LX_COD_TEF_REDE" nvarchar NOT NULL,
+    "COD_ADM_CARTAO" nvarchar NOT NULL,
+    "DESC_ADM_CARTAO" nvarchar NOT NULL,
     "LX_TIPO_CARTAO" tinyint NOT NULL,
     "PARCELAS_JUROS_LOJA" smallint,
     "PARCELAS_JUROS_ADM_CARTAO" smallint,
@@ -337,7 +337,7 @@ CREATE TABLE "LJV_ADM_CARTAO" (
     "INATIVO" bit NOT NULL,
     "ID_CREDENCIADORA_CARTAO" int,
     "INDICA_CARTEIRA_DIGITAL" bit NOT NULL,
-    "COD_CNPJ" nvarchar,
+    "COD_CNPJ" nvarchar NOT NULL,
     PRIMARY KEY ("ID_ADM_CARTAO")
 );
 CREATE TABLE "LJV_ATENDIMENTO" (
@@ -355,7 +355,7 @@ CREATE TABLE "LJV_ATENDIMENTO" (
     "LX_TIPO_ATENDIMENTO" tinyint NOT NULL,
     "ID_MOTIVO_CANCELAMENTO" smallint,
     "ID_MOTIVO_DEVOLUCAO" smallint,
-    "NUMERO_ATENDIMENTO" nvarchar,
+    "NUMERO_ATENDIMENTO" nvarchar NOT NULL,
     "DATA_ATENDIMENTO" datetime NOT NULL,
     "HORA_INICIO" datetime,
     "HORA_FIM" datetime,
@@ -384,7 +384,7 @@ CREATE TABLE "LJV_ATENDIMENTO" (
 );
 CREATE TABLE "LJV_ATENDIMENTO_ITEM" (
     "ID_ATENDIMENTO_ITEM" nvarchar NOT NULL,
-    "ID_ATENDIMENTO_ITEM_REF" nvarchar NOT NULL,
+    "ID_ATENDIMENTO_ITEM_REF" nvarchar,
     "ID_ATENDIMENTO" nvarchar NOT NULL,
     "ID_BELTARO" int NOT NULL,
     "ID_SKU" int,
@@ -435,7 +435,7 @@ CREATE TABLE "LJV_ATENDIMENTO_PGTO" (
     "LX_COD_TEF_REDE" nvarchar,
     "ID_MOEDA_INDICADOR" smallint,
     "ID_ECF_OPERACAO" nvarchar,
-    "ID_ATENDIMENTO_PGTO_DESTINO" nvarchar NOT NULL,
+    "ID_ATENDIMENTO_PGTO_DESTINO" nvarchar,
     "PARCELA" int NOT NULL,
     "VALOR" decimal,
     "VENCIMENTO" datetime NOT NULL,
@@ -473,7 +473,7 @@ CREATE TABLE "LJV_CAIXA_CTRL" (
     "ID_BELTARO" int NOT NULL,
     "ID_GERENTE_PERIODO" int NOT NULL,
     "ID_OPERADOR_CAIXA" int NOT NULL,
-    "ID_CONTROLE" nvarchar,
+    "ID_CONTROLE" nvarchar NOT NULL,
     "ID_TERMINAL" int NOT NULL,
     "DATA_HORA_ABERTURA" datetime NOT NULL,
     "DATA_HORA_FECHAMENTO" datetime,
@@ -482,8 +482,8 @@ CREATE TABLE "LJV_CAIXA_CTRL" (
 );
 CREATE TABLE "LJV_LOJA" (
     "ID_LOJA" int NOT NULL,
-    "COD_LOJA" nvarchar,
-    "DESC_LOJA" nvarchar,
+    "COD_LOJA" nvarchar NOT NULL,
+    "DESC_LOJA" nvarchar NOT NULL,
     "NOME_FANTASIA_APELIDO" nvarchar,
     "RAZAO_SOCIAL_NOME_COMPLETO" nvarchar,
     "LX_PFJ_FISICA_JURIDICA" tinyint,
@@ -492,14 +492,14 @@ CREATE TABLE "LJV_LOJA" (
     "INSCR_MUNICIPAL" nvarchar,
     "INSCR_SUFRAMA" nvarchar,
     "LX_TIPO_LOGRADOURO" tinyint,
-    "LOGRADOURO" nvarchar,
+    "LOGRADOURO" nvarchar NOT NULL,
     "NUMERO" nvarchar,
     "COMPLEMENTO" nvarchar,
     "BAIRRO" nvarchar,
     "CIDADE" nvarchar,
-    "DESC_UF" nvarchar,
+    "DESC_UF" nvarchar NOT NULL,
     "EMAIL" nvarchar,
-    "DESC_PAIS" nvarchar,
+    "DESC_PAIS" nvarchar NOT NULL,
     "CEP" nvarchar,
     "LATITUDE" decimal,
     "LONGITUDE" decimal,
@@ -535,8 +535,8 @@ CREATE TABLE "LJV_PEDIDO_ACAO_PROMOCAO" (
 CREATE TABLE "LJV_TERMINAL" (
     "ID_TERMINAL" int NOT NULL,
     "ID_LOJA" int NOT NULL,
-    "COD_TERMINAL" nvarchar,
-    "DESC_TERMINAL" nvarchar,
+    "COD_TERMINAL" nvarchar NOT NULL,
+    "DESC_TERMINAL" nvarchar NOT NULL,
     "INATIVO" bit NOT NULL,
     "HOSTNAME" nvarchar,
     "ENDERECO_IP" nvarchar,
@@ -551,13 +551,13 @@ CREATE TABLE "LJV_LAYOUT_CADASTRO" (
     "UID_OBJETO_CONTEUDO" nvarchar NOT NULL,
     "LX_TIPO_LAYOUT" tinyint NOT NULL,
     "LAYOUT_PADRAO" bit NOT NULL,
-    "DESC_LAYOUT" nvarchar,
+    "DESC_LAYOUT" nvarchar NOT NULL,
     "IDIOMA" nvarchar,
     "ULT_ATUALIZACAO" datetime,
     "INATIVO" bit NOT NULL,
     "DETALHES" nvarchar,
     "LX_CONTEUDO_OBJETO" tinyint NOT NULL,
-    "CONTEUDO_XML" nvarchar,
+    "CONTEUDO_XML" nvarchar NOT NULL,
     PRIMARY KEY ("UID_OBJETO_CONTEUDO")
 );
 CREATE TABLE "LJV_META_VENDEDOR" (
@@ -568,19 +568,19 @@ CREATE TABLE "LJV_META_VENDEDOR" (
 );
 CREATE TABLE "LJV_MOTIVO_DESCONTO" (
     "ID_MOTIVO_DESCONTO" smallint NOT NULL,
-    "DESC_MOTIVO_DESCONTO" nvarchar,
+    "DESC_MOTIVO_DESCONTO" nvarchar NOT NULL,
     "INATIVO" bit NOT NULL,
     PRIMARY KEY ("ID_MOTIVO_DESCONTO")
 );
 CREATE TABLE "LJV_OPERACAO_VENDA" (
     "ID_OPERACAO_VENDA" int NOT NULL,
     "COD_OPERACAO" nvarchar,
-    "DESC_OPERACAO" nvarchar,
+    "DESC_OPERACAO" nvarchar NOT NULL,
     "DESC_NATUREZA_OPERACAO" nvarchar,
     "DATA_ATIVAR" datetime,
     "DATA_DESATIVAR" datetime,
     "ID_TAB_PRECO" int NOT NULL,
-    "DESC_TABELA_PRECO" nvarchar,
+    "DESC_TABELA_PRECO" nvarchar NOT NULL,
     "DESCONTO_OPERACAO" decimal,
     "CLIENTE_OBRIGATORIO" bit NOT NULL,
     "LIMITE_DESCONTO" decimal,
@@ -590,8 +590,8 @@ CREATE TABLE "LJV_OPERACAO_VENDA" (
 );
 CREATE TABLE "LJV_PARAMETRO" (
     "ID_PARAMETRO" int NOT NULL,
-    "TITULO_PARAMETRO" nvarchar,
-    "DESC_PARAMETRO" nvarchar,
+    "TITULO_PARAMETRO" nvarchar NOT NULL,
+    "DESC_PARAMETRO" nvarchar NOT NULL,
     "LX_DATATYPE_PARAMETRO" tinyint NOT NULL,
     "VALOR_PARAMETRO" nvarchar,
     PRIMARY KEY ("ID_PARAMETRO")
@@ -656,7 +656,7 @@ CREATE TABLE "LJV_PEDIDO_ENTREGA" (
     "ID_PEDIDO" nvarchar NOT NULL,
     "ID_ENDERECO_ENTREGA" int,
     "ID_ENDERECO_COBRANCA" int,
-    "PERIODO_ENTREGA" nvarchar,
+    "PERIODO_ENTREGA" nvarchar NOT NULL,
     "VALOR_FRETE" decimal,
     "DESCONTO_FRETE" decimal,
     "VALOR_SEGURO" decimal,
@@ -677,7 +677,7 @@ CREATE TABLE "LJV_PEDIDO_ENTREGA" (
 CREATE TABLE "LJV_PEDIDO_ITEM" (
     "ID_PEDIDO_ITEM" nvarchar NOT NULL,
     "ID_PEDIDO" nvarchar NOT NULL,
-    "ID_PEDIDO_ITEM_REF" nvarchar NOT NULL,
+    "ID_PEDIDO_ITEM_REF" nvarchar,
     "ID_SKU" int NOT NULL,
     "COD_BARRA" nvarchar,
     "ID_SKU_PRECO" int,
@@ -729,8 +729,8 @@ CREATE TABLE "LJV_PEDIDO_PGTO" (
     "ID_PEDIDO_PGTO" nvarchar NOT NULL,
     "ID_PEDIDO" nvarchar NOT NULL,
     "LX_ID_TIPO_PGTO" tinyint NOT NULL,
-    "ID_ADM_CARTAO" smallint NOT NULL,
-    "ID_MOEDA_INDICADOR" smallint NOT NULL,
+    "ID_ADM_CARTAO" smallint,
+    "ID_MOEDA_INDICADOR" smallint,
     "PARCELA" int NOT NULL,
     "VALOR" decimal NOT NULL,
     "VENCIMENTO" datetime NOT NULL,
@@ -776,7 +776,7 @@ CREATE TABLE "LJV_PEDIDO_VENDEDOR" (
 );
 CREATE TABLE "LJV_REPOSITORIO_DOCUMENTO" (
     "ID_DOCUMENTO" nvarchar NOT NULL,
-    "ID_CAIXA_CTRL" nvarchar,
+    "ID_CAIXA_CTRL" nvarchar NOT NULL,
     "ID_ECF_OPERACAO" nvarchar,
     "ID_ATENDIMENTO" nvarchar,
     "LX_TIPO_DOCUMENTO" smallint,
@@ -786,7 +786,7 @@ CREATE TABLE "LJV_REPOSITORIO_DOCUMENTO" (
 );
 CREATE TABLE "LJV_TIPO_PGTO" (
     "LX_ID_TIPO_PGTO" tinyint NOT NULL,
-    "SIGLA_TIPO_PGTO" nvarchar,
+    "SIGLA_TIPO_PGTO" nvarchar NOT NULL,
     "DESC_TIPO_PGTO" nvarchar,
     "TIPO_A_VISTA" bit NOT NULL,
     "POSSUI_TEF" bit NOT NULL,
@@ -805,7 +805,7 @@ CREATE TABLE "LJV_TIPO_PGTO" (
 );
 CREATE TABLE "LJV_VENDEDOR" (
     "ID_VENDEDOR" int NOT NULL,
-    "ID_SUPERVISOR" int NOT NULL,
+    "ID_SUPERVISOR" int,
     "ID_LOJA" int NOT NULL,
     "COD_VENDEDOR" nvarchar,
     "NOME_VENDEDOR" nvarchar,
@@ -822,13 +822,13 @@ CREATE TABLE "LJV_VENDEDOR" (
 );
 CREATE TABLE "LJ_FIDELIDADE_PROGRAMA" (
     "COD_FIDELIDADE_PROGRAMA" int NOT NULL,
-    "DESC_PROGRAMA" nvarchar,
+    "DESC_PROGRAMA" nvarchar NOT NULL,
     "DATA_INICIO_PONTUACAO" datetime NOT NULL,
     "DATA_FIM_PONTUACAO" datetime,
     "DATA_INICIO_RESGATE" datetime NOT NULL,
     "DATA_FIM_RESGATE" datetime,
-    "FORMULA_PONTUACAO" nvarchar,
-    "FORMULA_RESGATE" nvarchar,
+    "FORMULA_PONTUACAO" nvarchar NOT NULL,
+    "FORMULA_RESGATE" nvarchar NOT NULL,
     "QTDE_DIAS_EXPIRA_IXRANO" smallint NOT NULL,
     "DATA_PARA_TRANSFERENCIA" datetime NOT NULL,
     "RECIBO_CONCESSAO" nvarchar,
@@ -841,7 +841,7 @@ CREATE TABLE "LJ_FIDELIDADE_PROGRAMA" (
 );
 CREATE TABLE "LJ_PLANO_FINANC" (
     "ID_PLANO_FINANCIAMENTO" smallint NOT NULL,
-    "DESC_PLANO_FINANCIAMENTO" nvarchar,
+    "DESC_PLANO_FINANCIAMENTO" nvarchar NOT NULL,
     "DATA_ATIVACAO" datetime,
     "DATA_DESATIVACAO" datetime,
     "VALOR_TAC" decimal,
@@ -871,7 +871,7 @@ CREATE TABLE "LOJAS_VAREJO" (
 );
 CREATE TABLE "LOJA_FORMAS_PGTO" (
     "COD_FORMA_PGTO" nvarchar NOT NULL,
-    "FORMA_PGTO" nvarchar,
+    "FORMA_PGTO" nvarchar NOT NULL,
     "DATA_CRIACAO" datetime,
     "PERMITE_ALTERAR" bit NOT NULL,
     "ATIVAR_EM" datetime,
@@ -887,8 +887,8 @@ CREATE TABLE "LOJA_FORMAS_PGTO" (
 );
 CREATE TABLE "LOJA_MOTIVO_DEVOLUCAO" (
     "ID_MOTIVO_DEVOLUCAO" smallint NOT NULL,
-    "COD_MOTIVO_DEVOLUCAO" nvarchar,
-    "DESC_MOTIVO_DEVOLUCAO" nvarchar,
+    "COD_MOTIVO_DEVOLUCAO" nvarchar NOT NULL,
+    "DESC_MOTIVO_DEVOLUCAO" nvarchar NOT NULL,
     "APROVACAO_GERENTE" bit NOT NULL,
     "INATIVO" bit NOT NULL,
     "LX_STATUS_REGISTRO" int,
@@ -901,7 +901,7 @@ CREATE TABLE "LOJA_OPERACOES_VENDA" (
     "DESCONTO_OPERACAO" decimal,
     "LIMITE_DESCONTO" decimal,
     "USA_TABELA_PADRAO" bit NOT NULL,
-    "CODIGO_TAB_PRECO" nvarchar,
+    "CODIGO_TAB_PRECO" nvarchar NOT NULL,
     "ALTERA_TABELA" bit NOT NULL,
     "ALTERA_PRECO" bit NOT NULL,
     "ALTERA_DESCONTO" bit NOT NULL,
@@ -997,7 +997,7 @@ CREATE TABLE "LOJA_PEDIDO_PGTO" (
     "BANCO" nvarchar,
     "AGENCIA" nvarchar,
     "CONTA_CORRENTE" nvarchar,
-    "MOEDA" nvarchar NOT NULL,
+    "MOEDA" nvarchar,
     "VALOR_MOEDA" decimal,
     "CODIGO_ADMINISTRADORA" nvarchar,
     "NUMERO_APROVACAO_CARTAO" nvarchar,
@@ -1008,13 +1008,13 @@ CREATE TABLE "LOJA_PEDIDO_PGTO" (
     "TROCO" decimal,
     "CHEQUE_DIGITO" nvarchar,
     "CHEQUE_CARTAO" nvarchar,
-    "ID_PLANO_FINANCIAMENTO" smallint NOT NULL,
+    "ID_PLANO_FINANCIAMENTO" smallint,
     "VALOR_PARCELA_FINANC" decimal,
     "VALOR_TAC" decimal,
     PRIMARY KEY ("CODIGO_FILIAL_ORIGEM", "PEDIDO", "PARCELA")
 );
 CREATE TABLE "LOJA_PEDIDO_PRODUTO" (
-    "CODIGO_FILIAL_ORIGEM" nvarchar NOT NULL,
+    "CODIGO_FILIAL_ORIGEM" nvarchar,
     "PEDIDO" int NOT NULL,
     "ITEM" int NOT NULL,
     "ID_VENDEDOR" smallint,
@@ -1065,10 +1065,10 @@ CREATE TABLE "LOJA_PEDIDO_VENDA" (
     PRIMARY KEY ("CODIGO_FILIAL_ORIGEM", "PEDIDO", "ITEM", "CODIGO_FILIAL", "TICKET", "DATA_VENDA", "ITEM_VENDA")
 );
 CREATE TABLE "LOJA_PEDIDO_VENDEDOR" (
-    "CODIGO_FILIAL_ORIGEM" nvarchar NOT NULL,
+    "CODIGO_FILIAL_ORIGEM" nvarchar,
     "PEDIDO" int NOT NULL,
     "ID_VENDEDOR" smallint NOT NULL,
-    "VENDEDOR" nvarchar NOT NULL,
+    "VENDEDOR" nvarchar,
     "DATA_PARA_TRANSFERENCIA" datetime,
     "TIPO_VENDEDOR" smallint,
     "CODIGO_CLIENTE" nvarchar,
@@ -1082,9 +1082,9 @@ CREATE TABLE "LOJA_VENDA" (
     "CODIGO_CLIENTE" nvarchar,
     "PERIODO" nvarchar,
     "DATA_DIGITACAO" datetime,
-    "VENDEDOR" nvarchar NOT NULL,
+    "VENDEDOR" nvarchar,
     "OPERACAO_VENDA" nvarchar,
-    "CODIGO_TAB_PRECO" nvarchar,
+    "CODIGO_TAB_PRECO" nvarchar NOT NULL,
     "COMISSAO" decimal,
     "DESCONTO" decimal,
     "QTDE_TOTAL" int,
@@ -1093,9 +1093,9 @@ CREATE TABLE "LOJA_VENDA" (
     "VALOR_TROCA" decimal,
     "QTDE_TROCA_TOTAL" int,
     "TICKET_IMPRESSO" bit NOT NULL,
-    "TERMINAL" nvarchar,
-    "GERENTE_LOJA" nvarchar,
-    "GERENTE_PERIODO" nvarchar,
+    "TERMINAL" nvarchar NOT NULL,
+    "GERENTE_LOJA" nvarchar NOT NULL,
+    "GERENTE_PERIODO" nvarchar NOT NULL,
     "VALOR_CANCELADO" decimal,
     "TOTAL_QTDE_CANCELADA" int,
     "DATA_HORA_CANCELAMENTO" datetime,
@@ -1106,7 +1106,7 @@ CREATE TABLE "LOJA_VENDA" (
     "VALOR_IPI" decimal,
     "DATA_PARA_TRANSFERENCIA" datetime,
     "MOTIVO_CANCELAMENTO" smallint,
-    "COD_FIDELIDADE_PROGRAMA" int NOT NULL,
+    "COD_FIDELIDADE_PROGRAMA" int,
     "QTDE_IXRANO_ACUMULADOS" decimal,
     "QTDE_IXRANO_RESGATADOS" decimal,
     "COD_FIDELIDADE_RESGATE" int,
@@ -1118,7 +1118,7 @@ CREATE TABLE "LOJA_VENDA" (
     "HORA_RESGATE_FIDELIDADE" nvarchar,
     "ID_ACAO_CAMPANHA" int,
     "VALOR_FRETE" decimal,
-    "ID_MOTIVO_DEVOLUCAO" smallint NOT NULL,
+    "ID_MOTIVO_DEVOLUCAO" smallint,
     "TERMINAL_VENDA_SUSPENSA" nvarchar,
     "COD_PRODUTO_BARRA_LEITURA" int,
     "ANM_CODIGO_DESC_VALE" nvarchar,
@@ -1130,11 +1130,11 @@ CREATE TABLE "LOJA_VENDA" (
 CREATE TABLE "LOJA_VENDA_PARCELAS" (
     "PARCELA" nvarchar NOT NULL,
     "CODIGO_ADMINISTRADORA" nvarchar,
-    "TIPO_PGTO" nvarchar,
+    "TIPO_PGTO" nvarchar NOT NULL,
     "VALOR" decimal,
     "VENCIMENTO" datetime,
     "NUMERO_TITULO" nvarchar,
-    "MOEDA" nvarchar,
+    "MOEDA" nvarchar NOT NULL,
     "AGENCIA" nvarchar,
     "BANCO" nvarchar,
     "CONTA_CORRENTE" nvarchar,
@@ -1190,13 +1190,13 @@ CREATE TABLE "LOJA_VENDA_PGTO" (
     "NUMERO_FISCAL_IPI" nvarchar,
     "SERIE_NF_IPI" nvarchar,
     "DESCONTO_PGTO_CANC" decimal,
-    "NF_NUMERO" nvarchar,
-    "SERIE_NF" nvarchar,
+    "NF_NUMERO" nvarchar NOT NULL,
+    "SERIE_NF" nvarchar NOT NULL,
     PRIMARY KEY ("CODIGO_FILIAL", "TERMINAL", "LANCAMENTO_CAIXA")
 );
 CREATE TABLE "LOJA_VENDA_PRODUTO" (
     "ITEM" nvarchar NOT NULL,
-    "CODIGO_BARRA" nvarchar,
+    "CODIGO_BARRA" nvarchar NOT NULL,
     "QTDE" int,
     "PRECO_LIQUIDO" decimal,
     "DESCONTO_ITEM" decimal,
@@ -1228,7 +1228,7 @@ CREATE TABLE "LOJA_VENDA_TROCA" (
     "TICKET" nvarchar NOT NULL,
     "DATA_VENDA" datetime NOT NULL,
     "ITEM" nvarchar NOT NULL,
-    "CODIGO_BARRA" nvarchar,
+    "CODIGO_BARRA" nvarchar NOT NULL,
     "QTDE" int,
     "PRECO_LIQUIDO" decimal,
     "DESCONTO_ITEM" decimal,
@@ -1248,9 +1248,9 @@ CREATE TABLE "LOJA_VENDA_TROCA" (
 );
 CREATE TABLE "LOJA_VENDEDORES" (
     "VENDEDOR" nvarchar NOT NULL,
-    "CODIGO_FILIAL" nvarchar,
-    "VENDEDOR_APELIDO" nvarchar,
-    "NOME_VENDEDOR" nvarchar,
+    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "VENDEDOR_APELIDO" nvarchar NOT NULL,
+    "NOME_VENDEDOR" nvarchar NOT NULL,
     "OPERA_CAIXA" bit NOT NULL,
     "COMISSAO" decimal,
     "RG" nvarchar,
@@ -1277,19 +1277,19 @@ CREATE TABLE "LOJA_VENDEDORES" (
     PRIMARY KEY ("VENDEDOR")
 );
 CREATE TABLE "LX_ADMINISTRADORAS_CARTAO" (
-    "LX_COD_ADMINISTRADORA" nvarchar NOT NULL,
+    "LX_COD_ADMINISTRADORA" nvarchar,
     "LX_ADMINISTRADORA" nvarchar,
     "LX_STATUS_REGISTRO" int
 );
 CREATE TABLE "MOEDAS" (
-    "MOEDA" nvarchar NOT NULL,
+    "MOEDA" nvarchar,
     "INDICA_PADRAO" bit NOT NULL,
     "NOME_MOEDA" nvarchar,
     "DATA_PARA_TRANSFERENCIA" datetime,
     "LX_STATUS_REGISTRO" int
 );
 CREATE TABLE "PARAMETROS" (
-    "PARAMETRO" nvarchar NOT NULL,
+    "PARAMETRO" nvarchar,
     "PENULT_ATUALIZACAO" datetime NOT NULL,
     "VALOR_DEFAULT" nvarchar,
     "ULT_ATUALIZACAO" datetime NOT NULL,
@@ -1313,8 +1313,8 @@ CREATE TABLE "PARAMETROS" (
     "DATA_PARA_TRANSFERENCIA" datetime
 );
 CREATE TABLE "PARAMETROS_LOJA" (
-    "PARAMETRO" nvarchar NOT NULL,
-    "CODIGO_FILIAL" nvarchar NOT NULL,
+    "PARAMETRO" nvarchar,
+    "CODIGO_FILIAL" nvarchar,
     "VALOR_ATUAL" nvarchar,
     "PERMITE_ALTERAR_NA_LOJA" bit NOT NULL,
     "DATA_PARA_TRANSFERENCIA" datetime,
@@ -1324,7 +1324,7 @@ CREATE TABLE "PARAMETROS_LOJA_TERMINAL" (
     "PARAMETRO" nvarchar NOT NULL,
     "CODIGO_FILIAL" nvarchar NOT NULL,
     "TERMINAL" nvarchar NOT NULL,
-    "VALOR_ATUAL" nvarchar,
+    "VALOR_ATUAL" nvarchar NOT NULL,
     "PERMITE_ALTERAR_NO_TERMINAL" bit NOT NULL,
     "DATA_PARA_TRANSFERENCIA" datetime,
     PRIMARY KEY ("PARAMETRO", "CODIGO_FILIAL", "TERMINAL")
@@ -1414,7 +1414,7 @@ CREATE TABLE "POS_PRECO_KIT_PROC" (
     "KIT_COR_PRODUTO" nvarchar NOT NULL,
     "TAMANHO" int NOT NULL,
     "QTDE" int NOT NULL,
-    "CODIGO_BARRA" nvarchar,
+    "CODIGO_BARRA" nvarchar NOT NULL,
     PRIMARY KEY ("KIT_PRODUTO", "KIT_COR_PRODUTO")
 );
 CREATE TABLE "PRODUTOS" (
@@ -1423,28 +1423,28 @@ CREATE TABLE "PRODUTOS" (
     "PERIODO_PCP" nvarchar,
     "TABELA_OPERACOES" nvarchar,
     "FATOR_OPERACOES" decimal,
-    "CLASSIF_FISCAL" nvarchar,
+    "CLASSIF_FISCAL" nvarchar NOT NULL,
     "TABELA_MEDIDAS" nvarchar,
-    "DESC_PRODUTO" nvarchar,
-    "DESC_PROD_NF" nvarchar,
+    "DESC_PRODUTO" nvarchar NOT NULL,
+    "DESC_PROD_NF" nvarchar NOT NULL,
     "CARTELA" nvarchar,
-    "UNIDADE" nvarchar,
+    "UNIDADE" nvarchar NOT NULL,
     "PESO" decimal,
     "REVENDA" bit NOT NULL,
     "REFER_FABRICANTE" nvarchar,
     "CODIGO_PRECO" nvarchar,
     "MODELAGEM" nvarchar,
     "SORTIMENTO_COR" bit NOT NULL,
-    "FABRICANTE" nvarchar,
+    "FABRICANTE" nvarchar NOT NULL,
     "SORTIMENTO_TAMANHO" bit NOT NULL,
     "OBS" nvarchar,
     "VARIA_PRECO_COR" bit NOT NULL,
     "VARIA_PRECO_TAM" bit NOT NULL,
-    "PONTEIRO_PRECO_TAM" nvarchar,
+    "PONTEIRO_PRECO_TAM" nvarchar NOT NULL,
     "VARIA_CUSTO_COR" bit NOT NULL,
     "PERTENCE_A_CONJUNTO" bit NOT NULL,
-    "TRIBUT_ICMS" nvarchar,
-    "TRIBUT_ORIGEM" nvarchar,
+    "TRIBUT_ICMS" nvarchar NOT NULL,
+    "TRIBUT_ORIGEM" nvarchar NOT NULL,
     "VARIA_CUSTO_TAM" bit NOT NULL,
     "CUSTO_REPOSICAO1" decimal,
     "CUSTO_REPOSICAO2" decimal,
@@ -1498,8 +1498,8 @@ CREATE TABLE "PRODUTOS" (
     "COLECAO" nvarchar NOT NULL,
     "TIPO_PRODUTO" nvarchar NOT NULL,
     "GRIFFE" nvarchar NOT NULL,
-    "COD_CATEGORIA" nvarchar NOT NULL,
-    "COD_SUBCATEGORIA" nvarchar NOT NULL,
+    "COD_CATEGORIA" nvarchar,
+    "COD_SUBCATEGORIA" nvarchar,
     "GRADE" nvarchar NOT NULL,
     "LINHA" nvarchar NOT NULL,
     "GRUPO_PRODUTO" nvarchar NOT NULL,
@@ -1511,7 +1511,7 @@ CREATE TABLE "PRODUTOS_BARRA" (
     "PRODUTO" nvarchar NOT NULL,
     "COR_PRODUTO" nvarchar NOT NULL,
     "TAMANHO" int NOT NULL,
-    "GRADE" nvarchar,
+    "GRADE" nvarchar NOT NULL,
     "DATA_PARA_TRANSFERENCIA" datetime,
     "LX_HASH" blob,
     "TIPO_COD_BAR" tinyint,
@@ -1528,16 +1528,16 @@ CREATE TABLE "PRODUTOS_CATEGORIA" (
 );
 CREATE TABLE "PRODUTOS_GRIFFES" (
     "GRIFFE" nvarchar NOT NULL,
-    "LICENCIADO" nvarchar,
+    "LICENCIADO" nvarchar NOT NULL,
     "ROYALTIES" decimal,
-    "LICENCIADOR" nvarchar,
+    "LICENCIADOR" nvarchar NOT NULL,
     "COD_GRIFFE" nvarchar,
     "DATA_PARA_TRANSFERENCIA" datetime,
     PRIMARY KEY ("GRIFFE")
 );
 CREATE TABLE "PRODUTOS_GRUPO" (
     "GRUPO_PRODUTO" nvarchar NOT NULL,
-    "CODIGO_GRUPO" nvarchar,
+    "CODIGO_GRUPO" nvarchar NOT NULL,
     "VARIA_TEMPO_TAMANHO" int,
     "DATA_PARA_TRANSFERENCIA" datetime,
     PRIMARY KEY ("GRUPO_PRODUTO")
@@ -1614,8 +1614,8 @@ CREATE TABLE "PRODUTOS_SUBGRUPO" (
 -- PRODUTO_CORES: no mapped columns read from its class
 CREATE TABLE "TABELAS_PRECO" (
     "CODIGO_TAB_PRECO" nvarchar NOT NULL,
-    "MOEDA" nvarchar,
-    "TABELA" nvarchar,
+    "MOEDA" nvarchar NOT NULL,
+    "TABELA" nvarchar NOT NULL,
     "LANCAMENTO_TABELA" datetime NOT NULL,
     "OBS" nvarchar,
     "DATA_DESATIVACAO" datetime,
@@ -1642,8 +1642,8 @@ CREATE TABLE "TERMINAL_STATUS" (
     PRIMARY KEY ("CashOperator", "Period", "Status")
 );
 CREATE TABLE "TESTE_PRECO_CONFERENCIA" (
-    "CODIGO_BARRA" nvarchar NOT NULL,
-    "COD_SKU" nvarchar NOT NULL,
+    "CODIGO_BARRA" nvarchar,
+    "COD_SKU" nvarchar,
     "CODIGO_TAB_PRECO" nvarchar,
     "PRODUTO" nvarchar,
     "COR_PRODUTO" nvarchar,
@@ -1669,7 +1669,7 @@ CREATE TABLE "TESTE_PRECO_CONFERENCIA" (
     PRIMARY KEY ("CODIGO_BARRA")
 );
 CREATE TABLE "TIPOS_PGTO" (
-    "TIPO_PGTO" nvarchar NOT NULL,
+    "TIPO_PGTO" nvarchar,
     "DESC_TIPO_PGTO" nvarchar,
     "TIPO_A_VISTA" bit NOT NULL,
     "DATA_PARA_TRANSFERENCIA" datetime,
