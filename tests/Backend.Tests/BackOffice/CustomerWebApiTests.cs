@@ -1,0 +1,108 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Backend.Tests.SmallPrograms;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The retail customer Web API (149's CrmPfjWebAPI over 025) served by the IIS stand-in from a copy of its
+    /// site folder, on a SQLite POS database (104's model) with the store's rows.
+    /// </summary>
+    public class CustomerWebApiTests
+    {
+        static string Site => Path.Combine(MonoProgram.RepoDirectory, "149_BeltaroPOSClienteVarejoBVWebAPIC");
+
+        static string IisHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe");
+
+        [Fact]
+        public void SubmitsACustomerAndGetsItBackThroughTheWebApi()
+        {
+            var database = PosDatabase.New();
+            var site = MonoProgram.NewFolder();
+            foreach (var file in new[] { "Global.asax", "Web.config", "log4net.config" })
+                File.Copy(Path.Combine(Site, file), Path.Combine(site, file));
+            Directory.CreateDirectory(Path.Combine(site, "bin"));
+            foreach (var file in Directory.GetFiles(Path.Combine(Site, "bin")))
+                File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)));
+            int port = FreePort();
+            var start = new ProcessStartInfo("mono", "\"" + IisHost + "\" \"" + site + "\" " + port)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                WorkingDirectory = database
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (var host = Process.Start(start))
+            {
+                try
+                {
+                    host.OutputDataReceived += (s, e) => { };
+                    host.ErrorDataReceived += (s, e) => { };
+                    host.BeginOutputReadLine();
+                    host.BeginErrorReadLine();
+                    string url = "http://127.0.0.1:" + port + "/CrmPfjWebAPI/";
+
+                    var submit = Send(url + "SubmitCrmPfj", "[{'CnpjCpf':'12345678909','RazaoSocialNomeCompleto':'MARIA DA SILVA','Filial':'LOJA TESTE','Cidade':'SAO PAULO','CrmPfjEnderecoList':[]}]");
+                    Assert.Contains("\"Resultado\":true", submit);
+                    Assert.Contains("\"CodigoPfj\":\"12345678909\"", submit);
+
+                    var get = Send(url + "GetCrmPfj?codigoCliente=12345678909", null);
+                    Assert.Contains("\"Resultado\":true", get);
+                    Assert.Contains("\"RazaoSocialNomeCompleto\":\"MARIA DA SILVA\"", get);
+                    Assert.Contains("\"Cidade\":\"SAO PAULO\"", get);
+                }
+                finally
+                {
+                    if (!host.HasExited)
+                        host.Kill();
+                    host.WaitForExit(10000);
+                }
+            }
+        }
+
+        /// <summary>The response to a GET (body null) or a JSON POST, retried while the site is starting (up to 90 s).</summary>
+        static string Send(string url, string body)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(90);
+            while (true)
+            {
+                try
+                {
+                    var request = (HttpWebRequest)WebRequest.Create(url);
+                    request.Timeout = 60000;
+                    if (body != null)
+                    {
+                        request.Method = "POST";
+                        request.ContentType = "application/json";
+                        var bytes = Encoding.UTF8.GetBytes(body);
+                        using (var stream = request.GetRequestStream())
+                            stream.Write(bytes, 0, bytes.Length);
+                    }
+                    using (var response = request.GetResponse())
+                    using (var reader = new StreamReader(response.GetResponseStream()))
+                        return reader.ReadToEnd();
+                }
+                catch (WebException) when (DateTime.UtcNow < deadline)
+                {
+                    Thread.Sleep(500);
+                }
+            }
+        }
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+    }
+}
