@@ -23,47 +23,77 @@ namespace Backend.Tests.BackOffice
         [Fact]
         public void SubmitsACustomerAndGetsItBackThroughTheWebApi()
         {
-            var database = PosDatabase.New();
-            var site = MonoProgram.NewFolder();
-            foreach (var file in new[] { "Global.asax", "Web.config", "log4net.config" })
-                File.Copy(Path.Combine(Site, file), Path.Combine(site, file));
-            Directory.CreateDirectory(Path.Combine(site, "bin"));
-            foreach (var file in Directory.GetFiles(Path.Combine(Site, "bin")))
-                File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)));
-            int port = FreePort();
-            var start = new ProcessStartInfo("mono", "\"" + IisHost + "\" \"" + site + "\" " + port)
+            using (var site = new CustomerSite())
             {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-                WorkingDirectory = database
-            };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (var host = Process.Start(start))
+                var submit = Send(site.Url + "SubmitCrmPfj", Maria);
+                Assert.Contains("\"Resultado\":true", submit);
+                Assert.Contains("\"CodigoPfj\":\"12345678909\"", submit);
+
+                var get = Send(site.Url + "GetCrmPfj?codigoCliente=12345678909", null);
+                Assert.Contains("\"Resultado\":true", get);
+                Assert.Contains("\"RazaoSocialNomeCompleto\":\"MARIA DA SILVA\"", get);
+                Assert.Contains("\"Cidade\":\"SAO PAULO\"", get);
+            }
+        }
+
+        [Fact]
+        public void RefusesANewCustomerWhoseCpfTheStoreHasAlready()
+        {
+            using (var site = new CustomerSite())
             {
-                try
-                {
-                    host.OutputDataReceived += (s, e) => { };
-                    host.ErrorDataReceived += (s, e) => { };
-                    host.BeginOutputReadLine();
-                    host.BeginErrorReadLine();
-                    string url = "http://127.0.0.1:" + port + "/CrmPfjWebAPI/";
+                Assert.Contains("\"Resultado\":true", Send(site.Url + "SubmitCrmPfj", Maria));
 
-                    var submit = Send(url + "SubmitCrmPfj", "[{'CnpjCpf':'12345678909','RazaoSocialNomeCompleto':'MARIA DA SILVA','Filial':'LOJA TESTE','Cidade':'SAO PAULO','CrmPfjEnderecoList':[]}]");
-                    Assert.Contains("\"Resultado\":true", submit);
-                    Assert.Contains("\"CodigoPfj\":\"12345678909\"", submit);
+                var again = Send(site.Url + "SubmitCrmPfj", Maria.Replace("MARIA DA SILVA", "MARIA S."));
+                Assert.Contains("\"Resultado\":false", again);
+                Assert.Contains("CPF j\u00e1 est\u00e1 cadastrado", again);
+                Assert.DoesNotContain("MARIA S.\"", Send(site.Url + "GetCrmPfj?codigoCliente=12345678909", null));
+            }
+        }
 
-                    var get = Send(url + "GetCrmPfj?codigoCliente=12345678909", null);
-                    Assert.Contains("\"Resultado\":true", get);
-                    Assert.Contains("\"RazaoSocialNomeCompleto\":\"MARIA DA SILVA\"", get);
-                    Assert.Contains("\"Cidade\":\"SAO PAULO\"", get);
-                }
-                finally
+        const string Maria = "[{'CnpjCpf':'12345678909','RazaoSocialNomeCompleto':'MARIA DA SILVA','Filial':'LOJA TESTE','Cidade':'SAO PAULO','CrmPfjEnderecoList':[]}]";
+
+        /// <summary>
+        /// A copy of the site folder served by the IIS stand-in on a free port, in a folder holding a new POS
+        /// database; the host is killed on Dispose.
+        /// </summary>
+        sealed class CustomerSite : IDisposable
+        {
+            readonly Process host;
+
+            public CustomerSite()
+            {
+                var database = PosDatabase.New();
+                var site = MonoProgram.NewFolder();
+                foreach (var file in new[] { "Global.asax", "Web.config", "log4net.config" })
+                    File.Copy(Path.Combine(Site, file), Path.Combine(site, file));
+                Directory.CreateDirectory(Path.Combine(site, "bin"));
+                foreach (var file in Directory.GetFiles(Path.Combine(Site, "bin")))
+                    File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)));
+                int port = FreePort();
+                var start = new ProcessStartInfo("mono", "\"" + IisHost + "\" \"" + site + "\" " + port)
                 {
-                    if (!host.HasExited)
-                        host.Kill();
-                    host.WaitForExit(10000);
-                }
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true,
+                    RedirectStandardError = true,
+                    WorkingDirectory = database
+                };
+                start.EnvironmentVariables["MONO_IOMAP"] = "all";
+                host = Process.Start(start);
+                host.OutputDataReceived += (s, e) => { };
+                host.ErrorDataReceived += (s, e) => { };
+                host.BeginOutputReadLine();
+                host.BeginErrorReadLine();
+                Url = "http://127.0.0.1:" + port + "/CrmPfjWebAPI/";
+            }
+
+            public string Url { get; }
+
+            public void Dispose()
+            {
+                if (!host.HasExited)
+                    host.Kill();
+                host.WaitForExit(10000);
+                host.Dispose();
             }
         }
 
