@@ -491,6 +491,7 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
         public string Filial { get; set; }
 
         /// <summary>The customer's addresses (composition).</summary>
+        [DataMember(Name="CrmPfjEnderecoList", EmitDefaultValue=true)]
         [Include()]
         public List<CrmPfjEndereco> CrmPfjEnderecoList { get; set; } = new List<CrmPfjEndereco>();
 
@@ -504,8 +505,6 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
                 return;
             string codigoPfj = this.CodigoPfj;
             CrmPfjEnderecoList = context.GetCrmPfjEndereco().Where(e => e.CodigoPfj == codigoPfj).ToList();
-            foreach (var address in CrmPfjEnderecoList)
-                address.CrmPfj = this;
         }
 
         /// <summary>

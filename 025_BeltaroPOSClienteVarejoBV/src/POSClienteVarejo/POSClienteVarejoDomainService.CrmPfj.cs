@@ -37,8 +37,6 @@ namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
             {
                 string codigoPfj = customer.CodigoPfj;
                 customer.CrmPfjEnderecoList = GetCrmPfjEndereco().Where(e => e.CodigoPfj == codigoPfj).ToList();
-                foreach (var address in customer.CrmPfjEnderecoList)
-                    address.CrmPfj = customer;
             }
             return customers.AsQueryable();
         }

@@ -26,8 +26,6 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
                 string idAtendimento = entity.IdAtendimento;
                 entity.LjvAtendimentoItemList = GetLjvAtendimentoItemQuery("true", new List<ObjectParameter>())
                     .Where(item => item.IdAtendimento == idAtendimento).ToList();
-                foreach (var item in entity.LjvAtendimentoItemList)
-                    item.LjvAtendimento = entity;
             }
             return entities.AsQueryable();
         }

@@ -306,6 +306,7 @@ namespace Beltaro.AppLojaSetup.BV.IndicadoresLoja
         public string LxTipoAtendimentoName { get; set; }
 
         /// <summary>The items of the service (composition).</summary>
+        [DataMember(Name="LjvAtendimentoItemList", EmitDefaultValue=true)]
         [Include()]
         public List<LjvAtendimentoItem> LjvAtendimentoItemList { get; set; } = new List<LjvAtendimentoItem>();
 

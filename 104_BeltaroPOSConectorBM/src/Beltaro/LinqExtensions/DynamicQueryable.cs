@@ -36,5 +36,15 @@ namespace Beltaro.LinqExtensions.Dynamic
         {
             return System.Linq.Dynamic.Core.DynamicQueryableExtensions.Where(source, predicate, values);
         }
+
+        /// <summary>
+        /// A filter in the services' Entity SQL form with its ObjectParameters ("it.COD_LOJA = @p0"),
+        /// each "@name" taken by position (ToDynamicLinqExpression).
+        /// </summary>
+        public static IQueryable<T> Where<T>(this IQueryable<T> source, string predicate, params ObjectParameter[] parameters)
+        {
+            List<object> values = new List<object>();
+            return System.Linq.Dynamic.Core.DynamicQueryableExtensions.Where(source, predicate.ToDynamicLinqExpression(typeof(T), parameters, values), values.ToArray());
+        }
     }
 }
