@@ -29,10 +29,15 @@ namespace Backend.Tests.BackOffice
                 Assert.Contains("\"Resultado\":true", submit);
                 Assert.Contains("\"CodigoPfj\":\"12345678909\"", submit);
 
+                Assert.Contains("\"Logradouro\":\"RUA A\"", submit);
+
                 var get = Send(site.Url + "GetCrmPfj?codigoCliente=12345678909", null);
                 Assert.Contains("\"Resultado\":true", get);
                 Assert.Contains("\"RazaoSocialNomeCompleto\":\"MARIA DA SILVA\"", get);
                 Assert.Contains("\"Cidade\":\"SAO PAULO\"", get);
+                using (var connection = PosDatabase.Open(site.Database))
+                using (var command = new System.Data.SQLite.SQLiteCommand("SELECT ENDERECO FROM CLIENTE_VAR_ENDERECOS WHERE CODIGO_CLIENTE = '12345678909'", connection))
+                    Assert.Equal("RUA A", command.ExecuteScalar());
             }
         }
 
@@ -50,7 +55,8 @@ namespace Backend.Tests.BackOffice
             }
         }
 
-        const string Maria = "[{'CnpjCpf':'12345678909','RazaoSocialNomeCompleto':'MARIA DA SILVA','Filial':'LOJA TESTE','Cidade':'SAO PAULO','CrmPfjEnderecoList':[]}]";
+        const string Maria = "[{'CnpjCpf':'12345678909','RazaoSocialNomeCompleto':'MARIA DA SILVA','Filial':'LOJA TESTE','Cidade':'SAO PAULO',"
+            + "'CrmPfjEnderecoList':[{'ItemEndereco':'1','Logradouro':'RUA A','Cep':'01000000'}]}]";
 
         /// <summary>
         /// A copy of the site folder served by the IIS stand-in on a free port, in a folder holding a new POS
@@ -62,7 +68,7 @@ namespace Backend.Tests.BackOffice
 
             public CustomerSite()
             {
-                var database = PosDatabase.New();
+                var database = Database = PosDatabase.New();
                 var site = MonoProgram.NewFolder();
                 foreach (var file in new[] { "Global.asax", "Web.config", "log4net.config" })
                     File.Copy(Path.Combine(Site, file), Path.Combine(site, file));
@@ -87,6 +93,9 @@ namespace Backend.Tests.BackOffice
             }
 
             public string Url { get; }
+
+            /// <summary>The folder of the site's POS database (the host's working folder).</summary>
+            public string Database { get; }
 
             public void Dispose()
             {
