@@ -1,7 +1,6 @@
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POSConector.BM;
-using Beltaro.POSConector.BM.State;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -12,6 +11,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
 using System.Transactions;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.POSClienteVarejo.BV.POSClienteVarejo
 {
