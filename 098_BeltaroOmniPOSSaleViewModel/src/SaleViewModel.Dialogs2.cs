@@ -103,12 +103,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         {
             if (!e.DialogResult)
                 return;
-            if (SaleDiscountPercent < 0 || SaleDiscountPercent >= 100 || SaleDiscountValue < 0 || SaleDiscountValue >= (CurrentSale.ValorTotal ?? 0) + (CurrentSale.ValorDescontoSubtotal ?? 0))
-            {
-                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Desconto inválido.", Image = MessageWindowImage.Warning });
-                e.Cancel = true;
-                return;
-            }
+            // The sale refuses (with its message) a percent of 100 or more and a discount above its value.
             bool aplicado = SaleDiscountPercent > 0
                 ? CurrentSale.SetDiscountPercent(LxOrigemDescontoEnum.Manual, SaleDiscountPercent)
                 : CurrentSale.SetDiscountValue(LxOrigemDescontoEnum.Manual, SaleDiscountValue);
@@ -121,34 +116,55 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             RefreshPaymentList();
         }
 
-        /// <summary>The custom payment opens with something to pay, on no payment type chosen.</summary>
+        /// <summary>
+        /// The conditions of the payment type chosen (its last instalment of that type), offered
+        /// when the type has more than one (PaymentButtonPressedCommand opens the dialog then).
+        /// </summary>
+        private static List<LjvCondicaoPagamento> CondicoesDoTipo(short lxIdTipoPgto)
+        {
+            return LjvCondicaoPagamento.Query<LjvCondicaoPagamento>()
+                .Where(it => it.LjvCondicaoPagamentoParcelaList.Count > 0 && it.LjvCondicaoPagamentoParcelaList.Last().LxIdTipoPgto == lxIdTipoPgto)
+                .OrderBy(it => it.DescCondicaoPgto)
+                .ToList();
+        }
+
+        private System.Collections.ObjectModel.ObservableCollection<LjvCondicaoPagamento> _CustomPaymentConditions;
+        /// <summary>The conditions the custom payment dialog offers for the payment type chosen.</summary>
+        public System.Collections.ObjectModel.ObservableCollection<LjvCondicaoPagamento> CustomPaymentConditions { get { return _CustomPaymentConditions; } set { SetProperty(ref _CustomPaymentConditions, value); } }
+
+        /// <summary>The custom payment opens on the conditions of the payment type chosen, none chosen yet.</summary>
         private void DisplayCustomPayment_DialogCreated(object sender, DialogCreatedEventArgs e)
         {
-            if ((!IsValidSale && !IsValidExchange) || SaldoAPagar <= 0)
+            if (SelectedPaymentType == null)
             {
-                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Não há valor a pagar.", Image = MessageWindowImage.Information });
                 e.Cancel = true;
                 return;
             }
-            SelectedPaymentType = null;
+            CustomPaymentConditions = new System.Collections.ObjectModel.ObservableCollection<LjvCondicaoPagamento>(CondicoesDoTipo(SelectedPaymentType.LxIdTipoPgto));
+            SelectedCondition = null;
+            SelectedInstallment = null;
         }
 
-        /// <summary>A confirmed custom payment must name the payment type.</summary>
+        /// <summary>A confirmed custom payment must name the condition; its first instalment goes with it when none was chosen.</summary>
         private void DisplayCustomPayment_DialogClosing(object sender, DialogClosingEventArgs e)
         {
-            if (e.DialogResult && SelectedPaymentType == null)
+            if (!e.DialogResult)
+                return;
+            if (SelectedCondition == null)
             {
-                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Selecione a forma de pagamento.", Image = MessageWindowImage.Warning });
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Selecione a condição de pagamento.", Image = MessageWindowImage.Warning });
                 e.Cancel = true;
+                return;
             }
+            if (SelectedInstallment == null)
+                SelectedInstallment = SelectedCondition.LjvCondicaoPagamentoParcelaList.FirstOrDefault();
         }
 
-        /// <summary>Closed confirmed, the payment of the type chosen is taken (ExecuteSelectedPayment).</summary>
+        /// <summary>Closed confirmed, the payment is taken with the condition chosen, as for a type with one condition (ExecutePayment).</summary>
         private void DisplayCustomPayment_DialogClosed(object sender, DialogClosedEventArgs e)
         {
             if (e.DialogResult)
-                ExecuteSelectedPayment();
-            RaiseMoveFocus("ItemCode");
+                ExecutePayment.Execute(null);
         }
 
         #endregion
@@ -205,7 +221,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             LimpaGiftCard();
         }
 
-        /// <summary>The card's balance, asked of the gift card service, is shown; the dialog stays for another card.</summary>
+        /// <summary>The card's balance, asked of the gift card service, is shown.</summary>
         private void DisplayBalanceGift_DialogClosing(object sender, DialogClosingEventArgs e)
         {
             if (!e.DialogResult || !GiftCardNumeroInformado(e))
@@ -260,7 +276,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 
         private bool AdicionaGiftCard(LxTipoRequisicaoGiftEnum tipo)
         {
-            var item = CurrentSale.AddGift(GiftCardNumber.Trim(), 1, GiftCardValue, giftCardPassword: GiftCardPassword);
+            var item = CurrentSale.AddItem(LxTipoItemEnum.GiftCard, GiftCardNumber.Trim(), 1, GiftCardValue, giftCardPassowrd: GiftCardPassword);
             if (item == null)
                 return false;
             CurrentSale.TipoOperacaoGift = tipo;
@@ -314,10 +330,27 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             }
         }
 
-        /// <summary>The simulation opens on what is left to pay, worked out again.</summary>
+        /// <summary>
+        /// The simulation shows, for each credit card condition (as the payment offers them), what
+        /// is left to pay split by its instalments' percentages.
+        /// </summary>
         private void DisplayCardSimulation_DialogCreated(object sender, DialogCreatedEventArgs e)
         {
             RefreshPaymentList();
+            var saldo = SaldoAPagar;
+            var linhas = new System.Collections.ObjectModel.ObservableCollection<string>();
+            foreach (var condicao in CondicoesDoTipo((short)LxTipoPgtoEnum.CartaoCredito))
+            {
+                var parcelas = condicao.LjvCondicaoPagamentoParcelaList;
+                linhas.Add(string.Format("{0}: {1}", condicao.DescCondicaoPgto, string.Join(" + ", parcelas.Select(it => string.Format("{0:C}", Math.Round(saldo * it.Porcentagem / 100, 2))))));
+            }
+            if (linhas.Count == 0)
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Não há condições de pagamento em cartão de crédito.", Image = MessageWindowImage.Information });
+                e.Cancel = true;
+                return;
+            }
+            (e.DialogControl as FrameworkElement).DataContext = new InstallmentViewModel { DescricaoParcelas = linhas };
         }
 
         #endregion
@@ -382,8 +415,13 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         private void DisplayCRMBonusSelector_DialogCreated(object sender, DialogCreatedEventArgs e)
         {
             CrmBonusCelular = (CustomerOfSale?.DddCelular ?? "") + (CustomerOfSale?.Celular ?? "");
-            if (string.IsNullOrWhiteSpace(CrmBonusCelular) || !ChamaCrmBonus(api => api.ApiCampanhaDisponivel(new CampaanhaReq { celular = CrmBonusCelular })))
+            if (string.IsNullOrWhiteSpace(CrmBonusCelular))
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "O cliente não tem celular cadastrado.", Image = MessageWindowImage.Warning });
                 e.Cancel = true;
+                return;
+            }
+            e.Cancel = !ChamaCrmBonus(api => api.ApiCampanhaDisponivel(new CampaanhaReq { celular = CrmBonusCelular }));
         }
 
         private void DisplayCRMBonusSelector_DialogClosing(object sender, DialogClosingEventArgs e)
@@ -460,23 +498,42 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 
         #region EPC code and PIN code reprint
 
-        /// <summary>The EPC (QR) code is typed anew.</summary>
+        private string _CodigoEpc;
+        /// <summary>The EPC code typed for the item chosen.</summary>
+        public string CodigoEpc { get { return _CodigoEpc; } set { SetProperty(ref _CodigoEpc, value); } }
+
+        /// <summary>The EPC code goes on the item chosen (CurrentItem); without one the dialog does not open.</summary>
         private void CodigoEPC_DialogCreated(object sender, DialogCreatedEventArgs e)
         {
-            QrCode = null;
-            DataEpc = null;
+            if (CurrentItem == null || CurrentItem.ItemCancelado)
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Selecione um item.", Image = MessageWindowImage.Warning });
+                e.Cancel = true;
+                return;
+            }
+            CodigoEpc = null;
         }
 
-        /// <summary>A confirmed EPC code must be typed; the item is entered with it as the code read.</summary>
+        /// <summary>A confirmed EPC code must be typed and not already on an item of the sale or exchange (as the RFID reading checks); it is kept on the item.</summary>
         private void CodigoEPC_DialogClosing(object sender, DialogClosingEventArgs e)
         {
             if (!e.DialogResult)
                 return;
-            if (string.IsNullOrWhiteSpace(QrCode))
+            var codigo = CodigoEpc?.Trim();
+            string erro = null;
+            if (string.IsNullOrEmpty(codigo))
+                erro = "Informe o código EPC.";
+            else if (CurrentSale.LjvAtendimentoItemList.Any(f => f.CodigoEPC == codigo && !f.ItemCancelado)
+                  || (CurrentExchange != null && CurrentExchange.LjvAtendimentoItemList.Any(f => f.CodigoEPC == codigo && !f.ItemCancelado)))
+                erro = "EPC já incluído neste atendimento!";
+            if (erro != null)
             {
-                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Informe o código EPC.", Image = MessageWindowImage.Warning });
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = erro, Image = MessageWindowImage.Warning });
                 e.Cancel = true;
+                return;
             }
+            CurrentItem.CodigoEPC = codigo;
+            (CurrentExchange != null && CurrentExchange.LjvAtendimentoItemList.Contains(CurrentItem) ? CurrentExchange : CurrentSale).Save();
         }
 
         private void DisplayReprintPinCode_DialogCreated(object sender, DialogCreatedEventArgs e)
@@ -562,12 +619,12 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             ValorValeInformado(e);
         }
 
-        /// <summary>Closed confirmed, the Omni voucher of the value typed joins the sale for the customer (AddValeOmni).</summary>
+        /// <summary>Closed confirmed, the Omni voucher of the value typed joins the sale as its item, coded with the customer's document (the title and NSU of a voucher come only with a remote-control order).</summary>
         private void ShoppingVoucherCommand_DialogClosed(object sender, DialogClosedEventArgs e)
         {
             if (!e.DialogResult || ValorVale <= 0)
                 return;
-            var item = CurrentSale.AddValeOmni(CurrentSale.CurrentCustomer?.CnpjCpf ?? CurrentSale.CpfCnpj, 1, ValorVale);
+            var item = CurrentSale.AddItem(LxTipoItemEnum.TransferenciaValeOMni, CurrentSale.CurrentCustomer?.CnpjCpf ?? CurrentSale.CpfCnpj, 1, ValorVale);
             if (item != null)
                 CurrentItem = item;
             RefreshItemsOperation();
@@ -615,32 +672,104 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
 
         #region OMS return and delivery failure
 
-        /// <summary>The OMS order's return opens on its lines to return, with nothing added yet.</summary>
-        private void DisplayOMSDevolution_DialogCreated(object sender, DialogCreatedEventArgs e)
+        private string _OmsChannelId;
+        /// <summary>The OMS order (channel, order and delivery group) whose lines are returned, typed in the return and delivery failure dialogs.</summary>
+        public string OmsChannelId { get { return _OmsChannelId; } set { SetProperty(ref _OmsChannelId, value); } }
+        private string _OmsOrderId;
+        public string OmsOrderId { get { return _OmsOrderId; } set { SetProperty(ref _OmsOrderId, value); } }
+        private string _OmsFulfillmentId;
+        public string OmsFulfillmentId { get { return _OmsFulfillmentId; } set { SetProperty(ref _OmsFulfillmentId, value); } }
+
+        /// <summary>The return and delivery failure dialogs open on no order typed and nothing to return yet.</summary>
+        private void LimpaDevolucaoOMS()
         {
-            if (OmsOrderToReturnList == null || OmsOrderToReturnList.Count == 0)
-            {
-                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Não há itens do pedido para devolver.", Image = MessageWindowImage.Information });
-                e.Cancel = true;
-                return;
-            }
+            OmsChannelId = null;
+            OmsOrderId = null;
+            OmsFulfillmentId = null;
+            OmsOrderToReturnList = new System.Collections.ObjectModel.ObservableCollection<OMSOrderToReturn>();
             OmsOrderToReturnAddedList = new System.Collections.ObjectModel.ObservableCollection<OmsOrderToReturnAdded>();
             OMSBarCode = "";
             OMSQuantity = 1;
         }
 
-        /// <summary>A confirmed return must have an item added.</summary>
-        private void DisplayOMSDevolution_DialogClosing(object sender, DialogClosingEventArgs e)
+        /// <summary>
+        /// The lines of the order's group that can be returned, as the OMS's exchange controller
+        /// answers them (SKU, net price, sold, to return, ..., GTIN at 13, OMS item id at 14 and,
+        /// for a delivered group, the item's freight at 16), become the lines the return's items
+        /// are checked against (ConfirmOMSDevolution). None found, the dialog stays.
+        /// </summary>
+        private void CarregaDevolucaoOMS(DialogClosingEventArgs e, bool falhaEntrega)
         {
-            if (e.DialogResult && (OmsOrderToReturnAddedList == null || OmsOrderToReturnAddedList.Count == 0))
+            if (string.IsNullOrWhiteSpace(OmsChannelId) || string.IsNullOrWhiteSpace(OmsOrderId) || string.IsNullOrWhiteSpace(OmsFulfillmentId))
             {
-                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Informe os itens a devolver.", Image = MessageWindowImage.Warning });
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Informe o canal, o pedido e o grupo de entrega.", Image = MessageWindowImage.Warning });
                 e.Cancel = true;
+                return;
             }
+            const string delimitador = "|";
+            var troca = new Beltaro.OMS.Controller.TrocaController();
+            var url = Parameter.GetParameter("OMS_URL", string.Empty);
+            var clientId = Parameter.GetParameter("OMS_CLIENT_ID", string.Empty);
+            var senha = Parameter.GetParameter("OMS_PASS", string.Empty);
+            var linhas = falhaEntrega
+                ? troca.ConsultarPedidoGrupoFalhaEntregaOMS(url, clientId, senha, OmsChannelId, OmsOrderId, OmsFulfillmentId, delimitador)
+                : troca.ConsultarPedidoGrupoEntregaOMS(url, clientId, senha, OmsChannelId, OmsOrderId, OmsFulfillmentId, delimitador);
+            var lista = new System.Collections.ObjectModel.ObservableCollection<OMSOrderToReturn>();
+            foreach (string linha in linhas)
+            {
+                var campos = linha.Split(new[] { delimitador }, StringSplitOptions.None);
+                lista.Add(new OMSOrderToReturn
+                {
+                    SKU = campos[0],
+                    PrecoLiquido = decimal.Parse(campos[1]),
+                    QtdeParaDevolucao = int.Parse(campos[3]),
+                    GtinDevolucaoOMS = campos[13],
+                    IdSkuOms = campos[14],
+                    Frete = campos.Length > 16 ? decimal.Parse(campos[16]) : 0
+                });
+            }
+            if (lista.Count == 0)
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Nenhum item do pedido disponível para devolução.", Image = MessageWindowImage.Warning });
+                e.Cancel = true;
+                return;
+            }
+            OmsOrderToReturnList = lista;
         }
 
+        private void DisplayOMSDevolution_DialogCreated(object sender, DialogCreatedEventArgs e)
+        {
+            LimpaDevolucaoOMS();
+        }
+
+        /// <summary>A confirmed return loads the lines of the delivered group typed.</summary>
+        private void DisplayOMSDevolution_DialogClosing(object sender, DialogClosingEventArgs e)
+        {
+            if (e.DialogResult)
+                CarregaDevolucaoOMS(e, false);
+        }
+
+        private void DisplayOMSDeliveryFail_DialogCreated(object sender, DialogCreatedEventArgs e)
+        {
+            LimpaDevolucaoOMS();
+        }
+
+        /// <summary>A confirmed delivery failure loads the lines of the group whose delivery failed.</summary>
+        private void DisplayOMSDeliveryFail_DialogClosing(object sender, DialogClosingEventArgs e)
+        {
+            if (e.DialogResult)
+                CarregaDevolucaoOMS(e, true);
+        }
+
+        /// <summary>The return's items are typed against the order's lines loaded; none loaded, the dialog does not open.</summary>
         private void OMSDevolutionItem_DialogCreated(object sender, DialogCreatedEventArgs e)
         {
+            if (OmsOrderToReturnList == null || OmsOrderToReturnList.Count == 0)
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Informe o pedido a devolver.", Image = MessageWindowImage.Information });
+                e.Cancel = true;
+                return;
+            }
             OMSBarCode = "";
             OMSQuantity = 1;
         }
@@ -648,30 +777,10 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         /// <summary>A confirmed item goes through ConfirmOMSDevolution, which clears the code once added; still there, the dialog stays.</summary>
         private void OMSDevolutionItem_DialogClosing(object sender, DialogClosingEventArgs e)
         {
-            if (!e.DialogResult)
+            if (!e.DialogResult || string.IsNullOrWhiteSpace(OMSBarCode))
                 return;
             ConfirmOMSDevolution.Execute(null);
             e.Cancel = !string.IsNullOrWhiteSpace(OMSBarCode);
-        }
-
-        /// <summary>The delivery failure is of the order delivered from the store; without one the dialog does not open.</summary>
-        private void DisplayOMSDeliveryFail_DialogCreated(object sender, DialogCreatedEventArgs e)
-        {
-            if (string.IsNullOrWhiteSpace(DeliveryOrderId))
-            {
-                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Não há pedido em entrega.", Image = MessageWindowImage.Information });
-                e.Cancel = true;
-            }
-        }
-
-        /// <summary>A confirmed failure needs its reason typed.</summary>
-        private void DisplayOMSDeliveryFail_DialogClosing(object sender, DialogClosingEventArgs e)
-        {
-            if (e.DialogResult && string.IsNullOrWhiteSpace(InvoiceCancelReason))
-            {
-                DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Informe o motivo.", Image = MessageWindowImage.Warning });
-                e.Cancel = true;
-            }
         }
 
         #endregion
