@@ -59,7 +59,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         public DateTime PinCodeDataAtendimento { get { return _PinCodeDataAtendimento; } set { SetProperty(ref _PinCodeDataAtendimento, value); } }
 
         private decimal _ValorArredondamento;
-        /// <summary>The rounding-up donation: what takes the sale's total to the next whole amount.</summary>
+        /// <summary>The rounding-up donation: what takes the amount left to pay to the next whole amount.</summary>
         public decimal ValorArredondamento { get { return _ValorArredondamento; } set { SetProperty(ref _ValorArredondamento, value); } }
 
         private decimal _ValorVale;
