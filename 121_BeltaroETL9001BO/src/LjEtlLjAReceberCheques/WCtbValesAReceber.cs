@@ -1072,7 +1072,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 		/// The visual state rules below are UI-only. They are ignored by XML and data contract
 		/// serialization, so they never travel with the row.
 		/// </summary>
-		private VisualStateRule _AgenciaStateRule = null;
+		private VisualStateRule _AgenciaStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1090,7 +1090,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _BancoStateRule = null;
+		private VisualStateRule _BancoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1108,7 +1108,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _BancoDoChequeStateRule = null;
+		private VisualStateRule _BancoDoChequeStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1126,7 +1126,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _CadastramentoStateRule = null;
+		private VisualStateRule _CadastramentoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1144,7 +1144,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _CartaoManualStateRule = null;
+		private VisualStateRule _CartaoManualStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1162,7 +1162,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _CarteiraStateRule = null;
+		private VisualStateRule _CarteiraStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1180,7 +1180,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _ChequeCartaoStateRule = null;
+		private VisualStateRule _ChequeCartaoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1198,7 +1198,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _CodigoAdministradoraStateRule = null;
+		private VisualStateRule _CodigoAdministradoraStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1216,7 +1216,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _CodigoClienteStateRule = null;
+		private VisualStateRule _CodigoClienteStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1234,7 +1234,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _ContaCorrenteStateRule = null;
+		private VisualStateRule _ContaCorrenteStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1252,7 +1252,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _DataParaTransferenciaStateRule = null;
+		private VisualStateRule _DataParaTransferenciaStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1270,7 +1270,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _DocumentoStateRule = null;
+		private VisualStateRule _DocumentoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1288,7 +1288,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _EmissaoStateRule = null;
+		private VisualStateRule _EmissaoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1306,7 +1306,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _FilialStateRule = null;
+		private VisualStateRule _FilialStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1324,7 +1324,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _GuiaEnvioStateRule = null;
+		private VisualStateRule _GuiaEnvioStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1342,7 +1342,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _IndicaCartaoStateRule = null;
+		private VisualStateRule _IndicaCartaoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1360,7 +1360,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _LancamentoStateRule = null;
+		private VisualStateRule _LancamentoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1378,7 +1378,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _LocalidadeStateRule = null;
+		private VisualStateRule _LocalidadeStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1396,7 +1396,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _NomeCliforStateRule = null;
+		private VisualStateRule _NomeCliforStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1414,7 +1414,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _NumeroContratoStateRule = null;
+		private VisualStateRule _NumeroContratoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1432,7 +1432,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _NumeroDevolucoesStateRule = null;
+		private VisualStateRule _NumeroDevolucoesStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1450,7 +1450,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _NumeroTituloStateRule = null;
+		private VisualStateRule _NumeroTituloStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1468,7 +1468,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _OrigemStateRule = null;
+		private VisualStateRule _OrigemStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1486,7 +1486,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _ParcelamentoNaVendaStateRule = null;
+		private VisualStateRule _ParcelamentoNaVendaStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1504,7 +1504,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _ProrrogacaoStateRule = null;
+		private VisualStateRule _ProrrogacaoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1522,7 +1522,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _TerminalStateRule = null;
+		private VisualStateRule _TerminalStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1540,7 +1540,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _TipoPgtoStateRule = null;
+		private VisualStateRule _TipoPgtoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1558,7 +1558,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _ValorStateRule = null;
+		private VisualStateRule _ValorStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1576,7 +1576,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _ValorOriginalStateRule = null;
+		private VisualStateRule _ValorOriginalStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1594,7 +1594,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _ValorTaxaAdministracaoStateRule = null;
+		private VisualStateRule _ValorTaxaAdministracaoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1612,7 +1612,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _ValorTotalQuitadoStateRule = null;
+		private VisualStateRule _ValorTotalQuitadoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1630,7 +1630,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _VencimentoStateRule = null;
+		private VisualStateRule _VencimentoStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1648,7 +1648,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _FiltroRepStateRule = null;
+		private VisualStateRule _FiltroRepStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>
@@ -1666,7 +1666,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             }
         }
 
-		private VisualStateRule _TabelaRepStateRule = null;
+		private VisualStateRule _TabelaRepStateRule;
         /// <summary>
         /// Contains the rule states for ViewState
         /// </summary>

@@ -251,7 +251,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         /// Visual state rules are UI-only. They are excluded from both XML and data-contract
         /// serialization.
         /// </summary>
-        private VisualStateRule _DataStateRule = null;
+        private VisualStateRule _DataStateRule;
         [XmlIgnore()]
         [IgnoreDataMember()]
         public VisualStateRule DataStateRule
@@ -269,7 +269,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
                 }
             }
         }
-        private VisualStateRule _DataParaTransferenciaStateRule = null;
+        private VisualStateRule _DataParaTransferenciaStateRule;
         [XmlIgnore()]
         [IgnoreDataMember()]
         public VisualStateRule DataParaTransferenciaStateRule
@@ -287,7 +287,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
                 }
             }
         }
-        private VisualStateRule _MoedaStateRule = null;
+        private VisualStateRule _MoedaStateRule;
         [XmlIgnore()]
         [IgnoreDataMember()]
         public VisualStateRule MoedaStateRule
@@ -305,7 +305,7 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
                 }
             }
         }
-        private VisualStateRule _ValorStateRule = null;
+        private VisualStateRule _ValorStateRule;
         [XmlIgnore()]
         [IgnoreDataMember()]
         public VisualStateRule ValorStateRule

@@ -45,12 +45,12 @@ namespace Beltaro.ETL9001.BO.LjEtlTributOrigem
 		#endregion Private Fields
 		#region Private StateRule Fields
 
-			private VisualStateRule _DataParaTransferenciaStateRule = null;
-			private VisualStateRule _DescricaoStateRule = null;
-			private VisualStateRule _InativoStateRule = null;
-			private VisualStateRule _TributOrigemPkStateRule = null;
-			private VisualStateRule _FiltroRepStateRule = null;
-			private VisualStateRule _TabelaRepStateRule = null;
+			private VisualStateRule _DataParaTransferenciaStateRule;
+			private VisualStateRule _DescricaoStateRule;
+			private VisualStateRule _InativoStateRule;
+			private VisualStateRule _TributOrigemPkStateRule;
+			private VisualStateRule _FiltroRepStateRule;
+			private VisualStateRule _TabelaRepStateRule;
 		#endregion Private StateRule Fields
 		#region Public Properties
 
