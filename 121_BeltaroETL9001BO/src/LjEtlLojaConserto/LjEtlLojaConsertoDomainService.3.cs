@@ -124,7 +124,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 				};
 			// Runs after the projection, so any filter applied here sees FiltroRep and TabelaRep
 			// as well as the mapped columns.
-			LojaConserto.OnSearching(ref result, true);
+			LojaConserto.OnSearching(ref result, true, new System.Collections.Generic.List<EntitySearch>());
 			
             return result;
 		}

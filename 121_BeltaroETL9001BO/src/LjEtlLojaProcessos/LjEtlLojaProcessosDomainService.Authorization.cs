@@ -57,7 +57,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
             }
 
-            object xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            var xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", xheaders);
         }
@@ -83,7 +83,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
             }
 
-            object xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            var xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", xheaders);
         }
@@ -109,7 +109,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
             }
 
-            object xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            var xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", xheaders);
         }
@@ -135,7 +135,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
             }
 
-            object xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            var xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", xheaders);
         }

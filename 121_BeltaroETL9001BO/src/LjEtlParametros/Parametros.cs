@@ -632,7 +632,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametros
         /// Narrows an export search to the rows the replication log names since the last read, as
         /// the other entities of the part do; a plain search, or a full load (CARGA), is left as it is.
         /// </summary>
-        public static void OnSearching(ref IQueryable<Parametros> searchDefinition, bool noAssociations, List<EntitySearch> searchList)
+        public static void OnSearching(ref IQueryable<Parametros> searchDefinition, bool noAssociations, List<EntitySearch> searchList = null)
         {
             var context = searchDefinition.GetPropertyValue("Context") as global::Beltaro.POS9502.EDM.ExtendedPOS9502;
             var exportingSearchList = searchList == null ? null : searchList.FirstOrDefault(e => e.EntityName == "Exporting");

@@ -862,7 +862,7 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
                          throw new DomainException((string)result.ErrorMessage);
                      this.IsSecure = true;
                 }
-            entity.ApplyChanges(this.ObjectContext, operation: ChangeOperation.Update);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Update);
         }
 
         /// <summary>
@@ -882,7 +882,7 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
                          throw new DomainException((string)result.ErrorMessage);
                      this.IsSecure = true;
                 }
-            entity.ApplyChanges(this.ObjectContext, operation: ChangeOperation.Insert);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert);
         }
 
         /// <summary>
@@ -902,7 +902,7 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
                          throw new DomainException((string)result.ErrorMessage);
                      this.IsSecure = true;
                 }
-            entity.ApplyChanges(this.ObjectContext, operation: ChangeOperation.Delete);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Delete);
         }
         #endregion
     }
