@@ -75,7 +75,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
             // Each item's reasons are a correlated subquery on branch, repair item and protocol,
             // so they load in the same store query. ITEM_CONSERTO is cast to int on both sides.
-            IQueryable<LojaConsertoItem> queryable = base.ObjectContext.LOJA_CONSERTO_ITEM.Where(predicate, objectParameters.ToArray()).Select(entity0 => new LojaConsertoItem
+            IQueryable<LojaConsertoItem> queryable = this.ObjectContext.LOJA_CONSERTO_ITEM.Where(predicate, objectParameters.ToArray()).Select(entity0 => new LojaConsertoItem
             {
                 ChecksumOrigem = entity0.CHECKSUM_ORIGEM,
                 CodigoFilial = entity0.CODIGO_FILIAL,
@@ -96,7 +96,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
                 SerieNfRemessa = entity0.SERIE_NF_REMESSA,
                 StatusConsertoFk = entity0.STATUS_CONSERTO_FK,
                 Tamanho = entity0.TAMANHO,
-                LojaConsertoItemMotivoList = base.ObjectContext.LOJA_CONSERTO_ITEM_MOTIVO.Where(entity1 => entity1.CODIGO_FILIAL == entity0.CODIGO_FILIAL && ((int)entity1.ITEM_CONSERTO == (int)entity0.ITEM_CONSERTO) && entity1.PROTOCOLO == entity0.PROTOCOLO).Select(entity1 => new LojaConsertoItemMotivo
+                LojaConsertoItemMotivoList = this.ObjectContext.LOJA_CONSERTO_ITEM_MOTIVO.Where(entity1 => entity1.CODIGO_FILIAL == entity0.CODIGO_FILIAL && ((int)entity1.ITEM_CONSERTO == (int)entity0.ITEM_CONSERTO) && entity1.PROTOCOLO == entity0.PROTOCOLO).Select(entity1 => new LojaConsertoItemMotivo
                 {
                     ChecksumOrigem = entity1.CHECKSUM_ORIGEM,
                     CodigoFilial = entity1.CODIGO_FILIAL,

@@ -50,7 +50,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
             // StringConvert takes only double or decimal. Items are matched to their order on both
             // PROTOCOLO and CODIGO_FILIAL, and repair reasons are matched on those two plus
             // ITEM_CONSERTO. An order with no items gets an empty list, not null.
-            System.Linq.IQueryable<LojaConserto> query = ((System.Linq.IQueryable<LojaConserto>)(((System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>)(this)).ObjectContext.LOJA_CONSERTO.OrderBy(entity0 => entity0.DATA_PARA_TRANSFERENCIA)
+            System.Linq.IQueryable<LojaConserto> query = ((System.Linq.IQueryable<LojaConserto>)(this.ObjectContext.LOJA_CONSERTO.OrderBy(entity0 => entity0.DATA_PARA_TRANSFERENCIA)
                         .Select(entity1 => new LojaConserto {
                             ChecksumOrigem = entity1.CHECKSUM_ORIGEM,
                             CodigoClienteFk = entity1.CODIGO_CLIENTE_FK,

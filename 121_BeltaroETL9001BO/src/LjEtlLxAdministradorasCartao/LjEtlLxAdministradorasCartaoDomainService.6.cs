@@ -256,7 +256,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
             List<EntitySearch> innerEntityList = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LxAdministradorasCartao), true);
             // The result is Entity SQL text that refers to the row as "it", the default alias of
             // ObjectQuery.Where. Its values go into objectParameterList, not into the text.
-            ObjectContextExtensions.GetEntityQueryExpression(innerEntityList, ref whereCondition, objectParameterList, entitySearchParentName: "", entityQueryName: "it", pidIndex: 0);
+            ObjectContextExtensions.GetEntityQueryExpression(innerEntityList, ref whereCondition, objectParameterList, edmParentEntityName: "", alias: "it", level: 0);
 
             if (whereCondition.IsNullOrEmpty())
             {

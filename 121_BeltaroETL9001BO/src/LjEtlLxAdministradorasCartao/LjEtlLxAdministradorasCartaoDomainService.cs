@@ -424,7 +424,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
 			var entity = new List<LxAdministradorasCartao>();
 			entity.Add(new LxAdministradorasCartao());
 			entity[0].AdministradorasCartaoList = new List<AdministradorasCartao>();
-			entity[0].AdministradorasCartaoList.Add(new AdministradorasCartao());
+			((System.Collections.Generic.List<AdministradorasCartao>)entity[0].AdministradorasCartaoList).Add(new AdministradorasCartao());
 
 			return entity;
 		}

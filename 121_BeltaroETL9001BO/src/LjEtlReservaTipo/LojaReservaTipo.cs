@@ -233,7 +233,7 @@ public override List<EdmEntityMetaData> CreateMetaDataMaps() {
     if (mapKey == null) {
         mapKey = new EdmEntityMetaData {
             CheckExistence = false,
-            EdmEntityType = typeof(LOJA_RESERVA_TIPO),
+            EdmEntityType = typeof(global::Beltaro.POS9531.EDM.LOJA_RESERVA_TIPO),
             QualifiedEntitySetName = "POS9531.LOJA_RESERVA_TIPO"
         };
         mapList.Add(mapKey);
