@@ -11,7 +11,7 @@ namespace Beltaro.Data
     using System.Data.Metadata.Edm;
     using System.Data.Objects;
 
-    public static class ObjectContextExtensions
+    public static partial class ObjectContextExtensions
     {
         #region Values
         public static void GetEntityQueryExpression(this List<EntitySearch> entitySearchList, ref string query, List<ObjectParameter> queryParameters, string edmParentEntityName = "", string alias = "it", int level = 0)
