@@ -80,7 +80,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
     				};
             // OnSearching receives the query by reference and may replace it, so the returned
             // query can differ from the one built above.
-            WEtlLojaVendedores.OnSearching(ref query, false, this);
+            WEtlLojaVendedores.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return query;
         }
 

@@ -112,7 +112,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
             });
             // OnSearching receives the query by reference and may replace it, so the value
             // returned is whatever the hook leaves in result.
-            LxAdministradorasCartao.OnSearching(ref result, true, new System.Collections.Generic.List<EntitySearch>());
+            LxAdministradorasCartao.OnSearching(ref result, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return result;
         }
         

@@ -191,6 +191,44 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
             }
         }
 
+        /// <summary>
+        /// Links the conversions created in this change set to this currency, on both the objects and
+        /// the change set entries, as the other parent rows do. Returns true when conversions were linked.
+        /// </summary>
+        public virtual bool AdjustHierarchyForSaving(ChangeSetEntry entity, ChangeSet changeSet)
+        {
+            bool newDetailsAdded = false;
+
+            var newDetails = changeSet.ChangeSetEntries.Where(e =>
+                 e.Entity is MoedasConversao && ((MoedasConversao)e.Entity).Moedas == null && e.Associations == null &&
+                 e.OriginalAssociations == null && ((MoedasConversao)e.Entity).Moeda == this.Moeda).ToList();
+
+            if (newDetails.Count > 0 && this.MoedasConversaoList.Count() == 0)
+            {
+                this.MoedasConversaoList = newDetails.Select(e => (MoedasConversao)e.Entity).ToList();
+                var sortedList = new List<int>();
+                int parentIndex = changeSet.ChangeSetEntries.IndexOf(entity);
+
+                foreach (ChangeSetEntry newDetail in newDetails)
+                {
+                    sortedList.Add(changeSet.ChangeSetEntries.IndexOf(newDetail));
+                    ((MoedasConversao)newDetail.Entity).Moedas = this;
+                    newDetail.Associations = new Dictionary<string, int[]>();
+                    ((Dictionary<string, int[]>)(newDetail.Associations)).Add("Moedas", new[] { parentIndex });
+                }
+
+                newDetailsAdded = true;
+
+                if (entity.Associations == null)
+                {
+                    entity.Associations = new Dictionary<string, int[]>();
+                }
+
+                ((Dictionary<string, int[]>)(entity.Associations)).Add("MoedasConversaoList", sortedList.ToArray());
+            }
+            return newDetailsAdded;
+        }
+
         public override List<EdmEntityMetaData> CreateMetaDataMaps()
         {
             List<EdmEntityMetaData> metaDataList = base.CreateMetaDataMaps();

@@ -43,7 +43,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
                     var validations = new { Entity = lojaOperacoesVenda, ValidationMessage = "CustomAuthorization on GetLojaOperacoesVendaByEntitySearchNoAssociations() failed!" };
                     // The context and validations objects built here are not read later in this
                     // method.
-                    DomainServiceContext context = new DomainServiceContext(this, DomainOperationType.Query);
+                    DomainServiceContext context = new DomainServiceContext(new LjEtlTabelasPrecoServiceProvider(this), DomainOperationType.Query);
                     var LojaOperacoesVendaQueryCustomAuthorizationAuto = new LojaOperacoesVendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     // A result other than Allowed throws DomainException with the attribute's
                     // message, so the query is never built for a denied caller.
@@ -133,7 +133,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
                 {
                     LojaOperacoesPgtos lojaOperacoesPgtos = default(LojaOperacoesPgtos);
                     var validations = new { Entity = lojaOperacoesPgtos, ValidationMessage = "CustomAuthorization on GetLojaOperacoesPgtosByEntitySearchNoAssociations() failed!" };
-                    DomainServiceContext context = new DomainServiceContext(this, DomainOperationType.Query);
+                    DomainServiceContext context = new DomainServiceContext(new LjEtlTabelasPrecoServiceProvider(this), DomainOperationType.Query);
                     var LojaOperacoesPgtosQueryCustomAuthorizationAuto = new LojaOperacoesPgtosQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     // Any result other than Allowed throws DomainException before deserialization
                     // or query building begins.

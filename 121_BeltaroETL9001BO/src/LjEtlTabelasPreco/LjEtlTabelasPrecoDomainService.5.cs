@@ -61,7 +61,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
                                      LimiteDescontoItemGerente = entity.LIMITE_DESCONTO_ITEM_GERENTE,
                                      OperacaoInativa = entity.OPERACAO_INATIVA,
                                      OperacaoVenda = entity.OPERACAO_VENDA,
-                                     PgtosEmAberto = entity.PGTOS_EM_ABERTO ?? false,
+                                     PgtosEmAberto = entity.PGTOS_EM_ABERTO,
                                      PorcentagemAbaterComissao = entity.PORCENTAGEM_ABATER_COMISSAO,
                                      UsaTabelaPadrao = entity.USA_TABELA_PADRAO
                                  };

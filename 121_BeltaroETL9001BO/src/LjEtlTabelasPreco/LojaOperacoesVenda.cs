@@ -678,6 +678,107 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
             }
         }
 
+        private TabelasPreco _TabelasPreco;
+
+        [DataMember(Name = "TabelasPreco", EmitDefaultValue = true)]
+        [Association("FK_TabelasPreco_LojaOperacoesVenda", "CodigoTabPreco", "CodigoTabPreco", IsForeignKey = true)]
+        [Display(AutoGenerateField = false)]
+        [Include()]
+        [XmlIgnore()]
+        [SoapIgnore()]
+        public TabelasPreco TabelasPreco
+        {
+            get
+            {
+                return this._TabelasPreco;
+            }
+            set
+            {
+                if ((this._TabelasPreco != value))
+                {
+                    this._TabelasPreco = value;
+                    this.RaisePropertyChanged("TabelasPreco");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Includes the operation's payments and loyalty rules into the graph, as TabelasPreco.FillDetails
+        /// includes its operations.
+        /// </summary>
+        public virtual void FillDetails(LjEtlTabelasPrecoDomainService context, string serializedEntitySearch = null)
+        {
+            LojaOperacoesPgtosList = context.GetLojaOperacoesPgtosByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.OperacaoVenda == this.OperacaoVenda).ToArray();
+            LjFidelidadeOperacaoVendaList = context.GetLjFidelidadeOperacaoVendaByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.OperacaoVenda == this.OperacaoVenda).ToArray();
+        }
+
+        /// <summary>
+        /// Links the payments and loyalty rules created in this change set to this operation, on both the
+        /// objects and the change set entries, as TabelasPreco links its operations. Returns true when any
+        /// were linked.
+        /// </summary>
+        public virtual bool AdjustHierarchyForSaving(ChangeSetEntry entity, ChangeSet changeSet)
+        {
+            bool newDetailsAdded = false;
+            int parentIndex = changeSet.ChangeSetEntries.IndexOf(entity);
+
+            var newLojaOperacoesPgtos = changeSet.ChangeSetEntries.Where(e =>
+                 e.Entity is LojaOperacoesPgtos && ((LojaOperacoesPgtos)e.Entity).LojaOperacoesVenda == null && e.Associations == null &&
+                 e.OriginalAssociations == null && ((LojaOperacoesPgtos)e.Entity).OperacaoVenda == this.OperacaoVenda).ToList();
+
+            if (newLojaOperacoesPgtos.Count > 0 && this.LojaOperacoesPgtosList.Count() == 0)
+            {
+                this.LojaOperacoesPgtosList = newLojaOperacoesPgtos.Select(e => (LojaOperacoesPgtos)e.Entity).ToList();
+                var sortedLojaOperacoesPgtos = new List<int>();
+
+                foreach (ChangeSetEntry newDetail in newLojaOperacoesPgtos)
+                {
+                    sortedLojaOperacoesPgtos.Add(changeSet.ChangeSetEntries.IndexOf(newDetail));
+                    ((LojaOperacoesPgtos)newDetail.Entity).LojaOperacoesVenda = this;
+                    newDetail.Associations = new Dictionary<string, int[]>();
+                    ((Dictionary<string, int[]>)(newDetail.Associations)).Add("LojaOperacoesVenda", new[] { parentIndex });
+                }
+
+                newDetailsAdded = true;
+
+                if (entity.Associations == null)
+                {
+                    entity.Associations = new Dictionary<string, int[]>();
+                }
+
+                ((Dictionary<string, int[]>)(entity.Associations)).Add("LojaOperacoesPgtosList", sortedLojaOperacoesPgtos.ToArray());
+            }
+
+            var newLjFidelidadeOperacaoVenda = changeSet.ChangeSetEntries.Where(e =>
+                 e.Entity is LjFidelidadeOperacaoVenda && ((LjFidelidadeOperacaoVenda)e.Entity).LojaOperacoesVenda == null && e.Associations == null &&
+                 e.OriginalAssociations == null && ((LjFidelidadeOperacaoVenda)e.Entity).OperacaoVenda == this.OperacaoVenda).ToList();
+
+            if (newLjFidelidadeOperacaoVenda.Count > 0 && this.LjFidelidadeOperacaoVendaList.Count() == 0)
+            {
+                this.LjFidelidadeOperacaoVendaList = newLjFidelidadeOperacaoVenda.Select(e => (LjFidelidadeOperacaoVenda)e.Entity).ToList();
+                var sortedLjFidelidadeOperacaoVenda = new List<int>();
+
+                foreach (ChangeSetEntry newDetail in newLjFidelidadeOperacaoVenda)
+                {
+                    sortedLjFidelidadeOperacaoVenda.Add(changeSet.ChangeSetEntries.IndexOf(newDetail));
+                    ((LjFidelidadeOperacaoVenda)newDetail.Entity).LojaOperacoesVenda = this;
+                    newDetail.Associations = new Dictionary<string, int[]>();
+                    ((Dictionary<string, int[]>)(newDetail.Associations)).Add("LojaOperacoesVenda", new[] { parentIndex });
+                }
+
+                newDetailsAdded = true;
+
+                if (entity.Associations == null)
+                {
+                    entity.Associations = new Dictionary<string, int[]>();
+                }
+
+                ((Dictionary<string, int[]>)(entity.Associations)).Add("LjFidelidadeOperacaoVendaList", sortedLjFidelidadeOperacaoVenda.ToArray());
+            }
+
+            return newDetailsAdded;
+        }
+
         public override List<EdmEntityMetaData> CreateMetaDataMaps()
         {
             List<EdmEntityMetaData> metaDataList = base.CreateMetaDataMaps();
