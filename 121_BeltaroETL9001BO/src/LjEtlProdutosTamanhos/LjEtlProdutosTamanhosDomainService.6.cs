@@ -11,6 +11,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
 {
+	using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	// Implements application logic using the POS9531 context.
 	public partial class LjEtlProdutosTamanhosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{

@@ -21,8 +21,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
     /// <summary>
     /// This DomainService class represents the application's access to data for the POS9531 database.
     /// </summary>
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosTamanhosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    [LjEtlProdutosTamanhosDomainServiceCustomAuthorization]
     [EnableClientAccess]
     public partial class LjEtlProdutosTamanhosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

@@ -13,8 +13,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
 {
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosTamanhosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    [LjEtlProdutosTamanhosDomainServiceCustomAuthorization]
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess]
     public partial class LjEtlProdutosTamanhosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

@@ -19,9 +19,8 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
-    [LjEtlProdutosTamanhosDomainServiceCustomAuthorizationAttribute]
-	[DomainIdentifier("ProcessorOverviewLjEtlProdutosTamanhosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosTamanhosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
 		#region Members
@@ -384,6 +383,25 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
 		public IQueryable<ProdutosTamanhos> GetJsonProdutosTamanhos() 
 		{			
 			return GetProdutosTamanhos();
+		}
+
+		/// <summary>
+		/// Every size grid: the search with no filter, with its checks.
+		/// </summary>
+		[Query(HasSideEffects = false)]
+		[ProdutosTamanhosQueryCustomAuthorization()]
+		[ProdutosTamanhosQueryCustomAuthorizationAuto()]
+		public IQueryable<ProdutosTamanhos> GetProdutosTamanhos()
+		{
+			return GetProdutosTamanhosByEntitySearch(null);
+		}
+
+		[Query(HasSideEffects = false)]
+		[ProdutosTamanhosQueryCustomAuthorization()]
+		[ProdutosTamanhosQueryCustomAuthorizationAuto()]
+		public IQueryable<ProdutosTamanhos> GetProdutosTamanhosNoAssociations()
+		{
+			return GetProdutosTamanhosByEntitySearchNoAssociations(null);
 		}
 
 	}
