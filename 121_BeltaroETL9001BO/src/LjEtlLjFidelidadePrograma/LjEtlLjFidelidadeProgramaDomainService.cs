@@ -397,7 +397,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
             List<LjFidelidadePrograma> listLjFidelidadePrograma = new List<LjFidelidadePrograma>();
             listLjFidelidadePrograma.Add(new LjFidelidadePrograma());
             listLjFidelidadePrograma[0].LjFidelidadePontoList = new List<LjFidelidadePonto>();
-            listLjFidelidadePrograma[0].LjFidelidadePontoList.Add(new LjFidelidadePonto());
+            ((List<LjFidelidadePonto>)listLjFidelidadePrograma[0].LjFidelidadePontoList).Add(new LjFidelidadePonto());
 
             return listLjFidelidadePrograma;
         }
