@@ -20,7 +20,7 @@ namespace Beltaro.Data
     /// an insert, update or delete of the business entity onto those EDM entities.
     /// </summary>
     [DataContract]
-    public abstract class Entity : INotifyPropertyChanged
+    public abstract class Entity : INotifyPropertyChanged, IEntity
     {
         [NonSerialized]
         List<EdmEntityMetaData> metaDataMaps;
