@@ -24,14 +24,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		[LojaEntradasProdutoDifQueryCustomAuthorizationAuto()]
         public IQueryable<LojaEntradasProdutoDif> GetLojaEntradasProdutoDifByEntitySearchNoAssociations(string serializedEntitySearch)
         {
-			if (false == base.IsSecure)
+			if (false == this.IsSecure)
             {
 				// Se o atributo estiver sendo utilizado na query, então não precisa verificar a segurança no domainService
 				if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || false == (",GetLojaEntradasProdutoDifByEntitySearchNoAssociations,GetJsonLojaEntradasProdutoDifByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 				{
 					AuthorizationResult authorizationResult = new LojaEntradasProdutoDifQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (authorizationResult != AuthorizationResult.Allowed) { throw new DomainException(authorizationResult.ErrorMessage); }
-					base.IsSecure = true;
+					this.IsSecure = true;
 				}
             }
 			

@@ -358,7 +358,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 			var entitySet = new List<LojaEntradas>();
 			entitySet.Add(new LojaEntradas());
 			entitySet[0].LojaEntradasProdutoList = new List<LojaEntradasProduto>();
-			entitySet[0].LojaEntradasProdutoList.Add(new LojaEntradasProduto());
+			((List<LojaEntradasProduto>)entitySet[0].LojaEntradasProdutoList).Add(new LojaEntradasProduto());
 
 			return entitySet;
 		}
@@ -392,7 +392,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 			var entitySet = new List<LojaEntradasDif>();
 			entitySet.Add(new LojaEntradasDif());
 			entitySet[0].LojaEntradasProdutoDifList = new List<LojaEntradasProdutoDif>();
-			entitySet[0].LojaEntradasProdutoDifList.Add(new LojaEntradasProdutoDif());
+			((List<LojaEntradasProdutoDif>)entitySet[0].LojaEntradasProdutoDifList).Add(new LojaEntradasProdutoDif());
 
 			return entitySet;
 		}

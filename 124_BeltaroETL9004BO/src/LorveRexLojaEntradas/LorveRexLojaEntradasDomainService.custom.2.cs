@@ -83,7 +83,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		{
 			if (_domainService == null)
 				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Read, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -192,7 +192,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		{
 			if (_domainService == null)
 				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Read, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -301,7 +301,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 		{
 			if (_domainService == null)
 				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Read, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
