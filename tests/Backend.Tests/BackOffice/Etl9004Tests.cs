@@ -16,6 +16,8 @@ namespace Backend.Tests.BackOffice
         const string Status = "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus";
         const string TaxRates = "Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem.LjEtlTabelaAliquotaImpostoItemDomainService";
         const string Rate = "Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem.TabelaAliquotaImpostoItem";
+        const string Receipts = "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LorveRexLojaEntradasDomainService";
+        const string Receipt = "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas";
 
         static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
 
@@ -62,6 +64,34 @@ namespace Backend.Tests.BackOffice
 
         static string PurchaseStatus(string code, string description) =>
             "{'StatusCompra':'" + code + "','DescStatusCompra':'" + description + "','VerificarVerba':false,'EnviaFornecedor':true}";
+
+        static string StoreReceipt(string slip, string note) =>
+            "{'Filial':'LOJA 01','RomaneioProduto':'" + slip + "','NumeroNfTransferencia':'000125','Emissao':'2026-12-03T00:00:00'," +
+            "'EntradaConferida':true,'EntradaSemProdutos':false,'EntradaCancelada':false,'EntradaEncerrada':1,'Obs':'" + note + "'}";
+
+        [Fact]
+        public void QueriesClosedStoreReceiptsAndSubmitsAReceiptThroughTheRiaHost()
+        {
+            var folder = MonoProgram.NewFolder();
+            NewDatabase(folder, "POS9508", "147_BeltaroPOS9508EDM",
+                "INSERT INTO LOJA_ENTRADAS (ROMANEIO_PRODUTO, FILIAL, NUMERO_NF_TRANSFERENCIA, EMISSAO, ENTRADA_CONFERIDA, ENTRADA_SEM_PRODUTOS, ENTRADA_FISCAL_GERADA, ENTRADA_CANCELADA, ENTRADA_ENCERRADA, OBS) " +
+                "VALUES ('R1', 'LOJA 01', '000123', '2026-12-01 00:00:00', 1, 0, 0, 0, 1, 'FECHADA'), ('R2', 'LOJA 01', '000124', '2026-12-02 00:00:00', 0, 0, 0, 0, 0, 'ABERTA')");
+
+            // Only closed receipts (ENTRADA_ENCERRADA 1) leave the store, each tagged for replication.
+            var query = Run(folder, Receipts, "query GetLojaEntradas");
+            Assert.True(query.ExitCode == 0, query.Output);
+            Assert.Contains("\"FiltroRep\": \"FILIAL=LOJA 01{#}ROMANEIO_PRODUTO=R1\"", query.Output);
+            Assert.DoesNotContain("ABERTA", query.Output);
+
+            var insert = Run(folder, Receipts, "submit Insert " + Receipt + " \"" + StoreReceipt("R3", "NOVA") + "\"");
+            Assert.True(insert.ExitCode == 0, insert.Output);
+            var update = Run(folder, Receipts, "submit Update " + Receipt + " \"" + StoreReceipt("R3", "CONFERIDA") + "\" \"" + StoreReceipt("R3", "NOVA") + "\"");
+            Assert.True(update.ExitCode == 0, update.Output);
+            Assert.Equal("R1=FECHADA;R2=ABERTA;R3=CONFERIDA", Rows(folder, "POS9508", "SELECT ROMANEIO_PRODUTO, OBS FROM LOJA_ENTRADAS ORDER BY 1"));
+            var delete = Run(folder, Receipts, "submit Delete " + Receipt + " \"" + StoreReceipt("R3", "CONFERIDA") + "\"");
+            Assert.True(delete.ExitCode == 0, delete.Output);
+            Assert.Equal("R1=FECHADA;R2=ABERTA", Rows(folder, "POS9508", "SELECT ROMANEIO_PRODUTO, OBS FROM LOJA_ENTRADAS ORDER BY 1"));
+        }
 
         [Fact]
         public void QueriesAndSubmitsPurchaseStatusesAndTaxRatesThroughTheRiaHost()
