@@ -22,6 +22,8 @@ using SolsaDex.EDM;
 namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 {
     using POS9508 = Beltaro.POS9508.EDM.POS9508;
+    using LOJA_TRANSITO = Beltaro.POS9508.EDM.LOJA_TRANSITO;
+    using LOJA_TRANSITO_PRODUTO = Beltaro.POS9508.EDM.LOJA_TRANSITO_PRODUTO;
     [EnableClientAccess()]
     [LorveRexLojaTransitoEntradasDomainServiceCustomAuthorization]
     #region Class LorveRexLojaTransitoEntradasDomainService

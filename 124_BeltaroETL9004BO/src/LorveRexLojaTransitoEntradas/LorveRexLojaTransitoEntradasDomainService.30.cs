@@ -321,7 +321,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
             // Headers come from the domain service when one is known, and otherwise from the
             // current HTTP request. The entity name string is the key for the permission check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
             // The INSERT type is checked against LojaEntradas, with the same header fallback as
             // the update check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -381,7 +381,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
             }
 
             // The DELETE type is checked against LojaEntradas, with the same header fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -407,7 +407,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
             }
 
             // The QUERY type is checked against LojaEntradas, with the same header fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -478,7 +478,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
             // The permission key here is LojaEntradasDif, not LojaEntradas, so the discrepancy
             // records have their own rights.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -503,7 +503,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -528,7 +528,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -553,7 +553,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -624,7 +624,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
             // The permission key passed here is "...LojaEntradas", so this check follows the
             // user's rights on that key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -649,7 +649,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -674,7 +674,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -699,7 +699,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)

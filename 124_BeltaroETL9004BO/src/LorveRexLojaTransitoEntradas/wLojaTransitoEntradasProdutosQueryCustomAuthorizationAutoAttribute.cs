@@ -21,7 +21,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                 _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.QUERY, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
