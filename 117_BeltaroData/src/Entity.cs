@@ -46,6 +46,15 @@ namespace Beltaro.Data
             return new List<EdmEntityMetaData>();
         }
 
+        /// <summary>
+        /// The value of the named property of this entity, as T (e.g. an entity handed to a
+        /// replication hook, read by property name).
+        /// </summary>
+        public T GetPropertyValue<T>(string propertyName)
+        {
+            return (T)ObjectExtension.GetPropertyValue(this, propertyName);
+        }
+
         #region Change notification and validation
 
         /// <summary>
