@@ -25,6 +25,7 @@ using Beltaro.POS9508.EDM;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Exchange line of a store sale. The key is CodigoFilial, DataVenda, Item and Ticket. It is a
     /// child of LojaVenda through CodigoFilial, Ticket and DataVenda, and it owns the origin and

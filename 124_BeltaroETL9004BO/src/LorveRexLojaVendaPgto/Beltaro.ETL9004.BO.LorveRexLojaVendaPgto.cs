@@ -17,6 +17,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 		#region public class LojaVendaParcelasVisualState
 		public partial class LojaVendaParcelasVisualStateRule: INotifyPropertyChanged
 		{
+			private PropertyChangedEventHandler alc;
 			/// <summary>
 			/// The accessors swap the backing delegate with a compare-and-exchange loop instead of
 			/// a lock, so concurrent subscribers are never lost. Delegates are immutable, so each

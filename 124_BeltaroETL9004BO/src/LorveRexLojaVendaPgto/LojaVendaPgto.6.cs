@@ -14,6 +14,7 @@ using System.Data.Common;
 
 namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 {
+    using LJ_ETL_LOG = Beltaro.POS9502.EDM.LJ_ETL_LOG;
 	#region Metadata
 
 	/// <summary>

@@ -1,5 +1,6 @@
 namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 {
+    using PRODUTOS_BARRA = Beltaro.POS9502.EDM.PRODUTOS_BARRA;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -502,7 +502,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                 {
                     // When no entry exists yet, one is created for the entity set with
                     // CheckExistence set to false.
-                    contextoLojaVendaPromocaoCupom = new EdmEntityMetaData { EdmEntityType = typeof(POS9508.EDM.LOJA_VENDA_PROMOCAO_CUPOM),
+                    contextoLojaVendaPromocaoCupom = new EdmEntityMetaData { EdmEntityType = typeof(Beltaro.POS9508.EDM.LOJA_VENDA_PROMOCAO_CUPOM),
                                                                 CheckExistence = false,
                                                                 QualifiedEntitySetName = "POS9508.LOJA_VENDA_PROMOCAO_CUPOM" };
                     edmMD.Add(contextoLojaVendaPromocaoCupom);

@@ -32,45 +32,45 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 			// This tree repeats the shape of ClearLojaVendaParcelas and ClearLojaVenda instead of
 			// calling them. Any child list added there must also be added here, or the two
 			// templates drift apart.
-			listReturn[0].LojaVendaParcelasList.Add(new LojaVendaParcelas());
+			((List<LojaVendaParcelas>)listReturn[0].LojaVendaParcelasList).Add(new LojaVendaParcelas());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaParcelasList[0].LojaVendaDadosCartaoList = new List<LojaVendaDadosCartao>();
+			((List<LojaVendaParcelas>)listReturn[0].LojaVendaParcelasList)[0].LojaVendaDadosCartaoList = new List<LojaVendaDadosCartao>();
 			// Each child list is assigned fresh before Add, so the template never keeps entries
 			// from an earlier call or from an entity constructor.
-			listReturn[0].LojaVendaParcelasList[0].LojaVendaDadosCartaoList.Add(new LojaVendaDadosCartao());
+			((List<LojaVendaDadosCartao>)((List<LojaVendaParcelas>)listReturn[0].LojaVendaParcelasList)[0].LojaVendaDadosCartaoList).Add(new LojaVendaDadosCartao());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaParcelasList[0].LojaVendaParcelasMfeList = new List<LojaVendaParcelasMfe>();
-			listReturn[0].LojaVendaParcelasList[0].LojaVendaParcelasMfeList.Add(new LojaVendaParcelasMfe());
+			((List<LojaVendaParcelas>)listReturn[0].LojaVendaParcelasList)[0].LojaVendaParcelasMfeList = new List<LojaVendaParcelasMfe>();
+			((List<LojaVendaParcelasMfe>)((List<LojaVendaParcelas>)listReturn[0].LojaVendaParcelasList)[0].LojaVendaParcelasMfeList).Add(new LojaVendaParcelasMfe());
 			
 			
 			// Child Table
 			listReturn[0].LojaVendaList = new List<LojaVenda>();
 			// The sale branch sits beside the installment branch under the same payment. Both hang
 			// off element 0 of the main list.
-			listReturn[0].LojaVendaList.Add(new LojaVenda());
+			((List<LojaVenda>)listReturn[0].LojaVendaList).Add(new LojaVenda());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaList[0].LojaVendaTrocaList = new List<LojaVendaTroca>();
-			listReturn[0].LojaVendaList[0].LojaVendaTrocaList.Add(new LojaVendaTroca());
+			((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaTrocaList = new List<LojaVendaTroca>();
+			((List<LojaVendaTroca>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaTrocaList).Add(new LojaVendaTroca());
 			// Child GrandChild GrandChild Table
-			listReturn[0].LojaVendaList[0].LojaVendaTrocaList[0].LojaVendaTrocaOrigemList = new List<LojaVendaTrocaOrigem>();
+			((List<LojaVendaTroca>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaTrocaList)[0].LojaVendaTrocaOrigemList = new List<LojaVendaTrocaOrigem>();
 			// Grandchild lists are reached through element 0 of the list created just above. That
 			// list must be created and filled first, or the index throws.
-			listReturn[0].LojaVendaList[0].LojaVendaTrocaList[0].LojaVendaTrocaOrigemList.Add(new LojaVendaTrocaOrigem());
+			((List<LojaVendaTrocaOrigem>)((List<LojaVendaTroca>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaTrocaList)[0].LojaVendaTrocaOrigemList).Add(new LojaVendaTrocaOrigem());
 			// Child GrandChild GrandChild Table
-			listReturn[0].LojaVendaList[0].LojaVendaTrocaList[0].LojaVendaTrocaOmsList = new List<LojaVendaTrocaOms>();
-			listReturn[0].LojaVendaList[0].LojaVendaTrocaList[0].LojaVendaTrocaOmsList.Add(new LojaVendaTrocaOms());
+			((List<LojaVendaTroca>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaTrocaList)[0].LojaVendaTrocaOmsList = new List<LojaVendaTrocaOms>();
+			((List<LojaVendaTrocaOms>)((List<LojaVendaTroca>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaTrocaList)[0].LojaVendaTrocaOmsList).Add(new LojaVendaTrocaOms());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaList[0].LojaVendaProdutoList = new List<LojaVendaProduto>();
-			listReturn[0].LojaVendaList[0].LojaVendaProdutoList.Add(new LojaVendaProduto());
+			((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaProdutoList = new List<LojaVendaProduto>();
+			((List<LojaVendaProduto>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaProdutoList).Add(new LojaVendaProduto());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaList[0].LojaVendaVendedoresList = new List<LojaVendaVendedores>();
-			listReturn[0].LojaVendaList[0].LojaVendaVendedoresList.Add(new LojaVendaVendedores());
+			((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaVendedoresList = new List<LojaVendaVendedores>();
+			((List<LojaVendaVendedores>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaVendedoresList).Add(new LojaVendaVendedores());
 			// Child GrandChild Table
-			listReturn[0].LojaVendaList[0].LojaVendaPromocaoList = new List<LojaVendaPromocao>();
-			listReturn[0].LojaVendaList[0].LojaVendaPromocaoList.Add(new LojaVendaPromocao());
+			((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaPromocaoList = new List<LojaVendaPromocao>();
+			((List<LojaVendaPromocao>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaPromocaoList).Add(new LojaVendaPromocao());
 			// Child GrandChild GrandChild Table
-			listReturn[0].LojaVendaList[0].LojaVendaPromocaoList[0].LojaVendaPromocaoCupomList = new List<LojaVendaPromocaoCupom>();
-			listReturn[0].LojaVendaList[0].LojaVendaPromocaoList[0].LojaVendaPromocaoCupomList.Add(new LojaVendaPromocaoCupom());
+			((List<LojaVendaPromocao>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaPromocaoList)[0].LojaVendaPromocaoCupomList = new List<LojaVendaPromocaoCupom>();
+			((List<LojaVendaPromocaoCupom>)((List<LojaVendaPromocao>)((List<LojaVenda>)listReturn[0].LojaVendaList)[0].LojaVendaPromocaoList)[0].LojaVendaPromocaoCupomList).Add(new LojaVendaPromocaoCupom());
 			
 
 			// The caller owns the returned objects. Nothing here attaches them to the entity
