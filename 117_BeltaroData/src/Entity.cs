@@ -20,7 +20,7 @@ namespace Beltaro.Data
     /// an insert, update or delete of the business entity onto those EDM entities.
     /// </summary>
     [DataContract]
-    public abstract class Entity : INotifyPropertyChanged
+    public abstract class Entity : INotifyPropertyChanged, IEntity
     {
         [NonSerialized]
         List<EdmEntityMetaData> metaDataMaps;
@@ -44,6 +44,15 @@ namespace Beltaro.Data
         public virtual List<EdmEntityMetaData> CreateMetaDataMaps()
         {
             return new List<EdmEntityMetaData>();
+        }
+
+        /// <summary>
+        /// The value of the named property of this entity, as T (e.g. an entity handed to a
+        /// replication hook, read by property name).
+        /// </summary>
+        public T GetPropertyValue<T>(string propertyName)
+        {
+            return (T)ObjectExtension.GetPropertyValue(this, propertyName);
         }
 
         #region Change notification and validation
