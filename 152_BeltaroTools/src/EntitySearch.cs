@@ -389,6 +389,118 @@ namespace Beltaro.Tools
         #region Building and rewriting searches
 
         /// <summary>
+        /// Turns a JEntitySearch, the text the clients and the report data sources send, into the
+        /// serialized search list the domain services read. The text holds one section per entity,
+        /// "Entity{step;step;...}", for example
+        /// "ArtigoStkPreco{(;DescArtigo#Like#Sab%;||#CodArtigo#Like#Sab%;);&amp;&amp;;Filial#==#SA}LinqValidProperties{LinqValidProperties#==#SDescArtigo}".
+        /// A step is "(", ")", "&amp;&amp;", "||" or "[condition#]Field#Operator#Value", the value led by
+        /// its type letter (S text, I integer) and read as the type of the entity's property when
+        /// the field names one; comparisons without a condition between them are joined with
+        /// "&amp;&amp;". JSON filters beside the sections (the JExpression, which the services
+        /// translate themselves) are skipped. With single the first search is serialized alone
+        /// (the lookups read one EntitySearch); with otherEntities the sections on other names
+        /// (LinqValidProperties, ...) are kept beside the entity's own; with filterDataKeys the
+        /// fields are written as their FilterDataKey. No section gives an empty text.
+        /// </summary>
+        public static string ParseFromJEntitySearch(Type entityType, string jEntitySearch, bool single = false, bool otherEntities = true, bool filterDataKeys = false)
+        {
+            List<EntitySearch> list = new List<EntitySearch>();
+            int i = 0;
+            string text = jEntitySearch ?? string.Empty;
+            while (i < text.Length)
+            {
+                int open = text.IndexOf('{', i);
+                if (open < 0)
+                    break;
+                int start = open;
+                while (start > i && (char.IsLetterOrDigit(text[start - 1]) || text[start - 1] == '_' || text[start - 1] == '.'))
+                    start--;
+                int close = open + 1;
+                for (int depth = 1; close < text.Length; close++)
+                {
+                    if (start == open && (text[close] == '"' || text[close] == '\''))
+                        close = Math.Max(close, text.IndexOf(text[close], close + 1));
+                    else if (text[close] == '{')
+                        depth++;
+                    else if (text[close] == '}' && --depth == 0)
+                        break;
+                }
+                string name = text.Substring(start, open - start);
+                string body = text.Substring(open + 1, Math.Max(0, Math.Min(close, text.Length) - open - 1));
+                i = close + 1;
+                bool own = entityType == null || name == entityType.Name || name == entityType.FullName;
+                if (name.Length == 0 || (!own && !otherEntities))
+                    continue;
+                list.Add(ParseSection(own ? entityType : null, name, body));
+            }
+            if (filterDataKeys && entityType != null)
+                list = ReplaceFieldToFilterDataKey(list, entityType);
+            if (list.Count == 0)
+                return string.Empty;
+            return single ? SerializationManager<EntitySearch>.ObjectToString(list[0]) : SerializationManager<List<EntitySearch>>.ObjectToString(list);
+        }
+
+        /// <summary>The search of a JEntitySearch on no given type; see the overload above.</summary>
+        public static string ParseFromJEntitySearch(string jEntitySearch, bool single)
+        {
+            return ParseFromJEntitySearch(null, jEntitySearch, single);
+        }
+
+        static EntitySearch ParseSection(Type entityType, string name, string body)
+        {
+            EntitySearch search = new EntitySearch(name) { EdmEntityName = entityType == null ? null : entityType.GetFunctionalPointOfType("EdmEntityName") };
+            bool comparisonBefore = false;
+            foreach (string token in body.Split(';').Select(e => e.Trim()).Where(e => e.Length > 0))
+            {
+                string[] parts = token.Split('#');
+                int p = 0;
+                if (parts[0] == "&&" || parts[0] == "||" || parts[0] == "(" || parts[0] == ")")
+                {
+                    if (parts[0] == "(" && comparisonBefore && !IsJoin(search.Expressions.LastOrDefault()))
+                        search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, parts[0]));
+                    comparisonBefore = parts[0] == ")";
+                    if (parts.Length == 1)
+                        continue;
+                    p = 1;
+                }
+                if (comparisonBefore && !IsJoin(search.Expressions.LastOrDefault()))
+                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                string field = parts[p];
+                string op = parts.Length > p + 1 ? parts[p + 1] : "==";
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, field));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, op));
+                if (parts.Length > p + 2)
+                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, TypedValue(entityType, field, op, string.Join("#", parts, p + 2, parts.Length - p - 2))));
+                comparisonBefore = true;
+            }
+            return search;
+        }
+
+        static bool IsJoin(EntitySearchExpression step)
+        {
+            return step != null && step.Name == "Condition" && ((string)step.Value == "&&" || (string)step.Value == "||" || (string)step.Value == "(");
+        }
+
+        static object TypedValue(Type entityType, string field, string op, string value)
+        {
+            char letter = value.Length > 0 ? value[0] : 'S';
+            string text = value.Length > 0 ? value.Substring(1) : value;
+            string comparison = op.Trim().ToLowerInvariant();
+            if (comparison != "==" && comparison != "!=" && comparison != ">" && comparison != ">=" && comparison != "<" && comparison != "<=")
+                return text;
+            PropertyInfo property = entityType == null ? null : entityType.GetProperty(field);
+            Type type = property == null ? (letter == 'I' ? typeof(int) : typeof(string)) : Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            if (type == typeof(string) || (text.Length == 0 && type != typeof(string)))
+                return text.Length == 0 && type != typeof(string) ? null : text;
+            if (type == typeof(Guid))
+                return Guid.Parse(text);
+            if (type.IsEnum)
+                return Enum.Parse(type, text);
+            return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
         /// Query by example: one search on the entity's type with an equality (or Like, for text
         /// holding "%") for every filled data property, joined with "&amp;&amp;".
         /// </summary>
