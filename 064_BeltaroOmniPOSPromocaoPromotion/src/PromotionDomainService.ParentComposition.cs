@@ -119,5 +119,75 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
                        IndicaOfertaSku = false
                    };
         }
+            [Ignore]
+        public IQueryable<PrmPromocaoFiltroTipoPgtoParentComposition> GetPrmPromocaoFiltroTipoPgtoParentCompositionByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        {
+            List<ObjectParameter> parameters = new List<ObjectParameter>();
+            string filter = GetParentCompositionFilter(serializedEntitySearch, jEntitySearch, "PRM_PROMOCAO", "PRM_PROMOCAO_FILTRO_TIPO_PGTO", "PRM_PROMOCAO", typeof(PrmPromocaoFiltroTipoPgtoParentComposition), parameters);
+            return from it in DbContext.PRM_PROMOCAO_FILTRO_TIPO_PGTO.Where(filter, parameters.ToArray())
+                   select new PrmPromocaoFiltroTipoPgtoParentComposition
+                   {
+                       BinCartao = it.BIN_CARTAO,
+                       IdPromocao = it.ID_PROMOCAO,
+                       IdPromocaoTipoPgto = it.ID_PROMOCAO_TIPO_PGTO,
+                       LxIdTipoPgto = it.LX_ID_TIPO_PGTO
+                   };
+        }
+
+        [Ignore]
+        public IQueryable<PrmPromocaoHorarioParentComposition> GetPrmPromocaoHorarioParentCompositionByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        {
+            List<ObjectParameter> parameters = new List<ObjectParameter>();
+            string filter = GetParentCompositionFilter(serializedEntitySearch, jEntitySearch, "PRM_PROMOCAO", "PRM_PROMOCAO_HORARIO", "PRM_PROMOCAO", typeof(PrmPromocaoHorarioParentComposition), parameters);
+            return from it in DbContext.PRM_PROMOCAO_HORARIO.Where(filter, parameters.ToArray())
+                   select new PrmPromocaoHorarioParentComposition
+                   {
+                       DiaPromocao = it.DIA_PROMOCAO,
+                       HoraFim = it.HORA_FIM,
+                       HoraInicio = it.HORA_INICIO,
+                       IdPromocao = it.PRM_PROMOCAO.ID_PROMOCAO,
+                       IdPromocaoHorario = it.ID_PROMOCAO_HORARIO
+                   };
+        }
+
+        [Ignore]
+        public IQueryable<PrmPromocaoFiltroProdutoParentComposition> GetPrmPromocaoFiltroProdutoParentCompositionByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        {
+            List<ObjectParameter> parameters = new List<ObjectParameter>();
+            string filter = GetParentCompositionFilter(serializedEntitySearch, jEntitySearch, "PRM_PROMOCAO", "PRM_PROMOCAO_FILTRO_PRODUTO", "PRM_PROMOCAO", typeof(PrmPromocaoFiltroProdutoParentComposition), parameters);
+            return from it in DbContext.PRM_PROMOCAO_FILTRO_PRODUTO.Where(filter, parameters.ToArray())
+                   select new PrmPromocaoFiltroProdutoParentComposition
+                   {
+                       IdArtigo = it.ID_ARTIGO,
+                       IdAtributo = it.ID_ATRIBUTO_01,
+                       IdPromocao = it.ID_PROMOCAO,
+                       IdPromocaoFiltroProduto = it.ID_PROMOCAO_FILTRO_PRODUTO,
+                       IdSku = it.ID_SKU,
+                       IndicaExclusao = it.INDICA_EXCLUSAO,
+                       LxOperador = it.LX_OPERADOR,
+                       OrdemFiltro = it.ORDEM_FILTRO,
+                       QtdePecas = it.QTDE_PECAS
+                   };
+        }
+
+        [Ignore]
+        public IQueryable<PrmPromocaoEscalaValoresParentComposition> GetPrmPromocaoEscalaValoresParentCompositionByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
+        {
+            List<ObjectParameter> parameters = new List<ObjectParameter>();
+            string filter = GetParentCompositionFilter(serializedEntitySearch, jEntitySearch, "PRM_PROMOCAO_TIPO_OFERTA", "PRM_PROMOCAO_ESCALA_VALORES", "PRM_PROMOCAO_TIPO_OFERTA", typeof(PrmPromocaoEscalaValoresParentComposition), parameters);
+            return from it in DbContext.PRM_PROMOCAO_ESCALA_VALORES.Where(filter, parameters.ToArray())
+                   select new PrmPromocaoEscalaValoresParentComposition
+                   {
+                       FatorPontuacaoComissao = it.FATOR_PONTUACAO_COMISSAO,
+                       IdPrmPromocaoTipoOferta = it.PRM_PROMOCAO_TIPO_OFERTA.ID_PRM_PROMOCAO_TIPO_OFERTA,
+                       IdPromocaoEscala = it.ID_PROMOCAO_ESCALA,
+                       PorcentagemDesconto = it.PORCENTAGEM_DESCONTO,
+                       QtdeBrindeCupom = it.QTDE_BRINDE_CUPOM,
+                       QtdeMinima = it.QTDE_MINIMA,
+                       ValorDesconto = it.VALOR_DESCONTO,
+                       ValorMinimo = it.VALOR_MINIMO,
+                       ValorPontuacaoComissao = it.VALOR_PONTUACAO_COMISSAO
+                   };
+        }
     }
 }
