@@ -90,8 +90,32 @@ namespace Beltaro.Data
         {
             if (jExpression.IsNullOrEmpty())
                 return string.Empty;
-            JToken root = JToken.Parse(jExpression);
-            return Node(root, values, firstIndex, columnType);
+            // The services are handed the whole JEntitySearch text, whose "Entity{...}" sections
+            // EntitySearch.ParseFromJEntitySearch has already read into their serialized search:
+            // only the JSON objects beside them are translated, joined with And.
+            List<string> parts = new List<string>();
+            for (int i = 0; i < jExpression.Length; i++)
+            {
+                if (jExpression[i] != '{')
+                    continue;
+                bool named = i > 0 && (char.IsLetterOrDigit(jExpression[i - 1]) || jExpression[i - 1] == '_');
+                int end = i + 1;
+                for (int depth = 1; end < jExpression.Length && depth > 0; end++)
+                {
+                    char c = jExpression[end];
+                    if (!named && (c == '"' || c == '\''))
+                        end = Math.Max(end, jExpression.IndexOf(c, end + 1));
+                    else if (c == '{')
+                        depth++;
+                    else if (c == '}')
+                        depth--;
+                }
+                string part = named ? string.Empty : Node(JToken.Parse(jExpression.Substring(i, end - i)), values, firstIndex, columnType);
+                if (part.Length > 0)
+                    parts.Add(part);
+                i = end - 1;
+            }
+            return string.Join(" And ", parts.ToArray());
         }
 
         static string Node(JToken token, List<KeyValuePair<string, object>> values, int firstIndex, Func<string, Type> columnType)

@@ -7,7 +7,8 @@ namespace Backend.Tests.BackOffice
 {
     /// <summary>
     /// EntitySearch.ParseFromJEntitySearch (152): the text the stock lookup (028) and the report data
-    /// sources (005, 073) hand it, turned into the search list the domain services read.
+    /// sources (005, 073) hand it, turned into the search list the domain services read; the JSON
+    /// filter beside its sections is left to the services' JExpression translator (117).
     /// </summary>
     public class JEntitySearchTests
     {
@@ -45,6 +46,11 @@ namespace Backend.Tests.BackOffice
             Assert.Equal("1", lookUp.GetExpressionValue("CodigoTabPreco"));
 
             Assert.Equal(string.Empty, EntitySearch.ParseFromJEntitySearch(typeof(ArtigoStkPreco), "{\"and\":[]}", false, true, false));
+
+            // The services hand the same text to the JExpression translator, which reads only its JSON.
+            var jParameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
+            Assert.Equal("(it.FILIAL = @j0)", Beltaro.Data.EntityFilterHelper.JExpressionToEntitySql(Text, jParameters));
+            Assert.Equal("A", jParameters.Single().Value);
         }
     }
 }
