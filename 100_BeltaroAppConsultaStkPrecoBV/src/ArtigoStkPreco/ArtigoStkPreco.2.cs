@@ -17,55 +17,9 @@ using System.Linq.Expressions;
 		
 namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 {
-    [Serializable]
-    [DataContract()]
-    [BeltaroPublicationView(PrimaryKeys="ArtigoStkPreco.EntityUniqueKey", 
-        IsUpdatable = false, 
-        EdmName="Beltaro.POSConector.BM.ConectorPOS")]
-    [Beltaro.Tools.FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[ArtigoStkPreco,ArtigoStkPreco.ArtigoItensKit];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[POS_PRECO_ESTOQUE];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
-	[Export(typeof(Object))]
-    [ExportMetadata("ImplementationName", "Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco.ArtigoStkPreco")]
 	public partial class ArtigoStkPreco: Entity
 	{
 		#region Primitive Properties
-		[DataMember()]
-		public string CodArtigo { get; set; }
-
-		[DataMember()]
-		public string CodigoBarra { get; set; }
-		
-		[DataMember()]
-		public string CodigoTabPreco { get; set; }
-
-		[DataMember()]
-		public string CodClassifFiscal { get; set; }
-
-		[DataMember()]
-		public string CodSku { get; set; }
-
-		[DataMember()]
-		public bool ComEstoque { get; set; }
-
-		[DataMember()]
-		public bool? ControlaSerial { get; set; }
-
-		[DataMember()]
-		public string CorProduto { get; set; }
-
-		[DataMember()]
-		public string DescArtigo { get; set; }
-
-		[DataMember()]
-		public string DescArtigoVarianteValor01 { get; set; }
-
-		[DataMember()]
-		public string DescArtigoVarianteValor02 { get; set; }
-
-		[DataMember()]
-		public string DescArtigoVarianteValor03 { get; set; }
-
-		[DataMember()]
-		public string DescArtigoVarianteValor04 { get; set; }
 
 		[DataMember()]
 		public string DescArtigoVarianteValor05 { get; set; }
@@ -162,24 +116,6 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 
 		[DataMember()]
 		public string Fabricante { get; set; }
-
-		[DataMember()]
-		public string Linha { get; set; }
-        
-        [DataMember()]
-		public string Griffe { get; set; }
-
-        [DataMember()]
-		public string CodCategoria { get; set; }
-        
-        [DataMember()]
-		public string CodSubcategoria { get; set; }
-
-        [DataMember()]
-		public int? IdSkuPreco { get; set; }
-
-        [DataMember()]
-		public IEnumerable<Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco.ArtigoItensKit> ArtigoItensKitList { get; set; }
 		#endregion
 
 		private static IQueryable<ArtigoStkPreco> BuscaProdutoUX(ConectorPOS context, string dynQuery, List<ObjectParameter> parameters, List<EntitySearch> entitySearchList)

@@ -7,16 +7,10 @@ using System.ComponentModel.Composition;
 using System;
 using System.Data.Entity.Core;
 using System.Data.Entity.Core.Objects;
-using System.Linx;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Linx.OnWeb.BVTools.Extensoes;
-using Linx.OnWeb.BVTools.POS;
-using Linx.OnWeb.BVTools;
-using Linx.OnWeb.BVTools.Common;
-using Linx.OnWeb.Controls.Data.Services;
 using Beltaro.POSConector.BM;
 
 

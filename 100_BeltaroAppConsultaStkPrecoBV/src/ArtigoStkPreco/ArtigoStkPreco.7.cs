@@ -6,13 +6,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 	/// value that fails it is never stored and no changing event is raised. The kit components are
 	/// a composed child collection, so they travel with this record.
 	/// </summary>
-	[System.Serializable]
-	[Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="ArtigoStkPreco.EntityUniqueKey",IsUpdatable=false,EdmName="Beltaro.POSConector.BM.ConectorPOS")]
-	[Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[ArtigoStkPreco,ArtigoStkPreco.ArtigoItensKit];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[POS_PRECO_ESTOQUE];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
-	[System.Runtime.Serialization.DataContract(IsReference=false,Name="ArtigoStkPreco")]
-	[System.ComponentModel.Composition.Export(typeof(object))]
-	[System.ComponentModel.Composition.ExportMetadata("ImplementationName","Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco.ArtigoStkPreco")]
-	public class ArtigoStkPreco : Beltaro.Data.Entity
+	public partial class ArtigoStkPreco : Beltaro.Data.Entity
 	{
 		#region Fields
 

@@ -76,23 +76,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
         private string _SubgrupoProduto;
         private string _Colecao;
         private string _Fabricante;
-        private string _Linha;
-        private string _Griffe;
-        private string _CodCategoria;
-        private string _CodSubcategoria;
 
-        private bool _OmsEnabled;
-        private List<string> _OmsProductPictures;
-        private string _OmsProductName;
-        private string _OmsEan;
-        private string _OmsUrl;
-        private decimal _OmsProductPrice;
-        private string[] _Promotions;
-        private Nullable<decimal> _Aliquota;
 
-        private Nullable<int> _IdSkuPreco;
-        private Guid _entityUniqueKey;
-        private IEnumerable<ArtigoItensKit> _ArtigoItensKitList;
         
         /// <summary>
         /// OnSearchingReplacement - Evento de pesquisa de entidade personalizado para a entidade ProductPriceStock (Estoque e Preço de produto para Consulta e Reserva de Pedido)

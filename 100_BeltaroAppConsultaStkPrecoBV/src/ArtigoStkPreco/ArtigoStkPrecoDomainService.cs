@@ -18,7 +18,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 {
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewArtigoStkPrecoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class ArtigoStkPrecoDomainService : DomainService, IDataServiceContext
+    public partial class ArtigoStkPrecoDomainService : DomainService, IDataServiceContext
     {
         private bool _isInitialized;
         private string connectionString;

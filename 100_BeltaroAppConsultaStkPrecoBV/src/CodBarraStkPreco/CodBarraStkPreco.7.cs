@@ -18,12 +18,6 @@ using System.ComponentModel.Composition;
 
 namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
 {
-    [Serializable]
-    [DataContract(IsReference=false, Name=@"CodBarraStkPreco")]
-    [Beltaro.Tools.FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[CodBarraStkPreco,CodBarraStkPreco.CodBarraItensKit];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[POS_PRECO_ESTOQUE];EntityRelations[];EdmParentEntityName[];IsIQueryable[true]")]
-    [Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys=@"CodBarraStkPreco.EntityUniqueKey", IsUpdatable=false, EdmName=@"Beltaro.POSConector.BM.ConectorPOS")]
-    [Export(typeof(Object))]
-    [ExportMetadata("ImplementationName", @"Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco.CodBarraStkPreco")]
     public partial class CodBarraStkPreco : Beltaro.Data.Entity
     {
         #region Data MetaData
