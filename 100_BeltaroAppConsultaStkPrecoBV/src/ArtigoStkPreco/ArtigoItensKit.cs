@@ -63,7 +63,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 			EntitySearch entSearch1 = new EntitySearch("ArtigoStkPreco");
 			// The attribute name must match the IdItemKit member on ArtigoStkPreco, since the
 			// search is resolved by name after serialization.
-			entSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "IdItemKit"));
+			entSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdItemKit"));
 			entSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			entSearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdItemKit));
 			entSearch.Add(entSearch1);

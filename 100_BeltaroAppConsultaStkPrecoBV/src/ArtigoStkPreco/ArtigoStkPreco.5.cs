@@ -12,6 +12,7 @@ using System.Data.SqlClient;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POSConector.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 
 

@@ -110,11 +110,11 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
                 // restriction to this product's kit.
                 var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
                 var entitySearch = new EntitySearch("ArtigoItensKit");
-                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionKey, "IdItemKit"));
-                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionOperator, "=="));
+                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdItemKit"));
+                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 // The key, operator and value are added as three separate expressions, in that
                 // order, to make up the single condition IdItemKit == this.IdItemKit.
-                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, this.IdItemKit));
+                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdItemKit));
                 entitySearchList.Add(entitySearch);
                 var serializedEntitySearchIndividual = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchList);
 

@@ -11,6 +11,7 @@ using Beltaro.Data;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
 using Beltaro.MobHelper;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 {

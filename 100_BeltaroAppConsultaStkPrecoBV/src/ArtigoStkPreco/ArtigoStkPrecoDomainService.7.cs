@@ -8,6 +8,7 @@ using Beltaro.Tools;
 using Beltaro.POSConector.BM;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 {

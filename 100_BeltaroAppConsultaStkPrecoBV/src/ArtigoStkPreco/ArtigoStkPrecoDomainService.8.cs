@@ -10,6 +10,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.POSConector.BM;
+    using Beltaro.LinqExtensions.Dynamic;
 
     public partial class ArtigoStkPrecoDomainService : DomainService, IDataServiceContext
     {

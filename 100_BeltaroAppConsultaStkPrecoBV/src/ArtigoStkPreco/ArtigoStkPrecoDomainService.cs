@@ -13,6 +13,7 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 {

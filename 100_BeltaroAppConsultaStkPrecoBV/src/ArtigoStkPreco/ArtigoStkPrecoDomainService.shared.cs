@@ -19,9 +19,9 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 			List<EntitySearch> entitySearches = new List<EntitySearch>();
 
 			EntitySearch entitySearch = new EntitySearch("ArtigoItensKit");
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdItemKit"));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdItemKit"));
 			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Right, idItemKit));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idItemKit));
 			entitySearches.Add(entitySearch);
 
 			string serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearches);
@@ -39,9 +39,9 @@ namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 			List<EntitySearch> entitySearches = new List<EntitySearch>();
 
 			EntitySearch entitySearch = new EntitySearch("ArtigoStkPrecoLista");
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodArtigo"));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodArtigo"));
 			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Right, codArtigo));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codArtigo));
 			entitySearches.Add(entitySearch);
 
 			string serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearches);

@@ -120,9 +120,9 @@ List<EntitySearch> lxMultParentSearch_List = new List<EntitySearch>();
 EntitySearch parentSearch_0 = new EntitySearch("CodBarraStkPreco");
 // The three expressions are added in order: property, operator, literal. Together they form
 // "IdItemKit == <value>".
-parentSearch_0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdItemKit"));
+parentSearch_0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdItemKit"));
 parentSearch_0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-parentSearch_0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Literal, IdItemKit));
+parentSearch_0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdItemKit));
 lxMultParentSearch_List.Add(parentSearch_0);
 
 // The query is passed as text, so the list must survive SerializationManager's round trip.

@@ -441,7 +441,7 @@ private List<string> GetExcludedFilters()
 			// example record.
 			List<EntitySearch> entitySearch = new List<EntitySearch>();
 			EntitySearch entitySearchElement = new EntitySearch("CodBarraItensKit");
-			entitySearchElement.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "IdItemKit"));
+			entitySearchElement.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdItemKit"));
 			entitySearchElement.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			// The value is passed as an int, not as text.
 			entitySearchElement.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idItemKit));

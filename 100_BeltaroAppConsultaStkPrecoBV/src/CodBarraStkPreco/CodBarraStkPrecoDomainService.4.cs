@@ -10,6 +10,7 @@ using Beltaro.Tools;
 using Beltaro.POSConector.BM;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
 {

@@ -1,4 +1,5 @@
 using Beltaro.Tools;
+using Beltaro.POSConector.BM.Domains;
 using System;
 using System.Collections.Generic;
 using System.Linq;
