@@ -17,6 +17,14 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
+        /// Whether the instance's type has the given name ("String", "Int32"); null has no type.
+        /// </summary>
+        public static bool IsTypeOf(this object instance, string typeName)
+        {
+            return instance != null && instance.GetType().Name == typeName;
+        }
+
+        /// <summary>
         /// Null, an empty string, a zero number, Guid.Empty, DateTime.MinValue, false and an empty
         /// collection count as empty; any other value does not.
         /// </summary>

@@ -133,19 +133,19 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco
         [Update()]
         public void UpdateCodBarraStkPreco(CodBarraStkPreco entity)
         {
-            entity.ApplyChanges(DbContext, performedOperation: ChangeOperation.Update);
+            entity.ApplyChanges(DbContext, null, ChangeOperation.Update);
         }
 
         [Insert()]
         public void InsertCodBarraStkPreco(CodBarraStkPreco entity)
         {
-            entity.ApplyChanges(DbContext, performedOperation: ChangeOperation.Insert);
+            entity.ApplyChanges(DbContext, null, ChangeOperation.Insert);
         }
 
         [Delete()]
         public void DeleteCodBarraStkPreco(CodBarraStkPreco entity)
         {
-            entity.ApplyChanges(DbContext, performedOperation: ChangeOperation.Delete);
+            entity.ApplyChanges(DbContext, null, ChangeOperation.Delete);
         }
 
         #endregion
