@@ -210,6 +210,12 @@ namespace Beltaro.Data
             entitySearchList.GetEntityQueryExpression(ref query, queryParameters);
         }
 
+        /// <summary>The same for the services on EF6 models, with their ObjectParameter type.</summary>
+        public static void GetEntityQueryExpression(this IDataServiceContext context, List<EntitySearch> entitySearchList, ref string query, List<Ef6.ObjectParameter> queryParameters)
+        {
+            entitySearchList.GetEntityQueryExpression(ref query, queryParameters);
+        }
+
         /// <summary>
         /// Initializes a domain service called in process, without a request: the operation is a
         /// submit and the services resolve to the domain service itself.

@@ -1,0 +1,10 @@
+namespace Beltaro.AppConsultaStkPreco.BV
+{
+    /// <summary>
+    /// The project's localized texts that its services name (ArtigoStkPrecoDomainService.10.cs).
+    /// </summary>
+    internal static class PrjLocalization
+    {
+        public const string ManLocMvc_sep_MetodoNaoImplementado = "Método não implementado.";
+    }
+}
