@@ -18,8 +18,6 @@ namespace Beltaro.AppPedido.BV.Pedido
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.ServiceModel.DomainServices.Server.ApplicationServices;
-	using ERPMobile.Domain;
-	using TCIMobile;
 
 	// Implements application logic using the ConectorPOS context.
 	public partial class PedidoDomainService : DomainService, Beltaro.Data.IDataServiceContext

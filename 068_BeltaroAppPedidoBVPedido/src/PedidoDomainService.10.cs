@@ -13,10 +13,8 @@ namespace Beltaro.AppPedido.BV.Pedido
 {
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewPedidoDomainService", CodeProcessor = typeof(Tools.MethodPatchingCodeProcessor))]
-    public class PedidoDomainService : DomainService, IDataServiceContext
+    public partial class PedidoDomainService : DomainService, IDataServiceContext
     {
-        protected ConectorPOS DbContext { get; }
-
         /// <summary>
         /// Ignore keeps this method from being exposed as a client query operation, even though the
         /// class has EnableClientAccess.

@@ -6,6 +6,7 @@ namespace Beltaro.AppPedido.BV.Pedido
     using System;
     using System.Collections.Generic;
     using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
                     using System.Collections;
 using System.ComponentModel;

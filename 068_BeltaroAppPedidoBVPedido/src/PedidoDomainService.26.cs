@@ -5,7 +5,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MobService.Service;
 using Beltaro.POSConector.BM;
-using Pedido;
 using System.Data.Entity.Migrations;
 using System.Data.SqlClient;
 using Beltaro.Data;
@@ -13,7 +12,6 @@ using Beltaro.Tools;
 using System.Net.Http;
 using System.Data.Entity;
 using Newtonsoft.Json;
-using POSConector.BM.Models;
 using System.Data.Entity.Core.Objects;
 
 namespace Beltaro.AppPedido.BV.Pedido

@@ -18,13 +18,6 @@ namespace Beltaro.AppPedido.BV.Pedido
     [EnableClientAccess]
     public partial class PedidoDomainService : DomainService, IDataServiceContext
     {
-        protected ConectorPOS DbContext
-        {
-            // Every access reads the context through GetEDM and casts it; the cast fails if that
-            // context is not a ConectorPOS.
-            get { return (ConectorPOS)((IDataServiceContext)this).GetEDM(); }
-        }
-
         [Ignore]
         public IQueryable<PosPedidoDesconto> GetPagedPosPedidoDesconto(string serializedEntitySearch, int skip, int take, string jEntitySearch = "")
         {

@@ -12,8 +12,6 @@ using System.Data.Entity.Core.Objects;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using AppPedidoBV;
-using AppPedidoBV.Comum;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

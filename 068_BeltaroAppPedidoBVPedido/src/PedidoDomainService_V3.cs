@@ -1,6 +1,5 @@
 namespace Beltaro.AppPedido.BV.Pedido
 {
-    using Pedido.POS;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -13,11 +13,7 @@ namespace Beltaro.AppPedido.BV.Pedido
   /// and [DataContract], so binary and data contract serialization both apply. Only members with
   /// DataMember are written by the data contract serializer.
   /// </summary>
-  [Serializable()]
-   
-  [FunctionalPoint("ClassDescription[ ];DisplayName[PosPedidoItem];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From #ParentAlias#.POS_PEDIDO_ITEM_LISTA as #Alias#];EdmEntityName[POS_PEDIDO_ITEM];EntityRelations[];EdmParentEntityName[POS_PEDIDO];IsIQueryable[true]")]
-  [DataContractAttribute(IsReference=false, Name = "PosPedidoItem")]
-  public class PosPedidoItemParentComposition : Entity {
+  public partial class PosPedidoItemParentComposition : Entity {
     #region PrivateMembers
     private global::System.Int16 _Item;
     private global::System.String _Linha;
