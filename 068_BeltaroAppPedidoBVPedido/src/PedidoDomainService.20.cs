@@ -833,9 +833,9 @@ namespace Beltaro.AppPedido.BV.Pedido
             EntitySearch es1 = new EntitySearch("PosPedido");
             // These three expressions together make one condition, IdChavePedido == idChavePedido.
             // For example, a key of "123" filters for orders whose IdChavePedido equals "123".
-            es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.WhereName, "IdChavePedido"));
-            es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperationName, "=="));
-            es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ValueName, idChavePedido));
+            es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedido"));
+            es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedido));
             entitySearch.Add(es1);
             string entitySearchDefinition = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearch);
         	// Uses the NoAssociations search. FirstOrDefault runs the query and returns null when

@@ -14,6 +14,7 @@ namespace Beltaro.AppPedido.BV.Pedido
 	using System.Data.Entity;
 	using System.Data.Entity.Core.Objects;
     using System.Linq.Expressions;
+    using Beltaro.LinqExtensions.Dynamic;
 
 
 

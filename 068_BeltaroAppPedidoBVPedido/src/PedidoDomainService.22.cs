@@ -10,6 +10,7 @@ using System.Linq.Expressions;
 using System.Data.Entity;
 using Beltaro.LinqExtensions;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

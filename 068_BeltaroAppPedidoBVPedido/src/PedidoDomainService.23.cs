@@ -14,6 +14,7 @@ namespace Beltaro.AppPedido.BV.Pedido
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.POSConector.BM;
+    using Beltaro.LinqExtensions.Dynamic;
     
     public partial class PedidoDomainService : DomainService, IDataServiceContext
     {

@@ -14,6 +14,7 @@ namespace Beltaro.AppPedido.BV.Pedido
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.LinqExtensions;
+    using Beltaro.LinqExtensions.Dynamic;
     using static Beltaro.Data.EntityFilterHelper;
     using static Beltaro.Data.DbContextExtensions;
 

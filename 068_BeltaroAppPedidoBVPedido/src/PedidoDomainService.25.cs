@@ -7,6 +7,7 @@ using Beltaro.Tools;
 using Beltaro.POSConector.BM;
 using System.Data.Entity;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

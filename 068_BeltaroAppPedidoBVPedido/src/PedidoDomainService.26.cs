@@ -13,6 +13,7 @@ using System.Net.Http;
 using System.Data.Entity;
 using Newtonsoft.Json;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

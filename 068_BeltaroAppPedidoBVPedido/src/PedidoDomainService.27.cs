@@ -12,6 +12,7 @@ using System.Data.Entity;
 using System.Data;
 using System.Data.Entity.Core.Objects;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

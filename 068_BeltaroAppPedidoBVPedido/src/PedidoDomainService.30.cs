@@ -14,6 +14,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.Xml.Serialization;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -21,6 +21,7 @@ namespace Beltaro.AppPedido.BV.Pedido
     using Newtonsoft.Json;
 	using System.ServiceModel.DomainServices.Hosting;
     using System.Transactions;
+    using Beltaro.LinqExtensions.Dynamic;
     
     public partial class PedidoDomainService : DomainService, Beltaro.Data.IDataServiceContext
     {

@@ -9,6 +9,7 @@ using Beltaro.Data;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.MobService.Service;
 using Beltaro.POSConector.BM;
+using Beltaro.LinqExtensions.Dynamic;
 namespace Beltaro.AppPedido.BV.Pedido {
     public partial class PedidoDomainService : DomainService, IDataServiceContext {
         

@@ -11,6 +11,7 @@ using Beltaro.Data;
 using log4net;
 using Newtonsoft.Json;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -5,6 +5,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -12,6 +12,7 @@ namespace Beltaro.AppPedido.BV.Pedido
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.POSConector.BM;
+    using Beltaro.LinqExtensions.Dynamic;
 
 
     // Implements application logic using the ConectorPOS context.

@@ -12,6 +12,7 @@ using Beltaro.POSConector.BM;
 using Beltaro.Tools;
 using log4net;
 using Newtonsoft.Json;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

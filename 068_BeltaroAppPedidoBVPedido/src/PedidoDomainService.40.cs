@@ -10,6 +10,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -7,6 +7,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.POSConector.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 
 namespace Beltaro.AppPedido.BV.Pedido {

@@ -10,6 +10,7 @@ using System.Linq.Expressions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POSConector.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -9,6 +9,7 @@ namespace Beltaro.AppPedido.BV.Pedido
     using System.Data;
     using Beltaro.Tools;
     using Beltaro.Data;
+    using Beltaro.LinqExtensions.Dynamic;
 
     public partial class PedidoDomainService : DomainService, Beltaro.Data.IDataServiceContext
     {

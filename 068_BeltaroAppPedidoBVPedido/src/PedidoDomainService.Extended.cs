@@ -9,6 +9,7 @@ using Beltaro.Tools;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Beltaro.POSConector.BM;
+using Beltaro.LinqExtensions.Dynamic;
 using BEC = Beltaro.POSConector.BM;
 
 namespace Beltaro.AppPedido.BV.Pedido

@@ -8,6 +8,7 @@ namespace Beltaro.AppPedido.BV.Pedido
     using Beltaro.Data;
     using Beltaro.POSConector.BM;
     using Beltaro.Tools;
+    using Beltaro.LinqExtensions.Dynamic;
 
     /// <summary>
     /// DomainService para o AppPedido Objeto de Negócio Pedido.

@@ -13,6 +13,7 @@ namespace Beltaro.AppPedido.BV.Pedido
 	using Beltaro.Data;
 	using Beltaro.POSConector.BM;
 	using Beltaro.Tools;
+	using Beltaro.LinqExtensions.Dynamic;
 
 	[EnableClientAccessAttribute()]
 	[DomainIdentifier("ProcessorOverviewPedidoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -33,8 +33,8 @@ namespace Beltaro.AppPedido.BV.Pedido
             EntitySearch EntitySearch = new EntitySearch("PosPedidoVendedor");
             // "IdChavePedidoVendedor" is the key property name, also held as text. It must match
             // the property on the entity exactly.
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedidoVendedor"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedidoVendedor"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The key is passed as given. A null or empty idChavePedidoVendedor is not rejected
             // here and simply goes into the filter.
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedidoVendedor));
@@ -59,8 +59,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosPedidoPgto");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedidoPgto"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedidoPgto"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedidoPgto));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -79,8 +79,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosPedidoItem");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedidoItem"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedidoItem"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedidoItem));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -99,8 +99,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosAdmCartao");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodigoAdministradora"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoAdministradora"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The three expressions must follow the order property name, operator, value. Together
             // they form the term "CodigoAdministradora == codigoAdministradora", and changing the
             // order changes the meaning of the term.
@@ -109,8 +109,8 @@ namespace Beltaro.AppPedido.BV.Pedido
             // by "&&". The search matches only when CodigoAdministradora and IdAdmCartao are both
             // equal. Dropping either term could match several administrator rows.
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.AndOp, "&&"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAdmCartao"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAdmCartao"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // idAdmCartao is added as an Int16, not as a string. Its type has to stay compatible
             // with the IdAdmCartao property when the filter is read back.
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idAdmCartao));
@@ -133,8 +133,8 @@ namespace Beltaro.AppPedido.BV.Pedido
             // "PedidoAberto" has no "Pos" prefix, unlike most entities here. The text must match
             // the entity name as it is, not the pattern of the other names.
             EntitySearch EntitySearch = new EntitySearch("PedidoAberto");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedido"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedido"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedido));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -152,8 +152,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosAtendimento");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimento"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idAtendimento));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -173,8 +173,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosAtendimentoPgto");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoPgto"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoPgto"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idAtendimentoPgto));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -194,8 +194,8 @@ namespace Beltaro.AppPedido.BV.Pedido
             // "LjvRepositorioDocumento" uses a different prefix from the Pos entities. The string
             // must match that entity name exactly.
             EntitySearch EntitySearch = new EntitySearch("LjvRepositorioDocumento");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdDocumento"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdDocumento"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idDocumento));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -213,8 +213,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosMotivoDesconto");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdMotivoDesconto"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdMotivoDesconto"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // idMotivoDesconto is an Int16 and is added as a number, not text. Its type must stay
             // compatible with the IdMotivoDesconto property.
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idMotivoDesconto));
@@ -234,8 +234,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosPedidoEntrega");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedidoEntrega"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedidoEntrega"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedidoEntrega));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -253,8 +253,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosPedidoVendaPromocao");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedidoVendaPromocao"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedidoVendaPromocao"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedidoVendaPromocao));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -272,8 +272,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosAtendimentoItem");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoItem"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoItem"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idAtendimentoItem));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);
@@ -291,8 +291,8 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             List<EntitySearch> EntitySearches = new List<EntitySearch>();
             EntitySearch EntitySearch = new EntitySearch("PosPedidoDesconto");
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedidoDesconto"));
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EqualOP, "=="));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedidoDesconto"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idChavePedidoDesconto));
             EntitySearches.Add(EntitySearch);
             string filter = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearches);

@@ -198,11 +198,11 @@ namespace Beltaro.AppPedido.BV.Pedido
 
                 // These three expressions form the condition IdAtendimento == this record's key,
                 // which is appended after any caller filters.
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FIELD, "IdAtendimento"));
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COMPARATOR, "=="));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 // IdAtendimento never returns null; an unset key yields an empty string, and that
                 // empty string is the value searched for.
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.VALUE, this.IdAtendimento));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimento));
 
                 entitySearchList.Add(search);
 
@@ -231,9 +231,9 @@ namespace Beltaro.AppPedido.BV.Pedido
 
                 var search = new EntitySearch("PosAtendimentoItem");
 
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FIELD, "IdAtendimento"));
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COMPARATOR, "=="));
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.VALUE, this.IdAtendimento));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimento));
 
                 entitySearchList.Add(search);
 

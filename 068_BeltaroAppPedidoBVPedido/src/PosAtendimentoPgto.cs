@@ -37,7 +37,7 @@ namespace Beltaro.AppPedido.BV.Pedido
             // The search targets the parent entity by its name as a string. The property name,
             // operator and value below are added in that order, one expression each.
             var parentEntitySearch = new EntitySearch("PosAtendimento");
-            parentEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimento"));
+            parentEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
             parentEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The value is read from IdAtendimento at the moment of the call. If the foreign key
             // changes afterwards, PosAtendimento keeps pointing at the old parent until this

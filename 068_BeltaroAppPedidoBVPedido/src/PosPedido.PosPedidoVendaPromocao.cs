@@ -54,8 +54,8 @@ namespace Beltaro.AppPedido.BV.Pedido
 				{
 					List<Beltaro.Tools.EntitySearch> esList = new List<Beltaro.Tools.EntitySearch>();
 					Beltaro.Tools.EntitySearch es = new Tools.EntitySearch("PosPedido");
-					es.Expressions.Add(new Tools.EntitySearchExpression(Tools.EntitySearchExpressionName.PropertyName, "IdChavePedido"));
-					es.Expressions.Add(new Tools.EntitySearchExpression(Tools.EntitySearchExpressionName.DataOperator, "=="));
+					es.Expressions.Add(new Tools.EntitySearchExpression(Tools.EntitySearchExpressionName.Field, "IdChavePedido"));
+					es.Expressions.Add(new Tools.EntitySearchExpression(Tools.EntitySearchExpressionName.Operator, "=="));
 					// The filter value is this.IdChavePedido as it stands at call time, so the key
 					// must be set before LoadParent is called; a null key is passed on to the
 					// search unchanged.

@@ -61,7 +61,7 @@ namespace Beltaro.AppPedido.BV.Pedido
 
             // The three expressions must stay in the order property name, operator, value.
             // Together they read as IdChavePedido == <value>.
-            pSearchPosPedidoFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdChavePedido"));
+            pSearchPosPedidoFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedido"));
             pSearchPosPedidoFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // If IdChavePedido is null, the filter still carries a null value. What the search
             // then matches depends on the domain service.

@@ -132,7 +132,7 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             var es = new List<Beltaro.Tools.EntitySearch>() ;
             var expression = new EntitySearch("PosPedido");
-            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdChavePedido")) ;
+            expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdChavePedido")) ;
             expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "==")) ;
             expression.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdChavePedido)) ;
             es.Add(expression);

@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 using Beltaro.POSConector.BM;
 using System.Data.Entity.Core.Objects;
 using System.Collections.Generic;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -1,6 +1,7 @@
 namespace Beltaro.AppPedido.BV.Domains
 {
 	using Beltaro.Tools;
+	using Beltaro.POSConector.BM.Domains;
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
