@@ -48,5 +48,26 @@ namespace Beltaro.AppPedido.BV.Pedido
         [Display(Name="IdPedido", Order=3, AutoGenerateField=true)]
         [RoundtripOriginal()]
         public string IdPedido { get; set; }
+
+        private PosAtendimento _PosAtendimento;
+
+        /// <summary>The PosAtendimento this row belongs to, by IdAtendimento.</summary>
+        [Include()]
+        [Display(AutoGenerateField=false)]
+        [System.Xml.Serialization.XmlIgnore()]
+        [System.Xml.Serialization.SoapIgnore()]
+        [Association("FK_PosAtendimento_PosAtendimentoItem", "IdAtendimento", "IdAtendimento", IsForeignKey=true)]
+        public PosAtendimento PosAtendimento
+        {
+            get { return _PosAtendimento; }
+            set
+            {
+                if (!ReferenceEquals(_PosAtendimento, value))
+                {
+                    _PosAtendimento = value;
+                    RaisePropertyChanged("PosAtendimento");
+                }
+            }
+        }
     }
 }

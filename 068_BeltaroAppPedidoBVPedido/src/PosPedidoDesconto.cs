@@ -139,5 +139,26 @@ namespace Beltaro.AppPedido.BV.Pedido
         [Display(Name="ValorDesconto", Order=16, AutoGenerateField=true)]
         [RoundtripOriginal()]
         public decimal? ValorDesconto { get; set; }
+
+        private PosPedido _PosPedido;
+
+        /// <summary>The PosPedido this row belongs to, by IdChavePedido.</summary>
+        [Include()]
+        [Display(AutoGenerateField=false)]
+        [System.Xml.Serialization.XmlIgnore()]
+        [System.Xml.Serialization.SoapIgnore()]
+        [Association("FK_PosPedido_PosPedidoDesconto", "IdChavePedido", "IdChavePedido", IsForeignKey=true)]
+        public PosPedido PosPedido
+        {
+            get { return _PosPedido; }
+            set
+            {
+                if (!ReferenceEquals(_PosPedido, value))
+                {
+                    _PosPedido = value;
+                    RaisePropertyChanged("PosPedido");
+                }
+            }
+        }
     }
 }

@@ -46,13 +46,13 @@ namespace Beltaro.POSConector.BM
         [Column("LJV_PEDIDO_ACAO_PROMOCAO.ID_SKU", Order = 13)]
         public int? ID_SKU { get; set; }
         [Column("QTDE", Order = 14)]
-        public decimal? QTDE { get; set; }
+        public short? QTDE { get; set; }
         [Column("TIPO_MOTOR", Order = 15)]
-        public string TIPO_MOTOR { get; set; }
+        public int? TIPO_MOTOR { get; set; }
         [Column("VERSAO_MAPA", Order = 16)]
-        public string VERSAO_MAPA { get; set; }
+        public short VERSAO_MAPA { get; set; }
         [Column("ID_BENEFICIO", Order = 17)]
-        public string ID_BENEFICIO { get; set; }
+        public short ID_BENEFICIO { get; set; }
         [Column("PEDIDO", Order = 18)]
         public int PEDIDO { get; set; }
 
