@@ -30,7 +30,7 @@ namespace Beltaro.AppPedido.BV.Pedido
 			List<EntitySearch> entityFilter = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			// An empty properties array is read below as "project every field". Each pair of
 			// checks short-circuits on Length == 0, so every column is loaded, not none.
-			string[] properties = entityFilter.GetValidProperties();
+			string[] properties = EntitySearch.GetValidProperties(entityFilter);
 			// Each field gets a pair of condition values picked in opposite senses from the same
 			// test. The projection loads the column when the "has" value contains true or the
 			// "hasNo" value does not, and otherwise uses the type's default.
@@ -157,10 +157,10 @@ namespace Beltaro.AppPedido.BV.Pedido
 			List<ObjectParameter> parameters = new List<ObjectParameter>();
 			// Excluded filters are adjusted before the field-to-key replacement. Reordering these
 			// two calls would change which filters reach the generated predicate.
-			entityFilter.AdjustExcludedFilters(GetExcludedFilters());
+			EntitySearch.AdjustExcludedFilters(entityFilter, GetExcludedFilters());
 			// Filters are mapped against PosPedido so their field names line up with the data keys
 			// the predicate is written in.
-			var replacedEntityFilter = entityFilter.ReplaceFieldToFilterDataKey(typeof(PosPedido));
+			var replacedEntityFilter = EntitySearch.ReplaceFieldToFilterDataKey(entityFilter, typeof(PosPedido));
 			// fullSql is passed by ref. This call can leave it empty when no usable filter
 			// remains, and the checks below rely on that.
 			replacedEntityFilter.GetEntityQueryExpression(ref fullSql, parameters);

@@ -311,7 +311,7 @@ namespace Beltaro.AppPedido.BV.Pedido
 			// DomainOperation member with the same name or Enum.Parse throws.
 			var changeSetEntry = new ChangeSetEntry(0, changedEntity, originalEntity, (DomainOperation)Enum.Parse(typeof(DomainOperation), operation.ToString())){ HasMemberChanges = true};
 			if (context == null)
-			    Initialize();
+			    this.Initialize();
 			else
 			    Initialize(context);
 
@@ -334,7 +334,7 @@ namespace Beltaro.AppPedido.BV.Pedido
 			}
 
 		    if (context == null)
-		        Initialize();
+		        this.Initialize();
 		    else
 		        Initialize(context);
 

@@ -108,7 +108,7 @@ namespace Beltaro.AppPedido.BV.Pedido
             // The key of PosAdmCartao has two parts, so both terms go into one EntitySearch joined
             // by "&&". The search matches only when CodigoAdministradora and IdAdmCartao are both
             // equal. Dropping either term could match several administrator rows.
-            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.AndOp, "&&"));
+            EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAdmCartao"));
             EntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // idAdmCartao is added as an Int16, not as a string. Its type has to stay compatible

@@ -34,7 +34,7 @@ namespace Beltaro.AppPedido.BV.Pedido
         private string _CodVendedor;
         private string _CpfCnpj;
         private DateTime? _DataParaTransferencia;
-        private DateTime _DataPedido;
+        private DateTime? _DataPedido;
         private bool? _DigitacaoEncerrada;
         private String _EmailRetorno;
         private byte? _ExLxTipoPreVenda;
@@ -140,11 +140,11 @@ namespace Beltaro.AppPedido.BV.Pedido
             }
         }
 
-        [DataMember(IsRequired = true, Name = "DataPedido", EmitDefaultValue = true)]
+        [DataMember(Name = "DataPedido", EmitDefaultValue = true)]
         [XmlAttribute()]
         [Editable(true), Display(AutoGenerateField= true, Name = "DataPedido", Description="", Order=0, GroupName = "", ResourceType = null), RoundtripOriginal()]
         [BeltaroPublicationField( IsSuggestion = false , LookUpInfo = "", EdmKey="POS_PEDIDO.DATA_PEDIDO")]
-        public DateTime DataPedido {
+        public DateTime? DataPedido {
             get {
                 return _DataPedido;
             }

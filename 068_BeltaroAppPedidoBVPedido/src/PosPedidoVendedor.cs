@@ -79,10 +79,10 @@ namespace Beltaro.AppPedido.BV.Pedido
 
         [DataMember(Name="IdVendedor", EmitDefaultValue=true)]
         [BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="POS_PEDIDO_VENDEDOR.ID_VENDEDOR")]
-        [FunctionalPoint("IsEditable[true];IsNull[false];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PEDIDO_VENDEDOR.ID_VENDEDOR];IsMeasure[false]")]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PEDIDO_VENDEDOR.ID_VENDEDOR];IsMeasure[false]")]
         [Display(Name="IdVendedor", Order=8, AutoGenerateField=true)]
         [RoundtripOriginal()]
-        public int IdVendedor { get; set; }
+        public int? IdVendedor { get; set; }
 
         [DataMember(Name="LxStatusPedido", EmitDefaultValue=true)]
         [BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="POS_PEDIDO_VENDEDOR.LX_STATUS_PEDIDO")]
