@@ -4,9 +4,10 @@ using System.Collections.Generic;
 namespace Beltaro.POSConector.BM
 {
     /// <summary>
-    /// The store database's product procedures that the stock and price lookups (100) call on the
-    /// context, each run by name with its arguments in order; their rows come back in the shapes
-    /// the model maps for them (POS_PRECO_ESTOQUE_PROC, POS_PRECO_KIT_PROC).
+    /// The store database's procedures that the stock and price lookups (100) and the mobile order
+    /// service (068) call on the context, each run by name with its arguments in order; their rows
+    /// come back in the shapes the model maps for them (POS_PRECO_ESTOQUE_PROC, POS_PRECO_KIT_PROC)
+    /// or as text.
     /// </summary>
     public partial class ConectorPOS
     {
@@ -26,6 +27,18 @@ namespace Beltaro.POSConector.BM
         public IEnumerable<POS_PRECO_KIT_PROC> LX_KIT_PRODUTOS(string produto, string corProduto, int tamanho)
         {
             return RunProcedure<POS_PRECO_KIT_PROC>("LX_KIT_PRODUTOS", produto, corProduto, tamanho);
+        }
+
+        /// <summary>Prepares the order of that store for its sale; one text row back.</summary>
+        public IEnumerable<string> PreparaVenda(int pedido, string codLoja)
+        {
+            return RunProcedure<string>("PreparaVenda", pedido, codLoja);
+        }
+
+        /// <summary>The fiscal receipt of the order of that store; one text row back.</summary>
+        public IEnumerable<string> ReciboFiscal(int pedido, string codLoja)
+        {
+            return RunProcedure<string>("ReciboFiscal", pedido, codLoja);
         }
 
         IEnumerable<T> RunProcedure<T>(string name, params object[] arguments)
