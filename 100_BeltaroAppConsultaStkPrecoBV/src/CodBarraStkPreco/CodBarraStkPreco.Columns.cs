@@ -1,12 +1,16 @@
 // The columns of CodBarraStkPreco whose fields stand in CodBarraStkPreco.cs but whose properties are in none of its files;
-// written in the form of the other properties (validate, raise changing, assign, raise changed).
+// written in the form of the other properties (validate, raise changing, assign, raise changed),
+// those over a POS_PRECO_ESTOQUE column with its filter key.
 using System.ComponentModel.DataAnnotations;
+using Beltaro.Tools;
 
 namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
     public partial class CodBarraStkPreco : Beltaro.Data.Entity {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="IdSku", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.ID_SKU];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.ID_SKU")]
         public int? IdSku {
             get {
                 return _IdSku;
@@ -23,6 +27,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="IdSkuWeb", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.ID_SKU_WEB];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.ID_SKU_WEB")]
         public string IdSkuWeb {
             get {
                 return _IdSkuWeb;
@@ -39,6 +45,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="IdTabPreco", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.ID_TAB_PRECO];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.ID_TAB_PRECO")]
         public int? IdTabPreco {
             get {
                 return _IdTabPreco;
@@ -55,6 +63,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="LimiteDesconto", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.LIMITE_DESCONTO];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.LIMITE_DESCONTO")]
         public decimal? LimiteDesconto {
             get {
                 return _LimiteDesconto;
@@ -71,6 +81,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="Loja", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.LOJA];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.LOJA")]
         public string Loja {
             get {
                 return _Loja;
@@ -119,6 +131,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="Peso", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.PESO];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.PESO")]
         public decimal? Peso {
             get {
                 return _Peso;
@@ -135,6 +149,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="Preco", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.PRECO];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.PRECO")]
         public decimal? Preco {
             get {
                 return _Preco;
@@ -151,6 +167,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="PrecoOriginal", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.PRECO_ORIGINAL];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.PRECO_ORIGINAL")]
         public decimal? PrecoOriginal {
             get {
                 return _PrecoOriginal;
@@ -167,6 +185,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="StkSaldoQtde", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.STK_SALDO_QTDE];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.STK_SALDO_QTDE")]
         public decimal? StkSaldoQtde {
             get {
                 return _StkSaldoQtde;
@@ -183,6 +203,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Name="Tamanho", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[false];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.TAMANHO];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.TAMANHO")]
         public int Tamanho {
             get {
                 return _Tamanho;
@@ -199,6 +221,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="UidDocumento", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[true];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.UID_DOCUMENTO];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.UID_DOCUMENTO")]
         public string UidDocumento {
             get {
                 return _UidDocumento;
@@ -215,6 +239,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.CodBarraStkPreco {
 
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Name="VariaPreco", EmitDefaultValue=true)]
         [RoundtripOriginalAttribute()]
+        [FunctionalPoint("IsEditable[true];IsNull[false];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[POS_PRECO_ESTOQUE.VARIA_PRECO];IsMeasure[false]")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "POS_PRECO_ESTOQUE.VARIA_PRECO")]
         public bool VariaPreco {
             get {
                 return _VariaPreco;
