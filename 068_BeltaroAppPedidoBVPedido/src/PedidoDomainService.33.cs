@@ -5,14 +5,13 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Server.Authentication;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
-using Beltaro.MobHelper.Helper;
 using Beltaro.Data;
 using log4net;
 using Newtonsoft.Json;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppPedido.BV.Pedido
 {

@@ -13,12 +13,13 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco
 {
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewArtigoStkPrecoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class ArtigoStkPrecoDomainService : DomainService, IDataServiceContext
+    public partial class ArtigoStkPrecoDomainService : DomainService, IDataServiceContext
     {
         private bool _isInitialized;
         private string connectionString;
