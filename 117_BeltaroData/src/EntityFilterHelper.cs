@@ -240,6 +240,9 @@ namespace Beltaro.Data
     /// </summary>
     public class BmMetaDataProperty
     {
+        /// <summary>Id of the entry in the clients' property tree (OlapReader: the dimension's or hierarchy's name).</summary>
+        public string id { get; set; }
+
         public string Name { get; set; }
 
         public string DataPath { get; set; }
