@@ -157,6 +157,7 @@ namespace Beltaro.POSConector.BM
         private ExtendedDbSet<POS_CODIGO_BARRA> _POS_CODIGO_BARRA;
         public ExtendedDbSet<POS_CODIGO_BARRA> POS_CODIGO_BARRA { get { return Views(ref _POS_CODIGO_BARRA); } }
         public DbSet<POS_ESTOQUE_BARRA> POS_ESTOQUE_BARRA { get; set; }
+        public DbSet<POS_PARAMETRO_LOJA> POS_PARAMETRO_LOJA { get; set; }
         private ExtendedDbSet<POS_ESTOQUE_SKU> _POS_ESTOQUE_SKU;
         public ExtendedDbSet<POS_ESTOQUE_SKU> POS_ESTOQUE_SKU { get { return Views(ref _POS_ESTOQUE_SKU); } }
         private ExtendedDbSet<POS_LOJA> _POS_LOJA;

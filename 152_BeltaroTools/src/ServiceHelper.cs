@@ -29,6 +29,20 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
+        /// The headers of a Web API request by name, each with its values joined by commas; an
+        /// empty dictionary for no headers.
+        /// </summary>
+        public static Dictionary<string, string> ToDictionary(System.Net.Http.Headers.HttpRequestHeaders headers)
+        {
+            Dictionary<string, string> result = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            if (headers == null)
+                return result;
+            foreach (KeyValuePair<string, IEnumerable<string>> header in headers)
+                result[header.Key] = string.Join(",", header.Value);
+            return result;
+        }
+
+        /// <summary>
         /// A value the caller sent with the request (for example "*DevMode*"): from the given
         /// headers, or from the current request's when none are given; null when it was not sent.
         /// </summary>

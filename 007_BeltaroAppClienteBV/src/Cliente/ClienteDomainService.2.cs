@@ -223,7 +223,7 @@ namespace Beltaro.AppCliente.BV.Cliente
             // The cache key is the Guid in its default ToString format. The lookups below use the
             // same call, so the format must stay identical on both sides or the definition is
             // never found.
-            Beltaro.Tools.WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, 8, null);
+            Beltaro.Tools.WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, 8);
         }
 
         [Ignore]
@@ -231,7 +231,7 @@ namespace Beltaro.AppCliente.BV.Cliente
         {
             // Removing uses the same string key as adding. It should be called once a search id is
             // finished with so the stored definition does not linger.
-            Beltaro.Tools.WebCacheHelper.RemoveWebCache(entitySearchId.ToString(), null);
+            Beltaro.Tools.WebCacheHelper.RemoveWebCache(entitySearchId.ToString());
         }
 
         /// <summary>
@@ -515,9 +515,9 @@ namespace Beltaro.AppCliente.BV.Cliente
             search = new EntitySearch("Cliente");
             // "CodigoPfj" is the property name, not the column name. A key listed as disabled in
             // GetExcludedFilters under Cliente would affect this lookup too.
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterName, "CodigoPfj"));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterOperator, "=="));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterValue, codigoPfj));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoPfj"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codigoPfj));
 
             searchs.Add(search);
 
@@ -534,17 +534,17 @@ namespace Beltaro.AppCliente.BV.Cliente
             List<EntitySearch> searchs = new List<EntitySearch>();
             EntitySearch search;
             search = new EntitySearch("FidelidadeIxrano");
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterName, "CnpjCpf"));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterOperator, "=="));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterValue, cnpjCpf));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CnpjCpf"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, cnpjCpf));
             // The two conditions are joined with "&&", so both CnpjCpf and DataOcorrencia must
             // match. The connector has to sit between the first value and the second name.
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionConnectorAndOr, "&&"));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterName, "DataOcorrencia"));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterOperator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "DataOcorrencia"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // DateTime equality compares the full value including the time of day. A date-only
             // argument matches only records stored at midnight.
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterValue, dataOcorrencia));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, dataOcorrencia));
 
             searchs.Add(search);
 
@@ -561,11 +561,11 @@ namespace Beltaro.AppCliente.BV.Cliente
             List<EntitySearch> searchs = new List<EntitySearch>();
             EntitySearch search;
             search = new EntitySearch("PosParametroLoja");
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterName, "IdParametro"));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterOperator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdParametro"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The int is passed as the filter value without conversion. Its type must be one the
             // search method can compare against IdParametro.
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterValue, idParametro));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idParametro));
 
             searchs.Add(search);
 
@@ -582,9 +582,9 @@ namespace Beltaro.AppCliente.BV.Cliente
             List<EntitySearch> searchs = new List<EntitySearch>();
             EntitySearch search;
             search = new EntitySearch("LjvLoja");
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterName, "IdLoja"));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterOperator, "=="));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterValue, idLoja));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdLoja"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idLoja));
 
             searchs.Add(search);
 

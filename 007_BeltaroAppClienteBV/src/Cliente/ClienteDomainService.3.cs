@@ -5,6 +5,7 @@ using System.Data.Entity.Core.Objects;
 using System.IO.Compression;
 using System.Linq;
 using System.Linq.Dynamic;
+using Beltaro.LinqExtensions.Dynamic;
 using System.Linq.Expressions;
 using System.Net.Http;
 using System.ServiceModel.DomainServices;
@@ -32,8 +33,8 @@ namespace Beltaro.AppCliente.BV.Cliente
 
             // The three expressions form one clause in the order field, operator, value:
             // IdParametro == idParametro.
-            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "IdParametro"));
-            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorRelationName, "=="));
+            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdParametro"));
+            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idParametro));
             entitysearch.Add(esearch);
             
@@ -49,13 +50,13 @@ namespace Beltaro.AppCliente.BV.Cliente
             List<EntitySearch> entitysearch = new List<EntitySearch>();
             EntitySearch esearch = new EntitySearch("ClienteEndereco");
 
-            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "CodigoPfj"));
-            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorRelationName, "=="));
+            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoPfj"));
+            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codigoPfj));
             // Joins the two clauses, so both CodigoPfj and ItemEndereco must match.
-            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.BinderExpressionOperator, "&&"));
-            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "ItemEndereco"));
-            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorRelationName, "=="));
+            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "ItemEndereco"));
+            esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             esearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, itemEndereco));
             entitysearch.Add(esearch);
 

@@ -14,6 +14,7 @@ using Beltaro.Data;
 using Beltaro.MobService.Model;
 using Beltaro.Tools;
 using Beltaro.POSConector.BM;
+using Beltaro.LinqExtensions.Dynamic;
 using System.Linq;
 
 

@@ -13,6 +13,7 @@ namespace Beltaro.AppCliente.BV.Cliente {
     using Beltaro.Data;
     using Beltaro.Tools;
     using Beltaro.AppCliente.BV;
+    using Beltaro.LinqExtensions.Dynamic;
 
 
     public partial class ClienteDomainService : DomainService, IDataServiceContext {

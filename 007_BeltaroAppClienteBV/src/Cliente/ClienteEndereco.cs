@@ -56,9 +56,9 @@ namespace Beltaro.AppCliente.BV.Cliente
                 // code searches for an empty string, not null.
                 List<EntitySearch> searches = new List<EntitySearch>();
                 EntitySearch search0 = new EntitySearch("Cliente");
-                search0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Attribute, "CodigoPfj"));
-                search0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ActionOrder, "=="));
-                search0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.StringValue, this.CodigoPfj));
+                search0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoPfj"));
+                search0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                search0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.CodigoPfj));
                 searches.Add(search0);
                 // The domain service takes the search as a serialized string, so the list is
                 // converted before the call.

@@ -30,8 +30,8 @@ namespace Beltaro.AppCliente.BV.Cliente
         {
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch es = new EntitySearch("Cliente");
-            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "CnpjCpf"));
-            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorEqualTo, "=="));
+            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CnpjCpf"));
+            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // CnpjCpf is never null here because its getter turns null into an empty string.
             es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.CnpjCpf));
             entitySearch.Add(es);

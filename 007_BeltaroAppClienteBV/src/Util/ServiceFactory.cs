@@ -18,7 +18,7 @@ namespace Beltaro.AppCliente.BV.Util
                 case EnumTipoServico.POS7:
                     return new POS7Service();
 
-                case EnumTipoServico.ENS:
+                case EnumTipoServico.Ensemble:
                     return new EnsembleService();
 
                 default:
@@ -41,7 +41,7 @@ namespace Beltaro.AppCliente.BV.Util
                 case EnumTipoServico.POS7:
                     return new POS7Service(urlBase);
 
-                case EnumTipoServico.ENS:
+                case EnumTipoServico.Ensemble:
                     return new EnsembleService(urlBase);
 
                 default:
