@@ -62,7 +62,7 @@ namespace Backend.Tests.BackOffice
         /// A copy of the site folder served by the IIS stand-in on a free port, in a folder holding a new POS
         /// database; the host is killed on Dispose.
         /// </summary>
-        sealed class CustomerSite : IDisposable
+        internal sealed class CustomerSite : IDisposable
         {
             readonly Process host;
 
@@ -107,7 +107,7 @@ namespace Backend.Tests.BackOffice
         }
 
         /// <summary>The response to a GET (body null) or a JSON POST, retried while the site is starting (up to 90 s).</summary>
-        static string Send(string url, string body)
+        internal static string Send(string url, string body)
         {
             var deadline = DateTime.UtcNow.AddSeconds(90);
             while (true)
