@@ -18,20 +18,22 @@ namespace Backend.Tests.BackOffice
         static string Part => Path.Combine(MonoProgram.RepoDirectory, "007_BeltaroAppClienteBV", "bin", "Debug", "Beltaro.AppCliente.BV.dll");
 
         [Fact]
-        public void SavesACustomerAndFindsItByCpfThroughTheStoresCustomerService()
+        public void SavesACustomerRefusesItsCpfTwiceAndFindsItThroughTheStoresCustomerService()
         {
             using (var site = new CustomerWebApiTests.CustomerSite())
             {
-                CustomerWebApiTests.Send(site.Url + "GetCrmPfj?codigoCliente=0", null);
+                CustomerWebApiTests.Send(site.Url + "GetCrmPfj?codigoCliente=0", null); // waits until the site answers
                 string riaHost = RiaHostFor(site.Url.Replace("CrmPfjWebAPI/", ""));
 
-                var insert = MonoProgram.Run(riaHost, "\"" + Part + "\" " + Service + " submit Insert Beltaro.AppCliente.BV.Cliente.Cliente "
-                    + "\"{'CodigoPfj':'0','CnpjCpf':'12345678909','NomeCliente':'MARIA DA SILVA','Filial':'LOJA TESTE','Cidade':'SAO PAULO'}\"",
-                    site.Database, timeoutMs: 120000);
+                var insert = Submit(riaHost, site.Database, "MARIA DA SILVA");
                 Assert.True(insert.ExitCode == 0, insert.Output);
                 using (var connection = PosDatabase.Open(site.Database))
                 using (var command = new SQLiteCommand("SELECT CLIENTE_VAREJO FROM CLIENTES_VAREJO WHERE CPF_CGC = '12345678909'", connection))
                     Assert.Equal("MARIA DA SILVA", command.ExecuteScalar());
+
+                var again = Submit(riaHost, site.Database, "MARIA S.");
+                Assert.NotEqual(0, again.ExitCode);
+                Assert.Contains("cadastrado, verifique", again.Output);
 
                 var search = new EntitySearch("Cliente");
                 search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CnpjCpf"));
@@ -45,6 +47,12 @@ namespace Backend.Tests.BackOffice
                 Assert.Contains("\"CodigoPfj\": \"12345678909\"", found.Output);
             }
         }
+
+        /// <summary>A new customer (code "0") with the CPF 12345678909 and the given name, submitted to the service.</summary>
+        static (int ExitCode, string Output) Submit(string riaHost, string folder, string name) =>
+            MonoProgram.Run(riaHost, "\"" + Part + "\" " + Service + " submit Insert Beltaro.AppCliente.BV.Cliente.Cliente "
+                + "\"{'CodigoPfj':'0','CnpjCpf':'12345678909','NomeCliente':'" + name + "','Filial':'LOJA TESTE','Cidade':'SAO PAULO'}\"",
+                folder, timeoutMs: 120000);
 
         /// <summary>A copy of the RIA host whose config names the store's customer service: POS7 at the given address.</summary>
         static string RiaHostFor(string url)
