@@ -592,61 +592,6 @@ namespace Beltaro.Tools
             return result;
         }
 
-        static readonly Dictionary<string, string> jComparisons = new Dictionary<string, string>
-        {
-            { "eq", "==" }, { "ne", "!=" }, { "gt", ">" }, { "lt", "<" }, { "ge", ">=" }, { "le", "<=" }
-        };
-
-        /// <summary>
-        /// The serialized search list (SerializationManager) of a JEntitySearch, the JSON filter the
-        /// clients and the report sources send beside it ({ and: [ { eq: [ { functionName: 'COLUMN' },
-        /// { literal: value } ] } ] }, "or" likewise): one search on entityType whose steps compare
-        /// the columns with the literals, "and"/"or" lists written as conditions in parentheses.
-        /// No expression gives an empty text. The flags the callers pass after the expression are
-        /// not read: nothing in the tree shows what they switch.
-        /// </summary>
-        public static string ParseFromJEntitySearch(Type entityType, string jEntitySearch, params bool[] flags)
-        {
-            if (jEntitySearch.IsNullOrEmpty())
-                return string.Empty;
-            EntitySearch search = new EntitySearch(entityType.Name) { EdmEntityName = entityType.GetFunctionalPointOfType("EdmEntityName") };
-            object root = new System.Web.Script.Serialization.JavaScriptSerializer().DeserializeObject(jEntitySearch);
-            JStep(root, search.Expressions);
-            return SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { search });
-        }
-
-        static void JStep(object token, List<EntitySearchExpression> steps)
-        {
-            Dictionary<string, object> node = token as Dictionary<string, object>;
-            if (node == null || node.Count == 0)
-                throw new FormatException("JEntitySearch: an operator object was expected.");
-            KeyValuePair<string, object> property = node.First();
-            string op = property.Key.ToLowerInvariant();
-            object[] operands = property.Value as object[] ?? new object[0];
-            if (op == "and" || op == "or")
-            {
-                steps.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
-                for (int i = 0; i < operands.Length; i++)
-                {
-                    if (i > 0)
-                        steps.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, op == "and" ? "&&" : "||"));
-                    JStep(operands[i], steps);
-                }
-                steps.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
-                return;
-            }
-            string comparison;
-            if (!jComparisons.TryGetValue(op, out comparison))
-                throw new FormatException("JEntitySearch: unknown operator " + property.Key);
-            Dictionary<string, object> column = operands.OfType<Dictionary<string, object>>().FirstOrDefault(e => e.ContainsKey("functionName"));
-            Dictionary<string, object> literal = operands.OfType<Dictionary<string, object>>().FirstOrDefault(e => e.ContainsKey("literal"));
-            if (column == null || literal == null)
-                throw new FormatException("JEntitySearch: " + property.Key + " needs a functionName and a literal.");
-            steps.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, column["functionName"]));
-            steps.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, comparison));
-            steps.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, literal["literal"]));
-        }
-
         static Type FindType(string name)
         {
             if (name.IsNullOrEmpty())
