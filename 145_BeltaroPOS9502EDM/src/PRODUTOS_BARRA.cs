@@ -53,21 +53,21 @@ namespace Beltaro.POS9502.EDM
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public String COR_PRODUTO
+        public String COR_PRODUTO_FK
         {
-            get { return _COR_PRODUTO; }
+            get { return _COR_PRODUTO_FK; }
             set
             {
-                OnCOR_PRODUTOChanging(value);
-                ReportPropertyChanging("COR_PRODUTO");
-                _COR_PRODUTO = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("COR_PRODUTO");
-                OnCOR_PRODUTOChanged();
+                OnCOR_PRODUTO_FKChanging(value);
+                ReportPropertyChanging("COR_PRODUTO_FK");
+                _COR_PRODUTO_FK = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("COR_PRODUTO_FK");
+                OnCOR_PRODUTO_FKChanged();
             }
         }
-        private String _COR_PRODUTO;
-        partial void OnCOR_PRODUTOChanging(String value);
-        partial void OnCOR_PRODUTOChanged();
+        private String _COR_PRODUTO_FK;
+        partial void OnCOR_PRODUTO_FKChanging(String value);
+        partial void OnCOR_PRODUTO_FKChanged();
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
@@ -107,20 +107,38 @@ namespace Beltaro.POS9502.EDM
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public String PRODUTO
+        public String PRODUTO_FK
         {
-            get { return _PRODUTO; }
+            get { return _PRODUTO_FK; }
             set
             {
-                OnPRODUTOChanging(value);
-                ReportPropertyChanging("PRODUTO");
-                _PRODUTO = StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("PRODUTO");
-                OnPRODUTOChanged();
+                OnPRODUTO_FKChanging(value);
+                ReportPropertyChanging("PRODUTO_FK");
+                _PRODUTO_FK = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("PRODUTO_FK");
+                OnPRODUTO_FKChanged();
             }
         }
-        private String _PRODUTO;
-        partial void OnPRODUTOChanging(String value);
-        partial void OnPRODUTOChanged();
+        private String _PRODUTO_FK;
+        partial void OnPRODUTO_FKChanging(String value);
+        partial void OnPRODUTO_FKChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public Int32 LX_STATUS_REGISTRO
+        {
+            get { return _LX_STATUS_REGISTRO; }
+            set
+            {
+                OnLX_STATUS_REGISTROChanging(value);
+                ReportPropertyChanging("LX_STATUS_REGISTRO");
+                _LX_STATUS_REGISTRO = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("LX_STATUS_REGISTRO");
+                OnLX_STATUS_REGISTROChanged();
+            }
+        }
+        private Int32 _LX_STATUS_REGISTRO;
+        partial void OnLX_STATUS_REGISTROChanging(Int32 value);
+        partial void OnLX_STATUS_REGISTROChanged();
     }
 }
