@@ -42,7 +42,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
             // The filter text and its parameters go to Entity SQL Where as separate values, so
             // criteria values reach the query as ObjectParameters rather than being spliced into
             // the string.
-            var entitys = ObjectContext.LOJA_VENDA_PROMOCAO.Where(whereExpression, expressionsParameters.ToArray());
+            IQueryable<global::Beltaro.POS9502.EDM.LOJA_VENDA_PROMOCAO> entitys = ObjectContext.LOJA_VENDA_PROMOCAO.Where(whereExpression, expressionsParameters.ToArray());
             // Rows without a promotion id are dropped after the client filter, so no criteria can
             // bring them back.
             entitys = entitys.Where(entity => entity.ID_PROMOCAO != null);

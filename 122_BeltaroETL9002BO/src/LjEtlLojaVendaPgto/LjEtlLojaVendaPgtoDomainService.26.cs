@@ -42,7 +42,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 
             //Gerando expressões
             entitySearchsFilterDataKey.GetEntityQueryExpression(
-                out filterExpression
+                ref filterExpression
                 , filterExpressionParemeters
                 , string.Empty
                 , "it");

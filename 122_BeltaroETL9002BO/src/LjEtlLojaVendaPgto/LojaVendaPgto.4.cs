@@ -35,7 +35,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {
                 string codigoFilial = lojaVenda.CodigoFilial;
                 string idEquipamento = lojaVenda.IdEquipamento;
                 
-                ExtendedETL contextETL = new SolsaDex.EDM.ExtendedETL();
+                SolsaDex.EDM.ExtendedETL contextETL = new SolsaDex.EDM.ExtendedETL();
 
                 string valorParametro = "ETL_VALIDA_LJ_VENDA_PGTO";
 
@@ -169,7 +169,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto {
                 // when both parameters are off.
                 try
                 {
-                    string codigoNfFiscal = lojaVenda.NumeroCcf; ;
+                    int? codigoNfFiscal = lojaVenda.NumeroCcf; ;
 
                     if (!codigoNfFiscal.IsNullOrEmpty())
                     {
