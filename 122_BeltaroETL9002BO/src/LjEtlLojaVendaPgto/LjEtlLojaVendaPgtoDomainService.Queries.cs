@@ -121,37 +121,37 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
         [LojaVendaParcelasQueryCustomAuthorization]
         public IQueryable<LojaVendaParcelas> GetLojaVendaParcelasByEntitySearch(string serializedEntitySearch)
         {
-            return this.GetLojaVendaParcelasByEntitySearchNoAssociations(serializedEntitySearch).Select(entity0 => new LojaVendaParcelas
+            return this.LojaVendaParcelasWhere(serializedEntitySearch).Select(entity0 => new LojaVendaParcelas
             {
-                Agencia = entity0.Agencia,
-                Baixa = entity0.Baixa,
-                Banco = entity0.Banco,
-                ChequeCartao = entity0.ChequeCartao,
-                CodigoAdministradoraFk = entity0.CodigoAdministradoraFk,
-                CodigoFilial = entity0.CodigoFilial,
-                ContaCorrente = entity0.ContaCorrente,
-                Cotacao = entity0.Cotacao,
-                DataHoraTef = entity0.DataHoraTef,
-                DataParaTransferencia = entity0.DataParaTransferencia,
-                Finalizacao = entity0.Finalizacao,
-                IdDocumentoEcfFk = entity0.IdDocumentoEcfFk,
-                LancamentoCaixa = entity0.LancamentoCaixa,
-                LxMetodoPgto = entity0.LxMetodoPgto,
-                Moeda = entity0.Moeda,
-                NumeroAprovacaoCartao = entity0.NumeroAprovacaoCartao,
-                NumeroLote = entity0.NumeroLote,
-                NumeroTitulo = entity0.NumeroTitulo,
-                Parcela = entity0.Parcela,
-                ParcelasCartao = entity0.ParcelasCartao,
-                RedeControladora = entity0.RedeControladora,
-                Terminal = entity0.Terminal,
-                TipoPgtoFk = entity0.TipoPgtoFk,
-                Troco = entity0.Troco,
-                Valor = entity0.Valor,
-                ValorCancelado = entity0.ValorCancelado,
-                ValorMoeda = entity0.ValorMoeda,
-                Vencimento = entity0.Vencimento,
-                LojaVendaDadosCartaoList = this.ObjectContext.LOJA_VENDA_DADOS_CARTAO.Where(entity1 => entity1.CODIGO_FILIAL == entity0.CodigoFilial && entity1.TERMINAL == entity0.Terminal && entity1.LANCAMENTO_CAIXA == entity0.LancamentoCaixa && entity1.PARCELA == entity0.Parcela).Select(entity1 => new LojaVendaDadosCartao
+                Agencia = entity0.AGENCIA,
+                Baixa = entity0.BAIXA,
+                Banco = entity0.BANCO,
+                ChequeCartao = entity0.CHEQUE_CARTAO,
+                CodigoAdministradoraFk = entity0.CODIGO_ADMINISTRADORA_FK,
+                CodigoFilial = entity0.CODIGO_FILIAL,
+                ContaCorrente = entity0.CONTA_CORRENTE,
+                Cotacao = entity0.COTACAO,
+                DataHoraTef = entity0.DATA_HORA_TEF,
+                DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
+                Finalizacao = entity0.FINALIZACAO,
+                IdDocumentoEcfFk = entity0.ID_DOCUMENTO_ECF_FK,
+                LancamentoCaixa = entity0.LANCAMENTO_CAIXA,
+                LxMetodoPgto = entity0.LX_METODO_PGTO,
+                Moeda = entity0.MOEDA,
+                NumeroAprovacaoCartao = entity0.NUMERO_APROVACAO_CARTAO,
+                NumeroLote = entity0.NUMERO_LOTE,
+                NumeroTitulo = entity0.NUMERO_TITULO,
+                Parcela = entity0.PARCELA,
+                ParcelasCartao = entity0.PARCELAS_CARTAO,
+                RedeControladora = entity0.REDE_CONTROLADORA,
+                Terminal = entity0.TERMINAL,
+                TipoPgtoFk = entity0.TIPO_PGTO_FK,
+                Troco = entity0.TROCO,
+                Valor = entity0.VALOR,
+                ValorCancelado = entity0.VALOR_CANCELADO,
+                ValorMoeda = entity0.VALOR_MOEDA,
+                Vencimento = entity0.VENCIMENTO,
+                LojaVendaDadosCartaoList = this.ObjectContext.LOJA_VENDA_DADOS_CARTAO.Where(entity1 => entity1.CODIGO_FILIAL == entity0.CODIGO_FILIAL && entity1.TERMINAL == entity0.TERMINAL && entity1.LANCAMENTO_CAIXA == entity0.LANCAMENTO_CAIXA && entity1.PARCELA == entity0.PARCELA).Select(entity1 => new LojaVendaDadosCartao
                 {
                     CodigoFilial = entity1.CODIGO_FILIAL,
                     DataExpiracaoCartao = entity1.DATA_EXPIRACAO_CARTAO,
@@ -163,7 +163,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                     Terminal = entity1.TERMINAL,
                     TitularCartao = entity1.TITULAR_CARTAO
                 }),
-                LojaVendaParcelasMfeList = this.ObjectContext.LOJA_VENDA_PARCELAS_MFE.Where(entity1 => entity1.CODIGO_FILIAL == entity0.CodigoFilial && entity1.TERMINAL == entity0.Terminal && entity1.LANCAMENTO_CAIXA == entity0.LancamentoCaixa && entity1.PARCELA == entity0.Parcela).Select(entity1 => new LojaVendaParcelasMfe
+                LojaVendaParcelasMfeList = this.ObjectContext.LOJA_VENDA_PARCELAS_MFE.Where(entity1 => entity1.CODIGO_FILIAL == entity0.CODIGO_FILIAL && entity1.TERMINAL == entity0.TERMINAL && entity1.LANCAMENTO_CAIXA == entity0.LANCAMENTO_CAIXA && entity1.PARCELA == entity0.PARCELA).Select(entity1 => new LojaVendaParcelasMfe
                 {
                     CodigoFilial = entity1.CODIGO_FILIAL,
                     Cstat = entity1.CSTAT,
