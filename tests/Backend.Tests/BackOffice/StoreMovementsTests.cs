@@ -7,7 +7,7 @@ using Xunit;
 namespace Backend.Tests.BackOffice
 {
     /// <summary>
-    /// The store movements' ETL data services (122) on three models, sales history (POS9502), inventory
+    /// The store movements' ETL data services (122) on three models, sales history and sale payments (POS9502), inventory
     /// (POS9522) and billing sequences (POS9503), run by the RIA host stand-in against SQLite databases made
     /// from the models' SQL, as the README starts them.
     /// </summary>
@@ -28,7 +28,10 @@ namespace Backend.Tests.BackOffice
             Database(folder, "POS9502", "145_BeltaroPOS9502EDM",
                 "INSERT INTO LOJA_HISTORICO_VENDA (CODIGO_FILIAL, TICKET, DATA_VENDA, LANCAMENTO_CAIXA, VENDEDOR, QTDE_TOTAL) VALUES " +
                 "('LOJA01', 'T0001', '2026-01-05 00:00:00', 'L1', 'V01', 2), ('LOJA01', 'T0002', '2026-01-06 00:00:00', 'L2', 'V02', 1), " +
-                "('LOJA02', 'T0003', '2026-01-07 00:00:00', 'L3', 'V03', 3)");
+                "('LOJA02', 'T0003', '2026-01-07 00:00:00', 'L3', 'V03', 3); " +
+                "INSERT INTO LOJA_VENDA_PGTO (CODIGO_FILIAL, TERMINAL, LANCAMENTO_CAIXA, DATA, TOTAL_VENDA, VENDA_FINALIZADA, DESCONTO_PGTO_CANC, COD_FORMA_PGTO) VALUES " +
+                "('LOJA00', '001', '000009', '2026-01-04 00:00:00', 10, 1, 0, '##'), ('LOJA01', '001', '000001', '2026-01-05 00:00:00', 100, 1, 0, '##'), " +
+                "('LOJA01', '001', '000002', '2026-01-06 00:00:00', 50, 0, 0, '##'), ('LOJA01', '001', '000003', '2026-01-06 00:00:00', 70, 1, 0, '##')");
             Database(folder, "POS9522", "036_BeltaroPOS9522EDM",
                 "INSERT INTO INVENTARIO (FILIAL, CODIGO_INVENTARIO, EMISSAO, DESC_INVENTARIO, ESTOQUE_AJUSTADO, VALIDO_E_FINALIZADO, TODOS_PRODUTOS) VALUES " +
                 "('LOJA01', '00000001', '2026-01-10 00:00:00', 'JANEIRO', 0, 1, 1), ('LOJA01', '00000002', '2026-02-10 00:00:00', 'FEVEREIRO', 0, 1, 1), " +
@@ -98,6 +101,18 @@ namespace Backend.Tests.BackOffice
             Assert.Equal("V09", Scalar(folder, "POS9502", "SELECT VENDEDOR FROM LOJA_HISTORICO_VENDA WHERE TICKET = 'T0009'"));
             Assert.Equal("V05", Scalar(folder, "POS9502", "SELECT VENDEDOR FROM LOJA_HISTORICO_VENDA WHERE TICKET = 'T0001'"));
             Assert.Equal("0", Scalar(folder, "POS9502", "SELECT COUNT(*) FROM LOJA_HISTORICO_VENDA WHERE TICKET = 'T0003'"));
+
+            // Sale payments: the store's finalized payments only, second page of one row; a new payment inserted.
+            const string Payments = "LjEtlLojaVendaPgto.LjEtlLojaVendaPgtoDomainService";
+            var payments = Run(folder, Payments, "query GetPagedLojaVendaPgto " + Search("LojaVendaPgto", "CODIGO_FILIAL", "LOJA01") + " 1 1");
+            Assert.True(payments.ExitCode == 0, payments.Output);
+            Assert.Contains("\"LancamentoCaixa\": \"000003\"", payments.Output);
+            Assert.DoesNotContain("000001", payments.Output);
+            Assert.DoesNotContain("000002", payments.Output);
+            var payment = Run(folder, Payments, "submit Insert " + Namespace + "LjEtlLojaVendaPgto.LojaVendaPgto \"{'CodigoFilial':'LOJA03','Terminal':'002','LancamentoCaixa':'000010'," +
+                "'Data':'2026-02-01T00:00:00','TotalVenda':25,'VendaFinalizada':true,'CodFormaPgto':'##','FiltroRep':'-','TabelaRep':'LOJA_VENDA_PGTO'}\"");
+            Assert.True(payment.ExitCode == 0, payment.Output);
+            Assert.Equal("25", Scalar(folder, "POS9502", "SELECT CAST(TOTAL_VENDA AS INTEGER) FROM LOJA_VENDA_PGTO WHERE CODIGO_FILIAL = 'LOJA03' AND LANCAMENTO_CAIXA = '000010'"));
 
             // Inventory: only finalized counts are published, and one change set inserts and deletes several.
             const string Inventory = "LjEtlInventario.LjEtlInventarioDomainService";
