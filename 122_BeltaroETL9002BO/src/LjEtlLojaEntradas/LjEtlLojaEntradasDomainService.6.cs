@@ -5,7 +5,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Business.Tools.Validation;
 using Beltaro.Data;
 using Beltaro.POS9502.EDM;
 using Beltaro.POS9503.EDM;

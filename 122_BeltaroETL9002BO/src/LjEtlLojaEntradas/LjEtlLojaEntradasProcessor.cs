@@ -2,7 +2,6 @@ using System.Transactions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using PriviNia.Primitives;
 using Beltaro.POS9503.EDM;
 using System.Linq.Expressions;
 using System;

@@ -30,6 +30,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 
     public partial class LojaEntradasDif: Beltaro.Data.Entity
     {
+        private IEnumerable<Beltaro.ETL9002.BO.LjEtlLojaEntradas.LojaEntradasProdutoDif> _LojaEntradasProdutoDifList;
+        private string _StatusTransito;
+        private string _TipoEntradaSaida;
+        private System.Nullable<decimal> _ValorNaoConferido;
+        private System.Nullable<decimal> _ValorTotal;
 
     #region Literals
 
@@ -44,7 +49,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
         [Association("FK_LojaEntradasDif_LojaEntradasProdutoDif" , "Filial,RomaneioProduto" , "Filial,RomaneioProduto" , IsForeignKey = false )]
         [XmlIgnore, SoapIgnore, Include, Composition, XmlAttribute]
 
-        private IEnumerable<Beltaro.ETL9002.BO.LjEtlLojaEntradas.LojaEntradasProdutoDif> _LojaEntradasProdutoDifList;
         public IEnumerable<Beltaro.ETL9002.BO.LjEtlLojaEntradas.LojaEntradasProdutoDif> LojaEntradasProdutoDifList
         {
             get
@@ -87,7 +91,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
         [DataMember(Name = "StatusTransito", EmitDefaultValue = true)]
         [FunctionalPoint( "Precision[1:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS_DIF.STATUS_TRANSITO]")]
 
-        private string _StatusTransito;
         public string StatusTransito
         {
             get
@@ -123,7 +126,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
         [DataMember(Name = "TipoEntradaSaida", EmitDefaultValue = true)]
         [FunctionalPoint( "Precision[2:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS_DIF.TIPO_ENTRADA_SAIDA]")]
 
-        private string _TipoEntradaSaida;
         public string TipoEntradaSaida
         {
             get
@@ -152,7 +154,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
         [DataMember(Name = "ValorNaoConferido", EmitDefaultValue = true)]
         [FunctionalPoint( "Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS_DIF.VALOR_NAO_CONFERIDO]")]
 
-        private System.Nullable<decimal> _ValorNaoConferido;
         public System.Nullable<decimal> ValorNaoConferido
         {
             get
@@ -184,7 +185,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
         [DataMember(Name = "ValorTotal", EmitDefaultValue = true)]
         [FunctionalPoint( "Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS_DIF.VALOR_TOTAL]")]
 
-        private System.Nullable<decimal> _ValorTotal;
         public System.Nullable<decimal> ValorTotal
         {
             get
