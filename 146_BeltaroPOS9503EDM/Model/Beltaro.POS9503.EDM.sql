@@ -1077,7 +1077,7 @@ CREATE TABLE "LOJA_ENTRADAS_PRODUTO_DIF" (
     "PRECO3" decimal,
     "PRECO4" decimal,
     "VALOR" decimal,
-    "EN1" decimal,
+    "EN1" int,
     "EN2" int,
     "EN3" int,
     "EN4" int,

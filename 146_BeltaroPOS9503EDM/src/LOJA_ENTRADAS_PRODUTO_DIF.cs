@@ -206,7 +206,7 @@ namespace Beltaro.POS9503.EDM
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public Nullable<Decimal> EN1
+        public Nullable<Int32> EN1
         {
             get { return _EN1; }
             set
@@ -218,8 +218,8 @@ namespace Beltaro.POS9503.EDM
                 OnEN1Changed();
             }
         }
-        private Nullable<Decimal> _EN1;
-        partial void OnEN1Changing(Nullable<Decimal> value);
+        private Nullable<Int32> _EN1;
+        partial void OnEN1Changing(Nullable<Int32> value);
         partial void OnEN1Changed();
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
