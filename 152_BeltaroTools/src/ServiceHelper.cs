@@ -72,6 +72,16 @@ namespace Beltaro.Tools
                 Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromMinutes(15));
         }
 
+        /// <summary>The value kept with the given priority: NotRemovable is never dropped to free memory, and
+        /// expires like the others after the default hour without use.</summary>
+        public static void AddWebCache(this string key, object value, CacheItemPriority priority)
+        {
+            if (value == null)
+                RemoveWebCache(key);
+            else
+                Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(1), System.Web.Caching.CacheItemPriority.NotRemovable, null);
+        }
+
         public static object GetWebCache(this string key, object defaultValue = null)
         {
             object value = key == null ? null : Cache.Get(key);

@@ -91,7 +91,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
             var entityQueryExpression = string.Empty;
             List<ObjectParameter> entityQueryExpressionParameters = new List<ObjectParameter>();
 
-            var entityFilterExpression = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LojaTransitoProduto), hasStaticDataKey: true);
+            var entityFilterExpression = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LojaTransitoProduto), true);
             entityFilterExpression.GetEntityQueryExpression(ref entityQueryExpression, entityQueryExpressionParameters);
             
             // With no filters the Entity SQL predicate is the literal "true", so Where still gets
