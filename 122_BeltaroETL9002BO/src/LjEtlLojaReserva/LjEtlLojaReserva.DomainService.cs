@@ -50,7 +50,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
                 List<EntitySearch> filtersReplaced = EntitySearch.ReplaceFieldToFilterDataKey(filters, typeof(LojaReserva), true);
                 // This fills where and parameters by reference; both must be in place before the
                 // Where call below.
-                this.ObjectContext.GetEntityQueryExpression<Beltaro.POS9522.EDM.LOJA_RESERVA>(filtersReplaced, ref where, parameters);
+                this.ObjectContext.GetEntityQueryExpression(filtersReplaced, ref where, parameters);
 
                 // With no criteria the dynamic Where still needs an expression, so "true" returns
                 // every row.

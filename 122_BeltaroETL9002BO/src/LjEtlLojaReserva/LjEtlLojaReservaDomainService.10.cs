@@ -36,7 +36,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
             // Projecting into LojaReservaProduto inside the query keeps it composable, so the
             // client's paging and sorting still run in the database; related records are never
             // loaded.
-            IQueryable<Beltaro.ETL9002.BO.LojaReservaProduto> iqueryable = entity.Select(entity0 =>  new Beltaro.ETL9002.BO.LojaReservaProduto{ 
+            IQueryable<LojaReservaProduto> iqueryable = entity.Select(entity0 =>  new LojaReservaProduto{ 
 CorProduto = entity0.COR_PRODUTO,
 DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
 En1 = entity0.EN1,
