@@ -27,6 +27,15 @@ namespace Beltaro.Data
             entitySearchList.GetEntityQueryExpression(ref query, queryParameters, edmParentEntityName, alias, level);
         }
 
+        /// <summary>
+        /// The Entity SQL predicate that selects every row of the entity's table, for a search that gave no
+        /// filter (the string Where needs one): "true".
+        /// </summary>
+        public static string GetExpressionAllSearch(Type entityType)
+        {
+            return "true";
+        }
+
 		/// <summary>
 		/// Builds Entity SQL filter text in place and collects its parameters. It recurses once for
 		/// each level of parent and child searches.
