@@ -20,7 +20,7 @@ namespace Beltaro.Data
     /// an insert, update or delete of the business entity onto those EDM entities.
     /// </summary>
     [DataContract]
-    public abstract class Entity : INotifyPropertyChanged
+    public abstract class Entity : INotifyPropertyChanged, IEntity
     {
         [NonSerialized]
         List<EdmEntityMetaData> metaDataMaps;
@@ -44,6 +44,15 @@ namespace Beltaro.Data
         public virtual List<EdmEntityMetaData> CreateMetaDataMaps()
         {
             return new List<EdmEntityMetaData>();
+        }
+
+        /// <summary>
+        /// The value of the named property of this entity, as T (e.g. an entity handed to a
+        /// replication hook, read by property name).
+        /// </summary>
+        public T GetPropertyValue<T>(string propertyName)
+        {
+            return (T)ObjectExtension.GetPropertyValue(this, propertyName);
         }
 
         #region Change notification and validation
@@ -358,6 +367,38 @@ namespace Beltaro.Data
         public Entity Original { get; set; }
 
         public ChangeOperation Operation { get; set; }
+
+        /// <summary>
+        /// Which of the caller's services the change goes to (e.g. "serviceContext0").
+        /// </summary>
+        public string Mark { get; set; }
+
+        /// <summary>
+        /// The view the change was made from (one entity of another service standing for it), when its
+        /// keys are to be refreshed after saving.
+        /// </summary>
+        public Entity Representation { get; set; }
+
+        /// <summary>
+        /// Keys that RefreshKeys copies: property of Entity, property of Representation.
+        /// </summary>
+        public Dictionary<string, string> KeysForRefresh
+        {
+            get { return this.keysForRefresh; }
+        }
+
+        readonly Dictionary<string, string> keysForRefresh = new Dictionary<string, string>();
+
+        /// <summary>
+        /// After saving, copies the keys that Entity was given back into Representation.
+        /// </summary>
+        public void RefreshKeys()
+        {
+            if (this.Representation == null || this.Entity == null)
+                return;
+            foreach (KeyValuePair<string, string> key in this.KeysForRefresh)
+                this.Representation.SetPropertyValue(key.Value, this.Entity.GetPropertyValue(key.Key));
+        }
     }
 
     /// <summary>

@@ -42,7 +42,7 @@ namespace Beltaro.Data
             return JExpressionToEntitySql((ObjectContext)null, jExpression, parameters);
         }
 
-        public static string JExpressionToEntitySql(System.Data.Entity.DbContext context, string jExpression, List<Ef6.ObjectParameter> parameters)
+        public static string JExpressionToEntitySql(this System.Data.Entity.DbContext context, string jExpression, List<Ef6.ObjectParameter> parameters)
         {
             List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
             System.Data.Entity.Core.Metadata.Edm.MetadataWorkspace workspace = context == null ? null : ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.MetadataWorkspace;
@@ -60,7 +60,7 @@ namespace Beltaro.Data
         /// Describes the properties of the EDM entity entityName of the model, each with its path
         /// under parentDataPath ("PARENT.COLUMN"), for the clients' filter builders.
         /// </summary>
-        public static List<BmMetaDataProperty> GetBmEntityProperties(System.Data.Entity.DbContext context, string entityName, string parentDataPath)
+        public static List<BmMetaDataProperty> GetBmEntityProperties(this System.Data.Entity.DbContext context, string entityName, string parentDataPath)
         {
             System.Data.Entity.Core.Metadata.Edm.MetadataWorkspace workspace = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)context).ObjectContext.MetadataWorkspace;
             System.Data.Entity.Core.Metadata.Edm.EntityType type = workspace.GetItems<System.Data.Entity.Core.Metadata.Edm.EntityType>(System.Data.Entity.Core.Metadata.Edm.DataSpace.CSpace).FirstOrDefault(e => e.Name == entityName);
@@ -182,6 +182,12 @@ namespace Beltaro.Data
         public static void GetEntityQueryExpression(List<EntitySearch> entitySearchList, ref string query, List<ObjectParameter> queryParameters, string edmParentEntityName, string alias, int level)
         {
             entitySearchList.GetEntityQueryExpression(ref query, queryParameters, edmParentEntityName, alias, level);
+        }
+
+        /// <summary>The same filter asked of the context the query runs on.</summary>
+        public static void GetEntityQueryExpression(this System.Data.Entity.DbContext context, List<EntitySearch> entitySearchList, ref string query, List<Ef6.ObjectParameter> queryParameters, string edmParentEntityName = "", string alias = "it")
+        {
+            entitySearchList.GetEntityQueryExpression(ref query, queryParameters, edmParentEntityName, alias);
         }
     }
 
