@@ -4,6 +4,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
     using System.Linq;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

@@ -460,9 +460,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
             LojaSaidasRomaneioList.Add(new LojaSaidasRomaneio());
             LojaSaidasRomaneioList[0].LojaSaidasRomaneioProdutoList = new List<LojaSaidasRomaneioProduto>();
-            LojaSaidasRomaneioList[0].LojaSaidasRomaneioProdutoList.Add(new LojaSaidasRomaneioProduto());
+            ((List<LojaSaidasRomaneioProduto>)LojaSaidasRomaneioList[0].LojaSaidasRomaneioProdutoList).Add(new LojaSaidasRomaneioProduto());
             (LojaSaidasRomaneioList[0].LojaSaidasRomaneioProdutoList.ToList()[0]).LojaSaidasRomaneioFiscalList = new List<LojaSaidasRomaneioFiscal>();
-            (LojaSaidasRomaneioList[0].LojaSaidasRomaneioProdutoList.ToList()[0]).LojaSaidasRomaneioFiscalList.Add(new LojaSaidasRomaneioFiscal());
+            ((List<LojaSaidasRomaneioFiscal>)(LojaSaidasRomaneioList[0].LojaSaidasRomaneioProdutoList.ToList()[0]).LojaSaidasRomaneioFiscalList).Add(new LojaSaidasRomaneioFiscal());
             return LojaSaidasRomaneioList;
         }
 
@@ -484,7 +484,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
             LojaSaidasRomaneioProdutoList.Add(new LojaSaidasRomaneioProduto());
             LojaSaidasRomaneioProdutoList[0].LojaSaidasRomaneioFiscalList = new List<LojaSaidasRomaneioFiscal>();
-            LojaSaidasRomaneioProdutoList[0].LojaSaidasRomaneioFiscalList.Add(new LojaSaidasRomaneioFiscal());
+            ((List<LojaSaidasRomaneioFiscal>)LojaSaidasRomaneioProdutoList[0].LojaSaidasRomaneioFiscalList).Add(new LojaSaidasRomaneioFiscal());
             return LojaSaidasRomaneioProdutoList;
         }
 
