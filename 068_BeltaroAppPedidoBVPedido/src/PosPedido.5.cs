@@ -3,6 +3,7 @@ using Beltaro.MobHelper;
 using Beltaro.MobHelper.Helpers;
 using Beltaro.POSConector.BM;
 using Beltaro.Tools;
+using log4net;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -17,6 +18,8 @@ namespace Beltaro.AppPedido.BV.Pedido
 {
     public partial class PosPedido : Entity
     {
+        private static readonly ILog Log = LogManager.GetLogger(typeof(PosPedido));
+
         #region Mappers
         /// <summary>
         /// Adds this entity's column mappings for the ConectorPOS.POS_PEDIDO set to the maps built

@@ -87,6 +87,26 @@ namespace Beltaro.POSConector.BM
         public string UF_LOJA_ORIGEM { get; set; }
         [Column("LJV_PEDIDO_PGTO.COD_TERMINAL_ORIGEM", Order = 34)]
         public string COD_TERMINAL_ORIGEM { get; set; }
+        [Column("LJV_PEDIDO_PGTO.DATA_HORA_TEF", Order = 35)]
+        public Nullable<DateTime> DATA_HORA_TEF { get; set; }
+        [Column("DATA_PARA_TRANSFERENCIA", Order = 36)]
+        public Nullable<DateTime> DATA_PARA_TRANSFERENCIA { get; set; }
+        [Column("LJV_PEDIDO_PGTO.ID_ADM_CARTAO", Order = 37)]
+        public Nullable<short> ID_ADM_CARTAO { get; set; }
+        [Column("LJV_PEDIDO_PGTO.ID_CONDICAO_PAGAMENTO", Order = 38)]
+        public Nullable<int> ID_CONDICAO_PAGAMENTO { get; set; }
+        [Column("LJV_PEDIDO_PGTO.ID_MOEDA_INDICADOR", Order = 39)]
+        public Nullable<short> ID_MOEDA_INDICADOR { get; set; }
+        [Column("LJV_PEDIDO_PGTO.LX_PAY_HUB", Order = 40)]
+        public short LX_PAY_HUB { get; set; }
+        [Column("PARCELA_INT", Order = 41)]
+        public Nullable<int> PARCELA_INT { get; set; }
+        [Column("LJV_PEDIDO_PGTO.VENCIMENTO", Order = 42)]
+        public DateTime VENCIMENTO { get; set; }
+        [Column("LJV_PEDIDO_PGTO.TROCO", Order = 43)]
+        public decimal TROCO { get; set; }
+        [Column("LJV_PEDIDO_PGTO.DATA_PAGAMENTO", Order = 44)]
+        public Nullable<DateTime> DATA_PAGAMENTO { get; set; }
 
         public static IQueryable<POS_PEDIDO_PGTO> GetQuery(DbContext ctx)
         {
@@ -98,7 +118,7 @@ namespace Beltaro.POSConector.BM
         /// </summary>
         public static IQueryable<POS_PEDIDO_PGTO> GetQueryByParam(DbContext ctx, string predicate, params ObjectParameter[] parameters)
         {
-            IQueryable<POS_PEDIDO_PGTO> query = ((ConectorPOS)ctx).LJV_PEDIDO_PGTO.Select(s => new POS_PEDIDO_PGTO { BIN_CARTAO = s.BIN_CARTAO, ID_BANDEIRA_TEF = s.ID_BANDEIRA_TEF, ID_PEDIDO = s.ID_PEDIDO, ID_PEDIDO_DIGITAL = s.ID_PEDIDO_DIGITAL, ID_PEDIDO_PGTO = s.ID_PEDIDO_PGTO, ID_REDE_CONTROLADORA = s.ID_REDE_CONTROLADORA, ID_TRANSACAO = s.ID_TRANSACAO, LX_ID_TIPO_PGTO = s.LX_ID_TIPO_PGTO, NOME_CLIENTE_CARTAO = s.NOME_CLIENTE_CARTAO, NSU_TEF = s.NSU_TEF, NUMERO_TITULO = s.NUMERO_TITULO, RETORNO_MFE = s.RETORNO_MFE, ULTIMOS_QUATRO_DIGITOS_CARTAO = s.ULTIMOS_QUATRO_DIGITOS_CARTAO, VALIDADE_CARTAO = s.VALIDADE_CARTAO, VALOR = s.VALOR, WALLET_PAYMENT_METHOD = s.WALLET_PAYMENT_METHOD, COD_LOJA_DESTINO = s.COD_LOJA_DESTINO, CNPJ_LOJA_ORIGEM = s.CNPJ_LOJA_ORIGEM, UF_LOJA_ORIGEM = s.UF_LOJA_ORIGEM, COD_TERMINAL_ORIGEM = s.COD_TERMINAL_ORIGEM, ID_CHAVE_PEDIDO_PGTO = s.ID_PEDIDO_PGTO, ID_CHAVE_PEDIDO = s.ID_PEDIDO });
+            IQueryable<POS_PEDIDO_PGTO> query = ((ConectorPOS)ctx).LJV_PEDIDO_PGTO.Select(s => new POS_PEDIDO_PGTO { BIN_CARTAO = s.BIN_CARTAO, ID_BANDEIRA_TEF = s.ID_BANDEIRA_TEF, ID_PEDIDO = s.ID_PEDIDO, ID_PEDIDO_DIGITAL = s.ID_PEDIDO_DIGITAL, ID_PEDIDO_PGTO = s.ID_PEDIDO_PGTO, ID_REDE_CONTROLADORA = s.ID_REDE_CONTROLADORA, ID_TRANSACAO = s.ID_TRANSACAO, LX_ID_TIPO_PGTO = s.LX_ID_TIPO_PGTO, NOME_CLIENTE_CARTAO = s.NOME_CLIENTE_CARTAO, NSU_TEF = s.NSU_TEF, NUMERO_TITULO = s.NUMERO_TITULO, RETORNO_MFE = s.RETORNO_MFE, ULTIMOS_QUATRO_DIGITOS_CARTAO = s.ULTIMOS_QUATRO_DIGITOS_CARTAO, VALIDADE_CARTAO = s.VALIDADE_CARTAO, VALOR = s.VALOR, WALLET_PAYMENT_METHOD = s.WALLET_PAYMENT_METHOD, COD_LOJA_DESTINO = s.COD_LOJA_DESTINO, CNPJ_LOJA_ORIGEM = s.CNPJ_LOJA_ORIGEM, UF_LOJA_ORIGEM = s.UF_LOJA_ORIGEM, COD_TERMINAL_ORIGEM = s.COD_TERMINAL_ORIGEM, ID_CHAVE_PEDIDO_PGTO = s.ID_PEDIDO_PGTO, ID_CHAVE_PEDIDO = s.ID_PEDIDO, DATA_HORA_TEF = s.DATA_HORA_TEF, ID_ADM_CARTAO = s.ID_ADM_CARTAO, ID_CONDICAO_PAGAMENTO = s.ID_CONDICAO_PAGAMENTO, ID_MOEDA_INDICADOR = s.ID_MOEDA_INDICADOR, LX_PAY_HUB = s.LX_PAY_HUB, PARCELA_INT = s.PARCELA, VENCIMENTO = s.VENCIMENTO, TROCO = s.TROCO, DATA_PAGAMENTO = s.DATA_PAGAMENTO });
             List<object> values = new List<object>();
             predicate = DynamicQueryable.ToDynamicLinqExpression(predicate, typeof(POS_PEDIDO_PGTO), parameters, values);
             return query.Where(predicate, values.ToArray());
