@@ -21,7 +21,7 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             // Nothing is read here; the query stays deferred until the returned IQueryable is
             // enumerated, so filters composed on it run in the database.
-            DbSetView<POS_PEDIDO_DESCONTO> results = this.DbContext.POS_PEDIDO_DESCONTO;
+            ExtendedDbSet<POS_PEDIDO_DESCONTO> results = this.DbContext.POS_PEDIDO_DESCONTO;
             // Projecting into PosPedidoDesconto within the query means only the listed columns are
             // selected and no navigation properties are loaded. A row with no match yields no
             // object, never null.
@@ -37,7 +37,7 @@ namespace Beltaro.AppPedido.BV.Pedido
         {
             // The same projection also appears in GetPosAdmCartaoNoAssociations, so a column added
             // to one must be added to both or the two results will differ.
-            DbSetView<POS_ADM_CARTAO> results = this.DbContext.POS_ADM_CARTAO;
+            ExtendedDbSet<POS_ADM_CARTAO> results = this.DbContext.POS_ADM_CARTAO;
             return from entity0 in results
                    select new PosAdmCartao
                    {
@@ -48,7 +48,7 @@ namespace Beltaro.AppPedido.BV.Pedido
         [Ignore]
         public IQueryable<PosAdmCartao> GetPosAdmCartaoNoAssociations()
         {
-            DbSetView<POS_ADM_CARTAO> results = this.DbContext.POS_ADM_CARTAO;
+            ExtendedDbSet<POS_ADM_CARTAO> results = this.DbContext.POS_ADM_CARTAO;
             return from entity0 in results
                    select new PosAdmCartao
                    {

@@ -256,5 +256,13 @@ namespace Beltaro.AppPedido.BV.Pedido
             }
         }
         #endregion
+
+        /// <summary>
+        /// Called by PedidoDomainService once a submit holding this order has been saved, outside
+        /// the save transaction. No after-save work for an order is known from the tree.
+        /// </summary>
+        public void OnSavedChanges(PedidoDomainService context, ChangeOperation changeOperation)
+        {
+        }
     }
 }

@@ -42,6 +42,12 @@ namespace Beltaro.POSConector.BM
 
         public Dictionary<string, string> Headers { get; set; }
 
+        /// <summary>
+        /// Set by queries that build their own view (e.g. 068's PedidoAberto); only stored here, as in the
+        /// other models' contexts.
+        /// </summary>
+        public bool NoModelViewRules { get; set; }
+
         protected override DbEntityValidationResult ValidateEntity(DbEntityEntry entityEntry, IDictionary<object, object> items)
         {
             items.Add("Context", this);

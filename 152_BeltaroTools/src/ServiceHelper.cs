@@ -61,6 +61,15 @@ namespace Beltaro.Tools
                 Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(hours));
         }
 
+        /// <summary>As above, with the entries the value depends on (a change to them drops it).</summary>
+        public static void AddWebCache(this string key, object value, int hours, CacheDependency dependencies)
+        {
+            if (value == null)
+                RemoveWebCache(key);
+            else
+                Cache.Insert(key, value, dependencies, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(hours));
+        }
+
         /// <summary>The sliding expirations a caller may name instead of a number of hours.</summary>
         public enum ExpirationTimeTypes { FifteenMinutes }
 
@@ -82,6 +91,13 @@ namespace Beltaro.Tools
         {
             if (key != null)
                 Cache.Remove(key);
+        }
+
+        /// <summary>Removes the entry and returns the value it held, or defaultValue when there was none.</summary>
+        public static object RemoveWebCache(this string key, object defaultValue)
+        {
+            object value = key == null ? null : Cache.Remove(key);
+            return value ?? defaultValue;
         }
     }
 }
