@@ -21,6 +21,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     [LjEtlProdutosDomainServiceCustomAuthorization]

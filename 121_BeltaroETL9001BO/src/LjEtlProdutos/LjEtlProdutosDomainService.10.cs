@@ -2,6 +2,7 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
@@ -18,7 +19,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     
     
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         
         [System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=true)]

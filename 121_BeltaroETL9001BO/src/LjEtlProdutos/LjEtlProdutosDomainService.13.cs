@@ -1,5 +1,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -19,7 +20,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     /// <summary>
     /// Raiz de Processamento do Card LjEtlProdutos
     /// </summary>
-    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>
         /// Obtem os detalhes

@@ -15,6 +15,7 @@ using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Serviço de domínio para controlar as entidades do DW
     /// </summary>

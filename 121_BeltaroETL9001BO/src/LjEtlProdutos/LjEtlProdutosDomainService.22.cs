@@ -2,6 +2,7 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -17,7 +18,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     using Beltaro.Tools;
     
     
-    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>
         /// Query that returns one page of PRODUTOS_PRECOS as Etl01ProdutosPrecos. Access is checked

@@ -9,7 +9,8 @@ using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
-    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
+    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         [Etl02ProdutoCoresDeleteCustomAuthorizationAuto]
         [Etl02ProdutoCoresDeleteCustomAuthorization]

@@ -2,6 +2,7 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

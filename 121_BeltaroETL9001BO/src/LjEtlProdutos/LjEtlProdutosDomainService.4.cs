@@ -6,6 +6,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Hosting;
     using SolsaDex.EDM;

@@ -6,6 +6,7 @@ using Beltaro.Data;
 using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
 

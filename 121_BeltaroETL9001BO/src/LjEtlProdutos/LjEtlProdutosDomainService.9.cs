@@ -1,5 +1,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
@@ -12,7 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     using System.Transactions;
 
 
-    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {
         [Etl01ProdutosPrecosQueryCustomAuthorization]
         [Etl01ProdutosPrecosQueryCustomAuthorizationAuto]

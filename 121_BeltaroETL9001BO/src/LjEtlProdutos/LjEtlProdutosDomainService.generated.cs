@@ -2,7 +2,8 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
-    public partial class LjEtlProdutosDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
+    public partial class LjEtlProdutosDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>
         /// HasSideEffects=true makes RIA Services send this query as a POST rather than a GET.
