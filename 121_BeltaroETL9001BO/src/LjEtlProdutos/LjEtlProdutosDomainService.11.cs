@@ -1,6 +1,5 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
-    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
     using System.Timers;
@@ -22,7 +21,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     
     
     // Implements application logic using the POS9531 context.
-    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531.POS9531>, Beltaro.Data.IDataServiceContext
     {
         #region LjEtlProdutos
 

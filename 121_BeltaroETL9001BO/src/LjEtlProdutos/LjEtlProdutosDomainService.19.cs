@@ -19,8 +19,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
         /// HasSideEffects=true makes the framework invoke this query with POST rather than GET.
         /// </summary>
         [global::System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=true)]
-        [Beltaro.Etl03ProdutosBarraQueryCustomAuthorizationAuto()]
-        [Beltaro.Etl03ProdutosBarraQueryCustomAuthorization()]
+        [Etl03ProdutosBarraQueryCustomAuthorizationAuto()]
+        [Etl03ProdutosBarraQueryCustomAuthorization()]
         public IQueryable<Etl03ProdutosBarra> GetEtl03ProdutosBarraByEntitySearchNoAssociations(string serializedEntitySearch) {
             if (!this.IsSecure) {
                 // When the request came in as one of the listed operations, the framework has
@@ -235,14 +235,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
         /// authorization with the method it forwards to.
         /// </summary>
         [global::System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=false)]
-        [Beltaro.ProdutosQueryCustomAuthorizationAuto()]
-        [Beltaro.ProdutosQueryCustomAuthorization()]
+        [ProdutosQueryCustomAuthorizationAuto()]
+        [ProdutosQueryCustomAuthorization()]
         public IQueryable<Produtos> GetJsonPagedProdutos(string serializedEntitySearch, int skip, int take) {
             return this.GetPagedProdutos(serializedEntitySearch, skip, take);
         }
         [global::System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=true)]
-        [Beltaro.ProdutosQueryCustomAuthorizationAuto()]
-        [Beltaro.ProdutosQueryCustomAuthorization()]
+        [ProdutosQueryCustomAuthorizationAuto()]
+        [ProdutosQueryCustomAuthorization()]
         public IQueryable<Produtos> GetPagedProdutos(string serializedEntitySearch, int skip, int take) {
             if (!this.IsSecure) {
                 // Works the same way as the check above. Because the Json variant forwards here
@@ -279,8 +279,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
         /// Same forwarding pattern as GetJsonPagedProdutos, for Etl02ProdutoCores.
         /// </summary>
         [global::System.ServiceModel.DomainServices.Server.QueryAttribute(HasSideEffects=false)]
-        [Beltaro.Etl02ProdutoCoresQueryCustomAuthorizationAuto()]
-        [Beltaro.Etl02ProdutoCoresQueryCustomAuthorization()]
+        [Etl02ProdutoCoresQueryCustomAuthorizationAuto()]
+        [Etl02ProdutoCoresQueryCustomAuthorization()]
         public IQueryable<Etl02ProdutoCores> GetJsonPagedEtl02ProdutoCores(string serializedEntitySearch, int skip, int take) {
             return this.GetPagedEtl02ProdutoCores(serializedEntitySearch, skip, take);
         }

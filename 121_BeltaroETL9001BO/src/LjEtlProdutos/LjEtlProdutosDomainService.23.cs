@@ -280,31 +280,5 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
 
             entity.ApplyChanges(ObjectContext, null, System.ServiceModel.DomainServices.Server.ChangeOperation.Delete, null);
         }
-        
-        [UpdateAttribute]
-        [Etl02ProdutoCoresUpdateCustomAuthorizationAuto]
-        [Etl02ProdutoCoresUpdateCustomAuthorization]
-        public void UpdateEtl02ProdutoCores(Etl02ProdutoCores entity)
-        {
-            if (IsSecure == false)
-            {
-                if (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || ServiceContext.Operation.Name != "UpdateEtl02ProdutoCores")
-                {                
-                    System.ComponentModel.DataAnnotations.AuthorizationResult result
-                        = new Etl02ProdutoCoresUpdateCustomAuthorizationAutoAttribute().Authorize(this);
-
-                    if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
-                    {
-                        throw new DomainException(result.ErrorMessage);
-                    }
-                    IsSecure = true;
-                }
-            }
-
-            if (entity.Produtos.IsNull() || ChangeSet.IsNull()  || ChangeSet.GetChangeOperation(entity.Produtos) != ChangeOperation.Delete)
-            {
-                entity.ApplyChanges(ObjectContext, null, System.ServiceModel.DomainServices.Server.ChangeOperation.Update, entity.Produtos);
-            }
-        }
     }
 }

@@ -18,19 +18,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     using Beltaro.POS9531.EDM;
     using Beltaro.Tools;
 
-	[LjEtlProdutosDomainServiceCustomAuthorization]
-    [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
-        private Boolean _controlKeyMapping = false;
-        
-        private ChangeSet currentChangeSet;
-        private TransactionScope transactionScope;
-
-        private List<DataKeyMapping> _keyMappings;
-        
-        public Boolean IsSecure { get; set; }
 
         #region IDataServiceContext Members
 

@@ -7,6 +7,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     using System.ComponentModel.DataAnnotations;
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using System.Data.Objects;
     using Beltaro.Tools;

@@ -23,11 +23,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     /// <summary>
     /// Business operations on the Produtos
     /// </summary>
-    [Serializable]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlProdutosDomainService:LxStatusRegistro];CompositionHierarchy[Produtos,Produtos.Etl02ProdutoCores,Etl02ProdutoCores.ProdutosPrecoCor,ProdutosPrecoCor.ProdutosPrecoCorLog,Produtos.Etl01ProdutosPrecos,Etl01ProdutosPrecos.ProdutosPrecoLog,Produtos.Etl03ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
-    [InjectClientsideCode("GetIdentity", "\r\n            if (_produto == null) _produto =  String.Empty;")]
-    [DataContract(IsReference = false, Name = "Produtos")]
-    [BeltaroPublicationView(PrimaryKeys = "PRODUTOS.PRODUTO", IsUpdatable = false, EdmName = "Beltaro.POS9531.EDM.POS9531")]
     public partial class Produtos : Entity
     {
         /// <summary>
