@@ -45,15 +45,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         private IEnumerable<ProdutosPrecoLog> _ProdutosPrecoLogList;
 
         /// <summary>
-        /// Loads this row's ProdutosPrecoLog children (matched on both key parts), then lets each child load its own details.
+        /// Loads this row's ProdutosPrecoLog children (matched on both key parts); they have no children of their own.
         /// </summary>
         public virtual void FillDetails(LjEtlProdutosDomainService context, String serializedEntitySearch = null)
         {
             ProdutosPrecoLogList = context.GetProdutosPrecoLogByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.CodigoTabPreco == this.CodigoTabPreco && r.Produto == this.Produto).ToArray();
-            foreach (var detail in ProdutosPrecoLogList)
-            {
-                detail.FillDetails(context, serializedEntitySearch);
-            }
         }
 
         /// <summary>
@@ -74,7 +70,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                     ((ProdutosPrecoLog) updatedEntry.Entity).Etl01ProdutosPrecos = this;
                     updatedEntry.Associations = new Dictionary<string, int[]>();
                     ((Dictionary<string, int[]>) updatedEntry.Associations).Add("Etl01ProdutosPrecos", new[] {currentIndex});
-                    ((ProdutosPrecoLog) updatedEntry.Entity).AdjustHierarchyForSaving(updatedEntry, changeSet);
                 }
                 hierarchyAlterado = true;
                 if (entity.Associations == null)
@@ -652,6 +647,24 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
             edmMeta.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "PromocaoDesconto", Target = "PROMOCAO_DESCONTO", IsKey = false, IsFK = false, QualifiedEntitySetName = "POS9531.PRODUTOS_PRECOS", RelationPropertyName = "PRODUTOS_PRECOS" });
             edmMeta.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "UltAtualizacao", Target = "ULT_ATUALIZACAO", IsKey = false, IsFK = false, QualifiedEntitySetName = "POS9531.PRODUTOS_PRECOS", RelationPropertyName = "PRODUTOS_PRECOS" });
             return metadata;
+        }
+
+        /// <summary>
+        /// Search hook for Etl01ProdutosPrecos queries, as its sibling ProdutosPrecoCor's: an "Exporting" search entry
+        /// keeps only the prices of tables flagged ENVIA_LOJA_VAREJO; without one (or with no list, as some callers
+        /// pass) the query is returned unchanged.
+        /// </summary>
+        public static void OnSearching(ref IQueryable<Etl01ProdutosPrecos> searchDefinition, bool noAssociations = false, List<EntitySearch> searchList = null)
+        {
+            var exportingSearch = searchList == null ? null : searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            if (!exportingSearch.IsNullOrEmpty())
+            {
+                var context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.POS9531;
+                searchDefinition = from entity0 in searchDefinition
+                                   join entity1 in context.TABELAS_PRECO on entity0.CodigoTabPreco equals entity1.CODIGO_TAB_PRECO
+                                   where entity1.ENVIA_LOJA_VAREJO == true
+                                   select entity0;
+            }
         }
 
         public void OnAfterAdd()

@@ -25,7 +25,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     public class Etl03ProdutosBarra : Entity
     {
         private string _CodigoBarra;
-        private Boolean _CodigoBarraPadrao;
+        private bool? _CodigoBarraPadrao;
         private string _CorProduto;
         private DateTime? _DataParaTransferencia;
         private string _Grade;
@@ -91,8 +91,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         [Editable(true)]
         [Display(Name = "Codigo Barra Padrao", Description = "", Order = 2, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [RoundtripOriginal]
-        [FunctionalPoint("IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[PRODUTOS_BARRA.CODIGO_BARRA_PADRAO]")]
-        public Boolean CodigoBarraPadrao
+        [FunctionalPoint("IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[PRODUTOS_BARRA.CODIGO_BARRA_PADRAO]")]
+        public bool? CodigoBarraPadrao
         {
             get
             {

@@ -30,7 +30,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
                 if ((((this.AuthorizationContext == null) || (this.ServiceContext == null)) 
                             || ((this.ServiceContext.Operation == null) 
                             || (",GetEtl03ProdutosBarraByEntitySearchNoAssociations,GetJsonEtl03ProdutosBarraByEntitySearchNoAssociations,".IndexOf((("," + this.ServiceContext.Operation.Name) + ",")) == -1)))) {
-                    Beltaro.Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute authAttr_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute = new Beltaro.Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute();
+                    Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute authAttr_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute = new Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute();
                     AuthorizationResult authRes_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute = authAttr_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute.Authorize(this);
                     if ((authRes_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute != AuthorizationResult.Allowed)) {
                         throw new DomainException(authRes_Etl03ProdutosBarraQueryCustomAuthorizationAutoAttribute.ErrorMessage);
@@ -250,7 +250,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos {
                 if ((((this.AuthorizationContext == null) || (this.ServiceContext == null)) 
                             || ((this.ServiceContext.Operation == null) 
                             || (",GetPagedProdutos,GetJsonPagedProdutos,".IndexOf((("," + this.ServiceContext.Operation.Name) + ",")) == -1)))) {
-                    Beltaro.ProdutosQueryCustomAuthorizationAutoAttribute authAttr_ProdutosQueryCustomAuthorizationAutoAttribute = new Beltaro.ProdutosQueryCustomAuthorizationAutoAttribute();
+                    ProdutosQueryCustomAuthorizationAutoAttribute authAttr_ProdutosQueryCustomAuthorizationAutoAttribute = new ProdutosQueryCustomAuthorizationAutoAttribute();
                     AuthorizationResult authRes_ProdutosQueryCustomAuthorizationAutoAttribute = authAttr_ProdutosQueryCustomAuthorizationAutoAttribute.Authorize(this);
                     if ((authRes_ProdutosQueryCustomAuthorizationAutoAttribute != AuthorizationResult.Allowed)) {
                         throw new DomainException(authRes_ProdutosQueryCustomAuthorizationAutoAttribute.ErrorMessage);

@@ -39,14 +39,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 if (this.AuthorizationContext == null || // Consulta diretamente com o metodo (sem usar a infraestrutura do framework)
                     this.ServiceContext == null ||
                     this.ServiceContext.Operation == null ||
-                    !(",GetPagedEtl02ProdutoCores,GetJsonPagedEtl02ProdutoCores,".Contains(",{0},".FormatWith(this.ServiceContext.Operation.Name))))
+                    !(",GetPagedEtl02ProdutoCores,GetJsonPagedEtl02ProdutoCores,".Contains(string.Format(",{0},", this.ServiceContext.Operation.Name))))
                 {
                     // Applies the same automatic authorization attribute that decorates this
                     // method, so direct calls follow the same rule.
-                    AuthorizationResult result = new Etl02ProdutoCoresQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed)
+                    AuthorizationResult authorizationResult = new Etl02ProdutoCoresQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (authorizationResult != AuthorizationResult.Allowed)
                     {
-                        throw new DomainException(result.ErrorMessage);
+                        throw new DomainException(authorizationResult.ErrorMessage);
                     }
                     // Set only after a successful check; a denied call throws before this.
                     this.IsSecure = true;

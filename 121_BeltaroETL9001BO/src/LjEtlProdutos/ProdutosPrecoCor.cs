@@ -714,7 +714,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         {
 			// The EF context is read through reflection from the query's "Context" property. The
 			// as cast gives null when that property holds another type.
-			var context =  searchDefinition.GetPropertyValue("Context") as LJ_EtlProdutosEDMEntities;
+			var context =  searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.POS9531;
 			// Only the first search entry named "Exporting" is looked at. Its presence alone turns
 			// on the filter, and its values are not used.
 			var exportingSearch =  searchList.Where( e => e.EntityName == "Exporting").FirstOrDefault();
