@@ -7,7 +7,7 @@ using Xunit;
 namespace Backend.Tests.BackOffice
 {
     /// <summary>
-    /// The store ETL load-table services (121) on their models (036 POS9522, 148 POS9531, 145 POS9502), run by
+    /// The store ETL load-table services (121) on their models (036 POS9522, 148 POS9531, 145 POS9502; banks and the products service's barcodes on 148), run by
     /// the RIA host stand-in against SQLite databases made from the models' SQL, as the README starts them.
     /// </summary>
     public class EtlLoadTablesTests
@@ -77,6 +77,9 @@ namespace Backend.Tests.BackOffice
         static string Bank(string code, string name) =>
             "{'Banco':'" + code + "','NomeBanco':'" + name + "','FiltroRep':'BANCO=" + code + "','TabelaRep':'BANCOS'}";
 
+        static string Barcode(string code, bool inactive) =>
+            "{'CodigoBarra':'" + code + "','Grade':'P','CorProduto':'02','Tamanho':1,'Produto':'P2','Inativo':" + (inactive ? "true" : "false") + ",'CodigoBarraPadrao':false}";
+
         [Fact]
         public void QueriesAndSubmitsLoadTablesOfThreeModelsThroughTheRiaHost()
         {
@@ -84,7 +87,9 @@ namespace Backend.Tests.BackOffice
             Database(folder, "POS9522", "036_BeltaroPOS9522EDM",
                 "INSERT INTO TABELA_LX_CEST (ID, CODIGO_CEST, DESCRICAO) VALUES (1, '0100100', 'Cimentos'), (2, '0100200', 'Tintas'), (3, '0100300', 'Telhas')");
             Database(folder, "POS9531", "148_BeltaroPOS9531EDM",
-                "INSERT INTO BANCOS (BANCO, NOME_BANCO) VALUES ('001', 'Banco do Brasil'), ('237', 'Bradesco')");
+                "INSERT INTO BANCOS (BANCO, NOME_BANCO) VALUES ('001', 'Banco do Brasil'), ('237', 'Bradesco')",
+                "INSERT INTO PRODUTOS_BARRA (CODIGO_BARRA, GRADE, COR_PRODUTO, TAMANHO, PRODUTO, INATIVO, CODIGO_BARRA_PADRAO) VALUES " +
+                "('7890000000011', 'M', '01', 2, 'P1', 0, 1), ('7890000000028', 'G', '01', 3, 'P1', 0, 0), ('7890000000035', 'M', '02', 2, 'P2', 0, 1)");
             Database(folder, "POS9502", "145_BeltaroPOS9502EDM",
                 "INSERT INTO CLIENTE_VAR_FINALIDADE (CODIGO_CLIENTE, ID_FINALIDADE, CONSENTIDO, CODIGO_FILIAL) VALUES ('C001', 1, 1, '000001'), ('C001', 2, 0, '000001'), ('C002', 1, 1, '000002')");
 
@@ -108,6 +113,18 @@ namespace Backend.Tests.BackOffice
                 "{'Operation':'Delete','Type':'" + bankType + "','Entity':" + Bank("001", "Banco do Brasil") + "}]\"");
             Assert.Equal("104|Caixa;237|Bradesco SA;341|Itau;", Rows(folder, "POS9531", "SELECT BANCO, NOME_BANCO FROM BANCOS ORDER BY BANCO"));
             Assert.Contains("\"NomeBanco\": \"Caixa\"", Run(folder, banks, "query GetBancos"));
+
+            // Product barcodes (POS9531, the products service): a filtered page, then an insert, an update and a delete.
+            const string products = "LjEtlProdutos.LjEtlProdutosDomainService", barcodeType = Bo + "LjEtlProdutos.Etl03ProdutosBarra";
+            var barcodes = Run(folder, products, "query GetPagedEtl03ProdutosBarra " + Search("Etl03ProdutosBarra", "Produto", "==", "P1") + " 1 1");
+            Assert.Contains("\"CodigoBarra\": \"7890000000028\"", barcodes);
+            Assert.DoesNotContain("7890000000011", barcodes);
+            Assert.DoesNotContain("P2", barcodes);
+            Run(folder, products, "submit Insert " + barcodeType + " \"" + Barcode("7890000000042", false) + "\"");
+            Run(folder, products, "submit Update " + barcodeType + " \"" + Barcode("7890000000042", true) + "\" \"" + Barcode("7890000000042", false) + "\"");
+            Run(folder, products, "submit Delete " + barcodeType + " \"{'CodigoBarra':'7890000000011','Grade':'M','CorProduto':'01','Produto':'P1','Inativo':false,'CodigoBarraPadrao':true}\"");
+            Assert.Equal("7890000000028|P1|False;7890000000035|P2|False;7890000000042|P2|True;",
+                Rows(folder, "POS9531", "SELECT CODIGO_BARRA, PRODUTO, INATIVO FROM PRODUTOS_BARRA ORDER BY CODIGO_BARRA"));
 
             // Customer consent purposes (POS9502): a filtered page, then an insert.
             const string purposes = "LjEtlClienteVarFinalidade.LjEtlClienteVarFinalidadeDomainService";
