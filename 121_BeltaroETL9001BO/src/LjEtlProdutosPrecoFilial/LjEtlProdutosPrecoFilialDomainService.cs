@@ -471,7 +471,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
             List<ProdutosPrecoFilial> returnList = new List<ProdutosPrecoFilial>();
             returnList.Add(new ProdutosPrecoFilial());
             returnList[0].ProdutosPrecoFilialLogList = new List<ProdutosPrecoFilialLog>();
-            returnList[0].ProdutosPrecoFilialLogList.Add(new ProdutosPrecoFilialLog());
+            ((List<ProdutosPrecoFilialLog>)returnList[0].ProdutosPrecoFilialLogList).Add(new ProdutosPrecoFilialLog());
             return returnList;
         }
         #endregion sem Authorization

@@ -1178,8 +1178,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
 			{
 				// The direct casts require the expression values to arrive already typed as bool
 				// and int. A value of any other type throws an invalid cast here.
-				carga = (bool)(e.GetExpressionValue("CARGA", DataConversionHint.Undefined));
-				pageSize = (int)(e.GetExpressionValue("PAGINACAO_TAKE", DataConversionHint.Undefined));
+				carga = (bool)(e.GetExpressionValue("CARGA"));
+				pageSize = (int)(e.GetExpressionValue("PAGINACAO_TAKE"));
 			}
 
 			// When CARGA is true, the query is not restricted, so every row of the table is
@@ -1189,8 +1189,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
 			{
 				// Only repository rows created at or before this moment and tagged with this
 				// version are read. Rows written later wait for a following run.
-				DateTime dtHrLeituraRepositorio = (DateTime)e.GetExpressionValue("DATA_HORA_CRIACAO", DataConversionHint.Undefined);				
-				String versao = (String)e.GetExpressionValue("VERSAO", DataConversionHint.Undefined);				
+				DateTime dtHrLeituraRepositorio = (DateTime)e.GetExpressionValue("DATA_HORA_CRIACAO");				
+				String versao = (String)e.GetExpressionValue("VERSAO");				
 
 				// The inner join keeps only entities whose four key columns match a repository
 				// group. An entity with no recorded change is dropped, and one with several
