@@ -7,6 +7,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+    using System.ServiceModel.DomainServices;
 using System.Transactions;
 using System.Linq.Expressions;
 using System.Data.Objects;
@@ -17,6 +18,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implements application logic using the POS9531 context.
     [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoLgpdDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

@@ -12,7 +12,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Data;
-    using System.Linq.Dynamic;
     using System.Data.Objects;
     using System.Text;
     using System.ServiceModel.DomainServices.EntityFramework;

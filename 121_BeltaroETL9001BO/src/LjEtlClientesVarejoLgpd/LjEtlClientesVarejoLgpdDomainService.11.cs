@@ -10,6 +10,7 @@ using System.Transactions;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {
         #region Código Additional de Métodos de Consulta

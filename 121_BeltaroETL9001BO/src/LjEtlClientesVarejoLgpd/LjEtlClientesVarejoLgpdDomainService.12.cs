@@ -8,6 +8,7 @@ using System.Linq.Expressions;
 using System.Transactions;
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>

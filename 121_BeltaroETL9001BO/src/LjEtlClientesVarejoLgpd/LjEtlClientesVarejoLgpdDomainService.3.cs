@@ -16,12 +16,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext
     {
         /// <summary>
-        /// Parameterless constructor required for the hosting layer to create the service.
-        /// </summary>
-        public LjEtlClientesVarejoLgpdDomainService()
-        {
-        }
-        /// <summary>
         /// Marked side-effect free, so clients may issue it as a plain GET query. Both
         /// authorization attributes apply on top of the class-level rule.
         /// </summary>

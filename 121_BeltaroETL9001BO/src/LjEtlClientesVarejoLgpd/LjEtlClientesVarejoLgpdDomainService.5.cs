@@ -13,6 +13,7 @@ using System.ServiceModel.DomainServices.Server;
 
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implements application logic using the Beltaro.POS9531.edmx context.
     public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext {
         

@@ -8,6 +8,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	public partial class LjEtlClientesVarejoLgpdDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
 	{
 		/// <summary>

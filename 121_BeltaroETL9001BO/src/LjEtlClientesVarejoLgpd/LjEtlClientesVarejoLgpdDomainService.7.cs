@@ -6,6 +6,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd {
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
+    using System.ServiceModel.DomainServices;
     using Beltaro.Data;
     using Beltaro.POS9531.EDM;
     using Beltaro.Tools;
