@@ -10,11 +10,13 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Serviço de domínio para controlar as entidades do DW
     /// </summary>

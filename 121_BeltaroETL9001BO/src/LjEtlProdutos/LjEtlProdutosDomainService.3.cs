@@ -2,6 +2,7 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutos
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -17,19 +18,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
     using Beltaro.POS9531.EDM;
     using Beltaro.Tools;
 
-	[LjEtlProdutosDomainServiceCustomAuthorization]
-    [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlProdutosDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
-        private Boolean _controlKeyMapping = false;
-        
-        private ChangeSet currentChangeSet;
-        private TransactionScope transactionScope;
-
-        private List<DataKeyMapping> _keyMappings;
-        
-        public Boolean IsSecure { get; set; }
 
         #region IDataServiceContext Members
 
