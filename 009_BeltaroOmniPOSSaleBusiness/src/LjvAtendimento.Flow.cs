@@ -146,12 +146,14 @@ namespace Beltaro.OmniPOS.Sale.Business
 
         /// <summary>
         /// The card payment's instalments fit the store's payment conditions of that payment type
-        /// (and card issuer, or none), active today, whose value range holds the amount (or the
-        /// condition given): at least one must allow the count. A type with no condition has no
-        /// limit. False, with a message, when the count is outside every limit.
+        /// (and card issuer, or none), active today, whose value range holds the amount (zero: what
+        /// is left to pay) or the condition given: at least one must allow the count. A payment no
+        /// condition covers has no limit. False, with a message, when the count is outside every limit.
         /// </summary>
         public bool CheckLimitPayment(short lxIdTipoPgto, decimal valor, int? parcelas, int? idAdmCartao, int? idCondicaoPagamento = null)
         {
+            if (valor == 0)
+                valor = SaldoAPagar;
             var hoje = DateTime.Now;
             var condicoes = LjvCondicaoPagamentoModel.Query<LjvCondicaoPagamentoModel>(it => it.LxIdTipoPgto == lxIdTipoPgto).ToList()
                 .Where(it => (it.IdAdmCartao == null || it.IdAdmCartao == idAdmCartao) && (idCondicaoPagamento == null || it.IdCondicaoPagamento == idCondicaoPagamento)

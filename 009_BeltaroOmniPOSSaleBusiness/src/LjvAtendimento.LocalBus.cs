@@ -62,17 +62,18 @@ namespace Beltaro.OmniPOS.Sale.Business
             return list;
         }
 
+        /// <summary>The finished sales of the NF-e/NFC-e/SAT with this access key (as below).</summary>
+        public static List<LjvAtendimento> BuscaAtendimentoOrigemDevolucao(string chaveAcessoDocEletronico)
+        {
+            return BuscaAtendimentoOrigemDevolucao(chaveAcessoDocEletronico: chaveAcessoDocEletronico, idAtendimentoAtual: default(Guid));
+        }
+
         /// <summary>
         /// The finished sales a return may refer to: by the sale's id, by the access key of its
         /// NF-e/NFC-e/SAT, or by the filters given (the sale in progress left out; the item's SKU
         /// and gross price; the receipt's number, COO when ecf, else the fiscal document's; the
         /// date; the customer's CPF/CNPJ). Newest first.
         /// </summary>
-        public static List<LjvAtendimento> BuscaAtendimentoOrigemDevolucao(string chaveAcessoDocEletronico)
-        {
-            return BuscaAtendimentoOrigemDevolucao(chaveAcessoDocEletronico: chaveAcessoDocEletronico, idAtendimentoAtual: default(Guid));
-        }
-
         public static List<LjvAtendimento> BuscaAtendimentoOrigemDevolucao(Guid idAtendimentoAtual = default(Guid), int idSku = 0, bool ecf = false, int? numeroDocumentoOrigem = null,
             DateTime? dataAtendimento = null, string cpfCnpj = null, decimal? precoBrutoItem = null, Guid? idAtendimento = null, string chaveAcessoDocEletronico = null)
         {

@@ -65,11 +65,12 @@ namespace Beltaro.OmniPOS.Sale.Business
         /// Takes the promotions off the sale, as the order (LjvPedido) takes them: with a promotion
         /// id, that promotion's discounts and actions; else every promotion discount (with
         /// clearAll, the discount rows of the Desconto origin too, and the promotions found, so that
-        /// they are looked for again), the actions only when no discount row is left. The items'
+        /// they are looked for again); without clearAll, the actions too when the sale had no discount row. The items'
         /// discounts lose what the removed rows gave them.
         /// </summary>
         public bool ClearPromotions(bool clearAll = true, int? idPromocao = null)
         {
+            var tinhaDescontos = LjvAtendimentoDescontoList.Count > 0;
             var origens = idPromocao == null && clearAll ? new[] { LxOrigemDescontoEnum.Promocao, LxOrigemDescontoEnum.Desconto } : new[] { LxOrigemDescontoEnum.Promocao };
             foreach (var desconto in LjvAtendimentoDescontoList.Where(it => origens.Contains(it.LxOrigemDesconto) && (idPromocao == null || it.IdPromocao == idPromocao)).ToList())
             {
@@ -82,7 +83,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                 desconto.DeleteSingle(false);
                 LjvAtendimentoDescontoList.Remove(desconto);
             }
-            if (idPromocao != null || clearAll || LjvAtendimentoDescontoList.Count == 0)
+            if (idPromocao != null || (!clearAll && !tinhaDescontos))
                 foreach (var acao in LjvAtendimentoAcaoPromocaoList.Where(it => idPromocao == null || it.IdPromocao == idPromocao).ToList())
                 {
                     acao.DeleteSingle(false);

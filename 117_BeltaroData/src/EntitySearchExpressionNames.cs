@@ -5,8 +5,8 @@ namespace Beltaro.Data
     /// </summary>
     public static class EntitySearchExpressionNames
     {
-        public const string Field = "Field";
-        public const string Operator = "Operator";
-        public const string Value = "Value";
+        public const string Field = nameof(Beltaro.Tools.EntitySearchExpressionName.Field);
+        public const string Operator = nameof(Beltaro.Tools.EntitySearchExpressionName.Operator);
+        public const string Value = nameof(Beltaro.Tools.EntitySearchExpressionName.Value);
     }
 }

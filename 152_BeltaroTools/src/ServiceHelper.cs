@@ -95,7 +95,7 @@ namespace Beltaro.Tools
                 Cache.Insert(key, value, null, Cache.NoAbsoluteExpiration, TimeSpan.FromMinutes(15));
         }
 
-        /// <summary>The value kept with the given priority: NotRemovable is never dropped to free memory, and
+        /// <summary>The value kept as NotRemovable (the priority's only member): never dropped to free memory, it
         /// expires like the others after the default hour without use.</summary>
         public static void AddWebCache(this string key, object value, CacheItemPriority priority)
         {
