@@ -114,7 +114,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         {
             CurrentSale?.CalculateTotals(true);
             CurrentExchange?.CalculateTotals(true);
-            RefreshPaymentList();
+            RaisePaymentValuesChanged();
         }
 
         /// <summary>

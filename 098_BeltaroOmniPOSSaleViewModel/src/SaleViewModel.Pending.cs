@@ -77,6 +77,12 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         public void RefreshPaymentList()
         {
             ChargedOperation?.CalculateTotals(false);
+            RaisePaymentValuesChanged();
+        }
+
+        /// <summary>The payment screen's values told to the view, once the totals are worked out.</summary>
+        void RaisePaymentValuesChanged()
+        {
             foreach (var name in new[] { nameof(SaldoAPagar), nameof(ValorAPagar), nameof(ValorAcrescimosVenda), nameof(ValorDescontosVenda), nameof(IsVisibleAcrescimos), nameof(IsVisibleDescontos) })
                 OnPropertyChanged(name);
         }
