@@ -113,7 +113,7 @@ namespace BelneVo.Lib.DynamoDB
 
             if (sAmbiente.Contains("PRD"))
             {
-                Table productCatalog = Table.LoadTable(DynamoClient, "MIDeDyn");
+                ITable productCatalog = Table.LoadTable(DynamoClient, "MIDeDyn");
                 scanFilter = new ScanFilter();
                 scanFilter.AddCondition("StatusNota", ScanOperator.Equal, strStatusNota);
                 scanFilter.AddCondition("LocalOrigem", ScanOperator.Equal, strLocalOrigem);
@@ -141,7 +141,7 @@ namespace BelneVo.Lib.DynamoDB
 
             if (sAmbiente.Contains("HML"))
             {
-                Table productCatalog = Table.LoadTable(DynamoClient, "MIDeDynHML");
+                ITable productCatalog = Table.LoadTable(DynamoClient, "MIDeDynHML");
                 scanFilter = new ScanFilter();
                 scanFilter.AddCondition("StatusNota", ScanOperator.Equal, strStatusNota);
                 scanFilter.AddCondition("LocalOrigem", ScanOperator.Equal, strLocalOrigem);
@@ -165,7 +165,7 @@ namespace BelneVo.Lib.DynamoDB
 
             if (sAmbiente.Contains("DEV"))
             {
-                Table productCatalog = Table.LoadTable(DynamoClient, "MIDeDynDEV");
+                ITable productCatalog = Table.LoadTable(DynamoClient, "MIDeDynDEV");
                 scanFilter = new ScanFilter();
                 scanFilter.AddCondition("StatusNota", ScanOperator.Equal, strStatusNota);
                 scanFilter.AddCondition("LocalOrigem", ScanOperator.Equal, strLocalOrigem);
@@ -202,7 +202,7 @@ namespace BelneVo.Lib.DynamoDB
 
             if (sAmbiente.Contains("PRD"))
             {
-                Table productCatalog = Table.LoadTable(DynamoClient, "MIDeDyn");
+                ITable productCatalog = Table.LoadTable(DynamoClient, "MIDeDyn");
                 scanFilter = new ScanFilter();
                 scanFilter.AddCondition("IDChave", ScanOperator.Equal, strIDChave);
                 foreach (Document item in productCatalog.Scan(scanFilter).GetRemaining())
@@ -221,7 +221,7 @@ namespace BelneVo.Lib.DynamoDB
 
             if (sAmbiente.Contains("HML"))
             {
-                Table productCatalog = Table.LoadTable(DynamoClient, "MIDeDynHML");
+                ITable productCatalog = Table.LoadTable(DynamoClient, "MIDeDynHML");
                 scanFilter = new ScanFilter();
                 scanFilter.AddCondition("IDChave", ScanOperator.Equal, strIDChave);
                 foreach (Document item in productCatalog.Scan(scanFilter).GetRemaining())
@@ -240,7 +240,7 @@ namespace BelneVo.Lib.DynamoDB
 
             if (sAmbiente.Contains("DEV"))
             {
-                Table productCatalog = Table.LoadTable(DynamoClient, "MIDeDynDEV");
+                ITable productCatalog = Table.LoadTable(DynamoClient, "MIDeDynDEV");
                 scanFilter = new ScanFilter();
                 scanFilter.AddCondition("IDChave", ScanOperator.Equal, strIDChave);
                 foreach (Document item in productCatalog.Scan(scanFilter).GetRemaining())

@@ -284,7 +284,7 @@ namespace BelneVo.Lib.S3
                 sActiveS3 = this._clientBeltaroS3.ListObjects(sList);
                 sOutput.AddRange(sActiveS3.S3Objects.Select(entry => entry.Key));
 
-                if (sActiveS3.IsTruncated)
+                if (sActiveS3.IsTruncated == true)
                 {
                     sList.Marker = sActiveS3.NextMarker;
                 }
