@@ -276,6 +276,32 @@ namespace BelneVo.Lib.DynamoDB
             _dynamoService.DeleteItem<MIDeDyn>(MIDeDyn);
         }
 
+        /// <summary>
+        /// Deletes the entry with this access key from each environment's table the string names, with
+        /// the same routing as AddMIDeDyn; the return value only means some environment matched.
+        /// </summary>
+        public bool DeleteMIDeDyn(String strIDChave, String sAmbiente)
+        {
+            bool lValue = false;
+            if (sAmbiente.Contains("PRD"))
+            {
+                _dynamoService.DeleteItem<MIDeDyn>(new MIDeDyn() { IDChave = strIDChave });
+                lValue = true;
+            }
+            if (sAmbiente.Contains("HML"))
+            {
+                _dynamoService.DeleteItem<MIDeDynHML>(new MIDeDynHML() { IDChave = strIDChave });
+                lValue = true;
+            }
+            if (sAmbiente.Contains("DEV"))
+            {
+                _dynamoService.DeleteItem<MIDeDynDEV>(new MIDeDynDEV() { IDChave = strIDChave });
+                lValue = true;
+            }
+
+            return lValue;
+        }
+
         #endregion
 
 
