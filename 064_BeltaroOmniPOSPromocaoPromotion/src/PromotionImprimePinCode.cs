@@ -31,6 +31,38 @@ namespace Beltaro.OmniPOS.Promocao.Promotion
         }
 
         /// <summary>
+        /// The PIN code request, in the form the POS's service client sends it (ServiceClient.Promotion's
+        /// PromotionImprimePinCode): the promotion and how many codes, the receipt (COO) and customer, and the store
+        /// and terminal of the sale.
+        /// </summary>
+        [DataMember]
+        public int IdPromocao { get; set; }
+
+        [DataMember]
+        public int Quantidade { get; set; }
+
+        [DataMember]
+        public long COO { get; set; }
+
+        [DataMember]
+        public int IdCrmPfj { get; set; }
+
+        [DataMember]
+        public int IdLoja { get; set; }
+
+        [DataMember]
+        public int IdTerminal { get; set; }
+
+        [DataMember]
+        public string CodLoja { get; set; }
+
+        [DataMember]
+        public string CodTerminal { get; set; }
+
+        [DataMember]
+        public DateTime DataAtendimento { get; set; }
+
+        /// <summary>
         /// The key, as in the service's other result entities: a new Guid on the first read of an
         /// unkeyed instance.
         /// </summary>

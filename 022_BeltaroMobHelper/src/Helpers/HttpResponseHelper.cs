@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 namespace Beltaro.MobHelper.Helpers
 {
     /// <summary>
-    /// Web API answers in one shape: { success, message, data }; OK when valid, 500 on an exception.
+    /// Web API answers in one shape: { success, message, data }; OK when valid, 500 on an exception or an error message.
     /// </summary>
     public static class HttpResponseHelper
     {
@@ -25,6 +25,17 @@ namespace Beltaro.MobHelper.Helpers
         public static HttpResponseMessage Exception(Exception exception)
         {
             return Response(HttpStatusCode.InternalServerError, false, exception.Message, null);
+        }
+
+        public static HttpResponseMessage Exception(string message)
+        {
+            return Response(HttpStatusCode.InternalServerError, false, message, null);
+        }
+
+        /// <summary>The error an outside service answered with (its parsed reply), handed on as the answer's data.</summary>
+        public static HttpResponseMessage Exception(object error)
+        {
+            return Response(HttpStatusCode.InternalServerError, false, null, error);
         }
     }
 
