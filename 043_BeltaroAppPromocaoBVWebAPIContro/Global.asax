@@ -1,0 +1,1 @@
+<%@ Application Inherits="Beltaro.AppPromocao.BV.WebAPI.WebApiApplication" Language="C#" %>
