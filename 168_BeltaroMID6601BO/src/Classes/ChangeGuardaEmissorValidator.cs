@@ -8,6 +8,7 @@ using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public static class ChangeGuardaEmissorValidator
     {
         public static void Validate(ChangeGuardaEmissorRequest request, MID6601 ctx)

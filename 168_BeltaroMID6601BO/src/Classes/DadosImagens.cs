@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.Dominios;
 using Newtonsoft.Json;
 
 namespace Beltaro.MID6601.BO.Classes

@@ -1,6 +1,4 @@
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.MID6601.BO.EstadosProdutosDS;
-using ln = Beltaro.MID6601.BO.Domains.GPECON.pclinhas;
 using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.Tools;
 using Beltaro.Resources.Localization;

@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
 using n = Beltaro.MID6601.EDM;
-using Microsoft.ServiceModel.DomainServices.EntityFramework;
+using System.ServiceModel.DomainServices.EntityFramework;
 using System.Transactions;
-using Microsoft.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Validation;
-using Beltaro.Tools.Configuration;
-using Beltaro.Tools.Log;
+using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.Classes

@@ -7,7 +7,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.Classes.Integracao;
-using Beltaro.MID6601.BO.Classes.Integracao.CFe;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.EDM;
 

@@ -4,11 +4,9 @@ using System.Linq.Expressions;
 using System.Security;
 using Beltaro.Data;
 using Beltaro.MID6601.BO.Classes.Integracao;
-using Beltaro.MID6601.BO.Classes.Integracao.CFe;
 using Beltaro.MID6601.EDM;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.SqlClient;
-using Beltaro.Data.DefaultDataSources;
 
 namespace Beltaro.MID6601.BO.Classes
 {

@@ -1,5 +1,4 @@
 using Beltaro.MID6601.BO.Classes.Integracao;
-using Beltaro.MID6601.BO.Classes.Integracao.CertificadoVoucher;
 using Beltaro.MID6601.BO.Domains;
 
 using Beltaro.MID6601.EDM;
@@ -10,6 +9,7 @@ using System.Linq;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public class IntegracaoCertificadoVoucherValidatorV1
     {
         public void ValidatePayload(CertificadoVoucher payload)

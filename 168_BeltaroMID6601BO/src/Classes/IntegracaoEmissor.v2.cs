@@ -1,11 +1,9 @@
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
-using Beltaro.MID6601.BO.Classes.Integracao.Validators;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.Properties;
 using Beltaro.MID6601.EDM;
-using Beltaro.TCS0101.BO.Rules;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;
 using BelneVo.Library;

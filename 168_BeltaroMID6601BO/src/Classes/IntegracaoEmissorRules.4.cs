@@ -1,8 +1,6 @@
 using Beltaro.MID6601.BO.Classes.Integracao;
-using Beltaro.MID6601.BO.Classes.Reports;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
-using Beltaro.TCS0101.BO.Classes;
 using Beltaro.TCS0101.EDM;
 using BelneVo.Library;
 using System;
@@ -17,7 +15,6 @@ using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 using Beltaro.MID6601.BO.Domains;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
-using Beltaro.MID6601.BO.Classes.Integracao.Layouts;
 using System.Transactions;
 using System.Security.Cryptography.X509Certificates;
 using System.Linq.Expressions;
@@ -25,6 +22,7 @@ using System.Collections;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public sealed partial class IntegracaoEmissorRules
     {
         private void AssignCertificado(AssignCertificadoData data, Certificado certf, MID6601 ctx)

@@ -1,23 +1,15 @@
 using System;
 using System.Linq;
-using Beltaro.MID6601.BO.Classes.Exceptions;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
-using Beltaro.TCS0101_BO.Classes;
-using Beltaro.TCS0101_BO.Classes.Range;
 using System.Data.Objects.DataClasses;
 using Beltaro.Tools;
-using Beltaro.Data.Exceptions;
 using Beltaro.Data;
-using Beltaro.RWA.Tools;
-using Beltaro.RWA.Tools.Generation;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101.BO;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.Data.Objects;
 using System.Data.Entity;
-using Beltaro.MID6601.BO.Classes.Range;
-using Beltaro.MID6601.Tools;
 using System.Web;
 using BelneVo.Library;
 

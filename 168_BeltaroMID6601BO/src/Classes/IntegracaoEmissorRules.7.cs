@@ -14,7 +14,6 @@ namespace Beltaro.MID6601.BO.Classes
     using Beltaro.Business.Tools;
     using Beltaro.MID6601.BO.Classes.Integracao;
     using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
-    using Beltaro.MID6601.BO.Classes.Integracao.MFE;
     using Beltaro.MID6601.BO.Domains;
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;

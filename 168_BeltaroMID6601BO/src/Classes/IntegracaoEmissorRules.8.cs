@@ -2,21 +2,15 @@ using Beltaro.MID6601.EDM;
 using System.Data.EntityClient;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
-using Beltaro.Business.Tools.Services;
 using BelneVo.Library;
 using System.Security.Cryptography.X509Certificates;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 using Beltaro.Data;
-using Beltaro.MID6601.EDM.Classes.MessageErrorDescription;
 using System.Security.Cryptography;
 using System.Transactions;
 using Beltaro.Tools;
 using MideEdm = Beltaro.MID6601.EDM;
-using MideDados = Beltaro.MID6601.EDM.Classes.Servicos.IntegracaoEmissor;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.EDM.Enum;
-using Beltaro.MID6601.BO.Helpers.Emissor;
-using Beltaro.MID6601.BO.Classes.Integracao.Certificado;
 using Beltaro.TCS0101.EDM;
 
 namespace Beltaro.MID6601.BO.Classes

@@ -12,10 +12,10 @@ using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using Beltaro.MID6601.BO.Classes.Helpers;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public static class IntegracaoEmissorValidator
     {
         private const string MunicipioNaoDefinido = "ND";

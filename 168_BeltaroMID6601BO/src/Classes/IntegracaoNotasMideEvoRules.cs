@@ -1,6 +1,5 @@
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Nota;
-using Beltaro.MID6601.BO.Classes.V2;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.EDM;
 using Newtonsoft.Json.Linq;

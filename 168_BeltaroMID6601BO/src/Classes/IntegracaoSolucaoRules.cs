@@ -4,12 +4,8 @@ using System.Data.Objects;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.Classes.Integracao;
-using Beltaro.MID6601.BO.Classes.Integracao.Cache;
-using Beltaro.MID6601.BO.Classes.Integracao.Cliente;
-using Beltaro.MID6601.BO.Classes.Integracao.Extensions;
 using Beltaro.MID6601.BO.Classes.Integracao.Solucao;
 using Beltaro.MID6601.EDM;
-using Beltaro.TCS0101.BO.Classes;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 
 namespace Beltaro.MID6601.BO.Classes

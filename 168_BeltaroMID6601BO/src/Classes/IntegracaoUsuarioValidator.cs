@@ -11,6 +11,7 @@ using System.Web.Security;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using TCS0101_AUTORIZACAO = Beltaro.TCS0101_AUTORIZACAO.EDM.TCS0101_AUTORIZACAO;
     /// <summary>
     /// Static validator for user-creation payloads; each check throws on the first failure, so
     /// callers see only the earliest problem in the order Validate runs them.

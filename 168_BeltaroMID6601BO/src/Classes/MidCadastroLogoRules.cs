@@ -6,7 +6,6 @@ using System.Web.Configuration;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO.MidCadastroLogoDS;
 using System.Data.Entity;
-using Beltaro.MID6601.BO.PedidoDS;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.EDM;
 using BelneVo.Library.S3;

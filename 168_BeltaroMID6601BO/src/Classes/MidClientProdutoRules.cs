@@ -1,5 +1,4 @@
 using System;
-using Beltaro.Data.Dao;
 using Beltaro.MID6601.BO.MidClientDs;
 using Beltaro.MID6601.EDM;
 using System.Linq;

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Beltaro.Data.Entity.DomainServices.EntityFramework;
-using Beltaro.Data.Entity.DomainServices.Common;
-using Beltaro.Data.Entity.DomainServices.Server;
 using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.MidClientDs;
 using Beltaro.MID6601.BO.MidCadastroDS;
-using Beltaro.MID6601.BO.MidClientProdutoDS;
 using Beltaro.MID6601.BO.MidCadastroProdutoDS;
 
 namespace Beltaro.MID6601.BO.Classes

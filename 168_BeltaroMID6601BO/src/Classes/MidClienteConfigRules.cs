@@ -1,5 +1,4 @@
 using System;
-using Beltaro.Data.Dao;
 using Beltaro.MID6601.BO.MidClienteConfigDS;
 using Beltaro.MID6601.BO.MidCadastroDS;
 using System.Linq;

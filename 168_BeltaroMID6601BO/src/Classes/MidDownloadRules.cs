@@ -6,7 +6,6 @@ using System.Data.Objects;
 using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.MidDownloadDS;
-using Beltaro.Data.Extensions;
 using System.Data.SqlClient;
 using Beltaro.Tools;
  

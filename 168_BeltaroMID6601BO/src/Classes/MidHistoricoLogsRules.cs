@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using Beltaro.MID6601.EDM;
 using System.Net;
-using Beltaro.MID6601.BO.SincronizacaoCatalogoService;
 using System.Data.Objects;
 using System.Data.SqlClient;
 using System.Data.Common;

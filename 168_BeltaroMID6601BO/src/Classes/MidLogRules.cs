@@ -5,7 +5,6 @@ using System.Text;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
-using IsolationLevelTOP = Beltaro.MID6601.BO.Tools.TransactionScopeOptions.IsolationLevelTOP;
 using ScopeOption = System.Transactions.TransactionScopeOption;
 
 using Beltaro.MID6601.BO;

@@ -1,7 +1,6 @@
 using Beltaro.MID6601.BO.Classes.Argentina;
 using Beltaro.MID6601.BO.Classes.Contracts;
 using Beltaro.MID6601.EDM;
-using Beltaro.TCS0101.BO.Classes;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using Beltaro.Tools;
 using System;

@@ -10,17 +10,9 @@ using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidNotaDS;
 using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.MidNotaCCDS;
-using Beltaro.MID6601.BO.MidPessoaFisicaJuridicaDS;
-using Beltaro.MID6601.BO.MidNotaReferenciadaDS;
-using Beltaro.MID6601.BO.MidNotaSpedEquipamentoDS;
-using Beltaro.MID6601.BO.MidDependenciaDS;
-using Beltaro.MID6601.BO.MidSpedEsperaDS;
 using Beltaro.MID6601.BO.MidParamDS;
-using Beltaro.MID6601.BO.MidItemNotaDS;
-using Beltaro.MID6601.BO.Tools;
 
 using Beltaro.Tools;
-using Beltaro.Tools.Excel;
 using System.ServiceModel.Security;
 
 namespace Beltaro.MID6601.BO.Classes

@@ -9,18 +9,11 @@ using Beltaro.MID6601.BO;
 using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidNotaDS;
-using Beltaro.MID6601.BO.MidPessoaFisicaJuridicaDS;
-using Beltaro.MID6601.BO.MidSpedEsperaDS;
 using Beltaro.MID6601.BO.MidParamDS;
 using Beltaro.MID6601.BO.MidDownloadDS;
-using Beltaro.MID6601.BO.MidNotaDownloadDS;
 using Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
-using Beltaro.MID6601.BO.MidNotaDownloadEventoCancelaXmlDS;
-using Beltaro.MID6601.BO.MidNotaDownloadEventoCartaCorrecaoXmlDS;
 using Beltaro.Tools;
-using Beltaro.MID6601.BO.MidNotaEventoDS;
 using Beltaro.MID6601.BO.MidNotaCCDS;
-using Beltaro.MID6601.BO.MidItemNotaDS;
 
 namespace Beltaro.MID6601.BO.Classes
 {

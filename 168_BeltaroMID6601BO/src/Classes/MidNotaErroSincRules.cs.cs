@@ -1,9 +1,6 @@
 using Beltaro.Data;
 using Beltaro.MID6601.BO.Classes.SincronizarNota;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.Model.Identity;
-using Beltaro.MID6601.Model.Properties;
-using Beltaro.MID6601.Model.Transientes;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -12,8 +9,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using scEnumerables = SmartCars.Model.Enumerables;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.General;
-using Beltaro.MID6601.Model.Enumerables;
 using scEnums = SmartCars.Model.Enumerables;
 
 namespace Beltaro.MID6601.BO.Classes

@@ -5,13 +5,8 @@ using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.MidServicoDS;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.MID6601.BO.MidCancelamentoDS;
 using Beltaro.Data;
 using Beltaro.MID6601.BO.MidNotaLoteMovEmailDS;
-using Beltaro.MID6601.BO.MidNotaItemDS;
-using Beltaro.MID6601.BO.Classes.RulesDP;
-using Beltaro.MID6601.BO.Classes.RulesHTML;
-using Beltaro.MID6601.BO.Classes.RulesCalculos;
 
 namespace Beltaro.MID6601.BO.Classes
 {

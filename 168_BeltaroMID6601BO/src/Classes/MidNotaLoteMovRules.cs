@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
-using System.Web.Ria;
-using System.Web.Ria.Data;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
@@ -17,17 +15,10 @@ using Beltaro.Data;
 using System.Data.Objects;
 using System.Web.Hosting;
 using System.Security.Cryptography;
-using Beltaro.Framework.Diagnostics;
-using System.Web.Ria.Services;
 using System.Data.Metadata;
 
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using Beltaro.TCS0101.BO;
-using Beltaro.Data.Util;
-using Beltaro.ADM3501.BO;
-using Beltaro.Framework.Data;
-using Beltaro.Framework.Collections;
-using Beltaro.Framework.Messages;
 
 
 #endregion
@@ -38,13 +29,9 @@ using System;
 using System.Linq;
 using Beltaro.Data;
 using Beltaro.MID6601.BO.MidServicoDS;
-using Beltaro.MID6601.BO.Resources;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.EDM;
-using Beltaro.MID6601.BO.Classes.RegraSped;
 using System.Collections.Generic;
-using Beltaro.MID6601.BO.Classes.NFeDistribuicaoDFe;
-using Beltaro.ServiceModel.Json;
 #endregion
 
 

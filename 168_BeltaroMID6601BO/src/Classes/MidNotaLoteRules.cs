@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.Classes;
 using System.Data.Entity;
-using Beltaro.TCS0101.BO.Classes;
 using System.Data;
 
 #endregion

@@ -9,11 +9,8 @@ using System.ComponentModel.DataAnnotations;
 using Beltaro.MID6601.BO.Domains;
 using BelneVo;
 using Beltaro.MID6601.BO.Classes.Contracts;
-using Beltaro.MID6601.BO.Classes.Resources;
 using Beltaro.Tools;
-using Beltaro.MID6601.BO.Classes.Models;
 using System.Data.Objects.DataClasses;
-using Beltaro.MID6601.BO.Exceptions;
 
 namespace Beltaro.MID6601.BO.Classes
 {

@@ -16,11 +16,7 @@ namespace Beltaro.MID6601.BO.Classes
     using Globalization.Validator;
     using Beltaro.Tools;
     using Beltaro.MID6601.BO.Domains;
-    using Beltaro.MID6601.BO.MidNotaNfcAtoDS;
-    using Beltaro.MID6601.BO.MidNotaNfcContingenciaDS;
     using Beltaro.MID6601.BO.MidNotaNfcDS;
-    using Beltaro.MID6601.BO.MidNotaNfcItemDS;
-    using Beltaro.MID6601.BO.MidNotaNfcVolumeDS;
     using Beltaro.MID6601.BO.Classes.Contracts;
 
     /// <summary>

@@ -5,34 +5,15 @@ using Beltaro.MID6601.BO.Classes.Contracts;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidServicoDS;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.Resources;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
-using Beltaro.Tools.String;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Schema;
-using Beltaro.MID6601.BO.NFeNormativo;
-using Beltaro.MID6601.BO.Enumeradores;
 using System.Data;
 using System.Data.SqlClient;
-using Beltaro.MID6601.BO.MidProcessamentoNotasDS;
-using Beltaro.MID6601.BO.MidCFOPDS;
-using Beltaro.Tools.Post;
 using System.Transactions;
-using Beltaro.MID6601.BO.AutorizacaoUso;
-using Beltaro.MID6601.BO.Share.NotaFiscalManaus;
-using Beltaro.MID6601.BO.MidSerieEmpresaNFCeDS;
 using Beltaro.Tools;
-using Beltaro.MID6601.BO.Domains.ModeloDocFiscal;
-using Beltaro.MID6601.BO.Domains.Tributos;
-using Beltaro.MID6601.BO.Share;
-using Beltaro.MID6601.BO.NFeNormativo.nfce180;
 using Beltaro.Resources.Localization;
 using System.Security.Cryptography;
-using Beltaro.MID6601.BO.MidSerieEmpresaSATDS;
-using Beltaro.TCS0101.BO.GetProduto;
-using Beltaro.MID6601.BO.Domains.Share;
-using Beltaro.MID6601.BO.MidQRCodeDS;
-using Beltaro.MID6601.BO.NFeRNormativo;
 
 namespace Beltaro.MID6601.BO.Classes
 {

@@ -15,7 +15,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Data.Entity;
 using Beltaro.TCS0101.BO;
-using Beltaro.MID6601.BO.MidGpeconDS;
 
 namespace Beltaro.MID6601.BO.Classes
 {

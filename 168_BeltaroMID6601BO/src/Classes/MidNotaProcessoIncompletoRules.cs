@@ -5,18 +5,13 @@ using Beltaro.MID6601.EDM;
 using System.Data.SqlClient;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.TCS0101.BO.Models;
-using Beltaro.TCS0101.BO.Tributos;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
-using Beltaro.MID6601.BO.GWBrasil;
 using System.Net.Mail;
-using Beltaro.MID6601.BO.Tools;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Amazon.S3;
 using Ionic.Zip;
-using Beltaro.MID6601.BO.S3;
 using BelneVo.Library;
 
 namespace Beltaro.MID6601.BO.Classes

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using Beltaro.Data;
-using Beltaro.Business.Resources.Localization;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Resources.Localization;
 using Beltaro.MID6601.BO.MidOperacaoLimiteDS;
 using Beltaro.MID6601.BO.Classes.Contracts;
 

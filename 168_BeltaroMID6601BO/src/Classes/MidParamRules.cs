@@ -12,7 +12,6 @@ namespace Beltaro.MID6601.BO.Classes
 
     using Beltaro.Tools;
     using Beltaro.MID6601.BO.Domains;
-    using Beltaro.MID6601.EDM.Enumeradores;
     using Ionic.Zip;
     public class MidParamRules : IMidParamRules, IDisposable
     {

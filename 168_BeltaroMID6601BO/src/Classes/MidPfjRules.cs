@@ -10,7 +10,6 @@ using Beltaro.MID6601.EDM;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.TCS0001.EDM;
 using Beltaro.MID6601.BO.MidPfjDS;
 using Beltaro.MID6601.BO.MidParamDS;
 using BelneVo.Library.Model;

@@ -4,9 +4,7 @@ using System.Linq;
 using Beltaro.MID6601.BO.Classes.Contracts;
 using Beltaro.MID6601.BO.MidServidorDS;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.MID6601.BO.Messages;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.MidItemConfigDS;
 
 namespace Beltaro.MID6601.BO.Classes
 {

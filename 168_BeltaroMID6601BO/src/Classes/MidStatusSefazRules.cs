@@ -7,7 +7,6 @@ using System.Security.AccessControl;
 using System.Data;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.Classes.Contracts;
-using Beltaro.MID6601.BO.AutorizacaoDS;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Beltaro.MID6601.BO.Domains;

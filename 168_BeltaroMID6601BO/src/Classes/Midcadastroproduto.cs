@@ -2,8 +2,6 @@ using System;
 using System.Linq.Dynamic;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.MidCadastroProdutoDS;
-using ln = Beltaro.MID6601.BO.Domains.GPECON.pclinhas;
-using lt = Beltaro.MID6601.BO.Domains.GPECON.lojparam;
 using System.ServiceModel.DomainServices.EntityFramework;
 using Beltaro.Tools;
 using Beltaro.Resources.Localization;

@@ -1,4 +1,3 @@
-using Beltaro.MID6601.BO.Tools;
 using Beltaro.MID6601.BO.VisoesRepositoriosDS;
 using Beltaro.TCS0101.BO.TcsAutorizacao;
 using System;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Beltaro.Data.ADO;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.Domains

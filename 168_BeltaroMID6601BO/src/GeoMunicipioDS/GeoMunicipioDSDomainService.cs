@@ -1,6 +1,5 @@
 namespace Beltaro.MID6601.BO.GeoMunicipioDS
 {
-    using Beltaro.TCS0101.EDM.AutorizacaoDS;
     using TCS0101_AUTORIZACAO.EDM;
     using System;
     using System.Collections;
@@ -14,7 +13,6 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Tools;
-    using Beltaro.Data.Resources;
     using Beltaro.Data;
     using System.ComponentModel.DataAnnotations;
 

@@ -1,11 +1,9 @@
 namespace Beltaro.MID6601.BO.GeoMunicipioDS
 {
     using Beltaro.Data;
-    using Beltaro.MID6601.DAO.GeoMunicipioDS;
     using System.Data.Objects;
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;
-    using Beltaro.Data.Resources;
     using System.ServiceModel.DomainServices.ExtensionMethods;
     using System.ServiceModel.DomainServices.Server;
     using System.Data.Objects.DataClasses;
@@ -14,5 +12,4 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
     using System.Transactions;
     using TCS0101_AUTORIZACAO.SERVICE;
     using TCS0101_AUTORIZACAO.EDM;
-    using Beltaro.TCS0101.BO.AutorizacaoDS;
 }

@@ -11,26 +11,8 @@ using System.Transactions;
 using Beltaro.Tools;
 using Beltaro.Resources.Localization;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Exceptions;
-using Beltaro.Tools.Resources;
-using Beltaro.Tools.Print;
-using Beltaro.Tools.ExportFile;
-using Beltaro.Tools.Context;
-using Beltaro.Tools.Context.Models;
-using Beltaro.Tools.Context.Enums;
-using Beltaro.Tools.Context.Exceptions;
-using Beltaro.Tools.ServiceHost;
-using Beltaro.Tools.ServiceHost.DomainService;
 using Beltaro.Data;
-using Beltaro.Data.Exceptions;
-using Beltaro.Data.Enumerators;
-using Beltaro.Data.Interfaces;
-using Beltaro.Data.Collections;
-using Beltaro.Data.Transforms;
 using Beltaro.MID6601.BO.MidAssinaturaSatDS;
-using Beltaro.MID6601.BO.Monitoramento;
-using Beltaro.MID6601.BO.Monitoramento.Interfaces;
-using Beltaro.MID6601.BO.Monitoramento.Resources;
 
 namespace Beltaro.MID6601.BO.MidAssinaturaSatDS {
     #region Entity's Definition

@@ -1,7 +1,5 @@
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.EDM;
-using Beltaro.Data.Tools;
 using Beltaro.MID6601.BO.MidCadastroCertificadoDS;
 using Beltaro.MID6601.BO.MidCadastroProdutoDS;
 using Beltaro.MID6601.BO.MidTokenCadastroDS;

@@ -21,6 +21,7 @@ using Beltaro.Resources.Localization;
 
 namespace Beltaro.MID6601.BO.MidCadastroDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public partial class MidCadastroDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {        
         #region "Business from LookUpGeoUnidadeFederacao"

@@ -9,13 +9,13 @@ using Beltaro.MID6601.BO.MidCadastroDS;
 using Beltaro.MID6601.BO.MidCadastroProdutoDS;
 using Beltaro.MID6601.BO.MidTokenCadastroDS;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.EDM.Objects;
 using Beltaro.Data;
 
 
 
 namespace Beltaro.MID6601.BO.MidCadastroDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
 	
 	
 	public partial class MidCadastroDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext

@@ -23,7 +23,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using PagedListExtension;
-using ResourcesLocalization = Beltaro.Resources.ErrorMessages.Localization;
 
 namespace Beltaro.MID6601.BO.MidCadastroDS {
 [MidCadastroDSDomainServiceCustomAuthorization]

@@ -9,9 +9,7 @@ using Beltaro.Data;
 using System.Xml;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.ValueObjects;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.DomainServices;
 
 namespace Beltaro.MID6601.BO.MidCadastroDS
 {

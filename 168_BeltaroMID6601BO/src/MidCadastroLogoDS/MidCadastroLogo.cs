@@ -2,13 +2,9 @@ using System.Security.Principal;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
 using Beltaro.Tools;
-using Beltaro.Tools.Query;
-using Beltaro.Tools.Exceptions;
-using Beltaro.Tools.Context;
 using Beltaro.Resources.Localization;
 using Beltaro.MID6601.EDM;
 using Beltaro.Business.Tools;	
-using Beltaro.Tools.LogTrace;
 
 namespace  Beltaro.MID6601.BO.MidCadastroLogoDS
 {

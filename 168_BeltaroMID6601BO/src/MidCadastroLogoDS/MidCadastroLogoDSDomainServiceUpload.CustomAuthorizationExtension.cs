@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using Beltaro.Business.Tools;
-using Beltaro.MID6601.EDM.UOW;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.MidCadastroLogoDS

@@ -6,9 +6,6 @@ namespace Beltaro.MID6601.BO.MidCadastroProdutoDS
     using System.ComponentModel;
     using System.Collections.Generic;
     using Beltaro.Data;
-    using Beltaro.Data.Interfaces;
-    using Beltaro.Data.Validation;
-    using Beltaro.Data.ChangeSetHelpers;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Server;

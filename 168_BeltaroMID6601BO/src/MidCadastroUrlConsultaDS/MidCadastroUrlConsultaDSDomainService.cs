@@ -17,6 +17,7 @@ using Beltaro.MID6601.BO.MidCadastroUrlConsultaDS;
 
 namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     [DomainIdentifierAttribute("ProcessorOverviewMidCadastroUrlConsultaDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccessAttribute()]
     [MidCadastroUrlConsultaDSDomainServiceCustomAuthorization()]

@@ -8,8 +8,6 @@ using System.Data.Linq;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Data.Entity;
-using Beltaro.MID6601.BO.Classes.Configuration;
-using Beltaro.MID6601.BO.Classes.DataClasses;
 using Beltaro.MID6601.BO.Classes.Contracts;
 
 namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS

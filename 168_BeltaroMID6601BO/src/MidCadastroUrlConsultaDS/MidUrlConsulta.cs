@@ -11,14 +11,10 @@ using System.Data.Linq;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Data.Entity;
-using Beltaro.MID6601.BO.Classes.Configuration;
-using Beltaro.MID6601.BO.Classes.DataClasses;
 using Beltaro.MID6601.BO.Classes.Contracts;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Beltaro.Tools;
-using Beltaro.Data.MessageManagement;
-using Beltaro.Data.ChangesManagement;
 using Beltaro.Data;
 
 namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS

@@ -4,14 +4,8 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
 
     using System;
     using Beltaro.Tools;
-    using Beltaro.Data.EDM;
-    using Beltaro.Tools.CommandStack;
-    using Beltaro.Data.Orm.EF5.EDM;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.MID6601.EDM.MidCadastroUrlEdm;
-    using Beltaro.Tools.CommandStack.DomainService;
-    using Beltaro.MID6601.BO.MidCadastroUrlDS.Commands;
     #endregion
 
     #region Types

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using Beltaro.Data.Mapping;
 using Beltaro.Resources.Localization;
 using System.Data;
 using System.Runtime.Serialization;

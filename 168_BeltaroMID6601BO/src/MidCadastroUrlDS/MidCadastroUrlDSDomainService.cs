@@ -25,7 +25,6 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
     using Beltaro.Resources.Localization;
     using Beltaro.MID6601.EDM;
     using Beltaro.Business.Tools;
-    using Beltaro.TCS0101.BO.AuthorizationChecking;
     using OBJ = Beltaro.Tools.ObjectExtension;
     
     

@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Tools;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,13 +15,9 @@ using System.Collections;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.BO;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.Entities;
-using Beltaro.Data.Tools.Entities;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
-using Beltaro.MID6601.BO.MidCadastroDSDomainService;
-using System.Data.Entity.Core.Objects;
 using System.Data.Objects;
-using Beltaro.Business.Tools.Services;
+using System.Data.Objects;
                                                                                     
                        
 

@@ -1,6 +1,5 @@
 namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
 {
-    using Beltaro.Data.Funcoes;
     using Beltaro.Tools;
     using System;
     using System.ComponentModel;

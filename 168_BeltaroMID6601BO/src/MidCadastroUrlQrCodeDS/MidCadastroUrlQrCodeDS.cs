@@ -20,9 +20,6 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.Model;
-    using Beltaro.Data.Model.SubQueries;
-    using Beltaro.Linq.Fulltext;
     using Beltaro.MID6601.BO.Classes;
     using Beltaro.MID6601.BO.Classes.Contracts;
     using Beltaro.Tools;

@@ -3,7 +3,6 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
     #region Namespaces
 
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Tools.CommandStack.DomainService;
     using Beltaro.Tools;
     #endregion
     

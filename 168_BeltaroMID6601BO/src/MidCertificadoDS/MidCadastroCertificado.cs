@@ -9,8 +9,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Tools.ScriptExecutions;
-using Beltaro.Tools.BeltaroLogging;
 using System.Runtime.Serialization.Json;
 using System.Data;
 using System.Transactions;
@@ -26,9 +24,6 @@ using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Data;
-using Beltaro.Resources.Localization.Common.Strings;
-using Beltaro.Resources.Localization.Messages.Strings;
-using Beltaro.TCS0101.BO.TCS0101_AUTORIZACAODS;
 
 #region Class MidCadastroCertificado
 

@@ -7,7 +7,6 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
-    using Beltaro.MID6601.EDM.MidChaveAcessoValidador2DAO;
     using Beltaro.MID6601.EDM;
     using Beltaro.Business.Tools;
     using Beltaro.Tools;

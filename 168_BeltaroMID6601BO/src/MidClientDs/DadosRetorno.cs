@@ -6,7 +6,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.C_BusinessV2;
 
 namespace Beltaro.MID6601.BO.MidClientDs
 {

@@ -4,11 +4,8 @@ namespace Beltaro.MID6601.BO.MidClientDs {
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
-    using Beltaro.MID6601.BO.Entities;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
-    using Beltaro.MID6601.EDM.MidDadosCheckDAO;
-    using Beltaro.MID6601.EDM.MidDadosRetornoDAO;
     using Beltaro.MID6601.EDM;
     
     

@@ -13,7 +13,6 @@ using System.ComponentModel.DataAnnotations;
 using Beltaro.MID6601.EDM;
 using System.Net;
 using System.Web.Security;
-using Beltaro.TCS0101.BO.TcsAutentication;
 using Beltaro.TCS0101.BO.TcsAutorizacao;
 
 namespace Beltaro.MID6601.BO.MidClienteConfigDS

@@ -17,7 +17,6 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.MidClienteConfigDS.Shared;
 using Beltaro.Business.Tools;
 
 [EnableClientAccess()]
@@ -256,7 +255,6 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.MidClienteConfigDS.Shared;
 using Beltaro.Business.Tools;
 
 public partial class MidClienteConfigDSDomainService : System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext

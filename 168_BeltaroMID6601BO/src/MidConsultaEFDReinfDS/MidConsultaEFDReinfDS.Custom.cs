@@ -3,7 +3,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.Data.Entity;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.MidConsultaEFDReinfDS.Metadata;
 using Beltaro.Tools;
 using System.Runtime.Serialization;
 using BelneVo.Library;

@@ -4,7 +4,6 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
-    using Beltaro.Tools.ControleAcesso;
     using Newtonsoft.Json;
     using System;
     using System.ComponentModel.DataAnnotations;

@@ -23,14 +23,14 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 	[MidConsultaResumidaNfeDSDomainServiceCustomAuthorization]
 	[DomainIdentifier("ProcessorOverviewMidConsultaResumidaNfeDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess]
-	public class MidConsultaResumidaNfeDSDomainService : LinqToEntitiesDomainService<MID6601.EDM.MID6601>, IDataServiceContext
+	public class MidConsultaResumidaNfeDSDomainService : LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext
 	{
 		private Boolean _controlKeyMapping;
 		private List<DataKeyMapping> _keyMappings = new List<DataKeyMapping>();
 
 		#region Fields
 
-		private MID6601.EDM.MID6601 dataContext;
+		private Beltaro.MID6601.EDM.MID6601 dataContext;
 		private string connectionString;
 		private bool _isInitialized;
 		private ChangeSet currentChangeSet;
@@ -99,7 +99,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 		/// <summary>
 		/// Create constructor with data context and headers params
 		/// </summary>
-		public MidConsultaResumidaNfeDSDomainService(MID6601.EDM.MID6601 dataContext, System.Collections.Generic.Dictionary<String, String> headers)
+		public MidConsultaResumidaNfeDSDomainService(Beltaro.MID6601.EDM.MID6601 dataContext, System.Collections.Generic.Dictionary<String, String> headers)
 			: this(
 			"",
 			dataContext,
@@ -110,7 +110,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 		/// <summary>
 		/// Create constructor with connection string and data context params
 		/// </summary>
-		public MidConsultaResumidaNfeDSDomainService(string connectionString, MID6601.EDM.MID6601 dataContext, System.Collections.Generic.Dictionary<String, String> headers)			
+		public MidConsultaResumidaNfeDSDomainService(string connectionString, Beltaro.MID6601.EDM.MID6601 dataContext, System.Collections.Generic.Dictionary<String, String> headers)			
 		{
 			this.connectionString = connectionString;
 			this.dataContext = dataContext;
@@ -154,12 +154,12 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 		/// This allows the Oracle metadata to be loaded first.
 		/// </summary>
 		/// <returns></returns>
-		protected override MID6601.EDM.MID6601 CreateObjectContext()
+		protected override Beltaro.MID6601.EDM.MID6601 CreateObjectContext()
 		{
 			if (dataContext == null)
 			{				
-				dataContext = new MID6601.EDM.ExtendedMID6601(this.connectionString, Headers);
-				((MID6601.EDM.MID6601)dataContext).CommandTimeout = int.MaxValue;
+				dataContext = new Beltaro.MID6601.EDM.ExtendedMID6601(this.connectionString, Headers);
+				((Beltaro.MID6601.EDM.MID6601)dataContext).CommandTimeout = int.MaxValue;
 
 				dataContext.RefreshMetadata();
 			}
@@ -185,7 +185,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 		/// </summary>
 		/// <returns></returns>
 		[Ignore()]
-		public MID6601.EDM.MID6601 GetEDM()
+		public Beltaro.MID6601.EDM.MID6601 GetEDM()
 		{
 			return ObjectContext;
 		}

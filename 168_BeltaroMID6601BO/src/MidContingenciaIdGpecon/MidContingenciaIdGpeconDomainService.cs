@@ -12,9 +12,6 @@ namespace Beltaro.MID6601.BO.MidContingenciaIdGpecon
     using System.Data.Objects.DataClasses;
     using System.Linq.Expressions;
     using BeltaroData = Beltaro.Data;
-    using BeltaroLinqToSql = Beltaro.Data.LinqToSql;
-    using BeltaroModel = Beltaro.Model;
-    using BeltaroTextDecorationsEnum = Beltaro.Data.TextFilter.TextFilterDecorationsEnum;
     using BeltaroTools = Beltaro.Tools;
     using BeltaroMID6601 = Beltaro.MID6601.EDM;
     using System.Data.Objects.SqlClient;

@@ -13,7 +13,6 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
     using System.Xml.Serialization;
     using System.Security;
     using Beltaro.Business.Tools;
-    using Beltaro.Data.Types;
     using Beltaro.Tools;
     using Beltaro.MID6601.BO;
 

@@ -5,7 +5,6 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using Beltaro.Tools;
-	using Beltaro.Exceptions;
 	using Beltaro.Data;
 	using System.ComponentModel.DataAnnotations;
 	using System.Xml.Serialization;

@@ -10,14 +10,7 @@ namespace Beltaro.MID6601.BO.MidDownloadDS
     using System.Xml.Serialization;
     using System.Security;
     using Beltaro.Business.Tools;
-    using Beltaro.Data.Types;
-    using Beltaro.MID6601.Comum.DataTypes;
-    using Beltaro.MID6601.Comum.Utils;
-    using Beltaro.MID6601.Comum.Validadores;
-    using Beltaro.Tools.SubSystemTypes.OperationType;
-    using Beltaro.Tools.SubSystemTypes.RemoteAppType;
     using System.Web;
-    using Beltaro.Tools.SubSystemTypes.WebAnalytics;
 
     /// <summary>
     /// Atributo de autorizacao customizado para a classe de negocio 'MidDownload.BO'

@@ -10,13 +10,13 @@ using System.ServiceModel.DomainServices.Server;
 using System.Web.UI;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Security;
 using System.Transactions;
 using Beltaro.MID6601.EDM;
 
 using Beltaro.MID6601.BO.MidDownloadDS;
 
 namespace Beltaro.MID6601.BO.MidDownloadDS {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
 
 [MidDownloadDSDomainServiceCustomAuthorization]
 [EnableClientAccessAttribute()]

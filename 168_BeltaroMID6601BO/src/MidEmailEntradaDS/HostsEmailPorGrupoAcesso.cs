@@ -13,7 +13,6 @@ using System.Linq.Expressions;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Web;
-using Utils = Beltaro.Tools.Utils;
 
 namespace Beltaro.MID6601.BO.MidEmailEntradaDS
 {

@@ -3,7 +3,6 @@ using System.Security.Principal;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using System.Web.DomainServices;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 namespace Beltaro.MID6601.BO.MidEmailEntradaDS

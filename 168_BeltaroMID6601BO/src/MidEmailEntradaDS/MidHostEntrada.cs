@@ -12,16 +12,8 @@ using System.Runtime.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.TCS0101.BO;
-using Beltaro.TCS0101.BO.DaaBR;
-using Beltaro.TCS0101.BO.DaaMV;
-using Beltaro.TCS0101.BO.DaaPT;
-using Beltaro.TCS0101.BO.Regiao;
-using Beltaro.TCS0101.BO.Enums;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.Regiao;
-using Beltaro.MID6601.BO.Enums;
-using Beltaro.Tools.Validation;
 
 
 namespace Beltaro.MID6601.BO.MidEmailEntradaDS

@@ -1,6 +1,3 @@
-using Beltaro.MID6601.BO.ALT_Cliente_Faturamento;
-using Beltaro.TCS0101.BO.ALT_Cadastro;
-using Beltaro.TCS0101.BO.CadastroBase;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;
 using System;
@@ -12,20 +9,9 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Security;
-using Beltaro.Tools.DateTimeHelpers;
-using Beltaro.MID6601.BO.LookUp;
-using Beltaro.MID6601.BO.ALT_Faturamento_Envio;
-using Beltaro.TCS0101.BO.GExecution;
-using Beltaro.MID6601.BO.MidFatLcto;
-using Beltaro.TCS0101.BO.SEQN_Nucleo;
-using Beltaro.TCS0101.BO.Billing;
-using Beltaro.MID6601.BO.COM_Emisor_Fpconstru;
 using Beltaro.MID6601.BO.MidFatGrupoMovDS;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.LookUp_Filter;
-using Beltaro.MID6601.BO.ALT_Sca;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Common;
 
 namespace Beltaro.MID6601.BO.MidFatGrupoDS
 {

@@ -24,6 +24,7 @@ using Beltaro.Resources.Localization;
 
 namespace Beltaro.MID6601.BO.MidFatGrupoDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     /// <summary>
     /// Classe DomainService.
     /// A propriedade IsSecure indica se as instruções de validação de segurança personalizada já foram executadas.

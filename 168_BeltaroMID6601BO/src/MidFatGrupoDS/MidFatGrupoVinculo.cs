@@ -11,7 +11,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO;
 using System.Xml.Serialization;
-using Beltaro.TCS0101.BO.TCSManagementSystemDS;
 using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.MidFatGrupoDS

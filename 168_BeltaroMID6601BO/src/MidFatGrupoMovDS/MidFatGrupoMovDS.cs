@@ -11,9 +11,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS {
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
     using Beltaro.Resources.Localization;
-    using Beltaro.Tools.Serialization;
     using Beltaro.Tools.Cache;
-    using Beltaro.Resources.Comum;
 
 
     #region Look Up Structures

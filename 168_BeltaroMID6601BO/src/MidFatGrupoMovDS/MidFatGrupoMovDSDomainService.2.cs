@@ -20,6 +20,7 @@ using Beltaro.Data;
 
 namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public partial class MidFatGrupoMovDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {
         #region Metodos

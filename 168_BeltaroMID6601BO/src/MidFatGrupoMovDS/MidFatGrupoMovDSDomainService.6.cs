@@ -8,7 +8,6 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
     using System.Data;
     using System.Linq;
     using System.Security.Principal;
-    using SDF = Beltaro.Data.Expressions;
     using System.Web;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

@@ -1,17 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
-using System.Web.DomainServices;
-using Beltaro.Business.Base;
-using Beltaro.Linq;
+using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.EDM.Implementation;
-using Beltaro.MID6601.BO.Interfaces;
-using Beltaro.MID6601.BO.Implementation;
-using Beltaro.MID6601.EDM_RO;
-using Beltaro.MID6601.EDM.Model;
-using System.Web.Ria;
+using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 {

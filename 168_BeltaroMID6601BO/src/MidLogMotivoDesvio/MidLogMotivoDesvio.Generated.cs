@@ -4,16 +4,9 @@ using System.Linq;
 using System.Runtime.Serialization;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Data.Interfaces;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.CommonTypes;
-using Beltaro.Data.CustomAttributes;
-using Beltaro.Tools.AdoTypeTransform;
-using Beltaro.Data.Utils;
-using Beltaro.Tools.JsonHandler;
-using Beltaro.Tools.Xml;
 namespace Beltaro.MID6601.BO.MidLogMotivoDesvio
 {
     #region POCO

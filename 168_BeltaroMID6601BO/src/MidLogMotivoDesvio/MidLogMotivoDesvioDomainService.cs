@@ -14,7 +14,6 @@ using Beltaro.Data;
 using Beltaro.MID6601.BO.MidLogMotivoDesvio;
 using Beltaro.Tools;
 using System.Transactions;
-using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 
 namespace Beltaro.MID6601.BO.MidLogMotivoDesvio

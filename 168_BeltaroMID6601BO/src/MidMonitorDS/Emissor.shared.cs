@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Security.Principal;
 using Beltaro.MID6601;
-using Beltaro.MID6601.Enumeradores;
 using Beltaro.Data;
 using Beltaro.MID6601.EDM;
 

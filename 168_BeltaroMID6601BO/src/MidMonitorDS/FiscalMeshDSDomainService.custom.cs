@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Web.Configuration;
 using Beltaro.MID6601.EDM;
 using Beltaro.MID6601;
-using Beltaro.MID6601.Enumeradores;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.TCS0101.EDM;

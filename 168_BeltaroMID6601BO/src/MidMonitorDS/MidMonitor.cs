@@ -11,7 +11,6 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     using System.Runtime.Serialization;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Tools.EntityAssembler;
     using System.Xml.Serialization;
     using Beltaro.TCS0101.BO;
     using Beltaro.MID6601.BO;

@@ -3,7 +3,6 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     using System;
     using Beltaro.Business.Tools;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Data.BusinessFramework.DomainServices;
     using Beltaro.Resources.Localization;
     using Beltaro.Tools;
 

@@ -1,4 +1,4 @@
-using System.Data.Entity.Core.Objects;
+using System.Data.Objects;
 using System.Data.Entity;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
@@ -7,7 +7,6 @@ using System.Web.Configuration;
 using System.Security.Cryptography;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using Beltaro.MID6601.EDM.EntidadesCurrent;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.TCS0101.BO;

@@ -14,10 +14,8 @@ using Beltaro.Business.Tools;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using Newtonsoft.Json;
-using System.Data.Entity.Core.Objects;
-using System.Data.Entity.Validation;
+using System.Data.Objects;
 using System.Web.UI;
-using Beltaro.MID6601.BO.MidLicensingDS;
 using Beltaro.Resources.Localization;
 
 

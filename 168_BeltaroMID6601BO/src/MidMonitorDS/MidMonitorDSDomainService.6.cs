@@ -12,11 +12,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Server.ApplicationServices;
     
-    using Beltaro.Tools.EntityFramework;
     using Beltaro.Tools;
-    using Beltaro.Tools.Proivders;
-    using Beltaro.Tools.Validation;
-    using Beltaro.Tools.Collections;
     using Beltaro.Resources.Localization;
 
     // Implements application logic using the MID6601 context.

@@ -21,11 +21,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     using Newtonsoft.Json;
     using System.Collections.Concurrent;
     using Newtonsoft.Json.Serialization;
-    using Beltaro.Tools.Resources.Localization;
-    using Beltaro.TCS0101.BO.DadosCorporativosDS;
-    using Beltaro.MID6601.BO.PostagemDS;
-    using Beltaro.TCS0101.BO.DetailsMidDS;
-    using System.Data.Entity.Core.Objects;
+    using System.Data.Objects;
 
     // Implements application logic using the Beltaro.MID6601.EDM.
     public partial class MidMonitorDSDomainService : LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext

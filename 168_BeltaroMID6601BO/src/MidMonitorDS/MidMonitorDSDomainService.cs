@@ -20,6 +20,7 @@ using System.ServiceModel.DomainServices.Hosting;
 
 namespace Beltaro.MID6601.BO.MidMonitorDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     /// <summary>
     ///  Classe MidMonitorDSDomainService
     /// </summary>

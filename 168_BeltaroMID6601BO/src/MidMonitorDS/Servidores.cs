@@ -13,12 +13,10 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
-    using Beltaro.MID6601.Resources.Browse.MidMonitorDS;
     using System.Data.Common;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.Search;
 
     /// <summary>
     /// Classe que determina a representação dos dados do objeto de negócio 'Servidores'.

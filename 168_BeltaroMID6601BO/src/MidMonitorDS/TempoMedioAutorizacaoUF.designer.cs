@@ -7,10 +7,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     using System.Runtime.Serialization;
     using System.Transactions;
     using System.Xml.Serialization;
-    using Beltaro.Linq;
     using Beltaro.Tools;
-    using Beltaro.Tools.Compilation;
-    using Beltaro.Tools.Transaction;
     using Beltaro.Data;
     using System.ServiceModel.DomainServices.Server;
 

@@ -3,7 +3,6 @@ using System.Data.Objects.DataClasses;
 using System.Web;
 using System.Security.Principal;
 using Beltaro.Business.Tools;
-using Beltaro.Data.DataAccess;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.MidMonitorDS

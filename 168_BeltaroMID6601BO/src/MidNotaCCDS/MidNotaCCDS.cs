@@ -16,13 +16,10 @@ using System.ServiceModel.DomainServices.Hosting;
 
 using System.ServiceModel.DomainServices.Server;
 
-using Beltaro.MID6601.BO.Exceptions;
 
 
 
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.Entidades;
-using Beltaro.Tools.Resources;
 
 namespace Beltaro.MID6601.BO.MidNotaCCDS
 {

@@ -20,6 +20,7 @@ using Beltaro.MID6601.BO.Classes.Contracts;
 
 namespace Beltaro.MID6601.BO.MidNotaConsumoDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     // Implements application logic using the MID6601 context.
     [DomainIdentifier("ProcessorOverviewMidNotaConsumoDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

@@ -8,16 +8,11 @@ using System.Security.Cryptography;
 using System.Resources;
 using System.Data.Linq.SqlClient;
 using Beltaro.Tools;
-using Beltaro.Tools.Resources;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Tools.Property;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.EDM.Interfaces;
 using System.Web.Script.Serialization;
 using System.Data.Objects.SqlClient;
-using Beltaro.TCS0101.BO.TcsNfeListaDSDomainService;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
-using Beltaro.MID6601.BO.Exceptions;
 
 namespace Beltaro.MID6601.BO.MidNotaConsumoDS
 {

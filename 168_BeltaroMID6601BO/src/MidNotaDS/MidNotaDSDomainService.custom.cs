@@ -4,11 +4,8 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.Expressions;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.HelperManagers;
 using Beltaro.Tools;
-using Beltaro.Tools.Common;
 
 namespace Beltaro.MID6601.BO.MidNotaDS
 {

@@ -6,10 +6,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.TCS0101.BO.UserDS;
-using Beltaro.Tools.Integracao;
-using Beltaro.Tools.Integracao.Autorizacao;
-using Beltaro.Tools.Integracao.Menu;
 using Beltaro.Data;
 using System.Transactions;
 

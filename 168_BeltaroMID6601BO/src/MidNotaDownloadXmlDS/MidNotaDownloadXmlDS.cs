@@ -13,8 +13,6 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
     using Beltaro.MID6601.BO;
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;
-    using Beltaro.Tools.Enum;
-    using Beltaro.Tools.Security;
 		
 		/// <summary>
 		/// Read-only published view pairing a product with its linked invoice identifiers;

@@ -15,15 +15,13 @@ using BelneVo.Library.Classes;
 using Beltaro.Data;
 using System.Data.Entity;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.Library.Logger;
 using Newtonsoft.Json.Linq;
-using Beltaro.Data.Cloud;
 using Newtonsoft.Json;
-using Beltaro.Library.Security.Common;
 using Ionic.Zip;
 
 namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public partial class MidNotaDownloadXmlDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {
 

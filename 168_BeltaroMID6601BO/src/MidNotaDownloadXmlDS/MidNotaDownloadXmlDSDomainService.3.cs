@@ -21,6 +21,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
 	/// <summary>
 	/// Implementação do serviço de domínio MidNotaDownloadXmlDSDomainService.
 	/// </summary>

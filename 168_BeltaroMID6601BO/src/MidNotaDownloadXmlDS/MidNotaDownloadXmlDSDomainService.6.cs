@@ -15,6 +15,7 @@ using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public partial class MidNotaDownloadXmlDSDomainService : LinqToEntitiesDomainService<MID6601>, Beltaro.Data.IDataServiceContext
     {
         [Insert()]

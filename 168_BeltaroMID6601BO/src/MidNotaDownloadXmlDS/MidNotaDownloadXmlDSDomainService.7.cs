@@ -7,7 +7,6 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
-    using Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Proxy;
 	using Beltaro.MID6601.BO.Properties;
 	using Beltaro.MID6601.EDM;
 	using Beltaro.Tools;

@@ -9,22 +9,19 @@ using System.ServiceModel.DomainServices.Server;
 using System.Web.Hosting;
 using Ionic.Zip;
 using Beltaro.Data;
-using Beltaro.MID6601.BO.BusinessIntelligence.NotaFiscal;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.Inferface.BO;
 using Beltaro.Tools;
 using Beltaro.TCS0101.BO;
 using AWS;
 using Beltaro.Business.Tools;
 using System.Data.Entity;
 using XmlOrdenacao;
-using TCS0101AutorizacaoRules = Beltaro.TCS0101.BO.Classes.AutorizacaoRules;
-using DominioExterno = Beltaro.MID6601.BO.Classes.DominioExterno;
 
 
 namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     // DomainService exposes methods that can be invoked from clients
 
     public partial class MidNotaDownloadXmlDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext

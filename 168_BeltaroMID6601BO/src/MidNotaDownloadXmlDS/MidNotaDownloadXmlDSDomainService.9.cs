@@ -8,17 +8,15 @@ using System.Data.EntityClient;
 using System.Data;
 using System.Data.Objects;
 
-using Beltaro.Business.Base;
-using Beltaro.Business.Base.Messages;
 using Beltaro.Tools;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.EDM.Extensions;
 using Beltaro.Data;
 using System.Data.Entity;
 
 
 namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     // Implements application logic using the MID6601 context.
     [EnableClientAccess()]
     [MidNotaDownloadXmlDSDomainServiceCustomAuthorization]

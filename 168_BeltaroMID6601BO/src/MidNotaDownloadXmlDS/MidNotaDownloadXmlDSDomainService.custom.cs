@@ -4,12 +4,8 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;
-using Beltaro.Data.Expressions;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.AuthorizationService;
-using Beltaro.Business.Tools.HelperManagers;
 using Beltaro.Tools;
-using Beltaro.Tools.Common;
 
 namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
 {

@@ -12,8 +12,6 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.EntityFramework;
     using Beltaro.Tools;
-    using Beltaro.AbstractServices.Server;
-    using Beltaro.DataIntegration.Tools;
 
     #endregion Usings
 

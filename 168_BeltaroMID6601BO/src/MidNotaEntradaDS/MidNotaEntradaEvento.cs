@@ -16,8 +16,6 @@ using Beltaro.Data;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.MidNotaEntradaDS;
-using Beltaro.MID6601.BO.Suggestions.MidNotaEntradaDS;
-using Beltaro.MID6601.BO.FilterDataKeys.MidNotaEntradaDS;
 using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.MidNotaEntradaDS

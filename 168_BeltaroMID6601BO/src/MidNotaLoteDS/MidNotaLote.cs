@@ -3,7 +3,6 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
     using System;
     using System.Collections.Generic;
     using Beltaro.Data;
-    using System.Data.Entity.Infrastructure;
     using Beltaro.MID6601.EDM;
     using System.Runtime.Serialization;
 	using Beltaro.Tools;

@@ -20,12 +20,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 	using Beltaro.Data;
 	using Beltaro.Business.Tools;
 	// MID
-	using Beltaro.MID6601.BO.EDM;
-	using Beltaro.MID6601.BO.MID_NOTA_LOTE;
- 	using Beltaro.MID6601.BO.LkpT0101_PNR_CADASTRO;
 	// TCS
-	using CADASTRO = Beltaro.TCS0101.BO.CadastroDS;
-	using Beltaro.TCS0101.BO.EDM;
 
 	/// <summary>
 	/// This is a read-only lookup row for a product, keyed by IdProduto alone. Every

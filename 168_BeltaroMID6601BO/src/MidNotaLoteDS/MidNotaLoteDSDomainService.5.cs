@@ -8,9 +8,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Business.Tools.CustomEntity;
     using Beltaro.Data;
-    using Beltaro.MID6601.BO.MidNotaLoteDS.Produto;
     using Beltaro.MID6601.BO.MidNotaLoteMovDS;
     using Beltaro.MID6601.BO.MidNotaLoteMovEmailDS;
     using Beltaro.MID6601.EDM;

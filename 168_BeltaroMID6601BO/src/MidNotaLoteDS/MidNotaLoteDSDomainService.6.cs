@@ -16,6 +16,7 @@ using Beltaro.TCS0101_AUTORIZACAO.EDM;
 
 namespace Beltaro.MID6601.BO.MidNotaLoteDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public partial class MidNotaLoteDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {
         /// <summary>

@@ -9,8 +9,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Business.Tools.Publisher;
-using Beltaro.Business.Tools.Publisher.BackofficeService;
 using Beltaro.Data;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
@@ -29,6 +27,7 @@ using Beltaro.MID6601.BO;
 
 namespace Beltaro.MID6601.BO.MidNotaLoteDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     // Implements application logic using the MID6601 context.
  public partial class MidNotaLoteDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {

@@ -20,11 +20,13 @@ using System.Data.Common;
 using System.Web;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Linq;
+using ChangeSet = System.ServiceModel.DomainServices.Server.ChangeSet;
 using Ionic.Zip;
 using Newtonsoft.Json;
 
 namespace Beltaro.MID6601.BO.MidNotaLoteDeleteDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
 	[MidNotaLoteDeleteDSDomainServiceCustomAuthorization]
 	[EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewMidNotaLoteDeleteDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -14,7 +14,6 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Resources.DataDictionary;
     using Beltaro.MID6601.BO.MidNotaLoteMovEmailDS;    
     using Beltaro.MID6601.BO;
 

@@ -11,11 +11,9 @@ using System.Xml.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.Businesss;
 using Beltaro.MID6601.BO.MidNotaLoteMovEmailDS;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.Exceptions;
 
 namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS
 {

@@ -10,7 +10,6 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS {
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Resources.DataDictionary;
     
     
     /// <summary>

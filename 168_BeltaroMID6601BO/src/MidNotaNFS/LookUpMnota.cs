@@ -8,7 +8,6 @@ namespace Beltaro.MID6601.BO.MidNotaNFS
     using System.Xml.Serialization;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.Runtime.Serialization;
-    using Beltaro.MID6601.EDM.MidNotaNFS;
     using System.Data.Objects;
     using Beltaro.Business.Tools;
 		

@@ -14,6 +14,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.MID6601.BO.MidNotaNFS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     /// <summary>
     /// Contem métodos para manipular os dados das entidades mapeadas no EDM ( Entity Data Model ) utilizando o recurso de Domain Services do SilverLight RIA ( Rich Internet Application ).
     /// Permite ser adicionado os métodos desejados na classe de controle MidNotaNFSDomainService.cs.

@@ -7,13 +7,8 @@ namespace Beltaro.MID6601.BO.MidNotaNFS
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Data.Entity;
-    using System.Data.Entity.Infrastructure;
     using Beltaro.Business.Tools;
-    using Beltaro.Tools.Attribute;
     using Beltaro.Tools;
-    using Beltaro.Tools.Enumeradores;
-    using Beltaro.Tools.Enumeradores.Manual;
-    using Beltaro.MID6601.BO.Manual;
 
     #region Authorization Custom Stubs
     

@@ -13,8 +13,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
-using Beltaro.Security.Tools;
-using Beltaro.Security.Tools.UsersAndGroups;
 
 namespace Beltaro.MID6601.BO.MidNotaNFS
 {

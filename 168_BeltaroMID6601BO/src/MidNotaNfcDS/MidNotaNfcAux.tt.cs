@@ -8,7 +8,6 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     using System.Linq;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.MID6601.BO.MidNotaNfcDomainService;
     
     /// <summary>
     /// Entity for the MID_NOTA_NFC table. The metadata declares IdNota as the key and the temporary

@@ -11,19 +11,12 @@ using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
-using Beltaro.MID6601.QueryStringParameters;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO.MidNotaNfcLogDS;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Data.EntityClient;
 using System.Web;
-using Beltaro.MID6601.BO.UsuarioCadastroDS;
-using Beltaro.Tools.Service.Rest;
-using Beltaro.MID6601.BO.PlanoConsumoDS;
-using Beltaro.MID6601.BO.UsersDS;
-using Beltaro.MID6601.BO.MidLoteNfDS;
-using Beltaro.MID6601.Helpers;
 
 namespace Beltaro.MID6601.BO.MidNotaNfcDS
 {

@@ -10,8 +10,6 @@ using System.Data.Objects;
 using System.Data;
 using System.Linq.Expressions;
 using Beltaro.Data;
-using Beltaro.Data.Serialization;
-using Beltaro.Data.Extensions;
 using System.Data.Linq;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;

@@ -11,7 +11,6 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     using System.ServiceModel.DomainServices.EntityFramework;
 
     using Beltaro.MID6601.BO;
-    using Beltaro.MID6601.BO.Base;
     using Beltaro.MID6601.EDM;
     
         public partial class MidNotaNfcDSDomainService : LinqToEntitiesDomainService<MID6601>, Beltaro.Data.IDataServiceContext

@@ -1,6 +1,4 @@
 using Beltaro.Data;
-using Beltaro.Data.Common;
-using Beltaro.MID6601.BO.MidNotaNfcAuxDS;
 using Beltaro.MID6601.EDM;
 using System;
 using System.Collections.Generic;
@@ -20,7 +18,6 @@ using Beltaro.Tools;
 using BelneVo.Library;
 using System.Xml.Serialization;
 using Beltaro.TCS0101.EDM;
-using Beltaro.TCS0101.BO.RegrasMovimentoFiscalDS;
 using Beltaro.Business.Tools;
 
 namespace Beltaro.MID6601.BO.MidNotaNfcDS

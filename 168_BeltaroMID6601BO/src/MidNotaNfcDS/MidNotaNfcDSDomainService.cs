@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.MidNotaNfcDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     [MidNotaNfcDSDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewMidNotaNfcDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -25,6 +25,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.MID6601.BO.MidNotaNfcDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     // Implements application logic using the MID6601 context.
     public partial class MidNotaNfcDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {

@@ -8,7 +8,6 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
     using System.Xml.Serialization;
     using global::Beltaro.Data;
     using global::Beltaro.Tools;
-    using Ict = Beltaro.Tools.CommonTypes;
     
     /// <summary>
     /// Read-only lookup row for issuer registrations. It is marked both for DataContract and for

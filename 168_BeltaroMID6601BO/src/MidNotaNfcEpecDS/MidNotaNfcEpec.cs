@@ -14,22 +14,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
     using System.Xml;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.Cache;
     using Beltaro.Tools;
-    using Beltaro.Data.Mapper;
-    using Beltaro.Data.DataExtractors;
-    using Beltaro.Data.DataContexts;
-    using Beltaro.Data.QueryMethods;    
-    using Beltaro.Data.QueryExtensions;
-    using Beltaro.Data.ValidationMethods;
-    using Beltaro.Data.RealTime.DomainServices;
-    using Beltaro.Data.DynamicData;
-    using Beltaro.Util.DataAnnotations;
-    using Beltaro.Data.Olap;
-    using Beltaro.Data.Metadata;
-    using Beltaro.Data.Viewer;
     using Beltaro.MID6601.EDM.MID6601;
-    using Beltaro.Tools.Resources;
             
     /// <summary>
     /// Classe: MidNotaLote

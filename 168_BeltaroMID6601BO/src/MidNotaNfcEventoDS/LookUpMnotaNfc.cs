@@ -8,18 +8,9 @@ using System.Runtime.Serialization;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Data.Attributes;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Tools.Exceptions;
-using Beltaro.Data.Common;
 using Beltaro.Business.Tools;
-using DBMidNotaNfcEvento = Beltaro.MID6601.EDM.MidNotaNfcEvento;
-using DBMidNotaNfc = Beltaro.MID6601.EDM.MidNotaNfc;
-using DBMidServicoDetalhe = Beltaro.MID6601.EDM.MidServicoDetalhe;
-using DBMidNotaNfcLog = Beltaro.MID6601.EDM.MidNotaNfcLog;
-using DBMidServicoTipo = Beltaro.MID6601.EDM.MidServicoTipo;
-using Beltaro.Tools.PortableExecutable;
 
 
 namespace Beltaro.MID6601.BO.MidNotaNfcEventoDS

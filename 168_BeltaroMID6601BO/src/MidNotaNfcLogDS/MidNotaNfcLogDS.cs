@@ -1,14 +1,13 @@
 namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
 {
-    using EntityState = System.Data.Entity.EntityState;
-    using Beltaro.MID6601.EDM.Models;
+    using EntityState = System.Data.EntityState;
     using System;
     using System.ComponentModel;
     using System.Security.Principal;
     using System.Web;
     using Beltaro.Data;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Entity.Core.Objects;
+    using System.Data.Objects;
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

@@ -26,6 +26,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Beltaro.MID6601.BO.MidNotaNfcLogDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
 	[EnableClientAccess()]
     [MidNotaNfcLogDSDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewMidNotaNfcLogDSDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -3,10 +3,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.EDM.EntitiesCustom;
-using Beltaro.MID6601.EDM.EntitiesCustom.MidNotaNfcLogDS; 
 using Beltaro.TCS0101.EDM;
-using Beltaro.TCS0101.EDM.EntitiesCustom;
 using System.Web;
 
 namespace Beltaro.MID6601.BO.MidNotaNfcLogDS

@@ -9,19 +9,13 @@ using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using Beltaro.Data.GenericQuery.Filters;
-using Beltaro.Data.GenericQuery.Repositories;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.SapHanaManager;
 using Beltaro.Business.Tools;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Schema;
 using System.Xml;
-using Beltaro.TCS0101.BO.TNotaLoteFcsManagerReceberDS;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
-using Beltaro.TCS0101.BO.TNotaLoteFcsManagerDS;
-using Beltaro.TCS0101.BO.TNotaFcsManagerDS;
 
 
 namespace Beltaro.MID6601.BO.MidNotaNfcRejDS

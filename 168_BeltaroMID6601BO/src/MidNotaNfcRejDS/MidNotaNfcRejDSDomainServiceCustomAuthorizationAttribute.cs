@@ -1,10 +1,9 @@
 namespace Beltaro.MID6601.BO.MidNotaNfcRejDS
 {
     using Beltaro.MID6601.EDM;
-    using Beltaro.MID6601.EDM.Models;
     using System.ComponentModel.DataAnnotations;
     using System.Data.Entity;
-    using System.Data.Entity.Core.Objects;
+    using System.Data.Objects;
     using System.Security.Principal;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

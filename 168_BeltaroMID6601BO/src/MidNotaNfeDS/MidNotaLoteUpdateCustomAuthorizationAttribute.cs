@@ -5,7 +5,6 @@ using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System.Security.Principal;
 using System.Web.Security;
-using Beltaro.TCS0101.BO.SecurityBaseDS;
 
 namespace Beltaro.MID6601.BO.MidNotaNfeDS
 {

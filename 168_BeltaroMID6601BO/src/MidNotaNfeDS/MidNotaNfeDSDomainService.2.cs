@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.BO;
-using Beltaro.TCS0101.BO.DsAutorizacao;
 using Beltaro.Tools;
 
 /// <summary>
@@ -16,6 +15,7 @@ using Beltaro.Tools;
 /// </summary>
 namespace Beltaro.MID6601.BO.MidNotaNfeDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     /// <summary>
     /// Classe que implementa o DomainService "MidNotaNfeDSDomainService".
     /// </summary>

@@ -12,7 +12,6 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     using Beltaro.Data;
     using System.ServiceModel.DomainServices.EntityFramework;
     using Beltaro.MID6601.BO.MidServicoTipoDS;
-    using Beltaro.MID6601.BO.MidServicoDetalheDS;
     using Beltaro.MID6601.BO.MidNotaNfeLogDS;
     using Beltaro.MID6601.BO.MidNotaLoteDS;
 

@@ -8,10 +8,8 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.MID6601.EDM;
-    using Beltaro.Tools.Extensoes;
     using BelneVo.Library;
     using Newtonsoft.Json;
-    using Beltaro.MID6601.BO.Lib.MidIntegracaoSPED;
 
     // Implements application logic using the MID6601 context.
     public partial class MidNotaNfeDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext

@@ -12,6 +12,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.MID6601.BO.MidNotaNfeDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
 	/// <summary>
 	/// Serviço relacionado à entidade MidNotaNfe
 	/// </summary>

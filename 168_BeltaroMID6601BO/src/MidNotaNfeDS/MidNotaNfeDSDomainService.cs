@@ -11,8 +11,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Business.Tools;
-using Beltaro.Common;
-using Beltaro.Component.Security;
 using Beltaro.Data;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.EDM;

@@ -7,15 +7,9 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using System.Xml.Schema;
-using Beltaro.Data.GenericQuery.Filters;
-using Beltaro.Data.GenericQuery.Repositories;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.SapHanaManager;
 using Beltaro.Business.Tools;
-using Beltaro.TCS0101.BO.TNotaLoteFcsManagerReceberDS;
-using Beltaro.TCS0101.BO.TNotaLoteFcsManagerDS;
-using Beltaro.TCS0101.BO.TNotaFcsManagerDS;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
 
 

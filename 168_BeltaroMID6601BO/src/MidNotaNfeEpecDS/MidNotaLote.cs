@@ -11,9 +11,6 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Tools.Validations;
-    using Beltaro.Tools.Extensions;
-    using Beltaro.WebServices.Tools;
     using Beltaro.Resources.Localization;
     
         

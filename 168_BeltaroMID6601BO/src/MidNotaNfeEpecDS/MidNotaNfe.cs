@@ -9,7 +9,6 @@ using Beltaro.Data;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidCadastroDS;
-using Beltaro.MID6601.BO.MidCadastroRegimeDS;
 
 namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 {

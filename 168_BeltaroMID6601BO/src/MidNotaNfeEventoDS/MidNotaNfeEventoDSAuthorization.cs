@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using Beltaro.Tools.Filters;
 using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.MidNotaNfeEventoDS

@@ -8,9 +8,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeLogDS
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Tools.Attribute;
     using Beltaro.Tools;
-    using LnxTwoWayDropDownListAttribute = Beltaro.Tools.Attribute.TwoWayDropDownListAttribute;
     
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=false), Serializable()]

@@ -24,6 +24,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.MID6601.BO.MidNotaNfeLogDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     // Implements application logic using the MID6601 context.
     [DomainIdentifier("ProcessorOverviewMidNotaNfeLogDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

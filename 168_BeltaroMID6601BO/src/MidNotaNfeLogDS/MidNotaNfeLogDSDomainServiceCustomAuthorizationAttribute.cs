@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.Filters;
 
 namespace Beltaro.MID6601.BO.MidNotaNfeLogDS
 {

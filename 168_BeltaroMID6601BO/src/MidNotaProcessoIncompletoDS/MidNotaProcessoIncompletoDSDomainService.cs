@@ -25,6 +25,7 @@ using System.Collections.Concurrent;
 
 namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     [MidNotaProcessoIncompletoDSDomainServiceCustomAuthorization]
 	[DomainIdentifier("ProcessorOverviewMidNotaProcessoIncompletoDSDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

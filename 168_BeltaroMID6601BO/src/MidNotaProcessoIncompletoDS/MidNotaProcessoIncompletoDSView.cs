@@ -6,13 +6,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Web.Security;
 using Beltaro.Tools;
-using Beltaro.Tools.DataContractExtensions;
-using Beltaro.Tools.ConvertTypes;
-using Beltaro.Tools.ConvertExtensions;
-using Beltaro.Rationale.Services.BackOffice;
 using Beltaro.Business.Tools;
-using Beltaro.Client.Aop.DataAnnotations;
-using Beltaro.EDM.Core;
 
 
 namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS

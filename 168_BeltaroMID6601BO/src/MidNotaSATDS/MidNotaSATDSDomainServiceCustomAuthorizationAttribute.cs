@@ -4,12 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Web.Security;
 using Beltaro.Tools;
-using Beltaro.Tools.DataContractExtensions;
-using Beltaro.Tools.ConvertTypes;
-using Beltaro.Tools.ConvertExtensions;
-using Beltaro.Rationale.Services.BackOffice;
-using Beltaro.Client.Aop.DataAnnotations;
-using Beltaro.EDM.Core;
 using Beltaro.MID6601.BO.MidNotaSATDS;
 
 

@@ -12,11 +12,9 @@ using Beltaro.Data;
 using Beltaro.MID6601.BO.MidNotaSATDS;
 using Beltaro.MID6601.BO.Properties;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.DAO;
 using Beltaro.MID6601.EDM;
 using Beltaro.Resources.Localization;
 using Beltaro.Tools;
-using Beltaro.Tools.Resources;
 
 namespace Beltaro.MID6601.BO.MidNotaSATDS {
 	/// <summary>

@@ -21,7 +21,6 @@ using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.MidPfjAssinaturaSatDS;
 using System.Data.Linq;
 using Beltaro.Resources.Localization;
-using Beltaro.Tools.Logging;
 
 namespace Beltaro.MID6601.BO.MidPfjAssinaturaSatDS
 {

@@ -26,8 +26,6 @@ using System.Web;
 using System.Xml.XPath;
 using Beltaro.Data;
 using Newtonsoft.Json;
-using Beltaro.Tools.ConfigurationFile;
-using Beltaro.Tools.Enviroment;
 using Beltaro.Resources.Localization;
 using Beltaro.Business.Tools;
 

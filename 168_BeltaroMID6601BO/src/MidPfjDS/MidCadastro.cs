@@ -17,7 +17,6 @@ namespace Beltaro.MID6601.BO.MidPfjDS
     using Beltaro.MID6601.BO.Domains;
     using Beltaro.MID6601.BO.MidProcessoServidorLogDS;
     using Beltaro.MID6601.EDM;
-    using Beltaro.TCS0101.BO.Classes;
     using Beltaro.Tools;
     using Ionic.Zip;
 

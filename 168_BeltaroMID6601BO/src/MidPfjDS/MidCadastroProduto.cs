@@ -16,11 +16,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Web;
 using System.Web.Security;
 using System.Xml.Serialization;
-using Beltaro.MID6601.BO.MidCaixaRecebedorDS;
-using Beltaro.MID6601.BO.MidPagamentoRecebedorDS;
-using Beltaro.MID6601.BO.Rules;
 using Beltaro.Tools;
-using Beltaro.MID6601.BO.MidTransacaoAntecipadaDS;
 
 namespace Beltaro.MID6601.BO.MidPfjDS
 {

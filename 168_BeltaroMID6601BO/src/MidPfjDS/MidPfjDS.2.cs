@@ -19,8 +19,6 @@ using System.Runtime.Serialization;
 using System.Xml.Xsl;
 using System.Data.Entity;
 using System.ServiceModel.DomainServices.EntityFramework;
-using Beltaro.Client.Security;
-using Beltaro.Business.Tools.AbstractBusinessObjects;
 using System.Data.EntityClient;
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.BO.Domains;

@@ -18,13 +18,10 @@ namespace Beltaro.MID6601.BO.MidPfjDS
     using System.ComponentModel.DataAnnotations.Schema;
     using BelneVo.Library;
     using Newtonsoft.Json;
-    using Beltaro.Tools.Logging;
-    using Beltaro.Data.Adapters.Caches;
 
     using Beltaro.TCS0101.EDM;
     using Beltaro.TCS0101.BO;
     using System.Security.Cryptography.X509Certificates;
-    using Beltaro.TCS0101.BO.TCS0101Rules.TCS0101ProcOper;
 
     using Beltaro.Resources.Localization;
 

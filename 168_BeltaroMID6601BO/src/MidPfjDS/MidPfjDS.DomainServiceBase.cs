@@ -11,8 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.AuxiliarClasses;
-using Beltaro.Data.Linq;
 using Beltaro.Tools;
 using Beltaro.MID6601.EDM;
 #endregion

@@ -10,11 +10,9 @@ using Beltaro.TCS0101.EDM;
 using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.MidTokenCadastroDS;
 using Beltaro.TCS0101.BO;
-using Beltaro.TCS0101.BO.CidUf;
 using Beltaro.MID6601.BO.MidCadastroDS;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.Data.Objects;
-using Beltaro.MID6601.BO.Classes.Scheduler;
 using System.Web.UI.WebControls;
 namespace Beltaro.MID6601.BO.MidPfjDS
 {

@@ -5,7 +5,6 @@ namespace Beltaro.MID6601.BO.MidPfjDS
     using System.Runtime.Remoting.Messaging;
     using System.Web;
     using System.Data.Entity;
-    using System.Data.Entity.Infrastructure;
     using System.Collections.Generic;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.EntityFramework;

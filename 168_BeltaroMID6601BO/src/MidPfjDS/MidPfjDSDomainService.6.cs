@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Data.Entity;
-using System.Data.Entity.Core.Objects;
+using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
@@ -20,6 +20,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Beltaro.MID6601.BO.MidPfjDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public partial class MidPfjDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {
         /// <summary>

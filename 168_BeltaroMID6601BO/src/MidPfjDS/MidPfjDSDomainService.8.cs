@@ -18,7 +18,6 @@ namespace Beltaro.MID6601.BO.MidPfjDS
     using System.Linq.Expressions;
     using System.Collections.Concurrent;
     using System.Runtime.CompilerServices;
-    using Beltaro.Data.Json;
     using Beltaro.Tools;
 #region Domain Service Class
     public partial class MidPfjDSDomainService : LinqToEntitiesDomainService<MID6601.EDM.MID6601>, Beltaro.Data.IDataServiceContext

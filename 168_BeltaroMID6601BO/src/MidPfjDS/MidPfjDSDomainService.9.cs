@@ -7,7 +7,6 @@ using Beltaro.Data;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.EDM;
-using Beltaro.TCS0101.BO.Classes;
 using Beltaro.TCS0101.EDM;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -11,7 +11,6 @@ using Beltaro.MID6601.BO.MidCadastroProdutoDS;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System.Linq.Expressions;
-using Beltaro.Tools.Extensions;
 
 namespace Beltaro.MID6601.BO.MidPfjDS
 {

@@ -8,7 +8,6 @@ namespace Beltaro.MID6601.BO.MidPfjDS
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using Beltaro.Business.Tools;
-    using Beltaro.Resources.Localization.MID6601BO;
     using Beltaro.Tools;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Data;

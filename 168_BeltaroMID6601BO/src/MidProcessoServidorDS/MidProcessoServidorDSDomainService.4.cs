@@ -2,9 +2,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 {
 
     using Beltaro.Data;
-    using Beltaro.Data.Extensions;
     using Beltaro.MID6601.EDM;
-    using Beltaro.MID6601.EDM.Modelo;
     using System;
 
     [global::System.ServiceModel.DomainServices.Hosting.EnableClientAccessAttribute()]

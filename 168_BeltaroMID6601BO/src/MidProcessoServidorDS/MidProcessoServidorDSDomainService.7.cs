@@ -21,6 +21,7 @@ using Beltaro.Data;
 
 namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     [EnableClientAccess()]
     [MidProcessoServidorDSDomainServiceCustomAuthorization()]
     [DomainIdentifierAttribute("ProcessorOverviewMidProcessoServidorDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -1,4 +1,3 @@
-using Beltaro.Business.Tools.Validations;
 using Beltaro.Data;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.EDM;

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Beltaro.Tools;
-using Beltaro.EDM;
 
 namespace Beltaro.MID6601.BO.MidProdutoUfDS
 {

@@ -11,17 +11,10 @@ using System.Data.Objects;
 
 using Beltaro;
 using Beltaro.Tools;
-using Beltaro.EDM;
-using Beltaro.EDM.EntityExtensions;
-using Beltaro.EDM.QueryExtensions;
 
 using Beltaro.TCS0101.EDM;
-using Beltaro.TCS0101.EDM.EntityExtensions;
-using Beltaro.TCS0101.Security;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.EDM.EntityExtensions;
 	
-using Beltaro.Tools.Configuration;
 
 using Beltaro.Tools;
 using Beltaro.Business.Tools;

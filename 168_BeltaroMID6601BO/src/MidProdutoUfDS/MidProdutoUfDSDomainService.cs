@@ -6,6 +6,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data;
 using System.Data.Linq;
+using ChangeSet = System.ServiceModel.DomainServices.Server.ChangeSet;
 using System.Data.Objects;
 using System.Linq;
 using System.ServiceModel;
@@ -22,6 +23,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.MidProdutoUfDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewMidProdutoUfDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [MidProdutoUfDSDomainServiceCustomAuthorization]

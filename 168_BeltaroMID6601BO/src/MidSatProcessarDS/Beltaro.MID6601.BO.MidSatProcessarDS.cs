@@ -13,7 +13,6 @@ using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using Beltaro.Tools;
-using Beltaro.TCS0101.BO.FennovelFornecimentoDS;
 using Beltaro.MID6601.BO.MidSatProcessarDS;
 
 namespace Beltaro.MID6601.BO.MidSatProcessarDS {

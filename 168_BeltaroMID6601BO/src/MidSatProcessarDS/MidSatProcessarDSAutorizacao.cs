@@ -7,7 +7,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.Filter;
 
 namespace Beltaro.MID6601.BO.MidSatProcessarDS
 {

@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.Web.Configuration;
 using Beltaro.MID6601.BO;
 using Beltaro.Tools;
-using DataProvider = Beltaro.Tools.DataProvider;
 using Beltaro.Data;
 using Beltaro.TCS0101.BO;
 using System.ComponentModel;

@@ -10,7 +10,6 @@ using Beltaro.MID6601.EDM;
 using Beltaro.Data;
 using Beltaro.MID6601.BO.MidProdutoDS;
 using Beltaro.MID6601.BO.MidServicoDS;
-using Beltaro.MID6601.BO.MidSimulacaoDS;
 using Beltaro.TCS0101.BO;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.Runtime.Serialization;

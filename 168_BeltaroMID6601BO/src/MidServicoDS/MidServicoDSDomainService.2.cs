@@ -9,9 +9,7 @@ namespace Beltaro.MID6601.BO.MidServicoDS
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
-    using Beltaro.Business.Tools.Helpers;
     using Beltaro.Data;
-    using Beltaro.MID6601.BO.Helpers;
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;
     using System.Web;

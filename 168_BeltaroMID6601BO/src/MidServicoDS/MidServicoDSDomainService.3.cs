@@ -17,6 +17,7 @@ using Beltaro.MID6601.BO;
 
 namespace Beltaro.MID6601.BO.MidServicoDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     /// <summary>
     /// Implements the domain service for <see cref="MidServico" />.
     /// </summary>

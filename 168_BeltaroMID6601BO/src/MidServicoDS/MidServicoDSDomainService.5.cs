@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects;
-using System.Data.Entity.Infrastructure;
 using System.Data.Objects.DataClasses;
 using Beltaro.Data;
 using Beltaro.MID6601.EDM;

@@ -10,7 +10,6 @@ using Beltaro.Tools;
 using System.Transactions;
 using System.Data.Objects;
 using System.Data.Entity;
-using Beltaro.MID6601.BO.Resources;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using Beltaro.Business.Tools;

@@ -8,12 +8,8 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using Beltaro.Converter;
-using Beltaro.Data.Expression;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.JsonNet;
-using Beltaro.Domains;
 
 using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.Classes;

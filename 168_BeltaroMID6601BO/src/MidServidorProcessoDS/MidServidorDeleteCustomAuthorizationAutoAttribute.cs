@@ -3,7 +3,6 @@ namespace Beltaro.MID6601.BO.MidServidorProcessoDS
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Data.Entity;
-    using System.Data.Entity.Validation;
     using System.Security.Principal;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;

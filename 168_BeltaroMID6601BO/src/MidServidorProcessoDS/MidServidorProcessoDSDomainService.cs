@@ -26,6 +26,7 @@ using System.Transactions;
 
 namespace Beltaro.MID6601.BO.MidServidorProcessoDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     [DomainIdentifier("ProcessorOverviewMidServidorProcessoDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess]
     [MidServidorProcessoDSDomainServiceCustomAuthorization]

@@ -13,7 +13,6 @@ namespace Beltaro.MID6601.BO.MidSolucaoDS
     using System.Security.Principal;
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
-    using Beltaro.TCS0101.BO.LogEntityDS;
 
     /// <summary>
     /// Solution registry entity mapped to table MID_SOLUCAO, with MidUrlSolucao records composed

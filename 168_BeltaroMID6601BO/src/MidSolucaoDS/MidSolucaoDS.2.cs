@@ -9,8 +9,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.BO.MidSolucaoDS;
-using Beltaro.MID6601.DAO;
-using Beltaro.MID6601.EDM.Resources;
 using Beltaro.Resources.Localization;
 using Beltaro.Tools;
 

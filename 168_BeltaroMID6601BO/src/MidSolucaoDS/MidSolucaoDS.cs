@@ -12,7 +12,6 @@ using Beltaro.Tools;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
-using BeltaroTransform = Beltaro.Tools.Transformation.Transform;
 using System.Dynamic;
 using Beltaro.MID6601.BO.Classes;
 using System.Data.SqlClient;

@@ -20,6 +20,7 @@ using System.Web;
 
 namespace Beltaro.MID6601.BO.MidSolucaoDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewMidSolucaoDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	  [MidSolucaoDSDomainServiceCustomAuthorization]

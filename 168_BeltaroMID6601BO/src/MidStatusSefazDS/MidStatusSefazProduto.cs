@@ -9,8 +9,6 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Resources.DataAnnotations;
-using Beltaro.Localization;
 using System.Data.EntityClient;
 using System.Xml.Serialization;
 using Beltaro.MID6601.EDM;

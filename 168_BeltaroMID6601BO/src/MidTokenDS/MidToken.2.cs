@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using Beltaro.MID6601.BO.Model;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System.Web.Security;
@@ -18,8 +17,6 @@ using System.Data.Common;
 using System.Security.Principal;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Tools.LinQ;
-using Beltaro.Tools.EL;
 
 namespace Beltaro.MID6601.BO.MidTokenDS
 {	

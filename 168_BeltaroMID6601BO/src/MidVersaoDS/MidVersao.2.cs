@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using Beltaro.Data.QueryGenerators;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.Data.Objects;
 using System.Web;

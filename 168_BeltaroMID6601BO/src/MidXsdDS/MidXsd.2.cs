@@ -10,7 +10,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.Runtime.Serialization;
-using Beltaro.Data.QueryGenerators;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.Data.Objects;
 using System.Xml.Serialization;

@@ -7,7 +7,6 @@ namespace Beltaro.MID6601.BO.MidXsdDS {
         using System.Xml.Serialization;
         using System.Linq;
         using Beltaro.Data;
-        using Beltaro.Data.Filter;
         using Beltaro.MID6601.BO;
         using Beltaro.MID6601.BO.MidXsdDS;
         using Beltaro.Resources.Localization;

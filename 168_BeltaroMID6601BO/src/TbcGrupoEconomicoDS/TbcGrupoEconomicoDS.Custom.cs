@@ -6,15 +6,12 @@ using System.Security.Principal;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.EntityFramework;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.TCS0101.BO;
 using Newtonsoft.Json;
-using Beltaro.Tools.EmbeddedResources;
 using BelneVo;
 using BeltaroLog;
-using Beltaro.Tools.Service;
 using BeltaroLog.Tools;
 using Beltaro.Data;
 

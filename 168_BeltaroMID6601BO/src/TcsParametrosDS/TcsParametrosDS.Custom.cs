@@ -1,17 +1,13 @@
 using System.ComponentModel.DataAnnotations;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
-using System.Data.Entity.Infrastructure;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Web.Configuration;
-using Beltaro.EntityFramework;
 using Beltaro.Tools;
 using Newtonsoft.Json;
-using Beltaro.Tools.EmbeddedResources;
-using Beltaro.Tools.Service;
 using Beltaro.Data;
 
 namespace Beltaro.MID6601.BO.TcsParametrosDS

@@ -27,6 +27,7 @@ using Beltaro.TCS0101.BO;
 
 namespace Beltaro.MID6601.BO.TcsParametrosDS
 {
+    using TCS0101 = Beltaro.TCS0101.EDM.TCS0101;
 	[EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewTcsParametrosDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [TcsParametrosDSDomainServiceCustomAuthorization]

@@ -7,18 +7,13 @@ using System.Runtime.Serialization;
 using Beltaro.Tools;
 using Beltaro.Data;
 using Beltaro.TCS0101.EDM;
-using Beltaro.TCS0101.EDM.Implementation;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
-using System.Data.Entity.Infrastructure;
 using System.Data.Entity;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
-using Beltaro.Data.EntityFramework;
-using Beltaro.MID6601.BO.Implementation;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.TcsUsuario;
-using Beltaro.MID6601.BO.TcsUsuario.Implementation;
 using System.Web.ApplicationServices;
 
 namespace Beltaro.MID6601.BO.TcsUsuario

@@ -3,7 +3,6 @@ namespace Beltaro.MID6601.BO.TcsUsuario
     using Beltaro.Data;
     using Beltaro.TCS0101.EDM;
     using Beltaro.Tools;
-    using Beltaro.Tools.SSM.Extensibility.AuthorizationControl;
     using System;
     using System.Collections.Generic; 
     using System.ComponentModel.DataAnnotations;

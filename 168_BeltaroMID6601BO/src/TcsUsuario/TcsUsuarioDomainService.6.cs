@@ -14,10 +14,8 @@ using System.ComponentModel.DataAnnotations;
 using System.Resources;
 using Beltaro.Data;
 using Beltaro.TCS0101.EDM;
-using Beltaro.TCS0101.EDM.Providers;
 using Beltaro.Tools;
 using Expression = System.Linq.Expressions.Expression;
-using Beltaro.Data.SerializableResource;
 using System.Web;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 

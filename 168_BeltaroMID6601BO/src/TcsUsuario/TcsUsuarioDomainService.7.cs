@@ -5,7 +5,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
-using Beltaro.Data.DataService;
 using Beltaro.MID6601.BO.TcsUsuario;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.EDM;

@@ -10,7 +10,6 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Security.Client;
     using Beltaro.Data;
     using System.Data.Objects;
     using System.Data.SqlClient;

@@ -7,7 +7,6 @@ using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.Linq.Expressions;
 using Beltaro.MID6601.BO.TcsUsuario;
 using Beltaro.MID6601.BO;
-using Beltaro.Data.DynamicLinq;
 using System.Reflection.Emit;
 using System.Web.Security;
 using Beltaro.Data;
@@ -16,6 +15,7 @@ using Beltaro.MID6601.BO.TcsUsuarioDS;
 
 namespace Beltaro.MID6601.BO.TcsUsuarioDS
 {
+    using TCS0101_AUTORIZACAO = Beltaro.TCS0101_AUTORIZACAO.EDM.TCS0101_AUTORIZACAO;
     public partial class TcsUsuarioDSDomainService : LinqToEntitiesDomainService<TCS0101_AUTORIZACAO>, IDataServiceContext
     {
 		/// <summary>

@@ -16,7 +16,6 @@ using System.Net.Mime;
 using System.Security;
 using System.Web;
 using System.Xml.Serialization;
-using Beltaro.MID6601.BO.TcsUtilitarioDS;
 using System.ComponentModel.DataAnnotations;
 using System.Web.ApplicationServices;
 using Beltaro.Resources.Localization;

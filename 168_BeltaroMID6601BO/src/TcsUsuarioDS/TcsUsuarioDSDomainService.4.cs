@@ -18,7 +18,6 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
     using System;
     using System.Transactions;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.Tools.AWS;
 
     /// <summary>
     /// A DomainService is the server - side implementation of a request endpoint. A DomainClient is the generated client -side proxy.

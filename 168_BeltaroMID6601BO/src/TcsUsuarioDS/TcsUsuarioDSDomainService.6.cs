@@ -6,7 +6,6 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
     using Beltaro.Data;
     using System.Data;
     using System.Linq.Expressions;
-    using Beltaro.Tools.EntityFramework;
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Hosting;

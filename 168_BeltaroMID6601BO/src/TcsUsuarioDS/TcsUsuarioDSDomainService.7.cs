@@ -14,6 +14,7 @@ using Beltaro.TCS0101_AUTORIZACAO.EDM;
 
 namespace Beltaro.MID6601.BO.TcsUsuarioDS
 {
+    using TCS0101_AUTORIZACAO = Beltaro.TCS0101_AUTORIZACAO.EDM.TCS0101_AUTORIZACAO;
     public partial class TcsUsuarioDSDomainService : LinqToEntitiesDomainService<TCS0101_AUTORIZACAO>, IDataServiceContext
     {
         #region TcsIdentidadeExterna

@@ -5,7 +5,6 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.MID6601.BO.Packaging;
 using Beltaro.Tools;
 				using Beltaro.MID6601.BO.Domains;
 

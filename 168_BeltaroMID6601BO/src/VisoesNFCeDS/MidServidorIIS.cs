@@ -18,7 +18,6 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 	using Beltaro.Resources.Localization;
 	using Beltaro.MID6601.BO.Domains;
 	using Beltaro.Tools;
-	using Beltaro.Tools.DataTableExtensions;
 	
 
 	/// <summary>

@@ -8,13 +8,8 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     
-	using Beltaro.Business.Core;
-	using Beltaro.Business.Resources;
-	using Beltaro.Business.Resources.IO;
 	using Beltaro.Business.Tools;
 	using Beltaro.Tools;
-    using Beltaro.Tools.Log;
-	using Beltaro.Business.Dashboard;
 
     /// <summary>
     /// Checks delete requests on MidServico against the caller's headers through

@@ -15,7 +15,6 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.MID6601.EDM;
-    using Beltaro.MID6601.EDM.VisoesNFCeDM;
     using Beltaro.Tools;
 
 

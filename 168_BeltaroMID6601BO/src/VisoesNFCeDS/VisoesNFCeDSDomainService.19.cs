@@ -19,7 +19,6 @@ using Beltaro.Data;
 using Beltaro.MID6601.BO.MidNotaLoteDeleteDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovEmailDS;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
-using Beltaro.MID6601.BO.MidEmailEntradaPorServidorDS;
 using Beltaro.MID6601.BO.MidCadastroDS;
 using Beltaro.MID6601.BO.MidCadastroCertificadoDS;
 

@@ -1,13 +1,9 @@
 #region Bibliotecas
 
 using Beltaro.Data;
-using Beltaro.MID6601.BO.BoWSSAT;
-using Beltaro.MID6601.BO.BoWSSATXML;
 using Beltaro.MID6601.BO.MidServicoDS;
-using Beltaro.MID6601.BO.TransmissaoDS;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.TI;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.ServiceModel.Activation;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Collections;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.Channels;

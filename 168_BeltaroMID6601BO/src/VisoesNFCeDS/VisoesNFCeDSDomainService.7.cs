@@ -1,5 +1,4 @@
 using Beltaro.MID6601.BO.MidServidorDS;
-using Beltaro.MID6601.EDM.EF6;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -16,7 +16,6 @@ using System.Data.Objects.DataClasses;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using MID6601 = Beltaro.MID6601.EDM;
 using System.Data.SqlTypes;
-using Beltaro.Data.AttributeExtension;
 using System.Data.Entity;
 using System.ServiceModel.DomainServices.EntityFramework;
 

@@ -4,15 +4,10 @@ using System.Web.UI;
 using System.Xml.Serialization;
 using Beltaro.Data;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.EntityFramework;
 using Beltaro.TCS0101.BO;
-using Beltaro.TCS0101.EntityFramework;
 using Beltaro.Tools;
 using System.Runtime.Serialization;
-using Beltaro.Tools.Enum;
-using Beltaro.Tools.BeltaroConfiguration;
 using Beltaro.Business.Tools;
-using Beltaro.Tools.Xml;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {

@@ -9,11 +9,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.Tools.DataRepresentation;
-    using Beltaro.Tools.DomainServices;
-    using Beltaro.Tools.GenericPropertySerialization;
     using Beltaro.Data;
-    using Beltaro.Data.OData.JSON;
     
     
     [Serializable()]

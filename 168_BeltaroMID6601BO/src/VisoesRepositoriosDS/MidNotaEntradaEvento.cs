@@ -7,9 +7,7 @@ using Beltaro.Tools;
 using Beltaro;
 using Beltaro.MID6601;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.Lib;
 using Beltaro.MID6601.BO.VisoesRepositoriosDS;
-using Beltaro.Security.Auditing;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -17,7 +15,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Beltaro.Tools.Globalization;
 
 using System.Xml;
 namespace  Beltaro.MID6601.BO.VisoesRepositoriosDS

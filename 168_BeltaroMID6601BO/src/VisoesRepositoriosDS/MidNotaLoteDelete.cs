@@ -10,16 +10,10 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 	using System.ServiceModel.DomainServices.Server;
 	using Data = System.Data;
 	using System.Xml.Serialization;
-	using AdoManager = Beltaro.Data.AdoManager;
-	using DataBase = Beltaro.Data.DataBaseEntities;
 	using ElementMetaData = Beltaro.Data.EdmEntityPropertydMap;
 	using EntityBase = Beltaro.Data.Entity;
 	using EntityMetaData = Beltaro.Data.EdmEntityMetaData;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Resources.Localization;
-	using Beltaro.Tools.SIC;
-	using Beltaro.Tools.SecurityWebService;
-	using Beltaro.Tools.WorkflowWebService;
 
 	#region MidNotaLoteDelete
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.Exceptions;
 using System.ServiceModel.DomainServices.Server;
 using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;

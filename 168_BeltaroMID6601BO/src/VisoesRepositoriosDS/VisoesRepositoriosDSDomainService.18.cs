@@ -14,6 +14,7 @@ using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public partial class VisoesRepositoriosDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {
         [MidNotaNfcEventoQueryCustomAuthorization]

@@ -11,32 +11,12 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.EntityFramework;
 
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.BaseDados;
-using Beltaro.MID6601.BO.Cce;
-using Beltaro.MID6601.BO.Egiss;
-using Beltaro.MID6601.BO.Global;
-using Beltaro.MID6601.BO.Nfe;
-using Beltaro.MID6601.BO.Nfse;
-using Beltaro.MID6601.BO.Nfcom;
-using Beltaro.MID6601.BO.Nfce;
-using Beltaro.MID6601.BO.Nfs;
-using Beltaro.MID6601.BO.Nfet;
-using Beltaro.MID6601.BO.Relatorios;
-using Beltaro.MID6601.BO.Servicos;
-using Beltaro.MID6601.BO.Sieg;
-using Beltaro.MID6601.BO.Prefeitura;
-using Beltaro.MID6601.BO.SuperNota;
-using Beltaro.MID6601.BO.Importacao;
-using Beltaro.MID6601.BO.Apuracao;
-using Beltaro.MID6601.BO.Seguranca;
-using Beltaro.MID6601.BO.Online;
-using Beltaro.MID6601.BO.Util;
-using Beltaro.MID6601.BO.Monitor;
 using Beltaro.Data;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public partial class VisoesRepositoriosDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {
         #region Entities

@@ -13,7 +13,6 @@ using Beltaro.Data;
 using Beltaro.MID6601.EDM;
 using Beltaro.Resources.Localization;
 using Beltaro.TCS0101.BO;
-using Beltaro.TCS0101.BO.Login;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;
 

@@ -19,6 +19,7 @@ using Beltaro.Resources.Localization;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     /// <summary>
     /// Classe de processamento de métodos de negócio para estruturas de entidades de visões e repositórios.
     /// </summary>	

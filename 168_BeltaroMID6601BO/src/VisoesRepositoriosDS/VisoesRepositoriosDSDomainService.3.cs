@@ -5,16 +5,12 @@ using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.MID6601.EDM;
 using System.Collections.Generic;
-using Beltaro.MID6601.BO.PosicaoFiscal;
-using Beltaro.MID6601.BO.TransmissaoNfsXmlBratanix;
-using Beltaro.MID6601.BO.XMLSchema3111;
-using Beltaro.MID6601.BO.AtualizarDepara;
 using Beltaro.TCS0101.BO;
-using Beltaro.MID6601.BO.XMLSchema4;
 using System.Web;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     [EnableClientAccess()]
     [VisoesRepositoriosDSDomainServiceCustomAuthorization()]
     [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewVisoesRepositoriosDSDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

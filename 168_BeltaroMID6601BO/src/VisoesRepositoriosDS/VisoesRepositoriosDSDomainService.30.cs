@@ -14,11 +14,8 @@ using Beltaro.Data;
 using System.Transactions;
 using Beltaro.MID6601.EDM;
 using Beltaro.Resources.Localization;
-using Beltaro.MID6601.BO.ProcessosCoordenadosService;
 using Ionic.Zip;
-using Beltaro.MID6601.BO.ServicoIntegrador;
 using System.ServiceModel;
-using Beltaro.MID6601.Send.ProcessMessages;
 using BelneVo.Library;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS

@@ -6,7 +6,6 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
     using Beltaro.Data;
     using Beltaro.Tools;
     using System.Data.Objects;
-    using Beltaro.Common;
     using Beltaro.MID6601.EDM;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

@@ -16,6 +16,7 @@ using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     // Implements application logic using the MID6601 context.
     public partial class VisoesRepositoriosDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext
     {

@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.EDM;
 using System.Linq.Expressions;
-using Beltaro.MID6601.BO.ValidationRules;
 using System.Data.Objects; //Para utilizar ObjectParameter
 using Beltaro.Tools;
 using System.Data;
@@ -16,6 +15,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     /// <summary>
     /// Classe de um DomainService template que foi alterada para conseguir fazer queries paginadas.
     /// Deve ser utilizada no lugar do DomainService original.

@@ -13,13 +13,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Web.Security;
 using Beltaro.Data;
-using Beltaro.Tools.Extensions;
-using Beltaro.Tools.Properties;
-using Beltaro.Tools.Security;
-using Beltaro.Tools.Security.Hashing;
-using Beltaro.Tools.MethodPatching;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.Security;
 
 #region usings Generated
 

@@ -11,11 +11,9 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.Web.ApplicationServices;
 using Beltaro.Data;
-using Beltaro.MID6601.BO.CustomAuthorization;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using GDA = Beltaro.Data.ObjectContextExtensions;
-using Beltaro.MID6601.BO.CustomExceptions;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {

@@ -9,7 +9,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.Data;
-using Beltaro.Resources.Localization.PT;
 using Beltaro.Resources.Localization;
 using Beltaro.Tools;
 

@@ -8,8 +8,6 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.MID6601.BO.VisoesRepositoriosDS;
     using Beltaro.MID6601.EDM;
-    using Beltaro.MID6601.EDM.ViewsRepositoriosDS;
-    using Beltaro.MID6601.EDM.Complex;
     using Beltaro.TCS0101.EDM;
     using Beltaro.TCS0101_AUTORIZACAO.EDM;
 

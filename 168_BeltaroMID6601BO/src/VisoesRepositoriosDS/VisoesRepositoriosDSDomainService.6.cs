@@ -12,12 +12,6 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
     using Beltaro.Data;
     using Beltaro.MID6601.EDM;
     using Beltaro.Business.Tools;
-    using Beltaro.MID6601.BO.Auxiliares;
-    using Beltaro.MID6601.BO.Servicos;
-    using Beltaro.TCS0101.BO.Servicos;
-    using Beltaro.MID6601.BO.AppServices;
-    using Beltaro.MID6601.BO.Repositorios;
-    using Beltaro.MID6601.Relatorios;
     using System.Data.Objects;
     using BelneVo.Library.Repositories;
     using System.Transactions;

@@ -2,7 +2,6 @@ using System;
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.BO.Classes.Argentina;
 using Beltaro.Tools;
-using Beltaro.Tools.Extensions.Linq;
 using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.MID6601.BO.Classes.Contracts

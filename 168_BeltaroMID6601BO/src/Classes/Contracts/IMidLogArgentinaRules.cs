@@ -1,6 +1,5 @@
 using System;
 using Beltaro.MID6601.BO.Classes.Argentina;
-using Beltaro.Tools.Extensions.DateTimeExtension;
 
 namespace Beltaro.MID6601.BO.Classes.Contracts
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.BO.Classes.Argentina;
 using Beltaro.Tools;
-using Beltaro.Tools.Extensions.Linq;
 
 namespace Beltaro.MID6601.BO.Classes.Contracts
 {

@@ -4,7 +4,6 @@ using Beltaro.Business.Tools;
 using Beltaro.MID6601.BO.Classes.ClassesConsultaZalvirel;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
 using Beltaro.Tools;
-using Beltaro.Tools.Extensions.Linq;
 
 namespace Beltaro.MID6601.BO.Classes.Contracts
 {

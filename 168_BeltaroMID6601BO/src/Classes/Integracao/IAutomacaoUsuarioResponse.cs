@@ -1,6 +1,5 @@
 namespace Beltaro.MID6601.BO.Classes.Integracao
 {
-    using Beltaro.MID6601.BO.MidClientAutomacaoDS;
 
     public interface IAutomacaoUsuarioResponse
     {

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using BelneVo.Lib.DynamoDB;
-using Beltaro.Data.Framework;
-using Beltaro.General.Library;
 
 namespace Beltaro.MID6601.BO.Classes.SincronizarNota
 {

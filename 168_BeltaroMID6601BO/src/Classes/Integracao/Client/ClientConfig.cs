@@ -1,14 +1,3 @@
-using Beltaro.Data.Repository.Common.Context;
-using Beltaro.Data.VO.Core;
-using Beltaro.MID6601.BO.Classes.Beltaro;
-using Beltaro.MID6601.BO.Classes.Localizacao;
-using Beltaro.MID6601.BO.Classes.SAT;
-using Beltaro.MID6601.BO.Classes.SAT.Service;
-using Beltaro.MID6601.BO.Classes.SAT.Service.MFE;
-using Beltaro.MID6601.BO.Classes.Server;
-using Beltaro.MID6601.BO.MID6601_EntityFramework;
-using Beltaro.MID6601.BO.Dominio.Const;
-using Beltaro.Resources.Localization.Helper;
 
 using BelneVo.Library;
 
@@ -16,8 +5,8 @@ using Newtonsoft.Json;
 
 using System;
 using System.Collections.Generic;
-using System.Data.Entity.Core.EntityClient;
-using System.Data.Entity.SqlServer;
+using System.Data.EntityClient;
+using System.Data.Objects.SqlClient;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.ServiceModel;

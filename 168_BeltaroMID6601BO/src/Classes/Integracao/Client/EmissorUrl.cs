@@ -1,5 +1,4 @@
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.Core;
 using Newtonsoft.Json;
 
 namespace Beltaro.MID6601.BO.Classes.Integracao.Client

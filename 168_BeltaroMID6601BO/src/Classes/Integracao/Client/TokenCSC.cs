@@ -1,6 +1,5 @@
 using Beltaro.MID6601.EDM;
 using System;
-using Beltaro.MID6601.BO.Core;
 using Newtonsoft.Json;
 
 namespace Beltaro.MID6601.BO.Classes.Integracao.Client

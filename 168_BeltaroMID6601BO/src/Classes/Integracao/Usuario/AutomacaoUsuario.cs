@@ -15,7 +15,6 @@ using System.Web.UI.WebControls;
 using Beltaro.MID6601.BO.Properties;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
-using Extension = Beltaro.MID6601.BO.Classes.Extension;
 
 namespace Beltaro.MID6601.BO.Classes.Integracao.Usuario
 {

@@ -1,8 +1,5 @@
 #region Usings
-using ExtensionMethods.Object;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Entity;
-using Beltaro.MID6601.BO.Exceptions;
 using Beltaro.MID6601.BO.Properties;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.EDM;
@@ -17,7 +14,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Text;
 using System.Data;
 using System.Transactions;
-using ExtensionMethods.Numeric;
 using System.Threading;
 using System.Data.Entity;
 #endregion

@@ -1,5 +1,4 @@
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.Core;
 
 namespace Beltaro.MID6601.BO.Classes.Integracao.Usuario
 {
