@@ -15,7 +15,7 @@ using Beltaro.Tools;
 using Beltaro.Data;
 
 
-namespace Beltaro.POS9502.BO.LjEtl
+namespace Beltaro.POS9502.BO.LjEtlApi
 {
 	#region Classe de Modelo
 

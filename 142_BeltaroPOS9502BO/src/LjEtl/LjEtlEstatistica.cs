@@ -14,7 +14,7 @@ using System.Transactions;
 using System.Data.Entity;
 using Beltaro.Business.Tools;
 
-namespace Beltaro.POS9502.BO.LjEtl
+namespace Beltaro.POS9502.BO.LjEtlApi
 {
     /// <summary>
     /// Statistics record for one store branch, one day and one load type. The composite key is

@@ -11,7 +11,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Beltaro.Business.Tools;
 
-namespace Beltaro.POS9502.BO.LjEtl
+namespace Beltaro.POS9502.BO.LjEtlApi
 {
 	#region
 	// Read-only publication view over LJ_ETL_TIPO_COMPONENTE, keyed on ID_ETL_TIPO_COMPONENTE

@@ -11,7 +11,6 @@ namespace Beltaro.POS9502.BO.LjEtlApi
     using System.Xml.Serialization;
     using Beltaro.Data;
     using SolsaDex.EDM;
-    using Beltaro.POS9502.BO.Auxiliar;
     using System.ServiceModel.DomainServices.EntityFramework;
     using Beltaro.Tools;
     

@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9502.BO;
-using Beltaro.POS9502.BO.Extensions;
 using SolsaDex.EDM;
 using System.Collections.Generic;
 

@@ -1,6 +1,4 @@
 using SolsaDex.EDM;
-using SolsaDex.EDM.Metadata;
-using Beltaro.Linq;
 using Beltaro.Data;
 using Beltaro.POS9502.BO.LjEtlApi;
 using Beltaro.Tools;
@@ -11,7 +9,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Tools.Exceptions;
 using System.Linq.Dynamic;
 using System.Data;
 using System.Data.EntityClient;

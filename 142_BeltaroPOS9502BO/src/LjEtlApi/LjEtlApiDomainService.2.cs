@@ -45,7 +45,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         }
         #endregion
 
-        private ETL.EDM.ETL dataContext;
+        private SolsaDex.EDM.ETL dataContext;
         private string connectionString;
 
         /// <summary>
@@ -54,12 +54,12 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         public LjEtlApiDomainService() : this("", null, null) { }
         public LjEtlApiDomainService(string connectionString) : this(connectionString, null, null) { }
         public LjEtlApiDomainService(Dictionary<string, string> headers) : this("", null, headers) { }
-        public LjEtlApiDomainService(ETL.EDM.ETL dataContext, Dictionary<string, string> headers) : this("", dataContext, headers) { }
+        public LjEtlApiDomainService(SolsaDex.EDM.ETL dataContext, Dictionary<string, string> headers) : this("", dataContext, headers) { }
 
         /// <summary>
         /// Construtor
         /// </summary>
-        public LjEtlApiDomainService(string connectionString, ETL.EDM.ETL dataContext, Dictionary<string, string> headers)
+        public LjEtlApiDomainService(string connectionString, SolsaDex.EDM.ETL dataContext, Dictionary<string, string> headers)
         {
             this.connectionString = connectionString;
             this.dataContext = dataContext;
@@ -86,13 +86,13 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         #endregion
 
         #region Context
-        protected override ETL.EDM.ETL CreateObjectContext()
+        protected override SolsaDex.EDM.ETL CreateObjectContext()
         {
             // A context passed to the constructor is used as it is; one is only created, with the
             // timeout and metadata refresh, when none was given.
             if (dataContext == null)
             {
-                dataContext = new ETL.EDM.ExtendedETL(connectionString, Headers);
+                dataContext = new SolsaDex.EDM.ExtendedETL(connectionString, Headers);
                 // Int32.MaxValue seconds in effect lets commands run without a time limit.
                 dataContext.CommandTimeout = Int32.MaxValue;
 
@@ -122,7 +122,7 @@ namespace Beltaro.POS9502.BO.LjEtlApi
         /// Retorna o EDM atual
         /// </summary>
         [Ignore()]
-        public ETL.EDM.ETL GetEDM()
+        public SolsaDex.EDM.ETL GetEDM()
         {
             return this.ObjectContext;
         }

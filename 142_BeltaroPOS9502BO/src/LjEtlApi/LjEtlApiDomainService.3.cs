@@ -17,7 +17,6 @@ namespace Beltaro.POS9502.BO.LjEtlApi
     // Clique o botão com o botão direito no projeto Web e selecione "Adicionar Nova Classe de Domínio".
 
     [EnableClientAccess(), DomainIdentifier("ProcessorOverviewLjEtlApiDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-    [LjEtlApiDomainServiceCustomAuthorization]
     public partial class LjEtlApiDomainService : LinqToEntitiesDomainService<SolsaDex.EDM.ETL>, IDataServiceContext
     {
         #region LjLxEtlTipo

@@ -17,7 +17,6 @@ namespace Beltaro.POS9502.BO.LjEtlApi
 {
     // Implements application logic using the ETL object context.
     [EnableClientAccess]
-	[LjEtlApiDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlApiDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlApiDomainService : LinqToEntitiesDomainService<SolsaDex.EDM.ETL>, IDataServiceContext
     {

@@ -7,7 +7,6 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Tools.Business;
 using Beltaro.Data;
 using SolsaDex.EDM;
 using System.Runtime.Serialization;

@@ -15,12 +15,6 @@ namespace Beltaro.POS9502.BO.LjEtlApi
     using ETL = SolsaDex;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Business;
-    using Beltaro.Data.Validation;
-    using Beltaro.Data.EDMHelper;
-    using Beltaro.Data.Exceptions;
-    using Beltaro.Tools.Linq;
-    using Beltaro.Tools.Edm;
     #region Classe LjLxEtlTipo
     /// <summary>
     /// Guarda informações sobre o tipo de ETL utilizado na rotina. Indica qual DLL será chamada para

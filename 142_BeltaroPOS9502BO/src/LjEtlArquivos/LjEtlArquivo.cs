@@ -3,7 +3,6 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.POS9502.BO.Datasets;
     using Beltaro.Data;
     using System.Data.Common;
     using System.Data.SqlClient;
@@ -18,7 +17,6 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
     using System.Data.Entity;
     using SolsaDex.EDM;
     using Beltaro.POS9502.BO;
-    using Beltaro.POS9502.BO.Domains;
     using Beltaro.Business.Tools;
     using System.ComponentModel;
     using System.Threading;

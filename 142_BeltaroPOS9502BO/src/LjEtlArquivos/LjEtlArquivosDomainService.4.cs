@@ -13,8 +13,6 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
 	using System.ServiceModel.DomainServices.Server;
 	using System.ServiceModel.DomainServices.Server.ApplicationServices;
     using Beltaro.Data;
-    using Beltaro.Data.Exceptions;
-    using Beltaro.Data.ExceptionTypes;
     using SolsaDex.EDM;
     using Beltaro.Tools;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.POS9502.BO;
-using Beltaro.POS9502.BO.Domains;
 using Beltaro.Data;
 using Beltaro.Tools;
 using EDM = Beltaro.POS9502.EDM;

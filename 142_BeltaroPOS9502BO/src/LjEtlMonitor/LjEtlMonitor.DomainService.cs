@@ -16,6 +16,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 namespace Beltaro.POS9502.BO.LjEtlMonitor
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	public partial class LjEtlMonitorDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
 	{
 		/// <summary>

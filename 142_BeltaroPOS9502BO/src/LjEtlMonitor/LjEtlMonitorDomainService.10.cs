@@ -20,6 +20,7 @@ using System.Transactions;
 
 namespace Beltaro.POS9502.BO.LjEtlMonitor
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [LjEtlMonitorDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlMonitorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

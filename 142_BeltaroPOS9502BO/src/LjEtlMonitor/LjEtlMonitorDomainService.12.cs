@@ -1,4 +1,3 @@
-using Beltaro.POS9502.BO.LjEtlMonitorDetalhes;
 using Beltaro.POS9502.BO.LjEtlMonitor;
 using System;
 using System.Collections.Generic;
@@ -14,13 +13,13 @@ using System.Data.EntityClient;
 using System.Data.SqlClient;
 
 using Beltaro.Data;
-using Beltaro.Data.Attributes;
 using Beltaro.POS9502.EDM;
 using Beltaro.Tools;
 using System.Linq.Expressions;
 
 namespace Beltaro.POS9502.BO.LjEtlMonitor
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	/// <summary>
 	/// Classe de serviço de domínio para a entidade ProcessorOverviewLjEtlMonitor
 	/// <summary>

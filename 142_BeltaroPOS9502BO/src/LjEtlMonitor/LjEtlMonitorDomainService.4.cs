@@ -8,6 +8,7 @@ using Beltaro.POS9502.EDM;
 using Beltaro.Data;
 namespace Beltaro.POS9502.BO.LjEtlMonitor
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     public partial class LjEtlMonitorDomainService : LinqToEntitiesDomainService<POS9502> , IDataServiceContext
     {

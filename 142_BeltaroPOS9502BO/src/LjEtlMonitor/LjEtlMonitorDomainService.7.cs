@@ -9,14 +9,13 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using Beltaro.POS9502.EDM;
-using Beltaro.POS9502.EDM.Views.Ccs;
-using Beltaro.POS9502.EDM.Views.Expert;
 using Beltaro.Tools;
 using Beltaro.Data;
 
 
 namespace Beltaro.POS9502.BO.LjEtlMonitor
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	public partial class LjEtlMonitorDomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
 	{
 		/// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
@@ -14,6 +15,7 @@ using Beltaro.Business.Tools;
 using System.ServiceModel;
 namespace Beltaro.POS9502.BO.LjEtlMonitor
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     [EnableClientAccess()]
     [LjEtlMonitorDomainServiceCustomAuthorization]
     [DomainIdentifier("ProcessorOverviewLjEtlMonitorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]

@@ -9,13 +9,10 @@ using System.Data.Entity.Validation;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Tools.DomainsBase;
 using Beltaro.Data;
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using Beltaro.Tools.Exceptions;
 using Beltaro.Business.Tools;
-using Beltaro.POS9502.BO.KPIs;
 using System.Data.Objects;
 using Beltaro.POS9502.BO.LjEtlMonitorRetaguarda;
 

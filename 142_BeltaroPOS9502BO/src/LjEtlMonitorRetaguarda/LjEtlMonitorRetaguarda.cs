@@ -3,8 +3,6 @@ using System.Security.Principal;
 using System.ServiceModel.Channels;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.Data.DomainServices.Server;
-using Beltaro.Data.DomainServices.Server.ChangeSet;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.Data;

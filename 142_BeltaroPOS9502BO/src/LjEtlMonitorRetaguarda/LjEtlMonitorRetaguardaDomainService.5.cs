@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.Transactions;
-using Beltaro.Data.Consulta;
 #endregion
 
 
@@ -20,7 +19,6 @@ using Beltaro.Data.Consulta;
 namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
 {
     [EnableClientAccess()]
-    [LjEtlMonitorRetaguardaDomainService.LjEtlMonitorRetaguardaDomainServiceCustomAuthorization()]
     [DomainIdentifier("ProcessorOverviewLjEtlMonitorRetaguardaDomainService", CodeProcessor=typeof(global::Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjEtlMonitorRetaguardaDomainService : LinqToEntitiesDomainService<SolsaDex.EDM.ETL>, IDataServiceContext
     {

@@ -6,8 +6,6 @@ namespace Beltaro.POS9502.BO.LjEtlMonitorRetaguarda
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.EDM.Pos9502.EntityFramework;
-    using Beltaro.Business.Tools.Factory;
     using SolsaDex.EDM;
     /// <summary>
     /// DomainService for Beltaro.POS9502.BO.LjEtlMonitorRetaguarda.

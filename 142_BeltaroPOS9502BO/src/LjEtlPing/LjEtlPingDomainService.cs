@@ -18,6 +18,7 @@ using PARAMETROS = Beltaro.POS9502.EDM.PARAMETROS;
 
 namespace Beltaro.POS9502.BO.LjEtlPing
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	#region DomainService
 	[EnableClientAccess()]
 	[LjEtlPingDomainServiceCustomAuthorization]
