@@ -450,7 +450,7 @@ namespace Beltaro.POS9502.BO.LjEtlPing
 					   ValorAtual = t0.VALOR_ATUAL,
 					   ValorDefault = t0.VALOR_DEFAULT,
 					   ParametrosLojaList = from t1 in 
-											base.ObjectContext.PARAMETROS_LOJA
+											this.ObjectContext.PARAMETROS_LOJA
 											// INÍCIO FILTROS JOIN ONE-TO-MANY
 											where (t1.PARAMETRO == t0.PARAMETRO)
 											// FIM FILTROS JOIN ONE-TO-MANY
@@ -680,7 +680,7 @@ namespace Beltaro.POS9502.BO.LjEtlPing
 					   ValorAtual = entity0.VALOR_ATUAL,
 					   ValorDefault = entity0.VALOR_DEFAULT,
 					   ParametrosLojaList = from it in 
-											base.ObjectContext.PARAMETROS_LOJA
+											this.ObjectContext.PARAMETROS_LOJA
 											// INÍCIO FILTROS JOIN ONE-TO-MANY
 											where (it.PARAMETRO == entity0.PARAMETRO)
 											// FIM FILTROS JOIN ONE-TO-MANY
