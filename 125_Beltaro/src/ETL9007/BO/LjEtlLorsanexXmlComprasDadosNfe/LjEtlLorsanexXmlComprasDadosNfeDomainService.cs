@@ -414,7 +414,7 @@ var result = from entity in this.ObjectContext.LORSANEX_XML_COMPRAS_DADOS_NFE
 
 			// The second argument is false here and true in the NoAssociations variant. That flag
 			// is the only difference between the two queries.
-			LorsanexXmlComprasDadosNfe.OnSearching(ref result, false, null);
+			LorsanexXmlComprasDadosNfe.OnSearching(ref result, false, new List<EntitySearch>());
 
 			return result;
 		}
@@ -457,7 +457,7 @@ var result = from entity in this.ObjectContext.LORSANEX_XML_COMPRAS_DADOS_NFE
 				TabelaRep = "LORSANEX_XML_COMPRAS_DADOS_NFE",
              };
 
-			LorsanexXmlComprasDadosNfe.OnSearching(ref result, true, null);
+			LorsanexXmlComprasDadosNfe.OnSearching(ref result, true, new List<EntitySearch>());
 
 			return result;
 		}
