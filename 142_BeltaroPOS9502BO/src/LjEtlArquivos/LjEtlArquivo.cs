@@ -1054,7 +1054,7 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
         /// </summary>
         public Dictionary<string, string> GetProcessadoValues()
         {
-            return DmvStatusProcessamento.GetValues();
+            return Beltaro.POS9502.BO.Domains.DmvStatusProcessamento.GetValues();
         }
 
         private Beltaro.Tools.VisualStateRule _VersaoStateRule;

@@ -461,7 +461,7 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
             arquivos.Add(new LjEtlArquivo());
 
             arquivos[0].LjEtlProcessoList = new List<LjEtlProcesso>();
-            arquivos[0].LjEtlProcessoList.Add(new LjEtlProcesso());
+            ((List<LjEtlProcesso>)arquivos[0].LjEtlProcessoList).Add(new LjEtlProcesso());
 
             return arquivos;
         }

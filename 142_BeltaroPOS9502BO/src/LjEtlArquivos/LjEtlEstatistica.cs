@@ -302,7 +302,7 @@ namespace Beltaro.POS9502.BO.LjEtlArquivos
                 // LJ_ETL_ESTATISTICA EDM class.
                 lJ_ETL_ESTATISTICAMetaDataMap = new EdmEntityMetaData { 
                                    CheckExistence = false,
-                                   EdmEntityType = typeof(LJ_ETL_ESTATISTICA),
+                                   EdmEntityType = typeof(SolsaDex.EDM.LJ_ETL_ESTATISTICA),
                                    QualifiedEntitySetName = "ETL.LJ_ETL_ESTATISTICA"
                 }; 
                  metaDataMaps.Add(lJ_ETL_ESTATISTICAMetaDataMap);
