@@ -128,7 +128,7 @@ namespace SolsaDex.Tools.Compression
                                              string password)
         {
 
-            using (ZipFile zip = ZipFile.Read(compressedSource))
+            using (ZipFile zip = ZipFile.Read(new MemoryStream(compressedSource)))
             {
                 if (!string.IsNullOrEmpty(password))
                 {
@@ -146,7 +146,7 @@ namespace SolsaDex.Tools.Compression
         public static string DescompressToXml(string compressedSource)
             {
 
-                using (ZipFile zip = ZipFile.Read(System.Text.Encoding.Default.GetBytes(compressedSource)))
+                using (ZipFile zip = ZipFile.Read(new MemoryStream(System.Text.Encoding.Default.GetBytes(compressedSource))))
                 {
                     using (MemoryStream result = new MemoryStream())
                     {
@@ -163,7 +163,7 @@ namespace SolsaDex.Tools.Compression
             /// <param name="compressedSource">Dados comprimidos</param>
         public static byte[] DescompressToByte(string compressedSource)
             {
-                using (ZipFile zip = ZipFile.Read(System.Text.Encoding.Default.GetBytes(compressedSource)))
+                using (ZipFile zip = ZipFile.Read(new MemoryStream(System.Text.Encoding.Default.GetBytes(compressedSource))))
                 {
                     using (MemoryStream result = new MemoryStream())
                     {
