@@ -231,6 +231,18 @@ namespace Beltaro.POS9502.BO.LjEtlApi
             set { this._TotalRegistrosArquivo = value; }
         }
 
+        [DataMember(Name = "IdEtlTipoComponente", EmitDefaultValue = true)]
+        [Display(AutoGenerateField = true, Description = "", GroupName = "", Name = "", Order = 0, ResourceType = null)]
+        [Editable(true)]
+        [XmlAttribute()]
+        public short IdEtlTipoComponente { get; set; }
+
+        [DataMember(Name = "Versao", EmitDefaultValue = true)]
+        [Display(AutoGenerateField = true, Description = "", GroupName = "", Name = "", Order = 0, ResourceType = null)]
+        [Editable(true)]
+        [XmlAttribute()]
+        public string Versao { get; set; }
+
         #endregion
     }
 }
