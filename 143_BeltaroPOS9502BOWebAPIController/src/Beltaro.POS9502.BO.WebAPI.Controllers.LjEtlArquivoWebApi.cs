@@ -10,7 +10,7 @@ using System.Web.Http;
 namespace Beltaro.POS9502.BO.WebAPI.Controllers
 {
     [RoutePrefix("api/LjEtlArquivoWebApi")]
-    public class LjEtlArquivoWebApiController : ApiController
+    public partial class LjEtlArquivoWebApiController : ApiController
     {
         [POST("GetLjEtlArquivo")]
         [HttpPost]
@@ -34,13 +34,13 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
                 // Each condition is a Field, Operator, Value triple, and conditions are joined by
                 // a Compositor, so this order must be kept when adding terms.
-                es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compositor, "&&"));
+                es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 
                 es.Expressions.Add(new EntitySearchExpression("Field", "Versao"));
                 es.Expressions.Add(new EntitySearchExpression("Operator", "=="));
                 es.Expressions.Add(new EntitySearchExpression("Value", parametrosEntrada.Versao));
 
-                es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compositor, "&&"));
+                es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 
                 es.Expressions.Add(new EntitySearchExpression("Field", "Prioridade"));
                 es.Expressions.Add(new EntitySearchExpression("Operator", "=="));
@@ -50,7 +50,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                 // used as a prefix, so "AB" matches every DescEad starting with "AB".
                 if ((parametrosEntrada.ExistsProperty("Bo")) && (!ObjectExtension.IsNullOrEmpty(parametrosEntrada.Bo)))
                 {
-                    es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compositor, "&&"));
+                    es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                     es.Expressions.Add(new EntitySearchExpression("Field", "DescEad"));
                     es.Expressions.Add(new EntitySearchExpression("Operator", "like"));
                     es.Expressions.Add(new EntitySearchExpression("Value", string.Format("{0}%", parametrosEntrada.Bo)));
@@ -83,17 +83,17 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         // leave a dangling "&&" in the search.
                         if (pkEtlArquivoList.Count > 0)
                         {
-                            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compositor, "&&"));
+                            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                             // Each processed id adds one "!=" clause joined by "&&", all inside
                             // parentheses so they group as one term after the earlier conditions.
                             // With ids 5 and 9 the tail reads (IdEtlArquivo != 5 && IdEtlArquivo
                             // != 9), and the filter grows with every processed row.
-                            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compositor, "("));
+                            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
 
                             int nextIndex = 0;
                             foreach (var idEtlArquivo in pkEtlArquivoList)
                             {
-                                if (nextIndex > 0) es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compositor, "&&"));
+                                if (nextIndex > 0) es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 
                                 es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEtlArquivo"));
                                 es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "!="));
@@ -101,7 +101,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
                                 nextIndex++;
                             }
-                            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compositor, ")"));
+                            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                         }
                     }
                 }

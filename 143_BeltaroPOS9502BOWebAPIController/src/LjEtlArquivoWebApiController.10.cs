@@ -8,38 +8,7 @@ using SolsaDex.Tools.Serialization;
 using Beltaro.ETL9001.BO.LjEtlCestNcm;
 using Beltaro.Data;
 using SolsaDex.Tools.Compression;
-using Beltaro.TCS0101.BO.LxPos;
 using System.Collections.Generic;
-using Beltaro.ETL9001.BO.LjEtlProduto;
-using Beltaro.ETL9001.BO.LjEtlPosicaoEstoque;
-using Beltaro.ETL9001.BO.LjEtlOperacao;
-using Beltaro.ETL9001.BO.LjEtlSituacaoTributaria;
-using Beltaro.ETL9001.BO.LjEtlVendedor;
-using Beltaro.ETL9001.BO.LjEtlCliente;
-using Beltaro.ETL9001.BO.LjEtlCondicaoPagamento;
-using Beltaro.ETL9001.BO.LjEtlFormaPagamento;
-using Beltaro.ETL9001.BO.LjEtlRoteiro;
-using Beltaro.ETL9001.BO.LjEtlEstabelecimentoDefault;
-using Beltaro.ETL9001.BO.LjEtlPerfilOferta;
-using Beltaro.ETL9001.BO.LjEtlDadosFiscaisSintegra;
-using Beltaro.ETL9001.BO.LjEtlObservacoesFiscaisSintegra;
-using Beltaro.ETL9001.BO.LjEtlLojaOperacao;
-using Beltaro.ETL9001.BO.LjEtlBomba;
-using Beltaro.ETL9001.BO.LjEtlTurno;
-using Beltaro.ETL9001.BO.LjEtlPOS1606;
-using Beltaro.ETL9001.BO.LjEtlTriggerLxEcf;
-using Beltaro.ETL9001.BO.LjEtlControlesAcesso;
-using Beltaro.ETL9001.BO.LjEtlIntegracaoDarf;
-using Beltaro.ETL9001.BO.LjEtlLancamentoContador;
-using Beltaro.ETL9001.BO.LjEtlConfiguracaoContador;
-using Beltaro.ETL9001.BO.LjEtlAbastecimento;
-using Beltaro.ETL9001.BO.LjEtlNFCE;
-using Beltaro.ETL9001.BO.LxPos;
-using Beltaro.ETL9001.BO.LjEtlQRCodePosto;
-using Beltaro.Tools.Extensions;
-using Beltaro.ETL9001.BO.LjEtlNotasFiscais;
-using Beltaro.ETL9001.BO.LjEtlPostoConfiguracao;
-using Beltaro.ETL9001.BO.LjEtlConfiguracaoLoja;
 
 namespace Beltaro.POS9502.BO.WebAPI.Controllers
 {
@@ -103,11 +72,11 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
                             var ws = string.Join(", ", QueryId.Select(sl => sl));
 
-                            actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OpenParentheses, "("));
-                            actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "Id"));
+                            actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                            actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Id"));
                             actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                             actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, ws.ToString()));
-                            actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OpenParentheses, ")"));
+                            actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                             actualEntitySearchs.Add(actualEntitySearch);
 
@@ -125,12 +94,12 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                                 // "&&", so all filters must match.
                                 if (actualEntitySearch.Expressions.Count() > 0)
                                 {
-                                    actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OpenParentheses, "&&"));
+                                    actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                                 }
 
-                                actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OpenParentheses, "("));
+                                actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
 
-                                actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, filter.PropertyName));
+                                actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filter.PropertyName));
 
                                 // DataParaTransferencia matches records on or after the given
                                 // date. A value that does not parse as a date throws and ends in
@@ -150,7 +119,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
                                 }
 
-                                actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OpenParentheses, ")"));
+                                actualEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                             }
 
                             actualEntitySearchs.Add(actualEntitySearch);

@@ -5,6 +5,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
     using System.Linq;
     using System.Web;
     using System.Web.Http;
+    using AttributeRouting.Web.Http;
     using Beltaro.POS9502.BO.LjEtlApi;
     using Beltaro.Tools;
 using System.Text;

@@ -7,18 +7,14 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
     using System.Web.Http;
     using AttributeRouting.Web.Http;
     using Beltaro.Data;
-    using Beltaro.POS9502.BO.BalancoTempoReal;
-    using Beltaro.POS9502.BO.LjEtlArquivo;
     using Beltaro.POS9502.BO.LjEtlPing;
     using Beltaro.POS9502.BO.LjEtlVersaoLoja;
-    using Beltaro.TCS0101.BO.LjTcsLoja;
     using Beltaro.Tools;
     using SolsaDex.Tools;
 
     /// <summary>
     /// LjEtlArquivoWebApiController
     /// </summary>
-    [RoutePrefix("api/LjEtlArquivoWebApi")]
     public partial class LjEtlArquivoWebApiController : ApiController
     {
         /// <summary>Submits the parameters.</summary>

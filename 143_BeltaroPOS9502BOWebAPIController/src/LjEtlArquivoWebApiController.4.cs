@@ -8,16 +8,12 @@ using AttributeRouting.Web.Http;
 using Beltaro.POS9502.BO.LjEtlApi;
 using Beltaro.Tools;
 using System.Data.Entity;
-using Beltaro.POS9502.BO.Base;
 using Beltaro.ETL9001.BO.LjEtlEstoqueProdutos;
 using Beltaro.Data;
 using Beltaro.ETL9001.BO.LjEtlProdutos;
 using System.Globalization;
-using Beltaro.Tools.CollectionManager;
 using SolsaDex.Tools.Serialization;
 using SolsaDex.Tools.Compression;
-using Beltaro.Tools.DatabaseManager;
-using Beltaro.Tools.DataAccess;
 
 namespace Beltaro.POS9502.BO.WebAPI.Controllers
 {
@@ -64,15 +60,15 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         var valoresProdutos = String.Join(", ", parametrosCarga.EntityFilters.Where(s => s.PropertyName == "Produto").Select(s => s.PropertyValue).ToList());
                         var clausulaVariavelProdutos = parametrosCarga.EntityFilters.Where(s => s.PropertyName == "ClausulaVariavelProdutos").FirstOrDefault();
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Symbol, "("));
+                            new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Property, "Produto"));
+                            new EntitySearchExpression(EntitySearchExpressionName.Field, "Produto"));
                         queryProduto.Expressions.Add(
                             new EntitySearchExpression(EntitySearchExpressionName.Operator, valoresProdutos.ToString().LastIndexOf("%") > 0 ? "like" : "In"));
                         queryProduto.Expressions.Add(
                             new EntitySearchExpression(EntitySearchExpressionName.Value, valoresProdutos.ToString()));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Symbol, ")"));
+                            new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                         // A single branch is quoted, e.g. "\"12\"". When Filiais has entries they
                         // are joined as given without added quotes, e.g. "12, 15", so callers must
@@ -84,17 +80,17 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         }
 
                         queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Symbol, "&&"));
+                                new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Symbol, "("));
+                            new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Property, "Filial"));
+                            new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
                         queryProduto.Expressions.Add(
                             new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                         queryProduto.Expressions.Add(
                             new EntitySearchExpression(EntitySearchExpressionName.Value, valoresFiliaisProdutos));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Symbol, ")"));
+                            new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                         
                         queryProdutos.Add(queryProduto);
                         query = SerializationManager<List<EntitySearch>>.ObjectToString(queryProdutos);
@@ -110,15 +106,15 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         var clausulaVariavelBarras = parametrosCarga.EntityFilters.Where(s => s.PropertyName == "ClausulaVariavelBarras").FirstOrDefault();
 
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Symbol, "("));
+                            new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Property, "CodigoBarra"));
+                            new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoBarra"));
                         queryProduto.Expressions.Add(
                             new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                         queryProduto.Expressions.Add(
                             new EntitySearchExpression(EntitySearchExpressionName.Value, valoresBarras.ToString()));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Symbol, ")"));
+                            new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                         queryProdutos.Add(queryProduto);
 
                         query = SerializationManager<List<EntitySearch>>.ObjectToString(queryProdutos);
@@ -146,15 +142,15 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         if (codigosBarra.Any())
                         {
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Symbol, "("));
+                                new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Property, "Produto"));
+                                new EntitySearchExpression(EntitySearchExpressionName.Field, "Produto"));
                             queryProduto.Expressions.Add(
                                 new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                             queryProduto.Expressions.Add(
                                 new EntitySearchExpression(EntitySearchExpressionName.Value, String.Join(", ", codigosBarra.Select(s => s).ToList())));
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Symbol, ")"));
+                                new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                             String valoresFiliaisBarras = "\"" + parametrosCarga.Filial + "\"";
                             if (parametrosCarga.Filiais.Any())
@@ -163,17 +159,17 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             }
 
                             queryProduto.Expressions.Add(
-                                    new EntitySearchExpression(EntitySearchExpressionName.Symbol, "&&"));
+                                    new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Symbol, "("));
+                                new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Property, "Filial"));
+                                new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
                             queryProduto.Expressions.Add(
                                 new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                             queryProduto.Expressions.Add(
                                 new EntitySearchExpression(EntitySearchExpressionName.Value, valoresFiliaisBarras));
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Symbol, ")"));
+                                new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                             queryProdutos.Add(queryProduto);
                             query = SerializationManager<List<EntitySearch>>.ObjectToString(queryProdutos);
@@ -192,13 +188,13 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             if (queryProduto.Expressions.Count() > 0)
                             {
                                 queryProduto.Expressions.Add(
-                                    new EntitySearchExpression(EntitySearchExpressionName.Symbol, "&&"));
+                                    new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                             }
 
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Symbol, "("));
+                                new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Property, entityFilter.PropertyName));
+                                new EntitySearchExpression(EntitySearchExpressionName.Field, entityFilter.PropertyName));
                             // DataParaTransferencia is parsed as a pt-BR date (day/month/year) and
                             // matched with ">=". Any other filter uses equality on its string
                             // value. An unparsable date throws and ends up in MensagemErro.
@@ -218,7 +214,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                                     new EntitySearchExpression(EntitySearchExpressionName.Value, entityFilter.PropertyValue.ToString()));
                             }
                             queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Symbol, ")"));
+                                new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                         }
 
@@ -231,17 +227,17 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         // The branch condition is always added last. In this branch it follows at
                         // least one filter condition, so the leading "&&" has a left side.
                         queryProduto.Expressions.Add(
-                                new EntitySearchExpression(EntitySearchExpressionName.Symbol, "&&"));
+                                new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Symbol, "("));
+                            new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Property, "Filial"));
+                            new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
                         queryProduto.Expressions.Add(
                             new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                         queryProduto.Expressions.Add(
                             new EntitySearchExpression(EntitySearchExpressionName.Value, valoresFiliaisTodos));
                         queryProduto.Expressions.Add(
-                            new EntitySearchExpression(EntitySearchExpressionName.Symbol, ")"));
+                            new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                         queryProdutos.Add(queryProduto);
 

@@ -2,17 +2,11 @@ using AttributeRouting.Web.Http;
 using Beltaro.Data;
 using SolsaDex.EDM;
 using Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd;
-using Beltaro.ETL9001.BO.LjEtlEitens;
 using Beltaro.ETL9001.BO.LjEtlEstoqueProdutos;
-using Beltaro.ETL9001.BO.LjEtlProduto;
-using Beltaro.ETL9001.BO.LjEtlTransf;
 using Beltaro.POS9502.BO.LjEtlApi;
-using Beltaro.TCS0101.BO.BtbOpenAPI;
 using Beltaro.Tools;
 using SolsaDex.Tools.Compression;
-using SolsaDex.Tools.FileIO;
 using SolsaDex.Tools.Serialization;
-using ProdutoBase;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -57,7 +51,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         var CpfCgcIn = string.Join(", ", parametrosCarga.EntityFilters.Where(f => f.PropertyName == "CpfCgc").Select(f => f.PropertyValue));
 
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "("));
-                        filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CpfCgc"));
+                        filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CpfCgc"));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Boolean, CpfCgcIn.ToString().LastIndexOf("%") > 0 ? "like" : "In"));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, CpfCgcIn.ToString()));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ")"));
@@ -69,7 +63,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "&&"));
 
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "("));
-                        filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Filial"));
+                        filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Boolean, "In"));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, strFilial));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ")"));
@@ -90,7 +84,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
 
                             filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "("));
-                            filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, clientesVarejo.PropertyName));
+                            filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, clientesVarejo.PropertyName));
                             if (clientesVarejo.PropertyName.Equals("DataParaTransferencia"))
                             {
                                 CultureInfo culture = new CultureInfo("pt-BR");
@@ -114,7 +108,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "&&"));
 
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "("));
-                        filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Filial"));
+                        filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Boolean, "In"));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, strFilial));
                         filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ")"));

@@ -14,7 +14,6 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
     using SolsaDex.Tools.Serialization;
     using SolsaDex.Tools.Compression;
 
-    [RoutePrefix("api/LjEtlArquivoWebApi")]
     public partial class LjEtlArquivoWebApiController : ApiController
     {
         [POST("SolicitaCargaPrecoFilial")]
@@ -52,20 +51,20 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         var produtos = String.Join(", ", parametrosCarga.EntityFilters.Where(l => l.PropertyName.Equals("COD_PRODUTO")).Select(l => l.PropertyValue));
                         var propertyFilial = parametrosCarga.EntityFilters.Where(l => l.PropertyName.Equals("FILIAL")).FirstOrDefault();
 
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "("));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Produto"));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "In"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Produto"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                         entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, produtos.ToString()));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, ")"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "&&"));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "("));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Filial"));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "=="));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                         // The branch always comes from parametrosCarga.Filial, even if a FILIAL
                         // entry is present among the filters.
                         entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, parametrosCarga.Filial));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, ")"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                         entitySearches.Add(entitySearch);
 
@@ -84,11 +83,11 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
                             var propertyFilial = parametrosCarga.EntityFilters.Where(l => l.PropertyName.Equals("FILIAL")).FirstOrDefault();
 
-                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "("));
-                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodigoBarra"));
-                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "In"));
+                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoBarra"));
+                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                             entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, eans.ToString()));
-                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, ")"));
+                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                             entitySearches.Add(entitySearch);
 
@@ -100,7 +99,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
                                 // Several barcodes can belong to one product, so product codes are
                                 // deduplicated before building the In list.
-                                caacheGrupoEconomico = etl03ProdutosBarra.Select(l => l.PRODUTO).Distinct().ToList();
+                                caacheGrupoEconomico = etl03ProdutosBarra.Select(l => l.Produto).Distinct().ToList();
                             }
 
                             // The barcode search object is reused for the price query, so its
@@ -115,17 +114,17 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             // success.
                             if (caacheGrupoEconomico.Any())
                             {
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "("));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Produto"));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "In"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Produto"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                                 entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, string.Join(", ", caacheGrupoEconomico.Select(l => l))));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, ")"));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "&&"));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "("));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Filial"));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "=="));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                                 entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, parametrosCarga.Filial));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, ")"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 
                                 entitySearches.Add(entitySearch);
 
@@ -145,27 +144,27 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             {
                                 if (entitySearch.Expressions.Count() > 0)
                                 {
-                                    entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "&&"));
+                                    entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                                 }
 
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "("));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, filter.PropertyName));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filter.PropertyName));
 
                                 // DataParaTransferencia is compared with >= as a date, so rows
                                 // changed on or after that moment are picked up. A value that
                                 // cannot be parsed throws and fails the whole request.
                                 if (filter.PropertyName.Equals("DataParaTransferencia"))
                                 {
-                                    entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ">="));
+                                    entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ">="));
                                     entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, Convert.ToDateTime(filter.PropertyValue.ToString())));
                                 }
                                 else
                                 {
-                                    entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "=="));
+                                    entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                                     entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, filter.PropertyValue.ToString()));
                                 }
 
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, ")"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                             }
 
                             // The branch clause is added only when the caller sent no FILIAL
@@ -173,12 +172,12 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             // in this path.
                             if (!parametrosCarga.EntityFilters.Any(l => l.PropertyName.Equals("FILIAL")))
                             {
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "&&"));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, "("));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Filial"));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "=="));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                                 entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, parametrosCarga.Filial));
-                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Bracket, ")"));
+                                entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                             }
 
                             entitySearches.Add(entitySearch);
@@ -202,8 +201,8 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         // for every row instead of being rebuilt per product.
                         var entitySearchDetails = new EntitySearch("Exporting");
 
-                        entitySearchDetails.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CARGA"));
-                        entitySearchDetails.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "=="));
+                        entitySearchDetails.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CARGA"));
+                        entitySearchDetails.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                         entitySearchDetails.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, true));
                         entitySearchesDetails.Add(entitySearchDetails);
 

@@ -15,7 +15,6 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 	using System.Web.Http;
 	using Beltaro.POS9502.BO.LjEtlApi;
 
-	[RoutePrefix("api/LjEtlArquivoWebApi")]
 	public partial class LjEtlArquivoWebApiController : ApiController
 	{
 		[HttpPost]

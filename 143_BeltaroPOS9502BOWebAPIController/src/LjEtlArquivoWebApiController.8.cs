@@ -1,7 +1,7 @@
 using AttributeRouting.Web.Http;
 using Beltaro.Data;
 using Beltaro.POS9502.BO.LjEtlApi;
-using Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe;
+using Beltaro.ETL9007.BO.LjEtlLorsanexXmlComprasDadosNfe;
 using Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas;
 using Beltaro.Tools;
 using SolsaDex.Tools.Compression;
@@ -49,9 +49,9 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         // groups, so all filters must match. Two filters give ( A == x ) && ( B ==
                         // y ).
                         if (entitySearch.Expressions.Count() > 0)
-                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, filter.PropertyName));
+                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "&&"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "("));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filter.PropertyName));
                         // DataParaTransferencia is compared with >= as a lower bound, while every
                         // other property uses equality. A value that cannot be converted to a date
                         // throws and is reported through the catch block.
@@ -65,7 +65,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                             entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, filter.PropertyValue.ToString()));
                         }
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ")"));
                     }
                     entitySearches.Add(entitySearch);
                     jSonFilters = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearches);
@@ -78,7 +78,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             {
                                 Expressions =
                                 {
-                                    new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CARGA"),
+                                    new EntitySearchExpression(EntitySearchExpressionName.Field, "CARGA"),
                                     new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="),
                                     new EntitySearchExpression(EntitySearchExpressionName.Value, true)
                                 }
@@ -219,9 +219,9 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         // Filters are combined the same way as for transit receipts: each one in
                         // parentheses, joined by "&&".
                         if (entitySearch.Expressions.Count() > 0)
-                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, filter.PropertyName));
+                            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "&&"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "("));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filter.PropertyName));
                         // DataParaTransferencia is again a >= lower bound, and all other
                         // properties use equality.
                         if (filter.PropertyName.Equals("DataParaTransferencia"))
@@ -234,7 +234,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                             entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, filter.PropertyValue.ToString()));
                         }
-                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                        entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ")"));
                     }
                     entitySearches.Add(entitySearch);
                     jSonFilters = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearches);

@@ -49,11 +49,11 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         ids.AddRange(parametrosCarga.EntityFilters.Where(qr => qr.PropertyName == "Id").Select(sl => sl.PropertyValue.ToString()));
                         var idsConsulta = string.Join(", ", ids.Select(sl => sl));
 
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, "("));
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_NAME, "Id"));
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LOGICAL_OPERATOR, "In"));
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_VALUE, idsConsulta.ToString()));
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, ")"));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, "("));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "Id"));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "In"));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idsConsulta.ToString()));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, ")"));
                         entitySearchList.Add(entitySearch);
                         serializedEntitySearch = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(entitySearchList);
                     }
@@ -66,27 +66,27 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         {
                             if (entitySearch.Expressions.Count() > 0)
                             {
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, "&&"));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, "&&"));
                             }
 
-                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, "("));
-                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_NAME, filter.PropertyName));
+                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, "("));
+                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, filter.PropertyName));
                             
                             // "DataParaTransferencia" selects records from that date onward rather
                             // than on an exact match. A value that cannot be converted to a
                             // DateTime throws, and the exception is caught below.
                             if (filter.PropertyName.Equals("DataParaTransferencia"))
                             {
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LOGICAL_OPERATOR, ">="));
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_VALUE, Convert.ToDateTime(filter.PropertyValue.ToString())));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, ">="));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, Convert.ToDateTime(filter.PropertyValue.ToString())));
                             }
                             else
                             {
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LOGICAL_OPERATOR, "=="));
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_VALUE, filter.PropertyValue.ToString()));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, filter.PropertyValue.ToString()));
                             }
 
-                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, ")"));
+                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, ")"));
                         }
 
                         entitySearchList.Add(entitySearch);
@@ -242,11 +242,11 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         ids.AddRange(parametrosCarga.EntityFilters.Where(qr => qr.PropertyName == "Id").Select(sl => sl.PropertyValue.ToString()));
                         var idsConsulta = string.Join(", ", ids.Select(sl => sl));
 
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, "("));
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_NAME, "Id"));
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LOGICAL_OPERATOR, "In"));
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_VALUE, idsConsulta.ToString()));
-                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, ")"));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, "("));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "Id"));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "In"));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idsConsulta.ToString()));
+                        entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, ")"));
                         entitySearchList.Add(entitySearch);
                         serializedEntitySearch = Beltaro.Tools.SerializationManager<List<Beltaro.Tools.EntitySearch>>.ObjectToString(entitySearchList);
                     }
@@ -256,25 +256,25 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         {
                             if (entitySearch.Expressions.Count() > 0)
                             {
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, "&&"));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, "&&"));
                             }
 
-                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, "("));
-                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_NAME, filter.PropertyName));
+                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, "("));
+                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, filter.PropertyName));
 
                             // Only "DataParaTransferencia" is compared with ">=". All other
                             // properties are compared as strings with "==".
                             if (filter.PropertyName.Equals("DataParaTransferencia"))
                             {
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LOGICAL_OPERATOR, ">="));
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_VALUE, Convert.ToDateTime(filter.PropertyValue.ToString())));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, ">="));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, Convert.ToDateTime(filter.PropertyValue.ToString())));
                             }
                             else
                             {
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LOGICAL_OPERATOR, "=="));
-                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PROPERTY_VALUE, filter.PropertyValue.ToString()));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+                                entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, filter.PropertyValue.ToString()));
                             }
-                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.CLOSE_PARENTHESIS, ")"));
+                            entitySearch.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, ")"));
                         }
 
                         entitySearchList.Add(entitySearch);

@@ -10,8 +10,7 @@ using Beltaro.POS9502.BO.LjEtlApi;
 
 namespace Beltaro.POS9502.BO.WebAPI.Controllers
 {
-    [RoutePrefix("api/LjEtlArquivoWebApi")]
-    public class LjEtlArquivoWebApiController : ApiController
+    public partial class LjEtlArquivoWebApiController : ApiController
     {
         /// <summary>
         /// Retorna os arquivos da loja, com a informação se ele está ou não processado
@@ -40,17 +39,17 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                 search.Expressions.Add(new EntitySearchExpression("Field", "CodigoFilialFk"));
                 search.Expressions.Add(new EntitySearchExpression("Operator", "=="));
                 search.Expressions.Add(new EntitySearchExpression("Value", parametrosEntrada.CodigoLoja));
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.AndOperator, "&&"));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 
                 search.Expressions.Add(new EntitySearchExpression("Field", "IdEtlArquivo"));
                 search.Expressions.Add(new EntitySearchExpression("Operator", "=="));
                 search.Expressions.Add(new EntitySearchExpression("Value", parametrosEntrada.IdEtlArquivo));
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.AndOperator, "&&"));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 
                 search.Expressions.Add(new EntitySearchExpression("Field", "Versao"));
                 search.Expressions.Add(new EntitySearchExpression("Operator", "=="));
                 search.Expressions.Add(new EntitySearchExpression("Value", parametrosEntrada.Versao));
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.AndOperator, "&&"));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 
                 // The last condition gets no trailing "&&"; adding one would leave a dangling
                 // operator at the end of the chain.
