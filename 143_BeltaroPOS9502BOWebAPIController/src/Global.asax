@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Beltaro.POS9502.BO.WebAPI.WebApiApplication" Language="C#" %>
