@@ -5,8 +5,8 @@ using System.Runtime.Serialization;
 namespace SolsaDex.Tools.Serialization
 {
     /// <summary>
-    /// Seletor de substitutos do BinarySerializer: um tipo que não é marcado como serializável é gravado e lido
-    /// pelos seus campos, de modo que qualquer objeto possa ir para o array de bytes.
+    /// Seletor de substitutos do BinarySerializer: um tipo que não é marcado como serializável (ele ou um tipo base)
+    /// é gravado e lido pelos seus campos, de modo que qualquer objeto possa ir para o array de bytes.
     /// </summary>
     public class BinarySerializerHelper : ISurrogateSelector, ISerializationSurrogate
     {
@@ -15,7 +15,16 @@ namespace SolsaDex.Tools.Serialization
         /// <summary>Indica se o objeto (e o seu tipo) é serializável sem substituto.</summary>
         public static bool IsSerializable(object source)
         {
-            return source == null || source.GetType().IsSerializable;
+            return source == null || IsSerializableType(source.GetType());
+        }
+
+        // The formatter needs the type and every base type marked serializable.
+        private static bool IsSerializableType(Type type)
+        {
+            for (; type != null && type != typeof(object); type = type.BaseType)
+                if (!type.IsSerializable)
+                    return false;
+            return true;
         }
 
         public void ChainSelector(ISurrogateSelector selector)
@@ -30,7 +39,7 @@ namespace SolsaDex.Tools.Serialization
 
         public ISerializationSurrogate GetSurrogate(Type type, StreamingContext context, out ISurrogateSelector selector)
         {
-            if (!type.IsSerializable && !type.IsInterface && !typeof(Delegate).IsAssignableFrom(type))
+            if (!IsSerializableType(type) && !type.IsInterface && !typeof(Delegate).IsAssignableFrom(type))
             {
                 selector = this;
                 return this;
