@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using Backend.Tests.SmallPrograms;
+using Beltaro.POS9502.BO.LjEtlApi;
+using Beltaro.POS9502.BO.WebAPI.Client.Controllers;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The store load-file Web API (143) served by the IIS stand-in from a copy of its site, on SQLite databases made
+    /// from the models' SQL, called through its client (144) as the stores call it.
+    /// </summary>
+    public class StoreLoadFileApiTests
+    {
+        static string NewSite()
+        {
+            var site = MonoProgram.NewFolder();
+            Copy(Path.Combine(MonoProgram.RepoDirectory, "143_BeltaroPOS9502BOWebAPIController", "bin", "Debug"), site);
+            Execute(site, "ETL.db", "SolsaDex.EDM.sql",
+                // Product packages go to the stores ten a file, NCM packages one a file.
+                "INSERT INTO LJ_LX_ETL_TIPO (DESC_ETL_TIPO, EXCLUI_PROCESSO_CONCLUIDO, ID_ETL_TIPO, INATIVO, ORIGEM, DESC_EAD, DESC_EAD_DESTINO, INDICA_SOMENTE_MASTER, " +
+                "IND_SOMENTE_ENTIDADE_PRINCIPAL, INICIO_PROCESSAMENTO_LOTE, FIM_PROCESSAMENTO_LOTE, UTILIZA_LOTE, TOTAL_REGISTROS_ARQUIVO) VALUES " +
+                "('PRODUTOS', 0, 151, 0, 2, 'Produtos', 'ProdutosLoja', 0, 0, 0, 0, 0, 10), ('NCM', 0, 296, 0, 2, 'TabelaLxNcm', 'TabelaLxNcm', 0, 0, 0, 0, 0, 1)",
+                "INSERT INTO LJ_ETL_ARQUIVO (ID_ETL_TIPO, CODIGO_FILIAL_FK, ID_ETL_ARQUIVO, DATA_HORA_CRIACAO, XML_ARQUIVO, PROCESSADO, VERSAO, PREFIXO_ERP_ORIGEM, PRIORIDADE, QTDE_REGISTROS) VALUES " +
+                "(151, '000001', 101, '2026-01-01 10:00:00', '<produtos/>', 1, '3.1', 'LX', 0, 5), (151, '000002', 102, '2026-01-01 10:00:00', '<produtos/>', 1, '3.1', 'LX', 0, 5)");
+            Execute(site, "POS9502.db", "Beltaro.POS9502.EDM.sql");
+            Execute(site, "POS9522.db", "Beltaro.POS9522.EDM.sql",
+                "INSERT INTO TABELA_LX_NCM (ID, CODIGO_NCM, DESCRICAO, DATA_PARA_TRANSFERENCIA) VALUES " +
+                "(7, '22021000', 'Agua', '2026-03-01 00:00:00'), (8, '22029000', 'Refrigerante', '2026-03-02 00:00:00'), (9, '09012100', 'Cafe', '2025-01-01 00:00:00')");
+            return site;
+        }
+
+        static void Execute(string site, string database, string model, params string[] sql)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(site, database)))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(site, "bin", "Model", model)));
+                foreach (var text in sql)
+                    Execute(connection, text);
+            }
+        }
+
+        static void Execute(SQLiteConnection connection, string sql)
+        {
+            using (var command = new SQLiteCommand(sql, connection))
+                command.ExecuteNonQuery();
+        }
+
+        static List<object[]> Rows(string site, string database, string sql)
+        {
+            var rows = new List<object[]>();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(site, database)))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                    {
+                        var row = new object[reader.FieldCount];
+                        reader.GetValues(row);
+                        rows.Add(row);
+                    }
+            }
+            return rows;
+        }
+
+        static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (var file in Directory.GetFiles(from))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (var folder in Directory.GetDirectories(from))
+                Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
+        }
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        // Serves the site on a free port while the action runs.
+        static void WithSite(string site, Action<int> action)
+        {
+            var port = FreePort();
+            var host = Process.Start(new ProcessStartInfo("mono",
+                "\"" + Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + site + "\" " + port)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                WorkingDirectory = site
+            });
+            try
+            {
+                Assert.True(host.StandardOutput.ReadLineAsync().Wait(60000), "the IIS stand-in did not start"); // "Servindo ..." once it listens
+                action(port);
+            }
+            finally
+            {
+                if (!host.HasExited) host.Kill();
+                host.WaitForExit(10000);
+                host.Dispose();
+            }
+        }
+
+        [Fact]
+        public void GivesTheStoreItsTypesAndFilesTakesItsPackagesAndParametersAndSendsItTheNcmItAsksFor()
+        {
+            var site = NewSite();
+            WithSite(site, port =>
+            {
+                var api = new LjEtlArquivoWebApi(new Dictionary<string, string>(), "http://127.0.0.1:" + port + "/");
+
+                var types = api.GetLjLxEtlTipo();
+                Assert.True(types.Resultado, types.MensagemErro);
+                Assert.Equal(new short[] { 151, 296 }, new List<QueryResultTypes>(types.QueryResultTypesList).ConvertAll(t => t.IdEtlTipo).ToArray());
+
+                // The store's packages of its version, with their content.
+                var files = api.GetLjEtlArquivo(new QueryParametros { CodigoLoja = "000001", Versao = "3.1", ConteudoArquivo = true });
+                Assert.True(files.Resultado, files.MensagemErro);
+                var file = Assert.Single(files.QueryResultFilesList);
+                Assert.Equal(101, file.IdEtlArquivo);
+                Assert.Equal("<produtos/>", file.XmlArquivo);
+
+                // The store sends a package and a parameter of its own.
+                var sent = api.SubmitLjEtlArquivo(new SubmitLjEtlArquivoParametros
+                {
+                    CodigoLoja = "000001", IdEtlTipo = 30, ItemComprimido = Encoding.UTF8.GetBytes("<vendas/>"), Versao = "3.1", PrefixoErpOrigem = "LX", QtdeRegistros = 1
+                });
+                Assert.True(sent.Resultado, sent.MensagemErro);
+                var parameter = api.SubmitParametros(new SubmitParametros { CodigoLoja = "000001", Parametro = "ETL_VERSAO", DescParametro = "Versao do ETL", ValorAtual = "3.1" });
+                Assert.True(parameter.Resultado, parameter.MensagemErro);
+
+                // The store asks for the NCM changed since February: one package a row, as its type says.
+                var ncm = api.SolicitaCargaTabelaLxNcm(new ParametrosCarga
+                {
+                    CodigoLoja = "000001", Filial = "LOJA 1", IdEtlTipo = 296, Versao = "3.1", PrefixoErpOrigem = "LX", Prioridade = true,
+                    EntityFilters = new List<EntityFilter> { new EntityFilter { EntityName = "TabelaLxNcm", PropertyName = "DataParaTransferencia", PropertyValue = "2026-02-01" } }
+                });
+                Assert.True(ncm.Resultado, ncm.MensagemErro);
+                Assert.Equal(2, ((JArray)ncm.ResultObject).Count);
+            });
+
+            Assert.Equal(new[] { "30 000001 <vendas/> 1", "296 000001 1 1", "296 000001 1 1" },
+                Rows(site, "ETL.db", "SELECT ID_ETL_TIPO, CODIGO_FILIAL_FK, CASE ID_ETL_TIPO WHEN 30 THEN XML_ARQUIVO ELSE PRIORIDADE END, QTDE_REGISTROS FROM LJ_ETL_ARQUIVO " +
+                    "WHERE ID_ETL_ARQUIVO > 102 ORDER BY ID_ETL_ARQUIVO").ConvertAll(r => string.Join(" ", r)).ToArray());
+            Assert.Equal("3.1", Assert.Single(Rows(site, "POS9502.db", "SELECT VALOR_ATUAL FROM PARAMETROS_LOJA WHERE CODIGO_FILIAL = '000001' AND PARAMETRO = 'ETL_VERSAO'"))[0]);
+        }
+    }
+}
