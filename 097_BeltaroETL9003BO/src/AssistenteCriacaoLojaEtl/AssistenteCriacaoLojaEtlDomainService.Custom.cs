@@ -1,11 +1,9 @@
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
+using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;
-using Beltaro.Data.Exceptions;
-using Beltaro.Data.Model;
 using Beltaro.Tools;
-using Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.Resources;
 using System.Data.Entity;
 
 

@@ -2,15 +2,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Data;
-using Beltaro.Data.Exceptions;
-using Beltaro.Data.Model;
 using Beltaro.Tools;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.Resources;
 using System.ComponentModel;
 
 namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl

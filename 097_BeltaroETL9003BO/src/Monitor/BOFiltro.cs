@@ -306,8 +306,8 @@ namespace Beltaro.ETL9003.BO.Monitor
                     _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
-            // Queries are checked as AuthorizationType.Select on the Filtro entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.ETL9003.BO.Monitor.Filtro", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            // Queries are checked as AuthorizationType.Query on the Filtro entity key.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Filtro", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
             
             
          }
@@ -617,8 +617,8 @@ namespace Beltaro.ETL9003.BO.Monitor
                     _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
-            // Queries map to AuthorizationType.Select on the LjEtlArquivo entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            // Queries map to AuthorizationType.Query on the LjEtlArquivo entity key.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlArquivo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
             
             
          }
@@ -928,8 +928,8 @@ namespace Beltaro.ETL9003.BO.Monitor
                     _domainService = (authorizationContext.GetService(typeof(MonitorDomainService)) as MonitorDomainService);
                 }
             }
-            // Queries map to AuthorizationType.Select on the LjEtlEstatistica entity key.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Select, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            // Queries map to AuthorizationType.Query on the LjEtlEstatistica entity key.
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.LjEtlEstatistica", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
             
             
          }

@@ -7,8 +7,6 @@ namespace Beltaro.ETL9003.BO.Monitor
     using System.Xml.Serialization;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.EnumExtensions;
-    using Beltaro.Data.EntityFrameworkExtensions;
     using Beltaro.Tools;
 
     using SolsaDex.EDM;
@@ -34,8 +32,8 @@ namespace Beltaro.ETL9003.BO.Monitor
             }
 
             return _domainService == null
-                       ? LinxAutorization.ValidateAuthorization(AuthorizationType.QueryMethodAccess, "Linx.ETL9003.BO.Monitor.Filtro", ServiceHelper.GetHttpHeaders())
-                       : LinxAutorization.ValidateAuthorization(AuthorizationType.QueryMethodAccess, "Linx.ETL9003.BO.Monitor.Filtro", _domainService.Headers);
+                       ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Filtro", ServiceHelper.GetHttpHeaders())
+                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9003.BO.Monitor.Filtro", _domainService.Headers);
 
         }
 

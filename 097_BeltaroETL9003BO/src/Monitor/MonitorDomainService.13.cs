@@ -9,7 +9,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
-using Beltaro.Business.Tools.Event;
 using Beltaro.Data;
 using Beltaro.Tools;
 

@@ -6,11 +6,8 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Beltaro.Tools;
-using Beltaro.Tools.Model;
 using Beltaro.Data;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
-using Beltaro.Business.Tools.Rules;
 using MonitorNS = Beltaro.ETL9003.BO.Monitor;
 
 

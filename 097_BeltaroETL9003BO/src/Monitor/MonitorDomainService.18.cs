@@ -22,7 +22,7 @@ using System.Data.Objects.DataClasses;
 namespace Beltaro.ETL9003.BO.Monitor
 {
     public partial class MonitorDomainService 
-        : LinqToEntitiesDomainService<ETL.EDM.ETL>, IDataServiceContext
+        : LinqToEntitiesDomainService<SolsaDex.EDM.ETL>, IDataServiceContext
     {
         #region [GetPagedLjEtlMonitor]
         [Query(HasSideEffects = true)]

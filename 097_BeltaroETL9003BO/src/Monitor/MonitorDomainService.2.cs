@@ -10,6 +10,7 @@ namespace Beltaro.ETL9003.BO.Monitor {
     using System.Data.SqlClient;
     using Beltaro.Data;
     using System.Data.Objects;
+    using LookUpLojasVarejo = Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.LookUpLojasVarejo;
 
 
     public partial class MonitorDomainService : LinqToEntitiesDomainService<SolsaDex.EDM.ETL>, IDataServiceContext

@@ -13,9 +13,7 @@ namespace Beltaro.ETL9003.BO.Monitor
     using System.ServiceModel.DomainServices.Server;
 
     using Beltaro.Data;
-    using Beltaro.POS9502.EDM.Library;
     using Beltaro.Tools;
-    using Beltaro.Business.Tools.ETL;
     using LinqToEntitiesDomainService = System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<SolsaDex.EDM.ETL>;
     using Beltaro.Business.Tools;
     

@@ -18,14 +18,12 @@ namespace Beltaro.ETL9003.BO.Monitor
 
     using Beltaro.Business;
     using SolsaDex.EDM;
-    using PriviNia.EDM;
 
     using SND = System.ServiceModel.DomainServices.Hosting;
-    using VarejoDomainService = System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<PriviNia.EDM.Varejo>;
     using ETLDomainService = System.ServiceModel.DomainServices.EntityFramework.LinqToEntitiesDomainService<SolsaDex.EDM.ETL>;
     using SNS = System.ServiceModel.DomainServices.Server;
-    using PriviNia.EDM.Extensions;
     using Beltaro.ETL9003.BO.ParametrosLoja;
+    using LookUpLojasVarejo = Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.LookUpLojasVarejo;
 
     /// <summary>
     /// Classe particial que contém os métodos do Domínio MonitorDomainService.

@@ -6,25 +6,18 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
     using System.ComponentModel.DataAnnotations;
     using System.Data;
     using System.Linq;
-    using System.Linx.Utils;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.EdmExtensions;
-    using Beltaro.Data.EnumExtensions;
-    using Beltaro.Data.LinqExtensions;
-    using Beltaro.Data.ObjectExtension;
-    using Beltaro.Data.StringExtensions;
     using Beltaro.Tools;
     using System.Web;
-    using Beltaro.Data.StateConfigurator;
 
     using Beltaro.POS9502.EDM;
 
     /// <summary>
     /// Entity type ParametrosLoja
     /// </summary>
-        [LinxPublicationViewAttribute(PrimaryKeys="PARAMETROS_LOJA.CODIGO_FILIAL,PARAMETROS_LOJA.PARAMETRO", IsUpdatable=false, EdmName="Linx.POS9502.EDM.POS9502")]
+        [BeltaroPublicationViewAttribute(PrimaryKeys="PARAMETROS_LOJA.CODIGO_FILIAL,PARAMETROS_LOJA.PARAMETRO", IsUpdatable=false, EdmName="Beltaro.POS9502.EDM.POS9502")]
     [InjectClientsideCodeAttribute("GetIdentity", @"
             if (_codigoFilial == null) _codigoFilial =  String.Empty;
             if (_parametro == null) _parametro =  String.Empty;")]
@@ -59,15 +52,15 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
         #endregion
         #region "Properties"
 
-        [LinxPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.CODIGO_FILIAL")]
+        [BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.CODIGO_FILIAL")]
         [DataMember(IsRequired=true, Name="CodigoFilial", EmitDefaultValue=true)]
         [XmlAttribute()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [Display(@Name="Codigo Filial", @Description="", @Order=1, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [Key()]
         [RoundtripOriginal()]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
-        [LinxStringLength(6)]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroStringLength(6)]
         [FunctionalPoint("Precision[6:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[true];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[PARAMETROS_LOJA.CODIGO_FILIAL]")]
         public string CodigoFilial
         {
@@ -92,7 +85,7 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
         [Display(@Name="Data Para Transferencia", @Description="", @Order=2, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [RoundtripOriginal()]
         [FunctionalPoint("Precision[10:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[PARAMETROS_LOJA.DATA_PARA_TRANSFERENCIA]")]
-        [LinxPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.DATA_PARA_TRANSFERENCIA")]
+        [BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.DATA_PARA_TRANSFERENCIA")]
         public System.Nullable<System.DateTime> DataParaTransferencia
         {
             get
@@ -111,14 +104,14 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
         }
 
         [DataMember(IsRequired=true, Name="Parametro", EmitDefaultValue=true)]
-        [LinxPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.PARAMETRO")]
+        [BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.PARAMETRO")]
         [XmlAttribute()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [Display(@Name="Parametro", @Description="", @Order=3, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [Key()]
         [RoundtripOriginal()]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
-        [LinxStringLength(25)]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroStringLength(25)]
         [FunctionalPoint("Precision[25:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[true];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[PARAMETROS_LOJA.PARAMETRO]")]
         public string Parametro
         {
@@ -137,14 +130,14 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
             }
         }
 
-        [LinxRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
         [DataMember(IsRequired=true, Name="PermiteAlterarNaLoja", EmitDefaultValue=true)]
         [XmlAttribute()]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [Display(@Name="Permite Alterar Na Loja", @Description="", @Order=4, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [RoundtripOriginal()]
         [FunctionalPoint("Precision[0:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[CheckBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[PARAMETROS_LOJA.PERMITE_ALTERAR_NA_LOJA]")]
-        [LinxPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.PERMITE_ALTERAR_NA_LOJA")]
+        [BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.PERMITE_ALTERAR_NA_LOJA")]
         public bool PermiteAlterarNaLoja
         {
             get
@@ -167,10 +160,10 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
         [DataMember(IsRequired=true, Name="ValorAtual", EmitDefaultValue=true)]
         [Display(@Name="Valor Atual", @Description="", @Order=5, AutoGenerateField=true, GroupName="", ResourceType=null)]
         [RoundtripOriginal()]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
-        [LinxStringLength(100)]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroStringLength(100)]
         [FunctionalPoint("Precision[100:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[PARAMETROS_LOJA.VALOR_ATUAL]")]
-        [LinxPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.VALOR_ATUAL")]
+        [BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="PARAMETROS_LOJA.VALOR_ATUAL")]
         public string ValorAtual
         {
             get

@@ -9,8 +9,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Tools.Cache;
-using Beltaro.Tools.Encryption;
 using System.Runtime.Serialization;
 
 namespace Beltaro.ETL9003.BO.UploadCarga

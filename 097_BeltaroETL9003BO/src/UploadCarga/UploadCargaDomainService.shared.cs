@@ -1,7 +1,6 @@
 namespace Beltaro.ETL9003.BO.UploadCarga
 {
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.ETL9003.BO.UploadCarga.Resources;
 
     
     /// <summary>
