@@ -207,6 +207,14 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
+        /// Writes the object as SerializationManager does, for StringToObject to read back.
+        /// </summary>
+        public static string ObjectToString<T>(this T source)
+        {
+            return SerializationManager<T>.ObjectToString(source);
+        }
+
+        /// <summary>
         /// An empty sequence for null.
         /// </summary>
         public static IEnumerable<T> EmptyIfNull<T>(this IEnumerable<T> source)

@@ -66,16 +66,16 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
 		/// <summary>
 		/// Visual state holders are excluded from XML and data contract serialization.
 		/// </summary>
-		private global::Beltaro.Tools.VisualStateRule _AplicaStateRule = null;
+		private global::Beltaro.Tools.VisualStateRule _AplicaStateRule;
 
 		
-		private global::Beltaro.Tools.VisualStateRule _CodigoStateRule = null;
+		private global::Beltaro.Tools.VisualStateRule _CodigoStateRule;
 
 		
-		private global::Beltaro.Tools.VisualStateRule _DescEtlTipoStateRule = null;
+		private global::Beltaro.Tools.VisualStateRule _DescEtlTipoStateRule;
 
 		
-		private global::Beltaro.Tools.VisualStateRule _IdEtlTipoStateRule = null;
+		private global::Beltaro.Tools.VisualStateRule _IdEtlTipoStateRule;
 
 		#endregion
 					

@@ -65,13 +65,13 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
         /// Visual state holders stay out of both serializers. They only drive the UI through
         /// RaisePropertyChanged.
         /// </summary>
-        private global::Beltaro.Tools.VisualStateRule _CodigoStateRule = null;
+        private global::Beltaro.Tools.VisualStateRule _CodigoStateRule;
 
         
-        private global::Beltaro.Tools.VisualStateRule _CodigoFilialStateRule = null;
+        private global::Beltaro.Tools.VisualStateRule _CodigoFilialStateRule;
 
         
-        private global::Beltaro.Tools.VisualStateRule _FilialStateRule = null;
+        private global::Beltaro.Tools.VisualStateRule _FilialStateRule;
 
         #endregion
     

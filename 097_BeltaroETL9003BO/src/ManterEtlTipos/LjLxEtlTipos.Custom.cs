@@ -145,8 +145,8 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
                 _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
-            // Delete maps to AuthorizationType.Remove, not to a type named Delete.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove,
+            // Delete maps to AuthorizationType.Delete, not to a type named Delete.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipo", //Nome da Entidade de Autorização
                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
@@ -305,7 +305,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
                 _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof (ManterEtlTiposDomainService)) as ManterEtlTiposDomainService);
 
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove,
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                     "Beltaro.ETL9003.BO.ManterEtlTipos.LjLxEtlTipoRetornaId", //Nome da Entidade de Autorização
                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }

@@ -594,7 +594,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             List<ObjectParameter> parameters = new List<ObjectParameter>();
 
             var replacedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjLxEtlTipo), true);
-            LambdaExpression expression = replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
+            replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
@@ -646,7 +646,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             List<ObjectParameter> parameters = new List<ObjectParameter>();
 
             var replacedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjLxEtlTipo), true);
-            LambdaExpression expression = replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
+            replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
@@ -698,7 +698,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             List<ObjectParameter> parameters = new List<ObjectParameter>();
 
             var replacedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjLxEtlTipoRetornaId), true);
-            LambdaExpression expression = replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
+            replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
@@ -741,7 +741,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             List<ObjectParameter> parameters = new List<ObjectParameter>();
 
             var replacedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjLxEtlTipoRetornaId), true);
-            LambdaExpression expression = replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
+            replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
@@ -788,7 +788,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             List<ObjectParameter> parameters = new List<ObjectParameter>();
 
             var replacedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjLxEtlTipo), true);
-            LambdaExpression expression = replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
+            replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
@@ -821,7 +821,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             List<ObjectParameter> parameters = new List<ObjectParameter>();
 
             var replacedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjLxEtlTipo), true);
-            LambdaExpression expression = replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
+            replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
@@ -858,7 +858,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             List<ObjectParameter> parameters = new List<ObjectParameter>();
 
             var replacedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjLxEtlTipoRetornaId), true);
-            LambdaExpression expression = replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
+            replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 
@@ -882,7 +882,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             List<ObjectParameter> parameters = new List<ObjectParameter>();
 
             var replacedEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjLxEtlTipoRetornaId), true);
-            LambdaExpression expression = replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
+            replacedEntitySearch.GetEntityQueryExpression(ref whereClause, parameters, "", "it");
             if (whereClause.IsNullOrEmpty())
                 whereClause = "true";
 

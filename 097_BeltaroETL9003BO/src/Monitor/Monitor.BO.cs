@@ -43,7 +43,7 @@ namespace Beltaro.ETL9003.BO.Monitor
                     // Each authorization attribute on this method is applied in turn until one
                     // fails, and the first failing result is kept, so the error message comes from
                     // the first attribute that denies access.
-                    AuthorizationResult ar = MethodBase.GetCurrentMethod().GetCustomAttributes(true).OfType<AuthorizationAttribute>().Aggregate(AuthorizationResult.Allowed, (result, att) => result = (result == AuthorizationResult.Allowed ? att.Authorize(this) : result));
+                    AuthorizationResult ar = MethodBase.GetCurrentMethod().GetCustomAttributes(true).OfType<AuthorizationAttribute>().Aggregate(AuthorizationResult.Allowed, (result, att) => result = (result == AuthorizationResult.Allowed ? att.Authorize(null, new AuthorizationContext(new MonitorServiceProvider(this))) : result));
                     if (ar != AuthorizationResult.Allowed) { throw new DomainException(ar.ErrorMessage); }
                     // This marks the service as already checked, so a later call on the same
                     // instance skips the attribute evaluation above.

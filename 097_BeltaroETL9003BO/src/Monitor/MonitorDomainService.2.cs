@@ -175,7 +175,7 @@ namespace Beltaro.ETL9003.BO.Monitor {
 
             obj.Add(new LjEtlMonitor());
             obj[0].LjEtlMonitorDetalhesList = new List<LjEtlMonitorDetalhes>();
-            obj[0].LjEtlMonitorDetalhesList.Add(new LjEtlMonitorDetalhes());
+            ((List<LjEtlMonitorDetalhes>)obj[0].LjEtlMonitorDetalhesList).Add(new LjEtlMonitorDetalhes());
 
             return obj;
         }
@@ -209,7 +209,7 @@ namespace Beltaro.ETL9003.BO.Monitor {
 
             obj.Add(new LjEtlArquivo());
             obj[0].LjEtlProcessoList = new List<LjEtlProcesso>();
-            obj[0].LjEtlProcessoList.Add(new LjEtlProcesso());
+            ((List<LjEtlProcesso>)obj[0].LjEtlProcessoList).Add(new LjEtlProcesso());
 
             return obj;
         }

@@ -12,6 +12,8 @@ using Beltaro.ETL9003.BO.ParametrosLoja;
 
 namespace Beltaro.ETL9003.BO.Monitor
 {
+    using ParametrosLoja = Beltaro.ETL9003.BO.ParametrosLoja.ParametrosLoja;
+
     public partial class MonitorDomainService : LinqToEntitiesDomainService<SolsaDex.EDM.ETL>, IDataServiceContext
     {
         /// <summary>
