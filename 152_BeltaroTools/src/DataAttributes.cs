@@ -7,7 +7,9 @@ using System.Linq;
 namespace Beltaro.Tools
 {
     /// <summary>
-    /// Required value of an entity property. ForceAlways keeps the check for automatic-sequence
+    /// Required value of an entity property: the column is NOT NULL (FunctionalPoint IsNull[false]), so a
+    /// null is refused and an empty text is a value (the load-file upload registers its file under the
+    /// store code ""). ForceAlways keeps the check for automatic-sequence
     /// keys too, whose value the database gives on insert; without it an empty key of such a
     /// property (FunctionalPoint IsAutomaticSequency[true]) is accepted.
     /// </summary>
@@ -16,10 +18,10 @@ namespace Beltaro.Tools
     {
         public bool ForceAlways { get; set; }
 
-        public BeltaroRequiredAttribute() { }
+        public BeltaroRequiredAttribute() { AllowEmptyStrings = true; }
 
         /// <summary>The message given positionally, as the ErrorMessage the other callers name.</summary>
-        public BeltaroRequiredAttribute(string errorMessage) { ErrorMessage = errorMessage; }
+        public BeltaroRequiredAttribute(string errorMessage) : this() { ErrorMessage = errorMessage; }
 
         protected override ValidationResult IsValid(object value, ValidationContext validationContext)
         {
