@@ -86,6 +86,11 @@ namespace IisHost
                 request.InputStream.CopyTo(body);
                 data.Body = body.ToArray();
             }
+            // HttpListener undoes a chunked body (HttpClient sends JSON so); it goes on whole, under the length
+            // ASP.NET reads it by.
+            if (data.Headers.Any(h => string.Equals(h[0], "Transfer-Encoding", StringComparison.OrdinalIgnoreCase)))
+                data.Headers = data.Headers.Where(h => !string.Equals(h[0], "Transfer-Encoding", StringComparison.OrdinalIgnoreCase))
+                    .Concat(new[] { new[] { "Content-Length", data.Body.Length.ToString() } }).ToArray();
 
             var response = context.Response;
             try
