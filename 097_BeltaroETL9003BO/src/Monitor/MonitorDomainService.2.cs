@@ -10,6 +10,7 @@ namespace Beltaro.ETL9003.BO.Monitor {
     using System.Data.SqlClient;
     using Beltaro.Data;
     using System.Data.Objects;
+    using LookUpLojasVarejo = Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl.LookUpLojasVarejo;
 
 
     public partial class MonitorDomainService : LinqToEntitiesDomainService<SolsaDex.EDM.ETL>, IDataServiceContext
@@ -174,7 +175,7 @@ namespace Beltaro.ETL9003.BO.Monitor {
 
             obj.Add(new LjEtlMonitor());
             obj[0].LjEtlMonitorDetalhesList = new List<LjEtlMonitorDetalhes>();
-            obj[0].LjEtlMonitorDetalhesList.Add(new LjEtlMonitorDetalhes());
+            ((List<LjEtlMonitorDetalhes>)obj[0].LjEtlMonitorDetalhesList).Add(new LjEtlMonitorDetalhes());
 
             return obj;
         }
@@ -208,7 +209,7 @@ namespace Beltaro.ETL9003.BO.Monitor {
 
             obj.Add(new LjEtlArquivo());
             obj[0].LjEtlProcessoList = new List<LjEtlProcesso>();
-            obj[0].LjEtlProcessoList.Add(new LjEtlProcesso());
+            ((List<LjEtlProcesso>)obj[0].LjEtlProcessoList).Add(new LjEtlProcesso());
 
             return obj;
         }
