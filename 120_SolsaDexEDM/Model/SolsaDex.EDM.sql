@@ -37,7 +37,7 @@ CREATE TABLE "LJ_ECF_AC1704_E14" (
 CREATE TABLE "LJ_ETL_ARQUIVO" (
     "ID_ETL_TIPO" smallint NOT NULL,
     "CODIGO_FILIAL_FK" nvarchar NOT NULL,
-    "ID_ETL_ARQUIVO" INTEGER NOT NULL,
+    "ID_ETL_ARQUIVO" int,
     "DATA_HORA_CRIACAO" datetime NOT NULL,
     "XML_ARQUIVO" nvarchar NOT NULL,
     "PROCESSADO" smallint NOT NULL,
@@ -51,6 +51,11 @@ CREATE TABLE "LJ_ETL_ARQUIVO" (
     "LOJAS_VAREJO_CODIGO_FILIAL" nvarchar,
     PRIMARY KEY ("ID_ETL_ARQUIVO")
 );
+-- the key is numbered by the database (Identity in the SSDL): an insert without it takes the next number; the column
+-- stays of type int (not INTEGER, a rowid alias) so that it reads back as the model's Int32
+CREATE TRIGGER "LJ_ETL_ARQUIVO_ID" AFTER INSERT ON "LJ_ETL_ARQUIVO" WHEN NEW."ID_ETL_ARQUIVO" IS NULL BEGIN
+    UPDATE "LJ_ETL_ARQUIVO" SET "ID_ETL_ARQUIVO" = (SELECT coalesce(max("ID_ETL_ARQUIVO"), 0) + 1 FROM "LJ_ETL_ARQUIVO") WHERE rowid = NEW.rowid;
+END;
 CREATE TABLE "LJ_ETL_ARQUIVO_PROCESSADO" (
     "ID_ETL_ARQUIVO" int NOT NULL,
     PRIMARY KEY ("ID_ETL_ARQUIVO")
