@@ -10,19 +10,9 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos {
     using System.Linq.Expressions;
     using Beltaro.Omni.Stage.ERP.EDM;
     using Beltaro.Data;
-    using Beltaro.Data.EDM;
-    using Beltaro.Data.Model;
-    using Beltaro.Data.Providers;
-    using Beltaro.Exceptions;
-    using Beltaro.Generator.Runtime;
-    using Beltaro.Omni.Stage.ERP.EDM.BusinessExceptions;
-    using Beltaro.Omni.Stage.ERP.EDM.Validations;
-    using Beltaro.Runtime;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.Validation;
-    using BeltaroAuthentication = Beltaro.Runtime.BeltaroAuthentication;
 
     /// <summary>
     /// Serviço de Dados Via Dados(Data Object Model) para Tabela/View Omni_Stage_ERP.ESTOQUE_PRODUTOS

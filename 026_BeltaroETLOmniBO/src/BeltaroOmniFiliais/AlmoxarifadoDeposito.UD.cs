@@ -1,6 +1,4 @@
-using Beltaro.ETLOmni.BO.Helpers;
 using Beltaro.Omni.Stage.ERP.EDM;
-using Beltaro.Stage.Replication.Util;
 using System.Data.Objects;
 
 namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais

@@ -7,9 +7,7 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.Data.Entity;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
-using Beltaro.ETLOmni.BO.Helpers;
 using Beltaro.Omni.Stage.ERP.EDM;
-using Beltaro.Stage.Replication.Util;
 
 namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais 
 {

@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Omni.Stage.ERP.EDM.Model.Produtos;
 using System.Data.Objects;
 using System.Data;
 

@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 
 using Beltaro.Tools;
-using Beltaro.Tools.ExceptionHandling;
 using Beltaro.Data;
 using Beltaro.Omni.Stage.ERP.EDM;
 

@@ -10,8 +10,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
-    using Beltaro.BusinessWeb.Extension;
-    using Beltaro.BusinessWeb.Tools;
     using Beltaro.Data;
     using Beltaro.Tools;
 

@@ -8,11 +8,8 @@ using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects.DataClasses;
 using System.Data.Objects;
 using System.Linq.Expressions;
-using Beltaro.Tools.GenericTemplate;
 using Beltaro.Omni.Stage.ERP.EDM;
 using Beltaro.Tools;
-using Beltaro.Tools.Properties;
-using Beltaro.Omni.Stage.ERP.BO;
 using System.Data.Objects.SqlClient;
 namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 {

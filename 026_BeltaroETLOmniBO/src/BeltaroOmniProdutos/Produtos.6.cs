@@ -5,8 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.Validators;
-using Beltaro.Tools.Licensing;
 using System.Transactions;
 using System.Data.Metadata.Edm;
 using System.Data.Objects;

@@ -5,7 +5,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Business.Tools;
-    using Beltaro.Tools.Base;
     using Beltaro.Tools;
     using System.Collections.Generic;
     using System.Linq;

@@ -10,12 +10,7 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using Beltaro.Data.Extensions;
-using Beltaro.Data.Enumeration;
 using System.Linq.Expressions;
-using Beltaro.Tools.Resources;
-using Beltaro.Data.RDA;
-using Beltaro.Tools.Exceptions;
 using Beltaro.ETLOmni.BO.BeltaroOmniProdutos;
 using Beltaro.Omni.Stage.ERP.EDM;
 

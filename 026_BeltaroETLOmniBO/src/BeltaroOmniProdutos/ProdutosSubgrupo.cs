@@ -12,7 +12,6 @@ using Beltaro.Omni.Stage.ERP.EDM;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Linq.Expressions;
-using Beltaro.Data.Extensions;
 
 
 [Serializable()]

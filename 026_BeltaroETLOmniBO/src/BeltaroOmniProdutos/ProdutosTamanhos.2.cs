@@ -11,16 +11,9 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     using System.Data.Objects.SqlClient;
     using System.Runtime.Serialization;
     using System.ComponentModel;
-    using Beltaro.OmniChannel.Modelo;
-    using Beltaro.OmniChannel.Extensoes.Dados;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.Data.Extensions;
-    using Beltaro.Tools.Serialization;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.OmniChannel.BL;
-    using Beltaro.OmniChannel.Server.DomainServices.Hosting;
-    using Beltaro.OmniChannel.Modelo.Manager;
     using Beltaro.Omni.Stage.ERP.EDM;
     using System.Xml.Serialization;
     public partial class ProdutosTamanhos : Entity

@@ -16,7 +16,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
     using System.Data.Objects;
     using System.Data.EntityClient;
     using System.ServiceModel.DomainServices.EntityFramework;
-    using Beltaro.Tools.Globalization;
     using System.ComponentModel.DataAnnotations;
     /// <summary>
     /// Loja Venda

@@ -11,8 +11,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
 	using System.ServiceModel.DomainServices.Hosting;
 	using System.ServiceModel.DomainServices.Server;
 	using System.ServiceModel.DomainServices.EntityFramework;
-	using Beltaro.IModules.NetFX.Business.Tools;
-	using Beltaro.IModules.NetFX.Business.Data;
 	using Beltaro.Data;
 	using Beltaro.Tools;
 

@@ -9,7 +9,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
     using Beltaro.Data;
     using Beltaro.Omni.Stage.ERP;
 	using Beltaro.Tools;
-    using Beltaro.Tools.Voodoo;
 	using Beltaro.Business;
 	using System.ComponentModel.DataAnnotations;
 	using System.Runtime.Serialization;

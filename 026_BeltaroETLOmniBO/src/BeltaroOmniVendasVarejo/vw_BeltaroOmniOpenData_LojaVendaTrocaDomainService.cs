@@ -3,9 +3,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
     using System.Data.Entity;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ComponentModel.DataAnnotations;
-    using Beltaro.ETLOmni.BO.BeltaroOmniDataSets;
     using Beltaro.Omni.Stage.ERP.EDM;
-    using Beltaro.ETLOmni.BO.Base;
     using System.ServiceModel.DomainServices.Server;
 
     public class LojaVendaTrocaUpdateCustomAuthorizationAttribute : AuthorizationAttribute
