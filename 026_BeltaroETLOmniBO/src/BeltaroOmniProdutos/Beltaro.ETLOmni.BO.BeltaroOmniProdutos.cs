@@ -10,7 +10,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     using Beltaro.Data;
     using Beltaro.Tools;
     using System.Data.Objects;
-using System.Linq.Dynamic;
     using Beltaro.Omni.Stage.ERP.EDM;
     
     

@@ -5,6 +5,7 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Tools;
+using Beltaro.Data;
 using System.ServiceModel.DomainServices.Hosting;
 
 namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos

@@ -13,11 +13,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 	using Beltaro.Data;
 	using System.Runtime.Serialization;
 
-    [Serializable]
-    [DataContract(Name="Produtos", IsReference=false)]
-    [FunctionalPoint(PointString="ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniProdutosDomainService:LxStatusOmni];CompositionHierarchy[Produtos,Produtos.ProdutoCores,Produtos.ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
-    [BeltaroPublicationView(PrimaryKeys="PRODUTOS.ID_BELTARO,PRODUTOS.PRODUTO", IsUpdatable=false, EdmName="Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [InjectClientsideCode("GetIdentity", "\r\n            if (_produto == null) _produto =  String.Empty;")]
     public partial class Produtos : Beltaro.Data.Entity
     {
         /// <summary>

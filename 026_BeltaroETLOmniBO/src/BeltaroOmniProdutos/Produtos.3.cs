@@ -19,12 +19,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     /// <summary>
     /// <para> FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniProdutosDomainService:LxStatusOmni];CompositionHierarchy[Produtos,Produtos.ProdutoCores,Produtos.ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]</para>
     /// </summary>
-    [BeltaroPublicationView(PrimaryKeys="PRODUTOS.ID_BELTARO,PRODUTOS.PRODUTO", IsUpdatable=false, EdmName="Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [DataContract(IsReference=false, Name="Produtos")]
-    [InjectClientsideCode("GetIdentity", "\r\n            if (_produto == null) _produto =  String.Empty;")]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniProdutosDomainService:LxStatusOmni];CompositionHierarchy[Produtos,Produtos.ProdutoCores,Produtos.ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
-    [Serializable()]
-    public class Produtos : Entity
+    public partial class Produtos : Entity
     {
         #region Private fields
         

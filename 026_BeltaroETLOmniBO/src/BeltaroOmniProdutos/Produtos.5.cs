@@ -7,11 +7,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     /// <summary>
     /// The 'Produtos' entity class.<br/>
     /// </summary>
-    [global::System.Serializable()]
-    [global::Beltaro.Tools.BeltaroPublicationViewAttribute(IsUpdatable = false, PrimaryKeys = "PRODUTOS.ID_BELTARO,PRODUTOS.PRODUTO", EdmName = "Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference = false, Name = "Produtos")]
-    [global::Beltaro.Tools.FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniProdutosDomainService:LxStatusOmni];CompositionHierarchy[Produtos,Produtos.ProdutoCores,Produtos.ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
-    [global::Beltaro.Tools.InjectClientsideCode("GetIdentity", "\r\n            if (_produto == null) _produto =  String.Empty;")]
     public partial class Produtos: Beltaro.Data.Entity
     {
         /// <summary>

@@ -8,11 +8,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     using System.Linq;
     using System.Runtime.Serialization;
 
-    [Serializable, DataContract(IsReference = false, Name = "Produtos")]
-    [BeltaroPublicationView (PrimaryKeys = "PRODUTOS.ID_BELTARO,PRODUTOS.PRODUTO",  IsUpdatable = false, EdmName = "Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-	[InjectClientsideCode("GetIdentity", @"
-            if (_produto == null) _produto =  String.Empty;")]
-    [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniProdutosDomainService:LxStatusOmni];CompositionHierarchy[Produtos,Produtos.ProdutoCores,Produtos.ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
     public partial class Produtos : Entity
     {
         public override List<EdmEntityMetaData> CreateMetaDataMaps()

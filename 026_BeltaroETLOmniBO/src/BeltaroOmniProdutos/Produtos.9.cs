@@ -13,14 +13,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     /// <summary>
     /// Entidade para acesso a publicação de <see cref="Produtos"/>
     /// </summary>
-    [Serializable()]
-    [BeltaroPublicationView(
-        EdmName = "Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP", IsUpdatable = false,
-        PrimaryKeys = "PRODUTOS.ID_BELTARO,PRODUTOS.PRODUTO")]
-    [System.Runtime.Serialization.DataContract(IsReference = false, Name = "Produtos")]
-    [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniProdutosDomainService:LxStatusOmni];CompositionHierarchy[Produtos,Produtos.ProdutoCores,Produtos.ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
-    [InjectClientsideCode("GetIdentity", @"
-            if (_produto == null) _produto =  String.Empty;")]
     public partial class Produtos : Beltaro.Data.Entity
     {
         /// <summary>

@@ -4,11 +4,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
     using System.Runtime.Serialization;
     using Beltaro.Tools;
 
-    [global::Beltaro.Tools.BeltaroPublicationViewAttribute(IsUpdatable = false, PrimaryKeys = "PRODUTOS.ID_BELTARO,PRODUTOS.PRODUTO", EdmName = "Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [global::Beltaro.Tools.InjectClientsideCodeAttribute("GetIdentity", "\r\n            if (_produto == null) _produto =  String.Empty;")]
-    [global::Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniProdutosDomainService:LxStatusOmni];CompositionHierarchy[Produtos,Produtos.ProdutoCores,Produtos.ProdutosBarra];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
-    [global::System.SerializableAttribute()]
-    [DataContract(Name="Produtos", IsReference=false)]
     public partial class Produtos : global::Beltaro.Data.Entity
     {
     	/// <summary>

@@ -10,11 +10,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 	using System.Linq;
 	using System.Runtime.Serialization;
 
-	[DataContract(IsReference = false, Name = "ProdutosTamanhos")]
-	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniProdutosDomainService:LxStatusOmni];CompositionHierarchy[ProdutosTamanhos];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[PRODUTOS_TAMANHOS];EdmParentEntityName[];IsIQueryable[true]")]
-	[Serializable]
-	[BeltaroPublicationView(EdmName="Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP", IsUpdatable=false, PrimaryKeys = "PRODUTOS_TAMANHOS.GRADE,PRODUTOS_TAMANHOS.ID_BELTARO")]	[InjectClientsideCode("GetIdentity", @"
-            if (_grade == null) _grade =  String.Empty;")]
 	public partial class ProdutosTamanhos : Beltaro.Data.Entity
 	{
 		/// <summary>
