@@ -273,7 +273,7 @@ queryExpression = "true";
 }
 
 var query = Produtos.OnSearchingReplacement(this.ObjectContext, queryExpression, queryParamenters, entitySearches);
-var e0 = Expression.Parameter(typeof(Beltaro.Omni.Stage.ERP.EDM.Model.Produtos.Produtos), "entity0");
+var e0 = Expression.Parameter(typeof(Produtos), "entity0");
 // The identity projection entity0 => entity0 changes no rows; it only gives OnSearching an
 // IQueryable<Produtos> it can replace by reference.
 IQueryable<Produtos> query0 = query.Select(Expression.Lambda<Func<Produtos, Produtos>>(e0, e0));
@@ -311,7 +311,7 @@ queryExpression = "true";
 }
 
 var query = ProdutoCores.OnSearchingReplacement(this.ObjectContext, queryExpression, queryParamenters, entitySearches);
-var e0 = Expression.Parameter(typeof(Beltaro.Omni.Stage.ERP.EDM.Model.Produtos.ProdutoCores), "entity0");
+var e0 = Expression.Parameter(typeof(ProdutoCores), "entity0");
 // Unlike the Produtos queries, nothing runs an OnSearching hook on query0 here, so the result is
 // the replacement query with only the identity projection.
 IQueryable<ProdutoCores> query0 = query.Select(Expression.Lambda<Func<ProdutoCores, ProdutoCores>>(e0, e0));
@@ -346,7 +346,7 @@ queryExpression = "true";
 }
 
 var query = ProdutosBarra.OnSearchingReplacement(this.ObjectContext, queryExpression, queryParamenters, entitySearches);
-var e0 = Expression.Parameter(typeof(Beltaro.Omni.Stage.ERP.EDM.Model.Produtos.ProdutosBarra), "entity0");
+var e0 = Expression.Parameter(typeof(ProdutosBarra), "entity0");
 // As with ProdutoCores, no OnSearching hook is applied; the with-association and NoAssociations
 // versions of this query build the same result.
 IQueryable<ProdutosBarra> query0 = query.Select(Expression.Lambda<Func<ProdutosBarra, ProdutosBarra>>(e0, e0));
@@ -380,7 +380,7 @@ queryExpression = "true";
 }
 
 var query = Produtos.OnSearchingReplacement(this.ObjectContext, queryExpression, queryParamenters, entitySearches);
-var e0 = Expression.Parameter(typeof(Beltaro.Omni.Stage.ERP.EDM.Model.Produtos.Produtos), "entity0");
+var e0 = Expression.Parameter(typeof(Produtos), "entity0");
 IQueryable<Produtos> query0 = query.Select(Expression.Lambda<Func<Produtos, Produtos>>(e0, e0));
 
 // True marks the NoAssociations variant; the association-loading variant passes false. query0 is
@@ -411,7 +411,7 @@ queryExpression = "true";
 }
 
 var query = ProdutoCores.OnSearchingReplacement(this.ObjectContext, queryExpression, queryParamenters, entitySearches);
-var e0 = Expression.Parameter(typeof(Beltaro.Omni.Stage.ERP.EDM.Model.Produtos.ProdutoCores), "entity0");
+var e0 = Expression.Parameter(typeof(ProdutoCores), "entity0");
 IQueryable<ProdutoCores> query0 = query.Select(Expression.Lambda<Func<ProdutoCores, ProdutoCores>>(e0, e0));
 
 
@@ -440,7 +440,7 @@ queryExpression = "true";
 }
 
 var query = ProdutosBarra.OnSearchingReplacement(this.ObjectContext, queryExpression, queryParamenters, entitySearches);
-var e0 = Expression.Parameter(typeof(Beltaro.Omni.Stage.ERP.EDM.Model.Produtos.ProdutosBarra), "entity0");
+var e0 = Expression.Parameter(typeof(ProdutosBarra), "entity0");
 IQueryable<ProdutosBarra> query0 = query.Select(Expression.Lambda<Func<ProdutosBarra, ProdutosBarra>>(e0, e0));
 
 

@@ -199,7 +199,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 		
 			// Builds an Entity SQL where clause using "it" as the row alias, and fills parameters
 			// with the values it references.
-			ObjectContextExtensions.GetEntityQueryExpression(entitySearchListReplaced, ref whereExpression, parameters, fatlocador: "it");
+			ObjectContextExtensions.GetEntityQueryExpression(entitySearchListReplaced, ref whereExpression, parameters, alias: "it");
 					
 			// With no criteria, the clause is "true" so the Entity SQL still has a valid
 			// predicate.
@@ -250,7 +250,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 		
 			var entitySearchListReplaced = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(ProdutosSubcategoria), true);
 		
-			ObjectContextExtensions.GetEntityQueryExpression(entitySearchListReplaced, ref whereExpression, parameters, fatlocador: "it");
+			ObjectContextExtensions.GetEntityQueryExpression(entitySearchListReplaced, ref whereExpression, parameters, alias: "it");
 					
 			if(whereExpression.IsNullOrEmpty()) {
 				whereExpression = "true";
@@ -296,7 +296,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 		
 			var entitySearchListReplaced = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(ProdutosCategoria), true);
 		
-			ObjectContextExtensions.GetEntityQueryExpression(entitySearchListReplaced, ref whereExpression, parameters, fatlocador: "it");
+			ObjectContextExtensions.GetEntityQueryExpression(entitySearchListReplaced, ref whereExpression, parameters, alias: "it");
 					
 			if(whereExpression.IsNullOrEmpty()) {
 				whereExpression = "true";
@@ -344,7 +344,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 		
 			var entitySearchListReplaced = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(ProdutosSubcategoria), true);
 		
-			ObjectContextExtensions.GetEntityQueryExpression(entitySearchListReplaced, ref whereExpression, parameters, fatlocador: "it");
+			ObjectContextExtensions.GetEntityQueryExpression(entitySearchListReplaced, ref whereExpression, parameters, alias: "it");
 					
 			if(whereExpression.IsNullOrEmpty()) {
 				whereExpression = "true";
