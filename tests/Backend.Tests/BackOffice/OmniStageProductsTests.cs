@@ -1,0 +1,112 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using Backend.Tests.SmallPrograms;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The Omni staging-ERP products service (026 BeltaroOmniProdutos) on its model (101 Omni_Stage_ERP), run by the RIA
+    /// host stand-in against a SQLite database made from the model's SQL, as the README starts it.
+    /// </summary>
+    public class OmniStageProductsTests
+    {
+        const string Bo = "Beltaro.ETLOmni.BO.BeltaroOmniProdutos.";
+
+        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
+
+        static string Part => Path.Combine(MonoProgram.RepoDirectory, "026_BeltaroETLOmniBO", "bin", "Debug", "Beltaro.ETLOmni.BO.dll");
+
+        static string Run(string folder, string arguments)
+        {
+            var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Bo + "BeltaroOmniProdutosDomainService " + arguments, folder);
+            Assert.True(run.ExitCode == 0, run.Output);
+            return run.Output;
+        }
+
+        /// <summary>A search on one field as a client sends it: the search list serialized, as a JSON string argument.</summary>
+        static string Search(string entity, string field, string op, string value) =>
+            "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
+            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
+            "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>" + op + "</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>" + value + "</Value></EntitySearchExpression>" +
+            "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+
+        static string Database(params string[] rows)
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "Omni_Stage_ERP.db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "101_BeltaroOmniStageERPEDM", "Model", "Omni_Stage_ERP.sql")));
+                foreach (var row in rows)
+                    Execute(connection, row);
+            }
+            return folder;
+        }
+
+        static void Execute(SQLiteConnection connection, string sql)
+        {
+            using (var command = new SQLiteCommand(sql, connection))
+                command.ExecuteNonQuery();
+        }
+
+        static string Rows(string folder, string sql)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "Omni_Stage_ERP.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                using (var reader = command.ExecuteReader())
+                {
+                    var rows = "";
+                    while (reader.Read())
+                    {
+                        for (int i = 0; i < reader.FieldCount; i++)
+                            rows += (i > 0 ? "|" : "") + Convert.ToString(reader.GetValue(i));
+                        rows += ";";
+                    }
+                    return rows;
+                }
+            }
+        }
+
+        static string Product(string code, string description) =>
+            "('" + code + "', '61091000', 'VESTUARIO', '" + description + "', 'CAMISETAS', 'BASICAS', 'VERAO', 'ADULTO', '" + description + "', 'CAMISARIA', 'GRIFFE A', 'UN', " +
+            "1, 0, 'FAB', 1, 0, 0, '1', 0, 0, '00', '0', 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 30, 90, 0, 0, 1, 1)";
+
+        static string Line(string line, string code) =>
+            "{'Linha':'" + line + "','CodLinha':'" + code + "','PrefixoErpOrigem':1,'FiltroRep':'LINHA=" + line + "','TabelaRep':'OMNI_PRODUTOS_LINHAS'}";
+
+        [Fact]
+        public void QueriesProductsAndSubmitsProductLinesThroughTheRiaHost()
+        {
+            var folder = Database(
+                "INSERT INTO PRODUTOS (PRODUTO, CLASSIF_FISCAL, TIPO_PRODUTO, DESC_PRODUTO, GRUPO_PRODUTO, SUBGRUPO_PRODUTO, COLECAO, GRADE, DESC_PROD_NF, LINHA, GRIFFE, UNIDADE, " +
+                "REVENDA, SORTIMENTO_COR, FABRICANTE, SORTIMENTO_TAMANHO, VARIA_PRECO_COR, VARIA_PRECO_TAM, PONTEIRO_PRECO_TAM, VARIA_CUSTO_COR, PERTENCE_A_CONJUNTO, TRIBUT_ICMS, " +
+                "TRIBUT_ORIGEM, VARIA_CUSTO_TAM, INATIVO, ENVIA_LOJA_VAREJO, ENVIA_LOJA_ATACADO, ENVIA_REPRESENTANTE, ENVIA_VAREJO_INTERNET, ENVIA_ATACADO_INTERNET, OP_POR_COR, " +
+                "PERC_COMISSAO, ACEITA_ENCOMENDA, DIAS_GARANTIA_LOJA, DIAS_GARANTIA_FABRICANTE, POSSUI_MONTAGEM, PERMITE_ENTREGA_FUTURA, POSSUI_GTIN, ID_BELTARO) VALUES " +
+                Product("P001", "CAMISETA BASICA") + ", " + Product("P002", "CALCA JEANS") + ", " + Product("P003", "CALCA SARJA"),
+                "INSERT INTO PRODUTO_CORES (PRODUTO, COR_PRODUTO, DESC_COR_PRODUTO, COR_SORTIDA, TINTURARIA_LAVAGEM, ID_BELTARO) VALUES ('P001', '01', 'BRANCO', 0, 0, 1), ('P002', '05', 'AZUL', 0, 0, 1)",
+                "INSERT INTO PRODUTOS_LINHAS (LINHA, COD_LINHA, ID_BELTARO) VALUES ('CAMISARIA', '01', 1), ('ALFAIATARIA', '02', 1)");
+
+            // Products: a search on the description, the replication key each row carries, and one product's colours.
+            var products = Run(folder, "query GetPagedProdutos " + Search("Produtos", "DescProduto", "Like", "CALCA%") + " 0 10");
+            Assert.Contains("\"FiltroRep\": \"PRODUTO=P002\"", products);
+            Assert.Contains("\"DescProduto\": \"CALCA SARJA\"", products);
+            Assert.DoesNotContain("P001", products);
+            var colours = Run(folder, "query GetProdutoCoresByEntitySearchNoAssociations " + Search("ProdutoCores", "Produto", "==", "P002"));
+            Assert.Contains("\"DescCorProduto\": \"AZUL\"", colours);
+            Assert.DoesNotContain("BRANCO", colours);
+
+            // Product lines: an insert, an update and a delete, then the search sees them.
+            Run(folder, "submit Insert " + Bo + "ProdutosLinhas \"" + Line("MALHARIA", "03") + "\"");
+            Run(folder, "submit Update " + Bo + "ProdutosLinhas \"" + Line("CAMISARIA", "10") + "\" \"" + Line("CAMISARIA", "01") + "\"");
+            Run(folder, "submit Delete " + Bo + "ProdutosLinhas \"" + Line("ALFAIATARIA", "02") + "\"");
+            Assert.Equal("CAMISARIA|10;MALHARIA|03;", Rows(folder, "SELECT LINHA, COD_LINHA FROM PRODUTOS_LINHAS ORDER BY LINHA"));
+            Assert.Contains("\"FiltroRep\": \"LINHA=MALHARIA\"", Run(folder, "query GetProdutosLinhasByEntitySearch " + Search("ProdutosLinhas", "CodLinha", "==", "03")));
+        }
+    }
+}
