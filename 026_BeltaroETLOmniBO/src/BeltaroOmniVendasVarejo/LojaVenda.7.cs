@@ -4,7 +4,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
     using System.ComponentModel;
     using System.Data.Entity;
     using System.Data.Objects.DataClasses;
-    using System.Linq.Dynamic;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Omni.Stage.ERP;
