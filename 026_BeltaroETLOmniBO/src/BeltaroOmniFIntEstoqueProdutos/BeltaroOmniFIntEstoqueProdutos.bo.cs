@@ -16,7 +16,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos {
     using System.Security;
     using System.Security.Permissions;
     using Beltaro.Tools;
-    using System.Linq.Dynamic;
     using Beltaro.Omni.Stage.ERP.EDM;
 
     

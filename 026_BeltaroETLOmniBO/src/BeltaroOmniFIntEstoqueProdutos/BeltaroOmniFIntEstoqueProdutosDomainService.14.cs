@@ -43,7 +43,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
 
             // Processa a Expressão do LinQ toda vez que alguma condição de entrada foi passada como condição de pesquisa
             Beltaro.Data.ObjectContextExtensions.GetEntityQueryExpression(entitySearchCollectionTranslated, ref entityName,
-                filterParameters, parameterName: "it");
+                filterParameters, alias: "it");
 
             if (entityName.IsNullOrEmpty())
             {

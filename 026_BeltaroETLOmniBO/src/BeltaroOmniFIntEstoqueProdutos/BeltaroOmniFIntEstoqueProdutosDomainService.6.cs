@@ -161,7 +161,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
             var filtraInformacaoParameters = new List<ObjectParameter>();
             // Field names are mapped to filter data keys for this entity type before the
             // expression is built.
-            var entitySearchListFinal = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Beltaro.Omni.Stage.ERP.EDM.wEstoqueProdutos),true);
+            var entitySearchListFinal = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(wEstoqueProdutos),true);
             // Fills the expression text and the parameter list together; the parameters belong to
             // that expression and must stay with it.
             ObjectContextExtensions.GetEntityQueryExpression(entitySearchListFinal, ref entityQueryExpression, filtraInformacaoParameters);
@@ -173,7 +173,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
             }
             // The original list, not the mapped one, is passed on so the hooks see the fields as
             // the client sent them.
-            var query = Beltaro.Omni.Stage.ERP.EDM.wEstoqueProdutos.OnSearchingReplacement(ObjectContext, entityQueryExpression, filtraInformacaoParameters, entitySearchList); 
+            var query = wEstoqueProdutos.OnSearchingReplacement(ObjectContext, entityQueryExpression, filtraInformacaoParameters, entitySearchList); 
 
             var newQuery = from entity0 in query
                            select entity0;
@@ -181,7 +181,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
             query = newQuery;
             // The false flag asks for the variant with associations; the NoAssociations method
             // passes true.
-            Beltaro.Omni.Stage.ERP.EDM.wEstoqueProdutos.OnSearching(ref query, false, entitySearchList);
+            wEstoqueProdutos.OnSearching(ref query, false, entitySearchList);
             return query;
         }
         /// <summary>
@@ -205,21 +205,21 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
             var entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
             var entityQueryExpression = string.Empty;
             var filtraInformacaoParameters = new List<ObjectParameter>();
-            var entitySearchListFinal = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(Beltaro.Omni.Stage.ERP.EDM.wEstoqueProdutos),true);
+            var entitySearchListFinal = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(wEstoqueProdutos),true);
             ObjectContextExtensions.GetEntityQueryExpression(entitySearchListFinal, ref entityQueryExpression, filtraInformacaoParameters);
             if (entityQueryExpression.IsNullOrEmpty())
             {
                 // Avoids an empty predicate when no criteria produce any text.
                 entityQueryExpression = "true";
             }
-            var query = Beltaro.Omni.Stage.ERP.EDM.wEstoqueProdutos.OnSearchingReplacement(ObjectContext, entityQueryExpression, filtraInformacaoParameters, entitySearchList); 
+            var query = wEstoqueProdutos.OnSearchingReplacement(ObjectContext, entityQueryExpression, filtraInformacaoParameters, entitySearchList); 
 
             var newQuery = from entity0 in query
                            select entity0;
 
             query = newQuery;
             // Same pipeline as the method with associations, differing only in this true flag.
-            Beltaro.Omni.Stage.ERP.EDM.wEstoqueProdutos.OnSearching(ref query, true, entitySearchList);
+            wEstoqueProdutos.OnSearching(ref query, true, entitySearchList);
             return query;
         }
         [Ignore]

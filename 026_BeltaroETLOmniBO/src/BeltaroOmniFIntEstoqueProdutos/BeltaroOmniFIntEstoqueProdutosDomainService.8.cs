@@ -12,6 +12,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos {
     using Beltaro.Data;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
+    using System.ServiceModel.DomainServices;
     using Beltaro.Tools;
 
     /// <summary>

@@ -12,11 +12,6 @@ using System.Runtime.Serialization;
 
 namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
 {
-    [Serializable]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniFIntEstoqueProdutosDomainService:LxStatusOmni];CompositionHierarchy[wEstoqueProdutos];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[ESTOQUE_PRODUTOS];EdmParentEntityName[];IsIQueryable[true]")]
-    [DataContract(IsReference = false, Name = "wEstoqueProdutos")]
-    [BeltaroPublicationView(PrimaryKeys = "ESTOQUE_PRODUTOS.COR_PRODUTO,ESTOQUE_PRODUTOS.FILIAL,ESTOQUE_PRODUTOS.ID_BELTARO,ESTOQUE_PRODUTOS.PRODUTO", IsUpdatable = true, EdmName = "Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [InjectClientsideCode("GetIdentity", "\r\n            if (_corProduto == null) _corProduto =  String.Empty;\r\n            if (_filial == null) _filial =  String.Empty;\r\n            if (_produto == null) _produto =  String.Empty;")]
     public partial class wEstoqueProdutos : Beltaro.Data.Entity
     {
         /// <summary>
