@@ -18,9 +18,11 @@ namespace Backend.Tests.BackOffice
 
         static string Part => Path.Combine(MonoProgram.RepoDirectory, "026_BeltaroETLOmniBO", "bin", "Debug", "Beltaro.ETLOmni.BO.dll");
 
-        static string Run(string folder, string arguments)
+        static string Run(string folder, string arguments) => Run(folder, Bo + "BeltaroOmniProdutosDomainService", arguments);
+
+        static string Run(string folder, string service, string arguments)
         {
-            var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Bo + "BeltaroOmniProdutosDomainService " + arguments, folder);
+            var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + service + " " + arguments, folder);
             Assert.True(run.ExitCode == 0, run.Output);
             return run.Output;
         }
@@ -107,6 +109,29 @@ namespace Backend.Tests.BackOffice
             Run(folder, "submit Delete " + Bo + "ProdutosLinhas \"" + Line("ALFAIATARIA", "02") + "\"");
             Assert.Equal("CAMISARIA|10;MALHARIA|03;", Rows(folder, "SELECT LINHA, COD_LINHA FROM PRODUTOS_LINHAS ORDER BY LINHA"));
             Assert.Contains("\"FiltroRep\": \"LINHA=MALHARIA\"", Run(folder, "query GetProdutosLinhasByEntitySearch " + Search("ProdutosLinhas", "CodLinha", "==", "03")));
+        }
+    
+        [Fact]
+        public void StockOfAProductLessensByItsUnconfirmedReceiptsOnly()
+        {
+            var folder = Database(
+                "INSERT INTO ESTOQUE_PRODUTOS (PRODUTO, COR_PRODUTO, FILIAL, ESTOQUE, ES1, ES2, ID_BELTARO) VALUES ('P001', '01', 'LOJA 1', 10, 4, 6, 1), ('P002', '05', 'LOJA 1', 5, 5, 0, 1)",
+                "INSERT INTO LOJA_ENTRADAS (ROMANEIO_PRODUTO, FILIAL, NUMERO_NF_TRANSFERENCIA, EMISSAO, ENTRADA_CONFERIDA, ENTRADA_SEM_PRODUTOS, ENTRADA_FISCAL_GERADA, ENTRADA_CANCELADA, ID_BELTARO) VALUES " +
+                "('R1', 'LOJA 1', '100', '2026-01-01', 0, 0, 0, 0, 1), ('R2', 'LOJA 1', '101', '2026-01-02', 1, 0, 0, 0, 1)",
+                "INSERT INTO LOJA_ENTRADAS_PRODUTO (FILIAL, ROMANEIO_PRODUTO, PRODUTO, COR_PRODUTO, QTDE_ENTRADA, EN1, EN2, ID_BELTARO) VALUES " +
+                "('LOJA 1', 'R1', 'P001', '01', 3, 1, 2, 1), ('LOJA 1', 'R2', 'P001', '01', 2, 2, 0, 1)");
+
+            // The stock view takes off what receipts not yet checked (R1) bring, per total and per size; a checked one (R2) is in the stock already.
+            var stock = Run(folder, "Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos.BeltaroOmniFIntEstoqueProdutosDomainService",
+                "query GetwEstoqueProdutosByEntitySearch " + Search("wEstoqueProdutos", "Produto", "==", "P001"));
+            Assert.Contains("\"Estoque\": 7,", stock);
+            Assert.Contains("\"Es1\": 3,", stock);
+            Assert.Contains("\"Es2\": 4,", stock);
+            Assert.DoesNotContain("P002", stock);
+
+            // A product with no receipt keeps its stock.
+            Assert.Contains("\"Estoque\": 5,", Run(folder, "Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos.BeltaroOmniFIntEstoqueProdutosDomainService",
+                "query GetwEstoqueProdutosByEntitySearch " + Search("wEstoqueProdutos", "Produto", "==", "P002")));
         }
     }
 }
