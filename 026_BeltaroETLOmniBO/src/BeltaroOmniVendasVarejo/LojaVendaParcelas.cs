@@ -1305,7 +1305,7 @@ public class LojaVendaParcelas : Entity
         /// Every state rule starts as null, which means no visual rule is applied to Agencia until
         /// one is assigned.
         /// </summary>
-        private  VisualStateRule _AgenciaStateRule = null;
+        private  VisualStateRule _AgenciaStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Agencia'.
@@ -1332,7 +1332,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _BaixaStateRule = null;
+        private  VisualStateRule _BaixaStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Baixa'.
@@ -1355,7 +1355,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _BancoStateRule = null;
+        private  VisualStateRule _BancoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Banco'.
@@ -1378,7 +1378,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ChequeCartaoStateRule = null;
+        private  VisualStateRule _ChequeCartaoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'ChequeCartao'.
@@ -1401,7 +1401,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ChequeDigitoStateRule = null;
+        private  VisualStateRule _ChequeDigitoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'ChequeDigito'.
@@ -1424,7 +1424,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _CodigoAdministradoraStateRule = null;
+        private  VisualStateRule _CodigoAdministradoraStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'CodigoAdministradora'.
@@ -1451,7 +1451,7 @@ public class LojaVendaParcelas : Entity
         /// The state rule for a key column is kept apart from the key value. Changing the rule
         /// never changes CodigoFilial.
         /// </summary>
-        private  VisualStateRule _CodigoFilialStateRule = null;
+        private  VisualStateRule _CodigoFilialStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'CodigoFilial'.
@@ -1474,7 +1474,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ContaCorrenteStateRule = null;
+        private  VisualStateRule _ContaCorrenteStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'ContaCorrente'.
@@ -1497,7 +1497,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _CotacaoStateRule = null;
+        private  VisualStateRule _CotacaoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Cotacao'.
@@ -1520,7 +1520,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _DataHoraTefStateRule = null;
+        private  VisualStateRule _DataHoraTefStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'DataHoraTef'.
@@ -1543,7 +1543,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _DataParaTransferenciaStateRule = null;
+        private  VisualStateRule _DataParaTransferenciaStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'DataParaTransferencia'.
@@ -1566,7 +1566,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _FinalizacaoStateRule = null;
+        private  VisualStateRule _FinalizacaoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Finalizacao'.
@@ -1589,7 +1589,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _IdDocumentoEcfStateRule = null;
+        private  VisualStateRule _IdDocumentoEcfStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'IdDocumentoEcf'.
@@ -1615,7 +1615,7 @@ public class LojaVendaParcelas : Entity
         /// <summary>
         /// This rule follows the property name PrefixoErpOrigem, not the column name ID_BELTARO.
         /// </summary>
-        private  VisualStateRule _PrefixoErpOrigemStateRule = null;
+        private  VisualStateRule _PrefixoErpOrigemStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'PrefixoErpOrigem'.
@@ -1638,7 +1638,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _IdPlanoFinanciamentoStateRule = null;
+        private  VisualStateRule _IdPlanoFinanciamentoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'IdPlanoFinanciamento'.
@@ -1661,7 +1661,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _LancamentoCaixaStateRule = null;
+        private  VisualStateRule _LancamentoCaixaStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'LancamentoCaixa'.
@@ -1684,7 +1684,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _MoedaStateRule = null;
+        private  VisualStateRule _MoedaStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Moeda'.
@@ -1707,7 +1707,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _NumeroAprovacaoCartaoStateRule = null;
+        private  VisualStateRule _NumeroAprovacaoCartaoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'NumeroAprovacaoCartao'.
@@ -1730,7 +1730,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _NumeroLoteStateRule = null;
+        private  VisualStateRule _NumeroLoteStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'NumeroLote'.
@@ -1753,7 +1753,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _NumeroTituloStateRule = null;
+        private  VisualStateRule _NumeroTituloStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'NumeroTitulo'.
@@ -1776,7 +1776,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _OrigemLoteStateRule = null;
+        private  VisualStateRule _OrigemLoteStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'OrigemLote'.
@@ -1799,7 +1799,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ParcelaStateRule = null;
+        private  VisualStateRule _ParcelaStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Parcela'.
@@ -1822,7 +1822,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ParcelasCartaoStateRule = null;
+        private  VisualStateRule _ParcelasCartaoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'ParcelasCartao'.
@@ -1845,7 +1845,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _RedeControladoraStateRule = null;
+        private  VisualStateRule _RedeControladoraStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'RedeControladora'.
@@ -1868,7 +1868,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _TerminalStateRule = null;
+        private  VisualStateRule _TerminalStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Terminal'.
@@ -1891,7 +1891,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _TipoPgtoStateRule = null;
+        private  VisualStateRule _TipoPgtoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'TipoPgto'.
@@ -1914,7 +1914,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _TrocoStateRule = null;
+        private  VisualStateRule _TrocoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Troco'.
@@ -1937,7 +1937,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ValorStateRule = null;
+        private  VisualStateRule _ValorStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Valor'.
@@ -1960,7 +1960,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ValorCanceladoStateRule = null;
+        private  VisualStateRule _ValorCanceladoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'ValorCancelado'.
@@ -1983,7 +1983,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ValorMoedaStateRule = null;
+        private  VisualStateRule _ValorMoedaStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'ValorMoeda'.
@@ -2006,7 +2006,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ValorParcelaFinancStateRule = null;
+        private  VisualStateRule _ValorParcelaFinancStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'ValorParcelaFinanc'.
@@ -2029,7 +2029,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _ValorTacStateRule = null;
+        private  VisualStateRule _ValorTacStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'ValorTac'.
@@ -2052,7 +2052,7 @@ public class LojaVendaParcelas : Entity
             }
         }
         
-        private  VisualStateRule _VencimentoStateRule = null;
+        private  VisualStateRule _VencimentoStateRule;
 
         /// <summary>
         /// Gets or sets the state of the visual for 'Vencimento'.
