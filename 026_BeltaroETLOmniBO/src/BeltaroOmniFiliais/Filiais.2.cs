@@ -19,16 +19,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
     /// and the injected client code turns a null _filial into an empty string before the identity
     /// is built.
     /// </summary>
-    [Serializable]
-    [BeltaroPublicationView(PrimaryKeys = "FILIAIS.FILIAL,FILIAIS.ID_BELTARO", IsUpdatable = false, EdmName = "Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [DataContract(IsReference = false, Name = "Filiais")]
-    [InjectClientsideCode("GetIdentity", "\r\n            if (_filial == null) _filial =  String.Empty;")]
-    [FunctionalPoint(
-        "ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniFiliaisDomainService:LxStatusOmni];" +
-        "CompositionHierarchy[Filiais,Filiais.LojasVarejo,LojasVarejo.LojaTerminais];IsOlap[false];IsAggregationView[false];" +
-        "ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];" +
-        "ReadOnly[false];SubQueryInfo[];EdmEntityName[FILIAIS];EdmParentEntityName[];IsIQueryable[true]")]
-    public class Filiais : Entity
+    public partial class Filiais : Entity
     {
         /// <summary>
         /// Stores that belong to this branch. The composition puts them in the parent's change set,
@@ -293,23 +284,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
         /// them are not reported through the data-member change path. Each one listed in
         /// CreateMetaDataMaps is copied to the column of the same meaning.
         /// </summary>
-        public int? AreaM2 { get; set; }
-
-        public string CgcCpf { get; set; }
-
-        public string ClienteVarejoPadraoFranquia { get; set; }
-
-        public string Clifor { get; set; }
-
-        public byte? CoberturaLoja { get; set; }
-
-        public string CodFilial { get; set; }
-
-        public string CodFormaPgtoFluxo { get; set; }
-
-        public string CodigoContato { get; set; }
-
-        public string ContaContabil { get; set; }
 
         public string CtbContaContabil { get; set; }
 

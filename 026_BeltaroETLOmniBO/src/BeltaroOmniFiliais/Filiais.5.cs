@@ -23,8 +23,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 	using Beltaro.Tools;
 	using Beltaro.Business.Tools;
 
-	[Serializable, DataContract(IsReference=false, Name="Filiais"), InjectClientsideCode("GetIdentity", @"
-            if (_filial == null) _filial =  String.Empty;"), BeltaroPublicationView(PrimaryKeys = @"FILIAIS.FILIAL,FILIAIS.ID_BELTARO", IsUpdatable=false, EdmName = @"Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP"), global::Beltaro.Tools.FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniFiliaisDomainService:LxStatusOmni];CompositionHierarchy[Filiais,Filiais.LojasVarejo,LojasVarejo.LojaTerminais];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[FILIAIS];EdmParentEntityName[];IsIQueryable[true]")]
 	
 	public partial class Filiais : Beltaro.Data.Entity
 	{

@@ -1,11 +1,5 @@
 namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 {
-    [global::System.Serializable()]
-    [global::Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys = "FILIAIS.FILIAL,FILIAIS.ID_BELTARO", IsUpdatable = false, EdmName = "Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference = false, Name = "Filiais")]
-    [global::Beltaro.Tools.InjectClientsideCodeAttribute("GetIdentity", @"
-            if (_filial == null) _filial =  String.Empty;")]
-    [global::Beltaro.Tools.FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[BeltaroOmniFiliaisDomainService:LxStatusOmni];CompositionHierarchy[Filiais,Filiais.LojasVarejo,LojasVarejo.LojaTerminais];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[FILIAIS];EdmParentEntityName[];IsIQueryable[true]")]
     public partial class Filiais : global::Beltaro.Data.Entity
     {
         public partial class LojasVarejoVisualStateRule : global::System.ComponentModel.INotifyPropertyChanged

@@ -524,6 +524,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
             }
         }
         private string _SenhaDesistenciaVenda;
+        partial void OnSenhaDesistenciaVendaChanged();
         #endregion
     }
 }

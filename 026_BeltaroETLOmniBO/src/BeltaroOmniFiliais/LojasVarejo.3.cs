@@ -8,11 +8,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 {
-	[global::System.Serializable()]
-	[BeltaroPublicationViewAttribute(PrimaryKeys="LOJAS_VAREJO.CODIGO_FILIAL,LOJAS_VAREJO.ID_BELTARO", IsUpdatable=false, EdmName="Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From LOJAS_VAREJO as #Alias#  where #Alias#.ID_BELTARO == #ParentAlias#.ID_BELTARO && #Alias#.FILIAL == #ParentAlias#.FILIAL];EdmEntityName[LOJAS_VAREJO];EdmParentEntityName[FILIAIS];IsIQueryable[true]")]
-	[InjectClientsideCodeAttribute("GetIdentity", "\r\n            if (_codigoFilial == null) _codigoFilial =  String.Empty;")]
-	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="LojasVarejo")]
 	public partial class LojasVarejo : Beltaro.Data.Entity
 	{
 		/// <summary>
@@ -66,6 +61,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 			}
 		}
 		private System.String _SenhaTecnica;
+		partial void OnSenhaTecnicaChanged();
 		[XmlAttribute()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(Name = "Senha Venda", Description = "", Order = 72, AutoGenerateField = true, GroupName = "", ResourceType = null)]
@@ -100,6 +96,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 			}
 		}
 		private System.String _SenhaVenda;
+		partial void OnSenhaVendaChanged();
 		[XmlAttribute()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(Name = "Sequencia Clientes", Description = "", Order = 73, AutoGenerateField = true, GroupName = "", ResourceType = null)]

@@ -7,12 +7,6 @@ using System.Xml.Serialization;
 
 namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 {
-    [Serializable()]
-    [BeltaroPublicationView(PrimaryKeys = "LOJAS_VAREJO.CODIGO_FILIAL,LOJAS_VAREJO.ID_BELTARO", IsUpdatable = false, EdmName = "Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [DataContract(IsReference = false, Name = "LojasVarejo")]
-    [InjectClientsideCode("GetIdentity", @"
-            if (_codigoFilial == null) _codigoFilial =  String.Empty;")]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From LOJAS_VAREJO as #Alias#  where #Alias#.ID_BELTARO == #ParentAlias#.ID_BELTARO && #Alias#.FILIAL == #ParentAlias#.FILIAL];EdmEntityName[LOJAS_VAREJO];EdmParentEntityName[FILIAIS];IsIQueryable[true]")]
     public partial class LojasVarejo : Entity
 
     {

@@ -11,23 +11,15 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais {
 	/// <summary>
 	/// The 'LojasVarejo' entity.
 	/// </summary>
-	[Serializable]
-	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From LOJAS_VAREJO as #Alias#  where #Alias#.ID_BELTARO == #ParentAlias#.ID_BELTARO && #Alias#.FILIAL == #ParentAlias#.FILIAL];EdmEntityName[LOJAS_VAREJO];EdmParentEntityName[FILIAIS];IsIQueryable[true]")]
-    
-    [BeltaroPublicationViewAttribute(PrimaryKeys="LOJAS_VAREJO.CODIGO_FILIAL,LOJAS_VAREJO.ID_BELTARO", IsUpdatable=false, EdmName="Beltaro.Omni.Stage.ERP.EDM.Omni_Stage_ERP")]
-    [DataContract(IsReference = false, Name="LojasVarejo")]
-	[InjectClientsideCode("GetIdentity", "\r\n            if (_codigoFilial == null) _codigoFilial =  String.Empty;")]
 	public partial class LojasVarejo : Beltaro.Data.Entity {
 		#region Fields
 
 		private string _CidadeChq;
 		private string _CodGerenteLoja;
 		private string _CodGerentePeriodo;
-		private string _CodigoFilial;
 		private string _ComandoExclusao;
 		private bool _ControlaBaixas;
 		private bool _CpfObrigatorio;
-		private Nullable<DateTime> _DataParaTransferencia;
 		private bool _DatasResumos;
 		private bool _DatasVendedores;
 		private bool _DescCentavos;
@@ -69,39 +61,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais {
 		private string _NomeGerentePeriodo;
 		private bool _ObrigaTitulo;
 		private bool _OcultarFaixaPgto;
-		private bool _ParametroPorLoja;
-		private bool _ParcelasMesmoDia;
-		private bool _PedeSenhaVend;
-		private Nullable<Int32> _PergFuncionario;
-		private Nullable<Int32> _PergImpRomaneios;
-		private Nullable<Int32> _PergImpTickets;
-		private Nullable<Int16> _PergPermiteEst;
-		private Nullable<Decimal> _PermanenciaTroco;
-		private Nullable<Int16> _PermiteEntFornec;
-		private Nullable<Byte> _PermiteFunc;
-		private int _PrefixoErpOrigem;
-		private Nullable<Int32> _PrevisaoRetorno;
-		private bool _RodizioFotos;
-		private Nullable<Int16> _SaldoInicial;
-		private bool _SenhaDesconto;
-		private string _SenhaDesistenciaVenda;
-		private string _SenhaTecnica;
-		private string _SenhaVenda;
-		private string _SequenciaClientes;
-		private string _SequenciaDav;
-		private string _SequenciaEntradas;
-		private string _SequenciaFatura;
-		private Nullable<Int32> _SequenciaPedido;
-		private string _SequenciaPreVenda;
-		private string _SequenciaRecibo;
-		private string _SequenciaReserva;
-		private string _SequenciaSaidas;
-		private string _SequenciaTicket;
-		private string _SequenciaTiket;
-		private Nullable<Byte> _SugereAdm;
-		private Nullable<Byte> _SugereAdmDesabilita;
-		private bool _SuspVenda;
-		private Nullable<Int16> _TicketAgrupado;
 		private bool _TiraFoto;
 		private bool _TrocaVoltaVenda;
 		private Nullable<Int16> _UsaCpfRgOuCodigo;
