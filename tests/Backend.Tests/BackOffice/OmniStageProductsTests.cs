@@ -28,13 +28,20 @@ namespace Backend.Tests.BackOffice
         }
 
         /// <summary>A search on one field as a client sends it: the search list serialized, as a JSON string argument.</summary>
-        static string Search(string entity, string field, string op, string value) =>
+        static string Search(string entity, string field, string op, string value) => Searches(entity, Expression(field, op, "string", value));
+
+        /// <summary>The export's search: the repository's read time and version, and a page size.</summary>
+        static string Exporting(string readTime, string version) => Searches("Exporting",
+            Expression("DATA_HORA_CRIACAO", "==", "dateTime", readTime) + Expression("VERSAO", "==", "string", version) + Expression("PAGINACAO_TAKE", "==", "int", "100"));
+
+        static string Searches(string entity, string expressions) =>
             "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
-            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
+            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" + expressions + "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+
+        static string Expression(string field, string op, string type, string value) =>
             "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
             "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>" + op + "</Value></EntitySearchExpression>" +
-            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>" + value + "</Value></EntitySearchExpression>" +
-            "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:" + type + "'>" + value + "</Value></EntitySearchExpression>";
 
         static string Database(params string[] rows)
         {
@@ -75,6 +82,14 @@ namespace Backend.Tests.BackOffice
             }
         }
 
+        /// <summary>Three products, P001 to P003, with the columns the model requires.</summary>
+        static readonly string ThreeProducts =
+            "INSERT INTO PRODUTOS (PRODUTO, CLASSIF_FISCAL, TIPO_PRODUTO, DESC_PRODUTO, GRUPO_PRODUTO, SUBGRUPO_PRODUTO, COLECAO, GRADE, DESC_PROD_NF, LINHA, GRIFFE, UNIDADE, " +
+            "REVENDA, SORTIMENTO_COR, FABRICANTE, SORTIMENTO_TAMANHO, VARIA_PRECO_COR, VARIA_PRECO_TAM, PONTEIRO_PRECO_TAM, VARIA_CUSTO_COR, PERTENCE_A_CONJUNTO, TRIBUT_ICMS, " +
+            "TRIBUT_ORIGEM, VARIA_CUSTO_TAM, INATIVO, ENVIA_LOJA_VAREJO, ENVIA_LOJA_ATACADO, ENVIA_REPRESENTANTE, ENVIA_VAREJO_INTERNET, ENVIA_ATACADO_INTERNET, OP_POR_COR, " +
+            "PERC_COMISSAO, ACEITA_ENCOMENDA, DIAS_GARANTIA_LOJA, DIAS_GARANTIA_FABRICANTE, POSSUI_MONTAGEM, PERMITE_ENTREGA_FUTURA, POSSUI_GTIN, ID_BELTARO) VALUES " +
+            Product("P001", "CAMISETA BASICA") + ", " + Product("P002", "CALCA JEANS") + ", " + Product("P003", "CALCA SARJA");
+
         static string Product(string code, string description) =>
             "('" + code + "', '61091000', 'VESTUARIO', '" + description + "', 'CAMISETAS', 'BASICAS', 'VERAO', 'ADULTO', '" + description + "', 'CAMISARIA', 'GRIFFE A', 'UN', " +
             "1, 0, 'FAB', 1, 0, 0, '1', 0, 0, '00', '0', 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 30, 90, 0, 0, 1, 1)";
@@ -86,11 +101,7 @@ namespace Backend.Tests.BackOffice
         public void QueriesProductsAndSubmitsProductLinesThroughTheRiaHost()
         {
             var folder = Database(
-                "INSERT INTO PRODUTOS (PRODUTO, CLASSIF_FISCAL, TIPO_PRODUTO, DESC_PRODUTO, GRUPO_PRODUTO, SUBGRUPO_PRODUTO, COLECAO, GRADE, DESC_PROD_NF, LINHA, GRIFFE, UNIDADE, " +
-                "REVENDA, SORTIMENTO_COR, FABRICANTE, SORTIMENTO_TAMANHO, VARIA_PRECO_COR, VARIA_PRECO_TAM, PONTEIRO_PRECO_TAM, VARIA_CUSTO_COR, PERTENCE_A_CONJUNTO, TRIBUT_ICMS, " +
-                "TRIBUT_ORIGEM, VARIA_CUSTO_TAM, INATIVO, ENVIA_LOJA_VAREJO, ENVIA_LOJA_ATACADO, ENVIA_REPRESENTANTE, ENVIA_VAREJO_INTERNET, ENVIA_ATACADO_INTERNET, OP_POR_COR, " +
-                "PERC_COMISSAO, ACEITA_ENCOMENDA, DIAS_GARANTIA_LOJA, DIAS_GARANTIA_FABRICANTE, POSSUI_MONTAGEM, PERMITE_ENTREGA_FUTURA, POSSUI_GTIN, ID_BELTARO) VALUES " +
-                Product("P001", "CAMISETA BASICA") + ", " + Product("P002", "CALCA JEANS") + ", " + Product("P003", "CALCA SARJA"),
+                ThreeProducts,
                 "INSERT INTO PRODUTO_CORES (PRODUTO, COR_PRODUTO, DESC_COR_PRODUTO, COR_SORTIDA, TINTURARIA_LAVAGEM, ID_BELTARO) VALUES ('P001', '01', 'BRANCO', 0, 0, 1), ('P002', '05', 'AZUL', 0, 0, 1)",
                 "INSERT INTO PRODUTOS_LINHAS (LINHA, COD_LINHA, ID_BELTARO) VALUES ('CAMISARIA', '01', 1), ('ALFAIATARIA', '02', 1)");
 
@@ -132,6 +143,22 @@ namespace Backend.Tests.BackOffice
             // A product with no receipt keeps its stock.
             Assert.Contains("\"Estoque\": 5,", Run(folder, "Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos.BeltaroOmniFIntEstoqueProdutosDomainService",
                 "query GetwEstoqueProdutosByEntitySearch " + Search("wEstoqueProdutos", "Produto", "==", "P002")));
+        }
+
+        [Fact]
+        public void ExportHandsOnOnlyTheProductsTheRepositoryListsForTheVersionUpToTheReadTime()
+        {
+            var folder = Database(
+                ThreeProducts,
+                // P002 changed in version 7 before the read; P001 in version 7 only after it, and in version 6; P003 is in no change.
+                "INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, DATA_HORA_CRIACAO, VERSAO) VALUES " +
+                "(1, 'OMNI_PRODUTOS', 'PRODUTO=P002', 1, 0, '2026-02-01 10:00:00', '7'), (2, 'OMNI_PRODUTOS', 'PRODUTO=P001', 1, 0, '2026-02-03 10:00:00', '7'), " +
+                "(3, 'OMNI_PRODUTOS', 'PRODUTO=P001', 1, 0, '2026-02-01 10:00:00', '6')");
+
+            var export = Run(folder, "query GetProdutosByEntitySearchNoAssociations " + Exporting("2026-02-02T00:00:00", "7"));
+            Assert.Contains("\"Produto\": \"P002\"", export);
+            Assert.DoesNotContain("P001", export);
+            Assert.DoesNotContain("P003", export);
         }
     }
 }
