@@ -4,12 +4,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
     using System.ComponentModel;
     using System.Data.Entity;
     using System.Data.Objects.DataClasses;
-    using System.Linq.Dynamic;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using Beltaro.Omni.Stage.ERP;
 	using Beltaro.Tools;
-    using Beltaro.Tools.Voodoo;
 	using Beltaro.Business;
 	using System.ComponentModel.DataAnnotations;
 	using System.Runtime.Serialization;
