@@ -570,15 +570,62 @@ namespace Beltaro.Tools
                 if (copy.EdmEntityName.IsNullOrEmpty())
                     copy.EdmEntityName = entityType.GetFunctionalPointOfType("EdmEntityName");
 
-                foreach (EntitySearchExpression field in copy.Expressions.Where(e => e.Name == "Field" && e.Value is string))
+                for (int i = 0; i < copy.Expressions.Count; i++)
                 {
+                    EntitySearchExpression field = copy.Expressions[i];
+                    if (field.Name != "Field" || !(field.Value is string))
+                        continue;
+                    PropertyInfo property = entityType.GetProperty((string)field.Value);
                     string key = entityType.GetFunctionalPointOfProperty((string)field.Value, "FilterDataKey");
                     if (!key.IsNullOrEmpty())
                         field.Value = key;
+                    if (property != null)
+                        TypeValue(copy.Expressions, i, property.PropertyType);
                 }
                 result.Add(copy);
             }
             return result;
+        }
+
+        /// <summary>
+        /// The value compared with a field comes as text from many callers ("7"; "3, 7" for In): it takes the type of
+        /// the entity's property, as Entity SQL compares a column only with values of its type. A text that does not
+        /// read as that type stays as it is.
+        /// </summary>
+        static void TypeValue(List<EntitySearchExpression> steps, int fieldIndex, Type propertyType)
+        {
+            Type type = Nullable.GetUnderlyingType(propertyType) ?? propertyType;
+            if (type == typeof(string) || !(type.IsPrimitive || type == typeof(decimal) || type == typeof(DateTime)))
+                return;
+            string op = null;
+            for (int i = fieldIndex + 1; i < steps.Count && steps[i].Name != "Field"; i++)
+            {
+                if (steps[i].Name == "Operator")
+                    op = steps[i].Value as string;
+                else if (steps[i].Name == "Value")
+                {
+                    string text = steps[i].Value as string;
+                    if (text == null)
+                        return;
+                    try
+                    {
+                        if ((op ?? string.Empty).Trim().EndsWith("in", StringComparison.OrdinalIgnoreCase))
+                            steps[i].Value = text.Split(',').Select(e => Convert.ChangeType(e.Trim().Trim('\''), type, CultureInfo.InvariantCulture)).ToArray();
+                        else if (!"like".Equals((op ?? string.Empty).Trim(), StringComparison.OrdinalIgnoreCase))
+                            steps[i].Value = Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+                    }
+                    catch (FormatException)
+                    {
+                    }
+                    catch (InvalidCastException)
+                    {
+                    }
+                    catch (OverflowException)
+                    {
+                    }
+                    return;
+                }
+            }
         }
 
         public static List<EntitySearch> ReplaceFieldToFilterDataKey(List<EntitySearch> entitySearchList, bool onlyEntity)
