@@ -23,6 +23,7 @@ namespace WebActivator
             if (_Started) return;
             _Started = true;
             RunMethods<PreApplicationStartMethodAttribute>();
+            RunMethods<WebActivatorEx.PreApplicationStartMethodAttribute>();
             HttpApplication.RegisterModule(typeof(StartMethodCallingModule));
             HostingEnvironment.RegisterObject(new ShutdownCaller());
         }
