@@ -9,10 +9,8 @@ namespace Beltaro.UXConector.BM.WebAPI.Controllers
     using System.Web.Http.OData.Query;
     using System.Web.Http.OData.Routing;
 
-    public class UXConnectionController : ODataController
+    public partial class UXConnectionController : ODataController
     {
-       public ConectorPOS Context { get { return new ConectorPOS(); } }
-
         public IQueryable<PRODUTOS_TIPOS> GetPRODUTOS_TIPOS([FromODataUri] string key)
         {
             return Context.PRODUTOS_TIPOS.Where(e => e.TIPO_PRODUTO == key).AsQueryable();

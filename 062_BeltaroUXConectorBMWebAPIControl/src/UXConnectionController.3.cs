@@ -7,6 +7,7 @@ using System.Web.Http;
 using System.Web.Http.OData;
 using System.Data.Entity;
 using Beltaro.POSConector.BM;
+using Beltaro.POSConector.DA;
 
 namespace Beltaro.UXConector.BM.WebAPI.Controllers
 {

@@ -1,4 +1,5 @@
 using Beltaro.POSConector.BM;
+using Beltaro.POSConector.DA;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.Data;

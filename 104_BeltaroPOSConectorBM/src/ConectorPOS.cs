@@ -85,10 +85,17 @@ namespace Beltaro.POSConector.BM
         public DbSet<ADMINISTRADORAS_CARTAO> ADMINISTRADORAS_CARTAO { get; set; }
         public DbSet<CADCEP> CADCEP { get; set; }
         public DbSet<CAT_ARTIGO> CAT_ARTIGO { get; set; }
+        public DbSet<CAT_ARTIGO_ATRIBUTO> CAT_ARTIGO_ATRIBUTO { get; set; }
+        public DbSet<CAT_ARTIGO_VARIANTE_VALOR> CAT_ARTIGO_VARIANTE_VALOR { get; set; }
+        public DbSet<CAT_ATRIBUTO> CAT_ATRIBUTO { get; set; }
+        public DbSet<CAT_ATRIBUTO_DEFINICAO> CAT_ATRIBUTO_DEFINICAO { get; set; }
+        public DbSet<CAT_CLASSE_VARIANTE> CAT_CLASSE_VARIANTE { get; set; }
+        public DbSet<CAT_MERCADOLOGICO> CAT_MERCADOLOGICO { get; set; }
         public DbSet<CAT_MULTIMIDIA> CAT_MULTIMIDIA { get; set; }
         public DbSet<CAT_SKU> CAT_SKU { get; set; }
         public DbSet<CAT_SKU_CODIGO_BARRA> CAT_SKU_CODIGO_BARRA { get; set; }
         public DbSet<CAT_SKU_PRECO> CAT_SKU_PRECO { get; set; }
+        public DbSet<CAT_VW_ARTIGO> CAT_VW_ARTIGO { get; set; }
         public DbSet<CLIENTES_VAREJO> CLIENTES_VAREJO { get; set; }
         public DbSet<CLIENTE_VAR_BLOQ> CLIENTE_VAR_BLOQ { get; set; }
         public DbSet<CLIENTE_VAR_CONCEITOS> CLIENTE_VAR_CONCEITOS { get; set; }
@@ -105,6 +112,7 @@ namespace Beltaro.POSConector.BM
         public DbSet<LJV_ATENDIMENTO_VENDEDOR> LJV_ATENDIMENTO_VENDEDOR { get; set; }
         public DbSet<LJV_CAIXA_CTRL> LJV_CAIXA_CTRL { get; set; }
         public DbSet<LJV_LOJA> LJV_LOJA { get; set; }
+        public DbSet<LJV_MOEDA_INDICADOR> LJV_MOEDA_INDICADOR { get; set; }
         public DbSet<LJV_PEDIDO_ACAO_PROMOCAO> LJV_PEDIDO_ACAO_PROMOCAO { get; set; }
         public DbSet<LJV_TERMINAL> LJV_TERMINAL { get; set; }
         public DbSet<LJV_LAYOUT_CADASTRO> LJV_LAYOUT_CADASTRO { get; set; }
@@ -121,6 +129,7 @@ namespace Beltaro.POSConector.BM
         public DbSet<LJV_PEDIDO_VENDEDOR> LJV_PEDIDO_VENDEDOR { get; set; }
         public DbSet<LJV_REPOSITORIO_DOCUMENTO> LJV_REPOSITORIO_DOCUMENTO { get; set; }
         public DbSet<LJV_TIPO_PGTO> LJV_TIPO_PGTO { get; set; }
+        public DbSet<LJV_UNIDADE_MEDIDA> LJV_UNIDADE_MEDIDA { get; set; }
         public DbSet<LJV_VENDEDOR> LJV_VENDEDOR { get; set; }
         public DbSet<LJ_FIDELIDADE_PROGRAMA> LJ_FIDELIDADE_PROGRAMA { get; set; }
         public DbSet<LJ_PLANO_FINANC> LJ_PLANO_FINANC { get; set; }
@@ -163,6 +172,8 @@ namespace Beltaro.POSConector.BM
         private ExtendedDbSet<POS_CODIGO_BARRA> _POS_CODIGO_BARRA;
         public ExtendedDbSet<POS_CODIGO_BARRA> POS_CODIGO_BARRA { get { return Views(ref _POS_CODIGO_BARRA); } }
         public DbSet<POS_ESTOQUE_BARRA> POS_ESTOQUE_BARRA { get; set; }
+        private ExtendedDbSet<POS_MULTIMIDIA> _POS_MULTIMIDIA;
+        public ExtendedDbSet<POS_MULTIMIDIA> POS_MULTIMIDIA { get { return Views(ref _POS_MULTIMIDIA); } }
         public DbSet<POS_PARAMETRO_LOJA> POS_PARAMETRO_LOJA { get; set; }
         private ExtendedDbSet<POS_ESTOQUE_SKU> _POS_ESTOQUE_SKU;
         public ExtendedDbSet<POS_ESTOQUE_SKU> POS_ESTOQUE_SKU { get { return Views(ref _POS_ESTOQUE_SKU); } }
@@ -204,10 +215,17 @@ namespace Beltaro.POSConector.BM
         public ExtendedDbSet<POS_SKU> POS_SKU { get { return Views(ref _POS_SKU); } }
         private ExtendedDbSet<POS_SKU_PRECO> _POS_SKU_PRECO;
         public ExtendedDbSet<POS_SKU_PRECO> POS_SKU_PRECO { get { return Views(ref _POS_SKU_PRECO); } }
+        private ExtendedDbSet<POS_TABELA_PRECO> _POS_TABELA_PRECO;
+        public ExtendedDbSet<POS_TABELA_PRECO> POS_TABELA_PRECO { get { return Views(ref _POS_TABELA_PRECO); } }
         private ExtendedDbSet<POS_TIPOS_PGTO> _POS_TIPOS_PGTO;
         public ExtendedDbSet<POS_TIPOS_PGTO> POS_TIPOS_PGTO { get { return Views(ref _POS_TIPOS_PGTO); } }
         private ExtendedDbSet<POS_VENDEDOR> _POS_VENDEDOR;
         public ExtendedDbSet<POS_VENDEDOR> POS_VENDEDOR { get { return Views(ref _POS_VENDEDOR); } }
+        public DbSet<PRM_PROMOCAO> PRM_PROMOCAO { get; set; }
+        public DbSet<PRM_PROMOCAO_GRUPO> PRM_PROMOCAO_GRUPO { get; set; }
+        public DbSet<PRM_PROMOCAO_HORARIO> PRM_PROMOCAO_HORARIO { get; set; }
+        public DbSet<PRM_PROMOCAO_TIPO_OFERTA> PRM_PROMOCAO_TIPO_OFERTA { get; set; }
+        public DbSet<PRM_TIPO_OFERTA> PRM_TIPO_OFERTA { get; set; }
         public DbSet<PRODUTOS> PRODUTOS { get; set; }
         public DbSet<PRODUTOS_BARRA> PRODUTOS_BARRA { get; set; }
         public DbSet<PRODUTOS_CATEGORIA> PRODUTOS_CATEGORIA { get; set; }

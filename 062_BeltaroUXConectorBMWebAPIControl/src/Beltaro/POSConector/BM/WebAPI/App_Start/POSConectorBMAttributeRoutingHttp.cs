@@ -27,11 +27,12 @@ namespace Beltaro.POSConector.BM.WebAPI.App_Start
 			// Inserted at index 0 so this convention is consulted before the default OData
 			// conventions; Web API OData takes the first convention that selects a controller, so
 			// appending it would let the defaults claim containment paths first.
-			routingConventions.Insert(0, new Beltaro.DataService.ODataContainmentRoutingConvention("POSConectorBM"));
+			// The containment convention sends every entity set to the one controller it names
+			// (UXConnectionController).
+			routingConventions.Insert(0, new Beltaro.DataService.ODataContainmentRoutingConvention("UXConnection"));
 
-			// The route prefix must match the service name given to the containment convention
-			// above, and the route name must be unique in the route table or MapODataServiceRoute
-			// throws at startup.
+			// The route name must be unique in the route table or MapODataServiceRoute throws at
+			// startup.
 			GlobalConfiguration.Configuration.Routes.MapODataServiceRoute(
 			"POSConectorBMRoute",
 			"POSConectorBM",

@@ -1,0 +1,1 @@
+<%@ Application Inherits="Beltaro.UXConector.BM.WebAPI.WebApiApplication" Language="C#" %>
