@@ -1,0 +1,1 @@
+<%@ Application Inherits="Beltaro.AppPromocao.BV.WebAPI.DS.WebApiApplication" Language="C#" %>

@@ -1,0 +1,17 @@
+using System.Web;
+using System.Web.Http;
+
+namespace Beltaro.AppPromocao.BV.WebAPI.DS
+{
+    /// <summary>
+    /// The web site's start (Global.asax): maps the promotion app's OData route.
+    /// </summary>
+    public class WebApiApplication : HttpApplication
+    {
+        protected void Application_Start()
+        {
+            App_Start.NorleBexPromocaoPromocaoODataStart.Start();
+            GlobalConfiguration.Configuration.EnsureInitialized();
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Backend.Tests.SmallPrograms;
+
+namespace Backend.Tests.WebApiDS
+{
+    /// <summary>
+    /// A copy of a web part's site folder (Global.asax, Web.config, bin/) served by the IIS stand-in on a free port,
+    /// its working folder the given one (where the site's databases are); the host is killed on Dispose.
+    /// </summary>
+    internal sealed class WebSite : IDisposable
+    {
+        readonly Process host;
+
+        public WebSite(string part, string workingFolder)
+        {
+            var from = Path.Combine(MonoProgram.RepoDirectory, part);
+            var site = MonoProgram.NewFolder();
+            foreach (var file in new[] { "Global.asax", "Web.config" })
+                File.Copy(Path.Combine(from, file), Path.Combine(site, file));
+            Copy(Path.Combine(from, "bin"), Path.Combine(site, "bin"));
+            int port = FreePort();
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + site + "\" " + port)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+                WorkingDirectory = workingFolder
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            host = Process.Start(start);
+            host.OutputDataReceived += (s, e) => { };
+            host.ErrorDataReceived += (s, e) => { };
+            host.BeginOutputReadLine();
+            host.BeginErrorReadLine();
+            Url = "http://127.0.0.1:" + port + "/";
+        }
+
+        public string Url { get; }
+
+        public void Dispose()
+        {
+            if (!host.HasExited)
+                host.Kill();
+            host.WaitForExit(10000);
+            host.Dispose();
+        }
+
+        static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (var file in Directory.GetFiles(from))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (var folder in Directory.GetDirectories(from))
+                Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
+        }
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+    }
+}
