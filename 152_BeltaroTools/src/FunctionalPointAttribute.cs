@@ -189,6 +189,14 @@ namespace Beltaro.Tools
         [DataMember]
         public int Order { get; set; }
 
+        /// <summary>Whether the property is shown (in a grid or an export).</summary>
+        [DataMember]
+        public bool IsBrowsable { get; set; }
+
+        /// <summary>The column's title where the property is shown, when it is not the DisplayName.</summary>
+        [DataMember]
+        public string Caption { get; set; }
+
         /// <summary>
         /// The property's FunctionalPoint settings string.
         /// </summary>

@@ -13,6 +13,40 @@ namespace Beltaro.Tools
     public static class StringExtension
     {
         /// <summary>
+        /// Reads a list of key/value items, such as "[NOME:Nome da loja],[CODIGO:]" with the separators ",", "[", ":"
+        /// and "]", into a dictionary in the list's order (a key without a value maps to ""). Null or empty text gives an
+        /// empty dictionary.
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, string> ConvertToDictionary(this string value, string itemSeparator, string itemStart, string keyValueSeparator, string itemEnd)
+        {
+            var result = new System.Collections.Generic.Dictionary<string, string>();
+            if (string.IsNullOrEmpty(value))
+                return result;
+            var items = new System.Collections.Generic.List<string>();
+            if (value.IndexOf(itemStart, StringComparison.Ordinal) < 0)
+                items.AddRange(value.Split(new[] { itemSeparator }, StringSplitOptions.RemoveEmptyEntries));
+            else
+            {
+                int start = value.IndexOf(itemStart, StringComparison.Ordinal);
+                while (start >= 0)
+                {
+                    int end = value.IndexOf(itemEnd, start + itemStart.Length, StringComparison.Ordinal);
+                    if (end < 0) end = value.Length;
+                    items.Add(value.Substring(start + itemStart.Length, end - start - itemStart.Length));
+                    start = end < value.Length ? value.IndexOf(itemStart, end + itemEnd.Length, StringComparison.Ordinal) : -1;
+                }
+            }
+            foreach (var item in items)
+            {
+                int separator = item.IndexOf(keyValueSeparator, StringComparison.Ordinal);
+                string key = (separator < 0 ? item : item.Substring(0, separator)).Trim();
+                if (key.Length > 0)
+                    result[key] = separator < 0 ? "" : item.Substring(separator + keyValueSeparator.Length);
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Only the first character is lowercased and the rest is kept as is, so "ABC" gives "aBC".
         /// Null or empty input is returned unchanged.
         /// </summary>

@@ -37,6 +37,12 @@ namespace Beltaro.LinqExtensions.Dynamic
             return System.Linq.Dynamic.Core.DynamicQueryableExtensions.Where(source, predicate, values);
         }
 
+        /// <summary>An ordering written as text, "NAME asc, OTHER desc".</summary>
+        public static IQueryable<T> OrderBy<T>(this IQueryable<T> source, string ordering, params object[] values)
+        {
+            return System.Linq.Dynamic.Core.DynamicQueryableExtensions.OrderBy(source, ordering, values);
+        }
+
         /// <summary>
         /// The domain services' form of the filter: Entity SQL with its ObjectParameters, as
         /// GetEntityQueryExpression writes it, run through ToDynamicLinqExpression.
