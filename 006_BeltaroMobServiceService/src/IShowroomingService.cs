@@ -26,9 +26,9 @@ namespace Beltaro.MobService.Service
 
         object SimulateFreightWithGeolocation(object request);
 
-        object GetProductDetails(string productCode, string brand);
+        dynamic GetProductDetails(string productCode, string brand);
 
-        object GetStockProduct(string productCode);
+        dynamic GetStockProduct(string productCode);
 
         object OmsDisableStocks(string locationId, string sku);
 

@@ -164,10 +164,12 @@ namespace Beltaro.POSConector.BM
                                               "OMS_SHW_PRECO_LOJA",
                                               "OMS_SHW_PWD_CAD",
                                               "OMS_SHW_SFX",
+                                              "OMS_SHW_SEP_SKU",
                                               "OMS_SHW_TIPO_ORDERID",
                                               "OMS_SHW_UPD_CAD",
                                               "OMS_SHW_URL_CAD",
                                               "OMS_SHW_URL_IMG",
+                                              "OMS_SHW_UTILIZA_EAN",
                                               "OMS_SKU_COMPOSICAO",
                                               "OMS_USER",
                                               "OMS_VALIDA_DIAS_SHW",
@@ -1097,6 +1099,16 @@ namespace Beltaro.POSConector.BM
 
                             if (!parametroOmsShwSfx.IsNullOrEmpty() && !parametroOmsShwSfx.VALOR_PARAMETRO.IsNullOrEmpty())
                                 _OmsShwSfx = parametroOmsShwSfx.VALOR_PARAMETRO;
+
+                            LJV_PARAMETRO parametroOmsShwSepSku = listParametros.Where(t => t.TITULO_PARAMETRO == "OMS_SHW_SEP_SKU").FirstOrDefault();
+
+                            if (!parametroOmsShwSepSku.IsNullOrEmpty() && !parametroOmsShwSepSku.VALOR_PARAMETRO.IsNullOrEmpty())
+                                _OmsShwSeparadorSku = parametroOmsShwSepSku.VALOR_PARAMETRO;
+
+                            LJV_PARAMETRO parametroOmsShwUtilizaEan = listParametros.Where(t => t.TITULO_PARAMETRO == "OMS_SHW_UTILIZA_EAN").FirstOrDefault();
+
+                            if (!parametroOmsShwUtilizaEan.IsNullOrEmpty() && !parametroOmsShwUtilizaEan.VALOR_PARAMETRO.IsNullOrEmpty())
+                                _OmsShwUtilizaEAN = Boolean.Parse(parametroOmsShwUtilizaEan.VALOR_PARAMETRO);
                         }
 
                         Log.Info("Parametros - Etapa 51");

@@ -31,6 +31,8 @@ namespace Beltaro.POSConector.BM
         public static string _ChaveAppDynamics;
         public static string _CodGerenteLoja;
         public static string _CodLoja;
+        /// <summary>The code of the store's default price table (no parameter sets it yet; the stock and price API filters by it outside UX).</summary>
+        public static string _CodTabPrecoDefault;
         public static string _CodOperacaoVenda;
         public static string _CodTerminal;
         public static string _CrmbonusSenha;
@@ -59,6 +61,8 @@ namespace Beltaro.POSConector.BM
         public static bool _HabilitaLeituraCodigo2D;
         public static bool _HabilitaLeituraEPC;
         public static bool _HabilitaPromo;
+        /// <summary>Promotions looked up through MotorSynthesis (no parameter sets it yet).</summary>
+        public static bool _PromoSyn;
         public static bool _HabilitaPromoBoti;
         public static bool _HabilitaRemarcacaoReshop;
         public static bool _HabilitaSkuReshop;
@@ -122,6 +126,8 @@ namespace Beltaro.POSConector.BM
         public static decimal _OmsShwMinFreteGratis;
         public static string _OmsShwPwdCad;
         public static string _OmsShwSfx;
+        public static string _OmsShwSeparadorSku;
+        public static bool _OmsShwUtilizaEAN;
         public static int _OmsShwTipoOrderId;
         public static bool _OmsShwUpdCad;
         public static string _OmsShwUrlCad;

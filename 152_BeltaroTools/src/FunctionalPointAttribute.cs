@@ -190,6 +190,21 @@ namespace Beltaro.Tools
         public int Order { get; set; }
 
         /// <summary>
+        /// Whether the property is shown (exported) to the user; the exports turn off the ones not asked for.
+        /// </summary>
+        [DataMember]
+        public bool IsBrowsable { get; set; } = true;
+
+        /// <summary>
+        /// The title the user sees: the display name.
+        /// </summary>
+        public string Caption
+        {
+            get { return this.DisplayName; }
+            set { this.DisplayName = value; }
+        }
+
+        /// <summary>
         /// The property's FunctionalPoint settings string.
         /// </summary>
         [DataMember]

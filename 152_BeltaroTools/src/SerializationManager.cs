@@ -26,6 +26,11 @@ namespace Beltaro.Tools
             return s;
         }
 
+        public static T JsonToObject(string jsonString)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(jsonString);
+        }
+
         public static T StringToObject(string sourceString)
         {
             object z = null;

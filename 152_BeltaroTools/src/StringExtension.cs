@@ -385,5 +385,27 @@ namespace Beltaro.Tools
             return result;
 
         }
+            /// <summary>
+        /// Pairs written as "[Key:Value],[Key2:Value2]" (separator ",", delimiters "[", ":", "]": opening, between
+        /// key and value, closing) as a dictionary; a pair without value gets an empty one.
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, string> ConvertToDictionary(this string text, string separator, params string[] delimiters)
+        {
+            var result = new System.Collections.Generic.Dictionary<string, string>();
+            if (string.IsNullOrEmpty(text))
+                return result;
+            string open = delimiters.Length > 0 ? delimiters[0] : "[", middle = delimiters.Length > 1 ? delimiters[1] : ":", close = delimiters.Length > 2 ? delimiters[2] : "]";
+            foreach (var item in text.Split(new[] { close + separator }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                var pair = item.Trim();
+                if (pair.StartsWith(open)) pair = pair.Substring(open.Length);
+                if (pair.EndsWith(close)) pair = pair.Substring(0, pair.Length - close.Length);
+                var at = pair.IndexOf(middle, StringComparison.Ordinal);
+                var key = (at < 0 ? pair : pair.Substring(0, at)).Trim();
+                if (key.Length > 0)
+                    result[key] = at < 0 ? string.Empty : pair.Substring(at + middle.Length).Trim();
+            }
+            return result;
+        }
     }
 }

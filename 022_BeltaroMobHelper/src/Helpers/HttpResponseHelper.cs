@@ -22,9 +22,33 @@ namespace Beltaro.MobHelper.Helpers
             return Response(HttpStatusCode.OK, true, message, data);
         }
 
+        public static HttpResponseMessage Valid()
+        {
+            return Response(HttpStatusCode.OK, true, null, null);
+        }
+
+        /// <summary>A request the rules refused: 400, with the rule's message.</summary>
+        public static HttpResponseMessage Invalid(ValidationException exception)
+        {
+            return Response(HttpStatusCode.BadRequest, false, exception.Message, null);
+        }
+
         public static HttpResponseMessage Exception(Exception exception)
         {
             return Response(HttpStatusCode.InternalServerError, false, exception.Message, null);
+        }
+
+        public static HttpResponseMessage Exception(string message)
+        {
+            return Response(HttpStatusCode.InternalServerError, false, message, null);
+        }
+    }
+
+    /// <summary>A request that breaks a rule of the API (HttpResponseHelper.Invalid answers it).</summary>
+    public class ValidationException : Exception
+    {
+        public ValidationException(string message) : base(message)
+        {
         }
     }
 

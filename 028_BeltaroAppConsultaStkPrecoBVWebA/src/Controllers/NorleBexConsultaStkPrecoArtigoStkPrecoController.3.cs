@@ -18,6 +18,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
     using Beltaro.MobService.Service;
     using Beltaro.MobService.Service.Service;
     using Beltaro.POSConector.BM;
+    using StringExtension = Beltaro.MobHelper.Extensions.StringExtension;
 
     public partial class NorleBexConsultaStkPrecoArtigoStkPrecoController : ApiController
     {

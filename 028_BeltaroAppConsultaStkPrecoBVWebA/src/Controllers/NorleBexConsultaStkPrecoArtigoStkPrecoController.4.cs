@@ -17,7 +17,6 @@ using Beltaro.MobService.Model;
 using Beltaro.MobService.Service;
 using Beltaro.MobService.Service.Service;
 using Beltaro.Tools;
-using Microsoft.Data.Edm.Library;
 using MotorSynthesis;
 using MotorSynthesis.Entity;
 using Product = Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco.ArtigoStkPreco;

@@ -12,7 +12,6 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
     using Beltaro.MobHelper.Model;
     using Beltaro.POSConector.BM;
     using Beltaro.Tools;
-    using Microsoft.Data.Edm;
     using Newtonsoft.Json.Linq;
     using System;
     using System.Collections.Generic;
@@ -21,17 +20,11 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
     using System.Reflection;
     using System.Web;
     using System.Web.Http;
-    using System.Web.Http.OData;
     using Beltaro.LinqExtensions.Dynamic;
 
-    [CustomAuthorizeFilter]
-    [BreezeController]
-    [RoutePrefix("NorleBexConsultaStkPrecoArtigoStkPreco")]
-    public class NorleBexConsultaStkPrecoArtigoStkPrecoController : ApiController
+    public partial class NorleBexConsultaStkPrecoArtigoStkPrecoController : ApiController
     {
         private const int maxObjectExcelReturned = 2300000;
-
-        public static log4net.ILog Log;
 
         #region BarCode
 
@@ -325,7 +318,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
             jExpresen = jExpresen + "LinqValidProperties{LinqValidProperties#==#S" + string.Join(",", conversionDictionaryParam.Keys) + "}";
             var expression = EntitySearch.ParseFromJEntitySearch(typeof(Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco.ArtigoStkPreco), jExpresen);
             var entities = repository.Context.GetArtigoStkPrecoByEntitySearchNoAssociations(expression, jExpresen);
-            var metaData = repository.Context.GetMetaDataObject("Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco.ArtigoStkPreco", fillResourcesDescription: true);
+            var metaData = repository.Context.GetMetaDataObject("Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco.ArtigoStkPreco");
             //se é necessário alterar os dados da coluna
             if (conversionDictionaryParam.Count > 0)
             {

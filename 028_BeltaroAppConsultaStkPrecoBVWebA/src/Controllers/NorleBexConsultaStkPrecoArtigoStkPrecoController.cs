@@ -1,7 +1,6 @@
 using Beltaro.AppConsultaStkPreco.BV.ArtigoStkPreco;
 using Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Model;
 using Beltaro.LinqExtensions;
-using Beltaro.Tools.SubSonic;
 using Beltaro.MobHelper;
 using System;
 using System.Collections.Generic;
@@ -13,7 +12,6 @@ using System.Web;
 using System.Web.Http;
 using System.Configuration;
 using System.Net.Http.Formatting;
-using System.Web.Http.OData;
 using Breeze.WebApi2;
 using Breeze.ContextProvider;
 using Newtonsoft.Json.Linq;
@@ -24,12 +22,8 @@ using Beltaro.AppConsultaStkPreco.BV.Util;
 
 namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
 {
-    [CustomAuthorizeFilterAttribute]
-    [RoutePrefix("NorleBexConsultaStkPrecoArtigoStkPreco")]
-    [BreezeController]
-    public class NorleBexConsultaStkPrecoArtigoStkPrecoController : ApiController
+    public partial class NorleBexConsultaStkPrecoArtigoStkPrecoController : ApiController
     {
-        private const Int32 maxObjectExcelReturned = 2300000;
 
         [Route("MVProdutos")]
         [HttpGet]

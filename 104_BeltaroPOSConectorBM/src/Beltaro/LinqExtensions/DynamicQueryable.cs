@@ -38,6 +38,14 @@ namespace Beltaro.LinqExtensions.Dynamic
         }
 
         /// <summary>
+        /// An ordering written as text ("CodArtigo asc, Nome desc").
+        /// </summary>
+        public static IQueryable<T> OrderBy<T>(this IQueryable<T> source, string ordering, params object[] values)
+        {
+            return System.Linq.Dynamic.Core.DynamicQueryableExtensions.OrderBy(source, ordering, values);
+        }
+
+        /// <summary>
         /// The domain services' form of the filter: Entity SQL with its ObjectParameters, as
         /// GetEntityQueryExpression writes it, run through ToDynamicLinqExpression.
         /// </summary>
