@@ -1,5 +1,6 @@
 // Stand-in for Breeze.ContextProvider's BreezeConfig: the JSON settings of Breeze's data endpoints. A site
-// changes them by a subclass (e.g. 118's CustomBreezeConfig), which Instance finds among the loaded assemblies.
+// changes them by a subclass (e.g. 118's CustomBreezeConfig), which Instance finds among the loaded assemblies
+// that use this one.
 using System;
 using System.Linq;
 using Newtonsoft.Json;
@@ -22,8 +23,9 @@ namespace Breeze.ContextProvider
                 {
                     if (_Instance == null)
                     {
+                        var self = typeof(BreezeConfig).Assembly.GetName().Name;
                         var custom = AppDomain.CurrentDomain.GetAssemblies()
-                            .Where(a => !a.IsDynamic)
+                            .Where(a => !a.IsDynamic && a.GetReferencedAssemblies().Any(r => r.Name == self))
                             .SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
                             .FirstOrDefault(t => t != typeof(BreezeConfig) && typeof(BreezeConfig).IsAssignableFrom(t) && !t.IsAbstract);
                         _Instance = custom == null ? new BreezeConfig() : (BreezeConfig)Activator.CreateInstance(custom);
