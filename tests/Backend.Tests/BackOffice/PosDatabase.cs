@@ -36,14 +36,14 @@ namespace Backend.Tests.BackOffice
             return connection;
         }
 
-        static void Execute(SQLiteConnection connection, string sql)
+        internal static void Execute(SQLiteConnection connection, string sql)
         {
             using (var command = new SQLiteCommand(sql, connection))
                 command.ExecuteNonQuery();
         }
 
         /// <summary>A row with the given values; the other NOT NULL columns take an empty value of their type.</summary>
-        static void Insert(SQLiteConnection connection, string table, params (string Column, object Value)[] values)
+        internal static void Insert(SQLiteConnection connection, string table, params (string Column, object Value)[] values)
         {
             var row = values.ToDictionary(v => v.Column, v => v.Value);
             using (var info = new SQLiteCommand("PRAGMA table_info(\"" + table + "\")", connection))
