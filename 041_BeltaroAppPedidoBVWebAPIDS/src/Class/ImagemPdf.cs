@@ -1,5 +1,4 @@
 using Freeware;
-using Beltaro.AppPedido.BV.WebAPI.DS.Helper;
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem;
 using Beltaro.MobHelper;
 using Newtonsoft.Json;

@@ -19,7 +19,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
     [CustomAuthorizeFilter]
     [RoutePrefix("NorleBexPedidoPedido")]
     [BreezeController]
-    public class NorleBexPedidoPedidoController : ApiController
+    public partial class NorleBexPedidoPedidoController : ApiController
     {
         /// <summary>
         /// Log is static and never assigned in this class, so it must be set before any request

@@ -11,7 +11,6 @@ using System.Web.Http;
 using Breeze.WebApi2;
 using Beltaro.Data;
 using Beltaro.Entities;
-using Beltaro.Tools.Linq;
 using Beltaro.MobHelper;
 using Beltaro.MobService.Model;
 using Beltaro.MobService.Service;
@@ -28,14 +27,12 @@ using static Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.ParametrosIniciaisRespon
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests;
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem;
 using System.Threading.Tasks;
-using Beltaro.MobService.Service.Models;
 using Docnet.Core;
 using Docnet.Core.Models;
 using Docnet.Core.Editors;
 using Docnet.Core.Readers;
 using System.Web.Http.Results;
 using System.Data.SqlClient;
-using Beltaro.AppPedido.BV.WebAPI.DS.Helpers;
 using Beltaro.LinqExtensions;
 
 namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers

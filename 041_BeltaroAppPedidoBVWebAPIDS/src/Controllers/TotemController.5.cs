@@ -10,19 +10,7 @@ using Beltaro.Entities;
 using Beltaro.Entities.Enums;
 using Beltaro.MobHelper;
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests;
-using Beltaro.AppPedido.BV.WebAPI.DS.Valid.Totem;
-using Beltaro.AppPedido.BV.Framework;
-using Beltaro.MobHelper.ContextProvider;
 using Beltaro.MobService.Service;
-using Beltaro.AppPedido.BV.Framework.Enums;
-using Beltaro.CRMBonus.Modelo;
-using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Bonus.Response;
-using Beltaro.AppPedido.BV.Framework.Helpers;
-using Beltaro.AppPedido.BV.Entities;
-using Beltaro.OmniPOS.Promocao.WebAPI.DS.Services;
-using Beltaro.AppPedido.BV.WebAPI.DS.ValidationFactoryAppPedido;
-using Beltaro.AppPedido.BV.WebAPI.DS.ProviderModel;
-using Beltaro.POSConector.BM.br.com.beltaro.pos.webservice;
 using Beltaro.POSConector.BM;
 
 namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers

@@ -21,7 +21,6 @@ using Beltaro.OmniPOS.Promocao;
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests;
 using Beltaro.Entities.Enums;
 using System.Dynamic;
-using Freeware;
 using Newtonsoft.Json.Linq;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;

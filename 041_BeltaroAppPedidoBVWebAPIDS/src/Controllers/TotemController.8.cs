@@ -10,8 +10,6 @@ using Beltaro.MobHelper;
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests;
 using Newtonsoft.Json;
 using System.Net;
-using Breeze.ContextProvider.EF6;
-using Beltaro.AppPedido.BV.Negocio;
 using System.Threading.Tasks;
 
 namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers

@@ -1,6 +1,5 @@
 using Breeze.WebApi2;
 using Beltaro.AppPedido.BV.WebAPI.DS.Class;
-using Beltaro.AppPedido.BV.WebAPI.DS.Helper;
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem;
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests;
 using Beltaro.MobHelper;

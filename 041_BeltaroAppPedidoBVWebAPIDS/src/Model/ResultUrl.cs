@@ -1,4 +1,3 @@
-using Beltaro.MobService.Service.Model;
 using Beltaro.MobService.Service.Service;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using Beltaro.CRMBonus;
-using Beltaro.MobService.Model.Models.Inputs;
 
 namespace Beltaro.AppPedido.BV.WebAPI.DS.Util
 {

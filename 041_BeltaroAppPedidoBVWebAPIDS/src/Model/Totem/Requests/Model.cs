@@ -1,7 +1,6 @@
 using System;
 using System.Web.Security;
 using Beltaro.OmniPOS.Promocao;
-using Beltaro.OmniPOS.Promocao.WebAPI.DS;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
