@@ -189,13 +189,20 @@ namespace Beltaro.Tools
         [DataMember]
         public int Order { get; set; }
 
-        /// <summary>Whether the property is shown (in a grid or an export).</summary>
+        /// <summary>
+        /// Whether the property is shown (exported) to the user; the exports turn off the ones not asked for.
+        /// </summary>
         [DataMember]
-        public bool IsBrowsable { get; set; }
+        public bool IsBrowsable { get; set; } = true;
 
-        /// <summary>The column's title where the property is shown, when it is not the DisplayName.</summary>
-        [DataMember]
-        public string Caption { get; set; }
+        /// <summary>
+        /// The title the user sees: the display name.
+        /// </summary>
+        public string Caption
+        {
+            get { return this.DisplayName; }
+            set { this.DisplayName = value; }
+        }
 
         /// <summary>
         /// The property's FunctionalPoint settings string.

@@ -37,7 +37,9 @@ namespace Beltaro.LinqExtensions.Dynamic
             return System.Linq.Dynamic.Core.DynamicQueryableExtensions.Where(source, predicate, values);
         }
 
-        /// <summary>An ordering written as text, "NAME asc, OTHER desc".</summary>
+        /// <summary>
+        /// An ordering written as text ("CodArtigo asc, Nome desc").
+        /// </summary>
         public static IQueryable<T> OrderBy<T>(this IQueryable<T> source, string ordering, params object[] values)
         {
             return System.Linq.Dynamic.Core.DynamicQueryableExtensions.OrderBy(source, ordering, values);

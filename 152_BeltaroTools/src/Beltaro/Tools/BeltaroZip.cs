@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
@@ -5,35 +6,33 @@ using System.Text;
 namespace Beltaro.Tools
 {
     /// <summary>
-    /// A zip made in memory for a client to download: files taken from disk under their own names and texts under the
-    /// names given; GetZipBytes gives the archive.
+    /// A zip made in memory from files (kept under their own names) and texts given a name; the services
+    /// send it to the client as Base64 (report templates with the assemblies their data sources are in).
     /// </summary>
     public class BeltaroZip
     {
-        private readonly MemoryStream _Stream = new MemoryStream();
-        private readonly ZipArchive _Archive;
+        private readonly List<KeyValuePair<string, byte[]>> _Entries = new List<KeyValuePair<string, byte[]>>();
 
-        public BeltaroZip()
+        public void AddFile(string fileName)
         {
-            _Archive = new ZipArchive(_Stream, ZipArchiveMode.Create, true);
-        }
-
-        public void AddFile(string path)
-        {
-            _Archive.CreateEntryFromFile(path, Path.GetFileName(path));
+            _Entries.Add(new KeyValuePair<string, byte[]>(Path.GetFileName(fileName), File.ReadAllBytes(fileName)));
         }
 
         public void AddStringContent(string name, string content)
         {
-            var entry = _Archive.CreateEntry(name);
-            using (var writer = new StreamWriter(entry.Open(), new UTF8Encoding(false)))
-                writer.Write(content);
+            _Entries.Add(new KeyValuePair<string, byte[]>(name, Encoding.UTF8.GetBytes(content ?? string.Empty)));
         }
 
         public byte[] GetZipBytes()
         {
-            _Archive.Dispose();
-            return _Stream.ToArray();
+            using (var stream = new MemoryStream())
+            {
+                using (var zip = new ZipArchive(stream, ZipArchiveMode.Create, true))
+                    foreach (var entry in _Entries)
+                        using (var target = zip.CreateEntry(entry.Key).Open())
+                            target.Write(entry.Value, 0, entry.Value.Length);
+                return stream.ToArray();
+            }
         }
     }
 }
