@@ -33,13 +33,36 @@ namespace IisHost
 
     public class AspNetHost : MarshalByRefObject
     {
+        // As IIS lets the requests in flight finish before it recycles an application (a changed Web.config,
+        // bin), up to its shutdown time: Mono's System.Web unloads the domain at once, so the unload waits here.
+        private static readonly TimeSpan ShutdownTimeout = TimeSpan.FromSeconds(30);
+        private static int _InFlight;
+
+        public AspNetHost()
+        {
+            AppDomain.CurrentDomain.DomainUnload += (sender, args) =>
+            {
+                var deadline = DateTime.UtcNow + ShutdownTimeout;
+                while (Volatile.Read(ref _InFlight) > 0 && DateTime.UtcNow < deadline)
+                    Thread.Sleep(50);
+            };
+        }
+
         public override object InitializeLifetimeService() => null;
 
         public ResponseData Process(RequestData request)
         {
             var worker = new WorkerRequest(request);
-            HttpRuntime.ProcessRequest(worker);
-            worker.Done.WaitOne();
+            Interlocked.Increment(ref _InFlight);
+            try
+            {
+                HttpRuntime.ProcessRequest(worker);
+                worker.Done.WaitOne();
+            }
+            finally
+            {
+                Interlocked.Decrement(ref _InFlight);
+            }
             return worker.Response;
         }
     }
