@@ -9,16 +9,16 @@ namespace Backend.Tests.WebApiDS
 {
     /// <summary>
     /// A copy of a web part's site folder (Global.asax, Web.config, bin/) served by the IIS stand-in on a free port,
-    /// its working folder the given one (where the site's databases are); the host is killed on Dispose.
+    /// its working folder the given one (where the site's databases are), with the given environment; the host is killed on Dispose.
     /// </summary>
     internal sealed class WebSite : IDisposable
     {
         readonly Process host;
 
-        public WebSite(string part, string workingFolder)
+        public WebSite(string part, string workingFolder, System.Collections.Generic.IDictionary<string, string> environment = null)
         {
             var from = Path.Combine(MonoProgram.RepoDirectory, part);
-            var site = MonoProgram.NewFolder();
+            var site = Folder = MonoProgram.NewFolder();
             foreach (var file in new[] { "Global.asax", "Web.config" })
                 File.Copy(Path.Combine(from, file), Path.Combine(site, file));
             Copy(Path.Combine(from, "bin"), Path.Combine(site, "bin"));
@@ -31,6 +31,8 @@ namespace Backend.Tests.WebApiDS
                 WorkingDirectory = workingFolder
             };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            foreach (var variable in environment ?? new System.Collections.Generic.Dictionary<string, string>())
+                start.EnvironmentVariables[variable.Key] = variable.Value;
             host = Process.Start(start);
             host.OutputDataReceived += (s, e) => { };
             host.ErrorDataReceived += (s, e) => { };
@@ -40,6 +42,9 @@ namespace Backend.Tests.WebApiDS
         }
 
         public string Url { get; }
+
+        /// <summary>The copy's folder (its Web.config, as the site leaves it).</summary>
+        public string Folder { get; }
 
         public void Dispose()
         {

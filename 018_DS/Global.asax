@@ -1,0 +1,1 @@
+<%@ Application Inherits="Beltaro.AppConfigManager.BV.WebAPI.DS.WebApiApplication" Language="C#" %>
