@@ -1,5 +1,4 @@
 using System.Web;
-using System.Web.Http;
 
 namespace Beltaro.AppPromocao.BV.WebAPI.DS
 {
@@ -11,7 +10,6 @@ namespace Beltaro.AppPromocao.BV.WebAPI.DS
         protected void Application_Start()
         {
             App_Start.NorleBexPromocaoPromocaoODataStart.Start();
-            GlobalConfiguration.Configuration.EnsureInitialized();
         }
     }
 }
