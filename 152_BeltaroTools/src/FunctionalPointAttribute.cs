@@ -28,6 +28,14 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
+        /// The same settings given one "Name[value]" pair an argument.
+        /// </summary>
+        public FunctionalPointAttribute(params string[] attributes)
+        {
+            this.Attributes = attributes == null ? null : string.Join(";", attributes);
+        }
+
+        /// <summary>
         /// The settings string as written on the attribute.
         /// </summary>
         public string Attributes

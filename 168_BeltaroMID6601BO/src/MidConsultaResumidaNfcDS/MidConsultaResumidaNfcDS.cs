@@ -707,8 +707,8 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
 			if (this._domainService == null)
 				this._domainService = (authorizationContext != null) ?  authorizationContext.GetService(typeof(MidConsultaResumidaNfcDSDomainService)) as MidConsultaResumidaNfcDSDomainService : null;
 
-			// Read access maps to AuthorizationType.Read, although the class name says Query.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
+			// Read access maps to AuthorizationType.Query, although the class name says Query.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidConsultaResumidaNfcDS.MidNotaNfc", (this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders()), false);
 		}
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
 	[MidConsultaResumidaNfeDSDomainServiceCustomAuthorization]
 	[DomainIdentifier("ProcessorOverviewMidConsultaResumidaNfeDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess]
-	public class MidConsultaResumidaNfeDSDomainService : LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext
+	public partial class MidConsultaResumidaNfeDSDomainService : LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext
 	{
 		private Boolean _controlKeyMapping;
 		private List<DataKeyMapping> _keyMappings = new List<DataKeyMapping>();

@@ -434,7 +434,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfeDS
             if (_domainService == null)
                 _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidConsultaResumidaNfeDSDomainService)) as MidConsultaResumidaNfeDSDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclude, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidConsultaResumidaNfeDS.MidNotaNfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidConsultaResumidaNfeDSDomainService domainService = null)

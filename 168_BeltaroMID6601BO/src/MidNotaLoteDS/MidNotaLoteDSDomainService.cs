@@ -8,6 +8,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
+    using System.ServiceModel.DomainServices;
     using System.Data.Objects;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Data;

@@ -10,8 +10,6 @@ using System.Data.Common;
 using System.Security.Principal;
 using System.Web.UI;
 using Newtonsoft.Json.Linq;
-using VALTALIX.AWS.BusinessObjects;
-using VALTALIX.AWS.S3;
 using System.Security.Policy;
 using Amazon;
 using Amazon.SQS.Model;

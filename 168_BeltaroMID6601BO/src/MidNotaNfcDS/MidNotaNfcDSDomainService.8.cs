@@ -21,11 +21,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     	    /// Refresh de MidNotaNfcLog
     	    /// </summary>
             
-            [MidNotaNfcDSDomainService.MidNotaNfcLogQueryCustomAuthorization()]
+            [MidNotaNfcLogQueryCustomAuthorization()]
                         
             [QueryAttribute(HasSideEffects = true)]
             
-            [MidNotaNfcDSDomainService.MidNotaNfcLogQueryCustomAuthorizationAuto()]
+            [MidNotaNfcLogQueryCustomAuthorizationAuto()]
             public IQueryable<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcLog> GetPagedMidNotaNfcLog(string serializedEntitySearch, int skip, int take)
             {
             	#region Execuo de autorizao customizada
@@ -153,11 +153,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     	    /// Refresh de MidNotaNfcEvento
     	    /// </summary>
             
-            [MidNotaNfcDSDomainService.MidNotaNfcEventoQueryCustomAuthorization()]
+            [MidNotaNfcEventoQueryCustomAuthorization()]
             
             [QueryAttribute(HasSideEffects = false)]
             
-            [MidNotaNfcDSDomainService.MidNotaNfcEventoQueryCustomAuthorizationAuto()]
+            [MidNotaNfcEventoQueryCustomAuthorizationAuto()]
             public IQueryable<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcEvento> GetJsonPagedMidNotaNfcEvento(string serializedEntitySearch, int skip, int take)
             {
                 // The JSON endpoint is declared free of side effects. It reuses the paged query,
@@ -170,11 +170,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     	    /// Refresh de MidNotaNfcEvento
     	    /// </summary>
             
-            [MidNotaNfcDSDomainService.MidNotaNfcEventoQueryCustomAuthorization()]
+            [MidNotaNfcEventoQueryCustomAuthorization()]
                         
             [QueryAttribute(HasSideEffects = true)]
             
-            [MidNotaNfcDSDomainService.MidNotaNfcEventoQueryCustomAuthorizationAuto()]
+            [MidNotaNfcEventoQueryCustomAuthorizationAuto()]
             public IQueryable<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcEvento> GetPagedMidNotaNfcEvento(string serializedEntitySearch, int skip, int take)
             {
             	#region Execuo de autorizao customizada
@@ -261,11 +261,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     	    /// Refresh de MidNotaLote
     	    /// </summary>
             
-            [MidNotaNfcDSDomainService.MidNotaLoteQueryCustomAuthorization()]
+            [MidNotaLoteQueryCustomAuthorization()]
             
             [QueryAttribute(HasSideEffects = false)]
             
-            [MidNotaNfcDSDomainService.MidNotaLoteQueryCustomAuthorizationAuto()]
+            [MidNotaLoteQueryCustomAuthorizationAuto()]
             public IQueryable<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaLote> GetJsonPagedMidNotaLote(string serializedEntitySearch, int skip, int take)
             {
                 // The JSON variant hands off to the paged query, where the authorization path is
@@ -279,9 +279,9 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
                         
             [QueryAttribute(HasSideEffects = true)]
             
-            [MidNotaNfcDSDomainService.MidNotaLoteQueryCustomAuthorization()]
+            [MidNotaLoteQueryCustomAuthorization()]
                         
-            [MidNotaNfcDSDomainService.MidNotaLoteQueryCustomAuthorizationAuto()]
+            [MidNotaLoteQueryCustomAuthorizationAuto()]
             public IQueryable<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaLote> GetPagedMidNotaLote(string serializedEntitySearch, int skip, int take)
             {
             	#region Execuo de autorizao customizada

@@ -31,7 +31,6 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     /// <summary>
     /// http://msdn.microsoft.com/en-us/library/ee707341(v=vs.91).aspx
     /// </summary>
-    [Serializable]
     
     public partial class MidNotaNfcAux
     {

@@ -4,6 +4,7 @@ using System.Web;
 using System.Web.Hosting;
 using System.Web.Management;
 using System.Web.Security;
+using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using System.Data.Common;
 using System.Data.Entity;

@@ -566,7 +566,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
             {
                 _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcAux", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)
@@ -738,7 +738,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
             {
                 _domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(MidNotaNfcDSDomainService)) as MidNotaNfcDSDomainService : null;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidNotaNfcDSDomainService domainService = null)

@@ -11,7 +11,6 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
     using Beltaro.MID6601.EDM;
     using Beltaro.Data;
     using System.ServiceModel.DomainServices.EntityFramework;
-    using Beltaro.MID6601.BO.MidServicoTipoDS;
     using Beltaro.MID6601.BO.MidNotaNfeLogDS;
     using Beltaro.MID6601.BO.MidNotaLoteDS;
 

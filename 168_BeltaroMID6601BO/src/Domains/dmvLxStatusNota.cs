@@ -1,0 +1,64 @@
+using Beltaro.Tools;
+
+namespace Beltaro.MID6601.BO.Domains
+{
+	/// <summary>
+	/// Statuses of a note (LX_STATUS_NOTA of MID_NOTA_NFE and MID_NOTA_NFC). The codes are the ones the
+	/// code beside it counts and writes: 2 authorized (COD_STATUS 100), 3 rejected, 4 cancelled,
+	/// 5 voided, 6 denied, 8 to 10 contingency (MID.39's status totals), 1 received, 8 sent to
+	/// contingency and 10 incomplete process (as the Argentine note statuses number them), 11 and 12
+	/// as in dmvLxStatusNotaInutilizacao. Compare by value, never by position.
+	/// </summary>
+	public class dmvLxStatusNota
+    {
+		private static DomainKeyPair _RECEBIDA = new DomainKeyPair() { Value = "1", DisplayName = "Recebida" };
+		
+		[FunctionalPoint("Value[1];DisplayName[Recebida]")]
+		public static DomainKeyPair RECEBIDA { get { return _RECEBIDA; } }
+		
+		private static DomainKeyPair _AUTORIZADO = new DomainKeyPair() { Value = "2", DisplayName = "Autorizado" };
+		
+		[FunctionalPoint("Value[2];DisplayName[Autorizado]")]
+		public static DomainKeyPair AUTORIZADO { get { return _AUTORIZADO; } }
+		
+		private static DomainKeyPair _REJEITADO = new DomainKeyPair() { Value = "3", DisplayName = "Rejeitado" };
+		
+		[FunctionalPoint("Value[3];DisplayName[Rejeitado]")]
+		public static DomainKeyPair REJEITADO { get { return _REJEITADO; } }
+		
+		private static DomainKeyPair _CANCELADO = new DomainKeyPair() { Value = "4", DisplayName = "Cancelado" };
+		
+		[FunctionalPoint("Value[4];DisplayName[Cancelado]")]
+		public static DomainKeyPair CANCELADO { get { return _CANCELADO; } }
+		
+		private static DomainKeyPair _INUTILIZADO = new DomainKeyPair() { Value = "5", DisplayName = "Inutilizado" };
+		
+		[FunctionalPoint("Value[5];DisplayName[Inutilizado]")]
+		public static DomainKeyPair INUTILIZADO { get { return _INUTILIZADO; } }
+		
+		private static DomainKeyPair _DENEGADO = new DomainKeyPair() { Value = "6", DisplayName = "Denegado" };
+		
+		[FunctionalPoint("Value[6];DisplayName[Denegado]")]
+		public static DomainKeyPair DENEGADO { get { return _DENEGADO; } }
+		
+		private static DomainKeyPair _ENVIAR_PARA_CONTINGENCIA = new DomainKeyPair() { Value = "8", DisplayName = "Enviar para Contingência" };
+		
+		[FunctionalPoint("Value[8];DisplayName[Enviar para Contingência]")]
+		public static DomainKeyPair ENVIAR_PARA_CONTINGENCIA { get { return _ENVIAR_PARA_CONTINGENCIA; } }
+		
+		private static DomainKeyPair _PROCESSO_INCOMPLETO = new DomainKeyPair() { Value = "10", DisplayName = "Processo Incompleto" };
+		
+		[FunctionalPoint("Value[10];DisplayName[Processo Incompleto]")]
+		public static DomainKeyPair PROCESSO_INCOMPLETO { get { return _PROCESSO_INCOMPLETO; } }
+		
+		private static DomainKeyPair _INUTILIZACAO_REPROVADA = new DomainKeyPair() { Value = "11", DisplayName = "Inutilização Reprovada" };
+		
+		[FunctionalPoint("Value[11];DisplayName[Inutilização Reprovada]")]
+		public static DomainKeyPair INUTILIZACAO_REPROVADA { get { return _INUTILIZACAO_REPROVADA; } }
+		
+		private static DomainKeyPair _AGUARDANDO_INUTILIZACAO = new DomainKeyPair() { Value = "12", DisplayName = "Aguardando Inutilização" };
+		
+		[FunctionalPoint("Value[12];DisplayName[Aguardando Inutilização]")]
+		public static DomainKeyPair AGUARDANDO_INUTILIZACAO { get { return _AGUARDANDO_INUTILIZACAO; } }
+    }
+}
