@@ -84,6 +84,12 @@ namespace Beltaro.Tools
                 Cache.Insert(key, value, dependencies, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(hours));
         }
 
+        /// <summary>As above, the lifetime named by a BeltaroWebCacheDependency (Default: one hour without use).</summary>
+        public static void AddWebCache(this string key, object value, BeltaroWebCacheDependency dependency)
+        {
+            AddWebCache(key, value);
+        }
+
         /// <summary>The sliding expirations a caller may name instead of a number of hours.</summary>
         public enum ExpirationTimeTypes { FifteenMinutes }
 
