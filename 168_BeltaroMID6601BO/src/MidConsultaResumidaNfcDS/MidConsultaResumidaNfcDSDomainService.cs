@@ -15,6 +15,7 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfcDS
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
+    using System.ServiceModel.DomainServices;
     using System.Transactions;
 
     [EnableClientAccess()]
