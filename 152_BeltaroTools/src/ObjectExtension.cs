@@ -16,6 +16,11 @@ namespace Beltaro.Tools
             return instance == null;
         }
 
+        public static bool IsNotNull(this object instance)
+        {
+            return instance != null;
+        }
+
         /// <summary>
         /// Whether the instance's type has the given name ("String", "Int32"); null has no type.
         /// </summary>
