@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.Domains
@@ -11,6 +12,26 @@ namespace Beltaro.MID6601.BO.Domains
 	/// </summary>
 	public class dmvLxStatusNota
     {
+        /// <summary>
+        /// Returns a new dictionary on each call, keyed by code, with the display text as value.
+        /// </summary>
+        public static Dictionary<string, string> GetValues()
+        {
+            return new Dictionary<string, string>()
+			{
+				{"1", "Recebida" },
+				{"2", "Autorizado" },
+				{"3", "Rejeitado" },
+				{"4", "Cancelado" },
+				{"5", "Inutilizado" },
+				{"6", "Denegado" },
+				{"8", "Enviar para Contingência" },
+				{"10", "Processo Incompleto" },
+				{"11", "Inutilização Reprovada" },
+				{"12", "Aguardando Inutilização" }
+			};
+        }
+
 		private static DomainKeyPair _RECEBIDA = new DomainKeyPair() { Value = "1", DisplayName = "Recebida" };
 		
 		[FunctionalPoint("Value[1];DisplayName[Recebida]")]

@@ -209,7 +209,7 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
             }
 // Add check on MidNotaLote. It differs from the update variant only in the AuthorizationType
 // passed.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaLote", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>

@@ -199,7 +199,7 @@ return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.
                         authorizationContext.GetService(typeof(global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService)) as global::Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfcEpecDSDomainService;
             }
 // Add check on MidNotaNfc, with false as the final argument.
-return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
+return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfcEpecDS.MidNotaNfc", (_domainService == null ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), Convert.ToBoolean(0));
         }
 
     /// <summary>

@@ -15,7 +15,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.MID6601.EDM.MID6601;
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
             
     /// <summary>
     /// Classe: MidNotaLote
@@ -431,7 +431,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
 {
 	#region MidNotaNfcEpecDSServiceProvider
 	
-    public class MidNotaNfcEpecDSServiceProvider : IServiceProvider
+    public class MidNotaNfcEpecDSServiceProvider : System.IServiceProvider
     {
         private MidNotaNfcEpecDSDomainService instance;
         public MidNotaNfcEpecDSServiceProvider(MidNotaNfcEpecDSDomainService serviceInstance) 
@@ -444,7 +444,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
         /// Returns the same domain service instance for every requested type, including null. The
         /// type argument is never checked, so callers must not rely on it to select a service.
         /// </summary>
-        public object GetService(Type serviceType)
+        public object GetService(System.Type serviceType)
         {
             return instance;
         }
