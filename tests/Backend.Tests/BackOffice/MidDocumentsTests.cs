@@ -74,8 +74,9 @@ namespace Backend.Tests.BackOffice
                     Row(connection, "MID_CADASTRO", ("ID_CADASTRO", id), ("MID_PFJ_ID_MID_PFJ", id), ("ID_CADASTRO_MATRIZ_FK", id), ("MID_CADASTRO_ID_CADASTRO", id),
                         ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1), ("UF", "SP"));
                 }
-                // NF-e: the first issuer has one authorized (2) and one rejected (3) note, the second one authorized; NFC-e the other way round.
-                foreach (var (table, note, issuer, status) in new[] { ("MID_NOTA_NFE", 1, 10, 2), ("MID_NOTA_NFE", 2, 10, 3), ("MID_NOTA_NFE", 3, 20, 2),
+                // NF-e: the first issuer has one authorized (2), one rejected (3) and one denied (6) note, the second one authorized;
+                // NFC-e the other way round.
+                foreach (var (table, note, issuer, status) in new[] { ("MID_NOTA_NFE", 1, 10, 2), ("MID_NOTA_NFE", 2, 10, 3), ("MID_NOTA_NFE", 4, 10, 6), ("MID_NOTA_NFE", 3, 20, 2),
                     ("MID_NOTA_NFC", 1, 20, 2), ("MID_NOTA_NFC", 2, 20, 2), ("MID_NOTA_NFC", 3, 10, 2) })
                     Row(connection, table, ("ID_NOTA", note), ("ID_CADASTRO_EMISSOR_FK", issuer), ("MID_CADASTRO_ID_CADASTRO", issuer), ("ID_GPECON_FK", 1),
                         ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1), ("NF_NUMERO", 100 + note), ("NF_SERIE", "1"), ("LX_STATUS_NOTA", status), ("LX_TIPO_AUTORIZACAO", 1));
@@ -93,9 +94,10 @@ namespace Backend.Tests.BackOffice
             var nfe = Run(folder, "MidConsultaResumidaNfeDS.MidConsultaResumidaNfeDSDomainService", "query GetMidNotaNfeByEntitySearch " + Search("MidNotaNfe", "CnpjCpf", "11222333000181"));
             Assert.Contains("\"NomeFantasiaApelido\": \"LOJA CENTRO\"", nfe);
             Assert.DoesNotContain("LOJA NORTE", nfe);
-            Assert.Contains("\"Total\": 2", nfe);
+            Assert.Contains("\"Total\": 3", nfe);
             Assert.Contains("\"TotalAutorizadas\": 1", nfe);
             Assert.Contains("\"TotalRejeitadas\": 1", nfe);
+            Assert.Contains("\"TotalDenegadas\": 1", nfe);
 
             var nfce = Run(folder, "MidConsultaResumidaNfcDS.MidConsultaResumidaNfcDSDomainService", "query GetMidNotaNfcByEntitySearch " + Search("MidNotaNfc", "CnpjCpf", "44555666000172"));
             Assert.Contains("\"NomeFantasiaApelido\": \"LOJA NORTE\"", nfce);
