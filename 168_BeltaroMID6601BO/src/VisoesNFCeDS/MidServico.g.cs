@@ -7,7 +7,6 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS {
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using BelneVo.Library;
     using Beltaro.MID6601.BO.MidServicoDS;
 
     /// <summary>

@@ -28,7 +28,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
 	[DataContract(IsReference = false, Name = @"MidServidorIIS")] 
 	[BeltaroPublicationView(PrimaryKeys = "MidServidorIIS.EntityUniqueKey", IsUpdatable = false, EdmName = "")]
 	[FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[MidServidorIIS];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[MID_SERVIDOR];EdmParentEntityName[];IsIQueryable[true]")]	
-	public class MidServidorIIS : Beltaro.Data.Entity
+	public partial class MidServidorIIS : Beltaro.Data.Entity
 	{
 		
 		

@@ -8,6 +8,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices;
 using System.Linq.Expressions;
 using System.Data;
 using System.Data.Entity;

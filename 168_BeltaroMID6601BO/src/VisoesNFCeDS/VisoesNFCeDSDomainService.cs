@@ -42,10 +42,6 @@ using Beltaro.Tools;
         private List<DataKeyMapping> _keyMappings = new List<DataKeyMapping>();
         #endregion
         
-        #region Propriedades
-        public bool IsSecure { get; set; }
-        public Dictionary<string, string> Headers { get; set; }
-        #endregion
         
         #region Constructors
         public VisoesNFCeDSDomainService(): this("", null, null)
