@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.ComponentModel;
 using System.Data.EntityClient;
-using BelneVo.Library;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using Beltaro.Data;

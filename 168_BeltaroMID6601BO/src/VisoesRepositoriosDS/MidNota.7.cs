@@ -14,10 +14,6 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {
 	#region Model
 
-	[Serializable]
-	[global::Beltaro.Tools.BeltaroPublicationViewAttribute(PrimaryKeys="MID_NOTA.ID_NOTA", IsUpdatable = false, EdmName ="Beltaro.MID6601.EDM.MID6601")]
-	[DataContract(IsReference = false, Name = "MidNota")]
-	[global::Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[MidNota,MidNota.MidNotaNfc,MidNota.MidNotaNfcEvento,MidNota.MidNotaNfcLog,MidNota.MidNotaLote,MidNotaLote.MidNotaLoteMov,MidNotaLoteMov.MidNotaLoteMovEmail,MidNotaLote.MidNotaLoteDelete,MidNota.MidNotaEntrada,MidNota.MidNotaEntradaEvento,MidNota.MidNotaEntradaLog,MidNota.MidNotaNfe,MidNota.MidNotaNfeEvento,MidNota.MidNotaNfeLog,MidNota.MidNotaNfs,MidNota.MidNotaNfsEvento,MidNota.MidNotaNfsLog,MidNota.MidNotaCc];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[IdNota];ReadOnly[false];Entities[MID_NOTA:IdNota];SubQueryInfo[];EdmEntityName[MID_NOTA];EdmParentEntityName[];IsIQueryable[true]")]
 	public partial class MidNota : Beltaro.Data.Entity
 	{
 		#region VisualStateRule

@@ -12,10 +12,6 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
     using Beltaro.Data;
     
     
-    [Serializable()]
-    [DataContract(IsReference=false, Name="MidNota")]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[MidNota,MidNota.MidNotaNfc,MidNota.MidNotaNfcEvento,MidNota.MidNotaNfcLog,MidNota.MidNotaLote,MidNotaLote.MidNotaLoteMov,MidNotaLoteMov.MidNotaLoteMovEmail,MidNotaLote.MidNotaLoteDelete,MidNota.MidNotaEntrada,MidNota.MidNotaEntradaEvento,MidNota.MidNotaEntradaLog,MidNota.MidNotaNfe,MidNota.MidNotaNfeEvento,MidNota.MidNotaNfeLog,MidNota.MidNotaNfs,MidNota.MidNotaNfsEvento,MidNota.MidNotaNfsLog,MidNota.MidNotaCc];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[IdNota];ReadOnly[false];Entities[MID_NOTA:IdNota];SubQueryInfo[];EdmEntityName[MID_NOTA];EdmParentEntityName[];IsIQueryable[true]")]
-    [BeltaroPublicationViewAttribute(PrimaryKeys="MID_NOTA.ID_NOTA", IsUpdatable=false, EdmName="Beltaro.MID6601.EDM.MID6601")]
     public partial class MidNota : Entity
     {
         #region Fields

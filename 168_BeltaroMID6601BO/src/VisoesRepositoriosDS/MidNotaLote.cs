@@ -8,7 +8,6 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
     using System.Security.Principal;
     using System.Xml.Serialization;
     using Beltaro.Business.Tools;
-    using Beltaro.Data.Entity.BeltaroDbContext;
     using TCS0101.BO;
     using Beltaro.MID6601.BO;
     using Beltaro.MID6601.EDM;

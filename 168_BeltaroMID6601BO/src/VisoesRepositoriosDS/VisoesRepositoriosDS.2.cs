@@ -16,7 +16,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS {
 	[BeltaroPublicationView(PrimaryKeys = "DadosAutenticacao.EntityUniqueKey", IsUpdatable = false, EdmName = "")]
 	[InjectClientsideCode("GetIdentity", @"
             if (_username == null) _username =  String.Empty;")]
-    public class DadosAutenticacao : Entity 
+    public partial class DadosAutenticacao : Entity 
     {
         #region Campos 
 		
@@ -207,7 +207,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS {
 	[Serializable]
     [BeltaroPublicationView(PrimaryKeys = "DadosMigracaoRepositorio.EntityUniqueKey", IsUpdatable = false, EdmName = "")]
 	[DataContract(IsReference = false, Name="DadosMigracaoRepositorio")]
-	public class DadosMigracaoRepositorio 
+	public partial class DadosMigracaoRepositorio 
     {
         #region Campos 
 		

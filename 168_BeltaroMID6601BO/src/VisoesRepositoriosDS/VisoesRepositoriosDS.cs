@@ -12,11 +12,9 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 	using Beltaro.Tools;
 
     /// <summary>
-    /// Grants every call to a method it decorates, for the domain service as a whole. Nothing from
-    /// the request is inspected. It can be applied only to methods, at most once each, and is not
-    /// inherited.
+    /// Grants every call, for the domain service as a whole: the service's partial declarations
+    /// each carry it on the class. Nothing from the request is inspected.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple=false, Inherited=false)]
     public class VisoesRepositoriosDSDomainServiceCustomAuthorizationAttribute : AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)

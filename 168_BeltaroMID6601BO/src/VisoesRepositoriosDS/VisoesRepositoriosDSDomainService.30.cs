@@ -16,7 +16,6 @@ using Beltaro.MID6601.EDM;
 using Beltaro.Resources.Localization;
 using Ionic.Zip;
 using System.ServiceModel;
-using BelneVo.Library;
 
 namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 {

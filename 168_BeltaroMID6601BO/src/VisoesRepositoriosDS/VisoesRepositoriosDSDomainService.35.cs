@@ -11,6 +11,7 @@ using System.Linq.Expressions;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices.EntityFramework;
 using System.Web.Security;
 using Beltaro.Data;
 using Beltaro.MID6601.EDM;

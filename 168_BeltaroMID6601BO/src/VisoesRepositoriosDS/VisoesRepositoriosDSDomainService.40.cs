@@ -17,7 +17,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Converters;
 using Ionic.Zip;
-using BelneVo.Library;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Hosting;
 

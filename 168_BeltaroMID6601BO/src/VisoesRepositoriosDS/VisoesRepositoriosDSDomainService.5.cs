@@ -6,6 +6,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server.ApplicationServices;
 using System.Web.UI;
 using Beltaro.Data;

@@ -13,7 +13,6 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
     using Beltaro.MID6601.EDM;
     using Beltaro.Business.Tools;
     using System.Data.Objects;
-    using BelneVo.Library.Repositories;
     using System.Transactions;
     
     // Implements application logic using the MID6601 context.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Linq;
 using System.Data.Metadata.Edm;
 using System.Data.Objects;
 using System.Data.Entity;
