@@ -8,6 +8,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.Objects;
@@ -24,10 +25,7 @@ using Newtonsoft.Json.Linq;
 using System.Xml.Serialization;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.EDM;
-using TCS0101_AUTORIZACAO;
 using System.Transactions;
-using BelneVo.Library;
-using Amazon;
 using Ionic.Zip;
 using Beltaro.MID6601.BO.MidServicoDS;
 
