@@ -323,52 +323,52 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS {
             // not relied on to have these collections set. Indexing [0] is valid only because the
             // Add above has just run.
             new_instance[0].MidNotaNfcList = new List<MidNotaNfc>();
-            new_instance[0].MidNotaNfcList.Add(new MidNotaNfc());
+            ((List<MidNotaNfc>)new_instance[0].MidNotaNfcList).Add(new MidNotaNfc());
             new_instance[0].MidNotaNfcEventoList = new List<MidNotaNfcEvento>();
-            new_instance[0].MidNotaNfcEventoList.Add(new MidNotaNfcEvento());
+            ((List<MidNotaNfcEvento>)new_instance[0].MidNotaNfcEventoList).Add(new MidNotaNfcEvento());
             new_instance[0].MidNotaNfcLogList = new List<MidNotaNfcLog>();
-            new_instance[0].MidNotaNfcLogList.Add(new MidNotaNfcLog());
+            ((List<MidNotaNfcLog>)new_instance[0].MidNotaNfcLogList).Add(new MidNotaNfcLog());
             // The batch branch goes three levels deep, Lote, then Mov, then Email, plus a Delete
             // under Lote. This matches the ParentClassName chain in GetMetaData. ClearMidNotaLote
             // builds the same subtree on its own. A new child under the batch must be added in
             // both places, or the two templates will differ.
             new_instance[0].MidNotaLoteList = new List<MidNotaLote>();
-            new_instance[0].MidNotaLoteList.Add(new MidNotaLote());
+            ((List<MidNotaLote>)new_instance[0].MidNotaLoteList).Add(new MidNotaLote());
             // Reached through MidNotaLoteList[0]. The batch element therefore has to be added
             // before its own lists are filled.
-            new_instance[0].MidNotaLoteList[0].MidNotaLoteMovList = new List<MidNotaLoteMov>();
-            new_instance[0].MidNotaLoteList[0].MidNotaLoteMovList.Add(new MidNotaLoteMov());
+            ((List<MidNotaLote>)new_instance[0].MidNotaLoteList)[0].MidNotaLoteMovList = new List<MidNotaLoteMov>();
+            ((List<MidNotaLoteMov>)((List<MidNotaLote>)new_instance[0].MidNotaLoteList)[0].MidNotaLoteMovList).Add(new MidNotaLoteMov());
             // The deepest level, Email under Mov under Lote. Every index in this chain is 0, since
             // each level holds a single blank element.
-            new_instance[0].MidNotaLoteList[0].MidNotaLoteMovList[0].MidNotaLoteMovEmailList = new List<MidNotaLoteMovEmail>();
-            new_instance[0].MidNotaLoteList[0].MidNotaLoteMovList[0].MidNotaLoteMovEmailList.Add(new MidNotaLoteMovEmail());
+            ((List<MidNotaLoteMov>)((List<MidNotaLote>)new_instance[0].MidNotaLoteList)[0].MidNotaLoteMovList)[0].MidNotaLoteMovEmailList = new List<MidNotaLoteMovEmail>();
+            ((List<MidNotaLoteMovEmail>)((List<MidNotaLoteMov>)((List<MidNotaLote>)new_instance[0].MidNotaLoteList)[0].MidNotaLoteMovList)[0].MidNotaLoteMovEmailList).Add(new MidNotaLoteMovEmail());
             // Belongs to the same batch element as MidNotaLoteMovList, beside it and not inside
             // the movement.
-            new_instance[0].MidNotaLoteList[0].MidNotaLoteDeleteList = new List<MidNotaLoteDelete>();
-            new_instance[0].MidNotaLoteList[0].MidNotaLoteDeleteList.Add(new MidNotaLoteDelete());
+            ((List<MidNotaLote>)new_instance[0].MidNotaLoteList)[0].MidNotaLoteDeleteList = new List<MidNotaLoteDelete>();
+            ((List<MidNotaLoteDelete>)((List<MidNotaLote>)new_instance[0].MidNotaLoteList)[0].MidNotaLoteDeleteList).Add(new MidNotaLoteDelete());
             new_instance[0].MidNotaEntradaList = new List<MidNotaEntrada>();
-            new_instance[0].MidNotaEntradaList.Add(new MidNotaEntrada());
+            ((List<MidNotaEntrada>)new_instance[0].MidNotaEntradaList).Add(new MidNotaEntrada());
             new_instance[0].MidNotaEntradaEventoList = new List<MidNotaEntradaEvento>();
-            new_instance[0].MidNotaEntradaEventoList.Add(new MidNotaEntradaEvento());
+            ((List<MidNotaEntradaEvento>)new_instance[0].MidNotaEntradaEventoList).Add(new MidNotaEntradaEvento());
             new_instance[0].MidNotaEntradaLogList = new List<MidNotaEntradaLog>();
-            new_instance[0].MidNotaEntradaLogList.Add(new MidNotaEntradaLog());
+            ((List<MidNotaEntradaLog>)new_instance[0].MidNotaEntradaLogList).Add(new MidNotaEntradaLog());
             new_instance[0].MidNotaNfeList = new List<MidNotaNfe>();
-            new_instance[0].MidNotaNfeList.Add(new MidNotaNfe());
+            ((List<MidNotaNfe>)new_instance[0].MidNotaNfeList).Add(new MidNotaNfe());
             new_instance[0].MidNotaNfeEventoList = new List<MidNotaNfeEvento>();
-            new_instance[0].MidNotaNfeEventoList.Add(new MidNotaNfeEvento());
+            ((List<MidNotaNfeEvento>)new_instance[0].MidNotaNfeEventoList).Add(new MidNotaNfeEvento());
             new_instance[0].MidNotaNfeLogList = new List<MidNotaNfeLog>();
-            new_instance[0].MidNotaNfeLogList.Add(new MidNotaNfeLog());
+            ((List<MidNotaNfeLog>)new_instance[0].MidNotaNfeLogList).Add(new MidNotaNfeLog());
             new_instance[0].MidNotaNfsList = new List<MidNotaNfs>();
-            new_instance[0].MidNotaNfsList.Add(new MidNotaNfs());
+            ((List<MidNotaNfs>)new_instance[0].MidNotaNfsList).Add(new MidNotaNfs());
             new_instance[0].MidNotaNfsEventoList = new List<MidNotaNfsEvento>();
-            new_instance[0].MidNotaNfsEventoList.Add(new MidNotaNfsEvento());
+            ((List<MidNotaNfsEvento>)new_instance[0].MidNotaNfsEventoList).Add(new MidNotaNfsEvento());
             new_instance[0].MidNotaNfsLogList = new List<MidNotaNfsLog>();
-            new_instance[0].MidNotaNfsLogList.Add(new MidNotaNfsLog());
+            ((List<MidNotaNfsLog>)new_instance[0].MidNotaNfsLogList).Add(new MidNotaNfsLog());
             // MidNotaCc is the last child in both the metadata order and the template. Keep the
             // two in step when adding children, so each metadata entry has a matching blank
             // collection.
             new_instance[0].MidNotaCcList = new List<MidNotaCc>();
-            new_instance[0].MidNotaCcList.Add(new MidNotaCc());
+            ((List<MidNotaCc>)new_instance[0].MidNotaCcList).Add(new MidNotaCc());
             // Returns a fresh list on every call. Callers may change the template freely without
             // affecting later calls.
             return new_instance;
@@ -421,12 +421,12 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS {
             // The movement list is filled before MidNotaLoteMovList[0] is indexed. Reversing these
             // two steps would throw ArgumentOutOfRangeException.
             new_instance[0].MidNotaLoteMovList = new List<MidNotaLoteMov>();
-            new_instance[0].MidNotaLoteMovList.Add(new MidNotaLoteMov());
-            new_instance[0].MidNotaLoteMovList[0].MidNotaLoteMovEmailList = new List<MidNotaLoteMovEmail>();
-            new_instance[0].MidNotaLoteMovList[0].MidNotaLoteMovEmailList.Add(new MidNotaLoteMovEmail());
+            ((List<MidNotaLoteMov>)new_instance[0].MidNotaLoteMovList).Add(new MidNotaLoteMov());
+            ((List<MidNotaLoteMov>)new_instance[0].MidNotaLoteMovList)[0].MidNotaLoteMovEmailList = new List<MidNotaLoteMovEmail>();
+            ((List<MidNotaLoteMovEmail>)((List<MidNotaLoteMov>)new_instance[0].MidNotaLoteMovList)[0].MidNotaLoteMovEmailList).Add(new MidNotaLoteMovEmail());
             // The Delete list sits on the batch itself, beside the movement list.
             new_instance[0].MidNotaLoteDeleteList = new List<MidNotaLoteDelete>();
-            new_instance[0].MidNotaLoteDeleteList.Add(new MidNotaLoteDelete());
+            ((List<MidNotaLoteDelete>)new_instance[0].MidNotaLoteDeleteList).Add(new MidNotaLoteDelete());
             return new_instance;
         }
         [Query(HasSideEffects=false)]
@@ -442,7 +442,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS {
             var new_instance = new List<MidNotaLoteMov>();
             new_instance.Add(new MidNotaLoteMov());
             new_instance[0].MidNotaLoteMovEmailList = new List<MidNotaLoteMovEmail>();
-            new_instance[0].MidNotaLoteMovEmailList.Add(new MidNotaLoteMovEmail());
+            ((List<MidNotaLoteMovEmail>)new_instance[0].MidNotaLoteMovEmailList).Add(new MidNotaLoteMovEmail());
             return new_instance;
         }
         [Query(HasSideEffects=false)]

@@ -35,7 +35,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
             // so a name that merely contains one of these does not match.
             if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(("," + "GetPagedMidNota,GetJsonPagedMidNota,").ToString().Contains(("," + this.ServiceContext.Operation.Name + ",").ToString())))
             {
-                var authorizationResult = new Beltaro.MID6601.BO.MidNotaQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                var authorizationResult = new Beltaro.MID6601.BO.VisoesRepositoriosDS.MidNotaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {
                     // Any result other than Allowed stops the query, carrying the attribute's

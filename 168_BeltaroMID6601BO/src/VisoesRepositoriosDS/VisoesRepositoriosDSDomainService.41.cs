@@ -87,7 +87,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 }
             }
 
-            entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Update);
+            entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update);
         }
 
         #endregion
@@ -115,7 +115,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 }
             }
 
-            entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Insert);
+            entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert);
         }
 
         #endregion
@@ -143,7 +143,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
                 }
             }
 
-            entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Delete);
+            entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete);
         }
 
         #endregion
@@ -177,7 +177,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Update, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update, entity.MidNota);
 			}          
         }
 
@@ -208,7 +208,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Insert, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert, entity.MidNota);
 			}           
         }
 
@@ -239,7 +239,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Delete, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete, entity.MidNota);
 			}            
         }
 
@@ -274,7 +274,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Update, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update, entity.MidNota);
 			}          
         }
 
@@ -305,7 +305,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Insert, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert, entity.MidNota);
 			}           
         }
 
@@ -336,7 +336,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Delete, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete, entity.MidNota);
 			}            
         }
 
@@ -371,7 +371,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Update, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update, entity.MidNota);
 			}          
         }
 
@@ -402,7 +402,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Insert, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert, entity.MidNota);
 			}           
         }
 
@@ -433,7 +433,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Delete, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete, entity.MidNota);
 			}            
         }
 
@@ -468,7 +468,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Update, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update, entity.MidNota);
 			}          
         }
 
@@ -499,7 +499,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Insert, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert, entity.MidNota);
 			}           
         }
 
@@ -530,7 +530,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNota.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNota) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Delete, parentEntity: entity.MidNota);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete, entity.MidNota);
 			}            
         }
 
@@ -565,7 +565,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNotaLote.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNotaLote) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Update, parentEntity: entity.MidNotaLote);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update, entity.MidNotaLote);
 			}          
         }
 
@@ -596,7 +596,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNotaLote.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNotaLote) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Insert, parentEntity: entity.MidNotaLote);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert, entity.MidNotaLote);
 			}           
         }
 
@@ -627,7 +627,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNotaLote.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNotaLote) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Delete, parentEntity: entity.MidNotaLote);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Delete, entity.MidNotaLote);
 			}            
         }
 
@@ -662,7 +662,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNotaLoteMov.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNotaLoteMov) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Update, parentEntity: entity.MidNotaLoteMov);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Update, entity.MidNotaLoteMov);
 			}          
         }
 
@@ -693,7 +693,7 @@ namespace Beltaro.MID6601.BO.VisoesRepositoriosDS
 
 			if (entity.MidNotaLoteMov.IsNull() || ChangeSet.IsNull() || ChangeSet.GetChangeOperation(entity.MidNotaLoteMov) != ChangeOperation.Delete)
             {            		
-				entity.ApplyChanges(ObjectContext, operation: ChangeOperation.Insert, parentEntity: entity.MidNotaLoteMov);
+				entity.ApplyChanges(ObjectContext, null, ChangeOperation.Insert, entity.MidNotaLoteMov);
 			}           
         }
 

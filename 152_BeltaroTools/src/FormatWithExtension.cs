@@ -1,0 +1,17 @@
+using System;
+
+namespace Beltaro.Tools
+{
+    /// <summary>
+    /// String.Format called on its format string, as the back office's services call it
+    /// (",{0},".FormatWith(operationName)) to build the operation name they look up in their
+    /// allow-lists.
+    /// </summary>
+    public static class FormatWithExtension
+    {
+        public static string FormatWith(this string format, params object[] args)
+        {
+            return string.Format(format, args);
+        }
+    }
+}
