@@ -1,0 +1,89 @@
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using Backend.Tests.SmallPrograms;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The MIDe back office's document repository view (168's VisoesRepositoriosDS) on the MID6601 model (091),
+    /// run by the RIA host stand-in against a SQLite database made from the model's SQL, as the README starts it.
+    /// </summary>
+    public class MidViewsTests
+    {
+        const string Service = "Beltaro.MID6601.BO.VisoesRepositoriosDS.VisoesRepositoriosDSDomainService";
+
+        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
+
+        static string Part => Path.Combine(MonoProgram.RepoDirectory, "168_BeltaroMID6601BO", "bin", "Debug", "Beltaro.MID6601.BO.dll");
+
+        /// <summary>Inserts a row; the table's other NOT NULL columns get 0, '' or a date.</summary>
+        static void Row(SQLiteConnection connection, string table, params (string Column, object Value)[] values)
+        {
+            var row = values.ToDictionary(v => v.Column, v => v.Value);
+            using (var info = new SQLiteCommand("PRAGMA table_info(\"" + table + "\")", connection))
+            using (var reader = info.ExecuteReader())
+                while (reader.Read())
+                {
+                    string column = reader.GetString(1), type = reader.GetString(2).ToLowerInvariant();
+                    if (reader.GetInt32(3) == 1 && !row.ContainsKey(column))
+                        row[column] = type.Contains("char") ? "" : type.Contains("date") ? (object)"2026-12-01 10:00:00" : 0;
+                }
+            using (var insert = new SQLiteCommand("INSERT INTO \"" + table + "\" (" + string.Join(",", row.Keys) + ") VALUES (" +
+                string.Join(",", row.Keys.Select(k => "@" + k)) + ")", connection))
+            {
+                foreach (KeyValuePair<string, object> value in row)
+                    insert.Parameters.AddWithValue("@" + value.Key, value.Value);
+                insert.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>One issuer with three documents: an NFC-e (series 1) with its NFC-e row, a second one of series 1 sent in a
+        /// batch, and an NF-e of series 2.</summary>
+        static string NewDatabase()
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "091_BeltaroMID6601EDM", "Model", "MID6601.sql")), connection))
+                    command.ExecuteNonQuery();
+                Row(connection, "TBC_GRUPO_ECONOMICO", ("ID_GPECON", 1), ("DESC_GRUPO_ECONOMICO", "GRUPO"));
+                Row(connection, "MID_CADASTRO", ("ID_CADASTRO", 10), ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1), ("UF", "SP"));
+                foreach (var (note, series, number, model) in new[] { (1, "1", 101, "65"), (2, "1", 102, "65"), (3, "2", 500, "55") })
+                    Row(connection, "MID_NOTA", ("ID_NOTA", note), ("NF_SERIE", series), ("NF_NUMERO", number), ("LX_MODELO_NF", model),
+                        ("ID_CADASTRO_EMISSOR_FK", 10), ("MID_CADASTRO_ID_CADASTRO", 10));
+                Row(connection, "MID_NOTA_NFC", ("ID_NOTA", 1), ("NF_SERIE", "1"), ("NF_NUMERO", 101), ("ID_CADASTRO_EMISSOR_FK", 10), ("ID_GPECON_FK", 1),
+                    ("LX_STATUS_NOTA", 2), ("CHAVE_ACESSO_MID", "35261211222333000181650010000001011000001011"));
+                Row(connection, "MID_NOTA_LOTE", ("ID_NOTA_LOTE", 7), ("ID_NOTA_FK", 2), ("ID_CADASTRO_EMISSOR_FK", 10), ("ID_GPECON_FK", 1), ("NR_RECIBO", "351000000000007"));
+            }
+            return folder;
+        }
+
+        [Fact]
+        public void ListsTheDocumentsOfASeriesWithTheirDetails()
+        {
+            var folder = NewDatabase();
+            string search = "\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
+                "<EntitySearch><EntityName>MidNota</EntityName><Expressions>" +
+                "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>NfSerie</Value></EntitySearchExpression>" +
+                "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>==</Value></EntitySearchExpression>" +
+                "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>1</Value></EntitySearchExpression>" +
+                "</Expressions></EntitySearch></ArrayOfEntitySearch>\"";
+
+            var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Service + " query GetMidNotaByEntitySearch \"" + search.Replace("\"", "\\\"") + "\"", folder);
+
+            Assert.True(run.ExitCode == 0, run.Output);
+            Assert.Contains("\"NfNumero\": 101", run.Output);
+            Assert.Contains("\"NfNumero\": 102", run.Output);
+            Assert.DoesNotContain("\"NfNumero\": 500", run.Output);
+            // The details come with their document: the NFC-e row under the first, the batch under the second.
+            Assert.Contains("\"ChaveAcessoMid\": \"35261211222333000181650010000001011000001011\"", run.Output);
+            Assert.Contains("\"NrRecibo\": \"351000000000007\"", run.Output);
+            int second = run.Output.IndexOf("\"IdNota\": 2,");
+            Assert.True(run.Output.IndexOf("35261211222333000181650010000001011000001011") < second && second < run.Output.IndexOf("351000000000007"), run.Output);
+        }
+    }
+}
