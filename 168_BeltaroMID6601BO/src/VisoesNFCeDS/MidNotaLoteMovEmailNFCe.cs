@@ -154,7 +154,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         }
 
         [DataMember(Name = "IdCadastro", IsRequired = true, EmitDefaultValue = true)]
-        [FunctionalPoint("FilterDataKey[MID_NOTA_NFC.MCADASTRO.ID_CADASTRO]")]
+        [FunctionalPoint("FilterDataKey[MID_NOTA_NFC.CADASTRO_EMISSOR.ID_CADASTRO]")]
         [XmlAttribute()]
         [RoundtripOriginal()]
         public Int32 IdCadastro
@@ -260,7 +260,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         }
 
         [DataMember(Name = "IdServicoDetalhe", IsRequired = true, EmitDefaultValue = true)]
-        [FunctionalPoint("FilterDataKey[MID_NOTA_LOTE_MOV_EMAIL.MSERVICO_DETALHE.ID_SERVICO_DETALHE]")]
+        [FunctionalPoint("FilterDataKey[MID_NOTA_LOTE_MOV_EMAIL.ID_SERVICO_DETALHE_FK]")]
         [XmlAttribute()]
         [RoundtripOriginal()]
         public Int32 IdServicoDetalhe
@@ -534,7 +534,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         }
 
         [DataMember(Name = "XmlEventoDistribuicao", IsRequired = true, EmitDefaultValue = true)]
-        [FunctionalPoint("FilterDataKey[MID_NOTA_NFC_EVENTO.XML_DISTRIBUICAO]")]
+        [FunctionalPoint("FilterDataKey[MID_NOTA_NFC_EVENTO.XML_EVENTO_DISTRIBUICAO]")]
         [XmlAttribute()]
         [RoundtripOriginal()]
         public string XmlEventoDistribuicao
