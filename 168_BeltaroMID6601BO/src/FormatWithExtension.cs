@@ -1,6 +1,6 @@
 using System;
 
-namespace Beltaro.Tools
+namespace Beltaro.MID6601.BO
 {
     /// <summary>
     /// String.Format called on its format string, as the back office's services call it
