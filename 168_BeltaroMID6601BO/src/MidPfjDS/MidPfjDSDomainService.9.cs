@@ -1,5 +1,3 @@
-using BelneVo.Library.S3;
-using BelneVo.Library.S3.DataContracts;
 using Beltaro.Tools;
 using Ionic.Zip;
 using Beltaro.Business.Tools;
