@@ -74,6 +74,20 @@ namespace Beltaro.MID6601.EDM {
             }
         }
         private int _ID_SERVICO_TIPO;
+        
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public string URL_COMPLEMENTAR {
+            get {
+                return _URL_COMPLEMENTAR;
+            }
+            set {
+                this.ReportPropertyChanging("URL_COMPLEMENTAR");
+                _URL_COMPLEMENTAR = StructuralObject.SetValidValue(value, true, "URL_COMPLEMENTAR");
+                this.ReportPropertyChanged("URL_COMPLEMENTAR");
+            }
+        }
+        private string _URL_COMPLEMENTAR;
         #endregion
         #region Navigation Properties
         

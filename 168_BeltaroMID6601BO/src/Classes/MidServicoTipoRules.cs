@@ -1,6 +1,7 @@
 using Beltaro.MID6601.BO.MidServicoTipoDS;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.Domains;
+using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.Classes
 {

@@ -74,7 +74,7 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
 			// Headers come from the domain service when one is known; otherwise they come from the
 			// current HTTP request. The last argument is always false for every operation here.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update_MidServicoTipo, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}   
 		
 		/// <summary>
@@ -101,7 +101,7 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
 			// Same flow as the update check, but asks for the insert permission on the same entity
 			// name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert_MidServicoTipo, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}   
 		
 		public AuthorizationResult Authorize(MidServicoTipoDSDomainService domainService = null)
@@ -122,7 +122,7 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
 			// Same flow as the update check, but asks for the delete permission on the same entity
 			// name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete_MidServicoTipo, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}   
 		
 		public AuthorizationResult Authorize(MidServicoTipoDSDomainService domainService = null)
@@ -142,7 +142,7 @@ namespace Beltaro.MID6601.BO.MidServicoTipoDS
 			if (this._domainService == null)
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidServicoTipoDSDomainService)) as MidServicoTipoDSDomainService;
 			// The read operation maps to the search permission, not to a separate query one.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Search_MidServicoTipo, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidServicoTipoDS.MidServicoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}   
 		
 		/// <summary>
