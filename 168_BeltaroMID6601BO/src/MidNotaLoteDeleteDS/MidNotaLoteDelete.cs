@@ -16,11 +16,9 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDeleteDS
     using System.Web.Configuration;
     using System.Xml;
     using System.Xml.Serialization;
-    using Common.Library;
     using Beltaro.Data;
     using Beltaro.MID6601.BO;
     using Beltaro.Tools;
-    using BelneVoLibrary;
 
     /// <summary>
     /// Description for MidNotaLoteDelete

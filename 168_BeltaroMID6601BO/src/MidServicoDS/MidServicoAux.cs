@@ -8,14 +8,12 @@ using Beltaro.Tools;
 using System.Data;
 using Beltaro.MID6601.EDM;
 using Beltaro.Data;
-using Beltaro.MID6601.BO.MidProdutoDS;
 using Beltaro.MID6601.BO.MidServicoDS;
 using Beltaro.TCS0101.BO;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Beltaro.Resources.Localization;
-using BeltaroResources.MID6601.MID_SERVICO;
 
 namespace Beltaro.MID6601.BO.MidServicoDS
 {
