@@ -193,7 +193,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
         {
             // Keep this order. The lookup reads the search value by position, at index 2. The
             // operator is always "like", even when the lookup ends up doing an exact match.
-            return new EntitySearch { Expressions = { new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Emissor"), new EntitySearchExpression(EntitySearchExpressionName.ComparisonOperator, "like"), new EntitySearchExpression(EntitySearchExpressionName.Value, this.Emissor)} };
+            return new EntitySearch { Expressions = { new EntitySearchExpression(EntitySearchExpressionName.Field, "Emissor"), new EntitySearchExpression(EntitySearchExpressionName.Operator, "like"), new EntitySearchExpression(EntitySearchExpressionName.Value, this.Emissor)} };
         }
         #endregion
         #region UPDATE ON ADD

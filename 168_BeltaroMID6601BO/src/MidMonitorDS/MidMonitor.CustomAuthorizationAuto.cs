@@ -22,7 +22,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             
 			// Without a domain service the headers come from ServiceHelper.GetHttpHeaders,
 			// otherwise from the service's own Headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
  	   
         /// <summary>

@@ -32,7 +32,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             // service is known; otherwise the service's own Headers are checked. The resource name
             // is the screen's, not the issuer table's, so one update permission on the screen
             // covers every entity group in this file.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         /// <summary>
         /// Lets code run the same check outside the RIA pipeline. It always replaces the cached
@@ -62,7 +62,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
             // Same flow as the issuer update check, validated as InsertCustomMethod against the
             // same screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -82,7 +82,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
             // Same flow, validated as DeleteCustomMethod; the cached service and header fallback
             // behave as in the update check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -102,7 +102,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
             // Same flow, validated as QueryCustomMethod, so reading issuers needs the screen's
             // query permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -173,7 +173,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Same call as the issuer update check; only the enclosing region differs.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -192,7 +192,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as InsertCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -211,7 +211,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as DeleteCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -230,7 +230,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as QueryCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -302,7 +302,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
             // The null-service fallback to HTTP headers matters here as well when this is reached
             // through Authorize with no argument.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -321,7 +321,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as InsertCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -340,7 +340,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as DeleteCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -359,7 +359,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as QueryCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -431,7 +431,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
             // Passing a service through Authorize makes its Headers win over the HTTP request for
             // this and every later call on this instance.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -450,7 +450,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as InsertCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -469,7 +469,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as DeleteCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {
@@ -488,7 +488,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             }
             // Validated as QueryCustomMethod against the shared screen resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryCustomMethod, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidMonitorDSDomainService domainService = null)
         {

@@ -45,7 +45,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomInsert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Rejeicoes_Query()
@@ -86,7 +86,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomDelete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Rejeicoes_Query()
@@ -123,7 +123,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomQuery,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Rejeicoes_Query()
@@ -236,7 +236,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomUpdate,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Servidores_Query()
@@ -274,7 +274,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomInsert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Servidores_Query()
@@ -310,7 +310,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomDelete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Servidores_Query()
@@ -345,7 +345,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomQuery,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query Servidores_Query()
@@ -450,7 +450,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomUpdate,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query SituacaoClientProduto_Query()
@@ -486,7 +486,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomInsert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query SituacaoClientProduto_Query()
@@ -521,7 +521,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomDelete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query SituacaoClientProduto_Query()
@@ -555,7 +555,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomQuery,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query SituacaoClientProduto_Query()
@@ -660,7 +660,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomUpdate,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query StatusProdutoEmissor_Query()
@@ -695,7 +695,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomInsert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query StatusProdutoEmissor_Query()
@@ -730,7 +730,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomDelete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query StatusProdutoEmissor_Query()
@@ -764,7 +764,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomQuery,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query StatusProdutoEmissor_Query()
@@ -869,7 +869,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomUpdate,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query TempoMedioAutorizacaoUF_Query()
@@ -905,7 +905,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             //O parametro 'Beltaro.MID6601.BO.MidMonitorDS.MidMonitor' representa o namespace mais o domainservice que contem o método a ser autorizado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.CustomInsert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers);
         }
 
         // Método que permite realizar o autorize a partir de uma chamada da Query TempoMedioAutorizacaoUF_Query()

@@ -13,7 +13,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     #region Using Directives
     using Beltaro.Data;
     using Beltaro.Tools;
-    using ServiceModel.DomainServices.Server;
+    using System.ServiceModel.DomainServices.Server;
     using System.Linq;
     using System.Collections.Generic;
     using System.ServiceModel.DomainServices.Hosting;
@@ -21,7 +21,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
     using Beltaro.MID6601.EDM;
     using System.ServiceModel.DomainServices.EntityFramework;
 	using System.Collections;
-	using ComponentModel.DataAnnotations;
+	using System.ComponentModel.DataAnnotations;
 	using System.Web;
     #endregion
     public partial class MidMonitorDSDomainService : LinqToEntitiesDomainService<MID6601>, IDataServiceContext

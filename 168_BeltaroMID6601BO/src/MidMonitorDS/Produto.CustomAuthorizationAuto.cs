@@ -22,7 +22,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             
 			// A null service, whether never resolved or of another type, makes the check read the
 			// current HTTP headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
  	   
         /// <summary>

@@ -20,7 +20,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidMonitorDSDomainService)) as MidMonitorDSDomainService;
             
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Modify, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
  	   
         /// <summary>

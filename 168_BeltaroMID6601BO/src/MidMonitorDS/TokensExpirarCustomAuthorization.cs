@@ -156,7 +156,7 @@ namespace Beltaro.MID6601.BO.MidMonitorDS
             }
 
             // Query maps to Retrieve rights.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Retrieve, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidMonitorDS.MidMonitor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
         public AuthorizationResult Authorize(Beltaro.MID6601.BO.MidMonitorDS.MidMonitorDSDomainService domainService = null)
         {
