@@ -12,7 +12,6 @@ using BelneVo.Library;
 
 using System.Data.Common;
 using System.Diagnostics.CodeAnalysis;
-using MID6601_Entities;
 using System.Data.Entity;
 using System.Data.Objects;
 using System.Data.Objects;

@@ -2,10 +2,6 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovEmailDS {
     using System.ComponentModel.DataAnnotations;
     using Beltaro.MID6601.BO;
     using TCS0101.BO;
-    using TCS0101.BO.EML;
-    using TCS0101.BO.RULE;
-    using TCS0101.BO.SMS;
-    using TCS0101.BO.SRC;
     using System.Web;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;

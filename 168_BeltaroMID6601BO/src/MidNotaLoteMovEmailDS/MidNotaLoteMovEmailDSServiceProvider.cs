@@ -10,12 +10,8 @@ using System.Data.Common;
 using System.Security.Principal;
 using System.Web.UI;
 using Newtonsoft.Json.Linq;
-using VALTALIX.AWS.BusinessObjects;
-using VALTALIX.AWS.S3;
 using System.Security.Policy;
 using Amazon;
-using Amazon.SQS.Model;
-using AMAZONSQS = Amazon.SQS;
 using Beltaro.Resources.Localization;
 using Beltaro.Tools;
  
