@@ -11,7 +11,6 @@ using Beltaro.Tools;
 using Beltaro.Resources.Localization;
 using Beltaro.Business.Tools;
 using Beltaro.TCS0101.EDM;
-using BelneVo.Library.Classes;
 using Beltaro.Data;
 using System.Data.Entity;
 using Beltaro.MID6601.BO.Domains;

@@ -13,10 +13,8 @@ using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using Beltaro.TCS0101.BO;
-using AWS;
 using Beltaro.Business.Tools;
 using System.Data.Entity;
-using XmlOrdenacao;
 
 
 namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
