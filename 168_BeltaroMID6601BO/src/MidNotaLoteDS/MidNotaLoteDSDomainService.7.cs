@@ -22,7 +22,6 @@ using System.Transactions;
 using System.Web.ApplicationServices;
 using Newtonsoft;
 using Newtonsoft.Json;
-using BelneVo.Library.Entities.Queue;
 using Beltaro.MID6601.BO;
 
 namespace Beltaro.MID6601.BO.MidNotaLoteDS

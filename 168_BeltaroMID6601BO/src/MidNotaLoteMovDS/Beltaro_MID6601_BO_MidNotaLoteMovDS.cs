@@ -6,10 +6,6 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.Serialization;
     using TCS0101.BO;
-    using TCS0101.BO.EML;
-    using TCS0101.BO.RULE;
-    using TCS0101.BO.SMS;
-    using TCS0101.BO.SRC;
     using System.Web;
     using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Hosting;
