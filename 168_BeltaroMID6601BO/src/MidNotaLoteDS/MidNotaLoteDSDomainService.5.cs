@@ -13,12 +13,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
     using Beltaro.MID6601.BO.MidNotaLoteMovEmailDS;
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;
-    using MidServicoDetalheDS;
-    using TcsCadastroEmissorDS;
-    using TcsServicoDetalheDS.Servico;
-    using TCSStatusDS;
     using System;
-    using MidStatusNotaDS;
 
     
     

@@ -5,6 +5,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
     using System.Collections.Generic;
     using System.Linq;
     using System.Transactions;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
