@@ -28,6 +28,14 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
+        /// The same settings given one "Name[value]" pair an argument.
+        /// </summary>
+        public FunctionalPointAttribute(params string[] attributes)
+        {
+            this.Attributes = attributes == null ? null : string.Join(";", attributes);
+        }
+
+        /// <summary>
         /// The settings string as written on the attribute.
         /// </summary>
         public string Attributes
@@ -188,6 +196,21 @@ namespace Beltaro.Tools
 
         [DataMember]
         public int Order { get; set; }
+
+        /// <summary>
+        /// Whether the property is shown (exported) to the user; the exports turn off the ones not asked for.
+        /// </summary>
+        [DataMember]
+        public bool IsBrowsable { get; set; } = true;
+
+        /// <summary>
+        /// The title the user sees: the display name.
+        /// </summary>
+        public string Caption
+        {
+            get { return this.DisplayName; }
+            set { this.DisplayName = value; }
+        }
 
         /// <summary>
         /// The property's FunctionalPoint settings string.

@@ -22,6 +22,17 @@ namespace Beltaro.MobHelper.Helpers
             return Response(HttpStatusCode.OK, true, message, data);
         }
 
+        public static HttpResponseMessage Valid()
+        {
+            return Response(HttpStatusCode.OK, true, null, null);
+        }
+
+        /// <summary>A request the rules refused: 400, with the rule's message.</summary>
+        public static HttpResponseMessage Invalid(ValidationException exception)
+        {
+            return Response(HttpStatusCode.BadRequest, false, exception.Message, null);
+        }
+
         public static HttpResponseMessage Exception(Exception exception)
         {
             return Response(HttpStatusCode.InternalServerError, false, exception.Message, null);
@@ -36,6 +47,14 @@ namespace Beltaro.MobHelper.Helpers
         public static HttpResponseMessage Exception(object error)
         {
             return Response(HttpStatusCode.InternalServerError, false, null, error);
+        }
+    }
+
+    /// <summary>A request that breaks a rule of the API (HttpResponseHelper.Invalid answers it).</summary>
+    public class ValidationException : Exception
+    {
+        public ValidationException(string message) : base(message)
+        {
         }
     }
 
