@@ -12,8 +12,6 @@ using System.Web.UI;
 using Newtonsoft.Json.Linq;
 using System.Security.Policy;
 using Amazon;
-using Amazon.SQS.Model;
-using AMAZONSQS = Amazon.SQS;
 using Beltaro.Resources.Localization;
 using Beltaro.Tools;
  
