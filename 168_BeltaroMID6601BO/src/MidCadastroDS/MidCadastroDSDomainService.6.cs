@@ -22,7 +22,7 @@ using System.Runtime.Remoting.Messaging;
 using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using PagedListExtension;
+using System.ServiceModel.DomainServices;
 
 namespace Beltaro.MID6601.BO.MidCadastroDS {
 [MidCadastroDSDomainServiceCustomAuthorization]

@@ -43,7 +43,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>CODIGO_PFJ</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "18:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MCADASTRO.CADASTRO.CODIGO_PFJ", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "18:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MCADASTRO.CADASTRO.CODIGO_PFJ", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroStringLengthAttribute(18)]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
@@ -80,7 +80,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>DATA_FINAL_UTILIZACAO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "10:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = "DateTime.Now", DataFormatString = "d", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.DateTimeTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.DATA_FINAL_UTILIZACAO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "10:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = "DateTime.Now", DataFormatString = "d", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.DateTimeTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.DATA_FINAL_UTILIZACAO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "DataFinalUtilizacao")]
@@ -113,7 +113,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>DATA_INICIO_UTLIZACAO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "10:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = "DateTime.Now", DataFormatString = "d", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.DateTimeTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.DATA_INICIO_UTLIZACAO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "10:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = "DateTime.Now", DataFormatString = "d", OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.DateTimeTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.DATA_INICIO_UTLIZACAO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "DataInicioUtlizacao")]
@@ -143,7 +143,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>DESCR_PRODUTO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "90:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = "IdProduto", Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MPRODUTO.DESCR_PRODUTO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "90:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = "IdProduto", Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MPRODUTO.DESCR_PRODUTO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroStringLengthAttribute(90)]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
@@ -176,7 +176,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>ID_CADASTRO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MCADASTRO.ID_CADASTRO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MCADASTRO.ID_CADASTRO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "IdCadastro")]
@@ -206,7 +206,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>ID_CADASTRO_PRODUTO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = true, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.NumericTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.ID_CADASTRO_PRODUTO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = true, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.NumericTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.ID_CADASTRO_PRODUTO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[Key()]
@@ -240,7 +240,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>ID_GPECON_FK</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MCADASTRO.ID_GPECON_FK", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MCADASTRO.ID_GPECON_FK", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "IdGpeconFk")]
@@ -270,7 +270,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>ID_PRODUTO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MPRODUTO.ID_PRODUTO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MPRODUTO.ID_PRODUTO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "IdProduto")]
@@ -300,7 +300,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>INATIVO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "0:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.CheckBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.INATIVO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "0:0", IsEditable = false, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.CheckBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.INATIVO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "Inativo")]
@@ -330,7 +330,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>INDICA_AUTORIZA_SINCRONO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "0:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.CheckBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.INDICA_AUTORIZA_SINCRONO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "0:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.CheckBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.INDICA_AUTORIZA_SINCRONO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "IndicaAutorizaSincrono")]
@@ -360,7 +360,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>INDICA_CONTINGENCIA_AUTO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "0:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.CheckBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.INDICA_CONTINGENCIA_AUTO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "0:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.CheckBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.INDICA_CONTINGENCIA_AUTO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "IndicaContingenciaAuto")]
@@ -390,7 +390,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>LX_AMBIENTE</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "3:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = "dmvLxAmbiente", KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.ComboBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.LX_AMBIENTE", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "3:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = "dmvLxAmbiente", KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.ComboBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.LX_AMBIENTE", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = true, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "LxAmbiente")]
@@ -422,7 +422,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>LX_SITUACAO_SERVICO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = "dmvLxSituacaoServico", KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.ComboBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.LX_SITUACAO_SERVICO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = "dmvLxSituacaoServico", KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.ComboBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.LX_SITUACAO_SERVICO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = true, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "LxSituacaoServico")]
@@ -455,7 +455,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>NOME_FANTASIA_APELIDO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "40:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = "CodigoPfj", Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MCADASTRO.CADASTRO.NOME_FANTASIA_APELIDO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "40:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.LookUpTextBox, RelatedField = null, ConnectedField = "CodigoPfj", Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MCADASTRO.CADASTRO.NOME_FANTASIA_APELIDO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroStringLengthAttribute(40)]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
@@ -489,7 +489,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>INATIVO</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "0:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.CheckBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MPRODUTO.INATIVO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "0:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.CheckBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.MPRODUTO.INATIVO", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "ProdutoInativo")]
@@ -522,7 +522,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 		/// <summary>
 		/// Propriedade que representa a coluna do Banco de Dados <code>TEMPO_GUARDA</code>.
         /// </summary>
-		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunction.None, ObjectClass = ObjectClass.NumericTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.TEMPO_GUARDA", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
+		[FunctionalPoint(DefaultMask = null, MaskType = null, Precision = "12:0", IsEditable = true, CustomMediaTable = null, IsAutomaticSequency = false, IsNull = false, DomainName = null, KpiName = null, KpiRelatedAttribute = null, DefaultValue = null, DataFormatString = null, OrderByOrientation = OrderByOrientation.Ascending, OrderBySequence = -1, AggregationFunction = AggregationFunctionType.None, ObjectClass = ObjectClass.NumericTextBox, RelatedField = null, ConnectedField = null, Mask = null, ExcludedAsFilter = false, FilterDataKey = "MID_CADASTRO_PRODUTO.TEMPO_GUARDA", ExcludedAsFilterForGridSearch = null, UseAsFilterInRelations = null)]
 		[XmlAttribute]
 		[BeltaroRequired(ForceAlways = false, ErrorMessage = "RequiredMessage")]
 		[DataMember(IsRequired = true, EmitDefaultValue = true, Name = "TempoGuarda")]
