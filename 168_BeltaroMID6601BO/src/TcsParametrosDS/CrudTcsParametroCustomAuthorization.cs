@@ -1,5 +1,4 @@
 using Beltaro.Business.Tools;
-using Beltaro.MID6601.BO.TcsUsuario;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
@@ -91,7 +90,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateAuthorization, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
@@ -127,7 +126,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertAuthorization, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
@@ -163,7 +162,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteAuthorization, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
@@ -198,7 +197,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryAuthorization, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using Beltaro.Business.Tools;
-using Beltaro.MID6601.BO.TcsUsuario;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
@@ -89,7 +88,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UpdateAuthorization, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
@@ -124,7 +123,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InsertAuthorization, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
@@ -159,7 +158,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DeleteAuthorization, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
@@ -195,7 +194,7 @@ namespace Beltaro.MID6601.BO.TcsParametrosDS
             }
 
             // ...Chamada da função...
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryAuthorization, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroGrupo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>

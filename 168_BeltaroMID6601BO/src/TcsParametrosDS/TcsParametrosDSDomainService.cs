@@ -20,7 +20,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.Diagnostics.CodeAnalysis;
 using Beltaro.Tools;
 using System.Linq.Expressions;
-using BelneVo.Library;
 using Beltaro.Data;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101.BO;

@@ -13,7 +13,6 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Configuration;
 using Ionic.Zip;
-using BelneVo.Library;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 

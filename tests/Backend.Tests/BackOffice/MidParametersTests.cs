@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using Backend.Tests.SmallPrograms;
+using Beltaro.Tools;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The MIDe back office's parameters service (168 TcsParametrosDS) on the TCS0101 model (155), run by
+    /// the RIA host stand-in against a SQLite database made from the model's SQL, as the README starts it.
+    /// </summary>
+    public class MidParametersTests
+    {
+        const string Service = "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametrosDSDomainService";
+
+        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
+
+        static string Part => Path.Combine(MonoProgram.RepoDirectory, "168_BeltaroMID6601BO", "bin", "Debug", "Beltaro.MID6601.BO.dll");
+
+        static (int ExitCode, string Output) Run(string folder, string arguments) =>
+            MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Service + " " + arguments, folder);
+
+        /// <summary>A JSON value as one command-line argument (quotes escaped as the runtime reads them).</summary>
+        static string Argument(object value) => "\"" + JsonConvert.SerializeObject(value).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+
+        static string NewDatabase()
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101.db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "155_BeltaroTCS0101EDM", "Model", "TCS0101.sql")));
+                Execute(connection, "INSERT INTO TCS_PARAMETRO_GRUPO (ID_GRUPO_PARAMETRO, INDICA_GRUPO_PARAMETRO_BELTARO, DESC_GRUPO_PARAMETRO) VALUES (1, 1, 'GERAL')");
+                Execute(connection, "INSERT INTO TCS_PARAMETRO (ID_PARAMETRO, TITULO_PARAMETRO, DESC_PARAMETRO, LX_DATATYPE_PARAMETRO, INDICA_PARAMETRO_BELTARO, LX_TIPO_VALIDACAO_PARAMETRO, ID_GRUPO_PARAMETRO_FK, TCS_PARAMETRO_GRUPO_ID_GRUPO_PARAMETRO) VALUES (10, 'PRAZO_XML', 'Dias de guarda do XML', 1, 1, 0, 1, 1)");
+                Execute(connection, "INSERT INTO TCS_PARAMETRO_VALOR (VALOR_PARAMETRO, ID_PARAMETRO_VALOR, ID_PARAMETRO_FK, INATIVO, TCS_PARAMETRO_ID_PARAMETRO) VALUES ('90', 100, 10, 0, 10)");
+            }
+            return folder;
+        }
+
+        static void Execute(SQLiteConnection connection, string sql)
+        {
+            using (var command = new SQLiteCommand(sql, connection))
+                command.ExecuteNonQuery();
+        }
+
+        static object Scalar(string folder, string sql)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                    return command.ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void QueriesAndSubmitsParametersThroughTheRiaHost()
+        {
+            var folder = NewDatabase();
+
+            var parameters = Run(folder, "query GetTcsParametro");
+            Assert.True(parameters.ExitCode == 0, parameters.Output);
+            Assert.Contains("\"TituloParametro\": \"PRAZO_XML\"", parameters.Output);
+            Assert.Contains("\"ValorParametro\": \"90\"", parameters.Output);
+
+            var update = Run(folder, "submit Update Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroValor "
+                + Argument(new { IdParametro = 10, IdParametroValor = 100, ValorParametro = "120" })
+                + " " + Argument(new { IdParametro = 10, IdParametroValor = 100, ValorParametro = "90" }));
+            Assert.True(update.ExitCode == 0, update.Output);
+            Assert.Equal("120", Scalar(folder, "SELECT VALOR_PARAMETRO FROM TCS_PARAMETRO_VALOR WHERE ID_PARAMETRO_VALOR = 100"));
+
+            var insert = Run(folder, "submit Insert Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro " + Argument(new
+            {
+                IdParametro = 11, TituloParametro = "EMAIL_COPIA", DescParametro = "E-mail em copia", LxDatatypeParametro = 2, LxTipoValidacaoParametro = 0, IdGrupoParametroFk = 1
+            }));
+            Assert.True(insert.ExitCode == 0, insert.Output);
+            var value = Run(folder, "submit Insert Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroValor "
+                + Argument(new { IdParametro = 11, IdParametroValor = 101, ValorParametro = "fiscal@example.com" }));
+            Assert.True(value.ExitCode == 0, value.Output);
+            // The new value hangs on its parameter through the model's relation, not only by its column.
+            Assert.Equal(11L, System.Convert.ToInt64(Scalar(folder, "SELECT TCS_PARAMETRO_ID_PARAMETRO FROM TCS_PARAMETRO_VALOR WHERE ID_PARAMETRO_VALOR = 101")));
+
+            var search = new EntitySearch("TcsParametro");
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "TituloParametro"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "EMAIL_COPIA"));
+            var found = Run(folder, "query GetTcsParametroByEntitySearch " + Argument(SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch> { search })));
+            Assert.True(found.ExitCode == 0, found.Output);
+            Assert.Contains("\"ValorParametro\": \"fiscal@example.com\"", found.Output);
+            Assert.DoesNotContain("PRAZO_XML", found.Output);
+        }
+    }
+}
