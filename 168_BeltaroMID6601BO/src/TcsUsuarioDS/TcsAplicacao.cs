@@ -22,7 +22,7 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
 	[DataContract(IsReference = false, Name = "TcsAplicacao")]
 	[BeltaroPublicationView(PrimaryKeys = "TCS_APLICACAO.UID_APLICACAO", IsUpdatable = false, EdmName = "Beltaro.TCS0101_AUTORIZACAO.EDM.TCS0101_AUTORIZACAO")]
 	[FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[TcsAplicacao];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[UidAplicacao];ReadOnly[false];Entities[TCS_APLICACAO:UidAplicacao];SubQueryInfo[];EdmEntityName[TCS_APLICACAO];EdmParentEntityName[];IsIQueryable[true]")]
-	public class TcsAplicacao : Beltaro.Data.Entity
+	public partial class TcsAplicacao : Beltaro.Data.Entity
 	{
 		#region Primitive Properties
 		#region DescricaoAplicacao

@@ -529,7 +529,7 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
-               .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsAplicacao",
+               .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsAplicacao",
                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
@@ -749,7 +749,7 @@ namespace Beltaro.MID6601.BO.TcsUsuarioDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(TcsUsuarioDSDomainService)) as TcsUsuarioDSDomainService;
 
             return BeltaroAutorization
-               .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao",
+               .ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAutenticacao",
                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 

@@ -9,7 +9,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
-using BelneVo.Library;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
 
 namespace Beltaro.MID6601.BO.TcsUsuarioDS

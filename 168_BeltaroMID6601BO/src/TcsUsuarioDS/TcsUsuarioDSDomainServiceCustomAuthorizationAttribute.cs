@@ -6,14 +6,10 @@ using System.Security.Principal;
 using System.Data.Objects;
 using System.Transactions;
 using Beltaro.Tools;
-using BelneVo.Library;
-using TcsAutorizacao.Contextos;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using Newtonsoft.Json;
 using System.Security.Claims;
-using AWSSDK.BO.Util;
-using AWSSDK.BO;
 using System.Data.SqlClient;
 
 namespace Beltaro.MID6601.BO.TcsUsuarioDS
