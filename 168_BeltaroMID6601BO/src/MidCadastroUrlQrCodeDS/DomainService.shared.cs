@@ -89,7 +89,6 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlQrCodeDS
 {
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
-    using BelneVo.Library;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Security.Principal;

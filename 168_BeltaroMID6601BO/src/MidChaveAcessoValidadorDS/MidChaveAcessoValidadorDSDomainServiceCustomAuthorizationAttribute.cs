@@ -2,7 +2,6 @@ using Beltaro.MID6601.EDM;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.Ext; //Este namespace estendido substitui o namespace System.Linq, portanto, nao remova esta linha.
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.Linq.Expressions;

@@ -6,7 +6,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using Newtonsoft.Json;
 using System.Web;
-using BelneVo.Library;
 
 
 namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS

@@ -22,7 +22,6 @@ using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 // Modelo Temporário
-using BeltaroDynamic.TemporaryDataQueryTables;
 namespace Beltaro.MID6601.BO.MidSolucaoDS
 {
     [Serializable()]

@@ -5,6 +5,7 @@ using System.Linq.Expressions;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.ServiceModel.DomainServices;
+using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Data;
