@@ -21,7 +21,7 @@ namespace Beltaro.MID6601.BO.MidCadastroLogoDS {
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[MidCadastroLogo];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[IdCadastroLogo];ReadOnly[false];Entities[MID_CADASTRO_LOGO:IdCadastroLogo|MID_CADASTRO:IdCadastro];SubQueryInfo[];EdmEntityName[MID_CADASTRO_LOGO];EdmParentEntityName[];IsIQueryable[true]")]
 	[Serializable()]
     [DataContract(IsReference=false, Name="MidCadastroLogo")]
-    public class MidCadastroLogo : Entity {
+    public partial class MidCadastroLogo : Entity {
         #region Métodos de Extensibilidade
 		/// <summary>
 		/// Registers the column mappings for MID_CADASTRO_LOGO. It reuses the map for that entity

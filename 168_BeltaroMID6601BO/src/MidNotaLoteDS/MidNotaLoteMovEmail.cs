@@ -20,7 +20,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
     [System.Serializable()]
     [Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From MID_NOTA_LOTE_MOV_EMAIL as #Alias#  where #Alias#.MNOTA_LOTE_MOV.ID_NOTA_LOTE_MOV == #ParentAlias#.ID_NOTA_LOTE_MOV];EdmEntityName[MID_NOTA_LOTE_MOV_EMAIL];EdmParentEntityName[MID_NOTA_LOTE_MOV];IsIQueryable[true]")]
     [DataContract(IsReference = false, Name = "MidNotaLoteMovEmail")]
-    public class MidNotaLoteMovEmail : global::Beltaro.Data.Entity
+    public partial class MidNotaLoteMovEmail : global::Beltaro.Data.Entity
     {
 
         #region Attributes

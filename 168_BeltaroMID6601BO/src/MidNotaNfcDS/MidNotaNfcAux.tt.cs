@@ -17,7 +17,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="MidNotaNfcAux")]
 	[Beltaro.Tools.FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[MidNotaNfcAux,MidNotaNfcAux.MidNotaNfcLog,MidNotaNfcAux.MidNotaNfcEvento,MidNotaNfcAux.MidNotaLote];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[IdNota];ReadOnly[false];Entities[:IdNota];SubQueryInfo[];EdmEntityName[];EdmParentEntityName[];IsIQueryable[true]")]
-    public class MidNotaNfcAux : Beltaro.Data.Entity
+    public partial class MidNotaNfcAux : Beltaro.Data.Entity
 	{
         #region Primitive Properties
 		private string _ArquivoRecebido;
