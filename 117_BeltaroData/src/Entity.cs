@@ -452,7 +452,24 @@ namespace Beltaro.Data
                 return;
             if (relatedSetName.IsNullOrEmpty())
                 relatedSetName = this.context.DefaultContainerName + "." + relationName;
+            // A related row added in the same change set (a parent saved with its children) has only
+            // a temporary key, so it is not found by its key: the relation points at it directly.
+            object added = this.FindAdded(relatedSetName, key);
+            if (added != null && target.GetType().GetProperty(relationName) != null)
+            {
+                target.SetPropertyValue(relationName, added);
+                return;
+            }
             this.context.UpdateRelationship(target, new EntityKey(relatedSetName, key), relationName, operation);
+        }
+
+        object FindAdded(string qualifiedEntitySetName, List<KeyValuePair<string, object>> key)
+        {
+            string setName = qualifiedEntitySetName.Substring(qualifiedEntitySetName.LastIndexOf('.') + 1);
+            return this.context.ObjectStateManager.GetObjectStateEntries(EntityState.Added)
+                .Where(e => !e.IsRelationship && e.Entity != null && e.EntitySet.Name == setName)
+                .Select(e => e.Entity)
+                .FirstOrDefault(e => key.All(k => Equals(e.GetPropertyValue(k.Key), k.Value)));
         }
     }
 

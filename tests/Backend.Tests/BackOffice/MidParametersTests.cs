@@ -92,5 +92,24 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"ValorParametro\": \"fiscal@example.com\"", found.Output);
             Assert.DoesNotContain("PRAZO_XML", found.Output);
         }
+
+        [Fact]
+        public void StoresANewParameterWithItsValueSavedInTheSameChangeSet()
+        {
+            var folder = NewDatabase();
+
+            // As the client saves a parameter with its values: one change set, the value pointing at a
+            // parameter that is itself being inserted (it has no stored row yet).
+            var changes = Run(folder, "submit Changes " + Argument(new object[]
+            {
+                new { Operation = "Insert", Type = "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametro",
+                      Entity = new { IdParametro = 12, TituloParametro = "DIAS_AVISO", DescParametro = "Dias de aviso", LxDatatypeParametro = 1, LxTipoValidacaoParametro = 0, IdGrupoParametroFk = 1 } },
+                new { Operation = "Insert", Type = "Beltaro.MID6601.BO.TcsParametrosDS.TcsParametroValor",
+                      Entity = new { IdParametro = 12, IdParametroValor = 102, ValorParametro = "15" } },
+            }));
+            Assert.True(changes.ExitCode == 0, changes.Output);
+            Assert.Equal(12L, System.Convert.ToInt64(Scalar(folder, "SELECT TCS_PARAMETRO_ID_PARAMETRO FROM TCS_PARAMETRO_VALOR WHERE ID_PARAMETRO_VALOR = 102")));
+            Assert.Equal("Dias de aviso", Scalar(folder, "SELECT DESC_PARAMETRO FROM TCS_PARAMETRO WHERE ID_PARAMETRO = 12"));
+        }
     }
 }
