@@ -325,7 +325,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazSolucaoDS
             if (_domainService == null)
                 _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazSolucaoDSDomainService))) as MidStatusSefazSolucaoDSDomainService;
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazSolucaoDS.MidStatusSefazSolucao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazSolucaoDSDomainService domainService = null)
