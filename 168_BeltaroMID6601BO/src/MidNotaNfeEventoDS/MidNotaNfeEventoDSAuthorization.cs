@@ -64,7 +64,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEventoDS
             var service = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEventoDSDomainService)) as Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEventoDSDomainService;
             // Headers come from the domain service when one can be resolved. Otherwise they come
             // from the current HTTP request, which is the path Authorize() always takes.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento", service == null ? Tools.ServiceHelper.GetHttpHeaders() : service.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento", service == null ? Tools.ServiceHelper.GetHttpHeaders() : service.Headers, false);
         }
         /// <summary>
         /// Lets code outside the RIA pipeline run the same check. It passes a null context, so the
@@ -82,10 +82,10 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEventoDS
         {
             // Authorization for Insert Method.
             var service = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEventoDSDomainService)) as Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEventoDSDomainService;
-            // Same lookup as the update check but with AuthorizationType.INSERT. The service's
+            // Same lookup as the update check but with AuthorizationType.Insert. The service's
             // headers are preferred, and the current HTTP headers are used when no service
             // instance is available.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento", service == null ? Tools.ServiceHelper.GetHttpHeaders() : service.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento", service == null ? Tools.ServiceHelper.GetHttpHeaders() : service.Headers, false);
         }
         public AuthorizationResult Authorize()
         {
@@ -100,7 +100,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEventoDS
             // Authorization for Delete Method.
             var service = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEventoDSDomainService)) as Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEventoDSDomainService;
             // DELETE variant; the header source follows the same service-or-HTTP rule.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento", service == null ? Tools.ServiceHelper.GetHttpHeaders() : service.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento", service == null ? Tools.ServiceHelper.GetHttpHeaders() : service.Headers, false);
         }
         public AuthorizationResult Authorize()
         {
@@ -115,7 +115,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEventoDS
             // Authorization for Query Method.
             var service = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEventoDSDomainService)) as Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEventoDSDomainService;
             // QUERY variant; the header source follows the same service-or-HTTP rule.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento", service == null ? Tools.ServiceHelper.GetHttpHeaders() : service.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento", service == null ? Tools.ServiceHelper.GetHttpHeaders() : service.Headers, false);
         }
         public AuthorizationResult Authorize()
         {
