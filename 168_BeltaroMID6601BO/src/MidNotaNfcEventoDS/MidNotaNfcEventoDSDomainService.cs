@@ -511,7 +511,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEventoDS
         [Invoke(HasSideEffects = true)]
         public void AddEntitySearchId(Guid entitySearchId, string searchDefinition)
         {
-            WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, BeltaroWebCacheDependency.Default);
+            WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition);
         }
 
         /// <summary>
