@@ -2,7 +2,8 @@
 // System.Data.SQLite providers. Mono's System.Data.Entity lacks the schema resources (System.Data.Resources.*)
 // that EF4 loads its metadata against; EntityFramework 6's assembly embeds the same resources under the same
 // names, so a host calls Install() once before its first entity context and they are answered from there.
-// Install() also registers SQL Server's built-in functions the queries call (SqlServer.ssdl) with SQLite.
+// Install() also registers SQL Server's built-in functions the queries call (SqlServer.ssdl) with SQLite, and the
+// canonical DiffDays the SQLite provider passes on by name.
 using System;
 using System.Reflection;
 
@@ -22,6 +23,7 @@ namespace SqlServer
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(StrFunction));
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(DatePartFunction));
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(DateNameFunction));
+            System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(DiffDaysFunction));
         }
     }
 }
