@@ -17,7 +17,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.EDM;
-using Beltaro.MID6601.BO.MidCadastroDS;
 
 namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
 {   
