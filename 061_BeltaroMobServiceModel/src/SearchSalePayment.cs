@@ -18,5 +18,9 @@ namespace Beltaro.MobService.Model
         public String DescTipoPgto { get; set; }
         public String ChequeCartao { get; set; }
         public String Finalizacao { get; set; }
+        /// <summary>
+        /// The payment method's code; null where the payment query does not give it.
+        /// </summary>
+        public int? LxMetodoPgto { get; set; }
     }
 }

@@ -181,6 +181,7 @@ namespace Beltaro.POSConector.BM
                                               "PERMITE_DESCONTO",
                                               "PROMOCAO_ORDEM_V2",
                                               "QRLINX_ID_CREDENCIADORA_CARTAO",
+                                              "QRLINX_URL",
                                               "REMARCACAO_RESHOP_HABILITA",
                                               "SENHA_TECNICA",
                                               "SERVICE_HUB_CHAVE_INTEGRACAO",
@@ -828,6 +829,9 @@ namespace Beltaro.POSConector.BM
                         _HabilitaDescontoItemDevolucao = parametroHabilitaValeDesconto.IsNullOrEmpty() || parametroHabilitaValeDesconto.VALOR_PARAMETRO.IsNullOrEmpty() ? false : parametroHabilitaValeDesconto.VALOR_PARAMETRO.Trim().ToLower() == "true" ? true : false;
 
                         _QrBeltaroIdCredenciadoraCartao = parametroQrBeltaroCredenciadoraCartao.IsNullOrEmpty() ? 0 : Convert.ToInt32(parametroQrBeltaroCredenciadoraCartao.VALOR_PARAMETRO);
+
+                        LJV_PARAMETRO parametroQrBeltaroUrl = listParametros.FirstOrDefault(t => t.TITULO_PARAMETRO == "QRLINX_URL");
+                        _QrBeltaroUrl = parametroQrBeltaroUrl.IsNullOrEmpty() ? null : parametroQrBeltaroUrl.VALOR_PARAMETRO;
 
                         // This is parsed with the current culture, in the same way as the loyalty
                         // minimum points.

@@ -128,6 +128,8 @@ namespace Beltaro.POSConector.BM
         public static string _OmsShwSfx;
         public static string _OmsShwSeparadorSku;
         public static bool _OmsShwUtilizaEAN;
+        /// <summary>Minutes after an order's entry when showrooming sends it (no parameter sets it yet).</summary>
+        public static int _OmsTempoEnvioShw;
         public static int _OmsShwTipoOrderId;
         public static bool _OmsShwUpdCad;
         public static string _OmsShwUrlCad;
@@ -142,6 +144,8 @@ namespace Beltaro.POSConector.BM
         public static bool _PermiteDevolucao;
         public static string _PromocaoOrdem;
         public static int _QrBeltaroIdCredenciadoraCartao;
+        /// <summary>The QR Beltaro payments service (parameter QRLINX_URL).</summary>
+        public static string _QrBeltaroUrl;
         public static int _RequestTimeoutReshop;
         public static bool _Reshop_Lgpd;
         public static string _SenhaTecnica;

@@ -475,12 +475,33 @@ namespace Beltaro.Data
 
         public void Add(string qualifiedEntitySetName, object entity)
         {
-            this.context.Set(entity.GetType()).Add(entity);
+            object viewSet = this.ViewSet(entity.GetType());
+            if (viewSet != null)
+                viewSet.GetType().GetMethod("Add").Invoke(viewSet, new[] { entity });
+            else
+                this.context.Set(entity.GetType()).Add(entity);
         }
 
         public void Delete(object entity)
         {
-            this.context.Set(entity.GetType()).Remove(entity);
+            object viewSet = this.ViewSet(entity.GetType());
+            if (viewSet != null)
+                viewSet.GetType().GetMethod("Remove").Invoke(viewSet, new[] { entity });
+            else
+                this.context.Set(entity.GetType()).Remove(entity);
+        }
+
+        /// <summary>
+        /// The context's own set of a view (a class the model maps to no table, which the context writes to the tables
+        /// behind it on saving): its property of that element type that is no DbSet. Null for the model's entities.
+        /// </summary>
+        object ViewSet(Type entityType)
+        {
+            PropertyInfo property = this.context.GetType().GetProperties().FirstOrDefault(p => p.PropertyType.IsGenericType
+                && p.PropertyType.GetGenericArguments()[0] == entityType
+                && p.PropertyType.GetGenericTypeDefinition() != typeof(System.Data.Entity.DbSet<>)
+                && p.PropertyType.GetMethod("Add", new[] { entityType }) != null);
+            return property == null ? null : property.GetValue(this.context, null);
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using Beltaro.MobHelper.Helpers;
 using Beltaro.MobService.Model.Givex;
 using Beltaro.MobService.Service;
 using Beltaro.MobService.Service.Givex;
+using Beltaro.MobService.Service.QRBeltaro;
 using Beltaro.POSConector.BM;
 using System;
 using System.Net;

@@ -33,6 +33,16 @@ namespace Beltaro.Entities.Enums
         /// <summary>
         /// Indica comprovante de cancelamento do NFCe para AmbienteProducao APOS.
         /// </summary>
-        ComprovanteCancelamentoNFCeAPOS
+        ComprovanteCancelamentoNFCeAPOS,
+
+        /// <summary>
+        /// Indica o layout de 38 colunas da impressora do POS (Recibos).
+        /// </summary>
+        POS,
+
+        /// <summary>
+        /// Indica o comprovante de cancelamento do PIX no APOS (Recibos).
+        /// </summary>
+        APOS_PIX
     }
 }

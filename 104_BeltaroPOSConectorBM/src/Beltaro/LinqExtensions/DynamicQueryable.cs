@@ -16,12 +16,15 @@ namespace Beltaro.LinqExtensions.Dynamic
         /// <summary>
         /// Puts each "@name" in the filter in place of its parameter's position in values, adding
         /// the parameter's value there, for example "it.A = @p0" with p0 = 5 gives "it.A = @0" and
-        /// values [5]. An empty filter gives "true", which keeps every row.
+        /// values [5]. An empty filter gives "true", which keeps every row. A column named after the
+        /// queried set ("POS_PEDIDO.NUMERO_PEDIDO" or "it.POS_PEDIDO.NUMERO_PEDIDO", as the searches' data keys name it) is the row's
+        /// own ("it.NUMERO_PEDIDO").
         /// </summary>
         public static string ToDynamicLinqExpression(this string predicate, Type type, ObjectParameter[] parameters, List<object> values)
         {
             if (string.IsNullOrWhiteSpace(predicate))
                 return "true";
+            predicate = Regex.Replace(predicate, @"(?<![\w.])(?:it\.)?" + Regex.Escape(type.Name) + @"\.", "it.");
             var byName = (parameters ?? new ObjectParameter[0]).ToDictionary(p => p.Name, StringComparer.OrdinalIgnoreCase);
             return Regex.Replace(predicate, @"@(\w+)", m =>
             {
