@@ -15,7 +15,6 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web.Http;
-using static Beltaro.MobHelper.Utils.MobSystems;
 
 namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
 {

@@ -20,8 +20,6 @@ using static Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Campanhasativada;
 using static Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.ConfirmaPagamentoPixResponse;
 using System.Web.Http.Controllers;
 using Beltaro.Entities.Enums;
-using static Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests.EnviarEmailPedidoCanceladoRequest;
-using static Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.AgendarPedidoResponse;
 using System.Net.NetworkInformation;
 using static Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.ParametrosIniciaisResponse;
 using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests;

@@ -25,7 +25,6 @@ using System.Net.Http.Headers;
 using System.Web;
 using System.Web.Hosting;
 using System.Web.Http;
-using static iTextSharp.awt.geom.Point2D;
 using static iTextSharp.text.pdf.AcroFields;
 using Bitmap = System.Drawing.Bitmap;
 using Newtonsoft.Json.Converters;

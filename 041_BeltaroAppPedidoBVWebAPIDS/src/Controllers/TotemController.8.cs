@@ -241,11 +241,11 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
             novoCliente.VlrParidadeResgate = null;
             novoCliente.VlrPercentualMaximoDesconto = null;
 
-            novoCliente.__unmapped = new Model.Totem.__Unmapped();
+            novoCliente.__unmapped = new Model.Totem.Requests.__Unmapped();
             novoCliente.__unmapped._pendingBackingStores = null;
             // Unlike the order entities, the customer gets a new entity aspect here, because it is
             // created rather than received.
-            novoCliente.entityAspect = new Model.Totem.Entityaspect();
+            novoCliente.entityAspect = new Model.Totem.Requests.Entityaspect();
             novoCliente.entityAspect.entityTypeName = "Cliente:#Beltaro.AppCliente.BV.Cliente";
             // For an Added entity there are no earlier values, so the original values map stays
             // empty.

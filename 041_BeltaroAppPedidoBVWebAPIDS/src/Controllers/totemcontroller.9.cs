@@ -18,17 +18,10 @@ using Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests;
 
 namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
 {
-    [CustomAuthorizeFilter]
-    [RoutePrefix("Totem")]
-    [BreezeController]
     public partial class TotemController : ApiController
     {
         public static ILog Log = LogManager.GetLogger(typeof(TotemController));
 
-        /// <summary>
-        /// Base address of the local service. Each call appends its own path to it.
-        /// </summary>
-        public string beltaroTotemUrl = "http://localhost:1710";
         public string nomeVendedorTotem = "TOTEM";
 
         public async Task<DesfazerPagamentoPixResponse> PagamentoPixDesfazerPagamento(DesfazerPagamentoPixRequest request)
