@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography;
-using SolsaDex.App.Control;
 using System.Web;
 using Newtonsoft.Json;
 using System.Net.Http;

@@ -2,12 +2,7 @@ using System;
 using System.Text;
 using Beltaro.Data;
 using System.Data.Entity;
-using SolsaDex.BM.Tabelas;
-using SolsaDex.App.Tabelas;
 using SolsaDex.BM;
-using Beltaro.Data.DataStoreFramework.MethodQuery;
-using Beltaro.Data.DataStoreFramework.Methods;
-using Beltaro.Data.DataStoreFramework;
 
 namespace SolsaDex.App.Model
 {

@@ -1,7 +1,5 @@
 #region Usings
 
-using SolsaDex.App.SolsaDexApp.Notificator;
-using SolsaDex.App.SolsaDexApp.Workers;
 using SolsaDex.App.Model;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;

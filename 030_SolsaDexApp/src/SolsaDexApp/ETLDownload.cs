@@ -3,7 +3,6 @@ namespace SolsaDex.App.SolsaDexApp
     #region Using
 
     using global::SolsaDex.App.Model;
-	using global::SolsaDex.Security;
 	using global::SolsaDex.Tools;
 	using global::SolsaDex.Tools.Compression;
 	using global::SolsaDex.Tools.Serialization;
@@ -1147,9 +1146,9 @@ namespace SolsaDex.App.SolsaDexApp
             if (keys.Count() == 1)
             {
                 var search = new EntitySearch();
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Column, keys[0]));
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Comparison, "=="));
-                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, entidade.GetPropertyValue(keys[0])));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, keys[0]));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, entidade.GetPropertyValue(keys[0])));
 
                 entitySearch.Add(search);
             }
@@ -1158,9 +1157,9 @@ namespace SolsaDex.App.SolsaDexApp
                 for (int i = 0; i < keys.Count(); i++)
                 {
                     var search = new EntitySearch(entidade.ToString().Split('.').Last());
-                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Column, keys[i]));
-                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Comparison, "=="));
-                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, entidade.GetPropertyValue(keys[i])));
+                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, keys[i]));
+                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                    search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, entidade.GetPropertyValue(keys[i])));
 
                     entitySearch.Add(search);
                 }
@@ -1197,7 +1196,7 @@ namespace SolsaDex.App.SolsaDexApp
         /// <param name="currentDirectory">Diretório atual</param>
         /// <returns></returns>
         [IgnoreAttribute]
-        private bool IgnoreException(string message, string origem, SolsaDex.BM.SolsaDex edm, string logFile,
+        private bool IgnoreException(string message, string origem, global::SolsaDex.BM.SolsaDex edm, string logFile,
                                      LjEtlArquivoPoco arquivoAtual, Beltaro.Data.Entity entidade, string currentDirectory)
         {
             bool ignore = false;

@@ -10,7 +10,6 @@ using System.Web;
 using System.Reflection;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Tools.Resources;
 using System.Threading;
 using System.Web.Script.Serialization;
 using SolsaDex.Tools.Compression;

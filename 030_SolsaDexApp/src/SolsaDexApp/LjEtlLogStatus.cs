@@ -15,7 +15,7 @@ namespace SolsaDex.App.SolsaDexApp
 {
     [FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[LjEtlLogStatus,LjEtlLogStatus.LjEtlLogStatusItem];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[];EdmEntityName[LJ_ETL_LOG_STATUS];EdmParentEntityName[];IsIQueryable[true]")]
     [Serializable]
-    [LinxPublicationView(
+    [BeltaroPublicationView(
         PrimaryKeys="LjEtlLogStatus.EntityUniqueKey",
         IsUpdatable = false,
         EdmName = "SolsaDex.EDM.ETL"
@@ -107,11 +107,11 @@ namespace SolsaDex.App.SolsaDexApp
         [DataMember(IsRequired = true, Name = "CodigoCliente", EmitDefaultValue = true)]
         [Display(Name = "Codigo do Cliente", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [RoundtripOriginal]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[this.codigoClienteEnsemble]")]
-        [LinxPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "this.codigoClienteEnsemble")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "this.codigoClienteEnsemble")]
         public string CodigoCliente
         {
             get
@@ -140,12 +140,12 @@ namespace SolsaDex.App.SolsaDexApp
         [DataMember(IsRequired = true, Name = "CodigoFilial", EmitDefaultValue = true)]
         [Display(Name = "Codigo Filial", Description = "", Order = 2, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [RoundtripOriginal]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
-        [LinxStringLength(6)]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroStringLength(6)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [Editable(true)]
         [FunctionalPoint(@"Precision[6:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJ_ETL_LOG_STATUS.CODIGO_FILIAL]")]
-        [LinxPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.CODIGO_FILIAL")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.CODIGO_FILIAL")]
         public string CodigoFilial
         {
             get
@@ -155,7 +155,7 @@ namespace SolsaDex.App.SolsaDexApp
     
             set
             {
-                // CodigoFilial is limited to 6 characters by LinxStringLength; ValidateProperty
+                // CodigoFilial is limited to 6 characters by BeltaroStringLength; ValidateProperty
                 // enforces it here before the field is assigned.
                 if ((this._CodigoFilial != value))
                 {
@@ -172,11 +172,11 @@ namespace SolsaDex.App.SolsaDexApp
         [DataMember(IsRequired = true, Name = "CodigoRetorno", EmitDefaultValue = true)]
         [Display(Name = "Cod Retorno", Description = "", Order = 1, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [RoundtripOriginal]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [Editable(true)]
         [FunctionalPoint(@"Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJ_ETL_LOG_STATUS.COD_RETORNO]")]
-        [LinxPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.COD_RETORNO")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.COD_RETORNO")]
         public int CodigoRetorno
         {
             get
@@ -201,11 +201,11 @@ namespace SolsaDex.App.SolsaDexApp
         [DataMember(IsRequired = true, Name = "IdEtlArquivo", EmitDefaultValue = true)]
         [Display(Name = "Id Etl Arquivo", Description = "", Order = 4, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [RoundtripOriginal]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [Editable(true)]
         [FunctionalPoint(@"Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJ_ETL_LOG_STATUS.ID_ETL_ARQUIVO]")]
-        [LinxPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.ID_ETL_ARQUIVO")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.ID_ETL_ARQUIVO")]
         public int IdEtlArquivo
         {
             get
@@ -230,11 +230,11 @@ namespace SolsaDex.App.SolsaDexApp
         [DataMember(IsRequired = true, Name = "IdEtlTipo", EmitDefaultValue = true)]
         [Display(Name = "Id Etl Tipo", Description = "", Order = 6, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [RoundtripOriginal]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [Editable(true)]
         [FunctionalPoint(@"Precision[6:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJ_ETL_LOG_STATUS.ID_ETL_TIPO]")]
-        [LinxPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.ID_ETL_TIPO")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.ID_ETL_TIPO")]
         public short IdEtlTipo
         {
             get
@@ -259,11 +259,11 @@ namespace SolsaDex.App.SolsaDexApp
         [DataMember(IsRequired = true, Name = "QtdeRegistros", EmitDefaultValue = true)]
         [Display(Name = "Qtde Registros", Description = "", Order = 8, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [RoundtripOriginal]
-        [LinxRequired(ErrorMessage="RequiredMessage")]
+        [BeltaroRequired(ErrorMessage="RequiredMessage")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [Editable(true)]
         [FunctionalPoint(@"Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJ_ETL_LOG_STATUS.QTDE_REGISTROS]")]
-        [LinxPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.QTDE_REGISTROS")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.QTDE_REGISTROS")]
         public int QtdeRegistros
         {
             get
@@ -291,7 +291,7 @@ namespace SolsaDex.App.SolsaDexApp
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[EditBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LJ_ETL_LOG_STATUS.XML_ARQUIVO]")]
-        [LinxPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.XML_ARQUIVO")]
+        [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LJ_ETL_LOG_STATUS.XML_ARQUIVO")]
         public string XmlArquivo
         {
             get
