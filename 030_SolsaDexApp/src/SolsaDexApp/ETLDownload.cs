@@ -84,7 +84,7 @@ namespace SolsaDex.App.SolsaDexApp
 
                 ValidaWebConfig();
 
-                this.SolsaDex = new SolsaDex.BM.SolsaDex();
+                this.SolsaDex = new global::SolsaDex.BM.SolsaDex();
 
                 VerificaAmbiente();
 
@@ -1219,7 +1219,7 @@ namespace SolsaDex.App.SolsaDexApp
                 try
                 {
                     DateTime nextProcessTime = DateTime.Now.AddMinutes(3);
-                    List<SolsaDex.BM.LJ_ETL_ARQUIVO> itemList = edm.LJ_ETL_ARQUIVO.Where(e => (e.CODIGO_FILIAL ?? "").TrimEnd(new char[0]).Equals(arquivoAtual.CodigoFilial.TrimEnd(new char[0]), StringComparison.CurrentCultureIgnoreCase) && (e.PROCESSADO < 3 || e.ID_ETL_ARQUIVO == arquivoAtual.IdEtlArquivo)).ToList();
+                    List<global::SolsaDex.BM.LJ_ETL_ARQUIVO> itemList = edm.LJ_ETL_ARQUIVO.Where(e => (e.CODIGO_FILIAL ?? "").TrimEnd(new char[0]).Equals(arquivoAtual.CodigoFilial.TrimEnd(new char[0]), StringComparison.CurrentCultureIgnoreCase) && (e.PROCESSADO < 3 || e.ID_ETL_ARQUIVO == arquivoAtual.IdEtlArquivo)).ToList();
                     itemList.ForEach(item =>
                     {
                         item.PROCESSADO = 1;

@@ -82,17 +82,17 @@ namespace SolsaDex.App.SolsaDexApp
                     // Start and end markers are written to the profile file only when there are
                     // assemblies to process.
                     ETLProfileString.SetProfileString(out messageProfileString,
-                                                      seccao: "SolsaDexApp",
-                                                      lpKeyName: "StartUpload",
-                                                      lpdefault: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
-                                                      lpReturnedString: FileProfileString);
+                                                      section: "SolsaDexApp",
+                                                      keyName: "StartUpload",
+                                                      value: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
+                                                      fileName: FileProfileString);
                     Upload();
                     messageProfileString = "";
                     ETLProfileString.SetProfileString(out messageProfileString,
-                                                      seccao: "SolsaDexApp",
-                                                      lpKeyName: "EndUpload",
-                                                      lpdefault: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
-                                                      lpReturnedString: FileProfileString);
+                                                      section: "SolsaDexApp",
+                                                      keyName: "EndUpload",
+                                                      value: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
+                                                      fileName: FileProfileString);
                 }
             }
             catch (ReflectionTypeLoadException ex)
@@ -151,31 +151,31 @@ namespace SolsaDex.App.SolsaDexApp
                     {
                         String messageProfileString = "";
                         ETLProfileString.SetProfileString(out messageProfileString,
-                                                          seccao: "SolsaDexApp",
-                                                          lpKeyName: "StartProcessAllTypesETL",
-                                                          lpdefault: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
-                                                          lpReturnedString: FileProfileString);
+                                                          section: "SolsaDexApp",
+                                                          keyName: "StartProcessAllTypesETL",
+                                                          value: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
+                                                          fileName: FileProfileString);
                         ProcessAllTypesETL();
                         messageProfileString = "";
                         ETLProfileString.SetProfileString(out messageProfileString,
-                                                          seccao: "SolsaDexApp",
-                                                          lpKeyName: "EndProcessAllTypesETL",
-                                                          lpdefault: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
-                                                          lpReturnedString: FileProfileString);
+                                                          section: "SolsaDexApp",
+                                                          keyName: "EndProcessAllTypesETL",
+                                                          value: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
+                                                          fileName: FileProfileString);
 
                         messageProfileString = "";
                         ETLProfileString.SetProfileString(out messageProfileString,
-                                                             seccao: "SolsaDexApp",
-                                                             lpKeyName: "StartSendAllEnsemble",
-                                                             lpdefault: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
-                                                             lpReturnedString: FileProfileString);
+                                                             section: "SolsaDexApp",
+                                                             keyName: "StartSendAllEnsemble",
+                                                             value: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
+                                                             fileName: FileProfileString);
                         SendAllEnsemble();
                         messageProfileString = "";
                         ETLProfileString.SetProfileString(out messageProfileString,
-                                                          seccao: "SolsaDexApp",
-                                                          lpKeyName: "EndSendAllEnsemble",
-                                                          lpdefault: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
-                                                          lpReturnedString: FileProfileString);
+                                                          section: "SolsaDexApp",
+                                                          keyName: "EndSendAllEnsemble",
+                                                          value: String.Format("{0}/[*]\\{1}", Boolean.TrueString, DateTime.Now),
+                                                          fileName: FileProfileString);
 
                         // If any record was aborted by OnReplicationExported, the whole assembly
                         // is processed again after 15 seconds. This happens at most 10 more times,
@@ -365,10 +365,10 @@ namespace SolsaDex.App.SolsaDexApp
                 }
 
                 ETLProfileString.SetProfileString(out messageProfileString,
-                                                  seccao: "SolsaDexApp",
-                                                  lpKeyName: "ExtractionRecords",
-                                                  lpdefault: strBuilderProfileString.ToString(),
-                                                  lpReturnedString: FileProfileString);
+                                                  section: "SolsaDexApp",
+                                                  keyName: "ExtractionRecords",
+                                                  value: strBuilderProfileString.ToString(),
+                                                  fileName: FileProfileString);
             }
         }
 
@@ -515,11 +515,11 @@ namespace SolsaDex.App.SolsaDexApp
                             // with two fields gives three expressions for field one, then "&&",
                             // then three for field two.
                             if (filterBase.Expressions.Count() > 0)
-                                filterBase.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.AndOrOr, "&&"));
+                                filterBase.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 
-                            filterBase.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Left, _field));
+                            filterBase.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, _field));
                             filterBase.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-                            filterBase.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Right, value));
+                            filterBase.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, value));
 
                             value = null;
                             _field = null;
@@ -1075,7 +1075,7 @@ namespace SolsaDex.App.SolsaDexApp
                         String propertyNameKey = arrEntityClassType_Property.Name;
                         //Recupera a EdmKey
                         var boInfoAttributes = (from CustomAttributeData it in arrEntityClassType_Property.GetCustomAttributesData()
-                                                where it.AttributeType == typeof(LinxPublicationFieldAttribute)
+                                                where it.AttributeType == typeof(BeltaroPublicationFieldAttribute)
                                                 select it.NamedArguments).FirstOrDefault();
 
                         var databaseInfoEdmKey = (from CustomAttributeNamedArgument it in boInfoAttributes

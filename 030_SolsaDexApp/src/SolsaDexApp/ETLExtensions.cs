@@ -1,0 +1,27 @@
+// The engine's reflection helpers that ETLUpload and ETLDownload call as extensions and that are in no file of the tree:
+// GetElement (the item type of a List<T> or array) and InvokeMethod (a domain service's method called by its name).
+namespace SolsaDex.App.SolsaDexApp
+{
+    using System;
+    using System.Linq;
+    using System.Reflection;
+
+    public static class ETLExtensions
+    {
+        public static Type GetElement(this Type type)
+        {
+            if (type.IsArray)
+                return type.GetElementType();
+            if (type.IsGenericType)
+                return type.GetGenericArguments().First();
+            return type;
+        }
+
+        public static object InvokeMethod(this object instance, string methodName, object[] args)
+        {
+            MethodInfo method = instance.GetType().GetMethods()
+                .First(it => it.Name == methodName && it.GetParameters().Length == (args == null ? 0 : args.Length));
+            return method.Invoke(instance, args);
+        }
+    }
+}
