@@ -1,5 +1,6 @@
 // The engine's reflection helpers that ETLUpload and ETLDownload call as extensions and that are in no file of the tree:
-// GetElement (the item type of a List<T> or array) and InvokeMethod (a domain service's method called by its name).
+// GetElement (the item type of a List<T> or array), InvokeMethod (a domain service's method called by its name) and
+// AddObject (ETLBase and ETLDownload add their LJ_ETL_* rows to the SolsaDex DbContext by this ObjectContext name).
 namespace SolsaDex.App.SolsaDexApp
 {
     using System;
@@ -22,6 +23,11 @@ namespace SolsaDex.App.SolsaDexApp
             MethodInfo method = instance.GetType().GetMethods()
                 .First(it => it.Name == methodName && it.GetParameters().Length == (args == null ? 0 : args.Length));
             return method.Invoke(instance, args);
+        }
+
+        public static void AddObject(this System.Data.Entity.DbContext context, object entity)
+        {
+            context.Set(entity.GetType()).Add(entity);
         }
     }
 }
