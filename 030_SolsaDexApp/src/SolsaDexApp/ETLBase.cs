@@ -774,7 +774,7 @@ namespace SolsaDex.App.SolsaDexApp
             // Deleting an id that is already gone does nothing.
             if (!item.IsNullOrEmpty())
             {
-                SolsaDex.LJ_ETL_ARQUIVO.Context.DeleteObject(item);
+                SolsaDex.Set<LJ_ETL_ARQUIVO>().Remove(item);
 
                 SolsaDex.SaveChanges();
             }

@@ -1611,9 +1611,9 @@ namespace SolsaDex.App.SolsaDexApp
 
                     var result = all_items.ToList();
 
-                    // Each ID_ECF is taken as a string. A filter such as ID_ECF=X is read later by
+                    // Each ID_ECF goes into the filter as text. A filter such as ID_ECF=X is read later by
                     // ProcessAllRecords and converted to the key's type.
-                    foreach (string item in result)
+                    foreach (var item in result)
                     {
                         var _item = new LJ_ETL_REPOSITORIO()
                         {
