@@ -184,7 +184,7 @@ namespace SolsaDex.App.SolsaDexApp
         [Invoke(HasSideEffects = true)]
         public void Upload(string prefixoERPOrigem, string prefixoMaster, int etlOrigem, string idFilial, string nomeFilial)
         {
-            string currentDirectory = Assembly.GetExecutingAssembly().Location.Substring(0, Assembly.GetExecutingAssembly().Location.LastIndexOf('\\'));
+            string currentDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             AppDomain oAppDomain = AppDomain.CreateDomain(" SolsaDex Domain ");
             try
             {
@@ -242,7 +242,7 @@ namespace SolsaDex.App.SolsaDexApp
         [Invoke(HasSideEffects = true)]
         public void Download(string prefixoERPOrigem, string prefixoMaster, int etlOrigem, string idFilial, string nomeFilial)
         {
-            string currentDirectory = Assembly.GetExecutingAssembly().Location.Substring(0, Assembly.GetExecutingAssembly().Location.LastIndexOf('\\'));
+            string currentDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             AppDomain oAppDomain = AppDomain.CreateDomain(" SolsaDex Domain ");
             EtlOrigem trueEtlOrigem = EtlOrigem.PriviNia;
             switch (etlOrigem)
