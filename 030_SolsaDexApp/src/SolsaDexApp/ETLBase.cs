@@ -1,7 +1,5 @@
 #region Usings
 
-using SolsaDex.App.SolsaDexApp.Notificator;
-using SolsaDex.App.SolsaDexApp.Workers;
 using SolsaDex.App.Model;
 using Beltaro.Data;
 using Beltaro.LinqExtensions;
@@ -776,7 +774,7 @@ namespace SolsaDex.App.SolsaDexApp
             // Deleting an id that is already gone does nothing.
             if (!item.IsNullOrEmpty())
             {
-                SolsaDex.LJ_ETL_ARQUIVO.Context.DeleteObject(item);
+                SolsaDex.Set<LJ_ETL_ARQUIVO>().Remove(item);
 
                 SolsaDex.SaveChanges();
             }
