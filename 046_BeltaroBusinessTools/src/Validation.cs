@@ -1,11 +1,13 @@
+using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 
 namespace Beltaro.Business.Tools
 {
     /// <summary>
-    /// Checks of Brazilian document numbers.
+    /// Checks of Brazilian document numbers and e-mail addresses. Callers hold it in a using block.
     /// </summary>
-    public class Validation
+    public class Validation : IDisposable
     {
         /// <summary>
         /// True for a CNPJ whose two check digits are right; dots, slash and dash may be written.
@@ -30,6 +32,21 @@ namespace Beltaro.Business.Tools
                 sum += (digits[i] - '0') * weights[i];
             int rest = sum % 11;
             return rest < 2 ? 0 : 11 - rest;
+        }
+
+        /// <summary>
+        /// True for an e-mail address in the form the MID's own check takes (MID6600's Valida_Email): a quoted
+        /// or plain local part and a domain of labels with a 2 to 6 letter suffix, or a bracketed IPv4 address.
+        /// </summary>
+        public bool Valida_Email(string email)
+        {
+            if (string.IsNullOrEmpty(email))
+                return false;
+            return Regex.IsMatch(email, @"^(?("")("".+?""@)|(([0-9a-zA-Z]((\.(?!\.))|[-!#\$%&'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-zA-Z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,6}))$");
+        }
+
+        public void Dispose()
+        {
         }
     }
 }

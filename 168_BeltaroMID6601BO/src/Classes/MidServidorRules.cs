@@ -5,6 +5,8 @@ using Beltaro.MID6601.BO.Classes.Contracts;
 using Beltaro.MID6601.BO.MidServidorDS;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.Domains;
+using Beltaro.Tools;
+using Beltaro.Business.Tools;
 
 namespace Beltaro.MID6601.BO.Classes
 {
