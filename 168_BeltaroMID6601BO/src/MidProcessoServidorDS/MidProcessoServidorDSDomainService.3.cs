@@ -134,13 +134,13 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
 			List<MidProcessoServidor> lst = new List<MidProcessoServidor>();
 			lst.Add(new MidProcessoServidor());
 			lst[0].MidProcessoServidorCadastroList = new List<MidProcessoServidorCadastro>();
-			lst[0].MidProcessoServidorCadastroList.Add(new MidProcessoServidorCadastro());
+			((List<MidProcessoServidorCadastro>)lst[0].MidProcessoServidorCadastroList).Add(new MidProcessoServidorCadastro());
 			lst[0].MidProcessoServidorAgendaList = new List<MidProcessoServidorAgenda>();
-			lst[0].MidProcessoServidorAgendaList.Add(new MidProcessoServidorAgenda());
+			((List<MidProcessoServidorAgenda>)lst[0].MidProcessoServidorAgendaList).Add(new MidProcessoServidorAgenda());
 			lst[0].MidProcessoServidorEstadoList = new List<MidProcessoServidorEstado>();
-			lst[0].MidProcessoServidorEstadoList.Add(new MidProcessoServidorEstado());
+			((List<MidProcessoServidorEstado>)lst[0].MidProcessoServidorEstadoList).Add(new MidProcessoServidorEstado());
 			lst[0].MidProcessoServidorGpconList = new List<MidProcessoServidorGpcon>();
-			lst[0].MidProcessoServidorGpconList.Add(new MidProcessoServidorGpcon());
+			((List<MidProcessoServidorGpcon>)lst[0].MidProcessoServidorGpconList).Add(new MidProcessoServidorGpcon());
 			return lst;
 		}
 		#endregion

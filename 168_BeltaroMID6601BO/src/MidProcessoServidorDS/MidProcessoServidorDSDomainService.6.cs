@@ -159,9 +159,9 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             // DescGpecon is always empty in this projection.
             query = mID_PROCESSO_SERVIDOR_GPCON_ordered.Select(aa => new MidProcessoServidorGpcon { IdGpecon = aa.ID_GPECON, IdProcessoServidor = aa.ID_PROCESSO_SERVIDOR, IdProcessoServidorGpcon = aa.ID_PROCESSO_SERVIDOR_GPCON, DescGpecon = "" });
             SetMidProcessoServidorGpconBusinessFilter(ref query, entitySearch);
-			// ignoreEntitySearch is true because the filters were already applied to the query
-			// above.
-			MidProcessoServidorGpcon.OnSearching(ref query, ignoreEntitySearch: true, entitySearch: entitySearch);
+			// The flag (OnSearching's noAssociations) is true: the filters were already applied
+			// to the query above.
+			MidProcessoServidorGpcon.OnSearching(ref query, true, entitySearch);
 			return query;
 		}
 		

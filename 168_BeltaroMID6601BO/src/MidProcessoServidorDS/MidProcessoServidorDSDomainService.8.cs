@@ -64,10 +64,10 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS {
             List<EntitySearch> modifiedEntitySearchs = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(MidProcessoServidorAgenda), true);
 
 
-            // The helper fills the out string with an Entity SQL predicate and appends its values
+            // The helper fills the string with an Entity SQL predicate and appends its values
             // to queryParameters. The parameter names in the string must match the names in that
             // list.
-            ObjectContextExtensions.GetEntityQueryExpression(modifiedEntitySearchs, out query, queryParameters, "");
+            ObjectContextExtensions.GetEntityQueryExpression(modifiedEntitySearchs, ref query, queryParameters, "");
 
             // An empty predicate is not valid Entity SQL, so the literal "true" is used to match
             // all rows.
@@ -185,7 +185,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS {
             List<EntitySearch> modifiedEntitySearchs = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(MidProcessoServidorGpcon), true);
 
 
-            ObjectContextExtensions.GetEntityQueryExpression(modifiedEntitySearchs, out query, queryParameters, "");
+            ObjectContextExtensions.GetEntityQueryExpression(modifiedEntitySearchs, ref query, queryParameters, "");
 
             // The literal "true" stands in for an empty predicate, so all rows match.
             if (query.IsNullOrEmpty()) {

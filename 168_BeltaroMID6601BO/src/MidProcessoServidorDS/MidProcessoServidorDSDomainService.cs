@@ -495,7 +495,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             if (searchEntity.Expressions.Count > 0)
             {
                 var searchEntityList = new List<EntitySearch> { searchEntity };
-                var searchsByDataKey = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(searchEntityList, typeof(LookUpMprocesso), isDynamicLinqQuery: true);
+                var searchsByDataKey = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(searchEntityList, typeof(LookUpMprocesso), true);
                 Beltaro.Data.ObjectContextExtensions.GetEntityQueryExpression(searchsByDataKey, ref linqEntitySearch, parameters, "");
             }
 
@@ -595,7 +595,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             if (searchEntity.Expressions.Count > 0)
             {
                 var searchEntityList = new List<EntitySearch> { searchEntity };
-                var searchsByDataKey = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(searchEntityList, typeof(LookUpMproduto), isDynamicLinqQuery: true);
+                var searchsByDataKey = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(searchEntityList, typeof(LookUpMproduto), true);
                 Beltaro.Data.ObjectContextExtensions.GetEntityQueryExpression(searchsByDataKey, ref linqEntitySearch, parameters, "");
             }
 

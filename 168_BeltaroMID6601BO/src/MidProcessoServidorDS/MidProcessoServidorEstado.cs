@@ -258,7 +258,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
             { 
                 // Loads all active states once, untracked, before the loop. ToList runs inside the
                 // using block, so the data is in memory before the context is disposed.
-                var ufList = context.GEO_UNIDADE_FEDERACAO.Where(o => o.INATIVO == false).AsNoTracking().ToList();
+                var ufList = context.GEO_UNIDADE_FEDERACAO.Where(o => o.INATIVO == false).ToList();
                 // Runs the incoming query now and materialises every matching record. SiglaUf is
                 // not a mapped column, so it can only be filled on the loaded objects.
                 var SercItems = searchDefinition.ToList();

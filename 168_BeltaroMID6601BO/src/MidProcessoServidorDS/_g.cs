@@ -300,7 +300,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
                 var midProcessoerServisor = searchDefinition.ToList();
 
                 var idsFilter = midProcessoerServisor.Select(o => o.IdGpecon).ToList();
-                var grupoEconnomico = context.TBC_GRUPO_ECONOMICO.Where(o => idsFilter.Contains(o.ID_GPECON)).AsNoTracking().ToList();
+                var grupoEconnomico = context.TBC_GRUPO_ECONOMICO.Where(o => idsFilter.Contains(o.ID_GPECON)).ToList();
                 
                 foreach (MidProcessoServidorGpcon item in midProcessoerServisor)
                 {
