@@ -1,0 +1,70 @@
+using System.Data.SQLite;
+using System.IO;
+using Backend.Tests.SmallPrograms;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The MIDe back office's processes-on-servers service (168 MidProcessoServidorDS) on the MID6601 model (091),
+    /// run by the RIA host stand-in against a SQLite database made from the model's SQL, as the README starts it.
+    /// </summary>
+    public class MidSchedulesTests
+    {
+        const string Service = "Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorDSDomainService";
+
+        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
+
+        static string Part => Path.Combine(MonoProgram.RepoDirectory, "168_BeltaroMID6601BO", "bin", "Debug", "Beltaro.MID6601.BO.dll");
+
+        static (int ExitCode, string Output) Run(string folder, string arguments) =>
+            MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Service + " " + arguments, folder);
+
+        /// <summary>A processing server running one process (10, "Envio no PROC01").</summary>
+        static string NewDatabase()
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "091_BeltaroMID6601EDM", "Model", "MID6601.sql")));
+                Execute(connection, "INSERT INTO MID_SERVIDOR (SERVIDOR, ID_SERVIDOR, SMTP_INDICA_CREDENCIAL, INATIVO, LX_TIPO_SERVIDOR, PROXY_INDICA_USUARIO_FIXO, SMTP_INDICA_SSL, PROXY_UTILIZA) VALUES ('PROC01', 1, 0, 0, 2, 0, 0, 0)");
+                Execute(connection, "INSERT INTO MID_PROCESSO (ID_PROCESSO, INATIVO, DESCR_PROCESSO) VALUES (7, 0, 'Envio de notas')");
+                Execute(connection, "INSERT INTO MID_PROCESSO_SERVIDOR (DESCR_PROCESSO_SERVIDOR, INATIVO, INDICA_PROCESSO_PARADO, ID_SERVIDOR_FK, ID_PROCESSO_FK, ID_PROCESSO_SERVIDOR, MID_PROCESSO_ID_PROCESSO, MID_SERVIDOR_ID_SERVIDOR) VALUES ('Envio no PROC01', 0, 0, 1, 7, 10, 7, 1)");
+            }
+            return folder;
+        }
+
+        static void Execute(SQLiteConnection connection, string sql)
+        {
+            using (var command = new SQLiteCommand(sql, connection))
+                command.ExecuteNonQuery();
+        }
+
+        [Fact]
+        public void SubmitsAScheduleAndReadsItBackThroughTheRiaHost()
+        {
+            var folder = NewDatabase();
+
+            var process = Run(folder, "query GetMidProcessoServidor");
+            Assert.True(process.ExitCode == 0, process.Output);
+            Assert.Contains("\"DescrProcesso\": \"Envio de notas\"", process.Output);
+            Assert.Contains("\"Servidor\": \"PROC01\"", process.Output);
+
+            var insert = Run(folder, "submit Insert Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorAgenda \"{'IdProcessoServidor':10,'IdProcessoServidorAgenda':0,'DataInicio':'2026-12-14T00:00:00','HoraInicio':'08:30','LxTipoAgendamento':1,'QtdeMinutosFinal':60,'IndicaDomingo':false,'IndicaSegunda':true,'IndicaTerca':false,'IndicaQuarta':true,'IndicaQuinta':false,'IndicaSexta':false,'IndicaSabado':false,'IndicaProcessando':false}\"");
+            Assert.True(insert.ExitCode == 0, insert.Output);
+
+            var schedules = Run(folder, "query GetMidProcessoServidorAgenda");
+            Assert.True(schedules.ExitCode == 0, schedules.Output);
+            Assert.Contains("\"IdProcessoServidor\": 10", schedules.Output);
+            Assert.Contains("\"HoraInicio\": \"08:30\"", schedules.Output);
+            Assert.Contains("\"IndicaQuarta\": true", schedules.Output);
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand("SELECT COUNT(*) FROM MID_PROCESSO_SERVIDOR_AGENDA WHERE MID_PROCESSO_SERVIDOR_ID_PROCESSO_SERVIDOR = 10 AND HORA_INICIO = '08:30' AND INDICA_SEGUNDA = 1", connection))
+                    Assert.Equal(1L, System.Convert.ToInt64(command.ExecuteScalar()));
+            }
+        }
+    }
+}
