@@ -119,7 +119,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 			// updates. The headers come from the domain service when one is available, otherwise
 			// from the current HTTP request through ServiceHelper. The last argument is fixed at
 			// false for every check in this file.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Atualizacao, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de atualização do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -159,7 +159,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 			}
 			// The headers come from the domain service when one is set, otherwise from the HTTP
 			// request. Only the authorization type differs from the other Auto attributes.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insercao, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de inserção do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -196,7 +196,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 			}
 			// The header source follows the same rule: the domain service first, then the HTTP
 			// request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delecao, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de deleção do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -233,7 +233,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 			}
 			// The query check uses the same resource key as the insert, update and delete checks,
 			// so rights are granted per entity key and operation type.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de consulta do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -337,7 +337,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 			}
 			// The same key and header fallback as the MidProcesso update check, so both give the
 			// same answer for the same caller.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Atualizacao, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de atualização do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -371,7 +371,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The header source is the domain service if one is set, otherwise the HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insercao, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de inserção do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -405,7 +405,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The header fallback here matches the other Auto attributes.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delecao, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de deleção do pacote MID6601.BO (MidProcessoDS.MidProcesso)
@@ -439,7 +439,7 @@ namespace Beltaro.MID6601.BO.MidProcessoDS
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidProcessoDSDomainService)) as MidProcessoDSDomainService;
 			}
 			// The header source is the domain service first, then the HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6601.BO.MidProcessoDS.MidProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		/// <summary>
 		/// Função que efetua a proteção de consulta do pacote MID6601.BO (MidProcessoDS.MidProcesso)

@@ -799,11 +799,11 @@ namespace Beltaro.MID6601.BO.MidProcessoDS {
             {
                 if (!(((base.AuthorizationContext != null) && (base.ServiceContext != null)) && ((base.ServiceContext.Operation != null) && (",GetPagedMidProcesso,GetJsonPagedMidProcesso,".Contains(("," + base.ServiceContext.Operation.Name) + ",")))))
                 {
-                    AuthorizationResult result = new MidProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    AuthorizationResult authorizationResult = new MidProcessoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 
-                    if (result != AuthorizationResult.Allowed)
+                    if (authorizationResult != AuthorizationResult.Allowed)
                     {
-                        throw new DomainException(result.ErrorMessage);
+                        throw new DomainException(authorizationResult.ErrorMessage);
                     }
                     IsSecure = true;
                 }
