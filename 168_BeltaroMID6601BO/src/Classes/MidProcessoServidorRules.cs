@@ -142,10 +142,10 @@ namespace Beltaro.MID6601.BO.Classes
             int mins_exec = int.Parse(horario[1]);
             int hora_final = pServidor.QtdeMinutosFinal;
 
-            // Allowed minutes are (24 - hour) * 60 + minute, e.g. start 22:30 gives 2 * 60 + 30 =
-            // 150.
+            // Allowed minutes are those left in the day, (24 - hour) * 60 - minute, e.g. start 22:30
+            // gives 2 * 60 - 30 = 90.
             int minutos_faltantes_para_o_fim_do_dia = (24 - (hora_exec)) * minutosEmUmaHora;
-            int qtd_minutos_que_pode_usar = (minutos_faltantes_para_o_fim_do_dia) + ((mins_exec));
+            int qtd_minutos_que_pode_usar = (minutos_faltantes_para_o_fim_do_dia) - ((mins_exec));
 
             // QtdeMinutosFinal equal to the limit is accepted; only values above it fail.
             if (hora_final > qtd_minutos_que_pode_usar)
