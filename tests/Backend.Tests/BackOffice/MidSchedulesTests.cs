@@ -41,6 +41,9 @@ namespace Backend.Tests.BackOffice
                 command.ExecuteNonQuery();
         }
 
+        static string Schedule(string start, int minutes) =>
+            "submit Insert Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorAgenda \"{'IdProcessoServidor':10,'IdProcessoServidorAgenda':0,'DataInicio':'2026-12-14T00:00:00','HoraInicio':'" + start + "','LxTipoAgendamento':1,'QtdeMinutosFinal':" + minutes + ",'IndicaDomingo':false,'IndicaSegunda':true,'IndicaTerca':false,'IndicaQuarta':true,'IndicaQuinta':false,'IndicaSexta':false,'IndicaSabado':false,'IndicaProcessando':false}\"";
+
         [Fact]
         public void SubmitsAScheduleAndReadsItBackThroughTheRiaHost()
         {
@@ -51,7 +54,7 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"DescrProcesso\": \"Envio de notas\"", process.Output);
             Assert.Contains("\"Servidor\": \"PROC01\"", process.Output);
 
-            var insert = Run(folder, "submit Insert Beltaro.MID6601.BO.MidProcessoServidorDS.MidProcessoServidorAgenda \"{'IdProcessoServidor':10,'IdProcessoServidorAgenda':0,'DataInicio':'2026-12-14T00:00:00','HoraInicio':'08:30','LxTipoAgendamento':1,'QtdeMinutosFinal':60,'IndicaDomingo':false,'IndicaSegunda':true,'IndicaTerca':false,'IndicaQuarta':true,'IndicaQuinta':false,'IndicaSexta':false,'IndicaSabado':false,'IndicaProcessando':false}\"");
+            var insert = Run(folder, Schedule("08:30", 60));
             Assert.True(insert.ExitCode == 0, insert.Output);
 
             var schedules = Run(folder, "query GetMidProcessoServidorAgenda");
@@ -64,6 +67,26 @@ namespace Backend.Tests.BackOffice
                 connection.Open();
                 using (var command = new SQLiteCommand("SELECT COUNT(*) FROM MID_PROCESSO_SERVIDOR_AGENDA WHERE MID_PROCESSO_SERVIDOR_ID_PROCESSO_SERVIDOR = 10 AND HORA_INICIO = '08:30' AND INDICA_SEGUNDA = 1", connection))
                     Assert.Equal(1L, System.Convert.ToInt64(command.ExecuteScalar()));
+            }
+        }
+
+        /// <summary>A schedule's run may last only the minutes left in its start day (23:30 leaves 30).</summary>
+        [Fact]
+        public void RefusesAScheduleRunningPastMidnight()
+        {
+            var folder = NewDatabase();
+
+            var tooLong = Run(folder, Schedule("23:30", 45));
+            Assert.NotEqual(0, tooLong.ExitCode);
+            Assert.Contains("ultrapassa o limite(30)", tooLong.Output);
+
+            var toMidnight = Run(folder, Schedule("23:30", 30));
+            Assert.True(toMidnight.ExitCode == 0, toMidnight.Output);
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand("SELECT QTDE_MINUTOS_FINAL FROM MID_PROCESSO_SERVIDOR_AGENDA", connection))
+                    Assert.Equal(30L, System.Convert.ToInt64(command.ExecuteScalar()));
             }
         }
     }
