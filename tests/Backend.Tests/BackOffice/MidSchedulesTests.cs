@@ -89,5 +89,38 @@ namespace Backend.Tests.BackOffice
                     Assert.Equal(30L, System.Convert.ToInt64(command.ExecuteScalar()));
             }
         }
+
+        /// <summary>A server submitted to the servers' service (MidServidorDS), its fields given as JSON members.</summary>
+        static (int ExitCode, string Output) InsertServer(string folder, string fields) =>
+            MonoProgram.Run(RiaHost, "\"" + Part + "\" Beltaro.MID6601.BO.MidServidorDS.MidServidorDSDomainService submit Insert Beltaro.MID6601.BO.MidServidorDS.MidServidor "
+                + "\"{'IdServidor':0,'Inativo':false,'IndicaCriptografado':false,'ProxyIndicaUsuarioFixo':false,'ProxyUtiliza':false,'SmtpIndicaCredencial':true,'SmtpIndicaSsl':false," + fields + "}\"", folder);
+
+        /// <summary>
+        /// The servers the processes run on: a repository needs an access group; an e-mail server's SMTP
+        /// password is stored encrypted and handed back plain.
+        /// </summary>
+        [Fact]
+        public void ChecksServersAndKeepsTheirPasswordsEncrypted()
+        {
+            var folder = NewDatabase();
+
+            var repository = InsertServer(folder, "'Servidor':'REPO01','LxTipoServidor':1");
+            Assert.NotEqual(0, repository.ExitCode);
+            Assert.Contains("favor indicar o Grupo de Acesso", repository.Output);
+
+            var mail = InsertServer(folder, "'Servidor':'MAIL01','LxTipoServidor':4,'SmtpHost':'127.0.0.1','SmtpPorta':25,'SmtpEmailDe':'mid@loja.com.br','SmtpDisplayName':'MID','SmtpUsuario':'mid','SmtpSenhaUsuario':'segredo'");
+            Assert.True(mail.ExitCode == 0, mail.Output);
+            Assert.Contains("\"SmtpSenhaUsuario\": \"segredo\"", mail.Output);
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand("SELECT SMTP_SENHA_USUARIO FROM MID_SERVIDOR WHERE SERVIDOR = 'MAIL01'", connection))
+                {
+                    var stored = (string)command.ExecuteScalar();
+                    Assert.False(string.IsNullOrEmpty(stored));
+                    Assert.NotEqual("segredo", stored);
+                }
+            }
+        }
     }
 }
