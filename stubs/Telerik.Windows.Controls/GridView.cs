@@ -1,7 +1,9 @@
 // Stand-in for Telerik's WPF grid (RadGridView, its columns, cells and edit events; Telerik.Windows.Controls.GridView),
 // compile only: the members the SolsaDex instance manager's window (165) names, on a plain WPF items control.
 using System;
+using System.Collections;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -30,7 +32,17 @@ namespace Telerik.Windows.Controls
             SelectedItems = new ObservableCollection<object>();
         }
 
-        public GridViewColumnCollection Columns { get; private set; }
+        public static readonly new DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(object), typeof(RadGridView),
+            new PropertyMetadata(null, (d, e) => ((ItemsControl)d).SetValue(ItemsControl.ItemsSourceProperty, e.NewValue is IListSource ? ((IListSource)e.NewValue).GetList() : e.NewValue as IEnumerable)));
+
+        /// <summary>The rows: any list, or a list source such as a DataTable (its rows as DataRowViews).</summary>
+        public new object ItemsSource
+        {
+            get { return GetValue(ItemsSourceProperty); }
+            set { SetValue(ItemsSourceProperty, value); }
+        }
+
+        public GridViewColumnCollection Columns { get; set; }
 
         public bool AutoGenerateColumns { get; set; }
 
