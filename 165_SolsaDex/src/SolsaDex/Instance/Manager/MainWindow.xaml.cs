@@ -1,5 +1,6 @@
-using SolsaDex.Instance.Manager.Carga;
+using Carga;
 using SolsaDex.Instance.Manager.Ensemble_Window;
+using Beltaro.Tools;
 using SolsaDex.Tools;
 using SolsaDex.Tools.Model;
 using Microsoft.Win32;
