@@ -557,6 +557,37 @@ namespace Beltaro.MID6601.BO.MidNotaNfcEpecDS
         }
 		#endregion Public Properties
 	
+
+        /// <summary>
+        /// Rows of this view: each MID_NOTA_NFC note with its issuer's CNPJ/CPF (CADASTRO_EMISSOR.CADASTRO).
+        /// The service hands the Entity SQL filter it built from the search ("it." names the note), with its
+        /// parameters; null or "true" reads every note.
+        /// </summary>
+        public static System.Linq.IQueryable<MidNotaNfc> OnSearchingReplacement(Beltaro.MID6601.EDM.MID6601 context, string dynQuery, System.Collections.Generic.List<System.Data.Objects.ObjectParameter> parameters, System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearchList)
+        {
+            System.Linq.IQueryable<Beltaro.MID6601.EDM.MID_NOTA_NFC> _contextQuery = context.MID_NOTA_NFC;
+            if (!string.IsNullOrEmpty(dynQuery) && dynQuery != "true")
+            {
+                _contextQuery = context.MID_NOTA_NFC.Where(dynQuery, (parameters ?? new System.Collections.Generic.List<System.Data.Objects.ObjectParameter>()).ToArray());
+            }
+            return (from n in _contextQuery
+                    select new MidNotaNfc
+                    {
+                        IdNota = n.ID_NOTA,
+                        IdCadastro = n.ID_CADASTRO_EMISSOR_FK,
+                        CnpjCpf = n.CADASTRO_EMISSOR.CADASTRO.CNPJ_CPF,
+                        NfSerie = n.NF_SERIE,
+                        NfNumero = n.NF_NUMERO,
+                        NfEmissao = n.NF_EMISSAO,
+                        CodStatus = n.COD_STATUS,
+                        DescrStatus = n.DESCR_STATUS,
+                        LxStatusNota = n.LX_STATUS_NOTA,
+                        ChaveAcessoMid = n.CHAVE_ACESSO_MID,
+                        ChaveAcessoRecebida = n.CHAVE_ACESSO_RECEBIDA,
+                        JustificativaContingencia = n.JUSTIFICATIVA_CONTINGENCIA
+                    });
+        }
+
         #region Business Control
 
         [IgnoreDataMember]

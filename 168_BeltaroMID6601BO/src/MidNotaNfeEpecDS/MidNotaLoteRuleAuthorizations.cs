@@ -69,7 +69,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 			// The resource name must match the key registered in the permission service, here
 			// "Beltaro.MID6601.BO.MidNotaNfeEpecDS.MidNotaLote"; renaming the class or namespace
 			// does not update this string.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -101,7 +101,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
@@ -128,7 +128,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
@@ -155,7 +155,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Selecionar, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaLote", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)

@@ -8,7 +8,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.MidCadastroDS;
 
 namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 {
@@ -470,6 +469,37 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
         }
 
         #endregion
+
+
+        /// <summary>
+        /// Rows of this view: each MID_NOTA_NFE note with its issuer's CNPJ/CPF (CADASTRO_EMISSOR.CADASTRO).
+        /// The service hands the Entity SQL filter it built from the search ("it." names the note), with its
+        /// parameters; null or "true" reads every note.
+        /// </summary>
+        public static System.Linq.IQueryable<MidNotaNfe> OnSearchingReplacement(Beltaro.MID6601.EDM.MID6601 context, string dynQuery, System.Collections.Generic.List<System.Data.Objects.ObjectParameter> parameters, System.Collections.Generic.List<Beltaro.Tools.EntitySearch> entitySearchList)
+        {
+            System.Linq.IQueryable<Beltaro.MID6601.EDM.MID_NOTA_NFE> _contextQuery = context.MID_NOTA_NFE;
+            if (!string.IsNullOrEmpty(dynQuery) && dynQuery != "true")
+            {
+                _contextQuery = context.MID_NOTA_NFE.Where(dynQuery, (parameters ?? new System.Collections.Generic.List<System.Data.Objects.ObjectParameter>()).ToArray());
+            }
+            return (from n in _contextQuery
+                    select new MidNotaNfe
+                    {
+                        IdNota = n.ID_NOTA,
+                        IdCadastro = n.ID_CADASTRO_EMISSOR_FK,
+                        CnpjCpf = n.CADASTRO_EMISSOR.CADASTRO.CNPJ_CPF,
+                        NfSerie = n.NF_SERIE,
+                        NfNumero = n.NF_NUMERO,
+                        NfEmissao = n.NF_EMISSAO,
+                        CodStatus = n.COD_STATUS,
+                        DescrStatus = n.DESCR_STATUS,
+                        LxStatusNota = n.LX_STATUS_NOTA,
+                        ChaveAcessoMid = n.CHAVE_ACESSO_MID,
+                        ChaveAcessoRecebida = n.CHAVE_ACESSO_RECEBIDA,
+                        JustificativaContingencia = n.JUSTIFICATIVA_CONTINGENCIA
+                    });
+        }
 
         #region Business Methods
 

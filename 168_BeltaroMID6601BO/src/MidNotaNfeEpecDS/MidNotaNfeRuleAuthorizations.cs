@@ -68,7 +68,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 
 			// The resource key "Beltaro.MID6601.BO.MidNotaNfeEpecDS.MidNotaNfe" must match the
 			// entry in the permission service; it is a literal and does not follow renames.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -99,7 +99,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
@@ -126,7 +126,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
@@ -153,7 +153,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeEpecDS
 				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaNfeEpecDSDomainService)) as MidNotaNfeEpecDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Selecionar, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeEpecDS." + "MidNotaNfe", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(MidNotaNfeEpecDSDomainService domainService = null)
