@@ -48,7 +48,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 			// The headers come from the domain service when one is known. Otherwise they come from
 			// the current HTTP request, which is the path taken when both the field and the
 			// context are null.
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Atualizacao, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 			if (this._domainService == null)
 				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusao, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());		
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());		
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -108,7 +108,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 			if (this._domainService == null)
 				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusao, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
@@ -135,7 +135,7 @@ namespace Beltaro.MID6601.BO.MidNotaLoteDS
 			if (this._domainService == null)
 				this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof (MidNotaLoteDSDomainService)) as MidNotaLoteDSDomainService : null;
 
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(MidNotaLoteDSDomainService domainService = null)
