@@ -133,7 +133,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -268,7 +268,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -400,7 +400,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)
@@ -533,7 +533,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? default(MidCadastroDSDomainService) : authorizationContext.GetService(typeof(MidCadastroDSDomainService)) as MidCadastroDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroDS.MidCadastro", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidCadastroDSDomainService domainService = null)

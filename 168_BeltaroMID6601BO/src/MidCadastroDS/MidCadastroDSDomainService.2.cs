@@ -135,7 +135,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
                 newEntitySearches.GetEntityQueryExpression(ref entityQueryExpression, parameters);
             }
 
-            string economicGroupsAuthorization = BeltaroAuthorizationSearch.GetEconomicGroupFilter(this.ObjectContext, "TBC_GRUPO_ECONOMICO", EdmEntityAuthorizations: entitySearch != null ? entitySearch.EconomicGroups : "");
+            string economicGroupsAuthorization = BeltaroAuthorizationSearch.GetEconomicGroupFilter(this.ObjectContext, "TBC_GRUPO_ECONOMICO", "it", entitySearch != null ? entitySearch.EconomicGroups : "");
             if (economicGroupsAuthorization != "true")
             {
                 entityQueryExpression = (entityQueryExpression.IsNullOrEmpty() ? string.Empty : ("(" + entityQueryExpression + ") And ")) + economicGroupsAuthorization;

@@ -44,7 +44,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 				{
 					// Only the Auto attribute is evaluated here. Any result other than Allowed
 					// aborts the query with its error message.
-					System.ComponentModel.DataAnnotations.AuthorizationResult authResult = new Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+					System.ComponentModel.DataAnnotations.AuthorizationResult authResult = new MidCadastroProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if ((authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
 					{
 						throw new DomainException(authResult.ErrorMessage);
@@ -116,7 +116,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 							&& (",GetMidCadastroCertificado,GetJsonMidCadastroCertificado,".IndexOf(("," 
 									+ (this.ServiceContext.Operation.Name + ","))) > -1)) == false))
 				{
-					System.ComponentModel.DataAnnotations.AuthorizationResult authResult = new Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificadoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+					System.ComponentModel.DataAnnotations.AuthorizationResult authResult = new MidCadastroCertificadoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if ((authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
 					{
 						throw new DomainException(authResult.ErrorMessage);
@@ -176,7 +176,7 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
 							&& (",GetMidTokenCadastro,GetJsonMidTokenCadastro,".IndexOf(("," 
 									+ (this.ServiceContext.Operation.Name + ","))) > -1)) == false))
 				{
-					System.ComponentModel.DataAnnotations.AuthorizationResult authResult = new Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastroQueryCustomAuthorizationAutoAttribute().Authorize(this);
+					System.ComponentModel.DataAnnotations.AuthorizationResult authResult = new MidTokenCadastroQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if ((authResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
 					{
 						throw new DomainException(authResult.ErrorMessage);
