@@ -523,7 +523,7 @@ namespace Beltaro.MID6601.BO.MidLogDS
             // equal to the name the permission records are keyed on, or the lookup will not match.
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.UPD, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
         }
 
        /// <summary>
@@ -562,7 +562,7 @@ namespace Beltaro.MID6601.BO.MidLogDS
             }
             // Insert right on the same MidLog entity name; the header source follows the same
             // fallback as the other checks.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.INS, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
         }
 
        /// <summary>
@@ -598,7 +598,7 @@ namespace Beltaro.MID6601.BO.MidLogDS
             }
             // Delete right on the MidLog entity name, headers taken from the service or else from
             // the current request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.DEL, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
         }
 
        /// <summary>
@@ -635,7 +635,7 @@ namespace Beltaro.MID6601.BO.MidLogDS
             }
             // Query runs under the SEL right, so reading log entries needs select permission on
             // the MidLog entity name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.SEL, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidLogDS.MidLog", ((this._domainService == null) ? global::Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false) ;
         }
 
        /// <summary>
