@@ -239,7 +239,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
             pedido.ValorTotalBruto += Convert.ToDecimal(precoTotem.PrecoOriginal);
             // The net total is rebuilt from the existing items plus the new item's sale price, not
             // incremented. For example, 180.00 + 40.00 = 220.00.
-            pedido.ValorTotalLiquido = valorEntidade + precoTotem.Preco;
+            pedido.ValorTotalLiquido = valorEntidade + Convert.ToDecimal(precoTotem.Preco);
 
             request.entities.Add(pedido);
 

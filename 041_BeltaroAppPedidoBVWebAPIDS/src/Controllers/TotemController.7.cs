@@ -175,7 +175,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
             entityPedido.QtdeEntregarTotal = 1;
             entityPedido.QtdeLiquidaTotal = 1;
             entityPedido.urlImg = null;
-            entityPedido.ValorDescontoPromoBoti = 0;
+            entityPedido.ValorDescontoPromoDorverel = 0;
             entityPedido.ValorDesconto = null;
             // The gross total comes from the original price and the net total from the current
             // price. The difference between them is the item's DescontoItem below.
@@ -252,7 +252,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
             item.IdPedidoItem = null;
             item.IdPedidoItemRef = null;
             // This cast throws if IdSku is null.
-            item.IdSku = (decimal)precoTotem.IdSku;
+            item.IdSku = (int)precoTotem.IdSku;
             item.IdSkuPreco = precoTotem.IdSkuPreco;
             item.IdStkDeposito = null;
             item.IdVendedor = 0;

@@ -8,6 +8,12 @@ namespace Beltaro.Entities.Enums
         Aberto = 1,
         Pago,
         Finalizado,
-        Cancelado
+        Cancelado,
+        // The names the self-service kiosk returns as an order's status.
+        Concluido,
+        EmAtendimentoTotem,
+        RegistroPendente,
+        EXTORNADO,
+        PEDIDO_CONCLUIDO
     }
 }
