@@ -1,6 +1,5 @@
 using System.Data.Entity;
 using System.ComponentModel.DataAnnotations.Schema;
-using LinqExtensions;
 
 namespace SolsaDex.BM
 {

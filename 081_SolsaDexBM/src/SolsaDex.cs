@@ -936,7 +936,7 @@ namespace SolsaDex.BM {
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO.SetFilter(e=> e.ID_GPECON==_idGpecon, true);
 			// Branch filter applies only when the user has at least one branch. A null or empty
 			// list shows all branches.
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO.SetFilter(e => Filiais.Contains(e.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO.SetFilter(e => Filiais.Contains((int)e.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO;
 			}
@@ -954,7 +954,7 @@ namespace SolsaDex.BM {
 			// the parent LJV_ATENDIMENTO navigation. That requires the parent relationship to
 			// exist for the row to be visible.
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO_ACAO_PROMOCAO.SetFilter(e=> e.LJV_ATENDIMENTO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_ACAO_PROMOCAO.SetFilter(e => Filiais.Contains(e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_ACAO_PROMOCAO.SetFilter(e => Filiais.Contains((int)e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO_ACAO_PROMOCAO;
 			}
@@ -983,7 +983,7 @@ namespace SolsaDex.BM {
 					_lJV_ATENDIMENTO_DOC_FISCAL = new ExtendedDbSet<LJV_ATENDIMENTO_DOC_FISCAL>(this);
 					if (IdBeltaro > 0) _lJV_ATENDIMENTO_DOC_FISCAL.SetFilter(e=> e.ID_BELTARO==_idBeltaro, true);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO_DOC_FISCAL.SetFilter(e=> e.LJV_ATENDIMENTO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_DOC_FISCAL.SetFilter(e => Filiais.Contains(e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_DOC_FISCAL.SetFilter(e => Filiais.Contains((int)e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO_DOC_FISCAL;
 			}
@@ -998,7 +998,7 @@ namespace SolsaDex.BM {
 					_lJV_ATENDIMENTO_FIDELIDADE = new ExtendedDbSet<LJV_ATENDIMENTO_FIDELIDADE>(this);
 					if (IdBeltaro > 0) _lJV_ATENDIMENTO_FIDELIDADE.SetFilter(e=> e.ID_BELTARO==_idBeltaro, true);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO_FIDELIDADE.SetFilter(e=> e.LJV_ATENDIMENTO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_FIDELIDADE.SetFilter(e => Filiais.Contains(e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_FIDELIDADE.SetFilter(e => Filiais.Contains((int)e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO_FIDELIDADE;
 			}
@@ -1026,7 +1026,7 @@ namespace SolsaDex.BM {
 					_lJV_ATENDIMENTO_ITEM = new ExtendedDbSet<LJV_ATENDIMENTO_ITEM>(this);
 					if (IdBeltaro > 0) _lJV_ATENDIMENTO_ITEM.SetFilter(e=> e.ID_BELTARO==_idBeltaro, true);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO_ITEM.SetFilter(e=> e.LJV_ATENDIMENTO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_ITEM.SetFilter(e => Filiais.Contains(e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_ITEM.SetFilter(e => Filiais.Contains((int)e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO_ITEM;
 			}
@@ -1054,7 +1054,7 @@ namespace SolsaDex.BM {
 					_lJV_ATENDIMENTO_PGTO = new ExtendedDbSet<LJV_ATENDIMENTO_PGTO>(this);
 					if (IdBeltaro > 0) _lJV_ATENDIMENTO_PGTO.SetFilter(e=> e.ID_BELTARO==_idBeltaro, true);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO_PGTO.SetFilter(e=> e.LJV_ATENDIMENTO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_PGTO.SetFilter(e => Filiais.Contains(e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_PGTO.SetFilter(e => Filiais.Contains((int)e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO_PGTO;
 			}
@@ -1069,7 +1069,7 @@ namespace SolsaDex.BM {
 					_lJV_ATENDIMENTO_VENDEDOR = new ExtendedDbSet<LJV_ATENDIMENTO_VENDEDOR>(this);
 					if (IdBeltaro > 0) _lJV_ATENDIMENTO_VENDEDOR.SetFilter(e=> e.ID_BELTARO==_idBeltaro, true);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO_VENDEDOR.SetFilter(e=> e.LJV_ATENDIMENTO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_VENDEDOR.SetFilter(e => Filiais.Contains(e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_VENDEDOR.SetFilter(e => Filiais.Contains((int)e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO_VENDEDOR;
 			}
@@ -1084,7 +1084,7 @@ namespace SolsaDex.BM {
 					_lJV_ATENDIMENTO_ATRIBUTO = new ExtendedDbSet<LJV_ATENDIMENTO_ATRIBUTO>(this);
 					if (IdBeltaro > 0) _lJV_ATENDIMENTO_ATRIBUTO.SetFilter(e=> e.ID_BELTARO==_idBeltaro, true);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO_ATRIBUTO.SetFilter(e=> e.LJV_ATENDIMENTO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_ATRIBUTO.SetFilter(e => Filiais.Contains(e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_ATRIBUTO.SetFilter(e => Filiais.Contains((int)e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO_ATRIBUTO;
 			}
@@ -1099,7 +1099,7 @@ namespace SolsaDex.BM {
 					_lJV_ATENDIMENTO_ENTREGA = new ExtendedDbSet<LJV_ATENDIMENTO_ENTREGA>(this);
 					if (IdBeltaro > 0) _lJV_ATENDIMENTO_ENTREGA.SetFilter(e=> e.ID_BELTARO==_idBeltaro, true);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_ATENDIMENTO_ENTREGA.SetFilter(e=> e.LJV_ATENDIMENTO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_ENTREGA.SetFilter(e => Filiais.Contains(e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_ATENDIMENTO_ENTREGA.SetFilter(e => Filiais.Contains((int)e.LJV_ATENDIMENTO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_ATENDIMENTO_ENTREGA;
 			}
@@ -1399,7 +1399,7 @@ namespace SolsaDex.BM {
 			// Orders get group and branch filters but no tenant filter, even when IdBeltaro is
 			// set.
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_PEDIDO.SetFilter(e=> e.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO.SetFilter(e => Filiais.Contains(e.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO.SetFilter(e => Filiais.Contains((int)e.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_PEDIDO;
 			}
@@ -1414,7 +1414,7 @@ namespace SolsaDex.BM {
 					_lJV_PEDIDO_ITEM = new ExtendedDbSet<LJV_PEDIDO_ITEM>(this);
 			// Order children are filtered through the parent LJV_PEDIDO and have no tenant filter.
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_PEDIDO_ITEM.SetFilter(e=> e.LJV_PEDIDO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO_ITEM.SetFilter(e => Filiais.Contains(e.LJV_PEDIDO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO_ITEM.SetFilter(e => Filiais.Contains((int)e.LJV_PEDIDO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_PEDIDO_ITEM;
 			}
@@ -1428,7 +1428,7 @@ namespace SolsaDex.BM {
 				if (_lJV_PEDIDO_PGTO == null) {
 					_lJV_PEDIDO_PGTO = new ExtendedDbSet<LJV_PEDIDO_PGTO>(this);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_PEDIDO_PGTO.SetFilter(e=> e.LJV_PEDIDO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO_PGTO.SetFilter(e => Filiais.Contains(e.LJV_PEDIDO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO_PGTO.SetFilter(e => Filiais.Contains((int)e.LJV_PEDIDO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_PEDIDO_PGTO;
 			}
@@ -1442,7 +1442,7 @@ namespace SolsaDex.BM {
 				if (_lJV_PEDIDO_ENTREGA == null) {
 					_lJV_PEDIDO_ENTREGA = new ExtendedDbSet<LJV_PEDIDO_ENTREGA>(this);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_PEDIDO_ENTREGA.SetFilter(e=> e.LJV_PEDIDO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO_ENTREGA.SetFilter(e => Filiais.Contains(e.LJV_PEDIDO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO_ENTREGA.SetFilter(e => Filiais.Contains((int)e.LJV_PEDIDO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_PEDIDO_ENTREGA;
 			}
@@ -1470,7 +1470,7 @@ namespace SolsaDex.BM {
 				if (_lJV_PEDIDO_ENTREGA_LISTA == null) {
 					_lJV_PEDIDO_ENTREGA_LISTA = new ExtendedDbSet<LJV_PEDIDO_ENTREGA_LISTA>(this);
 			if ((!IsUserMultiGpecon || IdGpecon != IdBeltaro) && IdGpecon > 0) _lJV_PEDIDO_ENTREGA_LISTA.SetFilter(e=> e.LJV_PEDIDO.ID_GPECON==_idGpecon, true);
-			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO_ENTREGA_LISTA.SetFilter(e => Filiais.Contains(e.LJV_PEDIDO.ID_FILIAL_PFJ), true);
+			if (Filiais != null && Filiais.Count() > 0) _lJV_PEDIDO_ENTREGA_LISTA.SetFilter(e => Filiais.Contains((int)e.LJV_PEDIDO.ID_FILIAL_PFJ), true);
 				}
 				return _lJV_PEDIDO_ENTREGA_LISTA;
 			}
