@@ -18,18 +18,10 @@ using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Data.Common;
 using System.Data.Objects.SqlClient;
-using Beltaro.BusinessProcess.Manager;
 using Beltaro.Data;
-using Beltaro.Data.ViewModel;
 using Beltaro.Tools;
-using Beltaro.Tools.DbSchemaMap;
-using Beltaro.Tools.Metadados.Schemas;
-using Beltaro.Tools.Schemas;
-using Beltaro.Tools.Services.ExceptionHandling;
-using Beltaro.Data.DbSchemaMap;
 using SolsaDex.BM;
 
-using Beltaro.Tools.Services;
 
 namespace SolsaDex.BV.LjvEtl{
 	 [DataContract(IsReference = false, Name = "LjEtlArquivo")]

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ServiceModel.DomainServices.Hosting;
-using SolsaDex.BM.LjvEtl;
 
 using Beltaro.Business.Tools;
 using Beltaro.Tools;

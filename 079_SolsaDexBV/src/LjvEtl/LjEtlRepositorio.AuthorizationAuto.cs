@@ -2,7 +2,6 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ServiceModel.DomainServices.Hosting;
-using SolsaDex.BM.LjvEtl;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 

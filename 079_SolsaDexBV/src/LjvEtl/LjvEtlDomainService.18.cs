@@ -12,7 +12,6 @@ using System.Data.Entity.SqlServer;
 using Beltaro.Data;
 using Beltaro.Tools;
 using SolsaDex.BM;
-using Beltaro.Tools.Diagnostics.Logging;
 using Beltaro.LinqExtensions;
 using System.Data.Entity.Core.Objects;
 

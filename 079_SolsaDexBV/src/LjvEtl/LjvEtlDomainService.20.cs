@@ -13,7 +13,6 @@ using System.Data.Entity.Core.Objects;
 using System.Xml.XPath;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.Data.FetchTypes;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Linq.Expressions;

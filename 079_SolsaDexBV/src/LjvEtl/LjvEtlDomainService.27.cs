@@ -7,14 +7,11 @@ using System.Data.SqlClient;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using  SolsaDex.Model.ljetl.EntitiesMetadata;
-using SolsaDex.ModelDto.ljetl;
 using SolsaDex.BV.LjvEtl;
 using SolsaDex.BM;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Data.Entity.Core.Objects;
-using Beltaro.Data.ExceptionApp;
 
 
 namespace SolsaDex.BV.LjvEtl

@@ -16,7 +16,6 @@ namespace SolsaDex.BV.LjvEtl
     using Beltaro.Business.Tools;
     using Beltaro.Tools;
     using Beltaro.Data;
-    using Beltaro.Tools.LinqExtensions;
     using System.ComponentModel.Composition;
 
     [EnableClientAccess()]

@@ -7,16 +7,10 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Data.EF;
-using Beltaro.Data.Exceptions;
 using Beltaro.Tools;
 using Beltaro.Security;
-using Beltaro.Data.CrossCutting;
-using Beltaro.Tools.MetadataDomainService;
 using SolsaDex.BM;
 using SolsaDex.BV.LjvEtlAtendimento;
-using SolsaDex.BM.LjvEtlAtendimento;
-using SolsaDex.BV.EdmProjections;
 using Newtonsoft.Json;
 
 namespace SolsaDex.BV.LjvEtlAtendimento {	

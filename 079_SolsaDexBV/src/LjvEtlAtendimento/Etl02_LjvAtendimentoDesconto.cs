@@ -10,7 +10,6 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
     using System.Xml.Serialization;
     using Beltaro.Data;
     using Beltaro.Tools;
-    using Beltaro.LinqExtensions.Data;
     
     /// <summary>
     /// Read-only discount record published for extraction, keyed by ID_ATENDIMENTO_DESCONTO and

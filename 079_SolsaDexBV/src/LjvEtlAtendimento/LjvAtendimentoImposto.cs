@@ -3,7 +3,6 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     #region Dependency Injection
     using Beltaro.Business;
     using Beltaro.Data;
-    using Beltaro.Data.Exceptions;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;

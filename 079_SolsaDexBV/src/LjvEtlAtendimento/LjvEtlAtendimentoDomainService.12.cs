@@ -8,8 +8,6 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.Data.Linq;
-    using SolsaDex.BM.LjvEtlAtendimento;
     
     
     public partial class LjvEtlAtendimentoDomainService : DomainService, IDataServiceContext

@@ -14,7 +14,6 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     using System.Data.Entity;
     using SolsaDex.BM;
     using System.Data.SqlClient;
-    using Beltaro.Data.ChangeSetExtensions;
     using System.Data.Objects.DataClasses;
     using Beltaro.Data;
     using Beltaro.Tools;

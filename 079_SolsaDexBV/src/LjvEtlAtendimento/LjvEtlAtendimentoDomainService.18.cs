@@ -1,25 +1,14 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
-using Beltaro.Data.Extensions.Housekeeping;
-using Beltaro.Data.Extensions.HouseKeeping;
-using Beltaro.Tools.Extensions;
-using Beltaro.Tools.Managers;
 using Beltaro.Data;
 using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
-using Beltaro.Data.Classic.Extensions.Housekeeping;
-using Beltaro.Business.Tools.Webhook;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.EntityFramework;
-using Beltaro.Data.Extensions;
-using Beltaro.Business.Validations.Hook;
 using System.Web.Helpers;
 using Beltaro.Tools;
-using Beltaro.Data.Classic;
-using Beltaro.Data.Attributes;
-using Beltaro.Data.ExtensionMethods;
 using System.Data;
 
 namespace SolsaDex.BV.LjvEtlAtendimento

@@ -5,8 +5,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using SolsaDex.BM;
 using Beltaro.Data;
-using Beltaro.Data.ExpressionParser;
-using Beltaro.Tools.Extensions;
 using Beltaro.Tools;
 
 namespace SolsaDex.BV.LjvEtlAtendimento

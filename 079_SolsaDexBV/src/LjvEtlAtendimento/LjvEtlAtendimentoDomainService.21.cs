@@ -12,9 +12,7 @@ using System.Data.OleDb;
 using System.Data.Entity.Infrastructure;
 using Beltaro.Data;
 using SolsaDex.BM;
-using Beltaro.LinqExtensions.Extensions;
 using Beltaro.Tools;
-using Beltaro.Tools.LinqExpressionBuilder;
 using Beltaro.Business.Tools;
 
 namespace SolsaDex.BV.LjvEtlAtendimento

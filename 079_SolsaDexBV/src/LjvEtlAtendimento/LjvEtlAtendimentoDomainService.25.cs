@@ -2,7 +2,6 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 {
     using Beltaro.Data;
     using Beltaro.Tools;
-    using LinqExtensions;
     using System;
     using System.Collections.Generic;
     using System.Linq;

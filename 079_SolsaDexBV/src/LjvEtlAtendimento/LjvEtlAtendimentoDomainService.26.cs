@@ -9,7 +9,6 @@ using System.Linq.Expressions;
 using System.Data;
 using System.Dynamic;
 using Beltaro.Tools;
-using Beltaro.Data.UnitOfWork;
 using System.Web;
 
 namespace SolsaDex.BV.LjvEtlAtendimento

@@ -8,10 +8,8 @@ using Beltaro.Data;
 using System.Data.Entity.Core.Objects;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
-using Beltaro.Data.Extensions;
 using SolsaDex.BM;
 using System.Linq.Expressions;
-using SolsaDex.BM.Projections;
 
 
 #pragma warning disable 1591

@@ -6,7 +6,6 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     using System.Data.Entity.Core.Objects;
     using System.Linq;
     using Beltaro.Data;
-    using Beltaro.Data.AutoControls;
     using SolsaDex.BM;
     using Beltaro.Tools;
     using Beltaro.Business.Tools;

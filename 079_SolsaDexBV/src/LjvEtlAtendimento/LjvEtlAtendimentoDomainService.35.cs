@@ -3,24 +3,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.Linx.Core.Context;
-using System.Linx.Core.Message;
-using System.Linx.Core.Mobile;
-using System.Linx.Core.Notification;
-using System.Linx.Core.Service;
-using System.Linx.Security.Service;
 using Beltaro.Data;
 using SolsaDex.BM;
-using SolsaDex.BV.LjvEtlAtendimento.Authorization.LjvEtlAtendimentoDomainService.Etl05_LjvAtendimentoFidelidade;
-using SolsaDex.BV.LjvEtlAtendimento.Authorization.LjvEtlAtendimentoDomainService.Etl06_LjvAtendimentoAcaoPromocao;
-using SolsaDex.BV.LjvEtlAtendimento.Authorization.LjvEtlAtendimentoDomainService.Etl02_LjvAtendimentoDesconto;
-using SolsaDex.BV.LjvEtlAtendimento.Authorization.LjvEtlAtendimentoDomainService.Etl07_LjvAtendimentoDocFiscal;
-using SolsaDex.BV.LjvEtlAtendimento.Authorization.LjvEtlAtendimentoDomainService.Etl08_LjvAtendimentoAtributo;
-using SolsaDex.BV.LjvEtlAtendimento.Authorization.LjvEtlAtendimentoDomainService;
 using Beltaro.Tools;
-using Beltaro.Tools.Component;
-using Beltaro.Tools.Component.Notification;
-using Beltaro.Tools.SafeOperation;
 
     public partial class LjvEtlAtendimentoDomainService : DomainService, IDataServiceContext
     {

@@ -19,7 +19,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using SolsaDex.BM;
 using SolsaDex.BV;
-using SolsaDex.BV.Tools;
 using Beltaro.Business.Tools;
 #endregion
 

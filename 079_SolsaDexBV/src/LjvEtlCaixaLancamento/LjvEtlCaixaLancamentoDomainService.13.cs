@@ -10,7 +10,6 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
 using Beltaro.Data;
 using SolsaDex.BM;
-using Beltaro.Data.Lambda.Expressions;
 
 
 namespace SolsaDex.BV.LjvEtlCaixaLancamento

@@ -4,11 +4,9 @@ using System.ComponentModel.Composition;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using SolsaDex.BV.LjvEtlCaixaLancamentoErp;
 using Beltaro.Tools;
 using System.Data.Entity;
 using System.Collections;
-using SolsaDex.BV.LjvEtlCaixaLancamentoErp.Client;
 using SolsaDex.BM;
 
 namespace SolsaDex.BV.LjvEtlCaixaLancamento

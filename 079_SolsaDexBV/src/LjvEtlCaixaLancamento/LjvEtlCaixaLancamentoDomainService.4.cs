@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using SolsaDex;
-using SolsaDex.BM.LjvEtlCaixaLancamento;
 using Beltaro.Tools;
 
 namespace SolsaDex.BV.LjvEtlCaixaLancamento

@@ -9,13 +9,9 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Collections.Generic;
-    using Beltaro.ServerCore.Core;
-    using Beltaro.ServerCore.Core.Security;
     using Beltaro.Tools;
     using System.ComponentModel.Composition;
-    using Beltaro.Tools.Compatibility;
     using Beltaro.Data;
-    using Beltaro.BM.Tools;
     using System.Data.Entity.Core.Objects;
 
     // The DomainService class encapsulates the application logic to expose to the client. 

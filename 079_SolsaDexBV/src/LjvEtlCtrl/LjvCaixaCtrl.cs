@@ -12,7 +12,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.Xml;
 using System.Xml.Serialization;
 using Beltaro.Tools;
-using Beltaro.Tools.Collections;
 using Beltaro.Data;
 namespace SolsaDex.BV.LjvEtlCtrl
 {

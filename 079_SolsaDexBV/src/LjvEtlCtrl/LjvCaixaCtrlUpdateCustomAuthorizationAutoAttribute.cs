@@ -2,7 +2,6 @@ using Beltaro.Business.Tools;
 using Beltaro.Data;
 using SolsaDex.BM;
 using Beltaro.Tools;
-using Beltaro.Tools.Contract;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using System.Security.Principal;

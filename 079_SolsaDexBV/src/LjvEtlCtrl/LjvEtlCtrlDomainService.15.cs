@@ -1,7 +1,6 @@
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using SolsaDex.BM;
-using SolsaDex.BM.Entity.BeltaroFendatra.Control;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;
@@ -12,13 +11,11 @@ using System.Linq;
 using System.Data.Entity;
 using System.Transactions;
 using System.Linq.Expressions;
-using Beltaro.Data.Entities;
 using System.Diagnostics.Contracts;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel;
-using Beltaro.Tools.Contract;
 
 
 namespace SolsaDex.BV.LjvEtlCtrl

@@ -9,15 +9,12 @@ namespace SolsaDex.BV.LjvEtlCtrl
     using Beltaro.LinqExtensions;
     using Beltaro.Data;
     using ST = System.Transactions;
-    using VD = Beltaro.Business.Tools.ValidationHelper;
 	using System.ServiceModel.DomainServices.Server;
 	using System.ServiceModel.DomainServices.Hosting;
 	using Beltaro.Tools;
 	using System.ServiceModel.DomainServices;
 	using System.Data.Entity.Core.Objects;
 	using SolsaDex.BV;
-	using BVUtils = Beltaro.Business.Tools.ValidationHelper;
-	using LxTools = Beltaro.Tools.General;
 	using System.Transactions;
 	using System.Linq.Expressions;
 	using System.Data.Entity;

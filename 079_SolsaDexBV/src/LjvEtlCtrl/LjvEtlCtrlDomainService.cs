@@ -8,6 +8,7 @@ namespace SolsaDex.BV.LjvEtlCtrl {
     using System.Data.Entity;
     using System.Linq;
     using System.Reflection;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;

@@ -8,9 +8,6 @@ namespace SolsaDex.BV.LjvEtlCtrl
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Tools.ServerData;
-    using Beltaro.Tools.IO;
-    using Beltaro.Tools.AppProcess;
     using Beltaro.Data;
     using System.Linq.Expressions;
     using System.ComponentModel.DataAnnotations;

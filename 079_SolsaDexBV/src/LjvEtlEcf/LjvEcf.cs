@@ -7,7 +7,6 @@ namespace SolsaDex.BV.LjvEtlEcf {
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
     using Beltaro.Data;
-    using Beltaro.Data.BusinessViewAdapter.Interface;
     using Beltaro.Tools;
 
     using System.ComponentModel.Composition;

@@ -15,7 +15,6 @@ namespace SolsaDex.BV.LjvEtlEcf
     using System.Linq.Expressions;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.Tools.ShareClass;
     using SolsaDex.BM;
     
     

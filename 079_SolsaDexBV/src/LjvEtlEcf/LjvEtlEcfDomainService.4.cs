@@ -7,7 +7,6 @@ namespace SolsaDex.BV.LjvEtlEcf
     using System.Collections.Generic;
     using System.Linq.Expressions;
     using SolsaDex.BM;
-    using SolsaDex.BM.Entities;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
     using System.Data.Entity;

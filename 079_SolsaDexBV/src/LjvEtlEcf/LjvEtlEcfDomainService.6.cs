@@ -1,7 +1,6 @@
 namespace SolsaDex.BV.LjvEtlEcf {
     #region Usings
     using System.Linq;
-    using Beltaro.Attributes;
     using Beltaro.Data;
     using SolsaDex.BM;
     using Beltaro.Tools;
@@ -10,7 +9,6 @@ namespace SolsaDex.BV.LjvEtlEcf {
     using System.Data.Entity.ModelConfiguration.Configuration;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using Beltaro.BV;
     #endregion Usings
 
     public partial class LjvEtlEcfDomainService : DomainService, IDataServiceContext {

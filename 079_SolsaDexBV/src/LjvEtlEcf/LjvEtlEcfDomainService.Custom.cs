@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
-using Beltaro.Lib.LinqExtensions;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
 using System.ServiceModel.DomainServices.Hosting;

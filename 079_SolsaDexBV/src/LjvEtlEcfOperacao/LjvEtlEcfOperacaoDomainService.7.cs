@@ -10,15 +10,14 @@ using System.Transactions;
 
 using System.Data.Entity.Core.Objects;
 using Beltaro.Tools;
-using Beltaro.Tools.Controls;
 using BM = SolsaDex.BM;
 using Beltaro.Data;
 using SolsaDex.BM;
-using Beltaro.EntityFramework.DataAnnotations;
 
 
 namespace SolsaDex.BV.LjvEtlEcfOperacao
 {
+    using SolsaDex = SolsaDex.BM.SolsaDex;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjvEtlEcfOperacaoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjvEtlEcfOperacaoDomainService: DomainService, IDataServiceContext
@@ -26,15 +25,6 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
 
         #region Custom
 
-            public bool IsSecure { get; set; }
-
-            /// <summary>
-            /// Each access casts the result of GetEDM to SolsaDex.
-            /// </summary>
-            protected SolsaDex DbContext
-            {
-               get { return (SolsaDex)this.GetEDM(); }
-            }
 
             #region Queries
 

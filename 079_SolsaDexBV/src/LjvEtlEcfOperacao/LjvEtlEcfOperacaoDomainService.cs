@@ -13,6 +13,7 @@ using Beltaro.Tools;
 #endregion
 
 namespace SolsaDex.BV.LjvEtlEcfOperacao {
+    using SolsaDex = SolsaDex.BM.SolsaDex;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjvEtlEcfOperacaoDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjvEtlEcfOperacaoDomainService : DomainService, IDataServiceContext {

@@ -1,4 +1,3 @@
-using Beltaro.Data.Tools;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;

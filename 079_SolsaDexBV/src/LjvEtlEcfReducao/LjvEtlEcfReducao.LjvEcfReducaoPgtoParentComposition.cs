@@ -1,8 +1,6 @@
 namespace SolsaDex.BV.LjvEtlEcfReducao
 {
 	using Beltaro.Data;
-	using SolsaDex.Core;
-	using Beltaro.Services.Shared;
 	using System;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
@@ -13,7 +11,6 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using Beltaro.Tools;
-	using Beltaro.Data.Tools;
     using SolsaDex.BM;
     
     /// <summary>

@@ -7,10 +7,7 @@ using System.ComponentModel.DataAnnotations;
 using Beltaro.Data;
 using SolsaDex.BM;
 using Beltaro.LinqExtensions;
-using Beltaro.Business.Json;
-using Beltaro.Data.Security;
 using Beltaro.Tools;
-using SolsaDex.BV.LjvEtlEcfReducao.Resources;
 using System.Web;
 
 

@@ -7,14 +7,9 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
     using Beltaro.Data;
     using Beltaro.LinqExtensions;
     using Beltaro.Tools;
-    using Beltaro.Tools.Business;
-    using Beltaro.Tools.LMDAttributes;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Hosting;
-    using Beltaro.Tools.Business.Interfaces;
-    using Beltaro.Tools.Managers;
     using Newtonsoft.Json;
-    using Beltaro.Tools.Mappings;
     
     #region Domain Service Class
     

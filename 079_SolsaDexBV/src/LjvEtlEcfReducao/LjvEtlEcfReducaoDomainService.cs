@@ -13,8 +13,6 @@ namespace SolsaDex.BV.LjvEtlEcfReducao {
     using System.Reflection;
     using SolsaDex.BM;
     using System.Data.Entity.Infrastructure;
-    using Beltaro.Tools.Properties;
-    using Beltaro.Tools.PatchingHelper;
     using System.Data.Common;
     using System.Transactions;
     using lx = Beltaro.Data;

@@ -21,24 +21,8 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
     /// </summary>
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewLjvEtlIdPafEcfDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-    public class LjvEtlIdPafEcfDomainService : DomainService, IDataServiceContext
+    public partial class LjvEtlIdPafEcfDomainService : DomainService, IDataServiceContext
     {
-        /// <summary>
-        /// When true, the inline checks are skipped and every authorization attribute returns
-        /// Allowed.
-        /// </summary>
-        public bool IsSecure { get; set; }
-
-        #region Database Context
-
-        protected global::SolsaDex.BM.SolsaDex DbContext
-        {
-            // The context is resolved through GetDataService on every access rather than held in a
-            // field.
-            get { return this.GetDataService<global::SolsaDex.BM.SolsaDex>(); }
-        }   //SolsaDex
-
-        #endregion
 
 
         #region «LjvIdPafEcf»

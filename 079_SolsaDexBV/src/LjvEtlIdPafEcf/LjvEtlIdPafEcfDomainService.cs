@@ -16,6 +16,7 @@ using Beltaro.LinqExtensions;
 
 namespace SolsaDex.BV.LjvEtlIdPafEcf
 {
+    using SolsaDex = SolsaDex.BM.SolsaDex;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjvEtlIdPafEcfDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjvEtlIdPafEcfDomainService : DomainService, IDataServiceContext

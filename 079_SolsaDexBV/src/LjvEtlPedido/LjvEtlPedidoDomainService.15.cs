@@ -1,7 +1,6 @@
 namespace SolsaDex.BV.LjvEtlPedido
 {
     using Beltaro.Data;
-    using SolsaDex.BM.LjvEtlPedido.LjvPedido;
     using System.Data.Common;
     using System;
     using System.Linq.Expressions;
@@ -11,12 +10,6 @@ namespace SolsaDex.BV.LjvEtlPedido
     using System.ComponentModel.Composition;
     using Beltaro.Business.Tools;
     using System.ComponentModel.DataAnnotations;
-    using SolsaDex.BM.LjvEtlPedido.Boleto;
-    using SolsaDex.BM.LjvEtlPedido.Estoque;
-    using SolsaDex.BM.LjvEtlPedido.PedidoPgtoRateio;
-    using SolsaDex.BM.LjvEtlPedido.PedidoPgtoRateioItem;
-    using SolsaDex.BM.LjvEtlPedido.ItemPedido;
-    using SolsaDex.BM.LjvEtlPedido.PedidoPgtoRateioPrestacao;
 
 
     /// <summary>
