@@ -33,8 +33,8 @@ namespace SolsaDex.BV.LjvEtlCtrl
 		{
 			List<EntitySearch> searches = new List<EntitySearch>();
 			EntitySearch search1 = new EntitySearch("LjvCtrl");
-			search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdControle"));
-			search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.BinaryOperator, "=="));
+			search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdControle"));
+			search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdControle));
 
 			searches.Add(search1);
@@ -96,8 +96,8 @@ namespace SolsaDex.BV.LjvEtlCtrl
 				// child query is narrowed by both.
 				List<EntitySearch> searches = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : Beltaro.Tools.SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 				EntitySearch search1 = new EntitySearch("LjvCaixaFechamento");
-				search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdCaixaCtrl"));
-				search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.BinaryOperator, "=="));
+				search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaCtrl"));
+				search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				search1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdCaixaCtrl));
 
 				searches.Add(search1);

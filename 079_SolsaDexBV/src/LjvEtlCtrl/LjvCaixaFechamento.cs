@@ -70,9 +70,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
             // Together they read as IdCaixaCtrl == this record's IdCaixaCtrl, and reordering them
             // changes the meaning of the filter.
             var es0 = new Beltaro.Tools.EntitySearch("LjvCaixaCtrl");
-            es0.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PropertyName, "IdCaixaCtrl"));
-            es0.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LogicalOperator, "=="));
-            es0.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PropertyValue, IdCaixaCtrl));
+            es0.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdCaixaCtrl"));
+            es0.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            es0.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, IdCaixaCtrl));
             entitySearchList.Add(es0);
             // The search list goes to the service as a serialized string rather than as objects,
             // so the filter travels in one text parameter. The property name "IdCaixaCtrl" and the

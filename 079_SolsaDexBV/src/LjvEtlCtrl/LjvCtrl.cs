@@ -107,7 +107,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
                 // search.
                 var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
                 var esdLjvCtrlLogs = new EntitySearch(typeof(LjvCtrlLog).Name);
-                esdLjvCtrlLogs.Expressions.Add(new EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Attribute, "IdControle"));
+                esdLjvCtrlLogs.Expressions.Add(new EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdControle"));
                 esdLjvCtrlLogs.Expressions.Add(new EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
                 esdLjvCtrlLogs.Expressions.Add(new EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, IdControle));
                 entitySearch.Add(esdLjvCtrlLogs);
@@ -128,7 +128,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             {
                 var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<Beltaro.Tools.EntitySearch>>.StringToObject(serializedEntitySearch);
                 var esdLjvCaixaCtrls = new EntitySearch(typeof(LjvCaixaCtrl).Name);
-                esdLjvCaixaCtrls.Expressions.Add(new EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Attribute, "IdControle"));
+                esdLjvCaixaCtrls.Expressions.Add(new EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdControle"));
                 esdLjvCaixaCtrls.Expressions.Add(new EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
                 esdLjvCaixaCtrls.Expressions.Add(new EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, IdControle));
                 entitySearch.Add(esdLjvCaixaCtrls);

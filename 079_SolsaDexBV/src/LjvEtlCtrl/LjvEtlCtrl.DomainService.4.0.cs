@@ -1,3 +1,4 @@
+using Beltaro.LinqExtensions.Dynamic;
 using System;
 using System.Data;
 using System.Linq;

@@ -1,5 +1,6 @@
 namespace SolsaDex.BV.LjvEtlCtrl
 {
+    using Beltaro.LinqExtensions.Dynamic;
     using Beltaro.Data;
     using SolsaDex.BM;
     using System.Collections.Generic;

@@ -1,5 +1,6 @@
 namespace SolsaDex.BV.LjvEtlCtrl
 {
+    using Beltaro.LinqExtensions.Dynamic;
     using SolsaDex.BM;
     using Beltaro.Data;
     using System.ComponentModel.DataAnnotations;

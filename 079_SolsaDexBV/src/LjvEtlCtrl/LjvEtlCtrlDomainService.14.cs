@@ -14,6 +14,7 @@ using SolsaDex.BM;
 using SolsaDex.BV;
 using Beltaro.Tools;
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlCtrl {
     public partial class LjvEtlCtrlDomainService : System.ServiceModel.DomainServices.Server.DomainService, IDataServiceContext {

@@ -1,3 +1,4 @@
+using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Business.Tools;
 using Beltaro.Data;
 using SolsaDex.BM;
@@ -62,7 +63,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             if (filterLinq.IsNullOrEmpty())
                 filterLinq = "true";
 
-            IQueryable<SolsaDex.BM.LJV_CTRL_LOG> iQueryable = DbContext.LJV_CTRL_LOG.Where(filterLinq, listParameters: ListParameter.ToArray());
+            IQueryable<SolsaDex.BM.LJV_CTRL_LOG> iQueryable = DbContext.LJV_CTRL_LOG.Where(filterLinq, parameters: ListParameter.ToArray());
 
             // The projection to the parent LJV_CTRL lets the ID_GPECON test run in the same
             // database query. When HasGpeconControl is false the condition is always true and no
@@ -108,7 +109,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
 
             // The ObjectParameter values filled by GetEntityQueryExpression are passed alongside
             // filterLinq, so the two must come from the same call.
-            IQueryable<SolsaDex.BM.LJV_CAIXA_CTRL> iQueryable = DbContext.LJV_CAIXA_CTRL.Where(filterLinq, listParameters: ListParameter.ToArray());
+            IQueryable<SolsaDex.BM.LJV_CAIXA_CTRL> iQueryable = DbContext.LJV_CAIXA_CTRL.Where(filterLinq, parameters: ListParameter.ToArray());
 
             int count = iQueryable.
             Select(entity => new { entity, entityAl1 = entity.LJV_CTRL }).
@@ -149,7 +150,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             if (filterLinq.IsNullOrEmpty())
                 filterLinq = "true";
 
-            IQueryable<SolsaDex.BM.LJV_CAIXA_FECHAMENTO> iQueryable = DbContext.LJV_CAIXA_FECHAMENTO.Where(filterLinq, listParameters: ListParameter.ToArray());
+            IQueryable<SolsaDex.BM.LJV_CAIXA_FECHAMENTO> iQueryable = DbContext.LJV_CAIXA_FECHAMENTO.Where(filterLinq, parameters: ListParameter.ToArray());
 
             // The projection to LJV_CAIXA_CTRL feeds no condition, so the count equals the plain
             // filtered row count.

@@ -166,9 +166,9 @@ namespace SolsaDex.BV.LjvEtlCtrl {
             // path as the cache and example queries. FirstOrDefault returns null when no row
             // matches, and the unordered Select(r => r) adds nothing to the query.
             var lstSearch = new System.Collections.Generic.List<EntitySearch>();var esIdControle = new EntitySearch("LjvCtrl");
-            esIdControle.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityPropertyName, "IdControle"));
+            esIdControle.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdControle"));
             esIdControle.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            esIdControle.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ContentForComparation, idControle));
+            esIdControle.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idControle));
             lstSearch.Add(esIdControle);
             string search = SerializationManager<System.Collections.Generic.List<EntitySearch>>.ObjectToString(lstSearch);
             return GetLjvCtrlByEntitySearchNoAssociations(search, "").Select(r => r).FirstOrDefault();
@@ -183,9 +183,9 @@ namespace SolsaDex.BV.LjvEtlCtrl {
             // NoAssociations query, so the returned log comes without related entities; null means
             // no row matched.
             var lstSearch = new System.Collections.Generic.List<EntitySearch>();var esIdControleLog = new EntitySearch("LjvCtrlLog");
-            esIdControleLog.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityPropertyName, "IdControleLog"));
+            esIdControleLog.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdControleLog"));
             esIdControleLog.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            esIdControleLog.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ContentForComparation, idControleLog));
+            esIdControleLog.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idControleLog));
             lstSearch.Add(esIdControleLog);
             string search = SerializationManager<System.Collections.Generic.List<EntitySearch>>.ObjectToString(lstSearch);
             return GetLjvCtrlLogByEntitySearchNoAssociations(search, "").Select(r => r).FirstOrDefault();
@@ -200,9 +200,9 @@ namespace SolsaDex.BV.LjvEtlCtrl {
             // NoAssociations query, so related entities are not loaded; the result is null when
             // nothing matches.
             var lstSearch = new System.Collections.Generic.List<EntitySearch>();var esIdCaixaCtrl = new EntitySearch("LjvCaixaCtrl");
-            esIdCaixaCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityPropertyName, "IdCaixaCtrl"));
+            esIdCaixaCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaCtrl"));
             esIdCaixaCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            esIdCaixaCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ContentForComparation, idCaixaCtrl));
+            esIdCaixaCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idCaixaCtrl));
             lstSearch.Add(esIdCaixaCtrl);
             string search = SerializationManager<System.Collections.Generic.List<EntitySearch>>.ObjectToString(lstSearch);
             return GetLjvCaixaCtrlByEntitySearchNoAssociations(search, "").Select(r => r).FirstOrDefault();
@@ -216,9 +216,9 @@ namespace SolsaDex.BV.LjvEtlCtrl {
             // The key lookup filters LjvCaixaFechamento by IdCaixaFechamento with "==" and uses
             // the NoAssociations query; the result is null when no closing has that key.
             var lstSearch = new System.Collections.Generic.List<EntitySearch>();var esIdCaixaFechamento = new EntitySearch("LjvCaixaFechamento");
-            esIdCaixaFechamento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityPropertyName, "IdCaixaFechamento"));
+            esIdCaixaFechamento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaFechamento"));
             esIdCaixaFechamento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            esIdCaixaFechamento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ContentForComparation, idCaixaFechamento));
+            esIdCaixaFechamento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idCaixaFechamento));
             lstSearch.Add(esIdCaixaFechamento);
             string search = SerializationManager<System.Collections.Generic.List<EntitySearch>>.ObjectToString(lstSearch);
             return GetLjvCaixaFechamentoByEntitySearchNoAssociations(search, "").Select(r => r).FirstOrDefault();

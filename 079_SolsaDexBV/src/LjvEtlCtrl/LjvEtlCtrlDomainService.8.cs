@@ -1,3 +1,4 @@
+using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Data;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -41,7 +42,7 @@ namespace SolsaDex.BV.LjvEtlCtrl
             // the mapping sees the final filter set.
             EntitySearch.AdjustExcludedFilters(entitySearch, this.GetExcludedFilters());
 
-            EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvCtrl), isOwner: true).GetEntityQueryExpression(ref expression, parameters);
+            EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvCtrl), onlyEntity: true).GetEntityQueryExpression(ref expression, parameters);
 
             if (!jEntitySearch.IsNullOrEmpty())
             {

@@ -53,9 +53,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
             EntitySearch entitySearchLjvCtrl = new EntitySearch("LjvCtrl");
             // The criterion is written as three parts in this order: property name, operator,
             // value. It asks for the parent whose IdControle equals this record's IdControle.
-            entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdControle"));
+            entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdControle"));
             entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, this.IdControle));
+            entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdControle));
             entitySearches.Add(entitySearchLjvCtrl);
             #endregion
 

@@ -93,8 +93,8 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
 				var queryEntitySearch = new EntitySearch("LjvEcfOperacaoDetalhe");
 				// These three expressions form the filter IdEcfOperacao == this.IdEcfOperacao. The
 				// order is property, then comparison, then value.
-				queryEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdEcfOperacao"));
-				queryEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Comparison, "=="));																				
+				queryEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfOperacao"));
+				queryEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));																				
 				queryEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdEcfOperacao));
 				entitySearchs.Add(queryEntitySearch);
 				var search = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchs);

@@ -46,14 +46,14 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
             // First instantiate the filter object            	
             var filter4parent = new Beltaro.Tools.EntitySearch("LjvEcfOperacao");
             // 1st Expression
-            filter4parent.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Identifier, "IdEcfOperacao"));							
+            filter4parent.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdEcfOperacao"));							
             // The search is built as a token sequence of identifier, operator, then parameter;
             // this order forms the expression IdEcfOperacao == value, and changing it would change
             // the meaning of the filter.
             filter4parent.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
             // The current key value is captured now, so the key must be set before calling this
             // method; an empty Guid searches for a parent whose key is empty.
-            filter4parent.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Parameter, this.IdEcfOperacao));
+            filter4parent.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, this.IdEcfOperacao));
             // The filter is a list so that several entity searches can be combined; only the
             // single parent search is added here.
             filter.Add(filter4parent);

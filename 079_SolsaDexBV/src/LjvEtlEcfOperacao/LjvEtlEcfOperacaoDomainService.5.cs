@@ -39,9 +39,9 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
              EntitySearch eSearch0 = new EntitySearch("LjvEcfOperacao");
              // The criterion reads as IdEcfOperacao == idEcfOperacao; the three expressions must
              // stay in this order: field, operator, value.
-             eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.StartParentesis, "IdEcfOperacao"));
+             eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfOperacao"));
              eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-             eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Object, idEcfOperacao));
+             eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idEcfOperacao));
              listEntitySearch.Add(eSearch0);
 
              string searchText = Beltaro.Tools.SerializationManager<List<EntitySearch>>.ObjectToString(listEntitySearch);
@@ -58,9 +58,9 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
              EntitySearch eSearch0 = new EntitySearch("LjvEcfOperacaoDetalhe");
              // Same field, operator, value order as the operation lookup, here on
              // IdEcfOperacaoDetalhe.
-             eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.StartParentesis, "IdEcfOperacaoDetalhe"));
+             eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfOperacaoDetalhe"));
              eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-             eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Object, idEcfOperacaoDetalhe));
+             eSearch0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idEcfOperacaoDetalhe));
              listEntitySearch.Add(eSearch0);
 
              string searchText = Beltaro.Tools.SerializationManager<List<EntitySearch>>.ObjectToString(listEntitySearch);

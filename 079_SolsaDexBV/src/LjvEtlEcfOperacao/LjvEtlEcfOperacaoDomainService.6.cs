@@ -1,3 +1,4 @@
+using Beltaro.LinqExtensions.Dynamic;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;
@@ -57,7 +58,7 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
             #endregion
 
             #region Entity filter
-            List<EntitySearch> newListEntitySearch = entitySearchList.ReplaceFieldToFilterDataKey(typeof(LjvEcfOperacao), true); 
+            List<EntitySearch> newListEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LjvEcfOperacao), true); 
             
             newListEntitySearch.GetEntityQueryExpression(ref query, parameters, "");
             #endregion

@@ -1,3 +1,4 @@
+using Beltaro.LinqExtensions.Dynamic;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

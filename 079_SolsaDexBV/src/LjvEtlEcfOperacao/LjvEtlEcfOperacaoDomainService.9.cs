@@ -1,3 +1,4 @@
+using Beltaro.LinqExtensions.Dynamic;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.Data.Entity;

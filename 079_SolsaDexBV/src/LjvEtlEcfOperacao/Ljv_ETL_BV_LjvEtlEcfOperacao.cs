@@ -15,6 +15,7 @@ namespace SolsaDex.BV.LjvEtlEcfOperacao
     using Beltaro.Data;
     using SolsaDex.BM;
     using Beltaro.LinqExtensions;
+    using Beltaro.LinqExtensions.Dynamic;
     using Beltaro.Tools;
 
     public partial class LjvEtlEcfOperacaoDomainService : DomainService, IDataServiceContext

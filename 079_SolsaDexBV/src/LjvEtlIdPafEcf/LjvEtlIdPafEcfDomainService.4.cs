@@ -2,6 +2,7 @@
 
 namespace SolsaDex.BV.LjvEtlIdPafEcf
 {
+    using Beltaro.LinqExtensions.Dynamic;
     using System;
     using System.Linq;
     using System.ComponentModel.DataAnnotations;
@@ -46,9 +47,9 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
             System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch> entities = new System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>();
 
             global::Beltaro.Tools.EntitySearch entity = new global::Beltaro.Tools.EntitySearch("LjvIdPafEcf");
-            entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.PropertyName, "IdPafEcf"));
+            entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Field, "IdPafEcf"));
             entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
-            entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Operand, idPafEcf));
+            entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Value, idPafEcf));
             entities.Add(entity);
 
             string serializedEntitySearch = global::Beltaro.Tools.SerializationManager<System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>>.ObjectToString(entities);
@@ -63,9 +64,9 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 			System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch> entities = new System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>();
 
 			global::Beltaro.Tools.EntitySearch entity = new global::Beltaro.Tools.EntitySearch("LjvIdPafEcfAutorizado");
-			entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.PropertyName, "IdPafEcfAutorizado"));
+			entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Field, "IdPafEcfAutorizado"));
 			entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
-			entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Operand, idPafEcfAutorizado));
+			entity.Expressions.Add(new global::Beltaro.Tools.EntitySearchExpression(global::Beltaro.Tools.EntitySearchExpressionName.Value, idPafEcfAutorizado));
 			entities.Add(entity);
 
 			string serializedEntitySearch = global::Beltaro.Tools.SerializationManager<System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>>.ObjectToString(entities);

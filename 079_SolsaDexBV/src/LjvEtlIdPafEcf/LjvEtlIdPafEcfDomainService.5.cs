@@ -1,3 +1,4 @@
+using Beltaro.LinqExtensions.Dynamic;
 using SolsaDex.BM;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;

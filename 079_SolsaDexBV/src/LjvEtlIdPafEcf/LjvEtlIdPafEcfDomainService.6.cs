@@ -1,5 +1,6 @@
 namespace SolsaDex.BV.LjvEtlIdPafEcf
 {
+	using Beltaro.LinqExtensions.Dynamic;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
@@ -48,7 +49,7 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 			EntitySearch.AdjustExcludedFilters(entitySearchs, this.GetExcludedFilters());
 
 			// Seta os tipos padroes Data, Hora, DataHora e Genérico para os campos das entidades envolvidas e gera uma lista com a jProperty correta.
-			var list = (entitySearchs).ReplaceFieldToFilterDataKey(typeof(LjvIdPafEcfAutorizado), true);
+			var list = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(LjvIdPafEcfAutorizado), true);
 
 			// Preenche o strWhere e os objectParameters com base na entitySearch.
 			DbContextExtensions.GetEntityQueryExpression(list, ref strWhere, objectParameters, "", "it", 0);

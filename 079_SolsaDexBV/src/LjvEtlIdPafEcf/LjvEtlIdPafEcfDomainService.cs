@@ -377,7 +377,7 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
                     {
                         // For created entities, RefreshKeys runs before the new key string is
                         // read, so RealValue holds the saved key rather than the temporary one.
-                        if (entry.Entity is Entity && changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Create) ((Entity)entry.Entity).RefreshKeys();
+                        if (entry.Entity is Entity && changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert) ((Entity)entry.Entity).RefreshKeys();
 
                         if (this._controlKeyMapping && tempKeyMaps.ContainsKey(entry.Entity))
                         {
@@ -395,7 +395,7 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
                                 {
                                     EntityTypeName = entityItype.FullName,
                                     RealValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Delete ? null : newValue,
-                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Create ? tempKeyMaps[entry.Entity] : newValue
+                                    TempValue = changeSet.GetChangeOperation(entry.Entity) == ChangeOperation.Insert ? tempKeyMaps[entry.Entity] : newValue
                                 });
 
                             }

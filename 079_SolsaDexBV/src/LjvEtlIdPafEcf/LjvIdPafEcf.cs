@@ -87,9 +87,9 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
 				// value expressions in that order. For example, for IdPafEcf 42 the child query is
 				// restricted to rows whose IdPafEcf is 42.
 				EntitySearch entitySearchForAutorizado = new EntitySearch(@"LjvIdPafEcfAutorizado");
-				entitySearchForAutorizado.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COLUMN, @"IdPafEcf"));
-				entitySearchForAutorizado.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OPERATOR, @"=="));
-				entitySearchForAutorizado.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.VALUE, IdPafEcf));
+				entitySearchForAutorizado.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, @"IdPafEcf"));
+				entitySearchForAutorizado.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, @"=="));
+				entitySearchForAutorizado.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPafEcf));
                 entitySearchCollection.Add(entitySearchForAutorizado);
                 string serializedEntitySearchForAutorizado = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchCollection);
 				// Children already loaded are kept, and the query runs only when the list is null

@@ -34,7 +34,7 @@ namespace SolsaDex.BV.LjvEtlIdPafEcf
             // expressions added in the order property name, operator, value.
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch rootEntitySearch = new EntitySearch("LjvIdPafEcf");
-            rootEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityPropertyName, "IdPafEcf"));
+            rootEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPafEcf"));
             rootEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The value is taken from IdPafEcf at call time, so the foreign key must be set before
             // loading; with the int default of 0 the search runs against IdPafEcf == 0.

@@ -1,3 +1,4 @@
+using Beltaro.LinqExtensions.Dynamic;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Tools;
