@@ -56,9 +56,12 @@ namespace Beltaro.LinqExtensions
             _filters.Add(filter);
         }
 
-        public TView Add(TView view) { _added.Add(view); return view; }
-        public TView Attach(TView view) { _updated.Add(view); return view; }
-        public TView Remove(TView view) { _deleted.Add(view); return view; }
+        // A set of an entity class writes to the context's own set, as it reads from it (the SolsaDex model of 081).
+        private bool IsView { get { return typeof(TView).GetMethod("GetQuery", new[] { typeof(DbContext) }) != null; } }
+
+        public TView Add(TView view) { if (IsView) _added.Add(view); else _context.Set<TView>().Add(view); return view; }
+        public TView Attach(TView view) { if (IsView) _updated.Add(view); else _context.Set<TView>().Attach(view); return view; }
+        public TView Remove(TView view) { if (IsView) _deleted.Add(view); else _context.Set<TView>().Remove(view); return view; }
 
         public TView[] GetAddedViews() { return _added.ToArray(); }
         public TView[] GetUpdatedViews() { return _updated.ToArray(); }
