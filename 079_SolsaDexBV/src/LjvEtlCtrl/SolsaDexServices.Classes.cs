@@ -8,9 +8,6 @@ namespace SolsaDex.BV.LjvEtlCtrl
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Beltaro.Tools;
-    using Beltaro.Tools.ServerData;
-    using Beltaro.Tools.IO;
-    using Beltaro.Tools.AppProcess;
     using Beltaro.Data;
     using System.Linq.Expressions;
     using System.ComponentModel.DataAnnotations;
@@ -56,9 +53,9 @@ namespace SolsaDex.BV.LjvEtlCtrl
             EntitySearch entitySearchLjvCtrl = new EntitySearch("LjvCtrl");
             // The criterion is written as three parts in this order: property name, operator,
             // value. It asks for the parent whose IdControle equals this record's IdControle.
-            entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdControle"));
+            entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdControle"));
             entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, this.IdControle));
+            entitySearchLjvCtrl.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdControle));
             entitySearches.Add(entitySearchLjvCtrl);
             #endregion
 
