@@ -1,6 +1,7 @@
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.EDM;
 using Beltaro.Tools;
+using Beltaro.Business.Tools;
 using System;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
