@@ -7,8 +7,9 @@
 //   RiaHost <assembly> <domain service type> invoke <operation> [JSON parameter ...]
 //   RiaHost <assembly> <domain service type> submit <Insert|Update|Delete> <entity type> <JSON entity> [JSON original]
 //   RiaHost <assembly> <domain service type> search <operation> <search definition>
-//   RiaHost <assembly> <domain service type> submit Changes <JSON array of {Operation, Type, Entity[, Original]}>
-//     (several changes submitted together, as one change set)
+//   RiaHost <assembly> <domain service type> submit Changes <JSON array of {Operation, Type, Entity[, Original][, Associations]}>
+//     (several changes submitted together, as one change set; Associations names, by member, the indexes of
+//     the entries an entry is linked to, as the client's change set does)
 //
 // search plays the client's part in the services' search-id queries: it hands the (serialized EntitySearch)
 // definition to the service's own AddEntitySearchId under a new id, runs the query operation with that id
@@ -57,7 +58,8 @@ namespace RiaHost
                             {
                                 Type type = assembly.GetType((string)c["Type"], true);
                                 return new ChangeSetEntry(i, c["Entity"].ToObject(type), c["Original"]?.ToObject(type),
-                                    (DomainOperation)Enum.Parse(typeof(DomainOperation), (string)c["Operation"], true));
+                                    (DomainOperation)Enum.Parse(typeof(DomainOperation), (string)c["Operation"], true))
+                                    { Associations = c["Associations"]?.ToObject<Dictionary<string, int[]>>() };
                             }).ToArray();
                         }
                         else

@@ -55,6 +55,7 @@ namespace System.ServiceModel.DomainServices.Server
         public virtual bool Submit(ChangeSet changeSet)
         {
             ChangeSet = changeSet ?? throw new ArgumentNullException(nameof(changeSet));
+            SetEntityAssociations();
             AuthorizeChangeSet();
             return ValidateChangeSet() && ExecuteChangeSet() && PersistChangeSet() && !changeSet.HasError;
         }
@@ -71,6 +72,33 @@ namespace System.ServiceModel.DomainServices.Server
                 if (result != AuthorizationResult.Allowed) return result;
             }
             return AuthorizationResult.Allowed;
+        }
+
+        /// <summary>
+        /// Sets each entry's association members from the entries its Associations name by index, as the
+        /// client's change set links them (a composition's list gets the child entities, a reference the one).
+        /// </summary>
+        private void SetEntityAssociations()
+        {
+            foreach (ChangeSetEntry entry in ChangeSet.ChangeSetEntries.Where(e => e.Associations != null))
+            {
+                foreach (KeyValuePair<string, int[]> association in entry.Associations)
+                {
+                    System.Reflection.PropertyInfo property = entry.Entity.GetType().GetProperty(association.Key);
+                    if (property == null || !property.CanWrite) continue;
+                    List<object> targets = association.Value.Select(i => ChangeSet.ChangeSetEntries.First(e => e.Id == i).Entity).ToList();
+                    Type itemType = property.PropertyType != typeof(string) && property.PropertyType.IsGenericType
+                        && typeof(IEnumerable).IsAssignableFrom(property.PropertyType) ? property.PropertyType.GetGenericArguments()[0] : null;
+                    if (itemType == null)
+                    {
+                        if (targets.Count > 0) property.SetValue(entry.Entity, targets[0], null);
+                        continue;
+                    }
+                    IList list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+                    foreach (object target in targets) list.Add(target);
+                    property.SetValue(entry.Entity, list, null);
+                }
+            }
         }
 
         protected virtual void AuthorizeChangeSet()
