@@ -15,7 +15,7 @@ namespace Beltaro.MID6601.BO.Classes
     /// Helpers shared by the services and rules of the back office: string and date checks of
     /// incoming data, value clean-up, logging and the change log of saved entities.
     /// </summary>
-    public static class Util
+    public partial class Util
     {
         #region Validação de propriedades
 

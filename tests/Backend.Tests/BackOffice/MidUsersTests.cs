@@ -78,9 +78,21 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"DescricaoGrupo\": \"Fiscal\"", accesses.Output);
             Assert.Contains("\"NomeUsuario\": \"Ana Fiscal\"", accesses.Output);
 
-            var insert = Run(folder, "submit Insert " + User + " " + Argument(NewUser("bruno@example.com")));
+            // As the screen saves a new user: one change set, the user linked to its (required) lists, here
+            // one access to the MIDe application and no external identities or profiles.
+            var insert = Run(folder, "submit Changes " + Argument(new object[]
+            {
+                new { Operation = "Insert", Type = User, Entity = NewUser("bruno@example.com"),
+                      Associations = new { TcsUsuarioAcessoList = new[] { 1 }, TcsIdentidadeExternaList = new int[0], TcsUsuarioPerfilList = new int[0] } },
+                new { Operation = "Insert", Type = "Beltaro.MID6601.BO.TcsUsuarioDS.TcsUsuarioAcesso",
+                      Entity = new { UidUsuario = "55555555-5555-5555-5555-555555555555", UidAplicacao = "22222222-2222-2222-2222-222222222222",
+                                     UidEmpresa = "33333333-3333-3333-3333-333333333333", UidGrupoAcesso = "44444444-4444-4444-4444-444444444444", IdAplicativo = 11, DescricaoAcesso = "Caixa",
+                                     DescricaoAplicacao = "MIDe", DescricaoGrupo = "Fiscal", NomeEmpresa = "Loja Centro", EmDesenvolvimento = false, NomeUsuario = "Bruno Caixa", NomeAutenticacao = "bruno.caixa", Url = "http://127.0.0.1/mide" },
+                      Associations = new { TcsUsuarioAutenticacao = new[] { 0 } } },
+            }));
             Assert.True(insert.ExitCode == 0, insert.Output);
             Assert.Equal("Bruno Caixa", Scalar(folder, "SELECT NOME_USUARIO FROM TCS_USUARIO_AUTENTICACAO WHERE NOME_AUTENTICACAO = 'bruno.caixa'"));
+            Assert.Equal("Caixa", Scalar(folder, "SELECT DESCRICAO_ACESSO FROM TCS_USUARIO_ACESSO WHERE UID_USUARIO = '55555555-5555-5555-5555-555555555555'"));
         }
 
         [Fact]
@@ -88,7 +100,11 @@ namespace Backend.Tests.BackOffice
         {
             var folder = NewDatabase();
 
-            var insert = Run(folder, "submit Insert " + User + " " + Argument(NewUser("bruno.example.com")));
+            var insert = Run(folder, "submit Changes " + Argument(new object[]
+            {
+                new { Operation = "Insert", Type = User, Entity = NewUser("bruno.example.com"),
+                      Associations = new { TcsUsuarioAcessoList = new int[0], TcsIdentidadeExternaList = new int[0], TcsUsuarioPerfilList = new int[0] } },
+            }));
             Assert.NotEqual(0, insert.ExitCode);
             Assert.Contains("Email do Usuário inválido", insert.Output);
             Assert.Equal(0L, System.Convert.ToInt64(Scalar(folder, "SELECT COUNT(*) FROM TCS_USUARIO_AUTENTICACAO WHERE NOME_AUTENTICACAO = 'bruno.caixa'")));
