@@ -60,7 +60,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
             #region Autorization
             // automatic authorization for  Update on Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
             #endregion Autorization
         }
 
@@ -85,7 +85,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
             #region Autorization
             // automatic authorization for  Insert on Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
             #endregion Autorization
         }
 
@@ -110,7 +110,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
             #region Autorization
             // automatic authorization for  Delete on Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
             #endregion Autorization
         }
 
@@ -135,7 +135,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
 
             #region Autorization
             // automatic authorization for  Select on Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.SELECT, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroUrlConsultaDS.MidUrlConsulta", _domainService == default(MidCadastroUrlConsultaDSDomainService) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
             #endregion Autorization
         }
 

@@ -425,7 +425,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
         {
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetMidUrlConsulta,GetJsonMidUrlConsulta,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
-                Beltaro.Tools.CustomAuthorization.CustomAuthorizationAttribute authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
+                var authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult == System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {
@@ -459,7 +459,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
         {
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetMidUrlConsultaNoAssociations,GetJsonMidUrlConsultaNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
-                Beltaro.Tools.CustomAuthorization.CustomAuthorizationAttribute authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
+                var authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult == System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {
@@ -538,7 +538,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
         {
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetMidUrlConsultaByEntitySearch,GetJsonMidUrlConsultaByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
-                Beltaro.Tools.CustomAuthorization.CustomAuthorizationAttribute authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
+                var authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult == System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {
@@ -581,7 +581,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
         {
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetMidUrlConsultaByEntitySearchNoAssociations,GetJsonMidUrlConsultaByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
-                Beltaro.Tools.CustomAuthorization.CustomAuthorizationAttribute authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
+                var authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult == System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {
@@ -623,7 +623,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
         {
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetPagedMidUrlConsulta,GetJsonPagedMidUrlConsulta,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
-                Beltaro.Tools.CustomAuthorization.CustomAuthorizationAttribute authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
+                var authorizationAttribute = new MidUrlConsultaQueryCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult == System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {
@@ -681,7 +681,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
         {
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "UpdateMidUrlConsulta"))
             {
-                Beltaro.Tools.CustomAuthorization.CustomAuthorizationAttribute authorizationAttribute = new MidUrlConsultaUpdateCustomAuthorizationAutoAttribute();
+                var authorizationAttribute = new MidUrlConsultaUpdateCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult == System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {
@@ -703,7 +703,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
         {
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "InsertMidUrlConsulta"))
             {
-                Beltaro.Tools.CustomAuthorization.CustomAuthorizationAttribute authorizationAttribute = new MidUrlConsultaInsertCustomAuthorizationAutoAttribute();
+                var authorizationAttribute = new MidUrlConsultaInsertCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult == System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {
@@ -725,7 +725,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlConsultaDS
         {
             if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || this.ServiceContext.Operation.Name != "DeleteMidUrlConsulta"))
             {
-                Beltaro.Tools.CustomAuthorization.CustomAuthorizationAttribute authorizationAttribute = new MidUrlConsultaDeleteCustomAuthorizationAutoAttribute();
+                var authorizationAttribute = new MidUrlConsultaDeleteCustomAuthorizationAutoAttribute();
                 System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = authorizationAttribute.Authorize(this);
                 if (authorizationResult == System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                 {

@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 using System.Security.Principal;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.Ext; //Este namespace estendido substitui o namespace System.Linq, portanto, nao remova esta linha.
+using System.Linq;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.Linq.Expressions;
