@@ -56,7 +56,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.CADASTRO.CNPJ_CPF")]
 		[StringLength(20)]
 		public System.String CnpjCpf
@@ -87,7 +87,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.CADASTRO.CODIGO_PFJ")]
 		[StringLength(18)]
 		public System.String CodigoPfj
@@ -123,7 +123,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = false,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.ID_CADASTRO")]
 		public System.Int32 IdCadastro
 		{			
@@ -156,7 +156,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = false,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.ID_CADASTRO_MATRIZ_FK")]
 		public System.Nullable<System.Int32> IdCadastroMatrizFk
 		{			
@@ -186,7 +186,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = false,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.ID_GPECON_FK")]
 		public System.Int32 IdGpeconFk
 		{			
@@ -219,7 +219,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = false,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.CheckBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.CheckBox
 						, FilterDataKey = "MID_CADASTRO.INDICA_PRINCIPAL")]
 		public System.Boolean IndicaPrincipal
 		{			
@@ -249,7 +249,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.CADASTRO.NOME_FANTASIA_APELIDO")]
 		[StringLength(40)]
 		public System.String NomeFantasiaApelido
@@ -299,7 +299,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "TBC_GRUPO_ECONOMICO.DESC_GRUPO_ECONOMICO")]
 		[StringLength(60)]
 		public System.String DescGrupoEconomico
@@ -334,7 +334,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "TBC_GRUPO_ECONOMICO.ID_GPECON")]
 		public System.Int32 IdGpecon
 		{			
@@ -387,7 +387,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = false,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "GEO_UNIDADE_FEDERACAO.ID_UF")]
 		public System.Nullable<System.Int16> IdUf
 		{			
@@ -417,7 +417,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "GEO_UNIDADE_FEDERACAO.SIGLA_UF")]
 		[StringLength(10)]
 		public System.String SiglaUf
@@ -466,7 +466,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_PRODUTO.DESCR_PRODUTO")]
 		[StringLength(90)]
 		public System.String DescrProduto
@@ -498,7 +498,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_PRODUTO.ID_PRODUTO")]
 		public System.Int32 IdProduto
 		{			
@@ -557,7 +557,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.CADASTRO.CNPJ_CPF")]
 		[StringLength(20)]
 		public System.String CnpjCpf
@@ -591,7 +591,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.CADASTRO.CODIGO_PFJ")]
 		[StringLength(18)]
 		public System.String CodigoPfj
@@ -623,7 +623,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = false,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.ID_CADASTRO")]
 		public System.Int32 IdCadastro
 		{			
@@ -653,7 +653,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = false,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.ID_CADASTRO_MATRIZ_FK")]
 		public System.Nullable<System.Int32> IdCadastroMatrizFk
 		{			
@@ -683,7 +683,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = false,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.ID_GPECON_FK")]
 		public System.Int32 IdGpeconFk
 		{			
@@ -713,7 +713,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.CADASTRO.NOME_FANTASIA_APELIDO")]
 		[StringLength(40)]
 		public System.String NomeFantasiaApelido
@@ -748,7 +748,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 			AutoGenerateField = true,
 			GroupName = "",
 			ResourceType = null)]
-		[FunctionalPoint(IsEditable = false, ObjectClass = FunctionalPointObjectClass.TextBox
+		[FunctionalPoint(IsEditable = false, ObjectClass = global::Beltaro.Tools.ObjectClass.TextBox
 						, FilterDataKey = "MID_CADASTRO.UF")]
 		[StringLength(2)]
 		public System.String Uf

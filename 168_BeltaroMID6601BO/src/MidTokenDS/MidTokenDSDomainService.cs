@@ -13,7 +13,6 @@ using Beltaro.Tools;
 using Beltaro.Data;
 using System.Linq.Dynamic;
 using Beltaro.MID6601.EDM;
-using Beltaro.Tools.Cache;
 using Beltaro.Business.Tools;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.Classes;
