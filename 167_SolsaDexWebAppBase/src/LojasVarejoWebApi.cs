@@ -1,9 +1,6 @@
-using Beltaro.Extensions;
 using SolsaDex.App;
-using SolsaDex.EDM.Conectores;
 using SolsaDex.Tools;
 using SolsaDex.WebApp.Base.Model;
-using SolsaDex.WebApp.Base.Controllers;
 using System;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
@@ -15,7 +12,6 @@ using System.Web.Http;
 using Beltaro.Tools;
 using System.Xml.XPath;
 using Beltaro.POS9502.BO.WebAPI.Client;
-using Beltaro.POS9502.BO.WebAPI.Client.Lib;
 using SolsaDex.EDM;
 
 namespace SolsaDex.WebApp.Base
