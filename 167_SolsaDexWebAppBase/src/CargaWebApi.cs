@@ -63,29 +63,25 @@ namespace SolsaDex.WebApp.Base
                 }
 
                 norleBex = new SolsaDexAppDomainService();
-                norleBex.Carga = true;
-                norleBex.Connections = connections;
 
                 if (configCarga.Operacao == 1 || configCarga.Operacao == 3)
                 {
-                    norleBex.Filtros = MontaFiltro(configCarga);
-                    norleBex.TiposSelecionados = configCarga.TabelasCargaSel.Select(it => it.IdEtlTipo).ToArray<short>();
-                    norleBex.FiliaisCarga = configCarga.TabelasFiliaisSel.Select(it => it.CodigoFilial).ToList<string>();
                 }
 
                 List<Dictionary<string, string>> authResult = null;
                 if (configCarga.Origem == "1" && configCarga.UtilizaSaas)
                 {
-                    authResult = norleBex.GetAccessToken(configCarga.Url, configCarga.Porta, configCarga.Usuario, configCarga.Senha);
+                    authResult = norleBex.GetAccessToken(configCarga.Url, configCarga.Porta, configCarga.Usuario, configCarga.Senha, _ApplicationId);
                 }
 
                 switch (configCarga.Operacao)
                 {
                     case 1:
-                        norleBex.Upload(null, "0", Convert.ToInt32(configCarga.Origem), configCarga.Url, configCarga.Porta, null, null, authResult);
+                        norleBex.UploadOld(null, "0", Convert.ToInt32(configCarga.Origem), configCarga.Url, configCarga.Porta, null, null, authResult);
                         break;
                     case 2:
-                        norleBex.Download(null, "0", configCarga.Url, configCarga.Porta, configCarga.CodigoFilial, configCarga.Filial, Convert.ToInt32(configCarga.Origem), authResult);
+                        norleBex.MainHost = configCarga.Url; norleBex.MainPort = configCarga.Porta; norleBex.AuthResult = authResult;
+                        norleBex.Download(null, "0", Convert.ToInt32(configCarga.Origem), configCarga.CodigoFilial, configCarga.Filial);
                         break;
                     case 3:
                         break;
@@ -100,8 +96,6 @@ namespace SolsaDex.WebApp.Base
             finally
             {
 
-                if (norleBex != null)
-                    norleBex.Dispose();
             }
             return cargaResult;
         }
@@ -191,11 +185,10 @@ namespace SolsaDex.WebApp.Base
                 {
                     SolsaDexAppDomainService norleBex = new SolsaDexAppDomainService()
                     {
-                        Carga = true,
-                        Connections = Config.Connections.Select(sl => new SolsaDex.App.Model.Connections() { Name = sl.Name, Connection = sl.Connection }).ToList()
+                        MainHost = Config.Url, MainPort = Config.Porta, AuthResult = authResult
                     };
 
-                    norleBex.Download(null, "0", Config.Url, Config.Porta, Config.CodigoFilial, Config.Filial, Convert.ToInt32(Config.Origem), authResult);
+                    norleBex.Download(null, "0", Convert.ToInt32(Config.Origem), Config.CodigoFilial, Config.Filial);
                 }
 
             }
@@ -306,11 +299,10 @@ namespace SolsaDex.WebApp.Base
                 {
                     SolsaDexAppDomainService norleBex = new SolsaDexAppDomainService()
                     {
-                        Carga = true,
-                        Connections = Config.Connections.Select(sl => new SolsaDex.App.Model.Connections() { Name = sl.Name, Connection = sl.Connection }).ToList()
+                        MainHost = Config.Url, MainPort = Config.Porta, AuthResult = authResult
                     };
 
-                    norleBex.Download(null, "0", Config.Url, Config.Porta, Config.CodigoFilial, Config.Filial, Convert.ToInt32(Config.Origem), authResult);
+                    norleBex.Download(null, "0", Convert.ToInt32(Config.Origem), Config.CodigoFilial, Config.Filial);
                 }
 
             }
@@ -421,11 +413,10 @@ namespace SolsaDex.WebApp.Base
                 {
                     SolsaDexAppDomainService norleBex = new SolsaDexAppDomainService()
                     {
-                        Carga = true,
-                        Connections = Config.Connections.Select(sl => new SolsaDex.App.Model.Connections() { Name = sl.Name, Connection = sl.Connection }).ToList()
+                        MainHost = Config.Url, MainPort = Config.Porta, AuthResult = authResult
                     };
 
-                    norleBex.Download(null, "0", Config.Url, Config.Porta, Config.CodigoFilial, Config.Filial, Convert.ToInt32(Config.Origem), authResult);
+                    norleBex.Download(null, "0", Convert.ToInt32(Config.Origem), Config.CodigoFilial, Config.Filial);
                 }
 
             }
@@ -590,11 +581,10 @@ namespace SolsaDex.WebApp.Base
                 //envio para loja da carga de beltaro para loja
                 SolsaDexAppDomainService norleBex = new SolsaDexAppDomainService()
                 {
-                    Carga = true,
-                    Connections = config.Connections.Select(sl => new SolsaDex.App.Model.Connections() { Name = sl.Name, Connection = sl.Connection }).ToList()
+                    MainHost = config.Url, MainPort = config.Porta, AuthResult = authResult
                 };
 
-                norleBex.Download(null, "0", config.Url, config.Porta, config.CodigoFilial, config.Filial, Convert.ToInt32(config.Origem), authResult);
+                norleBex.Download(null, "0", Convert.ToInt32(config.Origem), config.CodigoFilial, config.Filial);
 
             }
             catch (Exception err)
@@ -1340,19 +1330,19 @@ namespace SolsaDex.WebApp.Base
 
                 filter = new EntitySearch("Exporting");
 
-                filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CTRL_MULTI_EMPRESA"));
+                filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CTRL_MULTI_EMPRESA"));
                 filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, false));
 
-                filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "PAGINACAO_SKIP"));
+                filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "PAGINACAO_SKIP"));
                 filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, 0));
 
-                filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "PAGINACAO_TAKE"));
+                filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "PAGINACAO_TAKE"));
                 filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, 100));
 
-                filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CARGA"));
+                filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CARGA"));
                 filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 filter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, true));
 
@@ -1378,10 +1368,10 @@ namespace SolsaDex.WebApp.Base
                     {
                         if (filterTable.Expressions.Count() > 0)
                         {
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         }
 
-                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "DataCadastramento"));
+                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "DataCadastramento"));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ">="));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, dataFiltro));
                     }
@@ -1389,10 +1379,10 @@ namespace SolsaDex.WebApp.Base
                     {
                         if (filterTable.Expressions.Count() > 0)
                         {
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         }
 
-                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "DataParaTransferencia"));
+                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "DataParaTransferencia"));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ">="));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, dataFiltro));
                     }
@@ -1440,10 +1430,10 @@ namespace SolsaDex.WebApp.Base
                     {
                         if (filterTable.Expressions.Count() > 0)
                         {
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         }
 
-                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Empresa"));
+                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Empresa"));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codEmpresas));
                     }
@@ -1456,18 +1446,18 @@ namespace SolsaDex.WebApp.Base
                     {
                         if (filterTable.Expressions.Count() > 0)
                         {
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         }
 
-                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "RedeLojas"));
+                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "RedeLojas"));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, codRedeLojas));
-                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "||"));
-                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "RedeLojas"));
+                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "||"));
+                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "RedeLojas"));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "is"));
                         filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "null"));
-                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                        filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                     }
                     else
                     {
@@ -1480,18 +1470,18 @@ namespace SolsaDex.WebApp.Base
 
                                 if (filterTable.Expressions.Count() > 0)
                                 {
-                                    filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                    filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                                 }
 
-                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, filterProperty));
+                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filterProperty));
                                 filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                                 filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, filterPropertyValue));
-                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "||"));
-                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, filterProperty));
+                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "||"));
+                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filterProperty));
                                 filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "is"));
                                 filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "null"));
-                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                             }
                         }
                     }
@@ -1508,18 +1498,18 @@ namespace SolsaDex.WebApp.Base
 
                             if (filterTable.Expressions.Count() > 0)
                             {
-                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                             }
 
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, filterProperty));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filterProperty));
                             filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                             filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, filterPropertyValue));
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "||"));
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, filterProperty));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "||"));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filterProperty));
                             filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "is"));
                             filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "null"));
-                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                            filterTable.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                         }
                     }
                 }
@@ -1573,19 +1563,19 @@ namespace SolsaDex.WebApp.Base
                 entityFilters = new List<EntitySearch>();
                 entityFilter = new EntitySearch("Exporting");
 
-                entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CTRL_MULTI_EMPRESA"));
+                entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CTRL_MULTI_EMPRESA"));
                 entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, ctrlMultiEmpresa));
 
-                entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "PAGINACAO_SKIP"));
+                entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "PAGINACAO_SKIP"));
                 entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, 0));
 
-                entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "PAGINACAO_TAKE"));
+                entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "PAGINACAO_TAKE"));
                 entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, 100));
 
-                entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CARGA"));
+                entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CARGA"));
                 entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 entityFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, true));
 
@@ -1629,10 +1619,10 @@ namespace SolsaDex.WebApp.Base
                         //Adiciona campo Data_Cadastramento à expressão de filtro data.
                         if (entityFilterDataFilter.Expressions.Count() > 0)
                         {
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         }
 
-                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "DataCadastramento"));
+                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "DataCadastramento"));
                         entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ">="));
                         entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, data));
                     }
@@ -1641,10 +1631,10 @@ namespace SolsaDex.WebApp.Base
                         //Adiciona campo Data_Para_Transferencia à expressão de filtro data.
                         if (entityFilterDataFilter.Expressions.Count() > 0)
                         {
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         }
 
-                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "DataParaTransferencia"));
+                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "DataParaTransferencia"));
                         entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ">="));
                         entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, data));
                     }
@@ -1661,18 +1651,18 @@ namespace SolsaDex.WebApp.Base
 
                             if (entityFilterDataFilter.Expressions.Count() > 0)
                             {
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                             }
 
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "RedeLojas"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "RedeLojas"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, dataFiltro));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "||"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "RedeLojas"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "||"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "RedeLojas"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "is"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "null"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                         }
                     }
 
@@ -1685,32 +1675,32 @@ namespace SolsaDex.WebApp.Base
                             {
                                 if (entityFilterDataFilter.Expressions.Count() > 0)
                                 {
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                                 }
 
                                 if (filtroItem.Tabela == "LJ_LIMITE_PARCELAMENTO")
                                 {
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodFilial_Filiais"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodFilial_Filiais"));
                                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, configCarga.CodFilial));
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "||"));
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodFilial_Filiais"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "||"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodFilial_Filiais"));
                                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "is"));
                                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "null"));
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                                 }
                                 else
                                 {
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodigoFilial"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoFilial"));
                                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, configCarga.CodigoFilial));
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "||"));
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodigoFilial"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "||"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoFilial"));
                                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "is"));
                                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "null"));
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                                 }
                             }
                         }
@@ -1724,18 +1714,18 @@ namespace SolsaDex.WebApp.Base
                             {
                                 if (entityFilterDataFilter.Expressions.Count() > 0)
                                 {
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                                 }
 
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Filial"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
                                 entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                                 entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, configCarga.Filial));
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "||"));
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Filial"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "||"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Filial"));
                                 entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "is"));
                                 entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "null"));
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                             }
                         }
                     }
@@ -1746,10 +1736,10 @@ namespace SolsaDex.WebApp.Base
                         {
                             if (entityFilterDataFilter.Expressions.Count() > 0)
                             {
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                             }
 
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodigoFilial"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoFilial"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, configCarga.CodigoFilial));
                         }
@@ -1758,10 +1748,10 @@ namespace SolsaDex.WebApp.Base
                     {
                         if (entityFilterDataFilter.Expressions.Count() > 0)
                         {
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         }
 
-                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "CodigoFilialOrigem"));
+                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CodigoFilialOrigem"));
                         entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                         entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, configCarga.CodigoFilial));
                     }
@@ -1773,18 +1763,18 @@ namespace SolsaDex.WebApp.Base
                         {
                             if (entityFilterDataFilter.Expressions.Count() > 0)
                             {
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                             }
 
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "RedeLojas"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "RedeLojas"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, dataFiltro));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "||"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "RedeLojas"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "||"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "RedeLojas"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "is"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "null"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                         }
                     }
 
@@ -1805,14 +1795,14 @@ namespace SolsaDex.WebApp.Base
                             {
                                 if (entityFilterDataFilter.Expressions.Count() > 0)
                                 {
-                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                                 }
 
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Uf_Fk"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Uf_Fk"));
                                 entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                                 entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, string.Join(",", listaUf.Select(it => "\"" + it + "\""))));
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                             }
                         }
                     }
@@ -1825,30 +1815,30 @@ namespace SolsaDex.WebApp.Base
                             //Não truncando parâmetros que a lojinha tente subir para a central
                             if (entityFilterDataFilter.Expressions.Count() > 0)
                             {
-                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                                entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                             }
 
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "("));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Parametro"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Parametro"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "!="));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "VERSAO_LOJA"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Parametro"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Parametro"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "!="));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "CODIGO"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Parametro"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Parametro"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "!="));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "CHAVE"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Parametro"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Parametro"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "!="));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "LICENCA"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "Parametro"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "Parametro"));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "!="));
                             entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "LICENCAID"));
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, ")"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
                         }
                     }
                 }
@@ -1861,10 +1851,10 @@ namespace SolsaDex.WebApp.Base
 
                     if (entityFilterDataFilter.Expressions.Count > 0)
                     {
-                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                     }
 
-                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "DataParaTransferencia"));
+                    entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "DataParaTransferencia"));
                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ">="));
                     entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, data));
                 }
@@ -1876,10 +1866,10 @@ namespace SolsaDex.WebApp.Base
                     {
                         if (entityFilterDataFilter.Expressions.Count() > 0)
                         {
-                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.LogicalOperator, "&&"));
+                            entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
                         }
 
-                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "FilialFk"));
+                        entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "FilialFk"));
                         entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "In"));
                         entityFilterDataFilter.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, configCarga.Filial));                            
                     }
