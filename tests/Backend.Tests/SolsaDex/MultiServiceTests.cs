@@ -1,0 +1,95 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Backend.Tests.SolsaDex
+{
+    /// <summary>
+    /// The Multi service (044) started from its README start command (mono-service) in a copy of its folder, on a free
+    /// port of 127.0.0.1: the load API answers through the registered InterfaceDelegatingHandler, the trace writer prints
+    /// the POSTs, and a load (Carga) is handed to 030's engine.
+    /// </summary>
+    public class MultiServiceTests
+    {
+        private static string RepoDirectory => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
+
+        [Fact]
+        public void MultiServiceServesTheLoadApiAndHandsALoadToTheEngine()
+        {
+            var root = Path.Combine(Path.GetTempPath(), "solsadex-tests-" + Guid.NewGuid().ToString("N"));
+            Copy(Path.Combine(RepoDirectory, "044_SolsaDex", "bin", "Debug"), root);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var address = string.Format("http://127.0.0.1:{0}/", ((IPEndPoint)listener.LocalEndpoint).Port);
+            listener.Stop();
+            var config = Path.Combine(root, "SolsaDex.Multi.Service.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("http://127.0.0.1:9010/", address));
+
+            var log = new StringBuilder();
+            var start = new ProcessStartInfo("mono-service", string.Format("--no-daemon -d:{0} -l:{1} {2}",
+                root, Path.Combine(root, "service.lock"), Path.Combine(root, "SolsaDex.Multi.Service.exe")))
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            var service = Process.Start(start);
+            service.OutputDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
+            service.ErrorDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
+            service.BeginOutputReadLine();
+            service.BeginErrorReadLine();
+            using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) })
+            {
+                try
+                {
+                    // Outside api/ the handler answers 200 with no content.
+                    var other = Send(client, service, () => client.GetAsync(address + "index.html").Result);
+                    Assert.Equal(HttpStatusCode.OK, other.StatusCode);
+                    Assert.Equal("", other.Content.ReadAsStringAsync().Result);
+
+                    var origem = JObject.Parse(Send(client, service, () => client.GetAsync(address + "api/ConfigWebApi/GetOrigem").Result).Content.ReadAsStringAsync().Result);
+                    Assert.NotNull(origem["Resultado"]);
+
+                    var etl = "metadata=res://*/SolsaDex.EDM.csdl|res://*/SolsaDex.EDM.ssdl|res://*/SqlServer.ssdl|res://*/SolsaDex.EDM.msl;provider=System.Data.SQLite;provider connection string=\\\"data source=ETL.db\\\"";
+                    var carga = "{'Operacao':2,'Origem':'1','CodigoFilial':'1','Filial':'LOJA','Url':'127.0.0.1','Porta':'9','ConnectionsList':[{'Name':'ETL','Connection':'ETLCNN'}]}".Replace('\'', '"').Replace("ETLCNN", etl);
+                    var response = Send(client, service, () => client.PostAsync(address + "api/CargaWebApi/Carga", new StringContent(carga, Encoding.UTF8, "application/json")).Result);
+                    var result = JObject.Parse(response.Content.ReadAsStringAsync().Result);
+                    Assert.True(result["Resultado"] != null, result.ToString());
+                    lock (log) Assert.Contains("URI: " + address + "api/CargaWebApi/Carga", log.ToString());
+                }
+                finally
+                {
+                    if (!service.HasExited)
+                    {
+                        service.Kill();
+                        service.WaitForExit(10000);
+                    }
+                    try { Directory.Delete(root, true); } catch (IOException) { }
+                }
+            }
+        }
+
+        private static HttpResponseMessage Send(HttpClient client, Process service, Func<HttpResponseMessage> send)
+        {
+            var until = DateTime.Now.AddSeconds(30);
+            while (true)
+            {
+                try { return send(); }
+                catch (AggregateException) when (DateTime.Now < until && !service.HasExited) { Thread.Sleep(300); }
+            }
+        }
+
+        private static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (var file in Directory.GetFiles(from))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+            foreach (var folder in Directory.GetDirectories(from))
+                Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
+        }
+    }
+}
