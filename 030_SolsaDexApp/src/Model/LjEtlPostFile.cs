@@ -12,6 +12,7 @@ namespace SolsaDex.App.Model
     /// serializer writes a byte array as a base-64 string, so do not encode it first. Set IdFilial
     /// or CodigoFilial to name the destination; IdFilial is 0 when left unset.
     /// </summary>
+    [System.Serializable]
     public class LjEtlPostFile
     {
         /// <summary>

@@ -7,6 +7,7 @@ namespace SolsaDex.App.Model
     /// Message sent to the web service, carrying the records of one job for one branch plus the
     /// credentials and client identity.
     /// </summary>
+    [System.Serializable]
     public class LjEtlPostFileWebApi
     {
         public string       Url { get; set; }

@@ -61,12 +61,12 @@ namespace SolsaDex.App.SolsaDexApp
 
         private List<ETLException>          _ETLExceptionList       = new List<ETLException>();
 
-        private SolsaDex.BM.SolsaDex         _SolsaDex;
-        private List<LJ_LX_ETL_TIPO>        _ListEtlTipo;
+        [NonSerialized] private SolsaDex.BM.SolsaDex         _SolsaDex;
+        [NonSerialized] private List<LJ_LX_ETL_TIPO>        _ListEtlTipo;
         private Int32                       _DomainIndex            = 0;
         private Int32                       _ArrayEntityHierarchIndex = 2;
         private Int32                       _EntidadePrincipalIndex = 0;
-        private LjEtlTipo                   _EtlTipo;
+        [NonSerialized] private LjEtlTipo                   _EtlTipo;
 
         private List<LjEtlPostFile>         _ListLjEtlPostFile      = new List<LjEtlPostFile>();
         private List<LjEtlPostFileWebApi>   _ListLjEtlPostFileWebApi = new List<LjEtlPostFileWebApi>();

@@ -43,9 +43,9 @@ namespace SolsaDex.App.SolsaDexApp
         private List<string> _AssemblysForReplication = null;
         private string _MsgError = String.Empty;
         private StatusProcessamento _ProcessingStatus = StatusProcessamento.Sucesso;
-        private List<TypeReplications> _TypeReplications;
+        [NonSerialized] private List<TypeReplications> _TypeReplications;
         private Boolean _Abort = false;
-        public List<LjEtlSaveCollection> _SaveCollection;
+        [NonSerialized] public List<LjEtlSaveCollection> _SaveCollection;
         #endregion
 
         #region Properties

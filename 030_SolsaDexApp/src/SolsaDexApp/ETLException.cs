@@ -7,6 +7,7 @@ namespace SolsaDex.App.SolsaDexApp
     /// Error context for a failed job, turned into a multi-line log text; it is not itself an
     /// Exception.
     /// </summary>
+    [System.Serializable]
     public class ETLException
     {
         private string _Source;

@@ -31,7 +31,7 @@ namespace SolsaDex.App.SolsaDexApp
     {
         #region ***** VARIABLES *****
         private List<string> _AssemblysForReplication;
-        private List<TypeReplications> _TypeReplications;
+        [NonSerialized] private List<TypeReplications> _TypeReplications;
         private Assembly _Assembly = null;
         private Boolean _Resends = false;
         #endregion
