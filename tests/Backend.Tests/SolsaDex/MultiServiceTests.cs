@@ -37,6 +37,7 @@ namespace Backend.Tests.SolsaDex
                 root, Path.Combine(root, "service.lock"), Path.Combine(root, "SolsaDex.Multi.Service.exe")))
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            start.EnvironmentVariables["MONO_PATH"] = root; // the engine's own AppDomain finds the service's assemblies
             var service = Process.Start(start);
             service.OutputDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
             service.ErrorDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
