@@ -34,7 +34,7 @@ namespace Beltaro.MID6601.BO.Classes
                 return
                       (from m in ctx.MID_SERVIDOR.AsNoTracking()
                        where m.INATIVO == false
-                             && m.LX_TIPO_SERVIDOR == (int)Domains.EnumServidoresTipo.EnvioEmail
+                             && m.LX_TIPO_SERVIDOR == (int)MidServidorRules.ServidorTipo.Email
                              && m.SMTP_SENHA_USUARIO != null
                        select new MidServidorDS.MidServidor()
                        {

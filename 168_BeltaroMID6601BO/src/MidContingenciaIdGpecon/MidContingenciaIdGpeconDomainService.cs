@@ -20,6 +20,7 @@ namespace Beltaro.MID6601.BO.MidContingenciaIdGpecon
 
 using Beltaro.MID6601.EDM;
 using System.ComponentModel.DataAnnotations;
+using System.ServiceModel.DomainServices;
 
     /// <summary>
     /// DomainService.

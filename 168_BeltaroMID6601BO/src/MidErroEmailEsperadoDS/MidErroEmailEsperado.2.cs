@@ -145,9 +145,9 @@ namespace Beltaro.MID6601.BO.MidErroEmailEsperadoDS
             if (this._domainService == null)
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidErroEmailEsperadoDSDomainService)) as MidErroEmailEsperadoDSDomainService;
 
-            // AuthorizationType.Add is used for the Insert operation. The entity name literal must
+            // AuthorizationType.Insert is used for the Insert operation. The entity name literal must
             // stay in step with the class's full name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Add, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidErroEmailEsperadoDS.MidErroEmailEsperado", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
 
         /// <summary>

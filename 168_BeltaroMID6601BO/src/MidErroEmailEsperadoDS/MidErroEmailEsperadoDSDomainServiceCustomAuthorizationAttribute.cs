@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Business.Tools;
-using Beltaro.MID6601.BO.MidEmailEntradaDS;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 

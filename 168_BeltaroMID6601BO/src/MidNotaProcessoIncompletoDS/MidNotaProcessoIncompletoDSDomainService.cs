@@ -7,6 +7,7 @@ using System.Web;
 using System.Web.Configuration;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
+using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
 using System.ComponentModel.DataAnnotations;
