@@ -11,8 +11,6 @@ using Beltaro.Business.Tools;
 using Beltaro.TCS0101.BO;
 using Newtonsoft.Json;
 using BelneVo;
-using BeltaroLog;
-using BeltaroLog.Tools;
 using Beltaro.Data;
 
 namespace Beltaro.MID6601.BO.TbcGrupoEconomicoDS
