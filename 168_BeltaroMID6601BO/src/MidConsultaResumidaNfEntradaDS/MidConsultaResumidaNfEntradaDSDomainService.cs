@@ -24,5 +24,9 @@ namespace Beltaro.MID6601.BO.MidConsultaResumidaNfEntradaDS
     [MidConsultaResumidaNfEntradaDSDomainServiceCustomAuthorization]
     public partial class MidConsultaResumidaNfEntradaDSDomainService : DomainService
     {
+        /// <summary>
+        /// Cabeçalho HTTP da chamada do cliente (lido pelos atributos de autorização).
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, string> Headers { get; set; }
     }
 }
