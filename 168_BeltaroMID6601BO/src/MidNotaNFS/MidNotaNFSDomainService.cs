@@ -275,7 +275,7 @@ namespace Beltaro.MID6601.BO.MidNotaNFS
                         {
                             // Only the first key property is tracked, so composite keys map just
                             // their first part.
-                            keyProperties = item.Entity.GetType().GetKeyProperties();
+                            keyProperties = item.Entity.GetType().GetKeyProperties().ToArray();
                             keyProperty = keyProperties.First<string>();
                             // The key is read before RefreshKeys so the temporary client value is
                             // captured.
