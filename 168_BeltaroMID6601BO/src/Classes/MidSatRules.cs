@@ -4,6 +4,7 @@ namespace Beltaro.MID6601.BO.Classes
     using System.Linq;
     using System.Collections.Generic;
     using Beltaro.MID6601.EDM;
+    using MID6601 = Beltaro.MID6601;
 
     /// <summary>
     /// Classe de negocios MID_SAT
