@@ -962,7 +962,7 @@ namespace SolsaDex.App.SolsaDexApp
             }
             catch(Exception ex)
             {
-                SetEventLog(string.Format("[ETLUpload - ValidaWebConfig] - Não foi possível alterar o arquivo de configuração do Serviço. O processo não será interrompido. {0}Erro: {1}{0}Details: {2}{0}Database: {3}", Environment.NewLine, ex.Message, ex.InnerException != null ? ex.InnerException.Message : "", this.SolsaDex.Database.Connection.DataSource));
+                SetEventLog(string.Format("[ETLUpload - ValidaWebConfig] - Não foi possível alterar o arquivo de configuração do Serviço. O processo não será interrompido. {0}Erro: {1}{0}Details: {2}{0}Database: {3}", Environment.NewLine, ex.Message, ex.InnerException != null ? ex.InnerException.Message : "", this.SolsaDex?.Database.Connection.DataSource));
             }
         }
 
