@@ -23,7 +23,7 @@ namespace SolsaDex.WebApp.Base
 
                 #region Algoritmo para descobrir se é mult instancia ou mono instancia
 
-                var FileMonoIntancia = path.Substring(0, path.LastIndexOf('\\')) + "\\SolsaDex.Manager.exe";
+                var FileMonoIntancia = System.IO.Path.GetDirectoryName(path) + "\\SolsaDex.Manager.exe";
                 string FileExeConfig = string.Empty;
                 string basePath = string.Empty;
                 List<Model.Config> listConfig = new List<Model.Config>();
@@ -31,7 +31,7 @@ namespace SolsaDex.WebApp.Base
                 if (System.IO.File.Exists(FileMonoIntancia))
                 {
                     #region Mono Instancia
-                    var pathMulti = path.Substring(0, path.LastIndexOf('\\')) + "\\SolsaDex.Multi.Service.exe";
+                    var pathMulti = System.IO.Path.GetDirectoryName(path) + "\\SolsaDex.Multi.Service.exe";
                     var openConfiguration = System.Configuration.ConfigurationManager.OpenExeConfiguration(pathMulti);
                     var appSettings = openConfiguration.AppSettings;
 
@@ -73,7 +73,7 @@ namespace SolsaDex.WebApp.Base
                 {
                     #region Multi Instancia
                     string pathIndividual = string.Empty;
-                    pathIndividual = path.Substring(0, path.Substring(0, path.LastIndexOf('\\')).LastIndexOf('\\'));
+                    pathIndividual = System.IO.Path.GetDirectoryName(System.IO.Path.GetDirectoryName(path));
                     FileExeConfig = pathIndividual + "\\SolsaDex.Instance.Manager.exe";
 
                     var openConfigurationInstances = System.Configuration.ConfigurationManager.OpenExeConfiguration(FileExeConfig);
