@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Data.SQLite;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -14,7 +15,8 @@ namespace Backend.Tests.SolsaDex
     /// <summary>
     /// The Multi service (044) started from its README start command (mono-service) in a copy of its folder, on a free
     /// port of 127.0.0.1: the load API answers through the registered InterfaceDelegatingHandler, the trace writer prints
-    /// the POSTs, and a load (Carga) is handed to 030's engine.
+    /// the POSTs, a load (Carga) is handed to 030's engine, and price requests (SolicitaPreco) are registered in the ETL
+    /// database (120's SQL) each under its own number.
     /// </summary>
     public class MultiServiceTests
     {
@@ -30,6 +32,10 @@ namespace Backend.Tests.SolsaDex
             var address = string.Format("http://127.0.0.1:{0}/", ((IPEndPoint)listener.LocalEndpoint).Port);
             listener.Stop();
             var config = Path.Combine(root, "SolsaDex.Multi.Service.exe.config");
+            // A single instance: SolsaDex.Manager.exe beside the service (GetOrigem reads the service's own settings).
+            File.Copy(Path.Combine(root, "SolsaDex.Multi.Service.exe"), Path.Combine(root, "SolsaDex.Manager.exe"));
+            var etlDb = "data source=" + Path.Combine(root, "ETL.db");
+            Sql(etlDb, File.ReadAllText(Path.Combine(root, "Model", "SolsaDex.EDM.sql")));
             File.WriteAllText(config, File.ReadAllText(config).Replace("http://127.0.0.1:9010/", address));
 
             var log = new StringBuilder();
@@ -53,7 +59,7 @@ namespace Backend.Tests.SolsaDex
                     Assert.Equal("", other.Content.ReadAsStringAsync().Result);
 
                     var origem = JObject.Parse(Send(client, service, () => client.GetAsync(address + "api/ConfigWebApi/GetOrigem").Result).Content.ReadAsStringAsync().Result);
-                    Assert.NotNull(origem["Resultado"]);
+                    Assert.True((bool)origem["Resultado"], origem.ToString());
 
                     var etl = "metadata=res://*/SolsaDex.EDM.csdl|res://*/SolsaDex.EDM.ssdl|res://*/SqlServer.ssdl|res://*/SolsaDex.EDM.msl;provider=System.Data.SQLite;provider connection string=\\\"data source=ETL.db\\\"";
                     var carga = "{'Operacao':2,'Origem':'1','CodigoFilial':'1','Filial':'LOJA','Url':'127.0.0.1','Porta':'9','ConnectionsList':[{'Name':'ETL','Connection':'ETLCNN'}]}".Replace('\'', '"').Replace("ETLCNN", etl);
@@ -61,6 +67,14 @@ namespace Backend.Tests.SolsaDex
                     var result = JObject.Parse(response.Content.ReadAsStringAsync().Result);
                     Assert.True(result["Resultado"] != null, result.ToString());
                     lock (log) Assert.Contains("URI: " + address + "api/CargaWebApi/Carga", log.ToString());
+
+                    // Each price request is registered in the ETL database under its own number and closed with its result
+                    // (no back office here: mainHost is empty, so the request ends in error).
+                    var preco = "{'CodigoFilial':'000001','Filial':'LOJA','TabelasCargaSel':[{'IdEtlTipo':158}],'TabelasFiltroSel':[{'IdEtlTipo':158,'Campo':'PRODUTO','Valor':'P1'}]}".Replace('\'', '"');
+                    for (var i = 0; i < 2; i++)
+                        Send(client, service, () => client.PostAsync(address + "api/CargaWebApi/SolicitaPreco", new StringContent(preco, Encoding.UTF8, "application/json")).Result).EnsureSuccessStatusCode();
+                    Assert.Equal("1 -1 [SINCRONIZAR PREÇO] - IdEtlTipo: 158 -> PRODUTO='P1';2 -1 [SINCRONIZAR PREÇO] - IdEtlTipo: 158 -> PRODUTO='P1';",
+                        Sql(etlDb, "SELECT ID_ETL_REQUISICAO_LOJA || ' ' || STATUS_REQUISICAO || ' ' || FILTRO FROM LJ_ETL_REQUISICAO_LOJA ORDER BY 1"));
                 }
                 finally
                 {
@@ -81,6 +95,20 @@ namespace Backend.Tests.SolsaDex
             {
                 try { return send(); }
                 catch (AggregateException) when (DateTime.Now < until && !service.HasExited) { Thread.Sleep(300); }
+            }
+        }
+
+        private static string Sql(string connectionString, string sql)
+        {
+            using (var connection = new SQLiteConnection(connectionString))
+            using (var command = new SQLiteCommand(sql, connection))
+            {
+                connection.Open();
+                var rows = "";
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        rows += reader.GetString(0) + ";";
+                return rows;
             }
         }
 
