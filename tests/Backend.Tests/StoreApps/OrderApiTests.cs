@@ -21,7 +21,7 @@ namespace Backend.Tests.StoreApps
         public void SavesANewOrderThroughTheBreezeSaveAndReadsItBack()
         {
             var database = PosDatabase.New();
-            using (var site = new StoreSite("041_BeltaroAppPedidoBVWebAPIDS", database))
+            using (var site = StoreSite.Start("041_BeltaroAppPedidoBVWebAPIDS", database))
             {
                 var answer = CustomerWebApiTests.Send(site.Url + "NorleBexPedidoPedido/SaveChanges", NewOrder);
                 Assert.Contains("\"$type\":\"Breeze.ContextProvider.SaveResult, Breeze.ContextProvider\"", answer);

@@ -34,7 +34,7 @@ namespace Backend.Tests.StoreApps
                     ("PRECO", 89.9), ("PRECO_ORIGINAL", 99.9), ("LIMITE_DESCONTO", 10));
             }
 
-            using (var site = new StoreSite("028_BeltaroAppConsultaStkPrecoBVWebA", database))
+            using (var site = StoreSite.Start("028_BeltaroAppConsultaStkPrecoBVWebA", database))
             {
                 var answer = CustomerWebApiTests.Send(site.Url + "NorleBexConsultaStkPrecoArtigoStkPreco/GetPrecoByCodigoBarra?CodigodeBarra=7891234567895&TabelaDePreco=01&nomeFilial=LOJA%20TESTE", null);
                 Assert.Contains("\"CodSku\":\"CAM001-P\"", answer);

@@ -16,14 +16,25 @@ namespace Backend.Tests.WebApiDS
         readonly Process host;
 
         public WebSite(string part, string workingFolder, System.Collections.Generic.IDictionary<string, string> environment = null)
+            : this(new DirectoryInfo(CopyOfSite(part)), workingFolder, environment)
         {
-            var from = Path.Combine(MonoProgram.RepoDirectory, part);
-            var site = Folder = MonoProgram.NewFolder();
-            foreach (var file in new[] { "Global.asax", "Web.config" })
-                File.Copy(Path.Combine(from, file), Path.Combine(site, file));
-            Copy(Path.Combine(from, "bin"), Path.Combine(site, "bin"));
+        }
+
+        /// <summary>A copy of a part's built site (its bin/Debug holds Global.asax, Web.config and bin/), its Web.config edited by config.</summary>
+        public static WebSite OfBuild(string part, string workingFolder, Func<string, string> config)
+        {
+            var site = MonoProgram.NewFolder();
+            Copy(Path.Combine(MonoProgram.RepoDirectory, part, "bin", "Debug"), site);
+            var webConfig = Path.Combine(site, "Web.config");
+            File.WriteAllText(webConfig, config(File.ReadAllText(webConfig)));
+            return new WebSite(new DirectoryInfo(site), workingFolder, null);
+        }
+
+        WebSite(DirectoryInfo site, string workingFolder, System.Collections.Generic.IDictionary<string, string> environment)
+        {
+            Folder = site.FullName;
             int port = FreePort();
-            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + site + "\" " + port)
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + Folder + "\" " + port)
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -39,6 +50,16 @@ namespace Backend.Tests.WebApiDS
             host.BeginOutputReadLine();
             host.BeginErrorReadLine();
             Url = "http://127.0.0.1:" + port + "/";
+        }
+
+        static string CopyOfSite(string part)
+        {
+            var from = Path.Combine(MonoProgram.RepoDirectory, part);
+            var site = MonoProgram.NewFolder();
+            foreach (var file in new[] { "Global.asax", "Web.config" })
+                File.Copy(Path.Combine(from, file), Path.Combine(site, file));
+            Copy(Path.Combine(from, "bin"), Path.Combine(site, "bin"));
+            return site;
         }
 
         public string Url { get; }
