@@ -1,9 +1,6 @@
 using System;
 using System.Data.SQLite;
-using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using Backend.Tests.SmallPrograms;
 using Beltaro.ETL9003.BO.UploadCarga;
@@ -21,7 +18,7 @@ namespace Backend.Tests.BackOffice
         static string NewSite()
         {
             var site = MonoProgram.NewFolder();
-            Copy(Path.Combine(MonoProgram.RepoDirectory, "108_BeltaroETL9003BOWebAPI", "bin", "Debug"), site);
+            StoreLoadFileApiTests.Copy(Path.Combine(MonoProgram.RepoDirectory, "108_BeltaroETL9003BOWebAPI", "bin", "Debug"), site);
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(site, "ETL.db")))
             {
                 connection.Open();
@@ -29,24 +26,6 @@ namespace Backend.Tests.BackOffice
                     command.ExecuteNonQuery();
             }
             return site;
-        }
-
-        static void Copy(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (var file in Directory.GetFiles(from))
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
-            foreach (var folder in Directory.GetDirectories(from))
-                Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
-        }
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         static string Registered(string site)
@@ -69,17 +48,8 @@ namespace Backend.Tests.BackOffice
         public void UploadsDownloadsAndDeletesALoadFileThroughTheClient()
         {
             var site = NewSite();
-            var port = FreePort();
-            var host = Process.Start(new ProcessStartInfo("mono",
-                "\"" + Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + site + "\" " + port)
+            StoreLoadFileApiTests.WithSite(site, port =>
             {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                WorkingDirectory = site
-            });
-            try
-            {
-                Assert.True(host.StandardOutput.ReadLineAsync().Wait(60000), "the IIS stand-in did not start"); // "Servindo ..." once it listens
                 var client = new CargaController("http://127.0.0.1:" + port);
                 var content = Encoding.UTF8.GetBytes("CODIGO_FILIAL;PRODUTO\n000001;P1\n");
 
@@ -105,13 +75,7 @@ namespace Backend.Tests.BackOffice
                 var outside = client.UploadCarga(new SubmitParameters { Conteudo = content, NomeArquivo = "x.zip", EnderecoCarga = "", Usuario = "../..", PrefixoErpOrigem = "ERP" });
                 Assert.False(outside.Resultado);
                 Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(site), "x.zip")));
-            }
-            finally
-            {
-                if (!host.HasExited) host.Kill();
-                host.WaitForExit(10000);
-                host.Dispose();
-            }
+            });
         }
     }
 }

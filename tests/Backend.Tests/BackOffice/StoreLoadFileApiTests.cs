@@ -77,7 +77,7 @@ namespace Backend.Tests.BackOffice
             return rows;
         }
 
-        static void Copy(string from, string to)
+        internal static void Copy(string from, string to)
         {
             Directory.CreateDirectory(to);
             foreach (var file in Directory.GetFiles(from))
@@ -96,7 +96,7 @@ namespace Backend.Tests.BackOffice
         }
 
         // Serves the site on a free port while the action runs.
-        static void WithSite(string site, Action<int> action)
+        internal static void WithSite(string site, Action<int> action)
         {
             var port = FreePort();
             var host = Process.Start(new ProcessStartInfo("mono",
