@@ -1,5 +1,6 @@
 -- Tables of the SolsaDex model (081, EF6 code first: the entity classes' Table/Column attributes) for SQLite,
--- the ones the BV store-data services are run on: the certified fiscal software (PAF-ECF) and its authorized ECFs.
+-- the ones the BV store-data services are run on: the certified fiscal software (PAF-ECF) and its authorized ECFs;
+-- and the ETL types and load files the store's load engine (030) registers and reads.
 CREATE TABLE "LJV_ID_PAF_ECF" (
     "ID_BELTARO" int NOT NULL,
     "ID_PAF_ECF" integer NOT NULL PRIMARY KEY AUTOINCREMENT,
@@ -25,4 +26,30 @@ CREATE TABLE "LJV_ID_PAF_ECF_AUTORIZADO" (
     "ID_PAF_ECF" int NOT NULL REFERENCES "LJV_ID_PAF_ECF" ("ID_PAF_ECF"),
     "ID_ECF" uniqueidentifier NOT NULL,
     "ID_TERMINAL" int NOT NULL
+);
+CREATE TABLE "LJ_LX_ETL_TIPO" (
+    "DESC_ETL_TIPO" nvarchar(40) NOT NULL,
+    "EXCLUI_PROCESSO_CONCLUIDO" bit NOT NULL,
+    "ID_ETL_TIPO" smallint NOT NULL PRIMARY KEY,
+    "INATIVO" bit NOT NULL,
+    "ORIGEM" tinyint NOT NULL,
+    "DESC_EAD" nvarchar(150),
+    "DESC_EAD_DESTINO" nvarchar(150),
+    "PERIODO_FECHAMENTO_LOTE" int,
+    "DATA_HORA_ULTIMO_LOTE" datetime,
+    "INDICA_SOMENTE_MASTER" bit,
+    "IND_SOMENTE_ENTIDADE_PRINCIPAL" bit,
+    "ORDEM" tinyint NOT NULL
+);
+CREATE TABLE "LJ_ETL_ARQUIVO" (
+    "ID_ETL_TIPO" smallint NOT NULL REFERENCES "LJ_LX_ETL_TIPO" ("ID_ETL_TIPO"),
+    "CODIGO_FILIAL" nvarchar(20) NOT NULL,
+    "ID_ETL_ARQUIVO" integer NOT NULL PRIMARY KEY AUTOINCREMENT,
+    "DATA_HORA_CRIACAO" datetime NOT NULL,
+    "XML_ARQUIVO" ntext NOT NULL,
+    "PROCESSADO" smallint NOT NULL,
+    "DATA_HORA_PROXIMO_PROCESSO" datetime,
+    "VERSAO" nvarchar(10),
+    "PREFIXO_ERP_ORIGEM" nvarchar(5) NOT NULL,
+    "ID_MSG_ENSEMBLE" int
 );
