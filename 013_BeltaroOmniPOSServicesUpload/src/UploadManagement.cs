@@ -70,7 +70,7 @@ namespace Beltaro.OmniPOS.Services.Upload
 
             // The ETL library is loaded from the directory of this service's assembly and
             // instantiated once. SendToOmni reuses the same instance on every run.
-            this._EtlAssembly = Assembly.LoadFrom(String.Format("{0}\\\\SolsaDex.App.dll", Assembly.GetExecutingAssembly().Location.Substring(0, Assembly.GetExecutingAssembly().Location.LastIndexOf('\\'))));
+            this._EtlAssembly = Assembly.LoadFrom(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "SolsaDex.App.dll"));
             this._AppDomainServiceType = _EtlAssembly.GetType("SolsaDex.App.SolsaDexApp.SolsaDexAppDomainService");
             this._AppDomainService = Activator.CreateInstance(this._AppDomainServiceType);
 
