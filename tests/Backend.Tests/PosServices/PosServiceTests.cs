@@ -2,10 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Beltaro.OmniPOS;
+using EnsembleServer;
+using Newtonsoft.Json.Linq;
 using UxServiceBus;
 using Xunit;
 
@@ -25,11 +29,11 @@ namespace Backend.Tests.PosServices
             return true;
         }
 
-        private static string[] Received(ServiceBus bus)
+        private static string[] Received(string file)
         {
             try
             {
-                return File.Exists(bus.ReceivedFile) ? File.ReadAllLines(bus.ReceivedFile) : new string[0];
+                return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
             }
             catch (IOException)
             {
@@ -37,27 +41,45 @@ namespace Backend.Tests.PosServices
             }
         }
 
+        private static bool Sent(string database)
+        {
+            using (var db = new SQLite.SQLiteConnection(database))
+                return db.ExecuteScalar<string>("SELECT DATA_HORA_ENVIO FROM LJ_ETL_REPOSITORIO WHERE ID = 1") != null;
+        }
+
         /// <summary>
         /// BeltaroOmniPOSService (024) started from its README command (mono-service) as the master
-        /// terminal of a point of sale: the database worker asks the bus for its update batch and the
-        /// backup worker, at a backup time of the schedule, zips the database.
+        /// terminal of a point of sale: the database worker asks the bus for its update batch, the
+        /// backup worker, at a backup time of the schedule, zips the database, and the upload worker
+        /// has the store ETL engine (030) send a pending change (the fiscal software's row) to the
+        /// Ensemble server and mark it sent.
         /// </summary>
         [Fact]
-        public void TheServiceStartsItsDatabaseAndBackupWorkers()
+        public void TheServiceStartsItsDatabaseBackupAndUploadWorkers()
         {
             using (var pos = new PosFolder("024_BeltaroOmniPOSServices"))
             using (var bus = new ServiceBus(Path.Combine(pos.Root, "bus"), MonitorPingTests.FreePrefix()))
+            using (var ensemble = new UploadServer(Path.Combine(pos.Root, "ensemble"), MonitorPingTests.FreePrefix()))
             {
                 bus.Start();
+                ensemble.Start();
                 pos.WriteSettings(new Dictionary<string, string>
                 {
                     ["MASTER_TERMINAL"] = "True", ["DEFAULT_CONFIG_FILE"] = "1", ["DB_TIMEOUT"] = "60", ["DB_TIMEOUT_PEDIDO_OMS"] = "60",
                     ["UX_APP_ID"] = Guid.NewGuid().ToString(), ["UX_PRIMARY_BUS"] = bus.Prefix, ["UX_SECOND_BUS"] = bus.Prefix,
                     ["UX_BACKUP_BUS"] = "", ["UX_POS_USUARIO"] = "pos", ["UX_POS_SENHA"] = "secret",
-                    ["UPLOAD_TYPE"] = "1", ["UPLOAD_TIMEOUT"] = "60", ["UPLOAD_HOST"] = "127.0.0.1",
+                    ["UPLOAD_TYPE"] = "2", ["UPLOAD_TIMEOUT"] = "600", ["UPLOAD_HOST"] = "127.0.0.1", ["ENSEMBLE_URL"] = ensemble.Prefix + "upload",
                     ["UX_MICROTERMINAL_ATIVO"] = "False", ["UX_MICROTERMINAL_EXISTENTE"] = "False"
                 });
-                File.Copy(Path.Combine(pos.App, "Beltaro.OmniPOS.Services.exe.Config"), Path.Combine(pos.App, "Beltaro.OmniPOS.Services.exe.config"), true);
+                // The service's own config (the engine's EF6 settings) takes these settings; the engine's AppDomain takes the
+                // process's first domain's config, so mono-service.exe runs from beside the service with that config as its own.
+                var config = Path.Combine(pos.App, "Beltaro.OmniPOS.Services.exe.config");
+                File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), "<appSettings>.*</appSettings>",
+                    Regex.Match(File.ReadAllText(Path.Combine(pos.App, "Beltaro.OmniPOS.Services.exe.Config")), "<appSettings>.*</appSettings>", RegexOptions.Singleline).Value, RegexOptions.Singleline));
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(object).Assembly.Location), "mono-service.exe"), Path.Combine(pos.App, "mono-service.exe"));
+                Process.Start("ln", "-s Beltaro.OmniPOS.Services.exe.config \"" + Path.Combine(pos.App, "mono-service.exe.config") + "\"").WaitForExit(10000);
+                Directory.CreateDirectory(Path.Combine(pos.App, "Assemblies"));
+                File.Copy(Path.Combine(PosFolder.RepoDirectory, "079_SolsaDexBV", "bin", "Debug", "SolsaDex.BV.dll"), Path.Combine(pos.App, "Assemblies", "SolsaDex.BV.dll"));
 
                 var now = DateTime.Now;
                 using (var db = LocalBusRun.Create(Path.Combine(pos.Database, "Database.sqlite"), typeof(LjvLojaModel).Assembly))
@@ -71,9 +93,17 @@ namespace Backend.Tests.PosServices
                         db.Insert(new LjvParametroModel { IdParametro = id++, TituloParametro = parameter.Key, ValorParametro = parameter.Value });
                     db.Insert(new LjvLojaModel { IdLoja = 1, CodLoja = "000001", DescLoja = "LOJA CENTRO" });
                     db.Insert(new LjvTerminalModel { IdLoja = 1, IdTerminal = 1 });
+                    // The columns the engine's EF6 model (081) adds to the ETL tables; the fiscal software's row, its change waiting.
+                    foreach (var column in new[] { "LJ_ETL_REPOSITORIO.DATA_HORA_CRIACAO", "LJ_ETL_REPOSITORIO.CODIGO_FILIAL", "LJ_LX_ETL_TIPO.EXCLUI_PROCESSO_CONCLUIDO", "LJ_LX_ETL_TIPO.ORIGEM",
+                        "LJ_LX_ETL_TIPO.DESC_EAD_DESTINO", "LJ_LX_ETL_TIPO.PERIODO_FECHAMENTO_LOTE", "LJ_LX_ETL_TIPO.DATA_HORA_ULTIMO_LOTE", "LJ_LX_ETL_TIPO.INDICA_SOMENTE_MASTER", "LJ_LX_ETL_TIPO.IND_SOMENTE_ENTIDADE_PRINCIPAL" })
+                        db.Execute("ALTER TABLE " + column.Replace(".", " ADD COLUMN "));
+                    db.Execute("CREATE TABLE LJ_ETL_LOG (ID_ETL_LOG INTEGER PRIMARY KEY, METODO, ERRO, DATA_HORA_LOG)");
+                    db.Execute("INSERT INTO LJV_ID_PAF_ECF (ID_BELTARO, ID_PAF_ECF, VERSAO_PAF_ECF, NOME_COMERCIAL, PRINCIPAL_EXE_NOME, PRINCIPAL_EXE_MD5, LISTA_EXE_MD5, VERSAO_ER_PAF_ECF, LAUDO_PAF_ECF, "
+                        + "SH_RAZAO_SOCIAL, SH_CNPJ, SH_IE, SH_IM, SH_CONTATO, LX_STATUS_REGISTRO) VALUES (1, 7, '1.0', 'CAIXA LOJA', 'caixa.exe', 'A', 'B', '01.06', 'LAUDO1', 'SOFT HOUSE', '00.000.000/0001-00', 'ISENTO', 'ISENTO', 'JOAO', 0)");
+                    db.Execute("INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, INDICA_ENVIADO_MASTER) VALUES (1, 'LJV_ID_PAF_ECF', 'ID_PAF_ECF=7', 1002, 0, 0)");
                 }
 
-                var start = new ProcessStartInfo("mono-service", string.Format("--no-daemon -d:{0} -l:{1} {2}",
+                var start = new ProcessStartInfo("mono", string.Format("{0} -d:{1} -l:{2} {3}", Path.Combine(pos.App, "mono-service.exe"),
                     pos.App, Path.Combine(pos.Root, "service.lock"), Path.Combine(pos.App, "Beltaro.OmniPOS.Services.exe")))
                 {
                     UseShellExecute = false,
@@ -91,11 +121,22 @@ namespace Backend.Tests.PosServices
                     service.BeginErrorReadLine();
                     try
                     {
-                        Func<string> why = () => { lock (log) return log + "\nbus: " + string.Join("\n", Received(bus)) + "\nfiles: " + string.Join("\n", Directory.GetFiles(pos.Root, "*", SearchOption.AllDirectories).Where(it => !it.StartsWith(pos.App + "/") || it.Contains("/Log/")))
+                        Func<string> why = () => { lock (log) return log + "\nbus: " + string.Join("\n", Received(bus.ReceivedFile)) + "\nfiles: " + string.Join("\n", Directory.GetFiles(pos.Root, "*", SearchOption.AllDirectories).Where(it => !it.StartsWith(pos.App + "/") || it.Contains("/Log/")))
                             + "\nlog: " + string.Concat(Directory.GetFiles(pos.Root, "*.log", SearchOption.AllDirectories).Select(File.ReadAllText)); };
 
-                        Assert.True(WaitFor(() => Received(bus).Any(it => it.Contains("/api/DatabaseWebAPI/GenerateAllChanges"))), "no batch request: " + why());
+                        Assert.True(WaitFor(() => Received(bus.ReceivedFile).Any(it => it.Contains("/api/DatabaseWebAPI/GenerateAllChanges"))), "no batch request: " + why());
                         Assert.True(WaitFor(() => Directory.GetFiles(pos.Database, "DatabaseAutoBackup*.zip").Any()), "no backup: " + why());
+
+                        Assert.True(WaitFor(() => Received(ensemble.ReceivedFile).Any()), "no upload: " + why());
+                        var upload = JObject.Parse(Received(ensemble.ReceivedFile).First());
+                        Assert.Equal(new Uri(ensemble.Prefix + "upload").AbsolutePath, (string)upload["Path"]);
+                        var package = JArray.Parse((string)upload["Body"]).Single();
+                        Assert.Equal(1002, (int)package["<TipoMensagem>k__BackingField"]);
+                        Assert.Equal("000001", (string)package["<CodigoFilial>k__BackingField"]);
+                        using (var zip = new ZipArchive(new MemoryStream(Convert.FromBase64String((string)package["<Dados>k__BackingField"]))))
+                        using (var payload = new StreamReader(zip.GetEntry("Payload.txt").Open()))
+                            Assert.Contains("CAIXA LOJA", payload.ReadToEnd());
+                        Assert.True(WaitFor(() => Sent(Path.Combine(pos.Database, "Database.sqlite"))), "not marked sent: " + why());
                     }
                     finally
                     {
