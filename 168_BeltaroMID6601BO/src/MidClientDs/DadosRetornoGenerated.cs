@@ -22,14 +22,14 @@ namespace Beltaro.MID6601.BO.MidClientDs
             }
 			
 			// Only the operation differs between the three DadosRetorno attributes.
-			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.INSERT;
+			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.Insert;
 			// This literal names the entity for the shared check, and renaming the class does not
 			// update it.
 			string entityName = "Beltaro.MID6601.BO.MidClientDs.DadosRetorno";
 			
 			// Without a domain service, the current request's HTTP headers are sent to the
 			// authorization component; otherwise the headers held by the domain service are used.
-			object service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+			var service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
         }
@@ -57,10 +57,10 @@ namespace Beltaro.MID6601.BO.MidClientDs
             }
 			
 			// Same flow as the insert check, for delete.
-			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.DELETE;
+			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.Delete;
 			string entityName = "Beltaro.MID6601.BO.MidClientDs.DadosRetorno";
 			
-			object service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+			var service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
         }
@@ -84,10 +84,10 @@ namespace Beltaro.MID6601.BO.MidClientDs
             }
 			
 			// Same flow as the insert check, for queries.
-			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.QUERY;
+			Beltaro.Tools.AuthorizationType authorizationType = Beltaro.Tools.AuthorizationType.Query;
 			string entityName = "Beltaro.MID6601.BO.MidClientDs.DadosRetorno";
 			
-			object service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+			var service = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(authorizationType, entityName, service, false);
         }

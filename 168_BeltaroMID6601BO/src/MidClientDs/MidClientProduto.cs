@@ -690,7 +690,7 @@ namespace Beltaro.MID6601.BO.MidClientDs
                 // IdProduto and LxSituacaoServico are cast to nullable ints to match the logging
                 // parameters. The boxed values are never null, so the log always holds the current
                 // numbers, even on a delete.
-                midLogRules.GerarLog("MidClientProduto", changeOperation, idProduto: (int?)IdProduto, lxSituacaoServico: (int?)LxSituacaoServico, idMidClient: IdMidClient);
+                midLogRules.GerarLog("MidClientProduto", changeOperation, (int?)IdProduto, (int?)LxSituacaoServico, null, null, null, null, IdMidClient, null, null, null, null, null, null, null);
             }
         }
 
