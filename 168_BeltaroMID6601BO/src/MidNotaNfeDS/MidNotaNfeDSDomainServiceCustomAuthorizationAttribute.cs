@@ -10,7 +10,6 @@ using System.Xml.Schema;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
-using Beltaro.MID6601.BO.MidNotaNfcDS;
 
 
 namespace Beltaro.MID6601.BO.MidNotaNfeDS

@@ -19,7 +19,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfeDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (MidNotaNfeDSDomainService)) as MidNotaNfeDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.InternalMethodAutomatic, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeAux", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
         #endregion
 
