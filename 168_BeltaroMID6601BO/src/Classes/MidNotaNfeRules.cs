@@ -843,7 +843,7 @@ namespace Beltaro.MID6601.BO.Classes
 
                     // The LINQ fallback applies the same "102" rule as the SQL above, by adding
                     // the extra filter afterwards.
-                    var queryNota = (from t in db.MID_NOTA_NFE.AsNoTracking()
+                    IQueryable<MID_NOTA_NFE> queryNota = (from t in db.MID_NOTA_NFE.AsNoTracking()
                                      where ((iidNota > 0) ? (t.ID_NOTA > iidNota && t.COD_STATUS == sCodStatus && t.LX_STATUS_NOTA != lxProcessoIncompleto) : (t.COD_STATUS == sCodStatus && t.LX_STATUS_NOTA != lxProcessoIncompleto))
                                      orderby t.ID_NOTA
                                      select t);

@@ -6,7 +6,8 @@ namespace Beltaro.MID6601.BO.Domains
 	/// <summary>
 	/// Statuses of a note (LX_STATUS_NOTA of MID_NOTA_NFE and MID_NOTA_NFC). The codes are the ones the
 	/// code beside it counts and writes: 2 authorized (COD_STATUS 100), 3 rejected, 4 cancelled,
-	/// 5 voided, 6 denied, 8 to 10 contingency (MID.39's status totals), 1 received, 8 sent to
+	/// 5 voided, 6 denied, 8 to 10 contingency (MID.39's status totals, which leave out the pending 1
+	/// and 7), 7 awaiting authorization (MidNotaNfeRules seeks it beside 1 or 3), 1 received, 8 sent to
 	/// contingency and 10 incomplete process (as the Argentine note statuses number them), 11 and 12
 	/// as in dmvLxStatusNotaInutilizacao. Compare by value, never by position.
 	/// </summary>
@@ -25,6 +26,7 @@ namespace Beltaro.MID6601.BO.Domains
 				{"4", "Cancelado" },
 				{"5", "Inutilizado" },
 				{"6", "Denegado" },
+				{"7", "Aguardando Autorização" },
 				{"8", "Enviar para Contingência" },
 				{"10", "Processo Incompleto" },
 				{"11", "Inutilização Reprovada" },
@@ -61,6 +63,11 @@ namespace Beltaro.MID6601.BO.Domains
 		
 		[FunctionalPoint("Value[6];DisplayName[Denegado]")]
 		public static DomainKeyPair DENEGADO { get { return _DENEGADO; } }
+		
+		private static DomainKeyPair _AGUARDANDO_AUTORIZACAO = new DomainKeyPair() { Value = "7", DisplayName = "Aguardando Autorização" };
+		
+		[FunctionalPoint("Value[7];DisplayName[Aguardando Autorização]")]
+		public static DomainKeyPair AGUARDANDO_AUTORIZACAO { get { return _AGUARDANDO_AUTORIZACAO; } }
 		
 		private static DomainKeyPair _ENVIAR_PARA_CONTINGENCIA = new DomainKeyPair() { Value = "8", DisplayName = "Enviar para Contingência" };
 		
