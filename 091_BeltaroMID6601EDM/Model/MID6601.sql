@@ -76,6 +76,7 @@ CREATE TABLE "MID_CADASTRO" (
     "ID_GPECON_FK" int NOT NULL,
     "ULTIMO_NSU" nvarchar NOT NULL,
     "BUSCOU_DFE" bit,
+    "DATA_DFE" datetime,
     "USA_ALERTA_REJEICAO" bit,
     "LOCAL_TEMPLATE_EMAIL" nvarchar,
     "ULTIMO_NSU_DESTINACAO" nvarchar,

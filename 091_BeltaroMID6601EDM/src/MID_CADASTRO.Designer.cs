@@ -414,6 +414,30 @@ namespace Beltaro.MID6601.EDM
         /// </summary>
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Nullable<global::System.DateTime> DATA_DFE
+        {
+            get
+            {
+                return _DATA_DFE;
+            }
+            set
+            {
+                this.OnDATA_DFEChanging(value);
+                ReportPropertyChanging("DATA_DFE");
+                _DATA_DFE = StructuralObject.SetValidValue(value, "DATA_DFE");
+                ReportPropertyChanged("DATA_DFE");
+                this.OnDATA_DFEChanged();
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _DATA_DFE;
+        partial void OnDATA_DFEChanging(global::System.Nullable<global::System.DateTime> value);
+        partial void OnDATA_DFEChanged();
+    
+        /// <summary>
+        /// No Metadoc available.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Boolean> USA_ALERTA_REJEICAO
         {
             get
