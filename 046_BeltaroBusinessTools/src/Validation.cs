@@ -45,6 +45,51 @@ namespace Beltaro.Business.Tools
             return Regex.IsMatch(email, @"^(?("")("".+?""@)|(([0-9a-zA-Z]((\.(?!\.))|[-!#\$%&'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-zA-Z])@))(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,6}))$");
         }
 
+        /// <summary>
+        /// True for a CPF whose two check digits are right; dots and dash may be written. Eleven equal
+        /// digits are not a valid CPF.
+        /// </summary>
+        public bool IsCpf(string cpf)
+        {
+            if (cpf == null)
+                return false;
+            string digits = new string(cpf.Where(c => char.IsDigit(c)).ToArray());
+            if (digits.Length != 11 || digits.Distinct().Count() == 1 || cpf.Any(c => !char.IsDigit(c) && c != '.' && c != '-' && c != ' '))
+                return false;
+            int[] first = { 10, 9, 8, 7, 6, 5, 4, 3, 2 };
+            int[] second = { 11, 10, 9, 8, 7, 6, 5, 4, 3, 2 };
+            return CheckDigit(digits, first) == digits[9] - '0' && CheckDigit(digits, second) == digits[10] - '0';
+        }
+
+        /// <summary>The digits of a text, all else dropped (null stays null).</summary>
+        public string Somente_Numeros(string valor)
+        {
+            if (valor == null)
+                return null;
+            return new string(valor.Where(c => char.IsDigit(c)).ToArray());
+        }
+
+        /// <summary>
+        /// The text with its accents taken off its letters ("ação" gives "acao"); with removeSpecialCharacters
+        /// also without what is neither letter, digit nor space (a company's name as the fiscal documents carry
+        /// it). Null stays null.
+        /// </summary>
+        public string RemoveAccents(string text, bool removeSpecialCharacters = false)
+        {
+            if (text == null)
+                return null;
+            var builder = new System.Text.StringBuilder();
+            foreach (char c in text.Normalize(System.Text.NormalizationForm.FormD))
+            {
+                if (System.Globalization.CharUnicodeInfo.GetUnicodeCategory(c) == System.Globalization.UnicodeCategory.NonSpacingMark)
+                    continue;
+                if (removeSpecialCharacters && !char.IsLetterOrDigit(c) && !char.IsWhiteSpace(c))
+                    continue;
+                builder.Append(c);
+            }
+            return builder.ToString().Normalize(System.Text.NormalizationForm.FormC);
+        }
+
         public void Dispose()
         {
         }

@@ -553,6 +553,54 @@ namespace Beltaro.MID6601.EDM
         partial void OnCHAVE_ACESSO_VALIDADORChanging(global::System.String value);
         partial void OnCHAVE_ACESSO_VALIDADORChanged();
     
+        /// <summary>
+        /// No Metadoc available.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Nullable<global::System.Boolean> TEM_ERRO_CSC
+        {
+            get
+            {
+                return _TEM_ERRO_CSC;
+            }
+            set
+            {
+                this.OnTEM_ERRO_CSCChanging(value);
+                ReportPropertyChanging("TEM_ERRO_CSC");
+                _TEM_ERRO_CSC = StructuralObject.SetValidValue(value, "TEM_ERRO_CSC");
+                ReportPropertyChanged("TEM_ERRO_CSC");
+                this.OnTEM_ERRO_CSCChanged();
+            }
+        }
+        private global::System.Nullable<global::System.Boolean> _TEM_ERRO_CSC;
+        partial void OnTEM_ERRO_CSCChanging(global::System.Nullable<global::System.Boolean> value);
+        partial void OnTEM_ERRO_CSCChanged();
+    
+        /// <summary>
+        /// No Metadoc available.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.Nullable<global::System.DateTime> DATA_GETEMISSORES
+        {
+            get
+            {
+                return _DATA_GETEMISSORES;
+            }
+            set
+            {
+                this.OnDATA_GETEMISSORESChanging(value);
+                ReportPropertyChanging("DATA_GETEMISSORES");
+                _DATA_GETEMISSORES = StructuralObject.SetValidValue(value, "DATA_GETEMISSORES");
+                ReportPropertyChanged("DATA_GETEMISSORES");
+                this.OnDATA_GETEMISSORESChanged();
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _DATA_GETEMISSORES;
+        partial void OnDATA_GETEMISSORESChanging(global::System.Nullable<global::System.DateTime> value);
+        partial void OnDATA_GETEMISSORESChanged();
+    
         #endregion
 
     

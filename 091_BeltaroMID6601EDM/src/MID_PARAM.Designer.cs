@@ -260,6 +260,54 @@ namespace Beltaro.MID6601.EDM {
         partial void OnGRUPO_ECONOMICOChanging(Nullable<int> value);
         partial void OnGRUPO_ECONOMICOChanged();
     
+        /// <summary>
+        /// No Metadoc available.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<byte> ID_SOLUCAO
+        {
+            get
+            {
+                return _ID_SOLUCAO;
+            }
+            set
+            {
+                this.OnID_SOLUCAOChanging(value);
+                ReportPropertyChanging("ID_SOLUCAO");
+                _ID_SOLUCAO = StructuralObject.SetValidValue(value, "ID_SOLUCAO");
+                ReportPropertyChanged("ID_SOLUCAO");
+                this.OnID_SOLUCAOChanged();
+            }
+        }
+        private Nullable<byte> _ID_SOLUCAO;
+        partial void OnID_SOLUCAOChanging(Nullable<byte> value);
+        partial void OnID_SOLUCAOChanged();
+    
+        /// <summary>
+        /// No Metadoc available.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<bool> INTEGRAR_NOS_PDE
+        {
+            get
+            {
+                return _INTEGRAR_NOS_PDE;
+            }
+            set
+            {
+                this.OnINTEGRAR_NOS_PDEChanging(value);
+                ReportPropertyChanging("INTEGRAR_NOS_PDE");
+                _INTEGRAR_NOS_PDE = StructuralObject.SetValidValue(value, "INTEGRAR_NOS_PDE");
+                ReportPropertyChanged("INTEGRAR_NOS_PDE");
+                this.OnINTEGRAR_NOS_PDEChanged();
+            }
+        }
+        private Nullable<bool> _INTEGRAR_NOS_PDE;
+        partial void OnINTEGRAR_NOS_PDEChanging(Nullable<bool> value);
+        partial void OnINTEGRAR_NOS_PDEChanged();
+    
         #endregion
 
         #region Navigation Properties

@@ -11,6 +11,7 @@ namespace Beltaro.MID6601.BO.Classes
     using Beltaro.MID6601.BO.Classes.Contracts;
 
     using Beltaro.Tools;
+    using Beltaro.Business.Tools;
     using Beltaro.MID6601.BO.Domains;
     using Ionic.Zip;
     public class MidParamRules : IMidParamRules, IDisposable
@@ -479,7 +480,7 @@ namespace Beltaro.MID6601.BO.Classes
             {
                 // The rows for all states are loaded once, so both the state-specific lookup and
                 // the fallback run in memory.
-                var valores = System.Data.Entity.DbExtensions.Include(contexto.MID_PARAM, x => x.GEO_UNIDADE_FEDERACAO)
+                var valores = System.Data.Entity.QueryableExtensions.Include(contexto.MID_PARAM, x => x.GEO_UNIDADE_FEDERACAO)
                 .AsNoTracking()
                 .Where(t => t.CODIGO_PARAMETRO == codigoParametro && !t.INATIVO)
                 .Select(x => new

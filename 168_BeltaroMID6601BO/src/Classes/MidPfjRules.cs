@@ -12,8 +12,8 @@ using System.Net.Mail;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidPfjDS;
 using Beltaro.MID6601.BO.MidParamDS;
-using BelneVo.Library.Model;
 using BelneVo.Library.Istack;
+using Beltaro.Business.Tools;
 
 namespace Beltaro.MID6601.BO.Classes
 {

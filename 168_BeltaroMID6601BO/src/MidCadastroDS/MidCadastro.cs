@@ -518,12 +518,12 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
             }
         }
 
-        private byte _LxTipoServidorEmail;
-        [FunctionalPoint("IsEditable[false];IsNull[false];AggregationFunction[None];ObjectClass[ComboBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.SERVIDOR_EMAIL.LX_TIPO_SERVIDOR]")]
-        [DataMember(Name = "LxTipoServidorEmail", EmitDefaultValue = true, IsRequired = true)]
+        private Nullable<byte> _LxTipoServidorEmail;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[ComboBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.SERVIDOR_EMAIL.LX_TIPO_SERVIDOR]")]
+        [DataMember(Name = "LxTipoServidorEmail", EmitDefaultValue = true, IsRequired = false)]
         [XmlAttribute]
         [RoundtripOriginal]
-        public byte LxTipoServidorEmail
+        public Nullable<byte> LxTipoServidorEmail
         {
             get { return this._LxTipoServidorEmail; }
             set
@@ -558,12 +558,12 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
             }
         }
 
-        private byte _LxTipoServidorRepositorio;
-        [FunctionalPoint("IsEditable[false];IsNull[false];AggregationFunction[None];ObjectClass[ComboBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.SERVIDOR_REPOSITORIO.LX_TIPO_SERVIDOR]")]
-        [DataMember(Name = "LxTipoServidorRepositorio", EmitDefaultValue = true, IsRequired = true)]
+        private Nullable<byte> _LxTipoServidorRepositorio;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[ComboBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.SERVIDOR_REPOSITORIO.LX_TIPO_SERVIDOR]")]
+        [DataMember(Name = "LxTipoServidorRepositorio", EmitDefaultValue = true, IsRequired = false)]
         [XmlAttribute]
         [RoundtripOriginal]
-        public byte LxTipoServidorRepositorio
+        public Nullable<byte> LxTipoServidorRepositorio
         {
             get { return this._LxTipoServidorRepositorio; }
             set

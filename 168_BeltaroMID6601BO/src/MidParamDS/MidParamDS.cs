@@ -311,7 +311,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
 				_domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 		
 		/// <summary>
@@ -343,7 +343,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
 				_domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 		
 		/// <summary>
@@ -375,7 +375,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
 				_domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 		
 		/// <summary>
@@ -407,7 +407,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
 				_domainService = authorizationContext is null ? null : authorizationContext.GetService(typeof(MidParamDSDomainService)) as MidParamDSDomainService;
 			}
 
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidParamDS.MidParam", _domainService is null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 		
 		/// <summary>

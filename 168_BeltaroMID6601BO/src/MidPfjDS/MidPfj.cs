@@ -439,7 +439,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                 // exists. The rules object is disposed right after this single call.
                 bool bExiste_Solucao = MidSoluRules.Verifica_Existencia_Solucao();
                 MidSoluRules.Dispose();
-                using (Beltaro.MID6601.BO.Classes.Validation vValid = new Beltaro.MID6601.BO.Classes.Validation())
+                using (Beltaro.Business.Tools.Validation vValid = new Beltaro.Business.Tools.Validation())
                 {
 
                     if (bExiste_Solucao)

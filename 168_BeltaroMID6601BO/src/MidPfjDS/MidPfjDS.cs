@@ -106,7 +106,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
 				this.DataAlteracao = DateTime.Now;
                 // Expects at least one MidCadastro loaded with this PFJ. ElementAt(0) throws on an
                 // empty list, here and in OnSavedChanges, which rely on the same first element.
-                this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).DataGetemissores = DateTime.Now;
+                this.MidCadastroList.ElementAt(0).DataGetemissores = DateTime.Now;
             }            
         }
         /// <summary>
@@ -133,11 +133,11 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                         {
                             try
                             {
-                                if (this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).IndicaPrincipal)
+                                if (this.MidCadastroList.ElementAt(0).IndicaPrincipal)
                                 {
-                                    this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).IdCadastroMatriz = this.IdMidPfj;
-                                    this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).CodigoPfjMatriz = this.CodigoPfj;
-                                    this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).NomeFantasiaApelidoMatriz = this.NomeFantasiaApelido;
+                                    this.MidCadastroList.ElementAt(0).IdCadastroMatriz = this.IdMidPfj;
+                                    this.MidCadastroList.ElementAt(0).CodigoPfjMatriz = this.CodigoPfj;
+                                    this.MidCadastroList.ElementAt(0).NomeFantasiaApelidoMatriz = this.NomeFantasiaApelido;
                                     // The head office record points to itself: both its
                                     // ID_CADASTRO_MATRIZ_FK and the in-memory IdCadastroMatriz
                                     // become its own IdMidPfj. The lookup matches ID_CADASTRO to
@@ -168,7 +168,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                     }
 
                     //Aproveita o fato de ter a matriz e já salva no contexto pra também pega o CSC
-                    int? idCadastroMatriz = this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).IndicaPrincipal ? this.IdMidPfj : this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).IdCadastroMatriz;
+                    int? idCadastroMatriz = this.MidCadastroList.ElementAt(0).IndicaPrincipal ? this.IdMidPfj : this.MidCadastroList.ElementAt(0).IdCadastroMatriz;
 
                     #region Vincula o token ao Emissor
                     //Adiciona o CSC ao Emissor
@@ -187,11 +187,11 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                         if (tokenCSC != null)
                         {
                             //Não cria vinculo caso já exista.
-                            if (!this.MidTokenCadastroList.Any(t => t.MidToken.IdToken == tokenCSC.ID_TOKEN))
+                            if (!this.MidTokenCadastroList.Any(t => t.IdToken == tokenCSC.ID_TOKEN))
                             {
                                 EDM.AddToMID_TOKEN_CADASTRO(new MID_TOKEN_CADASTRO()
                                 {
-                                    ID_CADASTRO_EMISSOR = this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).IdCadastro,
+                                    ID_CADASTRO_EMISSOR = this.MidCadastroList.ElementAt(0).IdCadastro,
                                     INATIVO = false,
                                     ID_TOKEN = tokenCSC.ID_TOKEN
                                 });
@@ -229,12 +229,12 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                             {
                                 // Each certificate is linked at most once per issuer and gets a
                                 // new Guid as its key.
-                                if (!this.MidCadastroCertificadoList.Any(c => c.MidCertificado.Id == certificado.ID_CERTIFICADO))
+                                if (!this.MidCadastroCertificadoList.Any(c => c.IdCertificado == certificado.ID_CERTIFICADO))
                                 {
                                     EDM.AddToMID_CADASTRO_CERTIFICADO(new MID_CADASTRO_CERTIFICADO()
                                     {
                                         ID_CADASTRO_CERTIFICADO = Guid.NewGuid(),
-                                        ID_CADASTRO_FK = this.MidCadastroList.ElementAt<Beltaro.MID6601.BO.MidCadastroDS.MidCadastro>(0).IdCadastro,
+                                        ID_CADASTRO_FK = this.MidCadastroList.ElementAt(0).IdCadastro,
                                         ID_CERTIFICADO_FK = certificado.ID_CERTIFICADO,
                                         INATIVO = false
                                     });

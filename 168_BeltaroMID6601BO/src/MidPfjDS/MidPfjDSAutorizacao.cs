@@ -48,7 +48,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                 _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.OnUpdate, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -67,7 +67,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                 _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.OnSubmit, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -87,7 +87,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                 _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.OnDelete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)
@@ -106,7 +106,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
                 _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService)) as Beltaro.MID6601.BO.MidPfjDS.MidPfjDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.OnLoad, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidPfjDS.MidPfj", (_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidPfjDSDomainService domainService = null)

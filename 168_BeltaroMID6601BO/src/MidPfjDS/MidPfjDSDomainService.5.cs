@@ -63,7 +63,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
             newSerializedEntitySearch = EntitySearch.FilterExpressionFields(newSerializedEntitySearch,
                                                                             "MidCadastroCertificado",
                                                                             "MidCadastroCertificado",
-                                                                            isCount,
+                                                                            Convert.ToInt32(isCount),
                                                                             new string[]
                                                                             {
                                                                                 "Conteudo#Conteudo",
@@ -163,7 +163,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
             newSerializedEntitySearch = EntitySearch.FilterExpressionFields(newSerializedEntitySearch,
                                                                             "MidTokenCadastro",
                                                                             "MidTokenCadastro",
-                                                                            isCount,
+                                                                            Convert.ToInt32(isCount),
                                                                             new string[]
                                                                             {
                                                                                 "DataValidade#DataValidade",
@@ -259,7 +259,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
             newSerializedEntitySearch = EntitySearch.FilterExpressionFields(newSerializedEntitySearch,
                                                                             "MidCadastro",
                                                                             "MidCadastro",
-                                                                            isCount,
+                                                                            Convert.ToInt32(isCount),
                                                                             new string[]
                                                                             {
                                                                                 "BuscouDfe#BuscouDfe",
