@@ -536,6 +536,30 @@ namespace Beltaro.MID6601.EDM
         partial void OnSIMULACAOChanging(global::System.Boolean value);
         partial void OnSIMULACAOChanged();
 
+        /// <summary>
+        /// The service's QR-code URL (MID_URL_QRCODE), read and set by MidServicoRules and MidServicoDS.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> ID_URL_QRCODE
+        {
+            get
+            {
+                return _ID_URL_QRCODE;
+            }
+            set
+            {
+                OnID_URL_QRCODEChanging(value);
+                ReportPropertyChanging("ID_URL_QRCODE");
+                _ID_URL_QRCODE = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ID_URL_QRCODE");
+                ReportPropertyChanged("ID_URL_QRCODE");
+                OnID_URL_QRCODEChanged();
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _ID_URL_QRCODE;
+        partial void OnID_URL_QRCODEChanging(global::System.Nullable<global::System.Int32> value);
+        partial void OnID_URL_QRCODEChanged();
+
         #endregion
 
         #region Propriedades de Navegação
@@ -694,6 +718,44 @@ namespace Beltaro.MID6601.EDM
                 if ((value != null))
                 {
                     ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MID_INTEGRACAO_SERVICO>("BeltaroMID6601EDM.XFK_INTEGRACAO_SERVICO", "MID_INTEGRACAO_SERVICO", value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The service's QR-code URL, through ID_URL_QRCODE.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BeltaroMID6601EDM", "XFK_MID_SERV_URL_QRCODE_1", "MID_URL_QRCODE")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        public MID_URL_QRCODE MID_URL_QRCODE
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_URL_QRCODE>("BeltaroMID6601EDM.XFK_MID_SERV_URL_QRCODE_1", "MID_URL_QRCODE").Value;
+            }
+            set
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_URL_QRCODE>("BeltaroMID6601EDM.XFK_MID_SERV_URL_QRCODE_1", "MID_URL_QRCODE").Value = value;
+            }
+        }
+        /// <summary>
+        /// Nenhuma documentação de metadados disponível.
+        /// </summary>
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Objects.DataClasses.EntityReference<MID_URL_QRCODE> MID_URL_QRCODEReference
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_URL_QRCODE>("BeltaroMID6601EDM.XFK_MID_SERV_URL_QRCODE_1", "MID_URL_QRCODE");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MID_URL_QRCODE>("BeltaroMID6601EDM.XFK_MID_SERV_URL_QRCODE_1", "MID_URL_QRCODE", value);
                 }
             }
         }

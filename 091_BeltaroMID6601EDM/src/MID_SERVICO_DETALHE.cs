@@ -163,6 +163,46 @@ namespace Beltaro.MID6601.EDM
         }
         private global::System.Boolean _INATIVO;
 
+        /// <summary>
+        /// The detail's layout version, by which MidServicoRules looks up its consultation URL.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String VERSAO
+        {
+            get
+            {
+                return _VERSAO;
+            }
+            set
+            {
+                ReportPropertyChanging("VERSAO");
+                _VERSAO = StructuralObject.SetValidValue(value, true, "VERSAO");
+                ReportPropertyChanged("VERSAO");
+            }
+        }
+        private global::System.String _VERSAO;
+
+        /// <summary>
+        /// The detail's consultation URL (MID_URL_CONSULTA).
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> ID_URL_CONSULTA
+        {
+            get
+            {
+                return _ID_URL_CONSULTA;
+            }
+            set
+            {
+                ReportPropertyChanging("ID_URL_CONSULTA");
+                _ID_URL_CONSULTA = StructuralObject.SetValidValue(value, "ID_URL_CONSULTA");
+                ReportPropertyChanged("ID_URL_CONSULTA");
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _ID_URL_CONSULTA;
+
         #endregion
 
         #region Navigation Properties
@@ -517,6 +557,44 @@ namespace Beltaro.MID6601.EDM
                 if ((value != null))
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MID_CONSULTA_SEFAZ_LOG>("BeltaroMID6601EDM.XFK_MID_SERVICO_DETALHE", "MID_CONSULTA_SEFAZ_LOG", value);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The detail's consultation URL, through ID_URL_CONSULTA.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("BeltaroMID6601EDM", "XFK_MID_SERV_URL_CONSULTA_1", "MID_URL_CONSULTA")]
+        public MID_URL_CONSULTA MID_URL_CONSULTA
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_URL_CONSULTA>("BeltaroMID6601EDM.XFK_MID_SERV_URL_CONSULTA_1", "MID_URL_CONSULTA").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_URL_CONSULTA>("BeltaroMID6601EDM.XFK_MID_SERV_URL_CONSULTA_1", "MID_URL_CONSULTA").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<MID_URL_CONSULTA> MID_URL_CONSULTAReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_URL_CONSULTA>("BeltaroMID6601EDM.XFK_MID_SERV_URL_CONSULTA_1", "MID_URL_CONSULTA");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MID_URL_CONSULTA>("BeltaroMID6601EDM.XFK_MID_SERV_URL_CONSULTA_1", "MID_URL_CONSULTA", value);
                 }
             }
         }

@@ -52,7 +52,7 @@ namespace Beltaro.MID6601.BO.MidServicoDS
             return this.ObjectContext.MID_SERVICO.Select(entity0 => new
             {
                 entity0,
-                entity0Al1 = entity0.MID_URL_QRCODE.FirstOrDefault()
+                entity0Al1 = entity0.MID_URL_QRCODE
             }).Select(item => new MidServicoAux
             {
                 DescrServico = item.entity0.DESCR_SERVICO,

@@ -62,7 +62,7 @@ namespace Beltaro.MID6601.BO.MidServicoDS
             if (where.IsNullOrEmpty())
                 where = "true";
 
-            var query = ObjectContext.MID_SERVICO.Where(where, aObjectParameter.ToArray()).Select(entity0 => new aam<MID_SERVICO, MID_URL_QRCODE>(entity0, entity0.MID_URL_QRCODE)).OrderBy(it => it.entity0.ID_SERVICO).Select(entity => new MidServicoAux()
+            var query = ObjectContext.MID_SERVICO.Where(where, aObjectParameter.ToArray()).Select(entity0 => new { entity0, entity0Al1 = entity0.MID_URL_QRCODE }).OrderBy(it => it.entity0.ID_SERVICO).Select(entity => new MidServicoAux()
             {
                 DescrServico = entity.entity0.DESCR_SERVICO,
                 EnvioIntervalo = entity.entity0.ENVIO_INTERVALO,
@@ -110,7 +110,7 @@ namespace Beltaro.MID6601.BO.MidServicoDS
             if (where.IsNullOrEmpty())
                 where = "true";
 
-            var query = ObjectContext.MID_SERVICO.Where(where, aObjectParameter.ToArray()).Select(entity => new aan<MID_SERVICO, MID_URL_QRCODE>(entity, entity.MID_URL_QRCODE)).Select(it => 1).Count();
+            var query = ObjectContext.MID_SERVICO.Where(where, aObjectParameter.ToArray()).Select(entity => new { entity, entity.MID_URL_QRCODE }).Select(it => 1).Count();
 
 
             #endregion Criando o filtro.
