@@ -244,7 +244,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
             string whereExpression = string.Empty;
             List<ObjectParameter> expressionParameters = new List<ObjectParameter>();
             if (entitySearch.Expressions.Count > 0) {
-                var filteredSearches = EntitySearch.ReplaceFieldToFilterDataKey(new List<EntitySearch>() { entitySearch }, typeof(LookUpCadastroEmissor), replaceForFilterDataKey: true);
+                var filteredSearches = EntitySearch.ReplaceFieldToFilterDataKey(new List<EntitySearch>() { entitySearch }, typeof(LookUpCadastroEmissor), true);
                 filteredSearches.GetEntityQueryExpression(ref whereExpression, expressionParameters, "", "it", 0);
             }
             var economicGroupFilter = BeltaroAuthorizationSearch.GetEconomicGroupFilter(base.ObjectContext, "MID_CADASTRO", "it.TBC_GRUPO_ECONOMICO", entitySearch != null ? entitySearch.EconomicGroups : "");
@@ -312,7 +312,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
             string whereExpression = string.Empty;
             List<ObjectParameter> expressionParameters = new List<ObjectParameter>();
             if (entitySearch.Expressions.Count > 0) {
-                var filteredSearches = EntitySearch.ReplaceFieldToFilterDataKey(new List<EntitySearch>() { entitySearch }, typeof(LookUpTbcGrupoEconomico), replaceForFilterDataKey: true);
+                var filteredSearches = EntitySearch.ReplaceFieldToFilterDataKey(new List<EntitySearch>() { entitySearch }, typeof(LookUpTbcGrupoEconomico), true);
                 filteredSearches.GetEntityQueryExpression(ref whereExpression, expressionParameters, "", "it", 0);
             }
             var economicGroupFilter = BeltaroAuthorizationSearch.GetEconomicGroupFilter(base.ObjectContext, "TBC_GRUPO_ECONOMICO", "it", entitySearch != null ? entitySearch.EconomicGroups : "");

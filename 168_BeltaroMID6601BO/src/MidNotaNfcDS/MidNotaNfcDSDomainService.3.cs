@@ -83,11 +83,11 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
             // Each child list is created here and holds one blank entry, so the client sees the
             // full parent and child shape from a single template.
             retorno[0].MidNotaNfcLogList = new List<MidNotaNfcLog>();
-            retorno[0].MidNotaNfcLogList.Add(new MidNotaNfcLog());
+            ((List<MidNotaNfcLog>)retorno[0].MidNotaNfcLogList).Add(new MidNotaNfcLog());
             retorno[0].MidNotaNfcEventoList = new List<MidNotaNfcEvento>();
-            retorno[0].MidNotaNfcEventoList.Add(new MidNotaNfcEvento());
+            ((List<MidNotaNfcEvento>)retorno[0].MidNotaNfcEventoList).Add(new MidNotaNfcEvento());
             retorno[0].MidNotaLoteList = new List<MidNotaLote>();
-            retorno[0].MidNotaLoteList.Add(new MidNotaLote());
+            ((List<MidNotaLote>)retorno[0].MidNotaLoteList).Add(new MidNotaLote());
     
             return retorno;
         } 

@@ -48,7 +48,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
                         // This branch runs when the method is called directly from another
                         // operation or from code, where the attributes were not applied. In that
                         // case the same authorization is run here by hand.
-                        var autorizationResult = new MidNotaNfcDSDomainService.MidNotaNfcLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                        var autorizationResult = new MidNotaNfcLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
                         if (autorizationResult != AuthorizationResult.Allowed)
                         {
                             throw new DomainException(autorizationResult.ErrorMessage);
@@ -194,7 +194,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
                         // This handles a direct call that did not pass through the attributed
                         // operation. A result other than Allowed is thrown back as a
                         // DomainException that carries the message.
-                        var autorizationResult = new MidNotaNfcDSDomainService.MidNotaNfcEventoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                        var autorizationResult = new MidNotaNfcEventoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                         if (autorizationResult != AuthorizationResult.Allowed)
                         {
                             throw new DomainException(autorizationResult.ErrorMessage);
@@ -299,7 +299,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
                     {
                         // This is the manual check for a call that did not come in through one of
                         // those operations. On success the instance is marked secure.
-                        var autorizationResult = new MidNotaNfcDSDomainService.MidNotaLoteQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                        var autorizationResult = new MidNotaLoteQueryCustomAuthorizationAutoAttribute().Authorize(this);
                         if (autorizationResult != AuthorizationResult.Allowed)
                         {
                             throw new DomainException(autorizationResult.ErrorMessage);

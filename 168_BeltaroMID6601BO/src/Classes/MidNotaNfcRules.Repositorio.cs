@@ -1,0 +1,47 @@
+using System.Linq;
+using System.ServiceModel.DomainServices.Server;
+using Beltaro.MID6601.BO.MidNotaNfcDS;
+
+namespace Beltaro.MID6601.BO.Classes
+{
+    /// <summary>
+    /// The NFC-e rules' service field, constructor, note query and update, which MidNotaNfcRules' other parts
+    /// (GetNotasNFC, GetNotasNfcEvento, Dispose), MidNotaRules and MidNotaNfcDS's operations name and no file held,
+    /// written in the shape of MidNotaNfeRules' (the same members over MidNotaNfeDS).
+    /// </summary>
+    public partial class MidNotaNfcRules
+    {
+        private MidNotaNfcDSDomainService serviceNota;
+
+        public MidNotaNfcRules(bool secure = true)
+        {
+        }
+
+        public IQueryable<MidNotaNfc> GetNotas()
+        {
+            // The service is kept in the field, not disposed, because the returned IQueryable runs only when
+            // enumerated; Dispose releases the last one.
+            serviceNota = new MidNotaNfcDSDomainService();
+            serviceNota.IsSecure = true;
+            return serviceNota.GetMidNotaNfc();
+        }
+
+        public void Update(MidNotaNfc midNotaNFC)
+        {
+            // The original stands in with the key only, LxStatusHubfiscal 0 and an empty series, as MidNotaNfeRules
+            // updates its notes.
+            MidNotaNfc midNotaNfcOld = new MidNotaNfc
+            {
+                IdNota = midNotaNFC.IdNota,
+                LxStatusHubfiscal = 0,
+                NfSerie = ""
+            };
+            if (midNotaNFC.NfSerie == null)
+                midNotaNFC.NfSerie = midNotaNfcOld.NfSerie;
+            serviceNota = new MidNotaNfcDSDomainService();
+            serviceNota.IsSecure = true;
+            serviceNota.AddCustomChanges(midNotaNFC, midNotaNfcOld, ChangeOperation.Update);
+            serviceNota.SaveCustomChanges();
+        }
+    }
+}
