@@ -14,7 +14,7 @@ using System.Transactions;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public partial class MidNotaNfcRules : Beltaro.MID6601.BO.Classes.Contracts.IMidNotaNfcRules, IDisposable
+    public partial class MidNotaNfcRules : IDisposable
     {
         public List<Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas> GetNotasNFC_DownloadXML(int idNota, int? idCadastro, long? nfNumeroInicial, long? nfNumeroFinal, DateTime? nfEmissaoInicial,
                                                                                             DateTime? nfEmissaoFinal, int idGpecon, byte? lxStatusNota, int take)
@@ -121,7 +121,7 @@ namespace Beltaro.MID6601.BO.Classes
 
             // Assigning to the parameter only rebinds the local copy, so the caller's nota
             // reference is left unchanged by this line.
-            nota = Beltaro.MID6601.BO.ConversorReflection<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc>.getEntidade(resultado);            
+            nota = Beltaro.MID6601.BO.Classes.ConversorReflection<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc>.getEntidade(resultado);            
         }
 
         public bool AtualizaStatus(int idNota, string lxStatusNota, ref string sMensagem)
@@ -231,7 +231,7 @@ namespace Beltaro.MID6601.BO.Classes
 
             int nQtd = 100;
 
-            using (Beltaro.MID6601.BO.TcsParametrosRules parametroRules = new Beltaro.MID6601.BO.TcsParametrosRules())
+            using (Beltaro.MID6601.BO.Classes.TcsParametrosRules parametroRules = new Beltaro.MID6601.BO.Classes.TcsParametrosRules())
             {
                 var parametro = parametroRules.Parametro("NOTA_STATUS_ALTERADO_QTD", true);
 
@@ -287,7 +287,7 @@ namespace Beltaro.MID6601.BO.Classes
                 {
                     nota.INDICA_ALTERACAO = false;
 
-                    using (Beltaro.MID6601.BO.TcsParametrosRules parametroRules = new Beltaro.MID6601.BO.TcsParametrosRules())
+                    using (Beltaro.MID6601.BO.Classes.TcsParametrosRules parametroRules = new Beltaro.MID6601.BO.Classes.TcsParametrosRules())
                     {
                         var parametro = parametroRules.Parametro("GRAVA_HISTORICO_CONSULTA_NOTA", true);
 
@@ -300,7 +300,7 @@ namespace Beltaro.MID6601.BO.Classes
 
                             if (bGrava)
                             {
-                                Beltaro.MID6601.BO.MidHistoricoConsultaRules historicoRules = new MidHistoricoConsultaRules();
+                                Beltaro.MID6601.BO.Classes.MidHistoricoConsultaRules historicoRules = new MidHistoricoConsultaRules();
                                 // History is written by a separate rules object before
                                 // SaveChanges. If saving the flag fails afterwards, the history
                                 // record may exist while the invoice is still flagged.

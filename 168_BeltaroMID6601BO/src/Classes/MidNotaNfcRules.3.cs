@@ -14,7 +14,7 @@ using System.Data.Objects.DataClasses;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public partial class MidNotaNfcRules : IMidNotaNfcRules, IDisposable
+    public partial class MidNotaNfcRules : IDisposable
     {
         #region Band
         public void Atualiza_Status_CFe(Int32 iIdCadastro, Int64 Ultimo_CFe, String Serie_SAT)

@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public partial class MidNotaNfcRules : Beltaro.MID6601.BO.Classes.Contracts.IMidNotaNfcRules
+    public partial class MidNotaNfcRules
     {
         ///<summary>
         ///   Buscar notas aguardando autorização ou rejeitadas

@@ -25,7 +25,7 @@ namespace Beltaro.MID6601.BO.Classes
     /// <summary>
     ///     Classe responsável por conter todas as consultas, inserts, updates e deletes na tabela MID_NOTA_NFC
     /// </summary>
-    public partial class MidNotaNfcRules : IMidNotaNfcRules, IDisposable
+    public partial class MidNotaNfcRules : IDisposable
     {
         #region Selects
 

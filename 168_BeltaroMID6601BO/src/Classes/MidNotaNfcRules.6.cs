@@ -13,7 +13,6 @@ namespace Beltaro.MID6601.BO.Classes
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
-    using Globalization.Validator;
     using Beltaro.Tools;
     using Beltaro.MID6601.BO.Domains;
     using Beltaro.MID6601.BO.MidNotaNfcDS;
@@ -24,7 +23,7 @@ namespace Beltaro.MID6601.BO.Classes
     /// Criação: 22/12/2015
     /// Class "MidNotaNfcRules"
     /// </summary>
-    public partial class MidNotaNfcRules : Beltaro.MID6601.BO.Classes.Contracts.IMidNotaNfcRules, IDisposable
+    public partial class MidNotaNfcRules : IDisposable
     {
         #region Metodos Customizados
 
@@ -243,7 +242,7 @@ namespace Beltaro.MID6601.BO.Classes
             System.Collections.Generic.List<Dados_Nota> lstRetorno = null;
             string sSQL = "";
 
-            Beltaro.MID6601.BO.Domains.DomainKeyPair keyPair;
+            Beltaro.Tools.DomainKeyPair keyPair;
             byte lxStatusNota_Processo_Incompleto;
             byte lxStatusNota_Recebida;
             keyPair = Beltaro.MID6601.BO.Domains.dmvLxStatusNota.PROCESSO_INCOMPLETO;

@@ -5,9 +5,9 @@ using Beltaro.MID6601.BO.MidNotaNfcDS;
 namespace Beltaro.MID6601.BO.Classes
 {
     /// <summary>
-    /// The NFC-e rules' service field, constructor, note query and update, which MidNotaNfcRules' other parts
-    /// (GetNotasNFC, GetNotasNfcEvento, Dispose), MidNotaRules and MidNotaNfcDS's operations name and no file held,
-    /// written in the shape of MidNotaNfeRules' (the same members over MidNotaNfeDS).
+    /// The NFC-e rules' service field, constructor, note query and updates, which MidNotaNfcRules' other parts
+    /// (GetNotasNFC, GetNotasNfcEvento, AtualizaStatus, Dispose), MidNotaRules and MidNotaNfcDS's operations name and no
+    /// file held, written in the shape of MidNotaNfeRules' (the same members over MidNotaNfeDS).
     /// </summary>
     public partial class MidNotaNfcRules
     {
@@ -42,6 +42,27 @@ namespace Beltaro.MID6601.BO.Classes
             serviceNota.IsSecure = true;
             serviceNota.AddCustomChanges(midNotaNFC, midNotaNfcOld, ChangeOperation.Update);
             serviceNota.SaveCustomChanges();
+        }
+
+        public void UpdateNotaNFC(MidNotaNfc midNotaNFC, bool secure = true)
+        {
+            MidNotaNfc midNotaNfcOld = new MidNotaNfc
+            {
+                IdNota = midNotaNFC.IdNota,
+                LxStatusHubfiscal = 0,
+                NfSerie = ""
+            };
+            if (midNotaNFC.NfSerie == null)
+                midNotaNFC.NfSerie = midNotaNfcOld.NfSerie;
+            using (MidNotaNfcDSDomainService service = new MidNotaNfcDSDomainService())
+            {
+                service.IsSecure = secure;
+                // DescrStatus is cut to its first 250 characters before saving, as MidNotaNfeRules does.
+                if (!string.IsNullOrEmpty(midNotaNFC.DescrStatus) && midNotaNFC.DescrStatus.Length > 250)
+                    midNotaNFC.DescrStatus = midNotaNFC.DescrStatus.Substring(0, 250);
+                service.AddCustomChanges(midNotaNFC, midNotaNfcOld, ChangeOperation.Update);
+                service.SaveCustomChanges();
+            }
         }
     }
 }

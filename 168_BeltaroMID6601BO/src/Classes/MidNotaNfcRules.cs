@@ -17,7 +17,7 @@ using System.Security.Cryptography;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public partial class MidNotaNfcRules : IMidNotaNfcRules, IDisposable
+    public partial class MidNotaNfcRules : IDisposable
     {
         #region Métodos
 
