@@ -38,7 +38,7 @@ namespace Backend.Tests.BackOffice
             "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
 
         /// <summary>Inserts a row; the table's other NOT NULL columns get 0, '' or a date.</summary>
-        static void Row(SQLiteConnection connection, string table, params (string Column, object Value)[] values)
+        internal static void Row(SQLiteConnection connection, string table, params (string Column, object Value)[] values)
         {
             var row = values.ToDictionary(v => v.Column, v => v.Value);
             using (var info = new SQLiteCommand("PRAGMA table_info(\"" + table + "\")", connection))
