@@ -998,7 +998,7 @@ public override void Initialize(DomainServiceContext context)
                         headers.Add(header.Key, header.Value);
                 }
 
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.BeltaroUsuarioReference, webApi, headers, false);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, webApi, headers, false);
 
                 return true;
             }
@@ -1049,7 +1049,7 @@ public override void Initialize(DomainServiceContext context)
                 using (var NotaMidBL = new Beltaro.MID6601.BO.Classes.MidNotaNfcRules(true))
                 {
                     bool retorno = NotaMidBL.AtualizaStatus(
-                        idNota, Beltaro.MID6601.BO.Domains.dmvLxStatusNota.PROCESSO_INCOMPLETO.Value, out erroReturn);
+                        idNota, Beltaro.MID6601.BO.Domains.dmvLxStatusNota.PROCESSO_INCOMPLETO.Value, ref erroReturn);
                     return retorno;
                 }
             }
