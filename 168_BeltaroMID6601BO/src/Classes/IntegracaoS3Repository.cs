@@ -65,7 +65,7 @@ namespace Beltaro.MID6601.BO.Classes
             {
                 TcsParametrosRules.Parametro_Valor parametro;
 
-                parametro = TcsParametrosRules.Parametro("NroRetryService", exceptionOnNull: true);
+                parametro = TcsParametrosRules.Parametro("NroRetryService");
                 if (parametro != null)
                 {
                     // If the value is missing or not a number, TryParse leaves the count at 0, so
@@ -75,7 +75,7 @@ namespace Beltaro.MID6601.BO.Classes
 
                 #region Integracao S3 e Beltaro.MID.Repository
 
-                parametro = TcsParametrosRules.Parametro("BucketName", exceptionOnNull: true);
+                parametro = TcsParametrosRules.Parametro("BucketName");
                 if (parametro != null)
                 {
                     _repositoryConfig.BucketName = parametro.ValorParametro;
@@ -85,7 +85,7 @@ namespace Beltaro.MID6601.BO.Classes
                     throw new ArgumentException("BucketName não informado!");
                 }
 
-                parametro = TcsParametrosRules.Parametro("SecretKey", exceptionOnNull: true);
+                parametro = TcsParametrosRules.Parametro("SecretKey");
                 if (parametro != null)
                 {
                     _repositoryConfig.SecretKey = parametro.ValorParametro;
@@ -95,7 +95,7 @@ namespace Beltaro.MID6601.BO.Classes
                     throw new ArgumentException("SecretKey não informado!");
                 }
 
-                parametro = TcsParametrosRules.Parametro("AccessKey", exceptionOnNull: true);
+                parametro = TcsParametrosRules.Parametro("AccessKey");
                 if (parametro != null)
                 {
                     _repositoryConfig.AccessKey = parametro.ValorParametro;
@@ -105,7 +105,7 @@ namespace Beltaro.MID6601.BO.Classes
                     throw new ArgumentException("AccessKey não informado!");
                 }
 
-                parametro = TcsParametrosRules.Parametro("NrDaysBeforeUpload", exceptionOnNull: true);
+                parametro = TcsParametrosRules.Parametro("NrDaysBeforeUpload");
                 if (parametro != null)
                 {
                     _repositoryConfig.NrDaysBeforeUpload = parametro.ValorParametro;
@@ -115,7 +115,7 @@ namespace Beltaro.MID6601.BO.Classes
                     throw new ArgumentException("NrDaysBeforeUpload não informado!");
                 }
 
-                parametro = TcsParametrosRules.Parametro("BucketEnviroment", exceptionOnNull: true);
+                parametro = TcsParametrosRules.Parametro("BucketEnviroment");
                 if (parametro != null)
                 {
                     _repositoryConfig.BucketEnviroment = parametro.ValorParametro;
@@ -125,7 +125,7 @@ namespace Beltaro.MID6601.BO.Classes
                     throw new ArgumentException("BucketEnviroment não informado!");
                 }
 
-                parametro = TcsParametrosRules.Parametro("DeleteXMLDistribOnDB", exceptionOnNull: true);
+                parametro = TcsParametrosRules.Parametro("DeleteXMLDistribOnDB");
                 if (parametro != null)
                 {
                     bool tempShouldDelete = false;
@@ -138,7 +138,7 @@ namespace Beltaro.MID6601.BO.Classes
                     throw new ArgumentException("DeleteXMLDistribOnDB não informado!");
                 }
 
-                parametro = TcsParametrosRules.Parametro("CompactXMLinS3", exceptionOnNull: true);
+                parametro = TcsParametrosRules.Parametro("CompactXMLinS3");
                 if (parametro != null)
                 {
                     bool tempShouldCompact = false;
