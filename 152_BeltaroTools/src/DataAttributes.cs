@@ -38,8 +38,8 @@ namespace Beltaro.Tools
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Parameter, AllowMultiple = false)]
     public class BeltaroStringLengthAttribute : StringLengthAttribute
     {
-        public BeltaroStringLengthAttribute(int maximumLength)
-            : base(maximumLength)
+        public BeltaroStringLengthAttribute(int max)
+            : base(max)
         {
         }
     }

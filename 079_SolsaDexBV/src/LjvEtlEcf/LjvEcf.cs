@@ -106,9 +106,9 @@ namespace SolsaDex.BV.LjvEtlEcf {
                 List<EntitySearch> _EntitySearchCriteria = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 
                 EntitySearch _LjvEcfConfigSearch = new EntitySearch("LjvEcfConfig");
-                _LjvEcfConfigSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdEcf"));
-                _LjvEcfConfigSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Function, "=="));
-                _LjvEcfConfigSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, IdEcf));
+                _LjvEcfConfigSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcf"));
+                _LjvEcfConfigSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                _LjvEcfConfigSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdEcf));
                 _EntitySearchCriteria.Add(_LjvEcfConfigSearch);
 
                 string _NewSerializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(_EntitySearchCriteria);

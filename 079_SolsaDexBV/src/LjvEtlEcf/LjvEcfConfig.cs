@@ -49,9 +49,9 @@ using Beltaro.Tools;
             var LjvEcfSearch = new EntitySearch("LjvEcf");
             // The search is three ordered expressions: field name, operator, then value. They are
             // read together as one condition, IdEcf == value, so keep them in this order.
-            LjvEcfSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "IdEcf"));
+            LjvEcfSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcf"));
             LjvEcfSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            LjvEcfSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.StringValue, IdEcf));
+            LjvEcfSearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdEcf));
             _batchSearch.Add(LjvEcfSearch);
 
             

@@ -16,6 +16,7 @@ namespace SolsaDex.BV.LjvEtlEcf
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using SolsaDex.BM;
+    using Beltaro.LinqExtensions.Dynamic;
     
     
     // Implements application logic using the SolsaDex context.

@@ -12,6 +12,8 @@ namespace SolsaDex.BV.LjvEtlEcf
     using System.Data.Entity;
     using Beltaro.Tools;
     using System.Data.Entity.Core.Objects;
+    using Beltaro.LinqExtensions.Dynamic;
+    using System.ComponentModel.DataAnnotations;
     
     
     public partial class LjvEtlEcfDomainService : DomainService, IDataServiceContext

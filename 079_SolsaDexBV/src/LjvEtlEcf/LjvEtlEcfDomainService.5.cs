@@ -12,6 +12,7 @@ namespace SolsaDex.BV.LjvEtlEcf
     using Beltaro.Tools;
     using Beltaro.Data;
     using System.ComponentModel.DataAnnotations;
+    using Beltaro.LinqExtensions.Dynamic;
 
 	public partial class LjvEtlEcfDomainService : DomainService, IDataServiceContext
     {

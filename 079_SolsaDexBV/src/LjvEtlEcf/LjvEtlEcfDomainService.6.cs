@@ -9,6 +9,7 @@ namespace SolsaDex.BV.LjvEtlEcf {
     using System.Data.Entity.ModelConfiguration.Configuration;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
+    using Beltaro.LinqExtensions.Dynamic;
     #endregion Usings
 
     public partial class LjvEtlEcfDomainService : DomainService, IDataServiceContext {

@@ -248,8 +248,8 @@ namespace SolsaDex.BV.LjvEtlEcf
 			EntitySearch entityResearch = new EntitySearch("LjvEcf");
 			// The expressions are added in the order property name, comparison operator, value, so
 			// the search reads as IdEcf == idEcf.
-			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdEcf"));
-			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ComparisonOperator, "=="));
+			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcf"));
+			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idEcf));
 			entitySearchFromExample.Add(entityResearch);
 			string searchDefinition = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchFromExample);
@@ -268,8 +268,8 @@ namespace SolsaDex.BV.LjvEtlEcf
 		{
 			List<EntitySearch> entitySearchFromExample = new List<EntitySearch>();
 			EntitySearch entityResearch = new EntitySearch("LjvEcfConfig");
-			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdEcfConfig"));
-			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ComparisonOperator, "=="));
+			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfConfig"));
+			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			// The key is passed as an Int16, the type of this method's parameter.
 			entityResearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idEcfConfig));
 			entitySearchFromExample.Add(entityResearch);
