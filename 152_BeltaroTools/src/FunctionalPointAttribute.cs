@@ -30,7 +30,7 @@ namespace Beltaro.Tools
         /// <summary>
         /// The same settings given one "Name[value]" pair an argument.
         /// </summary>
-        public FunctionalPointAttribute(params string[] attributes)
+        public FunctionalPointAttribute(params object[] attributes)
         {
             this.Attributes = attributes == null ? null : string.Join(";", attributes);
         }

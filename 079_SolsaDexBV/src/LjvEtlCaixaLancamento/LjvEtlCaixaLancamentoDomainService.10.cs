@@ -20,9 +20,6 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	[System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjvEtlCaixaLancamentoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
 	public partial class LjvEtlCaixaLancamentoDomainService : DomainService, Beltaro.Data.IDataServiceContext
 	{
-		public Boolean IsSecure { get; set; }
-
-		protected SolsaDex.BM.SolsaDex DbContext { get { return GetEDM<SolsaDex.BM.SolsaDex>(); } }
 
 
         [LjvCaixaRecebimentoDocQueryCustomAuthorizationAuto]

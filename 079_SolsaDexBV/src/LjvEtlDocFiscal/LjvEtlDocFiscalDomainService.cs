@@ -16,9 +16,11 @@ using System.Transactions;
 using Beltaro.Data;
 using Beltaro.Tools;
 using SolsaDex.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlDocFiscal
 {
+    using SolsaDex = SolsaDex.BM.SolsaDex;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjvEtlDocFiscalDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public class LjvEtlDocFiscalDomainService : DomainService, IDataServiceContext

@@ -4,6 +4,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using SolsaDex.BM;
     using Beltaro.Tools;

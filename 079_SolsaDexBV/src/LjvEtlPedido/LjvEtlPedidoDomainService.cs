@@ -19,6 +19,7 @@ using Beltaro.Tools;
 
 namespace SolsaDex.BV.LjvEtlPedido
 {
+    using SolsaDex = SolsaDex.BM.SolsaDex;
     // Implements application logic using the SolsaDex context.
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjvEtlPedidoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
