@@ -7,8 +7,8 @@ using Xunit;
 namespace Backend.Tests.BackOffice
 {
     /// <summary>
-    /// A SolsaDex BV store-data service (079's certified fiscal software service) on 081's EF6 SolsaDex model, run by the
-    /// RIA host stand-in against a SQLite database made from the model's SQL.
+    /// SolsaDex BV store-data services (079's certified fiscal software and fiscal document services) on 081's EF6
+    /// SolsaDex model, run by the RIA host stand-in against a SQLite database made from the model's SQL.
     /// </summary>
     public class StoreFiscalSoftwareTests
     {
@@ -55,10 +55,61 @@ namespace Backend.Tests.BackOffice
             }
         }
 
-        static void Execute(SQLiteConnection connection, string sql)
+        [Fact]
+        public void FindsADocumentBySearchOnItsUnstoredStatusAndSavesASubmittedOneUnderItsSale()
+        {
+            const string DocService = "SolsaDex.BV.LjvEtlDocFiscal.LjvEtlDocFiscalDomainService";
+            var folder = MonoProgram.NewFolder();
+            var sale = Guid.NewGuid();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "SolsaDex.db") + ";BinaryGUID=False"))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "081_SolsaDexBM", "Model", "SolsaDex.sql")));
+                Execute(connection, "INSERT INTO LJV_ATENDIMENTO (ID_BELTARO, ID_GPECON, ID_ATENDIMENTO, ID_LOJA, ID_CAIXA_CTRL, LX_TIPO_ATENDIMENTO, "
+                    + "NUMERO_ATENDIMENTO, DATA_ATENDIMENTO, ATENDIMENTO_CANCELADO, LX_ATENDIMENTO_ORIGEM, ATENDIMENTO_CANCELADO_ECF, LX_STATUS_ATENDIMENTO, "
+                    + "LX_STATUS_REGISTRO, LX_TIPO_FISCAL, LX_PEDIDO_ORIGEM, LX_TIPO_OMS, INDICA_UP_SELL) VALUES (1, 1, @sale, 7, @sale, 1, '000123', "
+                    + "'2026-12-13 10:00:00', 0, 1, 0, 1, 0, 1, 0, 0, 0)", sale);
+                Execute(connection, "INSERT INTO LJV_ATENDIMENTO_DOC_FISCAL (ID_BELTARO, ID_ATENDIMENTO_DOC_FISCAL, ID_ATENDIMENTO, MODELO_DOCUMENTO, "
+                    + "SERIE_DOCUMENTO, NUMERO_DOCUMENTO, LX_STATUS_NF, STATUS, CHAVE_ACESSO, INDICA_CANCELADO_PDV) VALUES (1, '" + Guid.NewGuid() + "', @sale, "
+                    + "'65', '1', 123, 100, 'AUTORIZADA', 'CHAVE1', 0)", sale);
+            }
+
+            // LxStatusRegistro is no column: the service keeps it out of the SQL and filters on it itself.
+            var found = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + DocService + " search GetLjvAtendimentoDocFiscalByEntitySearchIdNoAssociations \""
+                + "<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>"
+                + "<EntitySearch><EntityName>LjvAtendimentoDocFiscal</EntityName><Expressions>"
+                + "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>ModeloDocumento</Value></EntitySearchExpression>"
+                + "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>==</Value></EntitySearchExpression>"
+                + "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>65</Value></EntitySearchExpression>"
+                + "<EntitySearchExpression><Name>Condition</Name><Value i:type='a:string'>And</Value></EntitySearchExpression>"
+                + "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>LxStatusRegistro</Value></EntitySearchExpression>"
+                + "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>==</Value></EntitySearchExpression>"
+                + "<EntitySearchExpression><Name>Value</Name><Value i:type='a:unsignedByte'>0</Value></EntitySearchExpression>"
+                + "</Expressions></EntitySearch></ArrayOfEntitySearch>\"", folder, timeoutMs: 120000);
+            Assert.True(found.ExitCode == 0, found.Output);
+            Assert.Contains("\"ChaveAcesso\": \"CHAVE1\"", found.Output);
+            Assert.Contains("\"IdAtendimento\": \"" + sale + "\"", found.Output);
+
+            var insert = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + DocService + " submit Insert SolsaDex.BV.LjvEtlDocFiscal.LjvAtendimentoDocFiscal "
+                + "\"{'IdAtendimentoDocFiscal':'" + Guid.NewGuid() + "','IdAtendimento':'" + sale + "','ModeloDocumento':'65','SerieDocumento':'1',"
+                + "'NumeroDocumento':124,'LxStatusNf':100,'Status':'AUTORIZADA','ChaveAcesso':'CHAVE2','IndicaCanceladoPdv':false}\"", folder, timeoutMs: 120000);
+            Assert.True(insert.ExitCode == 0, insert.Output);
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "SolsaDex.db") + ";BinaryGUID=False"))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand("SELECT ID_ATENDIMENTO FROM LJV_ATENDIMENTO_DOC_FISCAL WHERE NUMERO_DOCUMENTO = 124", connection))
+                    Assert.Equal(sale.ToString(), command.ExecuteScalar().ToString());
+            }
+        }
+
+        static void Execute(SQLiteConnection connection, string sql, Guid? sale = null)
         {
             using (var command = new SQLiteCommand(sql, connection))
+            {
+                if (sale.HasValue)
+                    command.Parameters.AddWithValue("@sale", sale.Value);
                 command.ExecuteNonQuery();
+            }
         }
     }
 }
