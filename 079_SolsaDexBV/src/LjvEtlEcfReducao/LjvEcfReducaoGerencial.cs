@@ -44,7 +44,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
         // query takes its filter as text.
         var entitySearchList = new List<EntitySearch>();
         var LjvEcfReducaoEntitySearch = new EntitySearch("LjvEcfReducao");
-        LjvEcfReducaoEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Property, "IdEcfReducao"));
+        LjvEcfReducaoEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfReducao"));
         LjvEcfReducaoEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
         LjvEcfReducaoEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdEcfReducao));
         entitySearchList.Add(LjvEcfReducaoEntitySearch);

@@ -58,11 +58,11 @@ namespace SolsaDex.BV.LjvEtlEcfReducao {
             List<EntitySearch> parendSearch = new List<EntitySearch>();
             EntitySearch search;
             search = new EntitySearch("LjvEcfReducao");
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdEcfReducao"));
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.CriteriaOperator, "=="));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfReducao"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The parent is looked up by this entity's foreign key, so IdEcfReducao must be set
             // before calling; an empty Guid only matches a parent whose key is also empty.
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterValue, this.IdEcfReducao));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdEcfReducao));
             parendSearch.Add(search);
             // The domain service takes the search as a serialized string rather than as objects,
             // so the expression list is converted here.

@@ -46,9 +46,9 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch entitySearchRelated = new EntitySearch("LjvEcfReducao");
             // The filter is built as property, operator and value, giving IdEcfReducao == value.
-            entitySearchRelated.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdEcfReducao"));
-            entitySearchRelated.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorValue, "=="));
-            entitySearchRelated.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, IdEcfReducao));
+            entitySearchRelated.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfReducao"));
+            entitySearchRelated.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            entitySearchRelated.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdEcfReducao));
             entitySearch.Add(entitySearchRelated);
 
             // The query method takes the filter as a serialized string, not as the list.

@@ -12,6 +12,7 @@ using System.ComponentModel.Composition.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Newtonsoft.Json;
 using Beltaro.Business.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlEcfReducao;
 

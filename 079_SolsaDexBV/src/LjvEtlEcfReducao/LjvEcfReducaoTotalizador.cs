@@ -73,9 +73,9 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
 						{
 							Expressions = new List<EntitySearchExpression>()
 							{ 
-								new EntitySearchExpression(EntitySearchExpressionName.EntityProperty, "IdEcfReducao"),
+								new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfReducao"),
 								new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="),
-								new EntitySearchExpression(EntitySearchExpressionName.Constant, this.IdEcfReducao)
+								new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdEcfReducao)
 							}
 						}
 				});

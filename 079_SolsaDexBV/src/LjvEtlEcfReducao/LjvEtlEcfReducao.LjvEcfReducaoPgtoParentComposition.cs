@@ -627,16 +627,16 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
     		// fields carried on this record (Coo, Cro, Gt, Obs, sale totals and the rest) are not
     		// mapped here, so changing them on this record does not reach the database through
     		// these maps.
-    		edmEntity.PropertiesMap.Add(new Data.EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.SEQ_PGTO", Source = "SeqPgto", Target = "SEQ_PGTO", NoUpdatable = false, IsKey = false, IsFK = false, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO_PGTO", RelationPropertyName = "LJV_ECF_REDUCAO_PGTO"});
-			edmEntity.PropertiesMap.Add(new Data.EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.DESC_PGTO", Source = "DescPgto", Target = "DESC_PGTO", NoUpdatable = false, IsKey = false, IsFK = false, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO_PGTO", RelationPropertyName = "LJV_ECF_REDUCAO_PGTO"});
-			edmEntity.PropertiesMap.Add(new Data.EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.VALOR_PGTO", Source = "ValorPgto", Target = "VALOR_PGTO", NoUpdatable = false, IsKey = false, IsFK = false, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO_PGTO", RelationPropertyName = "LJV_ECF_REDUCAO_PGTO"});
+    		edmEntity.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.SEQ_PGTO", Source = "SeqPgto", Target = "SEQ_PGTO", NoUpdatable = false, IsKey = false, IsFK = false, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO_PGTO", RelationPropertyName = "LJV_ECF_REDUCAO_PGTO"});
+			edmEntity.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.DESC_PGTO", Source = "DescPgto", Target = "DESC_PGTO", NoUpdatable = false, IsKey = false, IsFK = false, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO_PGTO", RelationPropertyName = "LJV_ECF_REDUCAO_PGTO"});
+			edmEntity.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.VALOR_PGTO", Source = "ValorPgto", Target = "VALOR_PGTO", NoUpdatable = false, IsKey = false, IsFK = false, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO_PGTO", RelationPropertyName = "LJV_ECF_REDUCAO_PGTO"});
 			// Flagged as the key, in line with the Key attribute on IdReducaoPgto and
 			// TemporaryKeyName in the class metadata; the column is marked as automatic sequence
 			// in its field metadata.
-			edmEntity.PropertiesMap.Add(new Data.EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.ID_REDUCAO_PGTO", Source = "IdReducaoPgto", Target = "ID_REDUCAO_PGTO", TargetKeyName = "", NoUpdatable = false, IsKey = true, IsFK = false, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO_PGTO", RelationPropertyName = "LJV_ECF_REDUCAO_PGTO"});
+			edmEntity.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.ID_REDUCAO_PGTO", Source = "IdReducaoPgto", Target = "ID_REDUCAO_PGTO", TargetKeyName = "", NoUpdatable = false, IsKey = true, IsFK = false, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO_PGTO", RelationPropertyName = "LJV_ECF_REDUCAO_PGTO"});
 			// The parent report id is the one mapping that targets the parent set LJV_ECF_REDUCAO
 			// rather than this row's set, and it is flagged as the foreign key.
-			edmEntity.PropertiesMap.Add(new Data.EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.LJV_ECF_REDUCAO.ID_ECF_REDUCAO", Source = "IdEcfReducao", Target = "ID_ECF_REDUCAO", TargetKeyName = "", NoUpdatable = false, IsKey = false, IsFK = true, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO", RelationPropertyName = "LJV_ECF_REDUCAO"});
+			edmEntity.PropertiesMap.Add(new EdmEntityPropertydMap() { EdmKey = "LJV_ECF_REDUCAO_PGTO.LJV_ECF_REDUCAO.ID_ECF_REDUCAO", Source = "IdEcfReducao", Target = "ID_ECF_REDUCAO", TargetKeyName = "", NoUpdatable = false, IsKey = false, IsFK = true, QualifiedEntitySetName = "SolsaDex.LJV_ECF_REDUCAO", RelationPropertyName = "LJV_ECF_REDUCAO"});
 
             return propertiesMap;
         }

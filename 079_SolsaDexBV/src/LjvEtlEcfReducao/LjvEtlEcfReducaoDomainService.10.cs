@@ -10,6 +10,7 @@ using Beltaro.Data;
 
 using Beltaro.Tools;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlEcfReducao {
     public partial class LjvEtlEcfReducaoDomainService : DomainService, IDataServiceContext {

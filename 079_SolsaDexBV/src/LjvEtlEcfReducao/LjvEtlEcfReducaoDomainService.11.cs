@@ -11,6 +11,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao {
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.LinqExtensions;
     using Beltaro.Data;
+    using Beltaro.LinqExtensions.Dynamic;
     
     
     public partial class LjvEtlEcfReducaoDomainService : DomainService, IDataServiceContext {

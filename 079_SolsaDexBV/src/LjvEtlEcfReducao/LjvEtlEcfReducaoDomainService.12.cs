@@ -13,6 +13,7 @@ using SolsaDex.BM;
 using BeltaroEntityObjectToken1 = SolsaDex.BM.LJV_ECF_REDUCAO_TOTALIZADOR;
 using BeltaroEntityObjectToken2 = SolsaDex.BM.LJV_ECF_REDUCAO;
 using BeltaroEntityObjectToken3 = SolsaDex.BM.LJV_ECF_REDUCAO_NAO_FISCAL;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlEcfReducao
 {

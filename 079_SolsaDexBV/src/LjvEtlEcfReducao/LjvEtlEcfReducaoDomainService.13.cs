@@ -10,6 +10,7 @@ using System.Linq.Expressions;
 using Beltaro.Tools;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlEcfReducao
 {

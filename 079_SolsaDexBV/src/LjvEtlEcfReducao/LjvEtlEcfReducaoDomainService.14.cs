@@ -9,6 +9,8 @@ using Beltaro.Data;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using SolsaDex.BM;
+using Beltaro.LinqExtensions.Dynamic;
+using System.ComponentModel.DataAnnotations;
 
 namespace SolsaDex.BV.LjvEtlEcfReducao
 {

@@ -10,6 +10,7 @@ using System.Linq.Expressions;
 using Beltaro.LinqExtensions;
 using Beltaro.Data;
 using System.Collections.Generic;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlEcfReducao
 {

@@ -467,10 +467,10 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
             EntitySearch entitySearch = new EntitySearch("LjvEcfReducao");
             // The field name must be the entity property name, not the column name, to match the
             // form the search expressions use.
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COMBOBOXFIELDNAME, "IdEcfReducao"));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COMBOBOXOPERATOR, "=="));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdEcfReducao"));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The Guid is passed as the value object, not as text.
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.VALUETEXTBOX, idEcfReducao));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idEcfReducao));
             entityList.Add(entitySearch);
             string searchDefinition = SerializationManager<List<EntitySearch>>.ObjectToString(entityList);   
             // Uses the NoAssociations search, so the record comes back without its related
@@ -488,9 +488,9 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
         {
             List<EntitySearch> entityList = new List<EntitySearch>();
             EntitySearch entitySearch = new EntitySearch("LjvEcfReducaoPgto");
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COMBOBOXFIELDNAME, "IdReducaoPgto"));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COMBOBOXOPERATOR, "=="));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.VALUETEXTBOX, idReducaoPgto));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdReducaoPgto"));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idReducaoPgto));
             entityList.Add(entitySearch);
             string searchDefinition = SerializationManager<List<EntitySearch>>.ObjectToString(entityList);   
             // Returns null when no payment entry has this key. Related records are not loaded.
@@ -506,9 +506,9 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
         {
             List<EntitySearch> entityList = new List<EntitySearch>();
             EntitySearch entitySearch = new EntitySearch("LjvEcfReducaoNaoFiscal");
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COMBOBOXFIELDNAME, "IdReducaoNaoFiscal"));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.COMBOBOXOPERATOR, "=="));
-            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.VALUETEXTBOX, idReducaoNaoFiscal));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdReducaoNaoFiscal"));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+            entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idReducaoNaoFiscal));
             entityList.Add(entitySearch);
             string searchDefinition = SerializationManager<List<EntitySearch>>.ObjectToString(entityList);   
             // Returns null when nothing matches. Related records are not loaded.

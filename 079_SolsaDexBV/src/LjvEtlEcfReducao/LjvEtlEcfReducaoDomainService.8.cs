@@ -10,6 +10,7 @@ using Beltaro.Data;
 using SolsaDex.BM;
 using Beltaro.Tools;
 using Beltaro.Business.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlEcfReducao
 {

@@ -9,6 +9,7 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
     using SolsaDex.BM;
     using Beltaro.Tools;
     using Beltaro.Data;
+    using Beltaro.LinqExtensions.Dynamic;
 
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjvEtlEcfReducaoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

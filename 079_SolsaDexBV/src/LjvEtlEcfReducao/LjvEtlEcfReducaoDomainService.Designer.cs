@@ -22,7 +22,7 @@ using SolsaDex.BM;
 		{
          if (IsSecure == false && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfReducaoPgtoNoAssociations") == false))
          {
-             AuthorizationResult authResult = new SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducaoPgtoQueryCustomAuthorizationAutoAttribute().Authorize(this);
+             AuthorizationResult authResult = new global::SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducaoPgtoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 
              if (authResult != AuthorizationResult.Allowed)
                  throw new DomainException(authResult.ErrorMessage);
@@ -49,7 +49,7 @@ using SolsaDex.BM;
 		{
          if (IsSecure == false && (this.AuthorizationContext == null || (this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "GetLjvEcfReducaoNaoFiscalNoAssociations") == false))
          {
-             AuthorizationResult authResult = new SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducaoNaoFiscalQueryCustomAuthorizationAutoAttribute().Authorize(this);
+             AuthorizationResult authResult = new global::SolsaDex.BV.LjvEtlEcfReducao.LjvEcfReducaoNaoFiscalQueryCustomAuthorizationAutoAttribute().Authorize(this);
 
              if (authResult != AuthorizationResult.Allowed)
                  throw new DomainException(authResult.ErrorMessage);
