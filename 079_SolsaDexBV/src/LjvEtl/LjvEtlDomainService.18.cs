@@ -23,7 +23,7 @@ namespace SolsaDex.BV.LjvEtl
     {
         #region Implementações
 
-        [Attributes.LjEtlProcessoQueryCustomAuthorizationAuto]
+        [LjEtlProcessoQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<SolsaDex.BV.LjvEtl.LjEtlProcesso> GetLjEtlProcessoByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {
@@ -99,7 +99,7 @@ namespace SolsaDex.BV.LjvEtl
             return result;
         }
 
-        [Attributes.LjEtlEstatisticaQueryCustomAuthorizationAuto]
+        [LjEtlEstatisticaQueryCustomAuthorizationAuto]
         [Ignore]
         public IQueryable<SolsaDex.BV.LjvEtl.LjEtlEstatistica> GetLjEtlEstatisticaByEntitySearchNoAssociations(string serializedEntitySearch, string jEntitySearch = "")
         {

@@ -99,9 +99,9 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 				var entitySearch = new EntitySearch("LjvCaixaRecebimento");
 				// These three expressions form the comparison IdCaixaLancamento ==
 				// this.IdCaixaLancamento. The key is passed as the String expression operand.
-				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Comparison, "IdCaixaLancamento"));
-				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Equal, "=="));
-				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.String, this.IdCaixaLancamento));
+				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaLancamento"));
+				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+				entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdCaixaLancamento));
 				list.Add(entitySearch);
 				var childEntitySearch = SerializationManager<System.Collections.Generic.List<EntitySearch>>.ObjectToString(list);
 				// Receipts that are already present are kept and not queried again. Only an empty

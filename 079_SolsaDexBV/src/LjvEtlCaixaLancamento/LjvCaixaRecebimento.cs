@@ -70,8 +70,8 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
             // it as a string.
             List<EntitySearch> parentSearch = new List<EntitySearch>();
 			EntitySearch parentEntitySearch = new EntitySearch("LjvCaixaLancamento");
-			parentEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdCaixaLancamento"));
-			parentEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operation, "=="));
+			parentEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaLancamento"));
+			parentEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			parentEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdCaixaLancamento));
 			parentSearch.Add(parentEntitySearch);
 			string serializedParentSearch = SerializationManager<List<EntitySearch>>.ObjectToString(parentSearch);
@@ -142,8 +142,8 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 				// it past this receipt. A null or empty string starts from an empty filter list.
 				List<EntitySearch> detailSearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 				EntitySearch detailEntitySearch = new EntitySearch("LjvCaixaRecebimentoDoc");
-				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdCaixaRecebimento"));
-				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operation, "=="));
+				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaRecebimento"));
+				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdCaixaRecebimento));
 				detailSearch.Add(detailEntitySearch);
 				string serializedDetailSearch = SerializationManager<List<EntitySearch>>.ObjectToString(detailSearch);
@@ -166,8 +166,8 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			{
 				List<EntitySearch> detailSearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 				EntitySearch detailEntitySearch = new EntitySearch("LjvCaixaRecebimentoPgto");
-				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdCaixaRecebimento"));
-				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operation, "=="));
+				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaRecebimento"));
+				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				detailEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdCaixaRecebimento));
 				detailSearch.Add(detailEntitySearch);
 				string serializedDetailSearch = SerializationManager<List<EntitySearch>>.ObjectToString(detailSearch);

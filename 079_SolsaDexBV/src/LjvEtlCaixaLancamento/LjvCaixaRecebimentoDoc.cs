@@ -59,9 +59,9 @@ public class LjvCaixaRecebimentoDoc: Beltaro.Data.Entity
 		// giving IdCaixaRecebimento == <this key>. Keep the three expressions in this order so the
 		// search reads as one comparison.
 		var filterLjvCaixaRecebimento = new EntitySearch("LjvCaixaRecebimento");
-		filterLjvCaixaRecebimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, "IdCaixaRecebimento"));
-		filterLjvCaixaRecebimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.IsEqual, "=="));
-		filterLjvCaixaRecebimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, IdCaixaRecebimento));
+		filterLjvCaixaRecebimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaRecebimento"));
+		filterLjvCaixaRecebimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+		filterLjvCaixaRecebimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdCaixaRecebimento));
 		listEntitySearch.Add(filterLjvCaixaRecebimento);
 		// The domain service takes the filter as a serialized string, not as an object list, so
 		// the list is turned into text before the call.

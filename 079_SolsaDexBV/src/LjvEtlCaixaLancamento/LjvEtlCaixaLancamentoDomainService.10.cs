@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SolsaDex.BM;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 using ETL = SolsaDex.BM;
 
 
@@ -32,7 +33,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
             // authorized here.
             if (!IsSecure && (AuthorizationContext == null || !(ServiceContext != null && ServiceContext.Operation != null) || ServiceContext.Operation.Name != "GetLjvCaixaRecebimentoDocByEntitySearchNoAssociations"))
             {
-                var __isAuthorized = new LjvCaixaRecebimentoDocQueryCustomAuthorizationAutoAttribute().Authorize(this as Beltaro.Data.IDataServiceContext);
+                var __isAuthorized = new LjvCaixaRecebimentoDocQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (__isAuthorized != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
                     throw new System.ServiceModel.DomainServices.Server.DomainException(__isAuthorized.ErrorMessage);
                 // Once authorized, later calls on this instance skip the check, so IsSecure must

@@ -20,6 +20,7 @@ using Beltaro.Data;
 using SolsaDex.BM;
 using SolsaDex.BV;
 using Beltaro.Business.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 #endregion
 
 

@@ -10,6 +10,7 @@ using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
 using Beltaro.Data;
 using SolsaDex.BM;
+using Beltaro.LinqExtensions.Dynamic;
 
 
 namespace SolsaDex.BV.LjvEtlCaixaLancamento

@@ -12,6 +12,7 @@ using System.Linq.Expressions;
 using Beltaro.Data;
 using SolsaDex.BM;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 namespace SolsaDex.BV.LjvEtlCaixaLancamento
 {
     public partial class LjvEtlCaixaLancamentoDomainService : DomainService, IDataServiceContext
@@ -150,7 +151,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	        }
 	        // Entries have no parent check, so an authorized update is always applied to the
 	        // DbContext.
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Update);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Update);
         }
         [LjvCaixaLancamentoInsertCustomAuthorizationAuto]
         [Insert]
@@ -163,7 +164,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	                    throw new DomainException(result.ErrorMessage);
 				IsSecure = true;
 	        }
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Insert);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Insert);
         }
         [LjvCaixaLancamentoDeleteCustomAuthorizationAuto]
         [Delete]
@@ -176,7 +177,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 	                    throw new DomainException(result.ErrorMessage);
 				IsSecure = true;
 	        }
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Delete);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Delete);
         }
         #endregion
 
@@ -203,7 +204,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			{
 	        // The parent entry is passed as the one-to-one partner so that ApplyChanges can handle
 	        // the two records together.
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Update, oneToOneEntity: entity.LjvCaixaLancamento);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Update, entity.LjvCaixaLancamento);
 			}
         }
         [LjvCaixaRecebimentoInsertCustomAuthorizationAuto]
@@ -224,7 +225,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			}
 			else
 			{
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Insert, oneToOneEntity: entity.LjvCaixaLancamento);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Insert, entity.LjvCaixaLancamento);
 			}
         }
         [LjvCaixaRecebimentoDeleteCustomAuthorizationAuto]
@@ -246,7 +247,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			}
 			else
 			{
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Delete, oneToOneEntity: entity.LjvCaixaLancamento);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Delete, entity.LjvCaixaLancamento);
 			}
         }
         #endregion
@@ -270,7 +271,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			}
 			else
 			{
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Update, oneToOneEntity: entity.LjvCaixaRecebimento);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Update, entity.LjvCaixaRecebimento);
 			}
         }
         [LjvCaixaRecebimentoDocInsertCustomAuthorizationAuto]
@@ -289,7 +290,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			}
 			else
 			{
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Insert, oneToOneEntity: entity.LjvCaixaRecebimento);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Insert, entity.LjvCaixaRecebimento);
 			}
         }
         [LjvCaixaRecebimentoDocDeleteCustomAuthorizationAuto]
@@ -308,7 +309,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			}
 			else
 			{
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Delete, oneToOneEntity: entity.LjvCaixaRecebimento);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Delete, entity.LjvCaixaRecebimento);
 			}
         }
         #endregion
@@ -332,7 +333,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			}
 			else
 			{
-	        entity.ApplyChanges(DbContext, operation: ChangeOperation.Update, oneToOneEntity: entity.LjvCaixaRecebimento);
+	        entity.ApplyChanges(DbContext, null, ChangeOperation.Update, entity.LjvCaixaRecebimento);
 			}
         }
         #endregion

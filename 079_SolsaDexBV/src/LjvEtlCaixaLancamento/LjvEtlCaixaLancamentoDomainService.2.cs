@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel.Composition;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
@@ -67,11 +68,11 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			var result = new List<LjvCaixaLancamento>();
 			result.Add(new LjvCaixaLancamento());
 			result[0].LjvCaixaRecebimentoList = new List<LjvCaixaRecebimento>();
-			result[0].LjvCaixaRecebimentoList.Add(new LjvCaixaRecebimento());
-			result[0].LjvCaixaRecebimentoList[0].LjvCaixaRecebimentoDocList = new List<LjvCaixaRecebimentoDoc>();
-			result[0].LjvCaixaRecebimentoList[0].LjvCaixaRecebimentoDocList.Add(new LjvCaixaRecebimentoDoc());
-			result[0].LjvCaixaRecebimentoList[0].LjvCaixaRecebimentoPgtoList = new List<LjvCaixaRecebimentoPgto>();
-			result[0].LjvCaixaRecebimentoList[0].LjvCaixaRecebimentoPgtoList.Add(new LjvCaixaRecebimentoPgto());
+			((List<LjvCaixaRecebimento>)result[0].LjvCaixaRecebimentoList).Add(new LjvCaixaRecebimento());
+			result[0].LjvCaixaRecebimentoList.First().LjvCaixaRecebimentoDocList = new List<LjvCaixaRecebimentoDoc>();
+			((List<LjvCaixaRecebimentoDoc>)result[0].LjvCaixaRecebimentoList.First().LjvCaixaRecebimentoDocList).Add(new LjvCaixaRecebimentoDoc());
+			result[0].LjvCaixaRecebimentoList.First().LjvCaixaRecebimentoPgtoList = new List<LjvCaixaRecebimentoPgto>();
+			((List<LjvCaixaRecebimentoPgto>)result[0].LjvCaixaRecebimentoList.First().LjvCaixaRecebimentoPgtoList).Add(new LjvCaixaRecebimentoPgto());
 
 			return result;
 		}
@@ -86,9 +87,9 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
             var result = new List<LjvCaixaRecebimento>();
             result.Add(new LjvCaixaRecebimento());
             result[0].LjvCaixaRecebimentoDocList = new List<LjvCaixaRecebimentoDoc>();
-            result[0].LjvCaixaRecebimentoDocList.Add(new LjvCaixaRecebimentoDoc());
+            ((List<LjvCaixaRecebimentoDoc>)result[0].LjvCaixaRecebimentoDocList).Add(new LjvCaixaRecebimentoDoc());
             result[0].LjvCaixaRecebimentoPgtoList = new List<LjvCaixaRecebimentoPgto>();
-            result[0].LjvCaixaRecebimentoPgtoList.Add(new LjvCaixaRecebimentoPgto());
+            ((List<LjvCaixaRecebimentoPgto>)result[0].LjvCaixaRecebimentoPgtoList).Add(new LjvCaixaRecebimentoPgto());
 
             return result;
         }

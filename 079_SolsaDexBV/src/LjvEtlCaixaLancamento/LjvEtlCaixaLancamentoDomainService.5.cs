@@ -43,10 +43,10 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			EntitySearch search = new EntitySearch("LjvCaixaLancamento");
 			// The three expressions are added as left, operator, right, forming the comparison
 			// IdCaixaLancamento == idCaixaLancamento.
-			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Left, "IdCaixaLancamento"));
+			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaLancamento"));
 			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			// The Guid is passed as it is, so Guid.Empty is searched like any other key.
-			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Right, idCaixaLancamento));
+			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idCaixaLancamento));
 			// The list holds one search, so the only filter is this key equality.
 			searchList.Add(search);
 			var fullCref = SerializationManager<List<EntitySearch>>.ObjectToString(searchList);
@@ -64,9 +64,9 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			//Monta o EntitySearch para realizar a consulta
 			var searchList = new List<EntitySearch>();
 			EntitySearch search = new EntitySearch("LjvCaixaRecebimento");
-			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Left, "IdCaixaRecebimento"));
+			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaRecebimento"));
 			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Right, idCaixaRecebimento));
+			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idCaixaRecebimento));
 			searchList.Add(search);
 			var fullCref = SerializationManager<List<EntitySearch>>.ObjectToString(searchList);
 
@@ -83,9 +83,9 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			//Monta o EntitySearch para realizar a consulta
 			var searchList = new List<EntitySearch>();
 			EntitySearch search = new EntitySearch("LjvCaixaRecebimentoDoc");
-			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Left, "IdCaixaRecebimentoDoc"));
+			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaRecebimentoDoc"));
 			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Right, idCaixaRecebimentoDoc));
+			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idCaixaRecebimentoDoc));
 			searchList.Add(search);
 			var fullCref = SerializationManager<List<EntitySearch>>.ObjectToString(searchList);
 
@@ -102,9 +102,9 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
 			//Monta o EntitySearch para realizar a consulta
 			var searchList = new List<EntitySearch>();
 			EntitySearch search = new EntitySearch("LjvCaixaRecebimentoPgto");
-			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Left, "IdCaixaRecebimentoPgto"));
+			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdCaixaRecebimentoPgto"));
 			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Right, idCaixaRecebimentoPgto));
+			search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idCaixaRecebimentoPgto));
 			searchList.Add(search);
 			var fullCref = SerializationManager<List<EntitySearch>>.ObjectToString(searchList);
 

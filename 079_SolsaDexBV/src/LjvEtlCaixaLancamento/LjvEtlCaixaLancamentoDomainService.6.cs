@@ -13,6 +13,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
     using System.ComponentModel.Composition;
     using Beltaro.Data;
     using System.Data.Entity.Core.Objects;
+    using Beltaro.LinqExtensions.Dynamic;
 
     // The DomainService class encapsulates the application logic to expose to the client. 
     // Implementation of the query methods must use the active EF context through 'this.DbContext'

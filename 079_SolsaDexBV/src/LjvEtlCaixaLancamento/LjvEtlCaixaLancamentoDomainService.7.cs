@@ -5,6 +5,7 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using SolsaDex.BM;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlCaixaLancamento
 {

@@ -11,6 +11,7 @@ using System.Collections.Generic;
 
 #region Business Namespaces
 using Beltaro.LinqExtensions;
+using Beltaro.LinqExtensions.Dynamic;
 #endregion
 
 namespace SolsaDex.BV.LjvEtlCaixaLancamento

@@ -14,6 +14,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento
     using SolsaDex.BM;
     using System.ComponentModel.Composition;
     using System.ComponentModel.DataAnnotations;
+    using Beltaro.LinqExtensions.Dynamic;
 
 
     // Implements application logic using the SolsaDex context.

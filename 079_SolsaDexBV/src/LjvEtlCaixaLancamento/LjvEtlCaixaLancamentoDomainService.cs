@@ -17,6 +17,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
     using Beltaro.Data;
     using SolsaDex.BM;
     using System.Data.Entity.Infrastructure;
+    using Beltaro.LinqExtensions.Dynamic;
 
     [EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewLjvEtlCaixaLancamentoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
@@ -151,7 +152,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
         }
 
         bool _controlKeyMapping = false;
-        List<Beltaro.Data.DataKeyMapping> _keyMappings = new List<Data.DataKeyMapping>();
+        List<Beltaro.Data.DataKeyMapping> _keyMappings = new List<Beltaro.Data.DataKeyMapping>();
 
         public override void Initialize(DomainServiceContext context) {
             // Initialization runs once per instance. Later calls with a different context are
@@ -226,7 +227,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
             // With no context, the parameterless Initialize is used so this can be called from
             // server code outside a WCF request.
             if (context == null) {
-                Initialize();
+                this.Initialize();
             }else{
                 Initialize((DomainServiceContext)context);
             }
@@ -244,7 +245,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                 changeSetEntries.Add(new ChangeSetEntry(i, entityChanges[i].Entity, entityChanges[i].Original, (DomainOperation)Enum.Parse(typeof(DomainOperation), entityChanges[i].Operation.ToString())){HasMemberChanges = true});
             }
             if (context == null) {
-                Initialize();
+                this.Initialize();
             }else{
                 Initialize((DomainServiceContext)context);
             }
@@ -541,8 +542,8 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                     ClearMethodName = "ClearLjvCaixaLancamento", 
                     QueryMethodName = "GetPagedLjvCaixaLancamento", 
                     CountingMethodName = "GetLjvCaixaLancamentoCounting",
-                    EdmEntityName = typeof(SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento).GetFunctionalPointOfType("EdmEntityName"), 
-                    Properties = typeof(SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento).GetFunctionalPoints(false, forceAll)});
+                    EdmEntityName = typeof(global::SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento).GetFunctionalPointOfType("EdmEntityName"), 
+                    Properties = typeof(global::SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento).GetFunctionalPoints(false, forceAll)});
             }
             if (entityName.InList("SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", "SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimento")) {
                 objectList.Add(new BeltaroEntityReferenceInfo { 
@@ -554,7 +555,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                     ClearMethodName = "ClearLjvCaixaRecebimento" + (removeParentComposition ? "" : "ParentComposition"), 
                     QueryMethodName = "GetPagedLjvCaixaRecebimento" + (removeParentComposition ? "" : "ParentComposition"), 
                     CountingMethodName = "GetLjvCaixaRecebimento" + (removeParentComposition ? "" : "ParentComposition") + "Counting",
-                    EdmEntityName = typeof(SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimento).GetFunctionalPointOfType("EdmEntityName"), 
+                    EdmEntityName = typeof(global::SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimento).GetFunctionalPointOfType("EdmEntityName"), 
                     Properties = Type.GetType("SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimento" + (removeParentComposition ? "" : "ParentComposition")).GetFunctionalPoints(false, forceAll)});
             }
             if (entityName.InList("SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", "SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimentoDoc")) {
@@ -567,7 +568,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                     ClearMethodName = "ClearLjvCaixaRecebimentoDoc" + (removeParentComposition ? "" : "ParentComposition"), 
                     QueryMethodName = "GetPagedLjvCaixaRecebimentoDoc" + (removeParentComposition ? "" : "ParentComposition"), 
                     CountingMethodName = "GetLjvCaixaRecebimentoDoc" + (removeParentComposition ? "" : "ParentComposition") + "Counting",
-                    EdmEntityName = typeof(SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimentoDoc).GetFunctionalPointOfType("EdmEntityName"), 
+                    EdmEntityName = typeof(global::SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimentoDoc).GetFunctionalPointOfType("EdmEntityName"), 
                     Properties = Type.GetType("SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimentoDoc" + (removeParentComposition ? "" : "ParentComposition")).GetFunctionalPoints(false, forceAll)});
             }
             if (entityName.InList("SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaLancamento", "SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimentoPgto")) {
@@ -580,7 +581,7 @@ namespace SolsaDex.BV.LjvEtlCaixaLancamento {
                     ClearMethodName = "ClearLjvCaixaRecebimentoPgto" + (removeParentComposition ? "" : "ParentComposition"), 
                     QueryMethodName = "GetPagedLjvCaixaRecebimentoPgto" + (removeParentComposition ? "" : "ParentComposition"), 
                     CountingMethodName = "GetLjvCaixaRecebimentoPgto" + (removeParentComposition ? "" : "ParentComposition") + "Counting",
-                    EdmEntityName = typeof(SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimentoPgto).GetFunctionalPointOfType("EdmEntityName"), 
+                    EdmEntityName = typeof(global::SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimentoPgto).GetFunctionalPointOfType("EdmEntityName"), 
                     Properties = Type.GetType("SolsaDex.BV.LjvEtlCaixaLancamento.LjvCaixaRecebimentoPgto" + (removeParentComposition ? "" : "ParentComposition")).GetFunctionalPoints(false, forceAll)});
             }
             return objectList;
