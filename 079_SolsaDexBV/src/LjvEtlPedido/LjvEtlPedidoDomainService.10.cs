@@ -9,6 +9,7 @@ namespace SolsaDex.BV.LjvEtlPedido {
     using Beltaro.Data;
     using SolsaDex.BM;
     using Beltaro.Tools;
+    using Beltaro.LinqExtensions.Dynamic;
 
 
     // Implements application logic using the SolsaDex context.
@@ -38,8 +39,8 @@ namespace SolsaDex.BV.LjvEtlPedido {
             List<System.Data.Entity.Core.Objects.ObjectParameter> parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
             // Excluded filters are dropped before the field names are mapped to data keys, so they
             // never reach the query.
-            EntitySearch.AdjustExcludedFilters(GetExcludedFilters());
-            List<EntitySearch> entitySearchTemp = EntitySearch.ReplaceFieldToFilterDataKey(typeof(LjvPedidoEntrega), true);
+            Beltaro.Tools.EntitySearch.AdjustExcludedFilters(EntitySearch, GetExcludedFilters());
+            List<EntitySearch> entitySearchTemp = Beltaro.Tools.EntitySearch.ReplaceFieldToFilterDataKey(EntitySearch, typeof(LjvPedidoEntrega), true);
             entitySearchTemp.GetEntityQueryExpression(ref @where, parameters);
             // The second filter format is combined with AND and adds its values to the same
             // parameter list, so both filters share one set of parameters.

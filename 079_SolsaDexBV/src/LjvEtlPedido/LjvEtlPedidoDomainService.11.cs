@@ -9,6 +9,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Business.Tools;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 namespace SolsaDex.BV.LjvEtlPedido
 {
     // Implements application logic using the SolsaDex context.

@@ -11,6 +11,7 @@ namespace SolsaDex.BV.LjvEtlPedido {
     using Beltaro.Tools;
     using SolsaDex;
     using SolsaDex.BM;
+    using Beltaro.LinqExtensions.Dynamic;
     
     
     // Implements application logic using the SolsaDex context.

@@ -17,6 +17,7 @@ namespace SolsaDex.BV.LjvEtlPedido
     using Beltaro.Tools;
     using Beltaro.LinqExtensions;
     using Beltaro.Business.Tools;
+    using Beltaro.LinqExtensions.Dynamic;
 
     /// <summary>
     /// DomainService which exposes the data, used by the UI methods, CRUD operations, operations, queries.

@@ -285,10 +285,10 @@ namespace SolsaDex.BV.LjvEtlPedido
             var entitySearchDefinition = new EntitySearch("LjvPedido");
             // "IdPedido" must match the property name on LjvPedido exactly. Renaming that property
             // without changing this string breaks the lookup without any compile error.
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedido"));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedido"));
             entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The key is added as given, with no check here for null or empty input.
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, idPedido));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPedido));
             entitySearchDefinitions.Add(entitySearchDefinition);
 
             var entitySearchDefinitionString = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchDefinitions);
@@ -307,9 +307,9 @@ namespace SolsaDex.BV.LjvEtlPedido
             var entitySearchDefinitions = new List<EntitySearch>();
             var entitySearchDefinition = new EntitySearch("LjvPedidoItem");
             // "IdPedidoItem" must stay in sync with the LjvPedidoItem property name.
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedidoItem"));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedidoItem"));
             entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, idPedidoItem));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPedidoItem));
             entitySearchDefinitions.Add(entitySearchDefinition);
 
             var entitySearchDefinitionString = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchDefinitions);
@@ -326,9 +326,9 @@ namespace SolsaDex.BV.LjvEtlPedido
             var entitySearchDefinitions = new List<EntitySearch>();
             var entitySearchDefinition = new EntitySearch("LjvPedidoPgto");
             // "IdPedidoPgto" must stay in sync with the LjvPedidoPgto property name.
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedidoPgto"));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedidoPgto"));
             entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, idPedidoPgto));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPedidoPgto));
             entitySearchDefinitions.Add(entitySearchDefinition);
 
             var entitySearchDefinitionString = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchDefinitions);
@@ -345,9 +345,9 @@ namespace SolsaDex.BV.LjvEtlPedido
             var entitySearchDefinitions = new List<EntitySearch>();
             var entitySearchDefinition = new EntitySearch("LjvPedidoEntrega");
             // "IdPedidoEntrega" must stay in sync with the LjvPedidoEntrega property name.
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedidoEntrega"));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedidoEntrega"));
             entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, idPedidoEntrega));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPedidoEntrega));
             entitySearchDefinitions.Add(entitySearchDefinition);
 
             var entitySearchDefinitionString = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchDefinitions);
@@ -364,9 +364,9 @@ namespace SolsaDex.BV.LjvEtlPedido
             var entitySearchDefinitions = new List<EntitySearch>();
             var entitySearchDefinition = new EntitySearch("LjvPedidoPgtoRateio");
             // "IdPedidoPgtoRateio" must stay in sync with the LjvPedidoPgtoRateio property name.
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedidoPgtoRateio"));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedidoPgtoRateio"));
             entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, idPedidoPgtoRateio));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPedidoPgtoRateio));
             entitySearchDefinitions.Add(entitySearchDefinition);
 
             var entitySearchDefinitionString = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchDefinitions);
@@ -384,9 +384,9 @@ namespace SolsaDex.BV.LjvEtlPedido
             var entitySearchDefinition = new EntitySearch("LjvPedidoEntregaLista");
             // "IdPedidoEntregaLista" must stay in sync with the LjvPedidoEntregaLista property
             // name.
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedidoEntregaLista"));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedidoEntregaLista"));
             entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, idPedidoEntregaLista));
+            entitySearchDefinition.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, idPedidoEntregaLista));
             entitySearchDefinitions.Add(entitySearchDefinition);
 
             var entitySearchDefinitionString = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchDefinitions);

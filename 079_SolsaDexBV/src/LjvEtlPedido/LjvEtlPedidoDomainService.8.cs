@@ -12,6 +12,7 @@ namespace SolsaDex.BV.LjvEtlPedido
     using SolsaDex.BM;
 	using Beltaro.Tools;
     using Beltaro.Business.Tools;
+    using Beltaro.LinqExtensions.Dynamic;
 	
     #region Métodos
 

@@ -9,6 +9,7 @@ using System.ServiceModel.DomainServices.Server;
 using SolsaDex.BM;
 using Beltaro.Data;
 using Beltaro.Tools;
+using Beltaro.LinqExtensions.Dynamic;
 
 namespace SolsaDex.BV.LjvEtlPedido
 {

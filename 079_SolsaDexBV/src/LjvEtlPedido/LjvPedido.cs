@@ -164,11 +164,11 @@ namespace SolsaDex.BV.LjvEtlPedido {
 			        EntitySearch es = new EntitySearch("LjvPedidoItem");
 					// These three expressions together form the filter IdPedido == this order's
 					// key. It restricts the caller's filters to rows of this order.
-					es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedido"));
+					es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedido"));
 				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				// IdPedido is never null because its getter turns null into an empty string. An
 				// unsaved order therefore searches for an empty key.
-				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, IdPedido));
+				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPedido));
 					EntitySearchList.Add(es);
 		       var serializedEntitySearchLjvPedidoItem = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearchList);
 				// Rows already present are kept and not re-queried. Calling this twice does not
@@ -185,9 +185,9 @@ namespace SolsaDex.BV.LjvEtlPedido {
 			if (viewNames == null || viewNames.Contains("LjvPedidoPgto")) {
 				var EntitySearchList = ((serializedEntitySearch == null || serializedEntitySearch.IsNullOrEmpty())) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			        EntitySearch es = new EntitySearch("LjvPedidoPgto");
-					es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedido"));
+					es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedido"));
 				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, IdPedido));
+				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPedido));
 					EntitySearchList.Add(es);
 		       var serializedEntitySearchLjvPedidoPgto = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearchList);
 				if (LjvPedidoPgtoList == null || LjvPedidoPgtoList.Count() == 0) {
@@ -206,9 +206,9 @@ namespace SolsaDex.BV.LjvEtlPedido {
 			if (viewNames == null || viewNames.Contains("LjvPedidoEntrega")) {
 				var EntitySearchList = ((serializedEntitySearch == null || serializedEntitySearch.IsNullOrEmpty())) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			        EntitySearch es = new EntitySearch("LjvPedidoEntrega");
-					es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedido"));
+					es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedido"));
 				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, IdPedido));
+				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPedido));
 					EntitySearchList.Add(es);
 		       var serializedEntitySearchLjvPedidoEntrega = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearchList);
 				if (LjvPedidoEntregaList == null || LjvPedidoEntregaList.Count() == 0) {
@@ -221,9 +221,9 @@ namespace SolsaDex.BV.LjvEtlPedido {
 			if (viewNames == null || viewNames.Contains("LjvPedidoEntregaLista")) {
 				var EntitySearchList = ((serializedEntitySearch == null || serializedEntitySearch.IsNullOrEmpty())) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 			        EntitySearch es = new EntitySearch("LjvPedidoEntregaLista");
-					es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedido"));
+					es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedido"));
 				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Constant, IdPedido));
+				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPedido));
 					EntitySearchList.Add(es);
 		       var serializedEntitySearchLjvPedidoEntregaLista = SerializationManager<List<EntitySearch>>.ObjectToString(EntitySearchList);
 				if (LjvPedidoEntregaListaList == null || LjvPedidoEntregaListaList.Count() == 0) {

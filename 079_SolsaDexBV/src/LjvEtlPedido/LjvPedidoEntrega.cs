@@ -33,11 +33,11 @@ namespace SolsaDex.BV.LjvEtlPedido
         {
             List<EntitySearch> lEntitySearchs = new List<EntitySearch>();
             Beltaro.Tools.EntitySearch lEntitySearch = new Beltaro.Tools.EntitySearch("LjvPedido");
-            lEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FieldName, "IdPedido"));
+            lEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedido"));
             lEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The current IdPedido is captured at the moment of the call; changing IdPedido
             // afterwards does not reload the parent, so LoadParent must be called again.
-            lEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ValueExpression, IdPedido));
+            lEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPedido));
             lEntitySearchs.Add(lEntitySearch);
 
             // The search list is serialized to a string because the domain service method takes

@@ -67,7 +67,7 @@ namespace SolsaDex.BV.LjvEtlPedido
             searchList.Add(searchLjvPedido);
             Beltaro.Tools.EntitySearchExpression searchLjvPedidoField = new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdPedido");
             searchLjvPedido.Expressions.Add(searchLjvPedidoField);
-            Beltaro.Tools.EntitySearchExpression searchLjvPedidoComparisson = new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Comparison, "==");
+            Beltaro.Tools.EntitySearchExpression searchLjvPedidoComparisson = new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "==");
             searchLjvPedido.Expressions.Add(searchLjvPedidoComparisson);
             Beltaro.Tools.EntitySearchExpression searchLjvPedidoValue= new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, this.IdPedido);
             searchLjvPedido.Expressions.Add(searchLjvPedidoValue);

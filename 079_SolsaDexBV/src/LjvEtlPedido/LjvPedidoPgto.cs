@@ -36,8 +36,8 @@ namespace SolsaDex.BV.LjvEtlPedido
 			// Each EntitySearch holds a property name, a comparison operator and a value, added in
 			// that order.
 			EntitySearch e1 = new EntitySearch("LjvPedido");
-			e1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedido"));
-			e1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compare, "=="));
+			e1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedido"));
+			e1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			e1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdPedido));
 			serializedEntitySearch.Add(e1);
 			// The domain service takes criteria as a serialized list of EntitySearch, so the
@@ -108,8 +108,8 @@ namespace SolsaDex.BV.LjvEtlPedido
 				// belong to this payment.
 				List<EntitySearch> serializedEntitySearchInit = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 				EntitySearch e2 = new EntitySearch("LjvPedidoPgtoRateio");
-				e2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdPedidoPgto"));
-				e2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Compare, "=="));
+				e2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedidoPgto"));
+				e2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				// Filters children by this payment's key. IdPedidoPgto is never null because its
 				// getter turns null into an empty string.
 				e2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdPedidoPgto));

@@ -31,11 +31,11 @@ namespace SolsaDex.BV.LjvEtlPedido
 			// the filter in text form.
 			var entitySearches = new List<EntitySearch>();
 			var entitySearch = new EntitySearch("LjvPedidoPgto");
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.CampoFiltroPesquisa, "IdPedidoPgto"));
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Igual , "=="));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdPedidoPgto"));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator , "=="));
 			// If IdPedidoPgto is null or empty, the filter value is the same, and the query result
 			// then decides whether a parent is found.
-			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ValorCampoFiltroPesquisa, IdPedidoPgto));
+			entitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdPedidoPgto));
 			entitySearches.Add(entitySearch);
 			var serializedSearch = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearches);
 			// Only the first match is kept, and the navigation property becomes null when no
