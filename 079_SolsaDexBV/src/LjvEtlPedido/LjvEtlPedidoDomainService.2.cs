@@ -103,16 +103,16 @@ namespace SolsaDex.BV.LjvEtlPedido
 		                });
             
 			//Child
-			_result[0].LjvPedidoItemList.Add(new LjvPedidoItem());
-			_result[0].LjvPedidoPgtoList.Add(new LjvPedidoPgto());
-			_result[0].LjvPedidoEntregaList.Add(new LjvPedidoEntrega());
-			_result[0].LjvPedidoEntregaListaList.Add(new LjvPedidoEntregaLista());
+			((List<LjvPedidoItem>)_result[0].LjvPedidoItemList).Add(new LjvPedidoItem());
+			((List<LjvPedidoPgto>)_result[0].LjvPedidoPgtoList).Add(new LjvPedidoPgto());
+			((List<LjvPedidoEntrega>)_result[0].LjvPedidoEntregaList).Add(new LjvPedidoEntrega());
+			((List<LjvPedidoEntregaLista>)_result[0].LjvPedidoEntregaListaList).Add(new LjvPedidoEntregaLista());
 
 
 			// The split list hangs off the single payment added above, so this must run after that
 			// Add or index 0 would not exist.
-			_result[0].LjvPedidoPgtoList[0].LjvPedidoPgtoRateioList = new List<LjvPedidoPgtoRateio>();
-			_result[0].LjvPedidoPgtoList[0].LjvPedidoPgtoRateioList.Add(new LjvPedidoPgtoRateio());
+			_result[0].LjvPedidoPgtoList.First().LjvPedidoPgtoRateioList = new List<LjvPedidoPgtoRateio>();
+			((List<LjvPedidoPgtoRateio>)_result[0].LjvPedidoPgtoList.First().LjvPedidoPgtoRateioList).Add(new LjvPedidoPgtoRateio());
 
             return _result;
         }
@@ -152,7 +152,7 @@ namespace SolsaDex.BV.LjvEtlPedido
 		                });
             
 			//Child
-			_result[0].LjvPedidoPgtoRateioList.Add(new LjvPedidoPgtoRateio());
+			((List<LjvPedidoPgtoRateio>)_result[0].LjvPedidoPgtoRateioList).Add(new LjvPedidoPgtoRateio());
 
             return _result;
         }

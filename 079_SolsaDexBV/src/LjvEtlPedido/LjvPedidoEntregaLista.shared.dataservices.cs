@@ -14,6 +14,7 @@ using System.ServiceModel.DomainServices.Server;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity.Core.Objects;
+using Beltaro.LinqExtensions.Dynamic;
 #endregion
 
 
@@ -49,7 +50,7 @@ namespace SolsaDex.BV.LjvEtlPedido
             // Excluded filters are adjusted before fields are mapped to data keys, so exclusions
             // are matched against the names the client sent.
             EntitySearch.AdjustExcludedFilters(entitySearch, this.GetExcludedFilters());
-            entitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvPedidoEntregaLista), reverseFilter: true);
+            entitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvPedidoEntregaLista), true);
 
             DbContextExtensions.GetEntityQueryExpression(entitySearch, ref filters, parameters, "", "it", 0);
 

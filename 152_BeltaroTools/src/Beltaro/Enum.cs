@@ -170,7 +170,8 @@ namespace Beltaro.Tools
         Query=0,
         Update=1,
         Insert=2,
-        Delete=3
+        Delete=3,
+        Service=4
     }
 
     public enum CharTypeEnum
