@@ -4,6 +4,7 @@ using System.Text;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using Beltaro.Tools;
+using Beltaro.Business.Tools;
 
 namespace Beltaro.MID6601.BO.Classes
 {

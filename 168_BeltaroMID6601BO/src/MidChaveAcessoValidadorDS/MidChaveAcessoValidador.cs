@@ -238,6 +238,32 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
             }
         }
         /// <summary>
+        /// The records the service's queries return (no table holds them): the emitters of the
+        /// companies with product 7 (as the issuer lookup limits them), each with its MID_CADASTRO
+        /// access-key validator, narrowed by part of the tax ID when the search gives one. Id and
+        /// IdCadastroEmissor are the emitter's ID_CADASTRO (the company's ID_MID_PFJ).
+        /// </summary>
+        public static IEnumerable<MidChaveAcessoValidador> OnSearchingReplacement(List<EntitySearch> entitySearchList)
+        {
+            String filtroCnpj = null;
+            EntitySearch entitySearch = entitySearchList == null ? null : entitySearchList.FirstOrDefault(e => e.EntityName == "MidChaveAcessoValidador");
+            try { filtroCnpj = entitySearch == null ? null : entitySearch.GetExpressionValue<string>("CnpjCpf"); }
+            catch (Exception) { }
+            if (!String.IsNullOrEmpty(filtroCnpj))
+                filtroCnpj = filtroCnpj.Replace("%", "");
+
+            using (Beltaro.MID6601.EDM.ExtendedMID6601 modelX = new Beltaro.MID6601.EDM.ExtendedMID6601())
+            {
+                var query = from c in modelX.MID_CADASTRO
+                            where modelX.MID_CADASTRO_PRODUTO.Any(p => p.ID_CADASTRO_FK == c.ID_CADASTRO && p.ID_PRODUTO_FK == 7)
+                            select new { c.ID_CADASTRO, c.CADASTRO.CNPJ_CPF, c.CHAVE_ACESSO_VALIDADOR };
+                if (!String.IsNullOrEmpty(filtroCnpj))
+                    query = query.Where(x => x.CNPJ_CPF.Contains(filtroCnpj));
+                return query.OrderBy(x => x.CNPJ_CPF).ToList().Select(x => new MidChaveAcessoValidador { Id = x.ID_CADASTRO, IdCadastroEmissor = x.ID_CADASTRO, CnpjCpf = x.CNPJ_CPF, ChaveAcessoValidador = x.CHAVE_ACESSO_VALIDADOR }).ToList();
+            }
+        }
+
+        /// <summary>
         /// Builds the lookup of registered companies for the issuer fields. It is limited to
         /// companies that have product 7 in MID_CADASTRO_PRODUTO and can be narrowed further by
         /// economic group and by part of the tax ID.
@@ -258,7 +284,7 @@ namespace Beltaro.MID6601.BO.MidChaveAcessoValidadorDS
             // When the search has no CnpjCpf expression, or reading it throws, the filter stays
             // empty and the tax ID filter is skipped.
             String filtroCnpj = "";
-            try { filtroCnpj = entitySearch.GetExpressionValue("CnpjCpf"); }
+            try { filtroCnpj = entitySearch.GetExpressionValue<string>("CnpjCpf"); }
             catch(Exception) {}
             if (!String.IsNullOrEmpty(filtroCnpj))
             {

@@ -107,9 +107,9 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
             }
 
-            // Update requests are checked as Edit against the full type name of MidContingenciaUf;
+            // Update requests are checked as Update against the full type name of MidContingenciaUf;
             // the name must stay in step with the class if it is renamed or moved.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
@@ -152,9 +152,9 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
             }
 
-            // Insert requests are checked as Include against the same resource name that the
+            // Insert requests are checked as Insert against the same resource name that the
             // update, delete and query checks use.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Include, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
@@ -197,9 +197,8 @@ namespace Beltaro.MID6601.BO.MidContingenciaUfDS
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidContingenciaUfDSDomainService)) as MidContingenciaUfDSDomainService;
             }
 
-            // Delete requests are checked as ExcludeOrSimpleConsult, not under a separate delete
-            // type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.ExcludeOrSimpleConsult, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            // Delete requests are checked as Delete.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidContingenciaUfDS.MidContingenciaUf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary>
