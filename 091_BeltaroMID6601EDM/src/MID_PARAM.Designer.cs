@@ -339,6 +339,31 @@ namespace Beltaro.MID6601.EDM {
         
         [XmlIgnore]
         [SoapIgnore]
+        [EdmRelationshipNavigationProperty("BeltaroMID6601EDM", "XFK_MID_PARAM_SOLUCAO", "MID_SOLUCAO")]
+        [DataMember()]
+        public MID_SOLUCAO MID_SOLUCAO {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_SOLUCAO>("BeltaroMID6601EDM.XFK_MID_PARAM_SOLUCAO", "MID_SOLUCAO").Value;
+            }
+            set {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_SOLUCAO>("BeltaroMID6601EDM.XFK_MID_PARAM_SOLUCAO", "MID_SOLUCAO").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMember()]
+        public EntityReference<MID_SOLUCAO> MID_SOLUCAOReference {
+            get {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MID_SOLUCAO>("BeltaroMID6601EDM.XFK_MID_PARAM_SOLUCAO", "MID_SOLUCAO");
+            }
+            set {
+                if ((value != null)) {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MID_SOLUCAO>("BeltaroMID6601EDM.XFK_MID_PARAM_SOLUCAO", "MID_SOLUCAO", value);
+                }
+            }
+        }
+        
+        [XmlIgnore]
+        [SoapIgnore]
         [EdmRelationshipNavigationProperty("BeltaroMID6601EDM", "XFK_MID_PARAM_PRODUTO", "MID_PRODUTO")]
         [DataMember()]
         public MID_PRODUTO MID_PRODUTO {

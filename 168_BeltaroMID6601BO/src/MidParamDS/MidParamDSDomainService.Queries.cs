@@ -13,8 +13,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
     /// The parameters' core queries, which the service's Json, search-id, by-example and paged operations and
     /// MidParam's key sequence call and the tree lacks, written as the part's other services' (entity search on
     /// the FilterDataKeys, projection of MID_PARAM with its state's, product's and solution's names), then
-    /// MidParam's OnSearching hook. MID_PARAM has no navigation to MID_SOLUCAO in 091's model: the solution's
-    /// name is read by its key.
+    /// MidParam's OnSearching hook.
     /// </summary>
     public partial class MidParamDSDomainService
     {
@@ -49,8 +48,7 @@ namespace Beltaro.MID6601.BO.MidParamDS
         /// <summary>The projected parameters through MidParam's OnSearching hook.</summary>
         IQueryable<MidParam> Searching(IQueryable<Beltaro.MID6601.EDM.MID_PARAM> rows, bool noAssociations, List<EntitySearch> entitySearch)
         {
-            var solucoes = this.ObjectContext.MID_SOLUCAO;
-            IQueryable<MidParam> query = rows.Select(e => new MidParam { IdParam = e.ID_PARAM, CodigoParametro = e.CODIGO_PARAMETRO, CnpjCpf = e.CNPJ_CPF, IdUf = e.ID_UF, SiglaUf = e.GEO_UNIDADE_FEDERACAO.SIGLA_UF, DescUf = e.GEO_UNIDADE_FEDERACAO.DESC_UF, IdProduto = e.ID_PRODUTO, DescrProduto = e.MID_PRODUTO.DESCR_PRODUTO, TipoParametro = e.TIPO_PARAMETRO, Titulo = e.TITULO, ValorDefault = e.VALOR_DEFAULT, PermiteAltExcl = e.PERMITE_ALT_EXCL, DataAlteracao = e.DATA_ALTERACAO, Inativo = e.INATIVO, GrupoEconomico = e.GRUPO_ECONOMICO, IdSolucao = e.ID_SOLUCAO, Solucao = solucoes.Where(s => s.ID_SOLUCAO == e.ID_SOLUCAO).Select(s => s.SOLUCAO).FirstOrDefault(), IntegrarNosPde = e.INTEGRAR_NOS_PDE });
+            IQueryable<MidParam> query = rows.Select(e => new MidParam { IdParam = e.ID_PARAM, CodigoParametro = e.CODIGO_PARAMETRO, CnpjCpf = e.CNPJ_CPF, IdUf = e.ID_UF, SiglaUf = e.GEO_UNIDADE_FEDERACAO.SIGLA_UF, DescUf = e.GEO_UNIDADE_FEDERACAO.DESC_UF, IdProduto = e.ID_PRODUTO, DescrProduto = e.MID_PRODUTO.DESCR_PRODUTO, TipoParametro = e.TIPO_PARAMETRO, Titulo = e.TITULO, ValorDefault = e.VALOR_DEFAULT, PermiteAltExcl = e.PERMITE_ALT_EXCL, DataAlteracao = e.DATA_ALTERACAO, Inativo = e.INATIVO, GrupoEconomico = e.GRUPO_ECONOMICO, IdSolucao = e.ID_SOLUCAO, Solucao = e.MID_SOLUCAO.SOLUCAO, IntegrarNosPde = e.INTEGRAR_NOS_PDE });
             MidParam.OnSearching(ref query, noAssociations, entitySearch);
             return query;
         }
