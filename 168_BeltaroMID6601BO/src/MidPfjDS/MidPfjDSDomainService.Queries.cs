@@ -30,12 +30,17 @@ namespace Beltaro.MID6601.BO.MidPfjDS
             }
         }
 
-        /// <summary>The MID_PFJ rows the entity search selects on the entity's FilterDataKeys.</summary>
+        /// <summary>
+        /// The MID_PFJ rows the entity search selects on the entity's FilterDataKeys; a comparison on UserName (no
+        /// column) is left to the service's UserName filter.
+        /// </summary>
         ObjectQuery<Beltaro.MID6601.EDM.MID_PFJ> SearchMidPfj(List<EntitySearch> entitySearch)
         {
             string entityQuery = string.Empty;
             List<ObjectParameter> parameters = new List<ObjectParameter>();
-            EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(MidPfj), true).GetEntityQueryExpression(ref entityQuery, parameters);
+            List<EntitySearch> columnSearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(MidPfj), true);
+            EntitySearch.AdjustExcludedFilters(columnSearch, new List<string> { "UserName" });
+            columnSearch.GetEntityQueryExpression(ref entityQuery, parameters);
             if (entityQuery.IsNullOrEmpty())
                 entityQuery = "true";
             return this.ObjectContext.MID_PFJ.Where(entityQuery, parameters.ToArray());
