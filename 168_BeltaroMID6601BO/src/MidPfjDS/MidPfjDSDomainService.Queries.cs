@@ -30,12 +30,17 @@ namespace Beltaro.MID6601.BO.MidPfjDS
             }
         }
 
-        /// <summary>The MID_PFJ rows the entity search selects on the entity's FilterDataKeys.</summary>
+        /// <summary>
+        /// The MID_PFJ rows the entity search selects on the entity's FilterDataKeys; a comparison on UserName (no
+        /// column) is left to the service's UserName filter.
+        /// </summary>
         ObjectQuery<Beltaro.MID6601.EDM.MID_PFJ> SearchMidPfj(List<EntitySearch> entitySearch)
         {
             string entityQuery = string.Empty;
             List<ObjectParameter> parameters = new List<ObjectParameter>();
-            EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(MidPfj), true).GetEntityQueryExpression(ref entityQuery, parameters);
+            List<EntitySearch> columnSearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(MidPfj), true);
+            EntitySearch.AdjustExcludedFilters(columnSearch, new List<string> { "UserName" });
+            columnSearch.GetEntityQueryExpression(ref entityQuery, parameters);
             if (entityQuery.IsNullOrEmpty())
                 entityQuery = "true";
             return this.ObjectContext.MID_PFJ.Where(entityQuery, parameters.ToArray());
@@ -49,7 +54,7 @@ namespace Beltaro.MID6601.BO.MidPfjDS
         /// <summary>The projected parties through the OnSearching hook, then the UserName filter the search holds.</summary>
         IQueryable<MidPfj> Searching(IQueryable<Beltaro.MID6601.EDM.MID_PFJ> rows, bool noAssociations, List<EntitySearch> entitySearch)
         {
-            IQueryable<MidPfj> query = rows.Select(e => new MidPfj { IdMidPfj = e.ID_MID_PFJ, CodigoPfj = e.CODIGO_PFJ, CnpjCpf = e.CNPJ_CPF, LxPfjFisicaJuridica = e.LX_PFJ_FISICA_JURIDICA, RazaoSocialNomeCompleto = e.RAZAO_SOCIAL_NOME_COMPLETO, NomeFantasiaApelido = e.NOME_FANTASIA_APELIDO, InscrEstadual = e.INSCR_ESTADUAL, InscrMunicipal = e.INSCR_MUNICIPAL, Cnae = e.CNAE, LxCrt = e.LX_CRT, LxTipoLogradouro = e.LX_TIPO_LOGRADOURO, Logradouro = e.LOGRADOURO, Numero = e.NUMERO, Complemento = e.COMPLEMENTO, Bairro = e.BAIRRO, Cep = e.CEP, IdUf = e.ID_UF_FK, SiglaUf = e.GEO_UNIDADE_FEDERACAO.SIGLA_UF, DescUf = e.GEO_UNIDADE_FEDERACAO.DESC_UF, IdMunicipio = e.ID_MUNICIPIO_FK, DescMunicipio = e.GEO_MUNICIPIO.DESC_MUNICIPIO, IdUfMunicipio = e.GEO_MUNICIPIO.ID_UF_FK, SiglaUfMunicipio = e.GEO_MUNICIPIO.GEO_UNIDADE_FEDERACAO.SIGLA_UF, Ddd = e.DDD, Telefone = e.TELEFONE, EnderecoEletronico = e.ENDERECO_ELETRONICO, IdGpecon = e.ID_GPECON_FK, DescGrupoEconomico = e.TBC_GRUPO_ECONOMICO.DESC_GRUPO_ECONOMICO, IdSolucao = e.ID_SOLUCAO, Solucao = e.MID_SOLUCAO.SOLUCAO, CnpjFaturamento = e.CNPJ_FATURAMENTO, CnpjSoftwareHouse = e.CNPJ_SOFTWARE_HOUSE, Signac = e.SIGNAC, Origem = e.ORIGEM, DataCadastro = e.DATA_CADASTRO, DataAlteracao = e.DATA_ALTERACAO });
+            IQueryable<MidPfj> query = rows.Select(e => new MidPfj { IdMidPfj = e.ID_MID_PFJ, CodigoPfj = e.CODIGO_PFJ, CnpjCpf = e.CNPJ_CPF, LxPfjFisicaJuridica = e.LX_PFJ_FISICA_JURIDICA, RazaoSocialNomeCompleto = e.RAZAO_SOCIAL_NOME_COMPLETO, NomeFantasiaApelido = e.NOME_FANTASIA_APELIDO, InscrEstadual = e.INSCR_ESTADUAL, InscrMunicipal = e.INSCR_MUNICIPAL, Cnae = e.CNAE, LxCrt = e.LX_CRT, LxTipoLogradouro = e.LX_TIPO_LOGRADOURO, Logradouro = e.LOGRADOURO, Numero = e.NUMERO, Complemento = e.COMPLEMENTO, Bairro = e.BAIRRO, Cep = e.CEP, IdUf = e.ID_UF_FK, SiglaUf = e.GEO_UNIDADE_FEDERACAO.SIGLA_UF, DescUf = e.GEO_UNIDADE_FEDERACAO.DESC_UF, IdMunicipio = e.ID_MUNICIPIO_FK, DescMunicipio = e.GEO_MUNICIPIO.DESC_MUNICIPIO, IdUfMunicipio = (short?)e.GEO_MUNICIPIO.ID_UF_FK ?? 0, SiglaUfMunicipio = e.GEO_MUNICIPIO.GEO_UNIDADE_FEDERACAO.SIGLA_UF, Ddd = e.DDD, Telefone = e.TELEFONE, EnderecoEletronico = e.ENDERECO_ELETRONICO, IdGpecon = e.ID_GPECON_FK, DescGrupoEconomico = e.TBC_GRUPO_ECONOMICO.DESC_GRUPO_ECONOMICO, IdSolucao = e.ID_SOLUCAO, Solucao = e.MID_SOLUCAO.SOLUCAO, CnpjFaturamento = e.CNPJ_FATURAMENTO, CnpjSoftwareHouse = e.CNPJ_SOFTWARE_HOUSE, Signac = e.SIGNAC, Origem = e.ORIGEM, DataCadastro = e.DATA_CADASTRO, DataAlteracao = e.DATA_ALTERACAO });
             MidPfj.OnSearching(ref query, noAssociations, entitySearch);
             this.SetMidPfjBusinessFilter(ref query, entitySearch);
             return query;
