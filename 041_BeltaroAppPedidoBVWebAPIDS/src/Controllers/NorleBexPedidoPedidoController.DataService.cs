@@ -56,6 +56,14 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
             return repository.Context.GetPosPedidoByEntitySearchNoAssociations(entitySearch, jEntitySearch);
         }
 
+        [Route("GetPosPedidoItemByEntitySearchNoAssociations")]
+        [HttpGet]
+        public IQueryable<PosPedidoItem> GetPosPedidoItemByEntitySearchNoAssociations(string jEntitySearch)
+        {
+            var entitySearch = EntitySearch.ParseFromJEntitySearch(typeof(PosPedidoItem), jEntitySearch, false, true, false);
+            return repository.Context.GetPosPedidoItemByEntitySearchNoAssociations(entitySearch, jEntitySearch);
+        }
+
         [Route("SaveChanges")]
         [HttpPost]
         public SaveResult SaveChanges(JObject saveBundle)
