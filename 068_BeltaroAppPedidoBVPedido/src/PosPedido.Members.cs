@@ -306,6 +306,7 @@ namespace Beltaro.AppPedido.BV.Pedido
         [XmlAttribute()]
         [Editable(true), Display(AutoGenerateField= true, Name = "IdChavePedido", Description="", Order=0, GroupName = "", ResourceType = null), RoundtripOriginal()]
         [BeltaroPublicationField( IsSuggestion = false , LookUpInfo = "", EdmKey="POS_PEDIDO.ID_CHAVE_PEDIDO")]
+        [FunctionalPoint("FilterDataKey[POS_PEDIDO.ID_CHAVE_PEDIDO]")]
         public string IdChavePedido {
             get {
                 return _IdChavePedido;

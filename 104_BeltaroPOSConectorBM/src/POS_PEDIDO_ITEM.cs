@@ -306,6 +306,7 @@ namespace Beltaro.POSConector.BM
                 DATA_ENVIO_EPC = s.DATA_ENVIO_EPC, QRCODE = s.QRCODE, COD_CLASSIF_FISCAL = s.COD_CLASSIF_FISCAL, INDICA_BRINDE = s.INDICA_BRINDE,
                 COD_LOJA_DESTINO = s.COD_LOJA_DESTINO
             });
+            ComposedKey.Rewrite(ref predicate, ref parameters, "POS_PEDIDO_ITEM", "ID_CHAVE_PEDIDO", "ID_PEDIDO");
             var values = new System.Collections.Generic.List<object>();
             predicate = predicate.ToDynamicLinqExpression(typeof(POS_PEDIDO_ITEM), parameters, values);
             return query.Where(predicate, values.ToArray());

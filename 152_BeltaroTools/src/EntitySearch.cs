@@ -754,14 +754,15 @@ namespace Beltaro.Tools
         }
 
         /// <summary>
-        /// Names of the fields the searches compare (excluded comparisons left out), once each.
+        /// Names of the fields the searches ask for without comparing them (excluded ones left out), once each: the
+        /// properties a query fills. A field that is compared only filters; a search of comparisons alone asks for all.
         /// </summary>
         public static string[] GetValidProperties(List<EntitySearch> entitySearchList)
         {
             if (entitySearchList == null)
                 return new string[0];
-            return entitySearchList.SelectMany(e => e.Expressions)
-                                   .Where(e => e.Name == "Field" && !e.Excluded && e.Value != null)
+            return entitySearchList.SelectMany(e => e.Expressions.Where((x, i) => x.Name == "Field" && !x.Excluded && x.Value != null
+                                       && (i + 1 == e.Expressions.Count || e.Expressions[i + 1].Name != "Operator")))
                                    .Select(e => e.Value.ToString()).Distinct().ToArray();
         }
 

@@ -56,6 +56,21 @@ namespace Beltaro.LinqExtensions
             _filters.Add(filter);
         }
 
+        /// <summary>
+        /// The rows the predicate (Entity SQL over "it", with its parameters) selects, read through the view's
+        /// GetQueryByParam, which turns a filter on a composed key into one on the column the key is built from.
+        /// </summary>
+        public IQueryable<TView> Where(string predicate, params System.Data.Entity.Core.Objects.ObjectParameter[] parameters)
+        {
+            MethodInfo getQueryByParam = typeof(TView).GetMethod("GetQueryByParam", new[] { typeof(DbContext), typeof(string), typeof(System.Data.Entity.Core.Objects.ObjectParameter[]) });
+            if (getQueryByParam == null)
+                return Dynamic.DynamicQueryable.Where(Query, predicate, parameters);
+            IQueryable<TView> query = (IQueryable<TView>)getQueryByParam.Invoke(null, new object[] { _context, predicate, parameters });
+            foreach (var filter in _filters)
+                query = query.Where(filter);
+            return query;
+        }
+
         // A set of an entity class writes to the context's own set, as it reads from it (the SolsaDex model of 081).
         private bool IsView { get { return typeof(TView).GetMethod("GetQuery", new[] { typeof(DbContext) }) != null; } }
 
