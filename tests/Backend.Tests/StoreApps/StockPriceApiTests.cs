@@ -13,6 +13,23 @@ namespace Backend.Tests.StoreApps
         public void LooksUpAProductsPriceAndStockByItsBarcode()
         {
             var database = PosDatabase.New();
+            AddProduct(database);
+
+            using (var site = StoreSite.Start("028_BeltaroAppConsultaStkPrecoBVWebA", database))
+            {
+                var answer = CustomerWebApiTests.Send(site.Url + "NorleBexConsultaStkPrecoArtigoStkPreco/GetPrecoByCodigoBarra?CodigodeBarra=7891234567895&TabelaDePreco=01&nomeFilial=LOJA%20TESTE", null);
+                Assert.Contains("\"CodSku\":\"CAM001-P\"", answer);
+                Assert.Contains("\"DescArtigo\":\"CAMISA POLO\"", answer);
+                Assert.Contains("\"Preco\":89.9,", answer);
+                Assert.Contains("\"PrecoOriginal\":99.9,", answer);
+                Assert.Contains("\"StkSaldoQtde\":7.0,", answer);
+                Assert.Contains("\"ComEstoque\":true", answer);
+            }
+        }
+
+        /// <summary>The store's one product (barcode 7891234567895, 89.90 from 99.90, 7 in stock) and the store database's parts the UX price query reads.</summary>
+        internal static void AddProduct(string database)
+        {
             using (var connection = PosDatabase.Open(database))
             {
                 // The store database's tables and columns that the UX query reads and 104's model does not map.
@@ -32,17 +49,6 @@ namespace Backend.Tests.StoreApps
                 PosDatabase.Insert(connection, "CAT_SKU_CODIGO_BARRA", ("ID_SKU_CODIGO_BARRA", 1000), ("ID_SKU", 100), ("CODIGO_BARRA", "7891234567895"));
                 PosDatabase.Insert(connection, "CAT_SKU_PRECO", ("ID_SKU_PRECO", 1), ("ID_SKU", 100), ("ID_SKU_MENOR", 100), ("ID_TAB_PRECO", 0),
                     ("PRECO", 89.9), ("PRECO_ORIGINAL", 99.9), ("LIMITE_DESCONTO", 10));
-            }
-
-            using (var site = StoreSite.Start("028_BeltaroAppConsultaStkPrecoBVWebA", database))
-            {
-                var answer = CustomerWebApiTests.Send(site.Url + "NorleBexConsultaStkPrecoArtigoStkPreco/GetPrecoByCodigoBarra?CodigodeBarra=7891234567895&TabelaDePreco=01&nomeFilial=LOJA%20TESTE", null);
-                Assert.Contains("\"CodSku\":\"CAM001-P\"", answer);
-                Assert.Contains("\"DescArtigo\":\"CAMISA POLO\"", answer);
-                Assert.Contains("\"Preco\":89.9,", answer);
-                Assert.Contains("\"PrecoOriginal\":99.9,", answer);
-                Assert.Contains("\"StkSaldoQtde\":7.0,", answer);
-                Assert.Contains("\"ComEstoque\":true", answer);
             }
         }
     }

@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Backend.Tests.BackOffice;
+using Backend.Tests.SmallPrograms;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Backend.Tests.StoreApps
+{
+    /// <summary>
+    /// The self-service kiosk (041's TotemController) served by the IIS stand-in on a UX store's SQLite POS database, its
+    /// store server (URLBeltaroTotem) the stand-in stubs/TotemServer, which gives the store's parameters and hands the
+    /// order routes on to 041's own site and the price lookup on to 028's: the first step of a sale paid by PIX.
+    /// </summary>
+    public class KioskPixTests
+    {
+        [Fact]
+        public void AKioskSaleStartsAnOrderOfTheScannedProduct()
+        {
+            var database = PosDatabase.New();
+            StockPriceApiTests.AddProduct(database);
+            // An order item's product description takes at most 10 characters (068's PosPedidoItem).
+            using (var connection = PosDatabase.Open(database))
+                PosDatabase.Execute(connection, "UPDATE CAT_ARTIGO SET DESC_ARTIGO = 'CAMISA'");
+            var serverUrl = "http://127.0.0.1:" + FreePort() + "/";
+            var serverFolder = MonoProgram.NewFolder();
+            File.WriteAllText(Path.Combine(serverFolder, "ParametrosLoja.json"), new JArray(new JObject
+            {
+                ["CodLoja"] = "000001", ["Loja"] = "LOJA TESTE", ["Filial"] = "LOJA TESTE", ["CodFilial"] = "000001", ["CodigoTabPreco"] = "01",
+                ["CnpjCpf"] = "12345678000199", ["OperacaoVenda"] = "01", ["Terminal"] = "001", ["MobParametersObject"] = "{\"MobParams\":{\"TotVendedor\":\"0001\"}}"
+            }).ToString());
+
+            using (var prices = StoreSite.Start("028_BeltaroAppConsultaStkPrecoBVWebA", database))
+            using (var site = StoreSite.Start("041_BeltaroAppPedidoBVWebAPIDS", database, text => text.Replace("<add key=\"Ambiente\" value=\"UX\" />",
+                "<add key=\"Ambiente\" value=\"UX\" />\n    <add key=\"URLBeltaroTotem\" value=\"" + serverUrl.TrimEnd('/') + "\" />")))
+            using (var server = new TotemServer.Server(serverFolder, serverUrl, new Dictionary<string, string> { ["NorleBexPedidoPedido/"] = site.Url, ["NorleBexConsultaStkPreco"] = prices.Url }))
+            {
+                server.Start();
+                var order = JObject.Parse(CustomerWebApiTests.Send(site.Url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}"));
+                Assert.Equal("RegistroPendente", (string)order["StatusPedido"]);
+                var item = Assert.Single(order["Itens"]);
+                Assert.Equal("CAM001-P", (string)item["Sku"]);
+                Assert.Equal(89.9m, (decimal)item["PrecoUnitarioLiquido"]);
+            }
+
+            using (var connection = PosDatabase.Open(database))
+            using (var command = new System.Data.SQLite.SQLiteCommand("SELECT P.COD_LOJA, P.LX_STATUS_PEDIDO, P.VALOR_TOTAL_LIQUIDO, I.ID_SKU, I.QTDE_LIQUIDA_ITEM, I.DESCONTO_ITEM "
+                + "FROM LJV_PEDIDO P JOIN LJV_PEDIDO_ITEM I ON I.ID_PEDIDO = P.ID_PEDIDO", connection))
+            using (var reader = command.ExecuteReader())
+            {
+                Assert.True(reader.Read());
+                Assert.Equal("000001", reader.GetString(0));
+                Assert.Equal(30, reader.GetInt32(1));
+                Assert.Equal(89.9m, reader.GetDecimal(2));
+                Assert.Equal(100, reader.GetInt32(3));
+                Assert.Equal(1m, reader.GetDecimal(4));
+                Assert.Equal(10m, reader.GetDecimal(5));
+                Assert.False(reader.Read());
+            }
+        }
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+    }
+}
