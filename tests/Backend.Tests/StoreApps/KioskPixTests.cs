@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -19,6 +20,59 @@ namespace Backend.Tests.StoreApps
         [Fact]
         public void AKioskSaleStartsAnOrderOfTheScannedProduct()
         {
+            var database = WithKiosk(url =>
+            {
+                var order = JObject.Parse(CustomerWebApiTests.Send(url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}"));
+                Assert.Equal("RegistroPendente", (string)order["StatusPedido"]);
+                var item = Assert.Single(order["Itens"]);
+                Assert.Equal("CAM001-P", (string)item["Sku"]);
+                Assert.Equal(89.9m, (decimal)item["PrecoUnitarioLiquido"]);
+            });
+
+            using (var connection = PosDatabase.Open(database))
+            using (var command = new SQLiteCommand("SELECT P.COD_LOJA, P.LX_STATUS_PEDIDO, P.VALOR_TOTAL_LIQUIDO, I.ID_SKU, I.QTDE_LIQUIDA_ITEM, I.DESCONTO_ITEM "
+                + "FROM LJV_PEDIDO P JOIN LJV_PEDIDO_ITEM I ON I.ID_PEDIDO = P.ID_PEDIDO", connection))
+            using (var reader = command.ExecuteReader())
+            {
+                Assert.True(reader.Read());
+                Assert.Equal("000001", reader.GetString(0));
+                Assert.Equal(30, reader.GetInt32(1));
+                Assert.Equal(89.9m, reader.GetDecimal(2));
+                Assert.Equal(100, reader.GetInt32(3));
+                Assert.Equal(1m, reader.GetDecimal(4));
+                Assert.Equal(10m, reader.GetDecimal(5));
+                Assert.False(reader.Read());
+            }
+        }
+
+        /// <summary>A barcode the price lookup does not know (a price of zero) starts no order.</summary>
+        [Fact]
+        public void AnUnknownBarcodeStartsNoOrder()
+        {
+            var database = WithKiosk(url =>
+            {
+                CustomerWebApiTests.Send(url + "NorleBexPedidoPedido/GetPosPedidoNoAssociations", null);
+                var request = (HttpWebRequest)WebRequest.Create(url + "Totem/iniciar-venda");
+                request.Method = "POST";
+                request.ContentType = "application/json";
+                using (var writer = new StreamWriter(request.GetRequestStream()))
+                    writer.Write("{\"CodigoDeBarra\":\"7890000000000\"}");
+                var error = Assert.Throws<WebException>(() => request.GetResponse().Dispose());
+                using (var reader = new StreamReader(error.Response.GetResponseStream()))
+                    Assert.Contains("Produto com codigo de barras 7890000000000 n", reader.ReadToEnd());
+                Assert.Equal(HttpStatusCode.BadRequest, ((HttpWebResponse)error.Response).StatusCode);
+            });
+            using (var connection = PosDatabase.Open(database))
+            using (var command = new SQLiteCommand("SELECT COUNT(*) FROM LJV_PEDIDO", connection))
+                Assert.Equal(0L, (long)command.ExecuteScalar());
+        }
+
+        /// <summary>
+        /// The store database with 028's product, the price site (028), the kiosk's site (041) and its store server
+        /// stand-in (store 000001's parameters; order routes to 041, the price lookup to 028), for the calls.
+        /// </summary>
+        static string WithKiosk(System.Action<string> calls)
+        {
             var database = PosDatabase.New();
             StockPriceApiTests.AddProduct(database);
             // An order item's product description takes at most 10 characters (068's PosPedidoItem).
@@ -38,27 +92,9 @@ namespace Backend.Tests.StoreApps
             using (var server = new TotemServer.Server(serverFolder, serverUrl, new Dictionary<string, string> { ["NorleBexPedidoPedido/"] = site.Url, ["NorleBexConsultaStkPreco"] = prices.Url }))
             {
                 server.Start();
-                var order = JObject.Parse(CustomerWebApiTests.Send(site.Url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}"));
-                Assert.Equal("RegistroPendente", (string)order["StatusPedido"]);
-                var item = Assert.Single(order["Itens"]);
-                Assert.Equal("CAM001-P", (string)item["Sku"]);
-                Assert.Equal(89.9m, (decimal)item["PrecoUnitarioLiquido"]);
+                calls(site.Url);
             }
-
-            using (var connection = PosDatabase.Open(database))
-            using (var command = new System.Data.SQLite.SQLiteCommand("SELECT P.COD_LOJA, P.LX_STATUS_PEDIDO, P.VALOR_TOTAL_LIQUIDO, I.ID_SKU, I.QTDE_LIQUIDA_ITEM, I.DESCONTO_ITEM "
-                + "FROM LJV_PEDIDO P JOIN LJV_PEDIDO_ITEM I ON I.ID_PEDIDO = P.ID_PEDIDO", connection))
-            using (var reader = command.ExecuteReader())
-            {
-                Assert.True(reader.Read());
-                Assert.Equal("000001", reader.GetString(0));
-                Assert.Equal(30, reader.GetInt32(1));
-                Assert.Equal(89.9m, reader.GetDecimal(2));
-                Assert.Equal(100, reader.GetInt32(3));
-                Assert.Equal(1m, reader.GetDecimal(4));
-                Assert.Equal(10m, reader.GetDecimal(5));
-                Assert.False(reader.Read());
-            }
+            return database;
         }
 
         static int FreePort()

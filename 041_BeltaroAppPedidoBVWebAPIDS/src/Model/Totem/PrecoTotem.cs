@@ -31,7 +31,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem
         public int? IdSkuPreco { get; set; }
         public string Linha { get; set; }
         public string LxHash { get; set; }
-        public decimal? Preco { get; set; }
+        public decimal Preco { get; set; }
         public decimal? PrecoOriginal { get; set; }
         public string SubgrupoProduto { get; set; }
         public int Tamanho { get; set; }
