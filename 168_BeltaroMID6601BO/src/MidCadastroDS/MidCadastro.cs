@@ -438,6 +438,326 @@ namespace Beltaro.MID6601.BO.MidCadastroDS
             }
         }
 
+        private string _Bairro;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.BAIRRO]")]
+        [DataMember(Name = "Bairro", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Bairro
+        {
+            get { return this._Bairro; }
+            set
+            {
+                if (this._Bairro != value)
+                {
+                    this.ValidateProperty("Bairro", value);
+                    this.RaiseDataMemberChanging("Bairro");
+                    this._Bairro = value;
+                    this.RaiseDataMemberChanged("Bairro");
+                }
+            }
+        }
+
+        private string _Cep;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.CEP]")]
+        [DataMember(Name = "Cep", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Cep
+        {
+            get { return this._Cep; }
+            set
+            {
+                if (this._Cep != value)
+                {
+                    this.ValidateProperty("Cep", value);
+                    this.RaiseDataMemberChanging("Cep");
+                    this._Cep = value;
+                    this.RaiseDataMemberChanged("Cep");
+                }
+            }
+        }
+
+        private string _Cnae;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.CNAE]")]
+        [DataMember(Name = "Cnae", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Cnae
+        {
+            get { return this._Cnae; }
+            set
+            {
+                if (this._Cnae != value)
+                {
+                    this.ValidateProperty("Cnae", value);
+                    this.RaiseDataMemberChanging("Cnae");
+                    this._Cnae = value;
+                    this.RaiseDataMemberChanged("Cnae");
+                }
+            }
+        }
+
+        private string _CodMunicipioIbge;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.GEO_MUNICIPIO.COD_MUNICIPIO_IBGE]")]
+        [DataMember(Name = "CodMunicipioIbge", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string CodMunicipioIbge
+        {
+            get { return this._CodMunicipioIbge; }
+            set
+            {
+                if (this._CodMunicipioIbge != value)
+                {
+                    this.ValidateProperty("CodMunicipioIbge", value);
+                    this.RaiseDataMemberChanging("CodMunicipioIbge");
+                    this._CodMunicipioIbge = value;
+                    this.RaiseDataMemberChanged("CodMunicipioIbge");
+                }
+            }
+        }
+
+        private string _Complemento;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.COMPLEMENTO]")]
+        [DataMember(Name = "Complemento", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Complemento
+        {
+            get { return this._Complemento; }
+            set
+            {
+                if (this._Complemento != value)
+                {
+                    this.ValidateProperty("Complemento", value);
+                    this.RaiseDataMemberChanging("Complemento");
+                    this._Complemento = value;
+                    this.RaiseDataMemberChanged("Complemento");
+                }
+            }
+        }
+
+        private Nullable<DateTime> _DataAlteracao;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.DATA_ALTERACAO]")]
+        [DataMember(Name = "DataAlteracao", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public Nullable<DateTime> DataAlteracao
+        {
+            get { return this._DataAlteracao; }
+            set
+            {
+                if (this._DataAlteracao != value)
+                {
+                    this.ValidateProperty("DataAlteracao", value);
+                    this.RaiseDataMemberChanging("DataAlteracao");
+                    this._DataAlteracao = value;
+                    this.RaiseDataMemberChanged("DataAlteracao");
+                }
+            }
+        }
+
+        private string _Ddd;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.DDD]")]
+        [DataMember(Name = "Ddd", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Ddd
+        {
+            get { return this._Ddd; }
+            set
+            {
+                if (this._Ddd != value)
+                {
+                    this.ValidateProperty("Ddd", value);
+                    this.RaiseDataMemberChanging("Ddd");
+                    this._Ddd = value;
+                    this.RaiseDataMemberChanged("Ddd");
+                }
+            }
+        }
+
+        private string _DescMunicipio;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.GEO_MUNICIPIO.DESC_MUNICIPIO]")]
+        [DataMember(Name = "DescMunicipio", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string DescMunicipio
+        {
+            get { return this._DescMunicipio; }
+            set
+            {
+                if (this._DescMunicipio != value)
+                {
+                    this.ValidateProperty("DescMunicipio", value);
+                    this.RaiseDataMemberChanging("DescMunicipio");
+                    this._DescMunicipio = value;
+                    this.RaiseDataMemberChanged("DescMunicipio");
+                }
+            }
+        }
+
+        private Nullable<byte> _IdSolucao;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.ID_SOLUCAO]")]
+        [DataMember(Name = "IdSolucao", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public Nullable<byte> IdSolucao
+        {
+            get { return this._IdSolucao; }
+            set
+            {
+                if (this._IdSolucao != value)
+                {
+                    this.ValidateProperty("IdSolucao", value);
+                    this.RaiseDataMemberChanging("IdSolucao");
+                    this._IdSolucao = value;
+                    this.RaiseDataMemberChanged("IdSolucao");
+                }
+            }
+        }
+
+        private string _InscrEstadual;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.INSCR_ESTADUAL]")]
+        [DataMember(Name = "InscrEstadual", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string InscrEstadual
+        {
+            get { return this._InscrEstadual; }
+            set
+            {
+                if (this._InscrEstadual != value)
+                {
+                    this.ValidateProperty("InscrEstadual", value);
+                    this.RaiseDataMemberChanging("InscrEstadual");
+                    this._InscrEstadual = value;
+                    this.RaiseDataMemberChanged("InscrEstadual");
+                }
+            }
+        }
+
+        private string _InscrMunicipal;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.INSCR_MUNICIPAL]")]
+        [DataMember(Name = "InscrMunicipal", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string InscrMunicipal
+        {
+            get { return this._InscrMunicipal; }
+            set
+            {
+                if (this._InscrMunicipal != value)
+                {
+                    this.ValidateProperty("InscrMunicipal", value);
+                    this.RaiseDataMemberChanging("InscrMunicipal");
+                    this._InscrMunicipal = value;
+                    this.RaiseDataMemberChanged("InscrMunicipal");
+                }
+            }
+        }
+
+        private string _Logradouro;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.LOGRADOURO]")]
+        [DataMember(Name = "Logradouro", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Logradouro
+        {
+            get { return this._Logradouro; }
+            set
+            {
+                if (this._Logradouro != value)
+                {
+                    this.ValidateProperty("Logradouro", value);
+                    this.RaiseDataMemberChanging("Logradouro");
+                    this._Logradouro = value;
+                    this.RaiseDataMemberChanged("Logradouro");
+                }
+            }
+        }
+
+        private byte _LxCrt;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.LX_CRT]")]
+        [DataMember(Name = "LxCrt", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public byte LxCrt
+        {
+            get { return this._LxCrt; }
+            set
+            {
+                if (this._LxCrt != value)
+                {
+                    this.ValidateProperty("LxCrt", value);
+                    this.RaiseDataMemberChanging("LxCrt");
+                    this._LxCrt = value;
+                    this.RaiseDataMemberChanged("LxCrt");
+                }
+            }
+        }
+
+        private string _Numero;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.NUMERO]")]
+        [DataMember(Name = "Numero", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Numero
+        {
+            get { return this._Numero; }
+            set
+            {
+                if (this._Numero != value)
+                {
+                    this.ValidateProperty("Numero", value);
+                    this.RaiseDataMemberChanging("Numero");
+                    this._Numero = value;
+                    this.RaiseDataMemberChanged("Numero");
+                }
+            }
+        }
+
+        private string _Telefone;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO.TELEFONE]")]
+        [DataMember(Name = "Telefone", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Telefone
+        {
+            get { return this._Telefone; }
+            set
+            {
+                if (this._Telefone != value)
+                {
+                    this.ValidateProperty("Telefone", value);
+                    this.RaiseDataMemberChanging("Telefone");
+                    this._Telefone = value;
+                    this.RaiseDataMemberChanged("Telefone");
+                }
+            }
+        }
+
+        private string _Site;
+        [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.SITE]")]
+        [DataMember(Name = "Site", EmitDefaultValue = true, IsRequired = false)]
+        [XmlAttribute]
+        [RoundtripOriginal]
+        public string Site
+        {
+            get { return this._Site; }
+            set
+            {
+                if (this._Site != value)
+                {
+                    this.ValidateProperty("Site", value);
+                    this.RaiseDataMemberChanging("Site");
+                    this._Site = value;
+                    this.RaiseDataMemberChanged("Site");
+                }
+            }
+        }
+
         private string _CnpjCpfMatriz;
         [FunctionalPoint("IsEditable[false];IsNull[true];AggregationFunction[None];ObjectClass[TextBox];ExcludedAsFilter[false];FilterDataKey[MID_CADASTRO.CADASTRO_MATRIZ.CADASTRO.CNPJ_CPF]")]
         [DataMember(Name = "CnpjCpfMatriz", EmitDefaultValue = true, IsRequired = false)]
