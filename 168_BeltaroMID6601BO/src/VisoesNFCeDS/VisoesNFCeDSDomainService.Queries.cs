@@ -109,7 +109,9 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         /// on the note: an e-mail of another kind of note is left out), each with the note's event of the e-mail's
         /// service (MID_NOTA_NFC_EVENTO, keyed by note and service detail) where there is one. The search is
         /// split as the service's other views split it: the e-mail's fields to MidNotaLoteMovEmailDS (group 0), the
-        /// note's to MidNotaNfcDS (group 1); both run on one context so the join is one query.
+        /// note's to MidNotaNfcDS (group 1); both run on one context so the join is one query. NrReenvios (resends)
+        /// stays empty: MID_NOTA_LOTE_MOV_EMAIL has no NR_REENVIOS column in the model and MidNotaLoteMovEmailDS does
+        /// not read one.
         /// </summary>
         [Query(HasSideEffects = true)]
         [MidNotaLoteMovEmailNFCeQueryCustomAuthorization()]
@@ -132,7 +134,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
             Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmailDSDomainService emailService = new Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmailDSDomainService(this.Headers) { IsSecure = this.IsSecure };
             Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcDSDomainService notaService = new Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcDSDomainService(emailService.GetEDM(), this.Headers) { IsSecure = this.IsSecure };
 
-            IQueryable<Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail> emails = emailService.GetMidNotaLoteMovEmailByEntitySearchNoAssociations(EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidNotaLoteMovEmailNFCe", "MidNotaLoteMovEmail", 0, "DataEnvio#DataEnvio", "DataRetorno#DataRetorno", "EmailEnvio#EmailEnvio", "IdNota#IdNota", "IdNotaLote#IdNotaLote", "IdNotaLoteMov#IdNotaLoteMov", "IdNotaLoteMovEmail#IdNotaLoteMovEmail", "IdServicoDetalhe#IdServicoDetalhe", "LxStatusEmail#LxStatusEmail", "NrReenvios#NrReenvios", "Obs#Obs"));
+            IQueryable<Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail> emails = emailService.GetMidNotaLoteMovEmailByEntitySearchNoAssociations(EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidNotaLoteMovEmailNFCe", "MidNotaLoteMovEmail", 0, "DataEnvio#DataEnvio", "DataRetorno#DataRetorno", "EmailEnvio#EmailEnvio", "IdNota#IdNota", "IdNotaLote#IdNotaLote", "IdNotaLoteMov#IdNotaLoteMov", "IdNotaLoteMovEmail#IdNotaLoteMovEmail", "IdServicoDetalhe#IdServicoDetalhe", "LxStatusEmail#LxStatusEmail", "Obs#Obs"));
             IQueryable<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc> notas = notaService.GetMidNotaNfcByEntitySearchNoAssociations(EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidNotaLoteMovEmailNFCe", "MidNotaNfc", 1, "IdCadastro#IdCadastro", "ChaveAcessoMid#ChaveAcessoMid", "ChaveAcessoRecebida#ChaveAcessoRecebida", "LxStatusNota#LxStatusNota", "NfEmissao#NfEmissao", "NfNumero#NfNumero", "NfSerie#NfSerie", "ProtocoloAutorizacao#ProtocoloAutorizacao", "ProtocoloCancelamento#ProtocoloCancelamento", "XmlDistribuicao#XmlDistribuicao", "XmlExportPath#XmlExportPath"));
             IQueryable<Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfcEvento> eventos = notaService.GetMidNotaNfcEventoNoAssociations();
 
@@ -159,7 +161,6 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
                        NfEmissao = MidNotaNfc_Rep1.NfEmissao,
                        NfNumero = MidNotaNfc_Rep1.NfNumero,
                        NfSerie = MidNotaNfc_Rep1.NfSerie,
-                       NrReenvios = MidNotaLoteMovEmail_Rep1.NrReenvios,
                        Obs = MidNotaLoteMovEmail_Rep1.Obs,
                        ProtocoloAutorizacao = MidNotaNfc_Rep1.ProtocoloAutorizacao,
                        ProtocoloCancelamento = MidNotaNfc_Rep1.ProtocoloCancelamento,
@@ -263,7 +264,9 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
         /// on the note: an e-mail of another kind of note is left out), each with the note's event of the e-mail's
         /// service (MID_NOTA_NFE_EVENTO, keyed by note and service detail) where there is one. The search is
         /// split as the service's other views split it: the e-mail's fields to MidNotaLoteMovEmailDS (group 0), the
-        /// note's to MidNotaNfeDS (group 1); both run on one context so the join is one query.
+        /// note's to MidNotaNfeDS (group 1); both run on one context so the join is one query. NrReenvios (resends)
+        /// stays empty: MID_NOTA_LOTE_MOV_EMAIL has no NR_REENVIOS column in the model and MidNotaLoteMovEmailDS does
+        /// not read one.
         /// </summary>
         [Query(HasSideEffects = true)]
         [MidNotaLoteMovEmailNFeQueryCustomAuthorization()]
@@ -286,7 +289,7 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
             Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmailDSDomainService emailService = new Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmailDSDomainService(this.Headers) { IsSecure = this.IsSecure };
             Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeDSDomainService notaService = new Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeDSDomainService(emailService.GetEDM(), this.Headers) { IsSecure = this.IsSecure };
 
-            IQueryable<Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail> emails = emailService.GetMidNotaLoteMovEmailByEntitySearchNoAssociations(EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidNotaLoteMovEmailNFe", "MidNotaLoteMovEmail", 0, "DataEnvio#DataEnvio", "DataRetorno#DataRetorno", "EmailEnvio#EmailEnvio", "IdNota#IdNota", "IdNotaLote#IdNotaLote", "IdNotaLoteMov#IdNotaLoteMov", "IdNotaLoteMovEmail#IdNotaLoteMovEmail", "IdServicoDetalhe#IdServicoDetalhe", "LxStatusEmail#LxStatusEmail", "NrReenvios#NrReenvios", "Obs#Obs"));
+            IQueryable<Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail> emails = emailService.GetMidNotaLoteMovEmailByEntitySearchNoAssociations(EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidNotaLoteMovEmailNFe", "MidNotaLoteMovEmail", 0, "DataEnvio#DataEnvio", "DataRetorno#DataRetorno", "EmailEnvio#EmailEnvio", "IdNota#IdNota", "IdNotaLote#IdNotaLote", "IdNotaLoteMov#IdNotaLoteMov", "IdNotaLoteMovEmail#IdNotaLoteMovEmail", "IdServicoDetalhe#IdServicoDetalhe", "LxStatusEmail#LxStatusEmail", "Obs#Obs"));
             IQueryable<Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfe> notas = notaService.GetMidNotaNfeByEntitySearchNoAssociations(EntitySearch.FilterExpressionFields(serializedEntitySearch, "MidNotaLoteMovEmailNFe", "MidNotaNfe", 1, "IdCadastro#IdCadastro", "ChaveAcessoMid#ChaveAcessoMid", "ChaveAcessoRecebida#ChaveAcessoRecebida", "LxStatusNota#LxStatusNota", "NfEmissao#NfEmissao", "NfNumero#NfNumero", "NfSerie#NfSerie", "ProtocoloAutorizacao#ProtocoloAutorizacao", "ProtocoloCancelamento#ProtocoloCancelamento", "XmlDistribuicao#XmlDistribuicao", "XmlExportPath#XmlExportPath"));
             IQueryable<Beltaro.MID6601.BO.MidNotaNfeDS.MidNotaNfeEvento> eventos = notaService.GetMidNotaNfeEventoNoAssociations();
 
@@ -313,7 +316,6 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS
                        NfEmissao = MidNotaNfe_Rep1.NfEmissao,
                        NfNumero = MidNotaNfe_Rep1.NfNumero,
                        NfSerie = MidNotaNfe_Rep1.NfSerie,
-                       NrReenvios = MidNotaLoteMovEmail_Rep1.NrReenvios,
                        Obs = MidNotaLoteMovEmail_Rep1.Obs,
                        ProtocoloAutorizacao = MidNotaNfe_Rep1.ProtocoloAutorizacao,
                        ProtocoloCancelamento = MidNotaNfe_Rep1.ProtocoloCancelamento,

@@ -3,6 +3,7 @@ using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using Backend.Tests.SmallPrograms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Backend.Tests.BackOffice
@@ -84,6 +85,66 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"NrRecibo\": \"351000000000007\"", run.Output);
             int second = run.Output.IndexOf("\"IdNota\": 2,");
             Assert.True(run.Output.IndexOf("35261211222333000181650010000001011000001011") < second && second < run.Output.IndexOf("351000000000007"), run.Output);
+        }
+
+        const string NfceViews = "Beltaro.MID6601.BO.VisoesNFCeDS.VisoesNFCeDSDomainService";
+
+        /// <summary>One issuer with an NFC-e (note 1, cancelled: its cancellation event stands) and an NF-e (note 2), each sent
+        /// in a batch; three batch e-mails: the NFC-e's authorization (detail 5) and cancellation (detail 7) e-mails, and
+        /// the NF-e's cancellation e-mail.</summary>
+        static string NewEmailDatabase()
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "091_BeltaroMID6601EDM", "Model", "MID6601.sql")), connection))
+                    command.ExecuteNonQuery();
+                Row(connection, "TBC_GRUPO_ECONOMICO", ("ID_GPECON", 1), ("DESC_GRUPO_ECONOMICO", "GRUPO"));
+                Row(connection, "MID_PFJ", ("ID_MID_PFJ", 10), ("CNPJ_CPF", "11222333000181"), ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1));
+                Row(connection, "MID_CADASTRO", ("ID_CADASTRO", 10), ("MID_PFJ_ID_MID_PFJ", 10), ("ID_CADASTRO_MATRIZ_FK", 10), ("MID_CADASTRO_ID_CADASTRO", 10),
+                    ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1), ("UF", "SP"));
+                Row(connection, "MID_SERVICO_TIPO", ("ID_SERVICO_TIPO", 110), ("DESCR_SERVICO_TIPO", "CANCELAMENTO"), ("LX_GRUPO_SERVICO", 1));
+                foreach (var detail in new[] { 5, 7 })
+                    Row(connection, "MID_SERVICO_DETALHE", ("ID_SERVICO_DETALHE", detail), ("ID_SERVICO_TIPO_FK", 110), ("MID_SERVICO_TIPO_ID_SERVICO_TIPO", 110));
+                foreach (var (note, table, model) in new[] { (1, "MID_NOTA_NFC", "65"), (2, "MID_NOTA_NFE", "55") })
+                {
+                    Row(connection, "MID_NOTA", ("ID_NOTA", note), ("NF_SERIE", "1"), ("NF_NUMERO", 100 + note), ("LX_MODELO_NF", model),
+                        ("ID_CADASTRO_EMISSOR_FK", 10), ("MID_CADASTRO_ID_CADASTRO", 10));
+                    Row(connection, table, ("ID_NOTA", note), ("NF_SERIE", "1"), ("NF_NUMERO", 100 + note), ("ID_CADASTRO_EMISSOR_FK", 10), ("MID_CADASTRO_ID_CADASTRO", 10),
+                        ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1), ("LX_STATUS_NOTA", 2));
+                    Row(connection, "MID_NOTA_LOTE", ("ID_NOTA_LOTE", note), ("ID_NOTA_FK", note), ("MID_NOTA_ID_NOTA", note), ("ID_CADASTRO_EMISSOR_FK", 10),
+                        ("ID_SERVICO_DETALHE_FK", 5), ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1));
+                    Row(connection, "MID_NOTA_LOTE_MOV", ("ID_NOTA_LOTE_MOV", note), ("ID_NOTA_LOTE_FK", note), ("MID_NOTA_LOTE_ID_NOTA_LOTE", note),
+                        ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1));
+                }
+                foreach (var (email, note, detail) in new[] { (1, 1, 5), (2, 1, 7), (3, 2, 7) })
+                    Row(connection, "MID_NOTA_LOTE_MOV_EMAIL", ("ID_NOTA_LOTE_MOV_EMAIL", email), ("ID_NOTA_FK", note), ("MID_NOTA_ID_NOTA", note),
+                        ("ID_NOTA_LOTE_FK", note), ("MID_NOTA_LOTE_ID_NOTA_LOTE", note), ("ID_NOTA_LOTE_MOV_FK", note), ("MID_NOTA_LOTE_MOV_ID_NOTA_LOTE_MOV", note),
+                        ("ID_SERVICO_DETALHE_FK", detail), ("MID_SERVICO_DETALHE_ID_SERVICO_DETALHE", detail), ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1),
+                        ("EMAIL_ENVIO", "cliente" + email + "@example.com"));
+                Row(connection, "MID_NOTA_NFC_EVENTO", ("ID_NOTA", 1), ("ID_SERVICO_DETALHE", 7), ("PROTOCOLO_EVENTO", "135260000000077"), ("XML_EVENTO_DISTRIBUICAO", "<procEventoNFe/>"));
+            }
+            return folder;
+        }
+
+        [Fact]
+        public void ListsTheNfceEmailsWithTheEventOfTheirService()
+        {
+            var folder = NewEmailDatabase();
+
+            var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + NfceViews + " query GetMidNotaLoteMovEmailNFCe", folder);
+
+            Assert.True(run.ExitCode == 0, run.Output);
+            var emails = JArray.Parse(run.Output.Substring(run.Output.IndexOf('['))).Cast<JObject>().ToDictionary(e => (string)e["EmailEnvio"]);
+            // The NFC-e's two e-mails come, with the note's number; the NF-e's does not.
+            Assert.Equal(new[] { "cliente1@example.com", "cliente2@example.com" }, emails.Keys.OrderBy(k => k));
+            Assert.Equal(101, (long)emails["cliente1@example.com"]["NfNumero"]);
+            // The cancellation e-mail (detail 7) carries the note's cancellation event; the authorization e-mail (detail 5) has none.
+            Assert.Equal("135260000000077", (string)emails["cliente2@example.com"]["ProtocoloEvento"]);
+            Assert.Equal(7, (int?)emails["cliente2@example.com"]["IdServicoDetalheEvento"]);
+            Assert.Null((string)emails["cliente1@example.com"]["ProtocoloEvento"]);
+            Assert.Null((int?)emails["cliente1@example.com"]["IdServicoDetalheEvento"]);
         }
     }
 }
