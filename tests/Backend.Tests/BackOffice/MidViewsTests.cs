@@ -9,8 +9,9 @@ using Xunit;
 namespace Backend.Tests.BackOffice
 {
     /// <summary>
-    /// The MIDe back office's document repository view (168's VisoesRepositoriosDS) on the MID6601 model (091),
-    /// run by the RIA host stand-in against a SQLite database made from the model's SQL, as the README starts it.
+    /// The MIDe back office's views (168's VisoesRepositoriosDS, the document repository, and VisoesNFCeDS, the NFC-e
+    /// views) on the MID6601 model (091), run by the RIA host stand-in against a SQLite database made from the model's
+    /// SQL, as the README starts it.
     /// </summary>
     public class MidViewsTests
     {
@@ -145,6 +146,36 @@ namespace Backend.Tests.BackOffice
             Assert.Equal(7, (int?)emails["cliente2@example.com"]["IdServicoDetalheEvento"]);
             Assert.Null((string)emails["cliente1@example.com"]["ProtocoloEvento"]);
             Assert.Null((int?)emails["cliente1@example.com"]["IdServicoDetalheEvento"]);
+        }
+
+        [Fact]
+        public void ListsAServiceWithoutDetailsOnceWithItsDetailFieldsEmpty()
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "091_BeltaroMID6601EDM", "Model", "MID6601.sql")), connection))
+                    command.ExecuteNonQuery();
+                Row(connection, "MID_PRODUTO", ("ID_PRODUTO", 2), ("DESCR_PRODUTO", "NFC-e"));
+                Row(connection, "MID_SERVICO_TIPO", ("ID_SERVICO_TIPO", 100), ("DESCR_SERVICO_TIPO", "AUTORIZACAO"), ("LX_GRUPO_SERVICO", 1));
+                foreach (var (service, uf) in new[] { (1, "SP"), (2, "RJ") })
+                    Row(connection, "MID_SERVICO", ("ID_SERVICO", service), ("UF", uf), ("DESCR_SERVICO", "AUTORIZACAO " + uf), ("ID_PRODUTO_FK", 2), ("MID_PRODUTO_ID_PRODUTO", 2));
+                foreach (var (detail, schema) in new[] { (11, "4.00"), (12, "3.10") })
+                    Row(connection, "MID_SERVICO_DETALHE", ("ID_SERVICO_DETALHE", detail), ("ID_SERVICO_FK", 1), ("MID_SERVICO_ID_SERVICO", 1),
+                        ("ID_SERVICO_TIPO_FK", 100), ("MID_SERVICO_TIPO_ID_SERVICO_TIPO", 100), ("VERSAO_SCHEMA", schema));
+            }
+
+            var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + NfceViews + " query GetMidServico", folder);
+
+            Assert.True(run.ExitCode == 0, run.Output);
+            var rows = JArray.Parse(run.Output.Substring(run.Output.IndexOf('['))).Cast<JObject>().ToList();
+            // One row per detail of the SP service, and the RJ service, which has none, once with its detail fields empty.
+            Assert.Equal(new[] { "11:4.00", "12:3.10" }, rows.Where(r => (int)r["IdServico"] == 1).Select(r => (int)r["IdServicoDetalhe"] + ":" + (string)r["VersaoSchema"]).OrderBy(r => r));
+            var rj = Assert.Single(rows, r => (int)r["IdServico"] == 2);
+            Assert.Equal("RJ", (string)rj["Uf"]);
+            Assert.Null((int?)rj["IdServicoDetalhe"]);
+            Assert.Null((string)rj["VersaoSchema"]);
         }
     }
 }
