@@ -4,10 +4,12 @@ namespace SolsaDex.BV.LjvEtlEcfReducao
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel.DomainServices.Hosting;
+    using System.ServiceModel.DomainServices;
     using System.ServiceModel.DomainServices.Server;
     using SolsaDex.BM;
     using Beltaro.Tools;
     using Beltaro.Data;
+    using Beltaro.LinqExtensions.Dynamic;
 
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjvEtlEcfReducaoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
