@@ -26,21 +26,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 	[FunctionalPoint(@"ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdAtendimentoItem];ReadOnly[false];Entities[LJV_ATENDIMENTO_ITEM:IdAtendimentoItem|LJV_ATENDIMENTO_ITEM:IdAtendimentoItemRef];SubQueryInfo[Select 1 From #ParentAlias#.LJV_ATENDIMENTO_ITEM_LISTA as #Alias#];EdmEntityName[LJV_ATENDIMENTO_ITEM];EntityRelations[LJV_ATENDIMENTO(LJV_ATENDIMENTO)#LJV_ATENDIMENTO_ITEM1(LJV_ATENDIMENTO_ITEM)];EdmParentEntityName[LJV_ATENDIMENTO];IsIQueryable[true]")]
 	[DataContract(Name="Etl01_LjvAtendimentoItem",IsReference=false)]
 	[Serializable()]
-	public class Etl01_LjvAtendimentoItemParentComposition: Beltaro.Data.Entity {
-		public string ChannelId {get;set;}
-		public string CodBeneficioFiscal {get;set;}
-		public string CodCest {get;set;}
-		public string CodCfop {get;set;}
-		public string CodClassifFiscal {get;set;}
-		public string CodFiscalOrigem {get;set;}
-		public string CodigoBarra {get;set;}
-		public string CodigoEpc {get;set;}
-		public string CodLojaDestino {get;set;}
-		public System.Nullable<System.DateTime> DataEnvioEpc {get;set;}
-		public System.Nullable<decimal> DescontoItem {get;set;}
-		public string DescSkuExterno {get;set;}
-		public string DocumentoOrigem {get;set;}
-		public string EcommerceOrderGroup {get;set;}
+	public partial class Etl01_LjvAtendimentoItemParentComposition: Beltaro.Data.Entity {
 		public string EcommerceOrderId {get;set;}
 		public System.Nullable<bool> EnvioEpc {get;set;}
 		/// <summary>

@@ -20,9 +20,6 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     /// Class Etl01_LjvAtendimentoItemParentComposition
     ///
     /// </summary>
-    [Serializable]
-    [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdAtendimentoItem];ReadOnly[false];Entities[LJV_ATENDIMENTO_ITEM:IdAtendimentoItem|LJV_ATENDIMENTO_ITEM:IdAtendimentoItemRef];SubQueryInfo[Select 1 From #ParentAlias#.LJV_ATENDIMENTO_ITEM_LISTA as #Alias#];EdmEntityName[LJV_ATENDIMENTO_ITEM];EntityRelations[LJV_ATENDIMENTO(LJV_ATENDIMENTO)#LJV_ATENDIMENTO_ITEM1(LJV_ATENDIMENTO_ITEM)];EdmParentEntityName[LJV_ATENDIMENTO];IsIQueryable[true]")]
-    [DataContract(IsReference=false, Name="Etl01_LjvAtendimentoItem")]
     public partial class Etl01_LjvAtendimentoItemParentComposition : Entity
     {
 

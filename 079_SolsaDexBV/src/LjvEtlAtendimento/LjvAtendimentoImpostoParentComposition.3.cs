@@ -19,7 +19,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	[Serializable()]
 	[DataContract(IsReference = false, Name = "LjvAtendimentoImposto")]
 	[Beltaro.Tools.FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];OlapCatalogName[];CubeName[];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];TemporaryKeyName[IdAtendimentoImposto];ReadOnly[false];Entities[LJV_ATENDIMENTO_IMPOSTO:IdAtendimentoImposto];SubQueryInfo[Select 1 From #ParentAlias#.LJV_ATENDIMENTO_IMPOSTO_LISTA as #Alias#];EdmEntityName[LJV_ATENDIMENTO_IMPOSTO];EntityRelations[LJV_ATENDIMENTO_ITEM(LJV_ATENDIMENTO_ITEM)#LJV_ATENDIMENTO(LJV_ATENDIMENTO)#LJV_ATENDIMENTO_ITEM1(LJV_ATENDIMENTO_ITEM)];EdmParentEntityName[LJV_ATENDIMENTO_ITEM];IsIQueryable[true]")]
-	public class LjvAtendimentoImpostoParentComposition : Entity
+	public partial class LjvAtendimentoImpostoParentComposition : Entity
 	{
 		#region Propriedades
 
@@ -380,7 +380,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 		/// class. Only the tax-line columns and the item foreign key are added here. The sale
 		/// totals above are not mapped in this method.
 		/// </summary>
-		public override List<Data.EdmEntityMetaData> CreateMetaDataMaps()
+		public override List<EdmEntityMetaData> CreateMetaDataMaps()
 		{
 			// The base maps are extended rather than replaced, so entries the base class adds stay
 			// in the returned list.
@@ -393,7 +393,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// appended.
 			if (entityMap == null)
 			{
-				entityMap = new Data.EdmEntityMetaData();
+				entityMap = new EdmEntityMetaData();
 				// CheckExistence is false for the map created here, as opposed to one returned by
 				// the base class.
 				entityMap.CheckExistence = false;
@@ -407,7 +407,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// Each entry maps one property (Source) to one column (Target). EdmKey is the entity
 			// set name plus the column. A Source that does not match a property name would not
 			// line up with any value, so renaming a property means changing its Source as well.
-			var publicationEdmPropertyMap = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.ID_IMPOSTO";
 			publicationEdmPropertyMap.Source = "IdImposto";
 			publicationEdmPropertyMap.Target = "ID_IMPOSTO";
@@ -422,7 +422,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// as the item foreign key below does.
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap);
 
-			var publicationEdmPropertyMap1 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap1 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap1.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.TEXTO_LEGAL";
 			publicationEdmPropertyMap1.Source = "TextoLegalComplementarNf";
 			publicationEdmPropertyMap1.Target = "TEXTO_LEGAL";
@@ -433,7 +433,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap1.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap1);
 
-			var publicationEdmPropertyMap2 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap2 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap2.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.BASE_IMPOSTO";
 			publicationEdmPropertyMap2.Source = "BaseImposto";
 			publicationEdmPropertyMap2.Target = "BASE_IMPOSTO";
@@ -444,7 +444,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap2.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap2);
 
-			var publicationEdmPropertyMap3 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap3 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap3.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.TAXA_IMPOSTO";
 			publicationEdmPropertyMap3.Source = "TaxaImposto";
 			publicationEdmPropertyMap3.Target = "TAXA_IMPOSTO";
@@ -455,7 +455,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap3.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap3);
 
-			var publicationEdmPropertyMap4 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap4 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap4.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.VALOR_IMPOSTO";
 			publicationEdmPropertyMap4.Source = "ValorImposto";
 			publicationEdmPropertyMap4.Target = "VALOR_IMPOSTO";
@@ -466,7 +466,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap4.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap4);
 
-			var publicationEdmPropertyMap5 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap5 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap5.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.LEGENDA_FISCAL";
 			publicationEdmPropertyMap5.Source = "LegendaFiscal";
 			publicationEdmPropertyMap5.Target = "LEGENDA_FISCAL";
@@ -479,7 +479,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
 			// IdImpostoRegra is a nullable Int64, so the column can hold null when no rule
 			// applies.
-			var publicationEdmPropertyMap6 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap6 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap6.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.ID_IMPOSTO_REGRA";
 			publicationEdmPropertyMap6.Source = "IdImpostoRegra";
 			publicationEdmPropertyMap6.Target = "ID_IMPOSTO_REGRA";
@@ -490,7 +490,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap6.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap6);
 
-			var publicationEdmPropertyMap7 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap7 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap7.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.PORC_REDUCAO_BASE";
 			publicationEdmPropertyMap7.Source = "PorcReducaoBase";
 			publicationEdmPropertyMap7.Target = "PORC_REDUCAO_BASE";
@@ -501,7 +501,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap7.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap7);
 
-			var publicationEdmPropertyMap8 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap8 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap8.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.COD_MODALIDADE_BASE";
 			publicationEdmPropertyMap8.Source = "CodModalidadeBase";
 			publicationEdmPropertyMap8.Target = "COD_MODALIDADE_BASE";
@@ -512,7 +512,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap8.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap8);
 
-			var publicationEdmPropertyMap9 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap9 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap9.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.PORC_MARGEM_AGREGADA";
 			publicationEdmPropertyMap9.Source = "PorcMargemAgregada";
 			publicationEdmPropertyMap9.Target = "PORC_MARGEM_AGREGADA";
@@ -523,7 +523,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap9.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap9);
 
-			var publicationEdmPropertyMap10 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap10 = new EdmEntityPropertydMap();
 			// IdUnidadeTributavel is a nullable Int16 and is mapped alongside
 			// FatorUnidadeTributavel further down.
 			publicationEdmPropertyMap10.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.ID_UNIDADE_TRIBUTAVEL";
@@ -536,7 +536,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap10.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap10);
 
-			var publicationEdmPropertyMap11 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap11 = new EdmEntityPropertydMap();
 			// This is the only mapping with IsKey true, so it identifies the row on load and
 			// publish. Its TargetKeyName is set to an empty string.
 			publicationEdmPropertyMap11.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.ID_ATENDIMENTO_IMPOSTO";
@@ -551,7 +551,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap11.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap11);
 
-			var publicationEdmPropertyMap12 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap12 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap12.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.COD_SITUACAO_TRIBUTARIA";
 			publicationEdmPropertyMap12.Source = "CodSituacaoTributaria";
 			publicationEdmPropertyMap12.Target = "COD_SITUACAO_TRIBUTARIA";
@@ -562,7 +562,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap12.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap12);
 
-			var publicationEdmPropertyMap13 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap13 = new EdmEntityPropertydMap();
 			publicationEdmPropertyMap13.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.FATOR_UNIDADE_TRIBUTAVEL";
 			publicationEdmPropertyMap13.Source = "FatorUnidadeTributavel";
 			publicationEdmPropertyMap13.Target = "FATOR_UNIDADE_TRIBUTAVEL";
@@ -573,7 +573,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			publicationEdmPropertyMap13.RelationPropertyName = "LJV_ATENDIMENTO_IMPOSTO";
 			entityMap.PropertiesMap.Add(publicationEdmPropertyMap13);
 
-			var publicationEdmPropertyMap14 = new Data.EdmEntityPropertydMap();
+			var publicationEdmPropertyMap14 = new EdmEntityPropertydMap();
 			// This EdmKey has three parts, running through LJV_ATENDIMENTO_ITEM, because the
 			// column belongs to the parent relation.
 			publicationEdmPropertyMap14.EdmKey ="LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.ID_ATENDIMENTO_ITEM";

@@ -7,7 +7,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.EntityFramework;
-using System.Web.Helpers;
 using Beltaro.Tools;
 using System.Data;
 

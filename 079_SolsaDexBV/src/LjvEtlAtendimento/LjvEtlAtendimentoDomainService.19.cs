@@ -20,7 +20,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 		[LjvAtendimentoEntregaTransportadoraQueryCustomAuthorizationAuto]
 
 		[Ignore()]
-		public IQueryable<SolsaDex.BV.LjvEtlAtendimento.LjvAtendimentoEntregaTransportadora> GetLjvAtendimentoEntregaTransportadoraByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
+		public IQueryable<global::SolsaDex.BV.LjvEtlAtendimento.LjvAtendimentoEntregaTransportadora> GetLjvAtendimentoEntregaTransportadoraByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
 		{
 			// The check runs only until one call has passed it; IsSecure then stays true on this
 			// instance, so later calls skip the authorisation step.
@@ -96,7 +96,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 		[LjvAtendimentoEntregaEnderecoQueryCustomAuthorizationAuto]
 
 		[Ignore()]
-		public IQueryable<SolsaDex.BV.LjvEtlAtendimento.LjvAtendimentoEntregaEndereco> GetLjvAtendimentoEntregaEnderecoByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
+		public IQueryable<global::SolsaDex.BV.LjvEtlAtendimento.LjvAtendimentoEntregaEndereco> GetLjvAtendimentoEntregaEnderecoByEntitySearch(string serializedEntitySearch, string jEntitySearch = "")
 		{
 			// Same one-time authorisation rule as the carrier query, checked against this
 			// operation's name.

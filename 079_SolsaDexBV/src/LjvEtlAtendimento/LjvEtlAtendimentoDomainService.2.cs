@@ -20,36 +20,6 @@ namespace SolsaDex.BV.LjvEtlAtendimento
     [DomainIdentifier("ProcessorOverviewLjvEtlAtendimentoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjvEtlAtendimentoDomainService : DomainService, IDataServiceContext
     {
-        /// <summary>
-        /// This is true once a query on this instance has passed its authorization check. Queries
-        /// then skip re-checking for the rest of the instance's life.
-        /// </summary>
-        public Boolean IsSecure { get; set; }
-        
-        /// <summary>
-        /// The value is read from the context on every access, so it reflects the context's current
-        /// setting rather than a value cached here.
-        /// </summary>
-        public Boolean HasGpeconControl
-        {
-            get
-            {
-                return DbContext.HasGpeconControl;
-            }
-        }
-        
-        /// <summary>
-        /// This is null if the base context is not a SolsaDex. Every member that dereferences it
-        /// would then throw.
-        /// </summary>
-        protected SolsaDex DbContext
-        {
-            get
-            {
-                return base.Context as SolsaDex;
-            }
-        }
-        
         [Ignore]
         public String[] GetClientFactoryCustomEvents(String entityName, Boolean erp)
         {
