@@ -42,6 +42,12 @@ namespace System.ComponentModel.DataAnnotations
         public string Operation { get; }
         public string OperationType { get; }
 
+        /// <summary>The page the request came from; none in this stand-in.</summary>
+        public string Referer { get; set; }
+
+        /// <summary>How the entity's checks apply; in this stand-in they always apply (nothing always allowed).</summary>
+        public EntityAuthorization EntityAuthorization { get; set; } = new EntityAuthorization();
+
         public object GetService(Type serviceType)
         {
             return serviceProvider == null ? null : serviceProvider.GetService(serviceType);
