@@ -120,7 +120,7 @@ public void LoadParent(SolsaDex.BV.LjvEtlAtendimento.LjvEtlAtendimentoDomainServ
     // The filter is built as three expressions in fixed order: parameter name, operator, then
     // value. The search is then serialized to a string, because the domain service method takes
     // the serialized form.
-    entitySearchObjectParent.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Params, "IdAtendimento"));
+    entitySearchObjectParent.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
     entitySearchObjectParent.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
     entitySearchObjectParent.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimento));
     entitySearchParent.Add(entitySearchObjectParent);
@@ -194,7 +194,7 @@ public void LoadParent(SolsaDex.BV.LjvEtlAtendimento.LjvEtlAtendimentoDomainServ
                 EntitySearch internalEntitySearch = new EntitySearch("LjvAtendimentoImposto");
                 // The search matches on IdAtendimentoItem == this item's key. This is the same
                 // foreign key named by the LjvAtendimentoImpostoList association.
-                internalEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Params, "IdAtendimentoItem"));
+                internalEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoItem"));
                 internalEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
                 internalEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimentoItem));
                 entitySearch.Add(internalEntitySearch);

@@ -48,11 +48,11 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 			List<EntitySearch> entityList = new List<EntitySearch>();
 			
 			EntitySearch entitySearch1 = new EntitySearch("LjvAtendimento");
-			entitySearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyExpression, "IdAtendimento"));
-			entitySearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionOperator, "=="));
+			entitySearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
+			entitySearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			// When IdAtendimento is null the constant is null and the search compares the sale key
 			// against null, which normally finds nothing and leaves the parent null.
-			entitySearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantExpression, this.IdAtendimento));
+			entitySearch1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimento));
 			entityList.Add(entitySearch1);
 			// The service takes the search as a serialized string, so the list is converted here
 			// rather than passed as objects.

@@ -38,8 +38,8 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			var entitySearchList = new List<EntitySearch>();
 			// Search for LjvAtendimento
 			var entitySearchLjvAtendimento = new EntitySearch(new LjvAtendimento().GetType().Name);
-			entitySearchLjvAtendimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimento"));
-			entitySearchLjvAtendimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorName, "=="));
+			entitySearchLjvAtendimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
+			entitySearchLjvAtendimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 			entitySearchLjvAtendimento.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdAtendimento));
 			entitySearchList.Add(entitySearchLjvAtendimento);
 			string serializedEntitySearchForLjvAtendimento = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchList);
@@ -83,8 +83,8 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 				List<EntitySearch> entitySearchList = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 				// Search for LjvAtendimentoItemVendedor
 				EntitySearch entitySearchLjvAtendimentoItemVendedor = new EntitySearch(new LjvAtendimentoItemVendedor().GetType().Name);
-				entitySearchLjvAtendimentoItemVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoVendedor"));
-				entitySearchLjvAtendimentoItemVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.OperatorName, "=="));
+				entitySearchLjvAtendimentoItemVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoVendedor"));
+				entitySearchLjvAtendimentoItemVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				entitySearchLjvAtendimentoItemVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdAtendimentoVendedor));
 				entitySearchList.Add(entitySearchLjvAtendimentoItemVendedor);
 				string serializedEntitySearchForLjvAtendimentoItemVendedor = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearchList);

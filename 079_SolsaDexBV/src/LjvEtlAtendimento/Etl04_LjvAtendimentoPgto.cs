@@ -109,11 +109,11 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// string, not as a LINQ expression.
 			List<EntitySearch> _scopes = new List<EntitySearch>();
 			EntitySearch _scope = new EntitySearch("LjvAtendimento");
-			_scope.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.PropertyName,  "IdAtendimento"));
+			_scope.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.Field,  "IdAtendimento"));
 			_scope.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.Operator , "=="  ));
 			// IdAtendimento is read when the search is built. Set it before calling LoadParent, or
 			// the query runs with Guid.Empty.
-			_scope.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.ConstantValue, IdAtendimento));
+			_scope.Expressions.Add(new EntitySearchExpression( EntitySearchExpressionName.Value, IdAtendimento));
 
 			_scopes.Add(_scope);   
             string _xmlScopes = SerializationManager<List<EntitySearch>>.ObjectToString(_scopes);

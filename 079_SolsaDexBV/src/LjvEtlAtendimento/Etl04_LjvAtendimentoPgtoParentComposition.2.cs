@@ -25,6 +25,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         {
         }
 
+        private System.Nullable<decimal> _ValorMercadoriaServico;
         /// <remarks>Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_PGTO.LJV_ATENDIMENTO.VALOR_MERCADORIA_SERVICO];IsMeasure[false]</remarks>
         [DataMemberAttribute(Name = "ValorMercadoriaServico", EmitDefaultValue = true)]
         [XmlAttribute()]
@@ -67,6 +68,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private System.Nullable<decimal> _ValorTotal;
         /// <remarks>Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_PGTO.LJV_ATENDIMENTO.VALOR_TOTAL];IsMeasure[false]</remarks>
         [DataMemberAttribute(Name = "ValorTotal", EmitDefaultValue = true)]
         [XmlAttribute()]

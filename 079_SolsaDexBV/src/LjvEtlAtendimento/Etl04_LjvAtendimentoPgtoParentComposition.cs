@@ -10,6 +10,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 	
 		#region DataMembers
 		
+		private System.Int64? _IdCrmPfj;
 		/// <summary>
 		/// ID_CRM_PFJ
 		/// </summary>
@@ -42,6 +43,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.String _IdentificadorMobile;
 		/// <summary>
 		/// IDENTIFICADOR_MOBILE
 		/// </summary>
@@ -70,6 +72,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Int32? _IdFilialPfj;
 		/// <summary>
 		/// ID_FILIAL_PFJ
 		/// </summary>
@@ -93,6 +96,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Int32 _IdGpecon;
 		/// <summary>
 		/// ID_GPECON
 		/// </summary>
@@ -118,6 +122,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.String _IdIntegracaoReshop;
 		/// <summary>
 		/// ID_INTEGRACAO_RESHOP
 		/// </summary>
@@ -142,6 +147,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Int16? _IdMotivoCancelamento;
 		/// <summary>
 		/// ID_MOTIVO_CANCELAMENTO
 		/// </summary>
@@ -166,6 +172,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Int16? _IdMotivoDevolucao;
 		/// <summary>
 		/// ID_MOTIVO_DEVOLUCAO
 		/// </summary>
@@ -189,6 +196,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Int32? _IdOperacaoVenda;
 		/// <summary>
 		/// ID_OPERACAO_VENDA
 		/// </summary>
@@ -212,6 +220,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Int32? _IdTabPreco;
 		/// <summary>
 		/// ID_TAB_PRECO
 		/// </summary>
@@ -234,6 +243,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Boolean? _IndicaFalhaOperacaoReshop;
 		/// <summary>
 		/// INDICA_FALHA_OPERACAO_RESHOP
 		/// </summary>
@@ -257,6 +267,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Boolean? _IndicaSomenteTroca;
 		/// <summary>
 		/// INDICA_SOMENTE_TROCA
 		/// </summary>
@@ -280,6 +291,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Boolean _IndicaUpSell;
 		/// <summary>
 		/// INDICA_UP_SELL
 		/// </summary>
@@ -304,6 +316,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Byte _LxAtendimentoOrigem;
 		/// <summary>
 		/// LX_ATENDIMENTO_ORIGEM
 		/// </summary>
@@ -329,6 +342,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Byte _LxPedidoOrigem;
 		/// <summary>
 		/// LX_PEDIDO_ORIGEM
 		/// </summary>
@@ -353,6 +367,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
 				}
 			}
 		}
+		private System.Byte _LxStatusAtendimento;
 		/// <summary>
 		/// LX_STATUS_ATENDIMENTO
 		/// </summary>

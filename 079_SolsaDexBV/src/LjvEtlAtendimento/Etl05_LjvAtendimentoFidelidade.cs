@@ -71,7 +71,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             // The filter is built from three expressions in this order: property name, operator,
             // value. Together they mean "IdAtendimento == this.IdAtendimento". If IdAtendimento is
             // still Guid.Empty, the search looks for a visit with that id.
-            entitySearchFilter.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.PropertyName, "IdAtendimento"));
+            entitySearchFilter.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimento"));
             entitySearchFilter.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
             entitySearchFilter.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, this.IdAtendimento));
             entitySearch.Add(entitySearchFilter);

@@ -32,7 +32,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         	// objects.
         	List<EntitySearch> splqe = new List<EntitySearch>();
 			   EntitySearch MainsplqeList = new EntitySearch("LjvAtendimento");
-		   MainsplqeList.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimento"));
+		   MainsplqeList.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
 		MainsplqeList.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 		// IdAtendimento is a non-nullable Guid, so an unset key searches for Guid.Empty instead of
 		// being skipped.

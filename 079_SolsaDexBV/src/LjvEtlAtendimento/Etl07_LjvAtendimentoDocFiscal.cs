@@ -33,7 +33,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // service as a serialized string, not as a LINQ expression.
             List<EntitySearch> searchs = new List<EntitySearch>();
             var search = new EntitySearch("LjvAtendimento");
-            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimento"));
+            search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
             search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The current IdAtendimento is captured here. If the key changes later, LjvAtendimento
             // is not reloaded; call LoadParent again.

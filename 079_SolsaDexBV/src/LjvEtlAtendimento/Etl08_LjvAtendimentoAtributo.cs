@@ -45,7 +45,7 @@ public class Etl08_LjvAtendimentoAtributo : Beltaro.Data.Entity
         // three expressions in the order property name, operator, value, and serialized to a
         // string before it is passed to the domain service.
         EntitySearch entitySearchEntity = new EntitySearch("LjvAtendimento");
-        entitySearchEntity.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimento"));
+        entitySearchEntity.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
         entitySearchEntity.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
         entitySearchEntity.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdAtendimento));
         entitySearch.Add(entitySearchEntity);

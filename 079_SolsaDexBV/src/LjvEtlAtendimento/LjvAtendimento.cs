@@ -55,7 +55,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	}
 
 	/// <summary>
-	/// Query check for LjvAtendimento, asking for AuthorizationType.Consulta. Caching, the IsSecure
+	/// Query check for LjvAtendimento, asking for AuthorizationType.Query. Caching, the IsSecure
 	/// shortcut and the header fallback match the delete check above.
 	/// </summary>
 	public class LjvAtendimentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -66,7 +66,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         {
             if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
             return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -147,7 +147,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	}
 
 	/// <summary>
-	/// Query check for LjvAtendimentoEntrega, asking for AuthorizationType.Consulta against the
+	/// Query check for LjvAtendimentoEntrega, asking for AuthorizationType.Query against the
 	/// shared key.
 	/// </summary>
 	public class LjvAtendimentoEntregaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -158,7 +158,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         {
             if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
             return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -239,7 +239,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	}
 
 	/// <summary>
-	/// Query check for LjvAtendimentoEntregaEndereco, asking for AuthorizationType.Consulta.
+	/// Query check for LjvAtendimentoEntregaEndereco, asking for AuthorizationType.Query.
 	/// </summary>
 	public class LjvAtendimentoEntregaEnderecoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -249,7 +249,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         {
             if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
             return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -330,7 +330,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	}
 
 	/// <summary>
-	/// Query check for LjvAtendimentoEntregaTransportadora, asking for AuthorizationType.Consulta.
+	/// Query check for LjvAtendimentoEntregaTransportadora, asking for AuthorizationType.Query.
 	/// </summary>
 	public class LjvAtendimentoEntregaTransportadoraQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -340,7 +340,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         {
             if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
             return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)
@@ -420,7 +420,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 	}
 
 	/// <summary>
-	/// Query check for LjvAtendimentoImposto, asking for AuthorizationType.Consulta.
+	/// Query check for LjvAtendimentoImposto, asking for AuthorizationType.Query.
 	/// </summary>
 	public class LjvAtendimentoImpostoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -430,7 +430,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
         {
             if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlAtendimentoDomainService)) as LjvEtlAtendimentoDomainService;
             return (this._domainService != null) && this._domainService.IsSecure ? AuthorizationResult.Allowed :
-                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+                Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjvEtlAtendimentoDomainService domainService = null)

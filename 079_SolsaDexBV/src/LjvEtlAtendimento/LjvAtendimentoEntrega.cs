@@ -30,8 +30,8 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // because the domain service takes searches in text form.
             List<EntitySearch> entitySearch = new List<EntitySearch>();
             EntitySearch es = new EntitySearch("LjvAtendimento");
-            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimento"));
-            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FunctionalFilter, "=="));
+            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimento"));
+            es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimento));
             entitySearch.Add(es);
 
@@ -105,8 +105,8 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 				// into the address query.
 				var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 				EntitySearch es = new EntitySearch("LjvAtendimentoEntregaTransportadora"); 
-				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoEntrega"));
-				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FunctionalFilter, "=="));
+				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoEntrega"));
+				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				// Children are matched on this record's key, so IdAtendimentoEntrega must be set
 				// before loading details.
 				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimentoEntrega));
@@ -129,8 +129,8 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			{
 				var entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
 				EntitySearch es = new EntitySearch("LjvAtendimentoEntregaEndereco"); 
-				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoEntrega"));
-				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FunctionalFilter, "=="));
+				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoEntrega"));
+				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
 				es.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimentoEntrega));
 				entitySearch.Add(es);
 				var detailsEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(entitySearch);

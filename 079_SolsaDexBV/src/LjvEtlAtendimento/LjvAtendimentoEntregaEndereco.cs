@@ -39,11 +39,11 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // The string names the entity type being searched, not this type. It must match the
             // parent class name the service resolves.
             EntitySearch es0 = new EntitySearch("LjvAtendimentoEntrega");
-            es0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Propriedade, "IdAtendimentoEntrega"));
-            es0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Comparador, "=="));
+            es0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoEntrega"));
+            es0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             // The value is the Guid itself. An empty Guid still produces a valid search and simply
             // finds no parent.
-            es0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Valor, this.IdAtendimentoEntrega));
+            es0.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimentoEntrega));
             es.Add(es0);
             // The serializer must produce the form the service expects to read back, so both sides
             // have to use the same SerializationManager generic type.

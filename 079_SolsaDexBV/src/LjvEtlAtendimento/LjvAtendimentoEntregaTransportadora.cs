@@ -83,9 +83,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // condition.
             var p = new EntitySearch($"LjvAtendimentoEntrega");
         
-                p.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoEntrega"));
-                p.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ComparisonOperator, "=="));
-                p.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyValue, IdAtendimentoEntrega));
+                p.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoEntrega"));
+                p.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
+                p.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdAtendimentoEntrega));
         
             entitySearches.Add(p);
         

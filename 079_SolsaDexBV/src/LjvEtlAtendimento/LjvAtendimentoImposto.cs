@@ -107,7 +107,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // to a string because the domain service method takes the search as text.
             List<EntitySearch> beltaroEntitySearchs = new List<EntitySearch>();
             EntitySearch beltaroEntitySearch = new EntitySearch("Etl01_LjvAtendimentoItem");
-            beltaroEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Path, "IdAtendimentoItem"));
+            beltaroEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoItem"));
             beltaroEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
             beltaroEntitySearch.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, this.IdAtendimentoItem));
             beltaroEntitySearchs.Add(beltaroEntitySearch);
@@ -713,7 +713,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             {
                 // CheckExistence is false on a newly created map; this applies only when the base
                 // class returned none for this entity set.
-                entityMap = new EdmEntityMetaData() { CheckExistence = false, EdmEntityType = typeof(SolsaDex.BM.LJV_ATENDIMENTO_IMPOSTO), QualifiedEntitySetName = "SolsaDex.LJV_ATENDIMENTO_IMPOSTO" };
+                entityMap = new EdmEntityMetaData() { CheckExistence = false, EdmEntityType = typeof(global::SolsaDex.BM.LJV_ATENDIMENTO_IMPOSTO), QualifiedEntitySetName = "SolsaDex.LJV_ATENDIMENTO_IMPOSTO" };
                 result.Add(entityMap);
             }
             // Each entry links a property (Source) to a column (Target); EdmKey must equal the

@@ -11,6 +11,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 {
     public partial class LjvAtendimentoImpostoParentComposition : Entity
     {
+        private global::System.Nullable<global::System.DateTime> _DataHoraAlteracao;
         /// <summary>
         /// Each property here copies one column of the parent sale (LJV_ATENDIMENTO), reached from
         /// the tax record through its item, as the FilterDataKey path shows. EdmKey names that
@@ -57,6 +58,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.DateTime> _DataHoraCancelamento;
         /// <summary>
         /// This is nullable like the other timestamps here (IsNull[true]), so null is a valid value
         /// and not an error.
@@ -89,6 +91,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.DateTime> _HoraFim;
         /// <summary>
         /// The end time is stored independently of the start time. Nothing in this setter checks
         /// that it comes after HoraInicio.
@@ -119,6 +122,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.DateTime> _HoraInicio;
         /// <summary>
         /// The start time is nullable and is not compared with HoraFim here. Any ordering rule
         /// between the two has to be enforced elsewhere.
@@ -149,6 +153,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.Guid> _IdAtendimentoDevolucao;
         [DataMemberAttribute(Name = "IdAtendimentoDevolucao",
             EmitDefaultValue = true)]
         [XmlAttributeAttribute()]
@@ -178,6 +183,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Guid _IdCaixaCtrl;
         /// <summary>
         /// This is marked IsRequired and is a non-nullable Guid (IsNull[false]), so it always
         /// carries a value. A new entity starts at Guid.Empty, and that passes this setter like any
@@ -211,6 +217,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.Int32> _IdCanalVendaLoja;
         /// <summary>
         /// This is a nullable Int32 with precision 12. The stored value must still fit Int32, so
         /// values beyond its range cannot be held even if the column allows more digits.
@@ -241,6 +248,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.Int64> _IdCrmPfj;
         /// <summary>
         /// This is a nullable Int64 with precision 24. Values outside Int64 cannot be represented
         /// in this property.
@@ -271,6 +279,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.Guid> _IdEcfOperacao;
         [DataMemberAttribute(Name = "IdEcfOperacao",
             EmitDefaultValue = true)]
         [XmlAttributeAttribute()]
@@ -297,6 +306,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.String _IdentificadorMobile;
         /// <summary>
         /// The length limit of 40 matches Precision[40:0]. The limit and the precision should be
         /// changed together.
@@ -333,6 +343,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.Int32> _IdFilialPfj;
         /// <summary>
         /// This is a nullable Int32 like IdCanalVendaLoja, and null is allowed (IsNull[true]).
         /// </summary>
@@ -362,6 +373,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Int32 _IdGpecon;
         /// <summary>
         /// This is marked IsRequired with IsNull[false] and is a non-nullable Int32. Zero is its
         /// default and is stored like any other value.
@@ -393,6 +405,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.String _IdIntegracaoReshop;
         /// <summary>
         /// The length limit of 20 matches Precision[20:0]. The limit and the precision should be
         /// changed together.
@@ -426,6 +439,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.Int16> _IdMotivoDevolucao;
         /// <summary>
         /// This is a nullable Int16, so only values from -32768 to 32767 fit. Precision[6:0] allows
         /// more digits than Int16 can hold, for example 40000, which cannot be assigned here.
@@ -456,6 +470,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             }
         }
 
+        private global::System.Nullable<global::System.Int32> _IdOperacaoVenda;
         /// <summary>
         /// This is a nullable Int32 with precision 12 and follows the same range rule as the other
         /// Int32 identifiers.

@@ -13,6 +13,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
     /// </summary>
     public partial class LjvAtendimentoImpostoParentComposition : global::Beltaro.Data.Entity {
 
+        private short _SeqItemEcf;
 		/// <summary>
 		/// SeqItemEcf is a non-nullable short marked IsRequired, so it is always sent in serialized
 		/// data. An unset entry carries 0, not null, and 0 cannot be told apart from a real zero
@@ -56,6 +57,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private decimal? _TaxaManuseio;
         /// <summary>
         /// Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.TAXA_MANUSEIO];IsMeasure[false]
         /// </summary>
@@ -87,6 +89,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private string _TransactionNumber;
         /// <summary>
         /// Precision[50:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.TRANSACTION_NUMBER];IsMeasure[false]
         /// </summary>
@@ -117,6 +120,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private string _Unidade;
         /// <summary>
         /// Precision[10:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.UNIDADE];IsMeasure[false]
         /// </summary>
@@ -144,6 +148,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private decimal? _ValorAcrescimoSubtotalRateio;
         /// <summary>
         /// Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.VALOR_ACRESCIMO_SUBTOTAL_RATEIO];IsMeasure[false]
         /// </summary>
@@ -170,6 +175,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private decimal? _ValorDescontoSubtotalRateio;
         /// <summary>
         /// Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.VALOR_DESCONTO_SUBTOTAL_RATEIO];IsMeasure[false]
         /// </summary>
@@ -196,6 +202,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private decimal? _ValorFrete;
         /// <summary>
         /// Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.VALOR_FRETE];IsMeasure[false]
         /// </summary>
@@ -222,6 +229,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private decimal? _ValorItem;
         /// <summary>
         /// Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.VALOR_ITEM];IsMeasure[false]
         /// </summary>
@@ -248,6 +256,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private decimal? _ValorLiquidoPago;
         /// <summary>
         /// Precision[14:2];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[N2];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.VALOR_LIQUIDO_PAGO];IsMeasure[false]
         /// </summary>
@@ -273,6 +282,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private int? _Volume;
         /// <summary>
         /// Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.VOLUME];IsMeasure[false]
         /// </summary>
@@ -299,6 +309,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private bool _AtendimentoCancelado;
         /// <summary>
         /// Precision[0:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[CheckBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.LJV_ATENDIMENTO.ATENDIMENTO_CANCELADO];IsMeasure[false]
         /// </summary>
@@ -325,6 +336,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private bool _AtendimentoCanceladoEcf;
         /// <summary>
         /// Precision[0:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[CheckBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.LJV_ATENDIMENTO.ATENDIMENTO_CANCELADO_ECF];IsMeasure[false]
         /// </summary>
@@ -351,6 +363,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private string _CnpjIntermediador;
         /// <summary>
         /// Precision[20:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.LJV_ATENDIMENTO.CNPJ_INTERMEDIADOR];IsMeasure[false]
         /// </summary>
@@ -378,6 +391,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private int _CodigoLoja;
         /// <summary>
         /// Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.LJV_ATENDIMENTO.ID_LOJA];IsMeasure[false]
         /// </summary>
@@ -405,6 +419,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private string _CpfCnpj;
         /// <summary>
         /// Precision[19:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.LJV_ATENDIMENTO.CPF_CNPJ];IsMeasure[false]
         /// </summary>
@@ -433,6 +448,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento {
             }
         }
         
+        private System.DateTime _DataAtendimento;
         /// <summary>
         /// Precision[10:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[LJV_ATENDIMENTO_IMPOSTO.LJV_ATENDIMENTO_ITEM.LJV_ATENDIMENTO.DATA_ATENDIMENTO];IsMeasure[false]
         /// </summary>

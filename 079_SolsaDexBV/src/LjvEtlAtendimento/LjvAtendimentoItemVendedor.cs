@@ -35,9 +35,9 @@ List<EntitySearch> entitySearchList = new List<EntitySearch>();
 // matches on this record's current IdAtendimentoVendedor, so that key must be set before
 // LoadParent is called.
 EntitySearch EntitySearchMaster_Etl03_LjvAtendimentoVendedor = new EntitySearch("Etl03_LjvAtendimentoVendedor");
-EntitySearchMaster_Etl03_LjvAtendimentoVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.PropertyName, "IdAtendimentoVendedor"));
-EntitySearchMaster_Etl03_LjvAtendimentoVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.FilterOperator,"=="));
-EntitySearchMaster_Etl03_LjvAtendimentoVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ComparisonValue, IdAtendimentoVendedor));
+EntitySearchMaster_Etl03_LjvAtendimentoVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "IdAtendimentoVendedor"));
+EntitySearchMaster_Etl03_LjvAtendimentoVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator,"=="));
+EntitySearchMaster_Etl03_LjvAtendimentoVendedor.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, IdAtendimentoVendedor));
 entitySearchList.Add(EntitySearchMaster_Etl03_LjvAtendimentoVendedor);
 
 // The service method takes the search as a serialized string, not as a list of objects.

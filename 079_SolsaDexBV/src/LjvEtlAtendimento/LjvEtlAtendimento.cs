@@ -34,7 +34,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// reading headers from the service when one is present and from the HTTP request when
 			// none is.
 			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
 						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
 		}
 
@@ -75,7 +75,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// An already-secured service short-circuits to Allowed. Otherwise the Include right is
 			// validated.
 			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Include, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
 						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
 		}
 
@@ -167,7 +167,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// An already-secured service short-circuits to Allowed. Otherwise the Edit right is
 			// validated.
 			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
 						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
 		}
 
@@ -196,7 +196,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// An already-secured service short-circuits to Allowed. Otherwise the Include right is
 			// validated.
 			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Include, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
 						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
 		}
 
@@ -283,7 +283,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// An already-secured service short-circuits to Allowed. Otherwise the Edit right is
 			// validated.
 			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
 						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
 		}
 
@@ -313,7 +313,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// An already-secured service short-circuits to Allowed. Otherwise the Include right is
 			// validated.
 			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Include, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
 						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
 		}
 
@@ -401,7 +401,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// An already-secured service short-circuits to Allowed. Otherwise the Edit right is
 			// validated.
 			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Edit, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
 						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
 		}
 
@@ -430,7 +430,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			// An already-secured service short-circuits to Allowed. Otherwise the Include right is
 			// validated.
 			return !(_domainService == null ||!_domainService.IsSecure) ? 
-				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Include, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
+				AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtlAtendimento#SolsaDex.BV.LjvEtlAtendimento.LjvAtendimento", _domainService == null  ? 
 						(ServiceHelper.GetHttpHeaders())  : _domainService.Headers);
 		}
 

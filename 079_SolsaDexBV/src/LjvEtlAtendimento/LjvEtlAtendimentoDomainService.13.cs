@@ -71,11 +71,11 @@ using Beltaro.Data;
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("LjvAtendimento");
             // The tokens are added in the order the expression reads: property, then operator,
             // then constant. The property name must match the entity property exactly.
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimento"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimento"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
             // The Guid is stored as a constant, not as text, so it is compared by value with
             // IdAtendimento.
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimento));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimento));
             qyerytList.Add(query);
             // The filter is serialized with the same SerializationManager type that the by-example
             // methods use.
@@ -95,9 +95,9 @@ using Beltaro.Data;
         public Etl04_LjvAtendimentoPgto GetEtl04_LjvAtendimentoPgtoByKey(System.Guid idAtendimentoPgto) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("Etl04_LjvAtendimentoPgto");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoPgto"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoPgto));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoPgto"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoPgto));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetEtl04_LjvAtendimentoPgtoByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -112,9 +112,9 @@ using Beltaro.Data;
         public Etl03_LjvAtendimentoVendedor GetEtl03_LjvAtendimentoVendedorByKey(System.Guid idAtendimentoVendedor) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("Etl03_LjvAtendimentoVendedor");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoVendedor"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoVendedor));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoVendedor"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoVendedor));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetEtl03_LjvAtendimentoVendedorByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -129,9 +129,9 @@ using Beltaro.Data;
         public Etl01_LjvAtendimentoItem GetEtl01_LjvAtendimentoItemByKey(System.Guid idAtendimentoItem) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("Etl01_LjvAtendimentoItem");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoItem"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoItem));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoItem"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoItem));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetEtl01_LjvAtendimentoItemByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -147,18 +147,18 @@ using Beltaro.Data;
         public Etl05_LjvAtendimentoFidelidade GetEtl05_LjvAtendimentoFidelidadeByKey(System.Guid idAtendimento, System.Int16 idFidelidadePrograma) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("Etl05_LjvAtendimentoFidelidade");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimento"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimento));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimento"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimento));
             // Both conditions sit in the one EntitySearch, so they form a single filter in which
             // both must hold. Adding a second EntitySearch to the list is a separate step and does
             // not change this filter.
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LogicalOperator, "&&"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdFidelidadePrograma"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, "&&"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdFidelidadePrograma"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
             // idFidelidadePrograma is an Int16, and it is passed as that type. Changing the
             // parameter type changes the type of the constant that is compared with the property.
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idFidelidadePrograma));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idFidelidadePrograma));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             // Returns null when no row has both parts of the key.
@@ -174,9 +174,9 @@ using Beltaro.Data;
         public Etl06_LjvAtendimentoAcaoPromocao GetEtl06_LjvAtendimentoAcaoPromocaoByKey(System.Guid idAtendimentoAcaoPromocao) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("Etl06_LjvAtendimentoAcaoPromocao");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoAcaoPromocao"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoAcaoPromocao));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoAcaoPromocao"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoAcaoPromocao));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetEtl06_LjvAtendimentoAcaoPromocaoByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -191,9 +191,9 @@ using Beltaro.Data;
         public Etl02_LjvAtendimentoDesconto GetEtl02_LjvAtendimentoDescontoByKey(System.Guid idAtendimentoDesconto) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("Etl02_LjvAtendimentoDesconto");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoDesconto"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoDesconto));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoDesconto"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoDesconto));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetEtl02_LjvAtendimentoDescontoByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -208,9 +208,9 @@ using Beltaro.Data;
         public LjvAtendimentoImposto GetLjvAtendimentoImpostoByKey(System.Guid idAtendimentoImposto) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("LjvAtendimentoImposto");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoImposto"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoImposto));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoImposto"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoImposto));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetLjvAtendimentoImpostoByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -226,14 +226,14 @@ using Beltaro.Data;
         public LjvAtendimentoItemVendedor GetLjvAtendimentoItemVendedorByKey(System.Guid idAtendimentoItem, System.Guid idAtendimentoVendedor) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("LjvAtendimentoItemVendedor");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoItem"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoItem));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoItem"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoItem));
             // "&&" joins the item condition and the seller condition, so both must match.
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.LogicalOperator, "&&"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoVendedor"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoVendedor));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Condition, "&&"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoVendedor"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoVendedor));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             // Returns null when no row has this item and seller pair.
@@ -249,9 +249,9 @@ using Beltaro.Data;
         public Etl07_LjvAtendimentoDocFiscal GetEtl07_LjvAtendimentoDocFiscalByKey(System.Guid idAtendimentoDocFiscal) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("Etl07_LjvAtendimentoDocFiscal");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoDocFiscal"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoDocFiscal));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoDocFiscal"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoDocFiscal));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetEtl07_LjvAtendimentoDocFiscalByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -266,9 +266,9 @@ using Beltaro.Data;
         public Etl08_LjvAtendimentoAtributo GetEtl08_LjvAtendimentoAtributoByKey(System.Guid idAtendimentoAtributo) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("Etl08_LjvAtendimentoAtributo");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoAtributo"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoAtributo));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoAtributo"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoAtributo));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetEtl08_LjvAtendimentoAtributoByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -283,9 +283,9 @@ using Beltaro.Data;
         public LjvAtendimentoEntrega GetLjvAtendimentoEntregaByKey(System.Guid idAtendimentoEntrega) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("LjvAtendimentoEntrega");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoEntrega"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoEntrega));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoEntrega"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoEntrega));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetLjvAtendimentoEntregaByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -300,9 +300,9 @@ using Beltaro.Data;
         public LjvAtendimentoEntregaTransportadora GetLjvAtendimentoEntregaTransportadoraByKey(System.Guid idAtendimentoEntregaTransportadora) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("LjvAtendimentoEntregaTransportadora");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoEntregaTransportadora"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoEntregaTransportadora));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoEntregaTransportadora"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoEntregaTransportadora));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetLjvAtendimentoEntregaTransportadoraByEntitySearchNoAssociations(filters, "").Select(v=>v)
@@ -317,9 +317,9 @@ using Beltaro.Data;
         public LjvAtendimentoEntregaEndereco GetLjvAtendimentoEntregaEnderecoByKey(System.Guid idAtendimentoEntregaEndereco) {
             System.Collections.Generic.List<Beltaro.Tools.EntitySearch> qyerytList = new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>();
             Beltaro.Tools.EntitySearch query = new Beltaro.Tools.EntitySearch("LjvAtendimentoEntregaEndereco");
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Property, "IdAtendimentoEntregaEndereco"));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.ComparisonOperator, "=="));
-            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Constant, idAtendimentoEntregaEndereco));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Field, "IdAtendimentoEntregaEndereco"));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Operator, "=="));
+            query.Expressions.Add(new Beltaro.Tools.EntitySearchExpression(Beltaro.Tools.EntitySearchExpressionName.Value, idAtendimentoEntregaEndereco));
             qyerytList.Add(query);
             string filters  = Beltaro.Tools.SerializationManager<System.Collections.Generic.List<Beltaro.Tools.EntitySearch>>.ObjectToString(qyerytList);
             return this.GetLjvAtendimentoEntregaEnderecoByEntitySearchNoAssociations(filters, "").Select(v=>v)

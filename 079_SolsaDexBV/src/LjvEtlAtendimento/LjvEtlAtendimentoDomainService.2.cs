@@ -43,35 +43,35 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             List<LjvAtendimento> list = new List<LjvAtendimento>();
             list.Add(new LjvAtendimento());
             list[0].Etl04_LjvAtendimentoPgtoList = new List<Etl04_LjvAtendimentoPgto>();
-            list[0].Etl04_LjvAtendimentoPgtoList.Add(new Etl04_LjvAtendimentoPgto());
+            ((List<Etl04_LjvAtendimentoPgto>)list[0].Etl04_LjvAtendimentoPgtoList).Add(new Etl04_LjvAtendimentoPgto());
             list[0].Etl03_LjvAtendimentoVendedorList = new List<Etl03_LjvAtendimentoVendedor>();
-            list[0].Etl03_LjvAtendimentoVendedorList.Add(new Etl03_LjvAtendimentoVendedor());
-            list[0].Etl03_LjvAtendimentoVendedorList[0].LjvAtendimentoItemVendedorList = new List<LjvAtendimentoItemVendedor>();
-            list[0].Etl03_LjvAtendimentoVendedorList[0].LjvAtendimentoItemVendedorList.Add(new LjvAtendimentoItemVendedor());
+            ((List<Etl03_LjvAtendimentoVendedor>)list[0].Etl03_LjvAtendimentoVendedorList).Add(new Etl03_LjvAtendimentoVendedor());
+            ((List<Etl03_LjvAtendimentoVendedor>)list[0].Etl03_LjvAtendimentoVendedorList)[0].LjvAtendimentoItemVendedorList = new List<LjvAtendimentoItemVendedor>();
+            ((List<LjvAtendimentoItemVendedor>)((List<Etl03_LjvAtendimentoVendedor>)list[0].Etl03_LjvAtendimentoVendedorList)[0].LjvAtendimentoItemVendedorList).Add(new LjvAtendimentoItemVendedor());
             list[0].Etl01_LjvAtendimentoItemList = new List<Etl01_LjvAtendimentoItem>();
-            list[0].Etl01_LjvAtendimentoItemList.Add(new Etl01_LjvAtendimentoItem());
-            list[0].Etl01_LjvAtendimentoItemList[0].LjvAtendimentoImpostoList = new List<LjvAtendimentoImposto>();
+            ((List<Etl01_LjvAtendimentoItem>)list[0].Etl01_LjvAtendimentoItemList).Add(new Etl01_LjvAtendimentoItem());
+            ((List<Etl01_LjvAtendimentoItem>)list[0].Etl01_LjvAtendimentoItemList)[0].LjvAtendimentoImpostoList = new List<LjvAtendimentoImposto>();
             // The tax row is built with the false argument, and every tax template in this class
             // uses that same constructor form.
-            list[0].Etl01_LjvAtendimentoItemList[0].LjvAtendimentoImpostoList.Add(new LjvAtendimentoImposto(false));
+            ((List<LjvAtendimentoImposto>)((List<Etl01_LjvAtendimentoItem>)list[0].Etl01_LjvAtendimentoItemList)[0].LjvAtendimentoImpostoList).Add(new LjvAtendimentoImposto(false));
             list[0].Etl05_LjvAtendimentoFidelidadeList = new List<Etl05_LjvAtendimentoFidelidade>();
-            list[0].Etl05_LjvAtendimentoFidelidadeList.Add(new Etl05_LjvAtendimentoFidelidade());
+            ((List<Etl05_LjvAtendimentoFidelidade>)list[0].Etl05_LjvAtendimentoFidelidadeList).Add(new Etl05_LjvAtendimentoFidelidade());
             list[0].Etl06_LjvAtendimentoAcaoPromocaoList = new List<Etl06_LjvAtendimentoAcaoPromocao>();
-            list[0].Etl06_LjvAtendimentoAcaoPromocaoList.Add(new Etl06_LjvAtendimentoAcaoPromocao());
+            ((List<Etl06_LjvAtendimentoAcaoPromocao>)list[0].Etl06_LjvAtendimentoAcaoPromocaoList).Add(new Etl06_LjvAtendimentoAcaoPromocao());
             list[0].Etl02_LjvAtendimentoDescontoList = new List<Etl02_LjvAtendimentoDesconto>();
-            list[0].Etl02_LjvAtendimentoDescontoList.Add(new Etl02_LjvAtendimentoDesconto());
+            ((List<Etl02_LjvAtendimentoDesconto>)list[0].Etl02_LjvAtendimentoDescontoList).Add(new Etl02_LjvAtendimentoDesconto());
             list[0].Etl07_LjvAtendimentoDocFiscalList = new List<Etl07_LjvAtendimentoDocFiscal>();
-            list[0].Etl07_LjvAtendimentoDocFiscalList.Add(new Etl07_LjvAtendimentoDocFiscal());
+            ((List<Etl07_LjvAtendimentoDocFiscal>)list[0].Etl07_LjvAtendimentoDocFiscalList).Add(new Etl07_LjvAtendimentoDocFiscal());
             list[0].Etl08_LjvAtendimentoAtributoList = new List<Etl08_LjvAtendimentoAtributo>();
-            list[0].Etl08_LjvAtendimentoAtributoList.Add(new Etl08_LjvAtendimentoAtributo());
+            ((List<Etl08_LjvAtendimentoAtributo>)list[0].Etl08_LjvAtendimentoAtributoList).Add(new Etl08_LjvAtendimentoAtributo());
             list[0].LjvAtendimentoEntregaList = new List<LjvAtendimentoEntrega>();
-            list[0].LjvAtendimentoEntregaList.Add(new LjvAtendimentoEntrega());
+            ((List<LjvAtendimentoEntrega>)list[0].LjvAtendimentoEntregaList).Add(new LjvAtendimentoEntrega());
             // A delivery gets both a carrier child and an address child, which matches the
             // standalone delivery template.
-            list[0].LjvAtendimentoEntregaList[0].LjvAtendimentoEntregaTransportadoraList = new List<LjvAtendimentoEntregaTransportadora>();
-            list[0].LjvAtendimentoEntregaList[0].LjvAtendimentoEntregaTransportadoraList.Add(new LjvAtendimentoEntregaTransportadora());
-            list[0].LjvAtendimentoEntregaList[0].LjvAtendimentoEntregaEnderecoList = new List<LjvAtendimentoEntregaEndereco>();
-            list[0].LjvAtendimentoEntregaList[0].LjvAtendimentoEntregaEnderecoList.Add(new LjvAtendimentoEntregaEndereco());
+            ((List<LjvAtendimentoEntrega>)list[0].LjvAtendimentoEntregaList)[0].LjvAtendimentoEntregaTransportadoraList = new List<LjvAtendimentoEntregaTransportadora>();
+            ((List<LjvAtendimentoEntregaTransportadora>)((List<LjvAtendimentoEntrega>)list[0].LjvAtendimentoEntregaList)[0].LjvAtendimentoEntregaTransportadoraList).Add(new LjvAtendimentoEntregaTransportadora());
+            ((List<LjvAtendimentoEntrega>)list[0].LjvAtendimentoEntregaList)[0].LjvAtendimentoEntregaEnderecoList = new List<LjvAtendimentoEntregaEndereco>();
+            ((List<LjvAtendimentoEntregaEndereco>)((List<LjvAtendimentoEntrega>)list[0].LjvAtendimentoEntregaList)[0].LjvAtendimentoEntregaEnderecoList).Add(new LjvAtendimentoEntregaEndereco());
             return list;
         }
 
@@ -92,7 +92,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             List<Etl03_LjvAtendimentoVendedor> list = new List<Etl03_LjvAtendimentoVendedor>();
             list.Add(new Etl03_LjvAtendimentoVendedor());
             list[0].LjvAtendimentoItemVendedorList = new List<LjvAtendimentoItemVendedor>();
-            list[0].LjvAtendimentoItemVendedorList.Add(new LjvAtendimentoItemVendedor());
+            ((List<LjvAtendimentoItemVendedor>)list[0].LjvAtendimentoItemVendedorList).Add(new LjvAtendimentoItemVendedor());
             return list;
         }
 
@@ -112,7 +112,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             List<Etl01_LjvAtendimentoItem> list = new List<Etl01_LjvAtendimentoItem>();
             list.Add(new Etl01_LjvAtendimentoItem());
             list[0].LjvAtendimentoImpostoList = new List<LjvAtendimentoImposto>();
-            list[0].LjvAtendimentoImpostoList.Add(new LjvAtendimentoImposto(false));
+            ((List<LjvAtendimentoImposto>)list[0].LjvAtendimentoImpostoList).Add(new LjvAtendimentoImposto(false));
             return list;
         }
 
@@ -171,9 +171,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             List<LjvAtendimentoEntrega> list = new List<LjvAtendimentoEntrega>();
             list.Add(new LjvAtendimentoEntrega());
             list[0].LjvAtendimentoEntregaTransportadoraList = new List<LjvAtendimentoEntregaTransportadora>();
-            list[0].LjvAtendimentoEntregaTransportadoraList.Add(new LjvAtendimentoEntregaTransportadora());
+            ((List<LjvAtendimentoEntregaTransportadora>)list[0].LjvAtendimentoEntregaTransportadoraList).Add(new LjvAtendimentoEntregaTransportadora());
             list[0].LjvAtendimentoEntregaEnderecoList = new List<LjvAtendimentoEntregaEndereco>();
-            list[0].LjvAtendimentoEntregaEnderecoList.Add(new LjvAtendimentoEntregaEndereco());
+            ((List<LjvAtendimentoEntregaEndereco>)list[0].LjvAtendimentoEntregaEnderecoList).Add(new LjvAtendimentoEntregaEndereco());
             return list;
         }
 

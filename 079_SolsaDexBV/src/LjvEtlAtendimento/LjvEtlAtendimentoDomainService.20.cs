@@ -44,10 +44,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
             // Excluded filters are removed before field names are mapped to data keys, so they
             // never reach the WHERE text.
-            e.AdjustExcludedFilters(GetExcludedFilters());
+            EntitySearch.AdjustExcludedFilters(e, GetExcludedFilters());
 
             //translate field to filter datakey
-            e = e.ReplaceFieldToFilterDataKey(typeof (Etl03_LjvAtendimentoVendedor));
+            e = EntitySearch.ReplaceFieldToFilterDataKey(e, typeof (Etl03_LjvAtendimentoVendedor));
 
             //SQL WHERE and PARAMETERS LIST GENERATION.
             e.GetEntityQueryExpression(ref strWhere, parameters);
@@ -113,10 +113,10 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             string strWhere = string.Empty;
             var parameters = new List<System.Data.Entity.Core.Objects.ObjectParameter>();
 
-            e.AdjustExcludedFilters(GetExcludedFilters());
+            EntitySearch.AdjustExcludedFilters(e, GetExcludedFilters());
 
             //translate field to filter datakey
-            e = e.ReplaceFieldToFilterDataKey(typeof (LjvAtendimentoItemVendedor));
+            e = EntitySearch.ReplaceFieldToFilterDataKey(e, typeof (LjvAtendimentoItemVendedor));
 
             //SQL WHERE and PARAMETERS LIST GENERATION.
             e.GetEntityQueryExpression(ref strWhere, parameters);

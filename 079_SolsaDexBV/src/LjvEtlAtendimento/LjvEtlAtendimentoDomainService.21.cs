@@ -62,7 +62,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             // Structured criteria become an Entity SQL predicate with named parameters; the text
             // filter below appends to the same parameter list, so parameter names must not
             // collide.
-            DbContextExtensions.GetEntityQueryExpression(entFinal, out filter, parameters);
+            DbContextExtensions.GetEntityQueryExpression(entFinal, ref filter, parameters);
             if (!jEntitySearch.IsNullOrEmpty())
             {
                 var j = EntityFilterHelper.JExpressionToEntitySql(GetEDM(), jEntitySearch, parameters);

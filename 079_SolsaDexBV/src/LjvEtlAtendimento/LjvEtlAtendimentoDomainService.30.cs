@@ -39,7 +39,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 
             EntitySearch.AdjustExcludedFilters(entitySearches, this.GetExcludedFilters());
 
-            DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(SolsaDex.BV.LjvEtlAtendimento.Etl06_LjvAtendimentoAcaoPromocao), true), ref filter, objectParameters, "", "it", 0);
+            DbContextExtensions.GetEntityQueryExpression(EntitySearch.ReplaceFieldToFilterDataKey(entitySearches, typeof(global::SolsaDex.BV.LjvEtlAtendimento.Etl06_LjvAtendimentoAcaoPromocao), true), ref filter, objectParameters, "", "it", 0);
 
             if (jEntitySearch.IsNullOrEmpty() == false)
             {

@@ -39,11 +39,11 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             string query = String.Empty;
             var parameters = new List<ObjectParameter>();
 
-            entitySearch.AdjustExcludedFilters(GetExcludedFilters());
+            EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
 
 						// Filter fields are mapped to data keys before the Entity SQL text is
 						// built; "it" is the alias the generated text uses for the row.
-						entitySearch = entitySearch.ReplaceFieldToFilterDataKey(typeof(Etl08_LjvAtendimentoAtributo), true);
+						entitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(Etl08_LjvAtendimentoAtributo), true);
 						entitySearch.GetEntityQueryExpression(ref query, parameters, "", "it", 0);
             
             if (!jEntitySearch.IsNullOrEmpty())
@@ -101,9 +101,9 @@ namespace SolsaDex.BV.LjvEtlAtendimento
             string query = String.Empty;
             var parameters = new List<ObjectParameter>();
 
-            entitySearch.AdjustExcludedFilters(GetExcludedFilters());
+            EntitySearch.AdjustExcludedFilters(entitySearch, GetExcludedFilters());
 
-						entitySearch = entitySearch.ReplaceFieldToFilterDataKey(typeof(LjvAtendimentoEntrega), true);
+						entitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(LjvAtendimentoEntrega), true);
 						entitySearch.GetEntityQueryExpression(ref query, parameters, "", "it", 0);
             
             if (!jEntitySearch.IsNullOrEmpty())

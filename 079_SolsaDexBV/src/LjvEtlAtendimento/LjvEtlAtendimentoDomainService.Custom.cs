@@ -73,7 +73,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
            enSearch = EntitySearch.ReplaceFieldToFilterDataKey(enSearch, typeof(LjvAtendimentoEntregaTransportadora), true);
            // Builds an Entity SQL predicate over the alias "it" into where, adding each value as a
            // named ObjectParameter instead of inlining it into the text.
-           DbContextExtensions.GetEntityQueryExpression(enSearch, ref where, parameters, "", "it", false);
+           DbContextExtensions.GetEntityQueryExpression(enSearch, ref where, parameters, "", "it", 0);
            if (!jEntitySearch.IsNullOrEmpty())
            {
                // The JSON expression is converted against the same parameters list, so its
@@ -143,7 +143,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
            // Exclusions are applied before key mapping, in the same order as the carrier query.
            EntitySearch.AdjustExcludedFilters(enSearch, GetExcludedFilters());
            enSearch = EntitySearch.ReplaceFieldToFilterDataKey(enSearch, typeof(LjvAtendimentoEntregaEndereco), true);
-           DbContextExtensions.GetEntityQueryExpression(enSearch, ref where, parameters, "", "it", false);
+           DbContextExtensions.GetEntityQueryExpression(enSearch, ref where, parameters, "", "it", 0);
            if (!jEntitySearch.IsNullOrEmpty())
            {
                // Parameters from the JSON expression are appended to the list already holding the

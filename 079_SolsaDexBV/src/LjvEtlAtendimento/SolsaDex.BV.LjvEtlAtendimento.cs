@@ -136,6 +136,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private bool _AtendimentoCancelado;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.ATENDIMENTO_CANCELADO"/>
         /// </summary>
@@ -167,6 +168,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private bool _AtendimentoCanceladoEcf;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.ATENDIMENTO_CANCELADO_ECF"/>
         /// </summary>
@@ -199,6 +201,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private string _CnpjIntermediador;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.CNPJ_INTERMEDIADOR"/>
         /// </summary>
@@ -230,6 +233,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private int _CodigoLoja;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.ID_LOJA"/>
         /// </summary>
@@ -263,6 +267,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private string _CpfCnpj;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.CPF_CNPJ"/>
         /// </summary>
@@ -296,6 +301,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private global::System.DateTime _DataAtendimento;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.DATA_ATENDIMENTO"/>
         /// </summary>
@@ -329,6 +335,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private global::System.Nullable<global::System.DateTime> _DataHoraAlteracao;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.DATA_HORA_ALTERACAO"/>
         /// </summary>
@@ -362,6 +369,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private global::System.Nullable<global::System.DateTime> _DataHoraCancelamento;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.DATA_HORA_CANCELAMENTO"/>
         /// </summary>
@@ -392,6 +400,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private global::System.Nullable<global::System.DateTime> _HoraFim;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.HORA_FIM"/>
         /// </summary>
@@ -422,6 +431,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private global::System.Nullable<global::System.DateTime> _HoraInicio;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.HORA_INICIO"/>
         /// </summary>
@@ -453,6 +463,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private global::System.Nullable<global::System.Guid> _IdAtendimentoDevolucao;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.ID_ATENDIMENTO_DEVOLUCAO"/>
         /// </summary>
@@ -483,6 +494,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private global::System.Guid _IdCaixaCtrl;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.ID_CAIXA_CTRL"/>
         /// </summary>
@@ -515,6 +527,7 @@ namespace SolsaDex.BV.LjvEtlAtendimento
 			}
 		}
 
+		private global::System.Nullable<int> _IdCanalVendaLoja;
         /// <summary>
         /// See <see cref="LJV_ATENDIMENTO.ID_CANAL_VENDA_LOJA"/>
         /// </summary>
