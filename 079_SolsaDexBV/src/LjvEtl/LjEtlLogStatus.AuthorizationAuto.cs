@@ -24,7 +24,7 @@ namespace SolsaDex.BV.LjvEtl
                 return AuthorizationResult.Allowed;
                             
             // The headers fall back to the current HTTP request only when no service was found.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
         
         /// <summary>

@@ -22,7 +22,7 @@ namespace SolsaDex.BV.LjvEtl
                 return AuthorizationResult.Allowed;
                             
             // The HTTP request headers are used only when no service is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
         
         /// <summary>

@@ -28,7 +28,7 @@ namespace SolsaDex.BV.LjvEtl {
 			// IsSecure is read only when a domain service is present, and a secure one skips the
 			// check entirely. Otherwise the service's own Headers are validated, or
 			// ServiceHelper.GetHttpHeaders() when there is no service.
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoInserir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoExcluir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -75,7 +75,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoConsultar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjLxEtlTipo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -95,7 +95,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoAtualizar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -115,7 +115,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoInserir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -135,7 +135,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoExcluir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -155,7 +155,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoConsultar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -175,7 +175,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoAtualizar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -194,7 +194,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoInserir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -213,7 +213,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoExcluir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -232,7 +232,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoConsultar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpOperacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -252,7 +252,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoAtualizar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -272,7 +272,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoInserir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -292,7 +292,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoExcluir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -312,7 +312,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoConsultar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlExpProcesso", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -331,7 +331,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoAtualizar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -351,7 +351,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoInserir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -370,7 +370,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoExcluir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -389,7 +389,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoConsultar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -409,7 +409,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoAtualizar, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
@@ -428,7 +428,7 @@ namespace SolsaDex.BV.LjvEtl {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 			if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjvEtlDomainService)) as LjvEtlDomainService;
-			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.AcessoInserir, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return _domainService != null && _domainService.IsSecure ? AuthorizationResult.Allowed : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "SolsaDex.BV#SolsaDex.BV.LjvEtl#SolsaDex.BV.LjvEtl.LjEtlLogStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjvEtlDomainService domainService = null) {
