@@ -16,7 +16,7 @@ namespace Beltaro.MID6601.BO.MidNotaDS
                 _domainService = authorizationContext?.GetService(typeof(MidNotaDSDomainService)) as MidNotaDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QueryMethod, "Beltaro.MID6601.BO.MidNotaDS.MidNota",
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDS.MidNota",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
