@@ -317,7 +317,7 @@ namespace Beltaro.MID6601.BO.MidNotaCCDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             if (_domainService == null) { _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ModifyingExternalCode, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidNotaCCDSDomainService domainService = null)
@@ -337,7 +337,7 @@ namespace Beltaro.MID6601.BO.MidNotaCCDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             if (_domainService == null) { _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inserting, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidNotaCCDSDomainService domainService = null)
@@ -357,7 +357,7 @@ namespace Beltaro.MID6601.BO.MidNotaCCDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             if (_domainService == null) { _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(MidNotaCCDSDomainService)) as MidNotaCCDSDomainService : null; }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Removing, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidNotaCCDS.MidNotaCc", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(MidNotaCCDSDomainService domainService = null)
