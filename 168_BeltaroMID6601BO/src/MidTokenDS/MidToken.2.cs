@@ -929,8 +929,8 @@ namespace Beltaro.MID6601.BO.MidTokenDS
 				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService;
 			}
 			
-			// Queries map to AuthorizationType.Select, not to a separate query type.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidTokenDS.MidToken",
+			// Queries map to AuthorizationType.Query, not to a separate query type.
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTokenDS.MidToken",
 				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
 		}
 		

@@ -22,7 +22,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
                 _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService);
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.CADASTRO_QUERY, "Beltaro.MID6601.BO.MidTokenDS.MidToken", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidTokenDS.MidToken", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null)
@@ -48,7 +48,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
                 _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidTokenDSDomainService)) as MidTokenDSDomainService);
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.CADASTRO_DELETE, "Beltaro.MID6601.BO.MidTokenDS.MidToken", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidTokenDS.MidToken", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidTokenDSDomainService domainService = null)

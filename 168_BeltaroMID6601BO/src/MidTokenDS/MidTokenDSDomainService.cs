@@ -25,7 +25,7 @@ namespace Beltaro.MID6601.BO.MidTokenDS
     [EnableClientAccess()]
     [MidTokenDSDomainServiceCustomAuthorization]
 
-    public class MidTokenDSDomainService : LinqToEntitiesDomainService<MID6601EDM>, IDataServiceContext
+    public partial class MidTokenDSDomainService : LinqToEntitiesDomainService<MID6601EDM>, IDataServiceContext
     {
         private bool _controlKeyMapping = false;
         private MID6601EDM dataContext;
