@@ -5,6 +5,7 @@ namespace Beltaro.MID6601.BO.Classes
     using System.Linq;
     using Beltaro.MID6601.BO.MidTokenDS;
     using Beltaro.MID6601.BO.MidTokenCadastroDS;
+    using MidTokenCadastro = Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro;
     using Beltaro.MID6601.EDM;
 
     public class MidTokenRules : IDisposable
