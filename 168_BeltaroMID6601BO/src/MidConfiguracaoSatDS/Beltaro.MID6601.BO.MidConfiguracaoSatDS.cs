@@ -6,7 +6,6 @@ using Beltaro;
 using Beltaro.MID6601.BO.MidConfiguracaoSatDS;
 using Beltaro.Tools;
 using System.Transactions;
-using BelneVo.Library.SimpleEmail.Entity;
 using Beltaro.Resources.Localization;
 using Beltaro.Business.Tools;
 
@@ -116,7 +115,7 @@ namespace Beltaro.MID6601.BO.MidConfiguracaoSatDS
         }
     }
     /// <summary>
-    /// Reads are checked as AuthorizationType.Report.
+    /// Reads are checked as AuthorizationType.Query.
     /// </summary>
     public class MidConfiguracaoSatQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -127,7 +126,7 @@ namespace Beltaro.MID6601.BO.MidConfiguracaoSatDS
             {
                 _domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(MidConfiguracaoSatDSDomainService)) as MidConfiguracaoSatDSDomainService));
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Report, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidConfiguracaoSatDS.MidConfiguracaoSat", ((_domainService == null) ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidConfiguracaoSatDSDomainService domainService = null)
         {
