@@ -705,6 +705,46 @@ namespace Beltaro.MID6601.EDM
             }
         }
         private global::System.Boolean _INDICA_INUTILIZACAO;
+    
+        /// <summary>
+        /// Nenhuma documentação de Metadados disponível.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int64> NF_NUMERO_SUBS
+        {
+            get
+            {
+                return _NF_NUMERO_SUBS;
+            }
+            set
+            {
+                ReportPropertyChanging("NF_NUMERO_SUBS");
+                _NF_NUMERO_SUBS = StructuralObject.SetValidValue(value, "NF_NUMERO_SUBS");
+                ReportPropertyChanged("NF_NUMERO_SUBS");
+            }
+        }
+        private Nullable<global::System.Int64> _NF_NUMERO_SUBS;
+    
+        /// <summary>
+        /// Nenhuma documentação de Metadados disponível.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String NF_SERIE_SUBS
+        {
+            get
+            {
+                return _NF_SERIE_SUBS;
+            }
+            set
+            {
+                ReportPropertyChanging("NF_SERIE_SUBS");
+                _NF_SERIE_SUBS = StructuralObject.SetValidValue(value, true, "NF_SERIE_SUBS");
+                ReportPropertyChanged("NF_SERIE_SUBS");
+            }
+        }
+        private global::System.String _NF_SERIE_SUBS;
 
         #endregion
     }

@@ -154,7 +154,7 @@ namespace Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS
                 _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(MidNotaProcessoIncompletoDSDomainService)) as MidNotaProcessoIncompletoDSDomainService;
             }
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(MidNotaProcessoIncompletoDSDomainService domainService = null)
