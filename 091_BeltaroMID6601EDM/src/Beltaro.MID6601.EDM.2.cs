@@ -158,7 +158,7 @@ namespace Beltaro.MID6601.EDM
                 OnMENSAGEMChanging(value);
                 ReportPropertyChanging("MENSAGEM");
                 // The true argument lets SetValidValue accept null, matching IsNullable=true on
-                // this column; the message is the only reference-type field in the record.
+                // this column.
                 _MENSAGEM = StructuralObject.SetValidValue(value, true, "MENSAGEM");
                 ReportPropertyChanged("MENSAGEM");
                 OnMENSAGEMChanged();
@@ -167,6 +167,90 @@ namespace Beltaro.MID6601.EDM
         private global::System.String _MENSAGEM;
         partial void OnMENSAGEMChanging(global::System.String value);
         partial void OnMENSAGEMChanged();
+    
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> GRUPO_ECONOMICO
+        {
+            get
+            {
+                return _GRUPO_ECONOMICO;
+            }
+            set
+            {
+                OnGRUPO_ECONOMICOChanging(value);
+                ReportPropertyChanging("GRUPO_ECONOMICO");
+                _GRUPO_ECONOMICO = StructuralObject.SetValidValue(value, "GRUPO_ECONOMICO");
+                ReportPropertyChanged("GRUPO_ECONOMICO");
+                OnGRUPO_ECONOMICOChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _GRUPO_ECONOMICO;
+        partial void OnGRUPO_ECONOMICOChanging(Nullable<global::System.Int32> value);
+        partial void OnGRUPO_ECONOMICOChanged();
+    
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String CNPJ
+        {
+            get
+            {
+                return _CNPJ;
+            }
+            set
+            {
+                OnCNPJChanging(value);
+                ReportPropertyChanging("CNPJ");
+                _CNPJ = StructuralObject.SetValidValue(value, true, "CNPJ");
+                ReportPropertyChanged("CNPJ");
+                OnCNPJChanged();
+            }
+        }
+        private global::System.String _CNPJ;
+        partial void OnCNPJChanging(global::System.String value);
+        partial void OnCNPJChanged();
+    
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> DATA_PROCESSAMENTO
+        {
+            get
+            {
+                return _DATA_PROCESSAMENTO;
+            }
+            set
+            {
+                OnDATA_PROCESSAMENTOChanging(value);
+                ReportPropertyChanging("DATA_PROCESSAMENTO");
+                _DATA_PROCESSAMENTO = StructuralObject.SetValidValue(value, "DATA_PROCESSAMENTO");
+                ReportPropertyChanged("DATA_PROCESSAMENTO");
+                OnDATA_PROCESSAMENTOChanged();
+            }
+        }
+        private Nullable<global::System.DateTime> _DATA_PROCESSAMENTO;
+        partial void OnDATA_PROCESSAMENTOChanging(Nullable<global::System.DateTime> value);
+        partial void OnDATA_PROCESSAMENTOChanged();
+    
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> ARQUIVOS_GERADOS
+        {
+            get
+            {
+                return _ARQUIVOS_GERADOS;
+            }
+            set
+            {
+                OnARQUIVOS_GERADOSChanging(value);
+                ReportPropertyChanging("ARQUIVOS_GERADOS");
+                _ARQUIVOS_GERADOS = StructuralObject.SetValidValue(value, "ARQUIVOS_GERADOS");
+                ReportPropertyChanged("ARQUIVOS_GERADOS");
+                OnARQUIVOS_GERADOSChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _ARQUIVOS_GERADOS;
+        partial void OnARQUIVOS_GERADOSChanging(Nullable<global::System.Int32> value);
+        partial void OnARQUIVOS_GERADOSChanged();
 
         #endregion
     }
