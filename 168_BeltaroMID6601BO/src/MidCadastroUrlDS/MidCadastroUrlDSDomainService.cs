@@ -475,8 +475,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
         {
             List<MidUrl> list = new List<MidUrl>();
             list.Add(new MidUrl());
-            list[0].MidCadastroUrlList = new List<MidCadastroUrl>();
-            list[0].MidCadastroUrlList.Add(new MidCadastroUrl());
+            list[0].MidCadastroUrlList = new List<MidCadastroUrl>() { new MidCadastroUrl() };
 
             return list;
         }

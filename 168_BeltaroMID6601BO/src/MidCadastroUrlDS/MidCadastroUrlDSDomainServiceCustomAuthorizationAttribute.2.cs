@@ -60,7 +60,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
             {
                 _domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.UPDATE, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         
         public AuthorizationResult Authorize(MidCadastroUrlDSDomainService domainService = null)
@@ -82,7 +82,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
             {
                 _domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.INSERT, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         
         public AuthorizationResult Authorize(MidCadastroUrlDSDomainService domainService = null)
@@ -104,7 +104,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
             {
                 _domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.DELETE, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         
         public AuthorizationResult Authorize(MidCadastroUrlDSDomainService domainService = null)
@@ -126,7 +126,7 @@ namespace Beltaro.MID6601.BO.MidCadastroUrlDS
             {
                 _domainService = authorizationContext?.GetService(typeof(MidCadastroUrlDSDomainService)) as MidCadastroUrlDSDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.QUERY, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidCadastroUrlDS.MidUrl", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
         
         public AuthorizationResult Authorize(MidCadastroUrlDSDomainService domainService = null)
