@@ -22,7 +22,7 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
                 this._domainService = authorizationContext?.GetService(typeof(MidClienteConfigDSDomainService)) as MidClienteConfigDSDomainService;
             }
             // With no service found, headers come from the current HTTP request instead.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Create, "Beltaro.MID6601.BO.MidClienteConfigDS.Cadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(global::Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidClienteConfigDS.Cadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(MidClienteConfigDSDomainService domainService = null)

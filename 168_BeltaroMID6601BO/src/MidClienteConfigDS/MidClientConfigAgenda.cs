@@ -295,7 +295,7 @@ namespace Beltaro.MID6601.BO.MidClienteConfigDS
             {
                 Beltaro.MID6601.BO.Classes.MidLogRules parMidLogRules = new Beltaro.MID6601.BO.Classes.MidLogRules();
 
-                parMidLogRules.GerarLog("MidClientConfigAgenda", changeOperation, UrlComunicacao: this.UrlComunicacao, DataAgendamento: this.DataAgendamento, CodigoAplicacao: this.CodigoAplicacao, IdClientConfig: this.IdClientConfig);
+                parMidLogRules.GerarLog("MidClientConfigAgenda", changeOperation, null, null, null, null, null, null, null, this.UrlComunicacao, this.DataAgendamento, this.CodigoAplicacao, this.IdClientConfig, null, null, null);
             }
 
             if (changeOperation.Equals(ChangeOperation.Insert) || changeOperation.Equals(ChangeOperation.Update))
