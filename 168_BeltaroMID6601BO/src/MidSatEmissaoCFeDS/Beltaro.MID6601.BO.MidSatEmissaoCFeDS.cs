@@ -6,7 +6,6 @@ using Beltaro;
 using Beltaro.MID6601.BO.MidSatEmissaoCFeDS;
 using Beltaro.Tools;
 using System.Transactions;
-using BelneVo.Library.SimpleEmail.Entity;
 using Beltaro.Resources.Localization;
 using Beltaro.Business.Tools;
 
