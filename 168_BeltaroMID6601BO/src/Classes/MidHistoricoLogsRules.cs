@@ -10,7 +10,6 @@ using System.Data.Common;
 using Beltaro.Tools;
 using System.Data.EntityClient;
 using Newtonsoft.Json;
-using MID6601.Enumeradores;
 
 namespace Beltaro.MID6601.BO.Classes
 {
