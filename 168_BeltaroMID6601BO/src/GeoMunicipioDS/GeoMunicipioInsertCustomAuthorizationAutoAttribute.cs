@@ -22,7 +22,7 @@ namespace Beltaro.MID6601.BO.GeoMunicipioDS
             GeoMunicipioDSDomainService domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(GeoMunicipioDSDomainService)) as GeoMunicipioDSDomainService;
             // Checks Create rights, which correspond to an insert, for the GeoMunicipio entity
             // name; that string must match what BeltaroAutorization expects.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.MID6601.BO.GeoMunicipioDS.GeoMunicipio", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.GeoMunicipioDS.GeoMunicipio", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
