@@ -762,6 +762,32 @@ namespace Beltaro.MID6601.BO.Classes
             }
         }
 
+        /// <summary>
+        /// The emitter products of product idProduto whose emitters belong to the economic group
+        /// idGpecon, narrowed to the emitters of state idUf and to emitter idCadastro when these are
+        /// not 0; total is their count. Written from MidContingenciaIdGpecon's callers, which show
+        /// the count, list the products' states (ConsultaSituacaoProdutos) and change them
+        /// (AlteraSituacaoProduto).
+        /// </summary>
+        public List<Guid> ConsultaSituacaoProdutoTotal(int? idGpecon, int idUf, int idProduto, int idCadastro, out int total)
+        {
+            int gpecon = idGpecon.HasValue ? idGpecon.Value : 0;
+            using (ExtendedMID6601 em = new ExtendedMID6601())
+            {
+                var query = em.MID_CADASTRO_PRODUTO.Where(t => t.ID_PRODUTO_FK == idProduto && t.MCADASTRO.ID_GPECON_FK == gpecon);
+
+                if (idUf != 0)
+                    query = query.Where(t => t.MCADASTRO.ID_UF_FK == idUf);
+
+                if (idCadastro != 0)
+                    query = query.Where(t => t.ID_CADASTRO_FK == idCadastro);
+
+                List<Guid> ids = query.Select(t => t.ID_CADASTRO_PRODUTO).ToList();
+                total = ids.Count;
+                return ids;
+            }
+        }
+
         public List<string> ConsultaSituacaoProdutos(List<Guid> idsProdutos)
         {
             List<string> listaRetorno = new List<string>();

@@ -663,9 +663,9 @@ using System.ServiceModel.DomainServices;
             {
                 if (this.AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetMidContingenciaIdGpecon,GetJsonMidContingenciaIdGpecon,".Contains("," + ServiceContext.Operation.Name + ","))
                 {
-                    AuthorizationResult result = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed)
-                        throw new DomainException(result.ErrorMessage);
+                    AuthorizationResult authResult = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (authResult != AuthorizationResult.Allowed)
+                        throw new DomainException(authResult.ErrorMessage);
                     IsSecure = true;
                 }
             }
@@ -695,9 +695,9 @@ using System.ServiceModel.DomainServices;
             {
                 if (this.AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetMidContingenciaIdGpeconNoAssociations,GetJsonMidContingenciaIdGpeconNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
                 {
-                    AuthorizationResult result = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed)
-                        throw new DomainException(result.ErrorMessage);
+                    AuthorizationResult authResult = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (authResult != AuthorizationResult.Allowed)
+                        throw new DomainException(authResult.ErrorMessage);
                     IsSecure = true;
                 }
             }
@@ -769,9 +769,9 @@ using System.ServiceModel.DomainServices;
             {
                 if (this.AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetMidContingenciaIdGpeconByEntitySearch,GetJsonMidContingenciaIdGpeconByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ","))
                 {
-                    AuthorizationResult result = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed)
-                        throw new DomainException(result.ErrorMessage);
+                    AuthorizationResult authResult = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (authResult != AuthorizationResult.Allowed)
+                        throw new DomainException(authResult.ErrorMessage);
                     IsSecure = true;
                 }
             }
@@ -801,9 +801,9 @@ using System.ServiceModel.DomainServices;
             {
                 if (this.AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetMidContingenciaIdGpeconByEntitySearchNoAssociations,GetJsonMidContingenciaIdGpeconByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
                 {
-                    AuthorizationResult result = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed)
-                        throw new DomainException(result.ErrorMessage);
+                    AuthorizationResult authResult = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (authResult != AuthorizationResult.Allowed)
+                        throw new DomainException(authResult.ErrorMessage);
                     IsSecure = true;
                 }
             }
@@ -833,9 +833,9 @@ using System.ServiceModel.DomainServices;
             {
                 if (this.AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetPagedMidContingenciaIdGpecon,GetJsonPagedMidContingenciaIdGpecon,".Contains("," + ServiceContext.Operation.Name + ","))
                 {
-                    AuthorizationResult result = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                    if (result != AuthorizationResult.Allowed)
-                        throw new DomainException(result.ErrorMessage);
+                    AuthorizationResult authResult = new MidContingenciaIdGpeconQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (authResult != AuthorizationResult.Allowed)
+                        throw new DomainException(authResult.ErrorMessage);
                     IsSecure = true;
                 }
             }
