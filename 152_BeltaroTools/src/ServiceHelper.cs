@@ -90,6 +90,12 @@ namespace Beltaro.Tools
             AddWebCache(key, value);
         }
 
+        /// <summary>As above, the lifetime named by a LinkDurationCacheEnum (its hours without use).</summary>
+        public static void AddWebCache(this string key, object value, LinkDurationCacheEnum duration)
+        {
+            AddWebCache(key, value, (int)duration);
+        }
+
         /// <summary>The sliding expirations a caller may name instead of a number of hours.</summary>
         public enum ExpirationTimeTypes { FifteenMinutes }
 

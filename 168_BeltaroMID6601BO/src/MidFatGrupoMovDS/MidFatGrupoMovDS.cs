@@ -11,7 +11,6 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS {
     using Beltaro.Tools;
     using Beltaro.Business.Tools;
     using Beltaro.Resources.Localization;
-    using Beltaro.Tools.Cache;
 
 
     #region Look Up Structures

@@ -363,7 +363,7 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS {
             var query = this.ObjectContext.MID_CADASTRO.Where(filterClause, filterParams.ToArray()).Select(entity => new
             {
                 entity = entity,
-                entityAl1 = entity.MID_PFJ
+                entityAl1 = entity.CADASTRO
             })
             .Select(h__TransparentIdentifier5 => new LookUpCadastroDestinatario()
             {
@@ -521,7 +521,7 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS {
             var query = ObjectContext.MID_SERVICO_DETALHE.Where(filterClause, filterParams.ToArray()).Select(entity => new
             {
                 entity = entity,
-                entityAl1 = entity.MID_SERVICO_TIPO
+                entityAl1 = entity.MSERVICO_TIPO
             })
             .Select(h__TransparentIdentifier8 => new LookUpMservicoDetalheEvento()
             {
