@@ -90,6 +90,8 @@ namespace Beltaro.Tools
         public object FilterDataKey { get { return this["FilterDataKey"]; } set { this.Set("FilterDataKey", value); } }
         public object Tags { get { return this["Tags"]; } set { this.Set("Tags", value); } }
         public object PublicationViewMember { get { return this["PublicationViewMember"]; } set { this.Set("PublicationViewMember", value); } }
+        public object FieldTable { get { return this["FieldTable"]; } set { this.Set("FieldTable", value); } }
+        public object EdmName { get { return this["EdmName"]; } set { this.Set("EdmName", value); } }
         public object Width { get { return this["Width"]; } set { this.Set("Width", value); } }
         public object Height { get { return this["Height"]; } set { this.Set("Height", value); } }
         public object IsMeasure { get { return this["IsMeasure"]; } set { this.Set("IsMeasure", value); } }

@@ -11,6 +11,7 @@ using Beltaro.Tools;
  
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MidDownload = Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload;
     /// <summary>
     /// Holds no resources; Dispose does nothing, and each method opens and closes its own context.
     /// </summary>

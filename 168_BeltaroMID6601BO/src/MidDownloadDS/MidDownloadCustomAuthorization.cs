@@ -5,6 +5,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.MidDownloadDS
 {
+    using MidDownload = Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload;
 	/// <summary>
     /// MidDownloadUpdateCustomAuthorizationAttribute
     /// </summary>

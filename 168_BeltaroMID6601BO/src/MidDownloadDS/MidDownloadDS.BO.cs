@@ -1,5 +1,6 @@
 namespace Beltaro.MID6601.BO.MidDownloadDS
 {
+    using MidDownload = Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload;
     using System.Linq.Expressions;
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;

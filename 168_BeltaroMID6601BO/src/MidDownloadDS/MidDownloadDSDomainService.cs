@@ -16,6 +16,7 @@ using Beltaro.MID6601.EDM;
 using Beltaro.MID6601.BO.MidDownloadDS;
 
 namespace Beltaro.MID6601.BO.MidDownloadDS {
+    using MidDownload = Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload;
     using MID6601 = Beltaro.MID6601.EDM.MID6601;
 
 [MidDownloadDSDomainServiceCustomAuthorization]
@@ -467,11 +468,11 @@ public partial class MidDownloadDSDomainService : LinqToEntitiesDomainService<MI
       {
         var entitySearchList = new List<EntitySearch>();
         entitySearchList.Add(entitySearch);
-        var validEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LookUpCadastroEmissor), needBracketTrim: true);
+        var validEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LookUpCadastroEmissor), onlyEntity: true);
         validEntitySearch.GetEntityQueryExpression(ref filter, filterParameters);
       }
 
-      string economicGroupFilter = Beltaro.Business.Tools.BeltaroAuthorizationSearch.GetEconomicGroupFilter(ObjectContext: this.ObjectContext, EntesetName: "MID_CADASTRO", FieldName: "it.TBC_GRUPO_ECONOMICO", searchExpressionValue: entitySearch != null ? entitySearch.EconomicGroups : "");
+      string economicGroupFilter = Beltaro.Business.Tools.BeltaroAuthorizationSearch.GetEconomicGroupFilter(context: this.ObjectContext, entitySetName: "MID_CADASTRO", economicGroupPath: "it.TBC_GRUPO_ECONOMICO", economicGroups: entitySearch != null ? entitySearch.EconomicGroups : "");
       if (economicGroupFilter != "true")
       {
         filter = (filter.IsNullOrEmpty() ? string.Empty : "(" + filter + ") And ") + economicGroupFilter;
@@ -562,11 +563,11 @@ public partial class MidDownloadDSDomainService : LinqToEntitiesDomainService<MI
       {
         var entitySearchList = new List<EntitySearch>();
         entitySearchList.Add(entitySearch);
-        var validEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LookUpTbcGrupoEconomico), needBracketTrim: true);
+        var validEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchList, typeof(LookUpTbcGrupoEconomico), onlyEntity: true);
         validEntitySearch.GetEntityQueryExpression(ref filter, filterParameters);
       }
 
-      string economicGroupFilter = Beltaro.Business.Tools.BeltaroAuthorizationSearch.GetEconomicGroupFilter(ObjectContext: this.ObjectContext, EntesetName: "TBC_GRUPO_ECONOMICO", FieldName: "it", searchExpressionValue: entitySearch != null ? entitySearch.EconomicGroups : "");
+      string economicGroupFilter = Beltaro.Business.Tools.BeltaroAuthorizationSearch.GetEconomicGroupFilter(context: this.ObjectContext, entitySetName: "TBC_GRUPO_ECONOMICO", economicGroupPath: "it", economicGroups: entitySearch != null ? entitySearch.EconomicGroups : "");
       if (economicGroupFilter != "true")
       {
         filter = (filter.IsNullOrEmpty() ? string.Empty : "(" + filter + ") And ") + economicGroupFilter;

@@ -242,7 +242,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Same header rule as the Update check, but for Add rights on MidCadastro.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -279,7 +279,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
             }
             // Read rights on MidCadastro. Queries are checked with Read, not with a separate query
             // right.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidCadastro", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -355,7 +355,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Add rights on MidDownload.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -391,7 +391,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Read rights on MidDownload.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.MidDownload", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -465,7 +465,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Add rights on Notas.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
@@ -501,7 +501,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidNotaDownloadXmlDSDomainService)) as MidNotaDownloadXmlDSDomainService;
             }
             // Read rights on Notas.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidNotaDownloadXmlDS.Notas", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
         public AuthorizationResult Authorize(MidNotaDownloadXmlDSDomainService domainService = null)
         {
