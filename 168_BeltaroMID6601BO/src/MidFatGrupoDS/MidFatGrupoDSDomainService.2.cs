@@ -236,7 +236,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
             {
                 _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Post, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -254,7 +254,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
             {
                 _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Put, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -290,7 +290,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
             {
                 _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Get, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -340,7 +340,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
             {
                 _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Post, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -358,7 +358,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
             {
                 _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Put, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {
@@ -394,7 +394,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
             {
                 _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(MidFatGrupoDSDomainService)) as MidFatGrupoDSDomainService));
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Get, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6601.BO.MidFatGrupoDS.MidFatGrupo", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers), false);
         }
         public AuthorizationResult Authorize(MidFatGrupoDSDomainService domainService = null)
         {

@@ -496,6 +496,62 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
             }
         }
         
+        private String _ArquivoDownload;
+        /// <summary>
+        /// The name of the request's zip (MID_DOWNLOAD.ARQUIVO_DOWNLOAD), which MidDownloadRules reads to build
+        /// EnderecoDownload. Written from that caller.
+        /// </summary>
+        [RoundtripOriginal()]
+        [Editable(true)]
+        [BeltaroPublicationFieldAttribute(IsSuggestion=false, LookUpInfo="", EdmKey="MID_DOWNLOAD.ARQUIVO_DOWNLOAD")]
+        [XmlAttribute()]
+        [DataMember(Name="ArquivoDownload", EmitDefaultValue=true)]
+        [Display(Name="Arquivo Download", Description="", Order=20, AutoGenerateField=true, GroupName="", ResourceType=null)]
+        [FunctionalPointAttribute("Precision[0:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[MID_DOWNLOAD.ARQUIVO_DOWNLOAD]")]
+        public String ArquivoDownload
+        {
+            get
+            {
+                return this._ArquivoDownload;
+            }
+            set
+            {
+                if ((_ArquivoDownload != value))
+                {
+                    this.ValidateProperty("ArquivoDownload", value);
+                    this.RaiseDataMemberChanging("ArquivoDownload");
+                    this._ArquivoDownload = value;
+                    this.RaiseDataMemberChanged("ArquivoDownload");
+                }
+            }
+        }
+
+        private String _EnderecoDownload;
+        /// <summary>
+        /// Where a finished request's zip stands (the configured download path, the file's folder and name),
+        /// which MidDownloadRules fills and MidDownloadDS's business filter searches; no column.
+        /// </summary>
+        [Editable(false)]
+        [XmlAttribute()]
+        [DataMember(Name="EnderecoDownload", EmitDefaultValue=true)]
+        [Display(Name="Endereco Download", Description="", Order=21, AutoGenerateField=true, GroupName="", ResourceType=null)]
+        public String EnderecoDownload
+        {
+            get
+            {
+                return this._EnderecoDownload;
+            }
+            set
+            {
+                if ((_EnderecoDownload != value))
+                {
+                    this.RaiseDataMemberChanging("EnderecoDownload");
+                    this._EnderecoDownload = value;
+                    this.RaiseDataMemberChanged("EnderecoDownload");
+                }
+            }
+        }
+
         /// <summary>
         /// Obs has no length limit here; its precision is 0:0.
         /// </summary>
@@ -611,6 +667,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
             // Each call appends seventeen property maps to the entry. Only IdDownload is marked
             // IsKey, and none is marked IsFK, including the "...Fk" columns.
             mainEdmEntity.PropertiesMap.Add(new EdmEntityPropertydMap {Source="Obs", Target="OBS", IsKey=false, IsFK=false, QualifiedEntitySetName="MID6601.MID_DOWNLOAD", RelationPropertyName="MID_DOWNLOAD"});
+            mainEdmEntity.PropertiesMap.Add(new EdmEntityPropertydMap {Source="ArquivoDownload", Target="ARQUIVO_DOWNLOAD", IsKey=false, IsFK=false, QualifiedEntitySetName="MID6601.MID_DOWNLOAD", RelationPropertyName="MID_DOWNLOAD"});
             mainEdmEntity.PropertiesMap.Add(new EdmEntityPropertydMap {Source="Cnpj", Target="CNPJ", IsKey=false, IsFK=false, QualifiedEntitySetName="MID6601.MID_DOWNLOAD", RelationPropertyName="MID_DOWNLOAD"});
             mainEdmEntity.PropertiesMap.Add(new EdmEntityPropertydMap {Source="DataMov", Target="DATA_MOV", IsKey=false, IsFK=false, QualifiedEntitySetName="MID6601.MID_DOWNLOAD", RelationPropertyName="MID_DOWNLOAD"});
             mainEdmEntity.PropertiesMap.Add(new EdmEntityPropertydMap {Source="IndicaNfc", Target="INDICA_NFC", IsKey=false, IsFK=false, QualifiedEntitySetName="MID6601.MID_DOWNLOAD", RelationPropertyName="MID_DOWNLOAD"});
