@@ -205,7 +205,7 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
                 var content = await result.Content.ReadAsStringAsync();
                 var atResponse = JsonConvert.DeserializeObject<AtivarPixResponse>(content);
 
-                if (atResponse.IsValid)
+                if (atResponse.Success)
                 {
                     return atResponse;
                 }

@@ -4,13 +4,13 @@ using System;
 namespace Beltaro.AppPedido.BV.WebAPI.DS.Model.Totem.Requests
 {
     /// <summary>
-    /// Terminal activation reply wrapped twice: this outer envelope, then DataInfo with its own
-    /// Success and Message.
+    /// Terminal activation reply wrapped twice: this outer envelope (the order API's answer: success, message,
+    /// data), then DataInfo with its own Success and Message.
     /// </summary>
     public class AtivarPixResponse
     {
         public bool IsException { get; set; }
-        public bool IsValid { get; set; }
+        public bool Success { get; set; }
         /// <summary>
         /// Typed object, unlike the string Message in DataInfo, so any JSON value is accepted here.
         /// </summary>
