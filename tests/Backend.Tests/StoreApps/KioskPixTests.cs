@@ -3,6 +3,7 @@ using System.Data.SQLite;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using Backend.Tests.BackOffice;
 using Backend.Tests.SmallPrograms;
 using Newtonsoft.Json.Linq;
@@ -20,7 +21,7 @@ namespace Backend.Tests.StoreApps
         [Fact]
         public void AKioskSaleStartsAnOrderOfTheScannedProduct()
         {
-            var database = WithKiosk(url =>
+            var database = WithKiosk((url, server) =>
             {
                 var order = JObject.Parse(CustomerWebApiTests.Send(url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}"));
                 Assert.Equal("RegistroPendente", (string)order["StatusPedido"]);
@@ -49,7 +50,7 @@ namespace Backend.Tests.StoreApps
         [Fact]
         public void AnUnknownBarcodeStartsNoOrder()
         {
-            var database = WithKiosk(url =>
+            var database = WithKiosk((url, server) =>
             {
                 CustomerWebApiTests.Send(url + "NorleBexPedidoPedido/GetPosPedidoNoAssociations", null);
                 var request = (HttpWebRequest)WebRequest.Create(url + "Totem/iniciar-venda");
@@ -68,17 +69,35 @@ namespace Backend.Tests.StoreApps
         }
 
         /// <summary>
+        /// The kiosk activated for PIX: the POS id that the QR Beltaro service (QRLINX_URL) gives, through the order API's
+        /// QRBeltaroAtivar, for the kiosk's device.
+        /// </summary>
+        [Fact]
+        public void AKioskIsActivatedForPix()
+        {
+            WithKiosk((url, server) =>
+            {
+                CustomerWebApiTests.Send(url + "NorleBexPedidoPedido/GetPosPedidoNoAssociations", null);
+                Assert.Equal("000001", (string)JToken.Parse(GetWithBody(url + "Totem/ativar-pix", "{\"DeviceId\":\"TOTEM01\"}")));
+            });
+        }
+
+        /// <summary>
         /// The store database with 028's product, the price site (028), the kiosk's site (041) and its store server
         /// stand-in (store 000001's parameters; order routes to 041, the price lookup to 028), for the calls.
         /// </summary>
-        static string WithKiosk(System.Action<string> calls)
+        static string WithKiosk(System.Action<string, TotemServer.Server> calls)
         {
             var database = PosDatabase.New();
             StockPriceApiTests.AddProduct(database);
-            // An order item's product description takes at most 10 characters (068's PosPedidoItem).
-            using (var connection = PosDatabase.Open(database))
-                PosDatabase.Execute(connection, "UPDATE CAT_ARTIGO SET DESC_ARTIGO = 'CAMISA'");
             var serverUrl = "http://127.0.0.1:" + FreePort() + "/";
+            using (var connection = PosDatabase.Open(database))
+            {
+                // An order item's product description takes at most 10 characters (068's PosPedidoItem).
+                PosDatabase.Execute(connection, "UPDATE CAT_ARTIGO SET DESC_ARTIGO = 'CAMISA'");
+                // The QR Beltaro service (at the store server stand-in) that activates the kiosk for PIX.
+                PosDatabase.Insert(connection, "LJV_PARAMETRO", ("ID_PARAMETRO", 100), ("TITULO_PARAMETRO", "QRLINX_URL"), ("VALOR_PARAMETRO", serverUrl + "QRBeltaro"));
+            }
             var serverFolder = MonoProgram.NewFolder();
             File.WriteAllText(Path.Combine(serverFolder, "ParametrosLoja.json"), new JArray(new JObject
             {
@@ -92,9 +111,27 @@ namespace Backend.Tests.StoreApps
             using (var server = new TotemServer.Server(serverFolder, serverUrl, new Dictionary<string, string> { ["NorleBexPedidoPedido/"] = site.Url, ["NorleBexConsultaStkPreco"] = prices.Url }))
             {
                 server.Start();
-                calls(site.Url);
+                calls(site.Url, server);
             }
             return database;
+        }
+
+        /// <summary>The answer's body to a GET with a JSON body (the kiosk's [FromBody] GET routes), which WebRequest does not send.</summary>
+        static string GetWithBody(string url, string body)
+        {
+            var uri = new System.Uri(url);
+            var bytes = Encoding.UTF8.GetBytes(body);
+            using (var client = new TcpClient(uri.Host, uri.Port) { ReceiveTimeout = 60000 })
+            using (var stream = client.GetStream())
+            {
+                var head = Encoding.ASCII.GetBytes("GET " + uri.PathAndQuery + " HTTP/1.1\r\nHost: " + uri.Authority + "\r\nContent-Type: application/json\r\nContent-Length: "
+                    + bytes.Length + "\r\nConnection: close\r\n\r\n");
+                stream.Write(head, 0, head.Length);
+                stream.Write(bytes, 0, bytes.Length);
+                var answer = new StreamReader(stream, Encoding.UTF8).ReadToEnd();
+                Assert.True(answer.StartsWith("HTTP/1.1 200"), answer);
+                return answer.Substring(answer.IndexOf("\r\n\r\n") + 4);
+            }
         }
 
         static int FreePort()
