@@ -71,13 +71,11 @@ namespace Backend.Tests.PosServices
                     ["UPLOAD_TYPE"] = "2", ["UPLOAD_TIMEOUT"] = "600", ["UPLOAD_HOST"] = "127.0.0.1", ["ENSEMBLE_URL"] = ensemble.Prefix + "upload",
                     ["UX_MICROTERMINAL_ATIVO"] = "False", ["UX_MICROTERMINAL_EXISTENTE"] = "False"
                 });
-                // The service's own config (the engine's EF6 settings) takes these settings; the engine's AppDomain takes the
-                // process's first domain's config, so mono-service.exe runs from beside the service with that config as its own.
+                // The service's own config (the engine's EF6 settings) takes these settings: mono-service.exe runs from beside
+                // the service with that config as its own (MonoServiceBeside).
                 var config = Path.Combine(pos.App, "Beltaro.OmniPOS.Services.exe.config");
                 File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), "<appSettings>.*</appSettings>",
                     Regex.Match(File.ReadAllText(Path.Combine(pos.App, "Beltaro.OmniPOS.Services.exe.Config")), "<appSettings>.*</appSettings>", RegexOptions.Singleline).Value, RegexOptions.Singleline));
-                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(object).Assembly.Location), "mono-service.exe"), Path.Combine(pos.App, "mono-service.exe"));
-                Process.Start("ln", "-s Beltaro.OmniPOS.Services.exe.config \"" + Path.Combine(pos.App, "mono-service.exe.config") + "\"").WaitForExit(10000);
                 Directory.CreateDirectory(Path.Combine(pos.App, "Assemblies"));
                 File.Copy(Path.Combine(PosFolder.RepoDirectory, "079_SolsaDexBV", "bin", "Debug", "SolsaDex.BV.dll"), Path.Combine(pos.App, "Assemblies", "SolsaDex.BV.dll"));
 
@@ -103,13 +101,7 @@ namespace Backend.Tests.PosServices
                     db.Execute("INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, INDICA_ENVIADO_MASTER) VALUES (1, 'LJV_ID_PAF_ECF', 'ID_PAF_ECF=7', 1002, 0, 0)");
                 }
 
-                var start = new ProcessStartInfo("mono", string.Format("{0} -d:{1} -l:{2} {3}", Path.Combine(pos.App, "mono-service.exe"),
-                    pos.App, Path.Combine(pos.Root, "service.lock"), Path.Combine(pos.App, "Beltaro.OmniPOS.Services.exe")))
-                {
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true
-                };
+                var start = SmallPrograms.MonoProgram.MonoServiceBeside(pos.App, "Beltaro.OmniPOS.Services.exe", Path.Combine(pos.Root, "service.lock"));
                 start.EnvironmentVariables["MONO_IOMAP"] = "all";
                 start.EnvironmentVariables["LD_LIBRARY_PATH"] = Path.Combine(PosFolder.RepoDirectory, "stubs", "kernel32", "bin");
                 var log = new StringBuilder();

@@ -47,6 +47,19 @@ namespace Backend.Tests.SmallPrograms
             }
         }
 
+        /// <summary>
+        /// The start of a service run by mono-service from a copy of itself in the service's folder, with the service's
+        /// config as its own (a link, so that what the service writes into its config is read there too), as the README's
+        /// start commands do: 030's engine gives its own AppDomain the setup of the process's first domain.
+        /// </summary>
+        public static ProcessStartInfo MonoServiceBeside(string folder, string exe, string lockFile)
+        {
+            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(object).Assembly.Location), "mono-service.exe"), Path.Combine(folder, "mono-service.exe"));
+            Process.Start("ln", "-s \"" + exe + ".config\" \"" + Path.Combine(folder, "mono-service.exe.config") + "\"").WaitForExit(10000);
+            return new ProcessStartInfo("mono", string.Format("{0} -d:{1} -l:{2} {3}", Path.Combine(folder, "mono-service.exe"), folder, lockFile,
+                Path.Combine(folder, exe))) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+        }
+
         public static string NewFolder()
         {
             var folder = Path.Combine(Path.GetTempPath(), "backend-tests-" + Guid.NewGuid().ToString("N"));

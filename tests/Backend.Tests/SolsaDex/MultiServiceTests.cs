@@ -84,13 +84,9 @@ namespace Backend.Tests.SolsaDex
             Directory.CreateDirectory(Path.Combine(root, "Assemblies"));
             File.Copy(Path.Combine(RepoDirectory, "079_SolsaDexBV", "bin", "Debug", "SolsaDex.BV.dll"), Path.Combine(root, "Assemblies", "SolsaDex.BV.dll"));
             File.WriteAllText(config, File.ReadAllText(config).Replace("http://127.0.0.1:9010/", address));
-            File.Copy(config, Path.Combine(root, "mono-service.exe.config"));
-            File.Copy(Path.Combine(Path.GetDirectoryName(typeof(object).Assembly.Location), "mono-service.exe"), Path.Combine(root, "mono-service.exe"));
 
             var log = new StringBuilder();
-            var start = new ProcessStartInfo("mono", string.Format("{0} -d:{1} -l:{2} {3}", Path.Combine(root, "mono-service.exe"),
-                root, Path.Combine(root, "service.lock"), Path.Combine(root, "SolsaDex.Multi.Service.exe")))
-            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            var start = SmallPrograms.MonoProgram.MonoServiceBeside(root, "SolsaDex.Multi.Service.exe", Path.Combine(root, "service.lock"));
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             var service = Process.Start(start);
             service.OutputDataReceived += (s, e) => { lock (log) log.AppendLine(e.Data); };
