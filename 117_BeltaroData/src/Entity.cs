@@ -201,6 +201,7 @@ namespace Beltaro.Data
                     {
                         this.CopyValues(entity, null, stored, false);
                         this.UpdateRelationships(store, entity, stored, ChangeOperation.Update);
+                        store.Update(stored);
                         this.EdmEntity = stored;
                     }
                     break;
@@ -209,6 +210,7 @@ namespace Beltaro.Data
                         throw new ObjectNotFoundException(string.Format("{0} not found: {1}", this.QualifiedEntitySetName, DescribeKey(key)));
                     this.CopyValues(entity, original, stored, false);
                     this.UpdateRelationships(store, entity, stored, operation);
+                    store.Update(stored);
                     this.EdmEntity = stored;
                     break;
                 case ChangeOperation.Delete:
@@ -414,6 +416,12 @@ namespace Beltaro.Data
         void Delete(object entity);
 
         /// <summary>
+        /// Marks a stored entity found by Find as changed (the EF models track their own entities; a view of a context is
+        /// attached to the context's set of the view).
+        /// </summary>
+        void Update(object entity);
+
+        /// <summary>
         /// Points the relation relationName of entity at the row of the related set with the key
         /// values.
         /// </summary>
@@ -443,6 +451,10 @@ namespace Beltaro.Data
         public void Delete(object entity)
         {
             this.context.DeleteObject(entity);
+        }
+
+        public void Update(object entity)
+        {
         }
 
         public void Relate(object entity, string relatedSetName, string relationName, List<EdmEntityPropertydMap> maps, List<KeyValuePair<string, object>> key, ChangeOperation operation)
@@ -486,8 +498,29 @@ namespace Beltaro.Data
 
         public object Find(string qualifiedEntitySetName, List<KeyValuePair<string, object>> key)
         {
+            string setName = qualifiedEntitySetName.Substring(qualifiedEntitySetName.LastIndexOf('.') + 1);
+            System.Data.Entity.Core.Metadata.Edm.EntitySet modelSet;
+            PropertyInfo views = this.context.GetType().GetProperty(setName);
+            if (!this.objectContext.MetadataWorkspace.GetEntityContainer(this.objectContext.DefaultContainerName, System.Data.Entity.Core.Metadata.Edm.DataSpace.CSpace)
+                .TryGetEntitySetByName(setName, false, out modelSet) && views != null)
+            {
+                // A view (a set the model does not hold, read through the context's set of it): its row with the key values.
+                IQueryable viewSet = (IQueryable)views.GetValue(this.context, null);
+                System.Linq.Expressions.ParameterExpression view = System.Linq.Expressions.Expression.Parameter(viewSet.ElementType, "v");
+                System.Linq.Expressions.Expression match = key.Select(k => (System.Linq.Expressions.Expression)System.Linq.Expressions.Expression.Equal(System.Linq.Expressions.Expression.Property(view, k.Key),
+                    System.Linq.Expressions.Expression.Constant(k.Value, viewSet.ElementType.GetProperty(k.Key).PropertyType))).Aggregate(System.Linq.Expressions.Expression.AndAlso);
+                return ((System.Collections.IEnumerable)viewSet.Provider.CreateQuery(System.Linq.Expressions.Expression.Call(typeof(Queryable), "Where", new[] { viewSet.ElementType }, viewSet.Expression,
+                    System.Linq.Expressions.Expression.Quote(System.Linq.Expressions.Expression.Lambda(match, view))))).Cast<object>().FirstOrDefault();
+            }
             object stored;
             return this.objectContext.TryGetObjectByKey(new System.Data.Entity.Core.EntityKey(qualifiedEntitySetName, key), out stored) ? stored : null;
+        }
+
+        public void Update(object entity)
+        {
+            object viewSet = this.ViewSet(entity.GetType());
+            if (viewSet != null)
+                viewSet.GetType().GetMethod("Attach").Invoke(viewSet, new[] { entity });
         }
 
         public void Add(string qualifiedEntitySetName, object entity)
