@@ -46,6 +46,37 @@ namespace Backend.Tests.StoreApps
             }
         }
 
+        /// <summary>
+        /// A second item added to the kiosk's order (POST Totem/pedido/0): 068's save of the changed order (UX's POS_PEDIDO,
+        /// a view over LJV_PEDIDO) reaches its table, with the new item beside the first. The kiosk's answer is not read: it
+        /// fails mapping the save's result (the added item comes back as an entity with no item list).
+        /// </summary>
+        [Fact]
+        public void ASecondItemUpdatesTheOrdersTotals()
+        {
+            var database = WithKiosk((url, server) =>
+            {
+                CustomerWebApiTests.Send(url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}");
+                var request = (HttpWebRequest)WebRequest.Create(url + "Totem/pedido/0");
+                request.Method = "POST";
+                request.ContentType = "application/json";
+                using (var writer = new StreamWriter(request.GetRequestStream()))
+                    writer.Write("{\"CodigoDeBarra\":\"7891234567895\"}");
+                try { request.GetResponse().Dispose(); } catch (WebException) { }
+            });
+
+            using (var connection = PosDatabase.Open(database))
+            using (var command = new SQLiteCommand("SELECT P.QTDE_LIQUIDA_TOTAL, P.VALOR_TOTAL_LIQUIDO, (SELECT COUNT(*) FROM LJV_PEDIDO_ITEM) FROM LJV_PEDIDO P", connection))
+            using (var reader = command.ExecuteReader())
+            {
+                Assert.True(reader.Read());
+                Assert.Equal(2m, reader.GetDecimal(0));
+                Assert.Equal(179.8m, reader.GetDecimal(1));
+                Assert.Equal(2L, reader.GetInt64(2));
+                Assert.False(reader.Read());
+            }
+        }
+
         /// <summary>A barcode the price lookup does not know (a price of zero) starts no order.</summary>
         [Fact]
         public void AnUnknownBarcodeStartsNoOrder()
