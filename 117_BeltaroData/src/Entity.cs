@@ -8,6 +8,7 @@ namespace Beltaro.Data
     using System.Data.Objects;
     using System.Data.Objects.DataClasses;
     using System.Linq;
+    using System.Linq.Expressions;
     using System.Reflection;
     using System.Runtime.Serialization;
     using System.ServiceModel.DomainServices.Server;
@@ -506,11 +507,11 @@ namespace Beltaro.Data
             {
                 // A view (a set the model does not hold, read through the context's set of it): its row with the key values.
                 IQueryable viewSet = (IQueryable)views.GetValue(this.context, null);
-                System.Linq.Expressions.ParameterExpression view = System.Linq.Expressions.Expression.Parameter(viewSet.ElementType, "v");
-                System.Linq.Expressions.Expression match = key.Select(k => (System.Linq.Expressions.Expression)System.Linq.Expressions.Expression.Equal(System.Linq.Expressions.Expression.Property(view, k.Key),
-                    System.Linq.Expressions.Expression.Constant(k.Value, viewSet.ElementType.GetProperty(k.Key).PropertyType))).Aggregate(System.Linq.Expressions.Expression.AndAlso);
-                return ((System.Collections.IEnumerable)viewSet.Provider.CreateQuery(System.Linq.Expressions.Expression.Call(typeof(Queryable), "Where", new[] { viewSet.ElementType }, viewSet.Expression,
-                    System.Linq.Expressions.Expression.Quote(System.Linq.Expressions.Expression.Lambda(match, view))))).Cast<object>().FirstOrDefault();
+                ParameterExpression view = Expression.Parameter(viewSet.ElementType, "v");
+                Expression match = key.Select(k => (Expression)Expression.Equal(Expression.Property(view, k.Key),
+                    Expression.Constant(k.Value, viewSet.ElementType.GetProperty(k.Key).PropertyType))).Aggregate(Expression.AndAlso);
+                return ((System.Collections.IEnumerable)viewSet.Provider.CreateQuery(Expression.Call(typeof(Queryable), "Where", new[] { viewSet.ElementType }, viewSet.Expression,
+                    Expression.Quote(Expression.Lambda(match, view))))).Cast<object>().FirstOrDefault();
             }
             object stored;
             return this.objectContext.TryGetObjectByKey(new System.Data.Entity.Core.EntityKey(qualifiedEntitySetName, key), out stored) ? stored : null;
