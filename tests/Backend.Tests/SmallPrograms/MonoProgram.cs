@@ -40,10 +40,13 @@ namespace Backend.Tests.SmallPrograms
                 {
                     // The program ended without reading its input.
                 }
-                var output = process.StandardOutput.ReadToEnd();
+                var output = process.StandardOutput.ReadToEndAsync();
                 if (!process.WaitForExit(timeoutMs))
+                {
                     process.Kill();
-                return (process.ExitCode, output + error.Result);
+                    process.WaitForExit();
+                }
+                return (process.ExitCode, output.Result + error.Result);
             }
         }
 
