@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
-using DTBeltaro = Beltaro.Data.Tools;
 using System.Runtime.Serialization;
 using Beltaro.Data;
 

@@ -124,7 +124,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6600.BO.DadosPdvDS.vol", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.vol", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
 
         /// <summary>

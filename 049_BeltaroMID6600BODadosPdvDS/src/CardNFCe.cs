@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Ria;
 using Beltaro.Data;
 using System.Web;
 using System.ServiceModel.DomainServices;
-using System.Web.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ServiceModel.DomainServices.EntityFramework;
@@ -21,7 +19,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "CardNFCe")]
-    public class CardNFCe
+    public partial class CardNFCe
     {
         private string _CNPJ;
         [Editable(true)]

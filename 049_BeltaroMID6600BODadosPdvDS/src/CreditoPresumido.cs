@@ -84,7 +84,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			// With no domain service, headers come from ServiceHelper.GetHttpHeaders, i.e. the
 			// current HTTP request. The string key must match the name the permission store uses
 			// for this entity.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -132,7 +132,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			if (_domainService == null)
 				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -151,7 +151,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			if (_domainService == null)
 				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Web.Ria;
 using Beltaro.Data;
 using Beltaro.Tools;
 using System.Web;
 using System.ServiceModel.DomainServices;
-using System.Web.DomainServices;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6600.BO;

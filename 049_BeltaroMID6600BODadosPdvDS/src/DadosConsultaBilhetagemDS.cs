@@ -4,7 +4,6 @@ using System.Data.Objects.DataClasses;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.Composition;
-using Beltaro.Data.BeltaroDevEntityManager;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS
 {

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Beltaro.Data;
-using Beltaro.Data.DTO;
-using Beltaro.Data.LinqToSql;
 using System.Data.SqlClient;
 using Beltaro.Tools;
 using System.ServiceModel.DomainServices.Server;
@@ -16,14 +14,7 @@ using System.Transactions;
 using System.Xml;
 using Newtonsoft.Json;
 using System.Net.Mail;
-using Beltaro.MID6601.BO.NotaFiscalEletronica;
-using Beltaro.MID6600.BO.ERPInterface;
 using System.Xml.Serialization;
-using Beltaro.Tools.Biblioteca;
-using Beltaro.MID6601.BO.STA_ServicoTransmissaoArquivos;
-using Beltaro.MID6600.BO.Enum;
-using Beltaro.MID6600.BO.DTO;
-using Beltaro.MID6600.BO.MonitorStatusServico;
 using Ionic.Zip;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS

@@ -5,7 +5,6 @@ using Beltaro.Business.Tools;
 using Newtonsoft.Json;
 using System.Transactions;
 using System.Web;
-using Beltaro.MID6601.BO.GenericModelsDS;
 
 #pragma warning disable 1591
 

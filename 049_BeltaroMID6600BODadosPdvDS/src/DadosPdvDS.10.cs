@@ -109,7 +109,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // changing either one checks a different permission. Headers come from the domain
             // service when one is known and its Headers is not null, and otherwise from
             // ServiceHelper.GetHttpHeaders(). The principal plays no part in the decision.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForChange, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         /// <summary>
         /// This runs the same check from code rather than through the framework. Passing a service
@@ -145,7 +145,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForInsert, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -172,7 +172,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForDelete, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -202,7 +202,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // ForView is the permission type for queries. The same resource string as the adi
             // change, insert and delete checks keeps all four under one permission entry.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForView, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -297,7 +297,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // This resource string must match the permission entry for
             // AgendamentoDownloadXmlCompartilhado. The insert, delete and view checks below use
             // the same string.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForChange, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -322,7 +322,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForInsert, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -349,7 +349,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForDelete, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -374,7 +374,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForView, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -468,7 +468,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The AjusteGuarda insert, delete and view checks share this resource string; only the
             // permission type differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForChange, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -493,7 +493,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForInsert, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -518,7 +518,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForDelete, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -543,7 +543,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForView, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -638,7 +638,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The Arma insert, delete and view checks share this resource string; only the
             // permission type differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForChange, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -663,7 +663,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForInsert, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -688,7 +688,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForDelete, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -713,7 +713,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ForView, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {

@@ -12,8 +12,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	using System.Transactions;
 	using System.Data.Objects;
 	using Beltaro.Tools;
-	using Beltaro.Tools.Logger;
-	using Beltaro.Tools.Attributes;
 	using System.ComponentModel.DataAnnotations;
 	using Beltaro.Data;
 	using System.Xml;

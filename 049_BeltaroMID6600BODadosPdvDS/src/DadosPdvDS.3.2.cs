@@ -42,7 +42,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // identity. The resource key ties this check to the DashBoardUF rules stored in the
             // database, so renaming it without updating those rules changes who is allowed.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Alterar,
+                Beltaro.Tools.AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.DashBoardUF",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -89,7 +89,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // Checks the insert right against the DashBoardUF rules. The trailing false argument
             // matches every other check in this file and is passed as given.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Inserir,
+                Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.DashBoardUF",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -129,7 +129,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // Checks the delete right against the DashBoardUF rules. The headers come from the
             // service when one is stored, otherwise from the current request.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Excluir,
+                Beltaro.Tools.AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.DashBoardUF",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -169,7 +169,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // Checks the query right against the DashBoardUF rules, in contrast to
             // DashBoardUFQueryCustomAuthorizationAttribute, which always allows.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Consultar,
+                Beltaro.Tools.AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.DashBoardUF",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -268,7 +268,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // The resource key "Beltaro.MID6600.BO.DadosPdvDS.detExport" must match the rules
             // stored in the database for the change right to be granted.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Alterar,
+                Beltaro.Tools.AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.detExport",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -307,7 +307,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks the insert right against the detExport rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Inserir,
+                Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.detExport",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -346,7 +346,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks the delete right against the detExport rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Excluir,
+                Beltaro.Tools.AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.detExport",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -385,7 +385,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks the query right against the detExport rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Consultar,
+                Beltaro.Tools.AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.detExport",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -484,7 +484,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // The resource key "Beltaro.MID6600.BO.DadosPdvDS.DI" selects the stored rules for the
             // change right on DI.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Alterar,
+                Beltaro.Tools.AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.DI",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -523,7 +523,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks the insert right against the DI rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Inserir,
+                Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.DI",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -562,7 +562,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks the delete right against the DI rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Excluir,
+                Beltaro.Tools.AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.DI",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);
@@ -601,7 +601,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks the query right against the DI rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
-                Beltaro.Tools.AuthorizationType.Consultar,
+                Beltaro.Tools.AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.DI",
                 _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false);

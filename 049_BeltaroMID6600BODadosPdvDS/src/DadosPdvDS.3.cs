@@ -14,7 +14,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [Serializable]
     [DataContract(IsReference=false, Name="RetornoJSONConcentradorSAT")]
     [BeltaroPublicationView(PrimaryKeys="RetornoJSONConcentradorSAT.EntityUniqueKey", IsUpdatable=false, EdmName="")]
-    public class RetornoJSONConcentradorSAT
+    public partial class RetornoJSONConcentradorSAT
     {
         private Beltaro.MID6600.BO.DadosPdvDS.json _retJSON;
         private int _codRetorno;
@@ -85,7 +85,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [Serializable]
     [DataContract(IsReference=false, Name="RetornoSATConcentradorSAT")]
     [BeltaroPublicationView(PrimaryKeys="RetornoSATConcentradorSAT.EntityUniqueKey", IsUpdatable=false, EdmName="")]
-    public class RetornoSATConcentradorSAT
+    public partial class RetornoSATConcentradorSAT
     {
         private Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT _ret_sat;
         private int _codRetorno;
@@ -138,7 +138,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [Serializable]
     [DataContract(IsReference=false, Name="RetornoPadraoConcentradorSAT")]
     [BeltaroPublicationView(PrimaryKeys="RetornoPadraoConcentradorSAT.EntityUniqueKey", IsUpdatable=false, EdmName="")]
-    public class RetornoPadraoConcentradorSAT
+    public partial class RetornoPadraoConcentradorSAT
     {
         private Beltaro.MID6600.BO.DadosPdvDS.RetornoPadrao _ret_padrao;
         private Beltaro.MID6600.BO.DadosPdvDS.json _oJSON;
@@ -556,7 +556,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     [Serializable()]
     [DataContract(IsReference = false, Name = "Configuracoes_PDV")]
-    public class Configuracoes_PDV
+    public partial class Configuracoes_PDV
     {
         /// <summary>
         /// A nullable bool has three states: true, false and null. Collapsing it to bool would make

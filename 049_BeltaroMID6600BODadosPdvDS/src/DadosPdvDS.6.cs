@@ -122,7 +122,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
       IsUpdatable = false,
       EdmName = "",
       PrimaryKeys = "CabecalhoChavesDestinacao.EntityUniqueKey")]
-    public class CabecalhoChavesDestinacao
+    public partial class CabecalhoChavesDestinacao
     {
         #region Local Variables
         /// <summary>
@@ -251,7 +251,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
       IsUpdatable = false,
       EdmName = "",
       PrimaryKeys = "ChavesDestinacao.EntityUniqueKey")]
-    public class ChavesDestinacao
+    public partial class ChavesDestinacao
     {
         #region Local Variables
         private String _ChaveNFe;

@@ -5,8 +5,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Business.Tools;
     using Beltaro.Data;
-    using Beltaro.MID6600.BO.Administracao;
-    using Beltaro.MID6600.BO.Tools;
     using Beltaro.Tools;
 
 

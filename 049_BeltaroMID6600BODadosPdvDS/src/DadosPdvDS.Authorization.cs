@@ -2,8 +2,6 @@ using Beltaro.Tools;
 using System.Web;
 using System.Web.Services;
 using Beltaro.Data;
-using Beltaro.Data.Drivers;
-using Beltaro.Tools.Extensions;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using System.Data.Common;
 using System.ServiceModel.DomainServices.Server;
@@ -46,7 +44,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.MID6600.BO.DadosPdvDS.lacres", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.lacres", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
 		}
 
         /// <summary>
@@ -229,7 +227,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 	/// <summary>
 	/// This header-based rule covers inserting LogProcessoServidor. Insert maps to
-	/// AuthorizationType.Create.
+	/// AuthorizationType.Insert.
 	/// </summary>
 	public class LogProcessoServidorInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -251,7 +249,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -413,7 +411,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 	/// <summary>
 	/// This header-based rule covers inserting LoteDelete. As in the other insert rules, the
-	/// operation sent is AuthorizationType.Create.
+	/// operation sent is AuthorizationType.Insert.
 	/// </summary>
 	public class LoteDeleteInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -435,7 +433,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -599,7 +597,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 	/// <summary>
 	/// This header-based rule covers inserting MidConcilicacaoIntegrador. Insert maps to
-	/// AuthorizationType.Create.
+	/// AuthorizationType.Insert.
 	/// </summary>
 	public class MidConcilicacaoIntegradorInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -621,7 +619,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -785,7 +783,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 	/// <summary>
 	/// This header-based rule covers inserting MidHostEntrada. Insert maps to
-	/// AuthorizationType.Create.
+	/// AuthorizationType.Insert.
 	/// </summary>
 	public class MidHostEntradaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -807,7 +805,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, @"Beltaro.MID6600.BO.DadosPdvDS.MidHostEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.MidHostEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
 		}
 
         /// <summary>

@@ -2,8 +2,6 @@ using System.Web;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.ComponentModel.DataAnnotations;
-using Beltaro.Data.Adapters;
-using Beltaro.Data.Attributes;
 using Beltaro.Tools;
 using System.Transactions;
 using Ionic.Zip;

@@ -1,5 +1,4 @@
 using System.Security.Principal;
-using Beltaro.MID6601.BO.DadosPdvDS;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 using System.Web.Configuration;

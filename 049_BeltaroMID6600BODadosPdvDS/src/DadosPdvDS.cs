@@ -858,54 +858,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
     
     /// <summary>
-    /// The 'Delete' custom authorization validation defined on the 'DadosTesteFimAFimSAT' entity.
-    /// </summary>
-    public class DadosTesteFimAFimSATDeleteCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
-    {
-    
-        /// <summary>
-        /// Perform/validate the security membership against the user in session.
-        /// </summary>
-        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
-        {
-            // Delete on DadosTesteFimAFimSAT is allowed for every caller without any check.
-            return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-        }
-    }
-    
-    /// <summary>
-    /// The 'Insert' custom authorization validation defined on the 'DadosTesteFimAFimSAT' entity.
-    /// </summary>
-    public class DadosTesteFimAFimSATInsertCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
-    {
-    
-        /// <summary>
-        /// Perform/validate the security membership against the user in session.
-        /// </summary>
-        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
-        {
-            // Insert on DadosTesteFimAFimSAT is allowed unconditionally.
-            return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-        }
-    }
-    
-    /// <summary>
-    /// The 'Query' custom authorization validation defined on the 'DadosTesteFimAFimSAT' entity.
-    /// </summary>
-    public class DadosTesteFimAFimSATQueryCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
-    {
-    
-        /// <summary>
-        /// Perform/validate the security membership against the user in session.
-        /// </summary>
-        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
-        {
-            // Query on DadosTesteFimAFimSAT is allowed unconditionally.
-            return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
-        }
-    }
-    
-    /// <summary>
     /// The 'Update' custom authorization validation defined on the 'DadosTesteFimAFimSAT' entity.
     /// </summary>
     public class DadosTesteFimAFimSATUpdateCustomAuthorizationAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
@@ -916,53 +868,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Update on DadosTesteFimAFimSAT is allowed here. The Auto attribute below is the one
+            // Update on DadosTesteFimAFimSAT is allowed here. The Auto attribute (DadosPdv.auto.cs) is the one
             // that asks the central check for this operation.
             return System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed;
         }
     }
     
-    /// <summary>
-    /// The 'Update' custom authorization validation defined on the 'DadosTesteFimAFimSAT' entity.
-    /// </summary>
-    public class DadosTesteFimAFimSATUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
-    {
-    
-        /// <summary>
-        /// Perform/validate the security membership against the user in session.
-        /// </summary>
-        protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
-        {
-            // An already stored service is used, and the context is consulted only while the field
-            // is null.
-            if ((this._domainService == null))
-            {
-                // A missing context, an unregistered service or a wrong type all give null, and
-                // the HTTP header fallback follows.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
-            }  
-            // Update check for the DadosTesteFimAFimSAT literal. The principal is not read, and
-            // the entity name must be kept in step with the type by hand.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
-        }
-
-        /// <summary>
-        /// Per-instance, set by Authorize or by a lookup that finds a service, and kept across
-        /// calls.
-        /// </summary>
-        private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
-
-        /// <summary>
-        /// Perform/Validate the security membership against the user in session. It can be called by 'DomainOperation'
-        /// partial methods to perform custom entity authorization.
-        /// </summary>
-        public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
-        {
-            // Overwrites the stored service, and clears it when called without one.
-            this._domainService = domainService;
-            // With both arguments null, only the stored service or the HTTP request headers
-            // decide.
-            return this.IsAuthorized(null, null);
-        }
-    }
 }

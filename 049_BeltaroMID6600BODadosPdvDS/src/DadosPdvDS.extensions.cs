@@ -20,7 +20,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6600.BO.DadosPdvDS.Monitoramento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Monitoramento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -40,7 +40,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6600.BO.DadosPdvDS.Monitoramento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Monitoramento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -139,7 +139,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6600.BO.DadosPdvDS.NFref", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NFref", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -159,7 +159,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6600.BO.DadosPdvDS.NFref", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NFref", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -258,7 +258,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6600.BO.DadosPdvDS.Nota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Nota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -278,7 +278,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6600.BO.DadosPdvDS.Nota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Nota", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -377,7 +377,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6600.BO.DadosPdvDS.NotaConsultaExterna", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NotaConsultaExterna", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -397,7 +397,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6600.BO.DadosPdvDS.NotaConsultaExterna", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NotaConsultaExterna", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -496,7 +496,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == null)
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Read, "Beltaro.MID6600.BO.DadosPdvDS.MidHostEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.MidHostEntrada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

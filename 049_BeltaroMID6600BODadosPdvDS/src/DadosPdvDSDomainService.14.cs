@@ -10,7 +10,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     using System.Transactions;
     using System.ComponentModel.DataAnnotations;
     using Beltaro.Data;
-    using CSO = System.ServiceModel.DomainServices.Server.ChangeSetOperation;
 	using Beltaro.Tools;
 
     public partial class DadosPdvDSDomainService : DomainService, IDataServiceContext

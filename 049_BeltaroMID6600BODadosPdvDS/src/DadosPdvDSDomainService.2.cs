@@ -16,7 +16,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [DomainIdentifier("ProcessorOverviewDadosPdvDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class DadosPdvDSDomainService : DomainService, IDataServiceContext
     {
-        public bool IsSecure { get; set; }
         private object dataContext;
         private string connectionString;
         private bool _isInitialized;

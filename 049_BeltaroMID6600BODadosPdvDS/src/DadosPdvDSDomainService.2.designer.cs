@@ -16,7 +16,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [DomainIdentifier("ProcessorOverviewDadosPdvDSDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class DadosPdvDSDomainService : DomainService, IDataServiceContext
     {
-		public bool IsSecure { get; set; }
 
         [Delete()]
         [refNFPDeleteCustomAuthorization]

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ServiceModel.DomainServices.Server;
 
 using Beltaro.Tools;
-using Beltaro.MID6600.BO.DadosPdv;
 using System.Linq.Expressions;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS

@@ -11,8 +11,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.Tools.IO;
-    using Beltaro.Business.Tools.Authorization;
 
 #if !SILVERLIGHT
     using System.Web;

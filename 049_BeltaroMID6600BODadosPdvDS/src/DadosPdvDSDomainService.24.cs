@@ -19,9 +19,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	[EnableClientAccess]
 	[DadosPdvDSDomainServiceCustomAuthorization] 
 	[DomainIdentifier("ProcessorOverviewDadosPdvDSDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-	public class DadosPdvDSDomainService : DomainService, IDataServiceContext
+	public partial class DadosPdvDSDomainService : DomainService, IDataServiceContext
 	{
-        public bool IsSecure { get; set; }
         /// <summary>
         /// HasSideEffects = true makes the framework expose this query for POST rather than GET.
         /// The Json wrappers declare false, so they can be reached with GET.

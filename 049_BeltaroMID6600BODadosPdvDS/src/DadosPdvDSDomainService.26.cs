@@ -3,9 +3,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Tools;
-    using Beltaro.Tools.ValidationErrors;
-    using Beltaro.MID6600.BO.Properties;
-    using Beltaro.MID6600.BO.Negocio;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -22,7 +19,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [ProcessoEstadoQueryCustomAuthorizationAuto]
         [ProcessoEstadoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.ProcessoEstado> GetProcessoEstadoByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado> GetProcessoEstadoByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // Re-check access by hand only when no earlier check ran in this call. The framework
             // enforces the attributes when it dispatches one of the two listed operations itself,
@@ -47,7 +44,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // A null or empty string gives an empty criteria list instead of reaching the
             // deserializer. Malformed text is left to SerializationManager to reject.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.ProcessoEstado> var = new List<Beltaro.MID6600.BO.ProcessoEstado>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado> var = new List<Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado>();
 
             return var;
         }
@@ -58,7 +55,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosProcessoQueryCustomAuthorizationAuto]
         [DadosProcessoQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.DadosProcesso> GetJsonDadosProcessoByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosProcesso> GetJsonDadosProcessoByEntitySearch(string serializedEntitySearch)
         {
             // This method's name is in the delegate's accepted operation list, so the framework's
             // check on this call is not repeated.
@@ -72,7 +69,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosProcessoQueryCustomAuthorizationAuto]
         [DadosProcessoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.DadosProcesso> GetDadosProcessoByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosProcesso> GetDadosProcessoByEntitySearch(string serializedEntitySearch)
         {
             // Same guard as the other queries. The comma-delimited list pairs this operation with
             // its JSON wrapper, and both names must change together if either is renamed.
@@ -85,7 +82,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.DadosProcesso> var = new List<Beltaro.MID6600.BO.DadosProcesso>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosProcesso> var = new List<Beltaro.MID6600.BO.DadosPdvDS.DadosProcesso>();
 
             return var;
         }
@@ -96,7 +93,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosProcessoQueryCustomAuthorization]
         [DadosProcessoQueryCustomAuthorizationAuto]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.DadosProcesso> GetJsonDadosProcessoByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosProcesso> GetJsonDadosProcessoByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // Authorization for this path is decided in the delegate. It accepts this operation
             // name without a second manual check.
@@ -106,7 +103,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosProcessoQueryCustomAuthorizationAuto]
         [DadosProcessoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.DadosProcesso> GetDadosProcessoByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosProcesso> GetDadosProcessoByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The listed names must match both this method and its JSON wrapper exactly. A renamed
             // wrapper would no longer match, so each call would also run the manual check.
@@ -119,7 +116,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.DadosProcesso> var = new List<Beltaro.MID6600.BO.DadosProcesso>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosProcesso> var = new List<Beltaro.MID6600.BO.DadosPdvDS.DadosProcesso>();
 
             return var;
         }
@@ -130,7 +127,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Emissor_URLQueryCustomAuthorizationAuto]
         [Emissor_URLQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.Emissor_URL> GetJsonEmissor_URLByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.Emissor_URL> GetJsonEmissor_URLByEntitySearch(string serializedEntitySearch)
         {
             // The delegate's accepted list includes this name, which avoids a duplicate manual
             // authorization.
@@ -140,7 +137,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Emissor_URLQueryCustomAuthorizationAuto]
         [Emissor_URLQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.Emissor_URL> GetEmissor_URLByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.Emissor_URL> GetEmissor_URLByEntitySearch(string serializedEntitySearch)
         {
             // A manual check runs here only when the operation was not dispatched under one of
             // these two names or the contexts are absent.
@@ -153,7 +150,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.Emissor_URL> var = new List<Beltaro.MID6600.BO.Emissor_URL>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.Emissor_URL> var = new List<Beltaro.MID6600.BO.DadosPdvDS.Emissor_URL>();
 
             return var;
         }
@@ -164,7 +161,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Emissor_URLQueryCustomAuthorizationAuto]
         [Emissor_URLQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.Emissor_URL> GetJsonEmissor_URLByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.Emissor_URL> GetJsonEmissor_URLByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The delegate lists this operation name as already authorized.
             return this.GetEmissor_URLByEntitySearchNoAssociations(serializedEntitySearch);
@@ -173,7 +170,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [Emissor_URLQueryCustomAuthorizationAuto]
         [Emissor_URLQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.Emissor_URL> GetEmissor_URLByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.Emissor_URL> GetEmissor_URLByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The comma wrapping keeps this entry distinct from the GetEmissor_URLByEntitySearch
             // pair.
@@ -186,7 +183,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.Emissor_URL> var = new List<Beltaro.MID6600.BO.Emissor_URL>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.Emissor_URL> var = new List<Beltaro.MID6600.BO.DadosPdvDS.Emissor_URL>();
 
             return var;
         }
@@ -197,7 +194,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalheRetornoQueryCustomAuthorizationAuto]
         [NotaDetalheRetornoQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalheRetorno> GetJsonNotaDetalheRetornoByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno> GetJsonNotaDetalheRetornoByEntitySearch(string serializedEntitySearch)
         {
             // The delegate accepts this name as already authorized by the framework.
             return this.GetNotaDetalheRetornoByEntitySearch(serializedEntitySearch);
@@ -206,7 +203,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalheRetornoQueryCustomAuthorizationAuto]
         [NotaDetalheRetornoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalheRetorno> GetNotaDetalheRetornoByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno> GetNotaDetalheRetornoByEntitySearch(string serializedEntitySearch)
         {
             // Same guard pattern. The list pairs this operation with its JSON wrapper.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetNotaDetalheRetornoByEntitySearch,GetJsonNotaDetalheRetornoByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
@@ -218,7 +215,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.NotaDetalheRetorno> var = new List<Beltaro.MID6600.BO.NotaDetalheRetorno>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno> var = new List<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno>();
 
             return var;
         }
@@ -229,7 +226,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalheRetornoQueryCustomAuthorizationAuto]
         [NotaDetalheRetornoQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalheRetorno> GetJsonNotaDetalheRetornoByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno> GetJsonNotaDetalheRetornoByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The delegate accepts this name in its operation list.
             return this.GetNotaDetalheRetornoByEntitySearchNoAssociations(serializedEntitySearch);
@@ -238,7 +235,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalheRetornoQueryCustomAuthorizationAuto]
         [NotaDetalheRetornoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalheRetorno> GetNotaDetalheRetornoByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno> GetNotaDetalheRetornoByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The list names only the no-associations pair, so the plain query does not match
             // here.
@@ -251,7 +248,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.NotaDetalheRetorno> var = new List<Beltaro.MID6600.BO.NotaDetalheRetorno>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno> var = new List<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno>();
 
             return var;
         }
@@ -262,7 +259,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalhePesquisaQueryCustomAuthorizationAuto]
         [NotaDetalhePesquisaQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalhePesquisa> GetJsonNotaDetalhePesquisaByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa> GetJsonNotaDetalhePesquisaByEntitySearch(string serializedEntitySearch)
         {
             // The delegate accepts this name as already authorized.
             return this.GetNotaDetalhePesquisaByEntitySearch(serializedEntitySearch);
@@ -271,7 +268,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalhePesquisaQueryCustomAuthorizationAuto]
         [NotaDetalhePesquisaQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalhePesquisa> GetNotaDetalhePesquisaByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa> GetNotaDetalhePesquisaByEntitySearch(string serializedEntitySearch)
         {
             // Same guard. The list must be kept in step with the method names.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetNotaDetalhePesquisaByEntitySearch,GetJsonNotaDetalhePesquisaByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
@@ -283,7 +280,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.NotaDetalhePesquisa> var = new List<Beltaro.MID6600.BO.NotaDetalhePesquisa>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa> var = new List<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa>();
 
             return var;
         }
@@ -294,7 +291,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalhePesquisaQueryCustomAuthorizationAuto]
         [NotaDetalhePesquisaQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalhePesquisa> GetJsonNotaDetalhePesquisaByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa> GetJsonNotaDetalhePesquisaByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The delegate lists this operation name.
             return this.GetNotaDetalhePesquisaByEntitySearchNoAssociations(serializedEntitySearch);
@@ -303,7 +300,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalhePesquisaQueryCustomAuthorizationAuto]
         [NotaDetalhePesquisaQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalhePesquisa> GetNotaDetalhePesquisaByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa> GetNotaDetalhePesquisaByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The comma-bounded entries keep this pair separate from the plain search pair.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetNotaDetalhePesquisaByEntitySearchNoAssociations,GetJsonNotaDetalhePesquisaByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
@@ -315,7 +312,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.NotaDetalhePesquisa> var = new List<Beltaro.MID6600.BO.NotaDetalhePesquisa>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa> var = new List<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa>();
 
             return var;
         }
@@ -326,7 +323,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [HistoricoConsultaQueryCustomAuthorizationAuto]
         [HistoricoConsultaQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.HistoricoConsulta> GetJsonHistoricoConsultaByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta> GetJsonHistoricoConsultaByEntitySearch(string serializedEntitySearch)
         {
             // The delegate accepts this name as already authorized.
             return this.GetHistoricoConsultaByEntitySearch(serializedEntitySearch);
@@ -335,7 +332,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [HistoricoConsultaQueryCustomAuthorizationAuto]
         [HistoricoConsultaQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.HistoricoConsulta> GetHistoricoConsultaByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta> GetHistoricoConsultaByEntitySearch(string serializedEntitySearch)
         {
             // Same guard pattern for the history query and its JSON wrapper.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetHistoricoConsultaByEntitySearch,GetJsonHistoricoConsultaByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
@@ -347,7 +344,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.HistoricoConsulta> var = new List<Beltaro.MID6600.BO.HistoricoConsulta>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta> var = new List<Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta>();
 
             return var;
         }
@@ -358,7 +355,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [HistoricoConsultaQueryCustomAuthorizationAuto]
         [HistoricoConsultaQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.HistoricoConsulta> GetJsonHistoricoConsultaByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta> GetJsonHistoricoConsultaByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The delegate lists this operation name.
             return this.GetHistoricoConsultaByEntitySearchNoAssociations(serializedEntitySearch);
@@ -367,7 +364,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [HistoricoConsultaQueryCustomAuthorizationAuto]
         [HistoricoConsultaQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.HistoricoConsulta> GetHistoricoConsultaByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta> GetHistoricoConsultaByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // This check matches only the no-associations pair.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetHistoricoConsultaByEntitySearchNoAssociations,GetJsonHistoricoConsultaByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
@@ -379,7 +376,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.HistoricoConsulta> var = new List<Beltaro.MID6600.BO.HistoricoConsulta>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta> var = new List<Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta>();
 
             return var;
         }
@@ -390,7 +387,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosPdvQueryCustomAuthorizationAuto]
         [DadosPdvQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.DadosPdv> GetJsonDadosPdvByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosPdv> GetJsonDadosPdvByEntitySearch(string serializedEntitySearch)
         {
             // The delegate accepts this name as already authorized.
             return this.GetDadosPdvByEntitySearch(serializedEntitySearch);
@@ -399,7 +396,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosPdvQueryCustomAuthorizationAuto]
         [DadosPdvQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.DadosPdv> GetDadosPdvByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosPdv> GetDadosPdvByEntitySearch(string serializedEntitySearch)
         {
             // Same guard. Without the comma wrapping, "GetDadosPdvByEntitySearch" would also match
             // inside "GetDadosPdvByEntitySearchNoAssociations".
@@ -412,7 +409,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.DadosPdv> var = new List<Beltaro.MID6600.BO.DadosPdv>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosPdv> var = new List<Beltaro.MID6600.BO.DadosPdvDS.DadosPdv>();
 
             return var;
         }
@@ -423,7 +420,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosPdvQueryCustomAuthorizationAuto]
         [DadosPdvQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.DadosPdv> GetJsonDadosPdvByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosPdv> GetJsonDadosPdvByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // The delegate lists this operation name.
             return this.GetDadosPdvByEntitySearchNoAssociations(serializedEntitySearch);
@@ -432,7 +429,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [DadosPdvQueryCustomAuthorizationAuto]
         [DadosPdvQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.DadosPdv> GetDadosPdvByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosPdv> GetDadosPdvByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // This check matches only the no-associations pair.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosPdvByEntitySearchNoAssociations,GetJsonDadosPdvByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
@@ -444,7 +441,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.DadosPdv> var = new List<Beltaro.MID6600.BO.DadosPdv>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.DadosPdv> var = new List<Beltaro.MID6600.BO.DadosPdvDS.DadosPdv>();
 
             return var;
         }
@@ -455,7 +452,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalheCabecalhoQueryCustomAuthorizationAuto]
         [NotaDetalheCabecalhoQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalheCabecalho> GetJsonNotaDetalheCabecalhoByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho> GetJsonNotaDetalheCabecalhoByEntitySearch(string serializedEntitySearch)
         {
             // The delegate accepts this name as already authorized.
             return this.GetNotaDetalheCabecalhoByEntitySearch(serializedEntitySearch);
@@ -464,7 +461,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalheCabecalhoQueryCustomAuthorizationAuto]
         [NotaDetalheCabecalhoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalheCabecalho> GetNotaDetalheCabecalhoByEntitySearch(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho> GetNotaDetalheCabecalhoByEntitySearch(string serializedEntitySearch)
         {
             // Same guard pattern for the header query and its JSON wrapper.
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetNotaDetalheCabecalhoByEntitySearch,GetJsonNotaDetalheCabecalhoByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
@@ -476,7 +473,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
             // Null and empty input both mean no criteria.
             List<EntitySearch> entitySearch = serializedEntitySearch.IsNullOrEmpty() ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IEnumerable<Beltaro.MID6600.BO.NotaDetalheCabecalho> var = new List<Beltaro.MID6600.BO.NotaDetalheCabecalho>();
+            IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho> var = new List<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho>();
 
             return var;
         }
@@ -487,7 +484,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         [NotaDetalheCabecalhoQueryCustomAuthorizationAuto]
         [NotaDetalheCabecalhoQueryCustomAuthorization]
         [Query(HasSideEffects = false)]
-        public IEnumerable<Beltaro.MID6600.BO.NotaDetalheCabecalho> GetJsonNotaDetalheCabecalhoByEntitySearchNoAssociations(string serializedEntitySearch)
+        public IEnumerable<Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho> GetJsonNotaDetalheCabecalhoByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // Forwards to the matching no-associations query, whose check applies to this call.
             return this.GetNotaDetalheCabecalhoByEntitySearchNoAssociations(serializedEntitySearch);

@@ -12,7 +12,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     using Beltaro.Tools;
     using Beltaro.Data;
     using Beltaro.Business.Tools;
-    using Beltaro.MID6601.BO.Common;
 
     public partial class DadosPdvDSDomainService : DomainService, IDataServiceContext
     {

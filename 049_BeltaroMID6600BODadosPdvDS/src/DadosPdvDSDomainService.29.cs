@@ -8,14 +8,9 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using BELTARO5000.Entity;
 using Beltaro.Tools;
-using Beltaro.Tools.Extencion;
-using Beltaro.MID6601.ExecucaoPlanejada;
 using Beltaro.Data;
-using Beltaro.Entity;
 using Ionic.Zip;
-using Beltaro.MID6601.BO.Tools;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 

@@ -10,7 +10,6 @@ using System.Web;
 using System.Web.Security;
 using Beltaro.Tools;
 using Beltaro.Data;
-using Beltaro.MID6601.BO.DataBaseView;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS
 {
@@ -19,12 +18,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [DadosPdvDSDomainServiceCustomAuthorization]
     public partial class DadosPdvDSDomainService : DomainService, IDataServiceContext
     {
-        /// <summary>
-        /// Once true, every later guarded call on this same service instance skips its explicit
-        /// authorization step. Any method below that runs the Auto attribute successfully sets it,
-        /// so one passed check opens the others for the rest of the instance's life.
-        /// </summary>
-        public Boolean IsSecure { get; set; }
         #region Consultar, Findby, Insert, Update e Delete por padrão
 
         #region DUP

@@ -14,13 +14,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public partial class DadosPdvDSDomainService : DomainService
     {
         #region CRUD StatusSAT
-        /// <summary>
-        /// Once true, every Update, Insert and Delete method on this same service instance skips
-        /// its own check, whatever entity type it handles. A single successful check therefore
-        /// clears all later nested calls for the life of the instance. It is public, so code
-        /// holding the instance can set it directly and bypass the manual checks.
-        /// </summary>
-        public bool IsSecure { get; set; }
 
         /// <summary>
         /// Update, Insert and Delete below all follow the same guard pattern. Each is declared with

@@ -10,8 +10,6 @@ using System.Transactions;
 using System.Data.SqlClient;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.Tools.DBTools;
-using Beltaro.Tools.Log;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 

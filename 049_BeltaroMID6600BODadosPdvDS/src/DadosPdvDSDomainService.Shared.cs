@@ -6,7 +6,6 @@ using System.Web.Configuration;
 using Beltaro.Data;
 using Newtonsoft.Json;
 using Beltaro.Tools;
-using User = Beltaro.Tools.User;
 
 
 namespace Beltaro.MID6600.BO.DadosPdvDS
@@ -43,7 +42,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // The shared check's result is returned as is, so any non-Allowed result denies the
             // query. The resource string names the record kind. Each kind's Auto attributes pass
             // the same string and differ only in the AuthorizationType.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, @"Beltaro.MID6600.BO.DadosPdvDS.Ocorrencias", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.Ocorrencias", keyValue);
         }
 
         /// <summary>
@@ -139,7 +138,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
             // Editar is the permission tied to updates. The resource string must match the one
             // used by the other fuel origin checks.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Editar, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
         }
 
         /// <summary>
@@ -166,7 +165,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
             // Inserir is the permission tied to inserts for this resource.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
         }
 
         /// <summary>
@@ -194,7 +193,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
             // Excluir is the permission tied to deletes for this resource.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -217,7 +216,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
             // Consultar is the permission tied to queries for this resource.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -295,7 +294,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
             // The resource string is shared by all four dashboard settings checks, and only the
             // AuthorizationType differs.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Editar, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -317,7 +316,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -339,7 +338,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -361,7 +360,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -439,7 +438,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
             // The resource string is shared by all four technical manager checks, and only the
             // AuthorizationType differs.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Editar, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -461,7 +460,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -483,7 +482,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -505,7 +504,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -583,7 +582,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
             // The resource string is shared by all four shared XML download result checks, and
             // only the AuthorizationType differs.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Editar, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -605,7 +604,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inserir, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -627,7 +626,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -649,7 +648,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using Beltaro.Data.Services;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 

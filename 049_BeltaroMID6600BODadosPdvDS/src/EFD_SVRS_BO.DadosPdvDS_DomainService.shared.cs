@@ -157,7 +157,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=false, Name="RetornoPadrao")]
-    public class RetornoPadrao
+    public partial class RetornoPadrao
     {
 
         private string _ID;

@@ -307,9 +307,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            // Queries are checked as AuthorizationType.Search. There is no separate query value,
+            // Queries are checked as AuthorizationType.Query. There is no separate query value,
             // so the rules for reading these records sit under Search.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Search, "Beltaro.MID6600.BO.DadosPdvDS.Entrega", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Entrega", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

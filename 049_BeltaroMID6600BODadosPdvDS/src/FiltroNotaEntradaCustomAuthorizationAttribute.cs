@@ -35,7 +35,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // Asks the shared helper whether the caller may change FiltroNotaEntrada records.
             // Headers come from the domain service when one was found, otherwise from the current
             // HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AlterarRegistroExistente, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -61,7 +61,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Same lookup and header choice as the update attribute, checking permission to insert
             // new records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InserirNovoRegistro, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -82,7 +82,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Same check, for deleting existing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ExcluirRegistroExistenete, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -103,7 +103,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Same check, for accessing and listing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AcessarListarRegistro, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>

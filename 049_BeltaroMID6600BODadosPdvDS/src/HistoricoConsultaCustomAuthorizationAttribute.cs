@@ -34,7 +34,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks permission to change HistoricoConsulta records, using the domain service
             // headers when available and otherwise the headers of the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AlterarRegistroExistente, "Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -59,7 +59,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Same pattern as the update attribute, checking permission to insert new records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InserirNovoRegistro, "Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -80,7 +80,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Same pattern, checking permission to delete existing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ExcluirRegistroExistenete, "Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -101,7 +101,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Same pattern, checking permission to access and list records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AcessarListarRegistro, "Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.HistoricoConsulta", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>

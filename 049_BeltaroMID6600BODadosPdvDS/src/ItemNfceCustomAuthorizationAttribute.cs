@@ -34,7 +34,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks whether the caller may change ItemNFCe records. The domain service headers
             // win, and the current HTTP request headers are used only when no service is known.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AlterarRegistroExistente, "Beltaro.MID6600.BO.DadosPdvDS.ItemNFCe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ItemNFCe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -58,7 +58,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Identical flow to the update attribute, for inserting new records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InserirNovoRegistro, "Beltaro.MID6600.BO.DadosPdvDS.ItemNFCe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ItemNFCe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -79,7 +79,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Identical flow, for deleting existing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ExcluirRegistroExistenete, "Beltaro.MID6600.BO.DadosPdvDS.ItemNFCe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ItemNFCe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -100,7 +100,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Identical flow, for accessing and listing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AcessarListarRegistro, "Beltaro.MID6600.BO.DadosPdvDS.ItemNFCe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ItemNFCe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>

@@ -34,7 +34,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
             // Checks whether the caller may change lacres records, preferring domain service
             // headers over the current HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AlterarRegistroExistente, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
         }
 
         /// <summary/>
@@ -44,69 +44,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // headers are used.
             _domainService = domainService;
             // Principal and context are null here, so only the headers decide the result.
-            return this.IsAuthorized(null, null);
-        }
-    }
-    /// <summary/>
-    public class lacresInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
-    {
-        private DadosPdvDSDomainService _domainService = null;
-
-        /// <summary/>
-        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
-        {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-
-            // Same flow as the update attribute, for inserting new records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.InserirNovoRegistro, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
-        }
-
-        /// <summary/>
-        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
-        {
-            _domainService = domainService;
-            return this.IsAuthorized(null, null);
-        }
-    }
-    /// <summary/>
-    public class lacresDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
-    {
-        private DadosPdvDSDomainService _domainService = null;
-
-        /// <summary/>
-        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
-        {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-
-            // Same flow, for deleting existing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.ExcluirRegistroExistenete, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
-        }
-
-        /// <summary/>
-        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
-        {
-            _domainService = domainService;
-            return this.IsAuthorized(null, null);
-        }
-    }
-    /// <summary/>
-    public class lacresQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
-    {
-        private DadosPdvDSDomainService _domainService = null;
-
-        /// <summary/>
-        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
-        {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-
-            // Same flow, for accessing and listing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.AcessarListarRegistro, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
-        }
-
-        /// <summary/>
-        public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
-        {
-            _domainService = domainService;
             return this.IsAuthorized(null, null);
         }
     }

@@ -1,16 +1,9 @@
 using System.ComponentModel.DataAnnotations;
-using Beltaro.MID6600.BO.DadosPdvDS.Contracts;
 using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Data;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.Business.Tools;
-using Beltaro.MID6601.BO.DadosPdvDS;
-using Beltaro.MID6601.BO.Auxiliar;
-using Beltaro.Server.Bases;
-using Beltaro.Data.Linq;
 using Beltaro.Tools;
-using Beltaro.Tools.ExceptionBeltaro;
-using Beltaro.Tools.Exceptions.DatabaseExceptions;
 using System.ServiceModel.DomainServices.Server;
 using System.Security.Principal;
 

@@ -7,9 +7,7 @@ using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using Beltaro.Tools;
-using Beltaro.MID6601.BO.CSArquitetura;
-using Beltaro.MID6601.BO.Octa;
-using System.Configuration;using System.Reflection;using Beltaro.Tools.CheckRulesEntities;namespace Beltaro.MID6600.BO.NFSe{
+using System.Configuration;using System.Reflection;namespace Beltaro.MID6600.BO.NFSe{
 	
 	/// <summary>
 	/// Domain service for the three NFSe entities. The Json variants differ only in HasSideEffects,

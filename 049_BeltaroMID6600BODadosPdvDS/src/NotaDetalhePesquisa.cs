@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.DomainServices.Server;
 using System.Xml.Serialization;
 using Beltaro.Data;
-using Beltaro.MID6600.BO.Properties;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS

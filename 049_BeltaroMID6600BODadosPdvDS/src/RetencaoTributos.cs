@@ -83,7 +83,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 			// Falls back to the current HTTP request headers when no DadosPdvDSDomainService is
 			// available. This happens when the context is null or does not provide one.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Alterar, "Beltaro.MID6600.BO.DadosPdvDS.RetencaoTributos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetencaoTributos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -109,7 +109,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Incluir, "Beltaro.MID6600.BO.DadosPdvDS.RetencaoTributos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetencaoTributos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -128,7 +128,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			if (_domainService == null)
 				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Excluir, "Beltaro.MID6600.BO.DadosPdvDS.RetencaoTributos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetencaoTributos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -147,7 +147,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			if (_domainService == null)
 				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consultar, "Beltaro.MID6600.BO.DadosPdvDS.RetencaoTributos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetencaoTributos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -1,7 +1,4 @@
-using Beltaro.Business.Base.Framework;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Configuration;
-using Beltaro.Data.SchemaInspector;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
@@ -82,7 +79,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // The resource string must match the name the central permissions are keyed by.
             // Renaming the class does not change it.
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.UPDATE,
+                AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoBaixaGuarda",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -114,7 +111,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.INSERT,
+                AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoBaixaGuarda",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -140,7 +137,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.DELETE,
+                AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoBaixaGuarda",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -166,7 +163,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.QUERY,
+                AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoBaixaGuarda",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false

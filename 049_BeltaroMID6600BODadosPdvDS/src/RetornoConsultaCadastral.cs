@@ -128,7 +128,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
     /// <summary>
-    /// Asks for query rights on RetornoConsultaCadastral, sent as AuthorizationType.Select.
+    /// Asks for query rights on RetornoConsultaCadastral, sent as AuthorizationType.Query.
     /// </summary>
     public class RetornoConsultaCadastralQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -142,7 +142,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			if (this._domainService == null)
 				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

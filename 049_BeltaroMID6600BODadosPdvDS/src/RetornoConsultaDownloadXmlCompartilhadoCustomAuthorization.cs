@@ -1,7 +1,4 @@
-using Beltaro.Business.Base.Framework;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Configuration;
-using Beltaro.Data.SchemaInspector;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
@@ -81,7 +78,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // The resource name string is what the permission lookup matches on, so it must stay
             // in step with the permission records.
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.UPDATE,
+                AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -113,7 +110,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.INSERT,
+                AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -139,7 +136,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.DELETE,
+                AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -165,7 +162,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.QUERY,
+                AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false

@@ -1,7 +1,4 @@
-using Beltaro.Business.Base.Framework;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Configuration;
-using Beltaro.Data.SchemaInspector;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
@@ -82,7 +79,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // The resource name string ties this check to its permission entry and must match it
             // exactly.
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.UPDATE,
+                AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaGTIN",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -112,7 +109,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.INSERT,
+                AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaGTIN",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -138,7 +135,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.DELETE,
+                AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaGTIN",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -164,7 +161,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.QUERY,
+                AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaGTIN",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false

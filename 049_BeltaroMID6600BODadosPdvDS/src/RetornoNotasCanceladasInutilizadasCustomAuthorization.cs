@@ -1,7 +1,4 @@
-using Beltaro.Business.Base.Framework;
 using Beltaro.Business.Tools;
-using Beltaro.Data.Configuration;
-using Beltaro.Data.SchemaInspector;
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
@@ -82,7 +79,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // The permission check is keyed by this resource name string. Changing it points the
             // check at a different permission entry.
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.UPDATE,
+                AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadas",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -113,7 +110,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.INSERT,
+                AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadas",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -140,7 +137,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.DELETE,
+                AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadas",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false
@@ -167,7 +164,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
-                AuthorizationType.QUERY,
+                AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadas",
                 _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
                 false

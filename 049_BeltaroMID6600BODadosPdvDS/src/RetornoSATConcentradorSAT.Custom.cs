@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Security.Principal;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
-using Beltaro.MID6600.BO.DadosPdvDS.InfraStructureDS;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS
 {

@@ -1,4 +1,3 @@
-using Beltaro.Business.Tools.Util;
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;

@@ -2,10 +2,7 @@ using Beltaro.Business.Tools;
 using System.ComponentModel.DataAnnotations;
 using System.Transactions;
 using Beltaro.Tools;
-using Beltaro.Data.Queries;
-using Beltaro.MID6600.BO.Model;
 using Beltaro.Data;
-using Beltaro.MID6601.BO.Model.Database;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS
 {

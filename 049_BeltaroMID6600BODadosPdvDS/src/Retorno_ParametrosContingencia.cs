@@ -1,8 +1,5 @@
 using Beltaro.Business.Tools;
-using Beltaro.Data.Queries;
-using Beltaro.MID6600.BO.Model;
 using Beltaro.Data;
-using Beltaro.MID6601.BO.Model.Database;
 
 using Beltaro.Tools;
 using System.ComponentModel.DataAnnotations;

@@ -16,7 +16,6 @@ using System.Data.Objects;
 using Ionic.Zip;
 using System.Net.Http.Headers;
 using System.Web;
-using BeltaroMerchantComplaint.BO;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS
 {        

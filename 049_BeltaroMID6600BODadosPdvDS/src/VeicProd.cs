@@ -4,8 +4,6 @@ using Newtonsoft.Json;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Beltaro.Tools.Data;
-using Beltaro.Tools.Json;
 using Beltaro.Data;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS {

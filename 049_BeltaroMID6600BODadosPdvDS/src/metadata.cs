@@ -11,6 +11,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [MetadataTypeAttribute(typeof(CabecalhoChavesDestinacao.CabecalhoChavesDestinacaoMetadata))]
     public partial class CabecalhoChavesDestinacao
     {
+        internal sealed class CabecalhoChavesDestinacaoMetadata
+        {
+            private CabecalhoChavesDestinacaoMetadata()
+            {
+            }
+        }
     }
 
     // The MetadataTypeAttribute identifies CardNFCeMetadata as the class
@@ -18,6 +24,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [MetadataTypeAttribute(typeof(CardNFCe.CardNFCeMetadata))]
     public partial class CardNFCe
     {
+        internal sealed class CardNFCeMetadata
+        {
+            private CardNFCeMetadata()
+            {
+            }
+        }
     }
 
     // The MetadataTypeAttribute identifies ChavesDestinacaoMetadata as the class
@@ -25,6 +37,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [MetadataTypeAttribute(typeof(ChavesDestinacao.ChavesDestinacaoMetadata))]
     public partial class ChavesDestinacao
     {
+        internal sealed class ChavesDestinacaoMetadata
+        {
+            private ChavesDestinacaoMetadata()
+            {
+            }
+        }
     }
 
     // The MetadataTypeAttribute identifies Configuracoes_PDVMetadata as the class
@@ -32,6 +50,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     [MetadataTypeAttribute(typeof(Configuracoes_PDV.Configuracoes_PDVMetadata))]
     public partial class Configuracoes_PDV
     {
+        internal sealed class Configuracoes_PDVMetadata
+        {
+            private Configuracoes_PDVMetadata()
+            {
+            }
+        }
     }
 }
 #pragma warning restore 1591

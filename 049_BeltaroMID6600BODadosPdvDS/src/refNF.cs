@@ -97,7 +97,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
     /// <summary>
     /// Same pattern, but asks for query rights. The query operation is sent to the central check as
-    /// AuthorizationType.Select.
+    /// AuthorizationType.Query.
     /// </summary>
     public class refNFQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -107,7 +107,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			if (this._domainService == null)
 				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6600.BO.DadosPdvDS.refNF", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.refNF", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -233,7 +233,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
     /// <summary>
-    /// Asks for query rights on refNFP, mapped to AuthorizationType.Select.
+    /// Asks for query rights on refNFP, mapped to AuthorizationType.Query.
     /// </summary>
     public class refNFPQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
@@ -243,7 +243,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 			if (this._domainService == null)
 				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

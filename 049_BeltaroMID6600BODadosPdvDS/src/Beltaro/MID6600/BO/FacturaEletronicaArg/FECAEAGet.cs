@@ -4,7 +4,6 @@ using System.ServiceModel.DomainServices.Server;
 using Beltaro.Data;
 using System.Transactions;
 using Beltaro.MID6601.BO;
-using Beltaro.Data.Helpers;
 using Newtonsoft.Json;
 using Ionic.Zip;
 

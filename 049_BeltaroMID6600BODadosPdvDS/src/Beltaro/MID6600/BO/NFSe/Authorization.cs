@@ -94,7 +94,7 @@ namespace Beltaro.MID6600.BO.NFSe
         {
             if (this._domainService == null)
                 this._domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Add, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
         }
 
         /// <summary>
