@@ -44,7 +44,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 // The Auto attribute is the one evaluated here. If this type changes, the manual
                 // path and the declared attributes can disagree.
                 queryAttribute = new RetornoPadraoConcentradorSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((RetornoPadraoConcentradorSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 // Anything other than exactly Allowed stops the query with the attribute's
                 // message, before the filter is read.
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
@@ -93,7 +93,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosVendaSATByEntitySearch,GetJsonDadosVendaSATByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosVendaSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosVendaSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 // The flag is per service instance and is never reset here.
@@ -135,7 +135,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosVendaSATByEntitySearchNoAssociations,GetJsonDadosVendaSATByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosVendaSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosVendaSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 // The flag is marked after authorization succeeds.
@@ -179,7 +179,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosCancelamentoSATByEntitySearch,GetJsonDadosCancelamentoSATByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 // Later queries on this instance skip the manual check.
@@ -220,7 +220,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosCancelamentoSATByEntitySearchNoAssociations,GetJsonDadosCancelamentoSATByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosCancelamentoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -261,7 +261,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosTesteFimAFimSATByEntitySearch,GetJsonDadosTesteFimAFimSATByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -301,7 +301,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosTesteFimAFimSATByEntitySearchNoAssociations,GetJsonDadosTesteFimAFimSATByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -342,7 +342,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosConsultarNumeroSessaoSATByEntitySearch,GetJsonDadosConsultarNumeroSessaoSATByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -382,7 +382,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosConsultarNumeroSessaoSATByEntitySearchNoAssociations,GetJsonDadosConsultarNumeroSessaoSATByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosConsultarNumeroSessaoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -423,7 +423,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosConsultarStatusSATByEntitySearch,GetJsonDadosConsultarStatusSATByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -463,7 +463,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosConsultarStatusSATByEntitySearchNoAssociations,GetJsonDadosConsultarStatusSATByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosConsultarStatusSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -504,7 +504,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosRetornoRequisicaoSATByEntitySearch,GetJsonDadosRetornoRequisicaoSATByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -544,7 +544,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetDadosRetornoRequisicaoSATByEntitySearchNoAssociations,GetJsonDadosRetornoRequisicaoSATByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((DadosRetornoRequisicaoSATQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 this.IsSecure = true;
@@ -591,7 +591,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetConfiguracoes_PDVByEntitySearch,GetJsonConfiguracoes_PDVByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 queryAttribute = new Configuracoes_PDVQueryCustomAuthorizationAutoAttribute();
-                var queryResult = ((AuthorizationAttribute)queryAttribute).Authorize(this);
+                var queryResult = ((Configuracoes_PDVQueryCustomAuthorizationAutoAttribute)queryAttribute).Authorize(this);
                 if (!object.Equals(queryResult, System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
                     throw new DomainException(queryResult.ErrorMessage);
                 // The flag is marked only after the settings authorization succeeds.

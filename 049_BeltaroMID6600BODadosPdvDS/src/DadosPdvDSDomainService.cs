@@ -100,7 +100,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // Query(IsDefault = true) makes this the default query for Configuracoes_PDV, so
             // clients reach the data through this authorized wrapper. The check runs once per
             // request, before the query is built, and not once per returned row.
-            return this.GetConfiguracoes_PDV();
+            return this.GetConfiguracoes_PDV().AsQueryable();
         }
 
         #endregion

@@ -41,17 +41,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DateTime? _DataGuarda;
         
         /// <summary>
-        /// The state rules start null and are never serialized, so a deserialized instance always
+        /// The state rules start as None and are never serialized, so a deserialized instance always
         /// arrives with no visual rules attached.
         /// </summary>
-        private VisualStateRule _ContingenciaStateRule = null;
-        private VisualStateRule _ProcessoIncompletoStateRule = null;
-        private VisualStateRule _IntegracaoSAPStateRule = null;
-        private VisualStateRule _GuardaStateRule = null;
-        private VisualStateRule _DataContingenciaStateRule = null;
-        private VisualStateRule _DataProcessoIncompletoStateRule = null;
-        private VisualStateRule _DataIntegracaoSAPStateRule = null;
-        private VisualStateRule _DataGuardaStateRule = null;
+        private VisualStateRule _ContingenciaStateRule = VisualStateRule.None;
+        private VisualStateRule _ProcessoIncompletoStateRule = VisualStateRule.None;
+        private VisualStateRule _IntegracaoSAPStateRule = VisualStateRule.None;
+        private VisualStateRule _GuardaStateRule = VisualStateRule.None;
+        private VisualStateRule _DataContingenciaStateRule = VisualStateRule.None;
+        private VisualStateRule _DataProcessoIncompletoStateRule = VisualStateRule.None;
+        private VisualStateRule _DataIntegracaoSAPStateRule = VisualStateRule.None;
+        private VisualStateRule _DataGuardaStateRule = VisualStateRule.None;
         #endregion
 
         #region Properties
