@@ -6,9 +6,13 @@ using System.Net;
 using System.Security.Cryptography.X509Certificates;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.Tools;
+using System.Diagnostics;
 
 namespace Beltaro.MID6600.BO.Comunicacao
 {
+    using VisoesNFCeDS = Beltaro.MID6601.BO.VisoesNFCeDS;
+    using MidServidorDS = Beltaro.MID6601.BO.MidServidorDS;
+
     /*classe abstrata de serviço*/
     public abstract class AbstractServicoGoverno : IServicoGoverno
     {
@@ -56,7 +60,7 @@ namespace Beltaro.MID6600.BO.Comunicacao
             return cabecalho;
         }
 
-        protected SoapHttpClientProtocol CriaServicoConfigurado(SoapHttpClientProtocol servico)
+        protected T CriaServicoConfigurado<T>(T servico) where T : SoapHttpClientProtocol
         {
             WebProxy locProxy = null;
             if (_servidor.ProxyUtiliza)
@@ -78,6 +82,68 @@ namespace Beltaro.MID6600.BO.Comunicacao
             if (_certificado != null)
                 servico.ClientCertificates.Add(_certificado);
             return servico;
+        }
+
+        /// <summary>
+        /// Makes the call to the service and, when the TCS parameter USA_CONSULTA_SEFAZ_LOG is "S"
+        /// (read again every 12 hours, as TIMEOUT_SERVICOS), writes how long it took and whether
+        /// it succeeded to MID_CONSULTA_SEFAZ_LOG against the note and the service detail. A
+        /// failure of the call reaches the caller as it was thrown.
+        /// </summary>
+        protected TRetorno ExecutaFuncaoESalvaLog<TRetorno, TParametro>(Func<TParametro, TRetorno> funcao, TParametro parametro, int idNota)
+        {
+            DateTime inicio = DateTime.Now;
+            Stopwatch tempo = Stopwatch.StartNew();
+            bool sucesso = false;
+            string mensagem = null;
+            try
+            {
+                TRetorno retorno = funcao(parametro);
+                sucesso = true;
+                return retorno;
+            }
+            catch (Exception ex)
+            {
+                mensagem = ex.Message;
+                throw;
+            }
+            finally
+            {
+                tempo.Stop();
+                SalvaLogConsultaSefaz(idNota, inicio, tempo.ElapsedMilliseconds, sucesso, mensagem);
+            }
+        }
+
+        private void SalvaLogConsultaSefaz(int idNota, DateTime inicio, long tempo, bool sucesso, string mensagem)
+        {
+            try
+            {
+                if (dtUltima_AtualizacaoUsaConsultaSefazLog < DateTime.Now.AddMinutes(-720))
+                {
+                    using (var oRules = new TcsParametrosRules())
+                    {
+                        var parametro = oRules.Parametro("USA_CONSULTA_SEFAZ_LOG", true);
+                        bUsaConsultaSefazLog = parametro != null && parametro.ValorParametro == "S";
+                    }
+                    dtUltima_AtualizacaoUsaConsultaSefazLog = DateTime.Now;
+                }
+                if (bUsaConsultaSefazLog)
+                {
+                    new MidConsultaSefazLogRules().Add(new MidConsultaSefazLog
+                    {
+                        IdNota = idNota,
+                        Inicio = inicio,
+                        Tempo = tempo,
+                        IdServicoDetalhe = _idServicoDetalhe,
+                        IsSucesso = sucesso,
+                        Mensagem = mensagem
+                    });
+                }
+            }
+            catch (Exception)
+            {
+                // The log is a side record: a failure to write it does not change the call's result.
+            }
         }
 
         public string Url

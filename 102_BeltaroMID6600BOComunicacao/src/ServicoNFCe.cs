@@ -12,7 +12,6 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Web.Services.Protocols;
 using System.Xml;
-using Beltaro.Tools.StringHelper;
 using System.Xml.Linq;
 using NFeRetAutorizacao4 = Beltaro.MID6600.BO.Comunicacao.Comunicacao.SEFAZ.NFCe.NFeRetAutorizacao4;
 using nferetautorizacao4_400_SP = Beltaro.MID6600.BO.Comunicacao.Comunicacao.SEFAZ.NFCe.nferetautorizacao4_400_SP;

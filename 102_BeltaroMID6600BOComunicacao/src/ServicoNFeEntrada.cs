@@ -1,5 +1,4 @@
 using Beltaro.MID6600.BO.Comunicacao.Comunicacao.SEFAZ.NFe;
-using Beltaro.MID6600.BO.Comunicacao.Interfaces;
 using Beltaro.MID6600.BO.Common;
 using Beltaro.MID6601.BO.MidServidorDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
