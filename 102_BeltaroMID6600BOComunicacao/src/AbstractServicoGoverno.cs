@@ -85,7 +85,7 @@ namespace Beltaro.MID6600.BO.Comunicacao
         }
 
         /// <summary>
-        /// Makes the call to the service and, when the TCS parameter USA_CONSULTA_SEFAZ_LOG is "S"
+        /// Makes the call to the service and, when the TCS parameter USA_CONSULTA_SEFAZ_LOG is true
         /// (read again every 12 hours, as TIMEOUT_SERVICOS), writes how long it took and whether
         /// it succeeded to MID_CONSULTA_SEFAZ_LOG against the note and the service detail. A
         /// failure of the call reaches the caller as it was thrown.
@@ -123,7 +123,8 @@ namespace Beltaro.MID6600.BO.Comunicacao
                     using (var oRules = new TcsParametrosRules())
                     {
                         var parametro = oRules.Parametro("USA_CONSULTA_SEFAZ_LOG", true);
-                        bUsaConsultaSefazLog = parametro != null && parametro.ValorParametro == "S";
+                        bool usa;
+                        bUsaConsultaSefazLog = parametro != null && Boolean.TryParse(parametro.ValorParametro, out usa) && usa;
                     }
                     dtUltima_AtualizacaoUsaConsultaSefazLog = DateTime.Now;
                 }
