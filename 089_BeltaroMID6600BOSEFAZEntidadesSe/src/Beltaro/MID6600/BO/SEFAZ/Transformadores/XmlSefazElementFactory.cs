@@ -7,7 +7,6 @@ using Beltaro.Tools;
 using Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.SEFAZ;
-using Beltaro.MID6600.BO.Classes;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.MID6601.BO.Classes;
 using System.Collections;
@@ -862,13 +861,13 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                     // The code picks the enum member by name. A CST/CSOSN that is not in enumCST
                     // makes Enum.Parse throw, as does a non-numeric CST in Convert.ToInt32.
                     if (temp1 && Convert.ToInt32(item.CST_CSOSN) >= 100)
-                        _eCST = (XmlSefazElementFactory.enumCST)Enum.Parse(typeof(XmlSefazElementFactory.enumCST), _ICMSSN.CSOSN);
+                        _eCST = (enumCST)Enum.Parse(typeof(enumCST), _ICMSSN.CSOSN);
                     else
                         if (item.CST_CSOSN == "90")
-                            _eCST = (XmlSefazElementFactory.enumCST)Enum.Parse(typeof(XmlSefazElementFactory.enumCST), _ICMS90.CST);
+                            _eCST = (enumCST)Enum.Parse(typeof(enumCST), _ICMS90.CST);
                         else
                         if (!ObjectExtension.IsNullOrEmpty(_ICMS.CST))
-                            _eCST = (XmlSefazElementFactory.enumCST)Enum.Parse(typeof(XmlSefazElementFactory.enumCST), _ICMS.CST);
+                            _eCST = (enumCST)Enum.Parse(typeof(enumCST), _ICMS.CST);
 
                     // _CST_CSOSN can be overwritten below. The CSOSN 102/103/300/400 cases force
                     // it to "102", which then names the element ICMSSN102.
@@ -876,7 +875,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                     switch (_eCST)
                     {
-                        case XmlSefazElementFactory.enumCST.CST00:
+                        case enumCST.CST00:
                             _ICMS.modBC = utiltransfomadores.FormataValor(item.modBC, 0);
                             _ICMS.vBC = utiltransfomadores.FormataValor(item.vBC, 2);
                             // From layout 3.10, rates use 4 decimals. Older layouts use 2. The
@@ -894,7 +893,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CST10:
+                        case enumCST.CST10:
                             _ICMS.modBC = utiltransfomadores.FormataValor(item.modBC, 0);
                             _ICMS.vBC = utiltransfomadores.FormataValor(item.vBC, 2);
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 3.1)
@@ -931,7 +930,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CST20:
+                        case enumCST.CST20:
                             _ICMS.modBC = utiltransfomadores.FormataValor(item.modBC, 0);
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 3.1)
                             {
@@ -956,7 +955,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CST30:
+                        case enumCST.CST30:
                             // CST 30 and 70 only fill their fields from layout 4. For older
                             // layouts those groups keep only orig and CST.
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 4)
@@ -973,9 +972,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CST40:
-                        case XmlSefazElementFactory.enumCST.CST41:
-                        case XmlSefazElementFactory.enumCST.CST50:
+                        case enumCST.CST40:
+                        case enumCST.CST41:
+                        case enumCST.CST50:
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 3.1)
                             {
                                 // For 40/41/50 from 3.10, vICMS takes priority as the relieved
@@ -991,7 +990,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CST51:
+                        case enumCST.CST51:
                             _ICMS.modBC = (item.modBC == null ? null : utiltransfomadores.FormataValor(item.modBC, 0));
                             _ICMS.vBC = utiltransfomadores.StrToDouble(item.vBC) == 0 ? null : utiltransfomadores.FormataValor(item.vBC, 2);
 
@@ -1015,7 +1014,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CST60:
+                        case enumCST.CST60:
                             // The retained ST values are written only when both base and value are
                             // present.
                             if (item.vBCSTRet != null && item.vICMSSTRet != null)
@@ -1033,7 +1032,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CST70:
+                        case enumCST.CST70:
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 4)
                             {
                                 _ICMS.modBC = utiltransfomadores.FormataValor(item.modBC, 0);
@@ -1062,7 +1061,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                         // CST 90 uses its own ICMS90 entity. Base and rate are optional and are
                         // null when the input is null.
-                        case XmlSefazElementFactory.enumCST.CST90:
+                        case enumCST.CST90:
                             _ICMS90.modBC = (item.modBC == null ? null : utiltransfomadores.FormataValor(item.modBC, 0));
                             _ICMS90.vBC = (item.vBC == null ? null : utiltransfomadores.FormataValor(item.vBC, 2));
 
@@ -1107,7 +1106,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CSOSN101:
+                        case enumCST.CSOSN101:
                             _ICMSSN.modBCST = null;
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 3.1)
                             {
@@ -1120,16 +1119,16 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             _ICMSSN.vCredICMSSN = utiltransfomadores.FormataValor(item.vCredICMSSN, 2);
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CSOSN102:
-                        case XmlSefazElementFactory.enumCST.CSOSN103:
-                        case XmlSefazElementFactory.enumCST.CSOSN300:
-                        case XmlSefazElementFactory.enumCST.CSOSN400:
+                        case enumCST.CSOSN102:
+                        case enumCST.CSOSN103:
+                        case enumCST.CSOSN300:
+                        case enumCST.CSOSN400:
                             _ICMSSN.modBCST = null;
                             _ICMSSN.CSOSN = item.CST_CSOSN.ToString().PadLeft(3, '0');
                             _CST_CSOSN = "102";
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CSOSN201:
+                        case enumCST.CSOSN201:
                             _ICMSSN.vCredICMSSN = utiltransfomadores.FormataValor(item.vCredICMSSN, 2);
                             _ICMSSN.modBCST = utiltransfomadores.FormataValor(item.modBCST, 0);
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 3.1)
@@ -1157,8 +1156,8 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CSOSN202:
-                        case XmlSefazElementFactory.enumCST.CSOSN203:
+                        case enumCST.CSOSN202:
+                        case enumCST.CSOSN203:
                             _ICMSSN.modBCST = utiltransfomadores.FormataValor(item.modBC, 0);
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 3.1)
                             {
@@ -1183,7 +1182,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CSOSN500:
+                        case enumCST.CSOSN500:
                             if (item.vBCSTRet != null && item.vICMSSTRet != null)
                             {
                                 _ICMSSN.modBCST = null;
@@ -1200,7 +1199,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             }
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CSOSN900:
+                        case enumCST.CSOSN900:
                             _ICMSSN.modBC = utiltransfomadores.FormataValor(item.modBC, 0);
                             _ICMSSN.vBC = utiltransfomadores.StrToDouble(item.vBC) == 0 ? null : utiltransfomadores.FormataValor(item.vBC, 2);
                             _ICMSSN.vBCST = utiltransfomadores.StrToDouble(item.vBCST) == 0 ? null : utiltransfomadores.FormataValor(item.vBCST, 2);
@@ -1271,30 +1270,30 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                         _IPI.cSelo = item.cSelo;
                         _IPI.qSelo = item.qSelo;
                         _IPI.cEnq = item.cEnq;
-                        enumCSTIPI _eCSTIPI = (XmlSefazElementFactory.enumCSTIPI)Enum.Parse(typeof(XmlSefazElementFactory.enumCSTIPI), item.CST_IPI.ToString().PadLeft(2, '0'));
+                        enumCSTIPI _eCSTIPI = (enumCSTIPI)Enum.Parse(typeof(enumCSTIPI), item.CST_IPI.ToString().PadLeft(2, '0'));
                         IPINT _IPINT = new IPINT();
                         IPITrib _IPITrib = new IPITrib();
 
                         switch (_eCSTIPI)
                         {
                             // These CSTs are non-taxed and carry only the CST in IPINT.
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI01:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI02:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI03:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI04:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI51:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI52:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI53:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI54:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI55:
+                            case enumCSTIPI.CSTIPI01:
+                            case enumCSTIPI.CSTIPI02:
+                            case enumCSTIPI.CSTIPI03:
+                            case enumCSTIPI.CSTIPI04:
+                            case enumCSTIPI.CSTIPI51:
+                            case enumCSTIPI.CSTIPI52:
+                            case enumCSTIPI.CSTIPI53:
+                            case enumCSTIPI.CSTIPI54:
+                            case enumCSTIPI.CSTIPI55:
                                 _IPINT.CST = item.CST_IPI.ToString().PadLeft(2, '0');
                                 _IPI.IPINT = _IPINT;
                                 break;
 
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI00:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI49:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI50:
-                            case XmlSefazElementFactory.enumCSTIPI.CSTIPI99:
+                            case enumCSTIPI.CSTIPI00:
+                            case enumCSTIPI.CSTIPI49:
+                            case enumCSTIPI.CSTIPI50:
+                            case enumCSTIPI.CSTIPI99:
                                 _IPITrib.CST = item.CST_IPI.ToString().PadLeft(2, '0');
                                 _IPITrib.vIPI = utiltransfomadores.FormataValor(item.vIPI, 2);
 
@@ -1360,7 +1359,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 // (Aliq, Qtde, NT or Outr).
                 if (!ObjectExtension.IsNullOrEmpty(item.CST_PIS))
                 {
-                    enumCSTPIS _eCSTPIS = (XmlSefazElementFactory.enumCSTPIS)Enum.Parse(typeof(XmlSefazElementFactory.enumCSTPIS), item.CST_PIS.ToString().PadLeft(2, '0'));
+                    enumCSTPIS _eCSTPIS = (enumCSTPIS)Enum.Parse(typeof(enumCSTPIS), item.CST_PIS.ToString().PadLeft(2, '0'));
 
                     PIS _PIS = new PIS(); //Aqui ele vai instanciar o PIS Também mas é somente o pai -> PISAliq, PISQtde, PISNT, PISOutr são os filhotes
                     var PISAliq = new PISAliq();
@@ -1369,8 +1368,8 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                     var PISOutr = new PISOutr();
                     switch (_eCSTPIS)
                     {
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS01: // CSTPIS01
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS02:
+                        case enumCSTPIS.CSTPIS01: // CSTPIS01
+                        case enumCSTPIS.CSTPIS02:
                             PISAliq.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             PISAliq.vBC = utiltransfomadores.FormataValor(item.vBC_PIS, 2);
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 3.1)
@@ -1381,7 +1380,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             _PIS.PISAliq = PISAliq;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS03: // CSTPIS03
+                        case enumCSTPIS.CSTPIS03: // CSTPIS03
                             PISQtde.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             PISQtde.qBCProd = utiltransfomadores.FormataValor(item.qBCProd_PIS, 4);
                             PISQtde.vAliqProd = utiltransfomadores.FormataValor(item.vAliqProd_PIS, 2);
@@ -1389,40 +1388,40 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             _PIS.PISQtde = PISQtde;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS04: // CSTPIS04
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS05:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS06:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS07:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS08:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS09:
+                        case enumCSTPIS.CSTPIS04: // CSTPIS04
+                        case enumCSTPIS.CSTPIS05:
+                        case enumCSTPIS.CSTPIS06:
+                        case enumCSTPIS.CSTPIS07:
+                        case enumCSTPIS.CSTPIS08:
+                        case enumCSTPIS.CSTPIS09:
                             PISNT.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             _PIS.PISNT = PISNT;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS49: // CSTPIS49
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS50:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS51:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS52:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS53:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS54:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS55:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS56:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS60:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS61:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS62:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS63:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS64:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS65:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS66:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS67:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS70:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS71:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS72:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS73:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS74:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS75:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS98:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS99:
+                        case enumCSTPIS.CSTPIS49: // CSTPIS49
+                        case enumCSTPIS.CSTPIS50:
+                        case enumCSTPIS.CSTPIS51:
+                        case enumCSTPIS.CSTPIS52:
+                        case enumCSTPIS.CSTPIS53:
+                        case enumCSTPIS.CSTPIS54:
+                        case enumCSTPIS.CSTPIS55:
+                        case enumCSTPIS.CSTPIS56:
+                        case enumCSTPIS.CSTPIS60:
+                        case enumCSTPIS.CSTPIS61:
+                        case enumCSTPIS.CSTPIS62:
+                        case enumCSTPIS.CSTPIS63:
+                        case enumCSTPIS.CSTPIS64:
+                        case enumCSTPIS.CSTPIS65:
+                        case enumCSTPIS.CSTPIS66:
+                        case enumCSTPIS.CSTPIS67:
+                        case enumCSTPIS.CSTPIS70:
+                        case enumCSTPIS.CSTPIS71:
+                        case enumCSTPIS.CSTPIS72:
+                        case enumCSTPIS.CSTPIS73:
+                        case enumCSTPIS.CSTPIS74:
+                        case enumCSTPIS.CSTPIS75:
+                        case enumCSTPIS.CSTPIS98:
+                        case enumCSTPIS.CSTPIS99:
                             PISOutr.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             PISOutr.vPIS = utiltransfomadores.FormataValor(item.vPIS, 2); //tem q preencher vPIS
 
@@ -1460,7 +1459,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 // COFINS mirrors the PIS rules above, using the COF fields.
                 if (!ObjectExtension.IsNullOrEmpty(item.CST_COF))
                 {
-                    enumCSTCOFINS _eCSTCOFINS = (XmlSefazElementFactory.enumCSTCOFINS)Enum.Parse(typeof(XmlSefazElementFactory.enumCSTCOFINS), item.CST_COF.ToString().PadLeft(2, '0'));
+                    enumCSTCOFINS _eCSTCOFINS = (enumCSTCOFINS)Enum.Parse(typeof(enumCSTCOFINS), item.CST_COF.ToString().PadLeft(2, '0'));
 
                     COFINS _COFINS = new COFINS(); //Aqui ele vai instanciar o COFINS Também mas é somente o pai -> COFINSAliq, COFINSQtde, COFINSNT, COFINSOutr são os filhotes
                     var COFINSAliq = new COFINSAliq();
@@ -1470,8 +1469,8 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                     switch (_eCSTCOFINS)
                     {
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS01: // CSTCOFINS01
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS02:
+                        case enumCSTCOFINS.CSTCOFINS01: // CSTCOFINS01
+                        case enumCSTCOFINS.CSTCOFINS02:
                             COFINSAliq.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             COFINSAliq.vBC = utiltransfomadores.FormataValor(item.vBC_COF, 2);
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 3.1)
@@ -1482,47 +1481,47 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             _COFINS.COFINSAliq = COFINSAliq;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS03: // CSTCOFINS03
+                        case enumCSTCOFINS.CSTCOFINS03: // CSTCOFINS03
                             COFINSQtde.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             COFINSQtde.qBCProd = utiltransfomadores.FormataValor(item.qBCProd_COF, 4);
                             COFINSQtde.vAliqProd = utiltransfomadores.FormataValor(item.vAliqProd_COF, 2);
                             COFINSQtde.vCOFINS = utiltransfomadores.FormataValor(item.vCOFINS, 2);
                             _COFINS.COFINSQtde = COFINSQtde;
                             break;
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS04: // CSTCOFINS04
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS05:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS06:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS07:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS08:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS09:
+                        case enumCSTCOFINS.CSTCOFINS04: // CSTCOFINS04
+                        case enumCSTCOFINS.CSTCOFINS05:
+                        case enumCSTCOFINS.CSTCOFINS06:
+                        case enumCSTCOFINS.CSTCOFINS07:
+                        case enumCSTCOFINS.CSTCOFINS08:
+                        case enumCSTCOFINS.CSTCOFINS09:
                             COFINSNT.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             _COFINS.COFINSNT = COFINSNT;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS49: // CSTCOFINS49
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS50:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS51:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS52:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS53:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS54:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS55:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS56:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS60:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS61:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS62:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS63:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS64:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS65:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS66:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS67:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS70:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS71:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS72:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS73:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS74:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS75:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS98:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS99:
+                        case enumCSTCOFINS.CSTCOFINS49: // CSTCOFINS49
+                        case enumCSTCOFINS.CSTCOFINS50:
+                        case enumCSTCOFINS.CSTCOFINS51:
+                        case enumCSTCOFINS.CSTCOFINS52:
+                        case enumCSTCOFINS.CSTCOFINS53:
+                        case enumCSTCOFINS.CSTCOFINS54:
+                        case enumCSTCOFINS.CSTCOFINS55:
+                        case enumCSTCOFINS.CSTCOFINS56:
+                        case enumCSTCOFINS.CSTCOFINS60:
+                        case enumCSTCOFINS.CSTCOFINS61:
+                        case enumCSTCOFINS.CSTCOFINS62:
+                        case enumCSTCOFINS.CSTCOFINS63:
+                        case enumCSTCOFINS.CSTCOFINS64:
+                        case enumCSTCOFINS.CSTCOFINS65:
+                        case enumCSTCOFINS.CSTCOFINS66:
+                        case enumCSTCOFINS.CSTCOFINS67:
+                        case enumCSTCOFINS.CSTCOFINS70:
+                        case enumCSTCOFINS.CSTCOFINS71:
+                        case enumCSTCOFINS.CSTCOFINS72:
+                        case enumCSTCOFINS.CSTCOFINS73:
+                        case enumCSTCOFINS.CSTCOFINS74:
+                        case enumCSTCOFINS.CSTCOFINS75:
+                        case enumCSTCOFINS.CSTCOFINS98:
+                        case enumCSTCOFINS.CSTCOFINS99:
                             COFINSOutr.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             COFINSOutr.vCOFINS = utiltransfomadores.FormataValor(item.vCOFINS, 2);//tem q preencher vCOFINS
 
@@ -1700,37 +1699,37 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                     enumCST _eCST = enumCST.CSTNull;
 
                     if (temp1 && Convert.ToInt32(item.CST_CSOSN) >= 100)
-                        _eCST = (XmlSefazElementFactory.enumCST)Enum.Parse(typeof(XmlSefazElementFactory.enumCST), _ICMSSN.CSOSN);
+                        _eCST = (enumCST)Enum.Parse(typeof(enumCST), _ICMSSN.CSOSN);
                     else
                         if (!ObjectExtension.IsNullOrEmpty(_ICMS.CST))
-                            _eCST = (XmlSefazElementFactory.enumCST)Enum.Parse(typeof(XmlSefazElementFactory.enumCST), _ICMS.CST);
+                            _eCST = (enumCST)Enum.Parse(typeof(enumCST), _ICMS.CST);
 
                     switch (_eCST)
                     {
-                        case XmlSefazElementFactory.enumCST.CST00:
-                        case XmlSefazElementFactory.enumCST.CST20:
-                        case XmlSefazElementFactory.enumCST.CST90:
+                        case enumCST.CST00:
+                        case enumCST.CST20:
+                        case enumCST.CST90:
                             // SAT sends only the ICMS rate, preferring pICMS_SAT over pICMS, with
                             // 2 decimals.
                             _ICMS.pICMS = utiltransfomadores.FormataValor((item.pICMS_SAT == null ? item.pICMS : item.pICMS_SAT), 2);
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CST40:
-                        case XmlSefazElementFactory.enumCST.CST41:
-                        case XmlSefazElementFactory.enumCST.CST50:
-                        case XmlSefazElementFactory.enumCST.CST60:
+                        case enumCST.CST40:
+                        case enumCST.CST41:
+                        case enumCST.CST50:
+                        case enumCST.CST60:
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CSOSN102:
-                        case XmlSefazElementFactory.enumCST.CSOSN300:
-                        case XmlSefazElementFactory.enumCST.CSOSN400:
-                        case XmlSefazElementFactory.enumCST.CSOSN500:
+                        case enumCST.CSOSN102:
+                        case enumCST.CSOSN300:
+                        case enumCST.CSOSN400:
+                        case enumCST.CSOSN500:
                             // These CSOSNs are written back as "102" on the item itself, which
                             // changes the caller's data. The element is then named ICMSSN102.
                             item.CST_CSOSN = "102";
                             break;
 
-                        case XmlSefazElementFactory.enumCST.CSOSN900:
+                        case enumCST.CSOSN900:
                             _ICMSSN.pICMS = utiltransfomadores.FormataValor((item.pICMS_SAT == null ? item.pICMS : item.pICMS_SAT), 2);
                             break;
                     }
@@ -1779,7 +1778,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 PIS _PIS = new PIS(); //Aqui ele vai instanciar o PIS Também mas é somente o pai -> PISAliq, PISQtde, PISNT, PISOutr são os filhotes
                 if (!ObjectExtension.IsNullOrEmpty(item.CST_PIS))
                 {
-                    enumCSTPIS _eCSTPIS = (XmlSefazElementFactory.enumCSTPIS)Enum.Parse(typeof(XmlSefazElementFactory.enumCSTPIS), item.CST_PIS.ToString().PadLeft(2, '0'));
+                    enumCSTPIS _eCSTPIS = (enumCSTPIS)Enum.Parse(typeof(enumCSTPIS), item.CST_PIS.ToString().PadLeft(2, '0'));
 
                     var PISAliq = new PISAliq();
                     var PISQtde = new PISQtde();
@@ -1788,9 +1787,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                     var PISOutr = new PISOutr();
                     switch (_eCSTPIS)
                     {
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS01: // CSTPIS01
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS02:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS05:
+                        case enumCSTPIS.CSTPIS01: // CSTPIS01
+                        case enumCSTPIS.CSTPIS02:
+                        case enumCSTPIS.CSTPIS05:
                             PISAliq.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             PISAliq.vBC = utiltransfomadores.FormataValor(item.vBC_PIS, 2);
                             // SAT takes the rate as a fraction, so percent is divided by 100. For
@@ -1800,28 +1799,28 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                             _PIS.PISAliq = PISAliq;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS03: // CSTPIS03
+                        case enumCSTPIS.CSTPIS03: // CSTPIS03
                             PISQtde.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             PISQtde.qBCProd = utiltransfomadores.FormataValor(item.qBCProd_PIS, 4);
                             PISQtde.vAliqProd = utiltransfomadores.FormataValor(item.vAliqProd_PIS, 4);
                             _PIS.PISQtde = PISQtde;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS04: // CSTPIS04
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS06:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS07:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS08:
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS09:
+                        case enumCSTPIS.CSTPIS04: // CSTPIS04
+                        case enumCSTPIS.CSTPIS06:
+                        case enumCSTPIS.CSTPIS07:
+                        case enumCSTPIS.CSTPIS08:
+                        case enumCSTPIS.CSTPIS09:
                             PISNT.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             _PIS.PISNT = PISNT;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS49:  // CSTPIS49
+                        case enumCSTPIS.CSTPIS49:  // CSTPIS49
                             PISSN.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             _PIS.PISSN = PISSN;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTPIS.CSTPIS99: // CSTPIS99
+                        case enumCSTPIS.CSTPIS99: // CSTPIS99
                             PISOutr.CST = item.CST_PIS.ToString().PadLeft(2, '0');
                             PISOutr.vBC = utiltransfomadores.FormataValor(item.vBC_PIS, 2);
                             PISOutr.pPIS = item.pPIS != null ? utiltransfomadores.FormataValor(((item.pPIS) / 100), 4).PadLeft(6, '0') : null;
@@ -1842,7 +1841,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 {
                     bCOFINS = true;
 
-                    enumCSTCOFINS _eCSTCOFINS = (XmlSefazElementFactory.enumCSTCOFINS)Enum.Parse(typeof(XmlSefazElementFactory.enumCSTCOFINS), item.CST_COF.ToString().PadLeft(2, '0'));
+                    enumCSTCOFINS _eCSTCOFINS = (enumCSTCOFINS)Enum.Parse(typeof(enumCSTCOFINS), item.CST_COF.ToString().PadLeft(2, '0'));
 
                     var COFINSAliq = new COFINSAliq();
                     var COFINSQtde = new COFINSQtde();
@@ -1852,37 +1851,37 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                     switch (_eCSTCOFINS)
                     {
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS01: // CSTCOFINS01
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS02:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS05:
+                        case enumCSTCOFINS.CSTCOFINS01: // CSTCOFINS01
+                        case enumCSTCOFINS.CSTCOFINS02:
+                        case enumCSTCOFINS.CSTCOFINS05:
                             COFINSAliq.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             COFINSAliq.vBC = utiltransfomadores.FormataValor(item.vBC_COF, 2);
                             COFINSAliq.pCOFINS = item.pCOFINS != null ? utiltransfomadores.FormataValor(((item.pCOFINS) / 100), 4).PadLeft(6, '0') : null;
                             _COFINS.COFINSAliq = COFINSAliq;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS03: // CSTCOFINS03
+                        case enumCSTCOFINS.CSTCOFINS03: // CSTCOFINS03
                             COFINSQtde.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             COFINSQtde.qBCProd = utiltransfomadores.FormataValor(item.qBCProd_COF, 4);
                             COFINSQtde.vAliqProd = utiltransfomadores.FormataValor(item.vAliqProd_COF, 4);
                             _COFINS.COFINSQtde = COFINSQtde;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS04: // CSTCOFINS04
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS06:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS07:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS08:
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS09:
+                        case enumCSTCOFINS.CSTCOFINS04: // CSTCOFINS04
+                        case enumCSTCOFINS.CSTCOFINS06:
+                        case enumCSTCOFINS.CSTCOFINS07:
+                        case enumCSTCOFINS.CSTCOFINS08:
+                        case enumCSTCOFINS.CSTCOFINS09:
                             COFINSNT.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             _COFINS.COFINSNT = COFINSNT;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS49: // CSTCOFINS49
+                        case enumCSTCOFINS.CSTCOFINS49: // CSTCOFINS49
                             COFINSSN.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             _COFINS.COFINSSN = COFINSSN;
                             break;
 
-                        case XmlSefazElementFactory.enumCSTCOFINS.CSTCOFINS99: // CSTCOFINS99
+                        case enumCSTCOFINS.CSTCOFINS99: // CSTCOFINS99
                             COFINSOutr.CST = item.CST_COF.ToString().PadLeft(2, '0');
                             if (item.vBC_COF != null && item.pCOFINS != null)
                             {
@@ -2697,143 +2696,6 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 return string.Empty;
             else
                 return xml.Substring(PosIni + (Inicio.ToString().Length), PosFim - PosIni - (Inicio.ToString().Length));
-        }
-
-        public enum enumXmlSefazElement
-        {
-            infNFe = 1,
-            ide = 2,
-            emit = 3,
-            dest = 4,
-            det = 5,
-            total = 6,
-            transp = 7,
-            cobr = 8,
-            infAdic = 9,
-            infEvento = 10,
-            infInut = 11
-        }
-
-        /// <summary>
-        /// Member names are parsed from the zero-padded codes, for example "00" and "102". Values
-        /// match the numeric code.
-        /// </summary>
-        public enum enumCST
-        {
-            CSTNull = -1,
-            CST00 = 0,
-            CST10 = 10,
-            CST20 = 20,
-            CST30 = 30,
-            CST40 = 40,
-            CST41 = 41,
-            CST50 = 50,
-            CST51 = 51,
-            CST60 = 60,
-            CST70 = 70,
-            CST90 = 90,
-            CSOSN101 = 101,
-            CSOSN102 = 102,
-            CSOSN103 = 103,
-            CSOSN201 = 201,
-            CSOSN202 = 202,
-            CSOSN203 = 203,
-            CSOSN300 = 300,
-            CSOSN400 = 400,
-            CSOSN500 = 500,
-            CSOSN900 = 900
-        }
-
-        public enum enumCSTIPI
-        {
-            CSTIPI00 = 00,
-            CSTIPI01 = 01,
-            CSTIPI02 = 02,
-            CSTIPI03 = 03,
-            CSTIPI04 = 04,
-            CSTIPI49 = 49,
-            CSTIPI50 = 50,
-            CSTIPI51 = 51,
-            CSTIPI52 = 52,
-            CSTIPI53 = 53,
-            CSTIPI54 = 54,
-            CSTIPI55 = 55,
-            CSTIPI99 = 99
-
-        }
-        public enum enumCSTCOFINS
-        {
-            CSTCOFINS01 = 01,
-            CSTCOFINS02 = 02,
-            CSTCOFINS03 = 03,
-            CSTCOFINS04 = 04,
-            CSTCOFINS05 = 05,
-            CSTCOFINS06 = 06,
-            CSTCOFINS07 = 07,
-            CSTCOFINS08 = 08,
-            CSTCOFINS09 = 09,
-            CSTCOFINS49 = 49,
-            CSTCOFINS50 = 50,
-            CSTCOFINS51 = 51,
-            CSTCOFINS52 = 52,
-            CSTCOFINS53 = 53,
-            CSTCOFINS54 = 54,
-            CSTCOFINS55 = 55,
-            CSTCOFINS56 = 56,
-            CSTCOFINS60 = 60,
-            CSTCOFINS61 = 61,
-            CSTCOFINS62 = 62,
-            CSTCOFINS63 = 63,
-            CSTCOFINS64 = 64,
-            CSTCOFINS65 = 65,
-            CSTCOFINS66 = 66,
-            CSTCOFINS67 = 67,
-            CSTCOFINS70 = 70,
-            CSTCOFINS71 = 71,
-            CSTCOFINS72 = 72,
-            CSTCOFINS73 = 73,
-            CSTCOFINS74 = 74,
-            CSTCOFINS75 = 75,
-            CSTCOFINS98 = 98,
-            CSTCOFINS99 = 99
-
-        }
-        public enum enumCSTPIS
-        {
-            CSTPIS01 = 01,
-            CSTPIS02 = 02,
-            CSTPIS03 = 03,
-            CSTPIS04 = 04,
-            CSTPIS05 = 05,
-            CSTPIS06 = 06,
-            CSTPIS07 = 07,
-            CSTPIS08 = 08,
-            CSTPIS09 = 09,
-            CSTPIS49 = 49,
-            CSTPIS50 = 50,
-            CSTPIS51 = 51,
-            CSTPIS52 = 52,
-            CSTPIS53 = 53,
-            CSTPIS54 = 54,
-            CSTPIS55 = 55,
-            CSTPIS56 = 56,
-            CSTPIS60 = 60,
-            CSTPIS61 = 61,
-            CSTPIS62 = 62,
-            CSTPIS63 = 63,
-            CSTPIS64 = 64,
-            CSTPIS65 = 65,
-            CSTPIS66 = 66,
-            CSTPIS67 = 67,
-            CSTPIS70 = 70,
-            CSTPIS71 = 71,
-            CSTPIS72 = 72,
-            CSTPIS73 = 73,
-            CSTPIS74 = 74,
-            CSTPIS75 = 75,
-            CSTPIS98 = 98,
-            CSTPIS99 = 99
-
         }
 
         /// <summary>
