@@ -279,7 +279,8 @@ namespace Beltaro.POSConector.BM
         /// Rows of LJV_PEDIDO_ITEM with their SKU, article, first two variant values, first picture
         /// and the SKU price's discount limit, filtered by the predicate (see DynamicQueryable).
         /// Columns of the store database's view that the local tables do not hold read as empty
-        /// (null, false, 0), so that queries over the view may name every column; those the kiosk reads as
+        /// (texts "", as the other UX views give theirs, e.g. COR_PRODUTO, which the kiosk's Reshop cart
+        /// trims; null, false, 0), so that queries over the view may name every column; those the kiosk reads as
         /// non-nullable (ID_VENDEDOR, TAMANHO, CONTROLA_SERIAL, PESO, QTDE_DEVOLVIDA) as false and 0.
         /// </summary>
         public static IQueryable<POS_PEDIDO_ITEM> GetQueryByParam(DbContext ctx, string predicate, params ObjectParameter[] parameters)
@@ -305,10 +306,10 @@ namespace Beltaro.POSConector.BM
                 LX_TIPO_ITEM = s.LX_TIPO_ITEM, CHEQUE_CARTAO = s.CHEQUE_CARTAO, NSU_TEF = s.NSU_TEF, DATA_HORA_TEF = s.DATA_HORA_TEF,
                 SEQ_ENTREGA = s.ID_SEQ_ENTREGA, DADOS_ADICIONAIS = s.URL_IMAGEM, CODIGO_EPC = s.CODIGO_EPC, ENVIO_EPC = s.ENVIO_EPC,
                 DATA_ENVIO_EPC = s.DATA_ENVIO_EPC, QRCODE = s.QRCODE, COD_CLASSIF_FISCAL = s.COD_CLASSIF_FISCAL, INDICA_BRINDE = s.INDICA_BRINDE,
-                COD_LOJA_DESTINO = s.COD_LOJA_DESTINO, PEDIDO = 0, ID_VENDEDOR = 0, COR_PRODUTO = null, TAMANHO = 0, PRECO_LIQUIDO = null,
-                DATA_ENTREGA = null, INDICA_ENTREGA_FUTURA = false, LX_HASH = null, CONTROLA_SERIAL = false, SUBGRUPO_PRODUTO = null, GRUPO_PRODUTO = null,
-                COLECAO = null, PESO = 0, FABRICANTE = null, GRIFFE = null, COD_CATEGORIA = null, COD_SUBCATEGORIA = null, LINHA = null,
-                COMPROVANTE = null, QTD_TICKET_PRESENTE = null, FULFILLMENTID = null, ALIQUOTA = 0, QTDE_DEVOLVIDA = 0, QTDE_EMBALAGEM_PRESENTE = null
+                COD_LOJA_DESTINO = s.COD_LOJA_DESTINO, PEDIDO = 0, ID_VENDEDOR = 0, COR_PRODUTO = "", TAMANHO = 0, PRECO_LIQUIDO = null,
+                DATA_ENTREGA = null, INDICA_ENTREGA_FUTURA = false, LX_HASH = "", CONTROLA_SERIAL = false, SUBGRUPO_PRODUTO = "", GRUPO_PRODUTO = "",
+                COLECAO = "", PESO = 0, FABRICANTE = "", GRIFFE = "", COD_CATEGORIA = "", COD_SUBCATEGORIA = "", LINHA = "",
+                COMPROVANTE = "", QTD_TICKET_PRESENTE = null, FULFILLMENTID = "", ALIQUOTA = 0, QTDE_DEVOLVIDA = 0, QTDE_EMBALAGEM_PRESENTE = null
             });
             ComposedKey.Rewrite(ref predicate, ref parameters, "POS_PEDIDO_ITEM", "ID_CHAVE_PEDIDO", "ID_PEDIDO");
             var values = new System.Collections.Generic.List<object>();
