@@ -79,7 +79,8 @@ namespace TotemServer
                 if (!_Payments.TryGetValue(paymentId ?? "", out var pix) || pix.Status != Pendente)
                     return false;
                 pix.Status = Pago;
-                pix.TransactionId = Guid.NewGuid().ToString("N").Substring(0, 20);
+                // At most 15 characters: the kiosk keeps it as its payment's card approval number (068's PosPedidoPgto.NumeroAprovacaoCartao).
+                pix.TransactionId = Guid.NewGuid().ToString("N").Substring(0, 15);
                 return true;
             }
         }
