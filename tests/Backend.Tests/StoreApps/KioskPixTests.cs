@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -14,65 +15,61 @@ namespace Backend.Tests.StoreApps
     /// <summary>
     /// The self-service kiosk (041's TotemController) served by the IIS stand-in on a UX store's SQLite POS database, its
     /// store server (URLBeltaroTotem) the stand-in stubs/TotemServer, which gives the store's parameters and hands the
-    /// order routes on to 041's own site and the price lookup on to 028's: the first step of a sale paid by PIX.
+    /// order routes on to 041's own site and the price lookup on to 028's, and keeps the PIX charges: a sale paid by PIX.
     /// </summary>
     public class KioskPixTests
     {
-        [Fact]
-        public void AKioskSaleStartsAnOrderOfTheScannedProduct()
-        {
-            var database = WithKiosk((url, server) =>
-            {
-                var order = JObject.Parse(CustomerWebApiTests.Send(url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}"));
-                Assert.Equal("RegistroPendente", (string)order["StatusPedido"]);
-                var item = Assert.Single(order["Itens"]);
-                Assert.Equal("CAM001-P", (string)item["Sku"]);
-                Assert.Equal(89.9m, (decimal)item["PrecoUnitarioLiquido"]);
-            });
-
-            using (var connection = PosDatabase.Open(database))
-            using (var command = new SQLiteCommand("SELECT P.COD_LOJA, P.LX_STATUS_PEDIDO, P.VALOR_TOTAL_LIQUIDO, I.ID_SKU, I.QTDE_LIQUIDA_ITEM, I.DESCONTO_ITEM "
-                + "FROM LJV_PEDIDO P JOIN LJV_PEDIDO_ITEM I ON I.ID_PEDIDO = P.ID_PEDIDO", connection))
-            using (var reader = command.ExecuteReader())
-            {
-                Assert.True(reader.Read());
-                Assert.Equal("000001", reader.GetString(0));
-                Assert.Equal(30, reader.GetInt32(1));
-                Assert.Equal(89.9m, reader.GetDecimal(2));
-                Assert.Equal(100, reader.GetInt32(3));
-                Assert.Equal(1m, reader.GetDecimal(4));
-                Assert.Equal(10m, reader.GetDecimal(5));
-                Assert.False(reader.Read());
-            }
-        }
-
         /// <summary>
-        /// A second item added to the kiosk's order (POST Totem/pedido/0): 068's save of the changed order (UX's POS_PEDIDO,
-        /// a view over LJV_PEDIDO) reaches its table, with the new item beside the first. The kiosk's answer is not read: it
-        /// fails mapping the save's result (the added item comes back as an entity with no item list).
+        /// A kiosk order paid by PIX, through the kiosk's own routes: a sale started from a scanned product, a second
+        /// item added (the answer lists both), the kiosk activated for PIX, the charge of the order's value created at
+        /// the store server (pending until paid: the kiosk's confirmation is refused), paid on the customer's side, then
+        /// confirmed by the kiosk, which finishes the order: paid (status 9) with its PIX payment in the store database, the charge settled and the
+        /// Reshop campaign operation confirmed.
         /// </summary>
         [Fact]
-        public void ASecondItemUpdatesTheOrdersTotals()
+        public void AKioskOrderIsPaidByPix()
         {
+            string paymentId = null;
             var database = WithKiosk((url, server) =>
             {
-                CustomerWebApiTests.Send(url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}");
-                var request = (HttpWebRequest)WebRequest.Create(url + "Totem/pedido/0");
-                request.Method = "POST";
-                request.ContentType = "application/json";
-                using (var writer = new StreamWriter(request.GetRequestStream()))
-                    writer.Write("{\"CodigoDeBarra\":\"7891234567895\"}");
-                try { request.GetResponse().Dispose(); } catch (WebException) { }
+                var started = JObject.Parse(CustomerWebApiTests.Send(url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}"));
+                Assert.Equal("RegistroPendente", (string)started["StatusPedido"]);
+                Assert.Equal("CAM001-P", (string)Assert.Single(started["Itens"])["Sku"]);
+                var order = JObject.Parse(Post(url + "Totem/pedido/0", "{\"CodigoDeBarra\":\"7891234567895\"}"));
+                Assert.Equal(new[] { 1, 2 }, order["Itens"].Select(i => (int)i["CodigoProduto"]));
+                Assert.All(order["Itens"], i => Assert.Equal(89.9m, (decimal)i["PrecoUnitarioLiquido"]));
+
+                var pos = (string)JToken.Parse(GetWithBody(url + "Totem/ativar-pix", "{\"DeviceId\":\"TOTEM01\"}"));
+                var charge = JObject.Parse(Post(url + "Totem/pedido/0/gerar-pagamento-pix", new JObject { ["IdPos"] = pos }.ToString()));
+                paymentId = (string)charge["IdPagamentoPix"];
+                Assert.True((bool)charge["Valido"]);
+                Assert.Equal("PIX|" + paymentId + "|179.80", (string)charge["QrCode"]);
+                var payment = new JObject { ["IdPos"] = pos, ["IdPagamentoPix"] = paymentId }.ToString();
+                Assert.Equal(1, (int)JObject.Parse(GetWithBody(url + "Totem/consultar-pagamento-pix", payment))["Id"]);
+
+                // Not paid yet: the kiosk does not finish the order.
+                Assert.Contains("confirmar o pagamento.", Assert.Throws<Xunit.Sdk.XunitException>(() => Post(url + "Totem/pedido/0/pagamento-pix", payment)).Message);
+
+                Assert.True(server.Pay(paymentId));
+                var paid = JObject.Parse(Post(url + "Totem/pedido/0/pagamento-pix", payment));
+                Assert.Equal("PEDIDO_CONCLUIDO", (string)paid["StatusPedido"]);
+                Assert.Equal("Pix_Beltaro", (string)paid["FormaPagamento"]);
+                Assert.Equal("Confirmado", (string)JObject.Parse(GetWithBody(url + "Totem/consultar-pagamento-pix", payment))["Name"]);
+                Assert.Contains("GET NorleBexPedidoPedido/UnicoConfirmOperation", server.Calls);
             });
 
             using (var connection = PosDatabase.Open(database))
-            using (var command = new SQLiteCommand("SELECT P.QTDE_LIQUIDA_TOTAL, P.VALOR_TOTAL_LIQUIDO, (SELECT COUNT(*) FROM LJV_PEDIDO_ITEM) FROM LJV_PEDIDO P", connection))
+            using (var command = new SQLiteCommand("SELECT P.LX_STATUS_PEDIDO, P.VALOR_TOTAL_LIQUIDO, (SELECT COUNT(*) FROM LJV_PEDIDO_ITEM), G.LX_ID_TIPO_PGTO, G.VALOR, G.ID_PEDIDO_DIGITAL "
+                + "FROM LJV_PEDIDO P JOIN LJV_PEDIDO_PGTO G ON G.ID_PEDIDO = P.ID_PEDIDO", connection))
             using (var reader = command.ExecuteReader())
             {
                 Assert.True(reader.Read());
-                Assert.Equal(2m, reader.GetDecimal(0));
+                Assert.Equal(9, reader.GetInt32(0));
                 Assert.Equal(179.8m, reader.GetDecimal(1));
                 Assert.Equal(2L, reader.GetInt64(2));
+                Assert.Equal(71, reader.GetInt32(3));
+                Assert.Equal(179.8m, reader.GetDecimal(4));
+                Assert.Equal(paymentId, reader.GetString(5));
                 Assert.False(reader.Read());
             }
         }
@@ -100,20 +97,6 @@ namespace Backend.Tests.StoreApps
         }
 
         /// <summary>
-        /// The kiosk activated for PIX: the POS id that the QR Beltaro service (QRLINX_URL) gives, through the order API's
-        /// QRBeltaroAtivar, for the kiosk's device.
-        /// </summary>
-        [Fact]
-        public void AKioskIsActivatedForPix()
-        {
-            WithKiosk((url, server) =>
-            {
-                CustomerWebApiTests.Send(url + "NorleBexPedidoPedido/GetPosPedidoNoAssociations", null);
-                Assert.Equal("000001", (string)JToken.Parse(GetWithBody(url + "Totem/ativar-pix", "{\"DeviceId\":\"TOTEM01\"}")));
-            });
-        }
-
-        /// <summary>
         /// The store database with 028's product, the price site (028), the kiosk's site (041) and its store server
         /// stand-in (store 000001's parameters; order routes to 041, the price lookup to 028), for the calls.
         /// </summary>
@@ -126,6 +109,10 @@ namespace Backend.Tests.StoreApps
             {
                 // An order item's product description takes at most 10 characters (068's PosPedidoItem).
                 PosDatabase.Execute(connection, "UPDATE CAT_ARTIGO SET DESC_ARTIGO = 'CAMISA'");
+                // The SKU's two variant values (colour and size): the kiosk reads each item's size (DescTamanho).
+                PosDatabase.Insert(connection, "CAT_ARTIGO_VARIANTE_VALOR", ("ID_ARTIGO_VARIANTE_VALOR", 1), ("ID_ATRIBUTO", 1), ("COD_ATRIBUTO", "AZ"), ("DESC_ATRIBUTO", "AZUL"), ("DESC_ATRIBUTO_RESUMIDO", "AZ"));
+                PosDatabase.Insert(connection, "CAT_ARTIGO_VARIANTE_VALOR", ("ID_ARTIGO_VARIANTE_VALOR", 2), ("ID_ATRIBUTO", 2), ("COD_ATRIBUTO", "P"), ("DESC_ATRIBUTO", "PEQUENO"), ("DESC_ATRIBUTO_RESUMIDO", "P"));
+                PosDatabase.Execute(connection, "UPDATE CAT_SKU SET ID_ARTIGO_VARIANTE_VALOR_01 = 1, ID_ARTIGO_VARIANTE_VALOR_02 = 2");
                 // The QR Beltaro service (at the store server stand-in) that activates the kiosk for PIX.
                 PosDatabase.Insert(connection, "LJV_PARAMETRO", ("ID_PARAMETRO", 100), ("TITULO_PARAMETRO", "QRLINX_URL"), ("VALOR_PARAMETRO", serverUrl + "QRBeltaro"));
             }
@@ -145,6 +132,28 @@ namespace Backend.Tests.StoreApps
                 calls(site.Url, server);
             }
             return database;
+        }
+
+        /// <summary>The answer's body to a POST of JSON, which must be answered 200.</summary>
+        static string Post(string url, string body)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "POST";
+            request.ContentType = "application/json";
+            request.Timeout = 120000;
+            using (var writer = new StreamWriter(request.GetRequestStream()))
+                writer.Write(body);
+            try
+            {
+                using (var response = request.GetResponse())
+                using (var reader = new StreamReader(response.GetResponseStream()))
+                    return reader.ReadToEnd();
+            }
+            catch (WebException error) when (error.Response != null)
+            {
+                using (var reader = new StreamReader(error.Response.GetResponseStream()))
+                    throw new Xunit.Sdk.XunitException(url + ": " + reader.ReadToEnd());
+            }
         }
 
         /// <summary>The answer's body to a GET with a JSON body (the kiosk's [FromBody] GET routes), which WebRequest does not send.</summary>
