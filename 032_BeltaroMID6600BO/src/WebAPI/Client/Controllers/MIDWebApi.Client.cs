@@ -10,7 +10,6 @@ using System.Collections;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO.MidLogDS;
 using System.Globalization;
-using Beltaro.MID6600.BO.BO;
 
 namespace Beltaro.MID6600.BO.WebAPI.Client.Controllers
 {
