@@ -1,13 +1,96 @@
+using System;
 using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
 using System.Security.Principal;
 using Beltaro.Business.Tools;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.DadosPdvDS
 {
-    public partial class RetornoLimpezaPDE
-    {
+    /// <summary>
+    /// Result of a cleanup check for one note. It is matched back to the query by IdNota.
+    /// </summary>
+    [Serializable()]
+    [DataContract(IsReference=false, Name="RetornoLimpezaPDE")]
+    public partial class RetornoLimpezaPDE {
+        #region Attributes
+        int _IdNota;
+        /// <summary>
+        /// Defaults to false, so a reply that omits it means "do not clean".
+        /// </summary>
+        bool _Executar_Limpeza;
+        /// <summary>
+        /// The lower-case leading x is part of the wire name in both the XML and the data contract.
+        /// Keep it as it is.
+        /// </summary>
+        string _xMotivo;
+        bool _TentarNovamenteMaisTarde;
+        /// <summary>
+        /// A byte code in the range 0..255. 0 is also the value when unset.
+        /// </summary>
+        byte _ErroEncontrado;
+        #endregion
 
+        #region Properties
+        [Editable(true)]
+        [Display(Description="", Name="", GroupName="", AutoGenerateField=true, Order=0, ResourceType=null)]
+        [XmlAttribute()]
+        [DataMember(Name="IdNota", EmitDefaultValue=true)]
+        public int IdNota {
+            get { return _IdNota; }
+            set {
+                _IdNota = value;
+            }
+        }
+
+        [Editable(true)]
+        [Display(Description="", Name="", GroupName="", AutoGenerateField=true, Order=0, ResourceType=null)]
+        [XmlAttribute()]
+        [DataMember(Name="Executar_Limpeza", EmitDefaultValue=true)]
+        public bool Executar_Limpeza {
+            get { return _Executar_Limpeza; }
+            set {
+                _Executar_Limpeza = value;
+            }
+        }
+
+        [Editable(true)]
+        [Display(Description="", Name="", GroupName="", AutoGenerateField=true, Order=0, ResourceType=null)]
+        [XmlAttribute()]
+        [DataMember(Name="xMotivo", EmitDefaultValue=true)]
+        public string xMotivo {
+            get { return _xMotivo; }
+            set {
+                _xMotivo = value;
+            }
+        }
+
+        [Editable(true)]
+        [Display(Description="", Name="", GroupName="", AutoGenerateField=true, Order=0, ResourceType=null)]
+        [XmlAttribute()]
+        [DataMember(Name="TentarNovamenteMaisTarde", EmitDefaultValue=true)]
+        public bool TentarNovamenteMaisTarde {
+            get { return _TentarNovamenteMaisTarde; }
+            set {
+                _TentarNovamenteMaisTarde = value;
+            }
+        }
+
+        /// <summary>
+        /// Emitted even when 0 because EmitDefaultValue is true.
+        /// </summary>
+        [Editable(true)]
+        [Display(Description="", Name="", GroupName="", AutoGenerateField=true, Order=0, ResourceType=null)]
+        [XmlAttribute()]
+        [DataMember(Name="ErroEncontrado", EmitDefaultValue=true)]
+        public byte ErroEncontrado {
+            get { return _ErroEncontrado; }
+            set {
+                _ErroEncontrado = value;
+            }
+        }
+        #endregion
     }
 
     /// <summary>

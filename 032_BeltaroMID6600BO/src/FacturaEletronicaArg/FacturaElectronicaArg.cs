@@ -151,47 +151,5 @@ namespace Beltaro.MID6600.BO.FacturaEletronicaArg {
 
     }
 
-	public class FECAEADetResponse {
-		public int concepto { get; set; }
-
-		public long cbteDesde { get; set; }
-
-		public long cbteHasta { get; set; }
-
-        public List<RetornoPadraoArgentinaErrosCAEA> observaciones { get; set; }
-
-	}
-
-	public class FECAEAGet {
-
-		public string cAEA { get; set; }
-
-		/// <summary>
-		/// Dates here are DateTime, unlike fchProceso, which stays a string.
-		/// </summary>
-		public int periodo { get; set; }
-
-		public short orden { get; set; }
-
-		public System.DateTime fchVigDesde { get; set; }
-
-		public System.DateTime fchVigHasta { get; set; }
-
-		public System.DateTime fchTopeInf { get; set; }
-
-		public string fchProceso { get; set; }
-
-        public List<RetornoPadraoArgentinaErrosCAEA> observaciones { get; set; }
-
-    }
-
-	public class RetornoPadraoArgentinaErrosCAEA {
-
-		public int code { get; set; }
-
-		public string msg { get; set; }
-
-	}
-
 	#endregion
 }
