@@ -43,7 +43,7 @@ namespace Backend.Tests.SmallPrograms
             var folder = Directory.CreateDirectory(Path.Combine(MonoProgram.BinDirectory, "DLLINTEGRADOR")).FullName;
             File.Copy(Path.Combine(MonoProgram.RepoDirectory, "stubs", "IntegradorSAT", "bin", "Integrador.dll"), Path.Combine(folder, "Integrador.dll"), true);
 
-            new Integrador();
+            new Teste_SAT.Integrador();
             IntegradorDll.Load_ConsultarSAT();
             var reply = Marshal.PtrToStringAnsi(IntegradorDll.consultarSAT(4711));
 
