@@ -818,10 +818,10 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                     }
                 }
 
-                // lServico is true when there is a service code and a CST/CSOSN. It decides
-                // whether an ICMS group is built in this method. bMonofasico only needs the
+                // lServico is true when there is no service code and there is a CST/CSOSN. It
+                // decides whether an ICMS group is built in this method. bMonofasico only needs the
                 // service code and selects the ISSQN group when lServico is false.
-                Boolean lServico = (!ObjectExtension.IsNullOrEmpty(item.cListServ) && item.cListServ != "0" && !ObjectExtension.IsNullOrEmpty(item.CST_CSOSN) ? true : false);
+                Boolean lServico = ((ObjectExtension.IsNullOrEmpty(item.cListServ) || item.cListServ == "0") && !ObjectExtension.IsNullOrEmpty(item.CST_CSOSN) ? true : false);
                 Boolean bMonofasico = (!ObjectExtension.IsNullOrEmpty(item.cListServ) && item.cListServ != "0" ? true : false);
 
                 var ICMS = new XElement("ICMS");
@@ -1319,8 +1319,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 }
                 else
                 {
-                    // The ISSQN group is built only for items that have a service code but no
-                    // CST/CSOSN.
+                    // The ISSQN group is built only for items that have a service code.
                     if (bMonofasico)
                     {
                         var _ISSQN = new ISSQN();
@@ -1672,7 +1671,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                 XElement prod = utiltransfomadores.SerializarEntidade(typeof(prodSAT), _prod);
 
-                Boolean lServico = (!ObjectExtension.IsNullOrEmpty(item.cListServ) && item.cListServ != "0"
+                Boolean lServico = ((ObjectExtension.IsNullOrEmpty(item.cListServ) || item.cListServ == "0")
                     && !ObjectExtension.IsNullOrEmpty(item.CST_CSOSN) ? true : false);
 
                 Boolean bMonofasico = (!ObjectExtension.IsNullOrEmpty(item.cListServ) && item.cListServ != "0" ? true : false);
