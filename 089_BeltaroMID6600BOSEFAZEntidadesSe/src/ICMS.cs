@@ -37,6 +37,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
         private string _vBCSTRet;
         private string _pST;
         private string _vICMSSTRet;
+        private string _vBCFCPSTRet;
         private string _pFCPSTRet;
         private string _vFCPSTRet;
 
@@ -209,6 +210,13 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
         {
             get { return _vICMSSTRet; }
             set { _vICMSSTRet = value; }
+        }
+
+        [XmlElement("vBCFCPSTRet")]
+        public string vBCFCPSTRet
+        {
+            get { return _vBCFCPSTRet; }
+            set { _vBCFCPSTRet = value; }
         }
 
         [XmlElement("pFCPSTRet")]

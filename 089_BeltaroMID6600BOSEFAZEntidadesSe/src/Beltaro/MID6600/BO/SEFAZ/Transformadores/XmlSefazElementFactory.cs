@@ -738,8 +738,8 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                         {
                             nLote = item.medNumLote,
                             qLote = item.medQtdLote.ToString(),
-                            dFab = item.medFabr.ToString("YYYY-MM-DD"),
-                            dVal = item.medVal.ToString("YYYY-MM-DD")
+                            dFab = item.medFabr.ToString("yyyy-MM-dd"),
+                            dVal = item.medVal.ToString("yyyy-MM-dd")
                         };
                     }
 
@@ -1025,7 +1025,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 4)
                             {
-                                _ICMS.vBCFCPST = utiltransfomadores.StrToDouble(item.vBCFCPST) == 0 ? null : utiltransfomadores.FormataValor(item.vBCFCPST, 2);
+                                _ICMS.vBCFCPSTRet = utiltransfomadores.StrToDouble(item.vBCFCPSTRet) == 0 ? null : utiltransfomadores.FormataValor(item.vBCFCPSTRet, 2);
                                 _ICMS.pFCPSTRet = utiltransfomadores.StrToDouble(item.pFCPSTRet) == 0 ? null : utiltransfomadores.FormataValor(item.pFCPSTRet, 4);
                                 _ICMS.vFCPSTRet = utiltransfomadores.StrToDouble(item.vFCPSTRet) == 0 ? null : utiltransfomadores.FormataValor(item.vFCPSTRet, 2);
                                 _ICMS.pST = utiltransfomadores.StrToDouble(item.pST) == 0 ? null : utiltransfomadores.FormataValor(item.pST, 4);
