@@ -738,8 +738,8 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                         {
                             nLote = item.medNumLote,
                             qLote = item.medQtdLote.ToString(),
-                            dFab = item.medFabr.ToString("YYYY-MM-DD"),
-                            dVal = item.medVal.ToString("YYYY-MM-DD")
+                            dFab = item.medFabr.ToString("yyyy-MM-dd"),
+                            dVal = item.medVal.ToString("yyyy-MM-dd")
                         };
                     }
 
@@ -818,10 +818,10 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                     }
                 }
 
-                // lServico is true when there is a service code and a CST/CSOSN. It decides
-                // whether an ICMS group is built in this method. bMonofasico only needs the
+                // lServico is true when there is no service code and there is a CST/CSOSN. It
+                // decides whether an ICMS group is built in this method. bMonofasico only needs the
                 // service code and selects the ISSQN group when lServico is false.
-                Boolean lServico = (!ObjectExtension.IsNullOrEmpty(item.cListServ) && item.cListServ != "0" && !ObjectExtension.IsNullOrEmpty(item.CST_CSOSN) ? true : false);
+                Boolean lServico = ((ObjectExtension.IsNullOrEmpty(item.cListServ) || item.cListServ == "0") && !ObjectExtension.IsNullOrEmpty(item.CST_CSOSN) ? true : false);
                 Boolean bMonofasico = (!ObjectExtension.IsNullOrEmpty(item.cListServ) && item.cListServ != "0" ? true : false);
 
                 var ICMS = new XElement("ICMS");
@@ -1025,7 +1025,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                             if (utiltransfomadores.GetVersao(versaoSchema) >= 4)
                             {
-                                _ICMS.vBCFCPST = utiltransfomadores.StrToDouble(item.vBCFCPST) == 0 ? null : utiltransfomadores.FormataValor(item.vBCFCPST, 2);
+                                _ICMS.vBCFCPSTRet = utiltransfomadores.StrToDouble(item.vBCFCPSTRet) == 0 ? null : utiltransfomadores.FormataValor(item.vBCFCPSTRet, 2);
                                 _ICMS.pFCPSTRet = utiltransfomadores.StrToDouble(item.pFCPSTRet) == 0 ? null : utiltransfomadores.FormataValor(item.pFCPSTRet, 4);
                                 _ICMS.vFCPSTRet = utiltransfomadores.StrToDouble(item.vFCPSTRet) == 0 ? null : utiltransfomadores.FormataValor(item.vFCPSTRet, 2);
                                 _ICMS.pST = utiltransfomadores.StrToDouble(item.pST) == 0 ? null : utiltransfomadores.FormataValor(item.pST, 4);
@@ -1319,8 +1319,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 }
                 else
                 {
-                    // The ISSQN group is built only for items that have a service code but no
-                    // CST/CSOSN.
+                    // The ISSQN group is built only for items that have a service code.
                     if (bMonofasico)
                     {
                         var _ISSQN = new ISSQN();
@@ -1672,7 +1671,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                 XElement prod = utiltransfomadores.SerializarEntidade(typeof(prodSAT), _prod);
 
-                Boolean lServico = (!ObjectExtension.IsNullOrEmpty(item.cListServ) && item.cListServ != "0"
+                Boolean lServico = ((ObjectExtension.IsNullOrEmpty(item.cListServ) || item.cListServ == "0")
                     && !ObjectExtension.IsNullOrEmpty(item.CST_CSOSN) ? true : false);
 
                 Boolean bMonofasico = (!ObjectExtension.IsNullOrEmpty(item.cListServ) && item.cListServ != "0" ? true : false);
