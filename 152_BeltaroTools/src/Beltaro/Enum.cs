@@ -171,7 +171,11 @@ namespace Beltaro.Tools
         Update=1,
         Insert=2,
         Delete=3,
-        Service=4
+        Service=4,
+        /// <summary>A Web API method of the MIDe client-configuration site (131), named by its route.</summary>
+        Restricted=5,
+        /// <summary>A Web API method of the central MIDe site (130), named by its route.</summary>
+        BeltaroCash=6
     }
 
     public enum CharTypeEnum
