@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
@@ -309,6 +309,32 @@ namespace Beltaro.MID6601.BO.MidClientDs
 			}
 		}
 		private string _Versao;
+
+		/// <summary>
+		/// The CNPJ of the emitter the machine is registered under (its MID_CADASTRO's CADASTRO.CNPJ_CPF, by ID_CADASTRO_EMISSOR_FK),
+		/// by which MidClientRules' check finds a company's machines; read only, it is saved with the emitter.
+		/// </summary>
+		[FunctionalPoint("IsEditable[false];IsNull[true];ObjectClass[LookUpTextBox];FilterDataKey[MID_CLIENT.CADASTRO_EMISSOR.CADASTRO.CNPJ_CPF]")]
+		[XmlAttribute()]
+		[DataMember()]
+		[RoundtripOriginal()]
+		[Editable(false)]
+		public string Cnpj
+		{
+			get
+			{
+				return this._Cnpj;
+			}
+			set
+			{
+				if(this._Cnpj != value)
+				{
+					this._Cnpj = value;
+					this.RaisePropertyChanged("Cnpj");
+				}
+			}
+		}
+		private string _Cnpj;
 		[DataMember(Name = "MidClientProdutoList", EmitDefaultValue = true)]
 		[Composition()]
 		[Include()]
@@ -334,6 +360,14 @@ namespace Beltaro.MID6601.BO.MidClientDs
 			}
 		}
 		private IEnumerable<MidClientProduto> _MidClientProdutoList;
+
+		/// <summary>
+		/// A new machine gets its key here, in memory, before any save (its products copy it), as MidClientProduto's does.
+		/// </summary>
+		public void OnAfterAdd()
+		{
+			IdMidClient = Guid.NewGuid();
+		}
 
 		/// <summary>
 		/// Links product rows that reached the server with no parent reference and no associations to this
