@@ -5,6 +5,8 @@ using System.Web.Http;
 using System.Web.Routing;
 using WebActivator;
 
+[assembly: PreApplicationStartMethod(typeof(Beltaro.MID6601.BO.WebAPI.App_Start.AttributeRoutingHttp), "Start")]
+
 namespace Beltaro.MID6601.BO.WebAPI.App_Start
 {
     public static class AttributeRoutingHttp
