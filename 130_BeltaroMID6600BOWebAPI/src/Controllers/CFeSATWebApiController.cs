@@ -21,7 +21,7 @@ using Beltaro.MID6600.BO.WebAPI.Filters;
 using Beltaro.MID6600.BO.MIDe.Implementations;
 
 namespace Beltaro.MID6600.BO.WebAPI.Controllers {
-    [RoutePrefix("api/CFeSATWebApi")]
+    [AttributeRouting.RoutePrefix("api/CFeSATWebApi")]
     public class CFeSATWebApiController : BeltaroApiController<InterfaceCFeSAT> {
         public CFeSATWebApiController() : base("Beltaro.MID6600.BO.MIDe", "CFeSAT") {
 

@@ -20,7 +20,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
 {
     [ResponseTracker]
     [IntegracaoExceptionFilter]
-    [RoutePrefix("api/conciliacao")]
+    [AttributeRouting.RoutePrefix("api/conciliacao")]
     public sealed class ConciliacaoWebApiApiController : ApiController, ILogContainer
     {
         private const string MIDeAuthorizationToken = "AuthorizationToken";

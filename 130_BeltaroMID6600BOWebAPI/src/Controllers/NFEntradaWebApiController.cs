@@ -9,7 +9,7 @@ using System.Web.Http;
 
 namespace Beltaro.MID6600.BO.WebAPI.Controllers
 {
-    [RoutePrefix("api/NFEntradaWebApi")]
+    [AttributeRouting.RoutePrefix("api/NFEntradaWebApi")]
     public class NFEntradaWebApiController : BeltaroApiController<InterfaceNFEntrada>
     {
         public NFEntradaWebApiController() : base("Beltaro.MID6600.BO.MIDe", "NFEntrada"){}

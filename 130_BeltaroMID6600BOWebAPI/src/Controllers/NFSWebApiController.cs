@@ -22,7 +22,7 @@ using System.ServiceModel;
 
 namespace Beltaro.MID6600.BO.WebAPI.Controllers
     {
-    [RoutePrefix("api/NFSWebApi")]
+    [AttributeRouting.RoutePrefix("api/NFSWebApi")]
     public class NFSWebApiController : BeltaroApiController<IOperacoesNFSe>
         {
         public NFSWebApiController() : base("Beltaro.MID6600.BO.Repository.OperacoesNFSe", "OperacoesNFSe") { }

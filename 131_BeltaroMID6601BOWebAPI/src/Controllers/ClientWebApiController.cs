@@ -8,7 +8,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.WebAPI.Controllers
 {
-    [RoutePrefix("client")]
+    [AttributeRouting.RoutePrefix("client")]
     public class ClientWebApiController : BeltaroApiController<InterfaceClient>
     {
         [HttpPost]

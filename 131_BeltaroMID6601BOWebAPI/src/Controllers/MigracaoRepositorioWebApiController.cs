@@ -8,7 +8,7 @@ using System.Web.Http;
 
 namespace Beltaro.MID6601.BO.WebAPI.Controllers
 {
-    [RoutePrefix("api/MigracaoRepositorioWebApi")]
+    [AttributeRouting.RoutePrefix("api/MigracaoRepositorioWebApi")]
     public class MigracaoRepositorioWebApiController : BeltaroApiController<InterfaceMigracaoRepositorio>
     {
         DadosMigracaoRepositorio dados = new DadosMigracaoRepositorio();
