@@ -2,15 +2,11 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using Beltaro.MID6600.BO.ComunicacaoSefaz;
-using Beltaro.MID6600.BO.SEFAZ.Helpers;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
-using Beltaro.Nfe.Configuracao;
-using Beltaro.Nfe.NotaFiscalEletronica;
 using System.Linq;
 using System.Collections.Concurrent;
 #endregion

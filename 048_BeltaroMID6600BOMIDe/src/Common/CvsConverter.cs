@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.MID6600.BO.MIDe.Common;
-using Beltaro.MID6601.BO.TCS0018DS;
 using Beltaro.Tools;
-using Beltaro.TCS0101.BO.Classes;
-using Beltaro.TCS0101.BO.TCS0101DS;
 using System;
 using System.IO;
 

@@ -1,4 +1,3 @@
-using Beltaro.MID6600.BO.MIDe.Parametros;
 using System;
 using System.Collections.Generic;
 

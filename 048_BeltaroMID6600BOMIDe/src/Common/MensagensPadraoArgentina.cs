@@ -1,4 +1,3 @@
-using Beltaro.MID6600.BO.Comunicacao.argentina.gov.afip.servicios;
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
 using Newtonsoft.Json;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.MidNotaProcessoIncompletoDSTableAdapters;
 
 namespace Beltaro.MID6600.BO.MIDe.Common
 {

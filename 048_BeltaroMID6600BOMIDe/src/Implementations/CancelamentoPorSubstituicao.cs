@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.MID6600.BO.MIDe.Interfaces;
-using Beltaro.MID6600.BO.MIDe.V310.MID6600;
 using Beltaro.MID6600.BO.MIDe;
 using System.Security.Cryptography.X509Certificates;
-using Beltaro.MID6600.BO.Comunicacao.V2.Classes;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations

@@ -1,12 +1,9 @@
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Implementations;
-using Beltaro.MID6601.BO.Anotations;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.Infrastrucutre.Factories;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
-using Beltaro.MID6601.BO.SistemaDS;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;

@@ -1,29 +1,18 @@
-using Beltaro.MID.Generic.ValidaNota.Facade;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
-using Beltaro.MID6601.BO.MidNotaLoteGetDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
-using Beltaro.MID6601.BO.MidNotaNfceDS;
-using Beltaro.MID6601.BO.MidNotaNfceImpostoDS;
-using Beltaro.MID6601.BO.MidNotaNfceItemDS;
-using Beltaro.MID6601.BO.MidNotaNfceTransporteDS;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
-using Beltaro.MID6601.BO.MidNotaNfItemDS;
-using Beltaro.MID6601.BO.MidNotaNfPagtoDS;
-using Beltaro.MID6601.BO.MidNotaNfTransporteDS;
-using Beltaro.MID6601.BO.Workers;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using utiltransfomadores = Beltaro.MID6601.BO.Classes.Utilitarios.Transformadores;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

@@ -1,19 +1,9 @@
 using Newtonsoft.Json;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Dao;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.Entities;
-using Beltaro.MID6601.BO.MidCodRetornoDS;
-using Beltaro.MID6601.BO.MidEntidadeNfeProDS;
-using Beltaro.MID6601.BO.MidFiliaisDS;
-using Beltaro.MID6601.BO.MidFiliaisRelEntidadeDS;
-using Beltaro.MID6601.BO.ReservaNumeracao;
-using Beltaro.TCS0101.BO.Classes;
 using Beltaro.MID6600.BO;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.GerenciadorDSs;
-using Beltaro.MID6600.BO.Servicos;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.Tools;
 using System;
@@ -21,9 +11,7 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Data.Entity;
 using System.Linq;
-using Beltaro.MID6600.BO.Comunicacao.Dao;
 using Beltaro.MID6600.BO.Comunicacao;
-using Beltaro.MID6600.BO.MidNotaMovDS;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations

@@ -4,23 +4,13 @@ using System.Linq;
 using System.Text;
 using System.ComponentModel.Composition;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
-using Beltaro.MID6601.BO.MidRps6601;
-using Beltaro.MID6601.BO.MidCne6601;
 using System.Data.Entity;
-using Beltaro.MID6600.BO.CneDS;
-using Beltaro.MID6600.BO.Implementations;
-using Beltaro.MID6600.BO.Constants;
-using Beltaro.MID6600.BO.SEFAZ.SEFAZDS;
-using Beltaro.MID6601.BO.MidLog6601;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
-using Beltaro.MID6600.BO.MidSituacaoLimpezaBase6602;
 using Beltaro.MID6600.BO.SEFAZ;
-using Beltaro.MID6600.BO.Classes;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.Implementations;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

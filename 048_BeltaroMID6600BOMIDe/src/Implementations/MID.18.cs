@@ -1,10 +1,6 @@
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
-    using Beltaro.MID6600.BO.Classes;
-    using MID6600.BO.Common;
-    using MID6600.BO.Library.Crypto;
     using Beltaro.MID6600.BO.Comunicacao;
-    using Beltaro.MID6600.BO.Comunicacao.Business;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.Composition;
@@ -13,26 +9,17 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
     using System.Reflection;
     using System.Threading;
     using System.Web;
-    using Beltaro.Nfe.XML.Classes;
     using Beltaro.MID6601.BO.Classes;
     using Beltaro.MID6601.BO.Domains;
     using Beltaro.MID6601.BO.MidCadastroCertificadoDS;
     using Beltaro.Tools;
     using Beltaro.MID6600.BO.MIDe.Common.Enums;
     using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
-    using Beltaro.MID6600.BO.MIDe.Configuracoes;
-    using Beltaro.MID6600.BO.MIDe.DetalhesProdutos;
-    using Beltaro.MID6600.BO.MIDe.Documento.DocumentoDeTransmissao;
-    using Beltaro.MID6600.BO.MIDe.Empresas;
-    using Beltaro.MID6600.BO.MIDe.ModuloContingencia;
-    using Beltaro.MID6600.BO.MIDe.ObjetoValor;
     using Beltaro.MID6600.BO.MIDe.Produtos;
     using Beltaro.MID6600.BO.MIDe.Servicos;
     using Beltaro.MID6600.BO.MIDe.Terceiros;
     using Beltaro.MID6600.BO.MIDe.Validacoes.Terceiros;
     using Beltaro.MID6600.BO.SEFAZ;
-    using Beltaro.MID6601.BO.Common.Domains;
-    using MIDeDS;
     using Beltaro.MID6600.BO.DadosPdvDS;
 
     public partial class MID : InterfaceMID

@@ -1,4 +1,3 @@
-using Beltaro.MID6600.BO.Classes;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6601.BO.Classes;
@@ -14,14 +13,11 @@ using System.Data.Entity.Infrastructure;
 using System.IO.Compression;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.MID6600.BO.SEFAZ.RecepcaoEvento;
 using System.Security.Cryptography.X509Certificates;
 using System.Data.Entity;
-using Beltaro.MID6600.BO.SEFAZ.ConsultaStatus;
 using Beltaro.MID6601.BO.MidCadastroProdutoDS;
 using Beltaro.TCS0101.BO;
 using System.Linq.Expressions;
-using Beltaro.Nfe.DanfeGenerator;
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
     public partial class MID : InterfaceMID

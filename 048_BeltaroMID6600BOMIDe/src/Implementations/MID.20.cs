@@ -2,55 +2,29 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
     using Beltaro.MID6600.BO.Comunicacao;
     using Beltaro.MID6600.BO.DadosPdvDS;
-    using Beltaro.MID6600.BO.MIDe.Certificacao.XmlPadroes;
-    using Beltaro.MID6600.BO.MIDe.Classes;
     using Beltaro.MID6600.BO.MIDe.Common.Enums;
-    using Beltaro.MID6600.BO.MIDe.Common.Helpers;
-    using Beltaro.MID6600.BO.MIDe.DataAccessLayer;
-    using Beltaro.MID6600.BO.MIDe.Entities;
     using Beltaro.MID6601.BO.Classes;
     using Beltaro.MID6601.BO.Domains;
     using Beltaro.MID6601.BO.MidCadastroCertificadoDS;
     using Beltaro.MID6601.BO.MidCadastroDS;
     using Beltaro.MID6601.BO.MidCadastroLogoDS;
     using Beltaro.MID6601.BO.MidCadastroProdutoDS;
-    using Beltaro.MID6601.BO.MidCertificacaoProtocoloDS;
     using Beltaro.MID6601.BO.MidServicoDS;
     using Beltaro.MID6601.BO.MidSolucaoDS;
     using Beltaro.MID6601.BO.MidTokenCadastroDS;
-    using Beltaro.MID6601.BO.VerificarAtualizacaoValidadorNFeDS;
-    using Beltaro.MID6601.BO.VerificarAtualizacaoValidadorNFCeDS;
     using Beltaro.MID6601.BO.GeoMunicipioDS;
-    using Beltaro.MID6601.BO.MidCertificacaoArquivoDS;
-    using Beltaro.MID6601.BO.MidCertificacaoNcmDS;
-    using Beltaro.MID6601.BO.MidCertificacaoRejeicaoDS;
     using Beltaro.MID6601.BO.MidPfjDS;
     using Beltaro.MID6601.BO.VisoesNFCeDS;
     using Beltaro.MID6600.BO.MIDe.Common;
-    using Beltaro.MID6601.BO.Classes.DownloadValidadores;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.Composition;
     using System.Linq;
     using System.Security.Cryptography.X509Certificates;
-    using Beltaro.MID6600.BO.MIDe.QRCode.Entities;
-    using Beltaro.MID6600.BO.MIDe.QRCode.Helpers;
-    using Beltaro.MID6600.BO.DadosPdvDS.NFeDS;
-    using Beltaro.MID6601.BO.Classes.Consumer;
-    using Beltaro.MID6600.BO.MIDe.SAT.Entities;
-    using Beltaro.MID6600.BO.MIDe.SAT.Helpers;
-    using Beltaro.MID6601.BO.MidDestinatarioDS;
     using System.Web;
-    using Beltaro.MID6600.BO.DadosPdvDS.CFeDS;
-    using Beltaro.MID6600.BO.MIDe.Certificacao.VersoesMID;
     using Beltaro.Tools;
 
     #region Inicializações Adicionadas
-    using Cliente;
-    using Certificacao.Common;
-    using Beltaro.MID6600.BO.MIDe.DataAccessLayer.Entities;
-    using Beltaro.MID6600.BO.MIDe.Common.Util;
-    using Beltaro.MID6601.BO.Classes.Exec;
     using Newtonsoft.Json;
     
     #endregion

@@ -8,7 +8,6 @@ using Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
 using Beltaro.MID6601.BO.MidNotaEntradaDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.Tools;
-using Beltaro.TCS0101.BO.Classes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;

@@ -13,7 +13,6 @@ using Beltaro.Tools;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.MID6600.BO.MIDe.Transformadores;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6600.BO.MIDe.Produtos;
 using Beltaro.MID6600.BO.MIDe.Servicos;
@@ -21,31 +20,16 @@ using Beltaro.MID6600.BO.MIDe.Validacoes.Terceiros;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using ERP = Beltaro.MID6600.BO.MIDe;
 
-using Xmlvalidate = Beltaro.Nfe.XMLValidate;
 using Transmissao = Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Classes.ExportaXml;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.MidEmpresaDS;
 using Beltaro.MID6601.BO.MidNotaEntradaDS;
 using Beltaro.MID6601.BO.MidParamDS;
-using Beltaro.MID6601.BO.MidTerceiround;
-using Beltaro.MID6601.BO.MidTipoEmissaoDS;
-using Beltaro.MID6601.BO.MidCertificado;
 using Beltaro.MID6601.BO.MidServicoDS;
-using Beltaro.MID6601.BO.MidNsuDS;
-using Beltaro.MID6601.BO.MidWebServiceDS;
-using Beltaro.MID6601.BO.MidNotaCteDS;
-using Beltaro.MID6601.BO.MidArquivoDS;
-using Beltaro.MID6601.BO.MidMensagemRetornoDS;
-using Transporte = Beltaro.MID6600.BO.Transporte;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
-using Beltaro.MID6601.BO.MidNotaCFeDS;
-using Beltaro.MID6601.BO.MidNotaDownloadDS;
 using Beltaro.MID6601.BO.MidDownloadDS;
-using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.MID6601.BO.MidCadastroLogoDS;
-using Beltaro.MID6600.BO.MIDe.Produtos.KeyPad;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

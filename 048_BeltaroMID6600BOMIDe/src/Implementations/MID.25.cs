@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using Beltaro.Tools;
-using Beltaro.MID6600.BO.Classes;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidLogDS;
 using Beltaro.MID6601.BO.MidProcessoServidorLogDS;

@@ -1,30 +1,16 @@
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.MID;
-using Beltaro.MID6600.BO.MID.Common.Exceptions;
-using Beltaro.MID6600.BO.MID.Common.XmlManager;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.MID6600.BO.MIDe.Common.Erros;
-using Beltaro.MID6600.BO.MIDe.Common.Constants;
-using Beltaro.MID6600.BO.MIDe.Common.ExtensionMethods;
 using Beltaro.MID6600.BO.SEFAZ;
-using Beltaro.MID6600.BO.SEFAZ.Classes;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidCadastroCertificadoDS;
-using Beltaro.MID6601.BO.MidCanalDadosDS;
-using Beltaro.MID6601.BO.MidFilaConsultaDS;
-using Beltaro.MID6601.BO.MidFilaConsultaDS.AuxClasses;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
-using Beltaro.MID6601.BO.MidNotaNfcDS.AuxClasses;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
-using Beltaro.MID6601.BO.MidNotaNfeDS.AuxClasses;
 using Beltaro.MID6601.BO.MidParamDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
-using Beltaro.MID6601.BO.VisoesNFeDS;
-using Beltaro.Nfe.DanfeGenerator.Danfe.Implementations;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -786,7 +772,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                         iMinNota = ID;
                                         iIDNOTA = ID;
 
-                                        MidNotaNfeAux midnotanfe_AUX = midnotanferules.GetNotasNFe_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
+                                        var midnotanfe_AUX = midnotanferules.GetNotasNFe_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
                                         if (sMensagem_Erro != "")
                                         {
                                             Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Erro=", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);
@@ -1281,7 +1267,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                                     iMinNota = ID;
                                                     iIDNOTA = ID;
 
-                                                    MidNotaNfeAux midnotanfe_AUX = midnotanferules.GetNotasNFe_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
+                                                    var midnotanfe_AUX = midnotanferules.GetNotasNFe_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
                                                     if (sMensagem_Erro != "")
                                                     {
                                                         Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Erro=", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);
@@ -1889,7 +1875,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                         iIDNOTA = ID;
                                         iMinNota = ID;
 
-                                        MidNotaNfeAux midnotanfe_AUX = midnotanferules.GetNotasNFe_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
+                                        var midnotanfe_AUX = midnotanferules.GetNotasNFe_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
                                         if (sMensagem_Erro != "")
                                         {
                                             Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Erro=", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);

@@ -3,7 +3,6 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Contracts;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidCadastroCertificadoDS;
 using Beltaro.MID6601.BO.MidTokenCadastroDS;

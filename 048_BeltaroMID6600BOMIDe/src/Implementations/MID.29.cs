@@ -7,8 +7,6 @@ using Newtonsoft.Json;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.Tools;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.TCS0101.BO.TCSCommon;
-using Beltaro.Nfe.DanfeGenerator;
 using System.IO.Compression;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations

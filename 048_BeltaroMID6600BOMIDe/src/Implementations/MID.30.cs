@@ -9,16 +9,10 @@ using Beltaro.MID6600.BO.Domains;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.MidCadastroAmbienteDS;
-using Beltaro.MID6601.BO.MidCadastroAplicacaoDS;
 using Beltaro.MID6601.BO.MidCadastroCertificadoDS;
-using Beltaro.MID6601.BO.MidCadastroEmpresaDS;
-using Beltaro.MID6601.BO.MidCadastroEquipamentoDS;
-using Beltaro.MID6601.BO.MidCadastroNFCeDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
-using Beltaro.MID6601.BO.MidServicoDetalheDS;
 using Beltaro.MID6601.BO.MidServicoDS;
 using Beltaro.Tools;
 

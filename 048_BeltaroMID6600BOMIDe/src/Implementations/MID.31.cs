@@ -8,19 +8,14 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Web.SessionState;
 using Beltaro.Tools;
-using Beltaro.TCS0101.BO.Criptografia;
 using Beltaro.MID6600.BO;
 using Beltaro.MID6600.BO.Comunicacao;
-using Beltaro.MID6600.BO.Comunicacao.Controle_de_Fluxo;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.Danfe;
-using Beltaro.MID6600.BO.NFCeSatDossie;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
-using Beltaro.MID6601.BO.ServicoOperacaoDS;
 
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations

@@ -2,7 +2,6 @@ using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
-using Beltaro.MID6600.BO.MIDe.Common.Helpers;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidCadastroCertificadoDS;

@@ -7,17 +7,13 @@ using System.Net;// HttpUtility;
 using System.Threading;
 using System.Xml.Serialization;
 using Beltaro.MID6600.BO.Comunicacao;
-using Beltaro.MID6600.BO.Comunicacao.Classes;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.MID6600.BO.MIDe.Common.Helpers;
-using Beltaro.MID6600.BO.SEFAZ.Classes;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Newtonsoft.Json;
-using Beltaro.MID6600.DanfeGenerator;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

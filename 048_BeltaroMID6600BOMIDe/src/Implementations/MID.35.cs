@@ -6,32 +6,12 @@ using System.ComponentModel.Composition;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.MidCadastroEmissoresDS;
-using Beltaro.MID6601.BO.MidCsosnDS;
-using Beltaro.MID6601.BO.MidIcmsDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
-using Beltaro.MID6601.BO.MidNotasDS;
-using Beltaro.MID6601.BO.MidNotasItensDS;
-using Beltaro.MID6601.BO.MidNotasNFED;
-using Beltaro.MID6601.BO.MidPagamentoTotalDS;
-using Beltaro.MID6601.BO.MidRpsDS;
-using Beltaro.MID6601.BO.MidSyncOcorrenciaDS;
-using Beltaro.MID6601.BO.MidTipoOcorrenciaDS;
-using Beltaro.MID6601.BO.TempObjects;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
-using Beltaro.MID6600.BO.MIDe.Common.Classes.Http;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.MID6600.BO.MIDe.MIDObjects.External;
-using Beltaro.MID6600.BO.MIDe.Processing;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.Tools;
-using MIDGravaVenda = Beltaro.MID6600.BO.MIDe.Processing.MIDGravaVenda;
-using MIDGravaVendaNFCe = Beltaro.MID6600.BO.MIDe.Processing.MIDGravaVendaNFCe;
-using MIDGravaVendaNFCeEC = Beltaro.MID6600.BO.MIDe.Processing.MIDGravaVendaNFCeEC;
-using MIDGravaVendaNFCeOffline = Beltaro.MID6600.BO.MIDe.Processing.MIDGravaVendaNFCeOffline;
-using Beltaro.MID6600.BO.MIDe.Processing.Evento;
-using Beltaro.MID6601.BO.MidNFeDestinatariaDS;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

@@ -2,20 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Linq;
-using Beltaro.MID6600.BO.Classes.Util;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.SEFAZ.DataWebServices.Classes;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Classes.Util;
-using Beltaro.MID6601.DataWebServices.Classes;
-using Beltaro.MID6601.DataWebServices.Classes.NotasNFe;
-using Beltaro.MID6601.BO.MidLanDS;
-using Beltaro.MID6600.BO.MIDe.Classes;
-using Beltaro.MID6600.Dominio.RegraNegocio;
-using MidGeral = Beltaro.MID6601.BO.Classes.MidGeral;
-using Beltaro.MID6601.DataWebServices.Classes.NotasNFCe;
-using Beltaro.Nfe.Bo.Utils;
-using Beltaro.MID6600.BO.MIDe.Enums;
+using static Beltaro.MID6601.BO.Classes.Util;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

@@ -4,33 +4,17 @@ using System.ComponentModel.Composition;
 using System.Linq;
 using System.Xml.Serialization;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.SEFAZ.Impl;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Classes.Util;
-using Beltaro.MID6601.BO.Enumerado;
-using Beltaro.MID6601.BO.Enums;
-using Beltaro.MID6601.BO.MidNotaNfceDS;
+using static Beltaro.MID6601.BO.Classes.Util;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
-using Beltaro.TCS0101.BO.InfraDS;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
-using Beltaro.MID6600.BO.Comunicacao.WsEstoqueMovimentacao;
 using System.Transactions;
-using Beltaro.MID6600.BO.Comunicacao.WsNfce;
-using Beltaro.MID6600.BO.Comunicacao.WsConsultarSeparacao;
 using System.IO.Compression;
 using Newtonsoft.Json;
-using Beltaro.MID6600.BO.Enumerado2;
-using Beltaro.MID6600.BO.Comunicacao.WsReplicacao;
 using Beltaro.TCS0101.BO;
-using Beltaro.MID6600.BO.SEFAZ.NfceEmissao_NFe;
-using Beltaro.MID6600.BO.SEFAZ.NfceEmissao_NFC;
-using Beltaro.MID6600.Tools;
-using Beltaro.Nfe.DanfeGenerator;
 using System.Data.Entity;
-using Beltaro.MID6600.BO.Comunicacao.WsTransferencia;
 using System.Security.Cryptography;
-using Beltaro.MID6600.BO.Classes;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

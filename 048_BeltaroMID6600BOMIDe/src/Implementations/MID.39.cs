@@ -7,22 +7,15 @@ using System.Linq;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.SEFAZ;
 using System.Security.Cryptography;
-using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.Tools;
 using System.ComponentModel.Composition;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.FuncoesAuxiliaresDS;
-using Beltaro.TCS0101.BO.CatalogoRegioes;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Constants;
 using Beltaro.MID6601.BO.MidPfjDS;
-using Beltaro.MID6601.BO.Classes.Util;
+using static Beltaro.MID6601.BO.Classes.Util;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
 using Beltaro.MID6600.BO;
-using Beltaro.MID6600.BO.MomentoOperacional;
-using Beltaro.MID6600.BO.FuncoesAuxiliares;
-using Beltaro.MID6600.BO.Log;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

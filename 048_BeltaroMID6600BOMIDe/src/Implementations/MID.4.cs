@@ -14,7 +14,6 @@ using Beltaro.MID6600.BO.Comunicacao;
 using System.Text;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO.MidCadastroLogoDS;
-using Beltaro.Nfe.DanfeGenerator;
 using System.Reflection;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations

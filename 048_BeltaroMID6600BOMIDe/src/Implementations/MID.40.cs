@@ -5,7 +5,7 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
 using Beltaro.MID6601.BO.MidStatusSefazDS;
-using Beltaro.MID6601.BO.Classes.Util;
+using static Beltaro.MID6601.BO.Classes.Util;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.Comunicacao;
 

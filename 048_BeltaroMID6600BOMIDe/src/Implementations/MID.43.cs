@@ -1,20 +1,11 @@
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.SEFAZ.BELTAROServico;
-using Beltaro.MID6600.BO.SEFAZ.Servico;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.EventosDS;
-using Beltaro.MID6601.BO.IntegracaoIbpt;
 using Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
 using Beltaro.MID6601.BO.MidNotaEntradaDS;
-using Beltaro.MID6601.BO.MidNotaNfceDS;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
-using Beltaro.MID6601.BO.MidNotaNfeItemDS;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
-using Beltaro.MID6601.BO.MidNotaNfcItemDS;
-using Beltaro.MID6601.BO.RepositoryHelper;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
-using Beltaro.Nfe.DanfeGenerator.DataAccess;
 using Beltaro.TCS0101.BO.TcsAutorizacao;
 using Beltaro.Tools;
 using System;
@@ -25,7 +16,6 @@ using System.Linq;
 using static Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao;
 using Beltaro.MID6601.BO.MidExportaXmlDS;
 using System.IO.Compression;
-using Beltaro.MID6600.BO.MIDe.Dominio;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

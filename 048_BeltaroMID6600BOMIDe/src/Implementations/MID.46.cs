@@ -1,7 +1,5 @@
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.MIDe.Classes;
-using Beltaro.MID6600.BO.Telemetria;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.Tools;

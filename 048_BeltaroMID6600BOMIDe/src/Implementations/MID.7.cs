@@ -2,12 +2,7 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidNotaDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
-using Beltaro.MID6601.BO.Transacoes;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
-using Beltaro.Nfe.DanfeGenerator;
-using Beltaro.SEFAZ.BO;
-using Beltaro.SEFAZ.BO.NFCE;
-using Beltaro.SEFAZ.BO.NFE.Entities;
 using Beltaro.Tools;
 using System;
 using System.Collections.Generic;
@@ -20,22 +15,13 @@ using System.Text;
 using System.Threading;
 using System.Timers;
 using System.Web;
-using cls = Beltaro.MID6600.BO.DadosPdvDS.InterfaceMID;
-using xml = Beltaro.MID6600.BO.DadosPdvDS.XmlNota;
 //---------------------------------
-using MidCadastroRules = Beltaro.MID6601.BO.Classes.MidCadastroRules;
 using MidCadastroCertificadoRules = Beltaro.MID6601.BO.Classes.MidCadastroCertificadoRules;
 using MidCadastroCertificado = Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificado;
-using MidNotaRules = Beltaro.MID6601.BO.Classes.MidNotaRules;
 using MidNota = Beltaro.MID6601.BO.MidNotaDS.MidNota;
-using MidNotaStatusRules = Beltaro.MID6601.BO.Classes.MidNotaStatusRules;
-using MidNotaStatus = Beltaro.MID6601.BO.MidNotaStatusDS.MidNotaStatus;
 using MidNotaLoteRules = Beltaro.MID6601.BO.Classes.MidNotaLoteRules;
-using DadosNotaStatus = Beltaro.MID6601.BO.Classes.DadosNotaStatus;
 using Servicos = Beltaro.MID6600.BO.MIDe.Common.Enums;
-using MID.Interno;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.MID6600.BO.MIDe.Bling;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

@@ -8,24 +8,14 @@ using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.MID6600.BO.MIDe.Handlers;
-using Beltaro.MID6600.BO.MIDe.Xml;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.NFeInutilizadoDS;
-using Beltaro.MID6601.BO.MidCCe601DS;
 using Beltaro.MID6601.BO.MidCadastroCertificadoDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
-using Beltaro.MID6601.BO.MidRastreioProcessamentoNFeAppSettingsDS;
-using Beltaro.MID6601.BO.MidRastreioProcessamentoNFeDS;
-using Beltaro.MID6601.BO.Parameter;
-using Beltaro.MID6601.BO.MidRastreioProcessamentoNFeClientDS;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.Tools;
-using Beltaro.Tools.Export;
-using Beltaro.Tools.IO;
 
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations

@@ -4,15 +4,8 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using System.Linq;
 using Beltaro.MID6601.BO.MidNotaNfeDS;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Classes.Util;
-using Beltaro.MID6601.BO.Integracao;
-using Beltaro.MID6601.BO.MidCapaLoteDS;
-using Beltaro.MID6601.BO.MidNotaEventoDS;
-using Beltaro.MID6601.BO.Util;
+using static Beltaro.MID6601.BO.Classes.Util;
 using System.IO.Compression;
-using Beltaro.MID6600.BO.Util;
-using Beltaro.MID6601.BO.SEFAZ;
-using Beltaro.Tools.Exceptions;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

@@ -13,7 +13,6 @@ using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidLogDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovEmailDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
-using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations

@@ -4,26 +4,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Hosting;
-using Beltaro.TCS0101.BO.Classes;
-using Beltaro.TCS0101.BO.Dominios;
 using Beltaro.Tools;
-using Beltaro.MID6600.BO.Comunicacao.Service;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.MidClienteModeloNfDS;
-using Beltaro.MID6600.BO.MIDe.Comunicacao;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.Entidades;
-using Beltaro.MID6601.BO.MidNotaCceDS;
-using Beltaro.MID6601.BO.MidNotaEventoDS;
-using Beltaro.MID6601.BO.MidXmlS3DS;
 using Newtonsoft.Json;
-using PadRaoHomologCE.br.PadroesNacionais;
-using PadRaoHomologPO.br.PadroesNacionais;
 using System.ComponentModel.Composition;
-using Beltaro.SIF6603.BO.Comunicacao.Services.TRETEC;
-using Beltaro.MID6600.BO.MIDe.Implementations.AS_Classes;
-using Beltaro.MID6601.BO.MidNotaFcpDS;
 
 #endregion Imports
 

@@ -19,10 +19,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using System.Security.Cryptography;
-using Beltaro.Tools.HardCode;
 
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6601.BO.PersistedConfig.Settings;
 
 using Beltaro.MID6601.BO.Classes.ExportaXml;
 using System.ComponentModel.Composition;
@@ -113,45 +111,20 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// </summary>
         private static List<clsThread_Contingencia_NFCe> lstThread_Contingencia_NFCe = new List<clsThread_Contingencia_NFCe>();
 
-        /// <summary>
-        /// Keys are short state codes, and the same eight codes appear in every per-state
-        /// dictionary below. A code missing from one dictionary makes its indexer throw
-        /// KeyNotFoundException, so a new state must be added to all of them together. Only code 11
-        /// starts as true here.
-        /// </summary>
-        private static Dictionary<short, bool> dicUF_Thread_Contingencia_NFCe = new Dictionary<short, bool>
-            { { 11, true }, { 35, false }, { 50, false }, { 16, false }, { 26, false }, { 29, false }, { 51, false }, { 53, false } };
 
         private readonly static object lockThread_Limpeza = new object();
 
         /// <summary>
-        /// One-element arrays instead of plain fields, so the array reference can be handed to
-        /// another method that changes element 0 and the caller sees the new value.
+        /// Per-product arrays, indexed by IdProduto; null until the first cleanup run creates them
+        /// (99 slots each).
         /// </summary>
-        private static bool[] TRANSFORMA_LOTES_EM_PROCESSAMENTO = { false };
-        private static StringBuilder[] TRANSFORMA_LOTES_SITUACAO = { new StringBuilder() };
+        private static bool[] TRANSFORMA_LOTES_EM_PROCESSAMENTO = null;
+        private static StringBuilder[] TRANSFORMA_LOTES_SITUACAO = null;
 
-        private static DateTime[] HORA_INICIAL_TRANSFORMA_LOTES = { DateTime.MinValue };
-        private static bool[] SOMENTE_LOTES_TRANSFORMA_LOTES = { false };
+        private static DateTime[] HORA_INICIAL_TRANSFORMA_LOTES = null;
+        private static bool[] SOMENTE_LOTES_TRANSFORMA_LOTES = null;
 
-        /// <summary>
-        /// The busy flag, start time and status text for each state are kept in three dictionaries
-        /// under the same keys. The NFCe and NFe sets are separate, so both kinds can be cleaned
-        /// for one state at once.
-        /// </summary>
-        private static Dictionary<short, bool> dicUF_Thread_Limpeza_NFCe = new Dictionary<short, bool>
-            { { 11, false }, { 35, false }, { 50, false }, { 16, false }, { 26, false }, { 29, false }, { 51, false }, { 53, false } };
-        private static Dictionary<short, DateTime> dicUF_Thread_Limpeza_NFCe_Horario = new Dictionary<short, DateTime>
-            { { 11, DateTime.MinValue }, { 35, DateTime.MinValue }, { 50, DateTime.MinValue }, { 16, DateTime.MinValue}, { 26, DateTime.MinValue}, { 29, DateTime.MinValue}, { 51, DateTime.MinValue}, { 53, DateTime.MinValue} };
-        private static Dictionary<short, StringBuilder> dicUF_Thread_Limpeza_NFCe_Situacao = new Dictionary<short, StringBuilder>
-            { { 11, new StringBuilder() }, { 35, new StringBuilder() }, { 50, new StringBuilder() }, { 16, new StringBuilder() }, { 26, new StringBuilder() }, { 29, new StringBuilder() }, { 51, new StringBuilder() }, { 53, new StringBuilder() } };
 
-        private static Dictionary<short, bool> dicUF_Thread_Limpeza_NFe = new Dictionary<short, bool>
-            { { 11, false }, { 35, false }, { 50, false }, { 16, false }, { 26, false }, { 29, false }, { 51, false }, { 53, false } };
-        private static Dictionary<short, DateTime> dicUF_Thread_Limpeza_NFe_Horario = new Dictionary<short, DateTime>
-            { { 11, DateTime.MinValue }, { 35, DateTime.MinValue }, { 50, DateTime.MinValue }, { 16, DateTime.MinValue}, { 26, DateTime.MinValue}, { 29, DateTime.MinValue}, { 51, DateTime.MinValue}, { 53, DateTime.MinValue} };
-        private static Dictionary<short, StringBuilder> dicUF_Thread_Limpeza_NFe_Situacao = new Dictionary<short, StringBuilder> 
-            { { 11, new StringBuilder() }, { 35, new StringBuilder() }, { 50, new StringBuilder() }, { 16, new StringBuilder() }, { 26, new StringBuilder() }, { 29, new StringBuilder() }, { 51, new StringBuilder() }, { 53, new StringBuilder() } };
 
 
         /// <summary>
@@ -159,23 +132,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// does not wait on the other cleanup.
         /// </summary>
         private readonly static object lockThread_LimpezaPDE = new object();
-        private static bool[] TRANSFORMA_LOTES_EM_PROCESSAMENTOPDE = { false };
-        private static StringBuilder[] TRANSFORMA_LOTES_SITUACAOPDE = { new StringBuilder() };
-        private static DateTime[] HORA_INICIAL_TRANSFORMA_LOTESPDE = { DateTime.MinValue };
+        private static bool[] TRANSFORMA_LOTES_EM_PROCESSAMENTOPDE = null;
+        private static StringBuilder[] TRANSFORMA_LOTES_SITUACAOPDE = null;
+        private static DateTime[] HORA_INICIAL_TRANSFORMA_LOTESPDE = null;
 
-        private static Dictionary<short, bool> dicUF_Thread_Limpeza_NFCePDE = new Dictionary<short, bool>
-            { { 11, false }, { 35, false }, { 50, false }, { 16, false }, { 26, false }, { 29, false }, { 51, false }, { 53, false }  };
-        private static Dictionary<short, DateTime> dicUF_Thread_Limpeza_NFCe_HorarioPDE = new Dictionary<short, DateTime>
-            { { 11, DateTime.MinValue }, { 35, DateTime.MinValue }, { 50, DateTime.MinValue }, { 16, DateTime.MinValue}, { 26, DateTime.MinValue}, { 29, DateTime.MinValue}, { 51, DateTime.MinValue}, { 53, DateTime.MinValue} };
-        private static Dictionary<short, StringBuilder> dicUF_Thread_Limpeza_NFCe_SituacaoPDE = new Dictionary<short, StringBuilder>
-            { { 11, new StringBuilder() }, { 35, new StringBuilder() }, { 50, new StringBuilder() }, { 16, new StringBuilder() }, { 26, new StringBuilder() }, { 29, new StringBuilder() }, { 51, new StringBuilder() }, { 53, new StringBuilder() } };
 
-        private static Dictionary<short, bool> dicUF_Thread_Limpeza_NFePDE = new Dictionary<short, bool>
-            { { 11, false }, { 35, false }, { 50, false }, { 16, false }, { 26, false }, { 29, false }, { 51, false }, { 53, false }  };
-        private static Dictionary<short, DateTime> dicUF_Thread_Limpeza_NFe_HorarioPDE = new Dictionary<short, DateTime>
-            { { 11, DateTime.MinValue }, { 35, DateTime.MinValue }, { 50, DateTime.MinValue }, { 16, DateTime.MinValue}, { 26, DateTime.MinValue}, { 29, DateTime.MinValue}, { 51, DateTime.MinValue}, { 53, DateTime.MinValue} };
-        private static Dictionary<short, StringBuilder> dicUF_Thread_Limpeza_NFe_SituacaoPDE = new Dictionary<short, StringBuilder> 
-            { { 11, new StringBuilder() }, { 35, new StringBuilder() }, { 50, new StringBuilder() }, { 16, new StringBuilder() }, { 26, new StringBuilder() }, { 29, new StringBuilder() }, { 51, new StringBuilder() }, { 53, new StringBuilder() }  };
 
         
         /// <summary>
@@ -188,17 +149,6 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
         private Beltaro.MID6601.BO.Classes.IntegracaoS3Repository _integracaoS3Repository = null;
        
-        /// <summary>
-        /// Status codes handled separately: 301 and 302 are denials, and 217 means the document is
-        /// not in the tax authority's database. The string and int arrays must hold the same codes;
-        /// change them together.
-        /// </summary>
-        private static string[] sRetornos_Tratados = new string[] { "301", "302",  // DENEGADAS
-                                                                    "217", //NFe não consta na base da SEFAZ //cStat='217'
-                                                                    };
-        private static int[] iRetornos_Tratados = new int[] { 301, 302, // DENEGADAS
-                                                              217, // NFe não consta na base da SEFAZ //cStat='217'
-                                                            };
 
         /// <summary>
         /// The instance fields from here on are working state for one run. They are not shared like

@@ -1,4 +1,3 @@
-using Funcoes = Beltaro.MID6600.BO.MIDe.Implementations.Funcoes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,21 +4,10 @@ using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using System.Collections.Generic;
 using System.Linq;
-using Beltaro.MID6600.BeltaroEncript;
-using Beltaro.MID6600.BO.Tools;
-using Beltaro.MID6600.BO.LogDS;
-using Beltaro.MID6600.BO.Xlibs.Classes;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.WriterXMLClasses;
 using System.IO.Compression;
-using Beltaro.MID6600.BO.SefazDS;
-using Beltaro.MID6600.BO.Inutilizacao;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
-using Beltaro.MID6600.BO.MIDe.Implementations.Monitor;
-using Beltaro.MID6601.BO.MidLoteDS;
-using Beltaro.MID6601.BO.MidControleDownloadDS;
 using Beltaro.MID6601.BO.MidNotaDS;
-using Beltaro.MID6601.BO.MidStatusNotaDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations

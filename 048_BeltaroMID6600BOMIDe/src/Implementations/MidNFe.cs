@@ -5,13 +5,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web.Security;
 using System.Xml.Schema;
 using System.ComponentModel.Composition;
-using Beltaro.TCS0101.BO.NfeConsultaProtocolo;
-using Beltaro.TCS0101.BO.NfeStatusServico;
-using Beltaro.TCS0101.BO.NfeInutilizacaoNfe;
-using Beltaro.TCS0101.BO.NfeConsultaCadastro;
-using Beltaro.TCS0101.BO.RecepcaoEventoCancelamento;
-using Beltaro.TCS0101.BO.RecepcaoEvento;
-using Beltaro.TCS0101.BO.RecepcaoEventoCartaCorrecao;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.Tools;
 

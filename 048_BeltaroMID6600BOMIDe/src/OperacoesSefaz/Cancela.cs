@@ -4,7 +4,6 @@ using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6600.BO.MIDe.Servicos;
 
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.NotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
 using Beltaro.MID6601.BO.MidNotaDS;

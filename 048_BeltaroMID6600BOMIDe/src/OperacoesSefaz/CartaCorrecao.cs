@@ -3,13 +3,11 @@ using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6600.BO.MIDe.Servicos;
 
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.NotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
 using Beltaro.MID6601.BO.MidNotaDS;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.Tools;
-using Beltaro.MID6601.BO.DatabaseIntegration;
 using Beltaro.MID6601.BO.MidStatusSefazDS;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.Comunicacao;

@@ -5,7 +5,6 @@ using Beltaro.MID6600.BO.MIDe.Servicos;
 
 using Beltaro.MID6601.BO.Classes;
 
-using Beltaro.MID6601.BO.NotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
 using Beltaro.MID6601.BO.Domains;

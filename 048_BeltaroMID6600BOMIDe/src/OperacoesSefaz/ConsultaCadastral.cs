@@ -5,11 +5,9 @@ using Beltaro.MID6600.BO.MIDe.Servicos;
 
 using Beltaro.MID6601.BO.Classes;
 
-using Beltaro.MID6601.BO.NotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovDS;
 using Beltaro.MID6601.BO.Domains;
-using Beltaro.MID6601.BO.DatabaseIntegration;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO.MidStatusSefazDS;
 using Beltaro.MID6600.BO.DadosPdvDS;

@@ -12,7 +12,6 @@ using Beltaro.MID6601.BO.MidNotaDS;
 using Beltaro.MID6601.BO.MidStatusSefazDS;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.Comunicacao;
-using Beltaro.MID6601.BO.DatabaseIntegration;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.MID6600.BO.MIDe.Produtos;

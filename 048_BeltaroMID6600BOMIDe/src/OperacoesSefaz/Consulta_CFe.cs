@@ -1,4 +1,3 @@
-using Beltaro.MID6600.BO.MIDe.Common.Classes;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Produtos;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
@@ -10,7 +9,6 @@ using Beltaro.Tools;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using System.Xml;
 using Beltaro.MID6600.BO.Comunicacao;
-using Beltaro.Nfe.Classes;
 
 namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 {

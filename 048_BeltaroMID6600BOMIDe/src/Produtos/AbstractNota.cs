@@ -5,7 +5,6 @@ using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidStatusSefazDS;
-using Beltaro.MID6601.BO.NotaDS;
 using Beltaro.Tools;
 using System;
 

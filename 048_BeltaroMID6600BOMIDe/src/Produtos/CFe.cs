@@ -6,16 +6,13 @@ using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
 using Beltaro.MID6600.BO.MIDe.Servicos;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
-using Beltaro.MID6600.BO.SEFAZ.Rejeicoes.Utils;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Classes.expr;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidNotaDS;
 using Beltaro.MID6601.BO.MidNotaNfcDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.Tools;
-using PurchaseDS;
 using System;
 using System.Threading;
 

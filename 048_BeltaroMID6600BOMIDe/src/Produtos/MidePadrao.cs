@@ -1,5 +1,4 @@
 using System;
-using Beltaro.MID6601.BO.MidTermTransfCenariosDS;
 using Beltaro.MID6601.BO.MidLogDS;
 
 using Beltaro.MID6600.BO.DadosPdvDS;
@@ -9,10 +8,8 @@ using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Exceptions;
 using Beltaro.MID6600.BO.MIDe.OperacoesSefaz;
 using Beltaro.MID6600.BO.Comunicacao;
-using Beltaro.MID6600.BO.MIDe.Transformadores;
 using System.Xml.Schema;
 
-using Beltaro.MID6601.BO.MidTagsNFDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 
 

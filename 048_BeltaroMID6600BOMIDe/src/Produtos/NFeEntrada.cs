@@ -8,7 +8,6 @@ using Beltaro.MID6600.BO.MIDe.Servicos;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6601.BO;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Classes.pdv;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidNotaDS;
 using Beltaro.MID6601.BO.MidNotaEntradaDS;

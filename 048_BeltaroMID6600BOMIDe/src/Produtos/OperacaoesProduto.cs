@@ -3,7 +3,6 @@ using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.Comunicacao;
 using System.Data.Objects.SqlClient;
-using Beltaro.MID6600.BO.MIDe.BOs;
 using Beltaro.Tools;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6600.BO.MIDe.OperacoesSefaz;
@@ -11,15 +10,9 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.MID6600.BO.MIDe.Comunicacao;
 using Beltaro.MID6600.BO.MIDe.Servicos;
 using Beltaro.MID6601.BO.MidNotaDS;
-using Beltaro.MID6601.BO.MidComplementoAtualizadoDS;
-using Beltaro.MID6601.BO.MidNotaPaiDS;
 using System.Data.Entity;
-using Beltaro.Nfe.GeraXml.Xml;
-using Beltaro.MID6600.BO.MIDe.MensagensRetornoConfig;
-using Beltaro.MID6600.BO.MIDe.Common.Helpers;
 
 namespace Beltaro.MID6600.BO.MIDe.Produtos
 {

@@ -2,7 +2,6 @@ using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
-using Beltaro.MID6600.BO.MIDe.Entrada;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;

@@ -18,6 +18,40 @@ namespace Beltaro.MID6601.BO.Classes
         {
         }
 
+        /// <summary>
+        /// Adds an NF-e event row (one per IdNota and IdServicoDetalhe), in its own service;
+        /// called on the class, as NFe's cancellation and correction letter do.
+        /// </summary>
+        public static MidNotaNfeEvento InsertNotaNFevento(MidNotaNfeEvento midNotaNfeEvento, bool secure = true)
+        {
+            using (MidNotaNfeEventoDSDomainService serviceNota = new MidNotaNfeEventoDSDomainService()
+            {
+                IsSecure = secure,
+            })
+            {
+                serviceNota.AddCustomChanges(midNotaNfeEvento, null, System.ServiceModel.DomainServices.Server.ChangeOperation.Insert);
+                serviceNota.SaveCustomChanges();
+            }
+            return midNotaNfeEvento;
+        }
+
+        /// <summary>
+        /// Replaces the event row of the same IdNota and IdServicoDetalhe, matched on those two
+        /// values as MidNotaNfcEventoRules.UpdateNotaNfcEvento does.
+        /// </summary>
+        public static void UpdateNotaNfeEvento(MidNotaNfeEvento midNotaNfeEvento, bool secure = true)
+        {
+            MidNotaNfeEvento midNotaNfeEventoInicial = new MidNotaNfeEvento() { IdNota = midNotaNfeEvento.IdNota, IdServicoDetalhe = midNotaNfeEvento.IdServicoDetalhe };
+            using (MidNotaNfeEventoDSDomainService serviceNota = new MidNotaNfeEventoDSDomainService()
+            {
+                IsSecure = secure,
+            })
+            {
+                serviceNota.AddCustomChanges(midNotaNfeEvento, midNotaNfeEventoInicial, System.ServiceModel.DomainServices.Server.ChangeOperation.Update);
+                serviceNota.SaveCustomChanges();
+            }
+        }
+
         public IQueryable<MidNotaNfeEvento> GetNotasNfeEvento(bool secure = true)
         {
             this.serviceNota = new MidNotaNfeEventoDSDomainService()

@@ -1,6 +1,4 @@
-using Beltaro.MID6600.BO.Argentina;
 using Beltaro.MID6600.BO.Comunicacao;
-using Beltaro.MID6600.BO.Comunicacao.argentina.gov.afip.servicios;
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
@@ -17,7 +15,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
-using Beltaro.MID6600.BO.Argentina.EntidadesCorporativas;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
 {

@@ -1,4 +1,3 @@
-using Beltaro.MID6600.BO.Comunicacao.WS.BLL;
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
