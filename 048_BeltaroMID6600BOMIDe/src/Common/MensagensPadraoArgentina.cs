@@ -1,4 +1,5 @@
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
+using Beltaro.MID6600.BO.Comunicacao.argentina.gov.afip.servicios;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

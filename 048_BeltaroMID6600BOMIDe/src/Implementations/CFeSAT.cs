@@ -1,4 +1,5 @@
 using System;
+using Beltaro.MID6600.BO.Common;
 using System.ComponentModel.Composition;
 using System.Data;
 using System.Data.Common;

@@ -1,4 +1,5 @@
 using System;
+using Beltaro.MID6600.BO.Common;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidProcessoServidorLogDS;
 using Beltaro.MID6600.BO.DadosPdvDS;

@@ -1,4 +1,5 @@
 using Beltaro.MID6600.BO.Comunicacao;
+using Beltaro.MID6600.BO.Common;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;

@@ -1,4 +1,5 @@
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
+using Beltaro.MID6600.BO.Common;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
 using Beltaro.MID6600.BO.MIDe.Terceiros;

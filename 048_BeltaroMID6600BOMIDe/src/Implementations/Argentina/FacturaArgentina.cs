@@ -1,4 +1,5 @@
 using Beltaro.MID6600.BO.Comunicacao;
+using Beltaro.MID6600.BO.Comunicacao.argentina.gov.afip.servicios;
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
