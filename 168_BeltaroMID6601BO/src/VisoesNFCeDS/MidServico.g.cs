@@ -17,6 +17,15 @@ namespace Beltaro.MID6601.BO.VisoesNFCeDS {
     [BeltaroPublicationView(PrimaryKeys = "MID_SERVICO.ID_SERVICO", IsUpdatable = false, EdmName = "")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[MidServico];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[IdServico];ReadOnly[false];Entities[:IdServico|:IdServicoTipo];SubQueryInfo[];EdmEntityName[];EdmParentEntityName[];IsIQueryable[true]")]
     public class MidServico : Beltaro.Data.Entity {
+        /// <summary>
+        /// The DANFE's QR code and consultation URLs under the names 048 reads them by (the
+        /// MID_SERVICO URL_DANFE* columns these URLs took the place of): production and
+        /// homologation QR code URL, production and homologation consultation URL.
+        /// </summary>
+        public string UrlDanfe { get { return this.UrlQrCode; } }
+        public string UrlDanfeHomologacao { get { return this.UrlHomologacaoQrCode; } }
+        public string UrlDanfeConsulta { get { return this.UrlConsulta; } }
+        public string UrlDanfeHomologacaoConsulta { get { return this.UrlConsultaHomologacao; } }
         private string _DescrServico;
         private bool? _DetalheInativo;
         private int _EnvioIntervalo;
