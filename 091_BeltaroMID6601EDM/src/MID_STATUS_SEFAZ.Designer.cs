@@ -298,6 +298,27 @@ namespace Beltaro.MID6601.EDM
         }
         private global::System.String _INDICA_PDV_CONSULTA;
 
+        /// <summary>
+        /// Whether a reply with this status makes a new batch for the note (nullable; 168's
+        /// MidStatusSefazDS reads it).
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Boolean> GERAR_NOVO_LOTE
+        {
+            get
+            {
+                return _GERAR_NOVO_LOTE;
+            }
+            set
+            {
+                this.ReportPropertyChanging("GERAR_NOVO_LOTE");
+                _GERAR_NOVO_LOTE = StructuralObject.SetValidValue(value, "GERAR_NOVO_LOTE");
+                this.ReportPropertyChanged("GERAR_NOVO_LOTE");
+            }
+        }
+        private Nullable<global::System.Boolean> _GERAR_NOVO_LOTE;
+
         #endregion
 
         #region Navigation Properties

@@ -40,7 +40,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
             // When no domain service is available, the headers come from the current HTTP request
             // through ServiceHelper.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.UPDATE, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.CREATE, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {
@@ -81,7 +81,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.DELETE, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {
@@ -99,7 +99,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.QUERY, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {

@@ -56,7 +56,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
             // Without a domain service, the headers are read from the current HTTP request
             // instead.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.UPDATE, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.CREATE, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {
@@ -96,7 +96,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.DELETE, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {
@@ -114,7 +114,7 @@ namespace Beltaro.MID6601.BO.MidStatusSefazDS {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(MidStatusSefazDSDomainService)) as MidStatusSefazDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.QUERY, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6601.BO.MidStatusSefazDS.MidStatusSefaz", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(MidStatusSefazDSDomainService domainService = null) {
