@@ -8,6 +8,7 @@ using System.Web.Http;
 using System.Reflection;
 
 [assembly: WebActivator.PreApplicationStartMethod(typeof(Beltaro.MID6600.BO.WebAPI.App_Start.AttributeRouting), "Start")]
+[assembly: WebActivator.PreApplicationStartMethod(typeof(Beltaro.MID6600.BO.WebAPI.App_Start.AttributeRoutingHttp), "Start")]
 
 namespace Beltaro.MID6600.BO.WebAPI.App_Start 
 {

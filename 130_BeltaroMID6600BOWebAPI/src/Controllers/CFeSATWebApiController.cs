@@ -9,10 +9,7 @@ using Beltaro.Tools;
 
 using Beltaro.MID6601.BO;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.Services;
 
-using Beltaro.MID6601.BO.Classes.Nota.Comunicacao.API;
-using Beltaro.MID6600.BO.DataAccess;
 
 using AttributeRouting;
 using AttributeRouting.Web.Http;

@@ -1,6 +1,5 @@
 using Beltaro.MID6600.BO.WebAPI.Filters;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Classes.Conciliacao.Request;
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 

@@ -2,8 +2,6 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
 {
     using Beltaro.MID6601.BO.Classes;
     using Beltaro.MID6601.BO.Classes.Integracao;
-    using Beltaro.MID6601.BO.Classes.Integracao.CertificadoVoucher;
-    using Beltaro.MID6601.BO.Classes.Integracao.CFe;
     using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
     using Beltaro.MID6601.BO.Classes.Integracao.Nota;
     using Beltaro.MID6601.BO.Classes.Integracao.Parametro;

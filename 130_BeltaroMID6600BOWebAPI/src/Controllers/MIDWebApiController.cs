@@ -7,7 +7,6 @@ using System.Web.Http.ModelBinding;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
 using Beltaro.MID6600.BO.MIDe.Implementations;
-using Beltaro.MID6600.BO.Repository.OperacoesNFSe;
 using Beltaro.MID6601.BO.MidLogDS;
 using Beltaro.MID6601.BO.MidNotaEntradaDS;
 using Beltaro.Tools;

@@ -5,7 +5,6 @@ using System.Web.Http;
 using AttributeRouting;
 using AttributeRouting.Web.Http;
 
-using Beltaro.MID6600.BO.Repository.OperacoesNFSe.Implementations;
 using Beltaro.Tools;
 
 using Beltaro.MID6600.BO.NFSe;
