@@ -55,7 +55,7 @@ namespace Beltaro.MID6601.BO.Classes
             var validator = GetEmissorValidatorV2();
             // The scope is opened without a transaction only to give the validators a context for
             // their lookups; nothing is saved here.
-            using (IDBScope scope = DBScope.BeginNoTransaction<MID6601.EDM.MID6601>(readOnly: false))
+            using (IDBScope scope = DBScope.BeginNoTransaction<MID6601.EDM.MID6601>(false))
             {
                 var ctx = scope.ObjectContextAs<MID6601.EDM.MID6601>();
                 validator.ValidatePessoa(payload.Pessoa);
