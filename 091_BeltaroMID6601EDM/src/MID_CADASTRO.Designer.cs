@@ -625,6 +625,30 @@ namespace Beltaro.MID6601.EDM
         partial void OnDATA_GETEMISSORESChanging(global::System.Nullable<global::System.DateTime> value);
         partial void OnDATA_GETEMISSORESChanged();
     
+        /// <summary>
+        /// E-mail addresses that receive the XML of the notes in their final status.
+        /// </summary>
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public global::System.String EMAIL_XML_STATUS_FINAL
+        {
+            get
+            {
+                return _EMAIL_XML_STATUS_FINAL;
+            }
+            set
+            {
+                this.OnEMAIL_XML_STATUS_FINALChanging(value);
+                ReportPropertyChanging("EMAIL_XML_STATUS_FINAL");
+                _EMAIL_XML_STATUS_FINAL = StructuralObject.SetValidValue(value, true, "EMAIL_XML_STATUS_FINAL");
+                ReportPropertyChanged("EMAIL_XML_STATUS_FINAL");
+                this.OnEMAIL_XML_STATUS_FINALChanged();
+            }
+        }
+        private global::System.String _EMAIL_XML_STATUS_FINAL;
+        partial void OnEMAIL_XML_STATUS_FINALChanging(global::System.String value);
+        partial void OnEMAIL_XML_STATUS_FINALChanged();
+    
         #endregion
 
     

@@ -1,6 +1,7 @@
 using System;
 using System.Data.Entity;
 using System.Linq;
+using Beltaro.Tools;
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.EDM;
 using System.ServiceModel.DomainServices.Server;

@@ -116,7 +116,7 @@ namespace Beltaro.MID6601.BO.Classes
             // EmptyIfNull lets a null certificate list take the removal path instead of throwing.
             if (emissor.Certificados.EmptyIfNull().Any())
             {
-                emissor.Certificados.Foreach(certificado => AssignCertificado(certificado, scope, assignData));
+                emissor.Certificados.Foreach(certificado => AssignCertificado(assignData, certificado, scope.ObjectContextAs<MIDEdm>()));
             }
             else
             {

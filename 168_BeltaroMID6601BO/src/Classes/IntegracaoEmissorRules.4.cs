@@ -361,7 +361,7 @@ namespace Beltaro.MID6601.BO.Classes
                     {
                         // Updates run inside the automation scope, and any message they return is
                         // passed back in the result.
-                        _automacaoScope.Execute(() => { message = UpdateEmissor(scope, currentEmissor, payload); });
+                        _automacaoScope.Execute(() => { UpdateEmissor(scope, currentEmissor, payload); });
                     }
                     else
                     {

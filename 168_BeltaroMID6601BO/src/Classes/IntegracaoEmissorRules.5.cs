@@ -13,6 +13,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public sealed partial class IntegracaoEmissorRules
     {
         private IEnumerable<int> SyncProdutosFromPayload(IEnumerable<Produto> payloadProdutos, MID_PFJ record, IDBScope scope)
@@ -160,8 +161,8 @@ namespace Beltaro.MID6601.BO.Classes
                         context.MID_TOKEN_CADASTRO.UpdateAtOnce(x => new MID_TOKEN_CADASTRO { INATIVO = true },
                                                                 x => new MID_TOKEN_CADASTRO
                                                                 {
-                                                                    ID_TOKEN_FK = tokenId,
-                                                                    ID_CADASTRO_FK = emissor.ID_MID_PFJ
+                                                                    ID_TOKEN = tokenId,
+                                                                    ID_CADASTRO_EMISSOR = emissor.ID_MID_PFJ
                                                                 });
                     }
                 }

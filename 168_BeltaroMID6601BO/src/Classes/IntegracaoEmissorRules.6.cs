@@ -35,7 +35,7 @@ namespace Beltaro.MID6601.BO.Classes
             // Users are found by the issuer's CNPJ through a stored query, not by emissorId, so
             // the request's CNPJ must belong to this issuer.
             var usuariosDoEmissor = ctx.FromStoredQuery<TCS0101.EDM.TCS_USUARIO>("LX_TCS.CONS_CNPJ_USUARIO",
-                                                                                                    new eo<string>(request.CNPJ));
+                                                                                                    new { CNPJ = request.CNPJ });
 
             // The logins live in a separate context; taking it from the same scope keeps the login
             // updates in the same transaction as the product updates.

@@ -158,9 +158,9 @@ namespace Beltaro.MID6601.BO.Classes
                     PDEIdParameter,
                     Environment.MachineName);
                 validarInformacoesSincronismoTerceiros = 
-                    scope.ObjectContextAs<MID6601>().GetMidParamValor<bool>(
+                    IntegracaoEmissorValidator.GetMidParamValor(false,
                         Convert.ToInt32(dmvLxParametros.VALIDAR_INFORMACOES_SINCRONISMO_TERCEIROS.Value),
-                        false);
+                        scope.ObjectContextAs<MID6601>());
 
                 string pessoaJuridicaIdColumn = string.Format("{0}{1}", DbReaderColumn.PrefixNameFrom<Pessoa>(), "Id");
                 object[] sppArguments = new object[]

@@ -43,7 +43,7 @@ namespace Beltaro.MID6601.BO.Classes
              where !string.IsNullOrEmpty(c.Senha) &&
                    c.Conteudo.EmptyIfNull().Any()
              select c
-            ).Foreach(LoadCertificado);
+            ).Foreach(LoadCertificadoData);
         }
 
         private void FixStringProperties(DadosEmissor emissor)

@@ -10,6 +10,8 @@ using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
+using Beltaro.Business.Tools;
+using BelneVo.Library.Istack;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 

@@ -1,4 +1,5 @@
 using System.ServiceModel.DomainServices.Server;
+using Beltaro.Business.Tools;
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 

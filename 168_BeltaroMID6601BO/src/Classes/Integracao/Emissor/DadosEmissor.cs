@@ -10,6 +10,9 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Emissor
     public sealed class DadosEmissor : IntegracaoBase
     {
         public int Source { get; set; }
+        /// <summary>PDE (machine) the issuer was read from, and the issuer's id there (MID_PFJ).</summary>
+        public string IdPDE { get; set; }
+        public int IdOrigem { get; set; }
         /// <summary>
         /// Maps Source to the enum only when it is a defined member; any other value, including
         /// out-of-range integers, yields SourceSystem.Indefinido.

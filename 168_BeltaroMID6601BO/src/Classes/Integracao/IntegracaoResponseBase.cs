@@ -1,0 +1,16 @@
+namespace Beltaro.MID6601.BO.Classes.Integracao
+{
+    /// <summary>
+    /// Answer of an integration call: the economic group the call worked on and a message. Through
+    /// IAutomacaoUsuarioResponse it also carries the issuer the automatic user setup works with.
+    /// </summary>
+    public class IntegracaoResponse : IAutomacaoUsuarioResponse
+    {
+        public int IdGrpEcon { get; set; }
+        public string Message { get; set; }
+
+        EmissorAutomacao IAutomacaoUsuarioResponse.EmissorData { get; set; }
+
+        string IAutomacaoUsuarioResponse.CNPJMatriz { get; set; }
+    }
+}
