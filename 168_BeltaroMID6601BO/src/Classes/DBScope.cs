@@ -74,6 +74,14 @@ namespace Beltaro.MID6601.BO.Classes
             return context;
         }
 
+        /// <summary>
+        /// Same as <see cref="ObjectContextAs{TContext}"/>, in the shorter form the user automation calls.
+        /// </summary>
+        public TContext Context<TContext>() where TContext : ObjectContext
+        {
+            return ObjectContextAs<TContext>();
+        }
+
         public void Commit()
         {
             ThrowIfDisposed();

@@ -19,5 +19,7 @@ namespace Beltaro.MID6601.BO.Classes
         void RollBack();
 
         TContext ObjectContextAs<TContext>() where TContext : ObjectContext;
+
+        TContext Context<TContext>() where TContext : ObjectContext;
     }
 }

@@ -2,6 +2,7 @@ using BelneVo.Library;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
+using Beltaro.MID6601.BO.Classes.Integracao.Usuario;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System;

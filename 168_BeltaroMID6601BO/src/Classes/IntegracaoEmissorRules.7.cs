@@ -14,6 +14,7 @@ namespace Beltaro.MID6601.BO.Classes
     using Beltaro.Business.Tools;
     using Beltaro.MID6601.BO.Classes.Integracao;
     using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
+    using Beltaro.MID6601.BO.Classes.Integracao.Usuario;
     using Beltaro.MID6601.BO.Domains;
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Beltaro.MID6601.EDM;
+using Beltaro.MID6601.BO.Classes.Integracao;
 
 namespace Beltaro.MID6601.BO.Classes
 {
@@ -8,6 +9,38 @@ namespace Beltaro.MID6601.BO.Classes
 
     public sealed partial class IntegracaoEmissorRules
     {
+        /// <summary>
+        /// Whether an issuer with the CNPJ is registered (MID_PFJ): when it is, the answer carries its economic
+        /// group and its fancy name; when it is not, the call is refused (DomainException), as the other issuer
+        /// lookups of the integration refuse an unknown CNPJ.
+        /// </summary>
+        public IntegracaoResponse ExistsEmissor(string cnpj)
+        {
+            if (string.IsNullOrWhiteSpace(cnpj))
+            {
+                DomainExceptionHelper.ThrowAsRequiredValueException<Integracao.Emissor.Pessoa>(p => p.CNPJCPF);
+            }
+
+            using (IDBScope scope = DBScope.BeginNoTransaction<MID6601>())
+            {
+                var emissor = scope.ObjectContextAs<MID6601>().MID_PFJ
+                    .Where(p => p.CNPJ_CPF == cnpj.Trim())
+                    .Select(p => new { p.ID_GPECON_FK, p.NOME_FANTASIA_APELIDO })
+                    .FirstOrDefault();
+
+                if (emissor == null)
+                {
+                    DomainExceptionHelper.ThrowAsEmissorException(string.Format("Emissor não existe (CNPJ: {0})", cnpj));
+                }
+
+                return new IntegracaoResponse
+                {
+                    IdGrpEcon = emissor.ID_GPECON_FK,
+                    Message = emissor.NOME_FANTASIA_APELIDO
+                };
+            }
+        }
+
         /// <summary>
         /// Cleanup after an issuer's integration (PERFORM_CLEANUP_ON_INTEGRATION): the links the integration
         /// flagged inactive (InactivateExistingTokensRelations, InactivateExistingCertificadoRelations) may

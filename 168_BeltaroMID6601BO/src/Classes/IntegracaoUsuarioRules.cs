@@ -10,11 +10,13 @@ using Beltaro.MID6601.BO.Classes.Integracao.Usuario;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.EDM;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
+using Beltaro.Business.Tools;
 
 namespace Beltaro.MID6601.BO.Classes
 {
     using MID6601 = Beltaro.MID6601.EDM.MID6601;
     using TCS0101_AUTORIZACAO = Beltaro.TCS0101_AUTORIZACAO.EDM.TCS0101_AUTORIZACAO;
+    using TBC_GRUPO_ECONOMICO = Beltaro.MID6601.EDM.TBC_GRUPO_ECONOMICO;
 
     public sealed class IntegracaoUsuarioRules : IDisposable
     {

@@ -3,6 +3,8 @@ using Beltaro.MID6601.BO.Classes.Integracao.Usuario;
 using Beltaro.MID6601.EDM;
 using Beltaro.TCS0101.BO.Domains;
 using Beltaro.TCS0101_AUTORIZACAO.EDM;
+using Beltaro.Business.Tools;
+using Beltaro.Tools;
 using System;
 using System.Collections.Generic;
 using System.Data.Objects;
@@ -82,7 +84,7 @@ namespace Beltaro.MID6601.BO.Classes
                     DomainExceptionHelper.ThrowAsInvalidValueException<Modulo>(x => x.RegraAcesso);
                 }
 
-                modulo.ValidateStringProperty(x => x.RegraTransacao, maxLength: 60);
+                modulo.ValidateStringProperty(x => x.RegraTransacao, maximumLength: 60);
             }
         }
         #endregion
@@ -151,19 +153,19 @@ namespace Beltaro.MID6601.BO.Classes
                 DomainExceptionHelper.ThrowAsRequiredValueException<Perfil>(x => x.Modulos);
             }
 
-            data.ValidateStringProperty(x => x.Nome, maxLength: 250, required: true);
+            data.ValidateStringProperty(x => x.Nome, maximumLength: 250, required: true);
             foreach (var p in perfis)
             {
-                p.ValidateStringProperty(x => x.Descricao, maxLength: 60, required: true);
-                p.ValidateStringProperty(x => x.Autenticacao, maxLength: 250);
+                p.ValidateStringProperty(x => x.Descricao, maximumLength: 60, required: true);
+                p.ValidateStringProperty(x => x.Autenticacao, maximumLength: 250);
             }
             // Module ids and rule codes are checked only after every profile's text fields have
             // passed.
             ValidateModulos(modulos);
-            data.Autenticacao.ValidateStringProperty(x => x.Nome, maxLength: 250, required: true);
-            data.Autenticacao.ValidateStringProperty(x => x.NomeCurtoUsuario, maxLength: 60);
-            data.Autenticacao.ValidateStringProperty(x => x.NomeUsuario, maxLength: 250);
-            data.Autenticacao.ValidateStringProperty(x => x.Email, maxLength: 50, required: true, specialChars: true);
+            data.Autenticacao.ValidateStringProperty(x => x.Nome, maximumLength: 250, required: true);
+            data.Autenticacao.ValidateStringProperty(x => x.NomeCurtoUsuario, maximumLength: 60);
+            data.Autenticacao.ValidateStringProperty(x => x.NomeUsuario, maximumLength: 250);
+            data.Autenticacao.ValidateStringProperty(x => x.Email, maximumLength: 50, required: true, specialChars: true);
 
             // The duplicate-name lookup runs only for payloads from an external source; other
             // callers may reuse an existing authentication name.
@@ -175,7 +177,7 @@ namespace Beltaro.MID6601.BO.Classes
 
             foreach (var acesso in data.Autenticacao.Acessos)
             {
-                acesso.ValidateStringProperty(x => x.Descricao, maxLength: 60);
+                acesso.ValidateStringProperty(x => x.Descricao, maximumLength: 60);
 
                 // An empty GUID is refused as the access group, since a default value would
                 // otherwise pass as set.
@@ -195,12 +197,12 @@ namespace Beltaro.MID6601.BO.Classes
             }
 
             data.Membership.ValidateStringProperty(x => x.AppName, required: true);
-            data.Membership.ValidateStringProperty(x => x.Password, maxLength: 256, required: true);
+            data.Membership.ValidateStringProperty(x => x.Password, maximumLength: 256, required: true);
             // The encoded salt must be between 8 and 256 characters.
-            data.Membership.ValidateStringProperty(x => x.EncodedSalt, minLength: 8, maxLength: 256, required: true);
-            data.Membership.ValidateStringProperty(x => x.Email, maxLength: 512);
-            data.Membership.ValidateStringProperty(x => x.PasswordQuestion, maxLength: 512, required: true);
-            data.Membership.ValidateStringProperty(x => x.PasswordAnswer, maxLength: 256, required: true);
+            data.Membership.ValidateStringProperty(x => x.EncodedSalt, minimumLength: 8, maximumLength: 256, required: true);
+            data.Membership.ValidateStringProperty(x => x.Email, maximumLength: 512);
+            data.Membership.ValidateStringProperty(x => x.PasswordQuestion, maximumLength: 512, required: true);
+            data.Membership.ValidateStringProperty(x => x.PasswordAnswer, maximumLength: 256, required: true);
             // PassFormat must match a defined MembershipPasswordFormat member; a cast from an
             // arbitrary integer would otherwise get through.
             if (Enum.IsDefined(typeof(MembershipPasswordFormat), data.Membership.PassFormat) == false)
@@ -208,7 +210,7 @@ namespace Beltaro.MID6601.BO.Classes
                 DomainExceptionHelper.ThrowAsInvalidValueException<MembershipData>(x => x.PassFormat);
             }
 
-            data.Membership.User.ValidateStringProperty(x => x.Name, maxLength: 250, required: true);
+            data.Membership.User.ValidateStringProperty(x => x.Name, maximumLength: 250, required: true);
         }
 
         /// <summary>
@@ -224,7 +226,7 @@ namespace Beltaro.MID6601.BO.Classes
 
             // The presence check comes first so IsCnpj only sees a value that has passed it.
             data.ValidateStringProperty(d => d.CNPJ, required: true);
-            data.ValidateStringProperty(d => d.Nome, minLength: 6, required: true);
+            data.ValidateStringProperty(d => d.Nome, minimumLength: 6, required: true);
 
             using (var v = new Validation())
             {

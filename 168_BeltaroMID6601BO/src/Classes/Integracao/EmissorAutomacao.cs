@@ -18,7 +18,9 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
             IdGrupoEconomico = idGrupoEconomico;
             GrupoEconomicoDesc = grupoEconomicoDesc;
             Email = email;
-            EmailCC = emailCC;
+            EmailCC = string.IsNullOrEmpty(emailCC)
+                ? new string[0]
+                : emailCC.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
         public string CNPJ { get; private set; }
@@ -28,6 +30,7 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
         public int IdGrupoEconomico { get; private set; }
         public string GrupoEconomicoDesc { get; private set; }
         public string Email { get; private set; }
-        public string EmailCC { get; private set; }
+        /// <summary>The copy addresses of the registration (MID_CADASTRO.EMAIL_CC, separated by ';').</summary>
+        public string[] EmailCC { get; private set; }
     }
 }

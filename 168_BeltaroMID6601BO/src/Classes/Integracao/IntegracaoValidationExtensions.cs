@@ -7,11 +7,12 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
     /// Checks of a payload object's member in the form the integration validators call them
     /// (obj.ValidateStringProperty(x => x.Member, ...)): a missing required text or a text out of its length
     /// range, and a date outside the range the database takes, refused through DomainExceptionHelper.
+    /// specialChars marks a text that may hold special characters (an e-mail): nothing here strips them.
     /// </summary>
     public static class IntegracaoValidationExtensions
     {
         public static void ValidateStringProperty<T>(this T obj, Expression<Func<T, string>> property, int? minimumLength = null,
-            int? maximumLength = null, bool required = false, bool alsoSheckForOnlyWhiteSpaces = false)
+            int? maximumLength = null, bool required = false, bool alsoSheckForOnlyWhiteSpaces = false, bool specialChars = false)
         {
             if (obj == null)
             {
@@ -50,6 +51,11 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
         public static void ValidateDateTimedProperty<T>(this T obj, Expression<Func<T, DateTime?>> property)
         {
             Util.ValidateDateTimedProperty(obj, property);
+        }
+
+        public static void FixStringPropertyValue<T>(this T obj, Expression<Func<T, string>> property, bool onlyNumbers, bool removeAccents)
+        {
+            Util.FixStringPropertyValue(obj, property, onlyNumbers, removeAccents);
         }
 
         private static Expression<Func<T, object>> Boxed<T>(Expression<Func<T, string>> property)

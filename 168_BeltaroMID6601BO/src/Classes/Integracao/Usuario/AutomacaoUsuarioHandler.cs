@@ -20,6 +20,9 @@ using System.Data.Entity;
 
 namespace Beltaro.MID6601.BO.Classes.Integracao.Usuario
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
+    using TCS0101_AUTORIZACAO = Beltaro.TCS0101_AUTORIZACAO.EDM.TCS0101_AUTORIZACAO;
+    using Resources = Beltaro.MID6601.BO.Properties.Resources;
     /// <summary>
     /// Handler responsável pela lógica de automação de criação de usuários MID-e como também do envio das credenciais para os usuários
     /// </summary>
@@ -351,7 +354,7 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Usuario
             using (var insertTransaction = new TransactionScope(TransactionScopeOption.RequiresNew, options))
             using (var rules = new IntegracaoUsuarioRules(_logger))
             {
-                rules.HandleDadosUsuario(user, _autResponse.EmissorData);
+                rules.HandleUsuarioExternalData(user, _autResponse.EmissorData);
                 rules.Complete();
                 insertTransaction.Complete();
             }
@@ -434,7 +437,7 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Usuario
         private Int32 DefineUserNextSequence(String userNamePatern)
         {
             var mide = _mideScope.Value.Context<MID6601>();
-            var storedResult = mide.FromStoredQuery<TCS_USUARIO>("LX_TCS.CONS_CNPJ_USUARIO_AUTOMACAO", new DatabaseParam<String>(_autResponse.EmissorData.CNPJ));
+            var storedResult = mide.FromStoredQuery<TCS_USUARIO>("LX_TCS.CONS_CNPJ_USUARIO_AUTOMACAO", new { cnpj = _autResponse.EmissorData.CNPJ });
             var usernames = storedResult.Select(r => r.NOME_USUARIO);
             var sequence = 0;
 
