@@ -1,43 +1,21 @@
 using System;
+using Beltaro.MID6600.BO.Common;
 using System.ComponentModel.Composition;
 using System.Data;
 using System.Data.Common;
 using System.Net;
 using System.Web;
-using Beltaro.MID6600.BO.BackUpDanfeDS;
-using Beltaro.MID6600.BO.Common;
 using Beltaro.MID6600.BO.Comunicacao;
-using Beltaro.MID6600.BO.Comunicacao.Classes;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.DFeDS;
-using Beltaro.MID6600.BO.DistribuicaoDFeDS;
-using Beltaro.MID6600.BO.IntegracaoNotaDS;
-using Beltaro.MID6600.BO.MID_LojaDS;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
-using Beltaro.MID6600.BO.MIDe.Domain.Notas.NotasDS;
-using Beltaro.MID6600.BO.MIDe.Domain.Terceiros.TerceirosDS;
-using Beltaro.MID6600.BO.MIDe.Environment;
-using Beltaro.MID6600.BO.MIDe.Notas;
-using Beltaro.MID6600.BO.MIDe.Observadores;
 using Beltaro.MID6600.BO.MIDe.Produtos;
 using Beltaro.MID6600.BO.MIDe.Servicos;
-using Beltaro.MID6600.BO.MIDe.Servicos.NFe;
-using Beltaro.MID6600.BO.MIDe.StatusProcesso;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6600.BO.MIDe.Validacoes.Terceiros;
-using Beltaro.MID6600.BO.MIDeDS;
-using Beltaro.MID6600.BO.MID_int_MidHsDS;
-using Beltaro.MID6600.BO.MID_int_MidHsDS.Enums;
-using Beltaro.MID6600.BO.SEFAZ.NFe.NFeDistribuicaoDFeLote;
-using Beltaro.MID6600.BO.SEFAZ.NFe.NFeManifestacaoProcessar;
-using Beltaro.MID6600.BO.SEFAZ.NFe.NFeRetornoConsultaProtocoloConsultar;
-using Beltaro.MID6600.BO.SEFAZ.NFe.NFeRetornoInutilizacaoNumeroInutilizar;
-using Beltaro.MID6600.BO.SEFAZ.NFe.NFeRetornoRecepcaoLoteEnviar;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidProcessoServidorLogDS;
-using OperacoesLogico = Beltaro.MID6600.BO.MIDe.Common.OperacoesLogico;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

@@ -1,6 +1,5 @@
 using Beltaro.MID6600.BO.WebAPI.Filters;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.MID6601.BO.Classes.Conciliacao.Request;
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 
@@ -20,7 +19,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
 {
     [ResponseTracker]
     [IntegracaoExceptionFilter]
-    [RoutePrefix("api/conciliacao")]
+    [AttributeRouting.RoutePrefix("api/conciliacao")]
     public sealed class ConciliacaoWebApiApiController : ApiController, ILogContainer
     {
         private const string MIDeAuthorizationToken = "AuthorizationToken";

@@ -5,7 +5,6 @@ using System.Web.Http;
 using AttributeRouting;
 using AttributeRouting.Web.Http;
 
-using Beltaro.MID6600.BO.Repository.OperacoesNFSe.Implementations;
 using Beltaro.Tools;
 
 using Beltaro.MID6600.BO.NFSe;
@@ -22,7 +21,7 @@ using System.ServiceModel;
 
 namespace Beltaro.MID6600.BO.WebAPI.Controllers
     {
-    [RoutePrefix("api/NFSWebApi")]
+    [AttributeRouting.RoutePrefix("api/NFSWebApi")]
     public class NFSWebApiController : BeltaroApiController<IOperacoesNFSe>
         {
         public NFSWebApiController() : base("Beltaro.MID6600.BO.Repository.OperacoesNFSe", "OperacoesNFSe") { }

@@ -2,6 +2,7 @@ using BelneVo.Library;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
+using Beltaro.MID6601.BO.Classes.Integracao.Usuario;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 using System;
@@ -13,6 +14,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     public sealed partial class IntegracaoEmissorRules
     {
         private IEnumerable<int> SyncProdutosFromPayload(IEnumerable<Produto> payloadProdutos, MID_PFJ record, IDBScope scope)
@@ -160,8 +162,8 @@ namespace Beltaro.MID6601.BO.Classes
                         context.MID_TOKEN_CADASTRO.UpdateAtOnce(x => new MID_TOKEN_CADASTRO { INATIVO = true },
                                                                 x => new MID_TOKEN_CADASTRO
                                                                 {
-                                                                    ID_TOKEN_FK = tokenId,
-                                                                    ID_CADASTRO_FK = emissor.ID_MID_PFJ
+                                                                    ID_TOKEN = tokenId,
+                                                                    ID_CADASTRO_EMISSOR = emissor.ID_MID_PFJ
                                                                 });
                     }
                 }

@@ -14,6 +14,7 @@ namespace Beltaro.MID6601.BO.Classes
     using Beltaro.Business.Tools;
     using Beltaro.MID6601.BO.Classes.Integracao;
     using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
+    using Beltaro.MID6601.BO.Classes.Integracao.Usuario;
     using Beltaro.MID6601.BO.Domains;
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;
@@ -158,9 +159,9 @@ namespace Beltaro.MID6601.BO.Classes
                     PDEIdParameter,
                     Environment.MachineName);
                 validarInformacoesSincronismoTerceiros = 
-                    scope.ObjectContextAs<MID6601>().GetMidParamValor<bool>(
+                    IntegracaoEmissorValidator.GetMidParamValor(false,
                         Convert.ToInt32(dmvLxParametros.VALIDAR_INFORMACOES_SINCRONISMO_TERCEIROS.Value),
-                        false);
+                        scope.ObjectContextAs<MID6601>());
 
                 string pessoaJuridicaIdColumn = string.Format("{0}{1}", DbReaderColumn.PrefixNameFrom<Pessoa>(), "Id");
                 object[] sppArguments = new object[]

@@ -1,4 +1,3 @@
-using Beltaro.MID6600.BO.Argentina;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.Comunicacao.argentina.gov.afip.servicios;
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
@@ -17,7 +16,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
-using Beltaro.MID6600.BO.Argentina.EntidadesCorporativas;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
 {
