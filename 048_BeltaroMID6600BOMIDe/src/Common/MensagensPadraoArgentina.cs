@@ -1,5 +1,6 @@
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
 using Beltaro.MID6600.BO.Comunicacao.argentina.gov.afip.servicios;
+using FECAERequest = Beltaro.MID6600.BO.FacturaEletronicaArg.FECAERequest;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -14,8 +14,6 @@ using Beltaro.MID6601.BO;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
-    [ExportMetadata("RepositoryName", "MID")]
-    [Export(typeof(Beltaro.MID6600.BO.DadosPdvDS.InterfaceMID))]
     public partial class MID : Beltaro.MID6600.BO.DadosPdvDS.InterfaceMID
     {
         #region Lote

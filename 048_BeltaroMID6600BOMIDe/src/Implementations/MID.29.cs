@@ -11,8 +11,6 @@ using System.IO.Compression;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
-    [Export(typeof(DadosPdvDS.InterfaceMID))]
-    [ExportMetadata("RepositoryName", "MID")]
     public partial class MID : DadosPdvDS.InterfaceMID
     {
         #region Notas_Reenviar

@@ -15,13 +15,8 @@ using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
-    [ExportMetadata("RepositoryName", "MID")]
-    [Export(typeof(InterfaceMID))]
     public partial class MID : InterfaceMID
     {
-        private string sThread;
-        private string sNome_Arquivo_Log;
-        private List<int> lstIdDetalhe = new List<int>();
 
         /// <summary>
         /// Pega Notas Aguardando Envio em Contingência Para Produto NFe e Produto EPEC, 

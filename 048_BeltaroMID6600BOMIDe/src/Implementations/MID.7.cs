@@ -22,6 +22,9 @@ using MidNota = Beltaro.MID6601.BO.MidNotaDS.MidNota;
 using MidNotaLoteRules = Beltaro.MID6601.BO.Classes.MidNotaLoteRules;
 using Servicos = Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
+using cls = Beltaro.MID6600.BO.DadosPdvDS.InterfaceMID;
+using MidCadastroRules = Beltaro.MID6601.BO.Classes.MidCadastroRules;
+using MidNotaRules = Beltaro.MID6601.BO.Classes.MidNotaRules;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

@@ -20,8 +20,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
-    [ExportMetadata("RepositoryName", "MID")]
-    [Export(typeof(InterfaceMID))]
     public partial class MID : InterfaceMID
     {
         #region Notas Aguardando Resposta Contingencia

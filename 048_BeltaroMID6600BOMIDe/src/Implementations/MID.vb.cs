@@ -6,12 +6,10 @@ using Newtonsoft.Json;
 using Beltaro.MID6600.BO.MIDe;
 using Classes = Beltaro.MID6601.BO.Classes;
 using MidCadastroProdutoDS = Beltaro.MID6601.BO.MidCadastroProdutoDS;
-using static Beltaro.MID6600.BO.DadosPdvDS;
+using Beltaro.MID6600.BO.DadosPdvDS;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
-    [ExportMetadata("RepositoryName", "MID")]
-    [Export(typeof(Beltaro.MID6600.BO.DadosPdvDS.InterfaceMID))]
     public partial class MID : Beltaro.MID6600.BO.DadosPdvDS.InterfaceMID
     {
         #region PROCESSAMENTO DEMAIS CAMPOS

@@ -20,6 +20,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
+using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
 
 namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 {

@@ -21,7 +21,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
         {            
         }
 
-        public RetornoPadrao Envia(long idNota, int idNotaLote, string xmlLote, Comunicacao.TipoOperacaoEnum enumTipoOperacao,
+        public RetornoPadrao Envia(int idNota, int idNotaLote, string xmlLote, Comunicacao.TipoOperacaoEnum enumTipoOperacao,
             int? idNotaCC = null, string codigoStatus = null)
         {
             RetornoPadrao clsRetorno = null;

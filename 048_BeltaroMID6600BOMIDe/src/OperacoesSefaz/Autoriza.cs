@@ -24,6 +24,7 @@ using Beltaro.MID6601.BO.MidStatusSefazDS;
 using static Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules;
 using static Beltaro.MID6601.BO.Classes.MidNotaLoteRules;
 using Terceiro = Beltaro.MID6600.BO.MIDe.Terceiros.DadosCadastraisTerceiro;
+using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
 
 namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 {

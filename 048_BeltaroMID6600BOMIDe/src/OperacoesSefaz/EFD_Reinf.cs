@@ -31,7 +31,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
         /// Returns the reply without whitespace in XmlCompactado; a database failure comes back as
         /// an M9999 reply, any other failure is thrown inside RetornoPadraoException.
         /// </summary>
-        public RetornoPadrao Envia(long idNota, int idNotaLote, string xmlLote, TipoOperacaoEnum enumTipoOperacao, Int32? idNotaCC = null, string codigoStatus = null)
+        public RetornoPadrao Envia(int idNota, int idNotaLote, string xmlLote, TipoOperacaoEnum enumTipoOperacao, Int32? idNotaCC = null, string codigoStatus = null)
         {
             try
             {

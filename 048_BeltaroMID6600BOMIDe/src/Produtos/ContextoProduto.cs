@@ -25,6 +25,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
+using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
 
 namespace Beltaro.MID6600.BO.MIDe.Produtos
 {

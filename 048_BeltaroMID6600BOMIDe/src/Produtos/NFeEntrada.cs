@@ -3,7 +3,7 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
-using Beltaro.MID6600.BO.MIDe.Produtos.NFe.GeradorXml;
+using MidNotaEntradaDS = Beltaro.MID6601.BO.MidNotaEntradaDS;
 using Beltaro.MID6600.BO.MIDe.Servicos;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6601.BO;

@@ -15,6 +15,7 @@ namespace Beltaro.MID6600.BO.MIDe.Validacoes.Terceiros
     using BaseBLToken = Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro;
     using BaseBLCertificado = Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroCertificado;
     using Beltaro.MID6601.BO.Domains;
+    using MidCadastro = Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro;
 
     /// <summary>
     /// Validates an issuer for one product and environment. Construction runs the registration and
