@@ -1,4 +1,5 @@
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
+using Beltaro.MID6600.BO.Common;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6600.BO.MIDe.Common.Exceptions;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
@@ -14,9 +15,7 @@ using System.Linq;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.MID6601.BO.Classes;
 using System.Collections.Generic;
-using Beltaro.MID6600.BO.Common;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
-using Beltaro.MID6600.BO.MIDe.Core;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Common;
 using System;
