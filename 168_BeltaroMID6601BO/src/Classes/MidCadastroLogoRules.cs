@@ -8,7 +8,6 @@ using Beltaro.MID6601.BO.MidCadastroLogoDS;
 using System.Data.Entity;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.EDM;
-using BelneVo.Library.S3;
 using Ionic.Zip;
 
 namespace Beltaro.MID6601.BO.Classes

@@ -11,7 +11,6 @@ using System.ServiceModel.DomainServices.Server;
 using System.Linq.Dynamic;
 using lcn = Beltaro.MID6601.EDM.ExtendedMID6601;
 using Beltaro.Tools;
-using lc = BelneVo.Client;
 using lj = Newtonsoft.Json.JsonConvert;
 using System.Transactions;
 

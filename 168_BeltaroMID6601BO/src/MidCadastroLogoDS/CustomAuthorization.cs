@@ -135,7 +135,7 @@ namespace Beltaro.MID6601.BO.MidCadastroLogoDS
 			if(_domainService == null)
 	            _domainService = authorizationContext?.GetService(typeof(MidCadastroLogoDSDomainService)) as MidCadastroLogoDSDomainService;
 		    
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Remove, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", _domainService == null ? ServiceHelper.GetHttpHeaders() :  _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6601.BO.MidCadastroLogoDS.MidCadastroLogo", _domainService == null ? ServiceHelper.GetHttpHeaders() :  _domainService.Headers, false);
         }
 	    public AuthorizationResult Authorize(MidCadastroLogoDSDomainService domainService = null)
 	    {
