@@ -1450,6 +1450,7 @@ CREATE TABLE "MID_SOLUCAO" (
     "SOLUCAO" nvarchar NOT NULL,
     "VERTICAL" nvarchar,
     "EMAIL" nvarchar,
+    "EMAIL_PD" nvarchar,
     "VERSAO" blob,
     "UID_USUARIO" uniqueidentifier,
     PRIMARY KEY ("ID_SOLUCAO")

@@ -110,6 +110,26 @@ namespace Beltaro.MID6601.EDM
         private global::System.String _EMAIL;
     
         /// <summary>
+        /// A second e-mail of the solution (nullable; 168's MidSolucaoDS reads it as EmailPd).
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String EMAIL_PD
+        {
+            get
+            {
+                return this._EMAIL_PD;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EMAIL_PD");
+                this._EMAIL_PD = StructuralObject.SetValidValue(value, true, "EMAIL_PD");
+                this.ReportPropertyChanged("EMAIL_PD");
+            }
+        }
+        private global::System.String _EMAIL_PD;
+    
+        /// <summary>
         /// No Metadoc available for VERSAO
         /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
