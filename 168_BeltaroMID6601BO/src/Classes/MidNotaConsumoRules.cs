@@ -222,7 +222,7 @@ namespace Beltaro.MID6601.BO.Classes
             {
                 // The release is toggled off here as it is consumed, so the next validation for
                 // the same note blocks again unless a new release is set.
-                SetDesbloqueioTemporario_Nota(new MidNotaConsumo() { IdNota = notaDesbloqueada.ID_NOTA, IdOperacaoLimite = notaDesbloqueada.ID_OPERACAO_LIMITE, LxOrigem = notaDesbloqueada.LX_ORIGEM });
+                SetDesbloqueioTemporario_Nota(new MidNotaConsumo() { IdNota = (int)notaDesbloqueada.ID_NOTA, IdOperacaoLimite = notaDesbloqueada.ID_OPERACAO_LIMITE, LxOrigem = notaDesbloqueada.LX_ORIGEM });
             }
             return temDesbloqueio;
         }

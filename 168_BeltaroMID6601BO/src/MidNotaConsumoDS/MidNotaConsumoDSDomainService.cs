@@ -561,7 +561,7 @@ namespace Beltaro.MID6601.BO.MidNotaConsumoDS
         [Invoke(HasSideEffects = true)]
         public void AddEntitySearchId(Guid entitySearchId, string searchDefinition)
         {
-            WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, WebCacheHelper.CacheTimeOut.Medium);
+            WebCacheHelper.AddWebCache(entitySearchId.ToString(), searchDefinition, LinkDurationCacheEnum.MidWeight);
         }
 
         [Invoke(HasSideEffects = true)]
