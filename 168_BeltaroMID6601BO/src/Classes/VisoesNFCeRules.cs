@@ -9,7 +9,7 @@ namespace Beltaro.MID6601.BO.Classes
     /// classes (MidServicoRules, MidNotaLoteRules): one service instance, released by Dispose. Written from its caller,
     /// MidNotaLoteMovEmailRules, which reads the e-mail selections when its store query fails.
     /// </summary>
-    public class VisoesNFCeRules : IDisposable
+    public partial class VisoesNFCeRules : IDisposable
     {
         private VisoesNFCeDSDomainService serviceVisoes;
 
