@@ -255,6 +255,10 @@ namespace Beltaro.Data
                         r.EntityKey = newkey;
                     }
                 }
+                // A row inserted before the one it references, which the same change set adds after it (a product
+                // saved before its new client), keeps the key, so its column is written.
+                else if (r != null && operation == ChangeOperation.Insert)
+                    r.EntityKey = newkey;
             }
             else if (!r.EntityKey.Equals(newkey))
             {
