@@ -18,8 +18,8 @@ namespace Backend.Tests.MidCentral
             + "\"QtdeAutorizacoesPendentes\":" + pending + ",\"UsuarioAutorizacao\":\"operador\",\"Versao\":\"6.0.1\"}";
 
         /// <summary>
-        /// An unknown machine of the emitter is registered with the emitter's products and gets the state of the product
-        /// it asks for; its next check updates the same machine and that product's pending authorizations.
+        /// An unknown machine of the emitter is registered with the emitter's two products and gets the state of the product
+        /// it asks for; its next check updates the same machine and that product's pending authorizations, adding no product.
         /// </summary>
         [Fact]
         public void RegistersAMachineAndUpdatesItOnItsNextCheck()
@@ -38,6 +38,8 @@ namespace Backend.Tests.MidCentral
                 Assert.Equal(1L, Convert.ToInt64(site.Scalar("SELECT COUNT(*) FROM MID_CLIENT")));
                 Assert.Equal("CAIXA02", site.Scalar("SELECT HOST_NAME FROM MID_CLIENT"));
                 Assert.Equal(7L, Convert.ToInt64(site.Scalar("SELECT QTDE_AUTORIZACOES_PENDENTES FROM MID_CLIENT_PRODUTO WHERE MID_PRODUTO_ID_PRODUTO = 2")));
+                Assert.Equal(2L, Convert.ToInt64(site.Scalar("SELECT COUNT(*) FROM MID_CLIENT_PRODUTO WHERE MID_CLIENT_ID_MID_CLIENT = (SELECT ID_MID_CLIENT FROM MID_CLIENT)")));
+                Assert.Equal(2L, Convert.ToInt64(site.Scalar("SELECT COUNT(*) FROM MID_CLIENT_PRODUTO")));
             }
         }
 
