@@ -11,7 +11,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
     /// fixed decimals), layout versions read as numbers, and entities serialized into elements of
     /// the NF-e namespace.
     /// </summary>
-    public class UtilTransfomadores
+    public partial class UtilTransfomadores
     {
         private static readonly Dictionary<Type, XmlSerializer> serializadores = new Dictionary<Type, XmlSerializer>();
 
