@@ -28,7 +28,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// is overwritten. Any failure is rethrown as a plain Exception carrying only the "ERRMID"
         /// text and the inner message.
         /// </summary>
-        public void InsertMidLog(MidLog log)
+        public static void InsertMidLog(MidLog log)
         {
             try
             {
@@ -126,7 +126,7 @@ namespace Beltaro.MID6601.BO.Classes
                 log.LxTipoLog = Convert.ToByte(dmvLxTipoLog.EXCLUSAO.Value);
             }
 
-            this.InsertMidLog(log);
+            InsertMidLog(log);
         }
 
         public void Dispose()

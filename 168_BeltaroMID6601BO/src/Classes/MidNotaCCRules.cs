@@ -41,7 +41,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// Saves a new correction letter and returns the same instance with its keys filled in from
         /// the save.
         /// </summary>
-        public MidNotaCc InsertNotaCC(MidNotaCc midNotaCC, bool secure = true)
+        public static MidNotaCc InsertNotaCC(MidNotaCc midNotaCC, bool secure = true)
         {
             using (MidNotaCCDSDomainService domainService = new MidNotaCCDSDomainService())
             {
@@ -54,7 +54,7 @@ namespace Beltaro.MID6601.BO.Classes
             return midNotaCC;
         }
 
-        public void UpdateNotaCC(MidNotaCc midNotaCC, bool secure = true)
+        public static void UpdateNotaCC(MidNotaCc midNotaCC, bool secure = true)
         {
             // The "original" passed to the change set is built here, not loaded from the database.
             // It carries only the id and an empty Correcao.

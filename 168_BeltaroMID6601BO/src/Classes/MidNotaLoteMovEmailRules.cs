@@ -54,7 +54,7 @@ namespace Beltaro.MID6601.BO.Classes
         ///     Atualiza um registro na tabela MidNotaLoteMovEmail
         /// </summary>
         /// <param name="midNotaLoteMovEmail">Objeto de atualizacao</param>
-        public void UpdateNotaLoteMovEmail(MidNotaLoteMovEmail midNotaLoteMovEmail, bool secure = true)
+        public static void UpdateNotaLoteMovEmail(MidNotaLoteMovEmail midNotaLoteMovEmail, bool secure = true)
         {
             // This object is passed to AddCustomChanges as the original values: only the key and
             // an empty EmailEnvio. A null EmailEnvio on the incoming record is changed to ""
@@ -97,7 +97,7 @@ namespace Beltaro.MID6601.BO.Classes
             }
         }
 
-        public string GetLocalTemplateEmail(int idNota)
+        public static string GetLocalTemplateEmail(int idNota)
         {
             try
             {
@@ -244,7 +244,7 @@ namespace Beltaro.MID6601.BO.Classes
 
                 using (var midNotaLoteServic = new MidNotaLoteMovEmailRules())
                 {
-                    midNotaLoteServic.UpdateNotaLoteMovEmail(midNota);
+                    UpdateNotaLoteMovEmail(midNota);
                 }
             }
         }
@@ -302,7 +302,7 @@ namespace Beltaro.MID6601.BO.Classes
 
                 using (var midNotaLoteServic = new MidNotaLoteMovEmailRules())
                 {
-                    midNotaLoteServic.UpdateNotaLoteMovEmail(midNota);
+                    UpdateNotaLoteMovEmail(midNota);
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// <summary>
         /// Insere um Lote de Notas
         /// </summary>
-        public MidNotaLote InsertNotaLote(MidNotaLote midNotaLote, bool secure = true)
+        public static MidNotaLote InsertNotaLote(MidNotaLote midNotaLote, bool secure = true)
         {
             using (MidNotaLoteDSDomainService service = new MidNotaLoteDSDomainService())
             {
@@ -86,7 +86,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// <summary>
         /// Edita um Lote de Nota
         /// </summary>
-        public void UpdateNotaLote(MidNotaLote midNotaLote, bool secure = true)
+        public static void UpdateNotaLote(MidNotaLote midNotaLote, bool secure = true)
         {
             // The original carries only the key, which identifies the row for the update; the
             // values written come from midNotaLote.

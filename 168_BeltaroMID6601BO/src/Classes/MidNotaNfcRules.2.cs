@@ -92,7 +92,7 @@ namespace Beltaro.MID6601.BO.Classes
             return result;
         }
 
-        public MidNotaNfc InsertNotaNFC(MidNotaNfc midNotaNfc, bool secure = true)
+        public static MidNotaNfc InsertNotaNFC(MidNotaNfc midNotaNfc, bool secure = true)
         {
             using (MidNotaNfcDSDomainService serviceNota = new MidNotaNfcDSDomainService())
             {

@@ -44,7 +44,7 @@ namespace Beltaro.MID6601.BO.Classes
             serviceNota.SaveCustomChanges();
         }
 
-        public void UpdateNotaNFC(MidNotaNfc midNotaNFC, bool secure = true)
+        public static void UpdateNotaNFC(MidNotaNfc midNotaNFC, bool secure = true)
         {
             MidNotaNfc midNotaNfcOld = new MidNotaNfc
             {

@@ -84,7 +84,7 @@ namespace Beltaro.MID6601.BO.Classes
             serviceNota.SaveCustomChanges();
         }
 
-        public void UpdateNotaNFe(MidNotaNfeDS.MidNotaNfe midNotaNFe, bool secure = true)
+        public static void UpdateNotaNFe(MidNotaNfeDS.MidNotaNfe midNotaNFe, bool secure = true)
         {
             MidNotaNfeDS.MidNotaNfe midNotaNfeOld = new MidNotaNfeDS.MidNotaNfe
             {
@@ -142,7 +142,7 @@ namespace Beltaro.MID6601.BO.Classes
                 if (nota2 != null)
                 {
                     nota2.LxStatusNota = Convert.ToByte(lxStatusNota);
-                    this.UpdateNotaNFe(nota2, true);
+                    UpdateNotaNFe(nota2, true);
                     bRetorno = true;
                 }
             }
@@ -180,7 +180,7 @@ namespace Beltaro.MID6601.BO.Classes
             return query;
         }
 
-        public MidNotaNfeDS.MidNotaNfe GetNotaNFe(MidNotaNfeDS.MidNotaNfe midNotaNFE, bool secure = true)
+        public static MidNotaNfeDS.MidNotaNfe GetNotaNFe(MidNotaNfeDS.MidNotaNfe midNotaNFE, bool secure = true)
         {
             using (MidNotaNfeDSDomainService service = new MidNotaNfeDSDomainService())
             {
@@ -239,7 +239,7 @@ namespace Beltaro.MID6601.BO.Classes
             return serviceNota.GetMidNotaNfeEvento();
         }
 
-        public MidNotaNfeDS.MidNotaNfe InsertNotaNFe(MidNotaNfeDS.MidNotaNfe midNotaNfe, bool secure = true)
+        public static MidNotaNfeDS.MidNotaNfe InsertNotaNFe(MidNotaNfeDS.MidNotaNfe midNotaNfe, bool secure = true)
         {
             using (MidNotaNfeDSDomainService service = new MidNotaNfeDSDomainService())
             {

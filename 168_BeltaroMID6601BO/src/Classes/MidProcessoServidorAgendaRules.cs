@@ -39,7 +39,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// Uses its own short-lived domain service, so the save is independent of any service held
         /// for queries.
         /// </summary>
-        public void UpdateAgendaDoProcesso(MidProcessoServidorAgenda agenda, bool secure = true)
+        public static void UpdateAgendaDoProcesso(MidProcessoServidorAgenda agenda, bool secure = true)
         {
             using (MidProcessoServidorDSDomainService serv = new MidProcessoServidorDSDomainService())
             {

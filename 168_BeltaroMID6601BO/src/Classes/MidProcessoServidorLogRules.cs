@@ -14,7 +14,7 @@ namespace Beltaro.MID6601.BO.Classes
         {
         }
 
-        public MidProcessoServidorLog InsertLogProcessoServidor(MidProcessoServidorLog midProcessoServidorLog,
+        public static MidProcessoServidorLog InsertLogProcessoServidor(MidProcessoServidorLog midProcessoServidorLog,
                                                                             bool secure = true)
         {
             using (MidProcessoServidorLogDSDomainService midProcessoServidorLogDSDomainService = new MidProcessoServidorLogDSDomainService())

@@ -78,7 +78,7 @@ namespace Beltaro.MID6601.BO.MidNotaNfcDS
                         // out through a fresh instance.
                         using (var lote = new MidNotaLoteRules())
                         {
-                            lote.UpdateNotaLote(obj, true);
+                            MidNotaLoteRules.UpdateNotaLote(obj, true);
                         }
                     }
 

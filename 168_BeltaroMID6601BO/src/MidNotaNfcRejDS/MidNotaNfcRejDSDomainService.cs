@@ -1038,7 +1038,7 @@ public override void Initialize(DomainServiceContext context)
                         notaLoteNFCBL.LxStatusLote = byte.Parse(Beltaro.MID6601.BO.Domains.dmvLxStatusLote.LOTE_CANCELADO_SISTEMA.Value);
 
                         using (var rulesNotaLote = new Beltaro.MID6601.BO.Classes.MidNotaLoteRules())
-                            rulesNotaLote.UpdateNotaLote(notaLoteNFCBL, true);
+                            Beltaro.MID6601.BO.Classes.MidNotaLoteRules.UpdateNotaLote(notaLoteNFCBL, true);
                     }
 
                     if (notaEmProcess)
