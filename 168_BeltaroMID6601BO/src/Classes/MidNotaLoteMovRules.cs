@@ -57,7 +57,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// </summary>
         /// <param name="midNotaLoteMov">Objeto do tipo MidNotaLoteMov.</param>
         /// <param name="secure"></param>
-        public void UpdateNotaLoteMov(MidNotaLoteMov midNotaLoteMov, bool secure = true)
+        public static void UpdateNotaLoteMov(MidNotaLoteMov midNotaLoteMov, bool secure = true)
         {
             //Cria objeto de original vazio para que não seja comparado alterações com o banco de dados
             MidNotaLoteMov midNotaLoteMovOriginal = new MidNotaLoteMov { IdNotaLoteMov = midNotaLoteMov.IdNotaLoteMov };
@@ -78,7 +78,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// </summary>
         /// <param name="midNotaLoteMov">Movimento</param>
         /// <returns></returns>
-        public MidNotaLoteMov InsertNotaLoteMov(MidNotaLoteMov midNotaLoteMov, bool secure = true)
+        public static MidNotaLoteMov InsertNotaLoteMov(MidNotaLoteMov midNotaLoteMov, bool secure = true)
         {
             using (MidNotaLoteMovDSDomainService service = new MidNotaLoteMovDSDomainService())
             {
