@@ -15,6 +15,7 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Linq;
 using System.Text;
+using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

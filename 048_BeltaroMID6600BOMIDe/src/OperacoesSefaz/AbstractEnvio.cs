@@ -20,6 +20,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using Beltaro.Tools;
 using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
 using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
 
