@@ -134,7 +134,7 @@ namespace Beltaro.MID6600.BO.MIDe
                 return false;
             }
 
-            Boolean bNFCe = oNota.IdProduto == TipoProduto.NFCE.GetHashCode();
+            Boolean bNFCe = oNota.IdProduto == TipoProduto.NFCe.GetHashCode();
 
             if (bSolicitacao_PDV)
             {
@@ -361,7 +361,7 @@ namespace Beltaro.MID6600.BO.MIDe
                 // number is voided. The wait always uses the NFC-e setting, even for NF-e.
                 if (!bExisteNota && !bSolicitacao_PDV)
                 {
-                    DateTime dtLimite_Aguardo = DateTime.Now.AddMinutes(util.Tempo_Aguarda_Processo_Incompleto(TipoProduto.NFCE.GetHashCode()) * -1);
+                    DateTime dtLimite_Aguardo = DateTime.Now.AddMinutes(util.Tempo_Aguarda_Processo_Incompleto(TipoProduto.NFCe.GetHashCode()) * -1);
 
                     // Example: with a 30 minute wait, a request included at 10:00 and handled at
                     // 10:20 is deferred. At 10:31 it proceeds.

@@ -49,7 +49,7 @@ namespace Beltaro.MID6600.BO.MIDe
                     Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Inutilizacoes_Duplicadas", "Notas com Duplicidade Inutilização", "Sem Lote IdNota=" + iIDNOTA.ToString(), "Erro_" + sNome_Arquivo_Log);
                     // The product id is compared with the enum's hash code, which for an enum is
                     // its underlying integer value.
-                    if (idProduto == TipoProduto.NFCE.GetHashCode())
+                    if (idProduto == TipoProduto.NFCe.GetHashCode())
                     {
                         oNotaNFC = new MidNotaNfcDS.MidNotaNfc
                         {
@@ -440,7 +440,7 @@ namespace Beltaro.MID6600.BO.MIDe
                 if (!bExiste_XmlRetorno)
                 {
                     Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Inutilizacoes_Duplicadas", "Notas com Duplicidade Inutilização", "Não foi encontrado Protocolo", sNome_Arquivo_Log);
-                    if (idProduto == TipoProduto.NFCE.GetHashCode())
+                    if (idProduto == TipoProduto.NFCe.GetHashCode())
                     {
                         oNotaNFC = new MidNotaNfcDS.MidNotaNfc
                         {
@@ -526,7 +526,7 @@ namespace Beltaro.MID6600.BO.MIDe
                         // key takes precedence.
                         string xChave_Acesso_Recebida = utiltransfomadores.GetConteudoAtributoRecursivo(colLotes.XmlLote, "Id").Replace("ID", "");
 
-                        if (idProduto == TipoProduto.NFCE.GetHashCode())
+                        if (idProduto == TipoProduto.NFCe.GetHashCode())
                         {
                             oNotaNFC = new MidNotaNfcDS.MidNotaNfc
                             {
@@ -587,7 +587,7 @@ namespace Beltaro.MID6600.BO.MIDe
                     if (CodStatus == "206" || CodStatus == "256" || CodStatus == "563")
                     {
                         Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Inutilizacoes_Duplicadas", "Notas com Duplicidade Inutilização", "Não foi encotrado movimento válido", sNome_Arquivo_Log);
-                        if (idProduto == TipoProduto.NFCE.GetHashCode())
+                        if (idProduto == TipoProduto.NFCe.GetHashCode())
                         {
                             oNotaNFC = new MidNotaNfcDS.MidNotaNfc
                             {

@@ -35,7 +35,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             Beltaro.MID6600.BO.MIDe.Servicos.ConfiguracaoServico configuracaoServico = null;
             // The "#DATA#" placeholder in the log file name is kept as is and handed to the
             // logging functions.
-            sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE.ToString() + "_#DATA#";
+            sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe.ToString() + "_#DATA#";
             Beltaro.MID6600.BO.DadosPdvDS.RetornoPadrao retornoPadrao = null;
 
             //retira terceiro de contingência ao autorizar
@@ -73,7 +73,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                         if (produto == null)
                         {
-                            produto = FactoryProduto.CriaProduto(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE, terceiro);
+                            produto = FactoryProduto.CriaProduto(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe, terceiro);
                             produto.Thread = sThread;
                             produto.Nome_Arquivo_Log = sNome_Arquivo_Log;
                         }
@@ -240,16 +240,16 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             // passes a null UF to the service lookup.
                             if (verificacoes_Correcoes == null)
                             {
-                                idServicoOperacaoNfce = ServicosList.GetServicos_Geral(Convert.ToByte(dmvLxGrupoServico.CONTINGENCIA.Value), ServicoTipo.ContigenciaOFFlineEnvio, Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE), terceiro.IsNullOrEmpty() ? null : terceiro.SiglaUF)
+                                idServicoOperacaoNfce = ServicosList.GetServicos_Geral(Convert.ToByte(dmvLxGrupoServico.CONTINGENCIA.Value), ServicoTipo.ContigenciaOFFlineEnvio, Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe), terceiro.IsNullOrEmpty() ? null : terceiro.SiglaUF)
                                 .Select(f => f.IdServicoDetalhe.Value).ToList();
 
-                                idServicoOperacaoNfe = ServicosList.GetServicos_Geral(Convert.ToByte(dmvLxGrupoServico.AUTORIZACAO.Value), ServicoTipo.Recepcao, Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE), terceiro.IsNullOrEmpty() ? null : terceiro.SiglaUF).Select(f => f.IdServicoDetalhe.Value).ToList();
+                                idServicoOperacaoNfe = ServicosList.GetServicos_Geral(Convert.ToByte(dmvLxGrupoServico.AUTORIZACAO.Value), ServicoTipo.Recepcao, Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe), terceiro.IsNullOrEmpty() ? null : terceiro.SiglaUF).Select(f => f.IdServicoDetalhe.Value).ToList();
 
                                 verificacoes_Correcoes = new ProcessosCorrecao(sThread, sNome_Arquivo_Log, idServicoOperacaoNfce, idServicoOperacaoNfe);
                                 verificacoes_Correcoes.sDiretorio_Thread = sDiretorio_Thread;
                             }
                                                         
-                            verificacoes_Correcoes.Correcao_Duplicidades(produto.IdNota, Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE), -1, DateTime.Now, retornoPadrao.cStat, "");
+                            verificacoes_Correcoes.Correcao_Duplicidades(produto.IdNota, Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe), -1, DateTime.Now, retornoPadrao.cStat, "");
                         }
 
                         #endregion
@@ -281,7 +281,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             Beltaro.MID6600.BO.MIDe.Validacoes.ValidaSituacaoCadastral validaCSCCompleto = null;
             bool ThreadSelecaoNota = true;
 
-            sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFE.ToString() + "_#DATA#";
+            sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFe.ToString() + "_#DATA#";
             Beltaro.MID6600.BO.DadosPdvDS.RetornoPadrao retornoPadraoDPEC = null;
 
             //retira terceiro de contingência ao autorizar
@@ -312,7 +312,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 InsereLogProcessoServidor(16);
                             }
 
-                            sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFE.ToString() + "_#DATA#";
+                            sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFe.ToString() + "_#DATA#";
                         }
                         else
                         {
@@ -322,7 +322,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 InsereLogProcessoServidor(17);
                             }
 
-                            sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE.ToString() + "_#DATA#";
+                            sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe.ToString() + "_#DATA#";
                         }
 
                         dataHoraRecBD = Beltaro.MID6601.BO.Domains.Funcoes.GetDateTimeBD();
@@ -337,13 +337,13 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // reused once created, but is replaced as soon as an NFe note appears.
                         if (produto == null && nota_modelo_NFC.Equals(0))
                         {
-                            produto = FactoryProduto.CriaProduto(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE, terceiro);
+                            produto = FactoryProduto.CriaProduto(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe, terceiro);
                             produto.Thread = sThread;
                             produto.Nome_Arquivo_Log = sNome_Arquivo_Log;
                         }
                         else
                         {
-                            produto = FactoryProduto.CriaProduto(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFE, terceiro);
+                            produto = FactoryProduto.CriaProduto(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFe, terceiro);
                             produto.Thread = sThread;
                             produto.Nome_Arquivo_Log = sNome_Arquivo_Log;
                         }
@@ -430,17 +430,17 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 // Only NFCe and NFe are supported. The product id is matched against the enum
                 // values, and the log file name is set before the query so any logging uses that
                 // product's file.
-                if (idProduto == Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE))
+                if (idProduto == Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe))
                 {
                     //Nesse sistema a sequencia dos tipo produto é fixo - NFCe 2 NFe ...
-                    sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE.ToString() + "_#DATA#";
+                    sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe.ToString() + "_#DATA#";
 
                     return GetNotasAguardandoProcessoIncompleto_5hParaProdutoNFCe();
                 }
-                else if (idProduto == Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFE))
+                else if (idProduto == Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFe))
                 {
                     //Nesse sistema a sequencia dos tipo produto é fixo - NFCe 2 NFe ...
-                    sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFE.ToString() + "_#DATA#";
+                    sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFe.ToString() + "_#DATA#";
 
                     return GetNotasAguardandoProcessoIncompleto_5hParaProdutoNFe();
                 }

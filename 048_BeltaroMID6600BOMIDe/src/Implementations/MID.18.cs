@@ -79,14 +79,14 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         {
             InsereLogProcessoServidor((int)Common.Enums.LogTitulo.ProcessoConsultaNotaEntrada);            
 
-            sNome_Arquivo_Log = TipoProduto.NFE.ToString() + "_#DATA#";
+            sNome_Arquivo_Log = TipoProduto.NFe.ToString() + "_#DATA#";
             try
             {
                 var objFiltro = new
                 {
                     lxStatusLote = Convert.ToByte(dmvLxStatusLote.AGUARDANDO_PROCESSAMENTO.Value),
-                    idProduto = (int)TipoProduto.NFE,
-                    lstIdDetalhe = (new ListaServicos()).GetServicos(Convert.ToByte(dmvLxGrupoServico.CONSULTA.Value), Common.Enums.ServicoTipo.ConsultaNotaSite, (int)TipoProduto.NFE).Select(f => f.IdServicoDetalhe.Value).ToList()
+                    idProduto = (int)TipoProduto.NFe,
+                    lstIdDetalhe = (new ListaServicos()).GetServicos(Convert.ToByte(dmvLxGrupoServico.CONSULTA.Value), Common.Enums.ServicoTipo.ConsultaNotaSite, (int)TipoProduto.NFe).Select(f => f.IdServicoDetalhe.Value).ToList()
                 };
 
 
@@ -142,7 +142,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // Stays null when the list is empty or no invoice reaches the send step, and the
             // caller receives null.
             RetornoPadrao retornoPadrao = null;
-            sNome_Arquivo_Log = TipoProduto.NFE.ToString() + "_#DATA#";
+            sNome_Arquivo_Log = TipoProduto.NFe.ToString() + "_#DATA#";
 
             int id_nota = 0;
             // Every invoice in the group belongs to one issuer, so the validators, issuer data and
@@ -157,18 +157,18 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     {
                         // IdCadastroEmissor.Value throws when the group has no issuer; the general
                         // catch below records that as an error on the first invoice.
-                        validacoesTerceiro = new ValidacoesTerceiro((byte)TipoProduto.NFE, processoNotas.IdCadastroEmissor.Value, msgRetorno);
+                        validacoesTerceiro = new ValidacoesTerceiro((byte)TipoProduto.NFe, processoNotas.IdCadastroEmissor.Value, msgRetorno);
                     }
 
                     if (dadosCadastraisTerceiro == null)
                     {
                         FactoryTerceiro fTerceiro = new FactoryTerceiro();
-                        dadosCadastraisTerceiro = fTerceiro.CriaTerceiro(validacoesTerceiro, (int)TipoProduto.NFE, msgRetorno, true);
+                        dadosCadastraisTerceiro = fTerceiro.CriaTerceiro(validacoesTerceiro, (int)TipoProduto.NFe, msgRetorno, true);
                     }
 
                     if (operacoes == null)
                     {
-                        operacoes = FactoryProduto.CriaProduto(TipoProduto.NFE, dadosCadastraisTerceiro);
+                        operacoes = FactoryProduto.CriaProduto(TipoProduto.NFe, dadosCadastraisTerceiro);
                         operacoes.Thread = sThread;
                         operacoes.Nome_Arquivo_Log = sNome_Arquivo_Log;
                     }

@@ -29,7 +29,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             bool zerado = false;
             MidNotaDownloadXmlRules mnDownRules = new MidNotaDownloadXmlRules();
 
-            sNome_Arquivo_Log = TipoProduto.NFC.ToString() + "_#DATA#";
+            sNome_Arquivo_Log = TipoProduto.NFCe.ToString() + "_#DATA#";
             try
             {
                 Dictionary<string, string> xmls = new Dictionary<string, string>();
@@ -45,7 +45,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     {
                         // A missing or non-numeric parameter leaves the block size at 500; the
                         // parse failure is swallowed on purpose.
-                        TcsParametrosRules.Parametro_Valor parametro = ruleParametros.Parametro("QUANTIDADENOTAS_DOWNLOADXML" + TipoProduto.NFC.ToString(), true);
+                        TcsParametrosRules.Parametro_Valor parametro = ruleParametros.Parametro("QUANTIDADENOTAS_DOWNLOADXML" + TipoProduto.NFCe.ToString(), true);
                         try
                         {
                             if (parametro != null)
@@ -140,7 +140,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                         if (!string.IsNullOrEmpty(n.XmlDistribuicao))
                         {
-                            List<Tuple<string, string>> ListFileXml = MontaNomeArquivoXML(n, TipoProduto.NFC);
+                            List<Tuple<string, string>> ListFileXml = MontaNomeArquivoXML(n, TipoProduto.NFCe);
                             // Keyed by file name, so a repeated name overwrites the earlier entry
                             // instead of adding a file.
                             if (ListFileXml != null)

@@ -191,7 +191,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // Only non-simulation authorization endpoints for NFC-e in the XML's UF
                         // are considered. If none exists, host is null and the next statement
                         // throws.
-                        var host = listaServicos.GetServicos((Byte)dmvLxGrupoServico.AUTORIZACAO.Value, ERP.Common.Enums.ServicoTipo.Recepcao, (int)Transmissao.TipoProduto.NFCE, uf, "")
+                        var host = listaServicos.GetServicos((Byte)dmvLxGrupoServico.AUTORIZACAO.Value, ERP.Common.Enums.ServicoTipo.Recepcao, (int)Transmissao.TipoProduto.NFCe, uf, "")
                             .Select(f => new
                             {
                                 f.UrlDanfeConsulta,
@@ -218,7 +218,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             {
                 // The log file name is switched to the NFe log before logging, and that change
                 // persists on the instance.
-                sNome_Arquivo_Log = Transmissao.TipoProduto.NFE.ToString() + "_#DATA#";
+                sNome_Arquivo_Log = Transmissao.TipoProduto.NFe.ToString() + "_#DATA#";
                 Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GerarDanfe", "Erro", ex.ToString(), true, "", "");
                 throw;
             }
@@ -256,10 +256,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 if (!executouTerceiro) //Executa paraadesão da NF-e em telas antigas
                 {
 
-                    MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFCE, true, false);
-                    MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFCE, true, true);
+                    MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFCe, true, false);
+                    MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFCe, true, true);
                 }
-                MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFE, true, false);
+                MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFe, true, false);
             }
             catch (Exception ex)
             {
@@ -296,7 +296,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             }
             RetornoPadrao retornoPadrao = new RetornoPadrao();
             string msgGravaLog = "";
-            sNome_Arquivo_Log = Transmissao.TipoProduto.NFE.ToString() + "_#DATA#";
+            sNome_Arquivo_Log = Transmissao.TipoProduto.NFe.ToString() + "_#DATA#";
             Funcoes.GravaLog(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ConsultaDadosCadastrais IP=" + ipAddress, "Informações Recebidas", dadosConsulta, sNome_Arquivo_Log, "");
 
 
@@ -304,19 +304,19 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
             try
             {
-                ValidacoesTerceiro validacoesTerceiro = new ValidacoesTerceiro(Transmissao.TipoProduto.NFE, dadosConsulta.CNPJSolicitante, msgRetorno);
+                ValidacoesTerceiro validacoesTerceiro = new ValidacoesTerceiro(Transmissao.TipoProduto.NFe, dadosConsulta.CNPJSolicitante, msgRetorno);
                 // Checks that the requesting company's solution may use this server. A rejection
                 // surfaces as RetornoPadraoException, whose own status is returned as is.
                 Verifica_Acesso_Servidor(validacoesTerceiro.Terceiro.IdSolucao);
 
                 ListaServicos listaServicos = new ListaServicos();
                 FactoryTerceiro factoryTerceiros = new FactoryTerceiro();
-                DadosCadastraisTerceiro dadosCadastraisTerceiro = factoryTerceiros.CriaTerceiro(validacoesTerceiro, (Int32)Transmissao.TipoProduto.NFE, msgRetorno, true);
+                DadosCadastraisTerceiro dadosCadastraisTerceiro = factoryTerceiros.CriaTerceiro(validacoesTerceiro, (Int32)Transmissao.TipoProduto.NFe, msgRetorno, true);
                 // Builds the service configuration for the ConsultaCadastro entry with layout
                 // version "2.00", using the UF given in the request.
                 ConfiguracaoServico configuracaoServico = new ConfiguracaoServico(dadosCadastraisTerceiro, ERP.Common.Enums.enumTipoEntrada.ConsultaCadastro, listaServicos, msgRetorno, "2.00", null, dadosConsulta.UF);
                 
-                produto = FactoryProduto.CriaProduto(Transmissao.TipoProduto.NFE, dadosCadastraisTerceiro);
+                produto = FactoryProduto.CriaProduto(Transmissao.TipoProduto.NFe, dadosCadastraisTerceiro);
                 produto.Thread = sThread;
                 produto.Nome_Arquivo_Log = sNome_Arquivo_Log;
                 

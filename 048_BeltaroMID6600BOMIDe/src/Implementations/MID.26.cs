@@ -38,7 +38,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             string sMensagem_Erro = "";
             // Any product id other than NFC_e is treated as NFe here. The resulting name is part
             // of the log file name and of every parameter key built below.
-            string sCadeia_Produto = (idProduto == ((int)TipoProduto.NFC_e)) ? ((TipoProduto)TipoProduto.NFC_e).ToString() : ((TipoProduto)TipoProduto.NFe).ToString();      
+            string sCadeia_Produto = (idProduto == ((int)TipoProduto.NFCe)) ? ((TipoProduto)TipoProduto.NFCe).ToString() : ((TipoProduto)TipoProduto.NFe).ToString();      
             sNome_Arquivo_Log = "Auditoria_ " + sCadeia_Produto + "_#DATA#";
             bool bValidar_Schema = util.Validar_Schema(idProduto, true);
 
@@ -61,7 +61,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             lstIdDetalhe_Consulta_Autorizacao = new List<int>() { 0 };
             transforma_lotes_log = new Transforma_Lotes_Log();
 
-            if (idProduto == ((int)TipoProduto.NFC_e))
+            if (idProduto == ((int)TipoProduto.NFCe))
             {
                 lstIdDetalhe = (from f in lstServicos.GetServicos_Geral(Convert.ToByte(dmvLxGrupoServico.CONTINGENCIA.Value), ServicoTipo.ContigenciaOFFlineEnvio, idProduto, null) select f.IdServicoDetalhe.Value).ToList();                
                 lstLimpezaIdServicoPesquisa = lstIdDetalhe;
@@ -120,7 +120,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // note 12 exactly without also matching 112.
                         sblancamentosNFCE_Evento.Append(",");
 
-                        if (idProduto == ((int)TipoProduto.NFC_e))
+                        if (idProduto == ((int)TipoProduto.NFCe))
                         {
                             Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Selecionando Lotes de EPEC", "", sNome_Arquivo_Log);
                             List<DadosLote> dadosLote_Lista = midNotaLoteRules.Lotes_EPEC_Aguardando_Processamento(idProduto, lstIdDetalhe_Autorizacao, lstIdDetalhe_Consulta_Autorizacao, ref sMensagem_Erro);
@@ -322,7 +322,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 // Every note whose first waiting batch was kept is set to
                                 // PROCESSO_INCOMPLETO, so the incomplete-process step later picks
                                 // it up.
-                                if (idProduto == ((int)TipoProduto.NFC_e))
+                                if (idProduto == ((int)TipoProduto.NFCe))
                                 {                               
                                     MidNotaNfc _midnotanfc = new MidNotaNfc();
                                     _midnotanfc.IdNota = id;
@@ -436,7 +436,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 lstInutilizacoes_Desprezar.Add("155");
                 lstInutilizacoes_Desprezar.Add("703");
                 lstInutilizacoes_Desprezar.Add("526");
-                if (idProduto == ((int)TipoProduto.NFC_e))
+                if (idProduto == ((int)TipoProduto.NFCe))
                 {
                     lstInutilizacoes_Desprezar.Add("558");
                 }
@@ -508,7 +508,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 lcUfs_Rejeicao_Schema.Add("E215");
                 lcUfs_Rejeicao_Schema.Add("E225");
 
-                if (idProduto == ((int)TipoProduto.NFC_e))
+                if (idProduto == ((int)TipoProduto.NFCe))
                 {
                     foreach (string codigo in lstCodigos)
                     {
@@ -1103,7 +1103,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                     List<string> lstCodigos_Inutilizacao_Notas = new List<string>();
 
-                    if (idProduto == ((int)TipoProduto.NFC_e))
+                    if (idProduto == ((int)TipoProduto.NFCe))
                     {
                         // Foi necessário buscar dessa maneira as notas de inutilização devido a reejeição de Erro 226 em handshaking e alguns códigos de cabeçalho.                       
                         lstCodigos_Inutilizacao_Notas = midnotanfcRules.GetNotasNFC_Inutilizar_Lista_Codigos(ref sMensagem_Erro);
@@ -1138,7 +1138,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             // explicitly.
                             if (gCodigo == null || !gCodigo.Contains("E"))
                             {
-                                if (idProduto == ((int)TipoProduto.NFC_e))
+                                if (idProduto == ((int)TipoProduto.NFCe))
                                 {
                                     int iMinNota = 0;
 
@@ -1380,7 +1380,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // Paging resumes from the id stored on the last run for this code.
                         int iMinNota = dctIdNotaCorrecao_Reenvio_Inutilizacao[gCodigo];
 
-                        if (idProduto == ((int)TipoProduto.NFC_e))
+                        if (idProduto == ((int)TipoProduto.NFCe))
                         {
                             try
                             {
@@ -1610,7 +1610,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 foreach (string gCodigo in lstCodigos_Inutilizacao)
                 {
                     int iMinNota = 0;
-                    if (idProduto == ((int)TipoProduto.NFC_e))
+                    if (idProduto == ((int)TipoProduto.NFCe))
                     {
                         try
                         {
@@ -1712,7 +1712,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 lstCodigos.Add("558");
                 lstCodigos.Add("703");
 
-                if (idProduto == ((int)TipoProduto.NFC_e))
+                if (idProduto == ((int)TipoProduto.NFCe))
                 {
                     /**************************************
                     Problema nas datas trará código 703 ou 558 para NFC-e
@@ -2022,7 +2022,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                             }
                                         }
 
-                                        iProduto = Convert.ToInt32(TipoProduto.NFC_e);
+                                        iProduto = Convert.ToInt32(TipoProduto.NFCe);
                                         gCNPJ = Nota_CNPJ_NUMERO_SERIE.CnpjCpf;
                                         gNFNUMERO = Nota_CNPJ_NUMERO_SERIE.NfNumero;
                                         gSerie = Nota_CNPJ_NUMERO_SERIE.NfSerie;
@@ -2139,7 +2139,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 try
                 {
                     iIDNOTA = 0;
-                    if (idProduto == ((int)TipoProduto.NFC_e))
+                    if (idProduto == ((int)TipoProduto.NFCe))
                     {
                         Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Notas com Duplicidade", codigo, sNome_Arquivo_Log);
 
@@ -2217,7 +2217,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 foreach (string Estado in lstEstados_Problema_Protocolo)
                 {
 
-                    if (idProduto == ((int)TipoProduto.NFC_e))
+                    if (idProduto == ((int)TipoProduto.NFCe))
                     {
                         int iMinNota = 0;
 
@@ -2291,7 +2291,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
             try
             {
-                if (idProduto == ((int)TipoProduto.NFC_e))
+                if (idProduto == ((int)TipoProduto.NFCe))
                 {
                     MidNotaLoteRules midnotaloteRules_Inutilizacao = new MidNotaLoteRules();
 
@@ -2340,7 +2340,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                     string xmlLote_XML_Distribuicao = "";
                                     string xmlLote_XML_Export = "";
 
-                                    if (colLote.IdProduto == Convert.ToInt32(TipoProduto.NFC_e))
+                                    if (colLote.IdProduto == Convert.ToInt32(TipoProduto.NFCe))
                                     {
                                         var Nota_NFC = (from f in midnotanfcRules.GetNotasNFC(true) where f.IdNota == colLote.IdNota select new { f.CodStatus, f.LxStatusNota, f.IdCadastro, f.XmlDistribuicao, f.XmlExportPath }).FirstOrDefault();
 
@@ -2400,7 +2400,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                                 if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(gIdCadastroCertificado))
                                                 {
                                                     Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Nota com Status inválido", "IdNota=" + colLote.IdNota, "Erro_" + sNome_Arquivo_Log);
-                                                    if (colLote.IdProduto == Convert.ToInt32(TipoProduto.NFC_e))
+                                                    if (colLote.IdProduto == Convert.ToInt32(TipoProduto.NFCe))
                                                     {
                                                         MidNotaNfc midNotaNFC = new MidNotaNfc();
                                                         midNotaNFC.IdNota = colLote.IdNota;

@@ -63,7 +63,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 // Online consumer invoices (no <dhCont>, so not contingency) get no resend. Error
                 // 999 either lets the retry limit run out or marks the note incomplete, and any
                 // other status stops the retries.
-                if (idProduto == Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFC_e.GetHashCode())
+                if (idProduto == Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe.GetHashCode())
                 {
                     if (!XmlRecebido.Contains("<dhCont>"))
                     {
@@ -299,7 +299,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     DadosPdvDS.DadosXml stXMLEnvio = new DadosPdvDS.DadosXml();
                     stXMLEnvio.xml = utiltransfomadores.GetXmlSemEspaco(sXmlUTF8);
                                   
-                    if (idProduto == Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFC_e.GetHashCode()) // É NFCe
+                    if (idProduto == Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe.GetHashCode()) // É NFCe
                     {
                         #region Envia NFC-e
 

@@ -46,16 +46,16 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                 List<TipoProduto> tipos = new List<TipoProduto>
                     { 
-                        TipoProduto.NFCE, 
-                        TipoProduto.NFE,
+                        TipoProduto.NFCe, 
+                        TipoProduto.NFe,
                         TipoProduto.NFENT
                     };
                 
                 foreach (TipoProduto tipoProduto in tipos)
                 {
-                    if (tipoProduto == TipoProduto.NFCE)
+                    if (tipoProduto == TipoProduto.NFCe)
                         xmls = new MidNotaNfcRules(usarTransacao: true).GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
-                    else if (tipoProduto == TipoProduto.NFE)
+                    else if (tipoProduto == TipoProduto.NFe)
                         xmls = new MidNotaNfeRules(usarTransacao: true).GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
                     else if (tipoProduto == TipoProduto.NFENT)
                         xmls = new MidNotaEntradaRules().GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
@@ -92,7 +92,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                         // NFCE, though it came from the NFCE query. A key shorter
                                         // than 22 characters throws here and aborts the whole
                                         // export.
-                                        if (tipoProduto == TipoProduto.NFCE && chave.Substring(20, 2).Equals("59"))
+                                        if (tipoProduto == TipoProduto.NFCe && chave.Substring(20, 2).Equals("59"))
                                             tipoProdutoNota = TipoProduto.CFESAT.ToString();
 
                                         //TFS 7165 - Adicionado "dtProcessamento.ToString("yyyyMMdd")" à string sDiretorioExportaPath para criar, neste caminho, o subdiretório do cnpj e depois o arquivo-xml.
@@ -404,7 +404,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     // Only NFCE entries are stored. Notes of any other product in the list are
                     // dropped without notice.
                     List<MidNotaNfc> midNotaNfc = notasConsultaExterna
-                        .Where(o => o.IdProduto == (int)TipoProduto.NFCE)
+                        .Where(o => o.IdProduto == (int)TipoProduto.NFCe)
                         .Select(o => new MidNotaNfc() { CnpjCpf = o.Cnpj, NfNumero = o.Numero, NfSerie = o.Serie, ConsultaExterna = o.DataHoraConsultaExterna }).ToList();
 
                     new MidNotaNfcRules(usarTransacao: true).AtualizaNotasConsultaExterna(midNotaNfc);

@@ -41,13 +41,13 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 // Only the first item picks the log name, so a mixed NFCe/NFe batch logs under the
                 // first one's product. An empty or null list throws here, and the catch falls back
                 // to a name without the product.
-                if (listaMidConsultaLimpezaPDE[0].IdProduto == TipoProduto.NFCE.GetHashCode())
+                if (listaMidConsultaLimpezaPDE[0].IdProduto == TipoProduto.NFCe.GetHashCode())
                 {
-                    sNome_Arquivo_Log += TipoProduto.NFCE.ToString() + "_#DATA#";
+                    sNome_Arquivo_Log += TipoProduto.NFCe.ToString() + "_#DATA#";
                 }
                 else
                 {
-                    sNome_Arquivo_Log += TipoProduto.NFE.ToString() + "_#DATA#";
+                    sNome_Arquivo_Log += TipoProduto.NFe.ToString() + "_#DATA#";
                 }
             }
             catch
@@ -132,7 +132,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     // Cleared before each query so that, on failure, the catch block logs only
                     // this invoice's SQL, never the previous one's.
                     sSql = "";
-                    if (oNota.IdProduto == TipoProduto.NFCE.GetHashCode())
+                    if (oNota.IdProduto == TipoProduto.NFCe.GetHashCode())
                     {
                         // NumeroFinal is nullable and read with .Value, so a null end number
                         // throws and ends up in the per-invoice catch.
@@ -245,7 +245,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // The cancellation event is looked up even when the XML check passed. A
                         // missing event still sets Executar_Limpeza below, so the caller receives
                         // both the error code and the clean-up flag.
-                        if (oNota.IdProduto == TipoProduto.NFCE.GetHashCode())
+                        if (oNota.IdProduto == TipoProduto.NFCe.GetHashCode())
                         {
                             if (!apoioNfceEventoCancelamento.GetEventoNota(apoioNota.ID_NOTA))
                             {

@@ -152,7 +152,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                         Numero = identifier.numero,
                                         Serie = identifier.serie,
                                         StatusNota = Convert.ToInt32(identifier.statusNota),
-                                        IdProduto = TipoProduto.NFC.GetHashCode()
+                                        IdProduto = TipoProduto.NFCe.GetHashCode()
                                     }, sThread, false);
                                 }
                             }
@@ -203,7 +203,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     TRANSFORMA_LOTES_SITUACAO[processoGeracaoLog_Limpeza.IdProduto] = new StringBuilder();
                 TRANSFORMA_LOTES_SITUACAO[processoGeracaoLog_Limpeza.IdProduto].Append("|" + sSituacao);
             }
-            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFC.GetHashCode())
+            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFCe.GetHashCode())
             {
                 if (bTroca)
                     dicUF_Thread_Limpeza_NFCe_Situacao[iEstado_Selecionado_Limpeza] = new StringBuilder();
@@ -228,7 +228,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // for any product that is not NFC or NFe when the single-state test sends it here.
             if (ProcessoEstadoList.Count() != 1 || processoGeracaoLog_Limpeza.IdProduto == TipoProduto.eSocial.GetHashCode())
                 return TRANSFORMA_LOTES_SITUACAO[processoGeracaoLog_Limpeza.IdProduto].ToString();
-            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFC.GetHashCode())
+            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFCe.GetHashCode())
                 return dicUF_Thread_Limpeza_NFCe_Situacao[iEstado_Selecionado_Limpeza].ToString();
             else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFe.GetHashCode())
                 return dicUF_Thread_Limpeza_NFe_Situacao[iEstado_Selecionado_Limpeza].ToString();
@@ -258,7 +258,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     if (Funcoes.Tempo_Minutos(HORA_INICIAL_TRANSFORMA_LOTES[processoGeracaoLog_Limpeza.IdProduto]) > 60)
                         break;
                 }
-                else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFC.GetHashCode())
+                else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFCe.GetHashCode())
                 {
                     if (Funcoes.Tempo_Minutos(dicUF_Thread_Limpeza_NFCe_Horario[iEstado_Selecionado_Limpeza]) > 60)
                         break;
@@ -276,7 +276,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             IEnumerable<ProcessoEstado> ProcessoEstadoList2 = processoGeracaoLog_Limpeza.Processo.ProcessoEstadoList;
             if (ProcessoEstadoList2.Count() != 1 || processoGeracaoLog_Limpeza.IdProduto == TipoProduto.eSocial.GetHashCode())
                 TRANSFORMA_LOTES_EM_PROCESSAMENTO[processoGeracaoLog_Limpeza.IdProduto] = false;
-            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFC.GetHashCode())
+            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFCe.GetHashCode())
                 dicUF_Thread_Limpeza_NFCe[iEstado_Selecionado_Limpeza] = false;
             else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFe.GetHashCode())
                 dicUF_Thread_Limpeza_NFe[iEstado_Selecionado_Limpeza] = false;
@@ -299,7 +299,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     TRANSFORMA_LOTES_SITUACAOPDE[processoGeracaoLog_Limpeza.IdProduto] = new StringBuilder();
                 TRANSFORMA_LOTES_SITUACAOPDE[processoGeracaoLog_Limpeza.IdProduto].Append("|" + sSituacao);
             }
-            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFC.GetHashCode())
+            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFCe.GetHashCode())
             {
                 if (bTroca)
                     dicUF_Thread_Limpeza_NFCe_SituacaoPDE[iEstado_Selecionado_Limpeza] = new StringBuilder();
@@ -320,7 +320,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             IEnumerable<ProcessoEstado> ProcessoEstadoList = processoGeracaoLog_Limpeza.Processo.ProcessoEstadoList;
             if (ProcessoEstadoList.Count() != 1 || processoGeracaoLog_Limpeza.IdProduto == TipoProduto.eSocial.GetHashCode())
                 return TRANSFORMA_LOTES_SITUACAOPDE[processoGeracaoLog_Limpeza.IdProduto].ToString();
-            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFC.GetHashCode())
+            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFCe.GetHashCode())
                 return dicUF_Thread_Limpeza_NFCe_SituacaoPDE[iEstado_Selecionado_Limpeza].ToString();
             else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFe.GetHashCode())
                 return dicUF_Thread_Limpeza_NFe_SituacaoPDE[iEstado_Selecionado_Limpeza].ToString();
@@ -346,7 +346,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     if (Funcoes.Tempo_Minutos(HORA_INICIAL_TRANSFORMA_LOTESPDE[processoGeracaoLog_Limpeza.IdProduto]) > 60)
                         break;
                 }
-                else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFC.GetHashCode())
+                else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFCe.GetHashCode())
                 {
                     if (Funcoes.Tempo_Minutos(dicUF_Thread_Limpeza_NFCe_HorarioPDE[iEstado_Selecionado_Limpeza]) > 60)
                         break;
@@ -362,7 +362,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // used by Define_Situacao_Limpeza_PDE.
             if (ProcessoEstadoList2.Count() != 1)
                 TRANSFORMA_LOTES_EM_PROCESSAMENTOPDE[processoGeracaoLog_Limpeza.IdProduto] = false;
-            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFC.GetHashCode())
+            else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFCe.GetHashCode())
                 dicUF_Thread_Limpeza_NFCePDE[iEstado_Selecionado_Limpeza] = false;
             else if (processoGeracaoLog_Limpeza.IdProduto == TipoProduto.NFe.GetHashCode())
                 dicUF_Thread_Limpeza_NFePDE[iEstado_Selecionado_Limpeza] = false;

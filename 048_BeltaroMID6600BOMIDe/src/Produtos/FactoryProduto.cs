@@ -16,10 +16,10 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
             switch (tipo)
             {
-                case TipoProduto.NFE:
+                case TipoProduto.NFe:
                     produto = new NFe(terceiro);
                     break;
-                case TipoProduto.NFCE:
+                case TipoProduto.NFCe:
                     produto = new NFCe(terceiro);
                     break;
                 case TipoProduto.CFE:

@@ -42,7 +42,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
         public NFe(DadosCadastraisTerceiro terceiro)
         {
             _terceiro = terceiro;
-            this._tipoProduto = TipoProduto.NFE;
+            this._tipoProduto = TipoProduto.NFe;
         }
         public void VerificaEpecAutorizadaParaEnvio(DadosFiscais dadosFiscais, Boolean emEpec)
         {
