@@ -1,50 +1,45 @@
 namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
-    // The service's change operations on MidNotaLoteMov that MidNotaLoteMovRules calls (an update
-    // queued with its original, an insert, then the save) and the tree lacks: written as the event
-    // services (MidNotaNfeEventoDS) write theirs.
+    // The service's saves, which MidNotaLoteMovRules calls and the tree lacks: the custom changes
+    // applied to its object context and saved, and the insert of a batch movement, as the other
+    // MID6601 services (MidNotaNfeEventoDS, MidNotaNfcEventoDS) write theirs.
 
     using System.ComponentModel.DataAnnotations;
     using System.Data.Objects;
-    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using MID6601 = Beltaro.MID6601.EDM.MID6601;
+    using Beltaro.MID6601.EDM;
 
-    public partial class MidNotaLoteMovDSDomainService : LinqToEntitiesDomainService<MID6601>, Beltaro.Data.IDataServiceContext {
+    public partial class MidNotaLoteMovDSDomainService {
 
         /// <summary>
-        /// Add custom changes
+        /// Applies one entity's change to the object context (saved by SaveCustomChanges).
         /// </summary>
         [Ignore]
         public void AddCustomChanges(Beltaro.Data.Entity changedEntity, Beltaro.Data.Entity originalEntity, ChangeOperation operation) {
             changedEntity.ApplyChanges(this.ObjectContext, originalEntity, operation);
         }
 
-        /// <summary>
-        /// Save custom changes after 'AddCustomChanges'
-        /// </summary>
-        [Ignore()]
+        [Ignore]
         public void SaveCustomChanges() {
             this.ObjectContext.SaveChanges(SaveOptions.AcceptAllChangesAfterSave);
         }
 
+        /// <summary>
+        /// Adds a batch movement, after the automatic insert check when the call is not already
+        /// secure.
+        /// </summary>
+        [MidNotaLoteMovInsertCustomAuthorization]
         [MidNotaLoteMovInsertCustomAuthorizationAuto]
         [Insert]
-        [MidNotaLoteMovInsertCustomAuthorization]
         public void InsertMidNotaLoteMov(MidNotaLoteMov entity) {
-            if (!this.IsSecure)
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && this.ServiceContext.Operation.Name == "InsertMidNotaLoteMov") {
-                }
-                else {
-                    this.IsSecure = true;
+            if (!this.IsSecure) {
+                AuthorizationResult result = new MidNotaLoteMovInsertCustomAuthorizationAutoAttribute().Authorize(this);
+                if (result != AuthorizationResult.Allowed)
+                    throw new DomainException(result.ErrorMessage);
+                this.IsSecure = true;
+            }
 
-                    AuthorizationResult authorizationResult;
-                    authorizationResult = new MidNotaLoteMovInsertCustomAuthorizationAutoAttribute().Authorize();
-                    if (authorizationResult != AuthorizationResult.Allowed)
-                        throw new DomainException(authorizationResult.ErrorMessage);
-                }
-
-            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert);
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert, null);
         }
     }
 }

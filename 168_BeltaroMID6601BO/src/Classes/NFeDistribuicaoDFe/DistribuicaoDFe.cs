@@ -3,10 +3,11 @@ using System;
 namespace Beltaro.MID6601.BO.Classes.NFeDistribuicaoDFe
 {
     /// <summary>
-    /// Um documento recebido da distribuição de DF-e (evento de uma NF-e lido do lote da SEFAZ):
-    /// a nota a que se refere (chave, CNPJ, número, série), o NSU, o tipo de serviço do evento,
-    /// o XML recebido com seu status e mensagem, e as datas do evento e do seu registro.
-    /// Gravado contra a nota por MidNotaLoteMovRules.AtualizaNotaELoteMovPorDFe.
+    /// One document the SEFAZ's DF-e distribution handed over (an event on a note: its access key
+    /// and what the key says of it, NSU, the service type of the event, the decoded XML, the
+    /// SEFAZ's status and text, when it was sent and registered). 048's NF reads them from the
+    /// distribution answer, MidNotaLoteMovRules records them as a processed batch of the note, and
+    /// the client's XmlSefaz lists them. Written from those callers; no file held it.
     /// </summary>
     public class DistribuicaoDFe
     {
@@ -20,7 +21,6 @@ namespace Beltaro.MID6601.BO.Classes.NFeDistribuicaoDFe
 
         public string NSU { get; set; }
 
-        /// <summary>ID_SERVICO_TIPO do evento (MID_SERVICO_DETALHE.ID_SERVICO_TIPO_FK).</summary>
         public int TipoServico { get; set; }
 
         public string XmlRecebido { get; set; }
