@@ -10,6 +10,7 @@ using Beltaro.TCS0101_AUTORIZACAO.EDM;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
 	/// <summary>
 	/// Saves partner solution records with their allowed IPs and returns changed solution records
 	/// since a data version, in batches tagged with the local server's identifier.
