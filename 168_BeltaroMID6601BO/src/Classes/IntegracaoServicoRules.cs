@@ -10,6 +10,7 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
     /// <summary>
     /// Checks the text fields of a service and of each of its detail items against length limits;
     /// the boolean flags of ValidateStringProperty are passed positionally, so their order must
@@ -338,8 +339,8 @@ namespace Beltaro.MID6601.BO.Classes
 
                 using (var reader = scope.ObjectContextAs<MID6601>()
                     .FromStoredQuery(IntegracaoServicoRules.DadosServicoSP,
-                        new StoredQueryParameterInput<string>(query.ResultSetVersion),
-                        new StoredQueryParameterInput<int>(maxRecordsCount)))
+                        new { query.ResultSetVersion },
+                        new { maxRecordsCount }))
                 {
                     // The procedure returns one row per service and item pair; rows of the same
                     // service are merged through the dictionary, filling service fields only on

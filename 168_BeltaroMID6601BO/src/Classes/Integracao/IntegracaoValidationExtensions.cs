@@ -53,6 +53,16 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
             Util.ValidateDateTimedProperty(obj, property);
         }
 
+        /// <summary>
+        /// The form with Util.ValidateStringProperty's arguments, all given (lengths, required, then the value's
+        /// fixes: only numbers, no accents, upper case).
+        /// </summary>
+        public static void ValidateStringProperty<T>(this T obj, Expression<Func<T, string>> property, int? minLength, int? maxLength,
+            bool isRequired, bool onlyNumbers, bool removeAccents, bool toUpper)
+        {
+            Util.ValidateStringProperty(obj, property, minLength, maxLength, isRequired, onlyNumbers, removeAccents, toUpper);
+        }
+
         public static void FixStringPropertyValue<T>(this T obj, Expression<Func<T, string>> property, bool onlyNumbers, bool removeAccents)
         {
             Util.FixStringPropertyValue(obj, property, onlyNumbers, removeAccents);

@@ -5,6 +5,8 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Servico
     /// </summary>
     public sealed class ItemServico : IntegracaoBase
     {
+        /// <summary>The item's id in the PDE it came from.</summary>
+        public int IdOrigem { get; set; }
         public string Versao { get; set; }
         public int Tipo { get; set; }
         public bool Inativo{ get; set; }
