@@ -52,7 +52,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             {
                 if (idNota != 0)
                 {
-                    dataHoraRecBD = Beltaro.MID6601.BO.Domains.Funcoes.GetDateTimeBD();
+                    dataHoraRecBD = Funcoes.GetDateTimeBD();
                     retornoPadrao = new RetornoPadrao();
 
                     try
@@ -325,7 +325,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             sNome_Arquivo_Log = Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCE.ToString() + "_#DATA#";
                         }
 
-                        dataHoraRecBD = Beltaro.MID6601.BO.Domains.Funcoes.GetDateTimeBD();
+                        dataHoraRecBD = Funcoes.GetDateTimeBD();
                         MensagensRetorno msgRetorno = new MensagensRetorno();
 
                         if (terceiro == null)
