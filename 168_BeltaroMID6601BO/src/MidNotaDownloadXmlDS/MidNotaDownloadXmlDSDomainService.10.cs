@@ -35,7 +35,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
             {
                 using (var cadastro = new ExtendedMID6601())
                 {
-                    item.IdGpecon = cadastro.MID_PFJ.AsNoTracking().Where(
+                    item.IdGpecon = EFExtensions.AsNoTracking(cadastro.MID_PFJ).Where(
                     t => t.CNPJ_CPF.Equals(item.CnpjCpf)).Select(t => t.ID_GPECON_FK).FirstOrDefault();
                 }
             }
@@ -55,7 +55,7 @@ namespace Beltaro.MID6601.BO.MidNotaDownloadXmlDS
                 // A duplicate is judged on issuer, CNPJ, exact start and end dates and all three
                 // product flags; a request differing in any one of them, or one no longer pending,
                 // is accepted.
-                var valorRetornado = cadastro.MID_DOWNLOAD.AsNoTracking().Where(
+                var valorRetornado = EFExtensions.AsNoTracking(cadastro.MID_DOWNLOAD).Where(
                     t => t.ID_CADASTRO_EMISSOR_FK == item.IdMidPfj &&
                     t.CNPJ == item.CnpjCpf && 
                     t.EMISSAO_INICIAL == item.NfEmissaoDe &&
