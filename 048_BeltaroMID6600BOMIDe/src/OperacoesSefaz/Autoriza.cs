@@ -8,16 +8,9 @@ using System.Threading;
 using System.Xml.Serialization;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.MIDe.Common.Contingencia;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
-using Beltaro.MID6600.BO.MIDe.Common.HttpHandlers;
-using Beltaro.MID6600.BO.MIDe.GerenciamentoMID.Servicos;
-using Beltaro.MID6600.BO.MIDe.GerenciamentoMID.Tarefas;
 using Beltaro.MID6600.BO.MIDe.Produtos;
 using Beltaro.MID6600.BO.MIDe.Servicos;
-using Beltaro.MID6600.BO.MIDe.Servicos.Autorizacao;
-using Beltaro.MID6600.BO.MIDe.Servicos.Autorizacao.ConsultarAutorizacao;
-using Beltaro.MID6600.BO.MIDe.Servicos.Autorizacao.EnviarAutorizacao;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MID6601.BO.Classes;
@@ -31,6 +24,7 @@ using Beltaro.MID6601.BO.MidStatusSefazDS;
 using static Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules;
 using static Beltaro.MID6601.BO.Classes.MidNotaLoteRules;
 using Terceiro = Beltaro.MID6600.BO.MIDe.Terceiros.DadosCadastraisTerceiro;
+using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
 
 namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 {
