@@ -9,10 +9,7 @@ using Beltaro.Tools;
 
 using Beltaro.MID6601.BO;
 using Beltaro.MID6600.BO.DadosPdvDS;
-using Beltaro.MID6600.BO.Services;
 
-using Beltaro.MID6601.BO.Classes.Nota.Comunicacao.API;
-using Beltaro.MID6600.BO.DataAccess;
 
 using AttributeRouting;
 using AttributeRouting.Web.Http;
@@ -21,7 +18,7 @@ using Beltaro.MID6600.BO.WebAPI.Filters;
 using Beltaro.MID6600.BO.MIDe.Implementations;
 
 namespace Beltaro.MID6600.BO.WebAPI.Controllers {
-    [RoutePrefix("api/CFeSATWebApi")]
+    [AttributeRouting.RoutePrefix("api/CFeSATWebApi")]
     public class CFeSATWebApiController : BeltaroApiController<InterfaceCFeSAT> {
         public CFeSATWebApiController() : base("Beltaro.MID6600.BO.MIDe", "CFeSAT") {
 
