@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+using System.Xml;
+using Backend.Tests.SmallPrograms;
+using Beltaro.MID6600.BO.Comunicacao;
+using Beltaro.MID6600.BO.DadosPdvDS;
+using Beltaro.MID6600.BO.SEFAZ.Transformadores;
+using Beltaro.MID6601.BO.MidNotaLoteDS;
+using Beltaro.MID6601.BO.VisoesNFCeDS;
+using Xunit;
+
+namespace Backend.Tests.MidCentral
+{
+    /// <summary>
+    /// The documents 089's XmlSefaz makes for the NF-e job (the note with its access key, the signed
+    /// enviNFe batch, the signed cancellation event, the situation query), answered by the SEFAZ
+    /// stand-in's rules: key and check digit made of the note's own fields, signatures by the element's Id.
+    /// </summary>
+    public class XmlSefazTests
+    {
+        const string Cnpj = "12345678000195";
+
+        [Fact]
+        public void AnNFeItBuildsIsAuthorizedCancelledAndConsultedAtTheSefaz()
+        {
+            var folder = MonoProgram.NewFolder();
+            OpenSsl(folder, "req -x509 -newkey rsa:2048 -nodes -keyout chave.pem -out certificado.pem -days 30 -subj /CN=EMPRESA_TESTE:" + Cnpj);
+            OpenSsl(folder, "pkcs12 -export -inkey chave.pem -in certificado.pem -out certificado.pfx -passout pass:senha -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1");
+            var certificado = new X509Certificate2(Path.Combine(folder, "certificado.pfx"), "senha", X509KeyStorageFlags.Exportable);
+
+            var emissor = new MidCadastro { Uf = "SP", CnpjCpf = Cnpj, RazaoSocialNomeCompleto = "EMPRESA TESTE", InscrEstadual = "111111111111", CodMunicipioIbge = "3550308" };
+            var nota = new DadosNFCe
+            {
+                versao = "4.00", dhEmi = "2026-12-13T10:00:00-03:00", serie = 1, nNF = 42, tpEmis = 1, CNPJ = Cnpj, natOp = "VENDA",
+                ItemNFCeList = new List<ItemNFCe> { new ItemNFCe { cProd = "A", xProd = "PRODUTO", CFOP = 5102, qCom = 1, vUnCom = 10, vProd = 10, CST_CSOSN = "41", CST_PIS = "07", CST_COF = "07" } },
+                PagNFCeList = new List<PagNFCe> { new PagNFCe { tPag = 1, vPag = 10 } }
+            };
+            var xmlSefaz = new XmlSefaz("2", TipoProduto.NFe);
+            string nfe = xmlSefaz.TransformarAutorizacao(nota, emissor, "4.00", false);
+            string chave = xmlSefaz.Chave;
+
+            var sefaz = new SefazServer.Sefaz();
+            var lote = xmlSefaz.TransformarLote(new MidNotaLote { IdNotaLote = 7 }, nfe, "4.00", certificado, false);
+            Assert.Equal("104 100", Texto(sefaz.Atende(Mensagem("NFeAutorizacao4", lote), null), "cStat"));
+
+            string protocolo = sefaz.Consulta(chave).NProt;
+            var cancelamento = new DadosEvento { chNFe = chave, tpEvento = 110111, dhEvento = "2026-12-13T10:05:00-03:00", xJust = "CANCELAMENTO DE TESTE DO XML" };
+            var evento = xmlSefaz.TransformarLoteEvento(new MidNotaLote { IdNotaLote = 8 }, xmlSefaz.TransformarEvento(cancelamento, emissor, "1.00", protocolo, 1), "1.00", certificado);
+            Assert.Equal("128 135", Texto(sefaz.Atende(Mensagem("NFeRecepcaoEvento4", evento), null), "cStat"));
+
+            Assert.Equal("101", Texto(sefaz.Atende(Mensagem("NFeConsultaProtocolo4", xmlSefaz.TransformarConsulta(chave, "4.00")), null), "cStat").Split(' ')[0]);
+        }
+
+        static XmlElement Mensagem(string servico, string dados)
+        {
+            var documento = new XmlDocument();
+            documento.LoadXml("<nfeDadosMsg xmlns=\"http://www.portalfiscal.inf.br/nfe/wsdl/" + servico + "\">" + dados + "</nfeDadosMsg>");
+            return documento.DocumentElement;
+        }
+
+        /// <summary>Every value of the tag in the answer, in order, separated by blanks.</summary>
+        static string Texto(XmlElement resposta, string tag)
+        {
+            var valores = new List<string>();
+            foreach (XmlNode no in resposta.GetElementsByTagName(tag, SefazServer.Sefaz.NFe))
+                valores.Add(no.InnerText);
+            return string.Join(" ", valores);
+        }
+
+        static void OpenSsl(string folder, string arguments)
+        {
+            using (var process = Process.Start(new ProcessStartInfo("openssl", arguments) { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardError = true }))
+            {
+                process.StandardError.ReadToEndAsync();
+                Assert.True(process.WaitForExit(60000), "openssl " + arguments);
+            }
+        }
+    }
+}
