@@ -217,11 +217,12 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
         {
             try
             {
-                //Se o xml já tiver QRCode, remove esta tag para que a SEFAZ valide a NFC-e novamente
-                if (xml.Contains("infNFeSupl"))
-                    xml = utiltransfomadores.RetornarConteudoEntre(xml, "<NFe", "</infNFe>") + "</infNFe></NFe>";
-
                 XElement root = XElement.Parse(xml);
+
+                //Se o xml já tiver QRCode, remove esta tag para que a SEFAZ valide a NFC-e novamente
+                if (root.Element(ns + "infNFeSupl") != null)
+                    root.Element(ns + "infNFeSupl").Remove();
+
                 XElement infNFe = root.Element(ns + "infNFe");
                 XElement ide = infNFe.Element(ns + "ide");
 
