@@ -92,24 +92,14 @@ namespace Beltaro.MID6601.BO.Classes
             return Context.MID_NOTA_LIMPEZA.Any(f => f.ID_NOTA == idNota);
         }
 
-        public void Marca_Nota_Reprocessamento(int idNota, short iTipo_Processamento, int idProduto, string sMensagem)
-        {
-            Marca_Nota_Reprocessamento(idNota, iTipo_Processamento, idProduto, sMensagem, false, null, null);
-        }
-
-        public void Marca_Nota_Reprocessamento(int idNota, short iTipo_Processamento, int idProduto, string sMensagem, bool bNova_Entrada)
-        {
-            Marca_Nota_Reprocessamento(idNota, iTipo_Processamento, idProduto, sMensagem, bNova_Entrada, null, null);
-        }
-
         /// <summary>
         /// Puts the note in the cleaning queue, or changes the reason it waits for. bNova_Entrada sets its inclusion
         /// date to now (the note enters the queue again, after the ones waiting); otherwise a note already queued
-        /// keeps its place. The distribution XML and export path given are the note's as the cleaning found them:
-        /// the first ones stored are kept.
+        /// keeps its place. The XML with the note's protocol (its distribution XML) and the export path given are the
+        /// note's as the cleaning found them: the first ones stored are kept.
         /// </summary>
-        public void Marca_Nota_Reprocessamento(int idNota, short iTipo_Processamento, int idProduto, string sMensagem, bool bNova_Entrada,
-            string sXml_Distribuicao, string sXml_Export_Path)
+        public void Marca_Nota_Reprocessamento(int idNota, short iTipo_Processamento, int idProduto, string sMensagem, bool bNova_Entrada = false,
+            string xmlProtocoloConsultaSituaca = null, string xmlExportPath = null)
         {
             DateTime dtAgora = DateTime.Now;
 
@@ -132,14 +122,14 @@ namespace Beltaro.MID6601.BO.Classes
             limpeza.DATA_ALTERACAO = dtAgora;
             limpeza.MENSAGEM = Corta_Mensagem(sMensagem);
 
-            if (limpeza.XML_DISTRIBUICAO.IsNullOrEmpty() && !sXml_Distribuicao.IsNullOrEmpty())
+            if (limpeza.XML_DISTRIBUICAO.IsNullOrEmpty() && !xmlProtocoloConsultaSituaca.IsNullOrEmpty())
             {
-                limpeza.XML_DISTRIBUICAO = sXml_Distribuicao;
+                limpeza.XML_DISTRIBUICAO = xmlProtocoloConsultaSituaca;
             }
 
-            if (limpeza.XML_EXPORT_PATH.IsNullOrEmpty() && !sXml_Export_Path.IsNullOrEmpty())
+            if (limpeza.XML_EXPORT_PATH.IsNullOrEmpty() && !xmlExportPath.IsNullOrEmpty())
             {
-                limpeza.XML_EXPORT_PATH = sXml_Export_Path;
+                limpeza.XML_EXPORT_PATH = xmlExportPath;
             }
 
             if (bNovo)
@@ -306,16 +296,11 @@ namespace Beltaro.MID6601.BO.Classes
 
         #region Fila de limpeza do PDE (MID_NOTA_LIMPEZA_PDE)
 
-        public void Marca_Nota_Reprocessamento_PDE(int idNota, short iTipo_Processamento, int idProduto, string sMensagem)
-        {
-            Marca_Nota_Reprocessamento_PDE(idNota, iTipo_Processamento, idProduto, sMensagem, false);
-        }
-
         /// <summary>
         /// Puts the note in the PDE's cleaning queue, or changes the reason it waits for; bNova_Entrada sets its
         /// inclusion date to now, as in Marca_Nota_Reprocessamento.
         /// </summary>
-        public void Marca_Nota_Reprocessamento_PDE(int idNota, short iTipo_Processamento, int idProduto, string sMensagem, bool bNova_Entrada)
+        public void Marca_Nota_Reprocessamento_PDE(int idNota, short iTipo_Processamento, int idProduto, string sMensagem, bool bNova_Entrada = false)
         {
             DateTime dtAgora = DateTime.Now;
 
