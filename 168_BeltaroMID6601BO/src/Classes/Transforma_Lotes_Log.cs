@@ -23,7 +23,33 @@ namespace Beltaro.MID6601.BO.Classes
     {
         #region property, variable and constructor
 
-        private ExtendedMID6601 Context;
+        private ExtendedMID6601 _Context;
+
+        /// <summary>
+        /// The instance's context, opened on first use (ProcessosCorrecao makes an instance with each of its own).
+        /// One instance serves a whole cleaning pass while other processes change the same rows: every read takes
+        /// the database's values, not the ones this context read before.
+        /// </summary>
+        private ExtendedMID6601 Context
+        {
+            get
+            {
+                if (_Context == null)
+                {
+                    _Context = new ExtendedMID6601();
+
+                    _Context.MID_NOTA_LIMPEZA.MergeOption = MergeOption.OverwriteChanges;
+                    _Context.MID_NOTA_LIMPEZA_PDE.MergeOption = MergeOption.OverwriteChanges;
+                    _Context.MID_NOTA_NFC.MergeOption = MergeOption.OverwriteChanges;
+                    _Context.MID_NOTA_NFE.MergeOption = MergeOption.OverwriteChanges;
+                    _Context.MID_NOTA_LOTE.MergeOption = MergeOption.OverwriteChanges;
+                    _Context.MID_NOTA_LOTE_MOV.MergeOption = MergeOption.OverwriteChanges;
+                    _Context.MID_NOTA_LOTE_MOV_EMAIL.MergeOption = MergeOption.OverwriteChanges;
+                }
+
+                return _Context;
+            }
+        }
 
         // Messages are cut to this length, as MidNotaRules.Marca_Reprocessamento cuts the reprocessing message.
         private const int TAMANHO_MENSAGEM = 3000;
@@ -36,27 +62,12 @@ namespace Beltaro.MID6601.BO.Classes
             { 7, "CFE" }
         };
 
-        public Transforma_Lotes_Log()
-        {
-            Context = new ExtendedMID6601();
-
-            // One instance serves a whole cleaning pass while other processes change the same rows: every read
-            // takes the database's values, not the ones this context read before.
-            Context.MID_NOTA_LIMPEZA.MergeOption = MergeOption.OverwriteChanges;
-            Context.MID_NOTA_LIMPEZA_PDE.MergeOption = MergeOption.OverwriteChanges;
-            Context.MID_NOTA_NFC.MergeOption = MergeOption.OverwriteChanges;
-            Context.MID_NOTA_NFE.MergeOption = MergeOption.OverwriteChanges;
-            Context.MID_NOTA_LOTE.MergeOption = MergeOption.OverwriteChanges;
-            Context.MID_NOTA_LOTE_MOV.MergeOption = MergeOption.OverwriteChanges;
-            Context.MID_NOTA_LOTE_MOV_EMAIL.MergeOption = MergeOption.OverwriteChanges;
-        }
-
         public void Dispose()
         {
-            if (Context != null)
+            if (_Context != null)
             {
-                Context.Dispose();
-                Context = null;
+                _Context.Dispose();
+                _Context = null;
             }
         }
 
