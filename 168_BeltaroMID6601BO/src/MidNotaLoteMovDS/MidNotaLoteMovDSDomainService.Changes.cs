@@ -1,6 +1,6 @@
 namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
     // The service's saves, which MidNotaLoteMovRules calls and the tree lacks: the custom changes
-    // applied to its object context and saved, and the insert of a batch movement, as the other
+    // applied to its object context and saved, and the insert and delete of a batch movement, as the other
     // MID6601 services (MidNotaNfeEventoDS, MidNotaNfcEventoDS) write theirs.
 
     using System.ComponentModel.DataAnnotations;
@@ -40,6 +40,24 @@ namespace Beltaro.MID6601.BO.MidNotaLoteMovDS {
             }
 
             entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Insert, null);
+        }
+
+        /// <summary>
+        /// Removes a batch movement (saved by SaveCustomChanges), after the automatic delete check
+        /// when the call is not already secure.
+        /// </summary>
+        [MidNotaLoteMovDeleteCustomAuthorization]
+        [MidNotaLoteMovDeleteCustomAuthorizationAuto]
+        [Delete]
+        public void DeleteMidNotaLoteMov(MidNotaLoteMov entity) {
+            if (!this.IsSecure) {
+                AuthorizationResult result = new MidNotaLoteMovDeleteCustomAuthorizationAutoAttribute().Authorize(this);
+                if (result != AuthorizationResult.Allowed)
+                    throw new DomainException(result.ErrorMessage);
+                this.IsSecure = true;
+            }
+
+            entity.ApplyChanges(this.ObjectContext, null, ChangeOperation.Delete, null);
         }
     }
 }
