@@ -23,6 +23,7 @@ using System.Text;
 using Beltaro.Tools;
 using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
 using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
+using MidNotaLoteMovEmail = Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail;
 
 namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 {
@@ -79,7 +80,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
         /// <param name="qtdeEnvio">Quantidade de envios da tentativa (nota)</param>
         /// <param name="idNotaLote">Id do lote da nota</param>
         /// <returns></returns>
-        protected virtual MidNotaLoteMov CriaMidNotaLoteMov(int qtdeEnvio, int idNotaLote, string cStat, string xMotivo)
+        protected virtual MidNotaLoteMov CriaMidNotaLoteMov(int qtdeEnvio, int idNotaLote, string cStat = null, string xMotivo = null)
         {
             MidNotaLoteMov clsNotaLoteMov = new MidNotaLoteMov
             {
@@ -921,7 +922,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
         /// These are mock replies for end-to-end tests. Only Envio, Cancelamento, Inutilizacao and
         /// Epec are supported, and anything else throws.
         /// </summary>
-        public string GeraXmlRetornoDefault(TipoOperacaoEnum tipoOperacao, string codigoStatus, bool isHomol, int idUF, string chNFe)
+        public string GeraXmlRetornoDefault(TipoOperacaoEnum tipoOperacao, string codigoStatus, bool isHomol, int idUF = 0, string chNFe = null)
         {
             switch (tipoOperacao)
             {

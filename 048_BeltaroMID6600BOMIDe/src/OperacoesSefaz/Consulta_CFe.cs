@@ -169,10 +169,10 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                                 // Looks up by product, number, series, model and registration; a
                                 // missing note is inserted, and an existing note is reused with
                                 // its NFC row loaded.
-                                var notaFiscalTmp = Beltaro.MID6601.BO.Classes.MidNotaRules.GetNota(midNota, true);
+                                var notaFiscalTmp = new Beltaro.MID6601.BO.Classes.MidNotaRules().GetNota(midNota, true);
                                     
                                 if(notaFiscalTmp == null) {
-                                    midNota = Beltaro.MID6601.BO.Classes.MidNotaRules.InsertNota(midNota, true);
+                                    midNota = new Beltaro.MID6601.BO.Classes.MidNotaRules().InsertNota(midNota, true);
 
                                     inserir = true;
                                 }else{

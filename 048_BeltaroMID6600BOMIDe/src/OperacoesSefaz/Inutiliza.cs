@@ -1,5 +1,6 @@
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common;
+using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Produtos;
 using Beltaro.MID6600.BO.MIDe.Servicos;
 using Beltaro.MID6600.BO.MIDe.Terceiros;

@@ -1,5 +1,6 @@
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common;
+using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
