@@ -120,7 +120,7 @@ namespace Beltaro.MID6600.BO.MIDe.Common
 
             util.Inicializa(thread, nomeArquivoLog);
 
-            if (idProduto == (int)TipoProduto.MID_NFCe)
+            if (idProduto == (int)TipoProduto.NFCe)
             {
                 // For NFC-e the "active contingency" set is the union of offline-send and
                 // offline-query detail ids; Union also drops duplicates, e.g. {3,5} and {5,7} give
@@ -174,7 +174,7 @@ namespace Beltaro.MID6600.BO.MIDe.Common
 
             // Exactly one of the two rule objects is created; the other stays null, so code for
             // the other product must not use it.
-            if (idProduto == (int)TipoProduto.MID_NFCe)
+            if (idProduto == (int)TipoProduto.NFCe)
                 notaNFcRules = new MidNotaNfcRules(true);
             else
                 notaNFeRules = new MidNotaNfeRules(true);

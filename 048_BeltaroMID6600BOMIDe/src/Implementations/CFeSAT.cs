@@ -44,7 +44,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// <summary>
         ///    Nome Base Arquivo de Log
         /// </summary>
-        private string sNome_Arquivo_Log = TipoProduto.CFeSAT.ToString() + "_#DATA#";
+        private string sNome_Arquivo_Log = TipoProduto.CFe.ToString() + "_#DATA#";
 
         /// <summary>
         ///  Thread em hexadecimal
@@ -143,13 +143,13 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             {
 
                 // Valida o CNPJ informado, ele tem de ter 14 digitos ou ocorrera erro.
-                ValidacoesTerceiro validar_Empresa = new ValidacoesTerceiro(TipoProduto.CFeSAT, dadosConsulta.CNPJ, msgRetorno);
+                ValidacoesTerceiro validar_Empresa = new ValidacoesTerceiro(TipoProduto.CFe, dadosConsulta.CNPJ, msgRetorno);
 
                 // Monta os dados referentes a empresa que esta enviando a nota.
                 FactoryTerceiro fabrica_Terceiros = new FactoryTerceiro();
                 // The last argument true is passed to CriaTerceiro alongside msgRetorno; its
                 // meaning is defined there.
-                dctEmitente = fabrica_Terceiros.CriaTerceiro(validar_Empresa, (int)TipoProduto.CFeSAT, msgRetorno, true);
+                dctEmitente = fabrica_Terceiros.CriaTerceiro(validar_Empresa, (int)TipoProduto.CFe, msgRetorno, true);
 
                 // Caso o Token venha inválido retorna sem resultado.
                 if (!dctEmitente.Token_Valido)
@@ -174,7 +174,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 );
 
                 // Cria o produto de Consulta de CFe
-                operacoesProduto = FactoryProduto.CriaProduto(TipoProduto.CFeSAT, dctEmitente);
+                operacoesProduto = FactoryProduto.CriaProduto(TipoProduto.CFe, dctEmitente);
                 // The product writes its own log lines under the same thread id and file name as
                 // this call, keeping one request's entries together.
                 operacoesProduto.Thread = sThread;

@@ -230,7 +230,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         ValidacoesTerceiro validacoesTerceiro = new ValidacoesTerceiro(TipoProduto.NFCe, dadosPDV.CNPJ, msgRetorno, dadosPDV.tpAmb);
                         Verifica_Acesso_Servidor(validacoesTerceiro.Terceiro.IdSolucao);
                         FactoryTerceiro factoryTerceiro = new FactoryTerceiro();
-                        terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, BO.Comunicacao.TipoProduto.NFCe, msgRetorno, true);
+                        terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, (int)BO.Comunicacao.TipoProduto.NFCe, msgRetorno, true);
                         // Avalia se a nota possui itens de serviço
                         bool avaliacao = false;
                         foreach (ItemNFCe item in dadosPDV.ItemNFCeList)
@@ -371,7 +371,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         ConfiguracaoServico configuracaoServico = new ConfiguracaoServico(
                             terceiro: terceiro,
                             tipoEntrada: enumTipoEntrada.Envia,
-                            lr: lr,
+                            lstServicos: lr,
                             msgRetorno: msgRetorno,
                             versao: dadosPDV.versao,
                             tpEmit: dadosFiscaisNFC.tpEmis);
@@ -786,12 +786,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 ValidacoesTerceiro validacoesTerceiro = new ValidacoesTerceiro(TipoProduto.NFCe, CNPJ, msgRetorno, dadosCancelamento.tpAmb);
                 Verifica_Acesso_Servidor(validacoesTerceiro.Terceiro.IdSolucao);
                 FactoryTerceiro factoryTerceiro = new FactoryTerceiro();
-                terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, BO.Comunicacao.TipoProduto.NFCe, msgRetorno, false);
+                terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, (int)BO.Comunicacao.TipoProduto.NFCe, msgRetorno, false);
 
                 ConfiguracaoServico configuracaoServico = new ConfiguracaoServico(
                     terceiro: terceiro,
                     tipoEntrada: enumTipoEntrada.Cancela,
-                    lr: lr,
+                    lstServicos: lr,
                     msgRetorno: msgRetorno,
                     versao: dadosCancelamento.versao);
 
@@ -1074,12 +1074,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 ValidacoesTerceiro validacoesTerceiro = new ValidacoesTerceiro(BO.Comunicacao.TipoProduto.NFCe, dadosInutilizacao.CNPJ, msgRetorno, dadosInutilizacao.tpAmb);
                 Verifica_Acesso_Servidor(validacoesTerceiro.Terceiro.IdSolucao);
                 FactoryTerceiro factoryTerceiro = new FactoryTerceiro();
-                terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, BO.Comunicacao.TipoProduto.NFCe, msgRetorno, false);
+                terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, (int)BO.Comunicacao.TipoProduto.NFCe, msgRetorno, false);
 
                 ConfiguracaoServico configuracaoServico = new ConfiguracaoServico(
                     terceiro: terceiro,
                     tipoEntrada: enumTipoEntrada.Inutiliza,
-                    lr: lr,
+                    lstServicos: lr,
                     msgRetorno: msgRetorno,
                     versao: dadosInutilizacao.versao);
 
@@ -1434,12 +1434,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     }
 
                     FactoryTerceiro factoryTerceiro = new FactoryTerceiro();
-                    terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, BO.Comunicacao.TipoProduto.NFCe, msgRetorno, terceiroSefaz);
+                    terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, (int)BO.Comunicacao.TipoProduto.NFCe, msgRetorno, terceiroSefaz);
 
                     ConfiguracaoServico configuracaoServico = new ConfiguracaoServico(
                         terceiro: terceiro,
                         tipoEntrada: enumTipoEntrada.Consulta,
-                        lr: lr,
+                        lstServicos: lr,
                         msgRetorno: msgRetorno,
                         versao: dadosConsulta.versao);
                     if (produto == null)
@@ -2449,11 +2449,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 Verifica_Acesso_Servidor(validacoesTerceiro.Terceiro.IdSolucao);
                 ListaServicos lr = new ListaServicos();
                 FactoryTerceiro factoryTerceiro = new FactoryTerceiro();
-                terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, BO.Comunicacao.TipoProduto.CFe, msgRetorno, false);
+                terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, (int)BO.Comunicacao.TipoProduto.CFe, msgRetorno, false);
                 ConfiguracaoServico configuracaoServico = new ConfiguracaoServico(
                     terceiro: terceiro,
                     tipoEntrada: enumTipoEntrada.GuardaCFe,
-                    lr: lr,
+                    lstServicos: lr,
                     msgRetorno: msgRetorno,
                     versao: versao
                 );
@@ -2630,12 +2630,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 Verifica_Acesso_Servidor(validacoesTerceiro.Terceiro.IdSolucao);
                 ListaServicos lr = new ListaServicos();
                 FactoryTerceiro factoryTerceiro = new FactoryTerceiro();
-                terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, BO.Comunicacao.TipoProduto.CFe, msgRetorno, false);
+                terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, (int)BO.Comunicacao.TipoProduto.CFe, msgRetorno, false);
                 ConfiguracaoServico configuracaoServico
                     = new ConfiguracaoServico(
                     terceiro: terceiro,
                     tipoEntrada: enumTipoEntrada.GuardaCFe,
-                    lr: lr,
+                    lstServicos: lr,
                     msgRetorno: msgRetorno,
                     versao: versao
                 );
@@ -2749,12 +2749,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 Verifica_Acesso_Servidor(validacoesTerceiro.Terceiro.IdSolucao);
                 ListaServicos lr = new ListaServicos();
                 FactoryTerceiro factoryTerceiro = new FactoryTerceiro();
-                DadosCadastraisTerceiro terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, BO.Comunicacao.TipoProduto.CFe, msgRetorno, false);
+                DadosCadastraisTerceiro terceiro = factoryTerceiro.CriaTerceiro(validacoesTerceiro, (int)BO.Comunicacao.TipoProduto.CFe, msgRetorno, false);
                 ConfiguracaoServico configuracaoServico
                     = new ConfiguracaoServico(
                     terceiro: terceiro,
                     tipoEntrada: enumTipoEntrada.GuardaCFe,
-                    lr: lr,
+                    lstServicos: lr,
                     msgRetorno: msgRetorno,
                     versao: dadosConsulta.versao
                 );

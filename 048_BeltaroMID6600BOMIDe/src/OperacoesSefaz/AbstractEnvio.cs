@@ -24,6 +24,7 @@ using Beltaro.Tools;
 using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
 using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
 using MidNotaLoteMovEmail = Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail;
+using MidCadastroProduto = Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto;
 
 namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 {
@@ -172,7 +173,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                         MidNotaNfc clsMidNfc = null;
                         MidNotaNfe clsMidNfe = null;
-                        if (Terceiro.IdProduto == TipoProduto.Nfce.GetHashCode())
+                        if (Terceiro.IdProduto == TipoProduto.NFCe.GetHashCode())
                         {
                             clsMidNfc = new MidNotaNfc
                             {
@@ -258,7 +259,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                 {
                     bCriaNovoLoteFalhaContingencia = false;
                     using (TcsParametrosRules rulesParametro = new TcsParametrosRules())
-                        bCriaNovoLoteFalhaContingencia = rulesParametro.CriaNovoLoteNaFalhaEmContingencia(TcsParametrosRules.tituloParametro.TEMPO_TENTATIVA_QTDE_CONTINGENCIA);
+                        bCriaNovoLoteFalhaContingencia = rulesParametro.CriaNovoLoteNaFalhaEmContingencia(TcsParametrosRules.tituloParametro.MidNotaLote);
                     
                     dtUltimoCriaNovoLote = DateTime.Now;
                 }
@@ -744,10 +745,10 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                     case TipoOperacaoEnum.Envio:
                         xmlRetorno = implementador.Autoriza(xmlLote, idNota);
                         break;
-                    // Cadastral queries always build the service for TipoProduto.Nfe, whatever the
+                    // Cadastral queries always build the service for TipoProduto.NFe, whatever the
                     // current product is.
                     case TipoOperacaoEnum.ConsultaCadastral:
-                        IConsultavelCadastral implCadastral = factoryServicoGoverno.CriaServico<IConsultavelCadastral>(strUrlSefaz, clsServico, Terceiro.SiglaUF, Terceiro.Certificado, ConfiguracoesServico.Servidor, TipoProduto.Nfe);
+                        IConsultavelCadastral implCadastral = factoryServicoGoverno.CriaServico<IConsultavelCadastral>(strUrlSefaz, clsServico, Terceiro.SiglaUF, Terceiro.Certificado, ConfiguracoesServico.Servidor, TipoProduto.NFe);
                         xmlRetorno = implCadastral.ConsultaCadastro(xmlLote);
                         break;
                     case TipoOperacaoEnum.ConsultaEnvioLote:
@@ -785,7 +786,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                             // infProt and have no "Id=" anywhere. The search is case-sensitive, so
                             // a lowercase id does not count. An ID text of length 18 is left
                             // alone, and any exception keeps the reply as received.
-                            if (OperacoesProduto.TipoProduto == TipoProduto.Nfce)
+                            if (OperacoesProduto.TipoProduto == TipoProduto.NFCe)
                             {
                                 if (!xmlRetorno.IsNullOrEmpty() && xmlRetorno.Contains("<infProt"))
                                 {
@@ -889,7 +890,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                     MidCadastroProduto clsCadastroProduto = new MidCadastroProduto
                     {
                         IdCadastroProduto = Terceiro.IdCadastroProduto,
-                        LxSituacaoServico = (int)(OperacoesProduto.TipoProduto == TipoProduto.Nfce ? Convert.ToInt16(dmvLxSituacaoServico.CONTINGENCIA_OFF_LINE.Value) : Convert.ToInt16(dmvLxSituacaoServico.CONTINGENCIA_DEPC.Value)),
+                        LxSituacaoServico = (int)(OperacoesProduto.TipoProduto == TipoProduto.NFCe ? Convert.ToInt16(dmvLxSituacaoServico.CONTINGENCIA_OFF_LINE.Value) : Convert.ToInt16(dmvLxSituacaoServico.CONTINGENCIA_DEPC.Value)),
                         DataEntradaContingenciaAuto = DateTime.Now
                     };
                     if (blnEpec)
@@ -897,11 +898,11 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                     Funcoes.GravaLog(OperacoesProduto.Thread, "Beltaro.MID6600.BO.MIDe.OperacoesSefaz.AbstractEnvio.AtualizaNotaProcessoIncompleto", "Coloca Produto com Contingência Automática", Terceiro.IdCadastroProduto.ToString(), OperacoesProduto.Nome_Arquivo_Log);
 
-                    MidCadastroProdutoRules.UpdateMidCadastroProduto(clsCadastroProduto, true);
+                    new MidCadastroProdutoRules().UpdateMidCadastroProduto(clsCadastroProduto, true);
 
                     // A contingency reason is logged only for the offline mode.
                     if (clsCadastroProduto.LxSituacaoServico == Convert.ToInt16(dmvLxSituacaoServico.CONTINGENCIA_OFF_LINE.Value))
-                        MidLogMotivoContingenciaRules.Add(Terceiro.IdCadastro, MensagemRetorno.RetornoPadrao(StatusMID.ProcessoIncompleto).xMotivo, TipoLogMotivoContingencia.AUTOMATICO);
+                        new MidLogMotivoContingenciaRules().Add(Terceiro.IdCadastro, MensagemRetorno.RetornoPadrao(StatusMID.ProcessoIncompleto).xMotivo, TipoLogMotivoContingencia.AUTOMATICO);
                 }
 
             }

@@ -25,6 +25,7 @@ using static Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules;
 using static Beltaro.MID6601.BO.Classes.MidNotaLoteRules;
 using Terceiro = Beltaro.MID6600.BO.MIDe.Terceiros.DadosCadastraisTerceiro;
 using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
+using MidCadastroProduto = Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto;
 
 namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 {
@@ -332,14 +333,14 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         if ((ErroProcesso.Length > 3500))
                             ErroProcesso = ErroProcesso.Left(3500);
 
-                        clsNotaLoteMov = AtualizaMidNotaLoteMov(clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), CodStatusIncompleto.M9999.ToString(), ErroProcesso);
+                        clsNotaLoteMov = AtualizaMidNotaLoteMov(clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", ErroProcesso);
 
                         Funcoes.GravaLog_Erro(OperacoesProduto.Thread, "Beltaro.MID6600.BO.MIDe.OperacoesSefaz.Autoriza.Envia", "Atualiza Status(ERRO_ENVIO M9999) em MID_NOTA_LOTE_MOV - "
                                             + "idNota=" + idNota + " IdNotaLoteMov=" + clsNotaLoteMov.IdNotaLoteMov.ToString(), ex.ToString(), true, OperacoesProduto.Nome_Arquivo_Log);
                         UpdateNotaLoteMov(clsNotaLoteMov);
 
                         //Incrementa
-                        clsNotaLoteMov = CriaMidNotaLoteMov(clsNotaLoteMov.QtdeEnvio + 1, clsNotaLote.IdNotaLote, CodStatusIncompleto.M9999.ToString(), ErroProcesso);
+                        clsNotaLoteMov = CriaMidNotaLoteMov(clsNotaLoteMov.QtdeEnvio + 1, clsNotaLote.IdNotaLote, "M9999", ErroProcesso);
 
 
                         //NFCe							
@@ -841,7 +842,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                 return new RetornoPadrao()
                 {
                     chNFe = utiltransfomadores.GetConteudoAtributo(utiltransfomadores.GetConteudoTag(xmlEnvioSefaz, "infNFe"), "Id").Replace("NFe", ""),
-                    cStat = CodStatusIncompleto.M9999.ToString(),
+                    cStat = "M9999",
                     xMotivo = MensagemRetorno.RetornoPadrao(StatusMID.ProcessoIncompleto).xMotivo + " - Ocorreu um erro ao tentar conectar com o Banco de Dados.\n" + ex.ToString()
                 };
             }
@@ -891,7 +892,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         if ((ErroProcesso.Length > 3500))
                             ErroProcesso = ErroProcesso.Left(3500);
 
-                        clsNotaLoteMov = AtualizaMidNotaLoteMov(clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), CodStatusIncompleto.M9999.ToString(), ErroProcesso);
+                        clsNotaLoteMov = AtualizaMidNotaLoteMov(clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", ErroProcesso);
                         UpdateNotaLoteMov(clsNotaLoteMov);
                     }
                     catch
@@ -908,7 +909,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                 RetornoPadrao clsRetornoPadrao = new RetornoPadrao()
                 {
-                    cStat = CodStatusIncompleto.M9999.ToString(),
+                    cStat = "M9999",
                     xMotivo = MensagemRetorno.RetornoPadrao(StatusMID.ProcessoIncompleto).xMotivo + " - Erro não tratado.\n" + ex.ToString()
                 };
 
@@ -1202,8 +1203,8 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         };
 
                         Funcoes.GravaLog_Erro(OperacoesProduto.Thread, "Beltaro.MID6600.BO.MIDe.OperacoesSefaz.Autoriza.CNPJ_em_Contingencia", "MidCadastroProdutoRules.UpdateMidCadastroProduto em MID_CADASTRO_PRODUTO", clsMidCadastroProduto, true, OperacoesProduto.Nome_Arquivo_Log);
-                        MidCadastroProdutoRules.UpdateMidCadastroProduto(clsMidCadastroProduto);
-                        MidLogMotivoContingenciaRules.Add(Terceiro.IdCadastro, motivo, Beltaro.MID6601.BO.Classes.TipoLogMotivoContingencia.Automatico);
+                        new MidCadastroProdutoRules().UpdateMidCadastroProduto(clsMidCadastroProduto);
+                        new MidLogMotivoContingenciaRules().Add(Terceiro.IdCadastro, motivo, Beltaro.MID6601.BO.Classes.TipoLogMotivoContingencia.Automatico);
                     }
                 }
             }

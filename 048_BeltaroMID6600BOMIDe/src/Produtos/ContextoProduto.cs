@@ -1352,7 +1352,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         // The schema version is read from the stored batch XML, so a resend uses
                         // the version the batch was built with.
                         string versao = utiltransfomadores.GetConteudoAtributoRecursivo(clsLote.XmlLote, "versao");
-                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.EnviaNotasContingencia, _listaServicos, _msgRetorno, versao, idTipoEvento: 9);
+                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.EnviaNotasContingencia, _listaServicos, _msgRetorno, versao, tpEmis: 9);
                         var novoClsServico = servicosEvento.GetServicos().Where(f => f.IdServicoDetalhe == clsLote.IdServicoDetalhe).ToList().First();
 
                         // Replaces the cached service with a fresh read from the view, so the send
@@ -1425,7 +1425,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         //Pega os serviços na tabela de relação dos serviços.
                         var servicosEvento = new VisoesNFCeRules();
                         string versao = utiltransfomadores.GetConteudoAtributo(clsLote.XmlLote, "versao");
-                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.ConsultaNFEntrada, _listaServicos, _msgRetorno, versao, idTipoEvento: 9, UF: _terceiro.SiglaUF);
+                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.ConsultaNFEntrada, _listaServicos, _msgRetorno, versao, tpEmis: 9, UFEmissor: _terceiro.SiglaUF);
                         var novoClsServico = servicosEvento.GetServicos().Where(f => f.IdServicoDetalhe == clsLote.IdServicoDetalhe).ToList().First();
 
                         _listaServicos.ExcluiMidServicoLista(clsLote.IdServicoDetalhe);
@@ -1502,7 +1502,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         var servicosEvento = new VisoesNFCeRules();
                         string versao = utiltransfomadores.GetConteudoAtributo(clsLote.XmlLote, "versao");
 
-                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.EnviaConsultaNotasContingencia, _listaServicos, _msgRetorno, versao, idTipoEvento: 9);
+                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.EnviaConsultaNotasContingencia, _listaServicos, _msgRetorno, versao, tpEmis: 9);
                         var novoClsServico = servicosEvento.GetServicos().Where(f => f.IdServicoDetalhe == clsLote.IdServicoDetalhe).ToList().First();
 
                         _listaServicos.ExcluiMidServicoLista(clsLote.IdServicoDetalhe);
@@ -1546,7 +1546,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             var clsLote = this.AtualizaLoteParaEmProcessamentoParaNota(idNota, this._lstIdEnvioAutorizacaoPosDPEC);
 
             var versao = utiltransfomadores.GetConteudoAtributoRecursivo(clsLote.XmlLote, "versao");
-            _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, idTipoEvento: 1);
+            _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, tpEmis: 1);
 
             _xmlLote = clsLote.XmlLote;
             idNotaLote = clsLote.IdNotaLote;
@@ -1616,7 +1616,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             using (var repositorio = new MidNotaNfeRules(true))
             {
                 var versao = utiltransfomadores.GetConteudoAtributoRecursivo(clsLote.XmlLote, "versao");
-                _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, idTipoEvento: 1);
+                _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, tpEmis: 1);
 
                 var midnota = repositorio.GetNotaNFe().FirstOrDefault(n => n.IdNota == idNota);
 

@@ -22,10 +22,10 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 case TipoProduto.NFCe:
                     produto = new NFCe(terceiro);
                     break;
-                case TipoProduto.CFE:
+                case TipoProduto.CFe:
                     produto = new CFe(terceiro);
                     break;
-                case TipoProduto.NFE_ENTRADA:
+                case TipoProduto.NFeEntrada:
                     produto = new NFeEntrada(terceiro);
                     break;
             }

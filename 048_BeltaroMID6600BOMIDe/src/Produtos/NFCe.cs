@@ -19,6 +19,7 @@ using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Common;
 using System;
+using MidNotaNfcEvento = Beltaro.MID6601.BO.MidNotaNfcEventoDS.MidNotaNfcEvento;
 
 namespace Beltaro.MID6600.BO.MIDe.Produtos
 {

@@ -19,6 +19,7 @@ using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.Tools;
 using System;
 using System.Linq;
+using MidNotaNfeEvento = Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento;
 
 namespace Beltaro.MID6600.BO.MIDe.Produtos
 {
