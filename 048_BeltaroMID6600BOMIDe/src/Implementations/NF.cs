@@ -63,7 +63,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // Grava o log do processo do MID no servidor
             try
             {
-                if (Beltaro.MID6600.BO.Common.Util.GravarProcessoServidorLogWebConfig(iLxTipoProcessoServidorLog) || iLxTipoProcessoServidorLog > 100) // Acima do código 100 para logs de funções internas ou com sistemas exernos.
+                if (Util.GravarProcessoServidorLogWebConfig(iLxTipoProcessoServidorLog) || iLxTipoProcessoServidorLog > 100) // Acima do código 100 para logs de funções internas ou com sistemas exernos.
                 {
                     MidProcessoServidorLogDS.MidProcessoServidorLog oMidProcessoServidorLog = new MidProcessoServidorLogDS.MidProcessoServidorLog();
                     oMidProcessoServidorLog.OnAfterAdd();
@@ -80,7 +80,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             {
             }
 
-            Beltaro.MID6600.BO.Common.Util util = new Beltaro.MID6600.BO.Common.Util();
+            Util util = new Util();
             string sErro_de_Para = util.Gera_XML_de_para();
             if (sErro_de_Para != "")
             {

@@ -80,7 +80,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
             try {
                 // Só registrar LOGs de acordo com o tipo escolhido no Web.Config. Ou se for acima de 100, para o sistema do GED.
-                if (Beltaro.MID6600.BO.Common.Util.GravarProcessoServidorLogWebConfig(iLxTipoProcessoServidorLog) || (iLxTipoProcessoServidorLog > 100)) {
+                if (Util.GravarProcessoServidorLogWebConfig(iLxTipoProcessoServidorLog) || (iLxTipoProcessoServidorLog > 100)) {
 
                     MidProcessoServidorLog log = new MidProcessoServidorLog();
                     log.OnAfterAdd();
@@ -374,7 +374,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             lstServicos: lr,
                             msgRetorno: msgRetorno,
                             versao: dadosPDV.versao,
-                            tpEmit: dadosFiscaisNFC.tpEmis);
+                            tpEmis: dadosFiscaisNFC.tpEmis);
 
                         produto = FactoryProduto.CriaProduto(TipoProduto.NFCe, terceiro);
                         // The authorization XML is kept whenever the caller wants the XML or

@@ -412,7 +412,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                     LxStatusEmail = Convert.ToByte(dmvLxStatusEmail.AGUARDANDO_ENVIO.Value)
                 };
 
-                MidNotaLoteMovEmailRules.InsertNotaLoteMovEmail(clsNotaLoteMovEmail, true);
+                new MidNotaLoteMovEmailRules().InsertNotaLoteMovEmail(clsNotaLoteMovEmail, true);
 
             }
 

@@ -76,7 +76,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                 // A non-empty Mensagem tag means the query returned no coupon list; the record is
                 // routed by message category and no coupons are processed.
                 string mensagem = utiltransfomadores.GetConteudoTag(retornoSefaz, "Mensagem");
-                Util util = new Beltaro.MID6600.BO.Util();
+                Util util = new Util();
 
                 if (mensagem != ""){
                    

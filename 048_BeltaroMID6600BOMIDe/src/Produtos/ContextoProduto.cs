@@ -26,6 +26,8 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
+using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
+using MidNotaLoteMovEmail = Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail;
 
 namespace Beltaro.MID6600.BO.MIDe.Produtos
 {

@@ -1344,11 +1344,11 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
             if (count == 0)
             {
-                MidNotaNfcEventoRules.InsertNotaNFCEvento(midNotaEvento);
+                new MidNotaNfcEventoRules().InsertNotaNFCEvento(midNotaEvento);
             }
             else
             {
-                MidNotaNfcEventoRules.UpdateNotaNfcEvento(midNotaEvento);
+                new MidNotaNfcEventoRules().UpdateNotaNfcEvento(midNotaEvento);
             }
 
             this.SalvarDataHoraAutorizacao = true;
@@ -1390,11 +1390,11 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
             if (count == 0)
             {
-                MidNotaNfcEventoRules.InsertNotaNFCEvento(midNotaEvento);
+                new MidNotaNfcEventoRules().InsertNotaNFCEvento(midNotaEvento);
             }
             else
             {
-                MidNotaNfcEventoRules.UpdateNotaNfcEvento(midNotaEvento);
+                new MidNotaNfcEventoRules().UpdateNotaNfcEvento(midNotaEvento);
             }
         }
 

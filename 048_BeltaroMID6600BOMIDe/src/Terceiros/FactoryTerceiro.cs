@@ -42,7 +42,7 @@ namespace Beltaro.MID6600.BO.MIDe.Terceiros
         /// Unlike the id overload, an unknown CNPJ raises CNPJNaoCadastradoEmissao before any
         /// emissor is loaded.
         /// </summary>
-        public static DadosCadastraisTerceiro CriaTerceiro(string cnpj, byte? lxAmbiente)
+        public static DadosCadastraisTerceiro CriaTerceiro(string cnpj, byte? lxAmbiente = null)
         {
             var msgRetorno = new MensagensRetorno();
             DadosCadastraisTerceiro terceiro = null;

@@ -35,7 +35,7 @@ namespace Beltaro.MID6600.BO.MIDe.Validacoes.Terceiros
         /// Looks the issuer up by CNPJ. When no record exists it throws CNPJNaoCadastradoEmissao
         /// before any further check runs.
         /// </summary>
-        public ValidacoesTerceiro(TipoProduto produto, string cnpj, MensagensRetorno msgRetorno, byte? lxAmbiente)
+        public ValidacoesTerceiro(TipoProduto produto, string cnpj, MensagensRetorno msgRetorno, byte? lxAmbiente = null)
         {
             #region Metodo Utilizado Na Integracao NFCe (SAT-CFe e Integracoes)
 
