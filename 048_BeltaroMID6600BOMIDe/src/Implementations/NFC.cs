@@ -307,7 +307,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             if (iDias_Retroagir < 0) iDias_Retroagir *= -1;
                             iDias_Retroagir *= -1;
                             if (dhEmi < DateTime.Today.AddDays(iDias_Retroagir))
-                                throw new RetornoPadraoException(msgRetorno.RetornoPadrao(StatusMID.NFCeDataHoraEmissaoAtrasada,
+                                throw new RetornoPadraoException(msgRetorno.RetornoPadrao(StatusMID.DataEmissaoAtrasada,
                                     dhEmi.ToString("dd/MM/yyyy")));
                         }
 
@@ -2834,7 +2834,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                 using (MidCadastroRules rules = new MidCadastroRules())
                 {
-                    MidCadastro MidCont = rules.GetEmissorCNPJ(dadosAtualizacao.CNPJ_Emissor, true);
+                    Beltaro.MID6601.BO.MidCadastroDS.MidCadastro MidCont = rules.GetEmissorCNPJ(dadosAtualizacao.CNPJ_Emissor, true);
                     if (MidCont == null)
                     {
                         bAutorizado = false;

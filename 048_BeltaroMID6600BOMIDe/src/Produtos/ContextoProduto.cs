@@ -447,7 +447,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         LxStatusEmail = Convert.ToByte(dmvLxStatusEmail.AGUARDANDO_ENVIO.Value)
                     };
 
-                    MidNotaLoteMovEmailRules.InsertNotaLoteMovEmail(MidNotaLoteMovEmail);
+                    new MidNotaLoteMovEmailRules().InsertNotaLoteMovEmail(MidNotaLoteMovEmail);
                 }
                 else
                 {
@@ -887,7 +887,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             MidNota midNota = ProcuraMidNota(_dadosFiscais);
             _operacoesProduto.IdNota = midNota.IdNota;
 
-            _operacoesProduto.ProcuraMidNotaEspecifica(_tipoOperacao, _dadosFiscais);
+            _operacoesProduto.ProcuraMidNotaEspecifica(_tipoOperacao, _dadosFiscais, false);
 
             MidServico clsServico = null;
             clsServico = _listaServicos.FindMidServico(_configuracaoServico.DadosServico.IdServDetEventoManifestacaoDest);

@@ -1014,7 +1014,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
                                 for (int i = 0; i < arrCod.Length; i++)
                                 {
-                                    var itemCod = clsUtil.Somente_Numeros(arrCod[i]);
+                                    var itemCod = new Beltaro.Business.Tools.Validation().Somente_Numeros(arrCod[i]);
                                     if (!itemCod.IsNullOrEmpty())
                                     {
                                         lstCodStatus.Add(itemCod);
