@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Beltaro.Tools;
 
 
 namespace Beltaro.MID6601.BO.Domains
@@ -15,5 +16,15 @@ namespace Beltaro.MID6601.BO.Domains
 			values.Add( "2", "Homologação" );
 			return values;
         }
+
+		private static DomainKeyPair _PRODUCAO = new DomainKeyPair() { Value = "1", DisplayName = "Produção" };
+
+		[FunctionalPoint("Value[1];DisplayName[Produção]")]
+		public static DomainKeyPair PRODUCAO { get { return _PRODUCAO; } }
+
+		private static DomainKeyPair _HOMOLOGACAO = new DomainKeyPair() { Value = "2", DisplayName = "Homologação" };
+
+		[FunctionalPoint("Value[2];DisplayName[Homologação]")]
+		public static DomainKeyPair HOMOLOGACAO { get { return _HOMOLOGACAO; } }
     }
 }
