@@ -209,7 +209,7 @@ namespace Beltaro.MID6600.BO.MIDe.Validacoes.Terceiros
                     throw new RetornoPadraoException(this._exception);
                 }
 
-                MidCadastroProduto produto = listaProdutos[0];
+                Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroProduto produto = listaProdutos[0];
 
                 // Stays true only when no product matches the environment, and that case raises
                 // TpAmbInformadoDifereCadastro.
