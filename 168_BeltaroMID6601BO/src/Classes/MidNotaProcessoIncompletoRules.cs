@@ -338,5 +338,18 @@ namespace Beltaro.MID6601.BO.Classes
                 }
             }
         }
+
+        /// <summary>
+        /// Sets the status of entry IdNotaProcessoIncompleto (048's ProcessoIncompletoTask marks it
+        /// PROCESSANDO before running it). An unknown id changes nothing.
+        /// </summary>
+        public void FinalizaCheck(int IdNotaProcessoIncompleto, byte LxStatusProcessoIncompleto)
+        {
+            var midprocinc = edm.MID_NOTA_PROCESSO_INCOMPLETO.FirstOrDefault(f => f.ID_NOTA_PROCESSO_INCOMPLETO == IdNotaProcessoIncompleto);
+            if (midprocinc == null)
+                return;
+            midprocinc.LX_STATUS_PROCESSO_INCOMPLETO = LxStatusProcessoIncompleto;
+            edm.SaveChanges();
+        }
     }
 }
