@@ -1475,7 +1475,7 @@ namespace Beltaro.MID6600.BO.MIDe
                             dicUF_CicloThreadAtualizaStatusSAT = new Dictionary<string, int>();
                             listaVersaoSchema = new List<VersaoSchema>();
                             sMensagem_Consulta_M0020 = "O processo de autorização não conseguiu obter retorno. Faça uma consulta da nota para decidir a ação a ser tomada.";
-                            List<MidParamDS.MidParam> lstTodosParamBase = clsMidParamRules.Lista_Parametros(lstParams, "", 0);
+                            List<MID6601.BO.MidParamDS.MidParam> lstTodosParamBase = clsMidParamRules.Lista_Parametros(lstParams, "", 0);
                             // List values may be separated by comma, semicolon or #, and all three
                             // are treated alike.
                             char[] delimiterChars = { ',', ';', '#' };
@@ -1524,7 +1524,7 @@ namespace Beltaro.MID6600.BO.MIDe
                                 }
                             }
 
-                            foreach (MidParamDS.MidParam clsParametro in lstTodosParamBase)
+                            foreach (MID6601.BO.MidParamDS.MidParam clsParametro in lstTodosParamBase)
                             {
                                 // The value is wrapped in commas and split with empty entries
                                 // removed. For example, "A;B#C" yields A, B and C, and an empty
@@ -1946,13 +1946,13 @@ namespace Beltaro.MID6600.BO.MIDe
                                 }
                             }
 
-                            List<MidParamDS.MidParam> lstParamBase;
+                            List<MID6601.BO.MidParamDS.MidParam> lstParamBase;
 
                             // This second pass applies the UF-specific rows of
                             // QUANTIDADE_NOTAS_CONTINGENCIA on top of the general value set in the
                             // loop above.
                             lstParamBase = clsMidParamRules.Parametro_Especifico(Convert.ToInt32(dmvLxParametros.QUANTIDADE_NOTAS_CONTINGENCIA.Value), "", 0);
-                            foreach (MidParamDS.MidParam clsParametro in lstParamBase)
+                            foreach (MID6601.BO.MidParamDS.MidParam clsParametro in lstParamBase)
                             {
                                 if (!clsParametro.SiglaUf.IsNullOrEmpty() && Int32.TryParse(clsParametro.ValorDefault, out iRetorno))
                                 {
@@ -2483,7 +2483,7 @@ namespace Beltaro.MID6600.BO.MIDe
                     return VersaoPadraoNFe(servTipo, versao);
                 case TipoProduto.NFCe:
                     return VersaoPadraoNFCe(servTipo, versao);
-                case TipoProduto.NFeE:
+                case TipoProduto.NFeEntrada:
                     return VersaoPadraoNFeEntrada(servTipo, versao);
                 default:
                     return null;
