@@ -1,6 +1,9 @@
 using Beltaro.MID6600.BO.FacturaEletronicaArg;
 using Beltaro.MID6600.BO.Comunicacao.argentina.gov.afip.servicios;
 using FECAERequest = Beltaro.MID6600.BO.FacturaEletronicaArg.FECAERequest;
+using FECAEAGet = Beltaro.MID6600.BO.FacturaEletronicaArg.FECAEAGet;
+using FECAEACabResponse = Beltaro.MID6600.BO.FacturaEletronicaArg.FECAEACabResponse;
+using FECAEADetResponse = Beltaro.MID6600.BO.FacturaEletronicaArg.FECAEADetResponse;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
