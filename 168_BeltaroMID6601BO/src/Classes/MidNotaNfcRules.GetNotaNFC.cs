@@ -4,7 +4,7 @@ using Beltaro.MID6601.BO.MidNotaNfcDS;
 namespace Beltaro.MID6601.BO.Classes
 {
     // The NFC-e note reads 048 calls (NFCe, CFe, NFC, Consulta_CFe): by an example note, as
-    // MidNotaRules.GetNota reads MID_NOTA, and by the note id.
+    // MidNotaRules.GetNota reads MID_NOTA, by the note id, and by emitter, number range and series.
     public partial class MidNotaNfcRules
     {
         /// <summary>
@@ -26,6 +26,19 @@ namespace Beltaro.MID6601.BO.Classes
         public MidNotaNfc GetNotaNFC(int idNota)
         {
             return GetNotas().Where(n => n.IdNota == idNota).ToList().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Busca a nota NFC-e do emissor idCadastro e da série serie cujo número está entre
+        /// nfNumeroInicial e nfNumeroFinal (e de id idNota, quando informado). Retorna null se não houver.
+        /// </summary>
+        public MidNotaNfc GetNotaNFC(int? idNota, int idCadastro, long nfNumeroInicial, long nfNumeroFinal, string serie)
+        {
+            return GetNotas().Where(n => (idNota == null || n.IdNota == idNota)
+                                         && n.IdCadastro == idCadastro
+                                         && n.NfSerie == serie
+                                         && n.NfNumero >= nfNumeroInicial
+                                         && n.NfNumero <= nfNumeroFinal).ToList().FirstOrDefault();
         }
     }
 }
