@@ -76,7 +76,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                 // A non-empty Mensagem tag means the query returned no coupon list; the record is
                 // routed by message category and no coupons are processed.
                 string mensagem = utiltransfomadores.GetConteudoTag(retornoSefaz, "Mensagem");
-                Util util = new Beltaro.MID6600.BO.Util();
+                Util util = new Util();
 
                 if (mensagem != ""){
                    
@@ -169,10 +169,10 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                                 // Looks up by product, number, series, model and registration; a
                                 // missing note is inserted, and an existing note is reused with
                                 // its NFC row loaded.
-                                var notaFiscalTmp = Beltaro.MID6601.BO.Classes.MidNotaRules.GetNota(midNota, true);
+                                var notaFiscalTmp = new Beltaro.MID6601.BO.Classes.MidNotaRules().GetNota(midNota, true);
                                     
                                 if(notaFiscalTmp == null) {
-                                    midNota = Beltaro.MID6601.BO.Classes.MidNotaRules.InsertNota(midNota, true);
+                                    midNota = new Beltaro.MID6601.BO.Classes.MidNotaRules().InsertNota(midNota, true);
 
                                     inserir = true;
                                 }else{

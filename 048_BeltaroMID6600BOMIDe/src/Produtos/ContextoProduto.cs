@@ -26,6 +26,8 @@ using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
 using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
+using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
+using MidNotaLoteMovEmail = Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail;
 
 namespace Beltaro.MID6600.BO.MIDe.Produtos
 {
@@ -445,7 +447,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         LxStatusEmail = Convert.ToByte(dmvLxStatusEmail.AGUARDANDO_ENVIO.Value)
                     };
 
-                    MidNotaLoteMovEmailRules.InsertNotaLoteMovEmail(MidNotaLoteMovEmail);
+                    new MidNotaLoteMovEmailRules().InsertNotaLoteMovEmail(MidNotaLoteMovEmail);
                 }
                 else
                 {
@@ -885,7 +887,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             MidNota midNota = ProcuraMidNota(_dadosFiscais);
             _operacoesProduto.IdNota = midNota.IdNota;
 
-            _operacoesProduto.ProcuraMidNotaEspecifica(_tipoOperacao, _dadosFiscais);
+            _operacoesProduto.ProcuraMidNotaEspecifica(_tipoOperacao, _dadosFiscais, false);
 
             MidServico clsServico = null;
             clsServico = _listaServicos.FindMidServico(_configuracaoServico.DadosServico.IdServDetEventoManifestacaoDest);
@@ -1056,7 +1058,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 midNota.CnpjEmissorNfeEntrada = dadosFiscaisNFE.CNPJEmissor;
             }
 
-            MidNota notaValidacao = MidNotaRules.GetNota(midNota);
+            MidNota notaValidacao = new MidNotaRules().GetNota(midNota);
 
             // An existing note is always reused, with PreExisteMidNota set to true.
             if (notaValidacao == null)
@@ -1069,7 +1071,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                     //Caso não seja SAT, Verifica novamente verificando a Nota Mesmo quando chegamos no Lote(Aí verificará o caso do log estar corrompido.
                     if (this._operacoesProduto.ModeloNF != dmvLxModeloNF._CFE.Value)
                     {
-                        IList<MidNota> notasIntervalo = MidNotaRules.GetNotasByIntervalo(_terceiro.IdCadastro, prod_id,
+                        IList<MidNota> notasIntervalo = repositorio.GetNotasByIntervalo(_terceiro.IdCadastro, prod_id,
                                                                     this._operacoesProduto.ModeloNF == dmvLxModeloNF._CFE.Value ? "S" + dadosFiscais.serie.ToString() : dadosFiscais.serie.ToString(),
                                                                     dadosFiscais.nNF, dadosFiscais.nNF, cnpjEmissorNfeEntrada: this._operacoesProduto.TipoProduto.Equals(TipoProduto.NFeEntrada) ? midNota.CnpjEmissorNfeEntrada : null);
 
@@ -1113,7 +1115,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                             midNota.NfEmailTerceiro = dadosFiscais.email;
                         }
 
-                        MidNotaRules.InsertNota(midNota);
+                        repositorio.InsertNota(midNota);
 
                         this._operacoesProduto.PreExisteMidNota = false;
                         Funcoes.GravaLog(this._operacoesProduto.Thread, "Beltaro.MID6600.BO.MIDe.Produtos.ContextoProduto.GravaMidNota", "MidNotaRules.InsertNota em MID_NOTA", midNota.IdNota.ToString(), this._operacoesProduto.Nome_Arquivo_Log);
@@ -1129,7 +1131,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 // The stored e-mail is overwritten even when the new value is null or empty,
                 // unlike on insert.
                 midNota.NfEmailTerceiro = dadosFiscais.email;
-                MidNotaRules.UpdateNota(midNota);
+                new MidNotaRules().UpdateNota(midNota);
             }
             return midNota;
         }
@@ -1199,11 +1201,11 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 tmpMidNota.NfSerie = "S" + dadosFiscais.serieSAT.ToString().PadLeft(9, '0').Substring(4, 5);
             }
 
-            MidNota midNota = MidNotaRules.GetNota(tmpMidNota);
+            MidNota midNota = new MidNotaRules().GetNota(tmpMidNota);
 
             if (midNota == null)
             {
-                IList<MidNota> notasIntervalo = MidNotaRules.GetNotasByIntervalo(_terceiro.IdCadastro, prod_id,
+                IList<MidNota> notasIntervalo = new MidNotaRules().GetNotasByIntervalo(_terceiro.IdCadastro, prod_id,
                                                                                  this._operacoesProduto.ModeloNF == dmvLxModeloNF._CFE.Value ? "S" + dadosFiscais.serie.ToString() : dadosFiscais.serie.ToString(),
                                                                                  dadosFiscais.nNF, dadosFiscais.nNF, cnpjEmissorNfeEntrada: null);
 
@@ -1228,7 +1230,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
             string serie = dadosInutilizacao.serie.ToString();
 
-            IList<MidNota> notasIntervalo = MidNotaRules.GetNotasByIntervalo(_terceiro.IdCadastro, prod_id, serie, dadosInutilizacao.nNFIni, dadosInutilizacao.nNFFin, cnpjEmissorNfeEntrada: null);
+            IList<MidNota> notasIntervalo = new MidNotaRules().GetNotasByIntervalo(_terceiro.IdCadastro, prod_id, serie, dadosInutilizacao.nNFIni, dadosInutilizacao.nNFFin, cnpjEmissorNfeEntrada: null);
             MidNota midNotaRetorno = null;
             if (notasIntervalo.Count > 0)
             {
@@ -1352,7 +1354,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         // The schema version is read from the stored batch XML, so a resend uses
                         // the version the batch was built with.
                         string versao = utiltransfomadores.GetConteudoAtributoRecursivo(clsLote.XmlLote, "versao");
-                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.EnviaNotasContingencia, _listaServicos, _msgRetorno, versao, idTipoEvento: 9);
+                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.EnviaNotasContingencia, _listaServicos, _msgRetorno, versao, tpEmis: 9);
                         var novoClsServico = servicosEvento.GetServicos().Where(f => f.IdServicoDetalhe == clsLote.IdServicoDetalhe).ToList().First();
 
                         // Replaces the cached service with a fresh read from the view, so the send
@@ -1425,7 +1427,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         //Pega os serviços na tabela de relação dos serviços.
                         var servicosEvento = new VisoesNFCeRules();
                         string versao = utiltransfomadores.GetConteudoAtributo(clsLote.XmlLote, "versao");
-                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.ConsultaNFEntrada, _listaServicos, _msgRetorno, versao, idTipoEvento: 9, UF: _terceiro.SiglaUF);
+                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.ConsultaNFEntrada, _listaServicos, _msgRetorno, versao, tpEmis: 9, UFEmissor: _terceiro.SiglaUF);
                         var novoClsServico = servicosEvento.GetServicos().Where(f => f.IdServicoDetalhe == clsLote.IdServicoDetalhe).ToList().First();
 
                         _listaServicos.ExcluiMidServicoLista(clsLote.IdServicoDetalhe);
@@ -1502,7 +1504,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         var servicosEvento = new VisoesNFCeRules();
                         string versao = utiltransfomadores.GetConteudoAtributo(clsLote.XmlLote, "versao");
 
-                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.EnviaConsultaNotasContingencia, _listaServicos, _msgRetorno, versao, idTipoEvento: 9);
+                        _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.EnviaConsultaNotasContingencia, _listaServicos, _msgRetorno, versao, tpEmis: 9);
                         var novoClsServico = servicosEvento.GetServicos().Where(f => f.IdServicoDetalhe == clsLote.IdServicoDetalhe).ToList().First();
 
                         _listaServicos.ExcluiMidServicoLista(clsLote.IdServicoDetalhe);
@@ -1546,7 +1548,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             var clsLote = this.AtualizaLoteParaEmProcessamentoParaNota(idNota, this._lstIdEnvioAutorizacaoPosDPEC);
 
             var versao = utiltransfomadores.GetConteudoAtributoRecursivo(clsLote.XmlLote, "versao");
-            _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, idTipoEvento: 1);
+            _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, tpEmis: 1);
 
             _xmlLote = clsLote.XmlLote;
             idNotaLote = clsLote.IdNotaLote;
@@ -1616,7 +1618,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             using (var repositorio = new MidNotaNfeRules(true))
             {
                 var versao = utiltransfomadores.GetConteudoAtributoRecursivo(clsLote.XmlLote, "versao");
-                _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, idTipoEvento: 1);
+                _configuracaoServico = new ConfiguracaoServico(_terceiro, enumTipoEntrada.Envia, _listaServicos, _msgRetorno, versao, tpEmis: 1);
 
                 var midnota = repositorio.GetNotaNFe().FirstOrDefault(n => n.IdNota == idNota);
 

@@ -19,6 +19,7 @@ using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.Tools;
 using System;
 using System.Linq;
+using MidNotaNfeEvento = Beltaro.MID6601.BO.MidNotaNfeEventoDS.MidNotaNfeEvento;
 
 namespace Beltaro.MID6600.BO.MIDe.Produtos
 {
@@ -1253,7 +1254,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                     IdNota = _idNota
                 };
 
-                clsNota = MidNotaRules.GetNota(clsNota, true);
+                clsNota = new MidNotaRules().GetNota(clsNota, true);
                 if (clsNota != null && DataHoraRec != DateTime.MinValue && DataHoraRet != DateTime.MinValue)
                 {
                     if (TipoDataHora == TipoDataHoraRecRet.Autorizacao)
@@ -1277,7 +1278,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         clsNota.DataHoraRetDenegada = DataHoraRet;
                     }
 
-                    MidNotaRules.UpdateNota(clsNota, true);
+                    new MidNotaRules().UpdateNota(clsNota, true);
                 }
             }
         }
