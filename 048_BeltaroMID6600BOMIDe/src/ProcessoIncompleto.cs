@@ -14,7 +14,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using static Beltaro.MID6601.BO.Classes.TcsParametrosRules;
-using static Beltaro.MID6601.BO.Domains.Json;
 
 namespace Beltaro.MID6600.BO.MIDe
 {

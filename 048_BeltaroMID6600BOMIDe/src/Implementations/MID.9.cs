@@ -19,7 +19,6 @@ using Beltaro.MID6600.BO.MIDe.Validacoes;
 using System.Data;
 using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6601.BO.MidNotaDS;
-using static Beltaro.MID6601.BO.Classes.MidPreImpressaoRules;
 using System.Diagnostics.Contracts;
 using System.Xml.Serialization;
 using System.IO.Compression;
