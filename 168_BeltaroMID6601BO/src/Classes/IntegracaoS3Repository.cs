@@ -281,6 +281,35 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
+        /// The export path of a note stored by its access key (as UploadNota stores it): the emitter's CNPJ (digits
+        /// 7 to 20 of the key) with the year and month of the key name the folder, the key names the object, and
+        /// the environment (the first letter of the note's series) closes the path. key receives the object's name.
+        /// </summary>
+        public string GetSATPath(ref string key, string chaveAcesso, string ambiente)
+        {
+            key = chaveAcesso;
+            string rootPathKeyAccess = BeltaroMIDeRepository.ComposeS3BucketName(chaveAcesso.Substring(6, 14), chaveAcesso, 0);
+
+            return BeltaroMIDeRepository.GenerateXmlExportPath(new XmlExportPathGenerator
+            {
+                ChaveNota = key,
+                RootPathKeyAccess = rootPathKeyAccess,
+                Ambiente = ambiente,
+                BucketEnviroment = _repositoryConfig.BucketEnviroment,
+                BucketName = _repositoryConfig.BucketName,
+                CompactXml = _repositoryConfig.CompactXMLinS3
+            });
+        }
+
+        /// <summary>
+        /// The XML stored at an export path, read with the retries of DownloadNota.
+        /// </summary>
+        public string DownloadFile(string caminhoRepositorio)
+        {
+            return DownloadNota(null, caminhoRepositorio);
+        }
+
+        /// <summary>
         /// Only the parameter rules object is released here.
         /// </summary>
         public void Dispose()
