@@ -3,6 +3,7 @@ using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.MidFatGrupoDS;
+using Beltaro.MID6601.BO.MidFatGrupoMovDS;
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
 namespace Beltaro.MID6601.BO.Classes

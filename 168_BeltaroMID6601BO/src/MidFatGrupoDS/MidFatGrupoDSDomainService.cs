@@ -798,7 +798,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoDS
             List<MidFatGrupo> retorno = new List<MidFatGrupo>();
             retorno.Add(new MidFatGrupo());
             retorno[0].MidFatGrupoVinculoList = new List<MidFatGrupoVinculo>();
-            retorno[0].MidFatGrupoVinculoList.Add(new MidFatGrupoVinculo());
+            ((List<MidFatGrupoVinculo>)retorno[0].MidFatGrupoVinculoList).Add(new MidFatGrupoVinculo());
             return retorno;
         }
         #endregion
