@@ -19,7 +19,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// XML in batches of limitNotas files and leaves the request PENDENTE, FINALIZADO or ERRO
         /// so a later run can resume.
         /// </summary>
-        private void ProcessaAgendamentoDownloadNF(MID6600.BO.DadosPdvDS.ProcessoNotas processoNotas, MID6601.BO.MidDownloadDS.MidDownload download)
+        private void ProcessaAgendamentoDownloadNF(MID6600.BO.DadosPdvDS.ProcessoNotas processoNotas, MID6601.BO.MidNotaDownloadXmlDS.MidDownload download)
         {
             bool erro = false;
             bool naoEnviouemail = false;

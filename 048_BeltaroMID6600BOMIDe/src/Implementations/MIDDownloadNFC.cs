@@ -27,7 +27,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// UltimoIdNota. It ends FINALIZADO when there was nothing left to write, and only that
         /// pass zips the folder and e-mails the link. It ends ERRO on failure.
         /// </summary>
-        private void ProcessaAgendamentoDownloadNFC_Link(ProcessoNotas processoNotas, MidDownloadDS.MidDownload download, string enderecoAgendaDownloadXML, string diretorioAgendaDownloadXML)
+        private void ProcessaAgendamentoDownloadNFC_Link(ProcessoNotas processoNotas, MidDownload download, string enderecoAgendaDownloadXML, string diretorioAgendaDownloadXML)
         {
             sNome_Arquivo_Log = "";
             bool bErro = false;
@@ -305,7 +305,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// <param name="diretorio">diretorio no computador onde será gravado</param>
         /// <param name="link">link para que o cliente possa fazer o download</param>
         /// <returns>True executado.</returns>
-        private bool SalvaXmlsDiretorio(MidDownloadDS.MidDownload download,
+        private bool SalvaXmlsDiretorio(MidDownload download,
             DateTime dtInicial, DateTime dtFinal,
             Dictionary<string, string> xmls, ref string sMensagem_Erro, ref bool bReprocessar,
             bool enviarEmail, string diretorio, string link, string pastaSalvarXml)
@@ -424,7 +424,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// Sends the notes as a zip attachment instead of a link. The attachment name is the start
         /// and end dates as ddMMyyyy, the sequence and the current time, joined by underscores.
         /// </summary>
-        private bool ValidaEEnviaEmail(MidDownloadDS.MidDownload download,
+        private bool ValidaEEnviaEmail(MidDownload download,
             DateTime dtInicial, DateTime dtFinal, Dictionary<string, string> xmls, int iSequencia,
             ref string sMensagem_Erro, ref bool bReprocessar)
         {
