@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltaro.MID6601.EDM;
-using Linq.Extensions;
 
 namespace Beltaro.MID6601.BO.Classes
 {
@@ -138,7 +137,7 @@ namespace Beltaro.MID6601.BO.Classes
                                     // key is taken. The first such match wins.
                                     if (notaSAT.CHAVE_ACESSO_RECEBIDA == chaveNota)
                                     {
-                                        idNota = notaSAT.ID_NOTA;
+                                        idNota = (int)notaSAT.ID_NOTA;
                                         break;
                                     }
                                 }
@@ -208,7 +207,7 @@ namespace Beltaro.MID6601.BO.Classes
                              select new MidConcilicacaoIntegrador
                              {
                                  IdConcilicaoIntegrador = o.ID_CONCILIACAO_SAT,
-                                 IdNota = o.ID_NOTA,
+                                 IdNota = (int)o.ID_NOTA,
                                  IdReferencia = o.ID_REFERENCIA,
                                  IdPagamento = o.ID_PAGAMENTO,
                                  IdFila = o.ID_FILA,
