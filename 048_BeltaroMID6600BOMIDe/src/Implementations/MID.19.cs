@@ -198,6 +198,54 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 			return "";
         }
 
+        /// <summary>
+        /// Retorna a agenda do processo informado (a primeira, quando o processo tem mais de uma),
+        /// no formato de GetProcessosParaExecucao; null quando o processo não tem agenda.
+        /// </summary>
+        public ProcessoAgenda GetAgendaDoProcesso(int idProcessoServidor)
+        {
+            try
+            {
+                int intervaloProcesso;
+                using (var ctx = new MidProcessoServidorDSDomainService())
+                {
+                    ctx.IsSecure = true;
+                    var intervalo = ctx.GetMidProcessoServidor().Where(p => p.IdProcessoServidor == idProcessoServidor).Select(p => p.IntervaloProc).FirstOrDefault();
+                    intervaloProcesso = ((intervalo == null || intervalo == 0) ? 120 : (int)intervalo);
+                }
+
+                using (var agendaRules = new MidProcessoServidorAgendaRules())
+                {
+                    return (from a in agendaRules.GetAgendasDoProcesso(idProcessoServidor, true).ToList()
+                            select new ProcessoAgenda
+                            {
+                                IDProcessoServidorAgenda = a.IdProcessoServidorAgenda,
+                                IDProcessoServidor = a.IdProcessoServidor,
+                                DataInicio = a.DataInicio,
+                                DataFinal = a.DataFinal,
+                                Domingo = a.IndicaDomingo,
+                                Segunda = a.IndicaSegunda,
+                                Terca = a.IndicaTerca,
+                                Quarta = a.IndicaQuarta,
+                                Quinta = a.IndicaQuinta,
+                                Sexta = a.IndicaSexta,
+                                Sabado = a.IndicaSabado,
+                                TipoAgendamento = (int)a.LxTipoAgendamento,
+                                HoraInicio = a.HoraInicio,
+                                QtdeMinutosFinal = a.QtdeMinutosFinal,
+                                IntervaloProcesso = intervaloProcesso,
+                                DataFinalProcesso = a.DataFinalProcesso,
+                                Processando = a.IndicaProcessando,
+                            }).FirstOrDefault();
+                }
+            }
+            catch (Exception ex)
+            {
+                Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetAgendaDoProcesso", "Erro", ex.ToString());
+                throw ex;
+            }
+        }
+
         public string AlteraTipoEnvio(DadosTipoEnvio dadosTipoEnvio)
         {
             // These contexts are disposed explicitly rather than by using blocks, so an exception

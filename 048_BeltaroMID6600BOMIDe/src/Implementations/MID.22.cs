@@ -79,7 +79,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     //20200715 - nova forma de paginacao para evitar erro de memoria
                     var notas = notaNfeRules.GetNotasNFe()
                        .Where(f => f.IdNota > iIDNota &&
-                       f.IdCadastro == download.IdCadastro &&
+                       f.IdCadastro == download.IdCadastroEmissorFk &&
                        f.NfNumero >= NrNotaInicial &&
                        f.NfNumero <= NrNotaFinal &&
                        f.NfEmissao >= download.EmissaoInicial &&

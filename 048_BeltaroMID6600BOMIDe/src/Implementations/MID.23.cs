@@ -86,12 +86,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     query = from f in query
                             where
                            f.IdNota > IdNota
-                            && f.IdCadastro == download.IdCadastro
+                            && f.IdCadastro == download.IdCadastroEmissorFk
                             && f.NfNumero >= NrNotaInicial
                             && f.NfNumero <= NrNotaFinal
                             && f.NfEmissao >= download.EmissaoInicial
                             && f.NfEmissao <= download.EmissaoFinal
-                            && f.IdGpecon == download.IdGpecon
+                            && f.IdGpecon == download.IdGpeconFk
                             orderby f.IdNota ascending
                             select f;
                     // Caps each run at 1000 invoices, ordered by IdNota so UltimoIdNota marks a

@@ -92,6 +92,65 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             }
         }
 
+        /// <summary>
+        /// Agendamentos de download de XML pendentes (ou presos em GERANDO há mais de 60 minutos),
+        /// um por item, com o IdDownload em Id. Erros são gravados no log e dão lista vazia.
+        /// </summary>
+        public List<DadosProcessar> GetAgendamentosDownloadPendente()
+        {
+            try
+            {
+                using (MidNotaDownloadXmlRules rules = new MidNotaDownloadXmlRules())
+                {
+                    return rules.GetMidDownloadPendente().Select(d => new DadosProcessar { Id = d.IdDownload }).ToList();
+                }
+            }
+            catch (Exception ex)
+            {
+                Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetAgendamentosDownloadPendente", "Erro", ex.ToString());
+            }
+
+            return new List<DadosProcessar>();
+        }
+
+        /// <summary>
+        /// Processa o agendamento de download cujo IdDownload vem em processoNotas.Id, pelo produto
+        /// marcado nele (NF-e, NF-e Entrada ou NFC-e; a NFC-e pelo link quando há diretório e
+        /// endereço de download configurados).
+        /// </summary>
+        public void ProcessaAgendamentoDownload(ProcessoNotas processoNotas)
+        {
+            try
+            {
+                MidDownload download;
+                string enderecoAgendaDownloadXML;
+                using (MidNotaDownloadXmlRules rules = new MidNotaDownloadXmlRules())
+                {
+                    download = rules.GetMidDownloadDados(processoNotas.Id, true);
+                    enderecoAgendaDownloadXML = rules.GetEnderecoDownload();
+                }
+                if (download == null)
+                    return;
+
+                if (download.IndicaNfe)
+                    ProcessaAgendamentoDownloadNF(processoNotas, download);
+                else if (download.IndicaNfeEntrada)
+                    ProcessaAgendamentoDownloadNFEntrada(processoNotas, download);
+                else if (download.IndicaNfc)
+                {
+                    string diretorioAgendaDownloadXML = util.DiretorioAgendaDownloadXML(true);
+                    if (!string.IsNullOrEmpty(diretorioAgendaDownloadXML) && !string.IsNullOrEmpty(enderecoAgendaDownloadXML))
+                        ProcessaAgendamentoDownloadNFC_Link(processoNotas, download, enderecoAgendaDownloadXML, diretorioAgendaDownloadXML);
+                    else
+                        ProcessaAgendamentoDownloadNFC(processoNotas, download);
+                }
+            }
+            catch (Exception ex)
+            {
+                Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaAgendamentoDownload", "Erro", ex.ToString());
+            }
+        }
+
         public string GetVersao_MIDe()
         {
             return "1.0.27.00";

@@ -9,11 +9,11 @@ using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
 using Beltaro.Tools;
-using Domains = Beltaro.MID6601.BO.Domains;
-using MidDownloadDS = Beltaro.MID6601.BO.MidDownloadDS;
+using MidDownloadDS = Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using Domains = Beltaro.MID6601.BO.Domains;
     public partial class MID
     {
         #region [ Downloads ]
@@ -101,8 +101,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     if (download.UltimoIdNota != null)
                         nIdNotaInicial = download.UltimoIdNota.Value;
 
-                    var notasNFC = objNotaNFC.GetNotasNFC_DownloadXML(nIdNotaInicial, download.IdCadastro, NrNotaInicial,
-                            NrNotaFinal, download.EmissaoInicial, download.EmissaoFinal, download.IdGpecon, download.LxStatusNota, 1000);
+                    var notasNFC = objNotaNFC.GetNotasNFC_DownloadXML(nIdNotaInicial, download.IdCadastroEmissorFk, NrNotaInicial,
+                            NrNotaFinal, download.EmissaoInicial, download.EmissaoFinal, download.IdGpeconFk, download.LxStatusNota, 1000);
 
                     // The emission dates go through their string form, so parsing relies on
                     // ToString and DateTime.Parse using the same culture.
@@ -409,7 +409,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 sTextoEmail = sTextoEmail.Replace("{{link}}", link);
 
                 return Envia_Email_Download_XML_Link(
-                    Convert.ToInt32(download.IdCadastro), sTitulo.ToString(), sTextoEmail,
+                    Convert.ToInt32(download.IdCadastroEmissorFk), sTitulo.ToString(), sTextoEmail,
                     download.EmailSolicitante, sTextoEmail,
                     ref sMensagem_Erro, ref bReprocessar);
             }
@@ -444,7 +444,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             );
 
             return Envia_Email_Download_XML(
-                Convert.ToInt32(download.IdCadastro), strAssunto.ToString(), NomeArquivo,
+                Convert.ToInt32(download.IdCadastroEmissorFk), strAssunto.ToString(), NomeArquivo,
                 download.EmailSolicitante, buffer, ref sMensagem_Erro, ref bReprocessar);
         }
 
