@@ -182,7 +182,7 @@ namespace Beltaro.MID6600.BO.MIDe
 
                             //consultar no servidor
                             bool NFCe_off = false;
-                            retPadrao = rep.Consulta_no_Servidor(dadosConsulta, out bConsulta_Refaz_Autenticao, NFCe, out NFCe_off);
+                            retPadrao = rep.Consulta_no_Servidor(dadosConsulta, ref bConsulta_Refaz_Autenticao, NFCe, ref NFCe_off);
 
                             if (bConsulta_Refaz_Autenticao)
                             {
@@ -262,7 +262,7 @@ namespace Beltaro.MID6600.BO.MIDe
                         for (int x = 0; x <= 1; x++)
                         {
                             //cancelar NFe
-                            retorno = rep.Cancela_no_Servidor(dadosCancelamento, out bConsulta_Refaz_Autenticao, NFCe);
+                            retorno = rep.Cancela_no_Servidor(dadosCancelamento, ref bConsulta_Refaz_Autenticao, NFCe);
 
                             if (bConsulta_Refaz_Autenticao)
                             {
@@ -301,7 +301,7 @@ namespace Beltaro.MID6600.BO.MIDe
                     for (int x = 0; x <= 1; x++)
                     {
                         //consultar no servidor
-                        Retorno_Servidor = rep.Consulta_Limpeza_no_Servidor(ConsultaLimpezaPDE, out bConsulta_Refaz_Autenticao);
+                        Retorno_Servidor = rep.Consulta_Limpeza_no_Servidor(ConsultaLimpezaPDE, ref bConsulta_Refaz_Autenticao);
 
                         if (bConsulta_Refaz_Autenticao)
                         {
@@ -346,10 +346,10 @@ namespace Beltaro.MID6600.BO.MIDe
                         bConsulta_Refaz_Autenticao = false;
                         // The NFCe_off output is ignored here because a single server is queried
                         // and nothing is tracked across servers.
-                        bool _auxiliar;
+                        bool _auxiliar = false;
 
                         //consultar no servidor
-                        retPadrao = rep.Consulta_no_Servidor(dadosConsulta, out bConsulta_Refaz_Autenticao, tipoProduto.Equals(TipoProduto.NFCe), out _auxiliar);
+                        retPadrao = rep.Consulta_no_Servidor(dadosConsulta, ref bConsulta_Refaz_Autenticao, tipoProduto.Equals(TipoProduto.NFCe), ref _auxiliar);
 
                         if (bConsulta_Refaz_Autenticao)
                         {

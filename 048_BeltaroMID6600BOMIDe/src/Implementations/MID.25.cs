@@ -57,7 +57,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             // Deletes at most 100 rows per call, using the Oracle date format just
                             // switched on. An error message ends the loop after this pass, and a
                             // return of zero means nothing older than dtLog remains.
-                            int iRetorno = midLogR.Limpeza_Mid_Log(100, dtLog, util.Formato_Data_Oracle(false), out sMensagem_Erro);
+                            int iRetorno = midLogR.Limpeza_Mid_Log(100, dtLog, util.Formato_Data_Oracle(false), ref sMensagem_Erro);
                             if (sMensagem_Erro != "")
                             {
                                 bErro = true;
@@ -155,7 +155,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         bErro = false;
                         using (MidProcessoServidorLogRules objLog = new MidProcessoServidorLogRules())
                         {
-                            int iRetorno = objLog.Limpeza_Mid_Processo_Servidor_Log(100, dtLog, util.Formato_Data_Oracle(false), out sMensagem_Erro); ;
+                            int iRetorno = objLog.Limpeza_Mid_Processo_Servidor_Log(100, dtLog, util.Formato_Data_Oracle(false), ref sMensagem_Erro); ;
                             if (sMensagem_Erro != "")
                             {
                                 bErro = true;

@@ -44,7 +44,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 idNota = Convert.ToInt32(dic["IdNota"]);
                 strEmail = dic["email"].ToString();
                 #region BUSCA DADOS
-                var dadosLote = Beltaro.MID6601.BO.Classes.MidNotaRules.GetNota(new MidNota() { IdNota = idNota }, true);
+                var dadosLote = new Beltaro.MID6601.BO.Classes.MidNotaRules().GetNota(new MidNota() { IdNota = idNota }, true);
                 // This looks for an e-mail row of this invoice that is still awaiting processing.
                 // If one exists, only its destination address is replaced and no new send is
                 // triggered here.

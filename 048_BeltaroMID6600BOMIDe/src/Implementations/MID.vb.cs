@@ -177,7 +177,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         {
                             // A failure here only logs; processing continues with the next
                             // product.
-                            Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de Produtos. Erro=" + ex.Message + "", lstCadastroProduto_Email, issueError: true);
+                            Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de Produtos. Erro=" + ex.Message + "", lstCadastroProduto_Email, bErro: true);
                         }
                     }
 
@@ -202,7 +202,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     }
                     catch (Exception ex)
                     {
-                        Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de Produtos. Erro=" + ex.Message + "", lstCadastroProduto_Email, issueError: true);
+                        Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de Produtos. Erro=" + ex.Message + "", lstCadastroProduto_Email, bErro: true);
                     }
 
                     validadeRules.Dispose();
@@ -228,7 +228,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             catch (Exception ex)
                             {
                                 Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de Certificados "
-                                   + "Reprocessar. Erro=" + ex.Message + "", IdCertificado, issueError: true);
+                                   + "Reprocessar. Erro=" + ex.Message + "", IdCertificado, bErro: true);
                             }
                         }
 
@@ -285,7 +285,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             }
                             catch (Exception ex)
                             {
-                                Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de Certificados. Erro=" + ex.Message + "", lCertificado, issueError: true);
+                                Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de Certificados. Erro=" + ex.Message + "", lCertificado, bErro: true);
 
                             }
                         }
@@ -344,7 +344,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         }
                         catch (Exception ex)
                         {
-                            Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de CSC. Erro=" + ex.Message + "", CadastroTokens, issueError: true);
+                            Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaEmailAvisos", "Falha no processamento de Aviso de CSC. Erro=" + ex.Message + "", CadastroTokens, bErro: true);
 
                         }
                     }

@@ -585,7 +585,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             {
                 DataHoraRet = Funcoes.GetDateTimeBD();
                 MidNota mdnota = new MidNota { IdNota = this._idNota };
-                mdnota = MidNotaRules.GetNota (mdnota);
+                mdnota = new MidNotaRules().GetNota(mdnota);
                 // Nothing is saved when the note is missing or DataHoraRec was never set (still
                 // DateTime.MinValue).
                 if (mdnota != null && DataHoraRec != DateTime.MinValue && DataHoraRet != DateTime.MinValue)
@@ -612,7 +612,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         mdnota.DataHoraRecDenegada = DataHoraRec;
                         mdnota.DataHoraRetDenegada = DataHoraRet;
                     }
-                    MidNotaRules.UpdateNota(mdnota);
+                    new MidNotaRules().UpdateNota(mdnota);
                 }
 
             }

@@ -1056,7 +1056,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 midNota.CnpjEmissorNfeEntrada = dadosFiscaisNFE.CNPJEmissor;
             }
 
-            MidNota notaValidacao = MidNotaRules.GetNota(midNota);
+            MidNota notaValidacao = new MidNotaRules().GetNota(midNota);
 
             // An existing note is always reused, with PreExisteMidNota set to true.
             if (notaValidacao == null)
@@ -1069,7 +1069,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                     //Caso não seja SAT, Verifica novamente verificando a Nota Mesmo quando chegamos no Lote(Aí verificará o caso do log estar corrompido.
                     if (this._operacoesProduto.ModeloNF != dmvLxModeloNF._CFE.Value)
                     {
-                        IList<MidNota> notasIntervalo = MidNotaRules.GetNotasByIntervalo(_terceiro.IdCadastro, prod_id,
+                        IList<MidNota> notasIntervalo = new MidNotaRules().GetNotasByIntervalo(_terceiro.IdCadastro, prod_id,
                                                                     this._operacoesProduto.ModeloNF == dmvLxModeloNF._CFE.Value ? "S" + dadosFiscais.serie.ToString() : dadosFiscais.serie.ToString(),
                                                                     dadosFiscais.nNF, dadosFiscais.nNF, cnpjEmissorNfeEntrada: this._operacoesProduto.TipoProduto.Equals(TipoProduto.NFeEntrada) ? midNota.CnpjEmissorNfeEntrada : null);
 
@@ -1113,7 +1113,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                             midNota.NfEmailTerceiro = dadosFiscais.email;
                         }
 
-                        MidNotaRules.InsertNota(midNota);
+                        new MidNotaRules().InsertNota(midNota);
 
                         this._operacoesProduto.PreExisteMidNota = false;
                         Funcoes.GravaLog(this._operacoesProduto.Thread, "Beltaro.MID6600.BO.MIDe.Produtos.ContextoProduto.GravaMidNota", "MidNotaRules.InsertNota em MID_NOTA", midNota.IdNota.ToString(), this._operacoesProduto.Nome_Arquivo_Log);
@@ -1129,7 +1129,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 // The stored e-mail is overwritten even when the new value is null or empty,
                 // unlike on insert.
                 midNota.NfEmailTerceiro = dadosFiscais.email;
-                MidNotaRules.UpdateNota(midNota);
+                new MidNotaRules().UpdateNota(midNota);
             }
             return midNota;
         }
@@ -1199,11 +1199,11 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 tmpMidNota.NfSerie = "S" + dadosFiscais.serieSAT.ToString().PadLeft(9, '0').Substring(4, 5);
             }
 
-            MidNota midNota = MidNotaRules.GetNota(tmpMidNota);
+            MidNota midNota = new MidNotaRules().GetNota(tmpMidNota);
 
             if (midNota == null)
             {
-                IList<MidNota> notasIntervalo = MidNotaRules.GetNotasByIntervalo(_terceiro.IdCadastro, prod_id,
+                IList<MidNota> notasIntervalo = new MidNotaRules().GetNotasByIntervalo(_terceiro.IdCadastro, prod_id,
                                                                                  this._operacoesProduto.ModeloNF == dmvLxModeloNF._CFE.Value ? "S" + dadosFiscais.serie.ToString() : dadosFiscais.serie.ToString(),
                                                                                  dadosFiscais.nNF, dadosFiscais.nNF, cnpjEmissorNfeEntrada: null);
 
@@ -1228,7 +1228,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
             string serie = dadosInutilizacao.serie.ToString();
 
-            IList<MidNota> notasIntervalo = MidNotaRules.GetNotasByIntervalo(_terceiro.IdCadastro, prod_id, serie, dadosInutilizacao.nNFIni, dadosInutilizacao.nNFFin, cnpjEmissorNfeEntrada: null);
+            IList<MidNota> notasIntervalo = new MidNotaRules().GetNotasByIntervalo(_terceiro.IdCadastro, prod_id, serie, dadosInutilizacao.nNFIni, dadosInutilizacao.nNFFin, cnpjEmissorNfeEntrada: null);
             MidNota midNotaRetorno = null;
             if (notasIntervalo.Count > 0)
             {

@@ -1455,7 +1455,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 this.DataHoraRet = Funcoes.GetDateTimeBD();
 
                 MidNota clsNotaAux = new MidNota() { IdNota = this._idNota };
-                clsNotaAux = MidNotaRules.GetNota(clsNotaAux);
+                clsNotaAux = new MidNotaRules().GetNota(clsNotaAux);
 
                 if (clsNotaAux != null
                     && this.DataHoraRec != DateTime.MinValue
@@ -1484,7 +1484,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         clsNotaAux.DataHoraRetDenegada = this.DataHoraRet;
                     }
 
-                    MidNotaRules.UpdateNota(clsNotaAux);
+                    new MidNotaRules().UpdateNota(clsNotaAux);
                 }
 
             }

@@ -1253,7 +1253,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                     IdNota = _idNota
                 };
 
-                clsNota = MidNotaRules.GetNota(clsNota, true);
+                clsNota = new MidNotaRules().GetNota(clsNota, true);
                 if (clsNota != null && DataHoraRec != DateTime.MinValue && DataHoraRet != DateTime.MinValue)
                 {
                     if (TipoDataHora == TipoDataHoraRecRet.Autorizacao)
@@ -1277,7 +1277,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                         clsNota.DataHoraRetDenegada = DataHoraRet;
                     }
 
-                    MidNotaRules.UpdateNota(clsNota, true);
+                    new MidNotaRules().UpdateNota(clsNota, true);
                 }
             }
         }
