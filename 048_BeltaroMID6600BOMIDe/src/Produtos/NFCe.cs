@@ -19,6 +19,7 @@ using Beltaro.MID6601.BO.MidNotaLoteDS;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.Common;
 using System;
+using MidNotaNfcEvento = Beltaro.MID6601.BO.MidNotaNfcEventoDS.MidNotaNfcEvento;
 
 namespace Beltaro.MID6600.BO.MIDe.Produtos
 {
@@ -1013,7 +1014,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
                                 for (int i = 0; i < arrCod.Length; i++)
                                 {
-                                    var itemCod = clsUtil.Somente_Numeros(arrCod[i]);
+                                    var itemCod = new Beltaro.Business.Tools.Validation().Somente_Numeros(arrCod[i]);
                                     if (!itemCod.IsNullOrEmpty())
                                     {
                                         lstCodStatus.Add(itemCod);
@@ -1343,11 +1344,11 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
             if (count == 0)
             {
-                MidNotaNfcEventoRules.InsertNotaNFCEvento(midNotaEvento);
+                new MidNotaNfcEventoRules().InsertNotaNFCEvento(midNotaEvento);
             }
             else
             {
-                MidNotaNfcEventoRules.UpdateNotaNfcEvento(midNotaEvento);
+                new MidNotaNfcEventoRules().UpdateNotaNfcEvento(midNotaEvento);
             }
 
             this.SalvarDataHoraAutorizacao = true;
@@ -1389,11 +1390,11 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
 
             if (count == 0)
             {
-                MidNotaNfcEventoRules.InsertNotaNFCEvento(midNotaEvento);
+                new MidNotaNfcEventoRules().InsertNotaNFCEvento(midNotaEvento);
             }
             else
             {
-                MidNotaNfcEventoRules.UpdateNotaNfcEvento(midNotaEvento);
+                new MidNotaNfcEventoRules().UpdateNotaNfcEvento(midNotaEvento);
             }
         }
 
