@@ -9,7 +9,7 @@ using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
 using Beltaro.Tools;
-using MidDownloadDS = Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
+using MidDownloadDS = Beltaro.MID6601.BO.MidDownloadDS;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
