@@ -46,7 +46,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // Remove da MidNotaDownloadXML e MidNotaDownloadXMLEvento e MidDownload
 
             MidNotaDownloadXmlRules notaDwRules;
-            List<MidDownload> listMidDownload;
+            List<MID6601.BO.MidNotaDownloadXmlDS.MidDownload> listMidDownload;
             // A failure here is logged and swallowed so that the XML link cleanup below still
             // runs.
             try
@@ -78,14 +78,14 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         dtUltimaLimpezaXMLLink = DateTime.Today;
                         MidExportaXmlRules rules = new MidExportaXmlRules();
                         List<ExportaXmlConfig> listaConfiguracoes = rules.GetConfig();
-                        // Default retention when the LIMPEZA_XML_ANTIGO_LINK key is missing or not
+                        // Default retention when the DiasManutencaoArquivosXMLLink key is missing or not
                         // an integer. A missing key makes First() throw, which the empty catch
                         // turns into this default; a value of "30" makes LimpezaXMLFTP use 30
                         // days.
                         int diasParaLimpeza = 180;
                         try
                         {
-                            string valorDiasLimpeza = listaConfiguracoes.Where(o => o.Chave == ChaveExportaXml.LIMPEZA_XML_ANTIGO_LINK)
+                            string valorDiasLimpeza = listaConfiguracoes.Where(o => o.Chave == ChaveExportaXml.DiasManutencaoArquivosXMLLink)
                                 .Select(o => o.Valor)
                                 .First();
                             int diasLimpeza = 0;
@@ -256,10 +256,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 if (!executouTerceiro) //Executa paraadesão da NF-e em telas antigas
                 {
 
-                    MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFCe, true, false);
-                    MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFCe, true, true);
+                    new MidCadastroProdutoRules().AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFCe, true, false);
+                    new MidCadastroProdutoRules().AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFCe, true, true);
                 }
-                MidCadastroProdutoRules.AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFe, true, false);
+                new MidCadastroProdutoRules().AtualizaTerceirosEmContingencia((int)Transmissao.TipoProduto.NFe, true, false);
             }
             catch (Exception ex)
             {

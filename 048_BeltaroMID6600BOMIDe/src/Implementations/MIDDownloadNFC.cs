@@ -61,7 +61,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     {
                         // The parameter name is built from the product type, so each product can
                         // have its own block size.
-                        TcsParametrosRules.Parametro_Valor _parametro = objParametro.Parametro("QUANTIDADENOTAS_DOWNLOADXML" + TipoProduto.NC.ToString(), true);
+                        TcsParametrosRules.Parametro_Valor _parametro = objParametro.Parametro("QUANTIDADENOTAS_DOWNLOADXML" + TipoProduto.NFCe.ToString(), true);
 
                         //Convertendo paramentro
                         try
@@ -130,7 +130,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         if (!string.IsNullOrEmpty(nota.XmlDistribuicao))
                         {
                             //Nome do Arquivo XML
-                            List<Tuple<string, string>> nomeArquivoXML = MontaNomeArquivoXML(nota, TipoProduto.NC);
+                            List<Tuple<string, string>> nomeArquivoXML = MontaNomeArquivoXML(nota, TipoProduto.NFCe);
 
                             // Dictionary.Add throws on a repeated file name. The exception reaches
                             // the outer catch and the request ends as ERRO.
@@ -492,11 +492,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 string xmlCanc = null;
 
                 // Lookup order for the event: the field on the note, then the event table for the
-                // product, and for NC only, an event built from the authorised XML with code
+                // product, and for NFCe only, an event built from the authorised XML with code
                 // 110111.
                 if (string.IsNullOrWhiteSpace(nota.XmlEventoDistribuicao))
                 {
-                    if (tipoProduto == TipoProduto.NC)
+                    if (tipoProduto == TipoProduto.NFCe)
                     {
                         xmlCanc =
                             (from ev in new MidNotaNfcRules(true).GetNotasNfcEvento(true)
@@ -509,14 +509,14 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             xmlCanc = MidNotaXML.MontaXmlEventoCancelamento(nota.XmlDistribuicao, "110111");
                         }
                     }
-                    else if (tipoProduto == TipoProduto.NF)
+                    else if (tipoProduto == TipoProduto.NFe)
                     {
                         xmlCanc =
                             (from ev in new MidNotaNfeRules(true).GetNotasNfeEvento(true)
                              where ev.IdNota == nota.IdNota
                              select ev.XmlEventoDistribuicao).FirstOrDefault();
                     }
-                    else if (tipoProduto == TipoProduto.NE)
+                    else if (tipoProduto == TipoProduto.NFeEntrada)
                     {
                         xmlCanc =
                             (from ev in new MidNotaEntradaRules().GetNotasEntradaEvento(true)
