@@ -21,6 +21,8 @@ using System.Text;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
+    using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
     public partial class MID : Beltaro.MID6600.BO.DadosPdvDS.InterfaceMID
     {
         #region Funções Corrigir Notas    

@@ -20,6 +20,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
     public partial class MID : InterfaceMID
     {
         #region Notas_Problema_Datas(int idProduto, int IdCadastro, string CodStatus, DateTime dtDataLote, DateTime dtBaseCertificado, DateTime NfEmissao, string XmlRecebido)

@@ -20,6 +20,7 @@ using Beltaro.MID6601.BO.MidNotaLoteDS;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using MidNotaLote = Beltaro.MID6601.BO.MidNotaLoteDS.MidNotaLote;
     public partial class MID : Beltaro.MID6600.BO.DadosPdvDS.InterfaceMID
     {
         #region Métodos

@@ -21,6 +21,9 @@ using System.Web;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
+    using MidNotaLoteMovEmail = Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail;
+    using MidCadastro = Beltaro.MID6601.BO.MidCadastroDS.MidCadastro;
     public partial class MID : InterfaceMID
     {
         #region Email
@@ -162,7 +165,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 LxStatusEmail = Convert.ToByte(dmvLxStatusEmail.AGUARDANDO_ENVIO.Value),
                                 IdServicoDetalhe = idServicoDetalhe
                             };
-                            MidNotaLoteMovEmailRules.InsertNotaLoteMovEmail(novaNotaLoteMovEmail, true);
+                            new MidNotaLoteMovEmailRules().InsertNotaLoteMovEmail(novaNotaLoteMovEmail, true);
                             #endregion
                         }
                         #endregion
