@@ -4,6 +4,7 @@ using System.Linq;
 using System.ComponentModel.Composition;
 using VisoesNFCeDS = Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.MID6600.BO.Comunicacao;
+using Beltaro.Tools;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
@@ -145,7 +146,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                                     using (var pfj = new Beltaro.MID6601.BO.Classes.MidPfjRules())
                                     {
-                                        var dadosemissor = pfj.Dados_Emissor(i);
+                                        var dadosemissor = pfj.Dados_Emissor(i, "");
                                         if (!dadosemissor.IsNullOrEmpty())
                                         {
                                             //verificação

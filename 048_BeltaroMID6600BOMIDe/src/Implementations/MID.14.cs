@@ -16,6 +16,8 @@ using System.Xml.Serialization;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using MidNotaNfcDS = Beltaro.MID6601.BO.MidNotaNfcDS;
+    using MidNotaNfeDS = Beltaro.MID6601.BO.MidNotaNfeDS;
     public partial class MID
     {
         /// <summary>
