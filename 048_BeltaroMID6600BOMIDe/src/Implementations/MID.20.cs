@@ -1,5 +1,8 @@
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using MidCadastro = Beltaro.MID6601.BO.MidCadastroDS.MidCadastro;
+    using MidCadastroProduto = Beltaro.MID6601.BO.MidCadastroProdutoDS.MidCadastroProduto;
+    using MidTokenCadastro = Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro;
     using Beltaro.MID6600.BO.Comunicacao;
     using Beltaro.MID6600.BO.DadosPdvDS;
     using Beltaro.MID6600.BO.MIDe.Common.Enums;
@@ -189,7 +192,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         CicloThreadProcessoIncompleto = CicloThreadProcessoIncompleto,
                         CicloThreadAtualizaStatusSAT = CicloThreadAtualizaStatusSAT,
                         Usuario_Servidor = solAvancadaEmissor,
-                        Versao_Central = Util.getVersaoMIDe(),
+                        Versao_Central = GetVersao_MIDe(),
                         Autenticacao_Criptografada = autenticacaoCriptografada,
                         NomeAppMobileUF = nomeAppMobileUF,
                         MensagemConsultaM0020 = util.GetMensagem_Consulta_M0020(false),
@@ -210,7 +213,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         int idProdutoNFCe = TipoProduto.NFCe.GetHashCode();
                         int idProdutoNFe = TipoProduto.NFe.GetHashCode();
                         int idProdutoNFSe = TipoProduto.NFSe.GetHashCode();
-                        int idProdutoSAT = TipoProduto.SAT.GetHashCode();
+                        int idProdutoSAT = TipoProduto.CFe.GetHashCode();
 
                         List<int> lstProdutos = new List<int>();
                         lstProdutos.Add(idProdutoNFCe);
