@@ -21,6 +21,9 @@ using System.Web;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using MidNotaLoteMov = Beltaro.MID6601.BO.MidNotaLoteMovDS.MidNotaLoteMov;
+    using MidNotaLoteMovEmail = Beltaro.MID6601.BO.MidNotaLoteMovEmailDS.MidNotaLoteMovEmail;
+    using MidCadastro = Beltaro.MID6601.BO.MidCadastroDS.MidCadastro;
     public partial class MID : InterfaceMID
     {
         #region Email
@@ -44,7 +47,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 idNota = Convert.ToInt32(dic["IdNota"]);
                 strEmail = dic["email"].ToString();
                 #region BUSCA DADOS
-                var dadosLote = Beltaro.MID6601.BO.Classes.MidNotaRules.GetNota(new MidNota() { IdNota = idNota }, true);
+                var dadosLote = new Beltaro.MID6601.BO.Classes.MidNotaRules().GetNota(new MidNota() { IdNota = idNota }, true);
                 // This looks for an e-mail row of this invoice that is still awaiting processing.
                 // If one exists, only its destination address is replaced and no new send is
                 // triggered here.
@@ -162,7 +165,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 LxStatusEmail = Convert.ToByte(dmvLxStatusEmail.AGUARDANDO_ENVIO.Value),
                                 IdServicoDetalhe = idServicoDetalhe
                             };
-                            MidNotaLoteMovEmailRules.InsertNotaLoteMovEmail(novaNotaLoteMovEmail, true);
+                            new MidNotaLoteMovEmailRules().InsertNotaLoteMovEmail(novaNotaLoteMovEmail, true);
                             #endregion
                         }
                         #endregion

@@ -9,11 +9,11 @@ using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.MidNotaDownloadXmlDS;
 using Beltaro.Tools;
-using Domains = Beltaro.MID6601.BO.Domains;
 using MidDownloadDS = Beltaro.MID6601.BO.MidDownloadDS;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
+    using Domains = Beltaro.MID6601.BO.Domains;
     public partial class MID
     {
         #region [ Downloads ]
@@ -61,7 +61,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     {
                         // The parameter name is built from the product type, so each product can
                         // have its own block size.
-                        TcsParametrosRules.Parametro_Valor _parametro = objParametro.Parametro("QUANTIDADENOTAS_DOWNLOADXML" + TipoProduto.NC.ToString(), true);
+                        TcsParametrosRules.Parametro_Valor _parametro = objParametro.Parametro("QUANTIDADENOTAS_DOWNLOADXML" + TipoProduto.NFCe.ToString(), true);
 
                         //Convertendo paramentro
                         try
@@ -101,8 +101,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     if (download.UltimoIdNota != null)
                         nIdNotaInicial = download.UltimoIdNota.Value;
 
-                    var notasNFC = objNotaNFC.GetNotasNFC_DownloadXML(nIdNotaInicial, download.IdCadastro, NrNotaInicial,
-                            NrNotaFinal, download.EmissaoInicial, download.EmissaoFinal, download.IdGpecon, download.LxStatusNota, 1000);
+                    var notasNFC = objNotaNFC.GetNotasNFC_DownloadXML(nIdNotaInicial, download.IdCadastroEmissorFk, NrNotaInicial,
+                            NrNotaFinal, download.EmissaoInicial, download.EmissaoFinal, download.IdGpeconFk, download.LxStatusNota, 1000);
 
                     // The emission dates go through their string form, so parsing relies on
                     // ToString and DateTime.Parse using the same culture.
@@ -130,7 +130,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         if (!string.IsNullOrEmpty(nota.XmlDistribuicao))
                         {
                             //Nome do Arquivo XML
-                            List<Tuple<string, string>> nomeArquivoXML = MontaNomeArquivoXML(nota, TipoProduto.NC);
+                            List<Tuple<string, string>> nomeArquivoXML = MontaNomeArquivoXML(nota, TipoProduto.NFCe);
 
                             // Dictionary.Add throws on a repeated file name. The exception reaches
                             // the outer catch and the request ends as ERRO.
@@ -409,7 +409,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 sTextoEmail = sTextoEmail.Replace("{{link}}", link);
 
                 return Envia_Email_Download_XML_Link(
-                    Convert.ToInt32(download.IdCadastro), sTitulo.ToString(), sTextoEmail,
+                    Convert.ToInt32(download.IdCadastroEmissorFk), sTitulo.ToString(), sTextoEmail,
                     download.EmailSolicitante, sTextoEmail,
                     ref sMensagem_Erro, ref bReprocessar);
             }
@@ -444,7 +444,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             );
 
             return Envia_Email_Download_XML(
-                Convert.ToInt32(download.IdCadastro), strAssunto.ToString(), NomeArquivo,
+                Convert.ToInt32(download.IdCadastroEmissorFk), strAssunto.ToString(), NomeArquivo,
                 download.EmailSolicitante, buffer, ref sMensagem_Erro, ref bReprocessar);
         }
 
@@ -492,11 +492,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 string xmlCanc = null;
 
                 // Lookup order for the event: the field on the note, then the event table for the
-                // product, and for NC only, an event built from the authorised XML with code
+                // product, and for NFCe only, an event built from the authorised XML with code
                 // 110111.
                 if (string.IsNullOrWhiteSpace(nota.XmlEventoDistribuicao))
                 {
-                    if (tipoProduto == TipoProduto.NC)
+                    if (tipoProduto == TipoProduto.NFCe)
                     {
                         xmlCanc =
                             (from ev in new MidNotaNfcRules(true).GetNotasNfcEvento(true)
@@ -509,14 +509,14 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             xmlCanc = MidNotaXML.MontaXmlEventoCancelamento(nota.XmlDistribuicao, "110111");
                         }
                     }
-                    else if (tipoProduto == TipoProduto.NF)
+                    else if (tipoProduto == TipoProduto.NFe)
                     {
                         xmlCanc =
                             (from ev in new MidNotaNfeRules(true).GetNotasNfeEvento(true)
                              where ev.IdNota == nota.IdNota
                              select ev.XmlEventoDistribuicao).FirstOrDefault();
                     }
-                    else if (tipoProduto == TipoProduto.NE)
+                    else if (tipoProduto == TipoProduto.NFeEntrada)
                     {
                         xmlCanc =
                             (from ev in new MidNotaEntradaRules().GetNotasEntradaEvento(true)
