@@ -98,17 +98,19 @@ namespace Beltaro.MID6600.BO.MIDe
                 Grava(sDiretorio, NomeArquivo(sNome_Arquivo_Log, "Debug"), sThread, sOrigem, sTitulo, oDetalhe);
         }
 
-        public static void GravaLog_Obrigatorio(string sThread, string sOrigem, string sTitulo, object oDetalhe = null, string sNome_Arquivo_Log = "", string sDiretorio = "")
+        public static void GravaLog_Obrigatorio(string sThread, string sMetodoInfo, string sLog, object objLog = null, string sInfoAux1 = "", string sInfoAux2 = "")
         {
-            Grava(sDiretorio, NomeArquivo(sNome_Arquivo_Log, "Log"), sThread, sOrigem, sTitulo, oDetalhe);
+            // sInfoAux1: the log file's name; sInfoAux2: its folder.
+            Grava(sInfoAux2, NomeArquivo(sInfoAux1, "Log"), sThread, sMetodoInfo, sLog, objLog);
         }
 
         /// <summary>
         /// An error entry, in the error log of the name.
         /// </summary>
-        public static void GravaLog_Erro(string sThread, string sOrigem, string sTitulo, object oDetalhe = null, bool bErro = true, string sNome_Arquivo_Log = "", string sDiretorio = "")
+        public static void GravaLog_Erro(string sThread, string sMetodoInfo, string sTitulo, object sEx = null, bool bErro = true, string sInfoAux1 = "", string sInfoAux2 = "")
         {
-            Grava(sDiretorio, "Erro_" + NomeArquivo(sNome_Arquivo_Log, "Log"), sThread, sOrigem, sTitulo, oDetalhe);
+            // sInfoAux1: the log file's name; sInfoAux2: its folder.
+            Grava(sInfoAux2, "Erro_" + NomeArquivo(sInfoAux1, "Log"), sThread, sMetodoInfo, sTitulo, sEx);
         }
 
         public static void GravaLog_Auditoria(string sThread, string sOrigem, string sTitulo, object oDetalhe = null, string sNome_Arquivo_Log = "")

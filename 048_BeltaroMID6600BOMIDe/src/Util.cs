@@ -10,6 +10,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using System.Configuration;
+using System.Xml.Linq;
 
 namespace Beltaro.MID6600.BO.MIDe
 {
@@ -27,6 +29,11 @@ namespace Beltaro.MID6600.BO.MIDe
         }
 
         private string sThread = Funcoes.IntToHex(Funcoes.Seleciona_Numero_Thread());
+        private string sNome_Arquivo_Log = "";
+
+        private static readonly object lockDePara = new object();
+        private static XDocument xmlDePara;
+        private static DateTime _dtCargaDePara = DateTime.MinValue;
 
         #region Variaveis Privadas
         private bool bRetorno = default(bool);
@@ -2552,6 +2559,134 @@ namespace Beltaro.MID6600.BO.MIDe
             // The offset in the string is dropped, and the result keeps the clock time as written.
             // For example, "10:00-03:00" gives 10:00.
             return DateTimeOffset.Parse(data).DateTime;
+        }
+        #endregion
+
+        #region Inicializa
+        /// <summary>
+        /// Gives this instance the caller's thread tag and log file, under which its errors are
+        /// written.
+        /// </summary>
+        public void Inicializa(string sThread_Chamador, string sNome_Arquivo_Log_Chamador)
+        {
+            sThread = sThread_Chamador;
+            sNome_Arquivo_Log = sNome_Arquivo_Log_Chamador;
+        }
+        #endregion
+
+        #region GravarProcessoServidorLogWebConfig
+        /// <summary>
+        /// Whether the server-process log of the type is written: the "GravarProcessoServidorLog"
+        /// setting of the web.config lists the types to write, separated by commas ("1,19,36"),
+        /// or "*" for all of them. With no setting no type up to 100 is written (the callers
+        /// always write the types above 100).
+        /// </summary>
+        public static bool GravarProcessoServidorLogWebConfig(int iLxTipoProcessoServidorLog)
+        {
+            string sTipos = ConfigurationManager.AppSettings["GravarProcessoServidorLog"];
+            if (string.IsNullOrWhiteSpace(sTipos))
+                return false;
+            if (sTipos.Trim() == "*")
+                return true;
+            return sTipos.Split(',').Any(t => t.Trim() == iLxTipoProcessoServidorLog.ToString());
+        }
+        #endregion
+
+        #region Tabela DE x PARA
+        /// <summary>
+        /// Rebuilds, at most every 5 minutes, the DE x PARA table from the TCS parameters whose
+        /// title starts with CONVERSAO_DE_PARA: each value is "de|para", "de" a text of the reply
+        /// (its xMotivo) and "para" the error given to the PDV instead (starting with S for an
+        /// access-time error, with E for the others). The table is kept as an XML document.
+        /// Returns "" when it is built, else the reason it was not.
+        /// </summary>
+        public string Gera_XML_de_para()
+        {
+            lock (lockDePara)
+            {
+                if (xmlDePara != null && _dtCargaDePara.AddSeconds(300) > DateTime.Now)
+                    return "";
+                try
+                {
+                    List<string> valores;
+                    using (TcsParametrosRules rules = new TcsParametrosRules())
+                        valores = rules.GetParametros_de_para(true);
+
+                    XElement tabela = new XElement("DE_PARA");
+                    foreach (string valor in valores.Where(v => !string.IsNullOrEmpty(v) && v.Contains("|")))
+                    {
+                        int iSeparador = valor.IndexOf('|');
+                        tabela.Add(new XElement("CONVERSAO",
+                            new XElement("DE", valor.Substring(0, iSeparador).Trim()),
+                            new XElement("PARA", valor.Substring(iSeparador + 1).Trim())));
+                    }
+
+                    xmlDePara = new XDocument(tabela);
+                    _dtCargaDePara = DateTime.Now;
+                    return "";
+                }
+                catch (Exception ex)
+                {
+                    return "Falha ao gerar o XML DE x PARA. Erro=" + ex.Message;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The error the PDV gets for a reply's xMotivo: the "para" of the first DE x PARA entry
+        /// whose "de" the text holds (case ignored), else "".
+        /// </summary>
+        public string Erros_Retorno_PDV(string xMotivo)
+        {
+            if (string.IsNullOrEmpty(xMotivo))
+                return "";
+
+            string sErro = Gera_XML_de_para();
+            if (sErro != "")
+                Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Util.Erros_Retorno_PDV", "Erro", sErro, true, sNome_Arquivo_Log);
+
+            XDocument tabela = xmlDePara;
+            if (tabela == null)
+                return "";
+
+            foreach (XElement conversao in tabela.Root.Elements("CONVERSAO"))
+            {
+                string de = (string)conversao.Element("DE");
+                if (!string.IsNullOrEmpty(de) && xMotivo.IndexOf(de, StringComparison.OrdinalIgnoreCase) >= 0)
+                    return (string)conversao.Element("PARA") ?? "";
+            }
+            return "";
+        }
+        #endregion
+
+        #region Autenticação do ambiente
+        /// <summary>
+        /// The user this server signs in with on the other servers of the environment: the part
+        /// before "|" of the USUARIO_SENHA_CONSULTA_SERVIDOR parameter ("" without it).
+        /// </summary>
+        public string Autenticacao_Usuario()
+        {
+            return Usuario_Senha_Consulta_Servidor(0);
+        }
+
+        /// <summary>
+        /// The password of Autenticacao_Usuario: the part after "|" of USUARIO_SENHA_CONSULTA_SERVIDOR.
+        /// </summary>
+        public string Autenticacao_Senha()
+        {
+            return Usuario_Senha_Consulta_Servidor(1);
+        }
+
+        private string Usuario_Senha_Consulta_Servidor(int iParte)
+        {
+            using (TcsParametrosRules rules = new TcsParametrosRules())
+            {
+                TcsParametrosRules.Parametro_Valor parametro = rules.Parametro("USUARIO_SENHA_CONSULTA_SERVIDOR", true);
+                if (parametro == null || string.IsNullOrEmpty(parametro.ValorParametro))
+                    return "";
+                string[] partes = parametro.ValorParametro.Split('|');
+                return partes.Length > iParte ? partes[iParte] : "";
+            }
         }
         #endregion
     }

@@ -22,5 +22,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         [DataMember(Name = "chaveSeguranca", EmitDefaultValue = true)]
         public string chaveSeguranca { get; set; }
+
+        /// <summary>The CNPJ of the SAT's issuer.</summary>
+        [DataMember(Name = "CNPJ", EmitDefaultValue = true)]
+        public string CNPJ { get; set; }
+
+        /// <summary>The MID_SAT_PROCESSAR row the query is made for.</summary>
+        [DataMember(Name = "idSATProcessar", EmitDefaultValue = true)]
+        public int idSATProcessar { get; set; }
     }
 }

@@ -17,7 +17,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	/// </summary>
 	[DataContract(IsReference=false, Name="DadosProcessar" )]
 	[Serializable()]
-    public class DadosProcessar
+    public partial class DadosProcessar
     {
 
 		/// <summary>

@@ -459,6 +459,147 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             return new List<DadosProcessar>();
         }
 
+        /// <summary>
+        /// The NFC-e side of GetNotasAguardandoProcessoIncompleto_5hParaProdutoNFe: one
+        /// DadosProcessar per issuer of the NFC-e notes left in incomplete process past the
+        /// product's wait, the same holds applied (a batch sent in the last 10 minutes on the
+        /// direct-query path, the issuer's state in contingency, the issuer without a valid
+        /// certificate). An empty list when nothing qualifies or on error.
+        /// </summary>
+        private List<DadosProcessar> GetNotasAguardandoProcessoIncompleto_5hParaProdutoNFCe()
+        {
+            string sMetodo = "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetNotasAguardandoProcessoIncompleto_5hParaProdutoNFCe";
+            try
+            {
+                int iTempoAtrasoProcessoIncompleto = util.Tempo_Aguarda_Processo_Incompleto(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe.GetHashCode(), true);
+                int iQuantidadeNotas = Quantidade_Notas("NFCe");
+                byte iLxStatusNota = Convert.ToByte(dmvLxStatusNota.PROCESSO_INCOMPLETO.Value);
+                DateTime dtDataEmissao = DateTime.Now.AddMinutes(iTempoAtrasoProcessoIncompleto * -1);
+                DateTime dtDataEmissao10min = DateTime.Now.AddMinutes(-10);
+                DateTime incompleto = DateTime.Now.AddMinutes(util.Reenvio_Apos_Minutos(false) * -1);
+
+                List<Dados_Nota> lNotasConsulta;
+                bool bSelecionar = false;
+                using (var nfcRules = new MidNotaNfcRules())
+                {
+                    string sErro = "";
+                    lNotasConsulta = nfcRules.GetNotasNFC_Controle_Incompleto(iQuantidadeNotas, dtDataEmissao, incompleto, util.Formato_Data_Oracle(false), ref sErro);
+
+                    // A failed controlled query falls back to the direct one, whose notes get the
+                    // batch-date check.
+                    if (sErro != "")
+                    {
+                        bSelecionar = true;
+                        Funcoes.GravaLog_Erro(sThread, sMetodo, "Erro", sErro, true, sNome_Arquivo_Log);
+                        lNotasConsulta = nfcRules.GetNotas()
+                            .Where(f => f.LxStatusNota == iLxStatusNota && f.NfEmissao <= dtDataEmissao)
+                            .OrderBy(f => f.NfEmissao)
+                            .Take(iQuantidadeNotas * 2)
+                            .Select(f => new Dados_Nota { ID_NOTA = f.IdNota, ID_CADASTRO_EMISSOR = f.IdCadastro })
+                            .ToList();
+                    }
+                }
+
+                if (lNotasConsulta == null || lNotasConsulta.Count == 0)
+                    return new List<DadosProcessar>();
+
+                Funcoes.GravaLog(sThread, sMetodo, "ProcessoIncompleto: notasprocessoincompleto: " + String.Join(",", lNotasConsulta.Select(o => o.ID_NOTA)), "ProcessoIncompleto", sNome_Arquivo_Log);
+
+                if (bSelecionar)
+                {
+                    using (var lote = new MidNotaLoteRules())
+                    {
+                        foreach (var n in lNotasConsulta)
+                        {
+                            var ultimoLote = lote.GetNotasLoteAux().Where(f => f.IdNota == n.ID_NOTA).OrderByDescending(f => f.IdNotaLote).Select(f => new { f.DataLote }).FirstOrDefault();
+                            if (ultimoLote != null && (ultimoLote.DataLote > DateTime.Now || ultimoLote.DataLote > dtDataEmissao10min))
+                            {
+                                using (var controle = new MidControleIncompletoRules())
+                                    controle.Insert_Update(n.ID_NOTA, DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + " Nota rejeitada por Data Lote", 0);
+                                n.ID_NOTA = 0;
+                            }
+                        }
+                    }
+                }
+
+                var idEmpresas = lNotasConsulta.Where(f => f.ID_NOTA > 0).Select(f => f.ID_CADASTRO_EMISSOR).Distinct().ToList();
+
+                // Issuers whose state is in contingency (ESTADO_CONTINGENCIA_<UF> = true).
+                string sEmpresasContingencia = ",";
+                foreach (var idEmpresa in idEmpresas)
+                {
+                    using (var pfj = new MidPfjRules())
+                    {
+                        var dadosEmissor = pfj.Dados_Emissor(idEmpresa, "");
+                        if (dadosEmissor.IsNullOrEmpty())
+                            continue;
+                        try
+                        {
+                            var parametro = new TcsParametrosRules().Parametro("ESTADO_CONTINGENCIA_" + dadosEmissor.SiglaUf.ToUpper(), true);
+                            if (!parametro.IsNullOrEmpty() && parametro.ValorParametro.ToLower() == "true")
+                                sEmpresasContingencia += idEmpresa + ",";
+                        }
+                        catch { }
+                    }
+                }
+
+                // Issuers without a certificate valid for two more minutes.
+                string sExpirados = ",";
+                using (var cert = new MidCadastroCertificadoRules())
+                {
+                    DateTime dtTermino = DateTime.Now.AddMinutes(2d);
+                    foreach (var idEmissor in idEmpresas)
+                    {
+                        var certificado = cert.GetMidCadastroCertificado()
+                            .Where(f => f.IdCadastro == idEmissor && f.DataValidadeTermino > dtTermino && f.Inativo == false)
+                            .OrderByDescending(f => f.DataValidadeTermino)
+                            .Select(f => f.IdCadastroCertificado).FirstOrDefault();
+                        if (certificado.IsNullOrEmpty())
+                            sExpirados += idEmissor + ",";
+                    }
+                }
+
+                foreach (var n in lNotasConsulta.Where(f => f.ID_NOTA != 0))
+                {
+                    string sMotivo = null;
+                    int iAguardar = 0;
+                    if (sEmpresasContingencia.Contains("," + n.ID_CADASTRO_EMISSOR + ","))
+                    {
+                        sMotivo = " Nota rejeitada por Estado em Contingência";
+                        iAguardar = util.Aguardar_Estado_Contingencia(false);
+                    }
+                    else if (sExpirados.Contains("," + n.ID_CADASTRO_EMISSOR + ","))
+                    {
+                        sMotivo = " Nota rejeitada por Certificado Expirado";
+                        iAguardar = util.Aguardar_Certificado_Expirado(false);
+                    }
+                    if (sMotivo == null)
+                        continue;
+                    using (var controle = new MidControleIncompletoRules())
+                        controle.Insert_Update(n.ID_NOTA, DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + sMotivo, iAguardar);
+                    n.ID_NOTA = 0;
+                }
+
+                var retorno = lNotasConsulta.Where(r => r.ID_NOTA > 0).Take(iQuantidadeNotas)
+                    .GroupBy(r => r.ID_CADASTRO_EMISSOR)
+                    .Select(gpr => new DadosProcessar
+                    {
+                        IdCadastroEmissor = gpr.Key,
+                        CNPJ = gpr.First().CNPJ_CPF,
+                        CONTINGENCIA_EPEC = false
+                    }).ToList();
+
+                if (retorno.Count > 0)
+                    Funcoes.GravaLog(sThread, sMetodo, "Notas Selecionadas", retorno, sNome_Arquivo_Log, "");
+                return retorno;
+            }
+            catch (Exception ex)
+            {
+                Funcoes.GravaLog_Erro(sThread, sMetodo, "Erro", ex.ToString(), true, sNome_Arquivo_Log);
+            }
+            return new List<DadosProcessar>();
+        }
+
         #endregion
             
     }

@@ -275,10 +275,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                                group r by r.ID_CADASTRO_EMISSOR into gpr
                                                select new Beltaro.MID6600.BO.DadosPdvDS.DadosProcessar
                                                {
-                                                   EMISSOR_CGC = gpr.FirstOrDefault().CPF_CNPJ_EMITENTE,
+                                                   CNPJ = gpr.FirstOrDefault().CNPJ_CPF,
                                                    EMISSOR_CHAVE_ACESSO = gpr.FirstOrDefault().CHAVE_ACESSO,
                                                    EMISSOR_COD_TERMINAL = gpr.FirstOrDefault().COD_TERMINAL,
-                                                   EMISSOR_ID_CADASTRO = gpr.FirstOrDefault().ID_CADASTRO_EMISSOR,
+                                                   IdCadastroEmissor = gpr.FirstOrDefault().ID_CADASTRO_EMISSOR,
                                                    EMISSOR_NOME_FANTASIA = gpr.FirstOrDefault().NOME_FANTASIA,
                                                    NUMERO_AUT_SEFAZ_NF_OFF_LINE = gpr.FirstOrDefault().NUMERO_AUTORIZACAO,
                                                    CONTINGENCIA_EPEC = false,

@@ -157,7 +157,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             if (bAutorizacao && bInutilizacao && !this.sLista_Codigos_QRCode_Trigger.IsNullOrEmpty())
             {
                 var arrListaQRCodeTrigger = this.sLista_Codigos_QRCode_Trigger.Split(',');
-                var util = new Beltaro.MID6600.BO.Common.Util();
+                var util = new Beltaro.Business.Tools.Validation();
 
                 for (int i = 0; i < arrListaQRCodeTrigger.Length; i++)
                 {
@@ -181,7 +181,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 if (!lista_Codigos.IsNullOrEmpty())
                 {
                     var arrCodigos = lista_Codigos.Split(',');
-                    var util = new Beltaro.MID6600.BO.Common.Util();
+                    var util = new Beltaro.Business.Tools.Validation();
 
                     for (int i = 0; i < arrCodigos.Length; i++)
                     {
@@ -196,7 +196,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             if (bInutilizacao && !lista_Codigos_Inutilizacao.IsNullOrEmpty())
             {
                 var arrCodigos = lista_Codigos_Inutilizacao.Split(',');
-                var util = new Beltaro.MID6600.BO.Common.Util();
+                var util = new Beltaro.Business.Tools.Validation();
 
                 for (int i = 0; i < arrCodigos.Length; i++)
                 {

@@ -276,7 +276,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         .Select(l_Lotes => new DadosProcessar
                         {
                             TIPO_OPERACAO = "EMAIL",
-                            ID_CADASTRO = l_Lotes.Key,
+                            IdCadastroEmissor = l_Lotes.Key,
                             PENDENTES = l_Lotes.Count()
                         })
                         .ToList();
@@ -296,7 +296,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         .Select(l_Lotes => new DadosProcessar
                         {
                             TIPO_OPERACAO = "EMAIL",
-                            ID_CADASTRO = l_Lotes.Key,
+                            IdCadastroEmissor = l_Lotes.Key,
                             PENDENTES = l_Lotes.Count()
                         })
                         .ToList();

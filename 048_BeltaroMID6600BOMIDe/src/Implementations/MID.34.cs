@@ -131,13 +131,13 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     return colLotes.GroupBy(r => r.IdCadastroEmissor).Select(r => new DadosProcessar()
                     {
                         sNomeThread = sThread,
-                        idProduto = Convert.ToInt32(idProduto),
-                        idCadastro = r.Key,
+                        IdProduto = Convert.ToInt32(idProduto),
+                        IdCadastroEmissor = r.Key,
                         LxStatusLoteAguardando = Convert.ToByte(lxStatusLote),
-                        TipoServico = ServicoTipo.ContigenciaEPEC,
+                        TipoServico = (int)ServicoTipo.ContigenciaEPEC,
                         DadosEntrada = new { lxStatusLote = lxStatusLote },
                         destinatario = "",
-                        chaveNFE = r.Select(x => x.IdNota).Distinct().ToList()
+                        NotaList = r.Select(x => x.IdNota).Distinct().Select(x => new Nota { IdNota = x }).ToList()
                     }).ToList();
                 }
             }

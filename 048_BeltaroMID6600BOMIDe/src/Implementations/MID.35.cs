@@ -105,5 +105,24 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             return new List<DadosProcessar>();
 
         }
+
+        /// <summary>
+        /// One issuer's NF-e notes waiting for the EPEC contingency as the DadosProcessar to
+        /// process, as the NFC-e selection builds it: the thread, the product, the issuer, the
+        /// service and the notes (each element carries the note's IdNota).
+        /// </summary>
+        private DadosProcessar CriaListaDadosProcessar(IGrouping<int, object> notasEmissor)
+        {
+            return new DadosProcessar
+            {
+                sNomeThread = sThread,
+                IdProduto = TipoProduto.NFe.GetHashCode(),
+                IdCadastroEmissor = notasEmissor.Key,
+                TipoServico = (int)ServicoTipo.ContigenciaEPEC,
+                destinatario = "",
+                NotaList = notasEmissor.Select(n => (int)n.GetType().GetProperty("IdNota").GetValue(n, null)).Distinct()
+                    .Select(idNota => new Nota { IdNota = idNota }).ToList()
+            };
+        }
     }
 }

@@ -200,6 +200,31 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 			}
 		}
 		
+		/// <summary>
+		/// The HTML body of one issuer's rejection alert: its CNPJ and a table of its rejected
+		/// notes, one line per product and rejection (code and reason) with how many notes have it.
+		/// </summary>
+		private string AvisoEmailBody(IEnumerable<NotaRejeitada> notasRejeitadas, string cnpjCpf)
+		{
+			var sbBody = new StringBuilder();
+			sbBody.Append("<html><body>");
+			sbBody.Append("<p>Existem notas rejeitadas para o emissor CNPJ/CPF " + System.Net.WebUtility.HtmlEncode(cnpjCpf) + ".</p>");
+			sbBody.Append("<table border=\"1\" cellpadding=\"4\" cellspacing=\"0\">");
+			sbBody.Append("<tr><th>Produto</th><th>Código</th><th>Motivo</th><th>Quantidade</th></tr>");
+			
+			foreach(var rejeicao in notasRejeitadas.GroupBy(o => new { o.Produto, o.CodStatus, o.DescrStatus })
+			                                       .OrderBy(g => g.Key.Produto).ThenBy(g => g.Key.CodStatus))
+			{
+				sbBody.Append("<tr><td>" + System.Net.WebUtility.HtmlEncode(rejeicao.Key.Produto) + "</td><td>"
+				              + System.Net.WebUtility.HtmlEncode(rejeicao.Key.CodStatus) + "</td><td>"
+				              + System.Net.WebUtility.HtmlEncode(rejeicao.Key.DescrStatus) + "</td><td>"
+				              + rejeicao.Count() + "</td></tr>");
+			}
+			
+			sbBody.Append("</table></body></html>");
+			return sbBody.ToString();
+		}
+		
 		#endregion Alerta de Notas Rejeitadas
 		
 		public void EnviaDadosPdv(DadosPdv dadosPdv)

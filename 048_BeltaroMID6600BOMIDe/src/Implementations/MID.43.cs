@@ -151,7 +151,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     sMetodoInfo: "Beltaro.MID6600.BO.MIDe.Implementations.MID.ExportaXmlNotaParaDiretorio",
                     sTitulo: "Erro",
                     sEx: message + " " + ex.ToString(),
-                    bAdicionaHoraLogSePreenchido: true,
+                    bErro: true,
                     sInfoAux1: "",
                     sInfoAux2: "");
 

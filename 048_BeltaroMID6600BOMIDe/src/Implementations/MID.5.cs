@@ -265,12 +265,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     if (!_dadosCadastraisForEmail.SmtpSenhaUsuario.IsNullOrEmpty())
                         _dadosCadastraisForEmail.SmtpSenhaUsuario = Criptografia.Descriptografa(_dadosCadastraisForEmail.SmtpSenhaUsuario);
 
-                    _email = new Email(_dadosCadastraisForEmail.SmtpHost,
-                                       _dadosCadastraisForEmail.SmtpIndicaCredencial,
-                                       _dadosCadastraisForEmail.SmtpUsuario,
-                                       _dadosCadastraisForEmail.SmtpSenhaUsuario,
-                                       _dadosCadastraisForEmail.SmtpPorta,
-                                       _dadosCadastraisForEmail.SmtpIndicaSsl);
+                    _email = new Email(new SmtpSettings { SmtpHost = _dadosCadastraisForEmail.SmtpHost,
+                                       SmtpUseCredentials = _dadosCadastraisForEmail.SmtpIndicaCredencial,
+                                       SmtpUserName = _dadosCadastraisForEmail.SmtpUsuario,
+                                       SmtpPassword = _dadosCadastraisForEmail.SmtpSenhaUsuario,
+                                       SmtpPort = _dadosCadastraisForEmail.SmtpPorta ?? 25,
+                                       SmtpEnableSSL = _dadosCadastraisForEmail.SmtpIndicaSsl });
 
                     // The timestamp is set only after validation and Email construction succeed,
                     // so a failed load is retried on the next call.

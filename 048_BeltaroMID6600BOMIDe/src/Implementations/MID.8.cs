@@ -175,6 +175,18 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // null.
             return new List<DadosProcessar>();
         }
+
+        /// <summary>
+        /// One issuer's batches as the DadosProcessar to process: the issuer and its notes.
+        /// </summary>
+        private DadosProcessar DadosProcessar(IGrouping<int, DadosNotaLote> lotesEmissor)
+        {
+            return new DadosProcessar
+            {
+                IdCadastroEmissor = lotesEmissor.Key,
+                NotaList = lotesEmissor.Select(f => new Nota { IdNota = f.ID_NOTA }).ToList()
+            };
+        }
         #endregion
     }
 }

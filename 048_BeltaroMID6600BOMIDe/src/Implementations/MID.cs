@@ -60,6 +60,17 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// setting needs a restart to take effect.
         /// </summary>
         private static string sHostName = RetornarNomeHostName(ReadAppSettings.GetKey("sHostName"));
+
+        /// <summary>
+        /// The name this server logs under: the one the sHostName setting gives, else the
+        /// machine's name in upper case (as NF and NFC log it).
+        /// </summary>
+        private static string RetornarNomeHostName(string sHostNameConfigurado)
+        {
+            if (!string.IsNullOrWhiteSpace(sHostNameConfigurado))
+                return sHostNameConfigurado.Trim();
+            return System.Net.Dns.GetHostName().ToUpper();
+        }
         /// <summary>
         /// Each job keeps a static busy flag plus its start time. They are shared across all
         /// instances, so only one run of a job proceeds at a time, and the start time lets a stuck

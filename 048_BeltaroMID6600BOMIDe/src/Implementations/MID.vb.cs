@@ -368,6 +368,109 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // Always returns empty; errors are reported only through the log.
             return "";
         }
+
+        /// <summary>
+        /// Warns one registration of its products that are about to expire: one e-mail to the
+        /// products' addresses and the issuer's, listing each product and its last day of use;
+        /// the products are then stamped as warned today (with the error of a failed send).
+        /// Returns "Email OK" or the reason the e-mail was not sent.
+        /// </summary>
+        private string EnviarEmailAvisosCadastro(List<MidCadastroProdutoDS.MidCadastroProduto> lstCadastroProduto)
+        {
+            if (lstCadastroProduto == null || lstCadastroProduto.Count == 0)
+                return "Email OK";
+
+            var primeiro = lstCadastroProduto[0];
+            var sbCorpo = new System.Text.StringBuilder();
+            sbCorpo.Append("<html><body><p>Os produtos abaixo de " + System.Net.WebUtility.HtmlEncode(primeiro.NomeFantasiaApelido) + " estão próximos do vencimento:</p>");
+            sbCorpo.Append("<table border=\"1\" cellpadding=\"4\" cellspacing=\"0\"><tr><th>Produto</th><th>Vencimento</th></tr>");
+            foreach (var produto in lstCadastroProduto)
+                sbCorpo.Append("<tr><td>" + System.Net.WebUtility.HtmlEncode(produto.DescrProduto) + "</td><td>" + produto.DataFinalUtilizacao.ToString("dd/MM/yyyy") + "</td></tr>");
+            sbCorpo.Append("</table></body></html>");
+
+            string retorno = EnviarEmailAviso(primeiro.IdCadastro, lstCadastroProduto.Select(p => p.EnderecoEletronico), "Aviso de Produtos Vencendo", sbCorpo.ToString());
+
+            using (var validadeRules = new Classes.MidCadastroProdutoRules())
+            {
+                validadeRules.Atualiza_Produto_Envio_Email(lstCadastroProduto.Select(p => p.IdCadastroProduto).ToList(), System.DateTime.Today,
+                    retorno == "Email OK" ? null : (retorno.Length > 200 ? retorno.Substring(0, 200) : retorno));
+            }
+
+            return retorno;
+        }
+
+        /// <summary>
+        /// Warns of a certificate about to expire: one e-mail to the certificate's address and the
+        /// issuer's, naming the certificate and the CNPJs tied to its registration. Returns
+        /// "Email OK" or the reason the e-mail was not sent.
+        /// </summary>
+        private string EnviarEmailAvisosCertificado(Beltaro.MID6601.BO.MidCadastroCertificadoDS.MidCadastroCertificado certificado, List<Beltaro.MID6601.BO.MidPfjDS.MidPfj> lstPfjVinculados)
+        {
+            var sbCorpo = new System.Text.StringBuilder();
+            sbCorpo.Append("<html><body><p>O certificado digital de " + System.Net.WebUtility.HtmlEncode(certificado.NomeFantasiaApelido)
+                + " (CNPJ/CPF " + System.Net.WebUtility.HtmlEncode(certificado.CnpjCpf) + ", série " + System.Net.WebUtility.HtmlEncode(certificado.NrSerie)
+                + ") vence em " + certificado.DataValidadeTermino.ToString("dd/MM/yyyy HH:mm") + ".</p>");
+            if (lstPfjVinculados != null && lstPfjVinculados.Count > 0)
+            {
+                sbCorpo.Append("<p>CNPJs que utilizam este certificado:</p><table border=\"1\" cellpadding=\"4\" cellspacing=\"0\"><tr><th>CNPJ/CPF</th><th>Razão Social</th></tr>");
+                foreach (var pfj in lstPfjVinculados)
+                    sbCorpo.Append("<tr><td>" + System.Net.WebUtility.HtmlEncode(pfj.CnpjCpf) + "</td><td>" + System.Net.WebUtility.HtmlEncode(pfj.RazaoSocialNomeCompleto) + "</td></tr>");
+                sbCorpo.Append("</table>");
+            }
+            sbCorpo.Append("</body></html>");
+
+            return EnviarEmailAviso(certificado.IdCadastroMatriz, new[] { certificado.CertificadoEmail, certificado.EnderecoEletronico }, "Aviso de Certificado Vencendo", sbCorpo.ToString());
+        }
+
+        /// <summary>
+        /// Warns of a CSC (token) about to expire: one e-mail to the issuer's address. Returns
+        /// "Email OK" or the reason the e-mail was not sent.
+        /// </summary>
+        private string EnviarEmailAvisosToken(Beltaro.MID6601.BO.MidTokenCadastroDS.MidTokenCadastro tokenCadastro)
+        {
+            string sCorpo = "<html><body><p>O CSC (token) de identificação " + System.Net.WebUtility.HtmlEncode(tokenCadastro.IdTokenGov.HasValue ? tokenCadastro.IdTokenGov.Value.ToString() : "")
+                + " do emissor vence em " + tokenCadastro.DataValidade.ToString("dd/MM/yyyy") + ".</p></body></html>";
+
+            return EnviarEmailAviso(tokenCadastro.IdCadastro, new string[0], "Aviso de CSC Vencendo", sCorpo);
+        }
+
+        /// <summary>
+        /// Sends one warning through the registration's e-mail server (GetDadosEmail) to the given
+        /// addresses and the issuer's own (each address may hold several, separated by ";").
+        /// Returns "Email OK", or the reason it was not sent.
+        /// </summary>
+        private string EnviarEmailAviso(int idCadastro, IEnumerable<string> destinatarios, string sAssunto, string sCorpo)
+        {
+            try
+            {
+                RetornoPadrao retornoDadosEmail = GetDadosEmail(idCadastro, true);
+                if (retornoDadosEmail != null)
+                    return retornoDadosEmail.xMotivo;
+
+                var enderecos = destinatarios.Concat(new[] { sEnderecoEletronico })
+                    .Where(e => !string.IsNullOrWhiteSpace(e))
+                    .SelectMany(e => e.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                    .Select(e => e.Trim()).Where(e => e != "").Distinct().ToList();
+                if (enderecos.Count == 0)
+                    return "Nenhum endereço eletrônico para o cadastro " + idCadastro;
+
+                using (var mensagem = new System.Net.Mail.MailMessage())
+                {
+                    mensagem.IsBodyHtml = true;
+                    mensagem.Subject = sAssunto;
+                    mensagem.Body = sCorpo;
+                    mensagem.From = new System.Net.Mail.MailAddress(_dadosCadastraisForEmail.SmtpEmailDe, _dadosCadastraisForEmail.SmtpDisplayName);
+                    foreach (var endereco in enderecos)
+                        mensagem.To.Add(endereco);
+                    _email.Enviar(mensagem);
+                }
+                return "Email OK";
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+        }
         #endregion PROCESSAMENTO DEMAIS CAMPOS
     }
 }
