@@ -125,7 +125,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         if (idProduto == ((int)TipoProduto.NFCe))
                         {
                             Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Selecionando Lotes de EPEC", "", sNome_Arquivo_Log);
-                            List<DadosLote> dadosLote_Lista = midNotaLoteRules.Lotes_EPEC_Aguardando_Processamento(idProduto, lstIdDetalhe_Autorizacao, lstIdDetalhe_Consulta_Autorizacao, ref sMensagem_Erro);
+                            List<DadosLote> dadosLote_Lista = midNotaLoteRules.Lotes_EPEC_Aguardando_Processamento(0, int.MaxValue, idProduto, lstIdDetalhe_Autorizacao.Union(lstIdDetalhe_Consulta_Autorizacao).ToList(), ref sMensagem_Erro);
 
                             if (sMensagem_Erro != "")
                             {

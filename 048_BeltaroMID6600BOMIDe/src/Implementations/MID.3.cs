@@ -55,7 +55,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 if (dtUltimaCorrecaoEmail < DateTime.Now.AddHours(-2))
                 {
                     dtUltimaCorrecaoEmail = DateTime.Now;
-                    errosEmail = new MidErroEmailEsperadoRules().Get();
+                    errosEmail = new MidErroEmailEsperadoRules().Get().ToArray();
                     atualizouErrosEmail = true;
                 }
 
@@ -92,7 +92,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // Failed e-mails with an expected error and a send date older than
                         // dtDataEnvio go back to waiting. The five-minute gap gives time to fix
                         // the registration first.
-                        rn.Reenviar_Emails(lxStatusEmail_Erro_Envio, byStatus, dtDataEnvio, sFormato_Data_Oracle, errosEmail.ToList(), ref sErroMsg);
+                        rn.Reenviar_Emails(lxStatusEmail_Erro_Envio, byStatus, dtDataEnvio, sFormato_Data_Oracle, errosEmail.ToList(), true, ref sErroMsg);
 
                         if (sErroMsg != "")
                             Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetNotasAguardandoEnvioEmail", "Erro Mensagens Tratadas", sErroMsg, true, sNome_Arquivo_Log, "");
@@ -263,7 +263,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     var rnProduto = new MidNotaLoteMovEmailRules();
                     // The NFCe and NFe selections use the same status and batch size. Only the
                     // source query differs.
-                    var colLotes = rnProduto.GetMidNotaNFCeLoteMovEmailSelection(byStatus, iQuatidadeNotasPorLote, ref sErroMsg);
+                    var colLotes = rnProduto.GetMidNotaNFCeLoteMovEmailSelection(byStatus, iQuatidadeNotasPorLote, sFormato_Data_Oracle, ref sErroMsg);
 
                     if (sErroMsg != "")
                         Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetNotasAguardandoEnvioEmail", "Erro seleção email pendente", sErroMsg, true, sNome_Arquivo_Log, "");
@@ -272,7 +272,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     // the batch size given to the selection. For example, rows for registrations
                     // 7, 7 and 9 give {7, 2} and {9, 1}.
                     dados = colLotes
-                        .GroupBy(r => r.ID_CADASTRO)
+                        .GroupBy(r => r.ID_CADASTRO_EMISSOR)
                         .Select(l_Lotes => new DadosProcessar
                         {
                             TIPO_OPERACAO = "EMAIL",
@@ -286,13 +286,13 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 else
                 {
                     var rnProduto = new MidNotaLoteMovEmailRules();
-                    var colLotes = rnProduto.GetMidNotaNFeLoteMovEmailSelection(byStatus, iQuatidadeNotasPorLote, ref sErroMsg);
+                    var colLotes = rnProduto.GetMidNotaNFeLoteMovEmailSelection(byStatus, iQuatidadeNotasPorLote, sFormato_Data_Oracle, ref sErroMsg);
 
                     if (sErroMsg != "")
                         Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetNotasAguardandoEnvioEmail", "Erro seleção email pendente", sErroMsg, true, sNome_Arquivo_Log, "");
 
                     dados = colLotes
-                        .GroupBy(r => r.ID_CADASTRO)
+                        .GroupBy(r => r.ID_CADASTRO_EMISSOR)
                         .Select(l_Lotes => new DadosProcessar
                         {
                             TIPO_OPERACAO = "EMAIL",

@@ -26,11 +26,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
             int iQtd = Quantidade_Notas("NFe");
 
-            using (MidPfjRules cRules = new MidPfjRules())
+            using (MidCadastroProdutoRules cRules = new MidCadastroProdutoRules())
             {
                 // The rules object is disposed as soon as the list comes back, so the result is
                 // read before the using block closes.
-                lstStringCNPJs = cRules.ConsultaTerceiroNFe(iQtd);
+                lstStringCNPJs = cRules.Seleciona_Emissor_ConsultaDFE((int)TipoProduto.NFe, iQtd);
             }
 
             return new List<DadosProcessar>(lstStringCNPJs.Select(cnpj=> 
@@ -82,7 +82,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 // times were sent in.
                 var dtInicioDia = DateTime.Parse(notaDetalhePesquisa.DataInicial.ToString("yyyy-MM-dd"));
                 var dtFimDia = DateTime.Parse(notaDetalhePesquisa.DataFinal.ToString("yyyy-MM-dd") + " 23:59:59");
-                List<NotaRetornoAPI> lstNotas = new MidNotaRules().Get(notaDetalhePesquisa.CNPJ, dtInicioDia, dtFimDia, notaDetalhePesquisa.NumeroInicial, notaDetalhePesquisa.NumeroFinal, notaDetalhePesquisa.Serie, notaDetalhePesquisa.CodigoStatus).ToList();
+                List<NotaRetornoAPI> lstNotas = new MidNotaRules().Get(notaDetalhePesquisa.CNPJ, dtInicioDia, dtFimDia, notaDetalhePesquisa.NumeroInicial, notaDetalhePesquisa.NumeroFinal, notaDetalhePesquisa.Serie, notaDetalhePesquisa.CodigoStatus, 0).ToList();
                 #region listaNotas
                 var notaRetorno = new NotaDetalheCabecalho();
                 notaRetorno.CNPJ = notaDetalhePesquisa.CNPJ;

@@ -285,7 +285,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 					}
 					
 					var midPfjRules = new MidPfjRules();
-					var terceirosDownloadXml = midPfjRules.GetTerceiroDownloadXml();
+					string sMensagem_Erro_Terceiros = "";
+					var terceirosDownloadXml = midPfjRules.GetTerceiroDownloadXml(ref sMensagem_Erro_Terceiros);
 					int totalNotasBaixadas = 0;
 					foreach(Int32 gpecon in terceirosDownloadXml.Select(o => o.IdGpecon).Distinct())
 					{

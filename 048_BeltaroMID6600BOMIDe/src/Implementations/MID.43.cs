@@ -43,6 +43,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             try
             {
                 List<Notas> xmls = null;
+                int idMidPfj = new MidPfjRules().GetIdMidPfjByCnpj(cnpj);
+                string sFormato = util.Formato_Data_Oracle(true);
 
                 List<TipoProduto> tipos = new List<TipoProduto>
                     { 
@@ -54,11 +56,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 foreach (TipoProduto tipoProduto in tipos)
                 {
                     if (tipoProduto == TipoProduto.NFCe)
-                        xmls = new MidNotaNfcRules(usarTransacao: true).GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
+                        xmls = new MidNotaNfcRules().GetExportaXMLsGrupoData(idGpecon, idMidPfj, dtProcessamento, sFormato);
                     else if (tipoProduto == TipoProduto.NFe)
-                        xmls = new MidNotaNfeRules(usarTransacao: true).GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
+                        xmls = new MidNotaNfeRules().GetExportaXMLsGrupoData(idGpecon, idMidPfj, dtProcessamento, sFormato);
                     else if (tipoProduto == TipoProduto.NFENT)
-                        xmls = new MidNotaEntradaRules().GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
+                        xmls = new MidNotaEntradaRules().GetExportaXMLsGrupoData(idGpecon, idMidPfj, dtProcessamento, sFormato);
 
                     // The list from the last branch is reused. Any new entry added to the types
                     // list needs its own branch, or it repeats the previous type's notes.
@@ -354,7 +356,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // Folder cleaning runs before the monitoring purge. If cleaning throws because zips
             // remain, the old messages are kept.
             LimpaDiretoriosFull(sDiretorio);    //Limpa os diretórios
-            mer.LimpaMensagensMonitoracaoAntigas();  //Limpar as mensagens antigas de monitoração
+            mer.LimpaMensagensMonitoracaoAntigas(1);  //Limpar as mensagens antigas de monitoração
 
         }
 
@@ -407,7 +409,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         .Where(o => o.IdProduto == (int)TipoProduto.NFCe)
                         .Select(o => new MidNotaNfc() { CnpjCpf = o.Cnpj, NfNumero = o.Numero, NfSerie = o.Serie, ConsultaExterna = o.DataHoraConsultaExterna }).ToList();
 
-                    new MidNotaNfcRules(usarTransacao: true).AtualizaNotasConsultaExterna(midNotaNfc);
+                    new MidNotaNfcRules().AtualizaNotasConsultaExterna(midNotaNfc);
 
                     retorno.mensagemSEFAZ = "Data de consulta externa das notas alteradas com sucesso!";
                 }
@@ -518,10 +520,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                                 // Each item uses its own rules instance with a transaction, so one
                                 // failure does not undo the others.
-                                using (var MidRules = new Beltaro.MID6601.BO.Classes.MidNotaNfcRules(usarTransacao: true))
+                                using (var MidRules = new Beltaro.MID6601.BO.Classes.MidNotaNfcRules())
                                     MidRules.Atualiza_Status_CFe(item.IdCadastroEmissor, item.NrUltimoCfe, item.SerieSat);
 
-                                using (Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules MidAtualizaStatusCfeRules = new Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules(usarTransacao: true))
+                                using (Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules MidAtualizaStatusCfeRules = new Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules())
                                 {
                                     item.DataFim = DateTime.Now;
                                     item.LxStatusProcesso = Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusProcesso.FINALIZADO.Value);
@@ -535,7 +537,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaAtualizaStatusCFe", "Erro",
                                     "IdAtualizaStatusCFe: " + item.IdAtualizaStatusCfe.ToString() + "|" + ex.ToString(), true);
 
-                                using (Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules MidAtualizaStatusCfeRules = new Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules(usarTransacao: true))
+                                using (Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules MidAtualizaStatusCfeRules = new Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules())
                                 {
                                     item.DataInicio = DateTime.Now;
                                     item.DataFim = null;
@@ -581,7 +583,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                             {
                                 try
                                 {
-                                    using (Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules MidAtualizaStatusCfeRules = new Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules(usarTransacao: true))
+                                    using (Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules MidAtualizaStatusCfeRules = new Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules())
                                     {
                                         // Records in error within the hour window go back to
                                         // PENDENTE, so the next run's pending query picks them up
@@ -596,7 +598,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                     Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaAtualizaStatusCFe", "Erro",
                                         "IdAtualizaStatusCFe: " + item.IdAtualizaStatusCfe.ToString() + "|" + ex.ToString(), true);
 
-                                    using (Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules MidAtualizaStatusCfeRules = new Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules(usarTransacao: true))
+                                    using (Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules MidAtualizaStatusCfeRules = new Beltaro.MID6601.BO.Classes.MidAtualizaStatusCFeRules())
                                     {
                                         item.DataInicio = DateTime.Now;
                                         item.DataFim = null;

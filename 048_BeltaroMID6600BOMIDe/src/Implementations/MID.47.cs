@@ -57,7 +57,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 {
                     // The note is exported before it is marked, so the reprocessing mark always
                     // follows a fresh copy sent to the central server.
-                    Exporta_Nota_ao_Servidor_Central(retorno_central.IdNota);
+                    Exporta_Nota_ao_Servidor_Central(retorno_central.IdNota, iIdProduto);
 
                     transforma_lotes_log.Marca_Nota_Reprocessamento_PDE(retorno_central.IdNota, Convert.ToInt16(dmvLxStatusLimpeza.REPROCESSAR_NOTAS_PDE.Value), iIdProduto,
                                                                             sMensagem + " Retorno=" + sRetorno, true);
@@ -79,7 +79,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     // the message.
                     if (Valida_XML_Servidor(dados_nota, retorno_central_XML_Distribuicao))
                     {
-                        Exporta_Nota_ao_Servidor_Central(retorno_central.IdNota);
+                        Exporta_Nota_ao_Servidor_Central(retorno_central.IdNota, iIdProduto);
                         iStatus_Limpeza = Convert.ToInt16(dmvLxStatusLimpeza.REPROCESSAR_NOTAS_PDE.Value);
                     }
                     else
@@ -128,7 +128,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                     if (bExiste_Evento_Emissao == true)
                     {
-                        Exporta_Nota_ao_Servidor_Central(retorno_central.IdNota);
+                        Exporta_Nota_ao_Servidor_Central(retorno_central.IdNota, iIdProduto);
 
                         transforma_lotes_log.Marca_Nota_Reprocessamento_PDE(retorno_central.IdNota, Convert.ToInt16(dmvLxStatusLimpeza.REPROCESSAR_NOTAS_PDE.Value), iIdProduto,
                                                                                 sMensagem + " Retorno=" + sRetorno, true);
@@ -240,11 +240,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         /// Queues the note for export to the central server. The rules object is disposed as soon
         /// as the call returns.
         /// </summary>
-        private void Exporta_Nota_ao_Servidor_Central(int iIdNota)
+        private void Exporta_Nota_ao_Servidor_Central(int iIdNota, int iIdProduto)
         {
             using (var midNotaRules = new MidNotaRules())
             {
-                midNotaRules.Exporta_Nota_PDE(iIdNota);
+                midNotaRules.Exporta_Nota_PDE(iIdNota, iIdProduto);
             }
         }
     }

@@ -129,7 +129,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                 foreach (XmlNode node in nodes){
                 // The rules object is disposed at the end of each coupon, so nothing in it spans
                 // iterations.
-                using (var retMidNotaRules = new MidNotaNfcRules(useProc: true)) {
+                using (var retMidNotaRules = new MidNotaNfcRules()) {
                         string novaChaveCupomAcesso = "";
                         long novoCupomNumero = 0;
                         string situacaoRetornada = "";

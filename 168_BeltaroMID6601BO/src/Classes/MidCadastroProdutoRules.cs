@@ -185,6 +185,26 @@ namespace Beltaro.MID6601.BO.Classes
             }
         }
         /// <summary>
+        /// Retira de contingência todos os produtos do emissor que entraram nela automaticamente
+        /// </summary>
+        /// <param name="IdCadastro"></param>
+        /// <param name="secure"></param>
+        public static void RetiraTerceirosdeContingencia(int IdCadastro, bool secure = true)
+        {
+            List<int> lstIdProduto;
+            using (MidCadastroProdutoDSDomainService contextoMidCadastro = new MidCadastroProdutoDSDomainService())
+            {
+                contextoMidCadastro.IsSecure = secure;
+                lstIdProduto = contextoMidCadastro.GetMidCadastroProduto().Where(f => f.IdCadastro == IdCadastro && f.DataEntradaContingenciaAuto != null)
+                                                  .Select(f => f.IdProduto).Distinct().ToList();
+            }
+
+            MidCadastroProdutoRules rules = new MidCadastroProdutoRules();
+            foreach (int idProduto in lstIdProduto)
+                rules.RetiraTerceirosdeContingencia(IdCadastro, idProduto, secure);
+        }
+
+        /// <summary>
         /// Retira o Produto de Contigência para o emissor específico
         /// </summary>
         /// <param name="IdCadastro"></param>

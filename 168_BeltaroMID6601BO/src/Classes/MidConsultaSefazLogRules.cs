@@ -38,6 +38,19 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
+        /// Remove um bloco de registros anteriores à data, primeiro os de sucesso e, esgotados estes, os de erro.
+        /// </summary>
+        /// <returns>Retorna a quantidade de registro deletados</returns>
+        public int Delete(int iQuantidade_Registros, DateTime dtInicio_Limpeza, string sFormato, out string sMensagem_SQL)
+        {
+            sMensagem_SQL = "";
+            int iRetorno = Delete(iQuantidade_Registros, 1, dtInicio_Limpeza, sFormato, ref sMensagem_SQL);
+            if (iRetorno == 0 && sMensagem_SQL == "")
+                iRetorno = Delete(iQuantidade_Registros, 0, dtInicio_Limpeza, sFormato, ref sMensagem_SQL);
+            return iRetorno;
+        }
+
+        /// <summary>
         /// Método que remove registros da tabela MID_CONSULTA_SEFAZ_LOG conforme os parâmetros da limpeza.
         /// </summary>
         /// <returns>Retorna a quantidade de registro deletados</returns>

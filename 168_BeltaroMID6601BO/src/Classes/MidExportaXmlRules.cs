@@ -125,7 +125,7 @@ namespace Beltaro.MID6601.BO.Classes
             }
         }
 
-        public void GravaLogMonitor(string mensagemLog, short iStatus, int? GrupoEconomico, string cnpj, DateTime? DataProcessamento, int? ArquivosGerados)
+        public void GravaLogMonitor(string mensagemLog, short iStatus = 0, int? GrupoEconomico = null, string cnpj = null, DateTime? DataProcessamento = null, int? ArquivosGerados = null)
         {
             DateTime dtHoje = DateTime.Today;
 

@@ -466,6 +466,14 @@ namespace Beltaro.MID6601.BO.Classes
             }
         }
 
+        /// <summary>
+        /// Todos os lotes do produto no status informado.
+        /// </summary>
+        public List<DadosLote> Lotes_Aguardando_Processamento_Duplicados(int IdProduto, byte lxStatusLote, ref string sMensagem)
+        {
+            return Lotes_Aguardando_Processamento_Duplicados(0, int.MaxValue, IdProduto, lxStatusLote, ref sMensagem);
+        }
+
         public List<int> Lotes_Nota(int IdNota, ref string sMensagem)
         {
             sMensagem = "";

@@ -151,6 +151,35 @@ namespace Beltaro.MID6601.BO.Classes
         #endregion
 
         /// <summary>
+        /// Recupera, para cada emissor com NFC-e rejeitada no intervalo de Ontem ~ Hoje, as notas rejeitadas (ou um registro apenas com o emissor).
+        /// </summary>
+        /// <param name="codigosExcecaoContingencia">Lista dos códigos em que será realizado a validação de NFC-e rejeitada</param>
+        /// <returns>Lista de notas NFC-e rejeitadas de todos os emissores</returns>
+        public List<MidNotaNfc> GetNotasNFC_Rejeitadas(List<string> codigosExcecaoContingencia)
+        {
+            List<int> emissores;
+            using (ExtendedMID6601 objDM = new ExtendedMID6601())
+            {
+                DateTime hoje = DateTime.Now.Date;
+                DateTime ontem = DateTime.Now.Date.AddDays(-1);
+                List<byte> lstStatusNota = new List<byte>() { Convert.ToByte(dmvLxStatusNota.REJEITADO.Value), Convert.ToByte(dmvLxStatusNota.INUTILIZACAO_REPROVADA.Value) };
+
+                emissores = (from o in objDM.MID_NOTA_NFC.AsNoTracking()
+                             where lstStatusNota.Contains(o.LX_STATUS_NOTA) &&
+                                   o.DATA_HORA_RECEPCAO >= ontem &&
+                                   o.DATA_HORA_RECEPCAO < hoje
+                             select o.ID_CADASTRO_EMISSOR_FK).Distinct().ToList();
+            }
+
+            List<MidNotaNfc> lista = new List<MidNotaNfc>();
+            string sMensagemErro = "";
+            foreach (int idEmissor in emissores)
+                lista.AddRange(GetNotasNFC_Rejeitadas(codigosExcecaoContingencia, idEmissor, ref sMensagemErro));
+
+            return lista;
+        }
+
+        /// <summary>
         /// Chama método de get do MidNotaNfc por domainService
         /// </summary>
         /// <param name="secure">Se é seguro</param>

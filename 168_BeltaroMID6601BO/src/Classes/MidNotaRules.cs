@@ -695,7 +695,7 @@ namespace Beltaro.MID6601.BO.Classes
         // Fim - Por Servidor
         // *******************
 
-        public bool SalvaTempoMedioClient(int idProduto, string cnpj, string serie, long nfNumero, DateTime dataInicioClient, DateTime dataFimClient, bool? SomenteCentral)
+        public bool SalvaTempoMedioClient(int idProduto, string cnpj, string serie, long nfNumero, DateTime dataInicioClient, DateTime dataFimClient, bool? SomenteCentral = null)
         {
             bool Retorno = false;
 

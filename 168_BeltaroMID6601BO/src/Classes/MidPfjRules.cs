@@ -74,6 +74,17 @@ namespace Beltaro.MID6601.BO.Classes
             return servicePfj.GetMidPfj();
         }
 
+        /// <summary>
+        /// Id do terceiro (ID_MID_PFJ) com o CNPJ/CPF informado; 0 quando não cadastrado.
+        /// </summary>
+        public int GetIdMidPfjByCnpj(string cnpjCpf)
+        {
+            using (ExtendedMID6601 db = new ExtendedMID6601())
+            {
+                return db.MID_PFJ.AsNoTracking().Where(o => o.CNPJ_CPF == cnpjCpf).Select(o => o.ID_MID_PFJ).FirstOrDefault();
+            }
+        }
+
         public void Salva_Assinatura(string CNPJE, string SignAC, string CNPJ_SH)
         {
             using (ExtendedMID6601 db = new ExtendedMID6601())

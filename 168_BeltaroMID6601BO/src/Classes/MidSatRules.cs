@@ -334,7 +334,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// <summary>
         /// Marca registro apos Processamento CF-e
         /// </summary>
-        public void Marca_Registros_Apos_Processamento(int idsatprocessar, string xmlretorno, byte lxStatus, string xmlEnviado, short? iUltimo_Horario_Processado)
+        public void Marca_Registros_Apos_Processamento(int idsatprocessar, string xmlretorno, byte lxStatus, string xmlEnviado = null, short? iUltimo_Horario_Processado = null)
         {
             //ROTINA PARA EXCLUIR ASSINATURA DO RETORNO DA CONSULTA PARA ECONOMIZAR ESPAÇO FISICO NO BANCO
             string xmlretornotrat = xmlretorno;
