@@ -456,7 +456,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                   // Id 0 together with the status AGUARDANDO_PROCESSAMENTO queues a new record for
                   // the scheduled cancellation run to pick up.
-                  rules.Insert_Update(0, status, registro, null);
+                  rules.Insert_Update(true, 0, status, registro, null, false, 0);
                }
             }
          }

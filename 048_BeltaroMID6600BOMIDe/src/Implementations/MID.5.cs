@@ -51,7 +51,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 // This looks for an e-mail row of this invoice that is still awaiting processing.
                 // If one exists, only its destination address is replaced and no new send is
                 // triggered here.
-                var notaLoteMovEmail = MidNotaLoteMovEmailRules.GetNotasLoteMovEmail(new MidNotaLoteMovEmail() { IdNota = idNota, LxStatusLote = Convert.ToByte(dmvLxStatusLote.AGUARDANDO_PROCESSAMENTO.Value) }, true);
+                var notaLoteMovEmail = new MidNotaLoteMovEmailRules().GetNotasLoteMovEmail(new MidNotaLoteMovEmail() { IdNota = idNota, LxStatusLote = Convert.ToByte(dmvLxStatusLote.AGUARDANDO_PROCESSAMENTO.Value) }, true);
                 #endregion
 
                 #region RENVIA E-MAIL

@@ -58,7 +58,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                     bool bContinua = true;
 
-                    List<Beltaro.MID6601.BO.Classes.DadosNotaLote> lstcolLotes = NotaLoteRules.GetLotesEnvioContingencia((int)BO.Comunicacao.TipoProduto.NFe, iQtd_Notas, lstIdDetalhe, iTempo_Aguarda_Fila, sFormato_Data_Oracle, ref sErro);
+                    IEnumerable<Beltaro.MID6601.BO.Classes.DadosNotaLote> lstcolLotes = NotaLoteRules.GetLotesEnvioContingencia((int)BO.Comunicacao.TipoProduto.NFe, iQtd_Notas, lstIdDetalhe, iTempo_Aguarda_Fila, sFormato_Data_Oracle, ref sErro);
 
                     if (sErro != "")
                     {

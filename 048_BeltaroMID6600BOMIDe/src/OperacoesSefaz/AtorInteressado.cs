@@ -54,7 +54,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                         // The attempt is recorded before sending so a failure below has a row to
                         // update.
-                        clsMidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
+                        Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
 
                         string xmlRetorno = "";
 
@@ -91,7 +91,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                             // The failed attempt is closed with status M9999 and the message
                             // limited to 3500 characters before the next attempt is built.
                             this.clsNotaLoteMov = AtualizaMidNotaLoteMov(idNota, this.clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", erroExceptionEnvio);
-                            clsMidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
+                            Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
 
                             // The next movement carries QtdeEnvio plus one; this counter is what
                             // ends the retries at the limit.
@@ -138,7 +138,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         {
                             this.clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
                             clsNotaLoteMov.CodStatus = "M9999";
-                            clsMidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
+                            Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
                             executouExceptionLoteNaoProcessado = false;
                         }
                     }
@@ -172,7 +172,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                             var erroExceptionLoteEnviado = e.Message.Length <= 3500 ? e.Message : e.Message.Left(3500);
 
                             this.clsNotaLoteMov = AtualizaMidNotaLoteMov(idNota, this.clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", erroExceptionLoteEnviado);
-                            clsMidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
+                            Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
                         }
                         catch { }
                     }

@@ -231,6 +231,25 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
+        /// Quantidade de lotes da nota nos serviços de consulta e de contingência (MID_NOTA_LOTE pelo grupo do serviço do
+        /// seu detalhe de serviço).
+        /// </summary>
+        public int QuantidadeLotesConsulta(int idNota)
+        {
+            byte lxConsulta = Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxGrupoServico.CONSULTA.Value);
+            byte lxContingencia = Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxGrupoServico.CONTINGENCIA.Value);
+
+            using (ExtendedMID6601 edm = new ExtendedMID6601())
+            {
+                return (from l in edm.MID_NOTA_LOTE
+                        join d in edm.MID_SERVICO_DETALHE on l.ID_SERVICO_DETALHE_FK equals d.ID_SERVICO_DETALHE
+                        join s in edm.MID_SERVICO on d.ID_SERVICO_FK equals s.ID_SERVICO
+                        where l.ID_NOTA_FK == idNota && (s.LX_GRUPO_SERVICO == lxConsulta || s.LX_GRUPO_SERVICO == lxContingencia)
+                        select l.ID_NOTA_LOTE).Count();
+            }
+        }
+
+        /// <summary>
         /// Retorna a lista de lotes que possuem Evento com duplicidade
         /// </summary>
         /// <param name="sCodStatus"></param>

@@ -119,6 +119,30 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
+        /// O último lote da nota enviado por um serviço de contingência (grupo de serviço CONTINGENCIA), ou null quando não há.
+        /// </summary>
+        public MidNotaLote BuscaLoteEnvioContingencia(int idNota, bool secure = true)
+        {
+            byte lxContingencia = Convert.ToByte(dmvLxGrupoServico.CONTINGENCIA.Value);
+            int idNotaLote;
+
+            using (ExtendedMID6601 context = new ExtendedMID6601())
+            {
+                idNotaLote = (from l in context.MID_NOTA_LOTE
+                              join d in context.MID_SERVICO_DETALHE on l.ID_SERVICO_DETALHE_FK equals d.ID_SERVICO_DETALHE
+                              join s in context.MID_SERVICO on d.ID_SERVICO_FK equals s.ID_SERVICO
+                              where l.ID_NOTA_FK == idNota && s.LX_GRUPO_SERVICO == lxContingencia
+                              orderby l.ID_NOTA_LOTE descending
+                              select l.ID_NOTA_LOTE).FirstOrDefault();
+            }
+
+            if (idNotaLote == 0)
+                return null;
+
+            return GetNotaLotes(secure).Where(f => f.IdNotaLote == idNotaLote).ToList().FirstOrDefault();
+        }
+
+        /// <summary>
         /// Consulta um Lote de Nota(s)
         /// </summary>
         public MidNotaLote GetNotaLote(MidNotaLote midNotaLote, bool secure = true)

@@ -180,6 +180,31 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
+        /// As NFC-e do emissor (CNPJ/CPF e grupo econômico) emitidas no período que entraram em contingência.
+        /// </summary>
+        public List<DadosNotaContingencia> GetNotaNFCCont(string cnpjCpf, int idGpecon, DateTime dataIni, DateTime dataFim)
+        {
+            byte lxContingencia = Convert.ToByte(dmvLxTipoAutorizacao.CONTINGENCIA.Value);
+            using (ExtendedMID6601 objDM = new ExtendedMID6601())
+            {
+                return (from o in objDM.MID_NOTA_NFC.AsNoTracking()
+                        where o.CADASTRO_EMISSOR.CADASTRO.CNPJ_CPF == cnpjCpf &&
+                              o.ID_GPECON_FK == idGpecon &&
+                              o.NF_EMISSAO >= dataIni && o.NF_EMISSAO <= dataFim &&
+                              o.DATA_HORA_CONTINGENCIA != null
+                        select new DadosNotaContingencia
+                        {
+                            IdNota = o.ID_NOTA,
+                            NfSerie = o.NF_SERIE,
+                            NfNumero = o.NF_NUMERO,
+                            NfEmissao = o.NF_EMISSAO,
+                            LxTipoAutorizacao = o.LX_TIPO_AUTORIZACAO,
+                            ModalidadeOperacao = o.LX_TIPO_AUTORIZACAO == lxContingencia ? "Offline" : "Online"
+                        }).ToList();
+            }
+        }
+
+        /// <summary>
         /// Chama método de get do MidNotaNfc por domainService
         /// </summary>
         /// <param name="secure">Se é seguro</param>

@@ -100,6 +100,26 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
+        /// Insert_Update pelo processamento (não é solicitação do PDV): prorrogação em horas e somente atualização por último.
+        /// </summary>
+        public void Insert_Update(int IdNotaProcessoIncompleto, byte LxStatusProcessoIncompleto, MidNotaProcessoIncompletoDS.MidNotaProcessoIncompleto midnotaprocessoincompleto, string sMensagem, int iProrrogar_Data_Alteracao, bool bSomente_Update)
+        {
+            Insert_Update(false, IdNotaProcessoIncompleto, LxStatusProcessoIncompleto, midnotaprocessoincompleto, sMensagem, bSomente_Update, iProrrogar_Data_Alteracao);
+        }
+
+        /// <summary>
+        /// Chave de acesso da NFC-e do emissor com a série e o número informados (a gerada pelo MID, ou a recebida), que o
+        /// cancelamento por substituição cancela; null quando a nota não existe.
+        /// </summary>
+        public string GetNfcChaveNotaParaCancelamentoPorSubstituicao(int idCadastroEmissor, string nfSerie, long nfNumero)
+        {
+            return edm.MID_NOTA_NFC.AsNoTracking()
+                      .Where(o => o.ID_CADASTRO_EMISSOR_FK == idCadastroEmissor && o.NF_SERIE == nfSerie && o.NF_NUMERO == nfNumero)
+                      .Select(o => o.CHAVE_ACESSO_MID == null ? o.CHAVE_ACESSO_RECEBIDA : o.CHAVE_ACESSO_MID)
+                      .FirstOrDefault();
+        }
+
+        /// <summary>
         /// Returns the id of the first single-number entry linked to the note. Returns 0 when there
         /// is none or on error, and appends the error to sMensagem.
         /// </summary>
