@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Beltaro.MID6601.BO.MidNotaNfeEventoDS;
 
@@ -60,6 +61,20 @@ namespace Beltaro.MID6601.BO.Classes
             };
 
             return this.serviceNota.GetMidNotaNfeEvento();
+        }
+
+        /// <summary>
+        /// True only when a row exists for idNota and its first ID_NOTA is not zero.
+        /// </summary>
+        public bool GetEventoNota(int idNota)
+        {
+            List<object> list = new List<object>();
+            list.Add(idNota);
+            using (MID6601.EDM.ExtendedMID6601 context = new MID6601.EDM.ExtendedMID6601())
+            {
+                List<int> listTemp = context.ExecuteStoreQuery<int>("SELECT ID_NOTA FROM LX_MID.MID_NOTA_NFE_EVENTO WHERE ID_NOTA={0}", list.ToArray()).ToList();
+                return listTemp != null && listTemp.Count() > 0 && listTemp[0] != 0;
+            }
         }
 
         public void Dispose()

@@ -42,6 +42,41 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary>
+        /// Os serviços ativos da Argentina (grupos ARG_AUTENTICACAO e ARG_SERVICOS), um por detalhe de serviço, com o
+        /// endereço, o tipo de serviço e a versão do detalhe.
+        /// </summary>
+        public IList<Argentina.MidServicoArgentina> GetServicoListaArgentina()
+        {
+            byte lxAutenticacao = Convert.ToByte(dmvLxGrupoServico.ARG_AUTENTICACAO.Value);
+            byte lxServicos = Convert.ToByte(dmvLxGrupoServico.ARG_SERVICOS.Value);
+
+            using (ExtendedMID6601 db = new ExtendedMID6601())
+            {
+                return (from d in db.MID_SERVICO_DETALHE
+                        join s in db.MID_SERVICO on d.ID_SERVICO_FK equals s.ID_SERVICO
+                        join t in db.MID_SERVICO_TIPO on d.ID_SERVICO_TIPO_FK equals t.ID_SERVICO_TIPO
+                        where !d.INATIVO && !s.INATIVO && (s.LX_GRUPO_SERVICO == lxAutenticacao || s.LX_GRUPO_SERVICO == lxServicos)
+                        select new Argentina.MidServicoArgentina
+                        {
+                            idProduto = s.ID_PRODUTO_FK,
+                            idServicoDetalhe = d.ID_SERVICO_DETALHE,
+                            url = s.URL,
+                            urlHomologacao = s.URL_HOMOLOGACAO,
+                            lxGrupoServico = s.LX_GRUPO_SERVICO,
+                            idUf = s.ID_UF_FK,
+                            siglaUf = s.UF,
+                            intervaloParaEnvio = s.ENVIO_INTERVALO,
+                            quantidadeTentativas = s.ENVIO_QTDE,
+                            idServicoTipo = d.ID_SERVICO_TIPO_FK,
+                            descServicoTipo = t.DESCR_SERVICO_TIPO,
+                            urlComplementar = t.URL_COMPLEMENTAR,
+                            versao = d.VERSAO,
+                            versaoBase = d.VERSAO_SCHEMA
+                        }).ToList();
+            }
+        }
+
+        /// <summary>
         /// Returns the highest VersaoSchema of the detail rows, or an empty string when there is no
         /// list or it is empty. The ordering is by string, so "4.00" sorts above "10.00".
         /// </summary>
