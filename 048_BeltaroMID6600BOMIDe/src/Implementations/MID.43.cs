@@ -378,7 +378,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 // The password arrives encrypted and is decrypted before authentication.
                 // Decryption errors land in the same catch as failed logins.
                 string senha = Criptografia.Descriptografa(password);
-                return svcTMID_Usuario.AuthenticateJson(userName, senha, applicationId);
+                return svcTMID_Usuario.AuthenticateJson(userName, senha, applicationId).ToDictionary(k => k.Key, k => k.Value);
             }
             catch (System.Exception ex)
             {
