@@ -2076,7 +2076,7 @@ namespace Beltaro.MID6600.BO.MIDe
                                 #region Obtém a Quantidade de Emissores para Manifestação
                                 try
                                 {
-                                    clsParametroBase = clsParametrosRules.Parametro("QUANTIDADEEMISSORESMANIFESTACAO" + TipoProduto.NFeE.ToString(""), true);
+                                    clsParametroBase = clsParametrosRules.Parametro("QUANTIDADEEMISSORESMANIFESTACAO" + TipoProduto.NFeEntrada.ToString(""), true);
                                     if (clsParametroBase != null)
                                     {
                                         if (int.TryParse(clsParametroBase.ValorParametro, out iRetorno))
@@ -2455,9 +2455,9 @@ namespace Beltaro.MID6600.BO.MIDe
             {
                 return VersaoPadrao(TipoProduto.CTe, servTipo, versao);
             }
-            else if ((idProduto == (int)TipoProduto.NFeE))
+            else if ((idProduto == (int)TipoProduto.NFeEntrada))
             {
-                return VersaoPadrao(TipoProduto.NFeE, servTipo, versao);
+                return VersaoPadrao(TipoProduto.NFeEntrada, servTipo, versao);
             }
             else if ((idProduto == (int)TipoProduto.MFE))
             {

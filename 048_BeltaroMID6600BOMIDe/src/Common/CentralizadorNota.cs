@@ -298,7 +298,7 @@ namespace Beltaro.MID6600.BO.MIDe.Common
                 IdNota = idNota,
                 TentativaSincronizacao = DateTime.Now,
                 LocalOrigem = GetServidorLocal(),
-                LxStatusSincronizacao = dmvLxStatusSincronizacao.PROCESSADO_COM_ERRO,
+                LxStatusSincronizacao = dmvLxStatusSincronizacao.NaoSincronizado,
                 MensagemErro = exception.ToString()
             });
         }

@@ -176,13 +176,13 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             if (string.IsNullOrWhiteSpace(campo))            
                 throw new 
                     RetornoPadraoArgentinaException(
-                        mensagensPadraoArgentina.RetornoPadraoArgentina(MensagensPadraoArgentina.Codigos.DadosInvalidos, mensagemVazio));
+                        mensagensPadraoArgentina.RetornoPadraoArgentina(MensagensPadraoArgentina.Codigos.RequisicaoInvalida, mensagemVazio));
             
             if ((tamanhoMinimo != 0 || tamanhoMaximo != 0) &&
                  (campo.Length < tamanhoMinimo || campo.Length > tamanhoMaximo))
                 throw new 
                     RetornoPadraoArgentinaException(
-                        mensagensPadraoArgentina.RetornoPadraoArgentina(MensagensPadraoArgentina.Codigos.DadosInvalidos, string.Format(mensagemTamanho, tamanhoMinimo.ToString(), tamanhoMaximo.ToString())));
+                        mensagensPadraoArgentina.RetornoPadraoArgentina(MensagensPadraoArgentina.Codigos.RequisicaoInvalida, string.Format(mensagemTamanho, tamanhoMinimo.ToString(), tamanhoMaximo.ToString())));
         }
                 
         void ValidarDateTime(DateTime data, string mensagem)

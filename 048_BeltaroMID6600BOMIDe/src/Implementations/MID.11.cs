@@ -26,10 +26,10 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 // Notes must be older than this delay in minutes. With a delay of 300, only notes
                 // issued more than 5 hours ago are picked.
                 int iTempoAtrasoProcessoIncompleto = util.Tempo_Aguarda_Processo_Incompleto(TipoProduto.NFe.GetHashCode(), true);
-                AmbienteNota AmbienteReal = Ambiente();
+                bool bAmbienteHomologacao = util.Ambiente_Homologacao();
                 // The amount read depends on the environment: "NFEAMBIENTETESTE" in Homologacao,
                 // "NFe" otherwise. It caps how many notes are returned.
-                int iQuantidadeNotas = Quantidade_Notas((AmbienteReal==AmbienteNota.Homologacao?"NFEAMBIENTETESTE":"NFe"));
+                int iQuantidadeNotas = Quantidade_Notas((bAmbienteHomologacao?"NFEAMBIENTETESTE":"NFe"));
 
                 int iLxStatusNota = Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusNota.PROCESSO_INCOMPLETO.Value);
                 DateTime dtDataEmissao = DateTime.Now.AddMinutes((iTempoAtrasoProcessoIncompleto * -1));
@@ -282,7 +282,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                                    EMISSOR_NOME_FANTASIA = gpr.FirstOrDefault().NOME_FANTASIA,
                                                    NUMERO_AUT_SEFAZ_NF_OFF_LINE = gpr.FirstOrDefault().NUMERO_AUTORIZACAO,
                                                    CONTINGENCIA_EPEC = false,
-                                                   MODELO_DOCTO = Modelo_Docto_Fiscal.NFe.GetHashCode()
+                                                   MODELO_DOCTO = Convert.ToInt32(Beltaro.MID6601.BO.Domains.dmvLxModeloNF._NFE.Value)
                                                }).ToList();
                                 Funcoes.GravaLog(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetNotasAguardandoProcessoIncompleto_5hParaProdutoNFe",
                                                         "Notas Selecionadas", retorno, sNome_Arquivo_Log, "");

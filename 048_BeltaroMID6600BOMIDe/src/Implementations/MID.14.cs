@@ -163,9 +163,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 MidNotaNfcDS.MidNotaNfc oMidNotaNfc = null;
                 MidNotaNfeDS.MidNotaNfe oMidNotaNfe = null;
                 Define_Situacao_Limpeza("Atualizando Data de Emissão");
-                // Pdv products keep the emission date in the NFC table, and all other products
+                // NFC-e notes keep the emission date in the NFC table, and all other products
                 // keep it in the NFe table.
-                if (idProduto == TipoProduto.Pdv.GetHashCode())
+                if (idProduto == TipoProduto.NFCe.GetHashCode())
                 {
                     oMidNotaNfc = new MidNotaNfcDS.MidNotaNfc() { IdNota = idNota, NfEmissao = dtLimpeza_Nf_Emissao };
                     MidNotaNfcRules.UpdateNotaNFC(oMidNotaNfc, true);

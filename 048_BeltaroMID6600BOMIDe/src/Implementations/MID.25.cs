@@ -300,7 +300,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             InsereLogProcessoServidor((int)TipoLogProcessoServidor.CorrecaoCest, null);
 
             // GERAL products are corrected first, then MG.
-            CorrecaoNotasProduto((int)TipoProduto.GERAL);
+            CorrecaoNotasProduto((int)TipoProduto.Geral);
             CorrecaoNotasProduto((int)TipoProduto.MG);
 
             // Runs only after both correction passes have returned.

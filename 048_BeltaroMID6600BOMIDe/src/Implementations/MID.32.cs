@@ -61,7 +61,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
         public RetornoPadrao ValidadeCertificado(DadosConsulta dadosConsulta)
         {
-            InsereLogProcessoServidor((int)Enum.eLogProcessoServidor.Ws_Consulta_Validade_Certificado);
+            InsereLogProcessoServidor((int)eLogProcessoServidor.Ws_Consulta_Validade_Certificado);
 
             RetornoPadrao retorno = new RetornoPadrao();
             using (MidPfjRules pfjRules = new MidPfjRules())
@@ -107,7 +107,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
             sNome_Arquivo_Log = "Exclusao_Lotes_#DATA#";
 
-            InsereLogProcessoServidor((int)Enum.eLogProcessoServidor.Botao_Exclusao_Xml_Null);
+            InsereLogProcessoServidor((int)eLogProcessoServidor.Botao_Exclusao_Xml_Null);
 
             int iIDNOTA = 0;
             var iIDNOTALOTE = 0;

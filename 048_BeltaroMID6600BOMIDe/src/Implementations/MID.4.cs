@@ -43,7 +43,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // Both descriptions are loaded once per batch, because one batch can mix NFC-e and SAT
             // series notes.
             descrProdutoNFCe = BuscaDescrProduto((int)MidProdutoRules.Produto.NFCe);
-            descrProdutoCFeSAT = BuscaDescrProduto((int)MidProdutoRules.Produto.CF_E_SAT);
+            descrProdutoCFeSAT = BuscaDescrProduto((int)MidProdutoRules.Produto.CFeSAT);
 
             string erro = "";
             StringBuilder sb = new StringBuilder();
@@ -107,7 +107,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
             util.LocalTemplateEmailPadrao(true);
 
-            descrProdutoNFe = BuscaDescrProduto((int)MidProdutoRules.Produto.NFe);
+            descrProdutoNFe = BuscaDescrProduto((int)MidProdutoRules.Produto.NFE);
 
             string erro = "";
             StringBuilder sb = new StringBuilder();
@@ -182,11 +182,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 {
                     descrProduto = "NFC-e";
                 }
-                else if (idProduto == (int)MidProdutoRules.Produto.CF_E_SAT)
+                else if (idProduto == (int)MidProdutoRules.Produto.CFeSAT)
                 {
                     descrProduto = "CF-e SAT";
                 }
-                else if (idProduto == (int)MidProdutoRules.Produto.NFe)
+                else if (idProduto == (int)MidProdutoRules.Produto.NFE)
                 {
                     descrProduto = "NF-e";
                 }

@@ -159,11 +159,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         {
             List<DadosProcessar> result = null;
             InsereLogProcessoServidor((int)FuncaoServidor.Produto_CFe_Consulta_CFe);
-            sNome_Arquivo_Log = TipoProduto.SAT.ToString() + "_#DATA#";
+            sNome_Arquivo_Log = TipoProduto.CFe.ToString() + "_#DATA#";
 
             int iQtd = Quantidade_Notas("CFe");
             DateTime dDataAtu = DateTime.Today;
-            int iIdProduto = ((int)TipoProduto.SAT);
+            int iIdProduto = ((int)TipoProduto.CFe);
 
             try
             {                
@@ -234,7 +234,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         public void EnviaConsultaCFe(ProcessoNotas processoNotas)
         {
             InsereLogProcessoServidor((int)FuncaoServidor.Produto_CFe_Envia_Consulta_CFe);
-            sNome_Arquivo_Log = TipoProduto.SAT.ToString() + "_#DATA#";
+            sNome_Arquivo_Log = TipoProduto.CFe.ToString() + "_#DATA#";
 
             Funcoes.GravaLog(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.EnviaConsultaCFe", processoNotas.ToString(), JsonConvert.SerializeObject(processoNotas, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), sNome_Arquivo_Log, "");
 

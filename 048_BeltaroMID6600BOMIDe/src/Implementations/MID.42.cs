@@ -96,7 +96,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 							// Only active email servers referenced by one of the issuers are kept;
 							// First below throws if an issuer's server is inactive or missing, and
 							// that ends the whole loop through the outer catch.
-							List<MidServidor> servidoresEmail = servidorRules.GetServidores(true).Where(r => r.LxTipoServidor == (byte)TipoServidor.Email && !r.Inativo && 
+							List<MidServidor> servidoresEmail = servidorRules.GetServidores(true).Where(r => r.LxTipoServidor == (byte)MidServidorRules.ServidorTipo.Email && !r.Inativo && 
 							                                                                                cadastrosEmissores.Any(c => c.IdServidorEmail == r.IdServidor)).ToList();
 							
 							List<int> listCadastrosEnviados = new List<int>();
@@ -210,7 +210,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 				// non-blank. Any failure is logged and rethrown to the caller.
 				if(string.IsNullOrWhiteSpace(dadosPdv.Nome)
 				   || string.IsNullOrWhiteSpace(dadosPdv.Versao)
-				   || dadosPdv.IdSolucao <= (byte)TipoSolucao.Mid
+				   || dadosPdv.IdSolucao <= (byte)Beltaro.MID6601.BO.Domains.enuSolucao.MID6601_ASSINADOR
 				   || string.IsNullOrWhiteSpace(dadosPdv.IdentificacaoDigital)
 				   || string.IsNullOrWhiteSpace(dadosPdv.VersaoClient))
 				{
@@ -275,7 +275,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 					int iDiasManutencaoArquivosXML = 180;
 					try
 					{
-						string sDiasManutencaoArquivosXML = listConfig.Where(o => o.Chave == Beltaro.MID6601.BO.Classes.ExportaXml.ChaveExportaXml.DIASMANUTENCAOARQUIVOSXML).Select(o => o.Valor).First();
+						string sDiasManutencaoArquivosXML = listConfig.Where(o => o.Chave == Beltaro.MID6601.BO.Classes.ExportaXml.ChaveExportaXml.DiasManutencaoArquivosXML).Select(o => o.Valor).First();
 						int outDiasManutencaoArquivosXML = 0;
 						if(Int32.TryParse(sDiasManutencaoArquivosXML, out outDiasManutencaoArquivosXML))
 							iDiasManutencaoArquivosXML = outDiasManutencaoArquivosXML;

@@ -48,7 +48,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     { 
                         TipoProduto.NFCe, 
                         TipoProduto.NFe,
-                        TipoProduto.NFENT
+                        TipoProduto.NFeEntrada
                     };
                 
                 foreach (TipoProduto tipoProduto in tipos)
@@ -57,7 +57,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         xmls = new MidNotaNfcRules(usarTransacao: true).GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
                     else if (tipoProduto == TipoProduto.NFe)
                         xmls = new MidNotaNfeRules(usarTransacao: true).GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
-                    else if (tipoProduto == TipoProduto.NFENT)
+                    else if (tipoProduto == TipoProduto.NFeEntrada)
                         xmls = new MidNotaEntradaRules().GetExportaXMLsGrupoData(idGpecon, cnpj, dtProcessamento);
 
                     // The list from the last branch is reused. Any new entry added to the types
@@ -88,12 +88,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                         string tipoProdutoNota = tipoProduto.ToString();
                                         // Within the access key, positions 20–21 hold the document
                                         // model. Example: a key whose characters at index 20 and
-                                        // 21 are "59" is filed under the CFESAT folder instead of
+                                        // 21 are "59" is filed under the CFe folder instead of
                                         // NFCE, though it came from the NFCE query. A key shorter
                                         // than 22 characters throws here and aborts the whole
                                         // export.
                                         if (tipoProduto == TipoProduto.NFCe && chave.Substring(20, 2).Equals("59"))
-                                            tipoProdutoNota = TipoProduto.CFESAT.ToString();
+                                            tipoProdutoNota = TipoProduto.CFe.ToString();
 
                                         //TFS 7165 - Adicionado "dtProcessamento.ToString("yyyyMMdd")" à string sDiretorioExportaPath para criar, neste caminho, o subdiretório do cnpj e depois o arquivo-xml.
                                         string sDiretorioExportaPath = CreateDirectory(sDiretorioOrigem,

@@ -121,7 +121,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 var qtdeRegistros = util.QtdeRegistrosSincronizarNotas(true);
 
                 var erroRules = new MidNotaErroSincRules();
-                var wrongResults = erroRules.Get(new NotaErroSincronizacao() { LxStatusSincronizacao = dmvLxStatusSincronizacao.Pendente }, qtdeRegistros);
+                var wrongResults = erroRules.Get(new NotaErroSincronizacao() { LxStatusSincronizacao = dmvLxStatusSincronizacao.NaoSincronizado }, qtdeRegistros);
 
                 // Each item has its own try, so a failure logs that item and moves on. The failed
                 // item stays pending and is taken again on a later run.
@@ -160,7 +160,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                         // The item is marked finished only after VerifyAndSave returns without an
                         // exception.
-                        item.LxStatusSincronizacao = dmvLxStatusSincronizacao.Finalizado;
+                        item.LxStatusSincronizacao = dmvLxStatusSincronizacao.Sincronizado;
                         item.DataHoraSincronizacao = DateTime.Now;
                         erroRules.Update(item);
                     }

@@ -57,7 +57,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     using (var geo = new Beltaro.MID6601.BO.Classes.GeoMunicipioRules()) sCodigoUF_Obter_Lista = geo.GetSiglaUF(iCodigo_UF_Obter_Lista);
                 }
                 using (var servicosRules = new ListaServicos())
-                    lstIdDetalheContingencia = servicosRules.GetServicos(Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxGrupoServico.CONTINGENCIA.Value), Servicos.ServicoTipo.ContigenciaOFFlineEnvio, iIdProduto, sCodigoUF_Obter_Lista, "").Select(f => f.IdServicoDetalhe.Value).ToList();
+                    lstIdDetalheContingencia = servicosRules.GetServicos(Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxGrupoServico.CONTINGENCIA.Value), ServicoTipo.ContigenciaOFFlineEnvio, iIdProduto, sCodigoUF_Obter_Lista, "").Select(f => f.IdServicoDetalhe.Value).ToList();
 
                 // With no contingency send service configured for the state, nothing is selected.
                 if (lstIdDetalheContingencia == null || lstIdDetalheContingencia.Count() == 0)

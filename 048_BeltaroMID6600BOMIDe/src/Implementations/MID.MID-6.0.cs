@@ -67,7 +67,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                 // NFC-e and SAT read from the NFC table. Every other product reads the NF-e table,
                 // whose model is fixed to NF-e and which has no contingency justification.
-                if (idProduto == (int)Beltaro.MID6600.BO.Comunicacao.TipoProduto.MIDNFCE || idProduto == (int)Beltaro.MID6600.BO.Comunicacao.TipoProduto.MIDSAT)
+                if (idProduto == (int)Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe || idProduto == (int)Beltaro.MID6600.BO.Comunicacao.TipoProduto.CFe)
                 {
 
                     using (var oMidNotaNFCRules = new MidNotaNfcRules(true))

@@ -150,28 +150,28 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             using (MidNotaLoteRules midNotaLoteRules = new MidNotaLoteRules())
             {
                 var notaLote = midNotaLoteRules.BuscaLoteEnvioContingencia(idNota);
-                // A contingency lot in any status other than Importado or Falha is moved back to
-                // Importado so the sending service picks it up again; a null lot or a null status
+                // A contingency lot in any status other than AGUARDANDO_PROCESSAMENTO or ERRO_PROCESSO is moved back to
+                // AGUARDANDO_PROCESSAMENTO so the sending service picks it up again; a null lot or a null status
                 // leaves nothing to re-queue and the result stays false.
                 if (notaLote != null && notaLote.LxStatusLote != null && 
-                    !notaLote.LxStatusLote.Equals((byte)ENotaLoteStatus.Importado) && 
-                    !notaLote.LxStatusLote.Equals((byte)ENotaLoteStatus.Falha))
+                    !notaLote.LxStatusLote.Equals(Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusLote.AGUARDANDO_PROCESSAMENTO.Value)) && 
+                    !notaLote.LxStatusLote.Equals(Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusLote.ERRO_PROCESSO.Value)))
                 {
                     // Dating the lot ten minutes in the past, rather than now, gives it an age
                     // before it is picked up again.
                     notaLote.DataLote = DateTime.Now.AddMinutes(-10);
-                    notaLote.LxStatusLote = (byte)ENotaLoteStatus.Importado;
+                    notaLote.LxStatusLote = Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusLote.AGUARDANDO_PROCESSAMENTO.Value);
 
                     MidNotaLoteRules.UpdateNotaLote(notaLote, true);
                     jaTemLoteParaEnviar = true;
                 }
 
-                // This check runs after the update above, so a lot just moved to Importado also
-                // matches here; the result is true whenever a lot is already waiting in Importado
-                // or Falha, whether or not it was changed.
+                // This check runs after the update above, so a lot just moved to AGUARDANDO_PROCESSAMENTO also
+                // matches here; the result is true whenever a lot is already waiting in AGUARDANDO_PROCESSAMENTO
+                // or ERRO_PROCESSO, whether or not it was changed.
                 if (notaLote != null && notaLote.LxStatusLote != null &&
-                    (notaLote.LxStatusLote.Equals((byte)ENotaLoteStatus.Importado) ||
-                     notaLote.LxStatusLote.Equals((byte)ENotaLoteStatus.Falha)))
+                    (notaLote.LxStatusLote.Equals(Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusLote.AGUARDANDO_PROCESSAMENTO.Value)) ||
+                     notaLote.LxStatusLote.Equals(Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusLote.ERRO_PROCESSO.Value))))
                 {
                     jaTemLoteParaEnviar = true;
                 }

@@ -479,7 +479,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // bLimpar_Email is reused as a "first pass" flag, so the start-of-send log
                         // is written once even when the outer loop repeats.
                         if (bLimpar_Email)
-                            InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.InicioEnvioNota, produto.IdNota);
+                            InsereLogProcessoServidor((int)TipoProcessoServidorLog.InicioEnvioNota, produto.IdNota);
 
                         // On an unexpected error the note is marked REJEITADO, so it does not stay
                         // in an intermediate status.
@@ -492,7 +492,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     }
                     else
                         if (bLimpar_Email)
-                            InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.InicioEnvioNota);
+                            InsereLogProcessoServidor((int)TipoProcessoServidorLog.InicioEnvioNota);
 
                     bLimpar_Email = false;
                 }
@@ -1001,9 +1001,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // The cancellation log is written for every outcome, including validation failures,
             // with the note id when a product exists.
             if (!produto.IsNullOrEmpty())
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.CancelamentoNota, produto.IdNota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.CancelamentoNota, produto.IdNota);
             else
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.CancelamentoNota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.CancelamentoNota);
 
             if (bLog_Erro)
                 retornoPadrao = new RetornoPadrao { cStat = "M9999", xMotivo = sMensagem_Erro };
@@ -1160,9 +1160,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             }
 
             if (!produto.IsNullOrEmpty())
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.InutilizacaoNota, produto.IdNota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.InutilizacaoNota, produto.IdNota);
             else
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.InutilizacaoNota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.InutilizacaoNota);
 
             if (bLog_Erro)
                 retornoPadrao = new RetornoPadrao { cStat = "M9999", xMotivo = sMensagem_Erro };
@@ -1604,9 +1604,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     bCancelar_Duplicados = false;
 
                     if (!produto.IsNullOrEmpty())
-                        InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.InicioConsultaNota, produto.IdNota);
+                        InsereLogProcessoServidor((int)TipoProcessoServidorLog.InicioConsultaNota, produto.IdNota);
                     else
-                        InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.InicioConsultaNota);
+                        InsereLogProcessoServidor((int)TipoProcessoServidorLog.InicioConsultaNota);
                 }
 
                 if (bLog_Erro)
@@ -2499,12 +2499,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             }
 
             if (!produto.IsNullOrEmpty())
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.EnvioCFENota, produto.IdNota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.EnvioCFENota, produto.IdNota);
             else
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.EnvioCFENota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.EnvioCFENota);
 
             if (bCOUNOC && !produto.IsNullOrEmpty())
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.ChaveSATUrlDanfeIncorreta, produto.IdNota, dadosPDV.xURLDanfe_SAT);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.ChaveSATUrlDanfeIncorreta, produto.IdNota, dadosPDV.xURLDanfe_SAT);
 
             if (bLog_Erro)
                 retornoPadrao = new RetornoPadrao { cStat = "M9999", xMotivo = sMensagem_Erro };
@@ -2702,12 +2702,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             }
 
             if (!produto.IsNullOrEmpty())
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.CancelamentoCFENota, produto.IdNota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.CancelamentoCFENota, produto.IdNota);
             else
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.CancelamentoCFENota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.CancelamentoCFENota);
 
             if (bCOUNOC && !produto.IsNullOrEmpty())
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.ChaveSATUrlDanfeIncorreta, produto.IdNota, dadosPDV.xURLDanfe_SAT);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.ChaveSATUrlDanfeIncorreta, produto.IdNota, dadosPDV.xURLDanfe_SAT);
 
             if (bLog_Erro)
                 retornoPadrao = new RetornoPadrao { cStat = "M9999", xMotivo = sMensagem_Erro };
@@ -2787,9 +2787,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             }
 
             if (!produto.IsNullOrEmpty())
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.ConsultaCFENota, produto.IdNota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.ConsultaCFENota, produto.IdNota);
             else
-                InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.ConsultaCFENota);
+                InsereLogProcessoServidor((int)TipoProcessoServidorLog.ConsultaCFENota);
 
             if (bLog_Erro)
                 retornoPadrao = new RetornoPadrao { cStat = "M9999", xMotivo = sMensagem_Erro };
@@ -2815,7 +2815,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         {
             bLog_Erro = false;
 
-            InsereLogProcessoServidor((int)LxTipoProcessoServidorLog.AtualizacaoStatusCFe);
+            InsereLogProcessoServidor((int)TipoProcessoServidorLog.AtualizacaoStatusCFe);
 
             Funcoes.GravaLog_Obrigatorio(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.NFC.Atualiza_Status_CFe IP=" + ipAddress, "Usuário=" + GetNomeUsuarioLOG() + " Informações Recebidas", dadosAtualizacao, sNome_Arquivo_Log);
 

@@ -902,7 +902,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                     // A contingency reason is logged only for the offline mode.
                     if (clsCadastroProduto.LxSituacaoServico == Convert.ToInt16(dmvLxSituacaoServico.CONTINGENCIA_OFF_LINE.Value))
-                        new MidLogMotivoContingenciaRules().Add(Terceiro.IdCadastro, MensagemRetorno.RetornoPadrao(StatusMID.ProcessoIncompleto).xMotivo, TipoLogMotivoContingencia.AUTOMATICO);
+                        new MidLogMotivoContingenciaRules().Add(Terceiro.IdCadastro, MensagemRetorno.RetornoPadrao(StatusMID.ProcessoIncompleto).xMotivo, TipoLogMotivoContingencia.Automatico);
                 }
 
             }

@@ -47,7 +47,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
         public CFe(DadosCadastraisTerceiro terceiro)
         {
             _terceiro = terceiro;
-            _tipoProduto = TipoProduto.FiscalCaixaSat; 
+            _tipoProduto = TipoProduto.CFe; 
         }
 
 

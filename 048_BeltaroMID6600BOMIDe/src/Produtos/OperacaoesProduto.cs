@@ -30,7 +30,12 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
         EnviaManifestacao = 6,
         GuardaCFe = 7,
         CancelaCFe = 8,
-        ConsultaCFe = 9
+        ConsultaCFe = 9,
+        /// <summary>
+        /// Looking a note up for its stored status, which takes none of the Consulta or Cancela
+        /// checks; the value is chosen (no file gives it).
+        /// </summary>
+        ProcuraMidNota = 10
     }
 
     /// <summary>

@@ -27,6 +27,17 @@ namespace Beltaro.MID6601.BO.Classes
             Email = 4
         }
 
+        /// <summary>
+        /// Process codes of the MID robot's e-mail sending (048's MID logs them in
+        /// MID_PROCESSO_SERVIDOR_LOG); values chosen (no file gives them), beside the other codes
+        /// 048 declares in Common/Enums/ProcessoServidorLog.cs.
+        /// </summary>
+        public enum RoboMid
+        {
+            PROCESSO_ROBO_MID_ENVIO_EMAIL = 92,
+            PROCESSO_ROBO_MID_ENVIO_EMAIL_NFE = 93
+        }
+
         private MidServidorDSDomainService serv;
 
         /// <summary>

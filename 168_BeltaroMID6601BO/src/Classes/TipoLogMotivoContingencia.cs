@@ -10,5 +10,15 @@ namespace Beltaro.MID6601.BO.Classes
         Entrada = 1,
 
         Saida = 2,
+
+        /// <summary>
+        /// Entry into contingency made by the MID itself (048's sending); value chosen (no file gives it).
+        /// </summary>
+        Automatico = 3,
+
+        /// <summary>
+        /// Contingency motive when the SEFAZ is out of service (048's MID.10); value chosen (no file gives it).
+        /// </summary>
+        SEFAZ_FORA_DO_AR = 4,
     }
 }

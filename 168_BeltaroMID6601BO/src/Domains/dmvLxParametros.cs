@@ -121,7 +121,8 @@ namespace Beltaro.MID6601.BO.Domains
                 { "97", "Quantidade de consultas simultâneas do Pto Vta" },
                 { "98", "Quantidade de threads simultâneas para os serviços da Argentina" },
                 { "99", "Horas para consultar/reconsultar os Pto Vta" },
-                { "100", "Argentina - Valor para identificação do PtoVta CAE" }
+                { "100", "Argentina - Valor para identificação do PtoVta CAE" },
+                { "101", "Ciclo Thread Envio Processo Incompleto" }
             };
         }
 
@@ -232,7 +233,8 @@ namespace Beltaro.MID6601.BO.Domains
                 { "97", "QTDE_CONSULTA_SIMULTANEAS_PTOVTA" },
                 { "98", "QTDE_THREADS_SIMULTANEAS_ARGENTINA" },
                 { "99", "HORAS_CONSULTA_PTOVTA" },
-                { "100", "VALOR_PTOVTA_CAE" }
+                { "100", "VALOR_PTOVTA_CAE" },
+                { "101", "CICLO_THREAD_ENVIO_PROCESSO_INCOMPLETO" }
             };
         }
 
@@ -838,6 +840,11 @@ namespace Beltaro.MID6601.BO.Domains
         {
             get { return _VALOR_PTOVTA_CAE; }
         }
+        [FunctionalPoint("Value[101];DisplayName[Ciclo Thread Envio Processo Incompleto]")]
+        public static DomainKeyPair CICLO_THREAD_ENVIO_PROCESSO_INCOMPLETO
+        {
+            get { return _CICLO_THREAD_ENVIO_PROCESSO_INCOMPLETO; }
+        }
 
         #endregion
 
@@ -953,10 +960,15 @@ namespace Beltaro.MID6601.BO.Domains
         private static DomainKeyPair _QTDE_THREADS_SIMULTANEAS_ARGENTINA = new DomainKeyPair { Value = "98", DisplayName = "Quantidade de threads simultâneas para os serviços da Argentina" };
         private static DomainKeyPair _HORAS_CONSULTA_PTOVTA = new DomainKeyPair { Value = "99", DisplayName = "Horas para consultar/reconsultar os Pto Vta" };
         /// <summary>
-        /// Last field of the catalogue. A new field goes after this one, and the same entry must be
-        /// added in the other three places.
+        /// A new field goes after the last one, and the same entry must be added in the other three
+        /// places.
         /// </summary>
         private static DomainKeyPair _VALOR_PTOVTA_CAE = new DomainKeyPair { Value = "100", DisplayName = "Argentina - Valor para identificação do PtoVta CAE" };
+        /// <summary>
+        /// Code 101 is chosen (no file gives it): Util lists it between codes 28 and 30, but 29 is
+        /// TEMPO_NOVA_CONSULTA here, so it takes the next free code.
+        /// </summary>
+        private static DomainKeyPair _CICLO_THREAD_ENVIO_PROCESSO_INCOMPLETO = new DomainKeyPair { Value = "101", DisplayName = "Ciclo Thread Envio Processo Incompleto" };
 
         #endregion
     }

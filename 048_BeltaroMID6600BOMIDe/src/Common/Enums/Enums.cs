@@ -5,7 +5,7 @@ namespace Beltaro.MID6600.BO.MIDe.Common.Enums
     /// <summary>
     /// Return statuses. The Description text is the message shown to callers. The numbers form the
     /// returned code, so existing values must not be renumbered. There is no 8, and
-    /// DataEmissaoAtrasada is 704, outside the 1 to 73 sequence.
+    /// DataEmissaoAtrasada is 704, outside the 1 to 80 sequence.
     /// </summary>
     public enum StatusMID
     {
@@ -160,8 +160,26 @@ namespace Beltaro.MID6600.BO.MIDe.Common.Enums
         [Description("Processamento finalizado com erro, consultar dependencias de processamento.")]
         Processamento_Erro = 73,
         /// <summary>
+        /// 74 to 80: values chosen (no file gives them), next in the sequence; the texts are
+        /// written from the callers' checks.
+        /// </summary>
+        [Description("Dados informados com comprimento ou valor incorreto.")]
+        ComprimentoIncorreto = 74,
+        [Description("Os dados informados para a inutilização são inválidos.")]
+        DadosInformadosInutilizacaoinvalido = 75,
+        [Description("Falha na validação da data de emissão (dhEmi) com a chave de acesso.")]
+        FalhaValidacaoDhEmiChaveAcesso = 76,
+        [Description("Cupom ou Nota Fiscal já autorizada com data de emissão diferente.")]
+        NotaJaAutorizadaEDataEmissaoDiferente = 77,
+        [Description("Nota de serviço em NFC-e não permitida pela UF do emissor.")]
+        NotadeServicoNFCENaoPermitidaUFEmissor = 78,
+        [Description("Acesso não permitido para esta solução, solicitar a solução do emissor.")]
+        Solicitar_Solucao_do_Emissor = 79,
+        [Description("Tamanho máximo dos dados excedido.")]
+        TamanhoMaximoDadosExcedido = 80,
+        /// <summary>
         /// Keep this value at 704. It is the only code outside the sequence, so a range check on 1
-        /// to 73 would miss it.
+        /// to 80 would miss it.
         /// </summary>
         [Description("Data de Emissão retroativa")]
         DataEmissaoAtrasada = 704

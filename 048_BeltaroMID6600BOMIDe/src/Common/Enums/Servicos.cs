@@ -49,6 +49,9 @@ namespace Beltaro.MID6600.BO.MIDe.Common.Enums
         EventoPedidoProrrogacaoSegundoPrazo              = 32,
         EventoCancelamentoPedidoProrrogacaoPrimeiroPrazo = 33,
         EventoCancelamentoPedidoProrrogacaoSegundoPrazo  = 34,
-        ConsultaDestinacao                               = 35
+        ConsultaDestinacao                               = 35,
+        // AFIP (Argentina) services; values chosen (no file gives them), after 35.
+        Autenticacao_WSAA                                = 36,
+        CAE_FECAE_ConsultaUltimoComprovante              = 37
     }
 }

@@ -87,7 +87,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
             this.nota.cbteHasta = dadosRequest.FeDetReq.CbteHasta;
             // Every received invoice starts as pending; only CarregarNotaFinal or
             // CarregaNotaIncompleta moves it on.
-            this.nota.lxStatusNota = (byte)TipoStatusNotaArgentina.NFeEmissaoPendente;
+            this.nota.lxStatusNota = (byte)StatusNotaArgentina.Recebido;
             this.nota.nfEmissao = dtEmissao;
             this.nota.dataHoraRecepcao = dataHoraRecepcao;
             this.nota.protocolo = dadosRequest.FeCabReq.Protocolo;
@@ -101,7 +101,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
             this.nota.caefChVto = retornoPadrao.CAEFchVto;
             // Only reply code "A" marks the invoice authorized; any other code, including null,
             // marks it not authorized.
-            this.nota.lxStatusNota = retornoPadrao.codigo == "A" ? (byte)TipoStatusNotaArgentina.NFeEmissaoAutorizada : (byte)TipoStatusNotaArgentina.NFeEmissaoNaoAutorizada;
+            this.nota.lxStatusNota = retornoPadrao.codigo == "A" ? (byte)StatusNotaArgentina.Autorizado : (byte)StatusNotaArgentina.Rejeitado;
             this.nota.codigoRetorno = retornoPadrao.codigo;
             this.nota.descricaoRetorno = retornoPadrao.descricao;
             this.nota.dataHoraRetorno = dataHoraRetorno;
@@ -137,7 +137,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
         /// </summary>
         public void CarregaNotaIncompleta()
         {
-            this.nota.lxStatusNota = (byte)TipoStatusNotaArgentina.NFeEmissaoIncompleta;
+            this.nota.lxStatusNota = (byte)StatusNotaArgentina.ProcessoIncompleto;
 
             if (retornoPadrao != null)
             {
@@ -196,7 +196,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
         {
             var notaExistente = BuscarNota();
 
-            if (notaExistente != null && notaExistente.lxStatusNota == (byte)TipoStatusNotaArgentina.NFeEmissaoAutorizada)
+            if (notaExistente != null && notaExistente.lxStatusNota == (byte)StatusNotaArgentina.Autorizado)
             {
                 RetornoPadraoArgentina retorno = mensagemPadrao.RetornoPadraoArgentina(MensagensPadraoArgentina.Codigos.FacturaJaAutorizada);
 
@@ -219,7 +219,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
                 idNota = nota.idNota,
                 idServicoDetalhe = idServicoDetalhe,
                 dataLote = DateTime.Now,
-                lxStatusLote = (byte)TipoStatusLoteArgentina.Concluido,
+                lxStatusLote = (byte)StatusNotaLoteArgentina.Finalizado,
                 jsonLoteEnvio = jsonEnvio,
             };
         }
@@ -230,7 +230,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
         /// </summary>
         public void AtualizaLoteEnvio(string jsonRetorno)
         {
-            notaLote.lxStatusLote = (byte)TipoStatusLoteArgentina.Concluido;
+            notaLote.lxStatusLote = (byte)StatusNotaLoteArgentina.Finalizado;
             notaLote.jsonLoteRetorno = jsonRetorno;
         }
 
@@ -254,7 +254,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations.Argentina
         public void AtualizaLoteErro()
         {
             if (notaLote != null)
-                notaLote.lxStatusLote = (byte)TipoStatusLoteArgentina.Erro;
+                notaLote.lxStatusLote = (byte)StatusNotaLoteArgentina.Erro;
         }
 
         public MidNotaArgentina BuscarNotaProtocolo(MidNotaArgentina midNotaArgentina)

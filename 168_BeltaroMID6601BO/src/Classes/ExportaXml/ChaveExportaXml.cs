@@ -79,5 +79,18 @@ namespace Beltaro.MID6601.BO.Classes.ExportaXml
         /// No XML, campo "DiasManutencaoArquivosXMLLink"
         /// </summary>
         DiasManutencaoArquivosXMLLink = 14,
+        /// <summary>
+        /// No XML, campo "VERSAO_LAYOUT_PADRAO". 15 to 17 are chosen (no file gives them): GetConfig
+        /// reads CHAVE by name, so only the names must match the stored keys.
+        /// </summary>
+        VERSAO_LAYOUT_PADRAO = 15,
+        /// <summary>
+        /// No XML, campo "DIRETORIO_XML_EXPORTA_SISTEMA_FISCAL_FTP_TERCEIRO"
+        /// </summary>
+        DIRETORIO_XML_EXPORTA_SISTEMA_FISCAL_FTP_TERCEIRO = 16,
+        /// <summary>
+        /// No XML, campo "DIRETORIO_XML_EXPORTA_SISTEMA_FISCAL_FTP_EMPRESA_PARCEIRA"
+        /// </summary>
+        DIRETORIO_XML_EXPORTA_SISTEMA_FISCAL_FTP_EMPRESA_PARCEIRA = 17,
     }
 }
