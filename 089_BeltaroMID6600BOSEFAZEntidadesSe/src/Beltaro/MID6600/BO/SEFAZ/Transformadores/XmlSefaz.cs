@@ -1117,7 +1117,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
             }
         }
 
-        private static SignedXml Assinatura(XmlDocument doc, XmlElement elemento, AsymmetricAlgorithm chave, X509Certificate2 certificado)
+        internal static SignedXml Assinatura(XmlDocument doc, XmlElement elemento, AsymmetricAlgorithm chave, X509Certificate2 certificado)
         {
             SignedXml signedXml = new SignedXml(doc) { SigningKey = chave };
             signedXml.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA1Url;
