@@ -22,10 +22,10 @@ namespace Beltaro.MID6600.BO.MIDe
             // A note that is not allowed to be processed now is left in the reprocessing queue,
             // with only a log entry.
             if (transforma_lotes_log.Permite_Processamento_Nota_Duplicidade(iIDNOTA))
-                Beltaro.MID6600.BO.Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Processando", "IdNota=" + iIDNOTA, sNome_Arquivo_Log);
+                Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Processando", "IdNota=" + iIDNOTA, sNome_Arquivo_Log);
             else
             {
-                Beltaro.MID6600.BO.Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Nota em Fila de Reprocessamento", "IdNota=" + iIDNOTA, sNome_Arquivo_Log);
+                Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Nota em Fila de Reprocessamento", "IdNota=" + iIDNOTA, sNome_Arquivo_Log);
                 return null;
             }
 
@@ -37,7 +37,7 @@ namespace Beltaro.MID6600.BO.MIDe
             string sMsgRetorno = "";
             // If the note can be recovered by the generic cleanup, no duplicate handling is
             // needed.
-            if (Conseguiu_Recuperar_Nota(iIDNOTA, idProduto, sTeste, Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusLimpeza.FINALIZADO.Value), 0, ref sMsgRetorno))
+            if (Conseguiu_Recuperar_Nota(iIDNOTA, idProduto, sTeste, Convert.ToByte(Beltaro.MID6601.BO.Domains.dmvLxStatusLimpeza.FINALIZADO.Value), 0, ref sMsgRetorno, null, null))
                 return null;
 
             if (bSomente_Funcao)
@@ -57,7 +57,7 @@ namespace Beltaro.MID6600.BO.MIDe
 
                     if (oCertificado == null)
                     {
-                        Beltaro.MID6600.BO.Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Falta Certificado valido", sNome_Arquivo_Log);
+                        Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Falta Certificado valido", sNome_Arquivo_Log);
                         return null;
                     }
                 }
@@ -78,7 +78,7 @@ namespace Beltaro.MID6600.BO.MIDe
                 // once with the "E"-prefixed status.
                 if (lotes == null || lotes.Count() == 0)
                 {
-                    Beltaro.MID6600.BO.Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Sem Lote", sNome_Arquivo_Log);
+                    Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Sem Lote", sNome_Arquivo_Log);
 
                     if (idProduto == (int)Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe)
                     {
@@ -147,7 +147,7 @@ namespace Beltaro.MID6600.BO.MIDe
 
                     if (bFluxoIncompleto)
                     {
-                        Beltaro.MID6600.BO.Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Aguardar nota sair de Processo Incompleto", sNome_Arquivo_Log);
+                        Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Aguardar nota sair de Processo Incompleto", sNome_Arquivo_Log);
                         return null;
                     }
 
@@ -157,7 +157,7 @@ namespace Beltaro.MID6600.BO.MIDe
                     bool bNota_ConsultaNaoTem = false;
                     bool bNota_Nao_Recuperada = false;
                     Beltaro.MID6600.BO.Comunicacao.UtilComunicacao utilComunicacao = new Beltaro.MID6600.BO.Comunicacao.UtilComunicacao();
-                    Beltaro.MID6600.BO.Common.Util util = new Beltaro.MID6600.BO.Common.Util();
+                    Util util = new Util();
                     List<string> lstChaveAcesso_Lote = new List<string>();
                     RetornoPadrao oRetornoPadrao_NA = null;
                     foreach (var lote in lotes)
@@ -200,7 +200,7 @@ namespace Beltaro.MID6600.BO.MIDe
 
                                 if (sVersao == "" || sDataEmissao == "" || sChAcesso_Final_Lote == "" || sXML_Distribuicao_Lote == "" || sXML_NFe_Lote == "" || CnpjCpf == "" || NfNumero == 0 || NfSerie == "")
                                 {
-                                    Beltaro.MID6600.BO.Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Sem XML de Lote", sNome_Arquivo_Log);
+                                    Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Sem XML de Lote", sNome_Arquivo_Log);
                                     continue;
                                 }
 
@@ -556,7 +556,7 @@ namespace Beltaro.MID6600.BO.MIDe
                             Beltaro.MID6601.BO.Classes.MidNotaNfeRules.UpdateNotaNFe(oMidNotaNfe, true);
                         }
 
-                        Beltaro.MID6600.BO.Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade. Devolve Status para Reprocessamento", oRetornoPadrao_NA, sNome_Arquivo_Log);
+                        Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade. Devolve Status para Reprocessamento", oRetornoPadrao_NA, sNome_Arquivo_Log);
                     }
 
                     // Rejection with the "E" prefix happens only when no batch produced a handled
@@ -564,7 +564,7 @@ namespace Beltaro.MID6600.BO.MIDe
                     if (!bNota_ConsultaNaoTem && !bNota_Nao_Recuperada)
                     {
                         oRetornoPadrao_NA = null;
-                        Beltaro.MID6600.BO.Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Não foi possível recuperar", sNome_Arquivo_Log);
+                        Funcoes.GravaLog_Auditoria(sThread, "Beltaro.MID6600.BO.MIDe.ProcessosCorrecao.Correcao_Duplicidades", "Notas com Duplicidade", "Não foi possível recuperar", sNome_Arquivo_Log);
                         if (idProduto == (int)Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe)
                         {
                             oMidNotaNfc = new Beltaro.MID6601.BO.MidNotaNfcDS.MidNotaNfc()

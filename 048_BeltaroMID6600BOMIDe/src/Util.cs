@@ -13,7 +13,7 @@ using System.Threading;
 
 namespace Beltaro.MID6600.BO.MIDe
 {
-    public class Util
+    public partial class Util
     {
         /// <summary>
         /// Representa a UF e CNPJ e o valor do esquema de Xml que deve ser utilizado.        

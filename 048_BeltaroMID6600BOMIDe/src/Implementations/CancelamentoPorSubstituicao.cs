@@ -48,7 +48,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
         private void CarregaCodigosRejeicaoCancelamentoForaPrazo()
         {
-            Beltaro.MID6600.BO.SEFAZ.Util util = new Beltaro.MID6600.BO.SEFAZ.Util();
+            Util util = new Util();
             codigosRejeicaoCancelamentoForaPrazo = util.Codigos_Rejeicao_Cancelamento_Fora_Prazo(true);
         }
 

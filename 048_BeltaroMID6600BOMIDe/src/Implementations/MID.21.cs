@@ -42,6 +42,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             try
             {
                 var dicionario = new Dictionary<string, string>();
+                void gravarXmlNoDictionary(Tuple<string, string> xml) => dicionario[xml.Item1] = xml.Item2;
                 var iIDNota = 0;
                 var iUltimoIdNota = 0;
                 var nQuantidadeNotasPorEmail = 500;

@@ -8,6 +8,7 @@ using System.Security;
 
 using System.ComponentModel.Composition;
 using Beltaro.Tools;
+using Beltaro.Nfe.DanfeGenerator;
 
 
 using Beltaro.MID6600.BO.MIDe.Common;

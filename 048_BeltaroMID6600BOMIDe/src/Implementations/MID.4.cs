@@ -13,6 +13,7 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.Comunicacao;
 using System.Text;
 using Beltaro.Tools;
+using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.MID6601.BO.MidCadastroLogoDS;
 using System.Reflection;
 

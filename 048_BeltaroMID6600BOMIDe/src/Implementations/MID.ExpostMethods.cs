@@ -14,6 +14,7 @@ using Beltaro.MID6601.BO.MidLogDS;
 using Beltaro.MID6601.BO.MidNotaLoteMovEmailDS;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.Tools;
+using Beltaro.Nfe.DanfeGenerator;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
 {

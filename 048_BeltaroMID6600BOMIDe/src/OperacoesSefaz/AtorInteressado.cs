@@ -4,6 +4,7 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.MIDe.Common;
 using Beltaro.MID6600.BO.MIDe.Common.Enums;
 using Beltaro.MID6600.BO.MIDe.OperacoesSefaz;
+using Beltaro.MID6601.BO.Classes;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.Tools;
 
@@ -20,6 +21,8 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             : base(terceiro, listaServicos, mensagemRetorno, configuracaoServico, operacoesProduto, email)
         {            
         }
+
+        protected Beltaro.MID6601.BO.VisoesNFCeDS.MidServico ServicoUtilizado { get; set; }
 
         public RetornoPadrao Envia(int idNota, int idNotaLote, string xmlLote, Comunicacao.TipoOperacaoEnum enumTipoOperacao,
             int? idNotaCC = null, string codigoStatus = null)
@@ -54,7 +57,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                         // The attempt is recorded before sending so a failure below has a row to
                         // update.
-                        clsMidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
+                        MidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
 
                         string xmlRetorno = "";
 
@@ -62,7 +65,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         {
                             // Outside homologation the test status is always cleared, so the real
                             // service is always called in production.
-                            if (!this.Util.Ambiente_Homologacao())
+                            if (!this.util.Ambiente_Homologacao())
                             {
                                 //Teste Fim a Fim
                                 codigoStatus = "";
@@ -82,7 +85,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                                 xmlRetorno = GeraXmlRetornoDefault(enumTipoOperacao, codigoStatus, base.Terceiro.LxAmbiente == 2, 0, "");
                             }
                             xmlRetorno = utiltransfomadores.GetXmlSemEspaco(xmlRetorno);
-                            this.funcoes.GravaLogBD(this.Util.GravaLogBD(), Funcoes.TipoLog.SefazRetorno, null, false, this.Util.Formato_Data_Oracle(true), OperacoesProduto.Thread, null, "Beltaro.MID6600.BO.MIDe.OperacoesSefaz.AtorInteressado.Envia", "Retorno Sefaz", xmlRetorno, $"IdNota={idNota}", idNota, OperacoesProduto.Nome_Arquivo_Log);
+                            new Funcoes().GravaLogBD(true, Funcoes.TipoLog.SefazRetorno, null, false, this.util.Formato_Data_Oracle(true), OperacoesProduto.Thread, null, "Beltaro.MID6600.BO.MIDe.OperacoesSefaz.AtorInteressado.Envia", "Retorno Sefaz", xmlRetorno, $"IdNota={idNota}", idNota, OperacoesProduto.Nome_Arquivo_Log);
                         }
                         catch (Exception ex)
                         {
@@ -90,8 +93,8 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                             // The failed attempt is closed with status M9999 and the message
                             // limited to 3500 characters before the next attempt is built.
-                            this.clsNotaLoteMov = AtualizaMidNotaLoteMov(idNota, this.clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", erroExceptionEnvio);
-                            clsMidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
+                            this.clsNotaLoteMov = AtualizaMidNotaLoteMov(this.clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", erroExceptionEnvio);
+                            MidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
 
                             // The next movement carries QtdeEnvio plus one; this counter is what
                             // ends the retries at the limit.
@@ -100,9 +103,9 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                             // EnvioIntervalo is in seconds, e.g. 5 waits 5000 ms, and blocks this
                             // thread.
                             System.Threading.Thread.Sleep(servico.EnvioIntervalo * 1000);
-                            // Retries through the base Envia with the same test status, so a test
+                            // Retries through Envia with the same test status, so a test
                             // failure code repeats until the attempt limit.
-                            return base.Envia(idNota, idNotaLote, xmlLote, enumTipoOperacao, null, codigoStatus);
+                            return Envia(idNota, idNotaLote, xmlLote, enumTipoOperacao, null, codigoStatus);
                         }
 
                         clsRetorno = InterpretaRetornoSefaz(idNota, xmlLote, ref this.clsNotaLoteMov, servico, ref clsSefaz, clsNotaLote, xmlRetorno, enumTipoOperacao);
@@ -114,7 +117,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                     clsNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.PROCESSO_FINALIZADO.Value);
                     MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
 
-                    return this.MensagemRetorno.RetornoPadrao(this.clsNotaLoteMov.CodStatus, this.clsNotaLoteMov.DescrStatus, base.Terceiro);
+                    return this.MensagemRetorno.RetornoPadrao(this.clsNotaLoteMov.CodStatus, this.clsNotaLoteMov.DescrStatus);
                 }
                 catch (EntityException exBanco)
                 {
@@ -138,7 +141,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         {
                             this.clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
                             clsNotaLoteMov.CodStatus = "M9999";
-                            clsMidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
+                            MidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
                             executouExceptionLoteNaoProcessado = false;
                         }
                     }
@@ -171,8 +174,8 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                             this.clsNotaLoteMov = base.CriaMidNotaLoteMov(1, idNotaLote);
                             var erroExceptionLoteEnviado = e.Message.Length <= 3500 ? e.Message : e.Message.Left(3500);
 
-                            this.clsNotaLoteMov = AtualizaMidNotaLoteMov(idNota, this.clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", erroExceptionLoteEnviado);
-                            clsMidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
+                            this.clsNotaLoteMov = AtualizaMidNotaLoteMov(this.clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", erroExceptionLoteEnviado);
+                            MidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
                         }
                         catch { }
                     }
@@ -188,7 +191,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                 // Logged as an error only after a caught exception; the normal paths return
                 // earlier.
-                this.funcoes.GravaLogBD(this.Util.GravaLogBD(), Funcoes.TipoLog.Erro, null, false, this.Util.Formato_Data_Oracle(true), OperacoesProduto.Thread, null, "Beltaro.MID6600.BO.MIDe.OperacoesSefaz.AtorInteressado.Envia", "Erro", clsRetorno, null, idNota, OperacoesProduto.Nome_Arquivo_Log);
+                new Funcoes().GravaLogBD(true, Funcoes.TipoLog.Erro, null, false, this.util.Formato_Data_Oracle(true), OperacoesProduto.Thread, null, "Beltaro.MID6600.BO.MIDe.OperacoesSefaz.AtorInteressado.Envia", "Erro", clsRetorno, null, idNota, OperacoesProduto.Nome_Arquivo_Log);
                 return clsRetorno;
             }
 

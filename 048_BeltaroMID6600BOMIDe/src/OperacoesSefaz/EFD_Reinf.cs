@@ -36,7 +36,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             try
             {
                 //DadosServico
-                var servicoDetalhe = ListaServicos.FindMidServico(Common.DadosServico.IdServDetEFDReinfEnvio);
+                var servicoDetalhe = ListaServicos.FindMidServico(DadosServico.IdServDetEFDReinfEnvio);
                 var status = new MidStatusSefaz();
 
                 // The batch XML goes out as given, and the reply is then compacted and logged
@@ -83,10 +83,10 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
             try
             {
                 //DadosServico
-                var servicoDetalhe = ListaServicos.FindMidServico(Common.DadosServico.IdServDetEFDReinfEnvio);
+                var servicoDetalhe = ListaServicos.FindMidServico(DadosServico.IdServDetEFDReinfEnvio);
                 var status = new MidStatusSefaz();
 
-                var retornoSefaz = EnviaSEFAZ(enumTipoOperacao, xmlLote, servicoDetalhe, idNota);
+                var retornoSefaz = EnviaSEFAZ(enumTipoOperacao, xmlLote, servicoDetalhe, (int)idNota);
                 // Line breaks are stripped so the reply logs on one line; a failure here is
                 // ignored and the reply is kept as it came.
                 try { if (!Beltaro.Tools.ObjectExtension.IsNullOrEmpty(retornoSefaz)) retornoSefaz = retornoSefaz.Replace("\r", "").Replace("\n", ""); } catch { }

@@ -183,7 +183,9 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                             bool stripedXml = false;
                             // The storage key prefers the MID access key and uses the received key
                             // only when that one is empty.
-                            var xmlExportPath = new IntegracaoS3Repository().UploadNota(dadosFiscais.CNPJ, !dadosFiscais.chaveAcessoMid.IsNullOrEmpty() ? dadosFiscais.chaveAcessoMid : dadosFiscais.chaveAcessoRecebida, (short)clsNotaNFC.LxStatusNota, clsNotaNFC.XmlDistribuicao, ref stripedXml);
+                            var uploadNotaData = new UploadNotaData { Cnpj = dadosFiscais.CNPJ, ChaveNota = !dadosFiscais.chaveAcessoMid.IsNullOrEmpty() ? dadosFiscais.chaveAcessoMid : dadosFiscais.chaveAcessoRecebida, StatusNota = (short)clsNotaNFC.LxStatusNota, Xml = clsNotaNFC.XmlDistribuicao };
+                            var xmlExportPath = new IntegracaoS3Repository().UploadNota(uploadNotaData);
+                            stripedXml = uploadNotaData.ShouldDeleteXmlOnDB;
                             // An empty path leaves the row as inserted, with the XML kept inline.
                             if (!string.IsNullOrEmpty(xmlExportPath))
                             {

@@ -22,5 +22,7 @@ namespace Beltaro.MID6600.BO.MIDe.Servicos
         public int IdServDetEventoEPEC { get; set; }
         public int IdServDetDistribuicaoDFe { get; set; }
         public int IdServDetConsultaDestinacao { get; set; }
+        public int IdServDetEventoAtorInteressado { get; set; }
+        public int IdServDetEFDReinfEnvio { get; set; }
     }
 }
