@@ -249,7 +249,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 verificacoes_Correcoes.sDiretorio_Thread = sDiretorio_Thread;
                             }
                                                         
-                            verificacoes_Correcoes.Correcao_Duplicidades(produto.IdNota, Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe), -1, DateTime.Now, retornoPadrao.cStat, "");
+                            verificacoes_Correcoes.Correcao_Duplicidades(produto.IdNota, Convert.ToInt32(Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe), -1, DateTime.Now, retornoPadrao.cStat, "", 0, "");
                         }
 
                         #endregion

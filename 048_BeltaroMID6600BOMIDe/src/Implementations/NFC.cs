@@ -1716,7 +1716,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         lstIdServicoTipo_Consulta = lstIdServicoTipo_Consulta.Union(lstIdServicoTipo_Autorizacao_Tmp).ToList();
 
                         processosCorrecao = new ProcessosCorrecao(lstIdServicoTipo_Consulta);
-                        processosCorrecao.Conseguiu_Recuperar_Nota((int)produto.IdNota, ((int)TipoProduto.NFCe), sXML_Consulta, Convert.ToByte(dmvLxStatusLimpeza.FINALIZADO.Value), 0, ref sXML_Consulta);
+                        processosCorrecao.Conseguiu_Recuperar_Nota((int)produto.IdNota, ((int)TipoProduto.NFCe), sXML_Consulta, Convert.ToByte(dmvLxStatusLimpeza.FINALIZADO.Value), 0, ref sXML_Consulta, null, null);
                     }
                 }
             }
