@@ -57,7 +57,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                         // The attempt is recorded before sending so a failure below has a row to
                         // update.
-                        MidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
+                        Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
 
                         string xmlRetorno = "";
 
@@ -94,7 +94,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                             // The failed attempt is closed with status M9999 and the message
                             // limited to 3500 characters before the next attempt is built.
                             this.clsNotaLoteMov = AtualizaMidNotaLoteMov(this.clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", erroExceptionEnvio);
-                            MidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
+                            Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
 
                             // The next movement carries QtdeEnvio plus one; this counter is what
                             // ends the retries at the limit.
@@ -141,7 +141,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                         {
                             this.clsNotaLoteMov.LxStatusLoteMov = Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value);
                             clsNotaLoteMov.CodStatus = "M9999";
-                            MidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
+                            Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.UpdateNotaLoteMov(this.clsNotaLoteMov, true);
                             executouExceptionLoteNaoProcessado = false;
                         }
                     }
@@ -175,7 +175,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                             var erroExceptionLoteEnviado = e.Message.Length <= 3500 ? e.Message : e.Message.Left(3500);
 
                             this.clsNotaLoteMov = AtualizaMidNotaLoteMov(this.clsNotaLoteMov, Convert.ToByte(dmvLxStatusLoteMov.ERRO_ENVIO.Value), "M9999", erroExceptionLoteEnviado);
-                            MidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
+                            Beltaro.MID6601.BO.Classes.MidNotaLoteMovRules.InsertNotaLoteMov(this.clsNotaLoteMov, true);
                         }
                         catch { }
                     }
