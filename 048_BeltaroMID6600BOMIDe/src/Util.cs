@@ -15,7 +15,7 @@ using System.Xml.Linq;
 
 namespace Beltaro.MID6600.BO.MIDe
 {
-    public class Util
+    public partial class Util
     {
         /// <summary>
         /// Representa a UF e CNPJ e o valor do esquema de Xml que deve ser utilizado.        
@@ -2083,7 +2083,7 @@ namespace Beltaro.MID6600.BO.MIDe
                                 #region Obtém a Quantidade de Emissores para Manifestação
                                 try
                                 {
-                                    clsParametroBase = clsParametrosRules.Parametro("QUANTIDADEEMISSORESMANIFESTACAO" + TipoProduto.NFeE.ToString(""), true);
+                                    clsParametroBase = clsParametrosRules.Parametro("QUANTIDADEEMISSORESMANIFESTACAO" + TipoProduto.NFeEntrada.ToString(""), true);
                                     if (clsParametroBase != null)
                                     {
                                         if (int.TryParse(clsParametroBase.ValorParametro, out iRetorno))
@@ -2462,9 +2462,9 @@ namespace Beltaro.MID6600.BO.MIDe
             {
                 return VersaoPadrao(TipoProduto.CTe, servTipo, versao);
             }
-            else if ((idProduto == (int)TipoProduto.NFeE))
+            else if ((idProduto == (int)TipoProduto.NFeEntrada))
             {
-                return VersaoPadrao(TipoProduto.NFeE, servTipo, versao);
+                return VersaoPadrao(TipoProduto.NFeEntrada, servTipo, versao);
             }
             else if ((idProduto == (int)TipoProduto.MFE))
             {

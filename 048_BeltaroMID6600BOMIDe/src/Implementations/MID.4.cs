@@ -13,6 +13,7 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.Comunicacao;
 using System.Text;
 using Beltaro.Tools;
+using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.MID6601.BO.MidCadastroLogoDS;
 using System.Reflection;
 
@@ -43,7 +44,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             // Both descriptions are loaded once per batch, because one batch can mix NFC-e and SAT
             // series notes.
             descrProdutoNFCe = BuscaDescrProduto((int)MidProdutoRules.Produto.NFCe);
-            descrProdutoCFeSAT = BuscaDescrProduto((int)MidProdutoRules.Produto.CF_E_SAT);
+            descrProdutoCFeSAT = BuscaDescrProduto((int)MidProdutoRules.Produto.CFeSAT);
 
             string erro = "";
             StringBuilder sb = new StringBuilder();
@@ -107,7 +108,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
             util.LocalTemplateEmailPadrao(true);
 
-            descrProdutoNFe = BuscaDescrProduto((int)MidProdutoRules.Produto.NFe);
+            descrProdutoNFe = BuscaDescrProduto((int)MidProdutoRules.Produto.NFE);
 
             string erro = "";
             StringBuilder sb = new StringBuilder();
@@ -182,11 +183,11 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 {
                     descrProduto = "NFC-e";
                 }
-                else if (idProduto == (int)MidProdutoRules.Produto.CF_E_SAT)
+                else if (idProduto == (int)MidProdutoRules.Produto.CFeSAT)
                 {
                     descrProduto = "CF-e SAT";
                 }
-                else if (idProduto == (int)MidProdutoRules.Produto.NFe)
+                else if (idProduto == (int)MidProdutoRules.Produto.NFE)
                 {
                     descrProduto = "NF-e";
                 }
