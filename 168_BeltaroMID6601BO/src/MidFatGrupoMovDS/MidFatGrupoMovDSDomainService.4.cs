@@ -300,6 +300,60 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
             return GetLookUpMfatGrupo(propertyName, serializedPropertyValue, String.Empty);
         }
 
+
+        [Query(HasSideEffects = true)]
+        public IQueryable<LookUpMfatGrupo> GetLookUpMfatGrupo(string propertyName, string serializedPropertyValue, string serializedEntitySearch)
+        {
+             EntitySearch entitySearch = (serializedEntitySearch.IsNullOrEmpty()) ? new EntitySearch() { EdmEntityName = "MID_FAT_GRUPO" } : SerializationManager<EntitySearch>.StringToObject(serializedEntitySearch);
+            // the field to be compared must be named like the result entity property 
+            entitySearch.EntityName = "LookUpMfatGrupo";
+            var value = (propertyName.IsNullOrEmpty() || serializedPropertyValue.IsNullOrEmpty()) ? null : SerializationManager<Object>.StringToObject(serializedPropertyValue);
+            
+            if (!value.IsNullOrEmpty())
+            {
+               if (entitySearch.Expressions.Count > 0)
+                {
+                    entitySearch.Expressions.Add(new EntitySearchExpression("Condition", "&&"));
+                }
+
+                entitySearch.Expressions.Add(new EntitySearchExpression("Field", propertyName));
+                entitySearch.Expressions.Add(new EntitySearchExpression("Operator", value is String && ((String)value).Contains("%") ? "Like" : "=="));
+                entitySearch.Expressions.Add(new EntitySearchExpression("Value", value));
+            }
+            
+            string finalExpressionWhere = string.Empty;
+            var ObjectParameters = new List<ObjectParameter>();
+            if (entitySearch.Expressions.Count > 0) 
+            {
+                var entitySearchs = new List<EntitySearch>();
+                entitySearchs.Add(entitySearch);
+                // Substitui os campos do entity search para quem tem relacionamento composto
+                var newEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(LookUpMfatGrupo), true);
+                ObjectContextExtensions.GetEntityQueryExpression(newEntitySearch, ref finalExpressionWhere, ObjectParameters);
+            }
+
+            // Empty filter and where have return all rows.
+            if (finalExpressionWhere.IsNullOrEmpty())
+            {
+                finalExpressionWhere = "true";
+            }
+
+            var query = this.ObjectContext.MID_FAT_GRUPO.Where(finalExpressionWhere, ObjectParameters.ToArray());
+
+            // Each column follows its FilterDataKey in LookUpMfatGrupo (the billing issuer's
+            // registration and its MID_PFJ).
+            return     query.Select(entity => new LookUpMfatGrupo { 
+                                             CnpjCpf = entity.CADASTRO_FATURAMENTO.CADASTRO.CNPJ_CPF
+                                             ,CnpjFaturamento = entity.CADASTRO_FATURAMENTO.CADASTRO.CNPJ_FATURAMENTO
+                                             ,IdCadastro = entity.CADASTRO_FATURAMENTO.ID_CADASTRO
+                                             ,IdCadastroFaturamentoFk = entity.ID_CADASTRO_FATURAMENTO_FK
+                                             ,IdFatGrupo = entity.ID_FAT_GRUPO
+                                             ,IdMidPfj = entity.CADASTRO_FATURAMENTO.CADASTRO.ID_MID_PFJ
+                                             ,NomeFantasiaApelido = entity.CADASTRO_FATURAMENTO.CADASTRO.NOME_FANTASIA_APELIDO
+                   
+                 });
+        }
+
         /// <returns>List of entity value filtered</returns>
         [Query(HasSideEffects = false)]
         public IQueryable<LookUpMproduto> GetAllJsonLookUpMproduto()
@@ -363,7 +417,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
                 entitySearchs.Add(entitySearch);
                 // Substitui os campos do entity search para quem tem relacionamento composto
                 var newEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(LookUpMproduto), true);
-                var newWhere = ObjectContextExtensions.GetEntityQueryExpression(newEntitySearch, ref finalExpressionWhere, ObjectParameters);
+                ObjectContextExtensions.GetEntityQueryExpression(newEntitySearch, ref finalExpressionWhere, ObjectParameters);
             }
 
             // Empty filter and where have return all rows.
@@ -447,7 +501,7 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
                 entitySearchs.Add(entitySearch);
                 // Substitui os campos do entity search para quem tem relacionamento composto
                 var newEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearchs, typeof(LookUpTbcGrupoEconomico), true);
-                var newWhere = ObjectContextExtensions.GetEntityQueryExpression(newEntitySearch, ref finalExpressionWhere, ObjectParameters);
+                ObjectContextExtensions.GetEntityQueryExpression(newEntitySearch, ref finalExpressionWhere, ObjectParameters);
             }
 			string authorizationSearch = BeltaroAuthorizationSearch.GetEconomicGroupFilter(this.ObjectContext, "TBC_GRUPO_ECONOMICO", "it", entitySearch != null ? entitySearch.EconomicGroups : "");
 			if (authorizationSearch != "true")

@@ -246,6 +246,45 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
         }		
 
 		/// <summary>
+		/// Business filter of the 'MidCadastro' entities: the search terms on NomeFantasiaApelido,
+		/// which the query fills itself ("") and its metadata leaves out of the database filter
+		/// (ExcludedAsFilter, no FilterDataKey), are applied to the query's result here.
+		/// </summary>
+		[Ignore()]
+		private void SetMidCadastroBusinessFilter(ref IQueryable<MidCadastro> query, List<EntitySearch> entitySearchList)
+		{
+            if (entitySearchList.Count > 0)
+            {
+                foreach (var entityFilter in entitySearchList.Where(e => e.EntityName == "MidCadastro"))
+                {
+                    foreach (var expressionFilter in entityFilter.Expressions.Where(e => e.Name == "Field" && (e.Value.ToString() == "NomeFantasiaApelido" || e.Value.ToString() == "\"\"")))
+                    {
+                        int i = entityFilter.Expressions.IndexOf(expressionFilter);
+                        if (i + 2 < entityFilter.Expressions.Count && entityFilter.Expressions[i + 1].Name == "Operator" && entityFilter.Expressions[i + 2].Name == "Value")
+                        {
+                            var expressionOperator = entityFilter.Expressions[i + 1].Value.ToString();
+                            object expressionValue = entityFilter.Expressions[i + 2].Value;
+                            if (!expressionValue.IsNullOrEmpty())
+                            {
+                                switch (expressionOperator)
+                                {
+                                    case "==":
+                                        var tmpNomeFantasiaApelido1 = expressionValue.ToString();
+                                        query = query.Where(r => r.NomeFantasiaApelido == tmpNomeFantasiaApelido1);
+                                        break;
+                                    case "!=":
+                                        var tmpNomeFantasiaApelido2 = expressionValue.ToString();
+                                        query = query.Where(r => r.NomeFantasiaApelido != tmpNomeFantasiaApelido2);
+                                        break;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+		}
+
+		/// <summary>
         /// The 'GetMidCadastroCounting' method.
         /// <param name="serializedEntitySearch">'SerializedEntitySearch' parameter.</param>
         /// </summary>

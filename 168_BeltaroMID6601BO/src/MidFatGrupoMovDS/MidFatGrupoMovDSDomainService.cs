@@ -12,6 +12,47 @@ namespace Beltaro.MID6601.BO.MidFatGrupoMovDS
 {
     public partial class MidFatGrupoMovDSDomainService : LinqToEntitiesDomainService<Beltaro.MID6601.EDM.MID6601>, IDataServiceContext
     {
+        #region Atributos.
+        /// <summary>
+        /// Recebe o valor de DataContext
+        /// </summary>
+        private Beltaro.MID6601.EDM.MID6601 dataContext;
+
+        /// <summary>
+        /// Recebe o valor de ConnectionString
+        /// </summary>
+        private string connectionString;
+
+        /// <summary>
+        /// Indica se o dataservice esta inicializado
+        /// </summary>
+        private bool _isInitialized;
+
+        /// <summary>
+        /// Indica se as claves devem ser mapeadas
+        /// </summary>
+        private bool _controlKeyMapping;
+
+        /// <summary>
+        /// Recebe o valor de CurrentChangeSet
+        /// </summary>
+        private ChangeSet currentChangeSet;
+
+        /// <summary>
+        /// Recebe o valor de transactionScope
+        /// </summary>
+        private System.Transactions.TransactionScope transactionScope;
+
+        /// <summary>
+        /// The service whose edm the billing searches (BuscarNotas*) read the notes through: this
+        /// service, on the MID6601 model it was made with.
+        /// </summary>
+        private MidFatGrupoMovDSDomainService ds
+        {
+            get { return this; }
+        }
+        #endregion
+
         [Invoke(HasSideEffects = true)]
         public List<MidCadastro> VerificaEmissorDuplicado()
         {
