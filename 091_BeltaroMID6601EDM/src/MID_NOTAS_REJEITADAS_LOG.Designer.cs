@@ -106,6 +106,27 @@ namespace Beltaro.MID6601.EDM
         private Nullable<global::System.DateTime> _DATA_ULTIMO_ENVIO_EMAIL;
         partial void OnDATA_ULTIMO_ENVIO_EMAILChanging(Nullable<global::System.DateTime> value);
         partial void OnDATA_ULTIMO_ENVIO_EMAILChanged();
+    
+        /// <summary>
+        /// The accumulated text of the failed rejection e-mails (nullable; 168's
+        /// MidNotasRejeitadasLogRules appends to it and clears it).
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String ERRO_ENVIO_EMAIL
+        {
+            get
+            {
+                return _ERRO_ENVIO_EMAIL;
+            }
+            set
+            {
+                ReportPropertyChanging("ERRO_ENVIO_EMAIL");
+                _ERRO_ENVIO_EMAIL = StructuralObject.SetValidValue(value, true, "ERRO_ENVIO_EMAIL");
+                ReportPropertyChanged("ERRO_ENVIO_EMAIL");
+            }
+        }
+        private global::System.String _ERRO_ENVIO_EMAIL;
 
         #endregion
         #region Navigation Properties

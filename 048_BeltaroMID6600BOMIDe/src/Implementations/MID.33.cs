@@ -87,7 +87,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         {
                             // Lookup is by exact string match on the taxpayer ID and takes the
                             // first match. With no match, the item's date fields stay unset.
-                            var dataCnpj = cnpjDatas.Where(t => t.Cnpj == item.CNPJ_CPF).Select(t => new { t.DataCadastro, t.DataAtivacaoNFCe, t.DataAtivacaoNFe }).FirstOrDefault();
+                            var dataCnpj = cnpjDatas.Where(t => t.CNPJ == item.CNPJ_CPF).Select(t => new { t.DataCadastro, t.DataAtivacaoNFCe, t.DataAtivacaoNFe }).FirstOrDefault();
                             if (dataCnpj != null)
                             {
                                 item.DataCadastro = (dataCnpj.DataCadastro.HasValue) ? dataCnpj.DataCadastro.Value.ToString("dd/MM/yyyy") : null;

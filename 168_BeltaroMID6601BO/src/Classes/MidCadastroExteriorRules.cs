@@ -167,6 +167,29 @@ namespace Beltaro.MID6601.BO.Classes
             return intermediarios.Union(atualizados).Take(quantidadeRegistros).OrderBy(x => x.dataAlteracao).AsEnumerable();
         }
 
+        public IEnumerable<MidCadastroExteriorCAEA> GetCadastrosArgentinaCAEA(short orden, int periodo, int quantidadeRegistros)
+        {
+            short idPais = GetIdPais("ARG");
+
+            // Active Argentine registrations with the CAEA they hold for this period and order,
+            // if any (idCaea null: none yet); those still without one come first.
+            IQueryable<MidCadastroExteriorCAEA> cadastros =
+                from ce in _MID6601.MID_CADASTRO_EXTERIOR.AsNoTracking()
+                join ca in _MID6601.MID_CADASTRO_ARGENTINA.AsNoTracking() on ce.ID_CADASTRO equals ca.ID_CADASTRO
+                where ce.INATIVO == false && ce.ID_PAIS == idPais
+                let caea = _MID6601.MID_NOTA_ARGENTINA_CAEA.Where(c => c.ID_CADASTRO == ce.ID_CADASTRO && c.PERIODO == periodo && c.ORDEN == orden)
+                                                           .Select(c => (Int64?)c.ID_CAEA).FirstOrDefault()
+                orderby (caea == null ? 0 : 1), ce.ID_CADASTRO
+                select new MidCadastroExteriorCAEA
+                {
+                    idCadastro = ce.ID_CADASTRO,
+                    documentoIdentificacao = ce.DOCUMENTO_IDENTIFICACAO,
+                    idCaea = caea
+                };
+
+            return cadastros.Take(quantidadeRegistros).AsEnumerable();
+        }
+
         public void Dispose()
         {
             if (_MID6601 != null)

@@ -245,7 +245,7 @@ namespace Beltaro.MID6601.BO.Classes
             List<MidNotaEntrada> ret = null;
             using (Beltaro.MID6601.EDM.ExtendedMID6601 entidadeDM = new Beltaro.MID6601.EDM.ExtendedMID6601())
             {
-                var query = from t in entidadeDM.MID_NOTA_ENTRADA.Include(x=>x.CADASTRO_DESTINATARIO.CADASTRO)
+                var query = from t in entidadeDM.MID_NOTA_ENTRADA.Include("CADASTRO_DESTINATARIO.CADASTRO")
                             select new MidNotaEntrada
                             {
                                 IdNota = t.ID_NOTA,

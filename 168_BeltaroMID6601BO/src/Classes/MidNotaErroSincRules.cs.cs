@@ -7,9 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.ServiceModel.DomainServices.Server;
 using System.Transactions;
-using scEnumerables = SmartCars.Model.Enumerables;
 using System.ComponentModel.DataAnnotations;
-using scEnums = SmartCars.Model.Enumerables;
 
 namespace Beltaro.MID6601.BO.Classes
 {

@@ -4,6 +4,7 @@ using Beltaro.MID6601.BO.Domains;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
+using NotaReprocessar = Beltaro.MID6601.BO.Classes.MidNotaNfeRules.NotaReprocessar;
 
 namespace Beltaro.MID6601.BO.Classes
 {

@@ -15,8 +15,6 @@ using Beltaro.Resources.Localization;
 using Beltaro.Tools;
 using BelneVo.Library;
 
-using TCS0101.BO.DTO;
-using TCS0101.BO.Classes;
 using Beltaro.MID6601.BO;
 
 

@@ -466,6 +466,29 @@ namespace Beltaro.MID6601.BO.MidNotaEntradaDS
         }
         #endregion
         #region Orderly attributes
+        /// <summary>
+        /// The recipient's CNPJ/CPF (MID_NOTA_ENTRADA.CADASTRO_DESTINATARIO.CADASTRO.CNPJ_CPF), which
+        /// MidNotaEntradaRules' list fills and filters on; not a column of the note.
+        /// </summary>
+        [XmlAttribute]
+        [Editable(true)]
+        [DataMemberAttribute(Name = "CnpjCpf", EmitDefaultValue = true)]
+        public string CnpjCpf
+        {
+            get { return _CnpjCpf; }
+            set
+            {
+                if (_CnpjCpf != value)
+                {
+                    RaiseDataMemberChanging("CnpjCpf");
+                    _CnpjCpf = value;
+                    RaiseDataMemberChanged("CnpjCpf");
+                }
+            }
+        }
+        private string _CnpjCpf;
+        #endregion
+        #region Orderly attributes
             [BeltaroPublicationFieldAttribute(IsSuggestion = false, LookUpInfo = "", EdmKey = "MID_NOTA_ENTRADA.NF_EMAIL_TERCEIRO")]
         [XmlAttribute]
         [Editable(true)]
