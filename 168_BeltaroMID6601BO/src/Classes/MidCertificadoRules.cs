@@ -360,6 +360,76 @@ namespace Beltaro.MID6601.BO.Classes
             }
         }
 
+        /// <summary>
+        /// Reads a certificate file (its content and password) into a MidCertificado: validity,
+        /// serial number, the holder's CNPJ (the ICP-Brasil extension 2.16.76.1.3.3, else the digits
+        /// after the last ':' of the subject's CN) and the head issuer and economic group registered
+        /// under that CNPJ. A new certificate (Insert) whose serial number is already registered is
+        /// refused, as ImportaCertificadoItem refuses it.
+        /// </summary>
+        private MidCertificado PegaConteudoCertificado(byte[] conteudo, string senha, string responsavel, ChangeOperation pchangeOperation)
+        {
+            X509Certificate2 LCertificado;
+            try
+            {
+                LCertificado = new X509Certificate2(conteudo, senha, X509KeyStorageFlags.MachineKeySet);
+            }
+            catch (System.Security.Cryptography.CryptographicException)
+            {
+                throw new DomainException("A Senha do Certificado é invalida, favor verificar.");
+            }
+
+            MidCertificado VCertificado = new MidCertificado();
+            VCertificado.Conteudo = conteudo;
+            VCertificado.Senha = senha;
+            VCertificado.CertificadoResponsavel = responsavel;
+            VCertificado.NrSerie = LCertificado.SerialNumber;
+            VCertificado.DataValidadeInicio = LCertificado.NotBefore;
+            VCertificado.DataValidadeTermino = LCertificado.NotAfter;
+
+            string LCnpj = string.Empty;
+            foreach (X509Extension Extension in LCertificado.Extensions)
+            {
+                foreach (var item in Extension.Format(false).Split(','))
+                {
+                    if (item.Contains("2.16.76.1.3.3") && item.Contains("="))
+                    {
+                        string LValor = System.Text.Encoding.ASCII.GetString(FromHex(item.Split('=')[1]));
+                        if (LValor.Length > 2)
+                            LCnpj = LValor.Substring(2);
+                    }
+                }
+            }
+            if (LCnpj.IsNullOrEmpty())
+            {
+                string LNome = LCertificado.GetNameInfo(X509NameType.SimpleName, false) ?? string.Empty;
+                LCnpj = new string(LNome.Substring(LNome.LastIndexOf(':') + 1).Where(char.IsDigit).ToArray());
+            }
+            VCertificado.CnpjCpf = LCnpj;
+
+            using (ExtendedMID6601 model = new ExtendedMID6601())
+            {
+                if (pchangeOperation == ChangeOperation.Insert && model.MID_CERTIFICADO.Any(p => p.NR_SERIE == VCertificado.NrSerie))
+                    throw new DomainException("Número de série já cadastrado. " + VCertificado.NrSerie);
+
+                if (!LCnpj.IsNullOrEmpty())
+                {
+                    var cadastro = (from c in model.MID_CADASTRO
+                                    join j in model.MID_PFJ on c.ID_CADASTRO equals j.ID_MID_PFJ
+                                    where j.CNPJ_CPF == LCnpj
+                                    select new { c.ID_CADASTRO, c.ID_CADASTRO_MATRIZ_FK, c.ID_GPECON_FK }).FirstOrDefault();
+                    if (cadastro != null)
+                    {
+                        VCertificado.IdCadastro = cadastro.ID_CADASTRO;
+                        VCertificado.IdCadastroMatrizFk = cadastro.ID_CADASTRO_MATRIZ_FK;
+                        VCertificado.IdGpecon = cadastro.ID_GPECON_FK;
+                    }
+                }
+            }
+
+            return VCertificado;
+        }
+
         public string BuscaRaizCnpjDoCertificado(MidCertificado pCertificado)
         {
             string RaizCnpj = "";
