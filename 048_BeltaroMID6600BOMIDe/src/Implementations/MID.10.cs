@@ -108,7 +108,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                     if (terceiro.LxSituacaoServico == Convert.ToByte(dmvLxSituacaoServico.CONTINGENCIA_OFF_LINE.Value) || terceiro.LxSituacaoServico == Convert.ToByte(dmvLxSituacaoServico.CONTINGENCIA_DEPC.Value))
                                     {
                                         MidCadastroProdutoRules.RetiraTerceirosdeContingencia(terceiro.Emissor.IdCadastro);
-                                        MidLogMotivoContingenciaRules.Add(terceiro.Emissor.IdCadastro, retornoPadrao.xMotivo, TipoLogMotivoContingencia.SEFAZ_FORA_DO_AR);
+                                        new MidLogMotivoContingenciaRules().Add(terceiro.Emissor.IdCadastro, retornoPadrao.xMotivo, TipoLogMotivoContingencia.SEFAZ_FORA_DO_AR);
                                     }
 
                                     // When an authorised return carries no protocol number, the

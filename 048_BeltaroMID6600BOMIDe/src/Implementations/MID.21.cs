@@ -98,7 +98,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     // resumable. Take(1000) caps the rows read in a single pass.
                     var qry = rMidNotaEntrada.GetNotasEntrada(true)
                                 .Where(f => f.IdNota > iIDNota && 
-                                            f.IdCadastro == download.IdCadastroEmissorFk && 
+                                            f.IdCadastroDestinatarioFk == download.IdCadastroEmissorFk && 
                                             f.NfNumero >= paramNrNotaInicial && f.NfNumero <= paramNrNotaFinal && 
                                             f.NfEmissao >= download.EmissaoInicial && f.NfEmissao <= download.EmissaoFinal)
                                 .OrderBy(f => f.IdNota)

@@ -173,7 +173,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 								
 								// The log entry for the issuer is written even when the send
 								// failed, so it records the attempt rather than the delivery.
-								notasRejeitadasLogRules.AddOrUpdate(idCadastro);
+								notasRejeitadasLogRules.AddOrUpdate(idCadastro, "", false);
 							}//foreach (int idCadastro in cnpjEmissores)
 							
 							Funcoes.GravaLog(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.ProcessaAlertaNotasRejeitadas", "Quantidade de e-mails enviados", listCadastrosEnviados.Count, "", "");

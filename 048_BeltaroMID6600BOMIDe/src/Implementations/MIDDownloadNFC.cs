@@ -506,7 +506,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         if (string.IsNullOrEmpty(xmlCanc))
                         {
                             //Montando o xml de evento caso não seja encontrado na base
-                            xmlCanc = MidNotaXML.MontaXmlEventoCancelamento(nota.XmlDistribuicao, "110111");
+                            xmlCanc = new MidNotaXML().MontaXmlEventoCancelamento(nota.XmlDistribuicao, "110111");
                         }
                     }
                     else if (tipoProduto == TipoProduto.NFe)

@@ -1141,8 +1141,8 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             MidNotaEntrada tmpMidNotaEntrada = new MidNotaEntrada()
             {
                 IdNota = idNota,
-                IdCadastro = _terceiro.IdCadastro,
-                IdGpecon = _terceiro.IdGpecon,
+                IdCadastroDestinatarioFk = _terceiro.IdCadastro,
+                IdGpeconFk = _terceiro.IdGpecon,
                 ChaveAcessoRecebida = dadosFiscais.chaveAcessoRecebida,
                 NfNumero = dadosFiscais.nNF,
                 NfEmissao = DateTime.Parse(dadosFiscais.dhEmi),

@@ -214,8 +214,8 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
             clsNota = new MidNotaEntradaDS.MidNotaEntrada()
             {
                 IdNota = this._idNota,
-                IdCadastro = _terceiro.IdCadastro,
-                IdGpecon = _terceiro.IdGpecon,
+                IdCadastroDestinatarioFk = _terceiro.IdCadastro,
+                IdGpeconFk = _terceiro.IdGpecon,
                 ChaveAcessoRecebida = dadosFiscais.chaveAcessoRecebida,
                 NfNumero = dadosFiscais.nNF,
                 NfEmissao = DateTime.Parse(dadosFiscais.dhEmi),

@@ -35,7 +35,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// Metodo para alterar os campos da nota
         /// </summary>
         /// <param name="midNotaNFentrada">Objeto com o registro</param>
-        public void UpdateNotaEntrada(MidNotaEntrada midNotaNFentrada, bool secure = true)
+        public static void UpdateNotaEntrada(MidNotaEntrada midNotaNFentrada, bool secure = true)
         {
 
             // The "old" entity carries only the key and empty strings. AddCustomChanges receives
@@ -75,7 +75,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// </summary>
         /// <param name="midNotaNFEntrada">Objeto com o registro</param>
         /// <returns>Objeto do tipo MidNotaEntrada</returns>
-        public MidNotaEntrada GetNotaEntrada(MidNotaEntrada midNotaNFEntrada, bool secure = true)
+        public static MidNotaEntrada GetNotaEntrada(MidNotaEntrada midNotaNFEntrada, bool secure = true)
         {
             MidNotaEntrada retorno = null;
             using (MidNotaEntradaDSDomainService serviceNotaEntrada = new MidNotaEntradaDSDomainService())
@@ -126,7 +126,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// </summary>
         /// <param name="midNotaNfEntrada">Objeto com os dados da nota a ser inserida</param>
         /// <returns>Objeto do tipo MidNotaEntrada</returns>
-        public MidNotaEntrada InsertNotaEntrada(MidNotaEntrada midNotaNfEntrada, bool secure = true)
+        public static MidNotaEntrada InsertNotaEntrada(MidNotaEntrada midNotaNfEntrada, bool secure = true)
         {
             using (MidNotaEntradaDSDomainService serviceNFEntrada = new MidNotaEntradaDSDomainService())
             {
@@ -146,7 +146,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// </summary>
         /// <param name="midNotaNfEntradaEvento">Objeto com os dados da nota evento a ser inserida</param>
         /// <returns>Objeto do tipo MidNotaEntradaEvento</returns>
-        public MidNotaEntradaEvento InsertNotaEntradaEvento(MidNotaEntradaEvento midNotaNfEntradaEvento, bool secure = true)
+        public static MidNotaEntradaEvento InsertNotaEntradaEvento(MidNotaEntradaEvento midNotaNfEntradaEvento, bool secure = true)
         {
             using (MidNotaEntradaDSDomainService serviceNFEntrada = new MidNotaEntradaDSDomainService())
             {
