@@ -105,7 +105,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                     List<DadosProcessar> lstProcesso = ListaIdNota.Select(ID_CADASTRO_EMISSOR => new BO.DadosPdvDS.DadosProcessar()
                     {
-                        ProcessoNotas = new List<ProcessoNota>() { new BO.DadosPdvDS.ProcessoNota() { ProcessoNotaList = new List<ProcessoNota>(), DadosEnvio = new List<string>(), NotaList = ID_CADASTRO_EMISSOR.Select(entity => new BO.DadosPdvDS.NotaList() { IdNota = Convert.ToInt32(entity.ID_NOTA) }).ToList() } },
+                        NotaList = ID_CADASTRO_EMISSOR.Select(entity => new BO.DadosPdvDS.Nota() { IdNota = Convert.ToInt32(entity.ID_NOTA) }).ToList(),
                         IdCadastroEmissor = ID_CADASTRO_EMISSOR.Key,
                         IdProduto = (int)TipoProduto.NFe,
                         Origem = 3
