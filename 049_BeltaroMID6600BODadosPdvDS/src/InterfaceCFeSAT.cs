@@ -10,5 +10,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public interface InterfaceCFeSAT
     {
         RetornoPadrao ConsultaCFe(DadosConsultaCFe dadosConsulta);
+        DadosAssinaturaSAT GetAssinaturaSAT(DadosAssinaturaSAT dadosConsulta);
     }
 }

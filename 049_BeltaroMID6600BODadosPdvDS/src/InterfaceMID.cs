@@ -76,5 +76,26 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         RetornoPadrao ValidadeCertificado(DadosConsulta dadosConsulta);
         void InformaEntradaDeNotas(List<MidNotaEntradaDTO> notas);
         Monitoramento MonitoramentoNotas(NotaDetalhePesquisa ParametrosConsulta);
+        RetornoAgendamentoDownloadXmlCompartilhado AgendaDownloadXmlCompartilhado(AgendamentoDownloadXmlCompartilhado agendamento);
+        RetornoBaixaGuarda BaixaGuarda(DadosBaixaGuarda dadosBaixaGuarda);
+        void CancelamentoSolucao(ProcessoNotas processoNotas);
+        Configuracoes_SAP ConfigurarSAP(Configuracoes_SAP Config);
+        RetornoConsultaDownloadXmlCompartilhado ConsultaDownloadXmlCompartilhado(int IdDownload);
+        RetornoConsultaGTIN ConsultaGTIN(long GTIN, string CNPJ, string VersaoSchema);
+        RetornoNotasCanceladasInutilizadas ConsultaNotasInutilizadasCanceladas(DadosConsultaCanceladaInutilizada dados);
+        RetornoNotasRangeStatus ConsultaNotasRange(DadosConsultaRange dados);
+        void EnviaEmailNotasSAT(ProcessoNotas processoNotas);
+        string GetAssinaturaSAT(string cnpj);
+        List<DadosAgendamento> GetNotaProcessoIncompleto(DadosAgendamento dadosAgendamento);
+        bool GetServidorAtivo();
+        List<DadosProcessar> GetTerceirosDistribuicaoDFeParcial();
+        void NFeDistribuicaoDFeParcial(ProcessoNotas procNotas);
+        RetornoPadrao OcorrenciasMIDeClient(Ocorrencias ocorrencias);
+        RetornoParametrosContingencia ParametrosContingencia(string cnpj);
+        void ProcessaAvisoEmailConsumoIndevido(AvisoConsumoIndevido avisoconsumoindevido);
+        void ProcessaEmailConsumoIndevido(ProcessoNotas processoNotas);
+        void RetrySolicitacaoVoucher(string sNada = "");
+        RetornoPadrao SaveNotaProcessoIncompleto(DadosAgendamento dadosAgendamento);
+        RetornoPadrao UploadCertificado(UploadCertificado uploadCertificado);
     }
 }

@@ -27,5 +27,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         RetornoPadrao GetEventosNFe(string xml);
         RetornoPadrao InutilizaNFe(DadosInutilizacao dadosInutilizacao);
         RetornoPadrao InutilizaNFeXml(DadosXml dadosXml);
+        RetornoPadrao AssinarXML(DadosXml dadosXml);
+        AssinaturaReinf AssinarXMLReinf(AssinaturaReinf assinaturaReinf);
+        RetornoPadrao AtorInteressado(DadosEvento dadosEvento);
+        CabecalhoChavesDestinacao Chaves_Manifestacao(ConsultaDestinacao consultaManifestacao);
+        List<Retorno_EDFReinf> Envia_EFD_Reinf(Dados_EDFReinf dadosEDFReinf);
     }
 }

@@ -34,5 +34,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         IList<string> GetXmlCompartilhamentoUltimaSituacao(DadosConsulta dadosConsulta);
         RetornoPadrao InutilizaNFCe(DadosInutilizacao dadosInutilizacao);
         RetornoPadrao InutilizaNFCeXml(DadosXml dadosXml);
+        DadosAgendamentoCancelamento ConsultaNFCeCancelada(DadosConsulta dadosConsulta);
+        RetornoPadrao GuardaNFCeIntegrador(string xmlCompactado);
     }
 }

@@ -21,7 +21,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
     [Export(typeof(InterfaceCFeSAT))]
     [ExportMetadata("RepositoryName", "CFeSAT")]
-    public class CFeSAT : InterfaceCFeSAT
+    public partial class CFeSAT : InterfaceCFeSAT
     {
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
     [Export(typeof(InterfaceNF))]
     [ExportMetadata("RepositoryName", "NF")]
-    public class NF : InterfaceNF
+    public partial class NF : InterfaceNF
     {
 
         private Dictionary<String, String> headers = ServiceHelper.GetHttpHeaders();

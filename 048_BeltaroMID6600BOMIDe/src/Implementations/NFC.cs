@@ -36,7 +36,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 {
     [Export(typeof(BO.DadosPdvDS.InterfaceNFC))]
     [ExportMetadata("RepositoryName", "NFC")]
-    public class NFC : BO.DadosPdvDS.InterfaceNFC
+    public partial class NFC : BO.DadosPdvDS.InterfaceNFC
     {
         /// <summary>
         /// These fields hold per-request state: headers, the caller's IP, the thread tag and the

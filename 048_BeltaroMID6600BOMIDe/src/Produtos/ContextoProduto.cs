@@ -37,7 +37,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
     /// client class that matches the operation. An instance keeps state between calls, so one
     /// instance serves one note at a time.
     /// </summary>
-    class ContextoProduto
+    partial class ContextoProduto
     {
         #region Atributos Privados
 
