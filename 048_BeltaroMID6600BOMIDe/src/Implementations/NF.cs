@@ -12,6 +12,7 @@ using Beltaro.MID6600.BO.MIDe.Validacoes.Terceiros;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MID6601.BO.Classes;
+using Beltaro.MID6601.BO.Classes.NFeDistribuicaoDFe;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.VisoesNFCeDS;
 using Beltaro.Tools;

@@ -112,7 +112,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                     // Reached only when attempts are exhausted, marking the batch finished with
                     // the last recorded status.
                     clsNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.PROCESSO_FINALIZADO.Value);
-                    MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
+                    Beltaro.MID6601.BO.Classes.MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
 
                     return this.MensagemRetorno.RetornoPadrao(this.clsNotaLoteMov.CodStatus, this.clsNotaLoteMov.DescrStatus, base.Terceiro);
                 }
@@ -157,7 +157,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                                 };
                                 clsNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value);
 
-                                MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
+                                Beltaro.MID6601.BO.Classes.MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
                             }
                         }
                     }
