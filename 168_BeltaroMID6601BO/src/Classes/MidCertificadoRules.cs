@@ -330,7 +330,7 @@ namespace Beltaro.MID6601.BO.Classes
             return chave;
         }
 
-        public Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroCertificado BuscaCertificadoSoftwareHouse()
+        public static Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastroCertificado BuscaCertificadoSoftwareHouse()
         {
             using (ExtendedMID6601 ctx = new ExtendedMID6601())
             {
