@@ -115,7 +115,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                     // Reached only when attempts are exhausted, marking the batch finished with
                     // the last recorded status.
                     clsNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.PROCESSO_FINALIZADO.Value);
-                    MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
+                    Beltaro.MID6601.BO.Classes.MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
 
                     return this.MensagemRetorno.RetornoPadrao(this.clsNotaLoteMov.CodStatus, this.clsNotaLoteMov.DescrStatus);
                 }
@@ -160,7 +160,7 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
                                 };
                                 clsNotaLote.LxStatusLote = Convert.ToByte(dmvLxStatusLote.ERRO_PROCESSO.Value);
 
-                                MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
+                                Beltaro.MID6601.BO.Classes.MidNotaLoteRules.UpdateNotaLote(clsNotaLote, true);
                             }
                         }
                     }
