@@ -546,7 +546,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                         iMinNota = ID;
                                         iIDNOTA = ID;
 
-                                        MidNotaNfcAux midnotanfc_AUX = midnotanfcRules.GetNotasNFC_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
+                                        MidNotaNfc midnotanfc_AUX = midnotanfcRules.GetNotasNFC_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
                                         if (sMensagem_Erro != "")
                                         {
                                             Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Erro=", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);
@@ -1169,7 +1169,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                                     iMinNota = ID;
                                                     iIDNOTA = ID;
 
-                                                    MidNotaNfcAux midnotanfc_AUX = midnotanfcRules.GetNotasNFC_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
+                                                    MidNotaNfc midnotanfc_AUX = midnotanfcRules.GetNotasNFC_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
                                                     if (sMensagem_Erro != "")
                                                     {
                                                         Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Erro=", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);
@@ -1745,7 +1745,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                         iIDNOTA = ID;
                                         iMinNota = ID;
 
-                                        MidNotaNfcAux midnotanfc_AUX = midnotanfcRules.GetNotasNFC_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
+                                        MidNotaNfc midnotanfc_AUX = midnotanfcRules.GetNotasNFC_Dados_Nota(iIDNOTA, ref sMensagem_Erro);
                                         if (sMensagem_Erro != "")
                                         {
                                             Funcoes.GravaLog_Auditoria(sThread, sMetodo_Log, "Erro=", sMensagem_Erro, "Erro_" + sNome_Arquivo_Log);
