@@ -394,7 +394,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 //Texto Sem Formatação
                 string sTexto = "<strong>Prezado cliente, <br>CNPJ={{cnpjCliente}}<br>Razão Social={{razaoSocial}}<br></strong><br><strong>Segue abaixo link para o download dos XMLs do período de {{dataIni}} até {{dataFim}} referente ao download do produto {{produto}}: <br><a href=\"{{link}}\">{{link}}</a></strong><br><br>";
                 sTexto = sTexto.Replace("{{cnpjCliente}}", download.Cnpj);
-                sTexto = sTexto.Replace("{{razaoSocial}}", download.RazaoSocialNomeCompleto);
+                sTexto = sTexto.Replace("{{razaoSocial}}", new MidPfjRules().Dados_Emissor(download.IdCadastroEmissorFk ?? 0, download.Cnpj)?.RazaoSocialNomeCompleto);
                 sTexto = sTexto.Replace("{{dataIni}}", dtInicial.ToString("dd/MM/yyyy"));
                 sTexto = sTexto.Replace("{{dataFim}}", dtFinal.ToString("dd/MM/yyyy"));
                 sTexto = sTexto.Replace("{{produto}}", strProduto);

@@ -59,5 +59,17 @@ namespace Beltaro.MID6601.BO.Classes
         /// Nullable; an invoice may carry no reference.
         /// </summary>
         public int? ID_REFERENCIA { get; set; }
+
+        // The emitter's data a note selection carries when its query reads them (048's processo-incompleto selection,
+        // MID.11, hands them on to DadosProcessar's EMISSOR_* fields); null when the query does not read them.
+        public string CPF_CNPJ_EMITENTE { get; set; }
+
+        public string CHAVE_ACESSO { get; set; }
+
+        public string COD_TERMINAL { get; set; }
+
+        public string NOME_FANTASIA { get; set; }
+
+        public string NUMERO_AUTORIZACAO { get; set; }
     }
 }
