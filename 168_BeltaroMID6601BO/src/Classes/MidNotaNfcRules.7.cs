@@ -14,13 +14,6 @@ namespace Beltaro.MID6601.BO.Classes
     /// </summary>
     public partial class MidNotaNfcRules
     {
-        /// <summary>The equipment of a model-59 note: the SAT, or the MF-e (Ceará, UF code 23 in the access key).</summary>
-        public enum StatusSAT
-        {
-            SAT,
-            MFE
-        }
-
         /// <summary>The first and last numbers of a series.</summary>
         public class ConsultaNInicialFinal
         {
@@ -147,7 +140,7 @@ namespace Beltaro.MID6601.BO.Classes
 
         /// <summary>
         /// The emitter's notes of model modelo (positions 21-22 of the access key) issued in the period, of the SAT or of the
-        /// MF-e (status), with their series, number and status.
+        /// MF-e (status: the MF-e is Ceará's, UF code 23 in the access key), with their series, number and status.
         /// </summary>
         public List<MidNotaNfc> GetNotaPorModelo(string modelo, StatusSAT status, string cnpjCpf, DateTime dtInicial, DateTime dtFinal, bool secure = true)
         {
