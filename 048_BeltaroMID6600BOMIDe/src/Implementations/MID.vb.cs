@@ -223,7 +223,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         {
                             try
                             {
-                                certificado.Atualiza_Certificado_Envio_Email(IdCertificado, System.DateTime.Today.AddDays(-1), null);
+                                string sMensagem_SQL = "";
+                                certificado.Atualiza_Certificado_Envio_Email(IdCertificado, System.DateTime.Today.AddDays(-1), null, util.Formato_Data_Oracle(), ref sMensagem_SQL);
                             }
                             catch (Exception ex)
                             {
@@ -281,7 +282,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                                 // Every certificate that is evaluated is stamped with today's
                                 // date, sent or not, so it is not evaluated again today. A
                                 // non-null error lets the next run's reset re-queue it.
-                                certificado.Atualiza_Certificado_Envio_Email(Certificado.IdCertificado, System.DateTime.Today, Certificado.ErroEnvioEmail);
+                                string sMensagem_SQL = "";
+                                certificado.Atualiza_Certificado_Envio_Email(Certificado.IdCertificado, System.DateTime.Today, Certificado.ErroEnvioEmail, util.Formato_Data_Oracle(), ref sMensagem_SQL);
                             }
                             catch (Exception ex)
                             {
