@@ -62,7 +62,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // shares processoNotas.IdCadastroEmissor.
                         if (validacoesTerceiro == null)
                         {
-                            validacoesTerceiro = new ValidacoesTerceiro(2, processoNotas.IdCadastroEmissor.Value, msgRetorno);
+                            validacoesTerceiro = new ValidacoesTerceiro(2, processoNotas.IdCadastroEmissor.Value, msgRetorno, null);
                         }
 
                         if (terceiro == null)
@@ -330,7 +330,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                         if (terceiro == null)
                         {
-                            terceiro = FactoryTerceiro.CriaTerceiro(processoNotas.IdCadastroEmissor.Value);
+                            terceiro = FactoryTerceiro.CriaTerceiro(processoNotas.IdCadastroEmissor.Value, null);
                         }
 
                         // A new NFe product is created for every NFe note. An NFCe product is

@@ -157,7 +157,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     {
                         // IdCadastroEmissor.Value throws when the group has no issuer; the general
                         // catch below records that as an error on the first invoice.
-                        validacoesTerceiro = new ValidacoesTerceiro((byte)TipoProduto.NFe, processoNotas.IdCadastroEmissor.Value, msgRetorno);
+                        validacoesTerceiro = new ValidacoesTerceiro((byte)TipoProduto.NFe, processoNotas.IdCadastroEmissor.Value, msgRetorno, null);
                     }
 
                     if (dadosCadastraisTerceiro == null)
@@ -216,7 +216,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         {
             // Writes an entry only when the configuration enables server-process logging for the
             // MID product, and otherwise does nothing.
-            if (Util.GravarProcessoServidorLogWebConfig((int)TipoProduto.MID))
+            if (MIDe.Util.GravarProcessoServidorLogWebConfig((int)TipoProduto.MID))
             {
                 var logServidor = new Beltaro.MID6601.BO.MidProcessoServidorLogDS.MidProcessoServidorLog();
                 logServidor.OnAfterAdd();

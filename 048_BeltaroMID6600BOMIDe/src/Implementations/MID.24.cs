@@ -192,7 +192,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         // Only non-simulation authorization endpoints for NFC-e in the XML's UF
                         // are considered. If none exists, host is null and the next statement
                         // throws.
-                        var host = listaServicos.GetServicos((Byte)dmvLxGrupoServico.AUTORIZACAO.Value, ERP.Common.Enums.ServicoTipo.Recepcao, (int)Transmissao.TipoProduto.NFCe, uf, "")
+                        var host = listaServicos.GetServicos(Convert.ToByte(dmvLxGrupoServico.AUTORIZACAO.Value), ERP.Common.Enums.ServicoTipo.Recepcao, (int)Transmissao.TipoProduto.NFCe, uf, "")
                             .Select(f => new
                             {
                                 f.UrlDanfeConsulta,

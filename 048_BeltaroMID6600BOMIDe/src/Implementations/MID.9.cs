@@ -315,7 +315,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         MensagensRetorno msgRetorno = new MensagensRetorno();
                         if (cadastroTerceiro == null)
                         {
-                            cadastroTerceiro = FactoryTerceiro.CriaTerceiro(processoNotas.IdCadastroEmissor.Value);
+                            cadastroTerceiro = FactoryTerceiro.CriaTerceiro(processoNotas.IdCadastroEmissor.Value, null);
                         }
 
                         // A new product and a new ListaServicos are created for every note, while
