@@ -44,7 +44,7 @@ namespace Beltaro.Nfe.DanfeGenerator
         internal static byte[] Gera(IEnumerable<string> linhas)
         {
             StringBuilder conteudo = new StringBuilder("BT /F1 10 Tf 40 800 Td 14 TL\n");
-            foreach (string linha in linhas.Where(l => l != null))
+            foreach (string linha in linhas.Where(l => !string.IsNullOrEmpty(l)))
                 conteudo.Append("(").Append(Escapa(linha)).Append(") Tj T*\n");
             conteudo.Append("ET\n");
             byte[] fluxo = Encoding.GetEncoding(1252).GetBytes(conteudo.ToString());
