@@ -1964,6 +1964,19 @@ namespace Beltaro.MID6601.EDM
         }
         private ObjectSet<MID_CERTIFICADO_VOUCHER_V2> _MID_CERTIFICADO_VOUCHER_V2;
     
+        public ObjectSet<MID_RASTREAMENTO_CERTIFICADO> MID_RASTREAMENTO_CERTIFICADO
+        {
+            get
+            {
+                if ((_MID_RASTREAMENTO_CERTIFICADO == null))
+                {
+                    _MID_RASTREAMENTO_CERTIFICADO = base.CreateObjectSet<MID_RASTREAMENTO_CERTIFICADO>("MID_RASTREAMENTO_CERTIFICADO");
+                }
+                return _MID_RASTREAMENTO_CERTIFICADO;
+            }
+        }
+        private ObjectSet<MID_RASTREAMENTO_CERTIFICADO> _MID_RASTREAMENTO_CERTIFICADO;
+    
         public ObjectSet<MID_CONCILIACAO_SAT> MID_CONCILIACAO_SAT
         {
             get

@@ -308,6 +308,30 @@ namespace Beltaro.MID6601.EDM {
         partial void OnINTEGRAR_NOS_PDEChanging(Nullable<bool> value);
         partial void OnINTEGRAR_NOS_PDEChanged();
     
+        /// <summary>
+        /// Id of the parameter in the PDE it was integrated from (api/Integracao GerarMidParam).
+        /// </summary>
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<int> ID_PARAM_ORIGEM
+        {
+            get
+            {
+                return _ID_PARAM_ORIGEM;
+            }
+            set
+            {
+                this.OnID_PARAM_ORIGEMChanging(value);
+                ReportPropertyChanging("ID_PARAM_ORIGEM");
+                _ID_PARAM_ORIGEM = StructuralObject.SetValidValue(value, "ID_PARAM_ORIGEM");
+                ReportPropertyChanged("ID_PARAM_ORIGEM");
+                this.OnID_PARAM_ORIGEMChanged();
+            }
+        }
+        private Nullable<int> _ID_PARAM_ORIGEM;
+        partial void OnID_PARAM_ORIGEMChanging(Nullable<int> value);
+        partial void OnID_PARAM_ORIGEMChanged();
+    
         #endregion
 
         #region Navigation Properties

@@ -144,7 +144,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
         {
             return Execute(() =>
             {
-                IntegracaoResponse response = _emissorRules.Value.HandleEmissor(emissor, MideEnv.HOMOLOGACAO);
+                IntegracaoResponse response = _emissorRules.Value.HandleEmissor(emissor, MideEnv.Homologacao);
                 return response;
             });
         }

@@ -1,8 +1,10 @@
 using Beltaro.MID6601.BO.Classes.Integracao;
+using Beltaro.MID6601.BO.Classes.Integracao.CertificadoVoucher;
 using Beltaro.MID6601.BO.Domains;
 
 using Beltaro.MID6601.EDM;
 using Beltaro.Tools;
+using Beltaro.Business.Tools;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;

@@ -9,6 +9,7 @@ using System.Transactions;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Parametro;
+using Beltaro.MID6601.BO.Classes.Integracao.Client;
 using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.Classes

@@ -1,6 +1,6 @@
 namespace Beltaro.MID6601.BO.Classes.Integracao.Client
 {
-    public sealed class DadosParametroUnificado
+    public sealed class DadosParametroUnificado : IntegracaoBase
     {
         public int CodigoParametro { get; set; }
         public string Cnpj { get; set; }
