@@ -4,6 +4,7 @@ using System.Linq.Expressions;
 using System.Security;
 using Beltaro.Data;
 using Beltaro.MID6601.BO.Classes.Integracao;
+using Beltaro.Business.Tools;
 using Beltaro.MID6601.EDM;
 using System.ServiceModel.DomainServices.Server;
 using System.Data.SqlClient;
