@@ -9,6 +9,11 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
         public int IdGrpEcon { get; set; }
         public string Message { get; set; }
 
+        /// <summary>
+        /// Why the request failed, as api/Integracao's exception handler answers it; null on success.
+        /// </summary>
+        public string ErrorMessage { get; set; }
+
         EmissorAutomacao IAutomacaoUsuarioResponse.EmissorData { get; set; }
 
         string IAutomacaoUsuarioResponse.CNPJMatriz { get; set; }
