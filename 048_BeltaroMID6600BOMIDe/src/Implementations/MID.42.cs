@@ -244,7 +244,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 				
 				// The client version is updated before the PDV record, so a failure in AddOrUpdate
 				// leaves the version already changed.
-				MidClientRules.UpdateVersaoByIdentificacaoDigital(dadosPdv.VersaoClient, dadosPdv.IdentificacaoDigital);
+				new MidClientRules().UpdateVersaoByIdentificacaoDigital(dadosPdv.VersaoClient, dadosPdv.IdentificacaoDigital);
 				
 				var rule = new MidPdvRules();
 				

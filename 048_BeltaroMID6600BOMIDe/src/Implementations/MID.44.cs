@@ -129,9 +129,9 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                      }
                   }
 
-                  // dicUFQtd is passed by ref and reused as the count lookup for servers. The
-                  // indexer below throws KeyNotFoundException if a server key is missing from it.
-                  Dictionary<string, double> listaTempoMedioServidor = nota.GetTempoMedioAutorizacaoServidor(tempoMedioUltimosMinutos, ref dicUFQtd);
+                  // dicUFQtd is filled again, now with the count per server. The indexer below
+                  // throws KeyNotFoundException if a server key is missing from it.
+                  Dictionary<string, double> listaTempoMedioServidor = nota.GetTempoMedioAutorizacaoServidor(tempoMedioUltimosMinutos, out dicUFQtd);
 
                   foreach (KeyValuePair<string, double> item in listaTempoMedioServidor)
                   {

@@ -83,7 +83,7 @@ namespace Beltaro.MID6600.BO.MIDe.Validacoes
             {
                 lista = new System.Collections.Generic.List<MidCadastroCertificado>();
 
-                lista.Add(new Beltaro.MID6601.BO.Classes.MidCertificadoRules().BuscaCertificadoSoftwareHouse());
+                lista.Add(Beltaro.MID6601.BO.Classes.MidCertificadoRules.BuscaCertificadoSoftwareHouse());
             }
 
             if (lista.Count == 0)
