@@ -178,7 +178,7 @@ namespace Beltaro.MID6601.BO.Classes
                 join ca in _MID6601.MID_CADASTRO_ARGENTINA.AsNoTracking() on ce.ID_CADASTRO equals ca.ID_CADASTRO
                 where ce.INATIVO == false && ce.ID_PAIS == idPais
                 let caea = _MID6601.MID_NOTA_ARGENTINA_CAEA.Where(c => c.ID_CADASTRO == ce.ID_CADASTRO && c.PERIODO == periodo && c.ORDEN == orden)
-                                                           .Select(c => (Int64?)c.ID_CAEA).FirstOrDefault()
+                                                           .Max(c => (Int64?)c.ID_CAEA)
                 orderby (caea == null ? 0 : 1), ce.ID_CADASTRO
                 select new MidCadastroExteriorCAEA
                 {
