@@ -82,6 +82,36 @@ namespace Backend.Tests.BackOffice
             Assert.DoesNotContain("Venda balcao", transactions.Output);
         }
 
+        [Fact]
+        public void SignsAKnownUserInOnlyForAnAccessTheUserHolds()
+        {
+            // Maria holds one access: application A, company C, group G (048's MID asks a token per access it reads).
+            var folder = NewDatabase();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101_AUTORIZACAO.db")))
+            {
+                connection.Open();
+                Execute(connection, "INSERT INTO TCS_APLICACAO VALUES (0, 6600, NULL, 'MIDe', 'a0a0a0a0-0000-0000-0000-000000000001')");
+                Execute(connection, "INSERT INTO TCS_EMPRESA_AUTENTICACAO VALUES ('Loja Centro', 'c0c0c0c0-0000-0000-0000-000000000001')");
+                Execute(connection, "INSERT INTO TCS_GRUPO_ACESSO VALUES ('Fiscal', 'e0e0e0e0-0000-0000-0000-000000000001')");
+                Execute(connection, "INSERT INTO TCS_USUARIO_ACESSO VALUES ('Fiscal na loja', 'e0e0e0e0-0000-0000-0000-000000000001', '0f8fad5b-d9cb-469f-a165-70867728950e', 'a0a0a0a0-0000-0000-0000-000000000001', 'c0c0c0c0-0000-0000-0000-000000000001')");
+            }
+
+            var accesses = Run(folder, "query GetTcsUsuarioAcesso");
+            Assert.True(accesses.ExitCode == 0, accesses.Output);
+            Assert.Contains("\"NomeAutenticacao\": \"maria\"", accesses.Output);
+            Assert.Contains("\"NomeEmpresa\": \"Loja Centro\"", accesses.Output);
+
+            string application = Argument("a0a0a0a0-0000-0000-0000-000000000001"), group = Argument("e0e0e0e0-0000-0000-0000-000000000001");
+            var token = Run(folder, "invoke AuthenticateUser " + Argument("maria") + " " + application + " " + Argument("c0c0c0c0-0000-0000-0000-000000000001") + " " + group);
+            Assert.True(token.ExitCode == 0, token.Output);
+            Assert.Matches("[0-9a-f]{8}-[0-9a-f]{4}-", token.Output);
+
+            // Another company: no such access, so no token.
+            var refused = Run(folder, "invoke AuthenticateUser " + Argument("maria") + " " + application + " " + Argument("c0c0c0c0-0000-0000-0000-000000000002") + " " + group);
+            Assert.NotEqual(0, refused.ExitCode);
+            Assert.Contains("sem acesso", refused.Output);
+        }
+
         const string ProfileService = "Beltaro.TCS0101.BO.TcsPerfil.TcsPerfilDomainService";
 
         [Fact]
