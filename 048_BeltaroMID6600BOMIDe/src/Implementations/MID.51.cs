@@ -180,7 +180,8 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         #region Consultas de notas
 
         /// <summary>
-        /// Status of each note asked (series and number) of the emitter and product.
+        /// SEFAZ status of each note asked (series and number) of the emitter and product; a note
+        /// not found is left out.
         /// </summary>
         public RetornoNotasRangeStatus ConsultaNotasRange(DadosConsultaRange dados)
         {
@@ -201,15 +202,12 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     if (encontrada == null)
                         continue;
 
-                    int lxStatusNota;
-                    int.TryParse(encontrada.StatusMID, out lxStatusNota);
                     retorno.RetornoNotasRangeJson.Add(new RetornoNotasRange
                     {
                         numeroNF = encontrada.Nota,
                         serieNF = encontrada.Serie,
                         cod_status = encontrada.StatusMID,
-                        descr_status = encontrada.Motivo,
-                        lxStatusNota = lxStatusNota
+                        descr_status = encontrada.Motivo
                     });
                 }
             }
