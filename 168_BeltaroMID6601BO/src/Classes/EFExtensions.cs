@@ -27,7 +27,8 @@ namespace Beltaro.MID6601.BO.Classes {
         static DbProviderFactory CurrentDbFactory( this ObjectContext ctx ) {
             var entityConnection = (EntityConnection)ctx.Connection;
             DbConnection conn = entityConnection.StoreConnection;
-            return DbProviderFactories.GetFactory( conn );
+            // A connection that does not name its factory (SQLite's netstandard build) is found by its provider's invariant name, its namespace.
+            return DbProviderFactories.GetFactory( conn ) ?? DbProviderFactories.GetFactory( conn.GetType().Namespace );
         }
 
         static bool IsSqlServerProvider( this DbProviderFactory factory ) {

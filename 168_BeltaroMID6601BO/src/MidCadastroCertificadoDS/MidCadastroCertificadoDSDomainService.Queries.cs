@@ -14,9 +14,8 @@ namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
     /// The service's queries of the emitters' certificates (MID_CADASTRO_CERTIFICADO, with the certificate,
     /// the emitter's party and economic group read alongside; the days to the certificate's expiry as its
     /// KPI) and of its emitter lookup, which its Json, search-id, by-example and paged operations and the
-    /// registration service (MidCadastroDS) hand on to. The certificate's content is in no column of the
-    /// model and is not read; its password, as the registration service says of these queries, may be
-    /// filtered on but is never returned.
+    /// registration service (MidCadastroDS) hand on to. The certificate's content and password
+    /// (MCERTIFICADO.CONTEUDO, .SENHA) come with it, as the emitter's views (VisoesNFCeDS) read them to sign.
     /// </summary>
     public partial class MidCadastroCertificadoDSDomainService
     {
@@ -69,6 +68,8 @@ namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
                        IdGpeconFk = cadastro.ID_GPECON_FK,
                        CertificadoEmail = entity0Al1.CERTIFICADO_EMAIL,
                        CertificadoInativo = entity0Al1.INATIVO,
+                       Conteudo = entity0Al1.CONTEUDO,
+                       Senha = entity0Al1.SENHA,
                        CertificadoResponsavel = entity0Al1.CERTIFICADO_RESPONSAVEL,
                        CnpjCpf = cadastro.CADASTRO.CNPJ_CPF,
                        CodigoPfj = cadastro.CADASTRO.CODIGO_PFJ,

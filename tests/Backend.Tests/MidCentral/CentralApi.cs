@@ -63,6 +63,13 @@ namespace Backend.Tests.MidCentral
                 }
             }
 
+            Site.Execute("INSERT INTO MID_CADASTRO_CERTIFICADO (ID_CADASTRO_CERTIFICADO, INATIVO, ID_CADASTRO_FK, ID_CERTIFICADO_FK, MID_CADASTRO_ID_CADASTRO, MID_CERTIFICADO_ID_CERTIFICADO) "
+                + "VALUES ('6f1c6a5e-0000-4000-8000-0000000000c2', 0, 100, '6f1c6a5e-0000-4000-8000-0000000000c1', 100, '6f1c6a5e-0000-4000-8000-0000000000c1')");
+
+            // Parameter 0, the mark of the parameters' last reset that the MIDe reloads its parameters by.
+            Site.Execute("INSERT INTO MID_PARAM (ID_PARAM, CODIGO_PARAMETRO, TIPO_PARAMETRO, TITULO, VALOR_DEFAULT, PERMITE_ALT_EXCL, DATA_ALTERACAO, INATIVO) "
+                + "VALUES (1, 0, 1, 'Reset', '1', 0, '2026-01-01 00:00:00', 0)");
+
             // The state's services: (type, group, web service) per product; ids product * 100 + type.
             var servicos = new List<string>();
             foreach (int produto in new[] { 1, 2 })

@@ -1,0 +1,77 @@
+using System;
+using System.Net;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using SefazServer;
+using Xunit;
+
+namespace Backend.Tests.MidCentral
+{
+    /// <summary>
+    /// An NF-e through the central MIDe API (130's api/NFWebApi, 048's NF, 102's SEFAZ clients) at the SEFAZ stand-in.
+    /// </summary>
+    public class NFeCentralTests
+    {
+        /// <summary>
+        /// The note the ERP sends, unsigned, is signed with the emitter's certificate and authorized (100, with the
+        /// SEFAZ's protocol), recorded as authorized in MID6601; its query answers it authorized; its cancellation is
+        /// homologated (135) and the SEFAZ then knows it cancelled (101).
+        /// </summary>
+        [Fact]
+        public void AnNFeIsAuthorizedConsultedAndCancelled()
+        {
+            using (var api = new CentralApi())
+            {
+                string chave = Chave(1);
+                var autorizacao = api.Send("api/NFWebApi/EnviaNFe", JsonConvert.SerializeObject(new { xml = Nota(chave, 1) }));
+                Assert.True(autorizacao.Status == HttpStatusCode.OK, autorizacao.Body);
+                var retorno = JObject.Parse(autorizacao.Body);
+                Assert.True((string)retorno["cStat"] == "100", autorizacao.Body);
+                var nota = api.NotaNaSefaz(chave);
+                Assert.NotNull(nota);
+                Assert.Equal(nota.NProt, (string)retorno["nProt"]);
+                Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_MID = '" + chave + "'")));
+
+                var consulta = api.Send("api/NFWebApi/ConsultaNFe", JsonConvert.SerializeObject(new { nNF = 1, serie = 1, CNPJ = CentralApi.Cnpj, tpAmb = 2, ConsultaSefaz = true }));
+                Assert.True(consulta.Status == HttpStatusCode.OK, consulta.Body);
+                Assert.True((string)JObject.Parse(consulta.Body)["cStat"] == "100", consulta.Body);
+
+                var cancelamento = api.Send("api/NFWebApi/CancelaNFe", JsonConvert.SerializeObject(new
+                {
+                    chNFe = chave, tpEvento = 110111, xJust = "Nota emitida em duplicidade", Protocolo = nota.NProt, tpAmb = 2, versao = "1.00",
+                    dhEvento = DateTimeOffset.Now.ToString("yyyy-MM-dd'T'HH:mm:sszzz")
+                }));
+                Assert.True(cancelamento.Status == HttpStatusCode.OK, cancelamento.Body);
+                Assert.True((string)JObject.Parse(cancelamento.Body)["cStat"] == "135", cancelamento.Body);
+                Assert.Equal("101", api.NotaNaSefaz(chave).CStat);
+            }
+        }
+
+        static string Chave(int numero)
+        {
+            string chave = "35" + DateTime.Now.ToString("yyMM") + CentralApi.Cnpj + "55" + "001" + numero.ToString().PadLeft(9, '0') + "1" + "00000042";
+            return chave + Sefaz.DigitoVerificador(chave);
+        }
+
+        /// <summary>A sale of one item to a company in SP, as the ERP writes it (NF-e 4.00, homologation, unsigned).</summary>
+        static string Nota(string chave, int numero)
+        {
+            return "<NFe xmlns=\"http://www.portalfiscal.inf.br/nfe\"><infNFe Id=\"NFe" + chave + "\" versao=\"4.00\">"
+                + "<ide><cUF>35</cUF><cNF>00000042</cNF><natOp>VENDA</natOp><mod>55</mod><serie>1</serie><nNF>" + numero + "</nNF>"
+                + "<dhEmi>" + DateTimeOffset.Now.ToString("yyyy-MM-dd'T'HH:mm:sszzz") + "</dhEmi><tpNF>1</tpNF><idDest>1</idDest><cMunFG>3550308</cMunFG><tpImp>1</tpImp>"
+                + "<tpEmis>1</tpEmis><cDV>" + chave[43] + "</cDV><tpAmb>2</tpAmb><finNFe>1</finNFe><indFinal>0</indFinal><indPres>1</indPres><procEmi>0</procEmi><verProc>ERP 1.0</verProc></ide>"
+                + "<emit><CNPJ>" + CentralApi.Cnpj + "</CNPJ><xNome>Loja Um Ltda</xNome><xFant>Loja Um</xFant><enderEmit><xLgr>Rua A</xLgr><nro>1</nro><xBairro>Centro</xBairro>"
+                + "<cMun>3550308</cMun><xMun>Sao Paulo</xMun><UF>SP</UF><CEP>01001000</CEP><cPais>1058</cPais><xPais>BRASIL</xPais></enderEmit><IE>111111111111</IE><CRT>3</CRT></emit>"
+                + "<dest><CNPJ>99999999000191</CNPJ><xNome>NF-E EMITIDA EM AMBIENTE DE HOMOLOGACAO - SEM VALOR FISCAL</xNome><enderDest><xLgr>Rua B</xLgr><nro>2</nro><xBairro>Centro</xBairro>"
+                + "<cMun>3550308</cMun><xMun>Sao Paulo</xMun><UF>SP</UF><CEP>01002000</CEP><cPais>1058</cPais><xPais>BRASIL</xPais></enderDest><indIEDest>9</indIEDest><email>compras@cliente.com.br</email></dest>"
+                + "<det nItem=\"1\"><prod><cProd>001</cProd><cEAN>SEM GTIN</cEAN><xProd>CAMISETA</xProd><NCM>61091000</NCM><CFOP>5102</CFOP><uCom>UN</uCom><qCom>1.0000</qCom>"
+                + "<vUnCom>100.00</vUnCom><vProd>100.00</vProd><cEANTrib>SEM GTIN</cEANTrib><uTrib>UN</uTrib><qTrib>1.0000</qTrib><vUnTrib>100.00</vUnTrib><indTot>1</indTot></prod>"
+                + "<imposto><ICMS><ICMS00><orig>0</orig><CST>00</CST><modBC>3</modBC><vBC>100.00</vBC><pICMS>18.00</pICMS><vICMS>18.00</vICMS></ICMS00></ICMS>"
+                + "<PIS><PISNT><CST>07</CST></PISNT></PIS><COFINS><COFINSNT><CST>07</CST></COFINSNT></COFINS></imposto></det>"
+                + "<total><ICMSTot><vBC>100.00</vBC><vICMS>18.00</vICMS><vICMSDeson>0.00</vICMSDeson><vFCP>0.00</vFCP><vBCST>0.00</vBCST><vST>0.00</vST><vFCPST>0.00</vFCPST><vFCPSTRet>0.00</vFCPSTRet>"
+                + "<vProd>100.00</vProd><vFrete>0.00</vFrete><vSeg>0.00</vSeg><vDesc>0.00</vDesc><vII>0.00</vII><vIPI>0.00</vIPI><vIPIDevol>0.00</vIPIDevol><vPIS>0.00</vPIS><vCOFINS>0.00</vCOFINS>"
+                + "<vOutro>0.00</vOutro><vNF>100.00</vNF></ICMSTot></total><transp><modFrete>9</modFrete></transp>"
+                + "<pag><detPag><tPag>01</tPag><vPag>100.00</vPag></detPag></pag></infNFe></NFe>";
+        }
+    }
+}
