@@ -536,6 +536,9 @@ namespace Beltaro.Tools
                 return false;
             if (property.GetCustomAttributes(typeof(IgnoreDataMemberAttribute), true).Length > 0)
                 return false;
+            // The temporary key of a local relation (a child's copy of its parent's id before saving) is no column.
+            if (property.GetCustomAttributes(typeof(DataMemberAttribute), true).Any(a => ((DataMemberAttribute)a).Name == "EntityKeyLocalRelation"))
+                return false;
             return property.GetCustomAttributes(typeof(DataMemberAttribute), true).Length > 0
                 || property.GetCustomAttributes(typeof(FunctionalPointAttribute), true).Length > 0;
         }
