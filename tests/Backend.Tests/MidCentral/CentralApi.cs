@@ -16,7 +16,7 @@ namespace Backend.Tests.MidCentral
     /// CNPJ 11222333000181, SP, homologation) plus a TCS0101 database made from 155's SQL (connection TCS0101), the
     /// emitter's certificate (a PFX made by openssl, CN "LOJA UM:11222333000181", in MID_CERTIFICADO) and the SEFAZ
     /// stand-in on a free port, which the emitter's state services (MID_SERVICO of SP, 4.00, for NF-e and NFC-e:
-    /// authorization and its receipt, situation query, cancellation event) point at. Calls carry the headers a
+    /// authorization and its receipt, situation query, cancellation event, and the off-line contingency's sending and receipt) point at. Calls carry the headers a
     /// signed-in client sends (AuthorizationToken, CurrentUser).
     /// </summary>
     internal sealed class CentralApi : IDisposable
@@ -66,6 +66,13 @@ namespace Backend.Tests.MidCentral
             Site.Execute("INSERT INTO MID_CADASTRO_CERTIFICADO (ID_CADASTRO_CERTIFICADO, INATIVO, ID_CADASTRO_FK, ID_CERTIFICADO_FK, MID_CADASTRO_ID_CADASTRO, MID_CERTIFICADO_ID_CERTIFICADO) "
                 + "VALUES ('6f1c6a5e-0000-4000-8000-0000000000c2', 0, 100, '6f1c6a5e-0000-4000-8000-0000000000c1', 100, '6f1c6a5e-0000-4000-8000-0000000000c1')");
 
+            // The emitter's NFC-e in normal service (1), not in off-line contingency: 048's NF sends notes by the NFC-e product.
+            Site.Execute("UPDATE MID_CADASTRO_PRODUTO SET LX_SITUACAO_SERVICO = 1 WHERE ID_PRODUTO_FK = 2");
+
+            // This machine as the MIDe's web server (IIS, type 3), as 048 finds itself by its name.
+            Site.Execute("INSERT INTO MID_SERVIDOR (SERVIDOR, ID_SERVIDOR, SMTP_INDICA_CREDENCIAL, INATIVO, LX_TIPO_SERVIDOR, PROXY_INDICA_USUARIO_FIXO, SMTP_INDICA_SSL, PROXY_UTILIZA) "
+                + "VALUES ('" + Environment.MachineName.ToUpper() + "', 3, 0, 0, 3, 0, 0, 0)");
+
             // Brazil and its state SP, with the emitter's city.
             Site.Execute("INSERT INTO GEO_PAIS (ID_PAIS, DESC_PAIS, DESC_PAIS_ONU, SIGLA_PAIS, INATIVO) VALUES (1058, 'BRASIL', 'BRAZIL', 'BR', 0)");
             Site.Execute("INSERT INTO GEO_UNIDADE_FEDERACAO (ID_UF, SIGLA_UF, DESC_UF, ID_PAIS, COD_UF_IBGE, INATIVO) VALUES (35, 'SP', 'SAO PAULO', 1058, '35', 0)");
@@ -75,16 +82,16 @@ namespace Backend.Tests.MidCentral
             Site.Execute("INSERT INTO MID_PARAM (ID_PARAM, CODIGO_PARAMETRO, TIPO_PARAMETRO, TITULO, VALOR_DEFAULT, PERMITE_ALT_EXCL, DATA_ALTERACAO, INATIVO) "
                 + "VALUES (1, 0, 1, 'Reset', '1', 0, '2026-01-01 00:00:00', 0)");
 
-            // The state's services: (type, group, web service) per product; ids product * 100 + type.
-            var servicos = new List<string>();
+            // The state's services: (type, group, web service) per product; ids product * 100 + type; the state's QR code address.
+            Site.Execute("INSERT INTO MID_URL_QRCODE (ID_URL_QRCODE, ID_UF, VERSAO, URL, URL_HOMOLOGACAO, VERSAO_SCHEMA) VALUES (1, 35, '2', '" + SefazUrl + "qrcode', '" + SefazUrl + "qrcode', '4.00')");
             foreach (int produto in new[] { 1, 2 })
-                foreach (var (tipo, grupo, nome) in new[] { (1, 1, "NFeAutorizacao4"), (2, 1, "NFeRetAutorizacao4"), (9, 3, "NFeConsultaProtocolo4"), (6, 4, "NFeRecepcaoEvento4") })
+                foreach (var (tipo, grupo, nome) in new[] { (1, 1, "NFeAutorizacao4"), (2, 1, "NFeRetAutorizacao4"), (9, 3, "NFeConsultaProtocolo4"), (6, 4, "NFeRecepcaoEvento4"), (4, 2, "NFeAutorizacao4"), (11, 2, "NFeRetAutorizacao4") })
                 {
                     int id = produto * 100 + tipo;
                     Site.Execute("INSERT OR IGNORE INTO MID_SERVICO_TIPO (ID_SERVICO_TIPO, DESCR_SERVICO_TIPO, LX_GRUPO_SERVICO) VALUES (" + tipo + ", '" + nome + "', " + grupo + ")");
                     Site.Execute("INSERT INTO MID_SERVICO (ID_SERVICO, UF, DESCR_SERVICO, URL, URL_HOMOLOGACAO, ENVIO_QTDE, INATIVO, LX_GRUPO_SERVICO, ENVIO_INTERVALO, INDICA_ENVIO_COMPACTADO, "
-                        + "INDICA_ASSINCRONO, ID_PRODUTO_FK, ID_UF_FK, SIMULACAO, MID_PRODUTO_ID_PRODUTO, GEO_UNIDADE_FEDERACAO_ID_UF) VALUES (" + id + ", 'SP', '" + nome + " SP', '" + SefazUrl + nome
-                        + "', '" + SefazUrl + nome + "', 50, 0, " + grupo + ", 1, 0, 0, " + produto + ", 35, 0, " + produto + ", 35)");
+                        + "INDICA_ASSINCRONO, ID_PRODUTO_FK, ID_UF_FK, SIMULACAO, MID_PRODUTO_ID_PRODUTO, GEO_UNIDADE_FEDERACAO_ID_UF, ID_URL_QRCODE) VALUES (" + id + ", 'SP', '" + nome + " SP', '" + SefazUrl + nome
+                        + "', '" + SefazUrl + nome + "', 50, 0, " + grupo + ", 1, 0, 0, " + produto + ", 35, 0, " + produto + ", 35, 1)");
                     Site.Execute("INSERT INTO MID_SERVICO_DETALHE (ID_SERVICO_DETALHE, VERSAO_SCHEMA, ID_SERVICO_FK, ID_SERVICO_TIPO_FK, INATIVO, MID_SERVICO_TIPO_ID_SERVICO_TIPO, MID_SERVICO_ID_SERVICO, VERSAO) "
                         + "VALUES (" + id + ", '4.00', " + id + ", " + tipo + ", 0, " + tipo + ", " + id + ", '4.00')");
                 }
