@@ -174,7 +174,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
 
                 ValidaDadosNecessariosAoCancelamento(dadosCancelamento, msg);
 
-                TipoProduto tipoDoProduto = TipoProduto.NFCe;
+                TipoProduto tipoDoProduto = TipoProduto.NFe;
 
                 string cnpjEmitente = dadosCancelamento.chNFe.Substring(6, 14);
                 Int16 serieNota = Convert.ToInt16(dadosCancelamento.chNFe.Substring(22, 3));
@@ -332,7 +332,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     }
                 }
 
-                TipoProduto tipoDoProduto = TipoProduto.NFCe;
+                TipoProduto tipoDoProduto = TipoProduto.NFe;
 
                 MensagensRetorno msg = new MensagensRetorno();
 
@@ -482,7 +482,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 {
                     MensagensRetorno msg = new MensagensRetorno();
 
-                    TipoProduto tipoDoProduto = TipoProduto.NFCe;
+                    TipoProduto tipoDoProduto = TipoProduto.NFe;
 
                     objTerceiro = FactoryTerceiro.CriaTerceiro(dadosConsulta.CNPJ, dadosConsulta.tpAmb);
 
@@ -726,7 +726,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     DadosFiscais dadosFiscais = GetDadosFiscais(dadosPDV.xml);
 
                     String tpAmbiente = utiltransfomadores.GetConteudoTag(dadosPDV.xml, "tpAmb");
-                    TipoProduto tipoDoProduto = TipoProduto.NFCe;
+                    TipoProduto tipoDoProduto = TipoProduto.NFe;
                     String versao = utiltransfomadores.GetConteudoAtributoRecursivo(dadosPDV.xml, "versao");
 
 
@@ -915,7 +915,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             RetornoPadrao objRetornoPadrao = null; 
             try
             {
-                TipoProduto tipoDoProduto = TipoProduto.NFCe;
+                TipoProduto tipoDoProduto = TipoProduto.NFe;
 
                 MensagensRetorno msg = new MensagensRetorno();
 
