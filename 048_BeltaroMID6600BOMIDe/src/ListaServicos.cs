@@ -68,8 +68,9 @@ namespace Beltaro.MID6600.BO.MIDe
         /// </summary>
         public MidServico FindMidServico(int? idServicoDetalhe)
         {
+            // No caller checks for null: a detail never chosen (e.g. an NF-e's contingency DANFE service, id 0) gives an empty service.
             return _servicosEscolhidos.FirstOrDefault(f => f.IdServicoDetalhe == idServicoDetalhe)
-                ?? ServicosCadastrados.FirstOrDefault(f => f.IdServicoDetalhe == idServicoDetalhe);
+                ?? ServicosCadastrados.FirstOrDefault(f => f.IdServicoDetalhe == idServicoDetalhe) ?? new MidServico();
         }
 
         /// <summary>
