@@ -17,7 +17,6 @@ namespace Beltaro.MID6600.BO.Comunicacao
         AutorizaNfeSincrono,
         AutorizaNfeSincronoCCStatusIncompleto,
         AutorizacaoContingencia,
-        AutorizacaoSincrona,
         AutorizarAssincrono,
         AutorizarContingenciaOfflineAssincrono,
         AutorizarLote,
@@ -64,6 +63,7 @@ namespace Beltaro.MID6600.BO.Comunicacao
         Retorno,
         SVC_CONTINGENCIA,
         // The same operation under the names its callers give it (ContextoProduto.Envia tells them apart by these values).
+        AutorizacaoSincrona = Envio,
         Autorizar = AutorizacaoSincrona,
         ContingenciaOffline = AutorizacaoContingencia,
         ConsultarRecibo = ConsultaAutorizacaoContingencia,
