@@ -78,6 +78,11 @@ namespace Backend.Tests.MidCentral
             Site.Execute("INSERT INTO GEO_UNIDADE_FEDERACAO (ID_UF, SIGLA_UF, DESC_UF, ID_PAIS, COD_UF_IBGE, INATIVO) VALUES (35, 'SP', 'SAO PAULO', 1058, '35', 0)");
             Site.Execute("INSERT INTO GEO_MUNICIPIO (ID_MUNICIPIO, DESC_MUNICIPIO, SIGLA_MUNICIPIO, ID_UF_FK, COD_MUNICIPIO_IBGE, INATIVO, GEO_UNIDADE_FEDERACAO_ID_UF) VALUES (3550308, 'SAO PAULO', 'SPO', 35, '3550308', 0, 35)");
 
+            // The SEFAZ answers the MIDe takes as approved: authorized, cancelled, batch processed, event batch processed, event registered.
+            Site.Execute("INSERT INTO MID_STATUS_SEFAZ (ID_STATUS_SEFAZ, COD_STATUS_SEFAZ, DESCR_STATUS_SEFAZ, INDICA_APROVADO, INDICA_REJEICAO, INDICA_DENEGADO, INDICA_CONTINGENCIA, INDICA_ENVIO_EMAIL, INDICA_STATUS_MID) VALUES "
+                + "(1, '100', 'Autorizado o uso da NF-e', 1, 0, 0, 0, 0, 0), (2, '101', 'Cancelamento de NF-e homologado', 1, 0, 0, 0, 0, 0), (3, '104', 'Lote processado', 1, 0, 0, 0, 0, 0), "
+                + "(4, '128', 'Lote de Evento Processado', 1, 0, 0, 0, 0, 0), (5, '135', 'Evento registrado e vinculado a NF-e', 1, 0, 0, 0, 0, 0)");
+
             // Parameter 0, the mark of the parameters' last reset that the MIDe reloads its parameters by.
             Site.Execute("INSERT INTO MID_PARAM (ID_PARAM, CODIGO_PARAMETRO, TIPO_PARAMETRO, TITULO, VALOR_DEFAULT, PERMITE_ALT_EXCL, DATA_ALTERACAO, INATIVO) "
                 + "VALUES (1, 0, 1, 'Reset', '1', 0, '2026-01-01 00:00:00', 0)");
