@@ -30,7 +30,8 @@ namespace Backend.Tests.MidCentral
                 var nota = api.NotaNaSefaz(chave);
                 Assert.NotNull(nota);
                 Assert.Equal(nota.NProt, (string)retorno["nProt"]);
-                Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_MID = '" + chave + "'")));
+                Assert.Equal(2L, Convert.ToInt64(api.Site.Scalar("SELECT LX_STATUS_NOTA FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"))); // authorized
+                Assert.Equal(nota.NProt, api.Site.Scalar("SELECT PROTOCOLO_AUTORIZACAO FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"));
 
                 var consulta = api.Send("api/NFWebApi/ConsultaNFe", JsonConvert.SerializeObject(new { nNF = 1, serie = 1, CNPJ = CentralApi.Cnpj, tpAmb = 2, ConsultaSefaz = true }));
                 Assert.True(consulta.Status == HttpStatusCode.OK, consulta.Body);
