@@ -811,7 +811,7 @@ CREATE TABLE "MID_NOTA_LOTE" (
     "ID_SERVICO_DETALHE_FK" int NOT NULL,
     "ID_PRODUTO_FK" int NOT NULL,
     "ID_NOTA_CC_FK" int,
-    "ID_NOTA_LOTE" int NOT NULL,
+    "ID_NOTA_LOTE" int,
     "ID_TOKEN_FK" uniqueidentifier,
     "ID_GPECON_FK" int NOT NULL,
     "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
@@ -823,6 +823,10 @@ CREATE TABLE "MID_NOTA_LOTE" (
     "MID_TOKEN_ID_TOKEN" uniqueidentifier,
     PRIMARY KEY ("ID_NOTA_LOTE")
 );
+-- the key is numbered by the database (Identity in the SSDL): an insert without it takes the next number
+CREATE TRIGGER "MID_NOTA_LOTE_ID" AFTER INSERT ON "MID_NOTA_LOTE" WHEN NEW."ID_NOTA_LOTE" IS NULL BEGIN
+    UPDATE "MID_NOTA_LOTE" SET "ID_NOTA_LOTE" = (SELECT coalesce(max("ID_NOTA_LOTE"), 0) + 1 FROM "MID_NOTA_LOTE") WHERE rowid = NEW.rowid;
+END;
 CREATE TABLE "MID_NOTA_LOTE_ARGENTINA" (
     "ID_NOTA_LOTE" integer NOT NULL,
     "ID_NOTA" integer NOT NULL,
