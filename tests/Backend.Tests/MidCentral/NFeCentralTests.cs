@@ -39,7 +39,7 @@ namespace Backend.Tests.MidCentral
 
                 var cancelamento = api.Send("api/NFWebApi/CancelaNFe", JsonConvert.SerializeObject(new
                 {
-                    chNFe = chave, tpEvento = 110111, xJust = "Nota emitida em duplicidade", Protocolo = nota.NProt, tpAmb = 2, versao = "1.00",
+                    chNFe = chave, tpEvento = 110111, xJust = "Nota emitida em duplicidade", Protocolo = nota.NProt, tpAmb = 2, versao = "4.00",
                     dhEvento = DateTimeOffset.Now.ToString("yyyy-MM-dd'T'HH:mm:sszzz")
                 }));
                 Assert.True(cancelamento.Status == HttpStatusCode.OK, cancelamento.Body);
