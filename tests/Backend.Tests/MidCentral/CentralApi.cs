@@ -14,10 +14,12 @@ namespace Backend.Tests.MidCentral
     /// <summary>
     /// The central MIDe API (130) under the IIS stand-in, on MidCentralSite's MID6601 database and emitter (100,
     /// CNPJ 11222333000181, SP, homologation) plus a TCS0101 database made from 155's SQL (connection TCS0101), the
-    /// emitter's certificate (a PFX made by openssl, CN "LOJA UM:11222333000181", in MID_CERTIFICADO) and the SEFAZ
-    /// stand-in on a free port, which the emitter's state services (MID_SERVICO of SP, 4.00, for NF-e and NFC-e:
-    /// authorization and its receipt, situation query, cancellation event, and the off-line contingency's sending and receipt) point at. Calls carry the headers a
-    /// signed-in client sends (AuthorizationToken, CurrentUser).
+    /// emitter's certificate (a PFX made by openssl, CN "LOJA_UM:11222333000181", in MID_CERTIFICADO, linked to the
+    /// emitter) and the SEFAZ stand-in on a free port, which the emitter's state services point at (MID_SERVICO of SP,
+    /// 4.00, for NF-e and NFC-e: authorization and its receipt, situation query, cancellation event, off-line
+    /// contingency sending and receipt; the QR code address). Also: Brazil/SP/the city, this machine as the MIDe's IIS
+    /// server, the approved SEFAZ statuses, parameter 0. Calls carry the headers a signed-in client sends
+    /// (AuthorizationToken, CurrentUser), which 130's ValidateAuthorization (046's BeltaroAutorization) asks for.
     /// </summary>
     internal sealed class CentralApi : IDisposable
     {
@@ -65,9 +67,6 @@ namespace Backend.Tests.MidCentral
 
             Site.Execute("INSERT INTO MID_CADASTRO_CERTIFICADO (ID_CADASTRO_CERTIFICADO, INATIVO, ID_CADASTRO_FK, ID_CERTIFICADO_FK, MID_CADASTRO_ID_CADASTRO, MID_CERTIFICADO_ID_CERTIFICADO) "
                 + "VALUES ('6f1c6a5e-0000-4000-8000-0000000000c2', 0, 100, '6f1c6a5e-0000-4000-8000-0000000000c1', 100, '6f1c6a5e-0000-4000-8000-0000000000c1')");
-
-            // The emitter's NFC-e in normal service (1), not in off-line contingency: 048's NF sends notes by the NFC-e product.
-            Site.Execute("UPDATE MID_CADASTRO_PRODUTO SET LX_SITUACAO_SERVICO = 1 WHERE ID_PRODUTO_FK = 2");
 
             // This machine as the MIDe's web server (IIS, type 3), as 048 finds itself by its name.
             Site.Execute("INSERT INTO MID_SERVIDOR (SERVIDOR, ID_SERVIDOR, SMTP_INDICA_CREDENCIAL, INATIVO, LX_TIPO_SERVIDOR, PROXY_INDICA_USUARIO_FIXO, SMTP_INDICA_SSL, PROXY_UTILIZA) "

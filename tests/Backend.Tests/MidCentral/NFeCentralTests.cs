@@ -15,7 +15,7 @@ namespace Backend.Tests.MidCentral
         /// <summary>
         /// The note the ERP sends, unsigned, is signed with the emitter's certificate and authorized (100, with the
         /// SEFAZ's protocol), recorded as authorized in MID6601; its query answers it authorized; its cancellation is
-        /// homologated (135) and the SEFAZ then knows it cancelled (101).
+        /// homologated (135), the SEFAZ then knows it cancelled (101) and MID6601 records it cancelled.
         /// </summary>
         [Fact]
         public void AnNFeIsAuthorizedConsultedAndCancelled()
@@ -45,6 +45,7 @@ namespace Backend.Tests.MidCentral
                 Assert.True(cancelamento.Status == HttpStatusCode.OK, cancelamento.Body);
                 Assert.True((string)JObject.Parse(cancelamento.Body)["cStat"] == "135", cancelamento.Body);
                 Assert.Equal("101", api.NotaNaSefaz(chave).CStat);
+                Assert.Equal(4L, Convert.ToInt64(api.Site.Scalar("SELECT LX_STATUS_NOTA FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"))); // cancelled
             }
         }
 
