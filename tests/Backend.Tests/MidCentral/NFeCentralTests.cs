@@ -49,6 +49,26 @@ namespace Backend.Tests.MidCentral
             }
         }
 
+        /// <summary>
+        /// 130's authorization check stays in force: a note sent without the signed-in client's headers is refused
+        /// (M9999, access denied), and neither the SEFAZ nor MID6601 receive it.
+        /// </summary>
+        [Fact]
+        public void RefusesANoteFromAnUnsignedCaller()
+        {
+            using (var api = new CentralApi())
+            {
+                string chave = Chave(2);
+                var recusa = api.Site.Send("api/NFWebApi/EnviaNFe", JsonConvert.SerializeObject(new { xml = Nota(chave, 2) }));
+                Assert.True(recusa.Status == HttpStatusCode.OK, recusa.Body);
+                var retorno = JObject.Parse(recusa.Body);
+                Assert.Equal("M9999", (string)retorno["cStat"]);
+                Assert.Contains("Acesso negado", (string)retorno["xMotivo"]);
+                Assert.Null(api.NotaNaSefaz(chave));
+                Assert.Equal(0L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFE")));
+            }
+        }
+
         static string Chave(int numero)
         {
             string chave = "35" + DateTime.Now.ToString("yyMM") + CentralApi.Cnpj + "55" + "001" + numero.ToString().PadLeft(9, '0') + "1" + "00000042";
