@@ -13,7 +13,7 @@ namespace Backend.Tests.MidCentral
 {
     /// <summary>
     /// The central MIDe API (130) under the IIS stand-in, on MidCentralSite's MID6601 database and emitter (100,
-    /// CNPJ 11222333000181, SP, homologation) plus a TCS0101 database made from 155's SQL (connection TCS0101), the
+    /// CNPJ 11222333000181, SP, homologation) plus a TCS0101 database made from 155's SQL (the site's connection TCS0101), the
     /// emitter's certificate (a PFX made by openssl, CN "LOJA_UM:11222333000181", in MID_CERTIFICADO, linked to the
     /// emitter) and the SEFAZ stand-in on a free port, which the emitter's state services point at (MID_SERVICO of SP,
     /// 4.00, for NF-e and NFC-e: authorization and its receipt, situation query, cancellation event, off-line
@@ -35,9 +35,7 @@ namespace Backend.Tests.MidCentral
             SefazUrl = "http://127.0.0.1:" + port + "/ws/";
             sefaz = new SefazHttpServer("http://127.0.0.1:" + port + "/");
             sefaz.Start();
-            Site = new MidCentralSite(Part, config => config.Replace("</connectionStrings>",
-                "<add name=\"TCS0101\" providerName=\"System.Data.EntityClient\" connectionString=\"metadata=res://*/TCS0101.csdl|res://*/TCS0101.ssdl|res://*/SqlServer.ssdl|res://*/TCS0101.msl;"
-                + "provider=System.Data.SQLite;provider connection string=&quot;data source=TCS0101.db;BinaryGUID=False&quot;\" />\n  </connectionStrings>"));
+            Site = new MidCentralSite(Part);
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(Site.Folder, "TCS0101.db")))
             {
                 connection.Open();
