@@ -619,7 +619,6 @@ CREATE TABLE "MID_NOTA" (
     "MID_PFJ_ID_MID_PFJ" int,
     "MID_CADASTRO_ID_CADASTRO" int,
     "MID_PRODUTO_ID_PRODUTO" int,
-    "MID_NOTA_ENTRADA_ID_NOTA" int NOT NULL,
     "MID_NOTA_FILA_ID_NOTA_FILA" int,
     PRIMARY KEY ("ID_NOTA")
 );
@@ -812,7 +811,7 @@ CREATE TABLE "MID_NOTA_LOTE" (
     "ID_SERVICO_DETALHE_FK" int NOT NULL,
     "ID_PRODUTO_FK" int NOT NULL,
     "ID_NOTA_CC_FK" int,
-    "ID_NOTA_LOTE" int NOT NULL,
+    "ID_NOTA_LOTE" int,
     "ID_TOKEN_FK" uniqueidentifier,
     "ID_GPECON_FK" int NOT NULL,
     "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
@@ -824,6 +823,10 @@ CREATE TABLE "MID_NOTA_LOTE" (
     "MID_TOKEN_ID_TOKEN" uniqueidentifier,
     PRIMARY KEY ("ID_NOTA_LOTE")
 );
+-- the key is numbered by the database (Identity in the SSDL): an insert without it takes the next number
+CREATE TRIGGER "MID_NOTA_LOTE_ID" AFTER INSERT ON "MID_NOTA_LOTE" WHEN NEW."ID_NOTA_LOTE" IS NULL BEGIN
+    UPDATE "MID_NOTA_LOTE" SET "ID_NOTA_LOTE" = (SELECT coalesce(max("ID_NOTA_LOTE"), 0) + 1 FROM "MID_NOTA_LOTE") WHERE rowid = NEW.rowid;
+END;
 CREATE TABLE "MID_NOTA_LOTE_ARGENTINA" (
     "ID_NOTA_LOTE" integer NOT NULL,
     "ID_NOTA" integer NOT NULL,
@@ -859,13 +862,17 @@ CREATE TABLE "MID_NOTA_LOTE_MOV" (
     "DATA_ENVIO" datetime NOT NULL,
     "ID_NOTA_LOTE_FK" int NOT NULL,
     "ID_PRODUTO_FK" int NOT NULL,
-    "ID_NOTA_LOTE_MOV" int NOT NULL,
+    "ID_NOTA_LOTE_MOV" int,
     "ID_GPECON_FK" int NOT NULL,
     "TBC_GRUPO_ECONOMICO_ID_GPECON" int,
     "MID_PRODUTO_ID_PRODUTO" int,
     "MID_NOTA_LOTE_ID_NOTA_LOTE" int,
     PRIMARY KEY ("ID_NOTA_LOTE_MOV")
 );
+-- the key is numbered by the database (Identity in the SSDL): an insert without it takes the next number
+CREATE TRIGGER "MID_NOTA_LOTE_MOV_ID" AFTER INSERT ON "MID_NOTA_LOTE_MOV" WHEN NEW."ID_NOTA_LOTE_MOV" IS NULL BEGIN
+    UPDATE "MID_NOTA_LOTE_MOV" SET "ID_NOTA_LOTE_MOV" = (SELECT coalesce(max("ID_NOTA_LOTE_MOV"), 0) + 1 FROM "MID_NOTA_LOTE_MOV") WHERE rowid = NEW.rowid;
+END;
 CREATE TABLE "MID_NOTA_LOTE_MOV_EMAIL" (
     "ID_SERVICO_DETALHE_FK" int NOT NULL,
     "ID_NOTA_LOTE_FK" int NOT NULL,
