@@ -516,6 +516,10 @@ namespace Beltaro.Tools
             {
                 if (!property.CanRead || property.GetIndexParameters().Length > 0 || !IsSearchable(property))
                     continue;
+                // The entity's temporary key (Temporary<key>, the client's local key of a new row, which reads
+                // as the key while unset) is no column.
+                if (property.Name == "Temporary" + type.GetFunctionalPointOfType("TemporaryKeyName"))
+                    continue;
                 object value = property.GetValue(entity, null);
                 if (value.IsNullOrEmpty())
                     continue;

@@ -27,7 +27,8 @@ namespace Beltaro.MID6601.BO.Classes {
         static DbProviderFactory CurrentDbFactory( this ObjectContext ctx ) {
             var entityConnection = (EntityConnection)ctx.Connection;
             DbConnection conn = entityConnection.StoreConnection;
-            return DbProviderFactories.GetFactory( conn );
+            // A provider that does not name its factory on the connection (SQLite's on Mono) is found by its invariant name.
+            return DbProviderFactories.GetFactory( conn ) ?? DbProviderFactories.GetFactory( conn.GetType().Namespace );
         }
 
         static bool IsSqlServerProvider( this DbProviderFactory factory ) {

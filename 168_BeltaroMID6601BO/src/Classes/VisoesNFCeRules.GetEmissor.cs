@@ -8,11 +8,15 @@ namespace Beltaro.MID6601.BO.Classes
     // joins ID_MID_PFJ, as MidNotaNfcRules.GetNotaNFC_AWS reads them).
     public partial class VisoesNFCeRules
     {
-        /// <summary>The emitter of registration idCadastro, or null when there is none.</summary>
+        /// <summary>The emitter of registration idCadastro with its details, or null when there is none.</summary>
         public MidCadastro GetEmissor(int idCadastro, bool secure = true)
         {
             serviceVisoes.IsSecure = secure;
-            return serviceVisoes.GetMidCadastro().Where(c => c.IdCadastro == idCadastro).ToList().FirstOrDefault();
+            MidCadastro emissor = serviceVisoes.GetMidCadastro().Where(c => c.IdCadastro == idCadastro).ToList().FirstOrDefault();
+            // Its products and certificates, which the callers read (MidCadastroProdutoList, MidCadastroCertificadoList).
+            if (emissor != null)
+                emissor.FillDetails(serviceVisoes);
+            return emissor;
         }
     }
 }

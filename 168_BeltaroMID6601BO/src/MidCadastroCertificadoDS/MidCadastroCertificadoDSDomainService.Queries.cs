@@ -14,9 +14,9 @@ namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
     /// The service's queries of the emitters' certificates (MID_CADASTRO_CERTIFICADO, with the certificate,
     /// the emitter's party and economic group read alongside; the days to the certificate's expiry as its
     /// KPI) and of its emitter lookup, which its Json, search-id, by-example and paged operations and the
-    /// registration service (MidCadastroDS) hand on to. The certificate's content is in no column of the
-    /// model and is not read; its password, as the registration service says of these queries, may be
-    /// filtered on but is never returned.
+    /// registration service (MidCadastroDS) hand on to. The certificate's content and password are read
+    /// too: the emitter's view (VisoesNFCeDS) signs and sends with them; the registration service's own
+    /// projection leaves them out.
     /// </summary>
     public partial class MidCadastroCertificadoDSDomainService
     {
@@ -70,6 +70,8 @@ namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
                        CertificadoEmail = entity0Al1.CERTIFICADO_EMAIL,
                        CertificadoInativo = entity0Al1.INATIVO,
                        CertificadoResponsavel = entity0Al1.CERTIFICADO_RESPONSAVEL,
+                       Conteudo = entity0Al1.CONTEUDO,
+                       Senha = entity0Al1.SENHA,
                        CnpjCpf = cadastro.CADASTRO.CNPJ_CPF,
                        CodigoPfj = cadastro.CADASTRO.CODIGO_PFJ,
                        DataEnvioEmail = entity0Al1.DATA_ENVIO_EMAIL,
