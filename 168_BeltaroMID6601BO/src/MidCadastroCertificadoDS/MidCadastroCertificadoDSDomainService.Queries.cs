@@ -71,8 +71,6 @@ namespace Beltaro.MID6601.BO.MidCadastroCertificadoDS
                        Conteudo = entity0Al1.CONTEUDO,
                        Senha = entity0Al1.SENHA,
                        CertificadoResponsavel = entity0Al1.CERTIFICADO_RESPONSAVEL,
-                       Conteudo = entity0Al1.CONTEUDO,
-                       Senha = entity0Al1.SENHA,
                        CnpjCpf = cadastro.CADASTRO.CNPJ_CPF,
                        CodigoPfj = cadastro.CADASTRO.CODIGO_PFJ,
                        DataEnvioEmail = entity0Al1.DATA_ENVIO_EMAIL,
