@@ -14,7 +14,7 @@ using System.Runtime.Serialization;
 [assembly: EdmRelationshipAttribute("BeltaroMID6601EDM", "XFK_MID_NOTA_ENTRADA_2", "TBC_GRUPO_ECONOMICO", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Beltaro.MID6601.EDM.TBC_GRUPO_ECONOMICO), "MID_NOTA_ENTRADA", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Beltaro.MID6601.EDM.MID_NOTA_ENTRADA))]
 [assembly: EdmRelationshipAttribute("BeltaroMID6601EDM", "XFK_MID_NOTA_ENTRADA_LOG_1", "MID_NOTA_ENTRADA", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Beltaro.MID6601.EDM.MID_NOTA_ENTRADA), "MID_NOTA_ENTRADA_LOG", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Beltaro.MID6601.EDM.MID_NOTA_ENTRADA_LOG))]
 [assembly: EdmRelationshipAttribute("BeltaroMID6601EDM", "XFK_MID_NOTA_ENTRADA_EVENTO_2", "MID_NOTA_ENTRADA", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Beltaro.MID6601.EDM.MID_NOTA_ENTRADA), "MID_NOTA_ENTRADA_EVENTO", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Beltaro.MID6601.EDM.MID_NOTA_ENTRADA_EVENTO))]
-[assembly: EdmRelationshipAttribute("BeltaroMID6601EDM", "XFK_MID_NOTA_ENTRADA_3", "MID_NOTA_ENTRADA", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Beltaro.MID6601.EDM.MID_NOTA_ENTRADA), "MID_NOTA", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Beltaro.MID6601.EDM.MID_NOTA))]
+[assembly: EdmRelationshipAttribute("BeltaroMID6601EDM", "XFK_MID_NOTA_ENTRADA_3", "MID_NOTA_ENTRADA", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(Beltaro.MID6601.EDM.MID_NOTA_ENTRADA), "MID_NOTA", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Beltaro.MID6601.EDM.MID_NOTA))]
 
 #endregion
 
