@@ -516,10 +516,6 @@ namespace Beltaro.Tools
             {
                 if (!property.CanRead || property.GetIndexParameters().Length > 0 || !IsSearchable(property))
                     continue;
-                // The entity's temporary key (Temporary<key>, the client's local key of a new row, which reads
-                // as the key while unset) is no column.
-                if (property.Name == "Temporary" + type.GetFunctionalPointOfType("TemporaryKeyName"))
-                    continue;
                 object value = property.GetValue(entity, null);
                 if (value.IsNullOrEmpty())
                     continue;
@@ -539,6 +535,9 @@ namespace Beltaro.Tools
             if (!(type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(Guid) || type == typeof(DateTimeOffset)))
                 return false;
             if (property.GetCustomAttributes(typeof(IgnoreDataMemberAttribute), true).Length > 0)
+                return false;
+            // The temporary key of a local relation (a child's copy of its parent's id before saving) is no column.
+            if (property.GetCustomAttributes(typeof(DataMemberAttribute), true).Any(a => ((DataMemberAttribute)a).Name == "EntityKeyLocalRelation"))
                 return false;
             return property.GetCustomAttributes(typeof(DataMemberAttribute), true).Length > 0
                 || property.GetCustomAttributes(typeof(FunctionalPointAttribute), true).Length > 0;
