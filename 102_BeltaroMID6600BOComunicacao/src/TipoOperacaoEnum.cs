@@ -14,7 +14,6 @@ namespace Beltaro.MID6600.BO.Comunicacao
         AutorizaCtgRetorno,
         AutorizaNfeAssincrono,
         AutorizaNfeAssincronoCCStatusIncompleto,
-        AutorizaNfeSincrono,
         AutorizaNfeSincronoCCStatusIncompleto,
         AUTORIZACAO,
         Autorizacao,
@@ -73,11 +72,15 @@ namespace Beltaro.MID6600.BO.Comunicacao
         NotificarContingencia,
         PedidoCancelamento,
         PedidoCartaCorrecao,
-        Processar,
         Retorno,
         SVC_CONTINGENCIA,
         SolicitacaoAutorizacao,
         SolicitacaoAutorizacaoOffline,
-        SolicitacaoInutilizacao
+        SolicitacaoInutilizacao,
+        // One operation under the names its versions give it: a note's synchronous authorization, as Autoriza
+        // sends it (AutorizacaoSincrona), the product reads its answer (AutorizaNfeSincrono) and the NFC-e records
+        // it authorized (Processar).
+        AutorizaNfeSincrono = AutorizacaoSincrona,
+        Processar = AutorizacaoSincrona
     }
 }
