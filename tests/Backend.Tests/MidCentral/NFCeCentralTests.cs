@@ -48,7 +48,7 @@ namespace Backend.Tests.MidCentral
                 Assert.Contains("chNFe=" + chave, (string)retorno["xUrlDanfe"]);
 
                 Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFC WHERE NF_NUMERO = 7 AND NF_SERIE = '1' AND ID_CADASTRO_EMISSOR_FK = 100 "
-                    + "AND LX_STATUS_NOTA = 2 AND COD_STATUS = '100' AND PROTOCOLO_AUTORIZACAO = '" + nota.NProt + "' AND QRCODE = '" + (string)retorno["xUrlDanfe"] + "'")));
+                    + "AND CHAVE_ACESSO_RECEBIDA = '" + chave + "' AND LX_STATUS_NOTA = 2 AND COD_STATUS = '100' AND PROTOCOLO_AUTORIZACAO = '" + nota.NProt + "' AND QRCODE = '" + (string)retorno["xUrlDanfe"] + "'")));
             }
         }
     }
