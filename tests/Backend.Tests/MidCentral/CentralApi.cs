@@ -14,10 +14,12 @@ namespace Backend.Tests.MidCentral
     /// <summary>
     /// The central MIDe API (130) under the IIS stand-in, on MidCentralSite's MID6601 database and emitter (100,
     /// CNPJ 11222333000181, SP, homologation) plus a TCS0101 database made from 155's SQL (connection TCS0101), the
-    /// emitter's certificate (a PFX made by openssl, CN "LOJA UM:11222333000181", in MID_CERTIFICADO) and the SEFAZ
-    /// stand-in on a free port, which the emitter's state services (MID_SERVICO of SP, 4.00, for NF-e and NFC-e:
-    /// authorization and its receipt, situation query, cancellation event, and the off-line contingency's sending and receipt) point at. Calls carry the headers a
-    /// signed-in client sends (AuthorizationToken, CurrentUser).
+    /// emitter's certificate (a PFX made by openssl, CN "LOJA_UM:11222333000181", in MID_CERTIFICADO, linked to the
+    /// emitter) and the SEFAZ stand-in on a free port, which the emitter's state services point at (MID_SERVICO of SP,
+    /// 4.00, for NF-e and NFC-e: authorization and its receipt, situation query, cancellation event, off-line
+    /// contingency sending and receipt; the QR code address). Also: Brazil/SP/the city, this machine as the MIDe's IIS
+    /// server, the approved SEFAZ statuses, parameter 0. Calls carry the headers a signed-in client sends
+    /// (AuthorizationToken, CurrentUser), which 130's ValidateAuthorization (046's BeltaroAutorization) asks for.
     /// </summary>
     internal sealed class CentralApi : IDisposable
     {
@@ -66,9 +68,6 @@ namespace Backend.Tests.MidCentral
             Site.Execute("INSERT INTO MID_CADASTRO_CERTIFICADO (ID_CADASTRO_CERTIFICADO, INATIVO, ID_CADASTRO_FK, ID_CERTIFICADO_FK, MID_CADASTRO_ID_CADASTRO, MID_CERTIFICADO_ID_CERTIFICADO) "
                 + "VALUES ('6f1c6a5e-0000-4000-8000-0000000000c2', 0, 100, '6f1c6a5e-0000-4000-8000-0000000000c1', 100, '6f1c6a5e-0000-4000-8000-0000000000c1')");
 
-            // The emitter's NFC-e in normal service (1), not in off-line contingency: 048's NF sends notes by the NFC-e product.
-            Site.Execute("UPDATE MID_CADASTRO_PRODUTO SET LX_SITUACAO_SERVICO = 1 WHERE ID_PRODUTO_FK = 2");
-
             // This machine as the MIDe's web server (IIS, type 3), as 048 finds itself by its name.
             Site.Execute("INSERT INTO MID_SERVIDOR (SERVIDOR, ID_SERVIDOR, SMTP_INDICA_CREDENCIAL, INATIVO, LX_TIPO_SERVIDOR, PROXY_INDICA_USUARIO_FIXO, SMTP_INDICA_SSL, PROXY_UTILIZA) "
                 + "VALUES ('" + Environment.MachineName.ToUpper() + "', 3, 0, 0, 3, 0, 0, 0)");
@@ -77,6 +76,11 @@ namespace Backend.Tests.MidCentral
             Site.Execute("INSERT INTO GEO_PAIS (ID_PAIS, DESC_PAIS, DESC_PAIS_ONU, SIGLA_PAIS, INATIVO) VALUES (1058, 'BRASIL', 'BRAZIL', 'BR', 0)");
             Site.Execute("INSERT INTO GEO_UNIDADE_FEDERACAO (ID_UF, SIGLA_UF, DESC_UF, ID_PAIS, COD_UF_IBGE, INATIVO) VALUES (35, 'SP', 'SAO PAULO', 1058, '35', 0)");
             Site.Execute("INSERT INTO GEO_MUNICIPIO (ID_MUNICIPIO, DESC_MUNICIPIO, SIGLA_MUNICIPIO, ID_UF_FK, COD_MUNICIPIO_IBGE, INATIVO, GEO_UNIDADE_FEDERACAO_ID_UF) VALUES (3550308, 'SAO PAULO', 'SPO', 35, '3550308', 0, 35)");
+
+            // The SEFAZ answers the MIDe takes as approved: authorized, cancelled, batch processed, event batch processed, event registered.
+            Site.Execute("INSERT INTO MID_STATUS_SEFAZ (ID_STATUS_SEFAZ, COD_STATUS_SEFAZ, DESCR_STATUS_SEFAZ, INDICA_APROVADO, INDICA_REJEICAO, INDICA_DENEGADO, INDICA_CONTINGENCIA, INDICA_ENVIO_EMAIL, INDICA_STATUS_MID) VALUES "
+                + "(1, '100', 'Autorizado o uso da NF-e', 1, 0, 0, 0, 0, 0), (2, '101', 'Cancelamento de NF-e homologado', 1, 0, 0, 0, 0, 0), (3, '104', 'Lote processado', 1, 0, 0, 0, 0, 0), "
+                + "(4, '128', 'Lote de Evento Processado', 1, 0, 0, 0, 0, 0), (5, '135', 'Evento registrado e vinculado a NF-e', 1, 0, 0, 0, 0, 0)");
 
             // Parameter 0, the mark of the parameters' last reset that the MIDe reloads its parameters by.
             Site.Execute("INSERT INTO MID_PARAM (ID_PARAM, CODIGO_PARAMETRO, TIPO_PARAMETRO, TITULO, VALOR_DEFAULT, PERMITE_ALT_EXCL, DATA_ALTERACAO, INATIVO) "

@@ -15,7 +15,7 @@ namespace Backend.Tests.MidCentral
         /// <summary>
         /// The note the ERP sends, unsigned, is signed with the emitter's certificate and authorized (100, with the
         /// SEFAZ's protocol), recorded as authorized in MID6601; its query answers it authorized; its cancellation is
-        /// homologated (135) and the SEFAZ then knows it cancelled (101).
+        /// homologated (135), the SEFAZ then knows it cancelled (101) and MID6601 records it cancelled.
         /// </summary>
         [Fact]
         public void AnNFeIsAuthorizedConsultedAndCancelled()
@@ -30,7 +30,8 @@ namespace Backend.Tests.MidCentral
                 var nota = api.NotaNaSefaz(chave);
                 Assert.NotNull(nota);
                 Assert.Equal(nota.NProt, (string)retorno["nProt"]);
-                Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_MID = '" + chave + "'")));
+                Assert.Equal(2L, Convert.ToInt64(api.Site.Scalar("SELECT LX_STATUS_NOTA FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"))); // authorized
+                Assert.Equal(nota.NProt, api.Site.Scalar("SELECT PROTOCOLO_AUTORIZACAO FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"));
 
                 var consulta = api.Send("api/NFWebApi/ConsultaNFe", JsonConvert.SerializeObject(new { nNF = 1, serie = 1, CNPJ = CentralApi.Cnpj, tpAmb = 2, ConsultaSefaz = true }));
                 Assert.True(consulta.Status == HttpStatusCode.OK, consulta.Body);
@@ -38,12 +39,13 @@ namespace Backend.Tests.MidCentral
 
                 var cancelamento = api.Send("api/NFWebApi/CancelaNFe", JsonConvert.SerializeObject(new
                 {
-                    chNFe = chave, tpEvento = 110111, xJust = "Nota emitida em duplicidade", Protocolo = nota.NProt, tpAmb = 2, versao = "1.00",
+                    chNFe = chave, tpEvento = 110111, xJust = "Nota emitida em duplicidade", Protocolo = nota.NProt, tpAmb = 2, versao = "4.00",
                     dhEvento = DateTimeOffset.Now.ToString("yyyy-MM-dd'T'HH:mm:sszzz")
                 }));
                 Assert.True(cancelamento.Status == HttpStatusCode.OK, cancelamento.Body);
                 Assert.True((string)JObject.Parse(cancelamento.Body)["cStat"] == "135", cancelamento.Body);
                 Assert.Equal("101", api.NotaNaSefaz(chave).CStat);
+                Assert.Equal(4L, Convert.ToInt64(api.Site.Scalar("SELECT LX_STATUS_NOTA FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"))); // cancelled
             }
         }
 
