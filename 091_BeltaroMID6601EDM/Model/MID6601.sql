@@ -1633,8 +1633,6 @@ CREATE TABLE "TCS_PARAMETRO_VALOR" (
     "INATIVO" bit NOT NULL,
     PRIMARY KEY ("ID_PARAMETRO_VALOR")
 );
--- Keys SQL Server numbers (IDENTITY; StoreGeneratedPattern in the SSDL): a new row without one takes its rowid,
+-- MID_NOTA's key, numbered by SQL Server (IDENTITY; StoreGeneratedPattern in the SSDL): a new row without one takes its rowid,
 -- read back as the provider's identity (last_insert_rowid()), the column staying an int.
 CREATE TRIGGER "MID_NOTA_IDENTITY" AFTER INSERT ON "MID_NOTA" WHEN NEW."ID_NOTA" IS NULL BEGIN UPDATE "MID_NOTA" SET "ID_NOTA" = NEW.rowid WHERE rowid = NEW.rowid; END;
-CREATE TRIGGER "MID_NOTA_LOTE_IDENTITY" AFTER INSERT ON "MID_NOTA_LOTE" WHEN NEW."ID_NOTA_LOTE" IS NULL BEGIN UPDATE "MID_NOTA_LOTE" SET "ID_NOTA_LOTE" = NEW.rowid WHERE rowid = NEW.rowid; END;
-CREATE TRIGGER "MID_NOTA_LOTE_MOV_IDENTITY" AFTER INSERT ON "MID_NOTA_LOTE_MOV" WHEN NEW."ID_NOTA_LOTE_MOV" IS NULL BEGIN UPDATE "MID_NOTA_LOTE_MOV" SET "ID_NOTA_LOTE_MOV" = NEW.rowid WHERE rowid = NEW.rowid; END;

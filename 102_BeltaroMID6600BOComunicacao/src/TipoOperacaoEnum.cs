@@ -79,9 +79,7 @@ namespace Beltaro.MID6600.BO.Comunicacao
         SolicitacaoInutilizacao = Inutilizar,
         PedidoCartaCorrecao = Evento,
         EPEC = NotificarContingencia,
-        // A note's synchronous authorization as the product reads its answer (AutorizaNfeSincrono) and the NFC-e
-        // records it authorized (Processar).
-        AutorizaNfeSincrono = AutorizacaoSincrona,
+        // A note's synchronous authorization as the NFC-e records it authorized.
         Processar = AutorizacaoSincrona
     }
 }

@@ -410,7 +410,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                         }
                         else
                         {
-                            retornoPadrao = context.Envia(msgRetorno, TipoOperacaoEnum.AutorizacaoSincrona, String.IsNullOrWhiteSpace(dadosPDV.qrCode), dadosPDV.codigoTesteFimAFim);
+                            retornoPadrao = context.Envia(msgRetorno, TipoOperacaoEnum.Autorizacao, String.IsNullOrWhiteSpace(dadosPDV.qrCode), dadosPDV.codigoTesteFimAFim);
                         }
 
                         // The parent note is saved after every send when an IdNota exists. This

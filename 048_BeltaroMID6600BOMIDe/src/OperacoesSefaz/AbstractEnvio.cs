@@ -742,8 +742,6 @@ namespace Beltaro.MID6600.BO.MIDe.OperacoesSefaz
 
                 switch (enumTipoOperacao)
                 {
-                    // Autoriza sends a note's batch as AutorizacaoSincrona.
-                    case TipoOperacaoEnum.AutorizacaoSincrona:
                     case TipoOperacaoEnum.Envio:
                         xmlRetorno = implementador.Autoriza(xmlLote, idNota);
                         break;

@@ -263,7 +263,7 @@ namespace Beltaro.MID6600.BO.MIDe.Produtos
                 return cliConsulta.Envia(_operacoesProduto.IdNota, idNotaLote, _xmlLote, tipoOperacao);
             }
 
-            if (tipoOperacao == Beltaro.MID6600.BO.Comunicacao.TipoOperacaoEnum.AutorizacaoSincrona || tipoOperacao == Beltaro.MID6600.BO.Comunicacao.TipoOperacaoEnum.ConsultarRecibo ||
+            if (tipoOperacao == Beltaro.MID6600.BO.Comunicacao.TipoOperacaoEnum.Autorizar || tipoOperacao == Beltaro.MID6600.BO.Comunicacao.TipoOperacaoEnum.ConsultarRecibo ||
                 tipoOperacao == Beltaro.MID6600.BO.Comunicacao.TipoOperacaoEnum.ContingenciaOffline || tipoOperacao == Beltaro.MID6600.BO.Comunicacao.TipoOperacaoEnum.Guardar)
             {
                 Autoriza cliAutoriza = new Autoriza(_terceiro, _listaServicos, _msgRetorno, _configuracaoServico, _operacoesProduto, _email, atualizaQrCode);

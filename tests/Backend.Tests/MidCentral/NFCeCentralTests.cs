@@ -21,13 +21,13 @@ namespace Backend.Tests.MidCentral
         {
             using (var api = new CentralApi())
             {
-                // The emitter's CSC (a token of its NFC-e product, id 1 at the state) and the SEFAZ answers the MIDe knows.
+                // The emitter's NFC-e in normal service (1, not in off-line contingency) and its CSC (a token of its NFC-e product,
+                // id 1 at the state), which the QR code is made with.
+                api.Site.Execute("UPDATE MID_CADASTRO_PRODUTO SET LX_SITUACAO_SERVICO = 1 WHERE ID_PRODUTO_FK = 2");
                 api.Site.Execute("INSERT INTO MID_TOKEN (ID_TOKEN, INATIVO, ID_TOKEN_GOV, DATA_VALIDADE, TOKEN, ID_CADASTRO_MATRIZ_FK, ID_GPECON_FK, ID_PRODUTO, ID_UF_FK, "
                     + "TBC_GRUPO_ECONOMICO_ID_GPECON, MID_CADASTRO_ID_CADASTRO, GEO_UNIDADE_FEDERACAO_ID_UF) VALUES "
                     + "('6f1c6a5e-0000-4000-8000-0000000000e1', 0, 1, '2030-12-31 00:00:00', 'A1B2C3D4E5F60718293A4B5C6D7E8F90A1B2', 100, 1, 2, 35, 1, 100, 35)");
                 api.Site.Execute("INSERT INTO MID_TOKEN_CADASTRO (ID_CADASTRO_EMISSOR, INATIVO, ID_TOKEN, MID_CADASTRO_ID_CADASTRO) VALUES (100, 0, '6f1c6a5e-0000-4000-8000-0000000000e1', 100)");
-                api.Site.Execute("INSERT OR IGNORE INTO MID_STATUS_SEFAZ (ID_STATUS_SEFAZ, COD_STATUS_SEFAZ, DESCR_STATUS_SEFAZ, INDICA_ENVIO_EMAIL, INDICA_CONTINGENCIA, INDICA_REJEICAO, "
-                    + "INDICA_STATUS_MID, INDICA_DENEGADO, INDICA_APROVADO) VALUES (100, '100', 'Autorizado o uso da NF-e', 0, 0, 0, 0, 0, 1), (104, '104', 'Lote processado', 0, 0, 0, 0, 0, 1)");
 
                 var envio = api.Send("api/NFCWebApi/EnviaNFCe", JsonConvert.SerializeObject(new
                 {
