@@ -602,7 +602,7 @@ CREATE TABLE "MID_NOTA" (
     "ID_NOTA_FILA_FK" int,
     "CNPJ_EMISSOR_NFE_ENTRADA" nvarchar,
     "ID_PRODUTO_FK" int NOT NULL,
-    "ID_NOTA" int NOT NULL,
+    "ID_NOTA" int,
     "LX_MODELO_NF" nvarchar NOT NULL,
     "DT_INTEGRACAO" datetime,
     "DATA_HORA_REC_AUTORIZACAO" datetime,
@@ -1633,3 +1633,6 @@ CREATE TABLE "TCS_PARAMETRO_VALOR" (
     "INATIVO" bit NOT NULL,
     PRIMARY KEY ("ID_PARAMETRO_VALOR")
 );
+-- MID_NOTA's key, numbered by SQL Server (IDENTITY; StoreGeneratedPattern in the SSDL): a new row without one takes its rowid,
+-- read back as the provider's identity (last_insert_rowid()), the column staying an int.
+CREATE TRIGGER "MID_NOTA_IDENTITY" AFTER INSERT ON "MID_NOTA" WHEN NEW."ID_NOTA" IS NULL BEGIN UPDATE "MID_NOTA" SET "ID_NOTA" = NEW.rowid WHERE rowid = NEW.rowid; END;

@@ -53,7 +53,6 @@ namespace Beltaro.MID6600.BO.Comunicacao
         Manifestacao,
         ManifestacaoDestinatario,
         NotificarContingencia,
-        Processar,
         Retorno,
         SVC_CONTINGENCIA,
         // The same operation under the names its callers give it (ContextoProduto.Envia tells them apart by these values).
@@ -79,6 +78,8 @@ namespace Beltaro.MID6600.BO.Comunicacao
         Inutilizacao = Inutilizar,
         SolicitacaoInutilizacao = Inutilizar,
         PedidoCartaCorrecao = Evento,
-        EPEC = NotificarContingencia
+        EPEC = NotificarContingencia,
+        // A note's synchronous authorization as the NFC-e records it authorized.
+        Processar = AutorizacaoSincrona
     }
 }
