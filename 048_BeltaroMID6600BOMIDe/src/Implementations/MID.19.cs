@@ -199,51 +199,19 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
         }
 
         /// <summary>
-        /// Retorna a agenda do processo informado (a primeira, quando o processo tem mais de uma),
-        /// no formato de GetProcessosParaExecucao; null quando o processo não tem agenda.
+        /// Retorna a agenda do processo informado como GetProcessosParaExecucao a lista para o servidor do processo (a
+        /// primeira, quando o processo tem mais de uma); null quando o processo está inativo ou não tem agenda livre.
         /// </summary>
         public ProcessoAgenda GetAgendaDoProcesso(int idProcessoServidor)
         {
-            try
+            string servidor;
+            using (var ctx = new MidProcessoServidorDSDomainService())
             {
-                int intervaloProcesso;
-                using (var ctx = new MidProcessoServidorDSDomainService())
-                {
-                    ctx.IsSecure = true;
-                    var intervalo = ctx.GetMidProcessoServidor().Where(p => p.IdProcessoServidor == idProcessoServidor).Select(p => p.IntervaloProc).FirstOrDefault();
-                    intervaloProcesso = ((intervalo == null || intervalo == 0) ? 120 : (int)intervalo);
-                }
+                ctx.IsSecure = true;
+                servidor = ctx.GetMidProcessoServidor().Where(p => p.IdProcessoServidor == idProcessoServidor).Select(p => p.Servidor).FirstOrDefault();
+            }
 
-                using (var agendaRules = new MidProcessoServidorAgendaRules())
-                {
-                    return (from a in agendaRules.GetAgendasDoProcesso(idProcessoServidor, true).ToList()
-                            select new ProcessoAgenda
-                            {
-                                IDProcessoServidorAgenda = a.IdProcessoServidorAgenda,
-                                IDProcessoServidor = a.IdProcessoServidor,
-                                DataInicio = a.DataInicio,
-                                DataFinal = a.DataFinal,
-                                Domingo = a.IndicaDomingo,
-                                Segunda = a.IndicaSegunda,
-                                Terca = a.IndicaTerca,
-                                Quarta = a.IndicaQuarta,
-                                Quinta = a.IndicaQuinta,
-                                Sexta = a.IndicaSexta,
-                                Sabado = a.IndicaSabado,
-                                TipoAgendamento = (int)a.LxTipoAgendamento,
-                                HoraInicio = a.HoraInicio,
-                                QtdeMinutosFinal = a.QtdeMinutosFinal,
-                                IntervaloProcesso = intervaloProcesso,
-                                DataFinalProcesso = a.DataFinalProcesso,
-                                Processando = a.IndicaProcessando,
-                            }).FirstOrDefault();
-                }
-            }
-            catch (Exception ex)
-            {
-                Funcoes.GravaLog_Erro(sThread, "Beltaro.MID6600.BO.MIDe.Implementations.MID.GetAgendaDoProcesso", "Erro", ex.ToString());
-                throw ex;
-            }
+            return GetProcessosParaExecucao(servidor).Where(p => p.IDProcessoServidor == idProcessoServidor).SelectMany(p => p.ProcessoAgendaList).FirstOrDefault();
         }
 
         public string AlteraTipoEnvio(DadosTipoEnvio dadosTipoEnvio)
