@@ -19,6 +19,12 @@ namespace Backend.Tests.MidCentral
         readonly WebSite site;
 
         public MidCentralSite(string part)
+            : this(part, config => config)
+        {
+        }
+
+        /// <summary>The site with its Web.config edited by config, the database made before the site starts.</summary>
+        public MidCentralSite(string part, Func<string, string> config)
         {
             Folder = MonoProgram.NewFolder();
             Execute(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "091_BeltaroMID6601EDM", "Model", "MID6601.sql")));
@@ -30,11 +36,14 @@ namespace Backend.Tests.MidCentral
                 + "INDICA_CONTINGENCIA_AUTO, INDICA_AUTORIZA_SINCRONO, TEMPO_GUARDA, MID_CADASTRO_ID_CADASTRO, MID_PRODUTO_ID_PRODUTO) VALUES "
                 + "('6f1c6a5e-0000-4000-8000-000000000001', 100, 1, '2026-01-01 00:00:00', '2030-12-31 00:00:00', 0, 2, 1, 0, 0, 60, 100, 1), "
                 + "('6f1c6a5e-0000-4000-8000-000000000002', 100, 2, '2026-01-01 00:00:00', '2030-12-31 00:00:00', 0, 2, 3, 0, 0, 60, 100, 2)");
-            site = WebSite.OfBuild(part, Folder, config => config);
+            site = WebSite.OfBuild(part, Folder, config);
         }
 
         /// <summary>The folder of the database (the site's working folder).</summary>
         public string Folder { get; }
+
+        /// <summary>The site's address, ending in "/".</summary>
+        public string Url => site.Url;
 
         public void Execute(string sql)
         {
@@ -59,12 +68,20 @@ namespace Backend.Tests.MidCentral
         /// <summary>A JSON POST (GET when body is null) to the site, retried while the site is starting (up to 90 s).</summary>
         public (HttpStatusCode Status, string Body) Send(string path, string body)
         {
+            return Send(path, body, null);
+        }
+
+        /// <summary>As Send, with these request headers.</summary>
+        public (HttpStatusCode Status, string Body) Send(string path, string body, System.Collections.Generic.IDictionary<string, string> headers)
+        {
             var deadline = DateTime.UtcNow.AddSeconds(90);
             while (true)
             {
                 var request = (HttpWebRequest)WebRequest.Create(site.Url + path);
                 request.Timeout = 120000;
                 request.Method = body == null ? "GET" : "POST";
+                foreach (var header in headers ?? new System.Collections.Generic.Dictionary<string, string>())
+                    request.Headers[header.Key] = header.Value;
                 try
                 {
                     if (body != null)

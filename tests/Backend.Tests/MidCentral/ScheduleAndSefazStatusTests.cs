@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Net;
+using Backend.Tests.SmallPrograms;
+using Beltaro.MID6600.BO.Comunicacao;
+using Beltaro.MID6600.BO.DadosPdvDS;
+using Beltaro.MID6600.BO.WebAPI.Client.Controllers;
+using Beltaro.MID6601.BO.Classes;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace Backend.Tests.MidCentral
+{
+    /// <summary>
+    /// The central MIDe API (130) under the IIS stand-in: a MIDe server signs in as the MIDe client does
+    /// (api/MIDWebApi/AutenticacaoCriptografada, its password encrypted, the answer's keys its headers), then through 032's
+    /// typed client reads the processes it must run with their schedules and the SEFAZ statuses (MID_STATUS_SEFAZ).
+    /// </summary>
+    public class ScheduleAndSefazStatusTests
+    {
+        const string Part = "130_BeltaroMID6600BOWebAPI";
+        const string Application = "22222222-2222-2222-2222-222222222222";
+
+        static void MakeSignIn(string folder)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101_AUTORIZACAO.db")))
+            {
+                connection.Open();
+                foreach (var sql in new[]
+                {
+                    File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "156_BeltaroTCS0101AUTORIZACAOEDM", "Model", "TCS0101_AUTORIZACAO.sql")),
+                    "INSERT INTO TCS_USUARIO_AUTENTICACAO (NOME_AUTENTICACAO, UID_USUARIO, NOME_CURTO_USUARIO, NOME_USUARIO, INATIVO, VIGENCIA_INICIAL, VIGENCIA_FINAL, DATA_EXPIRACAO_SENHA, EMAIL) VALUES ('mide.servidor', '11111111-1111-1111-1111-111111111111', 'Servidor', 'Servidor MIDe', 0, '2026-01-01 00:00:00', '2099-01-01 00:00:00', '2099-01-01 00:00:00', 'mide@example.com')",
+                    "INSERT INTO TCS_APLICACAO (EM_DESENVOLVIMENTO, ID_APLICATIVO, URL, DESCRICAO_APLICACAO, UID_APLICACAO) VALUES (0, 11, 'http://127.0.0.1/mide', 'MIDe', '" + Application + "')",
+                    "INSERT INTO TCS_EMPRESA_AUTENTICACAO (NOME_EMPRESA, UID_EMPRESA) VALUES ('Loja Um', '33333333-3333-3333-3333-333333333333')",
+                    "INSERT INTO TCS_GRUPO_ACESSO (DESCRICAO_GRUPO, UID_GRUPO_ACESSO) VALUES ('MIDe', '44444444-4444-4444-4444-444444444444')",
+                    "INSERT INTO TCS_USUARIO_ACESSO (DESCRICAO_ACESSO, UID_GRUPO_ACESSO, UID_USUARIO, UID_APLICACAO, UID_EMPRESA) VALUES ('Servidor', '44444444-4444-4444-4444-444444444444', '11111111-1111-1111-1111-111111111111', '" + Application + "', '33333333-3333-3333-3333-333333333333')"
+                })
+                    using (var command = new SQLiteCommand(sql, connection))
+                        command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// The server REPO01 gets its one active process with its one free schedule (not the inactive process, not another
+        /// server's, not the schedule being processed) and the process's states; asked for that process's schedule alone it
+        /// gets the same. The statuses come zipped, each with what it means for authorization, cancel and query, the query's
+        /// time on the first, and the variable message M9999 last. Before signing in the status call is refused.
+        /// </summary>
+        [Fact]
+        public void AServerSignsInAndReadsItsScheduleAndTheSefazStatuses()
+        {
+            using (var site = new MidCentralSite(Part, config => config.Replace("users=\"\"", "users=\"mide.servidor:Segredo1\"")))
+            {
+                MakeSignIn(site.Folder);
+                site.Execute("INSERT INTO GEO_UNIDADE_FEDERACAO (ID_UF, SIGLA_UF, DESC_UF, ID_PAIS, INATIVO) VALUES (35, 'SP', 'São Paulo', 1, 0)");
+                site.Execute("INSERT INTO MID_PROCESSO (ID_PROCESSO, DESCR_PROCESSO, INATIVO) VALUES (1, 'Consulta de retorno', 0), (2, 'Envio de e-mail', 0)");
+                site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR (ID_PROCESSO_SERVIDOR, DESCR_PROCESSO_SERVIDOR, INATIVO, INDICA_PROCESSO_PARADO, INTERVALO_PROC, ID_PRODUTO_FK, ID_SERVIDOR_FK, ID_PROCESSO_FK, "
+                    + "MID_PRODUTO_ID_PRODUTO, MID_SERVIDOR_ID_SERVIDOR, MID_PROCESSO_ID_PROCESSO) VALUES (10, 'Consulta NF-e', 0, 0, 30, 1, 1, 1, 1, 1, 1), "
+                    + "(11, 'E-mail NFC-e', 1, 0, NULL, 2, 1, 2, 2, 1, 2), (12, 'E-mail NF-e', 0, 0, NULL, 1, 2, 2, 1, 2, 2)");
+                site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR_AGENDA (ID_PROCESSO_SERVIDOR_AGENDA, ID_PROCESSO_SERVIDOR_FK, MID_PROCESSO_SERVIDOR_ID_PROCESSO_SERVIDOR, DATA_INICIO, DATA_FINAL, "
+                    + "LX_TIPO_AGENDAMENTO, HORA_INICIO, QTDE_MINUTOS_FINAL, INDICA_DOMINGO, INDICA_SEGUNDA, INDICA_TERCA, INDICA_QUARTA, INDICA_QUINTA, INDICA_SEXTA, INDICA_SABADO, INDICA_PROCESSANDO) VALUES "
+                    + "(101, 10, 10, '2026-01-01 00:00:00', NULL, 1, '22:00', 60, 1, 0, 0, 0, 0, 0, 1, 1), "
+                    + "(100, 10, 10, '2026-01-01 00:00:00', '2030-12-31 00:00:00', 2, '08:00', 600, 0, 1, 1, 1, 1, 1, 0, 0), "
+                    + "(120, 12, 12, '2026-01-01 00:00:00', NULL, 2, '09:00', 60, 0, 1, 1, 1, 1, 1, 0, 0)");
+                site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR_ESTADO (ID_PROCESSO_SERVIDOR_ESTADO, ID_PROCESSO_SERVIDOR, ID_UF) VALUES (1, 10, 35)");
+                site.Execute("INSERT INTO MID_STATUS_SEFAZ (ID_STATUS_SEFAZ, COD_STATUS_SEFAZ, DESCR_STATUS_SEFAZ, INDICA_APROVADO, INDICA_REJEICAO, INDICA_DENEGADO, INDICA_CONTINGENCIA, INDICA_ENVIO_EMAIL, INDICA_STATUS_MID) VALUES "
+                    + "(1, '539', 'Rejeição: Duplicidade de NF-e', 0, 1, 0, 0, 0, 0), (2, '100', 'Autorizado o uso da NF-e', 1, 0, 0, 0, 1, 0), "
+                    + "(3, 'M0014', 'Aguardando retorno da Contingência', 0, 0, 0, 1, 0, 1), (4, '656', 'Rejeição: Consumo Indevido', 0, 1, 0, 0, 0, 0)");
+                var consulta = JsonConvert.SerializeObject(new StatusSefaz { Data_Ultima_Consulta = "01/01/2026 00:00:00" });
+
+                var refused = site.Send("api/MIDWebApi/Consulta_Status_Sefaz", consulta);
+                Assert.True(refused.Status == HttpStatusCode.OK, refused.Body);
+                Assert.Equal("M9999", JsonConvert.DeserializeObject<RetornoPadrao>(refused.Body).cStat);
+                Assert.Contains("requer um usuário autenticado", JsonConvert.DeserializeObject<RetornoPadrao>(refused.Body).xMotivo);
+
+                var signIn = site.Send("api/MIDWebApi/AutenticacaoCriptografada?userName=mide.servidor&password=" + Uri.EscapeDataString(Criptografia.Criptografa("Segredo1"))
+                    + "&applicationId=" + Application + "&address=Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson", null);
+                Assert.True(signIn.Status == HttpStatusCode.OK, signIn.Body);
+                var keys = JsonConvert.DeserializeObject<Dictionary<int, string>>(signIn.Body);
+                var client = new MIDWebApi(site.Url);
+                client.SetHeaders(new Dictionary<string, string>
+                {
+                    { "CurrentCompany", keys[1] }, { "AuthorizationToken", keys[2] }, { "CurrentUser", keys[3] }, { "AccessGroup", keys[4] }, { "Application", Application }
+                });
+
+                var processo = Assert.Single(client.GetProcessosParaExecucao("REPO01"));
+                Assert.Equal(10, processo.IDProcessoServidor);
+                Assert.Equal("Consulta de retorno", processo.DescricaoProcesso);
+                Assert.Equal(30, processo.IntervaloProcesso);
+                var agenda = Assert.Single(processo.ProcessoAgendaList);
+                Assert.Equal(100, agenda.IDProcessoServidorAgenda);
+                Assert.Equal("08:00", agenda.HoraInicio);
+                Assert.True(agenda.Segunda && !agenda.Domingo);
+                Assert.Equal(30, agenda.IntervaloProcesso);
+                Assert.Equal("SP", Assert.Single(processo.ProcessoEstadoList).SiglaUf);
+                Assert.Equal(100, client.GetAgendaDoProcesso(10).IDProcessoServidorAgenda);
+
+                var retorno = client.Consulta_Status_Sefaz(new StatusSefaz { Data_Ultima_Consulta = "01/01/2026 00:00:00" });
+                var statuses = JsonConvert.DeserializeObject<List<StatusSefaz>>(new UtilComunicacao().DecodeFromZIP(retorno.XmlCompactado));
+                Assert.Equal(new[] { "100", "539", "656", "M0014", "M9999" }, statuses.Select(s => s.cStat));
+                Assert.Equal(new[] { "A", "R", "CPC", "EC", "CPC" }, statuses.Select(s => s.Indicador_Autorizacao));
+                Assert.Equal(new[] { "A", "R", "EN", "EC", "EN" }, statuses.Select(s => s.Indicador_Canc_Inut));
+                Assert.Equal(new[] { "A", "R", "R", "EC", "EC" }, statuses.Select(s => s.Indicador_Consulta));
+                Assert.NotNull(statuses[0].Data_Ultima_Consulta);
+                Assert.All(statuses.Skip(1), s => Assert.Null(s.Data_Ultima_Consulta));
+            }
+        }
+    }
+}
