@@ -15,7 +15,8 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
     /// lacks, written in the shape of the schedule's and business groups' queries beside them: the automatic
     /// query check when called from another operation, the entity search on the FilterDataKeys, the projection
     /// of the model's row to the entity. The child lists of a process (schedules, issuers, states, groups) are
-    /// read through their own queries, as the screens read them.
+    /// read through their own queries, as the screens read them; the main query carries the schedules too, which
+    /// the MIDe's AtualizaAgendaProcesso walks.
     /// </summary>
     public partial class MidProcessoServidorDSDomainService
     {
@@ -39,7 +40,7 @@ namespace Beltaro.MID6601.BO.MidProcessoServidorDS
         public IQueryable<MidProcessoServidor> GetMidProcessoServidor()
         {
             AuthorizeQuery(() => new MidProcessoServidorQueryCustomAuthorizationAutoAttribute().Authorize(this), ",GetMidProcessoServidor,GetJsonMidProcessoServidor,");
-            return this.ObjectContext.MID_PROCESSO_SERVIDOR.Select(e => new MidProcessoServidor { DescrProcesso = e.MPROCESSO.DESCR_PROCESSO, DescrProcessoServidor = e.DESCR_PROCESSO_SERVIDOR, DescrProduto = e.MPRODUTO.DESCR_PRODUTO, IdProcesso = e.MPROCESSO.ID_PROCESSO, IdProcessoServidor = e.ID_PROCESSO_SERVIDOR, IdProduto = (int?)e.MPRODUTO.ID_PRODUTO, IdServidor = e.MSERVIDOR.ID_SERVIDOR, IdUrl = (short?)e.MID_URL.ID_URL, Inativo = e.INATIVO, IndicaProcessoParado = e.INDICA_PROCESSO_PARADO, IntervaloProc = e.INTERVALO_PROC, LxTipoServidor = (byte?)e.MSERVIDOR.LX_TIPO_SERVIDOR, Servidor = e.MSERVIDOR.SERVIDOR });
+            return this.ObjectContext.MID_PROCESSO_SERVIDOR.Select(e => new MidProcessoServidor { DescrProcesso = e.MPROCESSO.DESCR_PROCESSO, DescrProcessoServidor = e.DESCR_PROCESSO_SERVIDOR, DescrProduto = e.MPRODUTO.DESCR_PRODUTO, IdProcesso = e.MPROCESSO.ID_PROCESSO, IdProcessoServidor = e.ID_PROCESSO_SERVIDOR, IdProduto = (int?)e.MPRODUTO.ID_PRODUTO, IdServidor = e.MSERVIDOR.ID_SERVIDOR, IdUrl = (short?)e.MID_URL.ID_URL, Inativo = e.INATIVO, IndicaProcessoParado = e.INDICA_PROCESSO_PARADO, IntervaloProc = e.INTERVALO_PROC, LxTipoServidor = (byte?)e.MSERVIDOR.LX_TIPO_SERVIDOR, Servidor = e.MSERVIDOR.SERVIDOR, MidProcessoServidorAgendaList = e.MPROCESSO_SERVIDOR_AGENDA_LISTA.Select(a => new MidProcessoServidorAgenda { DataFinal = a.DATA_FINAL, DataFinalProcesso = a.DATA_FINAL_PROCESSO, DataInicio = a.DATA_INICIO, HoraInicio = a.HORA_INICIO, IdProcessoServidor = e.ID_PROCESSO_SERVIDOR, IdProcessoServidorAgenda = a.ID_PROCESSO_SERVIDOR_AGENDA, IndicaDomingo = a.INDICA_DOMINGO, IndicaProcessando = a.INDICA_PROCESSANDO, IndicaQuarta = a.INDICA_QUARTA, IndicaQuinta = a.INDICA_QUINTA, IndicaSabado = a.INDICA_SABADO, IndicaSegunda = a.INDICA_SEGUNDA, IndicaSexta = a.INDICA_SEXTA, IndicaTerca = a.INDICA_TERCA, LxTipoAgendamento = a.LX_TIPO_AGENDAMENTO, QtdeMinutosFinal = a.QTDE_MINUTOS_FINAL }) });
         }
 
         [MidProcessoServidorQueryCustomAuthorization()]

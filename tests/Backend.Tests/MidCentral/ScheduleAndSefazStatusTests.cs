@@ -24,6 +24,9 @@ namespace Backend.Tests.MidCentral
         const string Part = "130_BeltaroMID6600BOWebAPI";
         const string Application = "22222222-2222-2222-2222-222222222222";
 
+        /// <summary>130 with the sign-in's user in the Membership stand-in's settings.</summary>
+        static MidCentralSite NewSite() => new MidCentralSite(Part, config => config.Replace("users=\"\"", "users=\"mide.servidor:Segredo1\""));
+
         static void MakeSignIn(string folder)
         {
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101_AUTORIZACAO.db")))
@@ -44,6 +47,44 @@ namespace Backend.Tests.MidCentral
         }
 
         /// <summary>
+        /// The sign-in's user, and the processes: on REPO01 process 10 (its states SP, a free schedule 100 and 101 left
+        /// processing) and an inactive one; on MAIL01 process 12 (its schedule 120 left processing); the statuses.
+        /// </summary>
+        static void MakeRows(MidCentralSite site)
+        {
+            MakeSignIn(site.Folder);
+            site.Execute("INSERT INTO GEO_UNIDADE_FEDERACAO (ID_UF, SIGLA_UF, DESC_UF, ID_PAIS, INATIVO) VALUES (35, 'SP', 'São Paulo', 1, 0)");
+            site.Execute("INSERT INTO MID_PROCESSO (ID_PROCESSO, DESCR_PROCESSO, INATIVO) VALUES (1, 'Consulta de retorno', 0), (2, 'Envio de e-mail', 0)");
+            site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR (ID_PROCESSO_SERVIDOR, DESCR_PROCESSO_SERVIDOR, INATIVO, INDICA_PROCESSO_PARADO, INTERVALO_PROC, ID_PRODUTO_FK, ID_SERVIDOR_FK, ID_PROCESSO_FK, "
+                + "MID_PRODUTO_ID_PRODUTO, MID_SERVIDOR_ID_SERVIDOR, MID_PROCESSO_ID_PROCESSO) VALUES (10, 'Consulta NF-e', 0, 0, 30, 1, 1, 1, 1, 1, 1), "
+                + "(11, 'E-mail NFC-e', 1, 0, NULL, 2, 1, 2, 2, 1, 2), (12, 'E-mail NF-e', 0, 0, NULL, 1, 2, 2, 1, 2, 2)");
+            site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR_AGENDA (ID_PROCESSO_SERVIDOR_AGENDA, ID_PROCESSO_SERVIDOR_FK, MID_PROCESSO_SERVIDOR_ID_PROCESSO_SERVIDOR, DATA_INICIO, DATA_FINAL, "
+                + "LX_TIPO_AGENDAMENTO, HORA_INICIO, QTDE_MINUTOS_FINAL, INDICA_DOMINGO, INDICA_SEGUNDA, INDICA_TERCA, INDICA_QUARTA, INDICA_QUINTA, INDICA_SEXTA, INDICA_SABADO, INDICA_PROCESSANDO) VALUES "
+                + "(101, 10, 10, '2026-01-01 00:00:00', NULL, 1, '22:00', 60, 1, 0, 0, 0, 0, 0, 1, 1), "
+                + "(100, 10, 10, '2026-01-01 00:00:00', '2030-12-31 00:00:00', 2, '08:00', 600, 0, 1, 1, 1, 1, 1, 0, 0), "
+                + "(120, 12, 12, '2026-01-01 00:00:00', NULL, 2, '09:00', 60, 0, 1, 1, 1, 1, 1, 0, 1)");
+            site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR_ESTADO (ID_PROCESSO_SERVIDOR_ESTADO, ID_PROCESSO_SERVIDOR, ID_UF) VALUES (1, 10, 35)");
+            site.Execute("INSERT INTO MID_STATUS_SEFAZ (ID_STATUS_SEFAZ, COD_STATUS_SEFAZ, DESCR_STATUS_SEFAZ, INDICA_APROVADO, INDICA_REJEICAO, INDICA_DENEGADO, INDICA_CONTINGENCIA, INDICA_ENVIO_EMAIL, INDICA_STATUS_MID) VALUES "
+                + "(1, '539', 'Rejeição: Duplicidade de NF-e', 0, 1, 0, 0, 0, 0), (2, '100', 'Autorizado o uso da NF-e', 1, 0, 0, 0, 1, 0), "
+                + "(3, 'M0014', 'Aguardando retorno da Contingência', 0, 0, 0, 1, 0, 1), (4, '656', 'Rejeição: Consumo Indevido', 0, 1, 0, 0, 0, 0)");
+        }
+
+        /// <summary>032's client signed in as the MIDe client signs in: the password encrypted, the answer's keys its headers.</summary>
+        static MIDWebApi SignIn(MidCentralSite site)
+        {
+            var signIn = site.Send("api/MIDWebApi/AutenticacaoCriptografada?userName=mide.servidor&password=" + Uri.EscapeDataString(Criptografia.Criptografa("Segredo1"))
+                + "&applicationId=" + Application + "&address=Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson", null);
+            Assert.True(signIn.Status == HttpStatusCode.OK, signIn.Body);
+            var keys = JsonConvert.DeserializeObject<Dictionary<int, string>>(signIn.Body);
+            var client = new MIDWebApi(site.Url);
+            client.SetHeaders(new Dictionary<string, string>
+            {
+                { "CurrentCompany", keys[1] }, { "AuthorizationToken", keys[2] }, { "CurrentUser", keys[3] }, { "AccessGroup", keys[4] }, { "Application", Application }
+            });
+            return client;
+        }
+
+        /// <summary>
         /// The server REPO01 gets its one active process with its one free schedule (not the inactive process, not another
         /// server's, not the schedule being processed) and the process's states; asked for that process's schedule alone it
         /// gets the same. The statuses come zipped, each with what it means for authorization, cancel and query, the query's
@@ -52,23 +93,9 @@ namespace Backend.Tests.MidCentral
         [Fact]
         public void AServerSignsInAndReadsItsScheduleAndTheSefazStatuses()
         {
-            using (var site = new MidCentralSite(Part, config => config.Replace("users=\"\"", "users=\"mide.servidor:Segredo1\"")))
+            using (var site = NewSite())
             {
-                MakeSignIn(site.Folder);
-                site.Execute("INSERT INTO GEO_UNIDADE_FEDERACAO (ID_UF, SIGLA_UF, DESC_UF, ID_PAIS, INATIVO) VALUES (35, 'SP', 'São Paulo', 1, 0)");
-                site.Execute("INSERT INTO MID_PROCESSO (ID_PROCESSO, DESCR_PROCESSO, INATIVO) VALUES (1, 'Consulta de retorno', 0), (2, 'Envio de e-mail', 0)");
-                site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR (ID_PROCESSO_SERVIDOR, DESCR_PROCESSO_SERVIDOR, INATIVO, INDICA_PROCESSO_PARADO, INTERVALO_PROC, ID_PRODUTO_FK, ID_SERVIDOR_FK, ID_PROCESSO_FK, "
-                    + "MID_PRODUTO_ID_PRODUTO, MID_SERVIDOR_ID_SERVIDOR, MID_PROCESSO_ID_PROCESSO) VALUES (10, 'Consulta NF-e', 0, 0, 30, 1, 1, 1, 1, 1, 1), "
-                    + "(11, 'E-mail NFC-e', 1, 0, NULL, 2, 1, 2, 2, 1, 2), (12, 'E-mail NF-e', 0, 0, NULL, 1, 2, 2, 1, 2, 2)");
-                site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR_AGENDA (ID_PROCESSO_SERVIDOR_AGENDA, ID_PROCESSO_SERVIDOR_FK, MID_PROCESSO_SERVIDOR_ID_PROCESSO_SERVIDOR, DATA_INICIO, DATA_FINAL, "
-                    + "LX_TIPO_AGENDAMENTO, HORA_INICIO, QTDE_MINUTOS_FINAL, INDICA_DOMINGO, INDICA_SEGUNDA, INDICA_TERCA, INDICA_QUARTA, INDICA_QUINTA, INDICA_SEXTA, INDICA_SABADO, INDICA_PROCESSANDO) VALUES "
-                    + "(101, 10, 10, '2026-01-01 00:00:00', NULL, 1, '22:00', 60, 1, 0, 0, 0, 0, 0, 1, 1), "
-                    + "(100, 10, 10, '2026-01-01 00:00:00', '2030-12-31 00:00:00', 2, '08:00', 600, 0, 1, 1, 1, 1, 1, 0, 0), "
-                    + "(120, 12, 12, '2026-01-01 00:00:00', NULL, 2, '09:00', 60, 0, 1, 1, 1, 1, 1, 0, 0)");
-                site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR_ESTADO (ID_PROCESSO_SERVIDOR_ESTADO, ID_PROCESSO_SERVIDOR, ID_UF) VALUES (1, 10, 35)");
-                site.Execute("INSERT INTO MID_STATUS_SEFAZ (ID_STATUS_SEFAZ, COD_STATUS_SEFAZ, DESCR_STATUS_SEFAZ, INDICA_APROVADO, INDICA_REJEICAO, INDICA_DENEGADO, INDICA_CONTINGENCIA, INDICA_ENVIO_EMAIL, INDICA_STATUS_MID) VALUES "
-                    + "(1, '539', 'Rejeição: Duplicidade de NF-e', 0, 1, 0, 0, 0, 0), (2, '100', 'Autorizado o uso da NF-e', 1, 0, 0, 0, 1, 0), "
-                    + "(3, 'M0014', 'Aguardando retorno da Contingência', 0, 0, 0, 1, 0, 1), (4, '656', 'Rejeição: Consumo Indevido', 0, 1, 0, 0, 0, 0)");
+                MakeRows(site);
                 var consulta = JsonConvert.SerializeObject(new StatusSefaz { Data_Ultima_Consulta = "01/01/2026 00:00:00" });
 
                 var refused = site.Send("api/MIDWebApi/Consulta_Status_Sefaz", consulta);
@@ -76,15 +103,7 @@ namespace Backend.Tests.MidCentral
                 Assert.Equal("M9999", JsonConvert.DeserializeObject<RetornoPadrao>(refused.Body).cStat);
                 Assert.Contains("requer um usuário autenticado", JsonConvert.DeserializeObject<RetornoPadrao>(refused.Body).xMotivo);
 
-                var signIn = site.Send("api/MIDWebApi/AutenticacaoCriptografada?userName=mide.servidor&password=" + Uri.EscapeDataString(Criptografia.Criptografa("Segredo1"))
-                    + "&applicationId=" + Application + "&address=Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson", null);
-                Assert.True(signIn.Status == HttpStatusCode.OK, signIn.Body);
-                var keys = JsonConvert.DeserializeObject<Dictionary<int, string>>(signIn.Body);
-                var client = new MIDWebApi(site.Url);
-                client.SetHeaders(new Dictionary<string, string>
-                {
-                    { "CurrentCompany", keys[1] }, { "AuthorizationToken", keys[2] }, { "CurrentUser", keys[3] }, { "AccessGroup", keys[4] }, { "Application", Application }
-                });
+                var client = SignIn(site);
 
                 var processo = Assert.Single(client.GetProcessosParaExecucao("REPO01"));
                 Assert.Equal(10, processo.IDProcessoServidor);
@@ -106,6 +125,27 @@ namespace Backend.Tests.MidCentral
                 Assert.Equal(new[] { "A", "R", "R", "EC", "EC" }, statuses.Select(s => s.Indicador_Consulta));
                 Assert.NotNull(statuses[0].Data_Ultima_Consulta);
                 Assert.All(statuses.Skip(1), s => Assert.Null(s.Data_Ultima_Consulta));
+            }
+        }
+
+        /// <summary>
+        /// A server's start frees its schedules left processing (MID_PROCESSO_SERVIDOR_AGENDA.INDICA_PROCESSANDO), which
+        /// its process list then holds again; another server's stay as they are.
+        /// </summary>
+        [Fact]
+        public void AServerStartingFreesItsSchedulesLeftProcessing()
+        {
+            using (var site = NewSite())
+            {
+                MakeRows(site);
+                var client = SignIn(site);
+
+                client.AtualizaAgendaProcesso("REPO01");
+
+                Assert.Equal(new[] { 100, 101 }, Assert.Single(client.GetProcessosParaExecucao("REPO01")).ProcessoAgendaList.Select(a => a.IDProcessoServidorAgenda).OrderBy(id => id));
+                Assert.Equal(0L, Convert.ToInt64(site.Scalar("SELECT COUNT(*) FROM MID_PROCESSO_SERVIDOR_AGENDA WHERE ID_PROCESSO_SERVIDOR_FK = 10 AND INDICA_PROCESSANDO = 1")));
+                Assert.Equal(1L, Convert.ToInt64(site.Scalar("SELECT INDICA_PROCESSANDO FROM MID_PROCESSO_SERVIDOR_AGENDA WHERE ID_PROCESSO_SERVIDOR_AGENDA = 120")));
+                Assert.Equal("22:00", site.Scalar("SELECT HORA_INICIO FROM MID_PROCESSO_SERVIDOR_AGENDA WHERE ID_PROCESSO_SERVIDOR_AGENDA = 101"));
             }
         }
     }
