@@ -42,6 +42,9 @@ namespace Backend.Tests.MidCentral
         /// <summary>The folder of the database (the site's working folder).</summary>
         public string Folder { get; }
 
+        /// <summary>The site's address, ending in "/".</summary>
+        public string Url => site.Url;
+
         public void Execute(string sql)
         {
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(Folder, "MID6601.db")))
