@@ -3,7 +3,7 @@ namespace Beltaro.MID6601.BO.Classes
     using Beltaro.MID6601.BO.Classes.Integracao;
     using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         /// <summary>
         /// The emitters MIDe Evo synchronizes (api/Integracao GetEmissoresEvo): the emitter data

@@ -19,7 +19,7 @@ namespace Beltaro.MID6601.BO.Classes
 {
     using MID6601 = Beltaro.MID6601.EDM.MID6601;
     using EntityState = System.Data.EntityState;
-	public sealed partial class IntegracaoEmissorRules
+	public partial class IntegracaoEmissorRules
 	{
         private void RemoveLogo(MID_CADASTRO cadastro, MID6601 ctx)
         {

@@ -16,7 +16,7 @@ using TCSEdm = Beltaro.TCS0101.EDM.TCS0101;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         #region Methods
 

@@ -23,7 +23,7 @@ using System.Collections;
 namespace Beltaro.MID6601.BO.Classes
 {
     using MID6601 = Beltaro.MID6601.EDM.MID6601;
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         private void AssignCertificado(AssignCertificadoData data, Certificado certf, MID6601 ctx)
         {

@@ -15,7 +15,7 @@ using System.Collections.Generic;
 namespace Beltaro.MID6601.BO.Classes
 {
     using MID6601 = Beltaro.MID6601.EDM.MID6601;
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         private IEnumerable<int> SyncProdutosFromPayload(IEnumerable<Produto> payloadProdutos, MID_PFJ record, IDBScope scope)
         {

@@ -15,7 +15,7 @@ using BelneVo.Library;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         /// <summary>
         /// Ends an issuer's participation on the notice-period date: every product registration of

@@ -19,7 +19,7 @@ namespace Beltaro.MID6601.BO.Classes
     using Beltaro.MID6601.EDM;
     using Beltaro.Tools;
 
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         private void SaveIntegrationEmissorLog(AutomacaoEmissor request)
         {

@@ -15,7 +15,7 @@ using Beltaro.TCS0101.EDM;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         /// <summary>
         /// Tipo auxiliar para passar os dados para os métodos de associar os certificados

@@ -7,7 +7,7 @@ namespace Beltaro.MID6601.BO.Classes
 {
     using MID6601 = Beltaro.MID6601.EDM.MID6601;
 
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         /// <summary>
         /// Whether an issuer with the CNPJ is registered (MID_PFJ): when it is, the answer carries its economic

@@ -11,7 +11,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public sealed partial class IntegracaoEmissorRules
+    public partial class IntegracaoEmissorRules
     {
         private const string CNPJBeltaro = "54517628000198";
 
@@ -121,7 +121,7 @@ namespace Beltaro.MID6601.BO.Classes
                 LoadMidParamToValidate(ctx, payload);
                 IntegracaoEmissorValidator.ValidateGrupoEconomico(payload.GrupoEconomico);
                 // This also fills _municipio, which the CFe-SAT check further down relies on.
-                IntegracaoEmissorValidator.ValidatePessoa(payload.Pessoa, out _municipio, _validateFieldsOnEmissor, ctx);
+                IntegracaoEmissorValidator.ValidatePessoa(payload.Pessoa, out _municipio, _validateFieldsOnEmissor, ctx, ValidatesSolucao);
                 IntegracaoEmissorValidator.ValidateCadastro(payload.Cadastro, _validateFieldsOnEmissor);
 
                 // All products are loaded once, without tracking, and shared by the product and
@@ -148,6 +148,14 @@ namespace Beltaro.MID6601.BO.Classes
                 // field validation is on or off.
                 _automacaoScope.Execute(() => IntegracaoEmissorValidator.ValidateIsAbleToWorkWithCFeSAT(payload, _municipio, ctx));
             }
+        }
+
+        /// <summary>
+        /// Whether the issuer's solution (Pessoa.IdSolucao) must exist in MID_SOLUCAO.
+        /// </summary>
+        protected virtual bool ValidatesSolucao
+        {
+            get { return true; }
         }
 
         #region Private Methods

@@ -190,7 +190,7 @@ namespace Beltaro.MID6601.BO.Classes
             grp.ValidateStringProperty(x => x.Descricao, maximumLength: 60, required: true);
         }
 
-        public static void ValidatePessoa(Pessoa pessoa, out GEO_MUNICIPIO municipio, bool _validateFieldsOnEmissor,MID6601 ctx)
+        public static void ValidatePessoa(Pessoa pessoa, out GEO_MUNICIPIO municipio, bool _validateFieldsOnEmissor,MID6601 ctx, bool validateSolucao = true)
         {
             // The out value is set first so it has a value on every path. It stays null whenever
             // validation throws before the lookup.
@@ -292,7 +292,10 @@ namespace Beltaro.MID6601.BO.Classes
             }
 
             // IdSolucao is required even when field validation is off, and it must exist in
-            // MID_SOLUCAO.
+            // MID_SOLUCAO; the MID's own sync (IntegracaoEmissorMIDRules) accepts any solution.
+            if (!validateSolucao)
+                return;
+
             if (pessoa.IdSolucao.HasValue == false)
                 DomainExceptionHelper.ThrowAsRequiredValueException<Pessoa>(p => p.IdSolucao);
 
