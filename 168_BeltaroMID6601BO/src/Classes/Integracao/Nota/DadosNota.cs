@@ -5,6 +5,8 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Nota
     /// </summary>
     public sealed class DadosNota : IntegracaoBase
     {
+        public int IdOrigem { get; set; }
+        public string IdPDE { get; set; }
         public int Tipo { get; set; }
         public object Nota { get; set; }
     }
