@@ -73,7 +73,7 @@ namespace Beltaro.MID6601.BO.Classes
                     Util.ValidateStringProperty(key, x => x.CNPJ, isRequired: true);
                     Util.ValidateStringProperty(key, x => x.Serie, isRequired: true);
 
-                    var validate = new Validation();
+                    var validate = new Beltaro.Business.Tools.Validation();
                     if (!validate.IsCnpj(key.CNPJ))
                     {
                         DomainExceptionHelper.ThrowAsInvalidValueException<NotaKey>(q => q.CNPJ);
@@ -825,6 +825,74 @@ namespace Beltaro.MID6601.BO.Classes
                     }
                 }
             }
+        }
+
+        private void HandleNFCPersistence(DadosNota payload)
+        {
+            var nota = NotaFrom<NFC>(payload);
+            IntegracaoNotaValidator.ValidateNFC(nota);
+            // A CF-e SAT already stored as authorized by the SAT is only promoted to authorized by
+            // SEFAZ; nothing else is written for it.
+            PersistNota(nota, payload, summary => TryUpdateNFCSATStatus(nota.StatusNota, summary), (record, summary) => FillNFCRecord(nota, record, summary));
+        }
+
+        private void HandleNFEPersistence(DadosNota payload)
+        {
+            var nota = NotaFrom<NFE>(payload);
+            IntegracaoNotaValidator.ValidateNFE(nota);
+            PersistNota(nota, payload, null, (record, summary) => FillNFERecord(nota, record, summary));
+        }
+
+        private void HandleNFEEntradaPersistence(DadosNota payload)
+        {
+            var nota = NotaFrom<NFEntrada>(payload);
+            IntegracaoNotaValidator.ValidateNFEEntrada(nota);
+            PersistNota(nota, payload, null, (record, summary) => FillNFEEntradaRecord(nota, record, summary));
+        }
+
+        private void HandleNFSPersistence(DadosNota payload)
+        {
+            var nota = NotaFrom<NFS>(payload);
+            IntegracaoNotaValidator.ValidateNFS(nota);
+            PersistNota(nota, payload, null, (record, summary) => FillNFSRecord(nota, record, summary));
+        }
+
+        /// <summary>
+        /// The payload's note as its type: as sent in process, or read from the JSON the Web API left
+        /// in the untyped DadosNota.Nota.
+        /// </summary>
+        private static TNota NotaFrom<TNota>(DadosNota payload)
+            where TNota : NotaBase
+        {
+            return payload.Nota as TNota ?? Newtonsoft.Json.Linq.JToken.FromObject(payload.Nota).ToObject<TNota>();
+        }
+
+        /// <summary>
+        /// Stores a note: the stored one (if any) is replaced when CanHandleNota allows it, by the
+        /// MID_NOTA graph and the type's row, all in this instance's transaction.
+        /// </summary>
+        private void PersistNota(NotaBase nota, DadosNota payload, Func<NotaSummaryDataReturn, bool> handledBySummary, Action<MID_NOTA, NotaSummaryDataReturn> fillTypeRecord)
+        {
+            IntegracaoNotaValidator.Validate(nota);
+
+            var summary = GetNotaSummaryData(nota.Serie, nota.CNPJ_CPF, nota.Numero, nota.IdProduto);
+            if ((handledBySummary != null && handledBySummary(summary)) || !CanHandleNota(summary, nota))
+            {
+                return;
+            }
+
+            if (summary.IdNota.HasValue)
+            {
+                DeleteNotaRecords(nota.CNPJ_CPF, nota.Numero, nota.Serie, nota.IdProduto);
+            }
+
+            var notaRecord = CreateNotaEntityRecord(nota, payload, summary);
+            fillTypeRecord(notaRecord, summary);
+
+            var ctx = _scope.Value.ObjectContextAs<EDM.MID6601>();
+            ctx.AddToMID_NOTA(notaRecord);
+            ctx.SaveChanges();
+            _scope.Value.Commit();
         }
 
         /// <summary>
