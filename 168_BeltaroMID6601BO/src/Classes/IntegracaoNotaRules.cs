@@ -458,7 +458,7 @@ namespace Beltaro.MID6601.BO.Classes
             return recordsCount;
         }
 
-        private DbDataReader ExecuteRead(NotaQuery query, int recordsCount)
+        private DbDataReader ExecuteRead(NotaQuery query, int recordsCount, string dadosNotaSP)
         {
             var ctx = _scope.Value.ObjectContextAs<EDM.MID6601>();
 
@@ -490,7 +490,7 @@ namespace Beltaro.MID6601.BO.Classes
                 };
             }
 
-            return ctx.FromStoredQuery(DadosNotaSP, TresMinutosTimeOut, spParams);
+            return ctx.FromStoredQuery(dadosNotaSP, TresMinutosTimeOut, spParams);
         }
 
         private bool CanHandleNota(NotaSummaryDataReturn currentNotaSummary, NotaBase payload)
@@ -1003,7 +1003,8 @@ namespace Beltaro.MID6601.BO.Classes
             return new IntegracaoResponse();
         }
 
-        public IntegracaoResponse<DadosNota> RetrieveNotasData(NotaQuery query)
+        /// <param name="dadosNotaSP">The stored query that reads the notes; LX_MID.MID_CONSULTA_DADOS_NOTA when none is given.</param>
+        public IntegracaoResponse<DadosNota> RetrieveNotasData(NotaQuery query, string dadosNotaSP = null)
         {
             CheckDisposableObject();
             CheckQueryParameter(query);
@@ -1019,7 +1020,7 @@ namespace Beltaro.MID6601.BO.Classes
 
             var recordsCount = DefineResultSetfRecordsCount(query);
 
-            using (var reader = ExecuteRead(query, recordsCount))
+            using (var reader = ExecuteRead(query, recordsCount, string.IsNullOrEmpty(dadosNotaSP) ? DadosNotaSP : dadosNotaSP))
             {
                 while (reader.Read())
                 {
