@@ -1164,6 +1164,12 @@ namespace Beltaro.MID6601.BO.Classes {
                     command.CommandTimeout = secondsTimeout;
                     command.CommandType = CommandType.Text;
                     command.CommandText = tsql.ToString();
+                    foreach ( var parameter in tsql.Parameters ) {
+                        var dbParameter = command.CreateParameter();
+                        dbParameter.ParameterName = parameter.Key;
+                        dbParameter.Value = parameter.Value ?? DBNull.Value;
+                        command.Parameters.Add( dbParameter );
+                    }
                     // The store connection is opened if closed and not closed again here; the
                     // command does not take part in any open EntityConnection transaction.
                     if ( entityConnection.StoreConnection.State == ConnectionState.Closed ) {

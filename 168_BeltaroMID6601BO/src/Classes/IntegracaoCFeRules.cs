@@ -12,6 +12,9 @@ using Beltaro.MID6601.EDM;
 
 namespace Beltaro.MID6601.BO.Classes
 {
+    using MID6601 = Beltaro.MID6601.EDM.MID6601;
+    using Validation = Beltaro.Business.Tools.Validation;
+
     /// <summary>
     /// Implementa as regras para a Integração de Notas (SAT, CF-e, SAT-Hibrido).
     /// </summary>
@@ -335,6 +338,26 @@ namespace Beltaro.MID6601.BO.Classes
                     _scope.ObjectContextAs<MID6601>().ExecuteTSQLBlockCommand(item);
                 }
             }
+        }
+
+        /// <summary>
+        /// Grava a CFeSAT recebida: remove a já gravada (com seus XML, e-mails e conciliações) e insere
+        /// a nova, com o emissor e o grupo econômico do resumo (ou do cadastro, se nenhuma foi gravada).
+        /// </summary>
+        private void HandleCFeSATPersistence(DadosCFe payload)
+        {
+            var nota = payload.Nota;
+            Validate(nota);
+
+            var summary = GetNotaSummaryData(nota.Serie, nota.CNPJ_CPF, nota.Numero, nota.Emissao) ?? GetInformationOfEmissor(nota);
+
+            var deleteCommand = new TSQLBlockCommandBuilder();
+            PrepareCFeSATDelete(summary, deleteCommand);
+
+            var insertCommand = new TSQLBlockCommandBuilder();
+            PrepareCFeInsert(nota, summary, payload.IdPDE.ToUpper(), insertCommand);
+
+            ExecutePersistence(deleteCommand, insertCommand);
         }
 
         /// <summary>
