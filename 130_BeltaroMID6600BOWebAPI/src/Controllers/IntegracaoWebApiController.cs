@@ -22,6 +22,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
     using System.Web;
     using System.Web.Http;
     using AttributeRouting.Web.Mvc;
+    using CertificadoVoucher = Beltaro.MID6601.BO.Classes.Integracao.CertificadoVoucher.CertificadoVoucher;
 
     /// <summary>
     /// Controlador Web API para o Componente de integração do MID-WEB.
@@ -422,7 +423,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Controllers
         {
             return Execute(() =>
             {
-                return _CFeRules.Value.SetAsDeliveredToMiddleware(notasId);
+                return _CFeRules.Value.SetAsDeliveredToMiddleware(notasId == null ? null : notasId.Select(x => checked((int)x)));
             });
         }
 

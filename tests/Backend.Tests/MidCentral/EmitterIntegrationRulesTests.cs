@@ -23,11 +23,16 @@ namespace Backend.Tests.MidCentral
         {
             public string HandleEmissor(string part, string payloadJson)
             {
+                return HandleEmissor(part, "IntegracaoEmissorRules", payloadJson);
+            }
+
+            public string HandleEmissor(string part, string rules, string payloadJson)
+            {
                 Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServer.dll"))
                     .GetType("SqlServer.StandIn").GetMethod("Install").Invoke(null, null);
                 var bo = Assembly.LoadFrom(part);
                 var dadosEmissor = bo.GetType("Beltaro.MID6601.BO.Classes.Integracao.Emissor.DadosEmissor");
-                var rulesType = bo.GetType("Beltaro.MID6601.BO.Classes.IntegracaoEmissorRules");
+                var rulesType = bo.GetType("Beltaro.MID6601.BO.Classes." + rules);
                 var payload = Assembly.Load("Newtonsoft.Json").GetType("Newtonsoft.Json.JsonConvert")
                     .GetMethod("DeserializeObject", new[] { typeof(string), typeof(Type) }).Invoke(null, new object[] { payloadJson, dadosEmissor });
                 try
@@ -42,21 +47,60 @@ namespace Backend.Tests.MidCentral
             }
         }
 
-        [Fact]
-        public void AnEmitterWhoseCnpjIsNoCnpjIsRefusedAndNothingIsStored()
+        static AppDomain RulesDomain(string sql, out string database)
         {
             var folder = MonoProgram.NewFolder();
-            var database = Path.Combine(folder, "MID6601.db");
+            database = Path.Combine(folder, "MID6601.db");
             using (var connection = new SQLiteConnection("data source=" + database))
             {
                 connection.Open();
-                using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "091_BeltaroMID6601EDM", "Model", "MID6601.sql")), connection))
+                using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "091_BeltaroMID6601EDM", "Model", "MID6601.sql")) + sql, connection))
                     command.ExecuteNonQuery();
             }
 
             var config = Path.Combine(folder, "rules.config");
             File.WriteAllText(config, File.ReadAllText(Path.Combine(RiaHostBin, "RiaHost.exe.config")).Replace("data source=MID6601.db", "data source=" + database));
-            var domain = AppDomain.CreateDomain("IntegracaoEmissorRules", null, new AppDomainSetup { ApplicationBase = RiaHostBin, ConfigurationFile = config });
+            return AppDomain.CreateDomain("IntegracaoEmissorRules", null, new AppDomainSetup { ApplicationBase = RiaHostBin, ConfigurationFile = config });
+        }
+
+        /// <summary>
+        /// The solution check: GerarEmissor refuses an emitter whose solution is not in MID_SOLUCAO; the MID's own
+        /// sync (SyncEmissorByMID, IntegracaoEmissorMIDRules) passes it and stops only at the next check (no product).
+        /// </summary>
+        [Fact]
+        public void AnUnknownSolutionIsRefusedByTheCentralButNotByTheMidsOwnSync()
+        {
+            var payload = "{ \"Source\": 6, \"validarCamposDoEmissor\": false, \"GrupoEconomico\": { \"Descricao\": \"Grupo Um\" }, "
+                + "\"Pessoa\": { \"Tipo\": 2, \"CNPJCPF\": \"11222333000181\", \"RazaoSocialNome\": \"Loja Um Ltda\", \"NomeFantasia\": \"Loja Um\", \"IdSolucao\": 99, "
+                + "\"Endereco\": { \"TipoLogradouro\": 23, \"Logradouro\": \"Rua Um\", \"Bairro\": \"Centro\", \"Numero\": \"10\", \"Cep\": \"01001000\", \"CodigoIBGEMunicipio\": 3550308 } }, "
+                + "\"Cadastro\": { \"TipoFilial\": 2 }, \"Produtos\": [] }";
+
+            Assert.Equal("DomainException: Valor inválido: Pessoa.IdSolucao.", HandleInSaoPaulo("IntegracaoEmissorRules", payload));
+            Assert.Equal("DomainException: Dados do emissor não informados: Produto.", HandleInSaoPaulo("IntegracaoEmissorMIDRules", payload));
+        }
+
+        /// <summary>The rules' answer, in a domain of its own (under Mono a domain's EF context finds its named connection once).</summary>
+        static string HandleInSaoPaulo(string rules, string payload)
+        {
+            string database;
+            var domain = RulesDomain("INSERT INTO GEO_UNIDADE_FEDERACAO (INATIVO, SIGLA_UF, DESC_UF, ID_PAIS, ID_UF, COD_UF_IBGE) VALUES (0, 'SP', 'São Paulo', 1, 35, '35');"
+                + "INSERT INTO GEO_MUNICIPIO (INATIVO, DESC_MUNICIPIO, SIGLA_MUNICIPIO, ID_UF_FK, COD_MUNICIPIO_IBGE, ID_MUNICIPIO) VALUES (0, 'São Paulo', 'SAO PAULO', 35, '3550308', 3550308);", out database);
+            try
+            {
+                var runner = (Runner)domain.CreateInstanceFromAndUnwrap(typeof(Runner).Assembly.Location, typeof(Runner).FullName);
+                return runner.HandleEmissor(Part, rules, payload);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        [Fact]
+        public void AnEmitterWhoseCnpjIsNoCnpjIsRefusedAndNothingIsStored()
+        {
+            string database;
+            var domain = RulesDomain("", out database);
             try
             {
                 var runner = (Runner)domain.CreateInstanceFromAndUnwrap(typeof(Runner).Assembly.Location, typeof(Runner).FullName);
