@@ -54,7 +54,7 @@ namespace Beltaro.MID6601.BO.Classes
         public TSQLBlockCommandBuilder InsertInto<TSchema, TEntity>(Expression<Func<TEntity, TEntity>> values, IDictionary<string, object> rawColumns = null, Expression<Func<TEntity, object>> identityColumn = null)
         {
             var identity = identityColumn == null ? null : Util.GetPropertyName(identityColumn);
-            var columns = ColumnValues(values, rawColumns).Where(c => c.Key != identity).ToList();
+            var columns = ColumnValues(values, rawColumns, identity).ToList();
 
             return RawCommand(string.Format("INSERT INTO {0} ({1}) VALUES ({2});",
                 TableName<TSchema, TEntity>(false),
@@ -108,7 +108,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// Each column of the member initializer (x => new T { COL = value, ... }) and of the raw
         /// columns, with the SQL that gives its value.
         /// </summary>
-        private IEnumerable<KeyValuePair<string, string>> ColumnValues<TEntity>(Expression<Func<TEntity, TEntity>> values, IDictionary<string, object> rawColumns)
+        private IEnumerable<KeyValuePair<string, string>> ColumnValues<TEntity>(Expression<Func<TEntity, TEntity>> values, IDictionary<string, object> rawColumns, string leftOutColumn = null)
         {
             var result = new List<KeyValuePair<string, string>>();
 
@@ -118,7 +118,7 @@ namespace Beltaro.MID6601.BO.Classes
                 if (init == null)
                     throw new ArgumentException("Expected a member initializer (x => new T { ... })", "values");
 
-                foreach (var binding in init.Bindings.OfType<MemberAssignment>())
+                foreach (var binding in init.Bindings.OfType<MemberAssignment>().Where(b => b.Member.Name != leftOutColumn))
                 {
                     var value = Expression.Lambda<Func<object>>(Expression.Convert(binding.Expression, typeof(object))).Compile()();
                     result.Add(new KeyValuePair<string, string>(binding.Member.Name, AddParameter(value)));
@@ -127,7 +127,7 @@ namespace Beltaro.MID6601.BO.Classes
 
             if (rawColumns != null)
             {
-                foreach (var column in rawColumns)
+                foreach (var column in rawColumns.Where(c => c.Key != leftOutColumn))
                     result.Add(new KeyValuePair<string, string>(column.Key, SqlValue(column.Value)));
             }
 
