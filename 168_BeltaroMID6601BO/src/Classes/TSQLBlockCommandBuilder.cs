@@ -106,7 +106,8 @@ namespace Beltaro.MID6601.BO.Classes
 
         /// <summary>
         /// Each column of the member initializer (x => new T { COL = value, ... }) and of the raw
-        /// columns, with the SQL that gives its value.
+        /// columns, with the SQL that gives its value; a raw column replaces the initializer's of the
+        /// same name (IntegracaoNotasMideEvoRules sets ID_NOTA_LOTE_FK in both, the raw one to @NEW_IDLOTE).
         /// </summary>
         private IEnumerable<KeyValuePair<string, string>> ColumnValues<TEntity>(Expression<Func<TEntity, TEntity>> values, IDictionary<string, object> rawColumns, string leftOutColumn = null)
         {
@@ -118,7 +119,7 @@ namespace Beltaro.MID6601.BO.Classes
                 if (init == null)
                     throw new ArgumentException("Expected a member initializer (x => new T { ... })", "values");
 
-                foreach (var binding in init.Bindings.OfType<MemberAssignment>().Where(b => b.Member.Name != leftOutColumn))
+                foreach (var binding in init.Bindings.OfType<MemberAssignment>().Where(b => b.Member.Name != leftOutColumn && (rawColumns == null || !rawColumns.ContainsKey(b.Member.Name))))
                 {
                     var value = Expression.Lambda<Func<object>>(Expression.Convert(binding.Expression, typeof(object))).Compile()();
                     result.Add(new KeyValuePair<string, string>(binding.Member.Name, AddParameter(value)));
