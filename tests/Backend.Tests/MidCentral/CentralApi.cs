@@ -7,7 +7,10 @@ using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
 using Backend.Tests.SmallPrograms;
+using Beltaro.MID6601.BO.Classes;
+using Newtonsoft.Json;
 using SefazServer;
+using Xunit;
 
 namespace Backend.Tests.MidCentral
 {
@@ -18,8 +21,8 @@ namespace Backend.Tests.MidCentral
     /// emitter) and the SEFAZ stand-in on a free port, which the emitter's state services point at (MID_SERVICO of SP,
     /// 4.00, for NF-e and NFC-e: authorization and its receipt, situation query, cancellation event, off-line
     /// contingency sending and receipt; the QR code address). Also: Brazil/SP/the city, this machine as the MIDe's IIS
-    /// server, the approved SEFAZ statuses, parameter 0. Calls carry the headers a signed-in client sends
-    /// (AuthorizationToken, CurrentUser), which 130's ValidateAuthorization (046's BeltaroAutorization) asks for.
+    /// server, the approved SEFAZ statuses, parameter 0. Calls carry the headers of a real sign-in
+    /// (api/MIDWebApi/AutenticacaoCriptografada, as the MIDe client signs in), which 130's ValidateAuthorization asks for.
     /// </summary>
     internal sealed class CentralApi : IDisposable
     {
@@ -28,6 +31,46 @@ namespace Backend.Tests.MidCentral
         public const string SenhaCertificado = "senha";
 
         readonly SefazHttpServer sefaz;
+        Dictionary<string, string> headers;
+
+        const string Application = "22222222-2222-2222-2222-222222222222";
+
+        /// <summary>130's Web.config with the sign-in's user in the Membership stand-in's settings.</summary>
+        public static string WithSignInUser(string config) => config.Replace("users=\"\"", "users=\"mide.servidor:Segredo1\"");
+
+        /// <summary>The sign-in's user (mide.servidor), its application, company and access group, in TCS0101_AUTORIZACAO.db.</summary>
+        public static void MakeSignIn(string folder)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101_AUTORIZACAO.db")))
+            {
+                connection.Open();
+                foreach (var sql in new[]
+                {
+                    File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "156_BeltaroTCS0101AUTORIZACAOEDM", "Model", "TCS0101_AUTORIZACAO.sql")),
+                    "INSERT INTO TCS_USUARIO_AUTENTICACAO (NOME_AUTENTICACAO, UID_USUARIO, NOME_CURTO_USUARIO, NOME_USUARIO, INATIVO, VIGENCIA_INICIAL, VIGENCIA_FINAL, DATA_EXPIRACAO_SENHA, EMAIL) VALUES ('mide.servidor', '11111111-1111-1111-1111-111111111111', 'Servidor', 'Servidor MIDe', 0, '2026-01-01 00:00:00', '2099-01-01 00:00:00', '2099-01-01 00:00:00', 'mide@example.com')",
+                    "INSERT INTO TCS_APLICACAO (EM_DESENVOLVIMENTO, ID_APLICATIVO, URL, DESCRICAO_APLICACAO, UID_APLICACAO) VALUES (0, 11, 'http://127.0.0.1/mide', 'MIDe', '" + Application + "')",
+                    "INSERT INTO TCS_EMPRESA_AUTENTICACAO (NOME_EMPRESA, UID_EMPRESA) VALUES ('Loja Um', '33333333-3333-3333-3333-333333333333')",
+                    "INSERT INTO TCS_GRUPO_ACESSO (DESCRICAO_GRUPO, UID_GRUPO_ACESSO) VALUES ('MIDe', '44444444-4444-4444-4444-444444444444')",
+                    "INSERT INTO TCS_USUARIO_ACESSO (DESCRICAO_ACESSO, UID_GRUPO_ACESSO, UID_USUARIO, UID_APLICACAO, UID_EMPRESA) VALUES ('Servidor', '44444444-4444-4444-4444-444444444444', '11111111-1111-1111-1111-111111111111', '" + Application + "', '33333333-3333-3333-3333-333333333333')"
+                })
+                    using (var command = new SQLiteCommand(sql, connection))
+                        command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The headers of a sign-in as the MIDe client signs in: the password encrypted, the answer's keys its headers.</summary>
+        public static Dictionary<string, string> SignIn(MidCentralSite site)
+        {
+            var signIn = site.Send("api/MIDWebApi/AutenticacaoCriptografada?userName=mide.servidor&password=" + Uri.EscapeDataString(Criptografia.Criptografa("Segredo1"))
+                + "&applicationId=" + Application + "&address=Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson", null);
+            Assert.True(signIn.Status == HttpStatusCode.OK, signIn.Body);
+            var keys = JsonConvert.DeserializeObject<Dictionary<int, string>>(signIn.Body);
+            return new Dictionary<string, string>
+            {
+                { "CurrentCompany", keys[1] }, { "AuthorizationToken", keys[2] }, { "CurrentUser", keys[3] }, { "AccessGroup", keys[4] }, { "Application", Application }
+            };
+        }
+
 
         public CentralApi()
         {
@@ -35,7 +78,8 @@ namespace Backend.Tests.MidCentral
             SefazUrl = "http://127.0.0.1:" + port + "/ws/";
             sefaz = new SefazHttpServer("http://127.0.0.1:" + port + "/");
             sefaz.Start();
-            Site = new MidCentralSite(Part);
+            Site = new MidCentralSite(Part, WithSignInUser);
+            MakeSignIn(Site.Folder);
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(Site.Folder, "TCS0101.db")))
             {
                 connection.Open();
@@ -110,9 +154,8 @@ namespace Backend.Tests.MidCentral
         /// <summary>The SEFAZ stand-in's record of a note, null when it authorized none of this key.</summary>
         public Sefaz.Nota NotaNaSefaz(string chave) => sefaz.Sefaz.Consulta(chave);
 
-        /// <summary>A JSON POST to 130 as a signed-in client sends it.</summary>
-        public (HttpStatusCode Status, string Body) Send(string path, string body) =>
-            Site.Send(path, body, new Dictionary<string, string> { { "AuthorizationToken", "6f1c6a5e-0000-4000-8000-00000000a001" }, { "CurrentUser", "6f1c6a5e-0000-4000-8000-00000000a002" } });
+        /// <summary>A JSON POST to 130 as a signed-in client sends it (signed in at the first call).</summary>
+        public (HttpStatusCode Status, string Body) Send(string path, string body) => Site.Send(path, body, headers ?? (headers = SignIn(Site)));
 
         void OpenSsl(string arguments)
         {

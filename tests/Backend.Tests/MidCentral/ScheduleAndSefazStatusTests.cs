@@ -22,29 +22,9 @@ namespace Backend.Tests.MidCentral
     public class ScheduleAndSefazStatusTests
     {
         const string Part = "130_BeltaroMID6600BOWebAPI";
-        const string Application = "22222222-2222-2222-2222-222222222222";
 
         /// <summary>130 with the sign-in's user in the Membership stand-in's settings.</summary>
-        static MidCentralSite NewSite() => new MidCentralSite(Part, config => config.Replace("users=\"\"", "users=\"mide.servidor:Segredo1\""));
-
-        static void MakeSignIn(string folder)
-        {
-            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "TCS0101_AUTORIZACAO.db")))
-            {
-                connection.Open();
-                foreach (var sql in new[]
-                {
-                    File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "156_BeltaroTCS0101AUTORIZACAOEDM", "Model", "TCS0101_AUTORIZACAO.sql")),
-                    "INSERT INTO TCS_USUARIO_AUTENTICACAO (NOME_AUTENTICACAO, UID_USUARIO, NOME_CURTO_USUARIO, NOME_USUARIO, INATIVO, VIGENCIA_INICIAL, VIGENCIA_FINAL, DATA_EXPIRACAO_SENHA, EMAIL) VALUES ('mide.servidor', '11111111-1111-1111-1111-111111111111', 'Servidor', 'Servidor MIDe', 0, '2026-01-01 00:00:00', '2099-01-01 00:00:00', '2099-01-01 00:00:00', 'mide@example.com')",
-                    "INSERT INTO TCS_APLICACAO (EM_DESENVOLVIMENTO, ID_APLICATIVO, URL, DESCRICAO_APLICACAO, UID_APLICACAO) VALUES (0, 11, 'http://127.0.0.1/mide', 'MIDe', '" + Application + "')",
-                    "INSERT INTO TCS_EMPRESA_AUTENTICACAO (NOME_EMPRESA, UID_EMPRESA) VALUES ('Loja Um', '33333333-3333-3333-3333-333333333333')",
-                    "INSERT INTO TCS_GRUPO_ACESSO (DESCRICAO_GRUPO, UID_GRUPO_ACESSO) VALUES ('MIDe', '44444444-4444-4444-4444-444444444444')",
-                    "INSERT INTO TCS_USUARIO_ACESSO (DESCRICAO_ACESSO, UID_GRUPO_ACESSO, UID_USUARIO, UID_APLICACAO, UID_EMPRESA) VALUES ('Servidor', '44444444-4444-4444-4444-444444444444', '11111111-1111-1111-1111-111111111111', '" + Application + "', '33333333-3333-3333-3333-333333333333')"
-                })
-                    using (var command = new SQLiteCommand(sql, connection))
-                        command.ExecuteNonQuery();
-            }
-        }
+        static MidCentralSite NewSite() => new MidCentralSite(Part, CentralApi.WithSignInUser);
 
         /// <summary>
         /// The sign-in's user, and the processes: on REPO01 process 10 (its states SP, a free schedule 100 and 101 left
@@ -52,7 +32,7 @@ namespace Backend.Tests.MidCentral
         /// </summary>
         static void MakeRows(MidCentralSite site)
         {
-            MakeSignIn(site.Folder);
+            CentralApi.MakeSignIn(site.Folder);
             site.Execute("INSERT INTO GEO_UNIDADE_FEDERACAO (ID_UF, SIGLA_UF, DESC_UF, ID_PAIS, INATIVO) VALUES (35, 'SP', 'São Paulo', 1, 0)");
             site.Execute("INSERT INTO MID_PROCESSO (ID_PROCESSO, DESCR_PROCESSO, INATIVO) VALUES (1, 'Consulta de retorno', 0), (2, 'Envio de e-mail', 0)");
             site.Execute("INSERT INTO MID_PROCESSO_SERVIDOR (ID_PROCESSO_SERVIDOR, DESCR_PROCESSO_SERVIDOR, INATIVO, INDICA_PROCESSO_PARADO, INTERVALO_PROC, ID_PRODUTO_FK, ID_SERVIDOR_FK, ID_PROCESSO_FK, "
@@ -69,18 +49,11 @@ namespace Backend.Tests.MidCentral
                 + "(3, 'M0014', 'Aguardando retorno da Contingência', 0, 0, 0, 1, 0, 1), (4, '656', 'Rejeição: Consumo Indevido', 0, 1, 0, 0, 0, 0)");
         }
 
-        /// <summary>032's client signed in as the MIDe client signs in: the password encrypted, the answer's keys its headers.</summary>
+        /// <summary>032's client with the headers of a sign-in as the MIDe client signs in.</summary>
         static MIDWebApi SignIn(MidCentralSite site)
         {
-            var signIn = site.Send("api/MIDWebApi/AutenticacaoCriptografada?userName=mide.servidor&password=" + Uri.EscapeDataString(Criptografia.Criptografa("Segredo1"))
-                + "&applicationId=" + Application + "&address=Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson", null);
-            Assert.True(signIn.Status == HttpStatusCode.OK, signIn.Body);
-            var keys = JsonConvert.DeserializeObject<Dictionary<int, string>>(signIn.Body);
             var client = new MIDWebApi(site.Url);
-            client.SetHeaders(new Dictionary<string, string>
-            {
-                { "CurrentCompany", keys[1] }, { "AuthorizationToken", keys[2] }, { "CurrentUser", keys[3] }, { "AccessGroup", keys[4] }, { "Application", Application }
-            });
+            client.SetHeaders(CentralApi.SignIn(site));
             return client;
         }
 
