@@ -2,6 +2,7 @@ using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Emissor;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.EDM;
+using Beltaro.Tools;
 using System;
 using System.Linq;
 namespace Beltaro.MID6601.BO.Classes
@@ -105,7 +106,7 @@ namespace Beltaro.MID6601.BO.Classes
                     MID_CERTIFICADO_VOUCHER_V2 mid_certificado_voucher =
                         CreateMideCertificadoVoucher(midpfj.CNPJ_CPF, emissor.NumeroOP);
 
-                    ctx.AddToMID_CERTIFICADO_VOUCHER_V2(mid_certificado_voucher);
+                    ctx.MID_CERTIFICADO_VOUCHER_V2.AddObject(mid_certificado_voucher);
                 }
                 #endregion
             }

@@ -252,7 +252,7 @@ namespace Beltaro.MID6601.BO.Classes
             return SATSignature;
         }
 
-        private MID_PFJ AddEmissor(IDBScope scope, DadosEmissor emissor)
+        protected virtual MID_PFJ AddEmissor(IDBScope scope, DadosEmissor emissor, bool isCertificadoBeltaro)
         {
             int emailServerKey, repositoryServerKey;
             RetrieveServidorData(scope, out emailServerKey, out repositoryServerKey);

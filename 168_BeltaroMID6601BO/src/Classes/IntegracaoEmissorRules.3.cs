@@ -20,7 +20,7 @@ namespace Beltaro.MID6601.BO.Classes
     {
         #region Methods
 
-        private void UpdateEmissor(IDBScope scope, MID_PFJ midpfj, DadosEmissor emissor)
+        protected virtual void UpdateEmissor(IDBScope scope, MID_PFJ midpfj, DadosEmissor emissor)
         {
             // While an automation scope is active the stored registration is left untouched.
             if (this._automacaoScope.IsActive) { 

@@ -365,7 +365,7 @@ namespace Beltaro.MID6601.BO.Classes
                     }
                     else
                     {
-                        newEmissor = AddEmissor(scope, payload);
+                        newEmissor = AddEmissor(scope, payload, false);
                     }
 
                     try

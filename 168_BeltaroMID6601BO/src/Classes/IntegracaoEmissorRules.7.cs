@@ -80,7 +80,69 @@ namespace Beltaro.MID6601.BO.Classes
             return HandleEmissor(emissorData);
          }
 
-        public IntegracaoResponse HandleEmissor(DadosEmissor emissorData)
+        public virtual IntegracaoResponse HandleEmissor(DadosEmissor emissorData)
+        {
+            return ExecuteHandleEmissor(emissorData);
+        }
+
+        /// <summary>
+        /// Set to false by the integration V2 rules, which make their own fiscal-flow certificate
+        /// check (IntegracaoEmissorV2Validator.ValidateFiscalFlowCertificado).
+        /// </summary>
+        protected bool ValidateFiscalFlowCertificado { get; set; } = true;
+
+        /// <summary>
+        /// Decides the issuer's client-user count before it is stored; here the count the request
+        /// sent stays.
+        /// </summary>
+        protected virtual void DefineUsersClient(DadosEmissor emissorData)
+        {
+        }
+
+        /// <summary>
+        /// Hook of the product creation for another version's rules; these rules link the
+        /// request's products in AddEmissor/UpdateEmissor and do not call it.
+        /// </summary>
+        protected virtual void CreateAllProducts(DadosEmissor payload, bool IsAmbienteHomologacao, bool stateusesCFeSAT)
+        {
+        }
+
+        /// <summary>
+        /// Refuses a discontinued integration version, naming the one to use instead.
+        /// </summary>
+        protected virtual void DisableVersion(string versaoAtual, string versaoNova)
+        {
+            DomainExceptionHelper.ThrowAsEmissorException(string.Format(
+                "A versão {0} da integração de emissor foi descontinuada, utilize {1}.", versaoAtual, versaoNova));
+        }
+
+        /// <summary>
+        /// Logs a step of the issuer's processing with the record it concerns.
+        /// </summary>
+        protected void Write_Log_BD(int idServidor, int tipoLog, string metodo, string mensagem, object dados)
+        {
+            _logger.Debug(() => string.Format("{0} [{1}/{2}] {3}: {4}",
+                metodo, idServidor, tipoLog, mensagem, dados is MID_PFJ ? ((MID_PFJ)dados).CNPJ_CPF : Convert.ToString(dados)));
+        }
+
+        /// <summary>
+        /// A pending certificate voucher for the issuer's CNPJ (root: its first 8 digits) and the
+        /// order number that bought it.
+        /// </summary>
+        protected MID_CERTIFICADO_VOUCHER_V2 CreateMideCertificadoVoucher(string cnpj, int numeroOP)
+        {
+            return new MID_CERTIFICADO_VOUCHER_V2()
+            {
+                RAIZ_CNPJ = cnpj.Substring(0, 8),
+                CNPJ_REQUISICAO = cnpj,
+                DATA = DateTime.Now,
+                LX_STATUS_VOUCHER = Convert.ToByte(Domains.dmvLxStatusVoucher.PENDENTE.Value),
+                LX_STATUS_VOUCHER_PORTAL = Convert.ToByte(Domains.dmvLxStatusVoucher.PENDENTE.Value),
+                NUMERO_OP = numeroOP
+            };
+        }
+
+        protected IntegracaoResponse ExecuteHandleEmissor(DadosEmissor emissorData)
         {
             IntegracaoResponse response = new IntegracaoResponse();
             try
@@ -89,6 +151,7 @@ namespace Beltaro.MID6601.BO.Classes
                 // audits in the catch blocks run under this request's scope rather than the one
                 // left by the constructor or a previous call.
                 _automacaoScope = new AutomacaoUsuarioScope(emissorData);
+                DefineUsersClient(emissorData);
                 Tuple<MID_PFJ, int, string, short> emissorMideResult = TryAddOrUpdateEmissor(emissorData);
                 // The null check guards only the cleanup; the response built next still
                 // dereferences the result, so a null result ends as a NullReferenceException that

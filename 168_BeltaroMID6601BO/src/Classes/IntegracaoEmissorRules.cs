@@ -30,7 +30,7 @@ namespace Beltaro.MID6601.BO.Classes
         private const string ChaveAcessoValidadorFake = "25CFE38D-3B92-46C0-91CA-CFF751A82D3D";
         private static readonly Func<EDM.MID6601, string, EDM.TCS_PARAMETRO> parametroTCSCompiledQuery;
 
-        private bool parameterPerformCleanup = false;
+        protected bool parameterPerformCleanup = false;
 
         private void LoadDataFromX509Certificate2(DadosEmissor payload)
         {
@@ -96,7 +96,7 @@ namespace Beltaro.MID6601.BO.Classes
             _validateFieldsOnEmissor = payload.validarCamposDoEmissor.HasValue ? payload.validarCamposDoEmissor.Value : true;
         }
 
-        private void Validate(Beltaro.MID6601.BO.Classes.Integracao.Emissor.DadosEmissor payload)
+        protected virtual void Validate(Beltaro.MID6601.BO.Classes.Integracao.Emissor.DadosEmissor payload)
         {
             // Strings are normalized before the null check. FixStringProperties ignores a null
             // payload, so the null case still reaches the domain exception below.
@@ -242,7 +242,7 @@ namespace Beltaro.MID6601.BO.Classes
         }
 
         /// <summary> Cria uma entidade MID_CADASTRO_PRODUTO a partir de um objeto Produto.</summary>
-        private void AssignProduto(IDBScope scope, Produto prd, MID_CADASTRO midCadastro, IEnumerable<int> sentProdIds)
+        protected void AssignProduto(IDBScope scope, Produto prd, MID_CADASTRO midCadastro, IEnumerable<int> sentProdIds)
         {
             var mid6601 = scope.ObjectContextAs<EDM.MID6601>();
 

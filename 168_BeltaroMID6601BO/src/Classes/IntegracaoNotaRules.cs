@@ -10,11 +10,12 @@ using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Nota;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.EDM;
+using Beltaro.Tools;
 using Newtonsoft.Json;
 
 namespace Beltaro.MID6601.BO.Classes
 {
-    public sealed partial class IntegracaoNotaRules : IDisposable
+    public partial class IntegracaoNotaRules : IDisposable
     {
         private const string PDEIdParameter = "PDE_ID";
         private const string DefaultMaxNumberOfRecordsParameter = "INTEGRA_NOTA_MAX_RECORDS";
@@ -25,11 +26,11 @@ namespace Beltaro.MID6601.BO.Classes
         private IDictionary<int, DadosNota> _responseRecords;
         private DadosNota _currentNotaData;
         private string _PDEId;
-        private Lazy<IDBScope> _scope;
+        protected Lazy<IDBScope> _scope;
         private bool _disposed;
         private IDictionary<SvcDetalheQuery, int> _servicoDetalheMap;
 
-        private readonly ILogger _logger;
+        protected readonly ILogger _logger;
 
         private void CheckDisposableObject()
         {
@@ -493,7 +494,7 @@ namespace Beltaro.MID6601.BO.Classes
             return ctx.FromStoredQuery(dadosNotaSP, TresMinutosTimeOut, spParams);
         }
 
-        private bool CanHandleNota(NotaSummaryDataReturn currentNotaSummary, NotaBase payload)
+        protected virtual bool CanHandleNota(NotaSummaryDataReturn currentNotaSummary, NotaBase payload)
         {
             // A nota not yet stored (no IdNota) can always be handled. A stored cancelled nota is
             // final and is never overwritten.
@@ -873,7 +874,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// </summary>
         private void PersistNota(NotaBase nota, DadosNota payload, Func<NotaSummaryDataReturn, bool> handledBySummary, Action<MID_NOTA, NotaSummaryDataReturn> fillTypeRecord)
         {
-            IntegracaoNotaValidator.Validate(nota);
+            Validate(nota);
 
             var summary = GetNotaSummaryData(nota.Serie, nota.CNPJ_CPF, nota.Numero, nota.IdProduto);
             if ((handledBySummary != null && handledBySummary(summary)) || !CanHandleNota(summary, nota))
@@ -909,6 +910,94 @@ namespace Beltaro.MID6601.BO.Classes
         /// <summary>
         /// Lista de status inválidos para persistência da nota
         /// </summary>
+        protected virtual void Validate(NotaBase nota)
+        {
+            IntegracaoNotaValidator.Validate(nota);
+        }
+
+        /// <summary>
+        /// Queues, in a T-SQL block, the removal of a stored NFC-e (the summary's IdNota): its
+        /// lotes, its NFC row and its MID_NOTA row, in that order of the foreign keys.
+        /// </summary>
+        protected virtual void PrepareNFCDelete(NotaSummaryDataReturn summary, TSQLBlockCommandBuilder cmd)
+        {
+            var idNota = summary.IdNota.Value;
+            cmd.DeleteFrom<LX_MID, MID_NOTA_LOTE>(x => new MID_NOTA_LOTE { ID_NOTA_FK = idNota }, null);
+            cmd.DeleteFrom<LX_MID, MID_NOTA_NFC>(x => new MID_NOTA_NFC { ID_NOTA = idNota }, null);
+            cmd.DeleteFrom<LX_MID, MID_NOTA>(x => new MID_NOTA { ID_NOTA = idNota }, null);
+        }
+
+        /// <summary>
+        /// Queues, in a T-SQL block, the insert of the nota's MID_NOTA row (its new id in @NEW_p0)
+        /// and of its lotes (the last one's id in @NEW_IDLOTE), with the values CreateNotaEntityRecord
+        /// gives the same records.
+        /// </summary>
+        protected virtual void PrepareNotaBaseInsert(NotaBase nota, NotaSummaryDataReturn summary, string pdeId, TSQLBlockCommandBuilder cmd)
+        {
+            cmd.InsertInto<LX_MID, MID_NOTA>(x => new MID_NOTA
+            {
+                ID_CADASTRO_EMISSOR_FK = summary.IdEmissor,
+                ID_PRODUTO_FK = nota.IdProduto,
+                NF_NUMERO = nota.Numero,
+                NF_NUMERO_FINAL = nota.NumeroFinal,
+                NF_SERIE = nota.Serie,
+                LX_MODELO_NF = nota.Modelo,
+                NF_EMAIL_TERCEIRO = nota.Email,
+                CNPJ_EMISSOR_NFE_ENTRADA = nota.CNPJEmissorEntrada,
+                DATA_HORA_REC_AUTORIZACAO = nota.DtHoraRecAutoriza,
+                DATA_HORA_RET_AUTORIZACAO = nota.DtHoraRetAutoriza,
+                DATA_HORA_REC_CANCELAMENTO = nota.DtHoraRecCancela,
+                DATA_HORA_RET_CANCELAMENTO = nota.DtHoraRetCancela,
+                DATA_HORA_REC_INUTILIZACAO = nota.DtHoraRecInutiliza,
+                DATA_HORA_RET_INUTILIZACAO = nota.DtHoraRetInutiliza,
+                DATA_HORA_REC_DENEGADA = nota.DtHoraRecDenegada,
+                DATA_HORA_RET_DENEGADA = nota.DtHoraRetDenegada,
+                DATA_HORA_REC_CLIENT = nota.DtHoraRecClient,
+                DATA_HORA_RET_CLIENT = nota.DtHoraRetClient,
+                DT_INTEGRACAO = DateTime.Now,
+                SERVIDOR = pdeId.ToUpper()
+            }, null, x => x.ID_NOTA).Declare("@NEW_p0", "INT", TSQL.SCOPE_IDENTITY());
+
+            cmd.RawCommand("DECLARE @NEW_IDLOTE INT;");
+            foreach (var lote in nota.NotaLotes.EmptyIfNull())
+            {
+                var svcDetalhe = IDServicoDetalheFrom<MID_NOTA_LOTE>(new SvcDetalheQuery
+                {
+                    GrupoServico = lote.GrupoServico,
+                    IdProduto = nota.IdProduto,
+                    TipoServico = lote.IdTpServico,
+                    UF = lote.UF,
+                    VersaoSchema = lote.VersaoSchema
+                });
+
+                cmd.InsertInto<LX_MID, MID_NOTA_LOTE>(x => new MID_NOTA_LOTE
+                {
+                    XML_LOTE = lote.XmlLote,
+                    NR_RECIBO = lote.NrRecibo,
+                    LX_STATUS_LOTE = lote.Status,
+                    ID_PRODUTO_FK = nota.IdProduto,
+                    DATA_LOTE = lote.DataLote,
+                    ID_GPECON_FK = summary.IdGpEcon,
+                    NF_EMISSAO = lote.Emissao,
+                    ID_CADASTRO_EMISSOR_FK = summary.IdEmissor,
+                    ID_SERVICO_DETALHE_FK = svcDetalhe
+                }, new Dictionary<string, object>
+                {
+                    { "ID_NOTA_FK", "@NEW_p0" }
+                }, x => x.ID_NOTA_LOTE).RawCommand("SET @NEW_IDLOTE = SCOPE_IDENTITY();");
+            }
+        }
+
+        /// <summary>
+        /// Final statuses besides AUTORIZADO: a stored nota in one of them is done with.
+        /// </summary>
+        internal static readonly IEnumerable<NotaStatus> AllowedStatusNotaFinal = new[]
+        {
+            dmvLxStatusNota.INUTILIZADO.Value,
+            dmvLxStatusNota.DENEGADO.Value,
+            dmvLxStatusNota.CANCELADO.Value
+        }.Select(x => new NotaStatus { IdStatus = Convert.ToInt32(x) }).ToArray();
+
         internal static readonly IEnumerable<int> StatusNotasRejeitadas = new[]
         {
             Convert.ToInt32(dmvLxStatusNota.REJEITADO.Value),
@@ -1118,7 +1207,7 @@ namespace Beltaro.MID6601.BO.Classes
         /// Summary row of a stored nota. IdNota and StatusNota are null when no nota matches;
         /// IdEmissor and IdGpEcon supply the foreign keys for the new records.
         /// </summary>
-        private class NotaSummaryDataReturn
+        protected class NotaSummaryDataReturn
         {
             public int? IdNota { get; set; }
             public byte? StatusNota { get; set; }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using System.Linq;
 using Beltaro.MID6601.BO.Classes.Integracao;
@@ -36,9 +37,17 @@ namespace Beltaro.MID6601.BO.Classes
         /// </summary>
         internal static void Validate(NotaBase nota)
         {
-            // The status must appear in IntegracaoNotaRules.StatusNotaValidos. The rejected status
-            // code is put in the message.
-            if (!IntegracaoNotaRules.StatusNotaValidos.Any(x => x.IdStatus == nota.StatusNota))
+            Validate(nota, IntegracaoNotaRules.StatusNotaValidos);
+        }
+
+        /// <summary>
+        /// The common checks, with the statuses the caller accepts (the MIDevo rules accept more).
+        /// </summary>
+        internal static void Validate(NotaBase nota, IEnumerable<NotaStatus> allowedStatus)
+        {
+            // The status must appear in allowedStatus (IntegracaoNotaRules.StatusNotaValidos unless
+            // the caller gives its own). The rejected status code is put in the message.
+            if (!allowedStatus.Any(x => x.IdStatus == nota.StatusNota))
             {
                 string errorMessage = $"Integração não permitida para nota fiscal com status ({nota.StatusNota})";
                 DomainExceptionHelper.ThrowAsInvalidValueException<NotaBase>(n => n.StatusNota, errorMessage);

@@ -2,6 +2,7 @@ using Beltaro.MID6601.BO.Classes.Integracao;
 using Beltaro.MID6601.BO.Classes.Integracao.Nota;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MID6601.EDM;
+using Beltaro.Tools;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System;
@@ -116,7 +117,7 @@ namespace Beltaro.MID6601.BO.Classes
             // delete.
             if (summary.IdNota.HasValue)
             {
-                var context = this._scope.ObjectContextAs<EDM.MID6601>();
+                var context = this._scope.Value.ObjectContextAs<EDM.MID6601>();
 
                 // Only movements of lotes already stored for this note are removed; a note with no
                 // lotes adds no extra deletes.

@@ -57,6 +57,11 @@ namespace Beltaro.MID6601.BO.Classes.Integracao
         NFEntrada = 5,
         CFeSAT = 7,
         NFS = 3,
-        Conciliacao = 8
+        Conciliacao = 8,
+        /// <summary>
+        /// The Beltaro certificate (a voucher is made when it is linked to an issuer). Its id is
+        /// written nowhere in the tree: 9 is the first free one; MID_PRODUTO must hold it so.
+        /// </summary>
+        CertificadoBeltaro = 9
     }
 }

@@ -31,6 +31,7 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Emissor
             }
         }
         public Nullable<int> UsuariosPortal { get; set; }
+        public Nullable<int> UsuariosClient { get; set; }
         public Beltaro.MID6601.BO.Classes.Integracao.Emissor.GrupoEconomico GrupoEconomico { get; set; }
         public Beltaro.MID6601.BO.Classes.Integracao.Emissor.Pessoa Pessoa { get; set; }
         public Beltaro.MID6601.BO.Classes.Integracao.Emissor.Cadastro Cadastro { get; set; }
@@ -63,5 +64,8 @@ namespace Beltaro.MID6601.BO.Classes.Integracao.Emissor
         public ICollection<Beltaro.MID6601.BO.Classes.Integracao.Emissor.MideEndereco> EnderecosMide { get; set; }
         public Beltaro.MID6601.BO.Classes.Integracao.Emissor.MideLogo Logo { get; set; }
         public bool? validarCamposDoEmissor { get; set; }
+        /// <summary>Order number (OP) of the sale behind this request (integration V2).</summary>
+        public int NumeroOP { get; set; }
+        public ICollection<Beltaro.MID6601.BO.Classes.Integracao.Emissor.ResponsavelLegal> ResponsavelLegal { get; set; }
     }
 }
