@@ -85,6 +85,32 @@ namespace Beltaro.MID6601.BO.Classes
             }
         }
 
+        /// <summary>
+        /// Answer of the DOME activation and deactivation (api/Integracao/dome/on, dome/off).
+        /// </summary>
+        public class DomeResponse
+        {
+            public string Cnpj { get; set; }
+            public bool Ativo { get; set; }
+            public List<string> Errors { get; set; } = new List<string>();
+            public bool HasErrors { get { return Errors.Count > 0; } }
+        }
+
+        /// <summary>
+        /// Turns the issuer's DOME integration on or off. The issuer must be registered; 091's model
+        /// holds no column or parameter for the DOME integration, so the change is refused with the
+        /// reason.
+        /// </summary>
+        public DomeResponse SetDomeIntegration(string cnpj, bool ativo)
+        {
+            var response = new DomeResponse { Cnpj = cnpj, Ativo = ativo };
+            if (string.IsNullOrWhiteSpace(cnpj) || GetIdMidPfjByCnpj(cnpj) == 0)
+                response.Errors.Add(string.Format("Emissor não cadastrado: {0}", cnpj));
+            else
+                response.Errors.Add("A integração DOME do emissor não tem onde ser registrada neste cadastro.");
+            return response;
+        }
+
         public void Salva_Assinatura(string CNPJE, string SignAC, string CNPJ_SH)
         {
             using (ExtendedMID6601 db = new ExtendedMID6601())
