@@ -42,6 +42,9 @@ namespace Backend.Tests.MidCentral
         /// <summary>The folder of the database (the site's working folder).</summary>
         public string Folder { get; }
 
+        /// <summary>The site's own folder (its application base: bin, Web.config).</summary>
+        public string SiteFolder => site.Folder;
+
         /// <summary>The site's address, ending in "/".</summary>
         public string Url => site.Url;
 

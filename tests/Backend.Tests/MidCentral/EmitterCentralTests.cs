@@ -1,0 +1,42 @@
+using System;
+using System.Net;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Backend.Tests.MidCentral
+{
+    /// <summary>
+    /// An emitter through the central MIDe API (130's api/Integracao, 168's emitter integration rules).
+    /// </summary>
+    public class EmitterCentralTests
+    {
+        /// <summary>
+        /// An emitter the ERP sends (GerarEmissor) is registered in MID6601 with its economic group and product, and
+        /// existsEmissor then reads it by its CNPJ (the group and the trade name).
+        /// </summary>
+        [Fact]
+        public void AnEmitterIsRegisteredAndRead()
+        {
+            using (var api = new CentralApi())
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.Combine(api.Site.SiteFolder, "log")); // the integration's log files
+                api.Site.Execute("INSERT INTO MID_SOLUCAO (ID_SOLUCAO, SOLUCAO) VALUES (1, 'Loja')");
+                var gerar = api.Send("api/Integracao/GerarEmissor", "{ \"Source\": 6, \"validarCamposDoEmissor\": false, \"GrupoEconomico\": { \"Descricao\": \"Grupo Dois\" }, "
+                    + "\"Pessoa\": { \"Tipo\": 2, \"CNPJCPF\": \"11444777000161\", \"RazaoSocialNome\": \"Loja Dois Ltda\", \"NomeFantasia\": \"Loja Dois\", \"IdSolucao\": 1, \"CNAE\": \"4711302\", \"InscricaoEstadual\": \"110042490114\", \"CodigoRegimeTributario\": 3, "
+                    + "\"Contato\": { \"Email\": \"loja2@example.com\", \"CodigoArea\": \"11\", \"Telefone\": \"30000000\" }, "
+                    + "\"Endereco\": { \"TipoLogradouro\": 23, \"Logradouro\": \"Rua Dois\", \"Bairro\": \"Centro\", \"Numero\": \"20\", \"Cep\": \"01001000\", \"CodigoIBGEMunicipio\": 3550308 } }, "
+                    + "\"Cadastro\": { \"TipoFilial\": 2 }, \"Produtos\": [ { \"Id\": 1, \"TipoAmbiente\": 2, \"InicioUtilizacao\": \"2026-01-01T00:00:00\", \"FinalUtilizacao\": \"2099-01-01T00:00:00\" } ] }");
+                Assert.True(gerar.Status == HttpStatusCode.OK, gerar.Body);
+                long grupo = (long)JObject.Parse(gerar.Body)["IdGrpEcon"];
+                Assert.Equal(grupo, Convert.ToInt64(api.Site.Scalar("SELECT ID_GPECON_FK FROM MID_PFJ WHERE CNPJ_CPF = '11444777000161'")));
+                // (the link to the registration, set by navigation, stands in the model's association column)
+                Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_CADASTRO_PRODUTO p JOIN MID_PFJ e ON e.ID_MID_PFJ = p.MID_CADASTRO_ID_CADASTRO WHERE e.CNPJ_CPF = '11444777000161' AND p.ID_PRODUTO_FK = 1")));
+
+                var existe = api.Send("api/Integracao/emissor/existsEmissor?cnpj=11444777000161", null);
+                Assert.True(existe.Status == HttpStatusCode.OK, existe.Body);
+                Assert.Equal(grupo, (long)JObject.Parse(existe.Body)["IdGrpEcon"]);
+                Assert.Equal("Loja Dois", (string)JObject.Parse(existe.Body)["Message"]);
+            }
+        }
+    }
+}
