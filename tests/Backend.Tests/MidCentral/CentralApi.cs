@@ -154,8 +154,11 @@ namespace Backend.Tests.MidCentral
         /// <summary>The SEFAZ stand-in's record of a note, null when it authorized none of this key.</summary>
         public Sefaz.Nota NotaNaSefaz(string chave) => sefaz.Sefaz.Consulta(chave);
 
-        /// <summary>A JSON POST to 130 as a signed-in client sends it (signed in at the first call).</summary>
-        public (HttpStatusCode Status, string Body) Send(string path, string body) => Site.Send(path, body, headers ?? (headers = SignIn(Site)));
+        /// <summary>The headers of the client's sign-in (signed in at the first call).</summary>
+        public Dictionary<string, string> Headers => headers ?? (headers = SignIn(Site));
+
+        /// <summary>A JSON POST to 130 as a signed-in client sends it.</summary>
+        public (HttpStatusCode Status, string Body) Send(string path, string body) => Site.Send(path, body, Headers);
 
         void OpenSsl(string arguments)
         {

@@ -1,5 +1,7 @@
 using System;
 using System.Net;
+using Beltaro.MID6600.BO.DadosPdvDS;
+using Beltaro.MID6600.BO.WebAPI.Client.Controllers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SefazServer;
@@ -23,27 +25,25 @@ namespace Backend.Tests.MidCentral
             using (var api = new CentralApi())
             {
                 string chave = Chave(1);
-                var autorizacao = api.Send("api/NFWebApi/EnviaNFe", JsonConvert.SerializeObject(new { xml = Nota(chave, 1) }));
-                Assert.True(autorizacao.Status == HttpStatusCode.OK, autorizacao.Body);
-                var retorno = JObject.Parse(autorizacao.Body);
-                Assert.True((string)retorno["cStat"] == "100", autorizacao.Body);
+                var client = new NFWebApi(api.Site.Url);
+                client.SetHeaders(api.Headers);
+                var retorno = client.EnviaNFe(new DadosXml { xml = Nota(chave, 1) });
+                Assert.True(retorno.cStat == "100", retorno.xMotivo);
                 var nota = api.NotaNaSefaz(chave);
                 Assert.NotNull(nota);
-                Assert.Equal(nota.NProt, (string)retorno["nProt"]);
+                Assert.Equal(nota.NProt, retorno.nProt);
                 Assert.Equal(2L, Convert.ToInt64(api.Site.Scalar("SELECT LX_STATUS_NOTA FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"))); // authorized
                 Assert.Equal(nota.NProt, api.Site.Scalar("SELECT PROTOCOLO_AUTORIZACAO FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"));
 
-                var consulta = api.Send("api/NFWebApi/ConsultaNFe", JsonConvert.SerializeObject(new { nNF = 1, serie = 1, CNPJ = CentralApi.Cnpj, tpAmb = 2, ConsultaSefaz = true }));
-                Assert.True(consulta.Status == HttpStatusCode.OK, consulta.Body);
-                Assert.True((string)JObject.Parse(consulta.Body)["cStat"] == "100", consulta.Body);
+                var consulta = client.ConsultaNFe(new DadosConsulta { nNF = 1, serie = 1, CNPJ = CentralApi.Cnpj, tpAmb = 2, ConsultaSefaz = true });
+                Assert.True(consulta.cStat == "100", consulta.xMotivo);
 
-                var cancelamento = api.Send("api/NFWebApi/CancelaNFe", JsonConvert.SerializeObject(new
+                var cancelamento = client.CancelaNFe(new DadosEvento
                 {
                     chNFe = chave, tpEvento = 110111, xJust = "Nota emitida em duplicidade", Protocolo = nota.NProt, tpAmb = 2, versao = "4.00",
                     dhEvento = DateTimeOffset.Now.ToString("yyyy-MM-dd'T'HH:mm:sszzz")
-                }));
-                Assert.True(cancelamento.Status == HttpStatusCode.OK, cancelamento.Body);
-                Assert.True((string)JObject.Parse(cancelamento.Body)["cStat"] == "135", cancelamento.Body);
+                });
+                Assert.True(cancelamento.cStat == "135", cancelamento.xMotivo);
                 Assert.Equal("101", api.NotaNaSefaz(chave).CStat);
                 Assert.Equal(4L, Convert.ToInt64(api.Site.Scalar("SELECT LX_STATUS_NOTA FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"))); // cancelled
             }
