@@ -1,7 +1,7 @@
 using System;
-using System.Net;
+using Beltaro.MID6600.BO.DadosPdvDS;
+using Beltaro.MID6600.BO.WebAPI.Client.Controllers;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Backend.Tests.MidCentral
@@ -29,7 +29,8 @@ namespace Backend.Tests.MidCentral
                     + "('6f1c6a5e-0000-4000-8000-0000000000e1', 0, 1, '2030-12-31 00:00:00', 'A1B2C3D4E5F60718293A4B5C6D7E8F90A1B2', 100, 1, 2, 35, 1, 100, 35)");
                 api.Site.Execute("INSERT INTO MID_TOKEN_CADASTRO (ID_CADASTRO_EMISSOR, INATIVO, ID_TOKEN, MID_CADASTRO_ID_CADASTRO) VALUES (100, 0, '6f1c6a5e-0000-4000-8000-0000000000e1', 100)");
 
-                var envio = api.Send("api/NFCWebApi/EnviaNFCe", JsonConvert.SerializeObject(new
+                // The sale as the POS's JSON, read into 049's DadosNFCe and sent by 032's typed client.
+                var venda = JsonConvert.DeserializeObject<DadosNFCe>(JsonConvert.SerializeObject(new
                 {
                     CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", serie = 1, nNF = 7, natOp = "VENDA", tpEmis = 1, tpImp = 4, finNFe = 1, IndPres = 1, idDest = 1,
                     dhEmi = DateTimeOffset.Now.AddMinutes(-1).ToString("yyyy-MM-dd'T'HH:mm:sszzz"), CRT = "3", vProd = 10.0, vNF = 10.0,
@@ -37,18 +38,19 @@ namespace Backend.Tests.MidCentral
                         vUnCom = 10.0, vProd = 10.0, uTrib = "UN", qTrib = 1, vUnTrib = 10.0, orig = 0, CST_CSOSN = "00", modBC = 3, vBC = 0, pICMS = 0, vICMS = 0, CST_PIS = "07", CST_COF = "07" } },
                     PagNFCeList = new[] { new { tPag = 1, vPag = 10.0 } }
                 }));
-                Assert.True(envio.Status == HttpStatusCode.OK, envio.Body);
-                var retorno = JObject.Parse(envio.Body);
-                Assert.True((string)retorno["cStat"] == "100", envio.Body);
-                string chave = (string)retorno["chNFe"];
+                var client = new NFCWebApi(api.Site.Url);
+                client.SetHeaders(api.Headers);
+                var retorno = client.EnviaNFCe(venda);
+                Assert.True(retorno.cStat == "100", retorno.xMotivo);
+                string chave = retorno.chNFe;
                 Assert.StartsWith("35" + DateTime.Now.ToString("yyMM") + CentralApi.Cnpj + "65001000000007", chave);
                 var nota = api.NotaNaSefaz(chave);
                 Assert.NotNull(nota);
-                Assert.Equal(nota.NProt, (string)retorno["nProt"]);
-                Assert.Contains("chNFe=" + chave, (string)retorno["xUrlDanfe"]);
+                Assert.Equal(nota.NProt, retorno.nProt);
+                Assert.Contains("chNFe=" + chave, retorno.xUrlDanfe);
 
                 Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFC WHERE NF_NUMERO = 7 AND NF_SERIE = '1' AND ID_CADASTRO_EMISSOR_FK = 100 "
-                    + "AND CHAVE_ACESSO_RECEBIDA = '" + chave + "' AND LX_STATUS_NOTA = 2 AND COD_STATUS = '100' AND PROTOCOLO_AUTORIZACAO = '" + nota.NProt + "' AND QRCODE = '" + (string)retorno["xUrlDanfe"] + "'")));
+                    + "AND CHAVE_ACESSO_RECEBIDA = '" + chave + "' AND LX_STATUS_NOTA = 2 AND COD_STATUS = '100' AND PROTOCOLO_AUTORIZACAO = '" + nota.NProt + "' AND QRCODE = '" + retorno.xUrlDanfe + "'")));
             }
         }
     }
