@@ -8,6 +8,7 @@ using Beltaro.MID6600.BO.MIDe.Servicos;
 using Beltaro.MID6600.BO.MIDe.Terceiros;
 using Beltaro.MID6600.BO.MIDe.Validacoes;
 using Beltaro.MID6600.BO.MIDe.Validacoes.Terceiros;
+using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.Tools;
 using Newtonsoft.Json;
 using System;
@@ -15,8 +16,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using System.Security.Cryptography.Xml;
-using System.Xml;
 using System.Xml.Linq;
 
 namespace Beltaro.MID6600.BO.MIDe.Implementations
@@ -58,7 +57,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                 validacao.AdicionaRegra(new ValidaCertificado(objTerceiro, dadosXml.XmlAssinado));
                 validacao.Valida();
 
-                string xmlAssinado = dadosXml.XmlAssinado ? dadosXml.xml : AssinaXml(dadosXml.xml, "infNFe", objTerceiro.Certificado);
+                string xmlAssinado = dadosXml.XmlAssinado ? dadosXml.xml : dadosXml.xml.Assina(objTerceiro.Certificado, "infNFe");
 
                 RetornoPadrao retorno = msgRetorno.RetornoPadrao(StatusMID.Processamento_OK);
                 retorno.XmlCompactado = utilcomunicacao.EncodeToZIP(xmlAssinado);
@@ -87,7 +86,7 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
             }
 
             var certificado = new X509Certificate2(assinaturaReinf.certificado, assinaturaReinf.senha, X509KeyStorageFlags.Exportable);
-            assinaturaReinf.xmlAssinado = AssinaXml(assinaturaReinf.xml, assinaturaReinf.tag, certificado);
+            assinaturaReinf.xmlAssinado = assinaturaReinf.xml.Assina(certificado, assinaturaReinf.tag);
             return assinaturaReinf;
         }
 
@@ -235,39 +234,6 @@ namespace Beltaro.MID6600.BO.MIDe.Implementations
                     localizacaoErroAviso = valor(ocorrencia, "localizacaoErroAviso") ?? valor(ocorrencia, "localErroAviso")
                 };
             }
-        }
-
-        /// <summary>
-        /// The XML signed (XML-DSig, enveloped and C14N, as the SEFAZ transformers sign) on the
-        /// first element of the tag, by its Id; the Signature goes after that element.
-        /// </summary>
-        private static string AssinaXml(string xml, string tag, X509Certificate2 certificado)
-        {
-            if (certificado == null)
-                throw new ArgumentException("Certificado digital do emissor não informado.");
-
-            XmlDocument doc = new XmlDocument { PreserveWhitespace = false };
-            doc.LoadXml(xml);
-            XmlElement elemento = (XmlElement)doc.GetElementsByTagName(tag)[0];
-            if (elemento == null)
-                throw new ArgumentException("Tag " + tag + " não encontrada no XML a assinar.");
-
-            string id = elemento.HasAttribute("Id") ? elemento.GetAttribute("Id") : elemento.GetAttribute("id");
-
-            SignedXml signedXml = new SignedXml(doc) { SigningKey = certificado.GetRSAPrivateKey() };
-            signedXml.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA1Url;
-            signedXml.SignedInfo.CanonicalizationMethod = SignedXml.XmlDsigC14NTransformUrl;
-            Reference reference = new Reference("#" + id) { DigestMethod = SignedXml.XmlDsigSHA1Url };
-            reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
-            reference.AddTransform(new XmlDsigC14NTransform());
-            signedXml.AddReference(reference);
-            KeyInfo keyInfo = new KeyInfo();
-            keyInfo.AddClause(new KeyInfoX509Data(certificado));
-            signedXml.KeyInfo = keyInfo;
-            signedXml.ComputeSignature();
-
-            elemento.ParentNode.AppendChild(doc.ImportNode(signedXml.GetXml(), true));
-            return doc.DocumentElement.OuterXml;
         }
     }
 }

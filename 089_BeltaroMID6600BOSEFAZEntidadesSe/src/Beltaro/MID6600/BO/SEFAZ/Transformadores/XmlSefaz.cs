@@ -1087,35 +1087,14 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
         {
             if (xmlAssinado)
                 return xml;
-            if (certificado == null)
-                throw new ArgumentException("Certificado digital do emissor não informado.");
-
-            XmlDocument doc = new XmlDocument { PreserveWhitespace = false };
-            doc.LoadXml(xml);
-            XmlElement elemento = (XmlElement)doc.GetElementsByTagName(tag)[0];
-            if (elemento == null)
-                throw new ArgumentException("Tag " + tag + " não encontrada no XML a assinar.");
-
-            SignedXml assinatura = Assinatura(doc, elemento, certificado.GetRSAPrivateKey(), certificado);
-            elemento.ParentNode.AppendChild(doc.ImportNode(assinatura.GetXml(), true));
-            return doc.DocumentElement.OuterXml;
+            return xml.Assina(certificado, tag);
         }
 
         /// <summary>
         /// The digest (base64) the signature of the element of the tag will carry: the SHA-1 of its
         /// canonical form.
         /// </summary>
-        private string GetDigestValue(string xml, string tag)
-        {
-            XmlDocument doc = new XmlDocument { PreserveWhitespace = false };
-            doc.LoadXml(xml);
-            XmlElement elemento = (XmlElement)doc.GetElementsByTagName(tag)[0];
-            using (RSA chave = RSA.Create())
-            {
-                SignedXml assinatura = Assinatura(doc, elemento, chave, null);
-                return Convert.ToBase64String(((Reference)assinatura.SignedInfo.References[0]).DigestValue);
-            }
-        }
+        private string GetDigestValue(string xml, string tag) => xml.GetDigestValue(null, tag);
 
         internal static SignedXml Assinatura(XmlDocument doc, XmlElement elemento, AsymmetricAlgorithm chave, X509Certificate2 certificado)
         {
@@ -1123,7 +1102,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
             signedXml.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA1Url;
             signedXml.SignedInfo.CanonicalizationMethod = SignedXml.XmlDsigC14NTransformUrl;
 
-            Reference reference = new Reference("#" + elemento.GetAttribute("Id")) { DigestMethod = SignedXml.XmlDsigSHA1Url };
+            Reference reference = new Reference("#" + (elemento.HasAttribute("Id") ? elemento.GetAttribute("Id") : elemento.GetAttribute("id"))) { DigestMethod = SignedXml.XmlDsigSHA1Url };
             reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
             reference.AddTransform(new XmlDsigC14NTransform());
             signedXml.AddReference(reference);
