@@ -1,6 +1,4 @@
 using Beltaro.NFCe.FoxPro;
-using Beltaro.NFCe.FoxPro.Criptografia;
-using Beltaro.Nfe.Impressao;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -1590,7 +1588,7 @@ namespace Beltaro.NFCe.FoxPro
 
                     // If the response is empty or unparsable, this may throw, and the method
                     // returns null with sError set.
-                    DadosMidEclient dadosMidEclient = (DadosMidEclient)ObjectExtension.FromJsonExt(new DadosMidEclient(), midResponseString);
+                    DadosMidEclient dadosMidEclient = (DadosMidEclient)global::ObjectExtension.FromJsonExt(new DadosMidEclient(), midResponseString);
                     return dadosMidEclient.Versao_MIDe;
                 }
                 catch (Exception ex)
@@ -1674,7 +1672,7 @@ namespace Beltaro.NFCe.FoxPro
                 {
                     // The lookup uses filial, nf and serieNf as given, with no trimming. The
                     // values must match the stored columns exactly.
-                    global::W_IMPRESSAO_NFE nfce = nfceData.W_IMPRESSAO_NFE.FirstOrDefault(it => it.FILIAL == filial && it.NF == nf && it.SERIE_NF == serieNf);
+                    W_IMPRESSAO_NFE nfce = nfceData.W_IMPRESSAO_NFE.FirstOrDefault(it => it.FILIAL == filial && it.NF == nf && it.SERIE_NF == serieNf);
 
                     if (nfce == null)
                     {
@@ -2090,7 +2088,7 @@ namespace Beltaro.NFCe.FoxPro
                         // as ".F.".
                         if (this.EnviaCartao == null)
                         {
-                            global::W_PARAMETROS_LOJA modEnvCartao = nfceData.W_PARAMETROS_LOJA.Where(pa => pa.CODIGO_FILIAL == item.CODIGO_FILIAL && pa.PARAMETRO == "ENVIA_DADOS_TEF_POS_NFCE").FirstOrDefault();
+                            W_PARAMETROS_LOJA modEnvCartao = nfceData.W_PARAMETROS_LOJA.Where(pa => pa.CODIGO_FILIAL == item.CODIGO_FILIAL && pa.PARAMETRO == "ENVIA_DADOS_TEF_POS_NFCE").FirstOrDefault();
                             if (modEnvCartao == null)
                             {
                                 this.EnviaCartao = ".F.";
@@ -2150,7 +2148,7 @@ namespace Beltaro.NFCe.FoxPro
                         if (!string.IsNullOrWhiteSpace(item.CNPJ_CREDENCIADORA) &&
                             !string.IsNullOrWhiteSpace(item.AUTORIZACAO) &&
                             !string.IsNullOrWhiteSpace(item.BANDEIRA) &&
-                            !string.IsNullOrWhiteSpace(item.TIPO_INTEGRA) && bValidaVersaoNFCe && bDtProdVersaoCard)
+                            item.TIPO_INTEGRA != 0 && bValidaVersaoNFCe && bDtProdVersaoCard)
                         {
                             var cardNFce = new CardNFCe()
                             {

@@ -12,7 +12,7 @@ namespace Beltaro.NFCe.FoxPro
     /// </summary>
     public class LogTools
     {
-        public static void GravaErroArquivo(string metodo, string erro, string jsonEnvio, string jsonRetorno)
+        public static void GravaErroArquivo(string metodo, string erro, string jsonEnvio = "", string jsonRetorno = "")
         {
             // GetTempPath already ends in a backslash, so the file sits one empty path segment
             // below it. For 5 March 2024 the name is dadosComunicacaoMid_20240305.txt.

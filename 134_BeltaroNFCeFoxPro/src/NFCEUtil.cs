@@ -212,7 +212,7 @@ namespace Beltaro.NFCe.FoxPro
                 {
                     // The body is this object serialized as JSON; only lxAcao is a data member,
                     // and it is left out when null.
-                    var content = new StringContent(ObjectExtension.AsJson(this), Encoding.UTF8, "application/json");
+                    var content = new StringContent(Beltaro.ObjectExtension.AsJson(this), Encoding.UTF8, "application/json");
                     client.BaseAddress = new Uri(baseUrl);
                     // .Result blocks the calling thread until the request completes.
                     var result = client.PostAsync("/Mid/ListaCodigosStatusSefaz", content).Result;
@@ -313,7 +313,7 @@ namespace Beltaro.NFCe.FoxPro
                 try
                 {
                     // The content is built but a GET sends no body.
-                    var content = new StringContent(ObjectExtension.AsJson(this), Encoding.UTF8, "application/json");
+                    var content = new StringContent(Beltaro.ObjectExtension.AsJson(this), Encoding.UTF8, "application/json");
                     client.BaseAddress = new Uri(baseUrl);
                     // The full address is passed, so the BaseAddress set above is not used here.
                     var result = client.GetAsync(baseUrl + "/Client/GetEmissorCNPJ").Result;

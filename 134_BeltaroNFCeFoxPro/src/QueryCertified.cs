@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Text;
 using System.Runtime.InteropServices;
 using Newtonsoft.Json;
-using Beltaro.MID.Client.Model.Certified;
 
 namespace Beltaro.NFCe.FoxPro
 {

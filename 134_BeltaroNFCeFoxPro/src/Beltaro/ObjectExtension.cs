@@ -44,7 +44,7 @@ namespace Beltaro
             }
         }
 
-        public static string GetAppSetting(Configuration config, string key)
+        public static string GetAppSetting(this Configuration config, string key)
         {
             var element = config.AppSettings.Settings[key];
 
@@ -59,7 +59,7 @@ namespace Beltaro
         /// Walks down to the innermost exception and returns only its message; outer messages are
         /// dropped.
         /// </summary>
-        public static string RetornaMsgExcessao(Exception ex)
+        public static string RetornaMsgExcessao(this Exception ex)
         {
             string sRetorno = "";
 
@@ -81,7 +81,7 @@ namespace Beltaro
 
             return sRetorno;
         }
-        public static string RemoverAcentos(string input)
+        public static string RemoverAcentos(this string input)
         {
             if (String.IsNullOrEmpty(input))
                 return "";
@@ -130,7 +130,7 @@ namespace Beltaro
             return jsonString;
         }
 
-        public static T JsonDeserialize<T>(string jsonString)
+        public static T JsonDeserialize<T>(this string jsonString)
         {
             jsonString = RemoverAcentos(jsonString);
             var serializer = new DataContractJsonSerializer(typeof(T));
@@ -143,7 +143,7 @@ namespace Beltaro
             return (T)serializer.ReadObject(ms);
         }
 
-        public static string ObterRetornoApiPost(string baseUrl, string jsonEnvio, string methodToInvoke)
+        public static string ObterRetornoApiPost(this string baseUrl, string jsonEnvio, string methodToInvoke)
         {
             using (var client = new HttpClient())
             {
@@ -185,7 +185,7 @@ namespace Beltaro
             }
         }
 
-        public static string ObterRetornoApiGet(string baseUrl, string jsonEnvio, string methodToInvoke)
+        public static string ObterRetornoApiGet(this string baseUrl, string jsonEnvio, string methodToInvoke)
         {
             string response = "";
             using (var client = new HttpClient())

@@ -1,4 +1,3 @@
-using Beltaro.NFCe.FoxPro.Enumeradores.Base;
 
 namespace Beltaro.NFCe.FoxPro.Mfe
 {
@@ -28,8 +27,8 @@ namespace Beltaro.NFCe.FoxPro.Mfe
         public override IntegradorDadosDeRetorno TransmitirArquivo(string baseUrl, string jsonEnvio)
         {
             LogTools.GravaErroArquivo("VendaDadosValidacaoPagamento.TransmitirArquivo", "Arquivo Json de envio: ", jsonEnvio, string.Empty);
-            string retorno = ObjectExtension.ObterRetornoApiPost(baseUrl, jsonEnvio, "Integrador/ValidarPagamento");
-            return ObjectExtension.JsonDeserialize<IntegradorDadosDeRetorno>(retorno);
+            string retorno = Beltaro.ObjectExtension.ObterRetornoApiPost(baseUrl, jsonEnvio, "Integrador/ValidarPagamento");
+            return Beltaro.ObjectExtension.JsonDeserialize<IntegradorDadosDeRetorno>(retorno);
         }
         /// <summary>
         /// A fresh instance is created because ValidaRetornoMFE works only on its argument.

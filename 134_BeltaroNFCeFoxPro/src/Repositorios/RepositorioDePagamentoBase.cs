@@ -1,4 +1,3 @@
-using Beltaro.Infraestrutura.Data;
 using Beltaro.NFCe.FoxPro.Contract;
 using Beltaro.NFCe.FoxPro.Model;
 using System;

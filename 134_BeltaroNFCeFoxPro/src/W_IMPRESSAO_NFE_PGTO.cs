@@ -1,0 +1,10 @@
+namespace Beltaro.NFCe.FoxPro
+{
+    /// <summary>
+    /// A row of the view W_IMPRESSAO_NFE_PGTO. The context declares its set; the repositories read the
+    /// view with their own SQL, so no member is read through this class.
+    /// </summary>
+    public class W_IMPRESSAO_NFE_PGTO
+    {
+    }
+}
