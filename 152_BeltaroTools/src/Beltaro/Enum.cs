@@ -278,7 +278,9 @@ namespace Beltaro.Tools
 
     public delegate void MultimediaRepositoryHandler(List<MultimediaRepository> result, object userToken);
 
+#if NETFRAMEWORK
     public delegate void PaneCloseHandler(System.Windows.FrameworkElement pane);
+#endif
 
     public enum ScrollType
     {
