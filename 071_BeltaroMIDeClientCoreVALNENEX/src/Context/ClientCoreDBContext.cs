@@ -9,26 +9,26 @@ namespace Beltaro.MIDe.Client.Core.VALNENEX.Context
 
     using Microsoft.EntityFrameworkCore.Infrastructure;
 
-    using administradoras = Beltaro.MIDe.Client.Core.VALNENEX.Model.administradoras;
-    using autorizacoesPendentes = Beltaro.MIDe.Client.Core.VALNENEX.Model.autorizacoesPendentes;
-    using dadosPagamentoCartao = Beltaro.MIDe.Client.Core.VALNENEX.Model.dadosPagamentoCartao;
-    using EmissorPrincipal = Beltaro.MIDe.Client.Core.VALNENEX.Model.EmissorPrincipal;
-    using emit = Beltaro.MIDe.Client.Core.VALNENEX.Model.emit;
-    using erros_SAT = Beltaro.MIDe.Client.Core.VALNENEX.Model.erros_SAT;
-    using fabricantes_autorizados = Beltaro.MIDe.Client.Core.VALNENEX.Model.fabricantes_autorizados;
-    using historicoJson = Beltaro.MIDe.Client.Core.VALNENEX.Model.historicoJson;
-    using hostComunicacaoSAT = Beltaro.MIDe.Client.Core.VALNENEX.Model.hostComunicacaoSAT;
-    using IntegracaoSAP = Beltaro.MIDe.Client.Core.VALNENEX.Model.IntegracaoSAP;
-    using json = Beltaro.MIDe.Client.Core.VALNENEX.Model.json;
-    using modeloSAT = Beltaro.MIDe.Client.Core.VALNENEX.Model.modeloSAT;
-    using notaProcessoIncompleto = Beltaro.MIDe.Client.Core.VALNENEX.Model.notaProcessoIncompleto;
-    using notassolicitadas = Beltaro.MIDe.Client.Core.VALNENEX.Model.notassolicitadas;
-    using requisicaoIntegrador = Beltaro.MIDe.Client.Core.VALNENEX.Model.requisicaoIntegrador;
-    using requisicaoSAT = Beltaro.MIDe.Client.Core.VALNENEX.Model.requisicaoSAT;
-    using RetornoAutorizacoes = Beltaro.MIDe.Client.Core.VALNENEX.Model.RetornoAutorizacoes;
-    using RetornoConsulta = Beltaro.MIDe.Client.Core.VALNENEX.Model.RetornoConsulta;
-    using RetornoTempoMedio = Beltaro.MIDe.Client.Core.VALNENEX.Model.RetornoTempoMedio;
-    using status_sefaz = Beltaro.MIDe.Client.Core.VALNENEX.Model.status_sefaz;
+    using administradoras = Beltaro.MIDe.Client.Core.VALNENEX.administradoras;
+    using autorizacoesPendentes = Beltaro.MIDe.Client.Core.VALNENEX.autorizacoesPendentes;
+    using dadosPagamentoCartao = Beltaro.MIDe.Client.Core.VALNENEX.dadosPagamentoCartao;
+    using EmissorPrincipal = Beltaro.MIDe.Client.Core.VALNENEX.EmissorPrincipal;
+    using emit = Beltaro.MIDe.Client.Core.VALNENEX.emit;
+    using erros_SAT = Beltaro.MIDe.Client.Core.VALNENEX.erros_SAT;
+    using fabricantes_autorizados = Beltaro.MIDe.Client.Core.VALNENEX.fabricantes_autorizados;
+    using historicoJson = Beltaro.MIDe.Client.Core.VALNENEX.historicoJson;
+    using hostComunicacaoSAT = Beltaro.MIDe.Client.Core.VALNENEX.hostComunicacaoSAT;
+    using IntegracaoSAP = Beltaro.MIDe.Client.Core.VALNENEX.IntegracaoSAP;
+    using json = Beltaro.MIDe.Client.Core.VALNENEX.json;
+    using modeloSAT = Beltaro.MIDe.Client.Core.VALNENEX.modeloSAT;
+    using notaProcessoIncompleto = Beltaro.MIDe.Client.Core.VALNENEX.notaProcessoIncompleto;
+    using notassolicitadas = Beltaro.MIDe.Client.Core.VALNENEX.notassolicitadas;
+    using requisicaoIntegrador = Beltaro.MIDe.Client.Core.VALNENEX.requisicaoIntegrador;
+    using requisicaoSAT = Beltaro.MIDe.Client.Core.VALNENEX.requisicaoSAT;
+    using RetornoAutorizacoes = Beltaro.MIDe.Client.Core.VALNENEX.RetornoAutorizacoes;
+    using RetornoConsulta = Beltaro.MIDe.Client.Core.VALNENEX.RetornoConsulta;
+    using RetornoTempoMedio = Beltaro.MIDe.Client.Core.VALNENEX.RetornoTempoMedio;
+    using status_sefaz = Beltaro.MIDe.Client.Core.VALNENEX.status_sefaz;
 
     /// <summary>
     /// EF Core context for the client's stored records; the provider is chosen per instance in
@@ -157,76 +157,76 @@ namespace Beltaro.MIDe.Client.Core.VALNENEX.Context
         #region DBSets
 
         #region A
-        public DbSet<Model.administradoras> administradoras { get; set; }
-        public DbSet<Model.Autenticacao> autenticacao { get; set; }
-        public DbSet<Model.autorizacoesPendentes> autorizacoesPendentes { get; set; }
+        public DbSet<administradoras> administradoras { get; set; }
+        public DbSet<Autenticacao> autenticacao { get; set; }
+        public DbSet<autorizacoesPendentes> autorizacoesPendentes { get; set; }
 
 
         #endregion A
 
         #region C
-        public DbSet<Model.Comunicacoes> comunicacoes { get; set; }
-        public DbSet<Model.comunicacoesHist> comunicacoesHist { get; set; }
-        public DbSet<Model.configuracoes> configuracoes { get; set; }
-        public DbSet<Model.contingenciaOffHistSet> contingenciaOffHistSet { get; set; }
+        public DbSet<Comunicacoes> comunicacoes { get; set; }
+        public DbSet<comunicacoesHist> comunicacoesHist { get; set; }
+        public DbSet<configuracoes> configuracoes { get; set; }
+        public DbSet<contingenciaOffHistSet> contingenciaOffHistSet { get; set; }
         #endregion C
 
         #region D
-        public DbSet<Model.dadosPagamentoCartao> dadosPagamentoCartao { get; set; }
+        public DbSet<dadosPagamentoCartao> dadosPagamentoCartao { get; set; }
         #endregion D
 
         #region E
-        public DbSet<Model.EmissorPrincipal> emissorPrincipal { get; set; }
-        public DbSet<Model.emit> emit { get; set; }
-        public DbSet<Model.erros_SAT> erros_SAT { get; set; }
-        public DbSet<Model.Excesso> Excesso { get; set; }
+        public DbSet<EmissorPrincipal> emissorPrincipal { get; set; }
+        public DbSet<emit> emit { get; set; }
+        public DbSet<erros_SAT> erros_SAT { get; set; }
+        public DbSet<Excesso> Excesso { get; set; }
         #endregion E
 
         #region F
 
-        public DbSet<Model.fabricantes_autorizados> fabricantes_autorizados { get; set; }
+        public DbSet<fabricantes_autorizados> fabricantes_autorizados { get; set; }
 
         #endregion F
 
         #region H
-        public DbSet<Model.historicoJson> historicoJson { get; set; }
-        public DbSet<Model.hostComunicacaoSAT> hostComunicacaoSAT { get; set; }
+        public DbSet<historicoJson> historicoJson { get; set; }
+        public DbSet<hostComunicacaoSAT> hostComunicacaoSAT { get; set; }
 
         #endregion H
 
         #region I
-        public DbSet<Model.IntegracaoSAP> IntegracaoSAP { get; set; }
+        public DbSet<IntegracaoSAP> IntegracaoSAP { get; set; }
         #endregion I
 
         #region J
-        public DbSet<Model.json> json { get; set; }
+        public DbSet<json> json { get; set; }
         #endregion J
 
         #region L
-        public DbSet<Model.Lote> Lote { get; set; }
+        public DbSet<Lote> Lote { get; set; }
         #endregion L
 
         #region M
-        public DbSet<Model.modeloSAT> modeloSAT { get; set; }
+        public DbSet<modeloSAT> modeloSAT { get; set; }
         #endregion M
 
         #region N
-        public DbSet<Model.notaProcessoIncompleto> notaProcessoIncompleto { get; set; }
-        public DbSet<Model.notassolicitadas> notassolicitadas { get; set; }
+        public DbSet<notaProcessoIncompleto> notaProcessoIncompleto { get; set; }
+        public DbSet<notassolicitadas> notassolicitadas { get; set; }
         #endregion N
 
         #region R
-        public DbSet<Model.requisicaoIntegrador> requisicaoIntegrador { get; set; }
-        public DbSet<Model.requisicaoSAT> requisicaoSAT { get; set; }
+        public DbSet<requisicaoIntegrador> requisicaoIntegrador { get; set; }
+        public DbSet<requisicaoSAT> requisicaoSAT { get; set; }
 
-        public DbSet<Model.RetornoAutorizacoes> RetornoAutorizacoes { get; set; }
-        public DbSet<Model.RetornoConsulta> RetornoConsulta { get; set; }
-        public DbSet<Model.RetornoTempoMedio> RetornoTempoMedio { get; set; }
+        public DbSet<RetornoAutorizacoes> RetornoAutorizacoes { get; set; }
+        public DbSet<RetornoConsulta> RetornoConsulta { get; set; }
+        public DbSet<RetornoTempoMedio> RetornoTempoMedio { get; set; }
 
         #endregion R
 
         #region S
-        public DbSet<Model.status_sefaz> status_sefaz { get; set; }
+        public DbSet<status_sefaz> status_sefaz { get; set; }
         #endregion S
 
         #region C

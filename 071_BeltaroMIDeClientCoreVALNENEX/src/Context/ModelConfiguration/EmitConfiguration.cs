@@ -19,8 +19,8 @@ namespace Beltaro.MIDe.Client.Core.VALNENEX.Context.ModelConfiguration
         {
             // Precision 1, scale 0 allows a single digit with no decimals, so values 0 to 9 only;
             // null allowed.
-            builder.Property(p => p.cRegTrib).HasPrecision(1, 0).IsOptional();
-            builder.Property(p => p.cRegTribISSQN).HasPrecision(1, 0).IsOptional();
+            builder.Property(p => p.cRegTrib).HasPrecision(1, 0).IsRequired(false);
+            builder.Property(p => p.cRegTribISSQN).HasPrecision(1, 0).IsRequired(false);
         }
     }
 }
