@@ -20,7 +20,7 @@ namespace Beltaro.MIDe.Client.Core.Tools.IO
             return NormalizeToOSPlatform(Path.Combine(paths));
         }
 
-        public static string NormalizeToOSPlatform(string path)
+        public static string NormalizeToOSPlatform(this string path)
         {
             // Only backslashes are replaced, so on Windows the path is unchanged.
             return path.Replace('\\', Path.DirectorySeparatorChar);
