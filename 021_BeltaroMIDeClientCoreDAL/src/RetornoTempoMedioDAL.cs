@@ -153,7 +153,7 @@ namespace Beltaro.MIDe.Client.Core.DAL
                     parametros.Add(dtData.ToString("yyyy-MM-dd HH:mm:ss"));
                 }
 
-                _db.Database.ExecuteSqlCommand(" UPDATE RetornoTempoMedio SET situacao = {0}" + sqlData
+                _db.Database.ExecuteSqlRaw(" UPDATE RetornoTempoMedio SET situacao = {0}" + sqlData
                     +" WHERE id_nota in (" + sql +")", parametros.ToArray());
             }
         }

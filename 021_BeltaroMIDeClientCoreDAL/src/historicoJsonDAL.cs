@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.VALNENEX.Helpers;
 using System.Net.Http;
 using Beltaro.MIDe.Client.Core.Tools;
 using Beltaro.MIDe.Client.Core.DAL.Contracts;
@@ -105,6 +104,16 @@ namespace Beltaro.MIDe.Client.Core.DAL
             {
                 throw new Exception(ex.Message);
             }
+        }
+
+        public void Delete(long id)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void Delete(historicoJson valnenex)
+        {
+            throw new NotImplementedException();
         }
 
         public historicoJson GetBydId(int id)

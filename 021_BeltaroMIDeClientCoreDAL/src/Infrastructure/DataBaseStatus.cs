@@ -1,3 +1,5 @@
+using Beltaro.MIDe.Client.Core.DAL.Helpers;
+
 namespace Beltaro.MIDe.Client.Core.DAL.Infrastructure
 {
     /// <summary>

@@ -34,11 +34,11 @@ namespace Beltaro.MIDe.Client.Core.DAL.Infrastructure
             // other providers, is treated as SQLite.
             if (db.Database.IsSqlServer())
             {
-                _database = new Beltaro.MIDe.Client.Core.DAL.SettingsDomain.DatabaseSqlServer(db);
+                _database = new global::Beltaro.MIDe.Client.Core.DAL.SettingsDomain.DatabaseSqlServer(db);
             }
             else
             {
-                _database = new Beltaro.MIDe.Client.Core.DAL.SettingsDomain.DatabaseSqlite(db);
+                _database = new global::Beltaro.MIDe.Client.Core.DAL.SettingsDomain.DatabaseSqlite(db);
             }
         }
 

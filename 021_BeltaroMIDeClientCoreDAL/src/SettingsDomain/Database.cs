@@ -1,8 +1,8 @@
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Storage;
 using System;
 using System.Collections.Generic;
 using Beltaro.MIDe.Client.Core.DAL.Contracts;
-using Beltaro.MIDe.Client.Core.DAL.DatabaseContext.DatabaseModel.ClientCore;
 using System.Linq;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using System.Data;
