@@ -5,7 +5,6 @@ namespace Beltaro.MIDe.Client.Core.BLL
 	using Beltaro.MIDe.Client.Core.VALNENEX;
     using Beltaro.MIDe.Client.Core.VALNENEX.Context;
     using Beltaro.MIDe.Client.Core.DAL;
-    using Beltaro.MIDe.Client.Core.Model.Interfaces;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Beltaro.MID6600.BO.Tipos;
 using Beltaro.MIDe.Client.Core.BLL.Classes.IntegradorFiscal;
 using Beltaro.MIDe.Client.Core.BLL.Contracts;
 using Beltaro.MIDe.Client.Core.VALNENEX;

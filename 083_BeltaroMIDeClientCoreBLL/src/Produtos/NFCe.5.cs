@@ -4,18 +4,12 @@ using System.Linq;
 using System.Text.Json;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Exceptions;
-using Beltaro.MIDe.Client.Core.BLL.Fluent;
 using Beltaro.MIDe.Client.Core.BLL.Models;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using Beltaro.MIDe.Client.Core.Tools;
-using Beltaro.MIDe.Client.Core.Tools.Extension;
-using Beltaro.MIDe.Client.Core.Tools.Helper;
-using Beltaro.MIDe.Client.Core.Tools.Ioc;
-using Beltaro.MIDe.Client.Core.Tools.Log;
 using Beltaro.Tools;
-using Beltaro.Tools.Controls;
 using Polly;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos

@@ -1,17 +1,13 @@
 using Beltaro.MIDe.Client.Core.BLL.BO;
 using Beltaro.MIDe.Client.Core.BLL.Common;
-using Beltaro.MIDe.Client.Core.BLL.DS;
 using Beltaro.MIDe.Client.Core.BLL.Exceptions;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
-using Beltaro.MIDe.Client.Core.BLL.Parsers;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using Beltaro.MIDe.Client.Core.DAL;
-using Beltaro.MIDe.Client.Core.DAL.DALs;
 using Beltaro.MIDe.Client.Core.Tools;
-using Beltaro.MIDe.Client.Core.Tools.Conversor;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,18 +1,7 @@
 using Beltaro.MID6600.BO;
-using Beltaro.MIDe.Client.Core.BLL.Arquivos;
-using Beltaro.MIDe.Client.Core.BLL.Autorizacao;
-using Beltaro.MIDe.Client.Core.BLL.CartaCorrecao;
-using Beltaro.MIDe.Client.Core.BLL.Cancelamento;
-using Beltaro.MIDe.Client.Core.BLL.Inutilizacao;
-using Beltaro.MIDe.Client.Core.BLL.Manifestacao;
 using Beltaro.MIDe.Client.Core.VALNENEX;
-using Beltaro.MIDe.Client.Core.VALNENEX.Auxiliares;
-using Beltaro.MIDe.Client.Core.VALNENEX.EmissaoProcessamento;
-using Beltaro.MIDe.Client.Core.VALNENEX.WS;
 using Beltaro.MIDe.Client.Core.Common;
-using Beltaro.MIDe.Client.Core.Common.Util;
 using Beltaro.MIDe.Client.Core.DAL;
-using Beltaro.MIDe.Client.Core.Tools.Diversos;
 using System;
 
 using NotaFiscal = Beltaro.MIDe.Client.Core.VALNENEX.NotaFiscal;

@@ -14,7 +14,6 @@ using System.Net.Http;
 using System.Web;
 using Polly;
 using Beltaro.MIDe.Client.Core.BLL.Common;
-using Beltaro.MIDe.Client.Core.BLL.Validators;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
@@ -26,13 +25,11 @@ using Beltaro.MID6600.BO.Comunicacao;
 using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
 
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.DominioDS;
 using Beltaro.MID6601.BO.Domains;
 using System.Text.Json;
 using Beltaro.MIDe.Client.Core.Tools;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using System.Reflection;
-using Beltaro.MIDe.Client.Core.Common.Types;
 using DanfeGenerator.Models;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos

@@ -1,9 +1,7 @@
 using Beltaro.MIDe.Client.Core.BLL.Classes;
-using Beltaro.MIDe.Client.Core.BLL.Client;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Exceptions;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
-using Beltaro.MIDe.Client.Core.BLL.Interfaces;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.External.Model;

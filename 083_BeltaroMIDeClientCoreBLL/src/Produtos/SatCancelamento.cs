@@ -10,7 +10,6 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
     using Beltaro.MIDe.Client.Core.Common.Interfaces;
     using Beltaro.MIDe.Client.Core.Common.Models;
     using Beltaro.MIDe.Client.Core.DAL;
-    using Beltaro.MIDe.Client.Core.Models.NFCe;
     using Beltaro.MIDe.Client.Core.Models.CFe;
     using Beltaro.MIDe.Client.Core.Tools;
     using System;

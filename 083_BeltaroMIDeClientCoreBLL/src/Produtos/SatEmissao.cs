@@ -3,7 +3,6 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
     using System.Runtime.CompilerServices;
     using Beltaro.MID6600.BO.Comunicacao;
     using Beltaro.MIDe.Client.Core.BLL.Common;
-    using Beltaro.MIDe.Client.Core.BLL.DAO;
     using Beltaro.MIDe.Client.Core.BLL.Exceptions;
     using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
     using Beltaro.MIDe.Client.Core.VALNENEX;
@@ -12,7 +11,6 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
     using Beltaro.MIDe.Client.Core.Common.Interfaces;
     using Beltaro.MIDe.Client.Core.Common.Models;
     using Beltaro.MIDe.Client.Core.DAL;
-    using Beltaro.MIDe.Client.Core.Models.NFCe;
     using Beltaro.MIDe.Client.Core.Models.CFe;
     using Beltaro.MIDe.Client.Core.Tools;
     using Beltaro.Tools;
