@@ -5,6 +5,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
 	using Beltaro.MIDe.Client.Core.VALNENEX;
     using Beltaro.MIDe.Client.Core.VALNENEX.Context;
     using Beltaro.MIDe.Client.Core.DAL;
+    using Beltaro.MIDe.Client.Core.Common.Interfaces;
     using Beltaro.Tools;
     using System;
     using System.Collections.Generic;

@@ -13,9 +13,8 @@ using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
+using Beltaro.MIDe.Client.Core.Common.External.Model;
 using Beltaro.MIDe.Client.Core.DAL;
-using proxyutil = Beltaro.MIDe.Client.Core.BLL.Infrastructure.Utils;
-using utiltransfomadores = Beltaro.MIDe.Client.Core.BLL.Infrastructure.Transformers;
 using InfrastructureUtil = Beltaro.MIDe.Client.Core.BLL.Infrastructure.InfrastructureUtil;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos {
@@ -211,7 +210,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos {
         }
 
         private void SaveContingencia(XmlSefaz sefaz, DadosNFCe dadosVenda, string xml, string diretorioDanfe, string diretorioXml, 
-            Common.External.Model.TipoContingenciaClient tipoContingenciaClient, string xmlTime = null) {
+            TipoContingenciaClient tipoContingenciaClient, string xmlTime = null) {
             string digestValue = utiltransfomadores.GetDigestValue(xml, "infNFe");
 
             // Builds the contingency reply from the XML's own Id, dhCont and xJust, so the XML
@@ -259,7 +258,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos {
 
             // With DesligaFsda the contingency start flag and issued count are reset to zero, so
             // later notes try normal authorization again.
-            if (tipoContingenciaClient == Common.External.Model.TipoContingenciaClient.DesligaFsda) {
+            if (tipoContingenciaClient == TipoContingenciaClient.DesligaFsda) {
                 config.Iniciar_Contingencia = 0;
                 config.Qtde_Contingencia_Emitida = 0;
                 _configuracoesBLL.UpdateConfiguracoesDTO(config);
