@@ -1,4 +1,6 @@
 using Beltaro.MID6600.BO.DadosPdvDS;
+using DadosNFCe = Beltaro.MIDe.Client.Core.Common.DadosNFCe;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 using Beltaro.MIDe.Client.Core.Common;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos

@@ -1,4 +1,7 @@
 using Beltaro.MID6600.BO.DadosPdvDS;
+using DadosEvento = Beltaro.MIDe.Client.Core.Common.DadosEvento;
+using DadosXml = Beltaro.MIDe.Client.Core.Common.DadosXml;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;

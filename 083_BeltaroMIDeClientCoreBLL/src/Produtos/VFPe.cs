@@ -1,5 +1,7 @@
 using DanfeGenerator.Interfaces;
 using Beltaro.MID6600.BO.DadosPdvDS;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
+using json = Beltaro.MIDe.Client.Core.VALNENEX.json;
 using Beltaro.MIDe.Client.Core.BLL.Classes.IntegradorFiscal;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Contracts;
