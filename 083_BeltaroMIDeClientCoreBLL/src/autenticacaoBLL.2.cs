@@ -35,7 +35,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
             _emissorPrincipalBLL = new emissorPrincipalBLL(_db);
         }
 
-        public autenticacao Autentica(String sThread, autenticacao autenticacao)
+        public Autenticacao Autentica(String sThread, Autenticacao autenticacao)
         {
             Dados_Autorizacao stDados_Autorizacao = new Dados_Autorizacao();
 
@@ -152,25 +152,25 @@ namespace Beltaro.MIDe.Client.Core.BLL
             return autenticacao;
         }
 
-        public autenticacao Autentica()
+        public Autenticacao Autentica()
         {
             // Re-authenticates with the credentials already stored locally.
             return Autentica("XXXX", GetAutenticacao());
         }
 
-        public void SalvarAutenticacao(autenticacao autenticacao)
+        public void SalvarAutenticacao(Autenticacao autenticacao)
         {
             _autenticacaoDAL.Save(autenticacao);
         }
 
-        public void AtualizarAutenticacao(autenticacao autenticacao)
+        public void AtualizarAutenticacao(Autenticacao autenticacao)
         {
             _autenticacaoDAL.Update(autenticacao);
         }
 
-        private autenticacao CriaAutenticaDTO(String userName, String password, String applicationId, String url)
+        private Autenticacao CriaAutenticaDTO(String userName, String password, String applicationId, String url)
         {
-            autenticacao autenticacao = new autenticacao()
+            Autenticacao autenticacao = new Autenticacao()
             {
                 applicationId = applicationId,
                 Password = password,
@@ -184,12 +184,12 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         public Boolean IsPrimeiroAcesso()
         {
-            autenticacao retorno = _autenticacaoDAL.GetBydId(1);
+            Autenticacao retorno = _autenticacaoDAL.GetBydId(1);
 
             return retorno == null ? true : false;
         }
 
-        public autenticacao GetAutenticacao()
+        public Autenticacao GetAutenticacao()
         {
             // Only one stored record is expected, and the first one is taken. The result is null
             // when none exists.
@@ -198,7 +198,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
         public DadosAutorizacao BuscaDadosAutorizacao(List<String> url)
         {
-            autenticacao aut = GetAutenticacao();
+            Autenticacao aut = GetAutenticacao();
 
             // Returns null when any credential is missing or no URL is given, so callers must
             // check for null before use.
@@ -227,7 +227,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
         public Dados_Autenticacao BuscaDadosAutenticacao()
         {
-            autenticacao aut = GetAutenticacao();
+            Autenticacao aut = GetAutenticacao();
 
             // Same credential rule as BuscaDadosAutorizacao, but no URL list is needed here.
             if (String.IsNullOrEmpty(aut.UserName) || String.IsNullOrEmpty(aut.Password) || String.IsNullOrEmpty(aut.applicationId))

@@ -89,7 +89,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// oldest first, and the remaining slots take pending cancellations and then pending voids.
         /// Only when none of these exist does it fall back to the 100 newest records of any status.
         /// </summary>
-        public IList<autorizacoesPendentes> GetContigenciaOffFiltros(filtros filtros, int IdProduto = (int)Produto.SAT)
+        public IList<autorizacoesPendentes> GetContigenciaOffFiltros(filtros filtros, int IdProduto = (int)Produto.CFe)
         {
             var all = _autorizacoesPendentesDAL.GetAll().Where(w => w.Id_produto == IdProduto);
 
@@ -257,7 +257,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         public int GetContingenciaMonitoria()
         {
-            var countMonitaria = _autorizacoesPendentesDAL.GetAllByProductStatusDateGratherThanInclusionDate((int)Produto.SAT,
+            var countMonitaria = _autorizacoesPendentesDAL.GetAllByProductStatusDateGratherThanInclusionDate((int)Produto.CFe,
                 (int)StatusContingencia.Enviando, (int)StatusContingencia.Pendente, DateTime.Now.AddHours(-4));
 
             return countMonitaria;
@@ -301,7 +301,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
             return Selecao.ToList();
         }
-        public IList<autorizacoesPendentes> GetContingenciaOff(int IdProduto = (int)Produto.SAT)
+        public IList<autorizacoesPendentes> GetContingenciaOff(int IdProduto = (int)Produto.CFe)
         {
             IList<autorizacoesPendentes> listCont;
             // Loads every record of the product, ordered by status number, and loads all emitters
@@ -400,7 +400,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         public int GetInutilizacaoCancelamentoMonitoria()
         {
-            var countMonitaria = _autorizacoesPendentesDAL.GetInutilizacaoCancelamento((int)Produto.SAT,
+            var countMonitaria = _autorizacoesPendentesDAL.GetInutilizacaoCancelamento((int)Produto.CFe,
                 (int)StatusContingencia.CancelamentoEnviando, (int)StatusContingencia.CancelamentoPendente,
                 (int)StatusContingencia.InutilizacaoEnviando, (int)StatusContingencia.InutilizacaoPendente, DateTime.Now.AddHours(-1));
 
@@ -414,7 +414,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// <summary>
         /// Returns a deferred query, so nothing is read until the caller enumerates it.
         /// </summary>
-        public IQueryable<autorizacoesPendentes> QueryContingenciaOff(int IdProduto = (int)Produto.SAT)
+        public IQueryable<autorizacoesPendentes> QueryContingenciaOff(int IdProduto = (int)Produto.CFe)
         {
             return _autorizacoesPendentesDAL.GetQuery().Where(w => w.Id_produto == IdProduto);
         }

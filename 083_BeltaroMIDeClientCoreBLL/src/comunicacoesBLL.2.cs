@@ -21,35 +21,40 @@ namespace Beltaro.MIDe.Client.Core.BLL
             _comunicacoesDAL = new comunicacoesDAL(_db);
         }
 
-        public IList<comunicacoes> GetAll()
+        public IList<Comunicacoes> GetAll()
         {
             return _comunicacoesDAL.GetAll();
         }
 
-        public void SalvarComunicacao(comunicacoes comunicacao)
+        public IQueryable<Comunicacoes> GetQuery()
+        {
+            return _comunicacoesDAL.GetQuery();
+        }
+
+        public void SalvarComunicacao(Comunicacoes comunicacao)
         {
             comunicacao.Id_comunicacoes = Util.GetNextID("comunicacoes", _db);
             _comunicacoesDAL.Save(comunicacao);
         }
 
-        public void AtualizarComunicacao(comunicacoes comunicacao)
+        public void AtualizarComunicacao(Comunicacoes comunicacao)
         {
             _comunicacoesDAL.Update(comunicacao);
         }
     
-        public comunicacoes GetComunicacaoDTOMID()
+        public Comunicacoes GetComunicacaoDTOMID()
         {
             return _comunicacoesDAL.CommunicationMIDResolver();
         }
         
-        public IList<comunicacoes> GetComunicacoesDTO()
+        public IList<Comunicacoes> GetComunicacoesDTO()
         {
-            IList<comunicacoes> lstComunic = _comunicacoesDAL.GetAll();
+            IList<Comunicacoes> lstComunic = _comunicacoesDAL.GetAll();
 
-            IList<comunicacoes> lstComunic_Em_Uso = lstComunic.Where(f => f.inativo == 0 && f.Em_Uso == 1).OrderBy(f => f.ordem).ToList();
-            IList<comunicacoes> lstComunic_Standby = lstComunic.Where(f => f.inativo == 0 && f.Em_Uso == 0).OrderBy(f => f.ordem).ToList();
-            IList<comunicacoes> lstComunic_Offline_Em_Uso = lstComunic.Where(f => f.inativo == 1 && f.Em_Uso == 1).OrderBy(f => f.ordem).ToList();
-            IList<comunicacoes> lstComunic_Offline_Standby = lstComunic.Where(f => f.inativo == 1 && f.Em_Uso == 0).OrderBy(f => f.ordem).ToList();
+            IList<Comunicacoes> lstComunic_Em_Uso = lstComunic.Where(f => f.inativo == 0 && f.Em_Uso == 1).OrderBy(f => f.ordem).ToList();
+            IList<Comunicacoes> lstComunic_Standby = lstComunic.Where(f => f.inativo == 0 && f.Em_Uso == 0).OrderBy(f => f.ordem).ToList();
+            IList<Comunicacoes> lstComunic_Offline_Em_Uso = lstComunic.Where(f => f.inativo == 1 && f.Em_Uso == 1).OrderBy(f => f.ordem).ToList();
+            IList<Comunicacoes> lstComunic_Offline_Standby = lstComunic.Where(f => f.inativo == 1 && f.Em_Uso == 0).OrderBy(f => f.ordem).ToList();
 
             if (lstComunic_Em_Uso == null || lstComunic_Em_Uso.Count() == 0)
             {
@@ -77,17 +82,17 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
         public List<string> GetURL_Central(bool bSomente_Ativas = true)
         {
-             List<comunicacoes> lstComunic = _comunicacoesDAL.GetAll().Where(f => f.inativo == 0 && f.Indica_PDE == 0).OrderBy(f => f.ordem).ToList();
+             List<Comunicacoes> lstComunic = _comunicacoesDAL.GetAll().Where(f => f.inativo == 0 && f.Indica_PDE == 0).OrderBy(f => f.ordem).ToList();
 
             List<string> lstURL = new List<string>();
 
-            foreach (comunicacoes oComunicacao in lstComunic)
+            foreach (Comunicacoes oComunicacao in lstComunic)
             {
                 lstURL.Add(oComunicacao.URL);
             }
 
             if (!bSomente_Ativas)
-                foreach (comunicacoes oComunicacao in _comunicacoesDAL.GetAll().Where(f => f.inativo == 1 && f.Indica_PDE == 0).OrderBy(f => f.ordem).ToList())
+                foreach (Comunicacoes oComunicacao in _comunicacoesDAL.GetAll().Where(f => f.inativo == 1 && f.Indica_PDE == 0).OrderBy(f => f.ordem).ToList())
                 {
                     lstURL.Add(oComunicacao.URL);
                 }
@@ -104,7 +109,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         public List<string> GetURL_TipoProcessamento(int iTipoProcessamento, int iCodigo_Servidor, bool bSomente_Central = false)
         {
-            IList<comunicacoes> lstComunic = _comunicacoesDAL.GetAll().Where(f => f.inativo == 0 && f.TipoProcessamento != 0).OrderBy(f => f.ordem).ToList();
+            IList<Comunicacoes> lstComunic = _comunicacoesDAL.GetAll().Where(f => f.inativo == 0 && f.TipoProcessamento != 0).OrderBy(f => f.ordem).ToList();
             // The central-only and server filters are applied again at every fallback step, so a
             // fallback never returns an endpoint from the wrong server or a non-central one.
             lstComunic = Somente_URL_Central(bSomente_Central, lstComunic);
@@ -112,7 +117,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
             List<string> lstURL = new List<string>();
 
-            foreach (comunicacoes oComunicacao in lstComunic)
+            foreach (Comunicacoes oComunicacao in lstComunic)
             {
                 if (URL_Valida(iTipoProcessamento, oComunicacao.TipoProcessamento))
                 {
@@ -128,7 +133,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 lstComunic = Somente_URL_Central(bSomente_Central, lstComunic);
                 lstComunic = URL_Servidor_Especifico(iCodigo_Servidor, lstComunic);
 
-                foreach (comunicacoes oComunicacao in lstComunic)
+                foreach (Comunicacoes oComunicacao in lstComunic)
                 {
                     if (URL_Valida(iTipoProcessamento, oComunicacao.TipoProcessamento))
                     {
@@ -145,7 +150,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 lstComunic = Somente_URL_Central(bSomente_Central, lstComunic);
                 lstComunic = URL_Servidor_Especifico(iCodigo_Servidor, lstComunic);
 
-                foreach (comunicacoes oComunicacao in lstComunic)
+                foreach (Comunicacoes oComunicacao in lstComunic)
                 {
                     lstURL.Add(oComunicacao.URL);
                 }
@@ -157,7 +162,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 lstComunic = Somente_URL_Central(bSomente_Central, lstComunic);
                 lstComunic = URL_Servidor_Especifico(iCodigo_Servidor, lstComunic);
 
-                foreach (comunicacoes oComunicacao in lstComunic)
+                foreach (Comunicacoes oComunicacao in lstComunic)
                 {
                     lstURL.Add(oComunicacao.URL);
                 }
@@ -166,7 +171,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
             return lstURL;
         }
 
-        private IList<comunicacoes> Somente_URL_Central(bool bSomente_Central, IList<comunicacoes> lstComunicacoes)
+        private IList<Comunicacoes> Somente_URL_Central(bool bSomente_Central, IList<Comunicacoes> lstComunicacoes)
         {
             if (bSomente_Central)
             {
@@ -178,7 +183,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
             }
         }
 
-        private IList<comunicacoes> URL_Servidor_Especifico(int iCodigo_Servidor, IList<comunicacoes> lstComunicacoes)
+        private IList<Comunicacoes> URL_Servidor_Especifico(int iCodigo_Servidor, IList<Comunicacoes> lstComunicacoes)
         {
             // A server code of -1 means no server filter. Any other value keeps only endpoints
             // whose TipoServidor equals it.
@@ -216,11 +221,11 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
         public List<string> GetComunicacoesURL()
         {
-            IList<comunicacoes> lstComunic = GetComunicacoesDTO();
+            IList<Comunicacoes> lstComunic = GetComunicacoesDTO();
 
             List<string> lstURL = new List<string>();
 
-            foreach (comunicacoes oComunicacao in lstComunic)
+            foreach (Comunicacoes oComunicacao in lstComunic)
             {
                 lstURL.Add(oComunicacao.URL);
             }
@@ -237,7 +242,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         {
             if (_comunicacoesDAL.GetAll().Count() > 1)
             {
-                comunicacoes oComunicacao = _comunicacoesDAL.GetAll().Where(f => f.URL == url).FirstOrDefault();
+                Comunicacoes oComunicacao = _comunicacoesDAL.GetAll().Where(f => f.URL == url).FirstOrDefault();
                 if (!oComunicacao.IsNullOrEmpty())
                 {
                     if (bAtiva)
@@ -273,10 +278,10 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         private void Ativa_Todas_Comunicacoes_Ordenando_Apos_Reinicio(string url)
         {
-            List<comunicacoes> lstComunic = _comunicacoesDAL.GetAll().Where(f => f.URL != url).OrderBy(o => o.ordem).ToList();
+            List<Comunicacoes> lstComunic = _comunicacoesDAL.GetAll().Where(f => f.URL != url).OrderBy(o => o.ordem).ToList();
 
             int iOrdem = 2;
-            foreach (comunicacoes oComunicacao in lstComunic)
+            foreach (Comunicacoes oComunicacao in lstComunic)
             {
                 if (oComunicacao.DataSaidaBloqueio == null)
                 {
@@ -333,7 +338,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                         // Ordering happens before filtering, so the replacement chosen is the
                         // lowest-ordem endpoint other than the one just disabled, whatever its
                         // current state.
-                        comunicacoes oComunic = _comunicacoesDAL.GetAll().OrderBy(o => o.ordem).Where(x => !x.URL.Equals(sURL_Utilizada)).FirstOrDefault();
+                        Comunicacoes oComunic = _comunicacoesDAL.GetAll().OrderBy(o => o.ordem).Where(x => !x.URL.Equals(sURL_Utilizada)).FirstOrDefault();
 
                         if (oComunic != null)
                         {
@@ -380,7 +385,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 if (!_dadosAutorizacao.sURL_Autorizacao.IsNullOrEmpty() &&
                      _comunicacoesDAL.GetAll().Count() > 1)
                 {
-                    comunicacoes oComunicacao = _comunicacoesDAL.GetAll().Where(f => f.URL == _dadosAutorizacao.sURL_Autorizacao).FirstOrDefault();
+                    Comunicacoes oComunicacao = _comunicacoesDAL.GetAll().Where(f => f.URL == _dadosAutorizacao.sURL_Autorizacao).FirstOrDefault();
                     if (!oComunicacao.IsNullOrEmpty())
                     {
                         oComunicacao.Em_Uso = 0;
@@ -405,7 +410,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         public void Salva_Token(string oURL, string sToken)
         {
-            comunicacoes oComunicacao = _comunicacoesDAL.GetAll().Where(f => f.URL == oURL).FirstOrDefault();
+            Comunicacoes oComunicacao = _comunicacoesDAL.GetAll().Where(f => f.URL == oURL).FirstOrDefault();
             if (!oComunicacao.IsNullOrEmpty())
             {
                 oComunicacao.token_autenticacao = sToken;
@@ -435,7 +440,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         public List<Dados_Comunicacao> GetProxyURL_TipoProcessamento(int iTipoProcessamento, int iCodigo_Servidor, bool bSomente_Central = false)
         {
-            IList<comunicacoes> lstComunic = new List<comunicacoes>();
+            IList<Comunicacoes> lstComunic = new List<Comunicacoes>();
 
             List<Dados_Comunicacao> lstDados_Comunic = new List<Dados_Comunicacao>();
 
@@ -445,7 +450,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 lstComunic = Somente_URL_Central(bSomente_Central, lstComunic);
                 lstComunic = URL_Servidor_Especifico(iCodigo_Servidor, lstComunic);
 
-                foreach (comunicacoes oComunicacao in lstComunic)
+                foreach (Comunicacoes oComunicacao in lstComunic)
                 {
                     if (URL_Valida(iTipoProcessamento, oComunicacao.TipoProcessamento))
                     {
@@ -459,7 +464,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                     lstComunic = Somente_URL_Central(bSomente_Central, lstComunic);
                     lstComunic = URL_Servidor_Especifico(iCodigo_Servidor, lstComunic);
 
-                    foreach (comunicacoes oComunicacao in lstComunic)
+                    foreach (Comunicacoes oComunicacao in lstComunic)
                     {
                         if (URL_Valida(iTipoProcessamento, oComunicacao.TipoProcessamento))
                         {
@@ -475,7 +480,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 lstComunic = Somente_URL_Central(bSomente_Central, lstComunic);
                 lstComunic = URL_Servidor_Especifico(iCodigo_Servidor, lstComunic);
 
-                foreach (comunicacoes oComunicacao in lstComunic)
+                foreach (Comunicacoes oComunicacao in lstComunic)
                 {
                     lstDados_Comunic.Add(new Dados_Comunicacao { URL = oComunicacao.URL, Token_Autorizacao = oComunicacao.token_autenticacao, TipoServidor = oComunicacao.TipoServidor });
                 }
@@ -487,7 +492,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 lstComunic = Somente_URL_Central(bSomente_Central, lstComunic);
                 lstComunic = URL_Servidor_Especifico(iCodigo_Servidor, lstComunic);
 
-                foreach (comunicacoes oComunicacao in lstComunic)
+                foreach (Comunicacoes oComunicacao in lstComunic)
                 {
                     lstDados_Comunic.Add(new Dados_Comunicacao { URL = oComunicacao.URL, Token_Autorizacao = oComunicacao.token_autenticacao, TipoServidor = oComunicacao.TipoServidor });
                 }
@@ -498,7 +503,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
         public List<Dados_Comunicacao> GetProxyURL_por_Servidor(int iCodigo_Servidor)
         {
-            IList<comunicacoes> lstComunic = new List<comunicacoes>();
+            IList<Comunicacoes> lstComunic = new List<Comunicacoes>();
 
             List<Dados_Comunicacao> lstDados_Comunic = new List<Dados_Comunicacao>();
 
@@ -511,7 +516,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 lstComunic = _comunicacoesDAL.GetAll().Where(f => f.TipoServidor == iCodigo_Servidor).OrderBy(f => f.ordem).ToList();
             }
 
-            foreach (comunicacoes oComunicacao in lstComunic)
+            foreach (Comunicacoes oComunicacao in lstComunic)
             {
                 lstDados_Comunic.Add(new Dados_Comunicacao { URL = oComunicacao.URL, Token_Autorizacao = oComunicacao.token_autenticacao, TipoServidor = oComunicacao.TipoServidor });
             }
@@ -521,11 +526,11 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
         public List<Dados_Comunicacao> GetProxyURL_Central(bool bSomente_Ativas = true)
         {
-            List<comunicacoes> lstComunic = _comunicacoesDAL.GetAll().Where(f => f.inativo == 0 && f.Indica_PDE == 0).OrderBy(f => f.ordem).ToList();
+            List<Comunicacoes> lstComunic = _comunicacoesDAL.GetAll().Where(f => f.inativo == 0 && f.Indica_PDE == 0).OrderBy(f => f.ordem).ToList();
 
             List<Dados_Comunicacao> lstDados_Comunic = new List<Dados_Comunicacao>();
 
-            foreach (comunicacoes oComunicacao in lstComunic)
+            foreach (Comunicacoes oComunicacao in lstComunic)
             {
                 lstDados_Comunic.Add(new Dados_Comunicacao { URL = oComunicacao.URL, Token_Autorizacao = oComunicacao.token_autenticacao, TipoServidor = oComunicacao.TipoServidor });
             }
@@ -533,7 +538,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
             // Inactive central endpoints are appended after all active ones, so active endpoints
             // are always tried first.
             if (!bSomente_Ativas)
-                foreach (comunicacoes oComunicacao in _comunicacoesDAL.GetAll().Where(f => f.inativo == 1 && f.Indica_PDE == 0).OrderBy(f => f.ordem).ToList())
+                foreach (Comunicacoes oComunicacao in _comunicacoesDAL.GetAll().Where(f => f.inativo == 1 && f.Indica_PDE == 0).OrderBy(f => f.ordem).ToList())
                 {
                     lstDados_Comunic.Add(new Dados_Comunicacao { URL = oComunicacao.URL, Token_Autorizacao = oComunicacao.token_autenticacao, TipoServidor = oComunicacao.TipoServidor });
                 }
@@ -543,11 +548,11 @@ namespace Beltaro.MIDe.Client.Core.BLL
 
         public List<Dados_Comunicacao> GetProxyComunicacoesURL()
         {
-            IList<comunicacoes> lstComunic = GetComunicacoesDTO();
+            IList<Comunicacoes> lstComunic = GetComunicacoesDTO();
 
             List<Dados_Comunicacao> lstDados_Comunic = new List<Dados_Comunicacao>();
 
-            foreach (comunicacoes oComunicacao in lstComunic)
+            foreach (Comunicacoes oComunicacao in lstComunic)
             {
                 lstDados_Comunic.Add(new Dados_Comunicacao { URL = oComunicacao.URL, Token_Autorizacao = oComunicacao.token_autenticacao, TipoServidor = oComunicacao.TipoServidor });
             }

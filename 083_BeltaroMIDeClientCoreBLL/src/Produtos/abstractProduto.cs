@@ -3,7 +3,6 @@ using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Exceptions;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.BLL.Produtos;
-using Beltaro.MIDe.Client.Core.BLL.Produtos.SAT;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common;
@@ -373,9 +372,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// <summary>
         /// SAT requests and a missing issuer skip this check.
         /// </summary>
-        protected void CheckIfIssuerIsActive(DateTime dtInicioAutorizacao, Produto produto = Produto.Sat)
+        protected void CheckIfIssuerIsActive(DateTime dtInicioAutorizacao, Produto produto = Produto.CFe)
         {
-            if (produto == Produto.Sat)
+            if (produto == Produto.CFe)
             {
                 return;
             }
