@@ -2,6 +2,7 @@ using Beltaro.MIDe.Client.Core.BLL.Classes.IntegradorFiscal;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.Common;
 using System.Collections.Generic;
+using RetornoIntegrador = Beltaro.MID6600.BO.DadosPdvDS.RetornoIntegrador;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Contracts
 {

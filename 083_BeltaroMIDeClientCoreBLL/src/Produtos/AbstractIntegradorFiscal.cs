@@ -9,6 +9,7 @@ using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Tools.IO;
+using RetornoIntegrador = Beltaro.MID6600.BO.DadosPdvDS.RetornoIntegrador;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 {

@@ -14,6 +14,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
+using NotaDetalheCabecalho = Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho;
+using NotaDetalhePesquisa = Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa;
+using DadosPDV = Beltaro.MID6600.BO.DadosPdvDS.DadosPdv;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 {

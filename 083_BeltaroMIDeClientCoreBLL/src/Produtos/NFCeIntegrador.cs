@@ -14,6 +14,7 @@ using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.Tools;
+using RetornoIntegrador = Beltaro.MID6600.BO.DadosPdvDS.RetornoIntegrador;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 {

@@ -31,6 +31,7 @@ using Beltaro.MIDe.Client.Core.Tools;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using System.Reflection;
 using DanfeGenerator.Models;
+using NotaDetalheRetorno = Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 {
