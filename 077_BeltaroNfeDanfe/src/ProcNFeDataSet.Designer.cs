@@ -1,13 +1,7 @@
-namespace Beltaro.Nfe.Danfe {
+namespace Beltaro.Danfe.Generator {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ProcNFeDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ProcNFeDataSet : global::System.Data.DataSet {
 
         private nfeProcDataTable tablenfeProc;
