@@ -47,7 +47,11 @@ namespace Beltaro.Nfe.DanfeGenerator
             foreach (string linha in linhas.Where(l => !string.IsNullOrEmpty(l)))
                 conteudo.Append("(").Append(Escapa(linha)).Append(") Tj T*\n");
             conteudo.Append("ET\n");
+#if NETFRAMEWORK
             byte[] fluxo = Encoding.GetEncoding(1252).GetBytes(conteudo.ToString());
+#else
+            byte[] fluxo = Encoding.Latin1.GetBytes(conteudo.ToString());
+#endif
 
             string[] objetos =
             {
