@@ -5,8 +5,10 @@ namespace Beltaro.Data
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using System.Data;
+#if NETFRAMEWORK
     using System.Data.Objects;
     using System.Data.Objects.DataClasses;
+#endif
     using System.Linq;
     using System.Linq.Expressions;
     using System.Reflection;
@@ -92,6 +94,7 @@ namespace Beltaro.Data
 
         #region Writing to the EDM
 
+#if NETFRAMEWORK
         /// <summary>
         /// Writes the change of this entity onto its EDM entities in context: Insert adds them
         /// (or, for maps with CheckExistence, updates the ones already stored), Update copies the
@@ -120,6 +123,7 @@ namespace Beltaro.Data
             foreach (EdmEntityMetaData map in ordered)
                 map.Apply(store, this, original, operation);
         }
+#endif
 
         /// <summary>
         /// After saving, copies the key values the database gave (identity, sequences) back from
@@ -180,6 +184,7 @@ namespace Beltaro.Data
             get { return this.PropertiesMap.Where(e => !e.IsFK && (e.QualifiedEntitySetName.IsNullOrEmpty() || e.QualifiedEntitySetName == this.QualifiedEntitySetName)); }
         }
 
+#if NETFRAMEWORK
         internal void Apply(IEdmStore store, Entity entity, Entity original, ChangeOperation operation)
         {
             List<KeyValuePair<string, object>> key = this.KeyValues(entity);
@@ -221,6 +226,7 @@ namespace Beltaro.Data
                     break;
             }
         }
+#endif
 
         static string DescribeKey(List<KeyValuePair<string, object>> key)
         {
@@ -429,6 +435,7 @@ namespace Beltaro.Data
         void Relate(object entity, string relatedSetName, string relationName, List<EdmEntityPropertydMap> maps, List<KeyValuePair<string, object>> key, ChangeOperation operation);
     }
 
+#if NETFRAMEWORK
     sealed class EdmStore : IEdmStore
     {
         readonly ObjectContext context;
@@ -580,4 +587,5 @@ namespace Beltaro.Data
                 navigation.SetValue(entity, related, null);
         }
     }
+#endif
 }

@@ -1,6 +1,8 @@
 namespace Beltaro.Data
 {
+#if NETFRAMEWORK
     using System.Data.Objects;
+#endif
     using System.ServiceModel.DomainServices.Server;
 
     /// <summary>
@@ -9,6 +11,8 @@ namespace Beltaro.Data
     /// </summary>
     public interface IEntity
     {
+#if NETFRAMEWORK
         void ApplyChanges(ObjectContext context, Entity original, ChangeOperation operation, object data = null);
+#endif
     }
 }

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Collections;
-using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using Microsoft.VisualBasic;
@@ -15,7 +14,6 @@ using System.Security.Permissions;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 
-using Beltaro.MID6601.BO;
 
 #endregion
 

@@ -2,7 +2,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.Xml.Schema;

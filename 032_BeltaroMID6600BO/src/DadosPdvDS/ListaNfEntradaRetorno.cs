@@ -1,4 +1,3 @@
-using Beltaro.MID6601.BO;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

@@ -2,7 +2,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects;
     using System.Runtime.Serialization;
     using System.Xml.Schema;
     using System.Xml.Serialization;

@@ -4,7 +4,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.Xml.Schema;

@@ -3,7 +3,6 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.Xml.Schema;
