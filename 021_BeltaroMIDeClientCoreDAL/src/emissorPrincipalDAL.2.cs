@@ -9,7 +9,7 @@ using Beltaro.MIDe.Client.Core.DAL.Contracts;
 
 namespace Beltaro.MIDe.Client.Core.DAL
 {
-    public class emissorPrincipalDAL : IDAL<emissorPrincipal>
+    public class emissorPrincipalDAL : IDAL<EmissorPrincipal>
     {
         private readonly ClientCoreDBContext _db;
         public emissorPrincipalDAL(ClientCoreDBContext db)
@@ -17,17 +17,17 @@ namespace Beltaro.MIDe.Client.Core.DAL
             _db = db;
         }
 
-        public IList<emissorPrincipal> GetAll()
+        public IList<EmissorPrincipal> GetAll()
         {
             return _db.emissorPrincipal.Select(e => e).ToList();
         }
 
-        public void Save(emissorPrincipal dto)
+        public void Save(EmissorPrincipal dto)
         {
             // The key is assigned here from Util.GetNextID, so any Id_emissorPrincipal on dto is
             // ignored.
             int nextId = Util.GetNextID("emissorPrincipal", _db);
-            _db.emissorPrincipal.Add(new emissorPrincipal
+            _db.emissorPrincipal.Add(new EmissorPrincipal
             {
                 Id_emissorPrincipal = nextId,
                 CNPJ = dto.CNPJ,
@@ -37,13 +37,13 @@ namespace Beltaro.MIDe.Client.Core.DAL
             _db.SaveChanges();
         }
 
-        public emissorPrincipal GetBydId(int id)
+        public EmissorPrincipal GetBydId(int id)
         {
             // GetAll loads every row into memory first, and the id is then filtered in memory.
             return GetAll().Where(f => f.Id_emissorPrincipal == id).FirstOrDefault(); 
         }
 
-        public void Update(emissorPrincipal dto)
+        public void Update(EmissorPrincipal dto)
         {
             // When no row has this id, nothing is changed, and SaveChanges still runs without
             // error.
@@ -67,13 +67,28 @@ namespace Beltaro.MIDe.Client.Core.DAL
                 // Removes a new stub carrying only the key, not the loaded entity. If GetBydId
                 // found nothing, item is null and the NullReferenceException is rethrown below as
                 // a plain Exception.
-                _db.emissorPrincipal.Remove(new emissorPrincipal { Id_emissorPrincipal = item.Id_emissorPrincipal });
+                _db.emissorPrincipal.Remove(new EmissorPrincipal { Id_emissorPrincipal = item.Id_emissorPrincipal });
                 _db.SaveChanges();
             }
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
             }
+        }
+
+        public void Delete(long id)
+        {
+            throw new NotImplementedException();
+        }
+
+        public void Delete(EmissorPrincipal valnenex)
+        {
+            throw new NotImplementedException();
+        }
+
+        public IQueryable<EmissorPrincipal> GetQuery()
+        {
+            throw new NotImplementedException();
         }
     }
 }
