@@ -100,8 +100,13 @@ namespace Beltaro.MIDe.Client.Core.VALNENEX.Context
             else
             {
                 // Builds a fresh SqLiteConfigurationOptions each time and uses its default
-                // connection string.
-                optionsBuilder.UseSqlite(new Tools.ApplicationSettings.DataBase.SqLiteConfigurationOptions().ConnectionString);
+                // connection string, rooted in the working directory as the settings' SQLite
+                // connection strings are (DataBaseOptions), so it names the file 021 creates.
+                optionsBuilder.UseSqlite(new Tools.ApplicationSettings.DataBase.DataBaseOptions
+                {
+                    ProviderName = Tools.ApplicationSettings.Helpers.Constants.EntityFrameworkCoreSqliteProvider,
+                    ConnectionString = new Tools.ApplicationSettings.DataBase.SqLiteConfigurationOptions().ConnectionString
+                }.ConnectionString);
             }
 
             // Keeps parameter values out of EF Core logs and exception messages, since stored
