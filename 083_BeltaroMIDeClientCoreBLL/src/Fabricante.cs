@@ -5,7 +5,9 @@ namespace Beltaro.MIDe.Client.Core.BLL
     /// LinuxLibraryNames) name them; SAT reads the configured maker's code
     /// (fabricantes_autorizados.Id_fabricante) into it. The codes 0 to 12 are those
     /// fabricantes_autorizados and Nome_Fabricante give; RMD, which needs no maker's library, is
-    /// the emulator (99, "Emulador"); Code, Appsat and ChangeDinamically follow it. It stands in
+    /// the emulator (99, "Emulador"); NaoDefinido, the setting with no SAT, is the code
+    /// fabricantes_autorizados names "Desabilitado" (90); Code, Appsat and ChangeDinamically
+    /// follow RMD. It stands in
     /// this namespace, which encloses both Constants and SAT, so that it comes before the
     /// Common.Models.Fabricante SAT's using lines also bring. Written from its callers; no file
     /// held it.
@@ -25,6 +27,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         Epson = 10,
         Satid = 11,
         CsDevices = 12,
+        NaoDefinido = 90,
         RMD = 99,
         Code,
         Appsat,

@@ -28,7 +28,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         public string Fabricante()
         {
-            return NomeFabricante.RetornaNomeFabricante(_configuracoesDAL.GetAll().FirstOrDefault().fabricante);
+            return Nome_Fabricante.RetornaNomeFabricante(_configuracoesDAL.GetAll().FirstOrDefault().fabricante);
         }
 
         public configuracoes GetConfiguracoesDTO()

@@ -2,16 +2,20 @@ namespace Beltaro.MIDe.Client.Core.BLL.Classes
 {
     /// <summary>
     /// Member names are the operation identifiers; renaming one changes its ToString and parsed
-    /// name, and reordering changes the underlying integer values.
+    /// name, and reordering changes the underlying integer values. ConsultarDenegadaJSON and
+    /// RealizarTesteFimAFim, as GerenciadorSAT names its calls, are the ConsultaJson and
+    /// TesteFimAFim operations (HostSAT routes them by those).
     /// </summary>
     public enum MetodosSATDisponiveis
     {
-        SAT_ConsultarJSON,
-        SAT_Consultar,
-        SAT_ConsultarStatus,
-        SAT_ConsultarNumeroSessao,
-        SAT_TesteFimAFim,
-        SAT_EnviarDadosVenda,
-        SAT_CancelarUltimaVenda
+        ConsultaJson,
+        Consultar,
+        ConsultarStatus,
+        ConsultarNumeroSessao,
+        TesteFimAFim,
+        EnviarDadosVenda,
+        CancelarUltimaVenda,
+        ConsultarDenegadaJSON = ConsultaJson,
+        RealizarTesteFimAFim = TesteFimAFim
     }
 }

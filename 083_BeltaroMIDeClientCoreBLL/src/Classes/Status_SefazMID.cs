@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text.Json;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;

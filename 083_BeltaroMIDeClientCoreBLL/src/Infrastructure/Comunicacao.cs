@@ -379,7 +379,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
         /// timeOut is in seconds, and 0 keeps the WebClient default. For GET, conteudo is appended
         /// to the URL as a query.
         /// </summary>
-        public string ExecutaHttp(TipoHttp t, string api, string conteudo, string contentType, int timeOut, bool GetHeaders = false)
+        public string ExecutaHttp(TipoHttp t, string api, string conteudo, string contentType, int timeOut = 0, bool GetHeaders = false)
         {
             var stopWatch = new Stopwatch();
             stopWatch.Start();
@@ -547,6 +547,10 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
                 else if (t == TipoHttp.DELETE)
                 {
                     result = webClient.UploadString(API + Complemento, "DELETE", conteudo);
+                }
+                else if (t == TipoHttp.PUT)
+                {
+                    result = webClient.UploadString(API + Complemento, "PUT", conteudo);
                 }
                 else
                 {

@@ -7,6 +7,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
     {
         POST = 1,
         GET = 2,
-        DELETE = 3
+        DELETE = 3,
+        PUT = 4
     }
 }

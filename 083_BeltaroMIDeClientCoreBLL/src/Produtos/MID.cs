@@ -1,5 +1,6 @@
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MIDe.Client.Core.BLL.Common;
+using Beltaro.MIDe.Client.Core.BLL.Classes;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.BLL.Models;
 using Beltaro.MIDe.Client.Core.VALNENEX;

@@ -43,7 +43,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             try
             {
                 DateTime dtInicio = DateTime.Now;
-                _logger.LogAsInformation(IP_Origem() + "DadosNFCe", dadosVenda, funcName: nameof(AutorizaAsync));
+                _logger.LogAsInformation(IP_Origem() + "DadosNFCe", dadosVenda, memberName: nameof(AutorizaAsync));
 
                 config = _configuracoesBLL.GetConfiguracoesDTO();
 
@@ -100,7 +100,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
             catch (Exception ex)
             {
-                _logger.LogAsError(ex, "Falha no processamento da NFC-e/Sat.", funcName: nameof(AutorizaAsync));
+                _logger.LogAsError(ex, "Falha no processamento da NFC-e/Sat.", memberName: nameof(AutorizaAsync));
 
                 // While reprocessing, an unexpected failure returns null without removing
                 // requested notes or building an error. The caller must handle null, and the
@@ -138,7 +138,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 retorno.TimeCommunication = timeCommunication;
                 retorno.TimeProcessing = totalTime.Elapsed.Duration().ToString();
 
-                _logger.LogAsInformation("", retorno, funcName: nameof(AutorizaAsync));
+                _logger.LogAsInformation("", retorno, memberName: nameof(AutorizaAsync));
 
                 _utilRetorno.Complementa_Informacoes_Retorno(retorno, config, emissor);
             }
@@ -148,7 +148,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
         public async Task<RetornoPadrao> AutorizaCompactadoAsync(DadosNFCe dadosVendaCompactado)
         {
-            _logger.LogAsInformation(IP_Origem() + "DadosNFCe", dadosVendaCompactado, funcName: nameof(AutorizaCompactadoAsync));
+            _logger.LogAsInformation(IP_Origem() + "DadosNFCe", dadosVendaCompactado, memberName: nameof(AutorizaCompactadoAsync));
 
             // The payload arrives as a compressed JSON of DadosNFCe. It is unpacked and then goes
             // through the normal flow as a first attempt, not a reprocessing.
@@ -180,7 +180,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             {
                 retorno = msgErros.RetornaErro(CodErro.NotaNaoEncontradaClient, " ID do Serviço=" + idContingencia.ToString());
 
-                _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao), retorno, funcName: nameof(AutorizaContingencia));
+                _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao), retorno, memberName: nameof(AutorizaContingencia));
 
                 return retorno;
             }
@@ -263,7 +263,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
                 _autorizacoesBLL.AtualizarAutorizacao(contingencia);
 
-                _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao), retorno, funcName: nameof(AutorizaContingencia));
+                _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao), retorno, memberName: nameof(AutorizaContingencia));
 
                 return retorno;
             }
@@ -280,11 +280,11 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     var cancelamentoPorSubstituicao = new CancelamentoPorSubstituicao(xmlWrapper: contingencia.xml, _db, _logger);
                     if (cancelamentoPorSubstituicao.AtualizaNotaProcessoIncompletoComInformacoesDaSubstituicao(contingencia.Id_emit.Value))
                     {
-                        _logger.LogAsDebug(message: $"Nota em processo incompleto atualizada com sucesso ({JsonSerializer.Serialize((object)logContext)})", contingencia, funcName: nameof(AutorizaContingencia));
+                        _logger.LogAsDebug(message: $"Nota em processo incompleto atualizada com sucesso ({JsonSerializer.Serialize((object)logContext)})", contingencia, memberName: nameof(AutorizaContingencia));
                     }
                     else
                     {
-                        _logger.LogAsDebug(message: $"Nota em processo incompleto não atualizada ({JsonSerializer.Serialize((object)logContext)})", contingencia, funcName: nameof(AutorizaContingencia));
+                        _logger.LogAsDebug(message: $"Nota em processo incompleto não atualizada ({JsonSerializer.Serialize((object)logContext)})", contingencia, memberName: nameof(AutorizaContingencia));
                     }
                 }
 
@@ -505,7 +505,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
             if (bSalvarRetornoNoMomento)
             {
-                _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao), retorno, funcName: nameof(AutorizaContingencia));
+                _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao), retorno, memberName: nameof(AutorizaContingencia));
             }
 
             return retorno;

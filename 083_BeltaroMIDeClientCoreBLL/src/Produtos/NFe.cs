@@ -2156,7 +2156,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         // local and server values is kept.
                         ultimaNumero = (long)JsonSerializer.Deserialize(
                             comunicacao.ExecutaHttp(TipoHttp.GET, $"api/MIDWebApi/GetUltimaNota",
-                                "?idProduto=1&CNPJ=" + CNPJ + "&serie=" + serie, "", timeout: emissor.TimeOut_Comunicacao ?? _configuracoesBLL.GetConfiguracoesDTO().tempoTimeOut), typeof(long));
+                                "?idProduto=1&CNPJ=" + CNPJ + "&serie=" + serie, "", timeOut: emissor.TimeOut_Comunicacao ?? _configuracoesBLL.GetConfiguracoesDTO().tempoTimeOut), typeof(long));
 
                         if(!ultimoNumeroNota.IsNullOrEmpty())
                         {

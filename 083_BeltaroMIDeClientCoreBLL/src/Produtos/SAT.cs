@@ -2,6 +2,7 @@ using DanfeGenerator.Interfaces;
 using Beltaro.MID6600.BO;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
+using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
 using DadosEmissor = Beltaro.MIDe.Client.Core.Common.DadosEmissor;
 using DadosEvento = Beltaro.MIDe.Client.Core.Common.DadosEvento;
 using DadosNFCe = Beltaro.MIDe.Client.Core.Common.DadosNFCe;
@@ -227,7 +228,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             var nomeFabricante = Enum.Parse<Fabricante>(config.fabricante.ToString());
             var isMFe = GetUtilizarSatMFe(emissor, config);
 
-            _logger.LogAsTrace($"Carregamento da biblioteca | Fabricante:{NomeFabricante.RetornaNomeFabricante(config.fabricante)} | Modelo:{nomeModelo} | MFe:{isMFe}", nameof(CarregaDllFabricante));
+            _logger.LogAsTrace($"Carregamento da biblioteca | Fabricante:{Nome_Fabricante.RetornaNomeFabricante(config.fabricante)} | Modelo:{nomeModelo} | MFe:{isMFe}", nameof(CarregaDllFabricante));
             SATDeviceDriver.Load(nomeFabricante, nomeModelo, isMFe);
             _logger.LogAsTrace("Caminho da biblioteca do fabricante=" + SATDeviceDriver.LibraryPath, nameof(CarregaDllFabricante));
             return true;
@@ -483,7 +484,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 }
 
                 var jsonDisplayLog = (isMock ? "Mock=" : "") + jsonReturnNota;
-                _logger.LogAsInformation("Retorno ConsultarUltimaSessaoFiscal|" + metodoConsulta, jsonDisplayLog, methodName: nameof(ConsultarUltimaSessaoFiscal));
+                _logger.LogAsInformation("Retorno ConsultarUltimaSessaoFiscal|" + metodoConsulta, jsonDisplayLog, memberName: nameof(ConsultarUltimaSessaoFiscal));
                 var retornoSativado = jsonReturnNota.Split('|');
 
                 // Five or fewer pipe fields cannot hold a session, a code and the receipt, so the
@@ -498,7 +499,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 int.TryParse(retSAT.numeroSessao, out var sessionOut);
                 if (sessionOut != sessionConsulta)
                 {
-                    _logger.LogAsInformation($"Session enviada={sessionConsulta} Session Retorno={sessionOut}", methodName: nameof(ConsultarUltimaSessaoFiscal));
+                    _logger.LogAsInformation($"Session enviada={sessionConsulta} Session Retorno={sessionOut}", memberName: nameof(ConsultarUltimaSessaoFiscal));
                     return null;
                 }
 
@@ -1740,14 +1741,14 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             if (emissor == null)
             {
                 satReturn.ret_padrao = RetornaMensagemComunicacaoPadrao("Não existe emissor cadastrado no Client");
-                _logger.LogAsInformation("Concentrador padrão:", satReturn, methodName: MethodName);
+                _logger.LogAsInformation("Concentrador padrão:", satReturn, memberName: MethodName);
                 return satReturn;
             }
 
             if (CheckIfItIssuesSatNotes())
             {
                 satReturn.ret_padrao = RetornaMensagemComunicacaoPadrao("Não existe SAT configurado para esta estação");
-                _logger.LogAsInformation("Concentrador padrão:", satReturn, methodName: MethodName);
+                _logger.LogAsInformation("Concentrador padrão:", satReturn, memberName: MethodName);
                 return satReturn;
             }
 
@@ -1760,7 +1761,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 retorno.cStat = "M0002";
                 retorno.xMotivo = "O CNPJ está inativo para emissão";
                 satReturn.ret_padrao = retorno;
-                _logger.LogAsInformation("Concentrador padrão:", satReturn, methodName: MethodName);
+                _logger.LogAsInformation("Concentrador padrão:", satReturn, memberName: MethodName);
                 return satReturn;
             }
 
@@ -2646,14 +2647,14 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             if (emissor == null)
             {
                 satReturn.ret_padrao = RetornaMensagemComunicacaoPadrao("Não existe emissor cadastrado no Client");
-                _logger.LogAsInformation("Concentrador padrão:", satReturn, methodName: nameof(EnviarDadosVenda));
+                _logger.LogAsInformation("Concentrador padrão:", satReturn, memberName: nameof(EnviarDadosVenda));
                 return satReturn;
             }
 
             if (CheckIfItIssuesSatNotes())
             {
                 satReturn.ret_padrao = RetornaMensagemComunicacaoPadrao("Não existe SAT configurado para esta estação");
-                _logger.LogAsInformation("Concentrador padrão:", satReturn, methodName: nameof(EnviarDadosVenda));
+                _logger.LogAsInformation("Concentrador padrão:", satReturn, memberName: nameof(EnviarDadosVenda));
                 return satReturn;
             }
 
@@ -2666,7 +2667,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 retorno.cStat = "M0002";
                 retorno.xMotivo = "O CNPJ está inativo para emissão";
                 satReturn.ret_padrao = retorno;
-                _logger.LogAsInformation("Concentrador padrão:", satReturn, methodName: nameof(EnviarDadosVenda));
+                _logger.LogAsInformation("Concentrador padrão:", satReturn, memberName: nameof(EnviarDadosVenda));
                 return satReturn;
             }
 

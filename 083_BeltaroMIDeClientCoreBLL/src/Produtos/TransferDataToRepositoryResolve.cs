@@ -387,9 +387,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         // Events and voidings are sent with PUT and other documents with POST. The
                         // response body is kept in error, so on success it still holds the API
                         // reply, which is stored on the record in finally.
-                        error = t.ExecutaHttpSAP(IsEvento || IsInutilizacao ? TipoHttp.Put : TipoHttp.Post, DataNota.EnderecoApiSap, metodo_Sap, lizStrIntegracao, "application/json", valoresEmissor.Usuario_API_SAP);
+                        error = t.ExecutaHttpSAP(IsEvento || IsInutilizacao ? TipoHttp.PUT : TipoHttp.POST, DataNota.EnderecoApiSap, metodo_Sap, lizStrIntegracao, "application/json", valoresEmissor.Usuario_API_SAP);
                         error = error.Replace("\r", "").Replace("\n", "");
-                        _logger.LogAsInformation(string.Format("TimeIntegration {0} {1}", watch.Elapsed.Duration(), error), DataNota, classMethodname: "TryTransferXmlToSAPRepository");
+                        _logger.LogAsInformation(string.Format("TimeIntegration {0} {1}", watch.Elapsed.Duration(), error), DataNota, memberName: "TryTransferXmlToSAPRepository");
                         if (IsEvento || IsInutilizacao)
                         {
                             // Event and voiding replies are a single object, while the other
@@ -450,7 +450,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 // The prefix is added when Xml is empty. For events Xml was cleared above, so
                 // event failures always carry it.
                 error = (DataNota.Xml.IsNullOrEmpty() ? "Falta XML para Integração " : "") + ex.Message;
-                _logger.LogAsError(ex, "Erro inesperado", classMethodname: "TryTransferXmlToSAPRepository");
+                _logger.LogAsError(ex, "Erro inesperado", memberName: "TryTransferXmlToSAPRepository");
             }
             finally
             {
@@ -484,7 +484,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 }
                 catch (Exception ex)
                 {
-                    _logger.LogAsError(ex, "Erro inesperado", classMethodname: "TryTransferXmlToSAPRepository");
+                    _logger.LogAsError(ex, "Erro inesperado", memberName: "TryTransferXmlToSAPRepository");
                 }
             }
 

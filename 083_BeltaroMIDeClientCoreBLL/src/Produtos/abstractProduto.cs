@@ -391,7 +391,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             retorno.cStat = "M0002";
             retorno.xMotivo = "O CNPJ está inativo para emissão";
 
-            _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao), retorno, methodName: nameof(CheckIfIssuerIsActive));
+            _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao), retorno, memberName: nameof(CheckIfIssuerIsActive));
             throw new RetornoPadraoException(retorno);
         }
 
@@ -403,7 +403,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
             retorno = msgErros.RetornaErro(CodErro.UsuarioSenhaInvalidos);
 
-            _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao), retorno, methodName: nameof(CheckIfUserIsInvalid));
+            _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao), retorno, memberName: nameof(CheckIfUserIsInvalid));
             throw new RetornoPadraoException(retorno);
         }
 
@@ -448,7 +448,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             retorno = ValidateDataBeforeSending(dadosCancelamento, ref dadosAutorizacao);
             if (retorno != null)
             {
-                _logger.LogAsInformation($"{ proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao)}Erro na Validação", retorno, methodName: nameof(ValidateEmitDataBeforeCanceling));
+                _logger.LogAsInformation($"{ proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao)}Erro na Validação", retorno, memberName: nameof(ValidateEmitDataBeforeCanceling));
                 throw new RetornoPadraoException(retorno);
             }
         }
