@@ -7,7 +7,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
     /// <summary>
     /// A list shared between threads: changes (Add, Remove, Sort) take the write lock, Count the
     /// read lock, and enumeration goes through ConcurrentEnumerator, which takes the read lock at
-    /// each step. Written from its callers (GerenciadorSAT's list of SAT hosts); no file held it.
+    /// each step; the indexer reads under the read lock. Written from its callers (GerenciadorSAT's list of SAT hosts); no file held it.
     /// </summary>
     public class ConcurrentList<T> : IEnumerable<T>
     {
@@ -22,6 +22,22 @@ namespace Beltaro.MIDe.Client.Core.BLL
                 try
                 {
                     return _inner.Count;
+                }
+                finally
+                {
+                    _lock.ExitReadLock();
+                }
+            }
+        }
+
+        public T this[int index]
+        {
+            get
+            {
+                _lock.EnterReadLock();
+                try
+                {
+                    return _inner[index];
                 }
                 finally
                 {

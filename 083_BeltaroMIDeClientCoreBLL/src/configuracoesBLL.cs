@@ -3,6 +3,7 @@ using System.Linq;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common.Models;
+using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.DAL;
 
 namespace Beltaro.MIDe.Client.Core.BLL

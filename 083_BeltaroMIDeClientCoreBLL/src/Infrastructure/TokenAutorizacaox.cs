@@ -138,7 +138,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
                         && emitInfo != null)
                     {
                         dadosEmissor.Autenticacao_Criptografada = false;
-                        emitInfo.dadosEmissor = JsonSerializer.Serialize<Common.DadosEmissor>(dadosEmissor, new JsonSerializerOptions { IgnoreNullValues = true });
+                        emitInfo.dadosEmissor = JsonSerializer.Serialize<DadosEmissor>(dadosEmissor, new JsonSerializerOptions { IgnoreNullValues = true });
                         emitBLL.UpdateEmissor(emitInfo);
                     }
 

@@ -48,7 +48,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             _integracaoSAPBLL = new IntegracaoSAPBLL(_db);
             msgErros = new Common.Erros(_db);
             _ipAdress = ipAdress;
-            _nfce = new NFCe(_db, ipAdress, _logger);
+            _nfce = new NFCe(_db, ipAdress, _logger, null);
             _utilRetorno = new UtilCommon(_db, _logger);
         }
 

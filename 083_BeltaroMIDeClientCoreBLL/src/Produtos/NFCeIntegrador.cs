@@ -447,7 +447,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         xml = utilCommon.DecodeFromZIP(notaCancelada.xmlEnvio);
 
                         var xml_chave = utiltransfomadores.GetConteudoTag(xml, "chNFe");
-                        _nfce = new NFCe(_db, _ipAdress, _logger);
+                        _nfce = new NFCe(_db, _ipAdress, _logger, null);
                         var cnpj = utilCommon.GetCNPJByChave(xml_chave);
                         // Number and series are taken from the access key; a malformed key throws
                         // here and the lot stays pending after the error is logged.

@@ -218,7 +218,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
         #region Construtores
         public SatCancelamento(ILoggerAdapter logger, string api, ClientCoreDBContext db)
-            : base(logger, api, db: db)
+            : base(logger, api, string.Empty, db)
         {
             _logger = logger;
             _utilCommon = new UtilCommon(db, logger);

@@ -54,7 +54,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
             // The full XML is logged in homologation, or whenever the schema check fails.
             if (ConfigurationUtil.IsHmlEnvironment(emissor.Ambiente_Homologacao) || erro)
-                _logger.LogAsInformation("XML gerado", xmlTextoCompleto: sXML);
+                _logger.LogAsInformation("XML gerado", stateObject: sXML);
 
             return (erro, mensagemErro, sXML);
         }
@@ -248,7 +248,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
         #region Construtor
         public SatEmissao(ILoggerAdapter logger, string api, ClientCoreDBContext db)
-            : base(logger, api, db: db)
+            : base(logger, api, string.Empty, db)
         {
             _logger = logger;
             _utilCommon = new UtilCommon(db, logger);
