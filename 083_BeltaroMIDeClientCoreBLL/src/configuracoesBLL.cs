@@ -3,6 +3,7 @@ using System.Linq;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common.Models;
+using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.DAL;
 
 namespace Beltaro.MIDe.Client.Core.BLL
@@ -28,7 +29,7 @@ namespace Beltaro.MIDe.Client.Core.BLL
         /// </summary>
         public string Fabricante()
         {
-            return NomeFabricante.RetornaNomeFabricante(_configuracoesDAL.GetAll().FirstOrDefault().fabricante);
+            return Nome_Fabricante.RetornaNomeFabricante(_configuracoesDAL.GetAll().FirstOrDefault().fabricante);
         }
 
         public configuracoes GetConfiguracoesDTO()
