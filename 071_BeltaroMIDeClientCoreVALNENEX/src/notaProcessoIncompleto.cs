@@ -5,11 +5,18 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Beltaro.MIDe.Client.Core.VALNENEX
 {
     /// <summary>
-    /// Notes whose issuing did not finish (lx_status_nota), kept until the process is completed. Columns as 021's database scripts create them.
+    /// Notes whose issuing did not finish (lx_status_nota), kept until the process is completed. Columns as 021's database scripts create them;
+    /// Cnpj and StatusDescricao are not stored and are filled in by the caller after a query, as on autorizacoesPendentes.
     /// </summary>
     [Table("notaProcessoIncompleto", Schema = "dbo")]
     public class notaProcessoIncompleto
     {
+        [NotMapped]
+        public string Cnpj { get; set; }
+
+        [NotMapped]
+        public string StatusDescricao { get; set; }
+
         [Key]
         [Column("id_nota", Order = 0)]
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
