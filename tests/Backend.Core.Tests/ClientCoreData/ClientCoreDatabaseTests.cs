@@ -8,6 +8,7 @@ using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings.Helpers;
 using Beltaro.MIDe.Client.Core.Tools.IO;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
+using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Xunit;
@@ -29,6 +30,9 @@ namespace Backend.Core.Tests.ClientCoreData
 
         public ClientCoreDatabaseTests()
         {
+            // A first start: no database yet (021 creates it only when it is absent).
+            foreach (var file in Directory.GetFiles(PathExtensions.AppDirectories.DataBase, "ClientDB.sqlite*"))
+                File.Delete(file);
             Directory.CreateDirectory(Path.GetDirectoryName(_settingsFile));
             _savedSettings = File.Exists(_settingsFile) ? File.ReadAllText(_settingsFile) : null;
             File.Delete(_settingsFile);
@@ -37,6 +41,8 @@ namespace Backend.Core.Tests.ClientCoreData
 
         public void Dispose()
         {
+            // Closes the pooled connections, so the database file is whole and free for the next test.
+            SqliteConnection.ClearAllPools();
             File.Delete(_settingsFile);
             if (_savedSettings != null)
                 File.WriteAllText(_settingsFile, _savedSettings);
