@@ -1,7 +1,6 @@
 using DanfeGenerator.FastReport;
 using DanfeGenerator.Interfaces;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.DAL.Context;
 using Beltaro.MIDe.Client.Core.Extensions;
 using Beltaro.MIDe.Client.Core.Handlers;
 using Beltaro.MIDe.Client.Core.Helpers;

@@ -6,7 +6,6 @@ using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Contracts;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.BLL.Produtos;
-using Beltaro.MIDe.Client.Core.BLL.WebService;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common;
@@ -22,6 +21,10 @@ using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
 using System.Security.Principal;
+using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
+using DadosVendaSAT = Beltaro.MIDe.Client.Core.Common.External.Model.DadosVendaSAT;
+using RetornoJSONConcentradorSAT = Beltaro.MIDe.Client.Core.Common.RetornoJSONConcentradorSAT;
+using RetornoPadraoConcentradorSAT = Beltaro.MIDe.Client.Core.Common.RetornoPadraoConcentradorSAT;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

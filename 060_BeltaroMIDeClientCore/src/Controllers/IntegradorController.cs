@@ -4,7 +4,6 @@ using Beltaro.MIDe.Client.Core.BLL;
 using Beltaro.MIDe.Client.Core.BLL.Classes;
 using Beltaro.MIDe.Client.Core.BLL.Classes.IntegradorFiscal;
 using Beltaro.MIDe.Client.Core.BLL.Common;
-using Beltaro.MIDe.Client.Core.BLL.WebService;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common;

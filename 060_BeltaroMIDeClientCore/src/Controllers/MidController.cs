@@ -22,6 +22,8 @@ using Beltaro.Tools;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
+using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

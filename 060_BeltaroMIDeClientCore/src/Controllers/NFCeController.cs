@@ -20,6 +20,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Beltaro.MID6600.BO;
 using DanfeGenerator.Interfaces;
+using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

@@ -5,7 +5,6 @@ using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.BLL.Produtos;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.VALNENEX.Util;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.DAL;
@@ -21,6 +20,8 @@ using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

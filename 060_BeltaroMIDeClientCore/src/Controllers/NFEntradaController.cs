@@ -8,6 +8,9 @@ using Beltaro.MIDe.Client.Core.Infrastructure;
 using Beltaro.MIDe.Client.Core.Interfaces;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MIDe.Client.Core.Extensions;
+using DadosEvento = Beltaro.MIDe.Client.Core.Common.DadosEvento;
+using DadosXml = Beltaro.MIDe.Client.Core.Common.DadosXml;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

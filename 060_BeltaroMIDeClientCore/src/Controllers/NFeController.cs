@@ -14,6 +14,14 @@ using Beltaro.MIDe.Client.Core.Common.External.Model;
 using Beltaro.MIDe.Client.Core.Extensions;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MID6600.BO.DadosPdvDS;
+using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
+using DadosEvento = Beltaro.MIDe.Client.Core.Common.DadosEvento;
+using DadosInutilizacao = Beltaro.MIDe.Client.Core.Common.DadosInutilizacao;
+using DadosNFe = Beltaro.MIDe.Client.Core.Common.DadosNFe;
+using DadosXml = Beltaro.MIDe.Client.Core.Common.DadosXml;
+using RetornoConsultaCadastral = Beltaro.MIDe.Client.Core.Common.RetornoConsultaCadastral;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
+using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

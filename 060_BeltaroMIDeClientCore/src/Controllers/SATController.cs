@@ -10,13 +10,13 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MIDe.Client.Core.Infrastructure;
 using Microsoft.Extensions.Logging;
 using Beltaro.MIDe.Client.Core.Extensions;
-using static Beltaro.MIDe.Client.Core.Common.LogParameters;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.BLL.Models;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

@@ -1,7 +1,5 @@
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.Common.Constants;
-using Beltaro.MIDe.Client.Core.Common.Data.Connections;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 
 namespace Beltaro.MIDe.Client.Core.Extensions

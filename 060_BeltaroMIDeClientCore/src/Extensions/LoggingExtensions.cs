@@ -1,4 +1,3 @@
-using Beltaro.MIDe.Client.Core.Common.Helpers;
 using Microsoft.Extensions.Logging;
 using Serilog.Context;
 using System;

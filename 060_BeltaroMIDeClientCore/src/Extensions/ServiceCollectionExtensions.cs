@@ -1,7 +1,4 @@
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.Common.Handler;
-using Beltaro.MIDe.Client.Core.Common.Helpers;
-using Beltaro.MIDe.Client.Core.Common.Infrastructure;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings;

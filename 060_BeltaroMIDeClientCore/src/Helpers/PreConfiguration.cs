@@ -3,7 +3,7 @@ using Beltaro.MIDe.Client.Core.BLL.Produtos;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.DAL.Infrastructure;
-using Beltaro.MIDe.Client.Core.Model.Interfaces;
+using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings.DataBase;
 using System;
 using System.Timers;

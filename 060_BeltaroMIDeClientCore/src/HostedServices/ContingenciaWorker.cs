@@ -7,7 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using Beltaro.MIDe.Client.Core.BLL;
 using Beltaro.MIDe.Client.Core.BLL.Common;
-using Beltaro.MIDe.Client.Core.BLL.HttpClientHelper;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.BLL.Models;
 using Beltaro.MIDe.Client.Core.BLL.Produtos;
@@ -21,7 +20,6 @@ using Beltaro.MIDe.Client.Core.Infrastructure;
 using Beltaro.Tools;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
-using static Beltaro.MID6600.BO.DadosPdvDS;
 using static Beltaro.MID6601.BO.Domains.dmvOcorrenciasClient;
 using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
 

@@ -1,7 +1,6 @@
 using Beltaro.MIDe.Client.Core.BLL;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.VALNENEX.dados;
 using Beltaro.MIDe.Client.Core.Extensions;
 using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings;
 using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings.DataBase;

@@ -9,7 +9,6 @@ using Microsoft.Extensions.Logging;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using Beltaro.MIDe.Client.Core.BLL.Venda;
 using Microsoft.Extensions.Configuration;
 
 namespace Beltaro.MIDe.Client.Core.HostedServices

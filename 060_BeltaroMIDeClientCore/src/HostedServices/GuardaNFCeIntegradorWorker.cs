@@ -3,7 +3,6 @@ using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Produtos;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.VALNENEX.dados;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Extensions;

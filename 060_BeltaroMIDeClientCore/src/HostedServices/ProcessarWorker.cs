@@ -1,7 +1,6 @@
 using Beltaro.MIDe.Client.Core.BLL;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.VALNENEX.Entidades;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.Extensions;
 using Microsoft.Extensions.DependencyInjection;

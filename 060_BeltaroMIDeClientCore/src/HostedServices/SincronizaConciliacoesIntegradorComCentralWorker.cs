@@ -12,7 +12,7 @@ using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Extensions;
 using Beltaro.MIDe.Client.Core.Infrastructure;
 using Beltaro.MIDe.Client.Core.Model;
-using Beltaro.MIDe.Client.Core.Model.Interfaces;
+using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.Tools;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.DependencyInjection;

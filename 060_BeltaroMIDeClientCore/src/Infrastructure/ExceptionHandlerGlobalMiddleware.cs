@@ -1,4 +1,3 @@
-using Beltaro.MIDe.Client.Core.Builders;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Extensions;
 using Microsoft.AspNetCore.Http;

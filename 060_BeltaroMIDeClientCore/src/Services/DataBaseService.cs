@@ -13,7 +13,6 @@ using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings.DataBase;
 using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings.Helpers;
 using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings.Interfaces;
 using Beltaro.MIDe.Client.Core.Tools.IO;
-using Beltaro.MIDe.Client.Core.Tools.Snippets;
 using Beltaro.MIDe.Client.Core.ViewModels;
 using Microsoft.AspNetCore.Mvc.ViewFeatures;
 using Microsoft.AspNetCore.SignalR;

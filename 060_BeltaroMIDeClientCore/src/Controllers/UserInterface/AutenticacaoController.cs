@@ -1,7 +1,7 @@
 using Beltaro.MIDe.Client.Core.BLL;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.Model.Interfaces;
+using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Microsoft.AspNetCore.Mvc;
 using System;
 
@@ -21,12 +21,12 @@ namespace Beltaro.MIDe.Client.Core.Controllers.UserInterface
             _autenticacaoBLL = new autenticacaoBLL(_db, _logger);
         }
 
-        public void AtualizaAutenticacao(autenticacao autenticacao)
+        public void AtualizaAutenticacao(Autenticacao autenticacao)
         {
             _autenticacaoBLL.AtualizarAutenticacao(autenticacao);
         }
 
-        public autenticacao GetAutenticacao()
+        public Autenticacao GetAutenticacao()
         {
             try
             {
