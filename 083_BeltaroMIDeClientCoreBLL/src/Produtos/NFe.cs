@@ -31,6 +31,7 @@ using Beltaro.MIDe.Client.Core.Tools;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using System.Reflection;
 using DanfeGenerator.Models;
+using NotaDetalheRetorno = Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 {
@@ -2155,7 +2156,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         // local and server values is kept.
                         ultimaNumero = (long)JsonSerializer.Deserialize(
                             comunicacao.ExecutaHttp(TipoHttp.GET, $"api/MIDWebApi/GetUltimaNota",
-                                "?idProduto=1&CNPJ=" + CNPJ + "&serie=" + serie, "", timeout: emissor.TimeOut_Comunicacao ?? _configuracoesBLL.GetConfiguracoesDTO().tempoTimeOut), typeof(long));
+                                "?idProduto=1&CNPJ=" + CNPJ + "&serie=" + serie, "", timeOut: emissor.TimeOut_Comunicacao ?? _configuracoesBLL.GetConfiguracoesDTO().tempoTimeOut), typeof(long));
 
                         if(!ultimoNumeroNota.IsNullOrEmpty())
                         {
