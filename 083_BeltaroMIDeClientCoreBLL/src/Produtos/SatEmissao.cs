@@ -3,7 +3,6 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
     using System.Runtime.CompilerServices;
     using Beltaro.MID6600.BO.Comunicacao;
     using Beltaro.MIDe.Client.Core.BLL.Common;
-    using Beltaro.MIDe.Client.Core.BLL.DAO;
     using Beltaro.MIDe.Client.Core.BLL.Exceptions;
     using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
     using Beltaro.MIDe.Client.Core.VALNENEX;
@@ -12,7 +11,6 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
     using Beltaro.MIDe.Client.Core.Common.Interfaces;
     using Beltaro.MIDe.Client.Core.Common.Models;
     using Beltaro.MIDe.Client.Core.DAL;
-    using Beltaro.MIDe.Client.Core.Models.NFCe;
     using Beltaro.MIDe.Client.Core.Models.CFe;
     using Beltaro.MIDe.Client.Core.Tools;
     using Beltaro.Tools;
@@ -56,7 +54,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
             // The full XML is logged in homologation, or whenever the schema check fails.
             if (ConfigurationUtil.IsHmlEnvironment(emissor.Ambiente_Homologacao) || erro)
-                _logger.LogAsInformation("XML gerado", xmlTextoCompleto: sXML);
+                _logger.LogAsInformation("XML gerado", stateObject: sXML);
 
             return (erro, mensagemErro, sXML);
         }
@@ -250,7 +248,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
         #region Construtor
         public SatEmissao(ILoggerAdapter logger, string api, ClientCoreDBContext db)
-            : base(logger, api, db: db)
+            : base(logger, api, string.Empty, db)
         {
             _logger = logger;
             _utilCommon = new UtilCommon(db, logger);

@@ -3,16 +3,13 @@ using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Exceptions;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.BLL.Produtos;
-using Beltaro.MIDe.Client.Core.BLL.Produtos.SAT;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
-using Beltaro.MIDe.Client.Core.VALNENEX.Enumeradores;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using Beltaro.MIDe.Client.Core.Tools;
 using Beltaro.MIDe.Client.Core.Tools.IO;
-using Beltaro.MIDe.Client.Core.Tools.Serialization;
 using Beltaro.MID6600.BO;
 using Beltaro.Tools;
 using Microsoft.EntityFrameworkCore;
@@ -375,9 +372,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// <summary>
         /// SAT requests and a missing issuer skip this check.
         /// </summary>
-        protected void CheckIfIssuerIsActive(DateTime dtInicioAutorizacao, Produto produto = Produto.Sat)
+        protected void CheckIfIssuerIsActive(DateTime dtInicioAutorizacao, Produto produto = Produto.CFe)
         {
-            if (produto == Produto.Sat)
+            if (produto == Produto.CFe)
             {
                 return;
             }
@@ -394,7 +391,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             retorno.cStat = "M0002";
             retorno.xMotivo = "O CNPJ está inativo para emissão";
 
-            _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao), retorno, methodName: nameof(CheckIfIssuerIsActive));
+            _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao), retorno, memberName: nameof(CheckIfIssuerIsActive));
             throw new RetornoPadraoException(retorno);
         }
 
@@ -406,7 +403,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
             retorno = msgErros.RetornaErro(CodErro.UsuarioSenhaInvalidos);
 
-            _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao), retorno, methodName: nameof(CheckIfUserIsInvalid));
+            _logger.LogAsInformation(proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao), retorno, memberName: nameof(CheckIfUserIsInvalid));
             throw new RetornoPadraoException(retorno);
         }
 
@@ -451,7 +448,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             retorno = ValidateDataBeforeSending(dadosCancelamento, ref dadosAutorizacao);
             if (retorno != null)
             {
-                _logger.LogAsInformation($"{ proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao)}Erro na Validação", retorno, methodName: nameof(ValidateEmitDataBeforeCanceling));
+                _logger.LogAsInformation($"{ proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao)}Erro na Validação", retorno, memberName: nameof(ValidateEmitDataBeforeCanceling));
                 throw new RetornoPadraoException(retorno);
             }
         }
