@@ -530,7 +530,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                                         continue;
                                     }
                                 }
-                                DadosPagamentoCartaoEntity dadosPagamento = _dadosPagamentoCartaoBLL.GetByRequisicao(itemPendente.Id_requisicaoIntegrador);
+                                dadosPagamentoCartao dadosPagamento = _dadosPagamentoCartaoBLL.GetByRequisicao(itemPendente.Id_requisicaoIntegrador);
                                 if (dadosPagamento is not null)
                                 {
                                     json objJson = null;
