@@ -57,7 +57,7 @@ namespace Beltaro.MIDe.Client.Core.DAL
             modeloToUpdate.Versao_SAT = modeloSAT.Versao_SAT;
             modeloToUpdate.Versao_layout = modeloSAT.Versao_layout;
             modeloToUpdate.CNPJ_SH_Homol = modeloSAT.CNPJ_SH_Homol;
-            modeloToUpdate.IE_Homol = modeloSAT.IE_Homol;
+            modeloToUpdate.IeHomologacao = modeloSAT.IeHomologacao;
             modeloToUpdate.CNPJ_Fabricante_Homol = modeloSAT.CNPJ_Fabricante_Homol;
             return modeloToUpdate;
         }

@@ -36,7 +36,7 @@ namespace Beltaro.MIDe.Client.Core.VALNENEX
 
         [Column("IE_Homol", Order = 6)]
         [MaxLength(12)]
-        public string IE_Homol { get; set; }
+        public string IeHomologacao { get; set; }
 
         [Column("CNPJ_Fabricante_Homol", Order = 7)]
         [MaxLength(14)]
