@@ -732,7 +732,7 @@ namespace Beltaro.MIDe.Client.Core.Common
         /// CreditoPresumidoList has no DataMember and no lazy default. It is left out of data
         /// contract serialization and can be null, so callers must null-check it before iterating.
         /// </summary>
-        public List<CreditoPresumidoPayload> CreditoPresumidoList { get; set; }
+        public List<CreditoPresumido> CreditoPresumidoList { get; set; }
 
         [DataMember(Name = "cSelo", EmitDefaultValue = true)]
         [XmlAttribute]

@@ -12,7 +12,7 @@ using Beltaro.Tools;
 using Beltaro.MID6600.BO;
 using Beltaro.MID6600.BO.Common;
 
-using Beltaro.MID6601.BO.Classes;
+using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MIDe.Client.Core.Common.Models;
 
 namespace Beltaro.MIDe.Client.Core.Common

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Linq;
 using Beltaro.MID6600.BO;
 using Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz;
-using Beltaro.MID6601.BO.DadosMontagemXML;
 using Beltaro.MIDe.Client.Core.Common.External.Model;
 using Beltaro.Tools;
 

@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Beltaro.MIDe.Client.Core.Common.Models
+{
+    /// <summary>
+    /// Replies of the central authentication: services/GetPublicKey gives PublicKey; auth/authentication
+    /// gives AuthenticateJsonResult, the {Key, Value} pairs 1 to 4 (company, token, user, access group)
+    /// that StringExtension.GetHeaders turns into request headers.
+    /// </summary>
+    public class HeaderAuthentication
+    {
+        public string PublicKey { get; set; }
+
+        public List<KeyValuePair<int, string>> AuthenticateJsonResult { get; set; }
+    }
+}
