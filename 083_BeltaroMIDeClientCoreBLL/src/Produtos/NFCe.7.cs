@@ -8,6 +8,7 @@ using DadosEvento = Beltaro.MIDe.Client.Core.Common.DadosEvento;
 using DadosNFCe = Beltaro.MIDe.Client.Core.Common.DadosNFCe;
 using DadosXml = Beltaro.MIDe.Client.Core.Common.DadosXml;
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
+using Comunicacoes = Beltaro.MIDe.Client.Core.VALNENEX.Comunicacoes;
 using Beltaro.MID6601.BO;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Contingencia;
