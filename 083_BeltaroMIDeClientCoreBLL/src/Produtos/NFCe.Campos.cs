@@ -12,7 +12,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
     /// NFCe's fields that its other files set and read and none declared: the BLLs and DALs
     /// SetNFCe builds, the HTTP client and cache the constructors take, and the state one call
     /// keeps (settings, SEFAZ environment, the requested note in process, the authorisation data
-    /// ValidateDataBeforeSending fills). Written from those files; no file held them.
+    /// ValidateDataBeforeSending fills), and the names of the XML tags it reads. Written from those files; no file held them.
     /// </summary>
     public partial class NFCe
     {
@@ -34,6 +34,25 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         private SefazEnvironment environment;
         private notassolicitadas notaProcessamento;
         private DadosAutorizacao dadosAutorizacao;
+
+        /// <summary>
+        /// Names of the NF-e/NFC-e XML's tags and attribute that NFCe reads (SEFAZ's layout).
+        /// </summary>
+        private const string tagVersao = "versao";
+        private const string tagCnpj = "CNPJ";
+        private const string tagChNfe = "chNFe";
+        private const string tagCStat = "cStat";
+        private const string tagMod = "mod";
+        private const string tagEvento = "evento";
+        private const string tagNfeProc = "nfeProc";
+        private const string tagProcInutNfe = "procInutNFe";
+        private const string tagretInutNfe = "retInutNFe";
+        private const string tagRetEvento = "retEvento";
+
+        /// <summary>
+        /// The longest e-mail the NF-e layout's email field holds.
+        /// </summary>
+        private const int EmailLengthLimit = 60;
 
         /// <summary>
         /// The SEFAZ environment the next calls use (DefineEnvironment reads it from the issuer).
