@@ -14,6 +14,7 @@ using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using Beltaro.MID6601.BO.Domains;
 using Beltaro.Tools;
+using RetornoIntegrador = Beltaro.MID6600.BO.DadosPdvDS.RetornoIntegrador;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 {
@@ -446,7 +447,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         xml = utilCommon.DecodeFromZIP(notaCancelada.xmlEnvio);
 
                         var xml_chave = utiltransfomadores.GetConteudoTag(xml, "chNFe");
-                        _nfce = new NFCe(_db, _ipAdress, _logger);
+                        _nfce = new NFCe(_db, _ipAdress, _logger, null);
                         var cnpj = utilCommon.GetCNPJByChave(xml_chave);
                         // Number and series are taken from the access key; a malformed key throws
                         // here and the lot stays pending after the error is logged.
