@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Beltaro.MIDe.Client.Core.Model.Helpers.Validators;
+using Beltaro.MIDe.Client.Core.Common.Helpers.Validators;
 
 namespace Beltaro.MIDe.Client.Core.Model
 {

@@ -1,3 +1,4 @@
+using Beltaro.MIDe.Client.Core.Common;
 namespace Beltaro.MIDe.Client.Core.Model
 {
     #region DadosNFe

@@ -1,5 +1,7 @@
 using Beltaro.MID6600.BO;
 using System;
+using Beltaro.MIDe.Client.Core.Common;
+using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
 
 namespace Beltaro.MIDe.Client.Core.Model
 {

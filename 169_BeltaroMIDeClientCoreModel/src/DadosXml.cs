@@ -1,4 +1,4 @@
-using Beltaro.MIDe.Client.Core.Model.Helpers.Validators;
+using Beltaro.MIDe.Client.Core.Common.Helpers.Validators;
 using System;
 
 namespace Beltaro.MIDe.Client.Core.Model

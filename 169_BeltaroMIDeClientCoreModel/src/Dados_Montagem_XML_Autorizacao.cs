@@ -1,4 +1,5 @@
 using Beltaro.MID6600.BO;
+using Beltaro.MIDe.Client.Core.Common;
 
 namespace Beltaro.MIDe.Client.Core.Model
 {

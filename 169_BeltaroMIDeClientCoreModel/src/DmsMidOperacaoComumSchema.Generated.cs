@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
+using Beltaro.MIDe.Client.Core.Common;
 
 namespace Beltaro.MIDe.Client.Core.Model
 {
@@ -61,7 +62,7 @@ namespace Beltaro.MIDe.Client.Core.Model
         /// a separate store and the two are never synced.
         /// </summary>
         [XmlElement("adi")]
-        public List<global::Beltaro.MIDe.Client.Core.Model.adi> adi { get; set; }
+        public List<global::Beltaro.MIDe.Client.Core.Common.adi> adi { get; set; }
 
         /// <summary>
         /// Ignored by XmlSerializer, so adiList content never reaches the XML.

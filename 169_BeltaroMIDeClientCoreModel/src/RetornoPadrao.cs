@@ -1,10 +1,6 @@
 using Beltaro.MID6600.BO;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.SEFAZ;
-using Beltaro.MID6601.BO;
-using Beltaro.MIDe.Client.Core.Model.Enumerados;
-using Beltaro.Tools.Criptografia;
-using Beltaro.Tools.Serialization;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

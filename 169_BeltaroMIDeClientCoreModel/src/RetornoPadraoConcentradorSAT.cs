@@ -1,6 +1,4 @@
 using Beltaro.MID6600.BO;
-using Beltaro.MIDe.Client.Core.Model.Enumerados;
-using Beltaro.Tools.Criptografia;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System;
+using Beltaro.MIDe.Client.Core.Common;
 
 namespace Beltaro.MIDe.Client.Core.Model
 {
