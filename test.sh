@@ -15,5 +15,14 @@ mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe 
 status=$?
 passed=$(grep -o 'passed="[0-9]*"' "$results" | head -1 | grep -o '[0-9]*')
 failed=$(grep -o 'failed="[0-9]*"' "$results" | head -1 | grep -o '[0-9]*')
-echo "${passed:-0} passed, ${failed:-0} failed"
-[ -n "$passed" ] && exit $status || exit 1
+[ -n "$passed" ] || status=1
+
+# The net10.0 parts' tests.
+core=$(mktemp)
+dotnet test tests/Backend.Core.Tests --no-build -nologo 2>&1 | tee "$core"
+[ "${PIPESTATUS[0]}" -eq 0 ] || status=1
+core_passed=$(grep -oE 'Passed: +[0-9]+' "$core" | tail -1 | grep -oE '[0-9]+')
+core_failed=$(grep -oE 'Failed: +[0-9]+' "$core" | tail -1 | grep -oE '[0-9]+')
+[ -n "$core_passed" ] || status=1
+echo "$(( ${passed:-0} + ${core_passed:-0} )) passed, $(( ${failed:-0} + ${core_failed:-0} )) failed"
+exit $status
