@@ -1,9 +1,7 @@
 using Beltaro.Mid_e.Client.VALNENEX;
 using Beltaro.Mid_e.Client.DAL.Contracts;
-using Beltaro.Mid_e.Client.DAL.DataSetTableAdapters;
 using Beltaro.Mid_e.Client.DAL.SettingsDomain;
 using Beltaro.Mid_e.Client.Proxy;
-using Beltaro.Mid_e.Client.Proxy.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Linq;

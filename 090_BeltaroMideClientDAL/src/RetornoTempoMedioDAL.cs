@@ -149,6 +149,26 @@ namespace Beltaro.Mid_e.Client.DAL
             }
         }
 
+        public IList<RetornoTempoMedio> GetAll()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Save(RetornoTempoMedio nota)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Delete(long id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Delete(RetornoTempoMedio valnenex)
+        {
+            throw new NotSupportedException();
+        }
+
         public void Dispose()
         {
             if (context != null)

@@ -115,6 +115,19 @@ namespace Beltaro.Mid_e.Client.DAL
             return emissor;
         }
 
+        public emit GetBydId(int id)
+        {
+            using (var context = new ClientContext(Connection.GetConnectionString(), Connection.GetProvider()))
+            {
+                return context.emit.Where(o => o.Id_emit == id).FirstOrDefault();
+            }
+        }
+
+        public void Delete(int id)
+        {
+            throw new NotSupportedException();
+        }
+
         public void Delete(long id)
         {
             using (var context = new ClientContext(Connection.GetConnectionString(), Connection.GetProvider()))

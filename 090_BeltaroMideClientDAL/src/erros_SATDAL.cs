@@ -82,6 +82,21 @@ namespace Beltaro.Mid_e.Client.DAL
             return erros_SAT;
         }       
         
+        public IQueryable<erros_SAT> GetQuery()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Delete(long id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Delete(erros_SAT valnenex)
+        {
+            throw new NotSupportedException();
+        }
+
         public void Delete(int codigo_erro)
         {
             try

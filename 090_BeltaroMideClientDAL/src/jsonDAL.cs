@@ -37,6 +37,11 @@ namespace Beltaro.Mid_e.Client.DAL
       }
     }
 
+    public void Delete(Beltaro.Mid_e.Client.VALNENEX.json valnenex)
+    {
+      throw new System.NotSupportedException();
+    }
+
     public void Dispose()
     {
       if (context != null)

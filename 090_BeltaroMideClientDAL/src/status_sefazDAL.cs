@@ -68,6 +68,31 @@ namespace Beltaro.Mid_e.Client.DAL
             }
         }
 
+        public status_sefaz GetBydId(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IQueryable<status_sefaz> GetQuery()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Delete(int id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Delete(long id)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Delete(status_sefaz valnenex)
+        {
+            throw new NotSupportedException();
+        }
+
         public void Save(Beltaro.Mid_e.Client.VALNENEX.status_sefaz statussefaz)
         {
             try
