@@ -426,6 +426,15 @@ namespace Beltaro.Mid_e.Client.DAL
             return result;
         }
 
+        /// <summary>
+        /// The text with its accented letters written without the accent, as the SEFAZ
+        /// transformers (089) write it.
+        /// </summary>
+        public static string RemoveAccents(string text)
+        {
+            return new Beltaro.MID6600.BO.SEFAZ.Transformadores.UtilTransfomadores().RemoveAccents(text);
+        }
+
         public static string EncodeToZIP(string toEncode)
         {
             byte[] toEncodeAsBytes = System.Text.Encoding.UTF8.GetBytes(toEncode);
