@@ -9,6 +9,7 @@ using System.IO;
 using Beltaro.Tools;
 using System.Collections.Generic;
 using System.Reflection;
+using MidClienteConfigDS = Beltaro.MID6601.BO.MidClienteConfigDS;
 
 namespace Beltaro.Mid_e.Client.BLL.Classes
 {

@@ -8,7 +8,6 @@ using Beltaro.Mid_e.Client.DAL;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO;
-using Beltaro.MID6600.BO.DTOs.Pafecf.Cupom;
 
 namespace Beltaro.Mid_e.Client.BLL.Classes
 {

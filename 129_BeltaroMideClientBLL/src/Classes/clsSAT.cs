@@ -1,4 +1,3 @@
-using Beltaro.Mid_e.Client.VALNENEX.Classes;
 using System;
 using System.Net.Http;
 using System.Net.Http.Headers;

@@ -11,7 +11,6 @@ using Newtonsoft.Json.Linq;
 using Beltaro.Mid_e.Client.VALNENEX;
 using Beltaro.Mid_e.Client.BLL;
 using Beltaro.Mid_e.Client.BLL.Common;
-using RetornoConsultaChave = Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaChave;
 using Beltaro.Tools;
 using System.Xml;
 using System.Xml.Serialization;

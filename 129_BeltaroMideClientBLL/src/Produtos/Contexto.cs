@@ -24,6 +24,30 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             return ((IConsulta) operacoes).Consulta( dadosConsulta, bConsulta_PDV, bSomente_Consulta, verificaProcessoIncompleto, consultaExterna, consultaGeral);
         }
 
+        /// <summary>
+        /// Like Consulta, the operations below are cast to their own interface, which the
+        /// implementation must also implement.
+        /// </summary>
+        public RetornoPadrao Autoriza( DadosNFCe dadosVenda )
+        {
+            return ((IAutoriza) operacoes).Autoriza( dadosVenda );
+        }
+
+        public RetornoPadrao AutorizaContingencia( long idContingencia )
+        {
+            return ((IAutorizaContingencia) operacoes).AutorizaContingencia( idContingencia );
+        }
+
+        public RetornoPadrao AutorizaContingenciaSAT( long idContingencia )
+        {
+            return ((IAutorizaContingencia) operacoes).AutorizaContingenciaSAT( idContingencia );
+        }
+
+        public RetornoPadrao CartaCorrecao()
+        {
+            return ((ICartaCorrecao) operacoes).CartaCorrecao();
+        }
+
         public RetornoPadrao Inutiliza( DadosInutilizacao dadosInutilizacao )
         {
             return operacoes.Inutiliza( dadosInutilizacao );

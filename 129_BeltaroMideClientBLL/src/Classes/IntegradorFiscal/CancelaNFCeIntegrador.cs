@@ -1,9 +1,7 @@
-using Beltaro.Mid_e.Client.VALNENEX.Classes;
 using Newtonsoft.Json;
 using System.Net.Security;
 using System.Net.Http;
 using Beltaro.MID6601.BO.Classes;
-using Beltaro.Mid_e.Client.VALNENEX.Classes.IntegradorFiscal;
 using System.ServiceModel;
 
 namespace Beltaro.Mid_e.Client.BLL.Classes.IntegradorFiscal

@@ -1,4 +1,3 @@
-using Beltaro.Mid_e.Client.VALNENEX.Classes;
 using Newtonsoft.Json;
 
 namespace Beltaro.Mid_e.Client.BLL.Classes.IntegradorFiscal

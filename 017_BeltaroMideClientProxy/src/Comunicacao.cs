@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using Beltaro.Mid_e.Client.BLL;
+using Beltaro.Mid_e.Client.BLL.Common;
+using Beltaro.MID6600.BO.DadosPdvDS;
+
+namespace Beltaro.Mid_e.Client.Proxy
+{
+    /// <summary>
+    /// One caller's calls to the central API: RetornaDadosComunicacao picks the addresses stored for
+    /// the caller's processing type (Dados_Autorizacao.iTipoProcessamento / iCodigo_Servidor), and
+    /// ExecutaHttp signs in with the stored login (TokenAutorizacao, which caches the tokens per
+    /// user and address) and sends the request to the first address that signs in. The times of
+    /// the last sign-in and request are kept for the caller's log entry. Written from its callers;
+    /// no file held it.
+    /// </summary>
+    public class Comunicacao
+    {
+        private readonly Dados_Autorizacao _dadosAutorizacao;
+        private readonly string _sThread;
+        private readonly Util _proxyutil = new Util();
+
+        public Comunicacao(Dados_Autorizacao dadosAutorizacao, string sThread)
+        {
+            _dadosAutorizacao = dadosAutorizacao ?? new Dados_Autorizacao();
+            _sThread = sThread;
+        }
+
+        /// <summary>
+        /// Time the last sign-in took (empty when the tokens came from the cache's first lookup).
+        /// </summary>
+        public string Tempo_Autenticacao { get; private set; } = "";
+
+        /// <summary>
+        /// Time the last request took.
+        /// </summary>
+        public string Tempo_Autorizacao { get; private set; } = "";
+
+        /// <summary>
+        /// Loads the addresses for the processing type of dadosAutorizacao into its lstComunicacao
+        /// (the first also into sURL_Autorizacao): a specific address given in sURL_Especifica goes
+        /// first, unless bSomente_URL_Central asks for the central's addresses only. Returns null
+        /// when there is an address, else the catalogue error URLComunicacaoNaoExiste.
+        /// </summary>
+        public RetornoPadrao RetornaDadosComunicacao(ref string sURL_Especifica, ref bool bSomente_URL_Central, Dados_Autorizacao dadosAutorizacao)
+        {
+            List<string> lstURL = new comunicacoesBLL().GetURL_TipoProcessamento(dadosAutorizacao.iTipoProcessamento, dadosAutorizacao.iCodigo_Servidor, bSomente_URL_Central) ?? new List<string>();
+
+            if (!string.IsNullOrWhiteSpace(sURL_Especifica) && !bSomente_URL_Central && !lstURL.Contains(sURL_Especifica))
+                lstURL.Insert(0, sURL_Especifica);
+            dadosAutorizacao.bURL_Especifica = !string.IsNullOrWhiteSpace(sURL_Especifica) && !bSomente_URL_Central;
+
+            if (lstURL.Count == 0)
+                return new Erros().RetornaErro(CodErro.URLComunicacaoNaoExiste);
+
+            dadosAutorizacao.lstComunicacao = lstURL;
+            dadosAutorizacao.sURL_Autorizacao = lstURL[0];
+            return null;
+        }
+
+        /// <summary>
+        /// Sends conteudo to sAPI (a path under the central's address, e.g. "api/MIDWebApi/...") with
+        /// the sign-in's headers: POST as the body, GET appended to the address. An expired token
+        /// signs in again up to iTentativas_Autenticacao times; iTimeOut is in seconds (0 keeps the
+        /// default). A failure is thrown with the server's text. bGravaLog writes the call's address
+        /// and content to the log.
+        /// </summary>
+        public string ExecutaHttp(TipoHttp t, string sAPI, string conteudo, string contentType = "application/x-www-form-urlencoded", int iTentativas_Autenticacao = 3, int iTimeOut = 0, bool bGravaLog = false)
+        {
+            DadosAutorizacao dadosAutorizacao = DadosAutorizacao();
+
+            Stopwatch relogio = Stopwatch.StartNew();
+            Tempo_Autenticacao = "";
+            Tempo_Autorizacao = "";
+            // Signing in first (or finding the cached tokens) times the sign-in apart from the
+            // request, which then finds the tokens in the cache.
+            TokenAutorizacao.Busca_Dados_Token(dadosAutorizacao, false);
+            Tempo_Autenticacao = relogio.Elapsed.ToString(@"hh\:mm\:ss\.fff");
+
+            relogio.Restart();
+            string sEndereco = "##URL_A_ENVIAR##" + sAPI;
+            Util.GravaLog(_sThread, "Comunicacao.ExecutaHttp", "URL=" + sAPI + " Conteudo=" + conteudo, bGravaLog);
+            try
+            {
+                if (t == TipoHttp.GET)
+                    return TokenAutorizacao.GetHttp(dadosAutorizacao, sEndereco + conteudo, iTentativas_Autenticacao, TokenAutorizacao.tempoTimeOut(iTimeOut));
+                return TokenAutorizacao.PostHttp(dadosAutorizacao, sEndereco, conteudo ?? "", contentType, iTentativas_Autenticacao, TokenAutorizacao.tempoTimeOut(iTimeOut));
+            }
+            finally
+            {
+                Tempo_Autorizacao = relogio.Elapsed.ToString(@"hh\:mm\:ss\.fff");
+                // The address that answered becomes the one the caller's data names.
+                if (!string.IsNullOrEmpty(dadosAutorizacao.sURL_Utilizada))
+                    _dadosAutorizacao.sURL_Autorizacao = dadosAutorizacao.sURL_Utilizada;
+            }
+        }
+
+        /// <summary>
+        /// The proxy of the stored login, or null when none is used.
+        /// </summary>
+        public WebProxy ConfiguraProxy(Dados_Autenticacao dadosAutenticacao)
+        {
+            return TokenAutorizacao.ConfiguraProxy(new DadosAutorizacao
+            {
+                proxyUtiliza = dadosAutenticacao.proxyUtiliza,
+                proxyServidor = dadosAutenticacao.proxyServidor,
+                proxyPorta = dadosAutenticacao.proxyPorta,
+                proxyUsuario = dadosAutenticacao.proxyUsuario,
+                proxySenhaUsuario = dadosAutenticacao.proxySenhaUsuario,
+                proxyDominioUsuario = dadosAutenticacao.proxyDominioUsuario
+            });
+        }
+
+        /// <summary>
+        /// The stored login with the caller's addresses (loaded here when RetornaDadosComunicacao
+        /// was not called).
+        /// </summary>
+        private DadosAutorizacao DadosAutorizacao()
+        {
+            if (_dadosAutorizacao.lstComunicacao == null || _dadosAutorizacao.lstComunicacao.Count == 0)
+            {
+                string sURL_Especifica = _dadosAutorizacao.sURL_Autorizacao;
+                bool bSomente_URL_Central = false;
+                RetornoPadrao retorno = RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao);
+                if (retorno != null)
+                    throw new Exception(retorno.xMotivo);
+            }
+
+            DadosAutorizacao dadosAutorizacao = new autenticacaoBLL().BuscaDadosAutorizacao(_dadosAutorizacao.lstComunicacao.ToList());
+            if (dadosAutorizacao == null)
+                throw new Exception(new Erros().RetornaErro(CodErro.DadosAutorizacaoNaoExistem).xMotivo);
+            return dadosAutorizacao;
+        }
+    }
+}

@@ -1,0 +1,243 @@
+namespace Beltaro.Mid_e.Client.BLL
+{
+
+	using Beltaro.Mid_e.Client.Proxy;
+	using Beltaro.Mid_e.Client.VALNENEX;
+    using Beltaro.Mid_e.Client.VALNENEX;
+    using Beltaro.Mid_e.Client.DAL;
+    using Beltaro.MID6601.BO.Domains;
+    using Beltaro.Tools;
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public class autenticacaoBLL
+    {
+        private comunicacoesBLL _comunicacoesBLL = new comunicacoesBLL();
+        private autenticacaoDAL _autenticacaoDAL = new autenticacaoDAL();
+        private emissorPrincipalBLL _emissorPrincipalBLL = new emissorPrincipalBLL();
+
+        /// <summary>
+        /// The name is fixed once per instance as Log + year + two-digit month + two-digit day +
+        /// two-digit hour + .txt, so month 5 at hour 9 gives "05" and "09". An instance kept across
+        /// an hour keeps writing to the earlier name.
+        /// </summary>
+        private string sNome_Arquivo_Log = "Log" + DateTime.Today.Year + DateTime.Today.Month.ToString().PadLeft(2, '0') + DateTime.Today.Day.ToString().PadLeft(2, '0') + DateTime.Now.ToString("HH") + ".txt";
+
+        public autenticacao Autentica(String sThread, autenticacao autenticacao)
+        {
+            Dados_Autorizacao stDados_Autorizacao = new Dados_Autorizacao();
+
+            stDados_Autorizacao.iTipoProcessamento = Convert.ToInt16(dmvProcessamento_URL.DIVERSOS.Value);
+
+            // Serviço Sefaz
+            stDados_Autorizacao.iCodigo_Servidor = -1;
+
+            // Carrega os dados para a comunicao de acordo com o tipo de processamento
+            List<Beltaro.Mid_e.Client.Proxy.Dados_Comunicacao> lstComunicacao1 = _comunicacoesBLL.GetProxyURL_TipoProcessamento(stDados_Autorizacao.iTipoProcessamento, stDados_Autorizacao.iCodigo_Servidor, false);
+            // An empty list, or a first entry without a URL, aborts with an exception before any
+            // credential check, so no DescErro is returned in that case.
+            if (lstComunicacao1.IsNullOrEmpty() || lstComunicacao1.Count() == 0 || lstComunicacao1[0].URL.IsNullOrEmpty())
+            {
+                Util.GravaLog(sThread, "autenticacaoBLL.Autentica", "Erro=URL de comunicação não encontrada.", true);
+                throw new Exception("URL de comunicação não encontrada.");
+            }
+
+            //Busca Ordem
+            var urlBase = _comunicacoesBLL.GetAll().Where(f => f.inativo == 0).OrderBy(f => f.ordem).FirstOrDefault();
+            if (urlBase == null)
+            {
+                // If there are no entries at all, urlBase stays null. Reading urlBase.URL inside
+                // the try then throws, and that error's text becomes DescErro.
+                urlBase = _comunicacoesBLL.GetAll().OrderBy(f => f.ordem).FirstOrDefault();
+            }
+
+            stDados_Autorizacao.bAutenticacaoCriptografada = false;
+            stDados_Autorizacao.Token_Autorizacao = null;
+            stDados_Autorizacao.lstComunicacao = null;
+            stDados_Autorizacao.sURL_Autorizacao = null;
+            stDados_Autorizacao.bURL_Especifica = false;
+            stDados_Autorizacao.sNome_Arquivo_Log = this.sNome_Arquivo_Log;
+
+            //AutenticaAplicacao
+            var mensagem = "";
+
+            var retornoAutenticacao = false;
+
+            // With any field missing, no call is made and nothing is saved. Autenticado keeps its
+            // incoming value, and only DescErro reports the reason.
+            if (String.IsNullOrEmpty(autenticacao.UserName) || String.IsNullOrEmpty(autenticacao.Password) || String.IsNullOrEmpty(autenticacao.applicationId))
+            {
+                mensagem = "Não autenticou pois faltam dados para executar a autenticação. Verifique";
+            }
+            else
+            {
+                try
+                {
+                    // The password arrives plain (the DAL decrypts what it reads); the sign-in is
+                    // forced, so cached tokens of this user are renewed.
+                    var autDado = new DadosAutorizacao();
+                    autDado.userName = autenticacao.UserName;
+                    autDado.password = autenticacao.Password;
+                    autDado.application = autenticacao.applicationId;
+                    autDado.proxyUtiliza = autenticacao.Proxy_Utiliza != 0;
+                    autDado.proxyPorta = autenticacao.Proxy_Porta;
+                    autDado.proxyDominioUsuario = autenticacao.Proxy_Dominio_Usuario;
+                    autDado.proxySenhaUsuario = autenticacao.Proxy_Senha_Usuario;
+                    autDado.proxyServidor = autenticacao.Proxy_Servidor;
+                    autDado.proxyUsuario = autenticacao.Proxy_Usuario;
+                    autDado.url = new List<string> { urlBase.URL };
+                    autDado.URL_Autenticada = new List<int>();
+                    if (TokenAutorizacao.Busca_Dados_Token(autDado, true) == null)
+                        throw new Exception("Falha na autenticação em " + urlBase.URL);
+                    // Reached only if Authenticate did not throw. Any failure from the decrypt or
+                    // the remote call is logged and turned into the returned message instead.
+                    retornoAutenticacao = true;
+                }
+                catch (Exception ex)
+                {
+                    Util.GravaLog(sThread, "autenticacaoBLL.Autentica", "Erro inesperado: " + ex.ToString(), true);
+                    mensagem = ex.Message;
+                }
+            }
+
+            if (retornoAutenticacao)
+            {
+                autenticacao.Autenticado = retornoAutenticacao == true ? true : false;
+                autenticacao.Erro = retornoAutenticacao == true ? false : true;
+                var salvaAutenticacao = false;
+                if (retornoAutenticacao)
+                {
+                    var emissor = _emissorPrincipalBLL.GetEmissorPrincipal();
+                    // Left-pads with zeros to 14 characters and keeps the first 14. For example,
+                    // "123" becomes "00000000000123", and a longer value is cut to its first 14
+                    // characters.
+                    var cnpjPreenchido = autenticacao.UserName.PadLeft(14, '0').Substring(0, 14);
+
+                    var cnpjIgual = cnpjPreenchido == emissor.CNPJ ? true : false;
+                    salvaAutenticacao = true;
+                }
+                if (salvaAutenticacao)
+                {
+                    // The digital identification is generated only once and then kept on later
+                    // saves.
+                    if (autenticacao.Identificacaodigital == null)
+                    {
+                        autenticacao.Identificacaodigital = Util.Valor();
+                    }
+                    // Whether to insert or update depends only on whether the row with id 1
+                    // exists, so the record is expected to live at that id.
+                    if (IsPrimeiroAcesso())
+                    {
+                        _autenticacaoDAL.Save(autenticacao);
+                    }
+                    else
+                    {
+                        _autenticacaoDAL.Update(autenticacao);
+                    }
+                }
+
+            }
+            // Left empty when authentication succeeded.
+            autenticacao.DescErro = mensagem;
+            return autenticacao;
+        }
+
+        public autenticacao Autentica()
+        {
+            // Re-authenticates with the credentials already stored locally.
+            return Autentica("XXXX", GetAutenticacao());
+        }
+
+        public void SalvarAutenticacao(autenticacao autenticacao)
+        {
+            _autenticacaoDAL.Save(autenticacao);
+        }
+
+        public void AtualizarAutenticacao(autenticacao autenticacao)
+        {
+            _autenticacaoDAL.Update(autenticacao);
+        }
+
+        private autenticacao CriaAutenticaDTO(String userName, String password, String applicationId, String url)
+        {
+            autenticacao autenticacao = new autenticacao()
+            {
+                applicationId = applicationId,
+                Password = password,
+                UserName = userName
+            };
+            return autenticacao;
+        }
+
+        /// <summary>
+        /// True when no record with id 1 exists yet.
+        /// </summary>
+        public Boolean IsPrimeiroAcesso()
+        {
+            autenticacao retorno = _autenticacaoDAL.GetBydId(1);
+
+            return retorno == null ? true : false;
+        }
+
+        public autenticacao GetAutenticacao()
+        {
+            // Only one stored record is expected, and the first one is taken. The result is null
+            // when none exists.
+            return _autenticacaoDAL.GetAll().FirstOrDefault();
+        }
+
+        public DadosAutorizacao BuscaDadosAutorizacao(List<String> url)
+        {
+            autenticacao aut = GetAutenticacao();
+
+            // Returns null when any credential is missing or no URL is given, so callers must
+            // check for null before use.
+            if (String.IsNullOrEmpty(aut.UserName) || String.IsNullOrEmpty(aut.Password) || String.IsNullOrEmpty(aut.applicationId) || url.IsNullOrEmpty())
+            {
+                return null;
+            }
+
+            return new DadosAutorizacao
+            {
+                userName = aut.UserName
+                , password = aut.Password
+                , application = aut.applicationId
+                , url = url
+                , proxyUtiliza = aut.Proxy_Utiliza.IsNullOrEmpty() ? false : true
+                , proxyPorta = aut.Proxy_Porta
+                , proxyDominioUsuario = aut.Proxy_Dominio_Usuario
+                , proxySenhaUsuario = aut.Proxy_Senha_Usuario
+                , proxyServidor = aut.Proxy_Servidor
+                , proxyUsuario = aut.Proxy_Usuario
+                // Url da Sefaz que está autenticada para podermos reutilizar.
+                // Normalmente a autenticação será feita com uma url de Produção e uma de Teste
+                , URL_Autenticada = new List<int>()
+            };
+        }
+
+        public Dados_Autenticacao BuscaDadosAutenticacao()
+        {
+            autenticacao aut = GetAutenticacao();
+
+            // Same credential rule as BuscaDadosAutorizacao, but no URL list is needed here.
+            if (String.IsNullOrEmpty(aut.UserName) || String.IsNullOrEmpty(aut.Password) || String.IsNullOrEmpty(aut.applicationId))
+            {
+                return null;
+            }
+
+            return new Dados_Autenticacao
+            {
+                userName = aut.UserName
+                , password = aut.Password
+                , application = aut.applicationId
+                , proxyUtiliza = aut.Proxy_Utiliza.IsNullOrEmpty() ? false : true
+                , proxyPorta = aut.Proxy_Porta
+                , proxyDominioUsuario = aut.Proxy_Dominio_Usuario
+                , proxySenhaUsuario = aut.Proxy_Senha_Usuario
+                , proxyServidor = aut.Proxy_Servidor
+                , proxyUsuario = aut.Proxy_Usuario
+            };
+        }
+    }
+}
