@@ -39,7 +39,7 @@ namespace Beltaro.Mid_e.Client.BLL
             // credential check, so no DescErro is returned in that case.
             if (lstComunicacao1.IsNullOrEmpty() || lstComunicacao1.Count() == 0 || lstComunicacao1[0].URL.IsNullOrEmpty())
             {
-                Util.GravaLog(sThread, "autenticacaoBLL.Autentica", "Erro=URL de comunicação não encontrada.", true);
+                Proxy.Util.GravaLog(sThread, "autenticacaoBLL.Autentica", "Erro=URL de comunicação não encontrada.", true);
                 throw new Exception("URL de comunicação não encontrada.");
             }
 
@@ -96,7 +96,7 @@ namespace Beltaro.Mid_e.Client.BLL
                 }
                 catch (Exception ex)
                 {
-                    Util.GravaLog(sThread, "autenticacaoBLL.Autentica", "Erro inesperado: " + ex.ToString(), true);
+                    Proxy.Util.GravaLog(sThread, "autenticacaoBLL.Autentica", "Erro inesperado: " + ex.ToString(), true);
                     mensagem = ex.Message;
                 }
             }
@@ -123,7 +123,7 @@ namespace Beltaro.Mid_e.Client.BLL
                     // saves.
                     if (autenticacao.Identificacaodigital == null)
                     {
-                        autenticacao.Identificacaodigital = Util.Valor();
+                        autenticacao.Identificacaodigital = DAL.Util.Valor();
                     }
                     // Whether to insert or update depends only on whether the row with id 1
                     // exists, so the record is expected to live at that id.

@@ -20,7 +20,7 @@ namespace Beltaro.Mid_e.Client.BLL
 
         public void SalvarComunicacao(comunicacoes comunicacao)
         {
-            comunicacao.Id_comunicacoes = Util.GetNextID("comunicacoes", _db);
+            comunicacao.Id_comunicacoes = DAL.Util.GetNextID("comunicacoes");
             _comunicacoesDAL.Save(comunicacao);
         }
 

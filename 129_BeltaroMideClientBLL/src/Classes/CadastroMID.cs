@@ -22,7 +22,7 @@ namespace Beltaro.Mid_e.Client.BLL.Classes
     /// </summary>
     public class CadastroMID
     {
-        public string sThread = Util.IntToHex(Util.Seleciona_Numero_Thread());
+        public string sThread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
         private bool bSomente_URL_Central;
 
         /* 

@@ -72,7 +72,7 @@ namespace Beltaro.Mid_e.Client.BLL.Classes
                 // The response is compressed, and its XmlCompactado field is unzipped into JSON. A
                 // null response makes the next steps throw, which the catch below turns into a log
                 // entry.
-                var RetornoPadrao = (RetornoPadrao)JsonConvert.DeserializeObject(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/Consulta_Status_Sefaz", JsonConvert.SerializeObject(statusSefaz, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8", (int)EnumMetodoCriptografiaComunicao.AES256, 0, false), typeof(RetornoPadrao));
+                var RetornoPadrao = (RetornoPadrao)JsonConvert.DeserializeObject(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/Consulta_Status_Sefaz", JsonConvert.SerializeObject(statusSefaz, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8", 3, 0, false), typeof(RetornoPadrao));
 
                 var util = new UtilComunicacao();
 

@@ -47,7 +47,7 @@ namespace Beltaro.Mid_e.Client.BLL.Common
                 return "";
             }
 
-            List<String> listaIp = Util.GetListaLocalIPAddress();
+            List<String> listaIp = DAL.Util.GetListaLocalIPAddress();
             foreach (string sItemIp in listaIp)
             {
                 if (sItemIp == sIpRequestClient)

@@ -34,6 +34,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         protected RetornoPadrao retorno = new RetornoPadrao();
         protected Erros msgErros = new Erros();
         protected readonly UtilTransfomadores utiltransfomadores = new UtilTransfomadores();
+        protected readonly UtilCommon utilRetorno = new UtilCommon();
 
         protected emit emitente;
         protected DadosEmissor emissor;

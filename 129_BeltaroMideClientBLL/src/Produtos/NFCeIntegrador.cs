@@ -343,7 +343,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
                         // the consultation; the distribution document merges it with the
                         // cancellation return.
                         XmlSefaz xmlSefaz = new XmlSefaz("0");
-                        string xmlNotaResposta = xmlSefaz.TransformarXmlDistribuicaoAutorizacaoECancelamento(xmlProcessado, xmlRetorno, utiltransfomadores.GetConteudoTag(xmlProcessado, "versao"));
+                        string xmlNotaResposta = xmlSefaz.TransformarXmlDistribuicaoAutorizacaoECancelamento(xmlProcessado, xmlRetorno, utiltransfomadores.GetConteudoTag(xmlProcessado, "versao"), "");
 
                         string xmlEvento = xmlSefaz.TransformarXmlDistribuicaoEvento(utilCommon.DecodeFromZIP(notaCancelada.xmlEnvio), xmlRetorno);
 
