@@ -111,7 +111,7 @@ namespace Beltaro.Mid_e.Client.BLL.Common
                 API = oJSON.API,
                 chave_Autorizacao = oJSON.chave_autorizacao,
                 data = oJSON.data,
-                Id_json = oJSON.Id_json,
+                Id_json = (int)oJSON.Id_json,
                 jsonRecebido = oJSON.jsonRecebido,
                 nCFe_SAT = oJSON.nCFe_SAT,
                 numeroNota = oJSON.numeroNota,

@@ -24,7 +24,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         protected Geracao_Log geracaolog = new Geracao_Log();
         protected Dados_log dadoslog = new Dados_log();
         protected Proxy.Util proxyutil = new Proxy.Util();
-        protected string sThread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
+        public string sThread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
 
         protected Comunicacao comunicacao;
         protected Dados_Autorizacao _dadosAutorizacao = new Dados_Autorizacao();
