@@ -106,11 +106,14 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
 
             if (!objeto.ExistsProperty("xml"))
             {
-                object valor = objeto.ExistsProperty("CNPJ") ? objeto.GetPropertyValue("CNPJ") : null;
-                if (valor == null && objeto.ExistsProperty("chNFe"))
+                // A CNPJ property wins over chNFe (the CNPJ is then read from the access key).
+                object valor = null;
+                if (objeto.ExistsProperty("CNPJ"))
+                    valor = objeto.GetPropertyValue("CNPJ");
+                else if (objeto.ExistsProperty("chNFe"))
                 {
                     object chNFe = objeto.GetPropertyValue("chNFe");
-                    valor = chNFe == null ? null : Common.Util.GetCNPJByChave(chNFe.ToString());
+                    valor = chNFe == null || string.IsNullOrWhiteSpace(chNFe.ToString()) ? null : Common.Util.GetCNPJByChave(chNFe.ToString());
                 }
                 if (valor == null || string.IsNullOrWhiteSpace(valor.ToString()))
                     throw new RetornoPadraoException(msgErros.RetornaErro(CodErro.EmissorNaoExiste, new string[] { "" }));
