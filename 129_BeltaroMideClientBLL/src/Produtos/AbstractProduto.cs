@@ -24,7 +24,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         protected Geracao_Log geracaolog = new Geracao_Log();
         protected Dados_log dadoslog = new Dados_log();
         protected Proxy.Util proxyutil = new Proxy.Util();
-        protected string sThread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
+        public string sThread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
 
         protected Comunicacao comunicacao;
         protected Dados_Autorizacao _dadosAutorizacao = new Dados_Autorizacao();
@@ -34,6 +34,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         protected RetornoPadrao retorno = new RetornoPadrao();
         protected Erros msgErros = new Erros();
         protected readonly UtilTransfomadores utiltransfomadores = new UtilTransfomadores();
+        protected readonly UtilCommon utilRetorno = new UtilCommon();
 
         protected emit emitente;
         protected DadosEmissor emissor;
@@ -105,11 +106,14 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
 
             if (!objeto.ExistsProperty("xml"))
             {
-                object valor = objeto.ExistsProperty("CNPJ") ? objeto.GetPropertyValue("CNPJ") : null;
-                if (valor == null && objeto.ExistsProperty("chNFe"))
+                // A CNPJ property wins over chNFe (the CNPJ is then read from the access key).
+                object valor = null;
+                if (objeto.ExistsProperty("CNPJ"))
+                    valor = objeto.GetPropertyValue("CNPJ");
+                else if (objeto.ExistsProperty("chNFe"))
                 {
                     object chNFe = objeto.GetPropertyValue("chNFe");
-                    valor = chNFe == null ? null : Common.Util.GetCNPJByChave(chNFe.ToString());
+                    valor = chNFe == null || string.IsNullOrWhiteSpace(chNFe.ToString()) ? null : Common.Util.GetCNPJByChave(chNFe.ToString());
                 }
                 if (valor == null || string.IsNullOrWhiteSpace(valor.ToString()))
                     throw new RetornoPadraoException(msgErros.RetornaErro(CodErro.EmissorNaoExiste, new string[] { "" }));
