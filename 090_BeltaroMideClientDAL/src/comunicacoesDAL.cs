@@ -19,6 +19,32 @@ namespace Beltaro.Mid_e.Client.DAL {
             return list;
         }
 
+        /// <summary>
+        /// Obtém os dados de comunicação com o MID: the active in-use address with the lowest
+        /// ordem, else the active one with the lowest ordem; with none active, every address
+        /// without DataSaidaBloqueio is reactivated (Em_Uso cleared) and the search runs again,
+        /// falling back to the lowest ordem. Null only when there is no address at all.
+        /// </summary>
+        public comunicacoes CommunicationMIDResolver() {
+            var comunicacaopadrao = GetAll().Where(i => i.inativo == 0 && i.Em_Uso == 1).OrderBy(i => i.ordem).FirstOrDefault();
+
+            if (comunicacaopadrao == null)
+                comunicacaopadrao = GetAll().Where(i => i.inativo == 0).OrderBy(i => i.ordem).FirstOrDefault();
+            if (comunicacaopadrao == null) {
+                foreach (var com in GetAll()) {
+                    if (com.DataSaidaBloqueio == null) {
+                        com.inativo = 0;
+                        com.Em_Uso = 0;
+                        Update(com);
+                    }
+                }
+                comunicacaopadrao = GetAll().Where(f => f.inativo == 0).OrderBy(f => f.ordem).FirstOrDefault();
+                if (comunicacaopadrao == null)
+                    comunicacaopadrao = GetAll().OrderBy(f => f.ordem).FirstOrDefault();
+            }
+            return comunicacaopadrao;
+        }
+
         public IQueryable<comunicacoes> GetQuery() {
             throw new NotSupportedException();
         }
