@@ -41,8 +41,8 @@ namespace Beltaro.Mid_e.Client.BLL.Classes
 
             try
             {
-                // The CNPJ goes in the body argument as a query-style string, not as JSON.
-                string retorno = _proxy.ExecutaHttp(TipoHttp.POST,
+                // The CNPJ goes in the query string of the GET, not as JSON.
+                string retorno = _proxy.ExecutaHttp(TipoHttp.GET,
                                                      "client/GetAgendamentoConfiguracoes",
                                                      "?cnpj=" + emissorPricipal.CNPJ,
                                                      "application/json; charset=utf-8", 3, 0, false);

@@ -70,7 +70,7 @@ namespace Beltaro.Mid_e.Client.BLL.Classes
             {
                 // bAcesso_Servidor selects the server-side endpoint. The tax ID is appended to the
                 // query string exactly as passed.
-                retornoComunicacao = comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/" + (bAcesso_Servidor ? "GetDadosEmissorServidor" : "GetDadosEmissor"), "?cnpj=" + cnpj + "&Somente_Central=false");
+                retornoComunicacao = comunicacao.ExecutaHttp(TipoHttp.GET, "api/MIDWebApi/" + (bAcesso_Servidor ? "GetDadosEmissorServidor" : "GetDadosEmissor"), "?cnpj=" + cnpj + "&Somente_Central=false");
 
                 // An empty or whitespace reply is treated as an unknown tax ID and reported
                 // through the catch block below.
@@ -139,7 +139,7 @@ namespace Beltaro.Mid_e.Client.BLL.Classes
 
             try
             {
-                var json = comunicacao.ExecutaHttp(TipoHttp.POST, "client/getemissoresvinculadosaocnpj", "?cnpj=" + cnpj);
+                var json = comunicacao.ExecutaHttp(TipoHttp.GET, "client/getemissoresvinculadosaocnpj", "?cnpj=" + cnpj);
 
                 // The timing and raw JSON are logged before deserializing, so a malformed reply
                 // still leaves its text in the log.
