@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml;
 using System.Xml.Serialization;
-using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using Beltaro.Tools;
 
