@@ -57,7 +57,6 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
             return StrToDouble(versao);
         }
 
-#if NETFRAMEWORK
         /// <summary>
         /// Serializes an entity into an element of the NF-e namespace, named by its XmlType, with
         /// no xsi/xsd declarations; members left null are omitted.
@@ -85,6 +84,5 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
             elemento.Remove();
             return elemento;
         }
-#endif
     }
 }

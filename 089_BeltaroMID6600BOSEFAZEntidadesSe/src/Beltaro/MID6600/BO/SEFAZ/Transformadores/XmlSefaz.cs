@@ -26,11 +26,8 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
     /// the distribution documents (nfeProc, procEventoNFe, ProcInutNFe). Holds the NF-e namespace
     /// that every element built by XmlSefazElementFactory carries.
     /// </summary>
-    public class XmlSefaz
+    public partial class XmlSefaz
     {
-        public static XNamespace ns = "http://www.portalfiscal.inf.br/nfe";
-        public static XNamespace ns_CFe = "http://www.fazenda.sp.gov.br/sat";
-
         /// <summary>Código do evento EPEC (evento prévio de emissão em contingência).</summary>
         private const int tpEventoEPEC = 110140;
 
@@ -298,7 +295,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                     if (!string.IsNullOrEmpty(cDest))
                         txtQueryString.Append("cDest=" + cDest + "&");
 
-                    txtQueryString.Append("dhEmi=" + EncodeToHexadecimal(utiltransfomadores.GetConteudoTag(xmlLote, "dhEmi")) + "&");
+                    txtQueryString.Append("dhEmi=" + utiltransfomadores.EncodeToHexadecimal(utiltransfomadores.GetConteudoTag(xmlLote, "dhEmi")) + "&");
 
                     string conteudoTotal = utiltransfomadores.GetConteudoTag(xmlLote, "total");
                     txtQueryString.Append("vNF=" + utiltransfomadores.GetConteudoTag(conteudoTotal, "vNF") + "&");
@@ -306,13 +303,13 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
 
                     string digestValue = utiltransfomadores.GetConteudoTag(xmlLote, "DigestValue");
                     if (string.IsNullOrEmpty(digestValue))
-                        digestValue = GetDigestValue(xmlLote, "infNFe");
-                    txtQueryString.Append("digVal=" + EncodeToHexadecimal(digestValue) + "&");
+                        digestValue = utiltransfomadores.GetDigestValue(xmlLote, "infNFe");
+                    txtQueryString.Append("digVal=" + utiltransfomadores.EncodeToHexadecimal(digestValue) + "&");
 
                     txtQueryString.Append("cIdToken=" + idTokenGov.ToString().PadLeft(6, '0'));
 
                     // O CSC entra só no hash, nunca no endereço
-                    string cHashQRCode = EncodeToSHA1(txtQueryString.ToString() + token);
+                    string cHashQRCode = utiltransfomadores.EncodeToSHA1(txtQueryString.ToString() + token);
                     txtQueryString.Append("&cHashQRCode=" + (bHashQRCodeUpper ? cHashQRCode.ToUpper() : cHashQRCode.ToLower()));
                 }
             }
@@ -656,7 +653,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 if (!string.IsNullOrEmpty(xmlRetornoLote))
                     conteudoretEventoCanc = utiltransfomadores.GetConteudoTag(xmlRetornoLote, "retEvento");
 
-                if (string.IsNullOrEmpty(conteudoretEventoCanc) && TagExists(RetornoCancelamento, "retCancNFe"))
+                if (string.IsNullOrEmpty(conteudoretEventoCanc) && utiltransfomadores.TagExists(RetornoCancelamento, "retCancNFe"))
                     conteudoretEventoCanc = utiltransfomadores.GetConteudoTag(RetornoCancelamento, "retCancNFe");
 
                 if (string.IsNullOrEmpty(conteudoprotNFeCanc))
@@ -689,7 +686,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 if (!string.IsNullOrEmpty(evento))
                     XmlRetornoTag.Add(XElement.Parse(evento));
 
-                if (TagExists(xmlRetornoLote, "retCancNFe"))
+                if (utiltransfomadores.TagExists(xmlRetornoLote, "retCancNFe"))
                     XmlRetornoTag.Add(XElement.Parse(utiltransfomadores.GetConteudoTag(xmlRetornoLote, "retCancNFe")));
                 else
                     XmlRetornoTag.Add(XElement.Parse(utiltransfomadores.GetConteudoTag(xmlRetornoLote, "retEvento")));
@@ -886,7 +883,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 gerador.GetBytes(aleatorio);
             sbChave.Append((BitConverter.ToUInt32(aleatorio, 0) % 100000000).ToString().PadLeft(8, '0'));
 
-            sbChave.Append(DigitoModulo11(sbChave.ToString()));
+            sbChave.Append(utiltransfomadores.DigitoModulo11(sbChave.ToString()));
             return sbChave.ToString();
         }
 
@@ -900,7 +897,7 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
             {
                 chaveNFE = chaveNFE.Replace("NFe", "");
                 chaveNFE = chaveNFE.Substring(0, 34) + (emEpec ? "4" : "9") + chaveNFE.Substring(35, 8);
-                return chaveNFE + DigitoModulo11(chaveNFE).ToString();
+                return chaveNFE + utiltransfomadores.DigitoModulo11(chaveNFE).ToString();
             }
             catch (Exception ex)
             {
@@ -933,30 +930,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
                 return "Número Nota";
             if (chave.Substring(34, 1) != dadosPDV.tpEmis.ToString())
                 return "Tipo de Emissão";
-            if (DigitoModulo11(chave.Substring(0, 43)).ToString() != chave.Substring(43, 1))
+            if (utiltransfomadores.DigitoModulo11(chave.Substring(0, 43)).ToString() != chave.Substring(43, 1))
                 return "Digito";
             return "";
-        }
-
-        /// <summary>
-        /// The key's check digit: the digits weighted 2 to 9 from the right, 11 less the sum's
-        /// remainder by 11, and 0 when the remainder is 0 or 1.
-        /// </summary>
-        private int DigitoModulo11(string strText)
-        {
-            if (strText.Length > 43)
-                throw new Exception("Erro na Chave");
-
-            int total = 0;
-            int peso = 2;
-            for (int i = strText.Length - 1; i >= 0; i--)
-            {
-                total += Convert.ToInt32(strText[i].ToString()) * peso;
-                peso = (peso == 9) ? 2 : peso + 1;
-            }
-
-            int resto = total % 11;
-            return (resto <= 1) ? 0 : 11 - resto;
         }
 
         #endregion
@@ -1088,57 +1064,6 @@ namespace Beltaro.MID6600.BO.SEFAZ.Transformadores
             if (xmlAssinado)
                 return xml;
             return xml.Assina(certificado, tag);
-        }
-
-        /// <summary>
-        /// The digest (base64) the signature of the element of the tag will carry: the SHA-1 of its
-        /// canonical form.
-        /// </summary>
-        private string GetDigestValue(string xml, string tag) => xml.GetDigestValue(null, tag);
-
-        internal static SignedXml Assinatura(XmlDocument doc, XmlElement elemento, AsymmetricAlgorithm chave, X509Certificate2 certificado)
-        {
-            SignedXml signedXml = new SignedXml(doc) { SigningKey = chave };
-            signedXml.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA1Url;
-            signedXml.SignedInfo.CanonicalizationMethod = SignedXml.XmlDsigC14NTransformUrl;
-
-            Reference reference = new Reference("#" + (elemento.HasAttribute("Id") ? elemento.GetAttribute("Id") : elemento.GetAttribute("id"))) { DigestMethod = SignedXml.XmlDsigSHA1Url };
-            reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
-            reference.AddTransform(new XmlDsigC14NTransform());
-            signedXml.AddReference(reference);
-
-            if (certificado != null)
-            {
-                KeyInfo keyInfo = new KeyInfo();
-                keyInfo.AddClause(new KeyInfoX509Data(certificado));
-                signedXml.KeyInfo = keyInfo;
-            }
-            signedXml.ComputeSignature();
-            return signedXml;
-        }
-
-        private static string EncodeToHexadecimal(string texto)
-        {
-            StringBuilder hex = new StringBuilder();
-            foreach (byte b in Encoding.UTF8.GetBytes(texto ?? ""))
-                hex.Append(b.ToString("x2"));
-            return hex.ToString();
-        }
-
-        private static string EncodeToSHA1(string texto)
-        {
-            using (SHA1 sha1 = SHA1.Create())
-            {
-                StringBuilder hex = new StringBuilder();
-                foreach (byte b in sha1.ComputeHash(Encoding.UTF8.GetBytes(texto)))
-                    hex.Append(b.ToString("x2"));
-                return hex.ToString();
-            }
-        }
-
-        private bool TagExists(string xml, string tag)
-        {
-            return !string.IsNullOrEmpty(xml) && (xml.Contains("<" + tag + ">") || xml.Contains("<" + tag + " "));
         }
 
         #endregion
