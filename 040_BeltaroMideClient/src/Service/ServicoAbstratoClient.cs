@@ -4,7 +4,6 @@ using Beltaro.Mid_e.Client.Proxy;
 
 using Beltaro.Mid_e.Client.BLL.Produtos;
 using Beltaro.Mid_e.Client.BLL;
-using Beltaro.Mid_e.Client.BLL.Classes.Monitor;
 using Beltaro.Mid_e.Client.BLL.Common;
 using Beltaro.Mid_e.Client.VALNENEX;
 

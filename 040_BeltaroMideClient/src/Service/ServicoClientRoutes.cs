@@ -1,5 +1,4 @@
 using Beltaro.Mid_e.Client.DAL;
-using Beltaro.Mid_e.Client.IO;
 using Beltaro.Mid_e.Client.Proxy;
 using Beltaro.Mid_e.Client.Service;
 using System;
@@ -8,9 +7,6 @@ using System.ServiceProcess;
 using System.Web.Http;
 using System.Web.Http.SelfHost;
 using System.Threading;
-using Beltaro.Mid_e.Client.Api;
-using Beltaro.Mid_e.Client.Config;
-using Beltaro.Mid_e.Client.Venda;
 using System.Globalization;
 using System.Diagnostics;
 

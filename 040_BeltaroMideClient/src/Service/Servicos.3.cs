@@ -1,6 +1,5 @@
 using Beltaro.Mid_e.Client.BLL;
 using Beltaro.Mid_e.Client.BLL.Classes;
-using Beltaro.Mid_e.Client.BLL.Classes.Loja;
 using Beltaro.Mid_e.Client.BLL.Common;
 using Beltaro.Mid_e.Client.BLL.Produtos;
 using Beltaro.Mid_e.Client.VALNENEX;

@@ -10,8 +10,6 @@ using System.Net.Http.Headers;
 using System.Net.Http;
 using Beltaro.Nfe.DanfeGenerator;
 using Beltaro.Mid_e.Client.VALNENEX;
-using Beltaro.MID6600.BO.SEFAZ.Response.NFe;
-using Beltaro.MID6600.BO.SEFAZ.Proxy;
 
 namespace Beltaro.Mid_e.Client.Service
 {

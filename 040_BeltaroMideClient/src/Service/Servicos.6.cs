@@ -18,7 +18,6 @@ using System.Xml.Xsl;
 using System.Globalization;
 using Beltaro.MID6601.BO.MidClientDs;
 using Beltaro.MID6601.BO;
-using Beltaro.Mid_e.Client.DAL.Classes;
 
 namespace Beltaro.Mid_e.Client.Service
 {
