@@ -16,14 +16,14 @@ namespace Beltaro.Mid_e.Client
             // exits quietly after writing the log.
             try
             {
-                Util.GravaLog("XXXX", "Client.Main", "", true);
+                Proxy.Util.GravaLog("XXXX", "Client.Main", "", true);
                 ServiceBase[] ServicesOff;
                 ServicesOff = new ServiceBase[] { new ClientService() };
                 ServiceBase.Run(ServicesOff);
             }
             catch (Exception ex)
             {
-                Util.GravaLog("XXXX", "Client.Main", "Mensagem=" + ex.Message + " Erro=" + ex.ToString(), true);
+                Proxy.Util.GravaLog("XXXX", "Client.Main", "Mensagem=" + ex.Message + " Erro=" + ex.ToString(), true);
             }
         }
     }

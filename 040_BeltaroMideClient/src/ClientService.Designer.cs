@@ -33,7 +33,7 @@ namespace Beltaro.Mid_e.Client
         {
             components = new System.ComponentModel.Container();
 
-            Util.GravaLog("XXXX", "ClientService.InitializeComponent", "", true);
+            Proxy.Util.GravaLog("XXXX", "ClientService.InitializeComponent", "", true);
 
             this.ServiceName = "ClientService";
         }

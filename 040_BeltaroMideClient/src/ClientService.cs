@@ -22,20 +22,20 @@ namespace Beltaro.Mid_e.Client
         {
             try
             {
-                Util.GravaLog("XXXX", "ClientService.ClientService", "Antes de InitializeComponent", true);
+                Proxy.Util.GravaLog("XXXX", "ClientService.ClientService", "Antes de InitializeComponent", true);
                 
                 InitializeComponent();
 
-                Util.GravaLog("XXXX", "ClientService.ClientService", "Antes de new Service.Servico()", true);
+                Proxy.Util.GravaLog("XXXX", "ClientService.ClientService", "Antes de new Service.Servico()", true);
 
                 _manager = new Servico();
 
-                Util.GravaLog("XXXX", "ClientService.ClientService", "Após de new Service.Servico()", true);
+                Proxy.Util.GravaLog("XXXX", "ClientService.ClientService", "Após de new Service.Servico()", true);
                 
             }
             catch (Exception e)
             {
-                Util.GravaLog("XXXX", "ClientService.ClientService", "Mensagem=" + e.Message + " Erro=" + e.ToString(), true);
+                Proxy.Util.GravaLog("XXXX", "ClientService.ClientService", "Mensagem=" + e.Message + " Erro=" + e.ToString(), true);
 
                 // The failure is logged before being rethrown, so the cause is on record even
                 // though the service instance is never created.
@@ -52,7 +52,7 @@ namespace Beltaro.Mid_e.Client
         {
             try
             {
-                Util.GravaLog("XXXX", "ClientService.OnStart", "Antes de _manager.IniciarTodos()", true);
+                Proxy.Util.GravaLog("XXXX", "ClientService.OnStart", "Antes de _manager.IniciarTodos()", true);
                 
                 _manager.IniciarTodos();
             }
@@ -60,7 +60,7 @@ namespace Beltaro.Mid_e.Client
             {
                 // Errors are only logged here; OnStart still returns normally, so the service is
                 // reported as started even when IniciarTodos throws.
-                Util.GravaLog("XXXX", "ClientService.OnStart", "Mensagem=" + e.Message + " Erro=" + e.ToString(), true);            
+                Proxy.Util.GravaLog("XXXX", "ClientService.OnStart", "Mensagem=" + e.Message + " Erro=" + e.ToString(), true);            
             }
         }
 
@@ -71,12 +71,12 @@ namespace Beltaro.Mid_e.Client
         {
             // Runs before the manager check, so the last thread used is saved even when _manager
             // is null.
-            Util.Salva_Ultima_Thread_Utilizada();
+            Proxy.Util.Salva_Ultima_Thread_Utilizada();
 
-            Util.GravaLog("XXXX", "ClientService.OnStart", "Antes de _manager.PararTodos()", true);
+            Proxy.Util.GravaLog("XXXX", "ClientService.OnStart", "Antes de _manager.PararTodos()", true);
 
             if (_manager != null) {
-              Util.GravaLog("XXXX", "ClientService.OnStart", "Antes de _manager.PararTodos() - Existe", true);
+              Proxy.Util.GravaLog("XXXX", "ClientService.OnStart", "Antes de _manager.PararTodos() - Existe", true);
               _manager.PararTodos();
             }
         }

@@ -20,7 +20,7 @@ namespace Beltaro.Mid_e.Client
     public class ConcentradorSATController : ApiController
     {
         private string sNomeArquivoLog = "";
-        private string sThread = Util.IntToHex(Util.Seleciona_Numero_Thread());
+        private string sThread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
 
         private readonly configuracoesBLL _configuracoesBLL;
         private readonly Geracao_Log _geracaolog;

@@ -25,7 +25,7 @@ namespace Beltaro.Mid_e.Client
         /// </summary>
         public NFCeController()
         {
-            _thread = Util.IntToHex(Util.Seleciona_Numero_Thread());
+            _thread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
             _nfce = new NFCe();
             _geracaoLog = new Geracao_Log();
             dadosLog = new Dados_log();

@@ -34,7 +34,7 @@ namespace Beltaro.Mid_e.Client
                 // answered 404 with "Rota não existente!".
                 return System.Threading.Tasks.Task<HttpResponseMessage>.Factory.StartNew(() =>
                 {
-                    Util.GravaLog("XXXX", "SimpleFileHandler.SendAsync", "Sem requisição api :" + request.ToString(), false);
+                    Proxy.Util.GravaLog("XXXX", "SimpleFileHandler.SendAsync", "Sem requisição api :" + request.ToString(), false);
                     return request.CreateErrorResponse(System.Net.HttpStatusCode.NotFound, "Rota não existente!");
                 });
             }

@@ -10,6 +10,7 @@ using Newtonsoft.Json;
 
 namespace Beltaro.Mid_e.Client.Controllers
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     /// <summary>
     /// Generic entry point that runs any public action of any ApiController in this assembly,
     /// chosen by name at request time.

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public class Servico : List<IServico>
     {
         private static void CarregaServicos(Servico s)

@@ -9,6 +9,7 @@ using Beltaro.Mid_e.Client.VALNENEX;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public class ServicoAbstratoClient : Beltaro.Mid_e.Client.Service.IServico
     {
         BackgroundWorker bgw;

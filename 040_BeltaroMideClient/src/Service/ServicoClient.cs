@@ -13,10 +13,10 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.Tools;
 using Newtonsoft.Json;
-using Util = Beltaro.Mid_e.Client.Proxy.Util;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public class ServicoClient : ServicoAbstratoClient, IServico
     {
 

@@ -12,6 +12,7 @@ using System.Diagnostics;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     /// <summary>
     /// Hosts the till's Web API on this machine and owns the eleven background workers. Iniciar
     /// starts the listener and the workers, and Parar ends them.

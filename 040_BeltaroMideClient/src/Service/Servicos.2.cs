@@ -33,6 +33,7 @@ using System.Net.Sockets;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public partial class Servicos
     {
         private static void ExcluirEmissorInativo(string sThread)

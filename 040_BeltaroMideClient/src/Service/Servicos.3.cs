@@ -15,6 +15,7 @@ using System.Web.Http.SelfHost;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public partial class Servicos
     {
         /// <summary>

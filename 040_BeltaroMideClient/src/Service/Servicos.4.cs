@@ -13,6 +13,7 @@ using Beltaro.Mid_e.Client.VALNENEX;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public partial class Servicos
     {
         //Rotinas

@@ -20,6 +20,7 @@ using System.Threading;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public partial class Servicos
     {
         #region Serviços Windows

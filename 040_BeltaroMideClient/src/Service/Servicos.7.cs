@@ -1,5 +1,6 @@
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

@@ -13,6 +13,7 @@ using Beltaro.MID6600.BO;
 using Beltaro.MID6600.BO.SEFAZ;
 using Beltaro.MID6601.BO;
 using Beltaro.Mid_e.Client.Proxy;
+using MidClienteConfigDS = Beltaro.MID6601.BO.MidClienteConfigDS;
 
 namespace Beltaro.Mid_e.Client.Service
 {

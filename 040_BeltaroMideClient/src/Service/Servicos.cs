@@ -14,6 +14,7 @@ using Emissor_Situacao_Produtos = Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public partial class Servicos
     {
         #region Atributos
