@@ -24,6 +24,12 @@ namespace System.Web.Http.SelfHost
         }
 
         public Uri BaseAddress { get; private set; }
+
+        public long MaxReceivedMessageSize { get; set; } = 65536;
+
+        public int MaxBufferSize { get; set; } = 65536;
+
+        public TimeSpan SendTimeout { get; set; } = TimeSpan.FromMinutes(1);
     }
 
     public class HttpSelfHostServer : HttpServer
