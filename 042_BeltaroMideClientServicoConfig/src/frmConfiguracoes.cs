@@ -12,6 +12,7 @@ using Beltaro.Mid_e.Client.Proxy;
 using Beltaro.Mid_e.Client.VALNENEX;
 using Beltaro.Mid_e.Client.ServicoConfig.Controller;
 using Beltaro.MID6601.BO.Classes;
+using Beltaro.Business.Tools;
 using Util = Beltaro.Mid_e.Client.Proxy.Util;
 
 namespace Beltaro.Mid_e.Client.ServicoConfig
@@ -969,7 +970,7 @@ namespace Beltaro.Mid_e.Client.ServicoConfig
         /// </summary>
         private void txtCnpj_TextChanged(object sender, EventArgs e)
         {
-            Beltaro.MID6600.BO.Common.Util oUtil = new Beltaro.MID6600.BO.Common.Util();
+            Validation oUtil = new Validation();
             txtCnpj.Text = oUtil.Somente_Numeros(txtCnpj.Text);
         }
 

@@ -1,7 +1,6 @@
 using Beltaro.Mid_e.Client.BLL;
 using Beltaro.Mid_e.Client.BLL.Classes;
 using Beltaro.Mid_e.Client.VALNENEX;
-using Beltaro.Mid_e.Client.DAL.Containers;
 using System;
 
 namespace Beltaro.Mid_e.Client.ServicoConfig.Controller
