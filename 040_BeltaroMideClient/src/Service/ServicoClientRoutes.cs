@@ -21,9 +21,10 @@ namespace Beltaro.Mid_e.Client.Service
     {
         /// <summary>
         /// The listener binds to localhost only, so the till must run on this machine. Changing the
-        /// port changes every URL the till calls.
+        /// port changes every URL the till calls. The port is the setting UX_MID_PORTA_SERVICO, 8089
+        /// when it is absent.
         /// </summary>
-        const string ServiceAddress = "http://localhost:8089";
+        static readonly string ServiceAddress = "http://localhost:" + (System.Configuration.ConfigurationManager.AppSettings["UX_MID_PORTA_SERVICO"] ?? "8089");
         private readonly HttpSelfHostConfiguration config;
         private HttpSelfHostServer server;
 
