@@ -13,10 +13,10 @@ using Beltaro.Mid_e.Client.VALNENEX;
 using Beltaro.Mid_e.Client.ServicoConfig.Controller;
 using Beltaro.MID6601.BO.Classes;
 using Beltaro.Business.Tools;
-using Util = Beltaro.Mid_e.Client.Proxy.Util;
 
 namespace Beltaro.Mid_e.Client.ServicoConfig
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public partial class frmConfiguracoes : Form
     {
 
