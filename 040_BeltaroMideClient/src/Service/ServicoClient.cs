@@ -17,6 +17,7 @@ using Newtonsoft.Json;
 namespace Beltaro.Mid_e.Client.Service
 {
     using Util = Beltaro.Mid_e.Client.Proxy.Util;
+    using json = Beltaro.Mid_e.Client.VALNENEX.json;
     public class ServicoClient : ServicoAbstratoClient, IServico
     {
 

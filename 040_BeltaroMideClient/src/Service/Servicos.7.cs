@@ -1,6 +1,7 @@
 namespace Beltaro.Mid_e.Client.Service
 {
     using Util = Beltaro.Mid_e.Client.Proxy.Util;
+    using json = Beltaro.Mid_e.Client.VALNENEX.json;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
