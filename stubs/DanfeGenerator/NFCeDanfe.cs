@@ -1,5 +1,5 @@
 // Stand-in for the DANFE generator's NFC-e renderer (the consumer receipt of a model-65 note, with its QR code and
-// the consultation URL): 048 calls GerarDanfeNFC(xml, qrCode, tipoEmissao, "", urlConsulta, logo).
+// the consultation URL): 048 calls GerarDanfeNFC(xml, qrCode, tipoEmissao, "", urlConsulta, logo); 040 passes a DadosDanfe.
 using System.Xml.Linq;
 
 namespace Beltaro.Nfe.DanfeGenerator
@@ -26,6 +26,11 @@ namespace Beltaro.Nfe.DanfeGenerator
                 "Consulte pela chave de acesso em " + urlConsulta,
                 complemento
             });
+        }
+
+        public byte[] GerarDanfeNFC(DadosDanfe dadosDanfe)
+        {
+            return GerarDanfeNFC(dadosDanfe.Xml, dadosDanfe.UrlAutorizacao, TipoEmissao.piTPEmisNormal, dadosDanfe.Mensagem, dadosDanfe.UrlAutorizacao, null);
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the DANFE generator's NF-e renderer (the A4 DANFE of a model-55 note): 048 calls
-// new NFeDanfe().GerarDanfeNF(xmlDistribuicao, "") and attaches or returns the PDF.
+// new NFeDanfe().GerarDanfeNF(xmlDistribuicao, "") and attaches or returns the PDF; 040 passes a DadosDanfe.
 using System.Xml.Linq;
 
 namespace Beltaro.Nfe.DanfeGenerator
@@ -18,6 +18,11 @@ namespace Beltaro.Nfe.DanfeGenerator
                 "Protocolo: " + PdfSimples.Valor(doc, "nProt"),
                 complemento
             });
+        }
+
+        public byte[] GerarDanfeNF(DadosDanfe dadosDanfe)
+        {
+            return GerarDanfeNF(dadosDanfe.Xml, dadosDanfe.Mensagem);
         }
     }
 }
