@@ -271,7 +271,7 @@ namespace Beltaro.Mid_e.Client.Service
         {
             // Only the SQLite database file is copied. With SQL Server there is no local file, so
             // the method returns at once.
-            if (SettingsDomain.Connection.UseSqlServer())
+            if (DAL.SettingsDomain.Connection.UseSqlServer())
                 return;
 
             string sThread = Util.IntToHex(Util.Seleciona_Numero_Thread());
