@@ -4,12 +4,12 @@ using Beltaro.Mid_e.Client.Proxy;
 
 using Beltaro.Mid_e.Client.BLL.Produtos;
 using Beltaro.Mid_e.Client.BLL;
-using Beltaro.Mid_e.Client.BLL.Classes.Monitor;
 using Beltaro.Mid_e.Client.BLL.Common;
 using Beltaro.Mid_e.Client.VALNENEX;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public class ServicoAbstratoClient : Beltaro.Mid_e.Client.Service.IServico
     {
         BackgroundWorker bgw;
