@@ -1,6 +1,5 @@
 using Beltaro.Mid_e.Client.BLL;
 using Beltaro.Mid_e.Client.BLL.Classes;
-using Beltaro.Mid_e.Client.BLL.Classes.Loja;
 using Beltaro.Mid_e.Client.BLL.Common;
 using Beltaro.Mid_e.Client.BLL.Produtos;
 using Beltaro.Mid_e.Client.VALNENEX;
@@ -16,6 +15,7 @@ using System.Web.Http.SelfHost;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public partial class Servicos
     {
         /// <summary>
