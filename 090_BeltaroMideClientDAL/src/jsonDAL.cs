@@ -63,7 +63,7 @@ namespace Beltaro.Mid_e.Client.DAL
       return result;
     }
 
-    public Beltaro.Mid_e.Client.VALNENEX.json GetByChaveAcesso(string chaveAcesso)
+    public Beltaro.Mid_e.Client.VALNENEX.json GetBydChaveAcesso(string chaveAcesso)
     {
       // Filters in memory over every row loaded by GetAll; returns null when no key matches.
       return (from f in GetAll()
