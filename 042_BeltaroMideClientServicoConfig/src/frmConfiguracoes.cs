@@ -12,10 +12,11 @@ using Beltaro.Mid_e.Client.Proxy;
 using Beltaro.Mid_e.Client.VALNENEX;
 using Beltaro.Mid_e.Client.ServicoConfig.Controller;
 using Beltaro.MID6601.BO.Classes;
-using Util = Beltaro.Mid_e.Client.Proxy.Util;
+using Beltaro.Business.Tools;
 
 namespace Beltaro.Mid_e.Client.ServicoConfig
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     public partial class frmConfiguracoes : Form
     {
 
@@ -969,7 +970,7 @@ namespace Beltaro.Mid_e.Client.ServicoConfig
         /// </summary>
         private void txtCnpj_TextChanged(object sender, EventArgs e)
         {
-            Beltaro.MID6600.BO.Common.Util oUtil = new Beltaro.MID6600.BO.Common.Util();
+            Validation oUtil = new Validation();
             txtCnpj.Text = oUtil.Somente_Numeros(txtCnpj.Text);
         }
 

@@ -1,5 +1,4 @@
 using Beltaro.Mid_e.Client.DAL;
-using Beltaro.Mid_e.Client.IO;
 using Beltaro.Mid_e.Client.Proxy;
 using Beltaro.Mid_e.Client.Service;
 using System;
@@ -8,14 +7,12 @@ using System.ServiceProcess;
 using System.Web.Http;
 using System.Web.Http.SelfHost;
 using System.Threading;
-using Beltaro.Mid_e.Client.Api;
-using Beltaro.Mid_e.Client.Config;
-using Beltaro.Mid_e.Client.Venda;
 using System.Globalization;
 using System.Diagnostics;
 
 namespace Beltaro.Mid_e.Client.Service
 {
+    using Util = Beltaro.Mid_e.Client.Proxy.Util;
     /// <summary>
     /// Hosts the till's Web API on this machine and owns the eleven background workers. Iniciar
     /// starts the listener and the workers, and Parar ends them.
@@ -24,9 +21,10 @@ namespace Beltaro.Mid_e.Client.Service
     {
         /// <summary>
         /// The listener binds to localhost only, so the till must run on this machine. Changing the
-        /// port changes every URL the till calls.
+        /// port changes every URL the till calls. The port is the setting UX_MID_PORTA_SERVICO, 8089
+        /// when it is absent.
         /// </summary>
-        const string ServiceAddress = "http://localhost:8089";
+        static readonly string ServiceAddress = "http://localhost:" + (System.Configuration.ConfigurationManager.AppSettings["UX_MID_PORTA_SERVICO"] ?? "8089");
         private readonly HttpSelfHostConfiguration config;
         private HttpSelfHostServer server;
 
