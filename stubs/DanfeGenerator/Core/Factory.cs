@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using Beltaro.Nfe.DanfeGenerator;
 using DanfeGenerator.Interfaces;
 using DanfeGenerator.Models;
+using DadosDanfe = DanfeGenerator.Models.DadosDanfe;
 
 namespace DanfeGenerator.Interfaces
 {
