@@ -212,11 +212,29 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
     }
 
     /// <summary>
-    /// Has no members, and nothing in COFINS refers to it.
+    /// COFINS by tax substitution: base and rate, or quantity and value per unit, then the amount.
+    /// Nothing in COFINS refers to it.
     /// </summary>
     [Serializable()]
     [XmlType("COFINSST")]
     public class COFINSST
     {
+        [XmlElement("vBC")]
+        public string vBC { get; set; }
+
+        [XmlElement("pCOFINS")]
+        public string pCOFINS { get; set; }
+
+        [XmlElement("qBCProd")]
+        public string qBCProd { get; set; }
+
+        [XmlElement("vAliqProd")]
+        public string vAliqProd { get; set; }
+
+        [XmlElement("vCOFINS")]
+        public string vCOFINS { get; set; }
+
+        [XmlElement("indSomaCOFINSST")]
+        public string indSomaCOFINSST { get; set; }
     }
 }

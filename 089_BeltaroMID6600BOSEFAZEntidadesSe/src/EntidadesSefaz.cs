@@ -606,13 +606,83 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
     }
 
     /// <summary>
-    /// This has no members, so an instance serializes as an empty element. Any content under this
-    /// element is ignored on read.
+    /// New vehicle group of an item, in the layout's order; every field is text as given.
     /// </summary>
     [Serializable]
     [XmlType("veicProd")]
     public class veicProd
     {
+        [XmlElement("tpOp")]
+        public string tpOp { get; set; }
+
+        [XmlElement("chassi")]
+        public string chassi { get; set; }
+
+        [XmlElement("cCor")]
+        public string cCor { get; set; }
+
+        [XmlElement("xCor")]
+        public string xCor { get; set; }
+
+        [XmlElement("pot")]
+        public string pot { get; set; }
+
+        [XmlElement("cilin")]
+        public string cilin { get; set; }
+
+        [XmlElement("pesoL")]
+        public string pesoL { get; set; }
+
+        [XmlElement("pesoB")]
+        public string pesoB { get; set; }
+
+        [XmlElement("nSerie")]
+        public string nSerie { get; set; }
+
+        [XmlElement("tpComb")]
+        public string tpComb { get; set; }
+
+        [XmlElement("nMotor")]
+        public string nMotor { get; set; }
+
+        [XmlElement("CMT")]
+        public string CMT { get; set; }
+
+        [XmlElement("dist")]
+        public string dist { get; set; }
+
+        [XmlElement("anoMod")]
+        public string anoMod { get; set; }
+
+        [XmlElement("anoFab")]
+        public string anoFab { get; set; }
+
+        [XmlElement("tpPint")]
+        public string tpPint { get; set; }
+
+        [XmlElement("tpVeic")]
+        public string tpVeic { get; set; }
+
+        [XmlElement("espVeic")]
+        public string espVeic { get; set; }
+
+        [XmlElement("VIN")]
+        public string VIN { get; set; }
+
+        [XmlElement("condVeic")]
+        public string condVeic { get; set; }
+
+        [XmlElement("cMod")]
+        public string cMod { get; set; }
+
+        [XmlElement("cCorDENATRAN")]
+        public string cCorDENATRAN { get; set; }
+
+        [XmlElement("lota")]
+        public string lota { get; set; }
+
+        [XmlElement("tpRest")]
+        public string tpRest { get; set; }
     }
 
     /// <summary>

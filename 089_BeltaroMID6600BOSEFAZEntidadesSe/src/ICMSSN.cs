@@ -221,5 +221,23 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             get { return _pST; }
             set { _pST = value; }
         }
+
+        /// <summary>
+        /// CSOSN 500: ICMS paid by the substitute and the effective rate group (NT 2016.002).
+        /// </summary>
+        [XmlElement("vICMSSubstituto")]
+        public virtual string vICMSSubstituto { get; set; }
+
+        [XmlElement("pRedBCEfet")]
+        public virtual string pRedBCEfet { get; set; }
+
+        [XmlElement("vBCEfet")]
+        public virtual string vBCEfet { get; set; }
+
+        [XmlElement("pICMSEfet")]
+        public virtual string pICMSEfet { get; set; }
+
+        [XmlElement("vICMSEfet")]
+        public virtual string vICMSEfet { get; set; }
     }
 }

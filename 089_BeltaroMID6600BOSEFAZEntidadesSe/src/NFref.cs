@@ -14,6 +14,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
         [XmlElement("refNFe")]
         public string refNFe { get; set; }
 
+        [XmlElement("refNFeSig")]
+        public string refNFeSig { get; set; }
+
         [XmlElement("refNF")]
         public refNF refNF { get; set; }
 

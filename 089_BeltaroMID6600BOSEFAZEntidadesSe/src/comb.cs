@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
@@ -105,5 +106,14 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             get { return m_encerrante; }
             set { m_encerrante = value; }
         }
+
+        /// <summary>
+        /// Biodiesel percentage and origins of the fuel (NT 2023.001), after encerrante.
+        /// </summary>
+        [XmlElement("pBio")]
+        public virtual string pBio { get; set; }
+
+        [XmlElement("origComb")]
+        public virtual List<origComb> origComb { get; set; }
     }
 }

@@ -15,12 +15,18 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
         private string _vPag;
         private List<card> _card;
 
+        [XmlElement("indPag")]
+        public string indPag { get; set; }
+
         [XmlElement("tPag")]
         public string tPag
         {
             get { return _tPag; }
             set { _tPag = value; }
         }
+
+        [XmlElement("xPag")]
+        public string xPag { get; set; }
 
         [XmlElement("vPag")]
         public string vPag

@@ -30,6 +30,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             set { this._CPF = value; }
         }
 
+        [XmlElementAttribute("xNome")]
+        public string xNome { get; set; }
+
         private string _xLgr;
         [XmlElementAttribute("xLgr")]
         public string xLgr
@@ -92,6 +95,23 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             set { this._UF = value; }
         }
 
+        [XmlElementAttribute("CEP")]
+        public string CEP { get; set; }
+
+        [XmlElementAttribute("cPais")]
+        public string cPais { get; set; }
+
+        [XmlElementAttribute("xPais")]
+        public string xPais { get; set; }
+
+        [XmlElementAttribute("fone")]
+        public string fone { get; set; }
+
+        [XmlElementAttribute("email")]
+        public string email { get; set; }
+
+        [XmlElementAttribute("IE")]
+        public string IE { get; set; }
     }
     #endregion
 }

@@ -11,6 +11,14 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
 	[XmlType("exporta")]
 	public class exporta
 	{
+		[XmlElement("UFSaidaPais")]
+		public string UFSaidaPais { get; set; }
+
+		[XmlElement("xLocExporta")]
+		public string xLocExporta { get; set; }
+
+		[XmlElement("xLocDespacho")]
+		public string xLocDespacho { get; set; }
 	}
 	#endregion
 }

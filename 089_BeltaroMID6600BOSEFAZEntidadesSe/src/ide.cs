@@ -142,6 +142,13 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
         public byte indPres { get; set; }
 
         /// <summary>
+        /// Indicador de intermediador/marketplace (NT 2020.006): 0 sem intermediador, 1 em plataforma de terceiro;
+        /// null leaves it out.
+        /// </summary>
+        [XmlElement("indIntermed")]
+        public string indIntermed { get; set; }
+
+        /// <summary>
         /// Identificador do processo de emissão da NF-e
         /// 0 - emissão de NF-e com aplicativo do contribuinte;
         /// 1 - emissão de NF-e avulsa pelo Fisco;

@@ -25,6 +25,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
         [XmlElement("cProdANVISA")]
         public string cProdANVISA { get; set; }
 
+        [XmlElement("xMotivoIsencao")]
+        public string xMotivoIsencao { get; set; }
+
         [XmlElement("nLote")]
         public string nLote { get; set; }
 

@@ -1,12 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
 {
     /// <summary>
     /// Product group of an NF-e/NFC-e item. Amounts are preformatted text; strings left null are
-    /// omitted, CFOP and indTot are always written. Batch traceability (rastro) is appended by the
-    /// caller after serialization.
+    /// omitted, CFOP and indTot are always written. Batch traceability (rastro), vehicle and arms groups
+    /// follow nFCI, in the layout's order.
     /// </summary>
     [Serializable]
     [XmlType("prod")]
@@ -54,6 +55,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             get { return _cEAN; }
             set { _cEAN = value; }
         }
+
+        [XmlElement("cBarra")]
+        public string cBarra { get; set; }
 
         [XmlElement("xProd")]
         public string xProd
@@ -107,6 +111,12 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             set { _cBenef = value; }
         }
 
+        /// <summary>
+        /// Presumed credit groups (NT 2019.001); null writes none.
+        /// </summary>
+        [XmlElement("gCred")]
+        public List<gCred> gCred { get; set; }
+
         [XmlElement("EXTIPI")]
         public string EXTIPI
         {
@@ -155,6 +165,9 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             get { return _cEANTrib; }
             set { _cEANTrib = value; }
         }
+
+        [XmlElement("cBarraTrib")]
+        public string cBarraTrib { get; set; }
 
         [XmlElement("uTrib")]
         public string uTrib
@@ -212,6 +225,12 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             set { _indTot = value; }
         }
 
+        [XmlElement("DI")]
+        public List<DI> DI { get; set; }
+
+        [XmlElement("detExport")]
+        public List<detExport> detExport { get; set; }
+
         [XmlElement("xPed")]
         public string xPed
         {
@@ -226,6 +245,15 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             set { _nItemPed = value; }
         }
 
+        [XmlElement("nFCI")]
+        public string nFCI { get; set; }
+
+        [XmlElement("rastro")]
+        public List<rastro> rastro { get; set; }
+
+        [XmlElement("veicProd")]
+        public veicProd veicProd { get; set; }
+
         [XmlElement("med")]
         public med med
         {
@@ -233,11 +261,17 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
             set { _med = value; }
         }
 
+        [XmlElement("arma")]
+        public List<arma> arma { get; set; }
+
         [XmlElement("comb")]
         public comb comb
         {
             get { return _comb; }
             set { _comb = value; }
         }
+
+        [XmlElement("nRECOPI")]
+        public string nRECOPI { get; set; }
     }
 }

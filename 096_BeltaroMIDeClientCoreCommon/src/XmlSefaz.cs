@@ -8,6 +8,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Xml.Linq;
 
 using Beltaro.Tools;
+using Beltaro.Business.Tools;
 
 using Beltaro.MID6600.BO;
 using Beltaro.MID6600.BO.Common;

@@ -9,6 +9,10 @@ using Beltaro.Tools;
 
 namespace Beltaro.MIDe.Client.Core.Common
 {
+    // The item's SEFAZ groups are 089's entities (prod holds them); this namespace's DI, adi, detExport, exportInd and
+    // GCred are the PDV's input data of the same name.
+    using Sefaz = Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz;
+
     public partial class XmlSefazElementFactory
     {
         #region [ DET ]
@@ -176,13 +180,13 @@ namespace Beltaro.MIDe.Client.Core.Common
                 // leaves gCred null.
                 if (dadosMontagemXml.Utiliza_NT_2019_001)
                 {
-                    var gCredList = new List<GCred>();
+                    var gCredList = new List<Sefaz.gCred>();
 
                     item.CreditoPresumidoList?.ForEach(creditoPresumido =>
                     {
                         if (creditoPresumido != null)
                         {
-                            gCredList.Add(new GCred()
+                            gCredList.Add(new Sefaz.gCred()
                             {
                                 cCredPresumido = !string.IsNullOrWhiteSpace(creditoPresumido.cCredPresumido) ? creditoPresumido.cCredPresumido : null,
                                 pCredPresumido = creditoPresumido.pCredPresumido != null ? utiltransfomadores.FormataValor(creditoPresumido.pCredPresumido, 4) : null,
@@ -236,11 +240,11 @@ namespace Beltaro.MIDe.Client.Core.Common
                 // is ignored entirely.
                 if (modelo == 55 && !item.DIList.IsNullOrEmpty())
                 {
-                    prod.DI = new List<DI>();
+                    prod.DI = new List<Sefaz.DI>();
                     foreach (var DIitem in item.DIList)
                     {
-                        adi _adi;
-                        var _Di = new DI
+                        Sefaz.adi _adi;
+                        var _Di = new Sefaz.DI
                         {
                             nDI = DIitem.nDI,
                             dDI = DIitem.dDI,
@@ -264,10 +268,10 @@ namespace Beltaro.MIDe.Client.Core.Common
                         // A DI with an empty or null adiList gets no adi elements.
                         if (!DIitem.adiList.IsNullOrEmpty())
                         {
-                            _Di.adi = new List<adi>();
+                            _Di.adi = new List<Sefaz.adi>();
                             foreach (var adiitem in DIitem.adiList)
                             {
-                                _adi = new adi
+                                _adi = new Sefaz.adi
                                 {
                                     nAdicao = (adiitem.nAdicao.IsNullOrEmpty() ? null : adiitem.nAdicao.ToString()),
                                     nSeqAdic = (adiitem.nSeqAdic.IsNullOrEmpty() ? null : adiitem.nSeqAdic.ToString()),
@@ -290,10 +294,10 @@ namespace Beltaro.MIDe.Client.Core.Common
                 // Export details are emitted only for model 55.
                 if (modelo == 55 && !item.detExportList.IsNullOrEmpty())
                 {
-                    prod.detExport = new List<detExport>();
+                    prod.detExport = new List<Sefaz.detExport>();
                     foreach (var detExport in item.detExportList)
                     {
-                        var _detExport = new detExport
+                        var _detExport = new Sefaz.detExport
                         {
                             nDraw = detExport.nDraw
                         };
@@ -302,7 +306,7 @@ namespace Beltaro.MIDe.Client.Core.Common
                         // filled. Otherwise the detExport carries nDraw alone.
                         if (!detExport.nRE.IsNullOrEmpty() || !detExport.chNFe.IsNullOrEmpty() || !detExport.qExport.IsNullOrEmpty())
                         {
-                            _detExport.exportInd = new exportInd()
+                            _detExport.exportInd = new Sefaz.exportInd()
                             {
                                 nRE = detExport.nRE,
                                 chNFe = detExport.chNFe,

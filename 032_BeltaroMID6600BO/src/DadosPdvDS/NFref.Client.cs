@@ -46,6 +46,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
         }
         private string _refCTe;
+
+        /// <summary>
+        /// Key of the referenced NF-e of a payment made with a signed value (NT 2022.003), written only under that note.
+        /// </summary>
+        [DataMember(Name = @"refNFeSig", EmitDefaultValue = true), XmlAttribute, Editable(true)]
+        public string refNFeSig { get; set; }
        
         /// <summary>
         /// The list getters never return null: on first read they store an empty List, so callers

@@ -68,6 +68,34 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
     /// <summary>
+    /// Payment indication of this payment (0 in cash, 1 on credit), written in detPag when given; null leaves it out.
+    /// </summary>
+    private System.Nullable<System.Byte> _indPag;
+
+    [XmlAttribute()]
+    [DataMember(Name = "indPag", EmitDefaultValue = (true))]
+    [Editable(true)]
+    public System.Nullable<System.Byte> indPag
+    {
+      get { return _indPag; }
+      set { _indPag = value; }
+    }
+
+    /// <summary>
+    /// Description of the means of payment when tPag is 99 (NT 2020.006).
+    /// </summary>
+    private System.String _xPag;
+
+    [XmlAttribute()]
+    [DataMember(Name = "xPag", EmitDefaultValue = (true))]
+    [Editable(true)]
+    public System.String xPag
+    {
+      get { return _xPag; }
+      set { _xPag = value; }
+    }
+
+    /// <summary>
     /// No XmlAttribute here: XmlSerializer cannot write a list as an attribute, so the card list
     /// travels only through the data contract path.
     /// </summary>
