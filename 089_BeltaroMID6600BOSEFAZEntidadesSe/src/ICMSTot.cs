@@ -112,6 +112,28 @@ namespace Beltaro.MID6600.BO.SEFAZ.EntidadesSefaz
         public string vFCPSTRet { get; set; }
 
         /// <summary>
+        /// Totais do ICMS monofásico sobre combustíveis (NT 2023.001): próprio, sujeito a retenção e retido anteriormente;
+        /// null leaves each out.
+        /// </summary>
+        [XmlElement("qBCMono")]
+        public string qBCMono { get; set; }
+
+        [XmlElement("vICMSMono")]
+        public string vICMSMono { get; set; }
+
+        [XmlElement("qBCMonoReten")]
+        public string qBCMonoReten { get; set; }
+
+        [XmlElement("vICMSMonoReten")]
+        public string vICMSMonoReten { get; set; }
+
+        [XmlElement("qBCMonoRet")]
+        public string qBCMonoRet { get; set; }
+
+        [XmlElement("vICMSMonoRet")]
+        public string vICMSMonoRet { get; set; }
+
+        /// <summary>
         /// Valor Total dos produtos e serviços
         /// </summary>
         /// <remarks>

@@ -232,6 +232,17 @@ namespace Beltaro.MIDe.Client.Core.Common
                 _ICMSTot.vIPIDevol = utiltransfomadores.FormataValor(dadosPDV.vIPIDevol, 2);
             }
 
+            // NT 2023.001: the monophasic fuel ICMS totals, each only when the note has it.
+            if (utilizaNt2023001)
+            {
+                _ICMSTot.qBCMono = dadosPDV.qBCMono > 0 ? utiltransfomadores.FormataValor(dadosPDV.qBCMono, 2) : null;
+                _ICMSTot.vICMSMono = dadosPDV.vICMSMono > 0 ? utiltransfomadores.FormataValor(dadosPDV.vICMSMono, 2) : null;
+                _ICMSTot.qBCMonoReten = dadosPDV.qBCMonoReten > 0 ? utiltransfomadores.FormataValor(dadosPDV.qBCMonoReten, 2) : null;
+                _ICMSTot.vICMSMonoReten = dadosPDV.vICMSMonoReten > 0 ? utiltransfomadores.FormataValor(dadosPDV.vICMSMonoReten, 2) : null;
+                _ICMSTot.qBCMonoRet = dadosPDV.qBCMonoRet > 0 ? utiltransfomadores.FormataValor(dadosPDV.qBCMonoRet, 2) : null;
+                _ICMSTot.vICMSMonoRet = dadosPDV.vICMSMonoRet > 0 ? utiltransfomadores.FormataValor(dadosPDV.vICMSMonoRet, 2) : null;
+            }
+
             var _total = utiltransfomadores.SerializarEntidade(typeof(ICMSTot), _ICMSTot);
 
             #endregion
