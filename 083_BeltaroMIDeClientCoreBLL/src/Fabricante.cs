@@ -31,6 +31,8 @@ namespace Beltaro.MIDe.Client.Core.BLL
         RMD = 99,
         Code,
         Appsat,
-        ChangeDinamically
+        ChangeDinamically,
+        // The SAT software of Sebrae: ConsultaGeral keeps the caller's CNPJ for it in homologation.
+        Sebrae
     }
 }

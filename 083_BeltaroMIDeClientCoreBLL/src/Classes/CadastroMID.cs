@@ -1,3 +1,4 @@
+using Beltaro.MID6601.BO.Domains;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;

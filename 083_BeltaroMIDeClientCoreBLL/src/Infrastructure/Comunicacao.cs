@@ -306,7 +306,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
                 webClient.Headers[HttpRequestHeader.ContentType] = "application/json";
                 var authJsonResponse = webClient.UploadString(authenticationUrl, authenticationPayload);
 
-                var applicationId = ApplicationSettings.ConfigurationAppSettings.CommunicationOptions.ApplicationId;
+                var applicationId = Tools.ApplicationSettings.ConfigurationAppSettings.CommunicationOptions.ApplicationId;
                 var authentication = Authentication.InitializeFromResponseJson(authJsonResponse, applicationId);
 
                 // Salvando chaves

@@ -1994,7 +1994,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     dadosConsulta.GeraDanfe = false;
                     dadosConsulta.GeraDanfeHTML = false;
 
-                    var NotaCompleta = _nfce.Consulta(dadosConsulta);
+                    var NotaCompleta = _nfce.Consulta(dadosConsulta, false);
 
                     if (CodigosIntegracao.LstCodigosIntegracaoSAPAutorizacao.Contains(NotaCompleta.cStat) ||
                         CodigosIntegracao.LstCodigosIntegracaoSAPCancelamento.Contains(NotaCompleta.cStat) ||

@@ -272,7 +272,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         else
                         {
                             // Simular mensagem M0020 ao invés de M0052 porque assim possibilita que o usuário cancele a nota incompleta se julgar necessário
-                            retorno = Simula_M0020("", dadosConsulta.nNF, dadosConsulta.serie, 0, 0);
+                            retorno = Simula_M0020("", dadosConsulta.nNF, dadosConsulta.serie, 0, 0, "");
                             retorno.cStat = retorno.cStat.Replace("Simula","");
                             retorno.xMotivo = "O processo de autorização não conseguiu obter retorno. Faça uma consulta da nota para decidir a ação a ser tomada.";
                             retorno.dhRetorno = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:sszzz");

@@ -217,7 +217,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// </summary>
         private void ExceptionAfterAuthorization(string messageAfter)
         {
-            if (environment == SefazEnvironment.Production)
+            if (environment == SefazEnvironment.Producao)
                 return;
 
             if (messageAfter != "AfterException")
@@ -227,7 +227,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
         private void ExceptionBeforeAuthorization(string messageBefore)
         {
-            if (environment == SefazEnvironment.Production)
+            if (environment == SefazEnvironment.Producao)
                 return;
 
             if (messageBefore != "BeforeException")
@@ -591,7 +591,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                                  $"<cStat>{retorno.cStat}</cStat>" +
                                  $"<xMotivo>{retorno.xMotivo}</xMotivo>" +
                                  $"</infProt></protNFe>";
-                var xmlAutorizado = sefaz.TransformarXmlDistribuicaoAutorizacaoECancelamento(xml, protNfeTag, versao);
+                var xmlAutorizado = sefaz.TransformarXmlDistribuicaoAutorizacaoECancelamento(xml, protNfeTag, versao, "");
                 xml = _utilRetorno.EncodeToZIP(xmlAutorizado);
             }
 

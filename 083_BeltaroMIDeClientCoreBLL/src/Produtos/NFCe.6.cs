@@ -15,6 +15,7 @@ using System.Linq;
 using System.Text.Json;
 using System.Threading.Tasks;
 using static Beltaro.MIDe.Client.Core.BLL.DS.EventosDS;
+using Beltaro.Tools;
 using BO6600 = Beltaro.MID6600.BO;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
@@ -56,7 +57,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 NFCeCrashValidate(dadosVenda, reprocessamento, idProduto);
 
                 CheckCrashSimulation(dadosVenda.codigoTesteFimAFim);
-                CheckIfUserIsInvalid(config);
+                CheckIfUserIsInvalid(dtInicio, config);
                 ValidateCfeSatInformation(dadosVenda, idProduto, config);
 
                 retorno = new RetornoPadrao();
@@ -277,7 +278,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 {
                     var logContext = new { Id_emit = contingencia.Id_emit.Value, contingencia.serie, contingencia.numeroNota };
 
-                    var cancelamentoPorSubstituicao = new CancelamentoPorSubstituicao(xmlWrapper: contingencia.xml, _db, _logger);
+                    var cancelamentoPorSubstituicao = new CancelamentoPorSubstituicao(xmlContingencia: contingencia.xml, _db, _logger);
                     if (cancelamentoPorSubstituicao.AtualizaNotaProcessoIncompletoComInformacoesDaSubstituicao(contingencia.Id_emit.Value))
                     {
                         _logger.LogAsDebug(message: $"Nota em processo incompleto atualizada com sucesso ({JsonSerializer.Serialize((object)logContext)})", contingencia, memberName: nameof(AutorizaContingencia));

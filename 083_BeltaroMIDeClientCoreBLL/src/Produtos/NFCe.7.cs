@@ -158,7 +158,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// </param>
         public RetornoPadrao Cancela(DadosEvento dadosCancelamento)
         {
-            return Envia_Cancela(dadosCancelamento);
+            return Envia_Cancela(dadosCancelamento, true);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// </param>
         public RetornoPadrao CancelaXml(DadosXml dadosXml)
         {
-            return Envia_CancelaXml(dadosXml);
+            return Envia_CancelaXml(dadosXml, true);
         }
 
         public RetornoPadrao Consulta(DadosConsulta dadosConsulta, bool bConsulta_PDV, bool bSomente_Consulta = true, bool verificaProcessoIncompleto = true, bool consultaExterna = false, bool consultaGeral = false)

@@ -106,7 +106,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 // The server answer is parsed with TryParse and its result ignored; an unparsable
                 // body leaves res at 0, so the local value stands. Only transport failures reach
                 // the catch.
-                long.TryParse(comunicacao.ExecutaHttp(TipoHttp.GET, "api/MIDWebApi/GetUltimaNota", "?idProduto=2&CNPJ=" + CNPJ + "&serie=" + serie), out res);
+                long.TryParse(comunicacao.ExecutaHttp(TipoHttp.GET, "api/MIDWebApi/GetUltimaNota", "?idProduto=2&CNPJ=" + CNPJ + "&serie=" + serie, "application/json; charset=utf-8"), out res);
                 // The higher of local and server wins, e.g. local 120 and server 118 gives 120;
                 // server 125 gives 125.
                 if (res > consLOcal)

@@ -50,7 +50,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             // dadosEmissor holds the issuer data as JSON text, so it is deserialized before the
             // environment flag can be read.
             var dadosEmitDb = JsonSerializer.Deserialize(emit.dadosEmissor, typeof(DadosEmissor)) as DadosEmissor;
-            var tipoAmbiente = ConfigurationUtil.IsHmlEnvironment(dadosEmitDb.Ambiente_Homologacao) ? SefazEnvironment.Homologation : SefazEnvironment.Production;
+            var tipoAmbiente = ConfigurationUtil.IsHmlEnvironment(dadosEmitDb.Ambiente_Homologacao) ? SefazEnvironment.Homologacao : SefazEnvironment.Producao;
             SetEnvironment(tipoAmbiente);
         }
 
@@ -490,7 +490,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 // authentication and authorization timings in Comunicacao.
                 if (string.IsNullOrEmpty(tempoDescritivo))
                 {
-                    tempoDescritivo = proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao, comunicacao?.Tempo_Autenticacao, comunicacao?.Tempo_Autorizacao, null, emissor?.TimeOut_Comunicacao);
+                    tempoDescritivo = proxyutil.TempoRetornoProcessamento(dtInicio_Autorizacao, comunicacao?.Tempo_Autenticacao, comunicacao?.Tempo_Autorizacao, null, emissor?.TimeOut_Comunicacao.ToString());
                 }
 
                 _logger.LogAsInformation(tempoDescritivo, retorno);
@@ -529,7 +529,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// </summary>
         private RetornoPadrao Envia_SAT(DateTime dtValidations, bool checkValidHost, DadosNFCe dadosVenda, string diretorioDanfe, string diretorioXml)
         {
-            CheckIfIssuerIsActive();
+            CheckIfIssuerIsActive(dtValidations);
             var DevolverXMLPedido = dadosVenda.DevolveXml;
             if (!string.IsNullOrWhiteSpace(emissor.Endereco_API_SAP))
             {
@@ -576,7 +576,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     RetornoPadraoConcentradorSAT retornoPadraoConcentradorSat;
                     try
                     {
-                        retornoPadraoConcentradorSat = sat.EnviarDadosVenda(dadosVenda, json);
+                        retornoPadraoConcentradorSat = sat.EnviarDadosVenda(dadosVenda, json, true);
                     }
                     catch (AssinaturaSATInvalidaException)
                     {

@@ -140,7 +140,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 {
                     long.TryParse(RetornoIntegrador.Retorno, out nsu);
                 }
-                requisicaoIntegrador.NSU = nsu;
+                requisicaoIntegrador.NSU = (int?)nsu;
                 requisicaoIntegrador.DataRecebimento = DateTime.Now;
                 requisicaoIntegrador.XmlRecebido = HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml);
                 if (string.IsNullOrWhiteSpace(RetornoIntegrador.Retorno))
@@ -337,7 +337,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
             _logger.LogAsInformation("Xml Retorno: " + UtilTransfomadores.GetXmlSemEspaco(RetornoXml), nameof(RetornoEnviarPagamento));
             RetornoIntegrador retorno = GeraRetornoIntegrador(RetornoXml);
-            oRequisicaoIntegrador.NSU = retorno.IdPagamento;
+            oRequisicaoIntegrador.NSU = (int?)retorno.IdPagamento;
             oRequisicaoIntegrador.DataRecebimento = DateTime.Now;
             oRequisicaoIntegrador.XmlRecebido = UtilTransfomadores.GetXmlSemEspaco(RetornoXml);
             if (retorno.StatusPagamento.Equals("SalvoEmArmazenamentoLocal"))
@@ -371,7 +371,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             bool HasError = RetornoXml.Contains("<InnerException>");
             _logger.LogAsInformation($"{proxyutil.TempoRetornoProcessamento(dtInicio)}Xml Retorno", HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml));
             RetornoIntegrador retorno = HasError ? new RetornoIntegrador() : GeraRetornoIntegrador(RetornoXml);
-            oRequisicaoIntegrador.NSU = retorno.IdFila;
+            oRequisicaoIntegrador.NSU = (int?)retorno.IdFila;
             oRequisicaoIntegrador.DataRecebimento = DateTime.Now;
             oRequisicaoIntegrador.XmlRecebido = HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml);
             int.TryParse(retorno.Retorno, out int nRetorno);
@@ -403,7 +403,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             bool HasError = RetornoXml.Contains("<InnerException>");
             _logger.LogAsInformation($"Xml Retorno: {(HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml))}", nameof(RetornoVerificarStatusValidador));
             RetornoIntegrador retorno = HasError ? new RetornoIntegrador() : GeraRetornoIntegrador(RetornoXml);
-            oRequisicaoIntegrador.NSU = retorno.IdFila;
+            oRequisicaoIntegrador.NSU = (int?)retorno.IdFila;
             oRequisicaoIntegrador.DataRecebimento = DateTime.Now;
             oRequisicaoIntegrador.XmlRecebido = HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml);
             if (retorno.IdFila == 0)
