@@ -387,6 +387,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos {
             _logger = loggerDelegate;
             _gerenciadorSAT = new BLL.Classes.GerenciadorSAT(_db, _logger);
             _NFCeIntegrador = GetNFCeIntegrador(_ipAdress);
+            DefineEnvironment();
         }
 
         private void SetXmlInReturn(DadosNFCe dadosVenda, string xml) {

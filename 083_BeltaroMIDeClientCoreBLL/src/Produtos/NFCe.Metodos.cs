@@ -165,11 +165,16 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// Removes this request's record when the issue ended in error, so the note may be sent again at once.
+        /// Removes this request's record when the issue ended in error before any answer, so the
+        /// note may be sent again at once. A record already closed with an answer (M0020 closes it
+        /// through Simula_M0020) stays: the consult reads it to answer for that note.
         /// </summary>
         private void RemoveNotasSolicitadas(Produto idProduto)
         {
             if (idProduto != Produto.NFCe || notaProcessamento == null)
+                return;
+
+            if (notaProcessamento.data_finalizacao.HasValue)
                 return;
 
             try
@@ -206,12 +211,14 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// contingency now, and why: the caller's own tpEmis 9, a block for undue consumption still
         /// running, offline mode set, or the settings' flag that the last note failed (SEFAZ
         /// unavailable). Under the last, the note that reaches the issuer's count of contingency
-        /// notes switches contingency off again (DesligaFsda).
+        /// notes switches contingency off again (DesligaFsda). A state that uses the CF-e SAT allows
+        /// no contingency (as CheckOfflineMode says).
         /// </summary>
         private (bool allowsContingency, bool hasContingencia, TipoContingenciaClient tipoContingencia) CheckContingencySituations(DadosNFCe dadosVenda)
         {
             bool allowsContingency = emissor.Permite_Contingencia == (int)n_EmpresasCNPJs.Permite_Contingencia.Sim
-                                     && config.modoOfflineDesabilitado != 1;
+                                     && config.modoOfflineDesabilitado != 1
+                                     && emissor.Estado_Utiliza_CFe_SAT != 1;
 
             if (!allowsContingency)
                 return (false, false, TipoContingenciaClient.None);
@@ -229,7 +236,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             if (config.Iniciar_Contingencia == (byte)ConfiguracoesClient.Iniciar_ContingenciaCliente.SefazIndisponivel)
             {
                 config.Qtde_Contingencia_Emitida++;
-                if (emissor.QtdNotasContingencia_M0020 > 0 && config.Qtde_Contingencia_Emitida >= emissor.QtdNotasContingencia_M0020)
+                if (config.Qtde_Contingencia_Emitida >= emissor.QtdNotasContingencia_M0020)
                     return (true, true, TipoContingenciaClient.DesligaFsda);
 
                 _configuracoesBLL.UpdateConfiguracoesDTO(config);
@@ -369,6 +376,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         private bool CheckConsultaAutorizada(DadosNFCe dadosVenda)
         {
             var retornoAnterior = retorno;
+            // ConsultaGeral reads the note's request record into notaProcessamento: this request's own is kept.
+            var notaSolicitada = notaProcessamento;
             try
             {
                 var dadosConsulta = new DadosConsulta
@@ -382,6 +391,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 };
                 var sURLConsulta = "";
                 var retornoConsulta = ConsultaGeral(dadosConsulta, ref sURLConsulta, false, true, false, false, false, false);
+                notaProcessamento = notaSolicitada;
                 if (retornoConsulta != null && CodigosIntegracao.LstCodigosIntegracaoSAPAutorizacao.Contains(retornoConsulta.cStat))
                 {
                     retorno = retornoConsulta;
@@ -391,6 +401,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Não foi possível consultar a nota antes de gerar o processo incompleto");
+                notaProcessamento = notaSolicitada;
             }
 
             retorno = retornoAnterior;
