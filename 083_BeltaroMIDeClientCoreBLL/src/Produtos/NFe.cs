@@ -140,7 +140,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// Renders the DANFE for an authorized or cancelled XML into retorno.Danfe. Empty XML does
         /// nothing. Any failure is logged and leaves Danfe untouched.
         /// </summary>
-        private void GetDanfe(string sXML, int tpDanfe, int extensaoDanfe, bool imprimirMarcaDagua = false, Models.Personalizacao personalizacaoDanfe = null)
+        private void GetDanfe(string sXML, int tpDanfe, int extensaoDanfe, bool imprimirMarcaDagua = false, Core.Common.Models.Personalizacao personalizacaoDanfe = null)
         {
             if (sXML.IsNullOrEmpty())
             {
