@@ -24,6 +24,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
+using DadosPDV = Beltaro.MID6600.BO.DadosPdvDS.DadosPdv;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

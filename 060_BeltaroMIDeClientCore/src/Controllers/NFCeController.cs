@@ -21,6 +21,7 @@ using Microsoft.Extensions.Logging;
 using Beltaro.MID6600.BO;
 using DanfeGenerator.Interfaces;
 using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
+using NotaDetalheRetorno = Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

@@ -17,6 +17,7 @@ using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
+using PersistenciaSessao = Beltaro.MIDe.Client.Core.BLL.Models.PersistenciaSessao;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {
