@@ -41,6 +41,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Common
         EtapaRequisicaoNaoEhPagamento = 17,
         ValidacaoPagamentoJaGeradoParaEnviarPagamento = 18,
         MFEViaRede = 19,
+        SalvoEmArmazenamentoLocal = 74,
         ProcessamentoOK = 72,
         ProcessamentoFalha = 73,
         ProcessoIncompleto = 20,

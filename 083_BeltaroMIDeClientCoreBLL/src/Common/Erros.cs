@@ -122,6 +122,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Common
             dic.Add(CodErro.EtapaRequisicaoNaoEhPagamento, "A etapa da requisição não é uma etapa de pagamento de cartão.");
             dic.Add(CodErro.ValidacaoPagamentoJaGeradoParaEnviarPagamento, "Já foi gerado uma validação de pagamento para o ID {0}. O registro gerado é o ID {1}.");
             dic.Add(CodErro.MFEViaRede, "Não é permitida a utilização do Integrador via rede");
+            dic.Add(CodErro.SalvoEmArmazenamentoLocal, "O Integrador salvou o pagamento em seu armazenamento local. Para recuperar os dados da transação utilize o ID {0}.");
             dic.Add(CodErro.CertificadonaoCadastrado, "Certificado não Cadastrado");
             dic.Add(CodErro.ContingenciaNaoPermitida, "Contingência não Permitida pela UF");
             dic.Add(CodErro.ProcessamentoOK, "XML integrado com sucesso");

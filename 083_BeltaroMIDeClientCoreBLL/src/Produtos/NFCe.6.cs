@@ -578,8 +578,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 }
 
                 var nroNota = utils.GetNumberAndSerial(retornoSAT, false);
-                string nNF = nroNota.nNF;
-                string serie = nroNota.serie;
+                string nNF = nroNota.numeroCf;
+                string serie = nroNota.serieCf;
 
                 retorno = sat.Retorno_Autorizacao("1", retornoSAT, nNF, serie);
 

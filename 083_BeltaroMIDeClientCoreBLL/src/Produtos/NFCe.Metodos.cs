@@ -284,20 +284,16 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// Whether the issuer ever had an NFC-e authorised online here. An issuer with none may not
-        /// start in contingency.
+        /// Whether a failure of the online send may turn this sale into a contingency note: a sale
+        /// already in contingency may; otherwise only an issuer that has had an NFC-e authorised
+        /// online here (its settings and CSC proven) may.
         /// </summary>
         private bool ChecksIfTheCustomerHasAlreadyAuthorizedOnline(bool hasContingencia, string cnpj)
         {
-            bool autorizouOnline = Verifica_Existe_Nota_Autorizada_Online(cnpj);
+            if (hasContingencia)
+                return true;
 
-            if (hasContingencia && !autorizouOnline)
-            {
-                retorno = msgErros.RetornaErro(CodErro.ContingenciaNaoPermitida);
-                throw new RetornoPadraoException(retorno);
-            }
-
-            return autorizouOnline;
+            return Verifica_Existe_Nota_Autorizada_Online(cnpj);
         }
 
         /// <summary>
@@ -312,7 +308,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             if (dataEmissao >= DateTime.Now.AddHours(-24))
                 return;
 
-            retorno = msgErros.RetornaErro(CodErro.DataEmissaoAtrasada);
+            retorno = msgErros.RetornaErro(CodErro.DataEmissaoAtrasada, dataEmissao.ToString("yyyy-MM-ddTHH:mm:ss"));
             throw new RetornoPadraoException(retorno);
         }
 
