@@ -145,7 +145,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 cnpj = dadosVenda.CNPJ,
                 numeroNota = dadosVenda.nNF,
                 serie = dadosVenda.serie,
-                chaveNFCe = dadosVenda.chNFe
+                chaveNFCe = dadosVenda.chNFe,
+                Tempo_Processamento = ""
             });
         }
 
@@ -201,7 +202,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             notaProcessamento.data_finalizacao = DateTime.Now;
             if (!string.IsNullOrWhiteSpace(chNFe))
                 notaProcessamento.chaveNFCe = chNFe;
-            notaProcessamento.erro = xMotivo;
+            // The column holds 200 characters (as Simula_M0020 cuts its motive).
+            notaProcessamento.erro = xMotivo != null && xMotivo.Length > 200 ? xMotivo.Substring(0, 200) : xMotivo;
             notaProcessamento.Tempo_Processamento = proxyutil.Tempo_Processamento(notaProcessamento.data_solicitacao);
             _notasBLL.Atualizarnotassolicitadas(notaProcessamento);
         }
