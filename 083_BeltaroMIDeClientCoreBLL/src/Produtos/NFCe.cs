@@ -4,7 +4,6 @@ using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.DAL;
 using System;
 
-using NotaFiscal = Beltaro.MIDe.Client.Core.VALNENEX.NotaFiscal;
 using File = System.IO.File;
 using Path = System.IO.Path;
 
