@@ -1,5 +1,6 @@
 using DanfeGenerator.Interfaces;
 using Beltaro.MID6600.BO.DadosPdvDS;
+using Beltaro.MID6601.BO.Classes;
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 using json = Beltaro.MIDe.Client.Core.VALNENEX.json;
 using Beltaro.MIDe.Client.Core.BLL.Classes.IntegradorFiscal;
@@ -140,7 +141,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 {
                     long.TryParse(RetornoIntegrador.Retorno, out nsu);
                 }
-                requisicaoIntegrador.NSU = nsu;
+                requisicaoIntegrador.NSU = (int?)nsu;
                 requisicaoIntegrador.DataRecebimento = DateTime.Now;
                 requisicaoIntegrador.XmlRecebido = HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml);
                 if (string.IsNullOrWhiteSpace(RetornoIntegrador.Retorno))
@@ -337,7 +338,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
             _logger.LogAsInformation("Xml Retorno: " + UtilTransfomadores.GetXmlSemEspaco(RetornoXml), nameof(RetornoEnviarPagamento));
             RetornoIntegrador retorno = GeraRetornoIntegrador(RetornoXml);
-            oRequisicaoIntegrador.NSU = retorno.IdPagamento;
+            oRequisicaoIntegrador.NSU = (int?)retorno.IdPagamento;
             oRequisicaoIntegrador.DataRecebimento = DateTime.Now;
             oRequisicaoIntegrador.XmlRecebido = UtilTransfomadores.GetXmlSemEspaco(RetornoXml);
             if (retorno.StatusPagamento.Equals("SalvoEmArmazenamentoLocal"))
@@ -371,7 +372,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             bool HasError = RetornoXml.Contains("<InnerException>");
             _logger.LogAsInformation($"{proxyutil.TempoRetornoProcessamento(dtInicio)}Xml Retorno", HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml));
             RetornoIntegrador retorno = HasError ? new RetornoIntegrador() : GeraRetornoIntegrador(RetornoXml);
-            oRequisicaoIntegrador.NSU = retorno.IdFila;
+            oRequisicaoIntegrador.NSU = (int?)retorno.IdFila;
             oRequisicaoIntegrador.DataRecebimento = DateTime.Now;
             oRequisicaoIntegrador.XmlRecebido = HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml);
             int.TryParse(retorno.Retorno, out int nRetorno);
@@ -403,7 +404,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             bool HasError = RetornoXml.Contains("<InnerException>");
             _logger.LogAsInformation($"Xml Retorno: {(HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml))}", nameof(RetornoVerificarStatusValidador));
             RetornoIntegrador retorno = HasError ? new RetornoIntegrador() : GeraRetornoIntegrador(RetornoXml);
-            oRequisicaoIntegrador.NSU = retorno.IdFila;
+            oRequisicaoIntegrador.NSU = (int?)retorno.IdFila;
             oRequisicaoIntegrador.DataRecebimento = DateTime.Now;
             oRequisicaoIntegrador.XmlRecebido = HasError ? RetornoXml : UtilTransfomadores.GetXmlSemEspaco(RetornoXml);
             if (retorno.IdFila == 0)
