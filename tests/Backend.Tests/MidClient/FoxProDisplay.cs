@@ -37,7 +37,8 @@ namespace Backend.Tests.MidClient
                 EventHandler stop = (s, e) => { try { _Xvfb.Kill(); } catch (Exception) { } };
                 AppDomain.CurrentDomain.DomainUnload += stop;
                 AppDomain.CurrentDomain.ProcessExit += stop;
-                Thread.Sleep(1000);
+                for (var waited = 0; waited < 30000 && !File.Exists("/tmp/.X11-unix/X" + number); waited += 200)
+                    Thread.Sleep(200);
                 Environment.SetEnvironmentVariable("DISPLAY", ":" + number);
             }
         }
