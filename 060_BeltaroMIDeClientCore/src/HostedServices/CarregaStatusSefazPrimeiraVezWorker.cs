@@ -64,7 +64,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                 // Missing authorisation data is detected by matching that error's xMotivo text
                 // inside the exception message. It is an expected waiting state, so it is logged
                 // as information rather than as an error.
-                if (ex.Message.Contains(e.RetornaErro(CodErro.NFE_10021_O3_DADOS_AUTORIZACAO_INV).xMotivo))
+                if (ex.Message.Contains(e.RetornaErro(CodErro.DadosAutorizacaoNaoExistem).xMotivo))
                 {
                     _logger.LogAsInformation("Códigos de status SEFAZ não atualizados. " +
                             "Aguardando dados de autorização.");

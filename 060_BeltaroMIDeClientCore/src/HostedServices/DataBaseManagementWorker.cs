@@ -43,7 +43,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             if (!appSettingsDbExists)
             {
                 //Caso não exista o AppSettings.Current será criado utilizando o SqlLite default
-                ConfigurationAppSettings.ConfigureDataBase(DataBaseType.SqlLite, new SqLiteConfigurationOptions());
+                ConfigurationAppSettings.ConfigureDataBase(DataBaseType.SqLite, new SqLiteConfigurationOptions());
             }
         }
 

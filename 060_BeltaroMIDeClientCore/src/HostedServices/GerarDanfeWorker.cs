@@ -3,6 +3,7 @@ using Beltaro.Danfe.Generator;
 using Beltaro.Danfe.Generator.FastReport;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
+using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Extensions;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
@@ -113,8 +114,8 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
 		/// </summary>
 		protected override TimeSpan IntervalConfiguration() => TimeSpan.FromMilliseconds(120000);
 
-		public GerarDanfeWorker(ILogger<GerarDanfeWorker> logger, IServiceScopeFactory serviceScopeFactory)
-			: base(logger, serviceScopeFactory)
+		public GerarDanfeWorker(ILogger<GerarDanfeWorker> logger, IServiceScopeFactory serviceScopeFactory, IHttpClientEvo httpClientEvo)
+			: base(logger, serviceScopeFactory, httpClientEvo)
 		{
 			_logger = logger;
 			// Called once at construction, so every log from this worker shares the context id set

@@ -14,6 +14,7 @@ namespace Beltaro.Danfe.Generator
         public int Tipo { get; set; }
 
         public string Mensagem { get; set; }
+        public string ProtocoloEpec { get; set; }
 
         /// <summary>Consultation URL printed with the access key.</summary>
         public string UrlAutorizacao { get; set; }
