@@ -53,7 +53,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
         {
             var lxStatus = new List<int>
             {
-                (int)StatusContingencia.EmProcessamentoCancelamento
+                (int)StatusContingencia.Enviando_Cancelamento
             };
             var idAutorizacao = 0;
             autorizacoesPendentes item = null;
@@ -62,7 +62,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             {
                 while (true)
                 {
-                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.MIDe_Client, BDCorrompido,
+                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.NFCe, BDCorrompido,
                         idAutorizacao, dtLimite, lxStatus);
 
                     if (TimeExpired) return true;
@@ -83,9 +83,9 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                         //caso contrário, podemos processar o item
                         _logger.LogAsDebug("Pendente", db, false, "CancellingMoreThanOneHour");
 
-                        // A cancellation stuck in processing goes back to PosterioriCancelado so
+                        // A cancellation stuck in processing goes back to Pendente_Cancelamento so
                         // the resubmission stage sends it again.
-                        db.Lx_status = (int)StatusContingencia.PosterioriCancelado;
+                        db.Lx_status = (int)StatusContingencia.Pendente_Cancelamento;
                         autPendBll.AtualizarAutorizacao(db);
                     }
                 }
@@ -104,9 +104,9 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             var lxStatus = new List<int>
             {
                 (int)StatusContingencia.Pendente,
-                (int)StatusContingencia.PosterioriCancelado
+                (int)StatusContingencia.Pendente_Cancelamento
             };
-            var idProduto = (int)Produto.MIDe_SAT;
+            var idProduto = (int)Produto.CFe;
             autorizacoesPendentes item = null;
 
             try
@@ -238,7 +238,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
         }
 
         /// <summary>
-        /// This applies only to SAT cancellations (PosterioriCancelado) and not to a corrupted
+        /// This applies only to SAT cancellations (Pendente_Cancelamento) and not to a corrupted
         /// database. It holds the cancellation while the original sale with the same emitter,
         /// product, series and number is still being sent or cancelled.
         /// </summary>
@@ -246,7 +246,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
         {
             if (BDCorrompido) return false;
 
-            var pendente = (int)StatusContingencia.PosterioriCancelado;
+            var pendente = (int)StatusContingencia.Pendente_Cancelamento;
 
             if (item.Lx_status != pendente) return false;
 
@@ -281,7 +281,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             int.TryParse(utilRetorno.GetnfNumeroSATByChave(chNFe), out var nnf);
 
             var iEnviando = (int)StatusContingencia.Enviando;
-            pendente = (int)StatusContingencia.PosterioriCancelado;
+            pendente = (int)StatusContingencia.Pendente_Cancelamento;
 
             var lst = autPendBll.GetQuery();
 
@@ -310,7 +310,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
         {
             var lxStatus = new List<int>
             {
-                (int)StatusContingencia.EmProcessamentoInutilizacao
+                (int)StatusContingencia.Enviando_Inutilizacao
             };
             var idAutorizacao = 0;
             autorizacoesPendentes item = null;
@@ -319,7 +319,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             {
                 while (true)
                 {
-                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.MIDe_Client, BDCorrompido,
+                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.NFCe, BDCorrompido,
                         idAutorizacao, dtLimite, lxStatus);
 
                     if (TimeExpired) return true;
@@ -340,9 +340,9 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                         //caso contrário, podemos processar o item
                         _logger.LogAsDebug("Pendente", db, false, "DisablingMoreThanOneHour");
 
-                        // A voiding stuck in processing goes back to PosterioriInutilizado so the
+                        // A voiding stuck in processing goes back to Pendente_Inutilizacao so the
                         // NFC-e resubmission picks it up.
-                        db.Lx_status = (int)StatusContingencia.PosterioriInutilizado;
+                        db.Lx_status = (int)StatusContingencia.Pendente_Inutilizacao;
                         autPendBll.AtualizarAutorizacao(db);
                     }
                 }
@@ -384,8 +384,8 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             // Tempo_Nova_Consulta + 1 minutes. For example, a value of 10 gives 11 minutes.
             item.DataProximaConsulta = DateTime.Now.AddMinutes(tempoNovaConsulta + 1);
 
-            var iAutorizado = (int)StatusContingencia.Emitida;
-            var iCancelado = (int)StatusContingencia.Cancelada;
+            var iAutorizado = (int)StatusContingencia.Enviado;
+            var iCancelado = (int)StatusContingencia.Enviado_Cancelamento;
 
             if (ret == null)
             {
@@ -542,11 +542,11 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
         private (bool wasReturned, int qtdeNotas) IntegracaoSAPProcessAutorization(configuracoes config,
             TransferDataToRepositoryResolve transferDataToRepositoryResolve, bool BDCorrompido, DateTime dtLimite)
         {
-            var idProduto = (int)Produto.MIDe_Client;
+            var idProduto = (int)Produto.NFCe;
 
-            var autorizado = (int)StatusContingencia.Emitida;
-            var cancelado = (int)StatusContingencia.Cancelada;
-            var inutilizado = (int)StatusContingencia.Inutilizada;
+            var autorizado = (int)StatusContingencia.Enviado;
+            var cancelado = (int)StatusContingencia.Enviado_Cancelamento;
+            var inutilizado = (int)StatusContingencia.Enviado_Inutilizacao;
             var lxStatus = new List<int>
             {
                 autorizado,
@@ -561,7 +561,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             emit itemEmitCache = null;
             autorizacoesPendentes itempendente = null;
 
-            var statusSucesso = (int)StatusSincronizacaoSAP.Sucesso;
+            var statusSucesso = (int)StatusSincronizacaoSAP.Sincronizado;
             try
             {
                 var emitBll = new emitBLL(DB);
@@ -676,13 +676,13 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                                         { 
                                             item.DataProximaConsulta = DateTime.Now;
                                             item.StatusOcorrenciaClient = true;
-                                            item.StatusSincronizacaoSAP = (int)StatusSincronizacaoSAP.Falha;
+                                            item.StatusSincronizacaoSAP = (int)StatusSincronizacaoSAP.Erro;
                                         }
                                         else if (item.data < DateTime.Now.AddHours(-24))
                                         {
                                             item.DataProximaConsulta = retornoPadrao.IsNullOrEmpty() ? DateTime.Now.AddMinutes(60) : DateTime.Now;
                                             item.StatusOcorrenciaClient = true;
-                                            item.StatusSincronizacaoSAP = retornoPadrao.IsNullOrEmpty() ? (int)StatusSincronizacaoSAP.Pendente : (int)StatusSincronizacaoSAP.Falha;
+                                            item.StatusSincronizacaoSAP = retornoPadrao.IsNullOrEmpty() ? (int)StatusSincronizacaoSAP.Pendente : (int)StatusSincronizacaoSAP.Erro;
 
                                             // The XML is forced through even when the caching rule
                                             // above had held it back, so a late document still
@@ -706,7 +706,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                                     GravarNovoRegistro = true,
                                     TipoIntegracao = config.TipoIntegracao,
                                     EnderecoApiSap = dados.Endereco_API_SAP,
-                                    IdProduto = (int)Produto.MIDe_Client,
+                                    IdProduto = (int)Produto.NFCe,
                                     CodStatusSefaz = retornoPadrao.cStat
                                 };
 
@@ -788,11 +788,11 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             var lxStatus = new List<int>
             {
                 (int)StatusContingencia.Pendente,
-                (int)StatusContingencia.PosterioriCancelado,
-                (int)StatusContingencia.PosterioriInutilizado
+                (int)StatusContingencia.Pendente_Cancelamento,
+                (int)StatusContingencia.Pendente_Inutilizacao
             };
 
-            var idProduto = (int)Produto.MIDe_Client;
+            var idProduto = (int)Produto.NFCe;
 
             //Começa com reinício do Id_Autorizacao, com a ideia de iniciar sendo o mais antigo possível, no reprocessamento de contingência
             var idAutorizacao = 0;
@@ -923,7 +923,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
         {
             var lxStatus = new List<int>
             {
-                (int)StatusContingencia.EmProcessamentoCancelamento
+                (int)StatusContingencia.Enviando_Cancelamento
             };
             var idAutorizacao = 0;
             autorizacoesPendentes item = null;
@@ -932,7 +932,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             {
                 while (true)
                 {
-                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.MIDe_SAT, BDCorrompido,
+                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.CFe, BDCorrompido,
                         idAutorizacao, dtLimite, lxStatus);
 
                     if (TimeExpired) return true;
@@ -953,7 +953,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                         //caso contrário, podemos processar o item
                         _logger.LogAsDebug("Pendente", db, false, "SATCancellingMoreThanOneHour");
 
-                        db.Lx_status = (int)StatusContingencia.PosterioriCancelado;
+                        db.Lx_status = (int)StatusContingencia.Pendente_Cancelamento;
                         autPendBll.AtualizarAutorizacao(db);
                     }
                 }
@@ -979,7 +979,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             {
                 while (true)
                 {
-                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.MIDe_SAT, BDCorrompido,
+                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.CFe, BDCorrompido,
                         idAutorizacao, dtLimite, lxStatus);
 
                     if (TimeExpired) return true;
@@ -1060,7 +1060,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             {
                 while (true)
                 {
-                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.MIDe_Client, BDCorrompido,
+                    var (TimeExpired, Items) = SelectPendingDocuments((int)Produto.NFCe, BDCorrompido,
                         idAutorizacao, dtLimite, lxStatus);
 
                     if (TimeExpired) return true;
@@ -1101,7 +1101,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             if (item.data < DateTime.Today)
             {
                 item.DataProximaConsulta = DateTime.Now;
-                item.StatusSincronizacaoSAP = (int)StatusSincronizacaoSAP.Falha;
+                item.StatusSincronizacaoSAP = (int)StatusSincronizacaoSAP.Erro;
             }
             else
             {

@@ -160,7 +160,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                             }
                             else
                             {
-                                opxml.TipoProcessamento = Common.Models.Tipo_Processamento.SincronizarNota.GetHashCode();
+                                opxml.TipoProcessamento = Common.Models.Tipo_Processamento.Distribuicao.GetHashCode();
                             }
 
                             opxml.EnderecoApiSap = emitenteConfig.Endereco_API_SAP;
@@ -254,7 +254,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                                 GravarNovoRegistro = false,
                                 Xml = item.xmlEvento,
                                 TipoIntegracao = configEmissor.TipoIntegracao,
-                                TipoProcessamento = Common.Models.Tipo_Processamento.ProcessarEvento.GetHashCode(),
+                                TipoProcessamento = Common.Models.Tipo_Processamento.Evento.GetHashCode(),
                                 EnderecoApiSap = emitenteConfig.Endereco_API_SAP,
                                 IdProduto = item.Id_produto,
                                 CodStatusSefaz = item.Cod_Status_Sefaz

@@ -1,5 +1,6 @@
 using Beltaro.MIDe.Client.Core.BLL;
 using Beltaro.MIDe.Client.Core.BLL.Common;
+using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.External.Model;
@@ -73,7 +74,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                 foreach (var conciliacao in listaConciliacao)
                 {
                     _logger.LogAsInformation("Nota enviando há mais de uma hora.", conciliacao, false, nameof(AtualizarConciliacoesAposUmaHora));
-                    conciliacao.LxStatus = (int)StatusSincronizacaoMID.PendenteTransmissao;
+                    conciliacao.LxStatus = (int)StatusSincronizacaoMID.Pendente;
                     conciliacaoBll.AtualizaConciliacao(conciliacao);
                 }
             }
@@ -147,7 +148,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
 
                 // Resetting stuck records first lets them be picked up as pending in the same
                 // cycle.
-                AtualizarConciliacoesAposUmaHora(conciliacaoBll, (int)StatusSincronizacaoMID.EnviandoConciliacao, quantidadeRegistros, dtLimite, BDCorrompido);
+                AtualizarConciliacoesAposUmaHora(conciliacaoBll, (int)StatusSincronizacaoMID.AguardandoSincronizacao, quantidadeRegistros, dtLimite, BDCorrompido);
 
                 _logger.LogAsInformation("Selecionando conciliações pendentes", nameof(ProcessarConciliacaoPendenteAsync));
                 var conciliacoes = ObterConciliacoesPendentes(conciliacaoBll, quantidadeRegistros, dtLimite, BDCorrompido);
@@ -175,7 +176,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                         // Status is set to EnviandoConciliacao before sending, so a record whose
                         // send never finishes is reset after an hour by
                         // AtualizarConciliacoesAposUmaHora.
-                        utilCommon.AlteraStatusEventoConciliacaoFinanceira(dadosConciliacao, StatusSincronizacaoMID.EnviandoConciliacao);
+                        utilCommon.AlteraStatusEventoConciliacaoFinanceira(dadosConciliacao, StatusSincronizacaoMID.AguardandoSincronizacao);
 
                         await utilCommon.AutorizaECONFAsync(dadosConciliacao, (TipoConciliacaoFinanceira)conciliacao.TipoConciliacao, com.URL);
 

@@ -144,7 +144,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
 
                 var cBll = new configuracoesBLL(db);
                 var conf = cBll.GetConfiguracoesDTO();
-                if (conf.utilizaSAT == (byte)TipoEmissao.NAO_EMITE_SAT.GetHashCode())
+                if (conf.utilizaSAT == (byte)TipoEmissao.NFCe.GetHashCode())
                 {
                     ClientParameters.Processar.ShouldSeekSatSubscription = false;
                     return;
@@ -161,7 +161,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                 // returning false the date stays unset.
                 ClientParameters.ProcessatSAT.MFeConsultationDate = DateTime.Today;
 
-                if (conf.fabricante == Fabricante.NENHUM.GetHashCode())
+                if (conf.fabricante == BLL.Fabricante.NaoDefinido.GetHashCode())
                 {
                     ClientParameters.Processar.ShouldSeekSatSubscription = false;
                     return;
@@ -185,7 +185,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                 // FUNCIONALIDADE VITAL PARA RECUPERAR UMA SESSÃO PENDENTE NO CASO DE FALHA
                 ValidatesSessionPersistence(conf, utilRetorno, db);
 
-                _logger.LogAsInformation($"Carregando Fabricante pelo Serviço {NomeFabricante.RetornaNomeFabricante(conf.fabricante)}", "ProcessarSat");
+                _logger.LogAsInformation($"Carregando Fabricante pelo Serviço {Nome_Fabricante.RetornaNomeFabricante(conf.fabricante)}", "ProcessarSat");
 
                 var sat = new SAT(_loggerAdapter, "ProcessarSAT ConsultarStatusOperacional", "", db);
                 var loaded = sat.Utiliza_SAT && SATDeviceDriver.Initialized;
@@ -274,7 +274,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                 sat = new SAT(
                     _loggerAdapter,
                     "Ativar_SAT",
-                    $"{TipoCertificado.CERTIFICADO_ICP_BRASIL}"
+                    $"{TipoCertificado.ICP_BRASIL}"
                     + $"|{eBllEmit.CNPJ}"
                     + $"|{eBllEmit.UF}"
                     + $"|{conf.codigoAtivacaoSAT}",
@@ -573,8 +573,8 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
                         xml = "",
                         retorno_SAT = utilRetorno.EncodeToZIP(v),
                         Lx_status = t.EEEEE == "06000"
-                            ? (byte)StatusContingencia.EMITIDO.GetHashCode()
-                            : (byte)StatusContingencia.CANCELADA.GetHashCode(),
+                            ? (byte)StatusContingencia.Enviado.GetHashCode()
+                            : (byte)StatusContingencia.Cancelado.GetHashCode(),
                         Id_produto = 7,
                         Id_emit = emit.Id_emit
                     };

@@ -16,7 +16,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
     /// the switch of the audit entries ("Gera_Log_Auditoria" setting). Written from its callers;
     /// no file held it.
     /// </summary>
-    public class InfrastructureUtil
+    public partial class InfrastructureUtil
     {
         private static int iUltimo_Numero_Thread;
 

@@ -483,7 +483,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices.Management
         {
           // Status codes are the enum values obtained through GetHashCode, which for an enum is
           // its underlying integer, and are joined into the SQL IN list.
-          string codStatusAutorizadado = StatusContingencia.Autorizado.GetHashCode().ToString() + "," + StatusContingencia.Cancelado.GetHashCode().ToString() + "," + StatusContingencia.AutorizadoLote.GetHashCode().ToString() + "," + StatusContingencia.CanceladoLote.GetHashCode().ToString() + "," + StatusContingencia.Inutilizado.GetHashCode().ToString() + "," + StatusContingencia.InutilizadoLote.GetHashCode().ToString();
+          string codStatusAutorizadado = StatusContingencia.Enviado.GetHashCode().ToString() + "," + StatusContingencia.Cancelado.GetHashCode().ToString() + "," + StatusContingencia.Enviado_Cancelamento.GetHashCode().ToString() + "," + StatusContingencia.Cancelado_Cancelamento.GetHashCode().ToString() + "," + StatusContingencia.Enviado_Inutilizacao.GetHashCode().ToString() + "," + StatusContingencia.Cancelado_Inutilizacao.GetHashCode().ToString();
           res = new DatabaseFactory(db).ExecutaComando("DELETE FROM autorizacoesPendentes WHERE data<'" + data.ToString("yyyy-MM-dd") + "' AND Lx_status IN(" + codStatusAutorizadado + ")", "");
           if (res < 0)
           {
@@ -506,12 +506,12 @@ namespace Beltaro.MIDe.Client.Core.HostedServices.Management
           {
             if (w.data < data)
             {
-              if (w.Lx_status == StatusContingencia.Autorizado.GetHashCode()
+              if (w.Lx_status == StatusContingencia.Enviado.GetHashCode()
               || w.Lx_status == StatusContingencia.Cancelado.GetHashCode()
-              || w.Lx_status == StatusContingencia.AutorizadoLote.GetHashCode()
-              || w.Lx_status == StatusContingencia.CanceladoLote.GetHashCode()
-              || w.Lx_status == StatusContingencia.Inutilizado.GetHashCode()
-              || w.Lx_status == StatusContingencia.InutilizadoLote.GetHashCode())
+              || w.Lx_status == StatusContingencia.Enviado_Cancelamento.GetHashCode()
+              || w.Lx_status == StatusContingencia.Cancelado_Cancelamento.GetHashCode()
+              || w.Lx_status == StatusContingencia.Enviado_Inutilizacao.GetHashCode()
+              || w.Lx_status == StatusContingencia.Cancelado_Inutilizacao.GetHashCode())
               {
                 return true;
               }
@@ -1016,7 +1016,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices.Management
         {
           // Only cancelled or authorized incomplete-process notes are removed, and only once no
           // SAP synchronization is pending.
-          res = new DatabaseFactory(db).ExecutaComando(" DELETE FROM notaProcessoIncompleto WHERE data<'" + data.ToString("yyyy-MM-dd") + "' AND lx_status_nota IN(" + StatusNotaProcessoIncompleto.Cancelada.GetHashCode().ToString() + "," + StatusNotaProcessoIncompleto.Autorizada.GetHashCode().ToString() + ") AND StatusSincronizacaoSAP <>" + StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode().ToString(), "");
+          res = new DatabaseFactory(db).ExecutaComando(" DELETE FROM notaProcessoIncompleto WHERE data<'" + data.ToString("yyyy-MM-dd") + "' AND lx_status_nota IN(" + StatusNotaProcessoIncompleto.Cancelado.GetHashCode().ToString() + "," + StatusNotaProcessoIncompleto.Enviado.GetHashCode().ToString() + ") AND StatusSincronizacaoSAP <>" + StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode().ToString(), "");
           if (res < 0)
           {
             erro = true;
@@ -1038,8 +1038,8 @@ namespace Beltaro.MIDe.Client.Core.HostedServices.Management
           {
             if (w.data < data)
             {
-              if (w.lx_status_nota == StatusNotaProcessoIncompleto.Cancelada.GetHashCode()
-               || w.lx_status_nota == StatusNotaProcessoIncompleto.Autorizada.GetHashCode())
+              if (w.lx_status_nota == StatusNotaProcessoIncompleto.Cancelado.GetHashCode()
+               || w.lx_status_nota == StatusNotaProcessoIncompleto.Enviado.GetHashCode())
               {
                 if (w.StatusSincronizacaoSAP != StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode())
                 {
@@ -1177,7 +1177,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices.Management
 
       RetornoAutorizacoesBLL retornoAutorizacoesBLL = null;
       requisicaoIntegradorBLL requisicaoIntegradorBLL = null;
-      int idProdutoC = Produto.Cupom.GetHashCode();
+      int idProdutoC = Produto.NFCe.GetHashCode();
 
       try
       {
@@ -1248,9 +1248,9 @@ namespace Beltaro.MIDe.Client.Core.HostedServices.Management
               bool excluir = true;
               // In the fallback, returns with status Enviando are deleted without checking for a
               // request; the others are kept while a request still points to their note.
-              if (item.StatusSincronizacaoMID != StatusSincronizacaoMID.Enviando.GetHashCode())
+              if (item.StatusSincronizacaoMID != StatusSincronizacaoMID.AguardandoSincronizacao.GetHashCode())
               {
-                var requisicaoIntegrador = requisicaoIntegradorBLL.GetrequisicaoIntegrador().Where(f => f.Id_nota == item.id_nota.Convert<int?>()).FirstOrDefault();
+                var requisicaoIntegrador = requisicaoIntegradorBLL.GetrequisicaoIntegrador().Where(f => f.Id_nota == item.id_nota.To<int?>()).FirstOrDefault();
                 if (!requisicaoIntegrador.IsNullOrEmpty())
                 {
                   excluir = false;
