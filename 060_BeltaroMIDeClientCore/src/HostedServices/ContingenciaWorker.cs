@@ -13,6 +13,7 @@ using Beltaro.MIDe.Client.Core.BLL.Produtos;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.VALNENEX.Context;
 using Beltaro.MIDe.Client.Core.Common;
+using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using Beltaro.MIDe.Client.Core.Extensions;

@@ -12,6 +12,7 @@ using Beltaro.MIDe.Client.Core.BLL.Classes;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Produtos;
 using Beltaro.MIDe.Client.Core.Common;
+using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Extensions;
 using Beltaro.MIDe.Client.Core.Common.Models;

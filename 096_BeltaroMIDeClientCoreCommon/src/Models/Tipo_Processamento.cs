@@ -8,6 +8,9 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Autorizacao = 1,
         Cancelamento = 2,
         Inutilizacao = 3,
-        Consulta = 5
+        Consulta = 5,
+        // The SAP integration's sends: a note's event XML, and its distribution XML (the note with its protocol).
+        Evento = 6,
+        Distribuicao = 7
     }
 }
