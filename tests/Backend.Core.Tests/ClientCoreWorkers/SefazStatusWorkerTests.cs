@@ -81,7 +81,9 @@ namespace Backend.Core.Tests.ClientCoreWorkers
         {
             var url = "http://127.0.0.1:" + FreePort() + "/";
             var requests = new List<(string Path, string Token)>();
-            var codigos = "[{\"cStat\":\"999\",\"Descricao\":\"Rejeicao: teste do worker\",\"Indicador_Autorizacao\":\"S\",\"Indicador_Canc_Inut\":\"N\",\"Indicador_Consulta\":\"S\"}]";
+            // As 048's Consulta_Status_Sefaz answers: the time of the query (DateTime.Now.ToString()) on the first status only.
+            var codigos = "[{\"cStat\":\"100\",\"Descricao\":\"Autorizado o uso da NF-e\",\"Indicador_Autorizacao\":\"A\",\"Indicador_Canc_Inut\":\"A\",\"Indicador_Consulta\":\"A\",\"Data_Ultima_Consulta\":\"" + DateTime.Now.ToString() + "\"},"
+                + "{\"cStat\":\"999\",\"Descricao\":\"Rejeicao: teste do worker\",\"Indicador_Autorizacao\":\"R\",\"Indicador_Canc_Inut\":\"EN\",\"Indicador_Consulta\":\"EC\"}]";
 
             using (var central = new HttpListener())
             {
@@ -113,7 +115,7 @@ namespace Backend.Core.Tests.ClientCoreWorkers
                     Assert.True(factory.AtualizaDataBase());
                     db.autenticacao.RemoveRange(db.autenticacao);
                     db.comunicacoes.RemoveRange(db.comunicacoes);
-                    db.status_sefaz.RemoveRange(db.status_sefaz.Where(s => s.cod_status_sefaz == "999"));
+                    db.status_sefaz.RemoveRange(db.status_sefaz.Where(s => s.cod_status_sefaz == "100" || s.cod_status_sefaz == "999"));
                     db.autenticacao.Add(new Autenticacao { UserName = "loja.um", Password = Util.Criptografa("Segredo1"), applicationId = "22222222-2222-2222-2222-222222222222" });
                     db.comunicacoes.Add(new Comunicacoes
                     {
@@ -149,9 +151,11 @@ namespace Backend.Core.Tests.ClientCoreWorkers
 
                         Assert.NotNull(gravado);
                         Assert.Equal("Rejeicao: teste do worker", gravado.descr_status_sefaz);
-                        Assert.Equal("S", gravado.autorizacao);
-                        Assert.Equal("N", gravado.canc_inut);
-                        Assert.Equal("S", gravado.consulta);
+                        Assert.Equal("R", gravado.autorizacao);
+                        Assert.Equal("EN", gravado.canc_inut);
+                        Assert.Equal("EC", gravado.consulta);
+                        using (var db = NewContext())
+                            Assert.Equal("A", db.status_sefaz.AsNoTracking().Single(s => s.cod_status_sefaz == "100").autorizacao);
                     }
                     finally
                     {
