@@ -40,7 +40,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
 
         private void Verifica_Processo_Incompleto(ClientCoreDBContext db)
         {
-            if (AvailableToRun(DateTime.Now))
+            if (AvailableToRun(ClientParameters.ProcessoIncompleto.LastExecutionDate))
                 return;
 
             var pendentes = new notaProcessoIncompletoBLL(db).GetNotaProcessoIncompletoPendente();
@@ -76,6 +76,8 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             comunicacoesHistInsert.qtdeNotas = qtdeNotas;
             comunicacoesHistInsert.sucesso = (byte)(mensagem == "" ? 1 : 0);
             new comunicacoesHistBLL(db).Salvar(comunicacoesHistInsert);
+
+            ClientParameters.ProcessoIncompleto.LastExecutionDate = DateTime.Now;
         }
 
         protected async override Task ExecuteRecurrenceAsync(ClientCoreDBContext db, CancellationToken stoppingToken)
