@@ -115,7 +115,7 @@ namespace Beltaro.MIDe.Client.Core.HostedServices
             #region Verifica se a aplicação pode rodar ou se precisa esperar
             // When AvailableToRun returns true the cycle blocks here before processing: one minute
             // if no period is set, otherwise the configured period.
-            var isTimeToRun = AvailableToRun(ClientParameters.ProcessoIncompleto.LastExecutionDate);
+            var isTimeToRun = AvailableToRun(ClientParameters.Processar.LastExecutionDateEconf);
 
             if (isTimeToRun)
             {
