@@ -549,7 +549,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 Cnpj = emitente.CNPJ,
                 DataInclusao = DateTime.Now,
                 id_produto = idProdutoC,
-                lx_status_nota = (int)StatusNotaProcessoIncompleto.PENDENTE_CONSULTA,
+                lx_status_nota = (int)StatusNotaProcessoIncompleto.Pendente,
                 numeroNota = numeroNota.ToString(),
                 serie = serie.ToString(),
                 id_emit = emitente.Id_emit,

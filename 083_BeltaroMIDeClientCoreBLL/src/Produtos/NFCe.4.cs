@@ -278,7 +278,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos {
         }
 
         private void SaveIncompleteProcess(DadosNFCe dadosVenda, string xml) {
-            int lx_status = (int)StatusNotaProcessoIncompleto.INCOMPLETO;
+            int lx_status = (int)StatusNotaProcessoIncompleto.Pendente;
 
             notaProcessoIncompleto notaProcessoIncompleto = new notaProcessoIncompleto {
                 data = DateTime.Now,

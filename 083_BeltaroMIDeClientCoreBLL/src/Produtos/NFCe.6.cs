@@ -289,10 +289,10 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     }
                 }
 
-                // The item is persisted as Autorizando before the send. A concurrent call for the
+                // The item is persisted as Enviando before the send. A concurrent call for the
                 // same id then fails the pending filter above and does not send the same document
                 // twice.
-                contingencia.Lx_status = StatusContingencia.Autorizando.GetHashCode();
+                contingencia.Lx_status = StatusContingencia.Enviando.GetHashCode();
                 contingencia.dataLimite = DateTime.Now;
                 _autorizacoesBLL.AtualizarAutorizacao(contingencia);
 

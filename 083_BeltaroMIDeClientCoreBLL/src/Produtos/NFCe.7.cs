@@ -135,7 +135,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 }
                 else
                 {
-                    query.lx_status_nota = StatusNotaProcessoIncompleto.Processado.GetHashCode();
+                    query.lx_status_nota = StatusNotaProcessoIncompleto.Conclusivo.GetHashCode();
                 }
 
                 query.data = DateTime.Now;

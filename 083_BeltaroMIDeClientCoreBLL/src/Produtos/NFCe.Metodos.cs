@@ -755,7 +755,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         /// <summary>The note itself still waiting in the contingency queue (pending or being sent).</summary>
         private autorizacoesPendentes RetornaContingencia_Nota_Nao_Enviada(string cnpj, string serie, string numeroNota)
         {
-            return RetornaContingencia_Status(cnpj, serie, numeroNota, (int)StatusContingencia.Pendente, (int)StatusContingencia.Autorizando);
+            return RetornaContingencia_Status(cnpj, serie, numeroNota, (int)StatusContingencia.Pendente, (int)StatusContingencia.Enviando);
         }
 
         /// <summary>The note of this access key still waiting in the contingency queue.</summary>

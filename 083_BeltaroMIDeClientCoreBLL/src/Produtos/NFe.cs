@@ -741,9 +741,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
             else if (!notaPendente.xml.IsNullOrEmpty())
             {
-                // ENVIANDO is persisted before sending, so an interrupted run leaves the note
+                // Enviando is persisted before sending, so an interrupted run leaves the note
                 // marked as in flight.
-                notaPendente.Lx_status = StatusContingencia.ENVIANDO.GetHashCode();
+                notaPendente.Lx_status = StatusContingencia.Enviando.GetHashCode();
                 _autorizacoesPendentes.AtualizarAutorizacao(notaPendente);
 
                 retorno = Autoriza(new DadosXml() { xml = notaPendente.xml });

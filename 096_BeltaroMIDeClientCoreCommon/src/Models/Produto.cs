@@ -8,6 +8,23 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         NFe = 1,
         NFCe = 2,
         Entrada = 5,
-        CFe = 7
+        CFe = 7,
+
+        // Other spellings of the members above.
+        NFCE = NFCe,
+        NFce = NFCe,
+        NFE = NFe,
+        SAT = CFe,
+        Sat = CFe,
+        // The NFC-e branch of AutorizaAsync: NFCe_SAT is the NFC-e, NFCeSAT the SAT's CF-e.
+        NFCe_SAT = NFCe,
+        NFCeSAT = CFe,
+        // 102's TipoProduto.MFE.
+        MFE = 6,
+        // Chosen value (no file gives one): the MDF-e's document model, 58.
+        Mdfe = 58,
+        MDFe = Mdfe,
+        // Chosen value (no file gives one): the first one past 102's TipoProduto (14).
+        GuardaFiscal = 15
     }
 }

@@ -10,6 +10,15 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Inutilizada = 3,
         Denegado = 4,
         Rejeitada = 5,
-        Pendente = 6
+        Pendente = 6,
+        // Other names of the members above: a rejection (any cStat outside the known list) and a
+        // denial (110, 205, 301-303, 307); AguardandoRetorno for the offline/timeout codes that wait
+        // for the SEFAZ's answer.
+        Erro = Rejeitada,
+        NaoAutorizada = Rejeitada,
+        ComErro = Denegado,
+        AguardandoRetorno = Pendente,
+        // Chosen value (no file gives one): a return not yet sent, the status before any cStat is read.
+        AguardandoEnvio = 7
     }
 }

@@ -8,6 +8,8 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Pendente = 1,
         Enviando = 2,
         Enviado = 3,
-        Erro = 4
+        Erro = 4,
+        EnviandoDados = Enviando,
+        Sucesso = Enviado
     }
 }

@@ -27,5 +27,47 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Enviado_Inutilizacao = 23,
 
         Cancelado_Inutilizacao = 24,
+        // Other names of the steps above, same tens/units: authorization (0x), cancellation (1x), voiding (2x).
+        AUTORIZADA = Enviado,
+        Sucesso = Enviado,
+        Processado = Enviado,
+        Inconsistente = XmlAutCancInvalido,
+        PendenteCancelamento = Pendente_Cancelamento,
+        CancelamentoPendente = Pendente_Cancelamento,
+        EnviandoCancelamento = Enviando_Cancelamento,
+        CancelamentoEnviando = Enviando_Cancelamento,
+        Cancelando = Enviando_Cancelamento,
+        CancelamentoEnviado = Enviado_Cancelamento,
+        CancelamentoConcluido = Cancelado_Cancelamento,
+        InutilizacaoPendente = Pendente_Inutilizacao,
+        InutilizacaoEnviando = Enviando_Inutilizacao,
+        Inutilizando = Enviando_Inutilizacao,
+        InutilizacaoEnviado = Enviado_Inutilizacao,
+        Inutilizado = Enviado_Inutilizacao,
+        InutilizacaoConcluido = Cancelado_Inutilizacao,
+
+        // Chosen values (no file gives them). Erro, Concluido, Corrigida and Cancelada are shown by
+        // their names (ToString), so each has a value of its own.
+        Erro = 6,
+        Concluido = 7,
+        Corrigida = 8,
+        Cancelada = 9,
+        Inconsistente_Cancelamento = 15,
+        Inconsistente_Inutilizacao = 25,
+        // Chosen values: the validation steps, a tens digit of their own.
+        ValidacaoLocalEmAndamento = 31,
+        ValidacaoLocalEmErro = 32,
+        ValidacaoFisicaEmAndamento = 33,
+        ValidacaoFisicaEmErro = 34,
+        EnviandoParaCStat = 35,
+        ValidadoLocalmente = 36,
+        // Chosen values: a note issued in contingency, and the Integrador's monitoring.
+        Contingencia = 41,
+        Monitorado = 42,
+        NaoSincronizado = 43,
+        // Chosen values: the SAT's CF-e records.
+        Preparada = 51,
+        NSA_DOWNLOAD = 52,
+        NSA_CANCELAMENTO = 53,
     }
 }

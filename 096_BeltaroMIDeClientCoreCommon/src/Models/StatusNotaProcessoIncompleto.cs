@@ -8,6 +8,14 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Pendente = 1,
         Enviando = 2,
         Enviado = 3,
-        Cancelado = 4
+        Cancelado = 4,
+        Cancelada = Cancelado,
+        // Chosen values (no file gives them). Conclusivo is shown by its name (ToString), so it has a
+        // value of its own.
+        Conclusivo = 5,
+        Finalizado = 6,
+        Corrigida = 7,
+        Gerada = 8,
+        CancelamentoPorSubstituicao = 9
     }
 }

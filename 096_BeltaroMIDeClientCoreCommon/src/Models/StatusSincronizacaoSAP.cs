@@ -8,6 +8,14 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Pendente = 0,
         AguardandoSincronizacao = 1,
         Sincronizado = 2,
-        Erro = 3
+        Erro = 3,
+        Aguardando = AguardandoSincronizacao,
+        NaoEnviado = Pendente,
+        PENDENTE_ENVIO = Pendente,
+        SincronizacaoPendente = Pendente,
+        SincronizacaoRealizada = Sincronizado,
+        // Chosen value (no file gives one): an issuer with no SAP address, nothing to send.
+        NaoNecessitaEnviar = 4,
+        NAO_SINCRONIZAR = NaoNecessitaEnviar
     }
 }

@@ -6,6 +6,10 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
     public enum TipoEmissao
     {
         NFCe = 0,
-        CFe = 1
+        CFe = 1,
+        // configuracoes.utilizaSAT: 0 no SAT, 1 SAT (021's scripts; its old value 2 became 1).
+        Nenhum = NFCe,
+        SAT = CFe,
+        Normal = CFe
     }
 }

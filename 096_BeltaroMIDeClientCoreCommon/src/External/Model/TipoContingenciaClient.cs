@@ -10,6 +10,8 @@ namespace Beltaro.MIDe.Client.Core.Common.External.Model
         Obrigatoria = 2,
         ConsumoIndevido = 3,
         ClientOffline = 4,
-        Payload = 5
+        Payload = 5,
+        // Chosen value (no file gives one): the count of contingency notes reached, contingency switched off.
+        DesligaFsda = 6
     }
 }
