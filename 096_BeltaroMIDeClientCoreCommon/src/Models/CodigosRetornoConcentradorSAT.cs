@@ -10,5 +10,8 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         ExcessoDeFila = 2,
         ErroNoSAT = 3,
         SimulandoFalha = 4,
+        LimiteMaximoFila = ExcessoDeFila,
+        // Chosen value (no file gives one): the SAT's library not loaded, or the call failed.
+        ChamadaUIFechando = ErroComunicacaoSAT
     }
 }

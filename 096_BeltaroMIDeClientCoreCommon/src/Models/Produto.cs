@@ -25,6 +25,8 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Mdfe = 58,
         MDFe = Mdfe,
         // Chosen value (no file gives one): the first one past 102's TipoProduto (14).
-        GuardaFiscal = 15
+        GuardaFiscal = 15,
+        // 060's cleanup of the SAT's CF-e rows (083's SAT stores them as Produto.SAT).
+        SAT_CFe_N_Fiscal = CFe
     }
 }

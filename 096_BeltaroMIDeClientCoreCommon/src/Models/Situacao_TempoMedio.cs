@@ -10,6 +10,9 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Enviado = 3,
         Erro = 4,
         EnviandoDados = Enviando,
-        Sucesso = Enviado
+        Sucesso = Enviado,
+        PENDENTE_ENVIAR = Pendente,
+        ENVIANDO = Enviando,
+        ENVIADO_INTEGRADOR = Enviado
     }
 }

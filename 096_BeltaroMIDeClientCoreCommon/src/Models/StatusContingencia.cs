@@ -69,5 +69,23 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Preparada = 51,
         NSA_DOWNLOAD = 52,
         NSA_CANCELAMENTO = 53,
+        // 060's cleanup: the final statuses whose old rows are deleted.
+        AUTORIZADO = Enviado,
+        TOTALMENTE_AUTORIZADO = Enviado,
+        CANCELADO = Cancelado,
+        JA_CANCELADO = Enviado_Cancelamento,
+        // Chosen values (no file gives them).
+        PARCIALMENTE_AUTORIZADO = 61,
+        DENEGADO = 62,
+        // Chosen values: 060's FaltaSincronizacaoWorker's contingency and sync counts.
+        ContingenciaOn = 71,
+        ContingenciaOff = 72,
+        ContingenciaReprocessadaOn = 73,
+        ContingenciaReprocessadaOff = 74,
+        ContingenciaManualOn = 75,
+        ContingenciaManualOff = 76,
+        SincronizacaoPendente = 81,
+        SincronizacaoPendenteOff = 82,
+        SincronizacaoPendenteManualOn = 83,
     }
 }

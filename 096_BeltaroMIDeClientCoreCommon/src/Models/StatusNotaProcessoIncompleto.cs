@@ -16,6 +16,11 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Finalizado = 6,
         Corrigida = 7,
         Gerada = 8,
-        CancelamentoPorSubstituicao = 9
+        CancelamentoPorSubstituicao = 9,
+        // Chosen values (no file gives them): 060's cleanup and FaltaSincronizacaoWorker.
+        APROVADO_MID = 10,
+        NAO_GERA_NOTAS_BASE = 11,
+        Falha = 12,
+        SincronizacaoPendente = 13
     }
 }

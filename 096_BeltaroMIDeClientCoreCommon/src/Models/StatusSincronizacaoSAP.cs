@@ -16,6 +16,7 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         SincronizacaoRealizada = Sincronizado,
         // Chosen value (no file gives one): an issuer with no SAP address, nothing to send.
         NaoNecessitaEnviar = 4,
-        NAO_SINCRONIZAR = NaoNecessitaEnviar
+        NAO_SINCRONIZAR = NaoNecessitaEnviar,
+        AGUARDANDO_SINCRONIZACAO = AguardandoSincronizacao
     }
 }

@@ -10,6 +10,7 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         // configuracoes.utilizaSAT: 0 no SAT, 1 SAT (021's scripts; its old value 2 became 1).
         Nenhum = NFCe,
         SAT = CFe,
-        Normal = CFe
+        Normal = CFe,
+        CFe_SAT_CF_e = CFe
     }
 }

@@ -6,6 +6,8 @@ namespace Beltaro.MIDe.Client.Core.Common.External.Model
     public enum TipoConciliacaoFinanceira
     {
         Emissao = 1,
-        Cancelamento = 2
+        Cancelamento = 2,
+        Conciliar = Emissao,
+        Cancelar = Cancelamento
     }
 }
