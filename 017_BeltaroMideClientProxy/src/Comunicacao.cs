@@ -99,6 +99,83 @@ namespace Beltaro.Mid_e.Client.Proxy
         }
 
         /// <summary>
+        /// Sends conteudo to the ERP's API (API plus the method path Complemento) with basic
+        /// authentication from UsuarioSenha ("user|password"; missing parts stay empty): GET appends
+        /// conteudo to API, DELETE and PUT use their verbs, anything else posts. The reply's text is
+        /// returned; a failure is thrown with the server's text. Written after 083's twin.
+        /// </summary>
+        public string ExecutaHttpSAP(TipoHttp t, string API, string Complemento, string conteudo, string contentType, string UsuarioSenha)
+        {
+            var tempoi = DateTime.Now;
+
+            var result = "";
+            var erroRetorno = "";
+            string usuario = "";
+            string senha = "";
+
+            try
+            {
+                var usuarioSenha = UsuarioSenha.Split('|');
+                usuario = usuarioSenha[0];
+                senha = usuarioSenha[1];
+            }
+            catch
+            {
+            }
+
+            try
+            {
+                Util.GravaLog(_sThread, "Comunicacao.ExecutaHttpSAP", "URL=" + API + " Conteudo=" + conteudo);
+
+                var webClient = new WebClient();
+
+                ServicePointManager.FindServicePoint(new Uri(API));
+                ServicePointManager.Expect100Continue = false;
+                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+
+                webClient.Headers.Add("cache-control", "no-cache");
+                // Encoding.Default is used for the credential bytes, not UTF-8.
+                webClient.Headers.Add("authorization", "Basic " + Convert.ToBase64String(System.Text.Encoding.Default.GetBytes(usuario + ":" + senha)));
+
+                if (t != TipoHttp.GET)
+                {
+                    webClient.Headers[HttpRequestHeader.ContentType] = contentType;
+                }
+                webClient.Encoding = new System.Text.UTF8Encoding();
+
+                if (t == TipoHttp.GET)
+                {
+                    result = webClient.DownloadString(API + conteudo);
+                }
+                else if (t == TipoHttp.DELETE || t == TipoHttp.PUT)
+                {
+                    result = webClient.UploadString(API + Complemento, t.ToString(), conteudo);
+                }
+                else
+                {
+                    result = webClient.UploadString(API + Complemento, conteudo);
+                }
+            }
+            catch (WebException ex)
+            {
+                erroRetorno = Util.TrataErro(ex);
+            }
+            catch (Exception ex)
+            {
+                Util.GravaLog(_sThread, "Comunicacao.ExecutaHttpSAP", "Erro inesperado " + ex.Message);
+                erroRetorno = ex.Message;
+            }
+            Tempo_Autorizacao = _proxyutil.Tempo_Processamento(tempoi);
+
+            if (!string.IsNullOrEmpty(erroRetorno))
+            {
+                throw new Exception(erroRetorno);
+            }
+
+            return (result);
+        }
+
+        /// <summary>
         /// The proxy of the stored login, or null when none is used.
         /// </summary>
         public WebProxy ConfiguraProxy(Dados_Autenticacao dadosAutenticacao)

@@ -19,5 +19,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         public string SerieContingencia { get; set; }
         [DataMember]
         public bool? ExigeIdentificacaoDestinatarioContingencia { get; set; }
+        /// <summary>
+        /// The ERP/SAP integration of the emitter's notes: the API's address (none: no integration),
+        /// its login as "user|password", and the days the store client keeps its local records.
+        /// </summary>
+        [DataMember]
+        public string Endereco_API_SAP { get; set; }
+        [DataMember]
+        public string Usuario_API_SAP { get; set; }
+        [DataMember]
+        public int PrazoLimpezaBDClient { get; set; }
     }
 }

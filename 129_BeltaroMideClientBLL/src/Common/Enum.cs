@@ -1,14 +1,16 @@
 namespace Beltaro.Mid_e.Client.BLL.Common
 {
     /// <summary>
-    /// Numeric values are fixed; 4 is skipped, so Consulta is 5, not 4, and casts from stored
-    /// integers depend on these exact numbers.
+    /// Numeric values are fixed, and casts from stored integers depend on these exact numbers.
+    /// Autorizacao_Inutilizacao (4) is a voiding whose XML came as the record's authorization XML
+    /// (the service's SAP thread sends it so, as a voiding).
     /// </summary>
     public enum Tipo_Processamento
     {
         Autorizacao = 1,
         Cancelamento = 2,
         Inutilizacao = 3,
+        Autorizacao_Inutilizacao = 4,
         Consulta = 5
     }
 
@@ -101,12 +103,19 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         Erro = 3
     }
 
+    /// <summary>
+    /// Enviar is the pending state (0) under the name the contingency thread's ERP push uses: a new
+    /// pending note starts there and is pushed; NaoPrecisaoProcessar closes a note the push need not
+    /// send.
+    /// </summary>
     public enum StatusSincronizacaoSAP
     {
         Pendente = 0,
+        Enviar = Pendente,
         AguardandoSincronizacao = 1,
         Sincronizado = 2,
-        Erro = 3
+        Erro = 3,
+        NaoPrecisaoProcessar = 4
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Beltaro.Mid_e.Client.Proxy;
 using Beltaro.MID6600.BO.DadosPdvDS;
@@ -19,6 +20,18 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         /// When the last authorization started; the heavy services wait while one is under way.
         /// </summary>
         public static DateTime DtInicioAutorizacao { get; set; } = DateTime.Now.AddHours(-1);
+
+        /// <summary>
+        /// The SEFAZ answer codes (cStat) of a note that goes to the ERP/SAP integration, by what
+        /// happened to it: authorized (100, and 150 out of time), cancelled (101 and 151 out of time;
+        /// 135 and 155 the cancellation event registered) and voided (102), as 096's CodigosIntegracao
+        /// lists them for the net10 twin.
+        /// </summary>
+        public List<string> LstCodigosIntegracaoSAPAutorizacao { get; } = new List<string> { "100", "150" };
+
+        public List<string> LstCodigosIntegracaoSAPCancelamento { get; } = new List<string> { "101", "135", "151", "155" };
+
+        public List<string> LstCodigosIntegracaoSAPInutilizacao { get; } = new List<string> { "102" };
 
         public string Base64Encode(string base64EncodedData)
         {
