@@ -47,6 +47,37 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         public string CarregarNovoEmissor { get; set; }
 
         /// <summary>
+        /// An issuer the central serves but not yet loaded here, for the controller to load.
+        /// </summary>
+        public string sCarregar_Novo_Emissor { get; set; } = "";
+
+        /// <summary>
+        /// Whether the issuers must be reloaded after the call, and which CNPJs.
+        /// </summary>
+        public bool blnAtualiza_Emissores { get; set; }
+
+        public string sRecarregar_CNPJ { get; set; } = "";
+
+        /// <summary>
+        /// Sending again what was held in contingency, and the notes whose authorization got no
+        /// answer: the products that keep such notes (NFCe) do it; the others do not support it.
+        /// </summary>
+        public virtual RetornoPadrao AutorizaContingencia(long idContingencia)
+        {
+            throw new NotSupportedException();
+        }
+
+        public virtual RetornoPadrao AutorizaContingenciaSAT(long idContingencia)
+        {
+            throw new NotSupportedException();
+        }
+
+        public virtual RetornoPadrao AutorizaProcessoIncompleto(long idNota)
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
         /// Checks made before sending: the issuer behind the request (cnpjAux, else the object's
         /// CNPJ / chNFe property, else the emit/CNPJ of its xml) must be stored here, and a login
         /// too. vsURL gets the first stored address and dadosAutorizacao the stored login. Returns

@@ -32,18 +32,6 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         public HttpRequestMessage request { get; set; }
 
         /// <summary>
-        /// An issuer the central serves but not yet loaded here, for the controller to load.
-        /// </summary>
-        public string sCarregar_Novo_Emissor { get; set; } = "";
-
-        /// <summary>
-        /// Whether the issuers must be reloaded after the call, and which CNPJs.
-        /// </summary>
-        public bool blnAtualiza_Emissores { get; set; }
-
-        public string sRecarregar_CNPJ { get; set; } = "";
-
-        /// <summary>
         /// Set when the consultation comes from the fiscal integrator's pass over its notes.
         /// </summary>
         public bool bConsulta_NFCe_Integrador_Central { get; set; }
@@ -192,6 +180,270 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         public RetornoPadrao ManifestaXmlSemNFe(DadosXml dadosXml)
         {
             throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// The sale comes as the zipped JSON of a DadosNFCe (JsonCompactado): unpacked, it goes
+        /// through the normal authorization as a first attempt (after 083's AutorizaCompactadoAsync).
+        /// </summary>
+        public RetornoPadrao AutorizaCompactado(DadosNFCe dadosVendaCompactado)
+        {
+            if (dadosVendaCompactado == null || string.IsNullOrEmpty(dadosVendaCompactado.JsonCompactado))
+                return Autoriza(null);
+            return Autoriza(JsonConvert.DeserializeObject<DadosNFCe>(utilRetorno.DecodeFromZIP(dadosVendaCompactado.JsonCompactado)));
+        }
+
+        /// <summary>
+        /// An EPEC contingency correction: tpEmis 4 is forced and the sale then goes through the
+        /// regular authorization (after 083's AutorizaCorrecaoEpecAsync).
+        /// </summary>
+        public RetornoPadrao AutorizaCorrecaoEPEC(DadosNFCe dadosVenda)
+        {
+            if (dadosVenda != null)
+                dadosVenda.tpEmis = 4;
+            return Autoriza(dadosVenda, false);
+        }
+
+        /// <summary>
+        /// The consultation of the SAP integration: asked at the given address, as a plain
+        /// consultation (not the POS's).
+        /// </summary>
+        public RetornoPadrao ConsultaSAP(DadosConsulta dadosConsulta, string sURLConsultaEspecifica)
+        {
+            if (!string.IsNullOrEmpty(sURLConsultaEspecifica))
+                sURL_Especifica = sURLConsultaEspecifica;
+            return Consulta(dadosConsulta, false, true);
+        }
+
+        /// <summary>
+        /// Hands one stored note to the central's guard of the fiscal integrator's notes (not as
+        /// the POS's).
+        /// </summary>
+        public RetornoPadrao GuardaNFCeIntegrador(VALNENEX.RetornoAutorizacoes nota)
+        {
+            return Integrador().GuardaNFCeIntegrador(DateTime.Now, new List<VALNENEX.RetornoAutorizacoes>() { nota }, false);
+        }
+
+        /// <summary>
+        /// The POS hands an XML it got elsewhere (an authorized note, a voiding or a cancellation
+        /// event) for the central to keep: its issuer (emit/CNPJ, else the CNPJ of the access key)
+        /// must be stored here and active; only the central's M0075 counts as kept (after 083's
+        /// GuardaNFCe).
+        /// </summary>
+        public RetornoPadrao GuardaNFCe(Models.GuardaXml guardaXml)
+        {
+            DateTime dtInicio = DateTime.Now;
+            Log("NFCe.GuardaNFCe", "GuardaXML", guardaXml);
+            try
+            {
+                if (guardaXml == null)
+                    return retorno = msgErros.RetornaErro(CodErro.DadosJsonNulo);
+                if (string.IsNullOrWhiteSpace(guardaXml.xml))
+                    return retorno = msgErros.RetornaErro(CodErro.ProcessamentoFalha, "Não foi informado o xml");
+
+                string cnpj = utiltransfomadores.GetConteudoTag(utiltransfomadores.GetConteudoTag(guardaXml.xml, "emit"), "CNPJ");
+                if (string.IsNullOrEmpty(cnpj))
+                {
+                    string chave = utiltransfomadores.GetConteudoTag(guardaXml.xml, "chNFe");
+                    if (string.IsNullOrEmpty(chave))
+                        return retorno = msgErros.RetornaErro(CodErro.ProcessamentoFalha, "Xml não é válido");
+                    cnpj = Common.Util.GetCNPJByChave(chave);
+                }
+
+                emitente = new emitBLL().GetEmitByCNPJ(cnpj);
+                if (emitente == null)
+                    return retorno = msgErros.RetornaErro(CodErro.EmissorNaoExiste, "");
+
+                emissor = JsonConvert.DeserializeObject<DadosEmissor>(emitente.dadosEmissor);
+                if (emissor.Inativo == 1)
+                {
+                    retorno = msgErros.RetornaErro(CodErro.DadosJsonNulo);
+                    retorno.cStat = "M0002";
+                    retorno.xMotivo = "O CNPJ está inativo para emissão";
+                    return retorno;
+                }
+
+                // Only the zipped distribution XML is set on the record handed to the integrator.
+                var nota = new VALNENEX.RetornoAutorizacoes { xml_enviado = utilRetorno.EncodeToZIP(guardaXml.xml) };
+                retorno = Integrador().GuardaNFCeIntegrador(DateTime.Now, new List<VALNENEX.RetornoAutorizacoes>() { nota }, true);
+                if (retorno == null || retorno.cStat != "M0075")
+                    return retorno = msgErros.RetornaErro(CodErro.ProcessamentoFalha, "Não é possível guardar Xml no momento");
+                return retorno = msgErros.RetornaErro(CodErro.ProcessamentoOK);
+            }
+            finally
+            {
+                Log("NFCe.GuardaNFCe", proxyutil.TempoRetornoProcessamento(dtInicio), retorno);
+            }
+        }
+
+        /// <summary>
+        /// Sends again a note held in contingency (an autorizacoesPendentes row of the NFC-e still
+        /// pending authorization, cancellation or voiding): the row is marked as being sent first,
+        /// so a second call for it finds nothing; its stored XML (or the stored cancellation /
+        /// voiding request) goes to the central; an "M" answer outside the final ones puts it back
+        /// to pending three minutes ahead, any other answer marks it sent. A row whose issuer is
+        /// not stored is answered EmissorNaoExiste and closed as invalid (after 083's twin).
+        /// </summary>
+        public override RetornoPadrao AutorizaContingencia(long idContingencia)
+        {
+            DateTime dtInicio = DateTime.Now;
+            int iPendente = StatusContingencia.Pendente.GetHashCode();
+            int iPendente_Cancelamento = StatusContingencia.Pendente_Cancelamento.GetHashCode();
+            int iPendente_Inutilizacao = StatusContingencia.Pendente_Inutilizacao.GetHashCode();
+
+            var autorizacoesBLL = new autorizacoesPendentesBLL();
+            var contingencia = autorizacoesBLL.QueryContingenciaOff(idProdutoC).Where(w => w.Id_autorizacao == idContingencia &&
+                                    (w.Lx_status == iPendente || w.Lx_status == iPendente_Cancelamento || w.Lx_status == iPendente_Inutilizacao)).FirstOrDefault();
+            if (contingencia == null)
+            {
+                retorno = msgErros.RetornaErro(CodErro.NotaNaoEncontradaClient, " ID do Serviço=" + idContingencia.ToString());
+                Log("NFCe.AutorizaContingencia", proxyutil.TempoRetornoProcessamento(dtInicio), retorno);
+                return retorno;
+            }
+
+            VALNENEX.emit emissorAuto = new emitBLL().GetQuery().Where(w => w.Id_emit == contingencia.Id_emit).FirstOrDefault();
+            if (emissorAuto == null)
+            {
+                retorno = msgErros.RetornaErro(CodErro.EmissorNaoExiste, "ID do Serviço=" + idContingencia.ToString());
+                contingencia.Lx_status = StatusContingencia.XmlAutCancInvalido.GetHashCode();
+                contingencia.dataLimite = DateTime.Now;
+                contingencia.retorno = JsonConvert.SerializeObject(retorno, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
+                autorizacoesBLL.AtualizarAutorizacao(contingencia);
+                Log("NFCe.AutorizaContingencia", proxyutil.TempoRetornoProcessamento(dtInicio), retorno);
+                return retorno;
+            }
+
+            int iEnviado;
+            if (contingencia.Lx_status == iPendente)
+            {
+                contingencia.Lx_status = StatusContingencia.Enviando.GetHashCode();
+                iEnviado = StatusContingencia.Enviado.GetHashCode();
+            }
+            else if (contingencia.Lx_status == iPendente_Cancelamento)
+            {
+                contingencia.Lx_status = StatusContingencia.Enviando_Cancelamento.GetHashCode();
+                iEnviado = StatusContingencia.Enviado_Cancelamento.GetHashCode();
+            }
+            else
+            {
+                contingencia.Lx_status = StatusContingencia.Enviando_Inutilizacao.GetHashCode();
+                iEnviado = StatusContingencia.Enviado_Inutilizacao.GetHashCode();
+            }
+            int iPendenteOriginal = contingencia.Lx_status == StatusContingencia.Enviando.GetHashCode() ? iPendente
+                : contingencia.Lx_status == StatusContingencia.Enviando_Cancelamento.GetHashCode() ? iPendente_Cancelamento : iPendente_Inutilizacao;
+            contingencia.dataLimite = DateTime.Now;
+            autorizacoesBLL.AtualizarAutorizacao(contingencia);
+
+            if (!string.IsNullOrEmpty(contingencia.URL_Autorizacao))
+                sURL_Especifica = contingencia.URL_Autorizacao;
+
+            bool bXml = contingencia.Evento_XML == "S";
+            if (iPendenteOriginal == iPendente)
+                retorno = AutorizaXml(new DadosXml { xml = contingencia.xml }, true);
+            else if (iPendenteOriginal == iPendente_Cancelamento)
+                retorno = bXml ? CancelaXml(JsonConvert.DeserializeObject<DadosXml>(contingencia.json_canc_inut))
+                               : Cancela(JsonConvert.DeserializeObject<DadosEvento>(contingencia.json_canc_inut));
+            else
+                retorno = bXml ? InutilizaXml(JsonConvert.DeserializeObject<DadosXml>(contingencia.json_canc_inut))
+                               : Inutiliza(JsonConvert.DeserializeObject<DadosInutilizacao>(contingencia.json_canc_inut));
+
+            // Only "M"-prefixed answers outside this list are retried: the row goes back to
+            // pending three minutes ahead. Any other answer marks it sent.
+            if (retorno != null && !string.IsNullOrEmpty(retorno.cStat) && retorno.cStat.Substring(0, 1) == "M" &&
+                !new[] { "M0013", "M0015", "M0025", "M0026", "M0049", "M0066", "M0027", "M0009", "M0065", "M0704", "M0031", "M0034" }.Contains(retorno.cStat))
+            {
+                contingencia.dataLimite = DateTime.Now.AddMinutes(3d);
+                contingencia.Lx_status = iPendenteOriginal;
+            }
+            else
+            {
+                contingencia.dataLimite = DateTime.Now;
+                contingencia.Lx_status = iEnviado;
+            }
+            if (!string.IsNullOrEmpty(_dadosAutorizacao.sURL_Autorizacao))
+                contingencia.URL_Autorizacao = _dadosAutorizacao.sURL_Autorizacao;
+            contingencia.retorno = JsonConvert.SerializeObject(retorno, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
+            autorizacoesBLL.AtualizarAutorizacao(contingencia);
+
+            Log("NFCe.AutorizaContingencia", proxyutil.TempoRetornoProcessamento(dtInicio), retorno);
+            return retorno;
+        }
+
+        /// <summary>
+        /// A note whose authorization got no answer (notaProcessoIncompleto, still pending): the
+        /// central is asked to cancel or void it (RecebeNotasProcessoIncompleto, one number, the
+        /// justification "Cancelamento de NFC-e" plus the last error asked for it). The row is
+        /// marked sent before the call and back to pending when the central answers M0073. A row
+        /// whose issuer is not stored, or whose outcome already went back to the POS, is closed
+        /// (Cancelado) without a call and answers null, as does a row not pending (after 083's
+        /// twin).
+        /// </summary>
+        public override RetornoPadrao AutorizaProcessoIncompleto(long idNota)
+        {
+            var dal = new DAL.notaProcessoIncompletoDAL();
+            var query = dal.GetQuery().Where(w => w.id_nota == idNota).FirstOrDefault();
+            if (query == null)
+                return msgErros.RetornaErro(CodErro.NotaNaoEncontradaClient, " ID do Serviço=" + idNota.ToString());
+
+            if (query.lx_status_nota != StatusNotaProcessoIncompleto.Pendente.GetHashCode())
+                return null;
+
+            var emissorNota = new emitBLL().GetQuery().Where(f => f.Id_emit == query.id_emit).FirstOrDefault();
+            if (emissorNota == null || (query.Controle_Retorno_PDV.HasValue && query.Controle_Retorno_PDV.Value == 1))
+            {
+                query.lx_status_nota = StatusNotaProcessoIncompleto.Cancelado.GetHashCode();
+                query.data = DateTime.Now;
+                dal.Update(query);
+                return null;
+            }
+
+            query.data = DateTime.Now;
+            query.lx_status_nota = StatusNotaProcessoIncompleto.Enviado.GetHashCode();
+            dal.Update(query);
+
+            long nNF = Convert.ToInt64(query.numeroNota);
+            int serie = Convert.ToInt16(query.serie);
+            var solicitada = new DAL.notassolicitadasDAL().GetQuery()
+                .Where(f => f.id_produto == idProdutoC && f.numeroNota == nNF && f.serie == serie && f.cnpj == emissorNota.CNPJ)
+                .OrderByDescending(f => f.data_solicitacao).FirstOrDefault();
+            string msg = solicitada == null || string.IsNullOrWhiteSpace(solicitada.erro) ? "" : " " + solicitada.erro.Trim();
+
+            var oInutiliza = new DadosAgendamento
+            {
+                nNF = nNF,
+                nNF_Fim = nNF,
+                CNPJ = emissorNota.CNPJ,
+                serie = serie,
+                xJust = "Cancelamento de NFC-e" + msg,
+                IdProduto = idProdutoC,
+                permiteInutilizarContingencia = true,
+                IndicaInutilizacao = false
+            };
+            try
+            {
+                retorno = JsonConvert.DeserializeObject<RetornoPadrao>(EnviaCentral("NFCe.AutorizaProcessoIncompleto", "api/MIDWebApi/RecebeNotasProcessoIncompleto", oInutiliza));
+            }
+            catch (Exception ex)
+            {
+                retorno = msgErros.RetornaErro(CodErro.ErroComunicacaoMID, ex.Message);
+            }
+
+            if (retorno != null && retorno.cStat == "M0073")
+            {
+                query.lx_status_nota = StatusNotaProcessoIncompleto.Pendente.GetHashCode();
+                query.data = DateTime.Now;
+                dal.Update(query);
+            }
+            return retorno;
+        }
+
+        private NFCeIntegrador Integrador()
+        {
+            return new NFCeIntegrador(new configuracoesBLL().GetConfiguracoesDTO(), new MID6600.BO.SEFAZ.Transformadores.UtilTransfomadores(), new requisicaoIntegradorBLL(), new RetornoAutorizacoesBLL(), new comunicacoesBLL())
+            {
+                sThread = sThread,
+                NomeArquivoLog = sNomeArquivoLog
+            };
         }
 
         public RetornoPadrao RecebeNF(DadosXml dadosXML)
