@@ -14,7 +14,6 @@ using System.Net.Http;
 using System.Web;
 using Polly;
 using Beltaro.MIDe.Client.Core.BLL.Common;
-using Beltaro.MIDe.Client.Core.BLL.Validators;
 using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
@@ -26,14 +25,13 @@ using Beltaro.MID6600.BO.Comunicacao;
 using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
 
 using Beltaro.MID6601.BO;
-using Beltaro.MID6601.BO.DominioDS;
 using Beltaro.MID6601.BO.Domains;
 using System.Text.Json;
 using Beltaro.MIDe.Client.Core.Tools;
 using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using System.Reflection;
-using Beltaro.MIDe.Client.Core.Common.Types;
 using DanfeGenerator.Models;
+using NotaDetalheRetorno = Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 {
@@ -2158,7 +2156,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         // local and server values is kept.
                         ultimaNumero = (long)JsonSerializer.Deserialize(
                             comunicacao.ExecutaHttp(TipoHttp.GET, $"api/MIDWebApi/GetUltimaNota",
-                                "?idProduto=1&CNPJ=" + CNPJ + "&serie=" + serie, "", timeout: emissor.TimeOut_Comunicacao ?? _configuracoesBLL.GetConfiguracoesDTO().tempoTimeOut), typeof(long));
+                                "?idProduto=1&CNPJ=" + CNPJ + "&serie=" + serie, "", timeOut: emissor.TimeOut_Comunicacao ?? _configuracoesBLL.GetConfiguracoesDTO().tempoTimeOut), typeof(long));
 
                         if(!ultimoNumeroNota.IsNullOrEmpty())
                         {
