@@ -1,0 +1,227 @@
+using System;
+using Beltaro.Mid_e.Client.BLL.Common;
+using Beltaro.Mid_e.Client.Proxy;
+using Beltaro.Mid_e.Client.VALNENEX;
+using Beltaro.MID6600.BO.DadosPdvDS;
+using Beltaro.MID6601.BO.Domains;
+using Newtonsoft.Json;
+
+namespace Beltaro.Mid_e.Client.BLL.Produtos
+{
+    /// <summary>
+    /// The client's own requests to the central that belong to no fiscal document (its public
+    /// key, the SAT signature of an issuer, the occurrences it reports) and the settings it keeps
+    /// for the POS (activation code, the cycle of the average-time thread, an issuer's contingency
+    /// parameters). Written from its callers (the client's MidController and service threads),
+    /// after the net10 twin (083's MID), with the members the service calls that stand here.
+    /// </summary>
+    public class MID
+    {
+        public string sThread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
+        public string sNomeArquivoLog = "MID" + DateTime.Today.ToString("yyyyMMdd") + DateTime.Now.ToString("HH") + ".txt";
+
+        private readonly configuracoesBLL _configuracoesBLL = new configuracoesBLL();
+        private readonly emitBLL _emitBLL = new emitBLL();
+        private readonly Erros msgErros = new Erros();
+        private readonly Proxy.Util proxyutil = new Proxy.Util();
+        private Dados_Autorizacao _dadosAutorizacao = new Dados_Autorizacao();
+        private Comunicacao comunicacao;
+        private string sURL_Especifica = "";
+        private bool bSomente_URL_Central = false;
+
+        /// <summary>
+        /// The SAT signature the central holds for the issuer; an inactive issuer is refused.
+        /// </summary>
+        public string GetAssinaturaSATC(string cnpj)
+        {
+            var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(cnpj).dadosEmissor);
+            if (emitBLLDTO.Inativo == 1)
+            {
+                throw new ApplicationException("O CNPJ está inativo para emissão");
+            }
+
+            PreparaComunicacao();
+            return comunicacao.ExecutaHttp(TipoHttp.POST, "api/midwebapi/getassinaturasat?cnpj=" + cnpj, "", "application/json; charset=utf-8");
+        }
+
+        /// <summary>
+        /// The central's public key: the one kept in the settings, else asked of the central and
+        /// kept (quotes removed).
+        /// </summary>
+        public string GetChavePublica()
+        {
+            var Retorno = "";
+            try
+            {
+                var configBLLDTO = new configuracoes();
+                try
+                {
+                    configBLLDTO = _configuracoesBLL.GetConfiguracoesDTO();
+                }
+                catch
+                {
+                }
+
+                Retorno = configBLLDTO.ChavePublica;
+
+                if (string.IsNullOrEmpty(Retorno))
+                {
+                    PreparaComunicacao();
+                    Retorno = comunicacao.ExecutaHttp(TipoHttp.GET, "api/MIDWebApi/GetChavePublica", "", "application/json; charset=utf-8");
+
+                    if (!string.IsNullOrEmpty(Retorno))
+                    {
+                        Log("MID.GetChavePublica", "Atualizando ChavePublica", Retorno);
+
+                        configBLLDTO.ChavePublica = Retorno.Replace("\"", "");
+                        try
+                        {
+                            _configuracoesBLL.UpdateConfiguracoesDTO(configBLLDTO);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Log("MID.GetChavePublica", "Mensagem=" + ex.Message + " Erro=" + ex.ToString(), null);
+                throw;
+            }
+
+            return (Retorno ?? "").Replace("\"", "");
+        }
+
+        /// <summary>
+        /// The minutes between runs of the average-time thread, as the main issuer's data give them
+        /// (kept in the settings); 0 without a main issuer.
+        /// </summary>
+        public int GetCicloThreadTempoMedioAutorizacao()
+        {
+            var minutos = 0;
+            try
+            {
+                var configBLLDTO = _configuracoesBLL.GetConfiguracoesDTO();
+                var emissorPrincipalDTO = new emissorPrincipalBLL().GetEmissorPrincipal();
+                if (emissorPrincipalDTO != null && !string.IsNullOrEmpty(emissorPrincipalDTO.CNPJ))
+                {
+                    var dadosEmissor = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(emissorPrincipalDTO.CNPJ).dadosEmissor);
+                    configBLLDTO.Ciclo_Thread_Tempo_Medio_Autorizacao = dadosEmissor.CicloThreadTempoMedioAutorizacao;
+                    _configuracoesBLL.UpdateConfiguracoesDTO(configBLLDTO);
+                    minutos = dadosEmissor.CicloThreadTempoMedioAutorizacao;
+                }
+            }
+            catch (Exception ex)
+            {
+                Log("MID.GetCicloThreadTempoMedioAutorizacao", "Mensagem=" + ex.Message + " Erro=" + ex.ToString(), null);
+                throw;
+            }
+
+            return minutos;
+        }
+
+        public string GetCodigoAtivacao()
+        {
+            try
+            {
+                return _configuracoesBLL.GetConfiguracoesDTO().CodigoAtivacao;
+            }
+            catch (Exception ex)
+            {
+                Log("MID.GetCodigoAtivacao", "Mensagem=" + ex.Message + " Erro=" + ex.ToString(), null);
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Reports the client's occurrences to the central (at sURL when no address is stored for
+        /// it); an empty answer when it cannot be reached.
+        /// </summary>
+        public RetornoPadrao OcorrenciasMIDeClient(Ocorrencias ocorrencias, string sURL)
+        {
+            var retorno = new RetornoPadrao();
+            Log("MID.OcorrenciasMIDeClient", "Ocorrencias", ocorrencias);
+            var inicioProc = DateTime.Now;
+            try
+            {
+                comunicacao = new Comunicacao(_dadosAutorizacao, sThread);
+                var retornoErro = comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao);
+
+                if (retornoErro != null && !string.IsNullOrEmpty(sURL))
+                {
+                    sURL_Especifica = sURL;
+                    bSomente_URL_Central = false;
+                    retornoErro = comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao);
+                }
+
+                if (retornoErro == null)
+                {
+                    retorno = JsonConvert.DeserializeObject<RetornoPadrao>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/OcorrenciasMIDeClient",
+                        JsonConvert.SerializeObject(ocorrencias, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8"));
+                }
+            }
+            catch (Exception exInterno)
+            {
+                Log("MID.OcorrenciasMIDeClient", "Mensagem=" + exInterno.Message + " Erro=" + exInterno.ToString(), null);
+            }
+
+            Log("MID.OcorrenciasMIDeClient", proxyutil.TempoRetornoProcessamento(inicioProc, comunicacao == null ? null : comunicacao.Tempo_Autenticacao,
+                comunicacao == null ? null : comunicacao.Tempo_Autorizacao), retorno);
+            return retorno;
+        }
+
+        /// <summary>
+        /// The issuer's contingency parameters for the POS (whether its state uses contingency
+        /// series, which, whether the buyer must be identified); an unknown issuer or an empty CNPJ
+        /// answers the error in erro.
+        /// </summary>
+        public RetornoParametrosContingencia ParametrosContingencia(string cnpj)
+        {
+            var retorno = new RetornoParametrosContingencia();
+            try
+            {
+                if (string.IsNullOrEmpty(cnpj))
+                {
+                    throw new Exception("CNPJ não pode ser nulo!");
+                }
+
+                var emit = _emitBLL.GetEmitByCNPJ(cnpj);
+                if (emit == null)
+                {
+                    throw new Exception("MC003 - Emissor não está cadastrado no MID-Client. CNPJ= " + cnpj);
+                }
+                var dadosEmissor = JsonConvert.DeserializeObject<DadosEmissor>(emit.dadosEmissor);
+
+                retorno.ufUtilizaSerieContingencia = dadosEmissor.UFUtilizaSerieContingencia;
+                retorno.serieContingenciaPermitida = dadosEmissor.SerieContingencia;
+                retorno.exigeIndentificacaoDestinatario = dadosEmissor.ExigeIdentificacaoDestinatarioContingencia;
+            }
+            catch (Exception ex)
+            {
+                Log("MID.ParametrosContingencia", "ParametrosContingencia_Erro:" + ex.Message, null);
+                retorno.erro = ex.Message;
+            }
+
+            return retorno;
+        }
+
+        private void PreparaComunicacao()
+        {
+            _dadosAutorizacao.iTipoProcessamento = Convert.ToInt16(dmvProcessamento_URL.AUTORIZACAO_ONLINE.Value);
+            _dadosAutorizacao.iCodigo_Servidor = -1;
+            _dadosAutorizacao.sNome_Arquivo_Log = sNomeArquivoLog;
+
+            comunicacao = new Comunicacao(_dadosAutorizacao, sThread);
+            if (comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao) != null)
+            {
+                throw new ApplicationException(msgErros.RetornaDescErro(CodErro.URLComunicacaoNaoExiste));
+            }
+        }
+
+        private void Log(string sMetodo, string sMensagem, object oObjeto)
+        {
+            new Geracao_Log().EntrarNaFilaNFe(new Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = sMetodo, Mensagem = sMensagem, oObjeto = oObjeto });
+        }
+    }
+}
