@@ -592,7 +592,7 @@ namespace Beltaro.Mid_e.Client.Service
                 oDados_Autorizacao.iTipoProcessamento = (int)Convert.ToInt16(dmvProcessamento_URL.DIVERSOS.Value);
                 oDados_Autorizacao.iCodigo_Servidor = -1;
                 oDados_Autorizacao.sNome_Arquivo_Log = sNomeArquivoLog;
-                oDados_Autorizacao.IdProduto = (int)Produtos.SAT;
+                oDados_Autorizacao.IdProduto = (int)Produto.CF_eSAT;
                 oComunicacao = new Comunicacao(oDados_Autorizacao, sThread);
 
                 RetornoPadrao oRetornoPadrao = oComunicacao.RetornaDadosComunicacao(ref NroContingencia, ref ProcessamentoOK, oDados_Autorizacao);
@@ -634,7 +634,7 @@ namespace Beltaro.Mid_e.Client.Service
 
                     try
                     {
-                        oSATdadosRetorno = (DadosAssinaturaSAT)JsonConvert.DeserializeObject(oComunicacao.ExecutaHttp(TipoHttp.Post, "api/CFeSATWebApi/GetAssinaturaSAT",
+                        oSATdadosRetorno = (DadosAssinaturaSAT)JsonConvert.DeserializeObject(oComunicacao.ExecutaHttp(TipoHttp.POST, "api/CFeSATWebApi/GetAssinaturaSAT",
                                                                                            JsonConvert.SerializeObject(oSATdados, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }),
                                                                                            "application/json; charset=utf-8"), typeof(DadosAssinaturaSAT));
                     }

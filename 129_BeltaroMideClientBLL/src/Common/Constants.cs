@@ -33,7 +33,9 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         Pendente = 1,
         Enviando = 2,
         Enviado = 3,
-        Erro = 4
+        Erro = 4,
+        // The service's name for a return recorded on the notes (value chosen: sent).
+        RetornoGravadoNotas = Enviado
     }
 
     public enum Produto
@@ -46,6 +48,10 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         NFCe = 0x02,
         Entrada = 0x05,
         CFe = 0x07,
+        // The service's names: the SAT coupon (the CF-e) and the SAP/ERP integration's product
+        // (no file gives its number: chosen).
+        CF_eSAT = CFe,
+        SQX = 0x08,
     }
 
     public enum CodigosRetornoConcentradorSAT
@@ -54,7 +60,11 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         ErroComunicacaoSAT = 1,
         ExcessoDeFila = 2,
         ErroNoSAT = 3,
-        SimulandoFalha = 4
+        SimulandoFalha = 4,
+        // The concentrator's own answers (values chosen): a request dropped with the queue full,
+        // and an exception inside the component.
+        RequisicaoCanceladaFilaCheia = ExcessoDeFila,
+        FalhaExceptionNoComponente = 5
     }
 
     public enum IntegradorSefaz
@@ -87,7 +97,11 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         /// Kept well apart from the maker codes 0-12.
         /// </summary>
         DESABILITADO = 90,
-        HOMOLOGACAO = 99
+        HOMOLOGACAO = 99,
+        // The service's names (values chosen): no SAT maker set, the NFC-e issued by the MID itself.
+        Tanca = TANCA,
+        Nao_Definido = DESABILITADO,
+        Beltaro_MID_SAT = 91
     }
 
     public enum MetodosSATDisponiveis

@@ -20,7 +20,11 @@ namespace Beltaro.Mid_e.Client.BLL.Common
     public enum TipoEmissao
     {
         NFCe = 0,
-        CFe = 1
+        CFe = 1,
+        // The service's names for the same two kinds of emission (the SAT coupon is the CF-e).
+        SAT = CFe,
+        Nfce = NFCe,
+        NFCE = NFCe
     }
 
     /// <summary>
@@ -81,6 +85,16 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         /// Inutilizado Definitivo
         /// </summary>
         Cancelado_Inutilizacao = 24,
+        // Names the service uses; no file gives their numbers, so they are chosen here: the
+        // SAT sale/cancellation kept as sent, and the cleanup's states mapped onto the ones above.
+        Normal = Enviado,
+        Normal_Cancelamento = Enviado_Cancelamento,
+        Pending = Pendente,
+        Processing = Enviando,
+        Successfully = Enviado,
+        Fated = Cancelado,
+        Error = XmlAutCancInvalido,
+        StateProcessingEFD = 6,
     }
 
     /// <summary>
@@ -89,7 +103,9 @@ namespace Beltaro.Mid_e.Client.BLL.Common
     public enum TipoCertificado
     {
         ACSAT_SEFAZ = 1,
-        ICP_BRASIL = 2
+        ICP_BRASIL = 2,
+        // The service's name for the certificate of the SAT activation (value chosen: the AC-SAT one).
+        A1 = ACSAT_SEFAZ
     }
 
     /// <summary>
@@ -135,6 +151,9 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         Pendente = 1,
         Enviando = 2,
         Enviado = 3,
-        Cancelado = 4
+        Cancelado = 4,
+        // The SEFAZ answers 146/147 kept on the note (values chosen: the cStat numbers).
+        RetornoStatus146 = 146,
+        RetornoStatus147 = 147
     }
 }
