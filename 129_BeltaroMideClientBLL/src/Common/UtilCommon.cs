@@ -14,7 +14,7 @@ namespace Beltaro.Mid_e.Client.BLL.Common
     /// run now, the day's flag of a corrupt database, and the distribution XML of a note. Written
     /// from its callers, after the net10 twin (083's UtilCommon).
     /// </summary>
-    public class UtilCommon
+    public partial class UtilCommon
     {
         /// <summary>
         /// When the last authorization started; the heavy services wait while one is under way.
