@@ -11,7 +11,7 @@ namespace Beltaro.Mid_e.Client.BLL
     /// autorizacoesPendentesDAL. Written from the service's callers, after the net10 twin (083's
     /// autorizacoesPendentesBLL) where the members match.
     /// </summary>
-    public class autorizacoesPendentesBLL
+    public partial class autorizacoesPendentesBLL
     {
         private readonly autorizacoesPendentesDAL _autorizacoesPendentesDAL = new autorizacoesPendentesDAL();
 
