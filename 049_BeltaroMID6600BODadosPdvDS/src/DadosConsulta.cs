@@ -19,7 +19,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "DadosConsulta")]
-    public class DadosConsulta
+    public partial class DadosConsulta
     {
 		private long _nNF;
 		/// <summary>

@@ -20,7 +20,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     [Serializable]
     [DataContract(IsReference = false, Name = "DadosEvento")]
-    public class DadosEvento
+    public partial class DadosEvento
     {
 		private string _chNFe;
 		/// <summary>

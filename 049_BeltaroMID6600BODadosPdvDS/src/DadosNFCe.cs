@@ -27,7 +27,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     [Serializable()]
     [System.Runtime.Serialization.DataContract(IsReference = false, Name = "DadosNFCe")]
-    public class DadosNFCe
+    public partial class DadosNFCe
     {
 
         /// <summary>
