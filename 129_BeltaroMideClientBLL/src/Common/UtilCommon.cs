@@ -33,6 +33,123 @@ namespace Beltaro.Mid_e.Client.BLL.Common
 
         public List<string> LstCodigosIntegracaoSAPInutilizacao { get; } = new List<string> { "102" };
 
+        /// <summary>
+        /// The texts of SQLite's errors that tell of a corrupt database file.
+        /// </summary>
+        private readonly List<string> MsgBDCorrompido = new List<string>
+        {
+            "The database disk image is malformed"
+        };
+
+        /// <summary>
+        /// Whether an error's text is one that tells of a corrupt database file (after 083's twin).
+        /// </summary>
+        public bool ValidaBDCorrompido(string MsgErro)
+        {
+            return !string.IsNullOrEmpty(MsgBDCorrompido.Find(f => f.Contains(MsgErro)));
+        }
+
+        /// <summary>
+        /// Creates a folder of the settings when it does not exist; true only when the creation
+        /// failed (after 083's twin).
+        /// </summary>
+        public bool CreateSettingsDirectory(string diretorio)
+        {
+            if (string.IsNullOrWhiteSpace(diretorio))
+                return false;
+            try
+            {
+                if (new DirectoryInfo(diretorio).Exists)
+                {
+                    return false;
+                }
+
+                Directory.CreateDirectory(diretorio);
+                return false;
+            }
+            catch
+            {
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// For an answer whose cStat goes to the ERP integration (authorized, cancelled, voided):
+        /// the zipped distribution XML, and for a cancellation the zipped event XML, and true;
+        /// else false (after 083's twin).
+        /// </summary>
+        public bool DefineXML(RetornoPadrao oRetorno, ref string XML_Distribuicao, ref string XML_Evento)
+        {
+            try
+            {
+                if (LstCodigosIntegracaoSAPAutorizacao.Contains(oRetorno.cStat) ||
+                    LstCodigosIntegracaoSAPCancelamento.Contains(oRetorno.cStat) ||
+                    LstCodigosIntegracaoSAPInutilizacao.Contains(oRetorno.cStat))
+                {
+                    XML_Distribuicao = oRetorno.XmlCompactado;
+
+                    if (LstCodigosIntegracaoSAPCancelamento.Contains(oRetorno.cStat))
+                    {
+                        XML_Evento = oRetorno.XmlEventoCompactado;
+                    }
+                    return true;
+                }
+            }
+            catch
+            {
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// This machine's name, IP address and MAC address, in that order.
+        /// </summary>
+        public IList<string> GetHostInfo()
+        {
+            return Util.GetHostInfo();
+        }
+
+        /// <summary>
+        /// The coupon's number (nCFe) and the SAT's serial (nserieSAT) read from the SAT's answer
+        /// (its ide, else the tags anywhere in it); empty when the answer holds no coupon. With
+        /// generateException a missing one is thrown (after 083's twin).
+        /// </summary>
+        public void GetNumberAndSerial(Retorno_SAT ret_sat, ref string numeroCf, ref string serieCf, bool generateException = false)
+        {
+            numeroCf = "";
+            serieCf = "";
+            if (string.IsNullOrWhiteSpace(ret_sat.arquivoCFeBase64))
+                return;
+
+            var utilTransfomadores = new UtilTransfomadores();
+            var sIde = utilTransfomadores.GetConteudoTag(ret_sat.arquivoCFeBase64, "ide");
+            if (string.IsNullOrWhiteSpace(sIde) && ret_sat.arquivoCFeBase64.Contains("<ide>"))
+            {
+                sIde = utilTransfomadores.RetornarConteudoEntre(ret_sat.arquivoCFeBase64, "<ide>", "</ide>") + "</ide>";
+            }
+
+            numeroCf = utilTransfomadores.GetConteudoTag(sIde, "nCFe");
+            if (string.IsNullOrWhiteSpace(numeroCf) && ret_sat.arquivoCFeBase64.Contains("<nCFe>"))
+            {
+                numeroCf = utilTransfomadores.RetornarConteudoEntre(ret_sat.arquivoCFeBase64, "<nCFe>", "</nCFe>").Replace("<nCFe>", "");
+            }
+            if (string.IsNullOrWhiteSpace(numeroCf) && generateException)
+            {
+                throw new Exception("Retorno do Sat não tem número do cupom fiscal");
+            }
+
+            serieCf = utilTransfomadores.GetConteudoTag(sIde, "nserieSAT");
+            if (string.IsNullOrWhiteSpace(serieCf) && ret_sat.arquivoCFeBase64.Contains("<nserieSAT>"))
+            {
+                serieCf = utilTransfomadores.RetornarConteudoEntre(ret_sat.arquivoCFeBase64, "<nserieSAT>", "</nserieSAT>").Replace("<nserieSAT>", "");
+            }
+            if (string.IsNullOrWhiteSpace(serieCf) && generateException)
+            {
+                throw new Exception("Retorno do Sat não tem série do cupom fiscal");
+            }
+        }
+
         public string Base64Encode(string base64EncodedData)
         {
             return Util.Base64Encode(base64EncodedData);
