@@ -135,6 +135,31 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         }
 
         /// <summary>
+        /// A product's registration by its GTIN, asked of the central (in the schema's version when
+        /// given); an answer M0089 when the central cannot be asked (after 083's twin).
+        /// </summary>
+        public RetornoConsultaGTIN ConsultaGTIN(long GTIN, string CNPJ, string VersaoSchema)
+        {
+            try
+            {
+                var _sDados = !string.IsNullOrEmpty(VersaoSchema)
+                    ? $"?GTIN={GTIN}&CNPJ={CNPJ}&VersaoSchema={VersaoSchema}"
+                    : $"?GTIN={GTIN}&CNPJ={CNPJ}";
+                PreparaComunicacao();
+                return JsonConvert.DeserializeObject<RetornoConsultaGTIN>(comunicacao.ExecutaHttp(TipoHttp.GET, "api/MIDWebApi/ConsultaGTIN", _sDados, "application/json; charset=utf-8"));
+            }
+            catch (Exception exInterno)
+            {
+                Log("MID.ConsultaGTIN", "Mensagem=" + exInterno.Message + " Erro=" + exInterno.ToString(), null);
+                return new RetornoConsultaGTIN
+                {
+                    cStat = "M0089",
+                    xMotivo = "Problemas de comunicação: Erro interno."
+                };
+            }
+        }
+
+        /// <summary>
         /// Reports the client's occurrences to the central (at sURL when no address is stored for
         /// it); an empty answer when it cannot be reached.
         /// </summary>
