@@ -160,6 +160,64 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         }
 
         /// <summary>
+        /// The issuer's cancelled and voided notes, asked of the central; an inactive issuer is
+        /// refused (after 083's twin).
+        /// </summary>
+        public RetornoNotasCanceladasInutilizadas ConsultaNotasInutilizadasCanceladas(DadosConsultaCanceladaInutilizada dados)
+        {
+            VerificaEmissorAtivo(dados.cnpj);
+            PreparaComunicacao();
+            return JsonConvert.DeserializeObject<RetornoNotasCanceladasInutilizadas>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/ConsultaNotasInutilizadasCanceladas",
+                JsonConvert.SerializeObject(dados), "application/json; charset=utf-8"));
+        }
+
+        /// <summary>
+        /// The status of a range of the issuer's notes, asked of the central; an inactive issuer is
+        /// refused (after 083's twin).
+        /// </summary>
+        public RetornoNotasRangeStatus ConsultaNotasRange(DadosConsultaRange dados)
+        {
+            VerificaEmissorAtivo(dados.cnpj);
+            PreparaComunicacao();
+            return JsonConvert.DeserializeObject<RetornoNotasRangeStatus>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/ConsultaNotasRange",
+                JsonConvert.SerializeObject(dados), "application/json; charset=utf-8"));
+        }
+
+        /// <summary>
+        /// A new certificate for the main issuer, handed to the central; an inactive issuer is
+        /// answered M0002 (after 083's twin).
+        /// </summary>
+        public RetornoPadrao UploadCertificadoC(UploadCertificado UploadCertificado)
+        {
+            Log("MID.UploadCertificadoC", "Carregando novo Certificado", null);
+            RetornoPadrao proc;
+            var emitBLLDTO = _emitBLL.GetEmitByCNPJ(new emissorPrincipalBLL().GetEmissorPrincipal().CNPJ);
+            var dadosEmissor = JsonConvert.DeserializeObject<DadosEmissor>(emitBLLDTO.dadosEmissor);
+            if (dadosEmissor.Inativo == 1)
+            {
+                proc = msgErros.RetornaErro(CodErro.DadosJsonNulo);
+                proc.cStat = "M0002";
+                proc.xMotivo = "O CNPJ está inativo para emissão";
+            }
+            else
+            {
+                PreparaComunicacao();
+                proc = JsonConvert.DeserializeObject<RetornoPadrao>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/UploadCertificado",
+                    JsonConvert.SerializeObject(UploadCertificado, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8"));
+            }
+            return proc;
+        }
+
+        private void VerificaEmissorAtivo(string cnpj)
+        {
+            var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(cnpj).dadosEmissor);
+            if (emitBLLDTO.Inativo == 1)
+            {
+                throw new ApplicationException("O CNPJ está inativo para emissão");
+            }
+        }
+
+        /// <summary>
         /// Reports the client's occurrences to the central (at sURL when no address is stored for
         /// it); an empty answer when it cannot be reached.
         /// </summary>
