@@ -52,7 +52,7 @@ namespace Beltaro.Mid_e.Client.BLL
         /// <returns></returns>
         public VALNENEX.json GetByChaveAcesso(string chaveAcesso)
         {
-            return _dalJson.GetByChaveAcesso(chaveAcesso);
+            return _dalJson.GetBydChaveAcesso(chaveAcesso);
         }
 
         /// <summary>
