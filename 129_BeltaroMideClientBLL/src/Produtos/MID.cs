@@ -208,6 +208,53 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             return proc;
         }
 
+        /// <summary>
+        /// Schedules at the central the download of an issuer's XMLs of a period, sent to an
+        /// e-mail: the request must carry the period's dates, the CNPJ, the product and the e-mail,
+        /// and the issuer be active; a refusal comes back in Mensagem. A failure of the call is
+        /// logged and thrown (after 083's twin).
+        /// </summary>
+        public DadosAgendamentoDownloadXML AgendarDownload(DadosAgendamentoDownloadXML dadosAgendamentoDownloadXML)
+        {
+            Log("MID.AgendarDownload", "DadosAgendamentoDownloadXML", dadosAgendamentoDownloadXML);
+            try
+            {
+                if (dadosAgendamentoDownloadXML == null)
+                    return new DadosAgendamentoDownloadXML { Mensagem = msgErros.RetornaErro(CodErro.DadosJsonNulo).xMotivo };
+
+                DateTime data;
+                if (!DateTime.TryParse(dadosAgendamentoDownloadXML.DataInicial, out data))
+                    return new DadosAgendamentoDownloadXML { Mensagem = "Data Inicial não informada/inválida!" };
+                if (!DateTime.TryParse(dadosAgendamentoDownloadXML.DataFinal, out data))
+                    return new DadosAgendamentoDownloadXML { Mensagem = "Data Final não informada/inválida!" };
+                if (string.IsNullOrEmpty(dadosAgendamentoDownloadXML.CNPJ))
+                    return new DadosAgendamentoDownloadXML { Mensagem = "CNPJ não informado!" };
+                if (dadosAgendamentoDownloadXML.IdProduto == 0)
+                    return new DadosAgendamentoDownloadXML { Mensagem = "Id do Produto não informado!" };
+                if (string.IsNullOrEmpty(dadosAgendamentoDownloadXML.Email))
+                    return new DadosAgendamentoDownloadXML { Mensagem = "E-mail não informado!" };
+
+                var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(dadosAgendamentoDownloadXML.CNPJ).dadosEmissor);
+                if (emitBLLDTO.Inativo == 1)
+                    return new DadosAgendamentoDownloadXML { Mensagem = "O CNPJ está inativo para emissão" };
+
+                _dadosAutorizacao.sNome_Arquivo_Log = sNomeArquivoLog;
+                comunicacao = new Comunicacao(_dadosAutorizacao, sThread);
+                if (comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao) != null)
+                    return new DadosAgendamentoDownloadXML { Mensagem = msgErros.RetornaErro(CodErro.URLComunicacaoNaoExiste).xMotivo };
+
+                var dadosRetorno = JsonConvert.DeserializeObject<DadosAgendamentoDownloadXML>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/AgendarDownload",
+                    JsonConvert.SerializeObject(dadosAgendamentoDownloadXML, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8"));
+                Log("MID.AgendarDownload", "Retorno", dadosRetorno);
+                return dadosRetorno;
+            }
+            catch (Exception exInterno)
+            {
+                Log("MID.AgendarDownload", "Mensagem=" + exInterno.Message + " Erro=" + exInterno.ToString(), null);
+                throw;
+            }
+        }
+
         private void VerificaEmissorAtivo(string cnpj)
         {
             var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(cnpj).dadosEmissor);
