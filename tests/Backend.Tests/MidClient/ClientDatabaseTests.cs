@@ -8,6 +8,7 @@ namespace Backend.Tests.MidClient
     /// The store client's database (090) as the settings window makes it through 129's DatabaseFactory: the DAL's
     /// scripts run on SQLite in Database/ beside the DAL's assembly.
     /// </summary>
+    [Collection("ClientDatabase")]
     public class ClientDatabaseTests
     {
         /// <summary>
