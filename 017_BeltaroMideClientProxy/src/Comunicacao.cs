@@ -99,6 +99,20 @@ namespace Beltaro.Mid_e.Client.Proxy
         }
 
         /// <summary>
+        /// Signs in anew at the central's address sURL with the stored login (the caller's
+        /// Dados_Autenticacao is not needed: the login stored here is used) and gives back the
+        /// tokens; null when no login is stored. A refused sign-in is thrown.
+        /// </summary>
+        public Dados_Token Authenticate(string sURL, Dados_Autenticacao dadosAutenticacao)
+        {
+            DadosAutorizacao dadosAutorizacao = new autenticacaoBLL().BuscaDadosAutorizacao(new List<string> { sURL });
+            if (dadosAutorizacao == null)
+                return null;
+            Util.GravaLog(_sThread, "Comunicacao.Authenticate", "URL=" + sURL);
+            return TokenAutorizacao.Busca_Dados_Token(dadosAutorizacao, true);
+        }
+
+        /// <summary>
         /// Sends conteudo to the ERP's API (API plus the method path Complemento) with basic
         /// authentication from UsuarioSenha ("user|password"; missing parts stay empty): GET appends
         /// conteudo to API, DELETE and PUT use their verbs, anything else posts. The reply's text is
