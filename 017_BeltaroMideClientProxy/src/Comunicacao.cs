@@ -17,7 +17,7 @@ namespace Beltaro.Mid_e.Client.Proxy
     /// the last sign-in and request are kept for the caller's log entry. Written from its callers;
     /// no file held it.
     /// </summary>
-    public partial class Comunicacao
+    public class Comunicacao
     {
         private readonly Dados_Autorizacao _dadosAutorizacao;
         private readonly string _sThread;
