@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Beltaro.Mid_e.Client.BLL.Common;
 using Beltaro.Mid_e.Client.Proxy;
 using Beltaro.Mid_e.Client.VALNENEX;
@@ -253,6 +254,33 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
                 Log("MID.AgendarDownload", "Mensagem=" + exInterno.Message + " Erro=" + exInterno.ToString(), null);
                 throw;
             }
+        }
+
+        /// <summary>
+        /// Turns the SAT hosts' session persistence on or off for every authorized maker, their
+        /// sessions started anew (after 083's twin).
+        /// </summary>
+        public void Ativa_PersistenciaSessaoTela(Models.PersistenciaSessao persistenciaSessao)
+        {
+            Log("MID.Ativa_PersistenciaSessaoTela", "PersistenciaSessao", persistenciaSessao);
+            var dal = new DAL.fabricantes_autorizadosDAL();
+            foreach (var bdFabricantesAuto in dal.GetAll().ToList())
+            {
+                bdFabricantesAuto.usa_persistencia_sessao = persistenciaSessao.Persistencia_Sessao;
+                bdFabricantesAuto.Session = 0;
+                dal.Update(bdFabricantesAuto);
+            }
+        }
+
+        /// <summary>
+        /// Whether the maker's SAT host keeps its session; false for a maker not authorized here
+        /// (after 083's twin).
+        /// </summary>
+        public bool Situacao_PersistenciaSessaoTela(Models.PersistenciaSessao persistenciaSessao)
+        {
+            Log("MID.Situacao_PersistenciaSessaoTela", "PersistenciaSessao", persistenciaSessao);
+            var dados = new DAL.fabricantes_autorizadosDAL().GetAll().Where(f => f.Id_fabricante == persistenciaSessao.Fabricante).FirstOrDefault();
+            return dados != null && dados.usa_persistencia_sessao;
         }
 
         private void VerificaEmissorAtivo(string cnpj)
