@@ -283,6 +283,54 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             return dados != null && dados.usa_persistencia_sessao;
         }
 
+        /// <summary>
+        /// The details of an issuer's notes, asked of the central (its answer's zipped JSON): an
+        /// issuer of the CNPJ's root must be stored here (the CNPJ's own, else the main issuer's
+        /// data are read) and active. Any failure comes back as HasErrors with its Message (after
+        /// 083's twin).
+        /// </summary>
+        public NotaDetalheCabecalho GetNotaDetalhes(NotaDetalhePesquisa notaDetalhePesquisa)
+        {
+            var inicio = DateTime.Now;
+            try
+            {
+                Log("MID.GetNotaDetalhes", "NotaDetalhePesquisa", notaDetalhePesquisa);
+                if (string.IsNullOrEmpty(notaDetalhePesquisa.CNPJ))
+                {
+                    throw new ApplicationException(msgErros.RetornaDescErro(CodErro.EmissorNaoExiste).Replace("{0}", ""));
+                }
+
+                var sRaiz_CNPJ = notaDetalhePesquisa.CNPJ.PadLeft(14, '0').Substring(0, 8);
+                var emitBLLDTO = _emitBLL.GetEmissores().Where(f => f.CNPJ.Contains(sRaiz_CNPJ)).FirstOrDefault();
+                if (emitBLLDTO == null)
+                {
+                    throw new ApplicationException(msgErros.RetornaDescErro(CodErro.EmissorNaoExiste).Replace("{0}", sRaiz_CNPJ));
+                }
+
+                emitBLLDTO = _emitBLL.GetEmitByCNPJ(notaDetalhePesquisa.CNPJ) ?? _emitBLL.GetEmitByCNPJ(new emissorPrincipalBLL().GetEmissorPrincipal().CNPJ);
+                var dadosEmissor = JsonConvert.DeserializeObject<DadosEmissor>(emitBLLDTO.dadosEmissor);
+                if (dadosEmissor.Inativo == 1)
+                {
+                    throw new ApplicationException("O CNPJ está inativo para emissão");
+                }
+
+                PreparaComunicacao();
+                var retornoComunicacao = JsonConvert.DeserializeObject<RetornoPadrao>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/GetNotaDetalhes",
+                    JsonConvert.SerializeObject(notaDetalhePesquisa, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8"));
+
+                if (!string.IsNullOrEmpty(retornoComunicacao.xMotivo))
+                {
+                    Log("MID.GetNotaDetalhes", proxyutil.TempoRetornoProcessamento(inicio) + "Falha na Solicitação", retornoComunicacao);
+                    return new NotaDetalheCabecalho { HasErrors = true, Message = retornoComunicacao.xMotivo };
+                }
+                return JsonConvert.DeserializeObject<NotaDetalheCabecalho>(Common.Util.DecodeFromZIP(retornoComunicacao.XmlCompactado));
+            }
+            catch (Exception ex)
+            {
+                return new NotaDetalheCabecalho { HasErrors = true, Message = ex.Message };
+            }
+        }
+
         private void VerificaEmissorAtivo(string cnpj)
         {
             var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(cnpj).dadosEmissor);
