@@ -331,6 +331,19 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             }
         }
 
+        /// <summary>
+        /// The ERP's test of an integration: the payload is logged and answered as integrated
+        /// (after 083's twin).
+        /// </summary>
+        public RetornoPadrao IntegracaoSAPTeste(Classes.ListaIntegracaoSAP dados)
+        {
+            Log("MID.IntegracaoSAPTeste", "Dados", dados);
+            return new RetornoPadrao
+            {
+                xMotivo = "Integração Efetuada com Sucesso"
+            };
+        }
+
         private void VerificaEmissorAtivo(string cnpj)
         {
             var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(cnpj).dadosEmissor);

@@ -1,5 +1,5 @@
 using Beltaro.Mid_e.Client.BLL.Common;
-using Beltaro.Mid_e.Client.BLL.Models;
+using Beltaro.Mid_e.Client.BLL.Classes;
 using Beltaro.Mid_e.Client.Proxy;
 using Beltaro.Mid_e.Client.VALNENEX;
 using Beltaro.MID6600.BO.DadosPdvDS;
@@ -26,7 +26,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         private readonly UtilTransfomadores utiltransformadores = new UtilTransfomadores();
         private readonly UtilCommon _utilRetorno = new UtilCommon();
 
-        private string StrIntegracao(ListaIntegracaoSap clsIntegracao, int iFormato)
+        private string StrIntegracao(ListaIntegracaoSAP clsIntegracao, int iFormato)
         {
             // Formats 0 and 1 send the whole list as JSON with null members left out. Any other
             // format sends only the Base64 XML of cuponsfiscais[0], which is filled only for
@@ -286,7 +286,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
                     // chosen becomes the result.
                     if (!AlteraStatus)
                     {
-                        var lstIntegracaoSap = new ListaIntegracaoSap();
+                        var lstIntegracaoSap = new ListaIntegracaoSAP();
 
                         if (IsEvento || IsInutilizacao)
                         {
