@@ -344,6 +344,40 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             };
         }
 
+        /// <summary>
+        /// Hands the ERP's (SAP) address and login to the central (the address ends in '/') and
+        /// turns the client's integration to SAP (TipoIntegracao 1); a failure answers Erro with
+        /// the server asked (after 083's twin).
+        /// </summary>
+        public Configuracoes_SAP ConfigurarSAP(Configuracoes_SAP Config)
+        {
+            var dtbConfigurarSAP = new Configuracoes_SAP();
+            var inicioProc = DateTime.Now;
+            Log("MID.ConfigurarSAP", "Configuracoes_SAP", Config);
+            var Servidor = "";
+            try
+            {
+                if (!Config.Endereco.EndsWith("/"))
+                {
+                    Config.Endereco += "/";
+                }
+                PreparaComunicacao();
+                dtbConfigurarSAP = JsonConvert.DeserializeObject<Configuracoes_SAP>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/ConfigurarSAP",
+                    JsonConvert.SerializeObject(Config, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8"));
+                var configuracaoBllDto = _configuracoesBLL.GetConfiguracoesDTO();
+                configuracaoBllDto.TipoIntegracao = 1; //SAP
+                _configuracoesBLL.UpdateConfiguracoesDTO(configuracaoBllDto);
+            }
+            catch (Exception ex)
+            {
+                dtbConfigurarSAP.Erro = "Erro ao acessar o Servidor=" + Servidor;
+                Log("MID.ConfigurarSAP", "Mensagem=" + ex.Message + " Erro=" + ex.ToString(), null);
+            }
+            Log("MID.ConfigurarSAP", proxyutil.TempoRetornoProcessamento(inicioProc, comunicacao == null ? null : comunicacao.Tempo_Autenticacao,
+                comunicacao == null ? null : comunicacao.Tempo_Autorizacao), dtbConfigurarSAP);
+            return dtbConfigurarSAP;
+        }
+
         private void VerificaEmissorAtivo(string cnpj)
         {
             var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(cnpj).dadosEmissor);
