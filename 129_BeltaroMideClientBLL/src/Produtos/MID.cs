@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Mid_e.Client.BLL.Common;
 using Beltaro.Mid_e.Client.Proxy;
@@ -376,6 +377,78 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             Log("MID.ConfigurarSAP", proxyutil.TempoRetornoProcessamento(inicioProc, comunicacao == null ? null : comunicacao.Tempo_Autenticacao,
                 comunicacao == null ? null : comunicacao.Tempo_Autorizacao), dtbConfigurarSAP);
             return dtbConfigurarSAP;
+        }
+
+        /// <summary>
+        /// The issuer's notes not yet integrated with the ERP (waiting or in error, the note's or
+        /// its cancellation's): for each, the ERP's last answer, else a message that it was not
+        /// integrated yet; with the ERP's address and login. One entry per answer (after 083's
+        /// twin, which added one object again and again).
+        /// </summary>
+        public RetornoConsultaSAP CuponsNaoIntegrados(DadosConsulta dadosConsulta)
+        {
+            var rz = new RetornoConsultaSAP();
+            rz.ListrRtornoSap = new List<RetornoSap>();
+            var inicioProc = DateTime.Now;
+            Log("MID.CuponsNaoIntegrados", "dadosConsulta", dadosConsulta);
+            try
+            {
+                var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(dadosConsulta.CNPJ).dadosEmissor);
+                rz.EnderecoSap = emitBLLDTO.Endereco_API_SAP;
+                rz.Usuario = emitBLLDTO.Usuario_API_SAP.Split('|')[0];
+                rz.Senha = emitBLLDTO.Usuario_API_SAP.Split('|')[1];
+
+                var iAguardandoSincronizacao = StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode();
+                var iErro = StatusSincronizacaoSAP.Erro.GetHashCode();
+                var lstNotas = new IntegracaoSAPBLL().GetIntegracaoSAP()
+                    .Where(f => f.CNPJ == dadosConsulta.CNPJ && (
+                                    f.StatusSincronizacaoSAP == iAguardandoSincronizacao ||
+                                    f.StatusSincronizacaoSAP == iErro ||
+                                    f.StatusSincronizacaoSAPEv == iAguardandoSincronizacao ||
+                                    f.StatusSincronizacaoSAPEv == iErro))
+                    .ToList();
+
+                if (lstNotas.Count > 0)
+                {
+                    foreach (var item in lstNotas)
+                    {
+                        rz.ListrRtornoSap.Add(RetornoSapDaNota(item.Retorno, item.NumeroNota, "Cupom de autorização/inutilização ainda não foi integrado"));
+                        if (!string.IsNullOrEmpty(item.xmlEvento))
+                        {
+                            rz.ListrRtornoSap.Add(RetornoSapDaNota(item.RetornoEvento, item.NumeroNota, "Cupom de cancelamento ainda não foi integrado"));
+                        }
+                    }
+                }
+                else
+                {
+                    rz.ListrRtornoSap.Add(new RetornoSap { Mensagem = "Não existem cupons com pendência de Integração" });
+                }
+            }
+            catch (Exception e)
+            {
+                rz.ListrRtornoSap.Add(new RetornoSap { Mensagem = "Erro ao verificar status da Integração. Erro=" + e.ToString() });
+                Log("MID.CuponsNaoIntegrados", "Mensagem=" + e.Message, null);
+            }
+            Log("MID.CuponsNaoIntegrados", proxyutil.TempoRetornoProcessamento(inicioProc), rz.ListrRtornoSap);
+            return rz;
+        }
+
+        /// <summary>
+        /// The ERP's stored answer of a note (a one-item list or an object); its text as the
+        /// message when it is no answer; semRetorno when none was stored.
+        /// </summary>
+        private RetornoSap RetornoSapDaNota(string retornoGuardado, long numeroNota, string semRetorno)
+        {
+            if (string.IsNullOrEmpty(retornoGuardado))
+                return new RetornoSap { CupomFiscal = numeroNota.ToString(), Mensagem = semRetorno };
+            try
+            {
+                return JsonConvert.DeserializeObject<RetornoSap>(retornoGuardado.Replace("[", "").Replace("]", ""));
+            }
+            catch
+            {
+                return new RetornoSap { CupomFiscal = numeroNota.ToString(), Mensagem = retornoGuardado };
+            }
         }
 
         private void VerificaEmissorAtivo(string cnpj)
