@@ -434,6 +434,46 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         }
 
         /// <summary>
+        /// The ERP integration of one note (CNPJ, series, number): its stored answer and, when it
+        /// was cancelled, its cancellation's; a note without integration is told so (after 083's
+        /// twin).
+        /// </summary>
+        public RetornoConsultaSAP StatusCupom(DadosConsulta dadosConsulta)
+        {
+            var rz = new RetornoConsultaSAP();
+            rz.ListrRtornoSap = new List<RetornoSap>();
+            var inicioProc = DateTime.Now;
+            Log("MID.StatusCupom", "dadosConsulta", dadosConsulta);
+            try
+            {
+                var integracao = new IntegracaoSAPBLL().GetIntegracaoSAP().Where(f =>
+                        f.CNPJ == dadosConsulta.CNPJ &&
+                        f.Serie == dadosConsulta.serie &&
+                        f.NumeroNota == dadosConsulta.nNF)
+                    .FirstOrDefault();
+                if (integracao == null)
+                {
+                    rz.ListrRtornoSap.Add(new RetornoSap { Mensagem = "Cupom não existe para Integração", CupomFiscal = dadosConsulta.nNF.ToString() });
+                }
+                else
+                {
+                    rz.ListrRtornoSap.Add(RetornoSapDaNota(integracao.Retorno, dadosConsulta.nNF, "Cupom de autorização/inutilização ainda não foi integrado"));
+                    if (!string.IsNullOrEmpty(integracao.xmlEvento))
+                    {
+                        rz.ListrRtornoSap.Add(RetornoSapDaNota(integracao.RetornoEvento, dadosConsulta.nNF, "Cupom de cancelamento ainda não foi integrado"));
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                rz.ListrRtornoSap.Add(new RetornoSap { Mensagem = "Erro ao verificar status da Integração. Erro=" + e.ToString() });
+                Log("MID.StatusCupom", "Mensagem=" + e.Message, null);
+            }
+            Log("MID.StatusCupom", proxyutil.TempoRetornoProcessamento(inicioProc), rz);
+            return rz;
+        }
+
+        /// <summary>
         /// The ERP's stored answer of a note (a one-item list or an object); its text as the
         /// message when it is no answer; semRetorno when none was stored.
         /// </summary>
