@@ -474,6 +474,116 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         }
 
         /// <summary>
+        /// Integrates one NFC-e (CNPJ, series, number) with the ERP again: a note with an
+        /// integration row is put back to waiting (sent again within 3 minutes); otherwise the note
+        /// is consulted at the central with its XML and, when authorized, cancelled or voided, sent
+        /// now through TransferDataToRepositoryResolve (its cancellation event too; an event
+        /// answer 135 goes as the authorization 100 without the event's return), and the ERP's
+        /// answer given back - the cancellation's when there is one (after 083's twin).
+        /// </summary>
+        public RetornoConsultaSAP IntegrarCupom(DadosConsulta dadosConsulta)
+        {
+            var rz = new RetornoConsultaSAP();
+            rz.RetornoSap = new RetornoSap();
+            var inicioproc = DateTime.Now;
+            Log("MID.IntegrarCupom", "dadosConsulta", dadosConsulta);
+            try
+            {
+                var operacaoOk = true;
+                var integracaoSAPBLL = new IntegracaoSAPBLL();
+                var utilRetorno = new UtilCommon();
+                var integracao = integracaoSAPBLL.GetIntegracaoSAP().Where(f =>
+                        f.CNPJ == dadosConsulta.CNPJ && f.Serie == dadosConsulta.serie && f.NumeroNota == dadosConsulta.nNF)
+                    .FirstOrDefault();
+                var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(dadosConsulta.CNPJ).dadosEmissor);
+                rz.EnderecoSap = emitBLLDTO.Endereco_API_SAP;
+                rz.Usuario = emitBLLDTO.Usuario_API_SAP.Split('|')[0];
+                rz.Senha = emitBLLDTO.Usuario_API_SAP.Split('|')[1];
+
+                if (integracao == null)
+                {
+                    dadosConsulta.DevolveXml = true;
+                    dadosConsulta.GeraDanfe = false;
+                    dadosConsulta.GeraDanfeHTML = false;
+                    var NotaCompleta = new NFCe { sThread = sThread }.Consulta(dadosConsulta, false, true);
+                    if (utilRetorno.LstCodigosIntegracaoSAPAutorizacao.Contains(NotaCompleta.cStat) ||
+                        utilRetorno.LstCodigosIntegracaoSAPCancelamento.Contains(NotaCompleta.cStat) ||
+                        utilRetorno.LstCodigosIntegracaoSAPInutilizacao.Contains(NotaCompleta.cStat))
+                    {
+                        if (NotaCompleta.cStat == "135")
+                        {
+                            var xml = utilRetorno.DecodeFromZIP(NotaCompleta.XmlCompactado);
+                            var tagProtocolo = new MID6600.BO.SEFAZ.Transformadores.UtilTransfomadores().GetConteudoTag(xml, "retEvento");
+                            xml = xml.Replace(tagProtocolo, "");
+                            NotaCompleta.XmlCompactado = utilRetorno.EncodeToZIP(xml);
+                        }
+                        var dataNota = new DataNota
+                        {
+                            bGravarNovoRegistro = true,
+                            sThread = sThread,
+                            sNomeArquivoLog = sNomeArquivoLog,
+                            Xml = NotaCompleta.XmlCompactado,
+                            TipoIntegracao = _configuracoesBLL.GetConfiguracoesDTO().TipoIntegracao,
+                            Tipo_Processamento = NotaCompleta.cStat == "102"
+                                ? Tipo_Processamento.Inutilizacao.GetHashCode()
+                                : Tipo_Processamento.Autorizacao.GetHashCode(),
+                            Endereco_API_SAP = emitBLLDTO.Endereco_API_SAP,
+                            IdProduto = Produto.NFCe.GetHashCode(),
+                            Cod_Status_Sefaz = NotaCompleta.cStat == "135" ? "100" : NotaCompleta.cStat
+                        };
+                        var transferDataToRepositoryResolve = new TransferDataToRepositoryResolve();
+                        transferDataToRepositoryResolve.TryTransferXmlToSAPRepository(dataNota);
+                        if (!string.IsNullOrEmpty(NotaCompleta.XmlEventoCompactado))
+                        {
+                            dataNota.Xml = NotaCompleta.XmlEventoCompactado;
+                            dataNota.Tipo_Processamento = Tipo_Processamento.Cancelamento.GetHashCode();
+                            dataNota.Cod_Status_Sefaz = NotaCompleta.cStat;
+                            transferDataToRepositoryResolve.TryTransferXmlToSAPRepository(dataNota);
+                        }
+                    }
+                    else
+                    {
+                        rz.RetornoSap.CupomFiscal = dadosConsulta.nNF.ToString();
+                        rz.RetornoSap.Mensagem = NotaCompleta.xMotivo;
+                        operacaoOk = false;
+                    }
+                }
+                else
+                {
+                    integracao.StatusSincronizacaoSAP = StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode();
+                    integracao.data_fim = integracao.data_inicio;
+                    if (!string.IsNullOrEmpty(integracao.xmlEvento))
+                    {
+                        integracao.StatusSincronizacaoSAPEv = StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode();
+                    }
+                    integracaoSAPBLL.Atualizar(integracao);
+                    rz.RetornoSap.CupomFiscal = dadosConsulta.nNF.ToString();
+                    rz.RetornoSap.Mensagem = "Nova integração acontecerá em até 3 minutos";
+                    operacaoOk = false;
+                }
+
+                if (operacaoOk)
+                {
+                    integracao = integracaoSAPBLL.GetIntegracaoSAP().Where(f =>
+                            f.CNPJ == dadosConsulta.CNPJ && f.Serie == dadosConsulta.serie && f.NumeroNota == dadosConsulta.nNF)
+                        .FirstOrDefault();
+                    rz.RetornoSap = RetornoSapDaNota(integracao.Retorno, dadosConsulta.nNF, "Cupom de autorização/inutilização ainda não foi integrado");
+                    if (!string.IsNullOrEmpty(integracao.xmlEvento))
+                    {
+                        rz.RetornoSap = RetornoSapDaNota(integracao.RetornoEvento, dadosConsulta.nNF, "Cupom de cancelamento ainda não foi integrado");
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                rz.RetornoSap.Mensagem = "Erro ao verificar status da Integração. Erro=" + e.ToString();
+                Log("MID.IntegrarCupom", "Mensagem=" + e.Message, null);
+            }
+            Log("MID.IntegrarCupom", proxyutil.TempoRetornoProcessamento(inicioproc), rz.RetornoSap);
+            return rz;
+        }
+
+        /// <summary>
         /// The ERP's stored answer of a note (a one-item list or an object); its text as the
         /// message when it is no answer; semRetorno when none was stored.
         /// </summary>
