@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Beltaro.Mid_e.Client.BLL.Common;
 using Beltaro.Mid_e.Client.Proxy;
@@ -281,6 +282,323 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             Log("MID.Situacao_PersistenciaSessaoTela", "PersistenciaSessao", persistenciaSessao);
             var dados = new DAL.fabricantes_autorizadosDAL().GetAll().Where(f => f.Id_fabricante == persistenciaSessao.Fabricante).FirstOrDefault();
             return dados != null && dados.usa_persistencia_sessao;
+        }
+
+        /// <summary>
+        /// The details of an issuer's notes, asked of the central (its answer's zipped JSON): an
+        /// issuer of the CNPJ's root must be stored here (the CNPJ's own, else the main issuer's
+        /// data are read) and active. Any failure comes back as HasErrors with its Message (after
+        /// 083's twin).
+        /// </summary>
+        public NotaDetalheCabecalho GetNotaDetalhes(NotaDetalhePesquisa notaDetalhePesquisa)
+        {
+            var inicio = DateTime.Now;
+            try
+            {
+                Log("MID.GetNotaDetalhes", "NotaDetalhePesquisa", notaDetalhePesquisa);
+                if (string.IsNullOrEmpty(notaDetalhePesquisa.CNPJ))
+                {
+                    throw new ApplicationException(msgErros.RetornaDescErro(CodErro.EmissorNaoExiste).Replace("{0}", ""));
+                }
+
+                var sRaiz_CNPJ = notaDetalhePesquisa.CNPJ.PadLeft(14, '0').Substring(0, 8);
+                var emitBLLDTO = _emitBLL.GetEmissores().Where(f => f.CNPJ.Contains(sRaiz_CNPJ)).FirstOrDefault();
+                if (emitBLLDTO == null)
+                {
+                    throw new ApplicationException(msgErros.RetornaDescErro(CodErro.EmissorNaoExiste).Replace("{0}", sRaiz_CNPJ));
+                }
+
+                emitBLLDTO = _emitBLL.GetEmitByCNPJ(notaDetalhePesquisa.CNPJ) ?? _emitBLL.GetEmitByCNPJ(new emissorPrincipalBLL().GetEmissorPrincipal().CNPJ);
+                var dadosEmissor = JsonConvert.DeserializeObject<DadosEmissor>(emitBLLDTO.dadosEmissor);
+                if (dadosEmissor.Inativo == 1)
+                {
+                    throw new ApplicationException("O CNPJ está inativo para emissão");
+                }
+
+                PreparaComunicacao();
+                var retornoComunicacao = JsonConvert.DeserializeObject<RetornoPadrao>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/GetNotaDetalhes",
+                    JsonConvert.SerializeObject(notaDetalhePesquisa, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8"));
+
+                if (!string.IsNullOrEmpty(retornoComunicacao.xMotivo))
+                {
+                    Log("MID.GetNotaDetalhes", proxyutil.TempoRetornoProcessamento(inicio) + "Falha na Solicitação", retornoComunicacao);
+                    return new NotaDetalheCabecalho { HasErrors = true, Message = retornoComunicacao.xMotivo };
+                }
+                return JsonConvert.DeserializeObject<NotaDetalheCabecalho>(Common.Util.DecodeFromZIP(retornoComunicacao.XmlCompactado));
+            }
+            catch (Exception ex)
+            {
+                return new NotaDetalheCabecalho { HasErrors = true, Message = ex.Message };
+            }
+        }
+
+        /// <summary>
+        /// The ERP's test of an integration: the payload is logged and answered as integrated
+        /// (after 083's twin).
+        /// </summary>
+        public RetornoPadrao IntegracaoSAPTeste(Classes.ListaIntegracaoSAP dados)
+        {
+            Log("MID.IntegracaoSAPTeste", "Dados", dados);
+            return new RetornoPadrao
+            {
+                xMotivo = "Integração Efetuada com Sucesso"
+            };
+        }
+
+        /// <summary>
+        /// Hands the ERP's (SAP) address and login to the central (the address ends in '/') and
+        /// turns the client's integration to SAP (TipoIntegracao 1); a failure answers Erro with
+        /// the server asked (after 083's twin).
+        /// </summary>
+        public Configuracoes_SAP ConfigurarSAP(Configuracoes_SAP Config)
+        {
+            var dtbConfigurarSAP = new Configuracoes_SAP();
+            var inicioProc = DateTime.Now;
+            Log("MID.ConfigurarSAP", "Configuracoes_SAP", Config);
+            var Servidor = "";
+            try
+            {
+                if (!Config.Endereco.EndsWith("/"))
+                {
+                    Config.Endereco += "/";
+                }
+                PreparaComunicacao();
+                dtbConfigurarSAP = JsonConvert.DeserializeObject<Configuracoes_SAP>(comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/ConfigurarSAP",
+                    JsonConvert.SerializeObject(Config, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8"));
+                var configuracaoBllDto = _configuracoesBLL.GetConfiguracoesDTO();
+                configuracaoBllDto.TipoIntegracao = 1; //SAP
+                _configuracoesBLL.UpdateConfiguracoesDTO(configuracaoBllDto);
+            }
+            catch (Exception ex)
+            {
+                dtbConfigurarSAP.Erro = "Erro ao acessar o Servidor=" + Servidor;
+                Log("MID.ConfigurarSAP", "Mensagem=" + ex.Message + " Erro=" + ex.ToString(), null);
+            }
+            Log("MID.ConfigurarSAP", proxyutil.TempoRetornoProcessamento(inicioProc, comunicacao == null ? null : comunicacao.Tempo_Autenticacao,
+                comunicacao == null ? null : comunicacao.Tempo_Autorizacao), dtbConfigurarSAP);
+            return dtbConfigurarSAP;
+        }
+
+        /// <summary>
+        /// The issuer's notes not yet integrated with the ERP (waiting or in error, the note's or
+        /// its cancellation's): for each, the ERP's last answer, else a message that it was not
+        /// integrated yet; with the ERP's address and login. One entry per answer (after 083's
+        /// twin, which added one object again and again).
+        /// </summary>
+        public RetornoConsultaSAP CuponsNaoIntegrados(DadosConsulta dadosConsulta)
+        {
+            var rz = new RetornoConsultaSAP();
+            rz.ListrRtornoSap = new List<RetornoSap>();
+            var inicioProc = DateTime.Now;
+            Log("MID.CuponsNaoIntegrados", "dadosConsulta", dadosConsulta);
+            try
+            {
+                var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(dadosConsulta.CNPJ).dadosEmissor);
+                rz.EnderecoSap = emitBLLDTO.Endereco_API_SAP;
+                rz.Usuario = emitBLLDTO.Usuario_API_SAP.Split('|')[0];
+                rz.Senha = emitBLLDTO.Usuario_API_SAP.Split('|')[1];
+
+                var iAguardandoSincronizacao = StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode();
+                var iErro = StatusSincronizacaoSAP.Erro.GetHashCode();
+                var lstNotas = new IntegracaoSAPBLL().GetIntegracaoSAP()
+                    .Where(f => f.CNPJ == dadosConsulta.CNPJ && (
+                                    f.StatusSincronizacaoSAP == iAguardandoSincronizacao ||
+                                    f.StatusSincronizacaoSAP == iErro ||
+                                    f.StatusSincronizacaoSAPEv == iAguardandoSincronizacao ||
+                                    f.StatusSincronizacaoSAPEv == iErro))
+                    .ToList();
+
+                if (lstNotas.Count > 0)
+                {
+                    foreach (var item in lstNotas)
+                    {
+                        rz.ListrRtornoSap.Add(RetornoSapDaNota(item.Retorno, item.NumeroNota, "Cupom de autorização/inutilização ainda não foi integrado"));
+                        if (!string.IsNullOrEmpty(item.xmlEvento))
+                        {
+                            rz.ListrRtornoSap.Add(RetornoSapDaNota(item.RetornoEvento, item.NumeroNota, "Cupom de cancelamento ainda não foi integrado"));
+                        }
+                    }
+                }
+                else
+                {
+                    rz.ListrRtornoSap.Add(new RetornoSap { Mensagem = "Não existem cupons com pendência de Integração" });
+                }
+            }
+            catch (Exception e)
+            {
+                rz.ListrRtornoSap.Add(new RetornoSap { Mensagem = "Erro ao verificar status da Integração. Erro=" + e.ToString() });
+                Log("MID.CuponsNaoIntegrados", "Mensagem=" + e.Message, null);
+            }
+            Log("MID.CuponsNaoIntegrados", proxyutil.TempoRetornoProcessamento(inicioProc), rz.ListrRtornoSap);
+            return rz;
+        }
+
+        /// <summary>
+        /// The ERP integration of one note (CNPJ, series, number): its stored answer and, when it
+        /// was cancelled, its cancellation's; a note without integration is told so (after 083's
+        /// twin).
+        /// </summary>
+        public RetornoConsultaSAP StatusCupom(DadosConsulta dadosConsulta)
+        {
+            var rz = new RetornoConsultaSAP();
+            rz.ListrRtornoSap = new List<RetornoSap>();
+            var inicioProc = DateTime.Now;
+            Log("MID.StatusCupom", "dadosConsulta", dadosConsulta);
+            try
+            {
+                var integracao = new IntegracaoSAPBLL().GetIntegracaoSAP().Where(f =>
+                        f.CNPJ == dadosConsulta.CNPJ &&
+                        f.Serie == dadosConsulta.serie &&
+                        f.NumeroNota == dadosConsulta.nNF)
+                    .FirstOrDefault();
+                if (integracao == null)
+                {
+                    rz.ListrRtornoSap.Add(new RetornoSap { Mensagem = "Cupom não existe para Integração", CupomFiscal = dadosConsulta.nNF.ToString() });
+                }
+                else
+                {
+                    rz.ListrRtornoSap.Add(RetornoSapDaNota(integracao.Retorno, dadosConsulta.nNF, "Cupom de autorização/inutilização ainda não foi integrado"));
+                    if (!string.IsNullOrEmpty(integracao.xmlEvento))
+                    {
+                        rz.ListrRtornoSap.Add(RetornoSapDaNota(integracao.RetornoEvento, dadosConsulta.nNF, "Cupom de cancelamento ainda não foi integrado"));
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                rz.ListrRtornoSap.Add(new RetornoSap { Mensagem = "Erro ao verificar status da Integração. Erro=" + e.ToString() });
+                Log("MID.StatusCupom", "Mensagem=" + e.Message, null);
+            }
+            Log("MID.StatusCupom", proxyutil.TempoRetornoProcessamento(inicioProc), rz);
+            return rz;
+        }
+
+        /// <summary>
+        /// Integrates one NFC-e (CNPJ, series, number) with the ERP again: a note with an
+        /// integration row is put back to waiting (sent again within 3 minutes); otherwise the note
+        /// is consulted at the central with its XML and, when authorized, cancelled or voided, sent
+        /// now through TransferDataToRepositoryResolve (its cancellation event too; an event
+        /// answer 135 goes as the authorization 100 without the event's return), and the ERP's
+        /// answer given back - the cancellation's when there is one (after 083's twin).
+        /// </summary>
+        public RetornoConsultaSAP IntegrarCupom(DadosConsulta dadosConsulta)
+        {
+            var rz = new RetornoConsultaSAP();
+            rz.RetornoSap = new RetornoSap();
+            var inicioproc = DateTime.Now;
+            Log("MID.IntegrarCupom", "dadosConsulta", dadosConsulta);
+            try
+            {
+                var operacaoOk = true;
+                var integracaoSAPBLL = new IntegracaoSAPBLL();
+                var utilRetorno = new UtilCommon();
+                var integracao = integracaoSAPBLL.GetIntegracaoSAP().Where(f =>
+                        f.CNPJ == dadosConsulta.CNPJ && f.Serie == dadosConsulta.serie && f.NumeroNota == dadosConsulta.nNF)
+                    .FirstOrDefault();
+                var emitBLLDTO = JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(dadosConsulta.CNPJ).dadosEmissor);
+                rz.EnderecoSap = emitBLLDTO.Endereco_API_SAP;
+                rz.Usuario = emitBLLDTO.Usuario_API_SAP.Split('|')[0];
+                rz.Senha = emitBLLDTO.Usuario_API_SAP.Split('|')[1];
+
+                if (integracao == null)
+                {
+                    dadosConsulta.DevolveXml = true;
+                    dadosConsulta.GeraDanfe = false;
+                    dadosConsulta.GeraDanfeHTML = false;
+                    var NotaCompleta = new NFCe { sThread = sThread }.Consulta(dadosConsulta, false, true);
+                    if (utilRetorno.LstCodigosIntegracaoSAPAutorizacao.Contains(NotaCompleta.cStat) ||
+                        utilRetorno.LstCodigosIntegracaoSAPCancelamento.Contains(NotaCompleta.cStat) ||
+                        utilRetorno.LstCodigosIntegracaoSAPInutilizacao.Contains(NotaCompleta.cStat))
+                    {
+                        if (NotaCompleta.cStat == "135")
+                        {
+                            var xml = utilRetorno.DecodeFromZIP(NotaCompleta.XmlCompactado);
+                            var tagProtocolo = new MID6600.BO.SEFAZ.Transformadores.UtilTransfomadores().GetConteudoTag(xml, "retEvento");
+                            xml = xml.Replace(tagProtocolo, "");
+                            NotaCompleta.XmlCompactado = utilRetorno.EncodeToZIP(xml);
+                        }
+                        var dataNota = new DataNota
+                        {
+                            bGravarNovoRegistro = true,
+                            sThread = sThread,
+                            sNomeArquivoLog = sNomeArquivoLog,
+                            Xml = NotaCompleta.XmlCompactado,
+                            TipoIntegracao = _configuracoesBLL.GetConfiguracoesDTO().TipoIntegracao,
+                            Tipo_Processamento = NotaCompleta.cStat == "102"
+                                ? Tipo_Processamento.Inutilizacao.GetHashCode()
+                                : Tipo_Processamento.Autorizacao.GetHashCode(),
+                            Endereco_API_SAP = emitBLLDTO.Endereco_API_SAP,
+                            IdProduto = Produto.NFCe.GetHashCode(),
+                            Cod_Status_Sefaz = NotaCompleta.cStat == "135" ? "100" : NotaCompleta.cStat
+                        };
+                        var transferDataToRepositoryResolve = new TransferDataToRepositoryResolve();
+                        transferDataToRepositoryResolve.TryTransferXmlToSAPRepository(dataNota);
+                        if (!string.IsNullOrEmpty(NotaCompleta.XmlEventoCompactado))
+                        {
+                            dataNota.Xml = NotaCompleta.XmlEventoCompactado;
+                            dataNota.Tipo_Processamento = Tipo_Processamento.Cancelamento.GetHashCode();
+                            dataNota.Cod_Status_Sefaz = NotaCompleta.cStat;
+                            transferDataToRepositoryResolve.TryTransferXmlToSAPRepository(dataNota);
+                        }
+                    }
+                    else
+                    {
+                        rz.RetornoSap.CupomFiscal = dadosConsulta.nNF.ToString();
+                        rz.RetornoSap.Mensagem = NotaCompleta.xMotivo;
+                        operacaoOk = false;
+                    }
+                }
+                else
+                {
+                    integracao.StatusSincronizacaoSAP = StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode();
+                    integracao.data_fim = integracao.data_inicio;
+                    if (!string.IsNullOrEmpty(integracao.xmlEvento))
+                    {
+                        integracao.StatusSincronizacaoSAPEv = StatusSincronizacaoSAP.AguardandoSincronizacao.GetHashCode();
+                    }
+                    integracaoSAPBLL.Atualizar(integracao);
+                    rz.RetornoSap.CupomFiscal = dadosConsulta.nNF.ToString();
+                    rz.RetornoSap.Mensagem = "Nova integração acontecerá em até 3 minutos";
+                    operacaoOk = false;
+                }
+
+                if (operacaoOk)
+                {
+                    integracao = integracaoSAPBLL.GetIntegracaoSAP().Where(f =>
+                            f.CNPJ == dadosConsulta.CNPJ && f.Serie == dadosConsulta.serie && f.NumeroNota == dadosConsulta.nNF)
+                        .FirstOrDefault();
+                    rz.RetornoSap = RetornoSapDaNota(integracao.Retorno, dadosConsulta.nNF, "Cupom de autorização/inutilização ainda não foi integrado");
+                    if (!string.IsNullOrEmpty(integracao.xmlEvento))
+                    {
+                        rz.RetornoSap = RetornoSapDaNota(integracao.RetornoEvento, dadosConsulta.nNF, "Cupom de cancelamento ainda não foi integrado");
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                rz.RetornoSap.Mensagem = "Erro ao verificar status da Integração. Erro=" + e.ToString();
+                Log("MID.IntegrarCupom", "Mensagem=" + e.Message, null);
+            }
+            Log("MID.IntegrarCupom", proxyutil.TempoRetornoProcessamento(inicioproc), rz.RetornoSap);
+            return rz;
+        }
+
+        /// <summary>
+        /// The ERP's stored answer of a note (a one-item list or an object); its text as the
+        /// message when it is no answer; semRetorno when none was stored.
+        /// </summary>
+        private RetornoSap RetornoSapDaNota(string retornoGuardado, long numeroNota, string semRetorno)
+        {
+            if (string.IsNullOrEmpty(retornoGuardado))
+                return new RetornoSap { CupomFiscal = numeroNota.ToString(), Mensagem = semRetorno };
+            try
+            {
+                return JsonConvert.DeserializeObject<RetornoSap>(retornoGuardado.Replace("[", "").Replace("]", ""));
+            }
+            catch
+            {
+                return new RetornoSap { CupomFiscal = numeroNota.ToString(), Mensagem = retornoGuardado };
+            }
         }
 
         private void VerificaEmissorAtivo(string cnpj)
