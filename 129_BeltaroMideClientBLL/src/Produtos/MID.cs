@@ -584,6 +584,97 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         }
 
         /// <summary>
+        /// The notes without an answer (notaProcessoIncompleto) recorded in the period (the final
+        /// day whole): each with its issuer's CNPJ, and "Conclusivo" with the answer kept on its
+        /// contingency row once that row was sent, else "Pendente"; a note closed here without a
+        /// row is "Conclusivo", to be consulted at the central. A bad request answers one entry
+        /// with cStat XXX (after 083's twin).
+        /// </summary>
+        public IList<DadosConsultaProcessoIncompleto> ConsultaProcessoIncompleto(FiltroConsultaProcessoIncompleto dadosConsulta)
+        {
+            var inicioProc = DateTime.Now;
+            IList<DadosConsultaProcessoIncompleto> retorno = new List<DadosConsultaProcessoIncompleto>();
+            Log("MID.ConsultaProcessoIncompleto", "FiltroConsultaProcessoIncompleto", dadosConsulta);
+            try
+            {
+                if (dadosConsulta == null)
+                {
+                    retorno.Add(new DadosConsultaProcessoIncompleto { cStat = "XXX", xMotivo = msgErros.RetornaErro(CodErro.DadosJsonNulo).xMotivo });
+                    return retorno;
+                }
+
+                DateTime dataIni, dataFim;
+                DateTime.TryParse(dadosConsulta.DataInicial, out dataIni);
+                DateTime.TryParse(dadosConsulta.DataFinal, out dataFim);
+                if (dataIni == DateTime.MinValue || dataFim == DateTime.MinValue)
+                {
+                    retorno.Add(new DadosConsultaProcessoIncompleto { cStat = "XXX", xMotivo = "Data inicial/final inválida!" });
+                    return retorno;
+                }
+                dataFim = dataFim.Date + new TimeSpan(23, 59, 59);
+                if (dataIni > dataFim)
+                {
+                    retorno.Add(new DadosConsultaProcessoIncompleto { cStat = "XXX", xMotivo = "Data inicial não pode ser maior que a final!" });
+                    return retorno;
+                }
+
+                var emissores = _emitBLL.GetEmissores();
+                var autorizacoesBLL = new autorizacoesPendentesBLL();
+                int iEnviado = StatusContingencia.Enviado.GetHashCode();
+                foreach (var item in new DAL.notaProcessoIncompletoDAL().GetQuery().Where(t => t.data >= dataIni && t.data <= dataFim).ToList())
+                {
+                    var emissor = emissores.FirstOrDefault(e => e.Id_emit == item.id_emit);
+                    var processoIn = new DadosConsultaProcessoIncompleto
+                    {
+                        CNPJ = emissor == null ? null : emissor.CNPJ,
+                        Data = item.data.ToString("yyyy-MM-dd HH:mm:ss"),
+                        NrNota = item.numeroNota,
+                        Serie = item.serie
+                    };
+                    if (item.lx_status_nota == StatusNotaProcessoIncompleto.Pendente.GetHashCode())
+                    {
+                        processoIn.Status = "Pendente";
+                    }
+
+                    var itemBd = autorizacoesBLL.GetQuery().Where(t => t.Id_emit == item.id_emit && t.numeroNota == item.numeroNota && t.serie == item.serie).FirstOrDefault();
+                    if (itemBd != null)
+                    {
+                        if (itemBd.Lx_status == iEnviado)
+                        {
+                            processoIn.Status = "Conclusivo";
+                            if (!string.IsNullOrEmpty(itemBd.retorno))
+                            {
+                                var retorno_dto = JsonConvert.DeserializeObject<RetornoPadrao>(itemBd.retorno);
+                                processoIn.cStat = retorno_dto.cStat;
+                                processoIn.xMotivo = retorno_dto.xMotivo;
+                                processoIn.dhRetorno = retorno_dto.dhRetorno;
+                                processoIn.nProt = retorno_dto.nProt;
+                            }
+                        }
+                        else
+                        {
+                            processoIn.Status = "Pendente";
+                        }
+                    }
+                    else if (item.lx_status_nota == StatusNotaProcessoIncompleto.Enviado.GetHashCode() || item.lx_status_nota == StatusNotaProcessoIncompleto.Cancelado.GetHashCode())
+                    {
+                        processoIn.Status = "Conclusivo";
+                        processoIn.cStat = "XXX";
+                        processoIn.xMotivo = "Nota já processada. Favor realizar uma consulta ao Central";
+                    }
+                    retorno.Add(processoIn);
+                }
+            }
+            catch (Exception ex)
+            {
+                retorno.Add(new DadosConsultaProcessoIncompleto { cStat = "XXX", xMotivo = ex.ToString() });
+                Log("MID.ConsultaProcessoIncompleto", "Mensagem=" + ex.Message, null);
+            }
+            Log("MID.ConsultaProcessoIncompleto", proxyutil.TempoRetornoProcessamento(inicioProc), retorno);
+            return retorno;
+        }
+
+        /// <summary>
         /// The ERP's stored answer of a note (a one-item list or an object); its text as the
         /// message when it is no answer; semRetorno when none was stored.
         /// </summary>
