@@ -1,14 +1,16 @@
 namespace Beltaro.Mid_e.Client.BLL.Common
 {
     /// <summary>
-    /// Numeric values are fixed; 4 is skipped, so Consulta is 5, not 4, and casts from stored
-    /// integers depend on these exact numbers.
+    /// Numeric values are fixed, and casts from stored integers depend on these exact numbers.
+    /// Autorizacao_Inutilizacao (4) is a voiding whose XML came as the record's authorization XML
+    /// (the service's SAP thread sends it so, as a voiding).
     /// </summary>
     public enum Tipo_Processamento
     {
         Autorizacao = 1,
         Cancelamento = 2,
         Inutilizacao = 3,
+        Autorizacao_Inutilizacao = 4,
         Consulta = 5
     }
 
@@ -18,7 +20,11 @@ namespace Beltaro.Mid_e.Client.BLL.Common
     public enum TipoEmissao
     {
         NFCe = 0,
-        CFe = 1
+        CFe = 1,
+        // The service's names for the same two kinds of emission (the SAT coupon is the CF-e).
+        SAT = CFe,
+        Nfce = NFCe,
+        NFCE = NFCe
     }
 
     /// <summary>
@@ -79,6 +85,16 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         /// Inutilizado Definitivo
         /// </summary>
         Cancelado_Inutilizacao = 24,
+        // Names the service uses; no file gives their numbers, so they are chosen here: the
+        // SAT sale/cancellation kept as sent, and the cleanup's states mapped onto the ones above.
+        Normal = Enviado,
+        Normal_Cancelamento = Enviado_Cancelamento,
+        Pending = Pendente,
+        Processing = Enviando,
+        Successfully = Enviado,
+        Fated = Cancelado,
+        Error = XmlAutCancInvalido,
+        StateProcessingEFD = 6,
     }
 
     /// <summary>
@@ -87,7 +103,9 @@ namespace Beltaro.Mid_e.Client.BLL.Common
     public enum TipoCertificado
     {
         ACSAT_SEFAZ = 1,
-        ICP_BRASIL = 2
+        ICP_BRASIL = 2,
+        // The service's name for the certificate of the SAT activation (value chosen: the AC-SAT one).
+        A1 = ACSAT_SEFAZ
     }
 
     /// <summary>
@@ -101,12 +119,19 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         Erro = 3
     }
 
+    /// <summary>
+    /// Enviar is the pending state (0) under the name the contingency thread's ERP push uses: a new
+    /// pending note starts there and is pushed; NaoPrecisaoProcessar closes a note the push need not
+    /// send.
+    /// </summary>
     public enum StatusSincronizacaoSAP
     {
         Pendente = 0,
+        Enviar = Pendente,
         AguardandoSincronizacao = 1,
         Sincronizado = 2,
-        Erro = 3
+        Erro = 3,
+        NaoPrecisaoProcessar = 4
     }
 
     /// <summary>
@@ -126,6 +151,9 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         Pendente = 1,
         Enviando = 2,
         Enviado = 3,
-        Cancelado = 4
+        Cancelado = 4,
+        // The SEFAZ answers 146/147 kept on the note (values chosen: the cStat numbers).
+        RetornoStatus146 = 146,
+        RetornoStatus147 = 147
     }
 }
