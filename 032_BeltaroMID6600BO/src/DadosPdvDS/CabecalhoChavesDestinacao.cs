@@ -98,5 +98,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		    }
 		}
 		
+
+		/// <summary>The key list compressed (the caller decodes it), as the central API sends it.</summary>
+		[DataMember(EmitDefaultValue = true, Name = "Retorno_Compactado")]
+		public string Retorno_Compactado { get; set; }
 	}
 }

@@ -15,7 +15,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     [Serializable()]
     [DataContract(IsReference=false, Name="Configuracoes_PDV")]
-    public class Configuracoes_PDV {
+    public partial class Configuracoes_PDV {
         
         /// <summary>
         /// Null means no value was supplied, which is not the same as false. Read it with

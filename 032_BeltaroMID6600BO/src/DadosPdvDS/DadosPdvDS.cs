@@ -701,6 +701,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 		}
 						
 		#endregion
+
+		/// <summary>The range of note numbers asked for (the store client's synthetic count of its own contingency notes).</summary>
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true, Name="NfNumeroInicial")]
+		public String NfNumeroInicial { get; set; }
+
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true, Name="NfNumeroFinal")]
+		public String NfNumeroFinal { get; set; }
+
+		/// <summary>The notes still pending at the store client; counted into TotalEmitidas.</summary>
+		[System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true, Name="Pendentes")]
+		public int Pendentes { get; set; }
 	}
 	#endregion
 	

@@ -31,5 +31,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 this._Fabricante = value;
             }
         }
+
+        /// <summary>Whether the maker's devices keep their session between calls (the client's usa_persistencia_sessao).</summary>
+        [DataMemberAttribute(Name="PersistenciaSessao", EmitDefaultValue=true)]
+        public bool PersistenciaSessao { get; set; }
     }
 }

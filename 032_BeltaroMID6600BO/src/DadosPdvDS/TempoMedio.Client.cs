@@ -190,5 +190,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
         }
         private int _IdNotaClient;
+
+        /// <summary>Set when the note's times are only recorded at the central (168's SalvaTempoMedioClient, SomenteCentral).</summary>
+        [DataMember(Name = "SomenteCentral", EmitDefaultValue = true)]
+        public bool? SomenteCentral { get; set; }
        }
 }

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 using Beltaro.MID6600.BO.Comunicacao;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using DadosVendaSAT = Beltaro.MIDe.Client.Core.Common.External.Model.DadosVendaSAT;
+using DadosCancelamentoSAT = Beltaro.MIDe.Client.Core.Common.External.Model.DadosCancelamentoSAT;
 using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
 using DadosEvento = Beltaro.MIDe.Client.Core.Common.DadosEvento;
 using DadosNFCe = Beltaro.MIDe.Client.Core.Common.DadosNFCe;

@@ -40,7 +40,7 @@ using JsonSerializerPath = System.Text.Json.JsonSerializer;
 using JsonSerializer = System.Text.Json.JsonSerializer;
 using RetornoAutorizacoes = Beltaro.MIDe.Client.Core.VALNENEX.RetornoAutorizacoes;
 using RetornoConsulta = Beltaro.MIDe.Client.Core.VALNENEX.RetornoConsulta;
-using ExcessoCommon = Beltaro.MIDe.Client.Core.Common.Excesso;
+using ExcessoCommon = Beltaro.MID6600.BO.DadosPdvDS.Excesso;
 using DataNota = Beltaro.MIDe.Client.Core.BLL.Models.DataNota;
 using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
 using Retorno_SAT = Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT;
@@ -2194,7 +2194,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Common {
         {
             if (string.IsNullOrWhiteSpace(email))
                 return string.Empty;
-            var emailLower = _utilTransfomadores.RemoveAccent(email.ToLower());
+            var emailLower = _utilTransfomadores.RemoveAccents(email.ToLower());
             if (!Regex.IsMatch(emailLower, @"^[\w!#$%&'*+\-/=?\^_`{|}~]+(\.[\w!#$%&'*+\-/=?\^_`{|}~]+)*@((([\-\w]+\.)+[a-zA-Z]{2,4})|(([0-9]{1,3}\.){3}[0-9]{1,3}))\z")) {//NOSONAR
                 return string.Empty;
             }

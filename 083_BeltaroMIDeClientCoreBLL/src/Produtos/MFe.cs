@@ -6,7 +6,7 @@ using Beltaro.MIDe.Client.Core.Common;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using System;
 using System.Collections.Generic;
-using static Beltaro.MIDe.Client.Core.Common.UtilTransfomadores;
+using static Beltaro.MID6600.BO.SEFAZ.Transformadores.UtilTransfomadores;
 
 namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 {

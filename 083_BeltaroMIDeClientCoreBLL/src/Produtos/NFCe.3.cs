@@ -438,7 +438,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 var xml = GenerateXmlSefaz(sefaz, dadosVenda);
                 //Validando o schema nos casos em que foi gerado neste local (caso contrario so valida na tualizacao da caixa)
                 var xmlSemAssinatura = utiltransfomadores.RetornarConteudoEntre(xml, "<NFe", "</infNFe>") + "</infNFe></NFe>";
-                var validarSchema = utiltransfomadores.Valida_Schema_NFCe(xmlSemAssinatura);
+                var validarSchema = utiltransfomadores.Valida_Schema_NFCe(xmlSemAssinatura, "");
                 var timeXml = sw.Elapsed.Duration().ToString();
                 if (!String.IsNullOrEmpty(validarSchema))
                 {

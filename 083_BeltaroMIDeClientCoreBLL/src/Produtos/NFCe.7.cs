@@ -434,7 +434,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 // to form well-formed XML.
                 var xml = utiltransfomadores.RetornarConteudoEntre(returnAutorizacao, "<NFe", "</infNFe>") + "</infNFe></NFe>";
 
-                var schemaValido = utiltransfomadores.Valida_Schema_NFCe(xml);
+                var schemaValido = utiltransfomadores.Valida_Schema_NFCe(xml, "");
 
                 if (!string.IsNullOrEmpty(schemaValido))
                 {

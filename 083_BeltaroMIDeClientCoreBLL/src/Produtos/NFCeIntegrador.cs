@@ -496,7 +496,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                         // distribution XML, and the sent event and its reply into an event
                         // distribution XML.
                         var xmlSefaz = new XmlSefaz("0");
-                        var xmlAutorizado = xmlSefaz.TransformarXmlDistribuicaoAutorizacaoECancelamento(sXmlAutorizacao, xmlCancelada, utiltransfomadores.GetConteudoTag(sXmlAutorizacao, "versao"));
+                        var xmlAutorizado = xmlSefaz.TransformarXmlDistribuicaoAutorizacaoECancelamento(sXmlAutorizacao, xmlCancelada, utiltransfomadores.GetConteudoTag(sXmlAutorizacao, "versao"), "");
                         var xmlEvento = xmlSefaz.TransformarXmlDistribuicaoEvento(utilCommon.DecodeFromZIP(notaCancelada.xmlEnvio), xmlCancelada);
 
                         var inserir = autorizacao.IsNullOrEmpty();

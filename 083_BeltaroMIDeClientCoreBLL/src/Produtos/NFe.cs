@@ -1891,7 +1891,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 // schema check runs on the unsigned note.
                 var xmlAssinado = utiltransfomadores.RetornarConteudoEntre(xmlGerado, "<NFe", "</infNFe>") + "</infNFe></NFe>";
 
-                string validation = utiltransfomadores.Valida_Schema_NFCe(xmlAssinado);
+                string validation = utiltransfomadores.Valida_Schema_NFCe(xmlAssinado, "");
 
                 if (!string.IsNullOrEmpty(validation))
                 {

@@ -2704,7 +2704,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             stopwatchXml.Stop();
 
             satReturn.ret_padrao = new RetornoPadrao();
-            var schemaState = utiltransfomadores.Valida_Schema_NFCe(xmlGerado);
+            var schemaState = utiltransfomadores.Valida_Schema_NFCe(xmlGerado, "");
 
             var strtimeXml = stopwatchXml.Elapsed.Duration().ToString();
             var timeCommunication = string.Empty;
@@ -3566,7 +3566,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
             var xmlGerado = xmlSSL.TransformarAutorizacao(dadosMontarXmlAutorizacao);
             _logger.LogAsInformation($"Usando Session={SessionGlobal} Tempo Geração XML={proxyutil.Tempo_Processamento(inicio)}", xmlGerado);
-            var schemaXSI = utiltransfomadores.Valida_Schema_NFCe(xmlGerado);
+            var schemaXSI = utiltransfomadores.Valida_Schema_NFCe(xmlGerado, "");
             var retorno = new RetornoPadrao();
             if (!string.IsNullOrEmpty(schemaXSI))
             {

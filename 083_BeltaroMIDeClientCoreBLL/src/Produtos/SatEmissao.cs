@@ -49,7 +49,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
             _logger.LogAsInformation("Tempo Geração XML " + proxyutil.Tempo_Processamento(dtInicioAutorizacao), sXML, true);
 
-            var mensagemErro = utiltransfomadores.Valida_Schema_NFCe(sXML);
+            var mensagemErro = utiltransfomadores.Valida_Schema_NFCe(sXML, "");
             var erro = !string.IsNullOrEmpty(mensagemErro);
 
             // The full XML is logged in homologation, or whenever the schema check fails.

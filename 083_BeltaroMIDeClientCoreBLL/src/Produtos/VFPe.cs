@@ -1,6 +1,7 @@
 using DanfeGenerator.Interfaces;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6601.BO.Classes;
+using MidConcilicacaoIntegrador = Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador;
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 using json = Beltaro.MIDe.Client.Core.VALNENEX.json;
 using Beltaro.MIDe.Client.Core.BLL.Classes.IntegradorFiscal;
