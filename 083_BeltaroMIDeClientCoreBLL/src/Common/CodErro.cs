@@ -70,7 +70,24 @@ namespace Beltaro.MIDe.Client.Core.BLL.Common
         /// <summary>
         /// Largest value here. Callers that cast codes must allow three digits.
         /// </summary>
-        DataEmissaoAtrasada = 704
+        DataEmissaoAtrasada = 704,
+        // 060's names for the codes above (the same message).
+        emitenteNaoCadastrado = EmissorNaoExiste,
+        ERRO_CARREGANDO_DADOS_EMISSOR = EmissorNaoExiste,
+        erroAutorizacao = ProcessamentoFalha,
+        ERR_XML_SCHEMA = FalhaSchema,
+        // Chosen mappings (no file gives them): the driver's failure is the SAT's MC042, a general
+        // error (its text replaced by the exception's) the integration's failure, a numbering error
+        // the voided range's.
+        DriverNaoInstalado = ErroComunicacaoSAT,
+        erroGeral = ProcessamentoFalha,
+        ERR_NUMERACAO = FaixaInutilizacao,
+        // Chosen values (no file gives them): the status list's codes, after the rejections 224/225.
+        ERR_INUTILIZACAO = 226,
+        ERR_SERVICO_CONSULTA_REGISTRO = 227,
+        ERR_ASSINATURA = 228,
+        ERR_CSOSN = 229,
+        ERR_NOTA_ENCONTRADA = 230
 
     }
 }

@@ -8,6 +8,8 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
         POST = 1,
         GET = 2,
         DELETE = 3,
-        PUT = 4
+        PUT = 4,
+        // 060's spelling.
+        Post = POST
     }
 }
