@@ -140,11 +140,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
         }
 
-        /// <summary>The store client's version, sent so the server knows which client format it receives.</summary>
+        /// <summary>The store client's version number (its database version), sent so the server knows which client format it receives.</summary>
         [Editable(true)]
         [DataMember(Name = "VersaoClient", EmitDefaultValue = (true))]
         [XmlAttribute()]
-        public string VersaoClient { get; set; }
+        public int VersaoClient { get; set; }
 
     }
 }
