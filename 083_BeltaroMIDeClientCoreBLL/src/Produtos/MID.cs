@@ -1494,7 +1494,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     }
 
                     //ATUALIZA O STATUS PARA ENVIANDO DADOS
-                    _retornoTempoMedioBLL.AtualizarRetornoTempoMedioLote(lstIdNotasEnviados, situacaoEnviandoDados);
+                    _retornoTempoMedioBLL.AtualizarRetornoTempoMedioLote(lstIdNotasEnviados, situacaoEnviandoDados, DateTime.Now);
 
                     comunicacao = new Comunicacao(_dadosAutorizacao, _db, _logger);
 

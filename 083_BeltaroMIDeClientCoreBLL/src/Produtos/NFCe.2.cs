@@ -129,7 +129,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
             if (configuracoes.utilizaSAT == (int)TipoEmissao.SAT && dadosConsulta.Protocolo.IsNotNullOrEmpty())
             {
-                retorno = _utilRetorno.Consulta_Protocolo(configuracoes, dadosConsulta, true, TipoSolicitacao.Normal, emissor);
+                retorno = _utilRetorno.Consulta_Protocolo(configuracoes, dadosConsulta, true, TipoSolicitacao.Normal, emissor, true);
 
                 if (retorno != null)
                 {

@@ -236,7 +236,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     DevolveXml = dadosVenda.DevolveXml,
                     ExtensaoDanfe = dadosVenda.ExtensaoDanfe
                 };
-                retorno = _utilRetorno.Consulta_Protocolo(config, dadosConsulta, logTempoResposta: false, TipoSolicitacao.Livre, emissor, validarMD5: false, FuncoesValidarProtocolo: true);
+                retorno = _utilRetorno.Consulta_Protocolo(config, dadosConsulta, false, TipoSolicitacao.Livre, emissor, false, true);
                 if (retorno != null)
                 {
                     _logger.LogAsInformation($"{proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao)}", retorno, false);
