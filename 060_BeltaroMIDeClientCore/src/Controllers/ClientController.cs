@@ -25,6 +25,8 @@ using ILoggerAdapter = Beltaro.MIDe.Client.Core.Common.Interfaces.ILoggerAdapter
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {
+    using Util = Beltaro.MIDe.Client.Core.DAL.Util;
+
     [ApiController]
     [Route("[controller]")]
     public class ClientController : ControllerBase

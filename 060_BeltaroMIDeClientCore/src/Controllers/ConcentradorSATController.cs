@@ -23,6 +23,7 @@ using System.Collections.Generic;
 using System.Security.Principal;
 using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
 using DadosVendaSAT = Beltaro.MIDe.Client.Core.Common.External.Model.DadosVendaSAT;
+using DadosCancelamentoSAT = Beltaro.MIDe.Client.Core.Common.External.Model.DadosCancelamentoSAT;
 using RetornoJSONConcentradorSAT = Beltaro.MIDe.Client.Core.Common.RetornoJSONConcentradorSAT;
 using RetornoPadraoConcentradorSAT = Beltaro.MIDe.Client.Core.Common.RetornoPadraoConcentradorSAT;
 

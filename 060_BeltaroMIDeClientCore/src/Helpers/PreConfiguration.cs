@@ -17,7 +17,7 @@ namespace Beltaro.MIDe.Client.Core.Helpers
     public class PreConfiguration
     {
         private readonly ClientCoreDBContext _db;
-        private readonly emissorPrincipalBLL _emissorBLL;
+        private readonly EmissorPrincipalBLL _emissorBLL;
         private readonly configuracoesBLL _configuracoesBLL;
         private readonly ILogger _logger;
         private readonly ILoggerAdapter _loggerAdapter;
@@ -79,7 +79,7 @@ namespace Beltaro.MIDe.Client.Core.Helpers
                 // Teste client first time
                 if (emissor == null)
                 {
-                    var newEmissor = new emissorPrincipal()
+                    var newEmissor = new EmissorPrincipal()
                     {
                         Id_emissorPrincipal = 1,
                         CNPJ = cnpj,

@@ -11,14 +11,14 @@ namespace Beltaro.MIDe.Client.Core.Controllers.UserInterface
     {
         private readonly ClientCoreDBContext _db;
 
-        private readonly autenticacaoBLL _autenticacaoBLL;
+        private readonly AutenticacaoBLL _autenticacaoBLL;
         private readonly ILoggerAdapter _logger;
 
         public AutenticacaoController(ClientCoreDBContext db, ILoggerAdapter logger)
         {
             _db = db;
             _logger = logger;
-            _autenticacaoBLL = new autenticacaoBLL(_db, _logger);
+            _autenticacaoBLL = new AutenticacaoBLL(_db);
         }
 
         public void AtualizaAutenticacao(Autenticacao autenticacao)
