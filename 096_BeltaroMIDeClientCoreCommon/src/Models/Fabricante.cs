@@ -22,5 +22,11 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         CSDEVICES = 12,
         DESABILITADO = 90,
         HOMOLOGACAO = 99,
+        // 060's names: the simulator is the emulator (fabricantes_autorizados' 99, "Emulador").
+        BeltaroSimulador = HOMOLOGACAO,
+        // Chosen mapping (no file gives it): the setting with no SAT manager, "Desabilitado" (90).
+        SemGerenciador = DESABILITADO,
+        // Chosen value (no file gives one): the fiscal integrator in place of a SAT maker.
+        INTEGRADORFISCAL = 98,
     }
 }
