@@ -144,7 +144,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
         [Route("ConsultaJSON")]
         public RetornoJSONConcentradorSAT ConsultaJSON(DadosConsulta dadosConsulta)
         {
-            return _utilRetorno.ConsultaHistorico(dadosConsulta.Protocolo);
+            return _utilRetorno.ConsultaHistorico(dadosConsulta.Protocolo, "Autoriza_NFCe", "Cancela_NFCe");
         }
 
         [HttpPost]
@@ -276,7 +276,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
 
                 try
                 {
-                    retornoPadraoConcentradorSAT = sat.EnviarDadosVenda(dadosVendaSAT.dadosVenda, json);
+                    retornoPadraoConcentradorSAT = sat.EnviarDadosVenda(dadosVendaSAT.dadosVenda, json, true);
                 }
                 catch (AssinaturaSATInvalidaException)
                 {

@@ -20,6 +20,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 
+using UtilTransfomadores = Beltaro.MID6600.BO.SEFAZ.Transformadores.UtilTransfomadores;
 namespace Beltaro.MIDe.Client.Core.Controllers
 {
     [ApiController]

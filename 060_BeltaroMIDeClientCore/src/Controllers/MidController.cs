@@ -47,7 +47,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
         private readonly status_sefazBLL _status_sefazBLL;
 
         public string sNomeArquivoLog = "LogSolicitacaoPDV" + DateTime.Today.Year.ToString() + DateTime.Today.Month.ToString().PadLeft(2, '0') + DateTime.Today.Day.ToString().PadLeft(2, '0') + DateTime.Now.ToString("HH") + ".txt";
-        public MidController(ClientCoreDBContext db, IHttpContextAccessor httpContextAccessor, IAdapter defaultAdapter, ILogger<MidController> logger)
+        public MidController(ClientCoreDBContext db, IHttpContextAccessor httpContextAccessor, IAdapter defaultAdapter, ILogger<MidController> logger, IHttpClientEvo httpClientEvo)
         {
             _db = db;
             _logger = logger;
@@ -64,12 +64,12 @@ namespace Beltaro.MIDe.Client.Core.Controllers
 
             if (_httpContext.IsLocal(httpContextAccessor.HttpContext.Request))
             {
-                _nfce = new BLL.Produtos.NFCe(_db, string.Empty, _loggerAdapter);
+                _nfce = new BLL.Produtos.NFCe(_db, string.Empty, _loggerAdapter, httpClientEvo);
                 _mid = new BLL.Produtos.MID(_db, string.Empty, _loggerAdapter);
             }
             else
             {
-                _nfce = new BLL.Produtos.NFCe(_db, _ipAdress, _loggerAdapter);
+                _nfce = new BLL.Produtos.NFCe(_db, _ipAdress, _loggerAdapter, httpClientEvo);
                 _mid = new BLL.Produtos.MID(_db, _ipAdress, _loggerAdapter);
             }
         }

@@ -14,6 +14,7 @@ using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 
+using UtilTransfomadores = Beltaro.MID6600.BO.SEFAZ.Transformadores.UtilTransfomadores;
 namespace Beltaro.MIDe.Client.Core.HostedServices
 {
     /// <summary>

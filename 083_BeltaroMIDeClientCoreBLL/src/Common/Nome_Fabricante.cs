@@ -5,7 +5,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Common
     public static class Nome_Fabricante
     {
         //Nome dos Fabricantes SAT
-        public static string RetornaNomeFabricante(byte Fabricante)
+        public static string RetornaNomeFabricante(this byte Fabricante)
         {
             // Codes 0 to 11 run in sequence, while 90 and 0X63 (99 decimal) stand apart, so bytes
             // 12-89, 91-98 and 100-255 all reach the default.
