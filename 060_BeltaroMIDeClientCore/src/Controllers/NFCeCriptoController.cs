@@ -22,6 +22,10 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
+using DadosNFCe = Beltaro.MIDe.Client.Core.Common.DadosNFCe;
+using DadosXml = Beltaro.MIDe.Client.Core.Common.DadosXml;
+using DadosEvento = Beltaro.MIDe.Client.Core.Common.DadosEvento;
+using DadosInutilizacao = Beltaro.MIDe.Client.Core.Common.DadosInutilizacao;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

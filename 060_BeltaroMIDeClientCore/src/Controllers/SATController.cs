@@ -18,6 +18,7 @@ using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Common.Models;
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 using PersistenciaSessao = Beltaro.MIDe.Client.Core.BLL.Models.PersistenciaSessao;
+using SATDeviceDriver = Beltaro.MIDe.Client.Core.BLL.Classes.SATDeviceDriver;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {

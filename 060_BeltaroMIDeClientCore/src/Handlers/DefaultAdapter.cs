@@ -27,6 +27,7 @@ using System.Text.Json;
 using ComunicacoesBLL = Beltaro.MIDe.Client.Core.BLL.ComunicacoesBLL;
 using MidClienteConfigDS = Beltaro.MID6601.BO.MidClienteConfigDS;
 
+using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
 namespace Beltaro.MIDe.Client.Core.Handlers
 {
     public class DefaultAdapter : IAdapter
