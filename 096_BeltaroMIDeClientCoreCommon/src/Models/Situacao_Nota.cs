@@ -18,7 +18,8 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         NaoAutorizada = Rejeitada,
         ComErro = Denegado,
         AguardandoRetorno = Pendente,
-        // Chosen value (no file gives one): a return not yet sent, the status before any cStat is read.
-        AguardandoEnvio = 7
+        // The status before any cStat is read, which an authorized note (100/150) keeps: 021's scripts
+        // move the offline/timeout codes' rows from 1 (this) or 5 (Erro) to 6 (AguardandoRetorno).
+        AguardandoEnvio = Autorizada
     }
 }

@@ -69,14 +69,15 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Preparada = 51,
         NSA_DOWNLOAD = 52,
         NSA_CANCELAMENTO = 53,
-        // 060's cleanup: the final statuses whose old rows are deleted.
+        // 060's cleanup: the final statuses whose old rows are deleted, together the set 021's own
+        // cleanup script deletes (lx_status IN(3, 4, 13, 14, 23, 24)). AUTORIZADO and CANCELADO take
+        // the members so named; which of the other four names takes which value is chosen.
         AUTORIZADO = Enviado,
-        TOTALMENTE_AUTORIZADO = Enviado,
         CANCELADO = Cancelado,
-        JA_CANCELADO = Enviado_Cancelamento,
-        // Chosen values (no file gives them).
-        PARCIALMENTE_AUTORIZADO = 61,
-        DENEGADO = 62,
+        TOTALMENTE_AUTORIZADO = Enviado_Cancelamento,
+        JA_CANCELADO = Cancelado_Cancelamento,
+        PARCIALMENTE_AUTORIZADO = Enviado_Inutilizacao,
+        DENEGADO = Cancelado_Inutilizacao,
         // Chosen values: 060's FaltaSincronizacaoWorker's contingency and sync counts.
         ContingenciaOn = 71,
         ContingenciaOff = 72,
