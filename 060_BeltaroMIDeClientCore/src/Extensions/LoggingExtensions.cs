@@ -1,5 +1,6 @@
 using Microsoft.Extensions.Logging;
 using Serilog.Context;
+using Beltaro.MIDe.Client.Core.Common.Helpers;
 using System;
 using System.Runtime.CompilerServices;
 using System.Text.Encodings.Web;

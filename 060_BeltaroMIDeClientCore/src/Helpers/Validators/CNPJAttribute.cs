@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using Beltaro.MID6601.BO.Classes;
+using Validation = Beltaro.Business.Tools.Validation;
 
 namespace Beltaro.MIDe.Client.Core.Helpers.Validators
 {
