@@ -40,9 +40,8 @@ namespace Beltaro.MIDe.Client.Core.Extensions
 		/// <param name="services"></param>
 		public static void AddAuthenticationConfiguration(this IServiceCollection services)
 		{
-			// The returned settings are not used below; the cookie values come from the static
-			// LoginOptions.
-			var settings = ConfigurationAppSettings.GetCurrentAppSettings();
+			// Loads the current settings; the cookie values below come from the static LoginOptions.
+			ConfigurationAppSettings.GetCurrentAppSettings();
 
 			// The scheme name doubles as the cookie name, so changing it logs out existing
 			// sessions.

@@ -65,7 +65,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers.UserInterface
 
                 var databaseExists = _dataBaseService.CheckIfDataBaseExists();
                 var hasLoginData = _loginService.HasLoginData(databaseExists);
-                var isSQLServer = dataBaseViewModel.DBType == Tools.ApplicationSettings.Helpers.DataBaseType.SQLServer;
+                var isSQLServer = dataBaseViewModel.DBType == Tools.ApplicationSettings.Helpers.DataBaseType.SqlServer;
 
                 if (databaseExists && !hasLoginData && isSQLServer)
                 {
