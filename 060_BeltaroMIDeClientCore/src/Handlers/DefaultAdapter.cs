@@ -28,6 +28,7 @@ using ComunicacoesBLL = Beltaro.MIDe.Client.Core.BLL.ComunicacoesBLL;
 using MidClienteConfigDS = Beltaro.MID6601.BO.MidClienteConfigDS;
 
 using RetornoPadrao = Beltaro.MIDe.Client.Core.Common.RetornoPadrao;
+using Fabricante = Beltaro.MIDe.Client.Core.Common.Models.Fabricante;
 namespace Beltaro.MIDe.Client.Core.Handlers
 {
     public class DefaultAdapter : IAdapter
