@@ -22,7 +22,6 @@ using Beltaro.MIDe.Client.Core.BLL.Infrastructure;
 using Beltaro.MIDe.Client.Core.Common.Interfaces;
 using Beltaro.MIDe.Client.Core.Tools.IO;
 using ILoggerAdapter = Beltaro.MIDe.Client.Core.Common.Interfaces.ILoggerAdapter;
-using Fabricante = Beltaro.MIDe.Client.Core.Common.Models.Fabricante;
 
 namespace Beltaro.MIDe.Client.Core.Controllers
 {
