@@ -24,8 +24,9 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         // Chosen value (no file gives one): the MDF-e's document model, 58.
         Mdfe = 58,
         MDFe = Mdfe,
-        // Chosen value (no file gives one): the first one past 102's TipoProduto (14).
-        GuardaFiscal = 15,
+        // The CF-e kept for upload: 060 reports autorizacoesPendentesBLL.GetGuardaMonitoria's count of
+        // these as QuantidadeCfePendente.
+        GuardaFiscal = CFe,
         // 060's cleanup of the SAT's CF-e rows (083's SAT stores them as Produto.SAT).
         SAT_CFe_N_Fiscal = CFe
     }
