@@ -12,8 +12,7 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         AguardandoSincronismo = AguardandoSincronizacao,
         Finalizado = Sincronizado,
         Processado = Sincronizado,
-        // Chosen value (no file gives one): an Integrador note waiting for GuardaNFCeIntegrador to
-        // upload it to the MID-e Central.
-        AguardandoGuardaMIDeCentral = 4
+        // An Integrador note waiting for GuardaNFCeIntegrador, which takes the rows whose status is 1.
+        AguardandoGuardaMIDeCentral = AguardandoSincronizacao
     }
 }

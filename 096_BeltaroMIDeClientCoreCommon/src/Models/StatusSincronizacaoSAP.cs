@@ -12,7 +12,8 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Aguardando = AguardandoSincronizacao,
         NaoEnviado = Pendente,
         PENDENTE_ENVIO = Pendente,
-        SincronizacaoPendente = Pendente,
+        // An IntegracaoSAP row to send: 060's IntegracaoSAPWorker takes the rows whose status is 1.
+        SincronizacaoPendente = AguardandoSincronizacao,
         SincronizacaoRealizada = Sincronizado,
         // Chosen value (no file gives one): an issuer with no SAP address, nothing to send.
         NaoNecessitaEnviar = 4,
