@@ -27,7 +27,6 @@ using Fabricante = Beltaro.MIDe.Client.Core.Common.Models.Fabricante;
 namespace Beltaro.MIDe.Client.Core.Controllers
 {
     using Util = Beltaro.MIDe.Client.Core.DAL.Util;
-    using Fabricante = Beltaro.MIDe.Client.Core.Common.Models.Fabricante;
 
     [ApiController]
     [Route("[controller]")]
