@@ -26,6 +26,7 @@ using ILoggerAdapter = Beltaro.MIDe.Client.Core.Common.Interfaces.ILoggerAdapter
 namespace Beltaro.MIDe.Client.Core.Controllers
 {
     using Util = Beltaro.MIDe.Client.Core.DAL.Util;
+    using Fabricante = Beltaro.MIDe.Client.Core.Common.Models.Fabricante;
 
     [ApiController]
     [Route("[controller]")]
