@@ -8,6 +8,11 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Pendente = 0,
         AguardandoSincronizacao = 1,
         Sincronizado = 2,
-        Erro = 3
+        Erro = 3,
+        AguardandoSincronismo = AguardandoSincronizacao,
+        Finalizado = Sincronizado,
+        Processado = Sincronizado,
+        // An Integrador note waiting for GuardaNFCeIntegrador, which takes the rows whose status is 1.
+        AguardandoGuardaMIDeCentral = AguardandoSincronizacao
     }
 }
