@@ -147,6 +147,11 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             });
         }
 
+        public Retorno_SAT AtivarSAT(TipoCertificado tipoCertificado, string cnpj, UF uf, string codigoDeAtivacao)
+        {
+            return AtivarSAT((int)tipoCertificado, cnpj, (int)uf, codigoDeAtivacao);
+        }
+
         public Retorno_SAT AtivarSAT(int tipoCertificado, string cnpj, int uf, string codigoDeAtivacao)
         {
             return Executar("AtivarSAT", s =>
