@@ -18,7 +18,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 [Serializable()]
 [DataContract(IsReference = false, Name = "DadosConsultaNF")]
 [BeltaroPublicationView(PrimaryKeys = "DadosConsultaNF.EntityUniqueKey", IsUpdatable = false, EdmName = "")]
-	public class DadosConsultaNF
+	public partial class DadosConsultaNF
 	{
 		/// <summary>
 		/// Every DataMember sets EmitDefaultValue=true, so a zero count or a null string is still

@@ -637,7 +637,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     [System.SerializableAttribute()]
     [DataContract(IsReference = false, Name = "Fabricantes_Autorizados")]
-    public class Fabricantes_Autorizados
+    public partial class Fabricantes_Autorizados
     {
         /// <summary>
         /// Zero is the default code and is emitted, so a new entry that was never assigned still

@@ -12,5 +12,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         [DataMember]
         public string XmlEventoCompactado { get; set; }
+
+        /// <summary>
+        /// The store client's state the point of sale reads with its answers (129's
+        /// UtilCommon.Complementa_Informacoes_Retorno, MID.GetStatusClient; the same members stand in
+        /// 096's net10 copy; Central_Contingencia stands in the shared file): the
+        /// receiver's identification demanded in contingency, the client's database found corrupt.
+        /// </summary>
+        [DataMember]
+        public bool ExigeIdentificacaoDestinatarioContingencia { get; set; }
+
+        [DataMember]
+        public bool BDCorrompido { get; set; }
     }
 }

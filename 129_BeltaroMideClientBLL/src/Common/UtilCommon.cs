@@ -241,6 +241,20 @@ namespace Beltaro.Mid_e.Client.BLL.Common
         /// Whether today's flag of a corrupt database stands: the file "BD_CORROMPIDO" + yyyyMMdd +
         /// ".TXT" that the service writes in the log folder.
         /// </summary>
+        /// <summary>
+        /// Adds to an answer the client's state the point of sale reads: contingency allowed,
+        /// receiver's identification demanded in contingency, database found corrupt (after 083's
+        /// twin; its excess counts and invalid-login flag have no source in this client).
+        /// </summary>
+        public void Complementa_Informacoes_Retorno(RetornoPadrao oRetPadrao, Beltaro.Mid_e.Client.VALNENEX.configuracoes config, DadosEmissor emissor)
+        {
+            if (oRetPadrao == null)
+                return;
+            oRetPadrao.Central_Contingencia = config != null && config.modoOffline == 1 && emissor != null && emissor.Permite_Contingencia == 1;
+            oRetPadrao.ExigeIdentificacaoDestinatarioContingencia = emissor != null && emissor.ExigeIdentificacaoDestinatarioContingencia == true;
+            oRetPadrao.BDCorrompido = ValidaPastaBDCorrompido();
+        }
+
         public bool ValidaPastaBDCorrompido()
         {
             string arquivo = "BD_CORROMPIDO" + DateTime.Today.ToString("yyyyMMdd") + ".TXT";

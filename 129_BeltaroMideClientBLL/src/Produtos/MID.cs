@@ -7,6 +7,8 @@ using Beltaro.Mid_e.Client.VALNENEX;
 using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.MID6601.BO.Domains;
 using Newtonsoft.Json;
+using Beltaro.Tools;
+using DadosPdvDS = Beltaro.MID6600.BO.DadosPdvDS;
 
 namespace Beltaro.Mid_e.Client.BLL.Produtos
 {
@@ -30,6 +32,12 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         private Comunicacao comunicacao;
         private string sURL_Especifica = "";
         private bool bSomente_URL_Central = false;
+        private readonly emissorPrincipalBLL _emissorPrincipalBLL = new emissorPrincipalBLL();
+        private readonly autenticacaoBLL _autenticacaoBLL = new autenticacaoBLL();
+        private readonly comunicacoesBLL _comunicacoesBLL = new comunicacoesBLL();
+        private readonly DAL.fabricantes_autorizadosDAL _fabricantesAutorizadosDAL = new DAL.fabricantes_autorizadosDAL();
+        private readonly UtilCommon _utilRetorno = new UtilCommon();
+        private readonly autorizacoesPendentesBLL _autorizacoesPendentesBLL = new autorizacoesPendentesBLL();
 
         /// <summary>
         /// The SAT signature the central holds for the issuer; an inactive issuer is refused.
@@ -790,5 +798,787 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         {
             new Geracao_Log().EntrarNaFilaNFe(new Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = sMetodo, Mensagem = sMensagem, oObjeto = oObjeto });
         }
-    }
+    
+        private DadosPdvDS.Retorno_SAT AssociarAssinaturaSAT(string cnpj, string signAC, string cnpjSoftwareHouse,
+            byte idFabricante, int ambienteHomolocacao)
+        {
+            var dtb =
+                new DadosPdvDS.Retorno_SAT
+                {
+                    SignAC = signAC,
+                    CNPJ_Software_House = cnpjSoftwareHouse,
+                    mensagem = "ASSINATURA SAT ASSOCIADA - AMBIENTE DE HOMOLOGAÇÃO"
+                };
+
+            // In the homologation environment the device is never contacted. The preset object
+            // with the signature, software house CNPJ and fixed message is returned as it stands.
+            if (ambienteHomolocacao == 1)
+            {
+                return dtb;
+            }
+
+            var sat = new SAT("AssociarAssinatura_SAT", cnpj, sThread);
+            // When the device driver cannot be used, an error result is built here instead of
+            // calling the device. The message names the integrator when the SAT is not in use.
+            if (!(sat.Utiliza_SAT && SATDll.gDllHandle != IntPtr.Zero))
+            {
+                dtb = sat.RetornaMensagemComunicacaoSAT(
+                    $@"Não foi possível carregar DLL do {(sat.Utiliza_SAT ? " SAT. Verifique se o Fabricante está configurado." : "Integrador")}");
+            }
+            else
+            {
+                dtb = sat.AssociarAssinatura(cnpj);
+            }
+
+            string retorno;
+            // The device code is compared against the literal "13000". Only on that code are the
+            // signature and software house CNPJ copied back onto the result, because the object
+            // came from the device call.
+            if (string.Equals(dtb.EEEEE, "13000"))
+            {
+                retorno =
+                    $"Assinatura SAT do CNPJ {cnpj} associada ao aparelho do fabricante {((Fabricante) idFabricante).ToString()}";
+                LogTwin("Retorno", retorno);
+
+                // The device result replaced dtb, so the caller's values are set again here to
+                // keep them on the successful result.
+                dtb.SignAC = signAC;
+                dtb.CNPJ_Software_House = cnpjSoftwareHouse;
+            }
+            else
+            {
+                retorno =
+                    $@"Assinatura SAT do CNPJ {cnpj} não associada ao aparelho do fabricante {((Fabricante) idFabricante).ToString()} pelo seguinte erro: {dtb.EEEEE} - {dtb.mensagem}";
+                LogTwin("Retorno", retorno);
+            }
+
+            return dtb;
+        }
+
+        private void BuscaContingenciaClient(ref IList<DadosPdvDS.DadosConsultaNF> notas, DateTime dataIni,
+            DateTime dataFim, DadosPdvDS.DadosConsultaNF dadosConsulta)
+        {
+            // The end date is widened to 23:59:59 of its day so that records stamped during the
+            // last day of the range are still matched by the inclusive upper bound.
+            var horaFinalDia = new TimeSpan(23, 59, 59);
+            dataFim = dataFim.Date + horaFinalDia;
+
+            // Local offline receipts are grouped by status and series, so one series can yield
+            // several groups. Each group adds its own count to the same series row below.
+            var listaClientContingencia = _autorizacoesPendentesBLL.GetContingenciaNFSintetico(2,
+                dadosConsulta.CNPJ,
+                dadosConsulta.Serie, dataIni, dataFim,
+                dadosConsulta.NfNumeroInicial, dadosConsulta.NfNumeroFinal)
+                .GroupBy(t => new {t.Lx_status, t.serie}).OrderBy(g => g.Key.serie)
+                .ThenBy(g => g.Key.Lx_status)
+                .Select(g => new {g.Key.Lx_status, g.Key.serie, total = g.Count()})
+                .ToList();
+            foreach (var serie in listaClientContingencia)
+            {
+                var achou = false;
+                // Series are matched with a linear scan and the first matching row wins. A series
+                // missing from the server's answer gets a new row holding only the offline count.
+                for (var c = 0; c < notas.Count; c++)
+                {
+                    if (serie.serie.Equals(notas[c].Serie))
+                    {
+                        notas[c].Contingencia += serie.total;
+                        achou = true;
+                        break;
+                    }
+                }
+
+                if (!achou)
+                {
+                    // A new row takes the caller's date strings and CNPJ, and Produto is fixed to
+                    // 2, matching the product code passed to GetContingenciaNFSintetico above.
+                    var dtbConsultaNota = new DadosPdvDS.DadosConsultaNF
+                    {
+                        CNPJ = dadosConsulta.CNPJ,
+                        Produto = 2,
+                        DataInicial = dadosConsulta.DataInicial,
+                        DataFinal = dadosConsulta.DataFinal,
+                        Serie = serie.serie,
+                        Contingencia = serie.total,
+                        Mensagem = "Ok"
+                    };
+                    notas.Add(dtbConsultaNota);
+                }
+            }
+
+            // This pass covers every row, including rows just added for offline-only series, so
+            // their totals are computed as well.
+            for (var i = 0; i < notas.Count; i++)
+            {
+                // TotalEmitidas is summed before Contingencia is folded into Autorizadas below, so
+                // the offline count enters the total exactly once; moving this after the next
+                // statement would count those receipts twice.
+                notas[i].TotalEmitidas = notas[i].Autorizadas + notas[i].Canceladas + notas[i].Rejeitadas +
+                                         notas[i].Denegadas + notas[i].Contingencia + notas[i].Inutilizadas +
+                                         notas[i].Pendentes;
+                // This must run after the TotalEmitidas sum above. Example: Autorizadas 10 and
+                // Contingencia 3 give TotalEmitidas 13 (with other counters at zero), then
+                // Autorizadas 13 and TotalAutorizadas 13.
+                notas[i].Autorizadas +=
+                    notas[i].Contingencia; //Os números enviados pelo client de contingência devem ser somados ao valor de Autorizadas para que se tenha um valor real de vendas.
+                notas[i].TotalAutorizadas = notas[i].Autorizadas;
+            }
+        }
+
+        private void BuscaSatClient(ref IList<DadosPdvDS.DadosConsultaFechamento> notas, DateTime dataIni,
+            DateTime dataFim, DadosPdvDS.DadosConsultaFechamento dadosConsulta)
+        {
+            // Same end-of-day widening as in BuscaContingenciaClient. The caller parsed dates with
+            // only a day part, so without it the last day would be left out.
+            var horaFinalDia = new TimeSpan(23, 59, 59);
+            dataFim = dataFim.Date + horaFinalDia;
+
+            // FirstOrDefault followed by .Id_emit needs an emitter whose CNPJ equals the requested
+            // one. If there is none, this throws, and ConsultaFechamento turns that into an error
+            // row.
+            var emiteClientSat =
+                _emitBLL.GetEmissores().FirstOrDefault(f => f.CNPJ == dadosConsulta.CNPJ).Id_emit;
+
+            // The status enums are turned into ints before the query so the Where below compares
+            // plain integer columns.
+            var iPendente = StatusContingencia.Pendente.GetHashCode();
+            var iEnviando = StatusContingencia.Enviando.GetHashCode();
+            var iPendente_Cancelamento = StatusContingencia.Pendente_Cancelamento.GetHashCode();
+            var iEnviando_Cancelamento = StatusContingencia.Enviando_Cancelamento.GetHashCode();
+
+            // Consulta na tabela de contingência do client.
+            var queryClientSat = _autorizacoesPendentesBLL.QueryContingenciaOff(7);
+            // Only receipts still pending or being sent, for sale or for cancellation, are
+            // counted. Receipts the server already knows of are in the server's totals, and
+            // counting them here would add them twice.
+            queryClientSat = queryClientSat.Where(f =>
+                f.Id_emit == emiteClientSat &&
+                f.data >= dataIni &&
+                f.data <= dataFim &&
+                (f.Lx_status == iPendente || f.Lx_status == iEnviando || f.Lx_status == iPendente_Cancelamento ||
+                 f.Lx_status == iEnviando_Cancelamento));
+
+            // An empty Serie means all series. When a series is given, the filter narrows the
+            // query before it runs.
+            if (!string.IsNullOrEmpty(dadosConsulta.Serie))
+            {
+                queryClientSat = queryClientSat.Where(f => f.serie == dadosConsulta.Serie);
+            }
+
+            // The query runs once here. Both groupings below work on the same materialized list,
+            // so they see a consistent snapshot.
+            var notasSatClient = queryClientSat.ToList();
+            // Pending and sending sales add to Autorizadas, while pending and sending
+            // cancellations add to Canceladas, each per series.
+            var listaClientSatAutorizadas = notasSatClient
+                .Where(t => t.Lx_status == StatusContingencia.Pendente.GetHashCode() ||
+                            t.Lx_status == StatusContingencia.Enviando.GetHashCode())
+                .GroupBy(t => new {t.Lx_status, t.serie})
+                .OrderBy(g => g.Key.serie)
+                .ThenBy(g => g.Key.Lx_status)
+                .Select(g => new {g.Key.Lx_status, g.Key.serie, total = g.Count()})
+                .ToList();
+            var listaClientSatCanceladas = notasSatClient
+                .Where(t => t.Lx_status == StatusContingencia.Pendente_Cancelamento.GetHashCode() ||
+                            t.Lx_status == StatusContingencia.Enviando_Cancelamento.GetHashCode())
+                .GroupBy(t => new {t.Lx_status, t.serie})
+                .OrderBy(g => g.Key.serie)
+                .ThenBy(g => g.Key.Lx_status)
+                .Select(g => new {g.Key.Lx_status, g.Key.serie, total = g.Count()})
+                .ToList();
+
+            // Groups are merged into the server rows by series. An unknown series gets its own
+            // row, with the other counter set to 0.
+            foreach (var serie in listaClientSatAutorizadas)
+            {
+                var achou = false;
+                for (var c = 0; c < notas.Count; c++)
+                {
+                    if (serie.serie.Equals(notas[c].Serie))
+                    {
+                        notas[c].Autorizadas += serie.total;
+                        achou = true;
+                        break;
+                    }
+                }
+
+                if (!achou)
+                {
+                    var dtbConsultaNota = new DadosPdvDS.DadosConsultaFechamento
+                    {
+                        CNPJ = dadosConsulta.CNPJ,
+                        DataInicial = dadosConsulta.DataInicial,
+                        DataFinal = dadosConsulta.DataFinal,
+                        Serie = serie.serie,
+                        Autorizadas = serie.total,
+                        Canceladas = 0,
+                        Mensagem = "Ok"
+                    };
+
+                    notas.Add(dtbConsultaNota);
+                }
+            }
+
+            // Cancellations run after sales, so a series first added by the sales loop is found
+            // here and updated rather than added a second time.
+            foreach (var serie in listaClientSatCanceladas)
+            {
+                var achou = false;
+                for (var c = 0; c < notas.Count; c++)
+                {
+                    if (serie.serie.Equals(notas[c].Serie))
+                    {
+                        notas[c].Canceladas += serie.total;
+                        achou = true;
+                        break;
+                    }
+                }
+
+                if (!achou)
+                {
+                    var dtbConsultaNota = new DadosPdvDS.DadosConsultaFechamento
+                    {
+                        CNPJ = dadosConsulta.CNPJ,
+                        DataInicial = dadosConsulta.DataInicial,
+                        DataFinal = dadosConsulta.DataFinal,
+                        Serie = serie.serie,
+                        Autorizadas = 0,
+                        Canceladas = serie.total,
+                        Mensagem = "Ok"
+                    };
+
+                    notas.Add(dtbConsultaNota);
+                }
+            }
+        }
+
+        private void LogTwin(params object[] partes)
+        {
+            Log("MID", string.Join(" | ", partes.Where(p => p is string)), partes.FirstOrDefault(p => !(p is string) && !(p is Exception)));
+        }
+
+        public DadosPdvDS.Retorno_SAT Ativa_PersistenciaSessao(DadosPdvDS.Configuracoes_PDV configuracoes_pdv)
+        {
+            LogTwin("Configuracoes_PDV", configuracoes_pdv);
+
+            var dtbRetorno = new DadosPdvDS.Retorno_SAT();
+            var iFabricante = "";
+
+            foreach (var dto in configuracoes_pdv.Fabricantes_AutorizadosList)
+            {
+                // Every manufacturer id is checked against the authorized table before anything is
+                // written. One unknown id rejects the whole request, and no row is changed.
+                if (_fabricantesAutorizadosDAL.GetAll().Where(f => f.Id_fabricante == dto.Fabricante)
+                    .FirstOrDefault().IsNullOrEmpty())
+                {
+                    if (!string.IsNullOrEmpty(iFabricante))
+                    {
+                        iFabricante += ",";
+                    }
+
+                    iFabricante += dto.Fabricante.ToString();
+                }
+            }
+
+            if (!string.IsNullOrEmpty(iFabricante))
+            {
+                dtbRetorno.EEEEE = "08099";
+                // The plural "s" is added only when more than one id was collected. Example: ids 3
+                // and 7 give "Fabricantes inválidos 3,7".
+                dtbRetorno.mensagem = "Fabricante" + (iFabricante.Contains(",") ? "s" : "") + " inválido" +
+                                      (iFabricante.Contains(",") ? "s" : "") + " " + iFabricante;
+            }
+            else
+            {
+                foreach (var dto in configuracoes_pdv.Fabricantes_AutorizadosList)
+                {
+                    var bdFabricantesAuto = _fabricantesAutorizadosDAL.GetAll()
+                        .Where(f => f.Id_fabricante == dto.Fabricante).FirstOrDefault();
+                    // Session is reset to 0 whenever the persistence flag is written, so a session
+                    // opened under the old setting is not carried over.
+                    bdFabricantesAuto.usa_persistencia_sessao = dto.PersistenciaSessao;
+                    bdFabricantesAuto.Session = 0;
+                    _fabricantesAutorizadosDAL.Update(bdFabricantesAuto);
+                }
+
+                dtbRetorno.EEEEE = "08000";
+                dtbRetorno.mensagem = "Solicitação efetuada com sucesso";
+            }
+
+            LogTwin("Retorno", dtbRetorno);
+
+            return dtbRetorno;
+        }
+
+        public IList<DadosPdvDS.DadosConsultaFechamento> ConsultaFechamento(
+            DadosPdvDS.DadosConsultaFechamento dadosConsulta)
+        {
+            var inicioProc = DateTime.Now;
+            IList<DadosPdvDS.DadosConsultaFechamento>
+                retorno = new List<DadosPdvDS.DadosConsultaFechamento>();
+
+            LogTwin("DadosConsultaFechamento", dadosConsulta);
+
+            try
+            {
+                var dataIni = DateTime.Now;
+                var dataFim = DateTime.Now;
+                var erro = false;
+
+                //Valida Campos
+                if (dadosConsulta.IsNullOrEmpty())
+                {
+                    erro = true;
+                    retorno.Add(new DadosPdvDS.DadosConsultaFechamento
+                    {
+                        Mensagem = msgErros.RetornaErro(CodErro.DadosJsonNulo).xMotivo
+                    });
+                }
+
+                if (!erro)
+                {
+                    try
+                    {
+                        dataIni = DateTime.ParseExact(dadosConsulta.DataInicial, "yyyy-MM-dd", null);
+                        dataFim = DateTime.ParseExact(dadosConsulta.DataFinal, "yyyy-MM-dd", null);
+                    }
+                    catch (Exception)
+                    {
+                        erro = true;
+                        retorno.Add(new DadosPdvDS.DadosConsultaFechamento
+                        {
+                            Mensagem = "Data inválida e/ou formato não aceito! (yyyy-mm-dd)"
+                        });
+                    }
+                }
+
+                if (!erro && dataIni > dataFim)
+                {
+                    erro = true;
+                    retorno.Add(new DadosPdvDS.DadosConsultaFechamento
+                    {
+                        Mensagem = "Data inicial não pode ser maior que a final!"
+                    });
+                }
+
+                // This difference is computed even after an earlier error, but it is used only
+                // when no error has been recorded yet.
+                var dias = dataFim.Subtract(dataIni);
+                // The 31 day limit applies only when the two dates fall in different months. A
+                // range inside a single month always passes. Example: 2024-01-01 to 2024-02-05 is
+                // 35 days across two months and is rejected.
+                if (!erro && dataIni.Month != dataFim.Month && dias.Days > 31)
+                {
+                    erro = true;
+                    retorno.Add(new DadosPdvDS.DadosConsultaFechamento
+                    {
+                        Mensagem = "Periodo máximo de 31 dias (um mês)!"
+                    });
+                }
+
+                if (!erro && string.IsNullOrEmpty(dadosConsulta.CNPJ))
+                {
+                    erro = true;
+                    retorno.Add(new DadosPdvDS.DadosConsultaFechamento
+                    {
+                        Mensagem = "CNPJ não informado!"
+                    });
+                }
+
+                if (!erro)
+                {
+                    var emitBLLDTO = _emitBLL.GetEmitByCNPJ(dadosConsulta.CNPJ);
+
+                    // An unknown CNPJ falls back to the main emitter, and only that emitter's
+                    // inactive flag is checked.
+                    if (emitBLLDTO.IsNullOrEmpty())
+                    {
+                        emitBLLDTO = _emitBLL.GetEmitByCNPJ(_emissorPrincipalBLL.GetEmissorPrincipal().CNPJ);
+                    }
+
+                    var dadosEmissor = JsonConvert.DeserializeObject<DadosEmissor>(emitBLLDTO.dadosEmissor);
+
+                    if (dadosEmissor.Inativo == 1)
+                    {
+                        erro = true;
+                        retorno.Add(new DadosPdvDS.DadosConsultaFechamento
+                        {
+                            Mensagem = "O CNPJ está inativo para emissão"
+                        });
+                    }
+                }
+
+                if (!erro) //Comunicacao Central
+                {
+                    comunicacao = new Comunicacao(_dadosAutorizacao, sThread);
+
+                    // A non-null result from RetornaDadosComunicacao means the connection data
+                    // could not be loaded. Null means success.
+                    if (comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao) != null)
+                    {
+                        erro = true;
+                        retorno.Add(new DadosPdvDS.DadosConsultaFechamento
+                        {
+                            Mensagem = "URL de comunicação não encontrada!"
+                        });
+                    }
+                }
+
+                if (!erro)
+                {
+                    // Recupera as consigurações da Comunicação no Banco, pois no reload da configurações, apenas as configurações locais são recarregadas
+                    retorno =
+                        (IList<DadosPdvDS.DadosConsultaFechamento>) System.Text.Json.JsonSerializer.Deserialize(
+                            comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/ConsultaFechamento",
+                                JsonConvert.SerializeObject(dadosConsulta, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }),
+                                "application/json; charset=utf-8"), typeof(IList<DadosPdvDS.DadosConsultaFechamento>));
+
+                    // The dates passed here were parsed from the request. BuscaSatClient widens
+                    // the end date to the end of that day.
+                    BuscaSatClient(ref retorno, dataIni, dataFim, dadosConsulta);
+                }
+            }
+            catch (Exception ex)
+            {
+                LogTwin(ex, "Erro inesperado");
+                retorno.Add(new DadosPdvDS.DadosConsultaFechamento
+                {
+                    Mensagem = ex.Message
+                });
+            }
+
+            LogTwin(
+                proxyutil.TempoRetornoProcessamento(inicioProc, comunicacao.IsNullOrEmpty() ? null : comunicacao.Tempo_Autenticacao,
+                    comunicacao.IsNullOrEmpty() ? null : comunicacao.Tempo_Autorizacao), retorno);
+
+            return retorno;
+        }
+
+        public IList<DadosPdvDS.DadosConsultaNF> ConsultaNfSintetico(DadosPdvDS.DadosConsultaNF dadosConsulta)
+        {
+            var inicioProc = DateTime.Now;
+
+            LogTwin("DadosConsultaNF", dadosConsulta);
+
+            IList<DadosPdvDS.DadosConsultaNF>
+                retorno = new List<DadosPdvDS.DadosConsultaNF>();
+
+            var erro = false;
+            try
+            {
+                var dataIni = DateTime.Now;
+                var dataFim = DateTime.Now;
+
+                //Valida Campos
+                if (dadosConsulta.IsNullOrEmpty())
+                {
+                    erro = true;
+                    retorno.Add(new DadosPdvDS.DadosConsultaNF
+                    {
+                        Mensagem = msgErros.RetornaErro(CodErro.DadosJsonNulo).xMotivo
+                    });
+                }
+
+                if (!erro)
+                {
+                    try
+                    {
+                        dataIni = DateTime.ParseExact(dadosConsulta.DataInicial, "yyyy-MM-dd", null);
+                        dataFim = DateTime.ParseExact(dadosConsulta.DataFinal, "yyyy-MM-dd", null);
+                    }
+                    catch (Exception)
+                    {
+                        erro = true;
+                        retorno.Add(new DadosPdvDS.DadosConsultaNF
+                        {
+                            Mensagem = "Data inválida e/ou formato não aceito! (yyyy-mm-dd)"
+                        });
+                    }
+                }
+
+                if (!erro && dataIni > dataFim)
+                {
+                    erro = true;
+                    retorno.Add(new DadosPdvDS.DadosConsultaNF
+                    {
+                        Mensagem = "Data inicial não pode ser maior que a final!"
+                    });
+                }
+
+                var dias = dataFim.Subtract(dataIni);
+                // The same month rule as in ConsultaFechamento: a span longer than 31 days is
+                // rejected only when it crosses months.
+                if (!erro && dataIni.Month != dataFim.Month && dias.Days > 31)
+                {
+                    erro = true;
+                    retorno.Add(new DadosPdvDS.DadosConsultaNF
+                    {
+                        Mensagem = "Periodo máximo de 31 dias (um mês)!"
+                    });
+                }
+
+                if (!erro && string.IsNullOrEmpty(dadosConsulta.CNPJ))
+                {
+                    erro = true;
+                    retorno.Add(new DadosPdvDS.DadosConsultaNF
+                    {
+                        Mensagem = "CNPJ não informado!"
+                    });
+                }
+
+                if (!erro)
+                {
+                    var emitBLLDTO = _emitBLL.GetEmitByCNPJ(dadosConsulta.CNPJ);
+
+                    if (emitBLLDTO.IsNullOrEmpty())
+                    {
+                        emitBLLDTO = _emitBLL.GetEmitByCNPJ(_emissorPrincipalBLL.GetEmissorPrincipal().CNPJ);
+                    }
+
+                    var dadosEmissor = JsonConvert.DeserializeObject<DadosEmissor>(emitBLLDTO.dadosEmissor);
+                    // erro is overwritten here. That is fine only because this block runs when
+                    // erro was still false.
+                    erro = dadosEmissor.Inativo == 1;
+                    if (erro)
+                    {
+                        retorno.Add(new DadosPdvDS.DadosConsultaNF
+                        {
+                            Mensagem = "O CNPJ está inativo para emissão"
+                        });
+                    }
+                }
+
+                if (!erro) //Comunica Central
+                {
+                    comunicacao = new Comunicacao(_dadosAutorizacao, sThread);
+
+                    if (comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao) != null)
+                    {
+                        erro = true;
+                        retorno.Add(new DadosPdvDS.DadosConsultaNF
+                        {
+                            Mensagem = "URL de comunicação não encontrada!"
+                        });
+                    }
+                }
+
+                if (!erro)
+                {
+                    // Recupera as consigurações da Comunicação no Banco, pois no reload da configurações, apenas as configurações locais são recarregadas
+                    retorno =
+                        (IList<DadosPdvDS.DadosConsultaNF>) System.Text.Json.JsonSerializer.Deserialize(
+                            comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/ConsultaNfSintetico",
+                                System.Text.Json.JsonSerializer.Serialize(dadosConsulta, typeof(DadosPdvDS.DadosConsultaNF),
+                                    new System.Text.Json.JsonSerializerOptions {IgnoreNullValues = true}),
+                                "application/json; charset=utf-8"), typeof(IList<DadosPdvDS.DadosConsultaNF>));
+
+                    // Offline receipts are merged after the server answer, so series seen only
+                    // locally still show up in the result.
+                    BuscaContingenciaClient(ref retorno, dataIni, dataFim, dadosConsulta);
+                }
+            }
+            catch (Exception ex)
+            {
+                LogTwin(ex, "Erro inesperado");
+                retorno.Add(new DadosPdvDS.DadosConsultaNF
+                {
+                    Mensagem = ex.Message
+                });
+            }
+
+            LogTwin(
+                proxyutil.TempoRetornoProcessamento(inicioProc, comunicacao.IsNullOrEmpty()? null : comunicacao.Tempo_Autenticacao,
+                    comunicacao.IsNullOrEmpty() ? null : comunicacao.Tempo_Autorizacao), retorno);
+
+            return retorno;
+        }
+
+        public RetornoPadrao EnviaDadosPdv(DadosPdv dadosPdv)
+        {
+            var retorno = new RetornoPadrao();
+
+            LogTwin("DadosPdv", dadosPdv);
+
+            try
+            {
+                if (string.IsNullOrWhiteSpace(dadosPdv.Nome))
+                {
+                    throw new Exception("Nome do Pdv deve ser informado.");
+                }
+
+                if (string.IsNullOrWhiteSpace(dadosPdv.Versao))
+                {
+                    throw new Exception("Versão do Pdv deve ser informada.");
+                }
+
+                // IdSolucao must be at least 2. Values 0 and 1 are both rejected.
+                if (dadosPdv.IdSolucao <= 1)
+                {
+                    throw new Exception("Identificador da Solução deve ser informada e ser maior que 1.");
+                }
+
+                // The client version is taken from the local database version, overriding anything
+                // the caller sent.
+                dadosPdv.VersaoClient = Proxy.Util.Versao_Aplicativo(System.Reflection.Assembly.GetEntryAssembly()?.Location ?? "");
+
+                var autenticacaoBLLDTO = _autenticacaoBLL.GetAutenticacao();
+                if (!autenticacaoBLLDTO.IsNullOrEmpty())
+                {
+                    dadosPdv.IdentificacaoDigital = autenticacaoBLLDTO.Identificacaodigital;
+                }
+
+                if (_comunicacoesBLL.GetAll().FirstOrDefault().IsNullOrEmpty())
+                {
+                    throw new ApplicationException(
+                        msgErros.RetornaDescErro(CodErro.URLComunicacaoNaoExiste));
+                }
+
+                comunicacao = new Comunicacao(_dadosAutorizacao, sThread);
+
+                // Recupera as consigurações da Comunicação no Banco, pois no reload da configurações, apenas as configurações locais são recarregadas
+
+                comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao);
+
+                // The server's reply is not read. Success is reported whenever the POST does not
+                // throw.
+                comunicacao.ExecutaHttp(TipoHttp.POST, "api/MIDWebApi/EnviaDadosPdv",
+                    JsonConvert.SerializeObject(dadosPdv, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }),
+                    "application/json; charset=utf-8");
+
+
+                retorno.xMotivo = "Os dados do PDV foram enviados para o MID-e Central.";
+            }
+            catch (Exception ex)
+            {
+                LogTwin(ex, "Erro inesperado");
+
+                retorno.xMotivo = $"Ocorreu um erro no processo: {ex.ToString()}";
+            }
+
+            return retorno;
+        }
+
+        public DadosPdvDS.Retorno_SAT GerarAssinaturaSAT()
+        {
+            var dadosEmissor = new DadosEmissor();
+            emit emitBLLDTO = null;
+            var configuracoesBLLDTO = _configuracoesBLL.GetConfiguracoesDTO();
+            var emissorPrincipalDTO = _emissorPrincipalBLL.GetEmissorPrincipal();
+            if (!emissorPrincipalDTO.IsNullOrEmpty())
+            {
+                emitBLLDTO = _emitBLL.GetEmitByCNPJ(emissorPrincipalDTO.CNPJ);
+                if (!emitBLLDTO.IsNullOrEmpty())
+                {
+                    dadosEmissor =
+                        JsonConvert.DeserializeObject<DadosEmissor>(emitBLLDTO.dadosEmissor);
+                    // The signing emitter is switched to the manufacturer's homologation CNPJ only
+                    // when all of these hold: Ambiente is 2, emission type is Normal, a
+                    // manufacturer is set, and the test CNPJ is non-empty and differs from the
+                    // main one.
+                    if (dadosEmissor.Ambiente == 2)
+                    {
+                        if (configuracoesBLLDTO.utilizaSAT == TipoEmissao.NFCe.GetHashCode())
+                        {
+                            if (Enum.IsDefined(typeof(Fabricante), (int)configuracoesBLLDTO.fabricante))
+                            {
+                                var CNPJ_fabricante =
+                                    new modeloSATBLL().Get(configuracoesBLLDTO.modeloSAT).CNPJ_Fabricante_Homol;
+                                if ((CNPJ_fabricante != "") && (CNPJ_fabricante != emissorPrincipalDTO.CNPJ))
+                                {
+                                    emitBLLDTO = _emitBLL.GetEmitByCNPJ(CNPJ_fabricante);
+                                    dadosEmissor =
+                                        JsonConvert.DeserializeObject<DadosEmissor>(emitBLLDTO.dadosEmissor);
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            // With no main emitter, dadosEmissor is still the default new object, so this check
+            // depends only on that object's default Inativo.
+            if (dadosEmissor.Inativo == 1)
+            {
+                throw new ApplicationException("O CNPJ está inativo para emissão");
+            }
+
+            // Locally stored signatures are used first, and the signature kept on the emitter
+            // record comes second. The central server is asked only when both are missing.
+            if (!(configuracoesBLLDTO.IsNullOrEmpty() || emitBLLDTO.IsNullOrEmpty()))
+            {
+                //regra local para preenchimento
+                if (!(string.IsNullOrEmpty(configuracoesBLLDTO.assinaturaSAT) ||
+                      string.IsNullOrEmpty(dadosEmissor.CNPJ_Software_House)))
+                    return AssociarAssinaturaSAT(dadosEmissor.CnpjCpf, configuracoesBLLDTO.assinaturaSAT,
+                        dadosEmissor.CNPJ_Software_House, configuracoesBLLDTO.fabricante,
+                        dadosEmissor.Ambiente_Homologacao);
+                //regra central para preenchimento
+                if (!string.IsNullOrEmpty(dadosEmissor.CNPJ_Software_House) &&
+                    !string.IsNullOrEmpty(dadosEmissor.SignAC))
+                    return AssociarAssinaturaSAT(dadosEmissor.CnpjCpf, dadosEmissor.SignAC,
+                        dadosEmissor.CNPJ_Software_House, configuracoesBLLDTO.fabricante,
+                        dadosEmissor.Ambiente_Homologacao);
+            }
+
+            comunicacao = new Comunicacao(_dadosAutorizacao, sThread);
+
+            var retornoComunica = comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao);
+
+            if (retornoComunica != null)
+            {
+                LogTwin("Retorno", retornoComunica);
+
+                throw new ApplicationException(msgErros.RetornaDescErro(CodErro.URLComunicacaoNaoExiste));
+            }
+
+            // Recupera as consigurações da Comunicação no Banco, pois no reload da configurações, apenas as configurações locais são recarregadas
+            var retornoSATC = comunicacao.ExecutaHttp(TipoHttp.GET,
+                "api/MIDWebApi/GerarAssinaturaSAT", "?cnpj=" + emitBLLDTO.CNPJ + "&cnpjSoftwareHouse=" +
+                                                    dadosEmissor.CNPJ_Software_House,
+                "application/json; charset=utf-8");
+
+            // An empty server answer leaves the emitter record as it is. The device association is
+            // still tried with whatever signature the emitter already has.
+            if (!string.IsNullOrEmpty(retornoSATC))
+            {
+                var dtbRetorno = JsonConvert.DeserializeObject<DadosEmissor>(retornoSATC);
+                dadosEmissor.SignAC = dtbRetorno.SignAC;
+                dadosEmissor.CNPJ_Software_House = dtbRetorno.CNPJ_Software_House;
+                emitBLLDTO.dadosEmissor = JsonConvert.SerializeObject(dadosEmissor, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
+                // AssCFe is set to 1 together with the new signature, and both are saved in the
+                // same UpdateEmissor call.
+                emitBLLDTO.AssCFe = 1;
+                _emitBLL.UpdateEmissor(emitBLLDTO);
+                // acerta emit            
+            }
+
+            return AssociarAssinaturaSAT(emitBLLDTO.CNPJ, dadosEmissor.SignAC, dadosEmissor.CNPJ_Software_House,
+                configuracoesBLLDTO.fabricante, dadosEmissor.Ambiente_Homologacao);
+        }
+
+        public RetornoPadrao GetStatusClient()
+        {
+            LogTwin("Recuperando informações de saúde do serviço", "GetStatusClient");
+
+            var retorno = new RetornoPadrao();
+
+            var ConfiguracoesClient = _configuracoesBLL.GetConfiguracoesDTO();
+            var emissorPrincipal = _emissorPrincipalBLL.GetEmissorPrincipal();
+
+            //Verificação se o emissor existe
+            var emitBLLDTO = _emitBLL.GetEmitByCNPJ(emissorPrincipal.CNPJ);
+            DadosEmissor dadosEmissor = null;
+
+            if (!emitBLLDTO.IsNullOrEmpty())
+            {
+                dadosEmissor =
+                    JsonConvert.DeserializeObject<DadosEmissor>(emitBLLDTO.dadosEmissor);
+            }
+
+            _utilRetorno.Complementa_Informacoes_Retorno(retorno, ConfiguracoesClient, dadosEmissor);
+
+            //Preenchendo os  campos da clase RetornoPadrao 
+            return retorno;
+        }
+}
 }
