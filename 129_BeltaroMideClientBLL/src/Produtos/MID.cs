@@ -37,6 +37,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         private readonly comunicacoesBLL _comunicacoesBLL = new comunicacoesBLL();
         private readonly DAL.fabricantes_autorizadosDAL _fabricantesAutorizadosDAL = new DAL.fabricantes_autorizadosDAL();
         private readonly UtilCommon _utilRetorno = new UtilCommon();
+        private readonly jsonBLL _jsonBLL = new jsonBLL();
         private readonly autorizacoesPendentesBLL _autorizacoesPendentesBLL = new autorizacoesPendentesBLL();
 
         /// <summary>
@@ -1050,6 +1051,177 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
                     notas.Add(dtbConsultaNota);
                 }
             }
+        }
+
+        /// <summary>
+        /// The SAT's last CF-e number reported to the central (after 083's twin Comunica_MIDe_Central,
+        /// under the name the service's thread calls).
+        /// </summary>
+        public DadosPdvDS.StatusSAT Comnica_MIDe_Central()
+        {
+            var inicioProc = DateTime.Now;
+
+            var statusSAT = new DadosPdvDS.StatusSAT();
+            var configuracoesBLLDTO = _configuracoesBLL.GetConfiguracoesDTO();
+            var emissorPrincipalDTO = _emissorPrincipalBLL.GetEmissorPrincipal();
+            var emitBLLDTO =
+                JsonConvert.DeserializeObject<DadosEmissor>(_emitBLL.GetEmitByCNPJ(emissorPrincipalDTO.CNPJ).dadosEmissor);
+
+            // recupera o número do último CFe autorizado
+            var erroRetorno = false;
+
+            // With no emission type configured, the flag is set with an empty message. All later
+            // steps are skipped and an empty status is returned.
+            if ((!Enum.IsDefined(typeof(TipoEmissao), (int)configuracoesBLLDTO.utilizaSAT)))
+            {
+                erroRetorno = true;
+                statusSAT.Mensagem_Retorno = "";
+            }
+
+            if (SAT.UtilizaSAT(_emitBLL.GetEmitByCNPJ(emissorPrincipalDTO.CNPJ), configuracoesBLLDTO) && !erroRetorno)
+            {
+                if (!Enum.IsDefined(typeof(Fabricante), (int)configuracoesBLLDTO.fabricante))
+                {
+                    erroRetorno = true;
+                    statusSAT.Mensagem_Retorno = "Não existe SAT Configurado";
+                }
+            }
+
+            if (!erroRetorno && emitBLLDTO.Inativo == 1)
+            {
+                erroRetorno = true;
+                statusSAT.Mensagem_Retorno = "O CNPJ está inativo para emissão";
+            }
+
+
+            if (!erroRetorno && _comunicacoesBLL.GetAll().FirstOrDefault().IsNullOrEmpty())
+            {
+                erroRetorno = true;
+                statusSAT.Mensagem_Retorno = msgErros.RetornaDescErro(CodErro.URLComunicacaoNaoExiste);
+            }
+
+            // When another SAT operation is already running, this call is cancelled so the device
+            // is not queried at the same time.
+            if (!erroRetorno && _jsonBLL.Verifica_SAT_Processando())
+            {
+                erroRetorno = true;
+                statusSAT.Mensagem_Retorno = "SAT em processamento neste momento: " +
+                                             DateTime.Now.ToString("HH:mm:sszzz") + " - Operação cancelada";
+            }
+
+            SAT sat = null;
+            if (!erroRetorno)
+            {
+                // The SAT object is created only after every configuration check has passed.
+                sat = new SAT("Comnica_MIDe_Central ConsultarStatusOperacional", "", sThread);
+
+                if (!(sat.Utiliza_SAT && SATDll.gDllHandle != IntPtr.Zero))
+                {
+                    erroRetorno = true;
+                    LogTwin("Não foi possível carregar a DLL do Fabricante",
+                        "Comunica_MIDe_Central");
+                    statusSAT.Mensagem_Retorno = "Não foi possível carregar a DLL do Fabricante";
+                }
+            }
+
+            if (!erroRetorno)
+            {
+                var retorno_SAT = sat.ConsultarStatusOperacional(configuracoesBLLDTO.codigoAtivacaoSAT);
+
+                if (retorno_SAT.IsNullOrEmpty())
+                {
+                    LogTwin("Não houve retorno do SAT", "Comunica_MIDe_Central");
+                }
+
+                // A null device result also fails here, because the null-conditional operator
+                // yields null, which is not equal to "10000".
+                if (retorno_SAT?.EEEEE != "10000")
+                {
+                    erroRetorno = true;
+                    statusSAT.Mensagem_Retorno = retorno_SAT?.mensagem;
+                }
+
+
+                long ultimo_CFe_SAT = 0;
+
+                if (!erroRetorno)
+                {
+                    try
+                    {
+                        // The receipt number is read as six characters starting at index 31 of
+                        // LISTA_INICIAL. A short or non-numeric string throws, the exception is
+                        // swallowed, and the value stays 0.
+                        if (!string.IsNullOrEmpty(retorno_SAT?.LISTA_INICIAL))
+                        {
+                            ultimo_CFe_SAT = long.Parse(retorno_SAT.LISTA_INICIAL.Substring(31, 6));
+                        }
+                    }
+                    catch
+                    {
+                    }
+
+                    // The fallback reads the same position from ULTIMO_CFE_SAT and adds one.
+                    // Example: 000123 becomes 124, the next number after the last one issued.
+                    if (ultimo_CFe_SAT == 0)
+                    {
+                        try
+                        {
+                            if (!string.IsNullOrEmpty(retorno_SAT.ULTIMO_CFE_SAT))
+                            {
+                                ultimo_CFe_SAT = long.Parse(retorno_SAT.ULTIMO_CFE_SAT.Substring(31, 6));
+                                ultimo_CFe_SAT++;
+                            }
+                        }
+                        catch
+                        {
+                        }
+                    }
+
+                    // Zero or less means neither field gave a usable number, so nothing is sent to
+                    // the central server.
+                    if (ultimo_CFe_SAT <= 0)
+                    {
+                        erroRetorno = true;
+                        statusSAT.Mensagem_Retorno = "Não foi encontrado número válido";
+                    }
+                }
+
+                if (!erroRetorno)
+                {
+                    //-- rotina de atualização dos dados do MIDe-Central
+                    var cnpjEmissor = emissorPrincipalDTO.CNPJ;
+                    // In homologation the status is reported under the manufacturer's test CNPJ
+                    // for the configured SAT model instead of the main emitter's CNPJ.
+                    if (emitBLLDTO.Ambiente_Homologacao == 1)
+                    {
+                        cnpjEmissor = new modeloSATBLL().Get(configuracoesBLLDTO.modeloSAT).CNPJ_Fabricante_Homol;
+                    }
+
+                    statusSAT.Ultimo_CFe = ultimo_CFe_SAT;
+                    statusSAT.Serie_SAT = retorno_SAT.NSERIE;
+                    statusSAT.CNPJ_Emissor = cnpjEmissor;
+
+                    // Loga o objeto statusSAT, antes dele ser criptografado
+                    LogTwin("Status", statusSAT);
+
+                    comunicacao = new Comunicacao(_dadosAutorizacao, sThread);
+
+                    // Recupera as consigurações da Comunicação no Banco, pois no reload da configurações, apenas as configurações locais são recarregadas
+                    comunicacao.RetornaDadosComunicacao(ref sURL_Especifica, ref bSomente_URL_Central, _dadosAutorizacao);
+
+                    // The server's answer replaces statusSAT entirely, so the fields set above are
+                    // not kept unless the server sends them back.
+                    statusSAT = (DadosPdvDS.StatusSAT) System.Text.Json.JsonSerializer.Deserialize(
+                        comunicacao.ExecutaHttp(TipoHttp.POST, "api/NFCWebApi/Atualiza_Status_CFe",
+                            System.Text.Json.JsonSerializer.Serialize(statusSAT, typeof(DadosPdvDS.StatusSAT),
+                                new System.Text.Json.JsonSerializerOptions {IgnoreNullValues = true}),
+                            "application/json; charset=utf-8"), typeof(DadosPdvDS.StatusSAT));
+                }
+            }
+
+            LogTwin(proxyutil.TempoRetornoProcessamento(inicioProc), statusSAT);
+
+            return statusSAT;
         }
 
         private void LogTwin(params object[] partes)
