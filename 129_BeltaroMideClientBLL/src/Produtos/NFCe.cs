@@ -534,5 +534,43 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         {
             geracaolog.EntrarNaFilaNFCe(dadoslog = new Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = sMetodo, Mensagem = sMensagem, oObjeto = oObjeto });
         }
-    }
+    
+        /// <summary>
+        /// The note's XML built here, without sending it: through the central's XmlSefaz (089, the
+        /// same transformer the central signs with), checked against the schema, zipped into the
+        /// answer with its key (after 083's twin, which builds it through 096's net10 copy).
+        /// </summary>
+        public RetornoPadrao GeraXML(DadosNFCe dadosVenda)
+        {
+            var emitente = new emitBLL().GetEmitByCNPJ(dadosVenda.CNPJ);
+            if (emitente == null)
+                return msgErros.RetornaErro(CodErro.EmissorNaoExiste);
+            emissor = JsonConvert.DeserializeObject<DadosEmissor>(emitente.dadosEmissor);
+            if (emissor.Inativo == 1)
+            {
+                retorno = msgErros.RetornaErro(CodErro.DadosJsonNulo);
+                retorno.cStat = "M0002";
+                retorno.xMotivo = "O CNPJ está inativo para emissão";
+                return retorno;
+            }
+
+            // A missing environment is taken from the issuer.
+            if (dadosVenda.tpAmb == 0)
+                dadosVenda.tpAmb = emissor.Ambiente;
+
+            var sefaz = new Beltaro.MID6600.BO.SEFAZ.Transformadores.XmlSefaz(dadosVenda.tpAmb.ToString(), Beltaro.MID6600.BO.Comunicacao.TipoProduto.NFCe);
+            var cadastro = utilRetorno.TransformaDadosEmissorEmMidCadastro(emissor);
+            var xmlGerado = sefaz.TransformarAutorizacao(dadosVenda, cadastro, dadosVenda.versao, false, null, emissor.IdTokenGov, emissor.Token, emissor.Ambiente_Homologacao == 1);
+            // Only the NFe element up to infNFe is validated, so the closing tags are appended.
+            var xml = utiltransfomadores.RetornarConteudoEntre(xmlGerado, "<NFe", "</infNFe>") + "</infNFe></NFe>";
+            var schemaValido = utiltransfomadores.Valida_Schema_NFCe(xml, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schemas"));
+            if (!string.IsNullOrEmpty(schemaValido))
+                return new RetornoPadrao { cStat = msgErros.RetornaCodErro(CodErro.FalhaSchema), xMotivo = msgErros.RetornaErro(CodErro.FalhaSchema).xMotivo + schemaValido };
+
+            retorno = msgErros.RetornaErro(CodErro.XmlGeradoComSucesso);
+            retorno.chNFe = sefaz.Chave;
+            retorno.XmlCompactado = new Beltaro.MID6600.BO.Comunicacao.UtilComunicacao().EncodeToZIP(xmlGerado);
+            return retorno;
+        }
+}
 }

@@ -8,7 +8,6 @@ using Beltaro.MID6600.BO.DadosPdvDS;
 using Beltaro.Tools;
 using Beltaro.MID6600.BO.SEFAZ.Transformadores;
 using Newtonsoft.Json;
-using MidCadastro = Beltaro.MID6601.BO.VisoesNFCeDS.MidCadastro;
 using json = Beltaro.Mid_e.Client.VALNENEX.json;
 
 namespace Beltaro.Mid_e.Client.BLL.Produtos
@@ -308,7 +307,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             // The CF-e is built here through the central's XmlSefaz (089), from the issuer's data
             // stored with its emit row.
             var emitente = new emitBLL().GetEmitByCNPJ(dadosVenda.CNPJ);
-            var cadastro = JsonConvert.DeserializeObject<MidCadastro>(emitente.dadosEmissor);
+            var cadastro = utilRetorno.TransformaDadosEmissorEmMidCadastro(JsonConvert.DeserializeObject<DadosEmissor>(emitente.dadosEmissor));
             var xmlSAT = new XmlSefaz(dadosVenda.tpAmb.ToString(), TipoProduto.CFe).TransformarAutorizacao(dadosVenda, cadastro, "0.07", true);
             var ret_sat = Executar("EnviarDadosVenda", s =>
             {
