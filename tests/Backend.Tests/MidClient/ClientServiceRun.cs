@@ -55,7 +55,7 @@ namespace Backend.Tests.MidClient
             {
                 connection.Open();
                 Execute(connection, "UPDATE comunicacoes SET URL = @p0, inativo = 0, TipoProcessamento = 0", central.Site.Url.TrimEnd('/') + "/");
-                Execute(connection, "UPDATE autenticacao SET UserName = @p0, Password = @p1, applicationId = @p2", "mide.servidor", "Segredo1", "22222222-2222-2222-2222-222222222222");
+                Execute(connection, "UPDATE autenticacao SET UserName = @p0, Password = @p1, applicationId = @p2", "mide.servidor", Beltaro.Mid_e.Client.DAL.Util.Criptografa("Segredo1"), "22222222-2222-2222-2222-222222222222");
                 Execute(connection, "INSERT INTO emissorPrincipal (Id_emissorPrincipal, CNPJ) VALUES (1, @p0)", CentralApi.Cnpj);
                 Execute(connection, "INSERT INTO emit (CNPJ, xNome, xFant, UF, NFCe, NFe, dadosEmissor, Indica_Usuario_Autenticacao, Lx_Tipo_Filial, Indica_Emissor, Id_emissorPrincipal) VALUES (@p0, 'LOJA UM', 'LOJA UM', 'SP', 1, 1, @p1, 0, 0, 1, 1)",
                     CentralApi.Cnpj, JsonConvert.SerializeObject(new { CNPJ = CentralApi.Cnpj, Autenticacao_Criptografada = true, Inativo = 0, Ambiente_Homologacao = 1 }));

@@ -60,9 +60,9 @@ namespace Backend.Tests.MidClient
                     Assert.True((string)JObject.Parse(cancela.Body)["cStat"] == "135", cancela.Body);
                     Assert.Equal("101", central.NotaNaSefaz(chave).CStat);
 
-                    var status = client.Get("Mid/ListaCodigosStatusSefaz?forcarAtualizacao=true");
+                    var status = client.Post("Mid/ListaCodigosStatusSefaz?forcarAtualizacao=true", new { });
                     Assert.True(status.Status == HttpStatusCode.OK, status.Body);
-                    Assert.Contains(JArray.Parse(status.Body), it => (string)it["cod_status_sefaz"] == "100");
+                    Assert.Contains(JArray.Parse(status.Body), it => (string)it["cod_status_sefaz"] == "100" && (string)it["descr_status_sefaz"] == "Autorizado o uso da NF-e");
                 }
             }
         }
