@@ -66,5 +66,23 @@ namespace Backend.Tests.MidClient
                 }
             }
         }
+
+        /// <summary>
+        /// A sale of an emitter the client does not hold is answered by the client itself (the emitter is not registered,
+        /// and the main emitter gives no access to load it from the central): nothing reaches the central or the SEFAZ.
+        /// </summary>
+        [Fact]
+        public void ASaleOfAnEmitterTheClientDoesNotHoldIsRefusedBeforeTheCentral()
+        {
+            using (var central = new CentralApi())
+            using (var client = new ClientServiceRun(central))
+            {
+                var autoriza = client.Post("NFCe/Autoriza", new { CNPJ = "99888777000166", tpAmb = 2, versao = "4.00", serie = 1, nNF = 8, vNF = 10.0 });
+
+                Assert.True(autoriza.Status == HttpStatusCode.OK, autoriza.Body);
+                Assert.StartsWith("Emissor não está cadastrado", (string)JObject.Parse(autoriza.Body)["xMotivo"]);
+                Assert.Equal(0L, Convert.ToInt64(central.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFC")));
+            }
+        }
     }
 }
