@@ -1,15 +1,17 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text.Json;
 using Backend.Tests.MidCentral;
 using Xunit;
 
 namespace Backend.Core.Tests.ClientCoreHost
 {
     /// <summary>
-    /// The MIDe Client Core (060) as the README starts it: its setup UI, and its first run through that UI — the
-    /// sign-in on the Login page against the central MIDe API (130 under the IIS stand-in, CentralApi), which leads to
-    /// the DataBase page, whose SQLite choice makes the client's database with that sign-in.
+    /// The MIDe Client Core (060) as the README starts it: its setup UI; its first run through that UI — the sign-in on
+    /// the Login page against the central MIDe API (130 under the IIS stand-in, CentralApi), which leads to the DataBase
+    /// page, whose SQLite choice makes the client's database with that sign-in; then an NFC-e through its API.
     /// </summary>
     public class ClientCoreHostTests
     {
@@ -31,25 +33,71 @@ namespace Backend.Core.Tests.ClientCoreHost
             }
         }
 
+        /// <summary>The Login page's sign-in (the central's user), then the DataBase page's SQLite; the page it ends on.</summary>
+        static Uri SetUp(ClientCoreProcess host)
+        {
+            var signIn = host.Follow(host.PostForm("login", "login-start", ("UserName", "mide.servidor"), ("Password", "Segredo1"),
+                ("EmissorPrincipalCNPJ", CentralApi.Cnpj), ("UrlConnection", "2")));
+            Assert.True(signIn.RequestMessage.RequestUri.AbsolutePath == "/database", signIn.RequestMessage.RequestUri + " " + signIn.Content.ReadAsStringAsync().Result + host.Output);
+            var setUp = host.PostForm("database", "configure-database", ("DBType", "0"));
+            Assert.Equal(HttpStatusCode.Redirect, setUp.StatusCode);
+            return host.Follow(setUp).RequestMessage.RequestUri;
+        }
+
         [Fact]
         public void Sign_in_on_the_Login_page_then_SQLite_on_the_DataBase_page_makes_the_clients_database()
         {
             using (var central = new CentralApi())
             using (var host = new ClientCoreProcess(central.Site.Url, "--run-background-services", "false"))
             {
-                var signIn = host.Follow(host.PostForm("login", "login-start", ("UserName", "mide.servidor"), ("Password", "Segredo1"),
-                    ("EmissorPrincipalCNPJ", CentralApi.Cnpj), ("UrlConnection", "2")));
-                var page = signIn.Content.ReadAsStringAsync().Result;
-                Assert.True(signIn.RequestMessage.RequestUri.AbsolutePath == "/database", signIn.RequestMessage.RequestUri + " " + page + host.Output);
-
-                var setUp = host.PostForm("database", "configure-database", ("DBType", "0"));
-                Assert.Equal(HttpStatusCode.Redirect, setUp.StatusCode);
-                var done = host.Follow(setUp);
-                Assert.True(done.RequestMessage.RequestUri.AbsolutePath.ToLowerInvariant().Contains("configur"), done.RequestMessage.RequestUri + " " + host.Output);
-
+                var done = SetUp(host);
+                Assert.True(done.AbsolutePath.ToLowerInvariant().Contains("configur"), done + " " + host.Output);
                 var database = Directory.GetFiles(host.Folder, "ClientDB.sqlite", SearchOption.AllDirectories).Single();
                 Assert.True(new FileInfo(database).Length > 0);
             }
+        }
+
+        [Fact]
+        public void An_NFCe_is_issued_consulted_and_cancelled_through_the_API()
+        {
+            using (var central = new CentralApi())
+            using (var host = new ClientCoreProcess(central.Site.Url, "--run-background-services", "false"))
+            {
+                // The emitter's NFC-e in normal service and its CSC, as NFCeCentralTests has them.
+                central.Site.Execute("UPDATE MID_CADASTRO_PRODUTO SET LX_SITUACAO_SERVICO = 1 WHERE ID_PRODUTO_FK = 2");
+                central.Site.Execute("INSERT INTO MID_TOKEN (ID_TOKEN, INATIVO, ID_TOKEN_GOV, DATA_VALIDADE, TOKEN, ID_CADASTRO_MATRIZ_FK, ID_GPECON_FK, ID_PRODUTO, ID_UF_FK, "
+                    + "TBC_GRUPO_ECONOMICO_ID_GPECON, MID_CADASTRO_ID_CADASTRO, GEO_UNIDADE_FEDERACAO_ID_UF) VALUES "
+                    + "('6f1c6a5e-0000-4000-8000-0000000000e1', 0, 1, '2030-12-31 00:00:00', 'A1B2C3D4E5F60718293A4B5C6D7E8F90A1B2', 100, 1, 2, 35, 1, 100, 35)");
+                central.Site.Execute("INSERT INTO MID_TOKEN_CADASTRO (ID_CADASTRO_EMISSOR, INATIVO, ID_TOKEN, MID_CADASTRO_ID_CADASTRO) VALUES (100, 0, '6f1c6a5e-0000-4000-8000-0000000000e1', 100)");
+                SetUp(host);
+
+                var venda = JsonSerializer.Serialize(new
+                {
+                    CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", serie = 1, nNF = 7, natOp = "VENDA", tpEmis = 1, tpImp = 4, finNFe = 1, IndPres = 1, idDest = 1,
+                    dhEmi = DateTimeOffset.Now.AddMinutes(-1).ToString("yyyy-MM-dd'T'HH:mm:sszzz"), CRT = "3", vProd = 10.0, vNF = 10.0,
+                    ItemNFCeList = new[] { new { nItem = 1, cProd = "001", xProd = "CAFE", cEAN = "SEM GTIN", cEANTrib = "SEM GTIN", NCM = "09012100", CFOP = 5102, uCom = "UN", qCom = 1,
+                        vUnCom = 10.0, vProd = 10.0, uTrib = "UN", qTrib = 1, vUnTrib = 10.0, orig = 0, CST_CSOSN = "00", modBC = 3, vBC = 0, pICMS = 0, vICMS = 0, CST_PIS = "07", CST_COF = "07" } },
+                    PagNFCeList = new[] { new { tPag = 1, vPag = 10.0 } }
+                });
+                var autoriza = Retorno(host.PostJson("NFCe/Autoriza", venda));
+                Assert.True(autoriza.GetProperty("cStat").GetString() == "100", autoriza.ToString() + host.Output);
+                var chave = autoriza.GetProperty("chNFe").GetString();
+                Assert.Equal(central.NotaNaSefaz(chave).NProt, autoriza.GetProperty("nProt").GetString());
+
+                var consulta = Retorno(host.PostJson("NFCe/Consulta", JsonSerializer.Serialize(new { CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", serie = 1, nNF = 7 })));
+                Assert.True(consulta.GetProperty("cStat").GetString() == "100", consulta.ToString());
+                Assert.Equal(chave, consulta.GetProperty("chNFe").GetString());
+
+                var cancela = Retorno(host.PostJson("NFCe/Cancela", JsonSerializer.Serialize(new { CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", chNFe = chave,
+                    Protocolo = autoriza.GetProperty("nProt").GetString(), xJust = "Venda cancelada pelo cliente", tpEvento = 110111 })));
+                Assert.True(new[] { "101", "135" }.Contains(cancela.GetProperty("cStat").GetString()), cancela.ToString());
+            }
+        }
+
+        static JsonElement Retorno((HttpStatusCode Status, string Body) answer)
+        {
+            Assert.True(answer.Status == HttpStatusCode.OK, answer.Status + " " + answer.Body);
+            return JsonDocument.Parse(answer.Body).RootElement;
         }
     }
 }

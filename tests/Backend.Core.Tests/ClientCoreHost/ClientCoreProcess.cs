@@ -90,6 +90,13 @@ namespace Backend.Core.Tests.ClientCoreHost
             return Client.PostAsync(action, new FormUrlEncodedContent(form)).GetAwaiter().GetResult();
         }
 
+        /// <summary>A JSON POST to the program's API; the answer's body.</summary>
+        public (HttpStatusCode Status, string Body) PostJson(string path, string json)
+        {
+            var response = Client.PostAsync(path, new StringContent(json, Encoding.UTF8, "application/json")).GetAwaiter().GetResult();
+            return (response.StatusCode, response.Content.ReadAsStringAsync().GetAwaiter().GetResult());
+        }
+
         /// <summary>Follows the redirects of an answer (GET), up to ten; the last answer.</summary>
         public HttpResponseMessage Follow(HttpResponseMessage response)
         {
