@@ -14,8 +14,9 @@ namespace Backend.Core.Tests.ClientCoreHost
     /// <summary>
     /// The MIDe Client Core started as the README says (`dotnet …/Beltaro.MIDe.Client.Core.dll`), from a copy of its build
     /// in a new temp folder (it keeps Settings/, DataBase/ and its logs beside its assemblies). Program binds
-    /// http://*:8089 by UseUrls; ASP.NET Core's `--urls` loses to that, but Kestrel's own endpoint setting from the
-    /// command line (`--Kestrel:Endpoints:Http:Url`) takes its place, so each run listens on a free port of 127.0.0.1.
+    /// http://*:8089 by UseUrls, but its host builder takes the command line (Host.CreateDefaultBuilder(args)), where
+    /// ASP.NET Core's own `--urls` wins over that (tried on a host built the same way), so each run listens on a free
+    /// port of 127.0.0.1.
     /// </summary>
     internal sealed class ClientCoreProcess : IDisposable
     {
@@ -42,7 +43,7 @@ namespace Backend.Core.Tests.ClientCoreHost
             start.ArgumentList.Add(Path.Combine(Folder, Dll));
             foreach (var argument in arguments)
                 start.ArgumentList.Add(argument);
-            start.ArgumentList.Add("--Kestrel:Endpoints:Http:Url=" + Url.TrimEnd('/'));
+            start.ArgumentList.Add("--urls=" + Url.TrimEnd('/'));
             process = Process.Start(start);
             process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
             process.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
