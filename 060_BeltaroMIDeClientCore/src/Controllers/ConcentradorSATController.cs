@@ -23,6 +23,7 @@ using System.Collections.Generic;
 using System.Security.Principal;
 using DadosConsulta = Beltaro.MIDe.Client.Core.Common.DadosConsulta;
 using DadosVendaSAT = Beltaro.MIDe.Client.Core.Common.External.Model.DadosVendaSAT;
+using DadosCancelamentoSAT = Beltaro.MIDe.Client.Core.Common.External.Model.DadosCancelamentoSAT;
 using RetornoJSONConcentradorSAT = Beltaro.MIDe.Client.Core.Common.RetornoJSONConcentradorSAT;
 using RetornoPadraoConcentradorSAT = Beltaro.MIDe.Client.Core.Common.RetornoPadraoConcentradorSAT;
 
@@ -143,7 +144,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
         [Route("ConsultaJSON")]
         public RetornoJSONConcentradorSAT ConsultaJSON(DadosConsulta dadosConsulta)
         {
-            return _utilRetorno.ConsultaHistorico(dadosConsulta.Protocolo);
+            return _utilRetorno.ConsultaHistorico(dadosConsulta.Protocolo, "Autoriza_NFCe", "Cancela_NFCe");
         }
 
         [HttpPost]
@@ -275,7 +276,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
 
                 try
                 {
-                    retornoPadraoConcentradorSAT = sat.EnviarDadosVenda(dadosVendaSAT.dadosVenda, json);
+                    retornoPadraoConcentradorSAT = sat.EnviarDadosVenda(dadosVendaSAT.dadosVenda, json, true);
                 }
                 catch (AssinaturaSATInvalidaException)
                 {

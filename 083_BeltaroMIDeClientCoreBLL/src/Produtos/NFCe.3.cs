@@ -438,7 +438,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 var xml = GenerateXmlSefaz(sefaz, dadosVenda);
                 //Validando o schema nos casos em que foi gerado neste local (caso contrario so valida na tualizacao da caixa)
                 var xmlSemAssinatura = utiltransfomadores.RetornarConteudoEntre(xml, "<NFe", "</infNFe>") + "</infNFe></NFe>";
-                var validarSchema = utiltransfomadores.Valida_Schema_NFCe(xmlSemAssinatura);
+                var validarSchema = utiltransfomadores.Valida_Schema_NFCe(xmlSemAssinatura, "");
                 var timeXml = sw.Elapsed.Duration().ToString();
                 if (!String.IsNullOrEmpty(validarSchema))
                 {
@@ -549,7 +549,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 Cnpj = emitente.CNPJ,
                 DataInclusao = DateTime.Now,
                 id_produto = idProdutoC,
-                lx_status_nota = (int)StatusNotaProcessoIncompleto.PENDENTE_CONSULTA,
+                lx_status_nota = (int)StatusNotaProcessoIncompleto.Pendente,
                 numeroNota = numeroNota.ToString(),
                 serie = serie.ToString(),
                 id_emit = emitente.Id_emit,

@@ -135,7 +135,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 }
                 else
                 {
-                    query.lx_status_nota = StatusNotaProcessoIncompleto.Processado.GetHashCode();
+                    query.lx_status_nota = StatusNotaProcessoIncompleto.Conclusivo.GetHashCode();
                 }
 
                 query.data = DateTime.Now;
@@ -434,7 +434,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 // to form well-formed XML.
                 var xml = utiltransfomadores.RetornarConteudoEntre(returnAutorizacao, "<NFe", "</infNFe>") + "</infNFe></NFe>";
 
-                var schemaValido = utiltransfomadores.Valida_Schema_NFCe(xml);
+                var schemaValido = utiltransfomadores.Valida_Schema_NFCe(xml, "");
 
                 if (!string.IsNullOrEmpty(schemaValido))
                 {

@@ -741,9 +741,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
             }
             else if (!notaPendente.xml.IsNullOrEmpty())
             {
-                // ENVIANDO is persisted before sending, so an interrupted run leaves the note
+                // Enviando is persisted before sending, so an interrupted run leaves the note
                 // marked as in flight.
-                notaPendente.Lx_status = StatusContingencia.ENVIANDO.GetHashCode();
+                notaPendente.Lx_status = StatusContingencia.Enviando.GetHashCode();
                 _autorizacoesPendentes.AtualizarAutorizacao(notaPendente);
 
                 retorno = Autoriza(new DadosXml() { xml = notaPendente.xml });
@@ -1891,7 +1891,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                 // schema check runs on the unsigned note.
                 var xmlAssinado = utiltransfomadores.RetornarConteudoEntre(xmlGerado, "<NFe", "</infNFe>") + "</infNFe></NFe>";
 
-                string validation = utiltransfomadores.Valida_Schema_NFCe(xmlAssinado);
+                string validation = utiltransfomadores.Valida_Schema_NFCe(xmlAssinado, "");
 
                 if (!string.IsNullOrEmpty(validation))
                 {

@@ -49,7 +49,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
 
             _logger.LogAsInformation("Tempo Geração XML " + proxyutil.Tempo_Processamento(dtInicioAutorizacao), sXML, true);
 
-            var mensagemErro = utiltransfomadores.Valida_Schema_NFCe(sXML);
+            var mensagemErro = utiltransfomadores.Valida_Schema_NFCe(sXML, "");
             var erro = !string.IsNullOrEmpty(mensagemErro);
 
             // The full XML is logged in homologation, or whenever the schema check fails.
@@ -236,7 +236,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
                     DevolveXml = dadosVenda.DevolveXml,
                     ExtensaoDanfe = dadosVenda.ExtensaoDanfe
                 };
-                retorno = _utilRetorno.Consulta_Protocolo(config, dadosConsulta, logTempoResposta: false, TipoSolicitacao.Livre, emissor, validarMD5: false, FuncoesValidarProtocolo: true);
+                retorno = _utilRetorno.Consulta_Protocolo(config, dadosConsulta, false, TipoSolicitacao.Livre, emissor, false, true);
                 if (retorno != null)
                 {
                     _logger.LogAsInformation($"{proxyutil.TempoRetornoProcessamento(dtInicioAutorizacao)}", retorno, false);

@@ -8,6 +8,11 @@ namespace Beltaro.MIDe.Client.Core.Common.Models
         Pendente = 1,
         Enviando = 2,
         Enviado = 3,
-        Erro = 4
+        Erro = 4,
+        EnviandoDados = Enviando,
+        Sucesso = Enviado,
+        PENDENTE_ENVIAR = Pendente,
+        ENVIANDO = Enviando,
+        ENVIADO_INTEGRADOR = Enviado
     }
 }
