@@ -9,7 +9,7 @@ using System.Text;
 namespace Backend.Tests.MidClient
 {
     /// <summary>
-    /// The MIDe store client (040) as the FoxPro component meets it, until its service runs here: an HttpListener
+    /// The MIDe store client (040) as the FoxPro component meets it when the client fails (a 500): an HttpListener
     /// on 127.0.0.1 answering the {controller}/{action} routes 134 calls with the replies of 040's controllers
     /// (Mid/Consulta_Status: Retorno_Consulta_Status; Mid/GetCodigoAtivacao: the settings' activation code;
     /// Client/GetEmissorCNPJ: the emitter (emit); Client/GetConfig: the settings (configuracoes); NFCe/Autoriza:
