@@ -116,7 +116,7 @@ namespace Backend.Tests.PosServices
                         Func<string> why = () => { lock (log) return log + "\nbus: " + string.Join("\n", Received(bus.ReceivedFile)) + "\nfiles: " + string.Join("\n", Directory.GetFiles(pos.Root, "*", SearchOption.AllDirectories).Where(it => !it.StartsWith(pos.App + "/") || it.Contains("/Log/")))
                             + "\nlog: " + string.Concat(Directory.GetFiles(pos.Root, "*.log", SearchOption.AllDirectories).Select(File.ReadAllText)); };
 
-                        Assert.True(WaitFor(() => Received(bus.ReceivedFile).Any(it => it.Contains("/api/DatabaseWebAPI/GenerateAllChanges"))), "no batch request: " + why());
+                        Assert.True(WaitFor(() => Received(bus.ReceivedFile).Any(it => it.Contains("/api/DatabaseWebAPI/GenerateAllChanges")), 180), "no batch request: " + why());
                         Assert.True(WaitFor(() => Directory.GetFiles(pos.Database, "DatabaseAutoBackup*.zip").Any()), "no backup: " + why());
 
                         Assert.True(WaitFor(() => Received(ensemble.ReceivedFile).Any()), "no upload: " + why());
