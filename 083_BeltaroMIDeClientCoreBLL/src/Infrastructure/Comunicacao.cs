@@ -471,9 +471,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Infrastructure
                     try
                     {
                         EnsureTokenIsValid(content, runAgain);
-                        // A WebException without a token code also continues, so the loop retries
-                        // with no limit.
-                        continue;
+                        // A WebException without a token code fails the call with the server's text,
+                        // which callers look into (e.g. cStat:M0001 in GetEmissoresVinculadosAoCnpj).
+                        throw new Exception(content);
                     }
                     catch (ExpiredTokenException)
                     {
