@@ -80,8 +80,9 @@ namespace Beltaro.MIDe.Client.Core
 			_appSettingsDbPath = PathExtensions.PathCombineOSPlatform(PathExtensions.AppDirectories.WorkingDirectoryFullPath, "Settings", "appsettings.db.json");
 
 			// Command-line arguments come from the earlier CommandLineArguments call, so Main must
-			// run that first.
-			return Host.CreateDefaultBuilder(_commandLineArgs)
+			// run that first. Their first element, the program's path, is left out: an absolute path
+			// on Linux starts with '/', which the host reads as a switch taking the next argument.
+			return Host.CreateDefaultBuilder(_commandLineArgs.Skip(1).ToArray())
 			.ConfigureAppConfiguration((hostingContext, config) =>
 			{
 				AddJsonFiles(config);

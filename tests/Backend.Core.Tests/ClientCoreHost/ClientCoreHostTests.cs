@@ -18,7 +18,7 @@ namespace Backend.Core.Tests.ClientCoreHost
         [Fact]
         public void The_started_host_answers_its_setup_UI()
         {
-            using (var host = new ClientCoreProcess("http://127.0.0.1:9/", "--run-background-services", "false"))
+            using (var host = new ClientCoreProcess("http://127.0.0.1:9/"))
             {
                 var login = host.Get("login");
                 var html = login.Content.ReadAsStringAsync().Result;
