@@ -86,6 +86,7 @@ namespace Beltaro.MIDe.Client.Core
 
 			services.AddTransient<WebAPIFilters>();
 			services.AddTransient<IAdapter, DefaultAdapter>();
+			services.AddSingleton<DAL.Struct.IConfiguration, DAL.Struct.Configuration>();
 			#region Danfe Factory
 			services.AddTransient<IDanfeFactory, DanfeGeneratorFactory>();
 			#endregion Danfe Factory
