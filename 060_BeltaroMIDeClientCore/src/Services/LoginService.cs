@@ -651,6 +651,7 @@ namespace Beltaro.MIDe.Client.Core.Services
 
                     //verify existence of public key
                     var autenticacao = await utilCommon.VerifyExistenceOfPublicKeyAsync(_loginModel.UrlConnection, ClientParameters.DataBaseIsReady);
+                    _loginModel.PublicKey = autenticacao.PublicKey;
                     autenticacao.UserName = dadosAutenticacao.UserName;
                     autenticacao.Password = dadosAutenticacao.Password;
 
