@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using Beltaro.MIDe.Client.Core.BLL.BO;
 using Beltaro.MIDe.Client.Core.BLL.Common;
 using Beltaro.MIDe.Client.Core.BLL.Contingencia;
+using Beltaro.MIDe.Client.Core.BLL.Fakes;
 using Beltaro.MIDe.Client.Core.BLL.Models;
 using Beltaro.MIDe.Client.Core.VALNENEX;
 using Beltaro.MIDe.Client.Core.Common;

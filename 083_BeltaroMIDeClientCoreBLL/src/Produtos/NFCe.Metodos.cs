@@ -53,8 +53,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         private const string XmlPayloadInvalido = "Xml informado não é de NFC-e (modelo 65)";
 
         /// <summary>
-        /// Environment variable that, when set, makes SendAuthorizationAsync answer with a built reply
-        /// carrying its value as cStat instead of calling the central API (tests).
+        /// Environment variable that, when set, makes SendAuthorizationAsync answer with
+        /// RetornoPadraoFake.Create's reply instead of calling the central API (as NFCe.4.cs does).
+        /// No file names the variable: the name is chosen.
         /// </summary>
         private const string RetornoPadraoFakeCode = "MIDE_RETORNO_PADRAO_FAKE";
 
@@ -151,8 +152,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// Outside production, the test code "CrashSimulation" fails the issue as a crash of the
-        /// client would, after the request was recorded.
+        /// Outside production, the test code "CrashSimulation" (from the name) fails the issue after
+        /// the request was recorded, as the first commit's ExceptionBeforeAuthorization (NFCe.3.cs)
+        /// fails it for "BeforeException".
         /// </summary>
         private void CheckCrashSimulation(string codigoTesteFimAFim)
         {
@@ -315,23 +317,26 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// Paraná does not take services (ISSQN) on the NFC-e.
+        /// A Paraná issuer's sale with service items is refused (NaoPermiteServico, a code nothing
+        /// else uses) when the issuer's data say its state takes no service notes: the central MID's
+        /// own check (048 NFC.cs: an item with cListServ not empty nor "0", UF_Permite_Nota_Servico,
+        /// which it sends to this client as Permite_Nota_Servico, read nowhere else). PR from the name.
         /// </summary>
         private void CheckServiceNoteInParana(DadosNFCe dadosVenda)
         {
-            if (emissor.UF != "PR")
+            if (emissor.UF != "PR" || emissor.Permite_Nota_Servico == 1)
                 return;
 
-            if (dadosVenda.vISS <= 0)
+            if (!dadosVenda.ItemNFCeList.Any(i => !string.IsNullOrEmpty(i.cListServ) && i.cListServ != "0"))
                 return;
 
-            retorno = msgErros.RetornaErro(CodErro.InformacaoInvalida, "NFC-e com serviço (ISSQN) não é aceita no Paraná");
+            retorno = msgErros.RetornaErro(CodErro.NaoPermiteServico);
             throw new RetornoPadraoException(retorno);
         }
 
         /// <summary>
-        /// Minas Gerais: the sale is sent as the caller built it (no field the MG layout changes is
-        /// sent by this client).
+        /// Nothing in the tree says what Minas Gerais changes in the sale (no twin in 129/040/048):
+        /// it is sent as the caller built it.
         /// </summary>
         private void ChangePayloadMG(DadosNFCe dadosVenda)
         {
@@ -630,20 +635,12 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         #region Testes fim a fim
 
         /// <summary>
-        /// Outside production, a file "BeforeException.txt" (before the send) or
-        /// "AfterException.txt" (after it) in the working folder fails the call as a lost
-        /// connection would, as the sale's test codes of the same names do.
+        /// Called before (true) and after (false) each send to the central MID, with no test code:
+        /// nothing in the tree says what marks such a test here, so it fails nothing. The sale's own
+        /// codes "BeforeException"/"AfterException" are checked by NFCe.3.cs's ExceptionBefore/AfterAuthorization.
         /// </summary>
         private void CheckIfItIsAnExceptionTest(bool isConciliacao)
         {
-            if (environment == SefazEnvironment.Producao)
-                return;
-
-            string sMomento = isConciliacao ? "Before" : "After";
-            if (!File.Exists(PathExtensions.CombineOSPlatform(PathExtensions.AppDirectories.WorkingDirectoryFullPath, sMomento + "Exception.txt")))
-                return;
-
-            throw new Exception("A conexão subjacente estava fechada(" + sMomento + ")");
         }
 
         /// <summary>
