@@ -32,17 +32,17 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
     public partial class NFCe
     {
         /// <summary>
-        /// SEFAZ/MID codes after which a cancellation goes to the incomplete process (contingency):
+        /// SEFAZ/MID codes after which an issue or a cancellation goes to the incomplete process (contingency):
         /// service stopped or unreachable, and the MID's own no-answer codes (as the central MID's
         /// ProcessoIncompleto lists them). Matched as "#code#".
         /// </summary>
         private const string sCodigos_Contingencia = "#108#109#202#213#280#281#282#283#284#285#286#290#291#292#293#294#295#296#297#298#299#999#M0020#M9999#";
 
         /// <summary>
-        /// Event rejections that mean the cancellation named a key SEFAZ does not hold for the note
-        /// (check digit wrong, key not found, key differs from the one on record).
+        /// The event rejection after which a cancellation is tried again with the note's real key:
+        /// 494 (key not found), as the central MID's ProcessoIncompleto (048) retries its cancellations.
         /// </summary>
-        private static readonly List<string> codigoChaveInvalida = new List<string> { "236", "494", "613" };
+        private static readonly List<string> codigoChaveInvalida = new List<string> { "494" };
 
         /// <summary>
         /// Event rejections for the event date against SEFAZ's clock (before the issue, after the
@@ -301,18 +301,19 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// An NFC-e issued in contingency must reach SEFAZ within 24 hours of its issue: an older
-        /// one is refused (704, emission date late).
+        /// A note going in contingency (which the central MID checks only when it arrives) is refused
+        /// when issued before today less the issuer's Dias_Retroacao_Emissao_NFCe (sent by the central,
+        /// read nowhere else), as NFe.cs checks Dias_Retroacao_Emissao_NFe.
         /// </summary>
         private void CheckContingenciaIssuanceDeadline(bool hasContingencia, DateTime dataEmissao)
         {
             if (!hasContingencia)
                 return;
 
-            if (dataEmissao >= DateTime.Now.AddHours(-24))
+            if (dataEmissao >= DateTime.Today.AddDays(emissor.Dias_Retroacao_Emissao_NFCe * -1))
                 return;
 
-            retorno = msgErros.RetornaErro(CodErro.DataEmissaoAtrasada, dataEmissao.ToString("yyyy-MM-ddTHH:mm:ss"));
+            retorno = msgErros.RetornaErro(CodErro.DataEmissaoAtrasada, dataEmissao.ToString("dd/MM/yyyy"));
             throw new RetornoPadraoException(retorno);
         }
 
@@ -364,12 +365,13 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// Only M0020 (no answer from the authorisation) and M9999 (central unreachable) leave the
-        /// note possibly authorised without this client knowing: those make an incomplete process.
+        /// The codes that make an incomplete process: this class's sCodigos_Contingencia, as
+        /// ValidateCodigosContigencia (NFCe.5.cs) takes them for a cancellation and the central
+        /// MID's ProcessoIncompleto (048) keeps a process pending on them.
         /// </summary>
         private bool CheckReturnMustGenerateProcessoIncompleto(string cStat)
         {
-            return cStat == "M0020" || cStat == "M9999";
+            return sCodigos_Contingencia.Contains("#" + cStat + "#");
         }
 
         /// <summary>
@@ -590,22 +592,16 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// A reply of the central MID: issuers reloaded when it reports newer data, offline mode
-        /// following the central's contingency flag, the block for undue consumption.
+        /// A reply of the central MID, as NFe.cs's ProcessaRetorno takes it: issuers reloaded when it
+        /// reports newer data, the block for undue consumption.
         /// </summary>
         private void ProcessaRetorno(RetornoPadrao retornoPadrao)
         {
-            if (retornoPadrao == null)
-                return;
-
             if (retornoPadrao.DataAlteracao.HasValue && DataAlteracao.HasValue)
                 AtualizaEmissores = long.Parse(DataAlteracao.Value.ToString("yyyyMMddHHmmss")) < long.Parse(retornoPadrao.DataAlteracao.Value.ToString("yyyyMMddHHmmss"));
 
             if (AtualizaEmissores)
                 RecarregarCnpj = emissor.CnpjCpf;
-
-            if (retornoPadrao.cStat != "M9999" && emissor.Permite_Contingencia == (int)n_EmpresasCNPJs.Permite_Contingencia.Sim && retornoPadrao.Central_Contingencia.HasValue)
-                Client_Online_Offline(retornoPadrao.Central_Contingencia.Value);
 
             if (retornoPadrao.DesvioConsumoIndevido)
             {
