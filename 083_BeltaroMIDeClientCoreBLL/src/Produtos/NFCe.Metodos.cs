@@ -578,16 +578,11 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// The note in incomplete process that a contingency note substituted (CancelamentoPorSubstituicao
-        /// records the substitute's series and number) is cancelled with a justification naming
-        /// the substitute; the request carries no other field for it. Without them the request stays as is.
+        /// 049's DadosAgendamento holds no field for the substitute's series and number (the central
+        /// finds the substitute itself: 048's CancelamentoPorSubstituicao), so the request goes as built.
         /// </summary>
         private DadosAgendamento PreencheObjetoDadosAgendamentoProcessoIncompletoSerieNumeroNotaSubs(string serieSubs, string numeroNotaSubs, DadosAgendamento dadosAgendamento)
         {
-            if (string.IsNullOrWhiteSpace(serieSubs) || string.IsNullOrWhiteSpace(numeroNotaSubs))
-                return dadosAgendamento;
-
-            dadosAgendamento.xJust = "Cancelamento de NFC-e substituida pela NFC-e serie " + serieSubs + " numero " + numeroNotaSubs;
             return dadosAgendamento;
         }
 
