@@ -32,17 +32,17 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
     public partial class NFCe
     {
         /// <summary>
-        /// SEFAZ/MID codes after which a cancellation goes to the incomplete process (contingency):
+        /// SEFAZ/MID codes after which an issue or a cancellation goes to the incomplete process (contingency):
         /// service stopped or unreachable, and the MID's own no-answer codes (as the central MID's
         /// ProcessoIncompleto lists them). Matched as "#code#".
         /// </summary>
         private const string sCodigos_Contingencia = "#108#109#202#213#280#281#282#283#284#285#286#290#291#292#293#294#295#296#297#298#299#999#M0020#M9999#";
 
         /// <summary>
-        /// Event rejections that mean the cancellation named a key SEFAZ does not hold for the note
-        /// (check digit wrong, key not found, key differs from the one on record).
+        /// The event rejection after which a cancellation is tried again with the note's real key:
+        /// 494 (key not found), as the central MID's ProcessoIncompleto (048) retries its cancellations.
         /// </summary>
-        private static readonly List<string> codigoChaveInvalida = new List<string> { "236", "494", "613" };
+        private static readonly List<string> codigoChaveInvalida = new List<string> { "494" };
 
         /// <summary>
         /// Event rejections for the event date against SEFAZ's clock (before the issue, after the
@@ -53,8 +53,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         private const string XmlPayloadInvalido = "Xml informado não é de NFC-e (modelo 65)";
 
         /// <summary>
-        /// Environment variable that, when set, makes SendAuthorizationAsync answer with a built reply
-        /// carrying its value as cStat instead of calling the central API (tests).
+        /// Environment variable that, when set, makes SendAuthorizationAsync answer with
+        /// RetornoPadraoFake.Create's reply instead of calling the central API (as NFCe.4.cs does).
+        /// No file names the variable: the name is chosen.
         /// </summary>
         private const string RetornoPadraoFakeCode = "MIDE_RETORNO_PADRAO_FAKE";
 
@@ -151,8 +152,9 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// Outside production, the test code "CrashSimulation" fails the issue as a crash of the
-        /// client would, after the request was recorded.
+        /// Outside production, the test code "CrashSimulation" (from the name) fails the issue after
+        /// the request was recorded, as the first commit's ExceptionBeforeAuthorization (NFCe.3.cs)
+        /// fails it for "BeforeException".
         /// </summary>
         private void CheckCrashSimulation(string codigoTesteFimAFim)
         {
@@ -299,39 +301,43 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// An NFC-e issued in contingency must reach SEFAZ within 24 hours of its issue: an older
-        /// one is refused (704, emission date late).
+        /// A note going in contingency (which the central MID checks only when it arrives) is refused
+        /// when issued before today less the issuer's Dias_Retroacao_Emissao_NFCe (sent by the central,
+        /// read nowhere else), as NFe.cs checks Dias_Retroacao_Emissao_NFe.
         /// </summary>
         private void CheckContingenciaIssuanceDeadline(bool hasContingencia, DateTime dataEmissao)
         {
             if (!hasContingencia)
                 return;
 
-            if (dataEmissao >= DateTime.Now.AddHours(-24))
+            if (dataEmissao >= DateTime.Today.AddDays(emissor.Dias_Retroacao_Emissao_NFCe * -1))
                 return;
 
-            retorno = msgErros.RetornaErro(CodErro.DataEmissaoAtrasada, dataEmissao.ToString("yyyy-MM-ddTHH:mm:ss"));
+            retorno = msgErros.RetornaErro(CodErro.DataEmissaoAtrasada, dataEmissao.ToString("dd/MM/yyyy"));
             throw new RetornoPadraoException(retorno);
         }
 
         /// <summary>
-        /// Paraná does not take services (ISSQN) on the NFC-e.
+        /// A Paraná issuer's sale with service items is refused (NaoPermiteServico, a code nothing
+        /// else uses) when the issuer's data say its state takes no service notes: the central MID's
+        /// own check (048 NFC.cs: an item with cListServ not empty nor "0", UF_Permite_Nota_Servico,
+        /// which it sends to this client as Permite_Nota_Servico, read nowhere else). PR from the name.
         /// </summary>
         private void CheckServiceNoteInParana(DadosNFCe dadosVenda)
         {
-            if (emissor.UF != "PR")
+            if (emissor.UF != "PR" || emissor.Permite_Nota_Servico == 1)
                 return;
 
-            if (dadosVenda.vISS <= 0)
+            if (!dadosVenda.ItemNFCeList.Any(i => !string.IsNullOrEmpty(i.cListServ) && i.cListServ != "0"))
                 return;
 
-            retorno = msgErros.RetornaErro(CodErro.InformacaoInvalida, "NFC-e com serviço (ISSQN) não é aceita no Paraná");
+            retorno = msgErros.RetornaErro(CodErro.NaoPermiteServico);
             throw new RetornoPadraoException(retorno);
         }
 
         /// <summary>
-        /// Minas Gerais: the sale is sent as the caller built it (no field the MG layout changes is
-        /// sent by this client).
+        /// Nothing in the tree says what Minas Gerais changes in the sale (no twin in 129/040/048):
+        /// it is sent as the caller built it.
         /// </summary>
         private void ChangePayloadMG(DadosNFCe dadosVenda)
         {
@@ -359,12 +365,13 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// Only M0020 (no answer from the authorisation) and M9999 (central unreachable) leave the
-        /// note possibly authorised without this client knowing: those make an incomplete process.
+        /// The codes that make an incomplete process: this class's sCodigos_Contingencia, as
+        /// ValidateCodigosContigencia (NFCe.5.cs) takes them for a cancellation and the central
+        /// MID's ProcessoIncompleto (048) keeps a process pending on them.
         /// </summary>
         private bool CheckReturnMustGenerateProcessoIncompleto(string cStat)
         {
-            return cStat == "M0020" || cStat == "M9999";
+            return sCodigos_Contingencia.Contains("#" + cStat + "#");
         }
 
         /// <summary>
@@ -571,36 +578,25 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         }
 
         /// <summary>
-        /// The note in incomplete process that a contingency note substituted (CancelamentoPorSubstituicao
-        /// records the substitute's series and number) is cancelled with a justification naming
-        /// the substitute; the request carries no other field for it. Without them the request stays as is.
+        /// 049's DadosAgendamento holds no field for the substitute's series and number (the central
+        /// finds the substitute itself: 048's CancelamentoPorSubstituicao), so the request goes as built.
         /// </summary>
         private DadosAgendamento PreencheObjetoDadosAgendamentoProcessoIncompletoSerieNumeroNotaSubs(string serieSubs, string numeroNotaSubs, DadosAgendamento dadosAgendamento)
         {
-            if (string.IsNullOrWhiteSpace(serieSubs) || string.IsNullOrWhiteSpace(numeroNotaSubs))
-                return dadosAgendamento;
-
-            dadosAgendamento.xJust = "Cancelamento de NFC-e substituida pela NFC-e serie " + serieSubs + " numero " + numeroNotaSubs;
             return dadosAgendamento;
         }
 
         /// <summary>
-        /// A reply of the central MID: issuers reloaded when it reports newer data, offline mode
-        /// following the central's contingency flag, the block for undue consumption.
+        /// A reply of the central MID, as NFe.cs's ProcessaRetorno takes it: issuers reloaded when it
+        /// reports newer data, the block for undue consumption.
         /// </summary>
         private void ProcessaRetorno(RetornoPadrao retornoPadrao)
         {
-            if (retornoPadrao == null)
-                return;
-
             if (retornoPadrao.DataAlteracao.HasValue && DataAlteracao.HasValue)
                 AtualizaEmissores = long.Parse(DataAlteracao.Value.ToString("yyyyMMddHHmmss")) < long.Parse(retornoPadrao.DataAlteracao.Value.ToString("yyyyMMddHHmmss"));
 
             if (AtualizaEmissores)
                 RecarregarCnpj = emissor.CnpjCpf;
-
-            if (retornoPadrao.cStat != "M9999" && emissor.Permite_Contingencia == (int)n_EmpresasCNPJs.Permite_Contingencia.Sim && retornoPadrao.Central_Contingencia.HasValue)
-                Client_Online_Offline(retornoPadrao.Central_Contingencia.Value);
 
             if (retornoPadrao.DesvioConsumoIndevido)
             {
@@ -630,20 +626,12 @@ namespace Beltaro.MIDe.Client.Core.BLL.Produtos
         #region Testes fim a fim
 
         /// <summary>
-        /// Outside production, a file "BeforeException.txt" (before the send) or
-        /// "AfterException.txt" (after it) in the working folder fails the call as a lost
-        /// connection would, as the sale's test codes of the same names do.
+        /// Called before (true) and after (false) each send to the central MID, with no test code:
+        /// nothing in the tree says what marks such a test here, so it fails nothing. The sale's own
+        /// codes "BeforeException"/"AfterException" are checked by NFCe.3.cs's ExceptionBefore/AfterAuthorization.
         /// </summary>
         private void CheckIfItIsAnExceptionTest(bool isConciliacao)
         {
-            if (environment == SefazEnvironment.Producao)
-                return;
-
-            string sMomento = isConciliacao ? "Before" : "After";
-            if (!File.Exists(PathExtensions.CombineOSPlatform(PathExtensions.AppDirectories.WorkingDirectoryFullPath, sMomento + "Exception.txt")))
-                return;
-
-            throw new Exception("A conexão subjacente estava fechada(" + sMomento + ")");
         }
 
         /// <summary>
