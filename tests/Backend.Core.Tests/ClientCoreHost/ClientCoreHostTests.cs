@@ -4,6 +4,8 @@ using System.Linq;
 using System.Net;
 using System.Text.Json;
 using Backend.Tests.MidCentral;
+using Backend.Tests.WebApiDS;
+using Microsoft.AspNetCore.Builder;
 using Xunit;
 
 namespace Backend.Core.Tests.ClientCoreHost
@@ -34,41 +36,43 @@ namespace Backend.Core.Tests.ClientCoreHost
         }
 
         /// <summary>The Login page's sign-in (the central's user), then the DataBase page's SQLite; the page it ends on.</summary>
-        static Uri SetUp(ClientCoreProcess host)
+        static System.Net.Http.HttpResponseMessage SetUp(ClientCoreProcess host)
         {
             var signIn = host.Follow(host.PostForm("login", "login-start", ("UserName", "mide.servidor"), ("Password", "Segredo1"),
                 ("EmissorPrincipalCNPJ", CentralApi.Cnpj), ("UrlConnection", "2")));
             Assert.True(signIn.RequestMessage.RequestUri.AbsolutePath == "/database", signIn.RequestMessage.RequestUri + " " + signIn.Content.ReadAsStringAsync().Result + host.Output);
             var setUp = host.PostForm("database", "configure-database", ("DBType", "0"));
             Assert.Equal(HttpStatusCode.Redirect, setUp.StatusCode);
-            return host.Follow(setUp).RequestMessage.RequestUri;
+            return host.Follow(setUp);
         }
 
-        [Fact(Skip = "060's first sign-in asks the central for services/GetPublicKey, a route the central API (130) does not serve")]
+        [Fact]
         public void Sign_in_on_the_Login_page_then_SQLite_on_the_DataBase_page_makes_the_clients_database()
         {
             using (var central = new CentralApi())
-            using (var host = new ClientCoreProcess(central.Site.Url, "--run-background-services", "false"))
+            using (var signIn = new SignInService(central))
+            using (var host = new ClientCoreProcess(signIn.Url, "--run-background-services", "false"))
             {
                 var done = SetUp(host);
-                Assert.True(done.AbsolutePath.ToLowerInvariant().Contains("configur"), done + " " + host.Output);
+                var page = done.Content.ReadAsStringAsync().Result;
+                Assert.True(done.StatusCode == HttpStatusCode.OK && done.RequestMessage.RequestUri.AbsolutePath.Contains("configur"), done.RequestMessage.RequestUri + " " + page + host.Output);
+                Assert.Contains("name=\"configuration.TipoAmbiente\"", page);
                 var database = Directory.GetFiles(host.Folder, "ClientDB.sqlite", SearchOption.AllDirectories).Single();
                 Assert.True(new FileInfo(database).Length > 0);
             }
         }
 
-        [Fact(Skip = "060's first sign-in asks the central for services/GetPublicKey, a route the central API (130) does not serve")]
+        [Fact]
         public void An_NFCe_is_issued_consulted_and_cancelled_through_the_API()
         {
             using (var central = new CentralApi())
-            using (var host = new ClientCoreProcess(central.Site.Url, "--run-background-services", "false"))
+            using (var signIn = new SignInService(central))
+            using (var host = new ClientCoreProcess(signIn.Url, "--run-background-services", "false"))
             {
-                // The emitter's NFC-e in normal service and its CSC, as NFCeCentralTests has them.
-                central.Site.Execute("UPDATE MID_CADASTRO_PRODUTO SET LX_SITUACAO_SERVICO = 1 WHERE ID_PRODUTO_FK = 2");
-                central.Site.Execute("INSERT INTO MID_TOKEN (ID_TOKEN, INATIVO, ID_TOKEN_GOV, DATA_VALIDADE, TOKEN, ID_CADASTRO_MATRIZ_FK, ID_GPECON_FK, ID_PRODUTO, ID_UF_FK, "
-                    + "TBC_GRUPO_ECONOMICO_ID_GPECON, MID_CADASTRO_ID_CADASTRO, GEO_UNIDADE_FEDERACAO_ID_UF) VALUES "
-                    + "('6f1c6a5e-0000-4000-8000-0000000000e1', 0, 1, '2030-12-31 00:00:00', 'A1B2C3D4E5F60718293A4B5C6D7E8F90A1B2', 100, 1, 2, 35, 1, 100, 35)");
-                central.Site.Execute("INSERT INTO MID_TOKEN_CADASTRO (ID_CADASTRO_EMISSOR, INATIVO, ID_TOKEN, MID_CADASTRO_ID_CADASTRO) VALUES (100, 0, '6f1c6a5e-0000-4000-8000-0000000000e1', 100)");
+                // The emitter's NFC-e in normal service and its CSC; its state and city by the associations the central's
+                // emitter data (GetDadosEmissor) reads.
+                central.NFCeInService();
+                central.Site.Execute("UPDATE MID_PFJ SET GEO_UNIDADE_FEDERACAO_ID_UF = 35, GEO_MUNICIPIO_ID_MUNICIPIO = 3550308, TBC_GRUPO_ECONOMICO_ID_GPECON = 1 WHERE ID_MID_PFJ = 100");
                 SetUp(host);
 
                 var venda = JsonSerializer.Serialize(new
@@ -89,8 +93,44 @@ namespace Backend.Core.Tests.ClientCoreHost
                 Assert.Equal(chave, consulta.GetProperty("chNFe").GetString());
 
                 var cancela = Retorno(host.PostJson("NFCe/Cancela", JsonSerializer.Serialize(new { CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", chNFe = chave,
-                    Protocolo = autoriza.GetProperty("nProt").GetString(), xJust = "Venda cancelada pelo cliente", tpEvento = 110111 })));
+                    Protocolo = autoriza.GetProperty("nProt").GetString(), xJust = "Venda cancelada pelo cliente", tpEvento = 110111,
+                    dhEvento = DateTimeOffset.Now.ToString("yyyy-MM-dd'T'HH:mm:sszzz") })));
                 Assert.True(new[] { "101", "135" }.Contains(cancela.GetProperty("cStat").GetString()), cancela.ToString());
+            }
+        }
+
+        /// <summary>The central's sign-in stand-in (stubs/CentralSignIn) on a free port, in front of the central API and of
+        /// the client-configuration API (131), which runs on the central's databases.</summary>
+        sealed class SignInService : IDisposable
+        {
+            readonly WebSite clientConfiguration;
+            readonly WebApplication app;
+
+            public SignInService(CentralApi central)
+            {
+                clientConfiguration = WebSite.OfBuild("131_BeltaroMID6601BOWebAPI", central.Site.Folder, config => config);
+                using (var client = new System.Net.Http.HttpClient())
+                    for (var deadline = DateTime.UtcNow.AddSeconds(120); ; System.Threading.Thread.Sleep(1000))
+                        try
+                        {
+                            client.GetAsync(clientConfiguration.Url + "client/GetAgendamentoConfiguracoes").GetAwaiter().GetResult();
+                            break;
+                        }
+                        catch (System.Net.Http.HttpRequestException) when (DateTime.UtcNow < deadline)
+                        {
+                        }
+                Url = "http://127.0.0.1:" + ClientCoreProcess.FreePort() + "/";
+                app = CentralSignIn.Program.Build(new[] { "--Central=" + central.Site.Url, "--ClientConfiguration=" + clientConfiguration.Url,
+                    "--ApplicationId=" + ClientCoreProcess.Application, "--urls=" + Url.TrimEnd('/') });
+                app.StartAsync().GetAwaiter().GetResult();
+            }
+
+            public string Url { get; }
+
+            public void Dispose()
+            {
+                app.DisposeAsync().AsTask().GetAwaiter().GetResult();
+                clientConfiguration.Dispose();
             }
         }
 

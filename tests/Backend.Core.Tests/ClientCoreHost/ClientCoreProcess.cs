@@ -130,7 +130,7 @@ namespace Backend.Core.Tests.ClientCoreHost
             }
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
