@@ -63,6 +63,20 @@ namespace Backend.Core.Tests.ClientCoreHost
         }
 
         [Fact]
+        public void A_password_the_central_refuses_leads_back_to_the_Login_page()
+        {
+            using (var central = new CentralApi())
+            using (var signIn = new SignInService(central))
+            using (var host = new ClientCoreProcess(signIn.Url, "--run-background-services", "false"))
+            {
+                var refused = host.Follow(host.PostForm("login", "login-start", ("UserName", "mide.servidor"), ("Password", "Errada1"),
+                    ("EmissorPrincipalCNPJ", CentralApi.Cnpj), ("UrlConnection", "2")));
+                Assert.True(refused.RequestMessage.RequestUri.AbsolutePath == "/login", refused.RequestMessage.RequestUri + host.Output);
+                Assert.Equal(HttpStatusCode.Redirect, host.Get("database").StatusCode);
+            }
+        }
+
+        [Fact]
         public void An_NFCe_is_issued_consulted_and_cancelled_through_the_API()
         {
             using (var central = new CentralApi())
