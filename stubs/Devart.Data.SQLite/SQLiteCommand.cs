@@ -1,5 +1,7 @@
 // Stands in for Devart.Data.SQLite.SQLiteCommand (Devart's commercial SQLite provider): the members the
-// store client's DAL calls, handed on to System.Data.SQLite.SQLiteCommand.
+// store client's DAL calls, handed on to System.Data.SQLite.SQLiteCommand. The DAL runs a command again while its
+// last reader is still open (090's ExecGetQueryBDCorrompido), which System.Data.SQLite refuses: that reader, which
+// the caller no longer reads, is closed first.
 using System;
 
 namespace Devart.Data.SQLite
@@ -8,6 +10,7 @@ namespace Devart.Data.SQLite
     {
         readonly System.Data.SQLite.SQLiteCommand inner = new System.Data.SQLite.SQLiteCommand();
         SQLiteConnection connection;
+        SQLiteDataReader reader;
 
         public SQLiteConnection Connection
         {
@@ -22,7 +25,11 @@ namespace Devart.Data.SQLite
         public string CommandText
         {
             get { return inner.CommandText; }
-            set { inner.CommandText = value; }
+            set
+            {
+                reader?.Close();
+                inner.CommandText = value;
+            }
         }
 
         public int ExecuteNonQuery()
@@ -32,7 +39,8 @@ namespace Devart.Data.SQLite
 
         public SQLiteDataReader ExecuteReader()
         {
-            return new SQLiteDataReader(inner.ExecuteReader());
+            reader?.Close();
+            return reader = new SQLiteDataReader(inner.ExecuteReader());
         }
 
         public void Dispose()
