@@ -87,6 +87,7 @@ namespace Beltaro.MIDe.Client.Core
 			services.AddTransient<WebAPIFilters>();
 			services.AddTransient<IAdapter, DefaultAdapter>();
 			services.AddSingleton<DAL.Struct.IConfiguration, DAL.Struct.Configuration>();
+			services.AddTransient<Common.Interfaces.ILoggerAdapter>(s => new LoggerDelegate(s.GetRequiredService<ILogger<LoggerDelegate>>()));
 			#region Danfe Factory
 			services.AddTransient<IDanfeFactory, DanfeGeneratorFactory>();
 			#endregion Danfe Factory
