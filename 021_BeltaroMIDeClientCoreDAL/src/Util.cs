@@ -22,6 +22,14 @@ namespace Beltaro.MIDe.Client.Core.DAL
         public static string SAT_Processando = "P";
         public static string SAT_Erro = "E";
 
+        // Salts & Vectors of Criptografa/Descriptografa
+        const string passPhrase = "PASSPHRASE_PLACEHOLDER";
+        const string saltValue = "SALT_PLACEHOLDER";
+        const string hashAlgorithm = "SHA1";
+        const int passwordIterations = 2;
+        const string initVector = "IV_PLACEHOLDER16"; // must be 16 bytes
+        const int keySize = 256;
+
         public static string Criptografa(string valor)
         {
             string result = string.Empty;
@@ -31,14 +39,6 @@ namespace Beltaro.MIDe.Client.Core.DAL
             }
             try
             {
-                // Salts & Vectors
-                string passPhrase = "PASSPHRASE_PLACEHOLDER";        // can be any string
-                string saltValue = "SALT_PLACEHOLDER";        // can be any string
-                string hashAlgorithm = "SHA1";             // can be "MD5"
-                int passwordIterations = 2;                  // can be any number
-                string initVector = "IV_PLACEHOLDER16"; // must be 16 bytes
-                int keySize = 256;                // can be 192 or 128
-
                 result = RijndaelSimple.Encrypt(valor, passPhrase, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
             }
             catch (Exception ex)
@@ -58,14 +58,6 @@ namespace Beltaro.MIDe.Client.Core.DAL
             }
             try
             {
-                // Salts & Vectors
-                string passPhrase = "PASSPHRASE_PLACEHOLDER";        // can be any string
-                string saltValue = "SALT_PLACEHOLDER";        // can be any string
-                string hashAlgorithm = "SHA1";             // can be "MD5"
-                int passwordIterations = 2;                  // can be any number
-                string initVector = "IV_PLACEHOLDER16"; // must be 16 bytes
-                int keySize = 256;                // can be 192 or 128
-
                 result = RijndaelSimple.Decrypt(valor, passPhrase, saltValue, hashAlgorithm, passwordIterations, initVector, keySize);
             }
             catch (Exception ex)
