@@ -1,7 +1,7 @@
 // Stands in for Devart.Data.SQLite.SQLiteCommand (Devart's commercial SQLite provider): the members the
-// store client's DAL calls, handed on to System.Data.SQLite.SQLiteCommand. The DAL runs a command again while its
-// last reader is still open (090's ExecGetQueryBDCorrompido), which System.Data.SQLite refuses: that reader, which
-// the caller no longer reads, is closed first.
+// store client's DAL calls, handed on to System.Data.SQLite.SQLiteCommand. Its readers hold their rows read in full
+// (SQLiteDataReader), so the DAL may run a command again while its last reader is open (090's
+// ExecGetQueryBDCorrompido).
 using System;
 
 namespace Devart.Data.SQLite
@@ -10,7 +10,6 @@ namespace Devart.Data.SQLite
     {
         readonly System.Data.SQLite.SQLiteCommand inner = new System.Data.SQLite.SQLiteCommand();
         SQLiteConnection connection;
-        SQLiteDataReader reader;
 
         public SQLiteConnection Connection
         {
@@ -25,11 +24,7 @@ namespace Devart.Data.SQLite
         public string CommandText
         {
             get { return inner.CommandText; }
-            set
-            {
-                reader?.Close();
-                inner.CommandText = value;
-            }
+            set { inner.CommandText = value; }
         }
 
         public int ExecuteNonQuery()
@@ -39,8 +34,7 @@ namespace Devart.Data.SQLite
 
         public SQLiteDataReader ExecuteReader()
         {
-            reader?.Close();
-            return reader = new SQLiteDataReader(inner.ExecuteReader());
+            return new SQLiteDataReader(inner.ExecuteReader());
         }
 
         public void Dispose()

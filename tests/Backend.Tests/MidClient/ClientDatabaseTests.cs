@@ -22,6 +22,7 @@ namespace Backend.Tests.MidClient
             string file = Path.Combine(folder, "ClientDB.sqlite");
             Directory.CreateDirectory(folder);
             File.Delete(file);
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
             try
             {
                 var database = new DatabaseFactory();

@@ -43,10 +43,12 @@ namespace Backend.Tests.MidClient
             document.Save(config);
 
             // The database as the settings window makes it (129's DatabaseFactory, beside the DAL's assembly), moved into
-            // the service's Database folder.
+            // the service's Database folder. The DAL's pooled connections from an earlier run still hold that path's
+            // deleted file: they are let go first.
             string made = Path.Combine(Path.GetDirectoryName(typeof(DatabaseFactory).Assembly.Location), "Database", "ClientDB.sqlite");
             Directory.CreateDirectory(Path.GetDirectoryName(made));
             File.Delete(made);
+            SQLiteConnection.ClearAllPools();
             new DatabaseFactory().GerarDataBase();
             Directory.CreateDirectory(Path.Combine(folder, "Database"));
             File.Move(made, Path.Combine(folder, "Database", "ClientDB.sqlite"));
