@@ -14,8 +14,24 @@ namespace Backend.Tests.SmallPrograms
 
         public static string WindowsTools => Path.Combine(RepoDirectory, "stubs", "WindowsTools");
 
+        /// <remarks>
+        /// Mono now and then leaves such a run hanging with nothing printed (in CI a RIA host run that takes a second
+        /// stayed a minute; none in hundreds of runs since): a run that outlives its time is tried once more, and what
+        /// the hung one printed with its threads (Mono's SIGQUIT dump) goes to the test log.
+        /// </remarks>
         public static (int ExitCode, string Output) Run(string exe, string arguments, string workingDirectory,
             IDictionary<string, string> environment = null, string input = "\n", int timeoutMs = 60000)
+        {
+            var run = RunOnce(exe, arguments, workingDirectory, environment, input, timeoutMs);
+            if (!run.Hung)
+                return (run.ExitCode, run.Output);
+            Console.WriteLine("MonoProgram: " + exe + " " + arguments + " hung; its threads:" + Environment.NewLine + run.Dump);
+            run = RunOnce(exe, arguments, workingDirectory, environment, input, timeoutMs);
+            return (run.ExitCode, run.Output + run.Dump);
+        }
+
+        static (int ExitCode, string Output, bool Hung, string Dump) RunOnce(string exe, string arguments, string workingDirectory,
+            IDictionary<string, string> environment, string input, int timeoutMs)
         {
             var info = new ProcessStartInfo("mono", "\"" + Path.Combine(BinDirectory, exe) + "\" " + arguments)
             {
@@ -41,12 +57,14 @@ namespace Backend.Tests.SmallPrograms
                     // The program ended without reading its input.
                 }
                 var output = process.StandardOutput.ReadToEndAsync();
-                if (!process.WaitForExit(timeoutMs))
-                {
+                if (process.WaitForExit(timeoutMs))
+                    return (process.ExitCode, output.Result + error.Result, false, "");
+                Process.Start("kill", "-QUIT " + process.Id).WaitForExit(10000);
+                process.WaitForExit(5000);
+                if (!process.HasExited)
                     process.Kill();
-                    process.WaitForExit();
-                }
-                return (process.ExitCode, output.Result + error.Result);
+                process.WaitForExit();
+                return (process.ExitCode, "", true, output.Result + error.Result);
             }
         }
 
