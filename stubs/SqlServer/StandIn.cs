@@ -17,6 +17,10 @@ namespace SqlServer
         {
             if (installed) return;
             installed = true;
+            // Made before the first SQLite type: System.Data.SQLite queues a verify callback as its types load, and Mono's
+            // CompareInfo type initializer and the lock of CultureInfo.CompareInfo deadlock when that callback and this
+            // thread both make their first comparer (a RIA host run hung so).
+            _ = System.Globalization.CultureInfo.CurrentCulture.CompareInfo;
             Assembly schemas = typeof(System.Data.Entity.DbContext).Assembly;
             AppDomain.CurrentDomain.ResourceResolve += (sender, args) =>
                 args.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal) ? schemas : null;

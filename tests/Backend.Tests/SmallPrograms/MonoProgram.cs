@@ -15,9 +15,11 @@ namespace Backend.Tests.SmallPrograms
         public static string WindowsTools => Path.Combine(RepoDirectory, "stubs", "WindowsTools");
 
         /// <remarks>
-        /// Mono now and then leaves such a run hanging with nothing printed (in CI a RIA host run that takes a second
-        /// stayed a minute; none in hundreds of runs since): a run that outlives its time is tried once more, and what
-        /// the hung one printed with its threads (Mono's SIGQUIT dump) goes to the test log.
+        /// Mono now and then leaves such a run hanging with nothing printed: its culture setup deadlocks with the verify
+        /// callback System.Data.SQLite starts as its types load (a RIA host run that takes a second stayed a minute in CI;
+        /// the SqlServer stand-in now avoids it, the programs' own first SQLite calls may still meet it). A run that
+        /// outlives its time is tried once more, and what the hung one printed with its threads (Mono's SIGQUIT dump)
+        /// goes to the test log.
         /// </remarks>
         public static (int ExitCode, string Output) Run(string exe, string arguments, string workingDirectory,
             IDictionary<string, string> environment = null, string input = "\n", int timeoutMs = 60000)
