@@ -25,14 +25,15 @@ namespace Backend.Tests.SmallPrograms
             IDictionary<string, string> environment = null, string input = "\n", int timeoutMs = 60000)
         {
             var run = RunOnce(exe, arguments, workingDirectory, environment, input, timeoutMs);
-            if (!run.Hung)
-                return (run.ExitCode, run.Output);
-            Console.WriteLine("MonoProgram: " + exe + " " + arguments + " hung; its threads:" + Environment.NewLine + run.Dump);
-            run = RunOnce(exe, arguments, workingDirectory, environment, input, timeoutMs);
-            return (run.ExitCode, run.Output + run.Dump);
+            if (run.Hung)
+            {
+                Console.WriteLine("MonoProgram: " + exe + " " + arguments + " hung; its threads:" + Environment.NewLine + run.Output);
+                run = RunOnce(exe, arguments, workingDirectory, environment, input, timeoutMs);
+            }
+            return (run.ExitCode, run.Output);
         }
 
-        static (int ExitCode, string Output, bool Hung, string Dump) RunOnce(string exe, string arguments, string workingDirectory,
+        static (int ExitCode, string Output, bool Hung) RunOnce(string exe, string arguments, string workingDirectory,
             IDictionary<string, string> environment, string input, int timeoutMs)
         {
             var info = new ProcessStartInfo("mono", "\"" + Path.Combine(BinDirectory, exe) + "\" " + arguments)
@@ -60,13 +61,14 @@ namespace Backend.Tests.SmallPrograms
                 }
                 var output = process.StandardOutput.ReadToEndAsync();
                 if (process.WaitForExit(timeoutMs))
-                    return (process.ExitCode, output.Result + error.Result, false, "");
+                    return (process.ExitCode, output.Result + error.Result, false);
                 Process.Start("kill", "-QUIT " + process.Id).WaitForExit(10000);
+                // Mono prints its threads and goes on: a moment for the dump, then the end.
                 process.WaitForExit(5000);
                 if (!process.HasExited)
                     process.Kill();
                 process.WaitForExit();
-                return (process.ExitCode, "", true, output.Result + error.Result);
+                return (process.ExitCode, output.Result + error.Result, true);
             }
         }
 
