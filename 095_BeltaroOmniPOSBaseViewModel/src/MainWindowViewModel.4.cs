@@ -512,10 +512,13 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         public Beltaro.OmniPOS.MonitorNfceNfe.Business.MonitorNfceNfeObj MonitorNfceNfeObj { get; set; }
 
         /// <summary>
-        /// The loaded.
+        /// The loaded: the fiscal printer is set up (CreateECFObject); when it cannot be, the
+        /// system closes.
         /// </summary>
         public void Loaded()
         {
+            if (!CreateECFObject())
+                Application.Current?.Shutdown();
         }
 
         /// <summary>

@@ -108,28 +108,31 @@ namespace Beltaro.OmniPOS.Base.ViewModel
     }
 
     /// <summary>
-    /// The status window of the point of sale, shown from anywhere: its message goes to every
-    /// listener of BindableBase.DisplayStatusWindowStatic.
+    /// The status window of the point of sale, shown from anywhere: its message and visibility
+    /// are static properties that the main window shows (StaticPropertyChanged, WPF's notice for
+    /// static bindings). It raises no BindableBase.DisplayStatusWindowStatic: the screens hand
+    /// that event's messages here (DisplayStatus).
     /// </summary>
     public class StatusWindowViewModel : BindableBase
     {
         /// <summary>The last message shown.</summary>
         public static string LastMessage { get; private set; }
 
+        /// <summary>A static property changed (the main window's bindings follow it).</summary>
+        public static event System.EventHandler<System.ComponentModel.PropertyChangedEventArgs> StaticPropertyChanged;
+
         /// <summary>Whether the status window is to take the focus when it shows.</summary>
         public static bool RequiresActivation { get; set; }
 
         /// <summary>
-        /// Shows message (an empty one hides the window), with bottomMessage below it, to the
-        /// status window (the main window listens to DisplayStatusWindowStatic); refresh shows it
-        /// at once.
+        /// Shows message (an empty one hides the window), with bottomMessage below it, on the
+        /// status window; refresh shows it at once.
         /// </summary>
         public static void Display(string message, string bottomMessage = "", bool refresh = false)
         {
             LastMessage = message;
             _LastBottomMessage = bottomMessage;
-            CurrentVisibility = string.IsNullOrEmpty(message) ? Visibility.Collapsed : Visibility.Visible;
-            OnDisplayStatusWindowStatic(new DisplayMessageWindowEventArgs { Message = message, BottomMessage = bottomMessage });
+            SetVisibility(string.IsNullOrEmpty(message) ? Visibility.Collapsed : Visibility.Visible);
         }
 
         private static string _LastBottomMessage;
@@ -144,9 +147,8 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         public static void SetVisibility(Visibility visibility)
         {
             CurrentVisibility = visibility;
-            OnDisplayStatusWindowStatic(visibility == Visibility.Visible
-                ? new DisplayMessageWindowEventArgs { Message = LastMessage, BottomMessage = _LastBottomMessage }
-                : new DisplayMessageWindowEventArgs { Message = "" });
+            StaticPropertyChanged?.Invoke(null, new System.ComponentModel.PropertyChangedEventArgs(nameof(LastMessage)));
+            StaticPropertyChanged?.Invoke(null, new System.ComponentModel.PropertyChangedEventArgs(nameof(CurrentVisibility)));
         }
     }
 }
