@@ -90,7 +90,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel.Command
             // The parameter must be the hosting Page; a null or other type fails on the Navigate
             // call.
             MainWindowViewModel.Current.MainMenuPageSale = false;
-            (parameter as Page).NavigationService.Navigate(new System.Uri("pack://application:,,,/Beltaro.OmniPOS.Sale.View;component/SaleView.xaml", System.UriKind.Absolute));
+            (parameter as Page).NavigationService.Navigate(new System.Uri("pack://application:,,,/Beltaro.OmniPOS.Sale.ViewModel;component/SaleView.xaml", System.UriKind.Absolute));
         }
     }
 }

@@ -1,0 +1,44 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Beltaro.OmniPOS.Sale.ViewModel;
+
+namespace Beltaro.OmniPOS.Sale.View
+{
+    /// <summary>
+    /// The sale's page on its view model: its Loaded and Unloaded go to the view model's
+    /// PageLoaded (a new sale) and PageUnloaded, Enter in the item code adds the item
+    /// (AddNewItem, which opens the product dialogs when the code is no SKU), and the view model's
+    /// focus requests focus the field of that name.
+    /// </summary>
+    public partial class SaleView : Page
+    {
+        public SaleView()
+        {
+            InitializeComponent();
+            var viewModel = new SaleViewModel();
+            viewModel.MoveFocus += (sender, e) => (FindName(e.FocusedProperty) as UIElement)?.Focus();
+            DataContext = viewModel;
+        }
+
+        private SaleViewModel ViewModel => (SaleViewModel)DataContext;
+
+        private void Page_Loaded(object sender, RoutedEventArgs e)
+        {
+            ViewModel.PageLoaded.Execute(this);
+        }
+
+        private void Page_Unloaded(object sender, RoutedEventArgs e)
+        {
+            ViewModel.PageUnloaded.Execute(this);
+        }
+
+        private void ItemCode_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Key != Key.Enter || string.IsNullOrWhiteSpace(ViewModel.ItemCodeView))
+                return;
+            ViewModel.AddNewItem(ViewModel.ItemCodeView, ViewModel.ItemQuantity);
+            ViewModel.ItemCodeView = "";
+        }
+    }
+}
