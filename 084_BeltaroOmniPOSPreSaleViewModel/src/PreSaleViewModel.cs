@@ -297,7 +297,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 					return;
 				}
 				/*Alterando cor dos pedidos de prevenda*/
-				var resources = new ResourceDictionary { Source = new Uri("pack://application:,,,/Beltaro.OmniPOS.VisualTools;component/Assets/Brushes.xaml", UriKind.RelativeOrAbsolute )};
+				var resources = new ResourceDictionary { Source = new Uri("pack://application:,,,/Beltaro.OmniPOS.Base.ViewModel;component/Assets/Brushes.xaml", UriKind.RelativeOrAbsolute )};
 				// A DAV always uses the standard brushes. Otherwise OMS-origin orders get the OMS
 				// brushes.
 				BeltaroColor1 = CurrentRequest.LxTipoPedido == (byte)LxTipoPedidoEnum.T2CDAV ? (SolidColorBrush)resources["BeltaroColor1"] : (CurrentRequest.LxPedidoOrigem == LxPedidoOrigemEnum.Oms ? (SolidColorBrush)resources["BeltaroColorOms1"] : (SolidColorBrush)resources["BeltaroColor1"]);
@@ -578,7 +578,7 @@ namespace Beltaro.OmniPOS.PreSale.ViewModel
 
 				ItemQuantity = 1;
 
-				ResourceDictionary resources = new ResourceDictionary { Source = new Uri("pack://application:,,,/Beltaro.OmniPOS.VisualTools;component/Assets/Brushes.xaml", UriKind.RelativeOrAbsolute)};
+				ResourceDictionary resources = new ResourceDictionary { Source = new Uri("pack://application:,,,/Beltaro.OmniPOS.Base.ViewModel;component/Assets/Brushes.xaml", UriKind.RelativeOrAbsolute)};
 				BeltaroColor1 = (SolidColorBrush)resources["BeltaroColor1"];
 				BeltaroColor2 = (SolidColorBrush)resources["BeltaroColor2"];
 
