@@ -75,17 +75,14 @@ namespace Beltaro.OmniPOS.App {
          var databaseFilePath = $@"{EnvironmentBase.CurrentDirectory}\Database\Database.sqlite";
 
          if (File.Exists(databaseFilePath)) {
-            // The connection is open only while startup parameters are read, and is closed and
-            // cleared afterwards.
+            // The connection stays open: the startup parameters are read through it, and then the
+            // screens (the sale's view model reads it as it is made).
             DatabaseModel.Connection = new SQLiteConnection(databaseFilePath, false);
 
             if (!this.Impersonate())
                return;
 
             Logging.IndicaLogEventViewer = Parameter.GetParameter<bool>("REGISTER_LOG_EVENTVIEWER");
-
-            DatabaseModel.Connection.Close();
-            DatabaseModel.Connection = null;
          }
 
          var folders = new List<string>();
