@@ -512,12 +512,16 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         public Beltaro.OmniPOS.MonitorNfceNfe.Business.MonitorNfceNfeObj MonitorNfceNfeObj { get; set; }
 
         /// <summary>
-        /// The loaded: the fiscal printer is set up (CreateECFObject); when it cannot be, the
+        /// The loaded: the fiscal settings (Config\PAF-ECF.bin) are read, as the remote control's
+        /// sale reads them, and the fiscal printer of the types that use one (the ECF, the NFC-e's
+        /// monitor, as CreateECFObject's branches name them) is set up; when it cannot be, the
         /// system closes.
         /// </summary>
         public void Loaded()
         {
-            if (!CreateECFObject())
+            FiscalFile.Default.LoadFiscalFile();
+            FiscalFile.Default.FiscalTypeOriginal = FiscalFile.Default.FiscalType;
+            if ((FiscalFile.Default.FiscalType == FiscalTypeEnum.ECF || FiscalFile.Default.FiscalType == FiscalTypeEnum.MonitorNFCE) && !CreateECFObject())
                 Application.Current?.Shutdown();
         }
 
