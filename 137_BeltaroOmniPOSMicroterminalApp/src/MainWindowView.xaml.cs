@@ -75,11 +75,15 @@ namespace Beltaro.OmniPOS.Microterminal.App
                // Define window always minimized on start.
                WindowState = WindowState.Minimized;
                Visibility = Visibility.Hidden;
+
+               ((sender as MainWindowView).DataContext as MainWindowViewModel).MainWindowViewLoaded(sender);
           }
         }
 
         private void MainWindowView_Unloaded(object sender, EventArgs e)
-        { }
+        {
+            (DataContext as MainWindowViewModel).MainWindowViewUnloaded(sender);
+        }
 
         /// <summary>
         /// Size, position and state are saved on close, and Loaded reads the WindowTop and
@@ -93,6 +97,8 @@ namespace Beltaro.OmniPOS.Microterminal.App
                ConfigurationFile.Set("WindowTop", Top.ToString());
                ConfigurationFile.Set("WindowLeft", Left.ToString());
                ConfigurationFile.Set("WindowState", ((int)WindowState).ToString());
+
+               (DataContext as MainWindowViewModel).MainWindowViewClosed(sender);
           }
         }
 
