@@ -3,6 +3,7 @@ using SolsaDex.Instance.Manager.Ensemble_Window;
 using Beltaro.Tools;
 using SolsaDex.Tools;
 using SolsaDex.Tools.Model;
+using SolsaDex.App.SolsaDexApp;
 using Microsoft.Win32;
 using System;
 using System.Collections;
@@ -1513,11 +1514,6 @@ namespace SolsaDex.Instance.Manager
         #region GERA CARGA INICIAL DE DADOS OMNI
         private void btnGeraCargaClick(object sender, RoutedEventArgs e)
         {
-            Assembly assembly = null;
-            object etlDominio = null;
-            Type etlDominioClassType = null;
-
-            string dirAtualService = System.Reflection.Assembly.GetExecutingAssembly().Location.Substring(0, System.Reflection.Assembly.GetExecutingAssembly().Location.LastIndexOf('\\'));
             // The folder of the instance exe; _Path is set once an instance is selected. Without a
             // backslash, LastIndexOf returns -1 and Substring throws.
             string dirAtualData = managerParameters._Path.Substring(0, managerParameters._Path.LastIndexOf('\\'));
@@ -1527,12 +1523,6 @@ namespace SolsaDex.Instance.Manager
             string senhaUsuarioAgente = managerParameters._PwdServer;
             string host = managerParameters._MainHost;
             string port = managerParameters._MainPort;
-
-            // SolsaDex.App.dll is loaded from the manager's own folder, not from the instance
-            // folder.
-            assembly = System.Reflection.Assembly.LoadFrom($"{dirAtualService}\\\\SolsaDex.App.dll");
-            etlDominioClassType = assembly.GetType("SolsaDex.App.SolsaDexApp.ETLDomain");
-            etlDominio = Activator.CreateInstance(etlDominioClassType);
 
             EntityConnection entityConnection = managerParameters.GetEntityConnection(managerParameters._Path, "ETL");
 
@@ -1559,16 +1549,6 @@ namespace SolsaDex.Instance.Manager
             // dialog.
             if (cargaConfig.ProcessaCarga)
             {
-                //Parametros exclusivos para processamento da carga de dados inicial
-                etlDominio.SetPropertyValue("Url", host);
-                etlDominio.SetPropertyValue("Port", port);
-                etlDominio.SetPropertyValue("User", idUsuarioAgente);//apenas para carga
-                etlDominio.SetPropertyValue("Pwd", senhaUsuarioAgente);//apenas para carga
-                etlDominio.SetPropertyValue("PrefixoErpOrigem", prefixoOrigem);//apenas para carga de dados
-                etlDominio.SetPropertyValue("PrefixoMaster", prefixoMaster);//apenas para carga de dados
-                etlDominio.SetPropertyValue("DiretorioServico", dirAtualData);//apenas para carga (contem as imagens dos clientes de carga e o json com o token)
-                etlDominio.SetPropertyValue("Connection", entityConnection);
-
                 ThreadPool.QueueUserWorkItem(delegate
                 {
                     try
@@ -1579,28 +1559,22 @@ namespace SolsaDex.Instance.Manager
                             BusyIndicator.BusyContent = "Aguarde..Gerando Carga Inicial de dados para Omni....";
                         }));
 
-                        // Exceptions thrown inside the invoked method reach the catch blocks
-                        // wrapped in TargetInvocationException.
-                        etlDominioClassType.InvokeMember("GeraCarga",
-                            BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod,
-                            null,
-                            etlDominio,
-                            null);
-
-                        Dispatcher.BeginInvoke(new Action(delegate
+                        //Parametros exclusivos para processamento da carga de dados inicial
+                        var etl = new ETLUpload()
                         {
-                            BusyIndicator.IsBusy = true;
-                            BusyIndicator.BusyContent = "Aguarde..Enviando Carga Inicial de dados para Omni....";
-                        }));
-
-                        // Upload runs only after GeraCarga returns without throwing. The busy text
-                        // updates are queued with BeginInvoke and may appear after the call has
-                        // started.
-                        etlDominioClassType.InvokeMember("UploadCarga",
-                            BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod,
-                            null,
-                            etlDominio,
-                            null);
+                            MainHost = host,
+                            MainPort = port,
+                            MainUser = idUsuarioAgente,//apenas para carga
+                            MainPwd = senhaUsuarioAgente,//apenas para carga
+                            PrefixoErpOrigem = prefixoOrigem,//apenas para carga de dados
+                            PrefixoMaster = prefixoMaster,//apenas para carga de dados
+                            CurrentDirectory = dirAtualData,
+                            EtlOrigem = (EtlOrigem)Convert.ToInt32(managerParameters._Origem),
+                            IdFilial = Convert.ToInt32(managerParameters._CodigoFilial),
+                            NomeFilial = managerParameters._Branch
+                        };
+                        // The upload gathers the store's pending data and sends it.
+                        ExecutaEtl(etl.Execute, dirAtualData);
                         MessageBox.Show("Carga Inicial de dados gerada e enviada com sucesso!", captionMessageBox, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     }
                     catch (System.Reflection.ReflectionTypeLoadException ex)
@@ -1630,11 +1604,6 @@ namespace SolsaDex.Instance.Manager
         /// </summary>
         private void btnProcessaCargaClick(object sender, RoutedEventArgs e)
         {
-            Assembly assembly = null;
-            object etlDominio = null;
-            Type etlDominioClassType = null;
-
-            string dirAtualService = System.Reflection.Assembly.GetExecutingAssembly().Location.Substring(0, System.Reflection.Assembly.GetExecutingAssembly().Location.LastIndexOf('\\'));
             string dirAtualData = managerParameters._Path.Substring(0, managerParameters._Path.LastIndexOf('\\'));
             string idUsuarioAgente = managerParameters._UserServer;
             string senhaUsuarioAgente = managerParameters._PwdServer;
@@ -1643,26 +1612,12 @@ namespace SolsaDex.Instance.Manager
             bool prefixoMaster = managerParameters.prefixoMaster;
             string prefixoOrigem = managerParameters.prefixoOrigem;
 
-            assembly = System.Reflection.Assembly.LoadFrom($"{dirAtualService}\\\\SolsaDex.App.dll");
-            etlDominioClassType = assembly.GetType("SolsaDex.App.SolsaDexApp.ETLDomain");
-            etlDominio = Activator.CreateInstance(etlDominioClassType);
-
             EntityConnection entityConnection = managerParameters.GetEntityConnection(managerParameters._Path, "ETL");
             if (entityConnection == null || (String.IsNullOrEmpty(managerParameters._MainHost) && String.IsNullOrEmpty(managerParameters._MainPort)))
             {
                 MessageBox.Show("Instância não configurada corretamente! Processamento da carga inicial não será iniciado!", captionMessageBox, MessageBoxButton.OK, MessageBoxImage.Error);
                 return;
             }
-
-            //Parametros exclusivos para processamento da carga de dados inicial
-            etlDominio.SetPropertyValue("Url", host);
-            etlDominio.SetPropertyValue("Port", port);
-            etlDominio.SetPropertyValue("User", idUsuarioAgente);
-            etlDominio.SetPropertyValue("Pwd", senhaUsuarioAgente);
-            etlDominio.SetPropertyValue("PrefixoErpOrigem", prefixoOrigem);//apenas para carga de dados
-            etlDominio.SetPropertyValue("PrefixoMaster", prefixoMaster);//apenas para carga de dados
-            etlDominio.SetPropertyValue("DiretorioServico", dirAtualData);//apenas para carga (contem as imagens dos clientes de carga e o json com o token)
-            etlDominio.SetPropertyValue("Connection", entityConnection);
 
             ThreadPool.QueueUserWorkItem(delegate
             {
@@ -1674,11 +1629,22 @@ namespace SolsaDex.Instance.Manager
                         BusyIndicator.BusyContent = string.Format("Aguarde..Processando Carga Inicial de dados no Omni....", ((ConfigFileService)gerenciador.DataContext).ServiceName);
                     }));
 
-                    etlDominioClassType.InvokeMember("ProcessaCarga",
-                        BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod,
-                        null,
-                        etlDominio,
-                        null);
+                    //Parametros exclusivos para processamento da carga de dados inicial
+                    var etl = new ETLDownload()
+                    {
+                        MainHost = host,
+                        MainPort = port,
+                        MainUser = idUsuarioAgente,
+                        MainPwd = senhaUsuarioAgente,
+                        PrefixoErpOrigem = prefixoOrigem,//apenas para carga de dados
+                        PrefixoMaster = prefixoMaster,//apenas para carga de dados
+                        CurrentDirectory = dirAtualData,
+                        EtlOrigem = (EtlOrigem)Convert.ToInt32(managerParameters._Origem),
+                        IdFilial = Convert.ToInt32(managerParameters._CodigoFilial),
+                        NomeFilial = managerParameters._Branch
+                    };
+                    // The download fetches the back office's files for the store and imports them.
+                    ExecutaEtl(etl.Execute, dirAtualData);
                     MessageBox.Show("Carga Inicial de dados processada com sucesso!", captionMessageBox, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 }
                 catch (System.Reflection.ReflectionTypeLoadException ex)
@@ -1700,6 +1666,23 @@ namespace SolsaDex.Instance.Manager
             });
         }
         #endregion
+
+        /// <summary>
+        /// Runs 030's engine as the instance's Multi service runs it, in a domain of its own, here with the instance's folder
+        /// and config (SolsaDex.Multi.Service.exe.config beside it), whose connections the engine reads.
+        /// </summary>
+        private void ExecutaEtl(CrossAppDomainDelegate execute, string dirAtualData)
+        {
+            AppDomain domain = AppDomain.CreateDomain(" SolsaDex Domain ", null, new AppDomainSetup() { ApplicationBase = dirAtualData, ConfigurationFile = managerParameters._Path + ".config" });
+            try
+            {
+                domain.DoCallBack(execute);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
 
         #region Opções Avançadas
 
