@@ -65,16 +65,18 @@ namespace Beltaro.OmniPOS.Microterminal.Monitor
             Int32.TryParse(windowStateInFile, out windowStateInt32);
 
             WindowState = String.IsNullOrEmpty(windowStateInFile) ? windowState : (WindowState)windowStateInt32;
+
+            ((sender as MainWindowView).DataContext as MainWindowViewModel).MainWindowViewLoaded(sender);
         }
 
         private void MainWindowView_Unloaded(object sender, EventArgs e)
         {
-
+            (DataContext as MainWindowViewModel).MainWindowViewUnloaded(sender);
         }
 
         private void MainWindowView_Closed(object sender, EventArgs e)
         {
-
+            (DataContext as MainWindowViewModel).MainWindowViewClosed(sender);
         }
 
         /// <summary>
