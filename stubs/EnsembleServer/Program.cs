@@ -1,7 +1,9 @@
 // Stand-in for the Ensemble integration server, the central server the store ETL engine (030's ETLUpload, driven by
-// the POS service's upload worker 013 when UPLOAD_TYPE is 2) posts its packages to at the address ENSEMBLE_URL; the
-// tree does not hold it. It receives every POST at any path under its prefix, answers 200 (received) and keeps each
-// one as it came (received.jsonl in its folder: path and body), so a run can be checked against what reached it.
+// the POS service's upload worker 013 when UPLOAD_TYPE is 2) posts its packages to at the address ENSEMBLE_URL, and
+// for the back office's LjEtlApiWebApi/SubmitLjEtlArquivoLoja route that the engine posts each package to when
+// UPLOAD_TYPE is 1 (004's client at UPLOAD_HOST:UPLOAD_PORT); the tree holds neither. It receives every POST at any
+// path under its prefix, answers 200 (received; that route, a SubmitResult saying so) and keeps each one as it came
+// (received.jsonl in its folder: path and body), so a run can be checked against what reached it.
 using System;
 using System.IO;
 using System.Net;
@@ -79,6 +81,7 @@ namespace EnsembleServer
         {
             var request = context.Request;
             var status = 404;
+            var answer = new byte[0];
             try
             {
                 if (request.HttpMethod == "POST")
@@ -90,6 +93,8 @@ namespace EnsembleServer
                     lock (_Lock)
                         File.AppendAllText(ReceivedFile, line + "\n");
                     status = 200;
+                    if (request.Url.AbsolutePath.EndsWith("/LjEtlApiWebApi/SubmitLjEtlArquivoLoja"))
+                        answer = Encoding.UTF8.GetBytes("{\"Resultado\":true,\"MensagemErro\":\"\"}");
                 }
             }
             catch (Exception)
@@ -99,7 +104,9 @@ namespace EnsembleServer
             try
             {
                 context.Response.StatusCode = status;
-                context.Response.ContentLength64 = 0;
+                context.Response.ContentType = "application/json";
+                context.Response.ContentLength64 = answer.Length;
+                context.Response.OutputStream.Write(answer, 0, answer.Length);
                 context.Response.OutputStream.Close();
             }
             catch (Exception)

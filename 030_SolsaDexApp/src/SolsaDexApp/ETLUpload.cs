@@ -1391,17 +1391,23 @@ namespace SolsaDex.App.SolsaDexApp
 
             HttpResponseMessage response = null;
 
-            // The attempt counter and the success flag are shared across all packages and are
-            // never reset for each package.
+            // The attempt counter is shared across all packages; each package is sent until it succeeds.
             foreach (var postFile in this.ListLjEtlPostFileWebApi)
             {
                 etlApiWebApi = new SolsaDex.BV.WebAPI.Client.Controllers.LjEtlApiWebApi(String.Format("http://{0}:{1}", this.MainHost, this.MainPort));
+                success = false;
 
                 while (tries > 0 && !success)
                 {
                     try
                     {
                         var val = string.Empty;
+
+                        // The package goes as the store's ETL file: branch, ETL type and the package's data.
+                        retorno_SubmitResult = etlApiWebApi.SubmitLjEtlArquivoLoja(new LjEtlLogStatus() { CodigoFilial = postFile.CodigoFilial, IdEtlTipo = postFile.TipoMensagem, XmlArquivo = postFile.Dados });
+                        if (!retorno_SubmitResult.Resultado)
+                            throw new Exception(retorno_SubmitResult.MensagemErro);
+                        success = retSucesso = true;
                     }
                     catch (Exception ex)
                     {

@@ -52,10 +52,13 @@ namespace Backend.Tests.PosServices
         /// terminal of a point of sale: the database worker asks the bus for its update batch, the
         /// backup worker, at a backup time of the schedule, zips the database, and the upload worker
         /// has the store ETL engine (030) send a pending change (the fiscal software's row) to the
-        /// Ensemble server and mark it sent.
+        /// Ensemble server (UPLOAD_TYPE 2) or to the back office's store file route (UPLOAD_TYPE 1)
+        /// and mark it sent.
         /// </summary>
-        [Fact]
-        public void TheServiceStartsItsDatabaseBackupAndUploadWorkers()
+        [Theory]
+        [InlineData(2)]
+        [InlineData(1)]
+        public void TheServiceStartsItsDatabaseBackupAndUploadWorkers(int uploadType)
         {
             using (var pos = new PosFolder("024_BeltaroOmniPOSServices"))
             using (var bus = new ServiceBus(Path.Combine(pos.Root, "bus"), MonitorPingTests.FreePrefix()))
@@ -68,7 +71,8 @@ namespace Backend.Tests.PosServices
                     ["MASTER_TERMINAL"] = "True", ["DEFAULT_CONFIG_FILE"] = "1", ["DB_TIMEOUT"] = "60", ["DB_TIMEOUT_PEDIDO_OMS"] = "60",
                     ["UX_APP_ID"] = Guid.NewGuid().ToString(), ["UX_PRIMARY_BUS"] = bus.Prefix, ["UX_SECOND_BUS"] = bus.Prefix,
                     ["UX_BACKUP_BUS"] = "", ["UX_POS_USUARIO"] = "pos", ["UX_POS_SENHA"] = "secret",
-                    ["UPLOAD_TYPE"] = "2", ["UPLOAD_TIMEOUT"] = "600", ["UPLOAD_HOST"] = "127.0.0.1", ["ENSEMBLE_URL"] = ensemble.Prefix + "upload",
+                    ["UPLOAD_TYPE"] = uploadType.ToString(), ["UPLOAD_TIMEOUT"] = "600", ["UPLOAD_HOST"] = "127.0.0.1",
+                    ["UPLOAD_PORT"] = new Uri(ensemble.Prefix).Port.ToString(), ["ENSEMBLE_URL"] = ensemble.Prefix + "upload",
                     ["UX_MICROTERMINAL_ATIVO"] = "False", ["UX_MICROTERMINAL_EXISTENTE"] = "False"
                 });
                 // The service's own config (the engine's EF6 settings) takes these settings: mono-service.exe runs from beside
@@ -121,13 +125,24 @@ namespace Backend.Tests.PosServices
 
                         Assert.True(WaitFor(() => Received(ensemble.ReceivedFile).Any()), "no upload: " + why());
                         var upload = JObject.Parse(Received(ensemble.ReceivedFile).First());
-                        Assert.Equal(new Uri(ensemble.Prefix + "upload").AbsolutePath, (string)upload["Path"]);
-                        var package = JArray.Parse((string)upload["Body"]).Single();
-                        Assert.Equal(1002, (int)package["<TipoMensagem>k__BackingField"]);
-                        Assert.Equal("000001", (string)package["<CodigoFilial>k__BackingField"]);
-                        using (var zip = new ZipArchive(new MemoryStream(Convert.FromBase64String((string)package["<Dados>k__BackingField"]))))
-                        using (var payload = new StreamReader(zip.GetEntry("Payload.txt").Open()))
-                            Assert.Contains("CAIXA LOJA", payload.ReadToEnd());
+                        if (uploadType == 1)
+                        {
+                            Assert.Equal("/LjEtlApiWebApi/SubmitLjEtlArquivoLoja", (string)upload["Path"]);
+                            var file = JObject.Parse((string)upload["Body"]);
+                            Assert.Equal(1002, (int)file["IdEtlTipo"]);
+                            Assert.Equal("000001", (string)file["CodigoFilial"]);
+                            Assert.Contains("CAIXA LOJA", (string)file["XmlArquivo"]);
+                        }
+                        else
+                        {
+                            Assert.Equal(new Uri(ensemble.Prefix + "upload").AbsolutePath, (string)upload["Path"]);
+                            var package = JArray.Parse((string)upload["Body"]).Single();
+                            Assert.Equal(1002, (int)package["<TipoMensagem>k__BackingField"]);
+                            Assert.Equal("000001", (string)package["<CodigoFilial>k__BackingField"]);
+                            using (var zip = new ZipArchive(new MemoryStream(Convert.FromBase64String((string)package["<Dados>k__BackingField"]))))
+                            using (var payload = new StreamReader(zip.GetEntry("Payload.txt").Open()))
+                                Assert.Contains("CAIXA LOJA", payload.ReadToEnd());
+                        }
                         Assert.True(WaitFor(() => Sent(Path.Combine(pos.Database, "Database.sqlite"))), "not marked sent: " + why());
                     }
                     finally
