@@ -4,7 +4,8 @@
 // 041's QRBeltaroAtivar asks for), the Reshop (Unico) campaign operation (validate, process, confirm), the POS sale's preparation
 // and cancellation, and the store's parameters (ParametrosLoja.json in its folder, the list the store setup
 // service gives). It keeps its payments, campaign operations and sales and answers from them; a PIX charge stays
-// pending until Pay (the customer paying in their bank, outside the kiosk) marks it paid. Every other route is
+// pending until Pay (the customer paying in their bank, outside the kiosk: POST pix/pagar?paymentId=ID, the id
+// being the middle field of the charge's QR code PIX|ID|value) marks it paid. Every other route is
 // handed on to the site that serves it (041's order API, 028's price API), chosen by the start of its path.
 using System;
 using System.Collections.Generic;
@@ -137,6 +138,8 @@ namespace TotemServer
             {
                 case "norlebexlojasetupparametrosloja/getposparametrolojanoassociations":
                     return JToken.Parse(File.ReadAllText(Path.Combine(_Folder, "ParametrosLoja.json")));
+                case "pix/pagar":
+                    return new { success = Pay(query["paymentId"]) };
                 case "qrbeltaro/ativar":
                     return Ativar(body);
                 case "norlebexpedidopedido/qrbeltarocriarpagamento":

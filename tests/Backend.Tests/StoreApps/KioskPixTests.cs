@@ -50,7 +50,8 @@ namespace Backend.Tests.StoreApps
                 // Not paid yet: the kiosk does not finish the order.
                 Assert.Contains("confirmar o pagamento.", Assert.Throws<Xunit.Sdk.XunitException>(() => Post(url + "Totem/pedido/0/pagamento-pix", payment)).Message);
 
-                Assert.True(server.Pay(paymentId));
+                // The customer's bank pays the charge of the QR code.
+                Assert.True((bool)JObject.Parse(Post(server.Prefix + "pix/pagar?paymentId=" + ((string)charge["QrCode"]).Split('|')[1], ""))["success"]);
                 var paid = JObject.Parse(Post(url + "Totem/pedido/0/pagamento-pix", payment));
                 Assert.Equal("PEDIDO_CONCLUIDO", (string)paid["StatusPedido"]);
                 Assert.Equal("Pix_Beltaro", (string)paid["FormaPagamento"]);
