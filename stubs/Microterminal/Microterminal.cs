@@ -3,8 +3,9 @@
 // (Wtechlpt) and speaks its frames, STX command data ETX: 'T' status (answered STX 'T' status 0
 // ETX, status 1: connected), 'L' clear, 'C' line, column as two digits, 'D' one character at the
 // cursor, 'K' the next key pressed (answered like the status, 0 when none). Its display is kept
-// as text; keys are queued by Press. As a program: Microterminal PORT, keys typed on the input
-// (Enter as the terminal's Return), the display printed when it changes.
+// as text; keys are queued by Press. As a program: Microterminal PORT, each key typed on the input
+// going through as it is typed (Enter as the terminal's Return, Ctrl+D ends), the display printed
+// when it changes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -194,9 +195,9 @@ namespace MicroterminalStandIn
                     if (display != shown)
                         Console.WriteLine($"----\n{shown = display}");
                 };
-                string line;
-                while ((line = Console.ReadLine()) != null)
-                    terminal.Press(line + "\r");
+                int key;
+                while ((key = Console.IsInputRedirected ? Console.In.Read() : Console.ReadKey(true).KeyChar) >= 0 && key != 4)
+                    terminal.Press(((char)key).ToString());
             }
         }
     }
