@@ -50,6 +50,9 @@ namespace IisHost
 
         public override object InitializeLifetimeService() => null;
 
+        /// <summary>Ends this application (its domain), once the requests in flight are done.</summary>
+        public void Recycle() => HttpRuntime.UnloadAppDomain();
+
         public ResponseData Process(RequestData request)
         {
             var worker = new WorkerRequest(request);

@@ -1,8 +1,10 @@
 // Stand-in for IIS, which does not run here (and Mono's xsp4 does not start under Mono 6.8): serves
 // one web part's folder (Global.asax, Web.config, bin/) at http://127.0.0.1:<port>/ through Mono's
 // System.Web. An HttpListener takes the requests and hands each to the ASP.NET application domain
-// (AspNetHost); a restarted application (Web.config or bin changed) gets a new domain. Ctrl+C and
-// SIGTERM end it (their default action).
+// (AspNetHost); a restarted application (Web.config or bin changed) gets a new domain. As IIS does, an
+// application whose Web.config changed is recycled, also when it wrote the file itself (Mono's System.Web
+// does not reload then): the next request goes to a new domain, the old one ends. Ctrl+C and SIGTERM end
+// it (their default action).
 using System;
 using System.IO;
 using System.Linq;
@@ -17,6 +19,8 @@ namespace IisHost
     {
         private static string _Folder;
         private static AspNetHost _Host;
+        private static DateTime _Config;
+        private static readonly object _Lock = new object();
 
         public static int Main(string[] args)
         {
@@ -27,7 +31,7 @@ namespace IisHost
             }
             _Folder = Path.GetFullPath(args[0]).TrimEnd('/') + "/";
             CopySelfToBin();
-            _Host = CreateHost();
+            Current();
 
             var listener = new HttpListener();
             listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
@@ -52,6 +56,24 @@ namespace IisHost
         private static AspNetHost CreateHost()
         {
             return (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", _Folder);
+        }
+
+        /// <summary>The application's host, a new one when Web.config changed since the last was made.</summary>
+        private static AspNetHost Current()
+        {
+            lock (_Lock)
+            {
+                var written = File.GetLastWriteTimeUtc(Path.Combine(_Folder, "Web.config"));
+                if (_Host == null || written != _Config)
+                {
+                    var old = _Host;
+                    _Config = written;
+                    _Host = CreateHost();
+                    try { old?.Recycle(); }
+                    catch (AppDomainUnloadedException) { }
+                }
+                return _Host;
+            }
         }
 
         private static void Listen(HttpListener listener)
@@ -96,7 +118,7 @@ namespace IisHost
             try
             {
                 ResponseData answer;
-                try { answer = _Host.Process(data); }
+                try { answer = Current().Process(data); }
                 catch (AppDomainUnloadedException)
                 {
                     _Host = CreateHost();

@@ -59,6 +59,8 @@ namespace Backend.Tests.WebApiDS
                 Assert.Contains("<add key=\"authenticationServer\" value=\"http://127.0.0.1:9/bus/\" />", config);
                 Assert.Contains("<add key=\"user\" value=\"mobile\" />", config);
                 Assert.Contains("<add key=\"applicationId\" value=\"11111111-2222-3333-4444-555555555555\" />", config);
+                // The site recycled, as IIS does when its Web.config changes: the bus address saved is the one loaded.
+                Assert.Equal("http://127.0.0.1:9/bus/", (string)Get(site, "LoadData?PDV=2")["URLBus"]);
             }
         }
 
