@@ -33,6 +33,11 @@ namespace System.Web.Http.OData.Builder
             _EntitySets.Add(name, entityType);
         }
 
+        public IEnumerable<string> EntitySetNames
+        {
+            get { return _EntitySets.Keys; }
+        }
+
         public Type FindEntitySet(string name)
         {
             Type type;

@@ -1,6 +1,7 @@
 // Stand-in for Web API OData's routing conventions: each picks, for a parsed OData path, the controller (when the
 // route matches) and the action (when the controller's action is selected); the first convention that answers wins.
-// CreateDefault gives the entity set, entity and navigation conventions for GET (controller = entity set name).
+// CreateDefault gives the entity set, entity and navigation conventions for GET (controller = entity set name) and
+// the service root's (the service document, ODataMetadataController).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +26,7 @@ namespace System.Web.Http.OData.Routing.Conventions
                 new EntitySetRoutingConvention(),
                 new EntityRoutingConvention(),
                 new NavigationRoutingConvention(),
+                new MetadataRoutingConvention(),
             };
         }
     }
@@ -79,6 +81,20 @@ namespace System.Web.Http.OData.Routing.Conventions
             if (action != null)
                 controllerContext.RouteData.Values[ODataRouteConstants.Key] = ((KeyValuePathSegment)odataPath.Segments[1]).Value;
             return action;
+        }
+    }
+
+    /// <summary>GET ~ (the service root): ODataMetadataController's GetServiceDocument.</summary>
+    public class MetadataRoutingConvention : IODataRoutingConvention
+    {
+        public string SelectController(ODataPath odataPath, HttpRequestMessage request)
+        {
+            return odataPath.Segments.Count == 0 ? "ODataMetadata" : null;
+        }
+
+        public string SelectAction(ODataPath odataPath, HttpControllerContext controllerContext, ILookup<string, HttpActionDescriptor> actionMap)
+        {
+            return odataPath.Segments.Count == 0 && controllerContext.Request.Method == HttpMethod.Get ? "GetServiceDocument" : null;
         }
     }
 }
