@@ -6,7 +6,8 @@
 // service gives). It keeps its payments, campaign operations and sales and answers from them; a PIX charge stays
 // pending until Pay (the customer paying in their bank, outside the kiosk: POST pix/pagar?paymentId=ID, the id
 // being the middle field of the charge's QR code PIX|ID|value) marks it paid. Every other route is
-// handed on to the site that serves it (041's order API, 028's price API), chosen by the start of its path.
+// handed on to the site that serves it (041's order API, 028's price API), chosen by the start of its path. Each
+// call received is written on the output ("METHOD path").
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -63,9 +64,6 @@ namespace TotemServer
 
         public string Prefix { get; private set; }
 
-        /// <summary>Each call received, as "METHOD path".</summary>
-        public List<string> Calls { get; } = new List<string>();
-
         public void Start()
         {
             _Listener.Start();
@@ -115,8 +113,7 @@ namespace TotemServer
                         body = reader.ReadToEnd();
                 }
                 var path = request.Url.AbsolutePath.TrimStart('/');
-                lock (_Lock)
-                    Calls.Add(request.HttpMethod + " " + path);
+                Console.WriteLine(request.HttpMethod + " " + path);
                 var json = string.IsNullOrEmpty(body) ? new JObject() : JToken.Parse(body) as JObject ?? new JObject();
                 object answer;
                 lock (_Lock)

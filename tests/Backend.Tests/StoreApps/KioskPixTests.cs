@@ -1,5 +1,5 @@
-using System.Collections.Generic;
 using System.Data.SQLite;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -14,8 +14,8 @@ namespace Backend.Tests.StoreApps
 {
     /// <summary>
     /// The self-service kiosk (041's TotemController) served by the IIS stand-in on a UX store's SQLite POS database, its
-    /// store server (URLBeltaroTotem) the stand-in stubs/TotemServer, which gives the store's parameters and hands the
-    /// order routes on to 041's own site and the price lookup on to 028's, and keeps the PIX charges: a sale paid by PIX.
+    /// store server (URLBeltaroTotem) the stand-in stubs/TotemServer run as its README says, which gives the store's parameters
+    /// and hands the order routes on to 041's own site and the price lookup on to 028's, and keeps the PIX charges: a sale paid by PIX.
     /// </summary>
     public class KioskPixTests
     {
@@ -30,7 +30,7 @@ namespace Backend.Tests.StoreApps
         public void AKioskOrderIsPaidByPix()
         {
             string paymentId = null;
-            var database = WithKiosk((url, server) =>
+            var database = WithKiosk((url, server, calls) =>
             {
                 var started = JObject.Parse(CustomerWebApiTests.Send(url + "Totem/iniciar-venda", "{\"CodigoDeBarra\":\"7891234567895\"}"));
                 Assert.Equal("RegistroPendente", (string)started["StatusPedido"]);
@@ -51,12 +51,12 @@ namespace Backend.Tests.StoreApps
                 Assert.Contains("confirmar o pagamento.", Assert.Throws<Xunit.Sdk.XunitException>(() => Post(url + "Totem/pedido/0/pagamento-pix", payment)).Message);
 
                 // The customer's bank pays the charge of the QR code.
-                Assert.True((bool)JObject.Parse(Post(server.Prefix + "pix/pagar?paymentId=" + ((string)charge["QrCode"]).Split('|')[1], ""))["success"]);
+                Assert.True((bool)JObject.Parse(Post(server + "pix/pagar?paymentId=" + ((string)charge["QrCode"]).Split('|')[1], ""))["success"]);
                 var paid = JObject.Parse(Post(url + "Totem/pedido/0/pagamento-pix", payment));
                 Assert.Equal("PEDIDO_CONCLUIDO", (string)paid["StatusPedido"]);
                 Assert.Equal("Pix_Beltaro", (string)paid["FormaPagamento"]);
                 Assert.Equal("Confirmado", (string)JObject.Parse(GetWithBody(url + "Totem/consultar-pagamento-pix", payment))["Name"]);
-                Assert.Contains("GET NorleBexPedidoPedido/UnicoConfirmOperation", server.Calls);
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => calls().Contains("GET NorleBexPedidoPedido/UnicoConfirmOperation"), 10000), calls());
             });
 
             using (var connection = PosDatabase.Open(database))
@@ -79,7 +79,7 @@ namespace Backend.Tests.StoreApps
         [Fact]
         public void AnUnknownBarcodeStartsNoOrder()
         {
-            var database = WithKiosk((url, server) =>
+            var database = WithKiosk((url, server, calls) =>
             {
                 CustomerWebApiTests.Send(url + "NorleBexPedidoPedido/GetPosPedidoNoAssociations", null);
                 var request = (HttpWebRequest)WebRequest.Create(url + "Totem/iniciar-venda");
@@ -99,9 +99,10 @@ namespace Backend.Tests.StoreApps
 
         /// <summary>
         /// The store database with 028's product, the price site (028), the kiosk's site (041) and its store server
-        /// stand-in (store 000001's parameters; order routes to 041, the price lookup to 028), for the calls.
+        /// stand-in (store 000001's parameters; order routes to 041, the price lookup to 028), for the calls (the kiosk's
+        /// site, the store server's address, what the store server has written: the calls it received).
         /// </summary>
-        static string WithKiosk(System.Action<string, TotemServer.Server> calls)
+        static string WithKiosk(System.Action<string, string, System.Func<string>> calls)
         {
             var database = PosDatabase.New();
             StockPriceApiTests.AddProduct(database);
@@ -127,10 +128,24 @@ namespace Backend.Tests.StoreApps
             using (var prices = StoreSite.Start("028_BeltaroAppConsultaStkPrecoBVWebA", database))
             using (var site = StoreSite.Start("041_BeltaroAppPedidoBVWebAPIDS", database, text => text.Replace("<add key=\"Ambiente\" value=\"UX\" />",
                 "<add key=\"Ambiente\" value=\"UX\" />\n    <add key=\"URLBeltaroTotem\" value=\"" + serverUrl.TrimEnd('/') + "\" />")))
-            using (var server = new TotemServer.Server(serverFolder, serverUrl, new Dictionary<string, string> { ["NorleBexPedidoPedido/"] = site.Url, ["NorleBexConsultaStkPreco"] = prices.Url }))
+            using (var server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" \"{1}\" {2} NorleBexPedidoPedido/={3} NorleBexConsultaStkPreco={4}",
+                Path.Combine(MonoProgram.RepoDirectory, "stubs", "TotemServer", "bin", "Debug", "TotemServer.exe"), serverFolder, serverUrl, site.Url, prices.Url))
+                { UseShellExecute = false, RedirectStandardOutput = true }))
             {
-                server.Start();
-                calls(site.Url, server);
+                var output = new StringBuilder();
+                server.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                server.BeginOutputReadLine();
+                System.Func<string> written = () => { lock (output) return output.ToString(); };
+                try
+                {
+                    Assert.True(System.Threading.SpinWait.SpinUntil(() => written().Contains("Ouvindo em"), 30000), written());
+                    calls(site.Url, serverUrl, written);
+                }
+                finally
+                {
+                    server.Kill();
+                    server.WaitForExit(10000);
+                }
             }
             return database;
         }
