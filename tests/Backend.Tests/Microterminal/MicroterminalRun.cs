@@ -7,15 +7,14 @@ using System.Net;
 using System.Net.Sockets;
 using Backend.Tests.SmallPrograms;
 using Beltaro.OmniPOS;
-using MicroterminalStandIn;
 using SQLite;
 
 namespace Backend.Tests.Microterminal
 {
     /// <summary>
     /// One run of the microterminal service from its README start command (mono-service), in a
-    /// copy of its folder with the driver stand-in, a microterminal stand-in on a free port of
-    /// 127.0.0.1 (the Gradual model's port setting), the microterminal's database and a point of
+    /// copy of its folder with the driver stand-in, the microterminal stand-in run as its README says
+    /// on a free port of 127.0.0.1 (the Gradual model's port setting; keys typed on its input), the microterminal's database and a point of
     /// sale's database with an open register, a salesperson and two priced products, and the
     /// loyalty service's stand-in (ENSEMBLE_URL_SERVICOS), which knows one customer.
     /// </summary>
@@ -28,7 +27,7 @@ namespace Backend.Tests.Microterminal
 
         public string Root { get; } = MonoProgram.NewFolder();
         public string PosDatabase => Path.Combine(Root, "pos", "Database.sqlite");
-        public MicroterminalStandIn.Microterminal Terminal { get; }
+        public TypedTerminal Terminal { get; }
 
         public MicroterminalRun()
         {
@@ -41,7 +40,7 @@ namespace Backend.Tests.Microterminal
             File.Copy(driver, Path.Combine(app, "GradualLibraries", "Wtechlpt.dll"));
             File.Copy(driver, Path.Combine(app, "GradualLibraries", "TGradual.dll"));
 
-            Terminal = new MicroterminalStandIn.Microterminal(0);
+            Terminal = new TypedTerminal(FreePort());
             var loyalty = string.Format("http://127.0.0.1:{0}/", FreePort());
             _Loyalty = new HttpListener();
             _Loyalty.Prefixes.Add(loyalty);
@@ -151,13 +150,13 @@ namespace Backend.Tests.Microterminal
             return db;
         }
 
-        /// <summary>Presses the keys once the display shows the text; false when it does not in time.</summary>
+        /// <summary>Types the keys once the display shows the text; false when it does not in time.</summary>
         public bool On(string text, string keys, int seconds = 20)
         {
             if (!Terminal.WaitFor(display => display.Contains(text), TimeSpan.FromSeconds(seconds)))
                 return false;
             Terminal.Press(keys);
-            return Terminal.WaitFor(display => Terminal.PendingKeys == 0, TimeSpan.FromSeconds(seconds));
+            return true;
         }
 
         public SQLiteConnection OpenPosDatabase()
@@ -175,6 +174,66 @@ namespace Backend.Tests.Microterminal
             Terminal.Dispose();
             _Loyalty.Close();
             Directory.Delete(Root, true);
+        }
+    }
+
+    /// <summary>
+    /// The microterminal stand-in run as its README says (Microterminal PORT): keys typed on its input as a user types
+    /// them, the display read from what it prints ("----" and the display's lines, at each change).
+    /// </summary>
+    public sealed class TypedTerminal : IDisposable
+    {
+        private readonly Process _Program;
+        private readonly List<string> _Lines = new List<string>();
+        private string _Display = "";
+
+        public TypedTerminal(int port)
+        {
+            Port = port;
+            _Program = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1}", Path.Combine(MonoProgram.RepoDirectory, "stubs", "Microterminal", "bin", "Debug", "Microterminal.exe"), port))
+                { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+            _Program.OutputDataReceived += (s, e) =>
+            {
+                lock (_Lines)
+                {
+                    if (e.Data == "----")
+                        _Lines.Clear();
+                    else if (e.Data != null)
+                        _Lines.Add(e.Data);
+                    _Display = string.Join("\n", _Lines);
+                }
+            };
+            _Program.BeginOutputReadLine();
+            System.Threading.SpinWait.SpinUntil(() =>
+            {
+                try { using (new TcpClient("127.0.0.1", port)) return true; }
+                catch (SocketException) { return false; }
+            }, 30000);
+        }
+
+        public int Port { get; }
+
+        public string Display
+        {
+            get { lock (_Lines) return _Display; }
+        }
+
+        public void Press(string keys)
+        {
+            _Program.StandardInput.Write(keys);
+            _Program.StandardInput.Flush();
+        }
+
+        public bool WaitFor(Func<string, bool> condition, TimeSpan timeout) =>
+            System.Threading.SpinWait.SpinUntil(() => condition(Display), timeout);
+
+        public void Dispose()
+        {
+            if (!_Program.HasExited)
+            {
+                _Program.Kill();
+                _Program.WaitForExit(10000);
+            }
         }
     }
 }
