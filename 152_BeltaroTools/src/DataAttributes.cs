@@ -90,7 +90,18 @@ namespace Beltaro.Tools
             this.ClientsideCode = clientsideCode;
         }
 
+        /// <summary>
+        /// As above, naming the client class's fields the code sets.
+        /// </summary>
+        public InjectClientsideCodeAttribute(string methodName, string clientsideCode, string[] fieldNames)
+            : this(methodName, clientsideCode)
+        {
+            this.FieldNames = fieldNames;
+        }
+
         public string MethodName { get; set; }
+
+        public string[] FieldNames { get; set; }
 
         public string ClientsideCode { get; set; }
     }

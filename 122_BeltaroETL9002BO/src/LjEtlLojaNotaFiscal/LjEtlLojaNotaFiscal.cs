@@ -3,7 +3,6 @@ using System.Data.Objects;
 using System.Linq.Expressions;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Server;
-using Beltaro.ETL9002.EDM;
 using System.ComponentModel.DataAnnotations;
 using Beltaro.Tools;
 using System.Security.Principal;

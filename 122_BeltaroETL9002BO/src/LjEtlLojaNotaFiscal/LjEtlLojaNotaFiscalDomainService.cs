@@ -472,11 +472,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 
             listReturn.Add(new LojaNotaFiscal());
             listReturn[0].LojaNotaFiscalItemList = new List<LojaNotaFiscalItem>();
-            listReturn[0].LojaNotaFiscalItemList.Add(new LojaNotaFiscalItem());
-            listReturn[0].LojaNotaFiscalItemList[0].LojaNotaFiscalImpostoList = new List<LojaNotaFiscalImposto>();
-            listReturn[0].LojaNotaFiscalItemList[0].LojaNotaFiscalImpostoList.Add(new LojaNotaFiscalImposto());
+            ((List<LojaNotaFiscalItem>)listReturn[0].LojaNotaFiscalItemList).Add(new LojaNotaFiscalItem());
+            listReturn[0].LojaNotaFiscalItemList.ToList()[0].LojaNotaFiscalImpostoList = new List<LojaNotaFiscalImposto>();
+            ((List<LojaNotaFiscalImposto>)listReturn[0].LojaNotaFiscalItemList.ToList()[0].LojaNotaFiscalImpostoList).Add(new LojaNotaFiscalImposto());
             listReturn[0].LojaNotaFiscalReferenciadaItemList = new List<LojaNotaFiscalReferenciadaItem>();
-            listReturn[0].LojaNotaFiscalReferenciadaItemList.Add(new LojaNotaFiscalReferenciadaItem());
+            ((List<LojaNotaFiscalReferenciadaItem>)listReturn[0].LojaNotaFiscalReferenciadaItemList).Add(new LojaNotaFiscalReferenciadaItem());
 
             return listReturn;
         }
@@ -493,7 +493,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 
             listReturn.Add(new LojaNotaFiscalItem());
             listReturn[0].LojaNotaFiscalImpostoList = new List<LojaNotaFiscalImposto>();
-            listReturn[0].LojaNotaFiscalImpostoList.Add(new LojaNotaFiscalImposto());
+            ((List<LojaNotaFiscalImposto>)listReturn[0].LojaNotaFiscalImpostoList).Add(new LojaNotaFiscalImposto());
 
             return listReturn;
         }

@@ -521,5 +521,34 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
             }
         }
 
+        [XmlAttribute()]
+    	[BeltaroStringLength(14)]
+        [BeltaroPublicationField(EdmKey = "LOJA_NOTA_FISCAL.CODIGO_CLIENTE_FK", IsSuggestion = false, LookUpInfo = "")]
+        [DataMember(EmitDefaultValue = true, Name = "CodigoClienteFk")]
+        [Display(AutoGenerateField = true, Description = "", GroupName = "", Name = "Codigo Cliente Fk", Order = 2, ResourceType = null)]
+        [Editable(true)]
+    	[FunctionalPoint("Precision[14:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_NOTA_FISCAL.CODIGO_CLIENTE_FK]")] 
+        [RoundtripOriginal()]
+        public string CodigoClienteFk
+        {
+            get
+            {
+                return this._CodigoClienteFk;
+            }
+            set
+            {
+                if ((this._CodigoClienteFk != value))
+                {
+                    ValidateProperty("CodigoClienteFk", value);
+                    this.RaiseDataMemberChanging("CodigoClienteFk");
+                    this._CodigoClienteFk = value;
+                    this.RaiseDataMemberChanged("CodigoClienteFk");
+                    this.OnCodigoClienteFkChanged();
+                }
+            }
+        }
+
+        partial void OnCodigoClienteFkChanged();
+
     }
 }

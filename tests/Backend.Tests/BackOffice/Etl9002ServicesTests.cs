@@ -1,0 +1,77 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using Backend.Tests.SmallPrograms;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// The store ETL data services of 122 brought into the build with the members they lacked (fiscal notes, retail
+    /// customers, store entries), run by the RIA host stand-in against a SQLite POS9502 database made from the model's
+    /// SQL, as the README starts them; each test makes its own rows.
+    /// </summary>
+    public class Etl9002ServicesTests
+    {
+        const string Namespace = "Beltaro.ETL9002.BO.";
+
+        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
+
+        static string Part => Path.Combine(MonoProgram.RepoDirectory, "122_BeltaroETL9002BO", "bin", "Debug", "Beltaro.ETL9002.BO.dll");
+
+        static (int ExitCode, string Output) Run(string folder, string service, string arguments) =>
+            MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Namespace + service + " " + arguments, folder);
+
+        static string NewDatabase()
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9502.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "145_BeltaroPOS9502EDM", "Model", "Beltaro.POS9502.EDM.sql")), connection))
+                    command.ExecuteNonQuery();
+            }
+            return folder;
+        }
+
+        static string Scalar(string folder, string sql)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9502.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                    return Convert.ToString(command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void SubmitsAFiscalNoteWithItsItemsAndReferencedNoteAndQueriesThemBack()
+        {
+            var folder = NewDatabase();
+            const string Service = "LjEtlLojaNotaFiscal.LjEtlLojaNotaFiscalDomainService";
+            const string Type = Namespace + "LjEtlLojaNotaFiscal.";
+            const string Keys = "'CodigoFilial':'LOJA01','NfNumero':'000123','SerieNf':'1'";
+            const string Item = Keys + ",'SubItemTamanho':1,'CodigoFiscalOperacao':'5102','ClassifFiscal':'61091000','TributIcms':'00','OrigemItem':'0'";
+
+            // One change set: the note, its two items and the note it refers to, linked by their keys alone.
+            var submit = Run(folder, Service, "submit Changes \"[" +
+                "{'Operation':'Insert','Type':'" + Type + "LojaNotaFiscal','Entity':{" + Keys + ",'NaturezaOperacaoCodigo':'5102','TranspRazaoSocial':'PROPRIO','TranspPfPj':false," +
+                "'TipoOrigem':1,'UtcDataAutorizacaoNfe':0,'UtcDataSaida':0,'UtcEmissao':0,'ValorImpostoAgregar':0,'Emissao':'2026-03-01T00:00:00','StatusNfe':5,'ValorTotal':30," +
+                "'FiltroRep':'-','TabelaRep':'LOJA_NOTA_FISCAL'}}," +
+                "{'Operation':'Insert','Type':'" + Type + "LojaNotaFiscalItem','Entity':{" + Item + ",'ItemImpressao':'0001','CodigoItem':'P001','QtdeItem':1,'ValorItem':10}}," +
+                "{'Operation':'Insert','Type':'" + Type + "LojaNotaFiscalItem','Entity':{" + Item + ",'ItemImpressao':'0002','CodigoItem':'P002','QtdeItem':2,'ValorItem':20}}," +
+                "{'Operation':'Insert','Type':'" + Type + "LojaNotaFiscalReferenciadaItem','Entity':{" + Keys + ",'ItemImpressao':'0001','SubItemTamanho':1," +
+                "'ChaveNfeRef':'35260100000000000000550010000001231000001234'}}]\"");
+            Assert.True(submit.ExitCode == 0, submit.Output);
+            Assert.Equal("2", Scalar(folder, "SELECT COUNT(*) FROM LOJA_NOTA_FISCAL_ITEM WHERE NF_NUMERO = '000123'"));
+
+            // Read back with its lists, and keyed for replication as its publication field builds the key.
+            var notes = Run(folder, Service, "query GetLojaNotaFiscal");
+            Assert.True(notes.ExitCode == 0, notes.Output);
+            Assert.Contains("\"FiltroRep\": \"CODIGO_FILIAL=LOJA01{#}NF_NUMERO=000123{#}SERIE_NF=1{#}STATUS_NFE=5\"", notes.Output);
+            Assert.Contains("\"CodigoItem\": \"P001\"", notes.Output);
+            Assert.Contains("\"CodigoItem\": \"P002\"", notes.Output);
+            Assert.Contains("\"ChaveNfeRef\": \"35260100000000000000550010000001231000001234\"", notes.Output);
+        }
+    }
+}
