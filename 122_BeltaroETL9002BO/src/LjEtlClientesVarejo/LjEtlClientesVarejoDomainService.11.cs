@@ -43,12 +43,12 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
             // Builds the where string and its parameters; entity references use the alias "it",
             // which must match the alias Where expects.
             ObjectContextExtensions.GetEntityQueryExpression(
-                searchList: alteredSearchList,
-                whereString: ref filterExpression,
-                targetParameterList: objectParameters,
-                targetEntityOriginalName: @"",
-                targetEntityCurrentName: @"it",
-                iteration: 0);
+                entitySearchList: alteredSearchList,
+                query: ref filterExpression,
+                queryParameters: objectParameters,
+                edmParentEntityName: @"",
+                alias: @"it",
+                level: 0);
 
             if (filterExpression.IsNullOrEmpty())
             {
@@ -112,12 +112,12 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
             var alteredSearchList = EntitySearch.ReplaceFieldToFilterDataKey(entities, typeof(PropClientesVarejo), true);
 
             ObjectContextExtensions.GetEntityQueryExpression(
-                searchList: alteredSearchList,
-                whereString: ref filterExpression,
-                targetParameterList: objectParameters,
-                targetEntityOriginalName: @"",
-                targetEntityCurrentName: @"it",
-                iteration: 0);
+                entitySearchList: alteredSearchList,
+                query: ref filterExpression,
+                queryParameters: objectParameters,
+                edmParentEntityName: @"",
+                alias: @"it",
+                level: 0);
 
             if (filterExpression.IsNullOrEmpty())
             {
@@ -166,12 +166,12 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
             var alteredSearchList = EntitySearch.ReplaceFieldToFilterDataKey(entities, typeof(ClientesVarejo), true);
 
             ObjectContextExtensions.GetEntityQueryExpression(
-                searchList: alteredSearchList,
-                whereString: ref filterExpression,
-                targetParameterList: objectParameters,
-                targetEntityOriginalName: @"",
-                targetEntityCurrentName: @"it",
-                iteration: 0);
+                entitySearchList: alteredSearchList,
+                query: ref filterExpression,
+                queryParameters: objectParameters,
+                edmParentEntityName: @"",
+                alias: @"it",
+                level: 0);
 
             if (filterExpression.IsNullOrEmpty())
             {
@@ -211,12 +211,12 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
             var alteredSearchList = EntitySearch.ReplaceFieldToFilterDataKey(entities, typeof(ClientesVarejoEmpresa), true);
 
             ObjectContextExtensions.GetEntityQueryExpression(
-                searchList: alteredSearchList,
-                whereString: ref filterExpression,
-                targetParameterList: objectParameters,
-                targetEntityOriginalName: @"",
-                targetEntityCurrentName: @"it",
-                iteration: 0);
+                entitySearchList: alteredSearchList,
+                query: ref filterExpression,
+                queryParameters: objectParameters,
+                edmParentEntityName: @"",
+                alias: @"it",
+                level: 0);
 
             if (filterExpression.IsNullOrEmpty())
             {
@@ -256,12 +256,12 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
             var alteredSearchList = EntitySearch.ReplaceFieldToFilterDataKey(entities, typeof(PropClientesVarejo), true);
 
             ObjectContextExtensions.GetEntityQueryExpression(
-                searchList: alteredSearchList,
-                whereString: ref filterExpression,
-                targetParameterList: objectParameters,
-                targetEntityOriginalName: @"",
-                targetEntityCurrentName: @"it",
-                iteration: 0);
+                entitySearchList: alteredSearchList,
+                query: ref filterExpression,
+                queryParameters: objectParameters,
+                edmParentEntityName: @"",
+                alias: @"it",
+                level: 0);
 
             if (filterExpression.IsNullOrEmpty())
             {

@@ -43,7 +43,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
             // Runs the entity's OnSearching hook after the projection is built, so it can replace
             // or narrow the query. Because the hook receives the query by ref, the value returned
             // here may differ from the one built above.
-            ClientesVarejoEmpresa.OnSearching(ref result);
+            ClientesVarejoEmpresa.OnSearching(ref result, true, new List<EntitySearch>());
             return result;
         }
 

@@ -44,6 +44,15 @@ namespace Backend.Tests.BackOffice
             }
         }
 
+        /// <summary>A client's serialized search (a data contract list of EntitySearch): one column equal to a
+        /// value, as the JSON string argument the host reads.</summary>
+        static string Search(string entity, string column, string value) =>
+            "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:d='http://www.w3.org/2001/XMLSchema'>" +
+            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
+            "<EntitySearchExpression><Name>Field</Name><Value i:type='d:string'>" + column + "</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Value</Name><Value i:type='d:string'>" + value + "</Value></EntitySearchExpression>" +
+            "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+
         [Fact]
         public void SubmitsAFiscalNoteWithItsItemsAndReferencedNoteAndQueriesThemBack()
         {
@@ -72,6 +81,27 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"CodigoItem\": \"P001\"", notes.Output);
             Assert.Contains("\"CodigoItem\": \"P002\"", notes.Output);
             Assert.Contains("\"ChaveNfeRef\": \"35260100000000000000550010000001231000001234\"", notes.Output);
+        }
+
+        [Fact]
+        public void InsertsRetailCustomersAndFindsOneByASearch()
+        {
+            var folder = NewDatabase();
+            const string Service = "LjEtlClientesVarejo.LjEtlClientesVarejoDomainService";
+            const string Type = Namespace + "LjEtlClientesVarejo.ClientesVarejo";
+            const string Common = "'FilialFk':'LOJA01','Cadastramento':'2026-03-01T00:00:00','PfPj':true,'FiltroRep':'-','TabelaRep':'CLIENTES_VAREJO'";
+
+            var maria = Run(folder, Service, "submit Insert " + Type + " \"{'CodigoCliente':'C00001','ClienteVarejo':'MARIA SILVA','CpfCgc':'12345678909'," + Common + "}\"");
+            Assert.True(maria.ExitCode == 0, maria.Output);
+            var joao = Run(folder, Service, "submit Insert " + Type + " \"{'CodigoCliente':'C00002','ClienteVarejo':'JOAO SOUZA','CpfCgc':'98765432100'," + Common + "}\"");
+            Assert.True(joao.ExitCode == 0, joao.Output);
+            Assert.Equal("MARIA SILVA", Scalar(folder, "SELECT CLIENTE_VAREJO FROM CLIENTES_VAREJO WHERE CODIGO_CLIENTE = 'C00001'"));
+
+            var found = Run(folder, Service, "query GetClientesVarejoByEntitySearch " + Search("ClientesVarejo", "CPF_CGC", "12345678909"));
+            Assert.True(found.ExitCode == 0, found.Output);
+            Assert.Contains("\"CodigoCliente\": \"C00001\"", found.Output);
+            Assert.Contains("\"FiltroRep\": \"CODIGO_CLIENTE=C00001\"", found.Output);
+            Assert.DoesNotContain("C00002", found.Output);
         }
     }
 }
