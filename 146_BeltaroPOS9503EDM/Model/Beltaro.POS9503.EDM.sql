@@ -1071,7 +1071,7 @@ CREATE TABLE "LOJA_ENTRADAS_PRODUTO_DIF" (
     "FILIAL" nvarchar NOT NULL,
     "PRODUTO" nvarchar NOT NULL,
     "COR_PRODUTO" nvarchar NOT NULL,
-    "QTDE_ENTRADA" decimal,
+    "QTDE_ENTRADA" int,
     "PRECO1" decimal,
     "PRECO2" decimal,
     "PRECO3" decimal,

@@ -98,7 +98,7 @@ namespace Beltaro.POS9503.EDM
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public Nullable<Decimal> QTDE_ENTRADA
+        public Nullable<Int32> QTDE_ENTRADA
         {
             get { return _QTDE_ENTRADA; }
             set
@@ -110,8 +110,8 @@ namespace Beltaro.POS9503.EDM
                 OnQTDE_ENTRADAChanged();
             }
         }
-        private Nullable<Decimal> _QTDE_ENTRADA;
-        partial void OnQTDE_ENTRADAChanging(Nullable<Decimal> value);
+        private Nullable<Int32> _QTDE_ENTRADA;
+        partial void OnQTDE_ENTRADAChanging(Nullable<Int32> value);
         partial void OnQTDE_ENTRADAChanged();
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
