@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using System.Data.Objects.SqlClient;
 
 using Beltaro.POS9503.EDM;
-using Beltaro.POS9508.EDM;
 using Beltaro.Tools;
 using Beltaro.Data;
 

@@ -463,7 +463,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
             // has a row to bind to.
             lojaEntradasList.Add(new LojaEntradas());
             lojaEntradasList[0].LojaEntradasProdutoList = new List<LojaEntradasProduto>();
-            lojaEntradasList[0].LojaEntradasProdutoList.Add(new LojaEntradasProduto());
+            ((List<LojaEntradasProduto>)lojaEntradasList[0].LojaEntradasProdutoList).Add(new LojaEntradasProduto());
             return lojaEntradasList;
         }
 
@@ -490,7 +490,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
             List<LojaEntradasDif> lojaEntradasDifList = new List<LojaEntradasDif>();
             lojaEntradasDifList.Add(new LojaEntradasDif());
             lojaEntradasDifList[0].LojaEntradasProdutoDifList = new List<LojaEntradasProdutoDif>();
-            lojaEntradasDifList[0].LojaEntradasProdutoDifList.Add(new LojaEntradasProdutoDif());
+            ((List<LojaEntradasProdutoDif>)lojaEntradasDifList[0].LojaEntradasProdutoDifList).Add(new LojaEntradasProdutoDif());
             return lojaEntradasDifList;
         }
 

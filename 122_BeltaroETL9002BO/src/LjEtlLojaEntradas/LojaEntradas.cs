@@ -804,6 +804,39 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
         }
         #endregion
 
+        #region Adjust Hierarchy For Saving
+        /// <summary>
+        /// Links to this entry the product lines of the change set that carry its keys and no parent yet (as its
+        /// discrepancy record links its lines): each gets this entry as parent, and the entry lists them.
+        /// </summary>
+        public virtual bool AdjustHierarchyForSaving(ChangeSetEntry entity, ChangeSet changeSet)
+        {
+            bool returnValue = false;
+            var childrenEntities = changeSet.ChangeSetEntries.Where(e => e.Entity is LojaEntradasProduto && ((LojaEntradasProduto)e.Entity).LojaEntradas == null && e.Associations == null && e.OriginalAssociations == null
+                && ((LojaEntradasProduto)e.Entity).Filial == this.Filial && ((LojaEntradasProduto)e.Entity).RomaneioProduto == this.RomaneioProduto).ToList();
+            if (childrenEntities.Count > 0 && LojaEntradasProdutoList.Count() == 0)
+            {
+                LojaEntradasProdutoList = childrenEntities.Select(e => (LojaEntradasProduto)e.Entity).ToList();
+                var childrenEntitiesIndexList = new List<int>();
+                var parentIndex = changeSet.ChangeSetEntries.IndexOf(entity);
+                foreach (var childEntity in childrenEntities)
+                {
+                    childrenEntitiesIndexList.Add(changeSet.ChangeSetEntries.IndexOf(childEntity));
+                    ((LojaEntradasProduto)childEntity.Entity).LojaEntradas = this;
+                    childEntity.Associations = new Dictionary<string, int[]>();
+                    childEntity.Associations.Add("LojaEntradas", new int[] { parentIndex });
+                }
+                returnValue = true;
+                if (entity.Associations == null)
+                {
+                    entity.Associations = new Dictionary<string, int[]>();
+                }
+                entity.Associations.Add("LojaEntradasProdutoList", childrenEntitiesIndexList.ToArray());
+            }
+            return returnValue;
+        }
+        #endregion
+
         #region Class MetaData
 
         /// <summary>

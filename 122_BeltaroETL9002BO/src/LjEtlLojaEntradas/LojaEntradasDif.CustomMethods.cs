@@ -27,6 +27,19 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
     /// </summary>
 	public partial class LojaEntradasDif : Beltaro.Data.Entity
     {
+        #region OnSavingChanges
+
+        /// <summary>
+        /// Hook the service runs before the change set is saved. Nothing in the tree shows work for the
+        /// discrepancy record at this point (its work runs after the save, OnSavedChanges), so it does
+        /// nothing, like the other empty hooks of this entity.
+        /// </summary>
+        public void OnSavingChanges(LjEtlLojaEntradasDomainService context, ChangeOperation changeOperation)
+        {
+        }
+
+        #endregion
+
         #region OnSavedChanges
 
         /// <summary>

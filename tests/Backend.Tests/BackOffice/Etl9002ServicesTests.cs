@@ -22,21 +22,21 @@ namespace Backend.Tests.BackOffice
         static (int ExitCode, string Output) Run(string folder, string service, string arguments) =>
             MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Namespace + service + " " + arguments, folder);
 
-        static string NewDatabase()
+        static string NewDatabase(string model = "POS9502", string part = "145_BeltaroPOS9502EDM", string folder = null)
         {
-            var folder = MonoProgram.NewFolder();
-            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9502.db")))
+            folder = folder ?? MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
             {
                 connection.Open();
-                using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "145_BeltaroPOS9502EDM", "Model", "Beltaro.POS9502.EDM.sql")), connection))
+                using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, part, "Model", "Beltaro." + model + ".EDM.sql")), connection))
                     command.ExecuteNonQuery();
             }
             return folder;
         }
 
-        static string Scalar(string folder, string sql)
+        static string Scalar(string folder, string sql, string model = "POS9502")
         {
-            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9502.db")))
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
             {
                 connection.Open();
                 using (var command = new SQLiteCommand(sql, connection))
@@ -102,6 +102,28 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"CodigoCliente\": \"C00001\"", found.Output);
             Assert.Contains("\"FiltroRep\": \"CODIGO_CLIENTE=C00001\"", found.Output);
             Assert.DoesNotContain("C00002", found.Output);
+        }
+
+        [Fact]
+        public void SubmitsAStoreEntryDiscrepancyWithItsLinesAsOneChangeSet()
+        {
+            // The entries' service reads POS9503; its after-save work opens POS9508 too.
+            var folder = NewDatabase("POS9503", "146_BeltaroPOS9503EDM");
+            NewDatabase("POS9508", "147_BeltaroPOS9508EDM", folder);
+            const string Service = "LjEtlLojaEntradas.LjEtlLojaEntradasDomainService";
+            const string Type = Namespace + "LjEtlLojaEntradas.";
+            const string Keys = "'Filial':'LOJA 01','RomaneioProduto':'R100'";
+
+            var submit = Run(folder, Service, "submit Changes \"[" +
+                "{'Operation':'Insert','Type':'" + Type + "LojaEntradasDif','Entity':{" + Keys + ",'NumeroNfTransferencia':'000200','Emissao':'2026-03-02T00:00:00'," +
+                "'EntradaConferida':true,'EntradaCancelada':false,'EntradaSemProdutos':false,'Obs':'DIVERGENTE'}}," +
+                "{'Operation':'Insert','Type':'" + Type + "LojaEntradasProdutoDif','Entity':{" + Keys + ",'Produto':'P001','CorProduto':'01','QtdeEntrada':2,'En1':2}}," +
+                "{'Operation':'Insert','Type':'" + Type + "LojaEntradasProdutoDif','Entity':{" + Keys + ",'Produto':'P002','CorProduto':'02','QtdeEntrada':1,'En1':1}}]\"");
+            Assert.True(submit.ExitCode == 0, submit.Output);
+            Assert.Equal("DIVERGENTE", Scalar(folder, "SELECT OBS FROM LOJA_ENTRADAS_DIF WHERE ROMANEIO_PRODUTO = 'R100'", "POS9503"));
+            Assert.Equal("3", Scalar(folder, "SELECT SUM(QTDE_ENTRADA) FROM LOJA_ENTRADAS_PRODUTO_DIF WHERE ROMANEIO_PRODUTO = 'R100'", "POS9503"));
+            // The record's after-save work gives it a transit status.
+            Assert.Equal("0", Scalar(folder, "SELECT STATUS_TRANSITO FROM LOJA_ENTRADAS_DIF WHERE ROMANEIO_PRODUTO = 'R100'", "POS9503"));
         }
     }
 }
