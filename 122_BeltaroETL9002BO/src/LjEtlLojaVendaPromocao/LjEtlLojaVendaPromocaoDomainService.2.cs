@@ -14,7 +14,6 @@ using Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
 {
-    using LojaVenda = Beltaro.ETL9002.BO.LjEtlLojaVendaPgto.LojaVenda;
     public partial class LjEtlLojaVendaPromocaoDomainService : LinqToEntitiesDomainService<Beltaro.POS9502.EDM.POS9502>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>

@@ -13,7 +13,6 @@ using System.Transactions;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
 {
-	using LojaVenda = Beltaro.ETL9002.BO.LjEtlLojaVendaPgto.LojaVenda;
 	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	[EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewLjEtlLojaVendaPromocaoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -15,7 +15,6 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
 {
-    using LojaVenda = Beltaro.ETL9002.BO.LjEtlLojaVendaPgto.LojaVenda;
     [BeltaroPublicationViewAttribute(PrimaryKeys = "LOJA_VENDA_PROMOCAO.CODIGO_FILIAL,LOJA_VENDA_PROMOCAO.DATA_VENDA,LOJA_VENDA_PROMOCAO.ID_PROMOCAO,LOJA_VENDA_PROMOCAO.ITEM,LOJA_VENDA_PROMOCAO.TICKET", IsUpdatable = false, EdmName = "Beltaro.POS9502.EDM.POS9502")]
     [DataContract(IsReference = false, Name = "LojaVendaPromocao")]
     [FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[];CompositionHierarchy[];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[];ReadOnly[false];SubQueryInfo[Select 1 From LOJA_VENDA_PROMOCAO as #Alias#  where #Alias#.DATA_VENDA == #ParentAlias#.DATA_VENDA && #Alias#.CODIGO_FILIAL == #ParentAlias#.CODIGO_FILIAL && #Alias#.TICKET == #ParentAlias#.TICKET];EdmEntityName[LOJA_VENDA_PROMOCAO];EdmParentEntityName[LOJA_VENDA];IsIQueryable[true]")]
