@@ -291,11 +291,11 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 
 		private BlocoxControleGeraXml _BlocoxControleGeraXml;
 
-		private VisualStateRule _CodigoFilialStateRule = null;
-		private VisualStateRule _DataParaTransferenciaStateRule = null;
-		private VisualStateRule _IdBlocoxStateRule = null;
-		private VisualStateRule _IdXmlStateRule = null;
-		private VisualStateRule _XmlArquivoStateRule = null;
+		private VisualStateRule _CodigoFilialStateRule;
+		private VisualStateRule _DataParaTransferenciaStateRule;
+		private VisualStateRule _IdBlocoxStateRule;
+		private VisualStateRule _IdXmlStateRule;
+		private VisualStateRule _XmlArquivoStateRule;
 		#endregion
 		#region Public Properties
 			#region Fields Properties
