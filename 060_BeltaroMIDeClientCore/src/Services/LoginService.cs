@@ -653,10 +653,10 @@ namespace Beltaro.MIDe.Client.Core.Services
                     var autenticacao = await utilCommon.VerifyExistenceOfPublicKeyAsync(_loginModel.UrlConnection, ClientParameters.DataBaseIsReady);
                     _loginModel.PublicKey = autenticacao.PublicKey;
                     autenticacao.UserName = dadosAutenticacao.UserName;
-                    autenticacao.Password = dadosAutenticacao.Password;
+                    autenticacao.Password = Util.Criptografa(dadosAutenticacao.Password);
 
                     //validate authentication gerating payload for authentication
-                    utilCommon.GenereateAuthenticationPayload(autenticacao, null, true);
+                    utilCommon.GenereateAuthenticationPayload(autenticacao, autenticacao.Password, true);
 
                     //Execute call http to server
                     await _httpClientEvo.ExecuteAuthenticationAsync(_loginModel.UrlConnection);

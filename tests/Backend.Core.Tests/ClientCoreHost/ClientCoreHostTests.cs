@@ -77,28 +77,36 @@ namespace Backend.Core.Tests.ClientCoreHost
         }
 
         [Fact]
+        public void A_refused_password_on_a_client_set_up_leaves_its_Login_page_and_sign_in_working()
+        {
+            using (var central = new CentralApi())
+            using (var signIn = new SignInService(central))
+            using (var host = new ClientCoreProcess(signIn.Url, "--run-background-services", "false"))
+            {
+                NFCeInService(central);
+                SetUp(host);
+                host.Follow(host.PostForm("login", "login-start", ("UserName", "mide.servidor"), ("Password", "Errada1"),
+                    ("EmissorPrincipalCNPJ", CentralApi.Cnpj), ("UrlConnection", "2")));
+                var login = host.Get("login").Content.ReadAsStringAsync().Result;
+                Assert.True(login.Contains("action=\"/login-start\""), login + host.Output);
+
+                var signedIn = host.Follow(host.PostForm("login", "login-start", ("UserName", "mide.servidor"), ("Password", "Segredo1"),
+                    ("EmissorPrincipalCNPJ", CentralApi.Cnpj), ("UrlConnection", "2")));
+                Assert.True(signedIn.StatusCode == HttpStatusCode.OK && signedIn.RequestMessage.RequestUri.AbsolutePath != "/login", signedIn.RequestMessage.RequestUri + host.Output);
+                Autoriza(host);
+            }
+        }
+
+        [Fact]
         public void An_NFCe_is_issued_consulted_and_cancelled_through_the_API()
         {
             using (var central = new CentralApi())
             using (var signIn = new SignInService(central))
             using (var host = new ClientCoreProcess(signIn.Url, "--run-background-services", "false"))
             {
-                // The emitter's NFC-e in normal service and its CSC; its state and city by the associations the central's
-                // emitter data (GetDadosEmissor) reads.
-                central.NFCeInService();
-                central.Site.Execute("UPDATE MID_PFJ SET GEO_UNIDADE_FEDERACAO_ID_UF = 35, GEO_MUNICIPIO_ID_MUNICIPIO = 3550308, TBC_GRUPO_ECONOMICO_ID_GPECON = 1 WHERE ID_MID_PFJ = 100");
+                NFCeInService(central);
                 SetUp(host);
-
-                var venda = JsonSerializer.Serialize(new
-                {
-                    CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", serie = 1, nNF = 7, natOp = "VENDA", tpEmis = 1, tpImp = 4, finNFe = 1, IndPres = 1, idDest = 1,
-                    dhEmi = DateTimeOffset.Now.AddMinutes(-1).ToString("yyyy-MM-dd'T'HH:mm:sszzz"), CRT = "3", vProd = 10.0, vNF = 10.0,
-                    ItemNFCeList = new[] { new { nItem = 1, cProd = "001", xProd = "CAFE", cEAN = "SEM GTIN", cEANTrib = "SEM GTIN", NCM = "09012100", CFOP = 5102, uCom = "UN", qCom = 1,
-                        vUnCom = 10.0, vProd = 10.0, uTrib = "UN", qTrib = 1, vUnTrib = 10.0, orig = 0, CST_CSOSN = "00", modBC = 3, vBC = 0, pICMS = 0, vICMS = 0, CST_PIS = "07", CST_COF = "07" } },
-                    PagNFCeList = new[] { new { tPag = 1, vPag = 10.0 } }
-                });
-                var autoriza = Retorno(host.PostJson("NFCe/Autoriza", venda));
-                Assert.True(autoriza.GetProperty("cStat").GetString() == "100", autoriza.ToString() + host.Output);
+                var autoriza = Autoriza(host);
                 var chave = autoriza.GetProperty("chNFe").GetString();
                 Assert.Equal(central.NotaNaSefaz(chave).NProt, autoriza.GetProperty("nProt").GetString());
 
@@ -111,6 +119,30 @@ namespace Backend.Core.Tests.ClientCoreHost
                     dhEvento = DateTimeOffset.Now.ToString("yyyy-MM-dd'T'HH:mm:sszzz") })));
                 Assert.True(new[] { "101", "135" }.Contains(cancela.GetProperty("cStat").GetString()), cancela.ToString());
             }
+        }
+
+        /// <summary>The emitter's NFC-e in normal service and its CSC; its state and city by the associations the central's
+        /// emitter data (GetDadosEmissor) reads, at the client's sign-in.</summary>
+        static void NFCeInService(CentralApi central)
+        {
+            central.NFCeInService();
+            central.Site.Execute("UPDATE MID_PFJ SET GEO_UNIDADE_FEDERACAO_ID_UF = 35, GEO_MUNICIPIO_ID_MUNICIPIO = 3550308, TBC_GRUPO_ECONOMICO_ID_GPECON = 1 WHERE ID_MID_PFJ = 100");
+        }
+
+        /// <summary>A sale through the API's NFCe/Autoriza, authorized.</summary>
+        static JsonElement Autoriza(ClientCoreProcess host)
+        {
+            var venda = JsonSerializer.Serialize(new
+            {
+                CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", serie = 1, nNF = 7, natOp = "VENDA", tpEmis = 1, tpImp = 4, finNFe = 1, IndPres = 1, idDest = 1,
+                dhEmi = DateTimeOffset.Now.AddMinutes(-1).ToString("yyyy-MM-dd'T'HH:mm:sszzz"), CRT = "3", vProd = 10.0, vNF = 10.0,
+                ItemNFCeList = new[] { new { nItem = 1, cProd = "001", xProd = "CAFE", cEAN = "SEM GTIN", cEANTrib = "SEM GTIN", NCM = "09012100", CFOP = 5102, uCom = "UN", qCom = 1,
+                    vUnCom = 10.0, vProd = 10.0, uTrib = "UN", qTrib = 1, vUnTrib = 10.0, orig = 0, CST_CSOSN = "00", modBC = 3, vBC = 0, pICMS = 0, vICMS = 0, CST_PIS = "07", CST_COF = "07" } },
+                PagNFCeList = new[] { new { tPag = 1, vPag = 10.0 } }
+            });
+            var autoriza = Retorno(host.PostJson("NFCe/Autoriza", venda));
+            Assert.True(autoriza.GetProperty("cStat").GetString() == "100", autoriza.ToString() + host.Output);
+            return autoriza;
         }
 
         /// <summary>The central's sign-in stand-in (stubs/CentralSignIn) on a free port, in front of the central API and of
