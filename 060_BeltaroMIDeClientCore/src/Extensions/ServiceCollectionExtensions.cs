@@ -74,6 +74,7 @@ namespace Beltaro.MIDe.Client.Core.Extensions
 			services.AddHostedService<HostedServices.CarregaStatusSefazPrimeiraVezWorker>();
 			services.AddHostedService<HostedServices.ContingenciaWorker>();
 			services.AddHostedService<HostedServices.FinalizaProcessosIntegradorWorker>();
+			services.AddHostedService<HostedServices.GerarDanfeWorker>();
 			services.AddHostedService<HostedServices.GuardaNFCeIntegradorWorker>();
 			services.AddHostedService<HostedServices.IntegracaoSAPWorker>();
 			services.AddHostedService<HostedServices.NotasEnviadasSefazWorker>();
