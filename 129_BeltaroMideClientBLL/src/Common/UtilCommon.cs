@@ -150,6 +150,31 @@ namespace Beltaro.Mid_e.Client.BLL.Common
             }
         }
 
+        /// <summary>
+        /// Null when the CF-e's issuer (its emit/CNPJ) and the CNPJ of its key (the SAT's
+        /// chaveCfe, then the infCFe Id) are the CNPJ given; else the CNPJ that differs, or
+        /// "Não existe Cnpj" when none is read (after 083's twin).
+        /// </summary>
+        public string CheckXmlIsValid(string arquivoCFeBase64, string cnpj, string chaveCfe)
+        {
+            var utilTransfomadores = new UtilTransfomadores();
+            var sEmit = utilTransfomadores.GetConteudoTag(arquivoCFeBase64, "emit");
+            if (string.IsNullOrWhiteSpace(sEmit) && arquivoCFeBase64.Contains("<emit>"))
+                sEmit = utilTransfomadores.RetornarConteudoEntre(arquivoCFeBase64, "<emit>", "</emit>") + "</emit>";
+
+            var sInfCFe = utilTransfomadores.GetConteudoTag(arquivoCFeBase64, "infCFe");
+            var chaveArquivo = utilTransfomadores.GetConteudoAtributo(sInfCFe, "Id");
+            if (string.IsNullOrWhiteSpace(chaveArquivo))
+                chaveArquivo = utilTransfomadores.GetConteudoAtributo(utilTransfomadores.RetornarConteudoEntre(arquivoCFeBase64, "<infCFe", "<ide>") + "</infCFe>", "Id");
+
+            foreach (var cnpjLido in new[] { utilTransfomadores.GetConteudoTag(sEmit, "CNPJ"), GetCNPJByChave(chaveCfe.Replace("CFe", "")), GetCNPJByChave((chaveArquivo ?? "").Replace("CFe", "")) })
+            {
+                if (cnpjLido != cnpj)
+                    return string.IsNullOrWhiteSpace(cnpjLido) ? "Não existe Cnpj" : cnpjLido;
+            }
+            return null;
+        }
+
         public string Base64Encode(string base64EncodedData)
         {
             return Util.Base64Encode(base64EncodedData);

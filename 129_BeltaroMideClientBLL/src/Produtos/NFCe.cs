@@ -18,7 +18,7 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
     /// reached answers the catalogue error ErroComunicacaoMID. NFC-e has no manifestation, so those
     /// operations are not supported. Written from its callers (the client's NFCeController and
     /// NFCeIntegrador) the way NFEntrada, beside it, hands its operations to the central; the
-    /// net10 twin (083's NFCe) does more locally (contingency, its own XML), which stays out.
+    /// contingency sends (the CF-e SAT answered among them) and its own XML follow the net10 twin (083's NFCe).
     /// </summary>
     public class NFCe : AbstractProduto, IOperacoes, IAutoriza, IConsulta, ICancela, IInutiliza, ICancelaXml, IConsultaXml, IInutilizaXml
     {
@@ -370,6 +370,114 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
         }
 
         /// <summary>
+        /// Sends to the central a CF-e the SAT answered while the central was out of reach (an
+        /// autorizacoesPendentes row of the CF-e, pending its sale or its cancellation): the SAT's
+        /// stored answer is read back; a sale whose XML is not the row's issuer's ends in error;
+        /// the central's M0057 (sale) or M0058 (cancellation) closes the row, any other answer keeps
+        /// it pending five minutes ahead. A row whose issuer is not stored ends in error (after
+        /// 083's twin).
+        /// </summary>
+        public override RetornoPadrao AutorizaContingenciaSAT(long idContingencia)
+        {
+            int iPendente = StatusContingencia.Pendente.GetHashCode();
+            int iPendente_Cancelamento = StatusContingencia.Pendente_Cancelamento.GetHashCode();
+
+            var autorizacoesBLL = new autorizacoesPendentesBLL();
+            var autorizacao = autorizacoesBLL.QueryContingenciaOff((int)Produto.CF_eSAT).Where(w => w.Id_autorizacao == idContingencia &&
+                                    (w.Lx_status == iPendente || w.Lx_status == iPendente_Cancelamento)).FirstOrDefault();
+            if (autorizacao == null)
+                return msgErros.RetornaErro(CodErro.NotaNaoEncontradaClient, " ID do Serviço=" + idContingencia.ToString());
+
+            bool bVenda = autorizacao.Lx_status == iPendente;
+            VALNENEX.emit config = new emitBLL().GetQuery().Where(w => w.Id_emit == autorizacao.Id_emit).FirstOrDefault();
+            if (config == null)
+            {
+                retorno.cStat = bVenda ? "M0057" : "M0058";
+                retorno.xMotivo = "Emissor não está cadastrado no BD";
+                autorizacao.Lx_status = StatusContingencia.Error.GetHashCode();
+                autorizacao.retorno = JsonConvert.SerializeObject(retorno, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
+                autorizacoesBLL.AtualizarAutorizacao(autorizacao);
+                return retorno;
+            }
+
+            DadosXml dadosXml = new DadosXml { xml = autorizacao.xml, numeroCaixa = autorizacao.serie, Email_SAT = autorizacao.email_SAT };
+            SAT sat = new SAT("Consulta_Protocolo", string.Empty, sThread);
+            // The SAT's raw answer is stored zipped, its fields separated by '|'.
+            string[] retornoSAT_DECODE = utilRetorno.DecodeFromZIP(autorizacao.retorno_SAT).Split('|');
+            Retorno_SAT retornoSAT;
+            if (bVenda)
+            {
+                retornoSAT = sat.Parse("EnviarDadosVenda", retornoSAT_DECODE);
+                var CheckXmlError = utilRetorno.CheckXmlIsValid(retornoSAT.arquivoCFeBase64, config.CNPJ, retornoSAT.chaveConsulta);
+                if (!string.IsNullOrWhiteSpace(CheckXmlError))
+                {
+                    retorno.cStat = "M0057";
+                    retorno.xMotivo = "Cnpj do Xml retornado pelo aparelho Sat é inválido " + CheckXmlError;
+                    autorizacao.Lx_status = StatusContingencia.Error.GetHashCode();
+                    autorizacao.retorno = JsonConvert.SerializeObject(retorno, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
+                    autorizacoesBLL.AtualizarAutorizacao(autorizacao);
+                    return retorno;
+                }
+                string nNF = "", serie = "";
+                utilRetorno.GetNumberAndSerial(retornoSAT, ref nNF, ref serie, false);
+                retorno = sat.Retorno_Autorizacao("1", retornoSAT, nNF, serie);
+            }
+            else
+            {
+                retornoSAT = sat.Parse("CancelarUltimaVenda", retornoSAT_DECODE);
+                retorno = sat.Retorno_Cancelamento("1", retornoSAT, utiltransfomadores.GetConteudoTag(retornoSAT.arquivoCFeBase64, "ide"));
+            }
+
+            dadosXml.DataHoraAutorizacao_SAT = retorno.dhRetorno;
+            dadosXml.Descricao_Status_SAT = retorno.xMotivo;
+            dadosXml.Status_SAT = retorno.cStat;
+            dadosXml.xmlDistribuicao_SAT = retorno.XmlCompactado;
+            dadosXml.xURLDanfe_SAT = retorno.xUrlDanfe;
+            retorno = EnviaCFe(bVenda ? "NFCe.EnviaCFe" : "NFCe.CancelaCFe", bVenda ? "api/NFCWebApi/EnviaCFeCompactado" : "api/NFCWebApi/CancelaCFeCompactado", dadosXml);
+
+            if (retorno.cStat == (bVenda ? "M0057" : "M0058"))
+                autorizacao.Lx_status = bVenda ? StatusContingencia.Enviado.GetHashCode() : StatusContingencia.Cancelado.GetHashCode();
+            else
+            {
+                autorizacao.dataLimite = DateTime.Now.AddMinutes(5d);
+                autorizacao.Lx_status = bVenda ? iPendente : iPendente_Cancelamento;
+            }
+            autorizacao.retorno = JsonConvert.SerializeObject(retorno, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
+            autorizacoesBLL.AtualizarAutorizacao(autorizacao);
+            return retorno;
+        }
+
+        /// <summary>
+        /// A CF-e the SAT answered (its sale or its cancellation) sent to the central as the JSON of
+        /// its DadosXml, zipped, in one unnamed form field, without its XML; a failed check is only
+        /// logged, the send goes ahead (after 083's twins EnviaCFe and CancelaCFe).
+        /// </summary>
+        private RetornoPadrao EnviaCFe(string sMetodo, string sAPI, DadosXml dadosXml)
+        {
+            DateTime dtInicio = DateTime.Now;
+            Log(sMetodo, "Solicitação", dadosXml);
+            string vsURL = "";
+            DadosAutorizacao dadosAutorizacao = new DadosAutorizacao();
+            retorno = ValidaDadosAntesEnvio(dadosXml, ref vsURL, ref dadosAutorizacao);
+            if (retorno != null)
+                Log(sMetodo, proxyutil.TempoRetornoProcessamento(dtInicio) + "Erro na Validação", retorno);
+            dadosXml.xml = null;
+            try
+            {
+                PreparaComunicacao(Convert.ToInt16(dmvProcessamento_URL.GUARDA_CFE.Value));
+                retorno = JsonConvert.DeserializeObject<RetornoPadrao>(comunicacao.ExecutaHttp(TipoHttp.POST, sAPI,
+                    "=" + System.Web.HttpUtility.UrlEncode(utilRetorno.EncodeToZIP(JsonConvert.SerializeObject(dadosXml, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }))),
+                    "application/x-www-form-urlencoded", 3, 0, false));
+            }
+            catch (Exception ex)
+            {
+                retorno = msgErros.RetornaErro(CodErro.ErroComunicacaoMID, ex.Message);
+            }
+            Log(sMetodo, proxyutil.TempoRetornoProcessamento(dtInicio), retorno);
+            return retorno;
+        }
+
+        /// <summary>
         /// A note whose authorization got no answer (notaProcessoIncompleto, still pending): the
         /// central is asked to cancel or void it (RecebeNotasProcessoIncompleto, one number, the
         /// justification "Cancelamento de NFC-e" plus the last error asked for it). The row is
@@ -517,9 +625,9 @@ namespace Beltaro.Mid_e.Client.BLL.Produtos
             return comunicacao.ExecutaHttp(TipoHttp.POST, sAPI, JsonConvert.SerializeObject(dados, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }), "application/json; charset=utf-8", 3, 0, false);
         }
 
-        private void PreparaComunicacao()
+        private void PreparaComunicacao(int? iTipoProcessamento = null)
         {
-            _dadosAutorizacao.iTipoProcessamento = Convert.ToInt16(dmvProcessamento_URL.AUTORIZACAO_ONLINE.Value);
+            _dadosAutorizacao.iTipoProcessamento = iTipoProcessamento ?? Convert.ToInt16(dmvProcessamento_URL.AUTORIZACAO_ONLINE.Value);
             _dadosAutorizacao.iCodigo_Servidor = -1;
             _dadosAutorizacao.sNome_Arquivo_Log = sNomeArquivoLog;
             _dadosAutorizacao.IdProduto = idProdutoC;
