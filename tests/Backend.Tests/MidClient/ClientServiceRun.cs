@@ -123,7 +123,7 @@ namespace Backend.Tests.MidClient
             }
         }
 
-        static void Execute(SQLiteConnection connection, string sql, params object[] values)
+        internal static void Execute(SQLiteConnection connection, string sql, params object[] values)
         {
             using (var command = new SQLiteCommand(sql, connection))
             {

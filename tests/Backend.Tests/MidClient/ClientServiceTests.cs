@@ -63,6 +63,48 @@ namespace Backend.Tests.MidClient
         }
 
         /// <summary>
+        /// A CF-e the SAT answered while the central was out of reach (its row pending in the client's contingency, with the
+        /// SAT's answer as the device gave it) is sent to the central from the contingency screen: the central keeps it as
+        /// authorized by the SAT and the row is closed.
+        /// </summary>
+        [Fact]
+        public void ACFeTheSATAnsweredInContingencyIsSentToTheCentralFromTheScreen()
+        {
+            using (var central = new CentralApi())
+            using (var client = new ClientServiceRun(central))
+            {
+                // The emitter's CF-e (product 7) in normal service.
+                central.Site.Execute("INSERT INTO MID_PRODUTO (ID_PRODUTO, DESCR_PRODUTO, INATIVO, LX_TIPO_PRODUTO) VALUES (7, 'CF-e', 0, 7)");
+                central.Site.Execute("INSERT INTO MID_CADASTRO_PRODUTO (ID_CADASTRO_PRODUTO, ID_CADASTRO_FK, ID_PRODUTO_FK, DATA_INICIO_UTLIZACAO, DATA_FINAL_UTILIZACAO, INATIVO, LX_AMBIENTE, LX_SITUACAO_SERVICO, "
+                    + "INDICA_CONTINGENCIA_AUTO, INDICA_AUTORIZA_SINCRONO, TEMPO_GUARDA, MID_CADASTRO_ID_CADASTRO, MID_PRODUTO_ID_PRODUTO) VALUES "
+                    + "('6f1c6a5e-0000-4000-8000-000000000007', 100, 7, '2026-01-01 00:00:00', '2030-12-31 00:00:00', 0, 2, 1, 0, 0, 60, 100, 7)");
+                string chave = "35" + DateTime.Now.ToString("yyMM") + CentralApi.Cnpj + "59" + "900001231" + "000123" + "123456" + "0";
+                string xml = "<CFe><infCFe Id=\"CFe" + chave + "\" versao=\"0.07\"><ide><cUF>35</cUF><cNF>123456</cNF><mod>59</mod><nserieSAT>900001231</nserieSAT><nCFe>000123</nCFe>"
+                    + "<dEmi>" + DateTime.Now.ToString("yyyyMMdd") + "</dEmi><hEmi>101500</hEmi><cDV>0</cDV><tpAmb>2</tpAmb><numeroCaixa>001</numeroCaixa></ide>"
+                    + "<emit><CNPJ>" + CentralApi.Cnpj + "</CNPJ><xNome>Loja Um Ltda</xNome><IE>111111111111</IE></emit><total><vCFe>10.00</vCFe></total></infCFe></CFe>";
+                string respostaSAT = "123456|06000|0000|Emitido com sucesso + conteudo notas.|||" + Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(xml))
+                    + "|" + DateTime.Now.ToString("yyyyMMdd") + "101500|CFe" + chave + "|10.00||QRCODE";
+                using (var connection = new System.Data.SQLite.SQLiteConnection("data source=" + System.IO.Path.Combine(client.Root, "client", "Database", "ClientDB.sqlite")))
+                {
+                    connection.Open();
+                    ClientServiceRun.Execute(connection, "INSERT INTO autorizacoesPendentes (Id_autorizacao, Id_produto, xml, data, dataLimite, numeroNota, serie, Lx_status, Id_emit, retorno_SAT) "
+                        + "SELECT 1, 7, '', @p0, @p0, '123', 'S00123', 1, Id_emit, @p1 FROM emit WHERE CNPJ = @p2", DateTime.Now, Beltaro.Mid_e.Client.BLL.Common.Util.EncodeToZIP(respostaSAT), CentralApi.Cnpj);
+                }
+
+                var envio = client.Post("NFCe/AutorizaContingenciaSATTela?idContingencia=1", new { });
+                Assert.True(envio.Status == HttpStatusCode.OK, envio.Body);
+                Assert.True((string)JObject.Parse(envio.Body)["cStat"] == "M0057", envio.Body);
+                Assert.Equal(chave, central.Site.Scalar("SELECT CHAVE_ACESSO_RECEBIDA FROM MID_NOTA_NFC WHERE NUMERO_SERIE_SAT = '900001231' AND NF_NUMERO = 123"));
+                using (var connection = new System.Data.SQLite.SQLiteConnection("data source=" + System.IO.Path.Combine(client.Root, "client", "Database", "ClientDB.sqlite")))
+                using (var command = new System.Data.SQLite.SQLiteCommand("SELECT Lx_status FROM autorizacoesPendentes WHERE Id_autorizacao = 1", connection))
+                {
+                    connection.Open();
+                    Assert.Equal(3L, Convert.ToInt64(command.ExecuteScalar()));
+                }
+            }
+        }
+
+        /// <summary>
         /// A sale of an emitter the client does not hold is answered by the client itself (the emitter is not registered,
         /// and the main emitter gives no access to load it from the central): nothing reaches the central or the SEFAZ.
         /// </summary>
