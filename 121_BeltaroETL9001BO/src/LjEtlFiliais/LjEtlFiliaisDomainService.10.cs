@@ -10,13 +10,14 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	using System.Data.Objects;
 	using System.Linq.Expressions;
 	using System.ServiceModel.DomainServices.EntityFramework;
 	using System.Security;
 	using Beltaro.POS9531.EDM;
 
-    public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531.EDM.POS9531>, IDataServiceContext
+    public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
         [Query(HasSideEffects = true)]
         [FiliaisQueryCustomAuthorizationAuto]

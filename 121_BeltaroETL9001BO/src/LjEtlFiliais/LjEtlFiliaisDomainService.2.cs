@@ -13,6 +13,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531>,
                                      IDataServiceContext
     {
@@ -111,7 +112,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
             });
             // The hook receives the query by reference and may replace it, so the query returned
             // is the one left after this call.
-            Filiais.OnSearching(ref query, false, null);
+            Filiais.OnSearching(ref query, false, new System.Collections.Generic.List<EntitySearch>());
             return query;
         }
     }

@@ -39,7 +39,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
                     // Runs the same automatic authorisation attribute by hand for callers that
                     // reach this query from a different operation, so internal reuse cannot bypass
                     // it.
-                    AuthorizationResult result = ((AuthorizationAttribute)(new FiliaisQueryCustomAuthorizationAutoAttribute())).Authorize(this);
+                    AuthorizationResult result = (new FiliaisQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                     if (result != AuthorizationResult.Allowed)
                     {
                         // Any result other than Allowed aborts the query with the attribute's
@@ -137,7 +137,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 
             // Lets the Filiais class adjust the query before it is returned; the query is still
             // unexecuted here.
-            Filiais.OnSearching(ref query, true, null);
+            Filiais.OnSearching(ref query, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return (query);
         }
 
@@ -161,7 +161,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
                 // names.
                 if ((AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null) && (!(",GetLojasVarejoNoAssociations,GetJsonLojasVarejoNoAssociations,".Contains(("," + ServiceContext.Operation.Name) + ","))))
                 {
-                    AuthorizationResult result = ((AuthorizationAttribute)(new LojasVarejoQueryCustomAuthorizationAutoAttribute())).Authorize(this);
+                    AuthorizationResult result = (new LojasVarejoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                     if (result != AuthorizationResult.Allowed)
                     {
                         throw new DomainException(result.ErrorMessage);

@@ -20,13 +20,8 @@ using Beltaro.Tools;
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
 	// Implements application logic using the POS9531 context.
-	[EnableClientAccess()]
-	[DomainIdentifier("ProcessorOverviewLjEtlFiliaisDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
-	[LjEtlFiliaisDomainServiceCustomAuthorization]
 	public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
 	{
-		public bool IsSecure { get; set; }
-
 		[Query(HasSideEffects = true)]
 		[FiliaisQueryCustomAuthorization]
 		[FiliaisQueryCustomAuthorizationAuto]

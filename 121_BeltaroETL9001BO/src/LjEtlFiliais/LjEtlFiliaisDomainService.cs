@@ -488,9 +488,9 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 			List<Filiais> entities = new List<Filiais>();
 			entities.Add(new Filiais());
 			entities[0].LojasVarejoList = new List<LojasVarejo>();
-			entities[0].LojasVarejoList.Add(new LojasVarejo());
-			entities[0].LojasVarejoList[0].LojaTerminaisList = new List<LojaTerminais>();
-			entities[0].LojasVarejoList[0].LojaTerminaisList.Add(new LojaTerminais());
+			((List<LojasVarejo>)entities[0].LojasVarejoList).Add(new LojasVarejo());
+			entities[0].LojasVarejoList.First().LojaTerminaisList = new List<LojaTerminais>();
+			((List<LojaTerminais>)entities[0].LojasVarejoList.First().LojaTerminaisList).Add(new LojaTerminais());
 			return entities;
         }
 		/// <summary>
@@ -512,7 +512,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 			List<LojasVarejo> entities = new List<LojasVarejo>();
 			entities.Add(new LojasVarejo());
 			entities[0].LojaTerminaisList = new List<LojaTerminais>();
-			entities[0].LojaTerminaisList.Add(new LojaTerminais());
+			((List<LojaTerminais>)entities[0].LojaTerminaisList).Add(new LojaTerminais());
 			return entities;
         }
 		/// <summary>

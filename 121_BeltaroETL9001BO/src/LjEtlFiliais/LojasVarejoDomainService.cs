@@ -22,7 +22,7 @@ using Beltaro.POS9522.EDM;
 namespace Beltaro.ETL9001.BO.LjEtlFiliais
 {
     // Implements application logic using the POS9531 ObjectContext.
-    public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<POS9531.POS9531>, IDataServiceContext
+    public partial class LjEtlFiliaisDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
     {
 
         [Query(HasSideEffects = true)]
@@ -333,7 +333,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
             if (this._domainService == null)
                 this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisDomainService)) as LjEtlFiliaisDomainService;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Machines, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlFiliaisDomainService domainService = null)

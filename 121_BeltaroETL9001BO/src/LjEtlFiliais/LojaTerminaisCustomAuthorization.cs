@@ -1,0 +1,121 @@
+using System.ComponentModel.DataAnnotations;
+using System.Security.Principal;
+
+namespace Beltaro.ETL9001.BO.LjEtlFiliais
+{
+    public class LojaTerminaisUpdateCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class LojaTerminaisUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlFiliaisDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext?.GetService(typeof(LjEtlFiliaisDomainService)) as LjEtlFiliaisDomainService;
+            }
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlFiliais.LojaTerminais", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlFiliaisDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class LojaTerminaisInsertCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class LojaTerminaisInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlFiliaisDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext?.GetService(typeof(LjEtlFiliaisDomainService)) as LjEtlFiliaisDomainService;
+            }
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlFiliais.LojaTerminais", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlFiliaisDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class LojaTerminaisDeleteCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class LojaTerminaisDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlFiliaisDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext?.GetService(typeof(LjEtlFiliaisDomainService)) as LjEtlFiliaisDomainService;
+            }
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlFiliais.LojaTerminais", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlFiliaisDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+
+    public class LojaTerminaisQueryCustomAuthorizationAttribute : AuthorizationAttribute
+    {
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            return AuthorizationResult.Allowed;
+        }
+    }
+
+    public class LojaTerminaisQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
+    {
+        private LjEtlFiliaisDomainService _domainService;
+
+        protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
+        {
+            if (_domainService == null)
+            {
+                _domainService = authorizationContext?.GetService(typeof(LjEtlFiliaisDomainService)) as LjEtlFiliaisDomainService;
+            }
+
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlFiliais.LojaTerminais", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        }
+
+        public AuthorizationResult Authorize(LjEtlFiliaisDomainService domainService = null)
+        {
+            _domainService = domainService;
+            return IsAuthorized(null, null);
+        }
+    }
+}
