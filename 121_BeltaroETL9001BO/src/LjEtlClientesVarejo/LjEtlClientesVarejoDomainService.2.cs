@@ -19,9 +19,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 {
-    [LjEtlClientesVarejoDomainServiceCustomAuthorization]
-    [EnableClientAccess]
-    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         public bool IsSecure { get; set; }

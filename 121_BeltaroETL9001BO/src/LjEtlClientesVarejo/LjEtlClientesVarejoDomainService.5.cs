@@ -16,6 +16,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         [PropClientesVarejoQueryCustomAuthorization]

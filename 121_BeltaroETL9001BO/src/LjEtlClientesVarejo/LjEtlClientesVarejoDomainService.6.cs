@@ -1,10 +1,8 @@
-using RiaServicesEndToEndLjEtlClientesVarejo.Web;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using RiaServicesEndToEndLjEtlClientesVarejo.Web.Resources;
 using Beltaro.ETL9001.BO.LjEtlClientesVarejo;
 using Beltaro.Tools;
 using Beltaro.Data;
@@ -15,9 +13,6 @@ using System.Data.Objects;
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 {
     // Implements application logic using the POS9531 context.
-    [LjEtlClientesVarejoDomainServiceCustomAuthorizationAttribute]
-    [EnableClientAccess()]
-    [DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<Beltaro.POS9531.EDM.POS9531>, Beltaro.Data.IDataServiceContext
      {
         /// <summary>

@@ -11,9 +11,7 @@ using Beltaro.ETL9001.BO;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 {	
-	[LjEtlClientesVarejoDomainServiceCustomAuthorization]
-	[DomainIdentifier("ProcessorOverviewLjEtlClientesVarejoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
-	[EnableClientAccess()]
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<POS9531> , IDataServiceContext
 	{
 		/// <summary>

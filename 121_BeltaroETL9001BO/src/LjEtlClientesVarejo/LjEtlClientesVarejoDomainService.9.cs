@@ -10,6 +10,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlClientesVarejoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         #region Filter field matching

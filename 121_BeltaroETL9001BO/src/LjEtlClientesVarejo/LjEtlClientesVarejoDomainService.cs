@@ -21,6 +21,7 @@ using Microsoft.CSharp;
 using Beltaro.ETL9001.BO.LjEtlClientesVarejo;
 namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Contém uma coleção de métodos para acesso ao banco de dados.
     /// </summary>
