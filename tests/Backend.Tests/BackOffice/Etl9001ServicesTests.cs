@@ -1,0 +1,120 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using Backend.Tests.SmallPrograms;
+using Xunit;
+
+namespace Backend.Tests.BackOffice
+{
+    /// <summary>
+    /// ETL9001's (121) branch and retail customer services on POS9531 (148), run by the RIA host stand-in against a
+    /// SQLite database made from the model's SQL, as the README starts them.
+    /// </summary>
+    public class Etl9001ServicesTests
+    {
+        const string Bo = "Beltaro.ETL9001.BO.";
+
+        static string Run(string folder, string service, string arguments)
+        {
+            var run = MonoProgram.Run(Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe"),
+                "\"" + Path.Combine(MonoProgram.RepoDirectory, "121_BeltaroETL9001BO", "bin", "Debug", "Beltaro.ETL9001.BO.dll") + "\" " + Bo + service + " " + arguments, folder);
+            Assert.True(run.ExitCode == 0, run.Output);
+            return run.Output;
+        }
+
+        /// <summary>A search on one field as a client sends it: the search list serialized, as a JSON string argument.</summary>
+        static string Search(string entity, string field, string op, string value) =>
+            "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
+            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
+            "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>" + op + "</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>" + value + "</Value></EntitySearchExpression>" +
+            "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+
+        static string Database(params string[] rows)
+        {
+            var folder = MonoProgram.NewFolder();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9531.db")))
+            {
+                connection.Open();
+                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "148_BeltaroPOS9531EDM", "Model", "Beltaro.POS9531.EDM.sql")));
+                Execute(connection, "INSERT INTO FILIAIS (FILIAL, CGC_CPF, CLIFOR_FK, COD_FILIAL_FK, EMPRESA, ESTOQUE_CTRL_PECA, ESTOQUE_CTRL_PECA_UNICA, FILIAL_PROPRIA, INDICA_FRANQUIA, REGIAO, TIPO_TRIBUTACAO, REDE_LOJAS) VALUES " +
+                    "('LOJA CENTRO', '111', 'C1', '000001', 1, 0, 0, 1, 0, 'SUL', '1', 'REDE1'), ('LOJA NORTE', '222', 'C2', '000002', 1, 0, 0, 1, 0, 'NORTE', '1', 'REDE1');" +
+                    "INSERT INTO LOJAS_VAREJO (CODIGO_FILIAL, FILIAL) VALUES ('000001', 'LOJA CENTRO'), ('000002', 'LOJA NORTE');" +
+                    "INSERT INTO LOJA_TERMINAIS (TERMINAL, CODIGO_FILIAL, TIPO_TERMINAL) VALUES ('001', '000001', 'P'), ('001', '000002', 'P'), ('002', '000002', 'M')");
+                foreach (var row in rows)
+                    Execute(connection, row);
+            }
+            return folder;
+        }
+
+        static void Execute(SQLiteConnection connection, string sql)
+        {
+            using (var command = new SQLiteCommand(sql, connection))
+                command.ExecuteNonQuery();
+        }
+
+        static string Rows(string folder, string sql)
+        {
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9531.db")))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                using (var reader = command.ExecuteReader())
+                {
+                    var rows = "";
+                    while (reader.Read())
+                    {
+                        for (int i = 0; i < reader.FieldCount; i++)
+                            rows += (i > 0 ? "|" : "") + Convert.ToString(reader.GetValue(i));
+                        rows += ";";
+                    }
+                    return rows;
+                }
+            }
+        }
+
+        [Fact]
+        public void BranchesAreSearchedWithTheirStoresAndTerminalsAndInsertedAsOneComposition()
+        {
+            var folder = Database();
+            const string service = "LjEtlFiliais.LjEtlFiliaisDomainService", type = Bo + "LjEtlFiliais.";
+
+            // A branch search returns the branch with its store and the store's terminals.
+            var found = Run(folder, service, "query GetFiliaisByEntitySearch " + Search("Filiais", "Regiao", "==", "NORTE"));
+            Assert.Contains("\"FilialFk\": \"LOJA NORTE\"", found);
+            Assert.Contains("\"CodigoFilial\": \"000002\"", found);
+            Assert.Contains("\"Terminal\": \"002\"", found);
+            Assert.DoesNotContain("LOJA CENTRO", found);
+
+            // A new branch, its store and the store's terminal in one change set: the composition links them for saving.
+            Run(folder, service, "submit Changes \"[" +
+                "{'Operation':'Insert','Type':'" + type + "Filiais','Entity':{'FilialFk':'LOJA LESTE','CgcCpf':'333','CliforFk':'C3','CodFilialFk':'000003','Empresa':1,'Regiao':'LESTE'," +
+                "'TipoTributacao':'1','FilialPropria':true,'EstoqueCtrlPeca':false,'EstoqueCtrlPecaUnica':false,'IndicaFranquia':false,'FiltroRep':'FILIAL=LOJA LESTE','TabelaRep':'FILIAIS'}}," +
+                "{'Operation':'Insert','Type':'" + type + "LojasVarejo','Entity':{'CodigoFilial':'000003','Filial':'LOJA LESTE','SequenciaPedido':7}}," +
+                "{'Operation':'Insert','Type':'" + type + "LojaTerminais','Entity':{'CodigoFilial':'000003','Terminal':'001','TipoTerminal':'P'}}]\"");
+            Assert.Equal("LOJA LESTE|LESTE|000003|7|001;",
+                Rows(folder, "SELECT F.FILIAL, F.REGIAO, L.CODIGO_FILIAL, L.SEQUENCIA_PEDIDO, T.TERMINAL FROM FILIAIS F JOIN LOJAS_VAREJO L ON L.FILIAL = F.FILIAL JOIN LOJA_TERMINAIS T ON T.CODIGO_FILIAL = L.CODIGO_FILIAL WHERE F.FILIAL = 'LOJA LESTE'"));
+        }
+
+        [Fact]
+        public void RetailCustomersAreCountedBySearchAndInsertedWithTheirProperties()
+        {
+            var folder = Database(
+                "INSERT INTO CLIENTES_VAREJO (CODIGO_CLIENTE, CLIENTE_VAREJO, FILIAL, CADASTRAMENTO, PF_PJ, SEM_CREDITO, CIDADE, ID) VALUES " +
+                "('C001', 'ANA', 'LOJA CENTRO', '2026-01-02 00:00:00', 1, 0, 'Porto Alegre', 1), ('C002', 'BRUNO', 'LOJA NORTE', '2026-01-03 00:00:00', 1, 0, 'Manaus', 2)");
+            const string service = "LjEtlClientesVarejo.LjEtlClientesVarejoDomainService", type = Bo + "LjEtlClientesVarejo.";
+
+            // A new customer and its property in one change set: the composition links them for saving.
+            Run(folder, service, "submit Changes \"[" +
+                "{'Operation':'Insert','Type':'" + type + "ClientesVarejo','Entity':{'CodigoCliente':'C003','ClienteVarejo':'CARLA','Filial':'LOJA CENTRO','Cadastramento':'2026-02-01T00:00:00'," +
+                "'PfPj':true,'SemCredito':false,'Cidade':'Pelotas','LimiteCredito':150.5,'FiltroRep':'CODIGO_CLIENTE=C003','TabelaRep':'CLIENTES_VAREJO'}}," +
+                "{'Operation':'Insert','Type':'" + type + "PropClientesVarejo','Entity':{'CodigoCliente':'C003','Propriedade':'00002','ItemPropriedade':'1','ValorPropriedade':'VIP'}}]\"");
+            Assert.Equal("C003|CARLA|Pelotas|150.5|00002|VIP;",
+                Rows(folder, "SELECT C.CODIGO_CLIENTE, C.CLIENTE_VAREJO, C.CIDADE, C.LIMITE_CREDITO, P.PROPRIEDADE, P.VALOR_PROPRIEDADE FROM CLIENTES_VAREJO C JOIN PROP_CLIENTES_VAREJO P ON P.CODIGO_CLIENTE = C.CODIGO_CLIENTE"));
+
+            // The export's count of the customers a search names (the city's column, through the customer's filter key).
+            Assert.Equal("2", Run(folder, service, "invoke GetClientesVarejoCounting " + Search("ClientesVarejo", "Cidade", "Like", "P%")).Trim());
+        }
+    }
+}
