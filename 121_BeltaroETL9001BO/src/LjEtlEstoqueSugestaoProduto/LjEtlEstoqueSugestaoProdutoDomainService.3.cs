@@ -14,6 +14,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]
 	[DomainIdentifier("ProcessorOverviewLjEtlEstoqueSugestaoProdutoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

@@ -11,6 +11,8 @@ using System.Data.Objects;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
+    using System.ServiceModel.DomainServices;
     // Implementa o serviço de domínio LjEtlEstoqueSugestaoProdutoDomainService.
 
     [EnableClientAccess()]

@@ -18,6 +18,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 {
+    using System.ServiceModel.DomainServices;
     /// <summary>
     /// Extended DomainService that exposes ESTOQUE_SUGESTAO_PRODUTO related operations.
     /// </summary>

@@ -100,6 +100,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
         /// <param name="query">query.</param>
         /// <param name="entitySearchList">lista de filtros [EntitySearch].</param>
         /// <since>02/04/2013</since>
+        partial void SetEstoqueSugestaoProdutoBusinessFilter(ref IQueryable<EstoqueSugestaoProduto> query, List<EntitySearch> entitySearchList);
+
         [Ignore]
         partial void SetEstoqueSugestaoProdutoBusinessFilter(ref IQueryable<EstoqueSugestaoProduto> query, List<EntitySearch> entitySearchList)
         {

@@ -323,7 +323,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto {
             List<EstoqueSugestaoProduto> localEntities = new List<EstoqueSugestaoProduto>();
             localEntities.Add(new EstoqueSugestaoProduto());
             localEntities[0].EstoqueSugestaoTransferenciaList = new List<EstoqueSugestaoTransferencia>();
-            localEntities[0].EstoqueSugestaoTransferenciaList.Add(new EstoqueSugestaoTransferencia());
+            ((List<EstoqueSugestaoTransferencia>)localEntities[0].EstoqueSugestaoTransferenciaList).Add(new EstoqueSugestaoTransferencia());
             return localEntities;
         }
 

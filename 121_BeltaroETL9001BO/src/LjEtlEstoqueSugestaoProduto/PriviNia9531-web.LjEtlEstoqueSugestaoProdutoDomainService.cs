@@ -17,6 +17,7 @@ using System.ServiceModel.DomainServices.Server.ApplicationServices;
 
 namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [DomainIdentifier("ProcessorOverviewLjEtlEstoqueSugestaoProdutoDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlEstoqueSugestaoProdutoDomainServiceCustomAuthorization]
