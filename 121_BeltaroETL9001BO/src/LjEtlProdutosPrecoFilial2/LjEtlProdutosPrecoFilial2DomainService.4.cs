@@ -21,6 +21,7 @@ using System.Collections;
 // ReSharper disable once CheckNamespace
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	public partial class LjEtlProdutosPrecoFilial2DomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
 		[WEtlProdutosPrecoFilialQueryCustomAuthorization]

@@ -14,6 +14,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlProdutosPrecoFilial2DomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
 

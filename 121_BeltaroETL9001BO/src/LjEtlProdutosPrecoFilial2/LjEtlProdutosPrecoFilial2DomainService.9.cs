@@ -25,10 +25,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
     [DomainIdentifierAttribute("ProcessorOverviewLjEtlProdutosPrecoFilial2DomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     public partial class LjEtlProdutosPrecoFilial2DomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
-        /// <summary>
-        /// Gets the Business Rules Authorization from the BusinessDecorator result
-        /// </summary>
-        public Boolean IsSecure { get; set; }
         #region Business Rules
 
         #region WEtlProdutosPrecoFilial

@@ -16,6 +16,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Domain Service para planilha 'LjEtlProdutosPrecoFilial2.xlsm'
     /// </summary>

@@ -8,6 +8,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
     using System.Data.Objects.DataClasses;
     using System.Data.Objects;
     using System.Linq;
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
+    using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using System.ServiceModel.DomainServices.Server.ApplicationServices;

@@ -1538,7 +1538,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 			
 			// The product is matched after trimming trailing spaces on both sides and ignoring
 			// case, so space-padded codes still match their stored values.
-			PRODUTOS processo = ctx.PRODUTOS.FirstOrDefault(it => it.PRODUTO.TrimEnd().Equals(product.TrimEnd(), StringComparison.CurrentCultureIgnoreCase));
+			var processo = ctx.PRODUTOS.FirstOrDefault(it => it.PRODUTO.TrimEnd().Equals(product.TrimEnd(), StringComparison.CurrentCultureIgnoreCase));
 			
 			// Throwing DomainException aborts the import of this record.
 			if(processo.IsNullOrEmpty())
