@@ -385,7 +385,7 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 				 TabelaRep = "ADMINISTRADORAS_CARTAO_BLOQ",
 			});
 
-			WEtlAdministradorasCartaoBloq.OnSearching(ref resultQuery, false, null);
+			WEtlAdministradorasCartaoBloq.OnSearching(ref resultQuery, false, new List<EntitySearch>());
 
 			return resultQuery;
 		}
@@ -444,7 +444,7 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 				 TabelaRep = "ADMINISTRADORAS_CARTAO_BLOQ",
 			});
 
-			WEtlAdministradorasCartaoBloq.OnSearching(ref resultQuery, true, null);
+			WEtlAdministradorasCartaoBloq.OnSearching(ref resultQuery, true, new List<EntitySearch>());
 
 			return resultQuery;
 		}

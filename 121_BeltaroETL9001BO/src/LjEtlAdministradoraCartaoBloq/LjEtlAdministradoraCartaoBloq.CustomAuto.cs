@@ -28,7 +28,7 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
             }
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request. The principal argument is never read.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Alterar, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.WEtlAdministradorasCartaoBloq", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.WEtlAdministradorasCartaoBloq", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }    
         /// <summary>
         /// Lets the domain service run this check directly. Any cached service is replaced, even by
@@ -56,7 +56,7 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
             }
             // Same flow as the update check, but for Inserir rights.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Inserir, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.WEtlAdministradorasCartaoBloq", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.WEtlAdministradorasCartaoBloq", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlAdministradoraCartaoBloqDomainService domainService = null)
         {
@@ -79,7 +79,7 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
             }
             // Same flow, for Excluir rights.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Excluir, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.WEtlAdministradorasCartaoBloq", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.WEtlAdministradorasCartaoBloq", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlAdministradoraCartaoBloqDomainService domainService = null)
         {
@@ -102,7 +102,7 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
                 _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
             }
             // Same flow, for Consultar rights.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Consultar, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.WEtlAdministradorasCartaoBloq", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.WEtlAdministradorasCartaoBloq", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlAdministradoraCartaoBloqDomainService domainService = null)
         {
