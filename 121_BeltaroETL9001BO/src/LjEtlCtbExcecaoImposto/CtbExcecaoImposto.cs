@@ -17,7 +17,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 	[DataContract(IsReference = false, Name = "CtbExcecaoImposto")]
 	[BeltaroPublicationView(PrimaryKeys = "CTB_EXCECAO_IMPOSTO.ID_EXCECAO_IMPOSTO",IsUpdatable = false,EdmName="Beltaro.POS9531.EDM.POS9531")]
 	[FunctionalPoint("ClassDescription[ ];DisplayName[];SizeGridConfigurations[];ReplicationKey[LjEtlCtbExcecaoImpostoDomainService:LxStatusRegistro];CompositionHierarchy[CtbExcecaoImposto,CtbExcecaoImposto.CtbExcecaoImpostoItem,CtbExcecaoImposto.CtbExcecaoParametrosTipo,CtbExcecaoImposto.CtbExcecaoParametrosFiltro];IsOlap[false];IsAggregationView[false];ForceAggregationPaging[false];HasLocalResultEntityAdapters[false];LoadDetailsOnDemand[true];TemporaryKeyName[IdExcecaoImposto];ReadOnly[false];Entities[CTB_EXCECAO_IMPOSTO:IdExcecaoImposto];SubQueryInfo[];EdmEntityName[CTB_EXCECAO_IMPOSTO];EdmParentEntityName[];IsIQueryable[true]")]
-	[Serializable]public class CtbExcecaoImposto : Entity
+	[Serializable]public partial class CtbExcecaoImposto : Entity
 	{
 		#region Private Fields
 		private bool _AplicaEntrada;

@@ -10,6 +10,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// DomainService flat mapping LjEtlCtbExcecaoImposto Exception to the database.
     /// </summary>

@@ -38,7 +38,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
                 // operation name match, so a name that merely contains one of the listed names
                 // does not match. When the current operation is one of the two listed, the
                 // automatic authorization below is not run here.
-                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && "," + "GetCtbExcecaoImpostoByEntitySearch,GetJsonCtbExcecaoImpostoByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetCtbExcecaoImpostoByEntitySearch,GetJsonCtbExcecaoImpostoByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     // The automatic authorization attribute is created and invoked directly
                     // against this service instance. A result other than Allowed is surfaced to

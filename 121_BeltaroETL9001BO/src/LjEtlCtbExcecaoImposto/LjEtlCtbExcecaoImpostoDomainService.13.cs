@@ -70,7 +70,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
             // before the expression is built, so the expression refers to those keys rather than
             // the names the client sent.
             var newEntitySearch = EntitySearch.ReplaceFieldToFilterDataKey(entitySearch, typeof(CtbExcecaoImpostoItem), true);
-            newEntitySearch.GetEntityQueryExpression(ref filterExpression, objectParameters: objectParameters);
+            newEntitySearch.GetEntityQueryExpression(ref filterExpression, objectParameters);
 
             // Where needs a non-empty predicate; "true" keeps every row when no filter was
             // produced.

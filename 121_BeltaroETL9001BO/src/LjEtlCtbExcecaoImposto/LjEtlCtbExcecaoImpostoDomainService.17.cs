@@ -18,6 +18,7 @@ using System.Data.Entity;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Classe de negócio de <see cref="LjEtlCtbExcecaoImpostoDomainService" />.
     /// </summary>

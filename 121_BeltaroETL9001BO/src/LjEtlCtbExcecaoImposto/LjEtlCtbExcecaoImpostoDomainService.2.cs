@@ -2,12 +2,10 @@
 using System;
 using System.Xml.Linq;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
-using System.Data.Linq;
 using System.Data.Objects;
 using System.Data.Objects.SqlClient;
 using System.ServiceModel.DomainServices;
@@ -32,6 +30,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
   [EnableClientAccess()]
   [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
   [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization()]

@@ -15,12 +15,12 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [LjEtlCtbExcecaoImpostoDomainServiceCustomAuthorization]
     public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
-        public Boolean IsSecure { get; set; }
         #region [Query] GetPaged - Método de paginação CtbExcecaoParametrosTipo do CTB_EXCECAO_PARAMETROS_TIPO
         [CtbExcecaoParametrosTipoQueryCustomAuthorization]
         [Query(HasSideEffects = true)]

@@ -12,6 +12,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
 	{
 		public override bool Submit(ChangeSet changeSet)
@@ -181,11 +182,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 			List<CtbExcecaoImposto> _obj = new List<CtbExcecaoImposto>();
 			_obj.Add(new CtbExcecaoImposto());
 			_obj[0].CtbExcecaoImpostoItemList = new List<CtbExcecaoImpostoItem>();
-			_obj[0].CtbExcecaoImpostoItemList.Add(new CtbExcecaoImpostoItem());
+			((List<CtbExcecaoImpostoItem>)_obj[0].CtbExcecaoImpostoItemList).Add(new CtbExcecaoImpostoItem());
 			_obj[0].CtbExcecaoParametrosTipoList = new List<CtbExcecaoParametrosTipo>();
-			_obj[0].CtbExcecaoParametrosTipoList.Add(new CtbExcecaoParametrosTipo());
+			((List<CtbExcecaoParametrosTipo>)_obj[0].CtbExcecaoParametrosTipoList).Add(new CtbExcecaoParametrosTipo());
 			_obj[0].CtbExcecaoParametrosFiltroList = new List<CtbExcecaoParametrosFiltro>();
-			_obj[0].CtbExcecaoParametrosFiltroList.Add(new CtbExcecaoParametrosFiltro());
+			((List<CtbExcecaoParametrosFiltro>)_obj[0].CtbExcecaoParametrosFiltroList).Add(new CtbExcecaoParametrosFiltro());
 
 			return _obj;
 		}

@@ -11,6 +11,7 @@ using System.ServiceModel.DomainServices.Server;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implementa a lógica do aplicativo usando o contexto da entidade 'POS9531'.
     [EnableClientAccess]
     [DomainIdentifier("ProcessorOverviewLjEtlCtbExcecaoImpostoDomainService", CodeProcessor = typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]
@@ -201,7 +202,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 			// OnSearching receives the query by ref and may replace it, for example by adding
 			// filters, so the returned value must be read from the variable after this call and
 			// not captured before it.
-			CtbExcecaoImposto.OnSearching(ref GetCtbExcecaoImpostoRet, false, null);
+			CtbExcecaoImposto.OnSearching(ref GetCtbExcecaoImpostoRet, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return GetCtbExcecaoImpostoRet;
             
         }

@@ -22,11 +22,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
     {
 		#region Métodos de Customização de Autorização
 
-		/// <summary>
-		/// Once true, GetCtbExcecaoImpostoItem skips its explicit authorization check for the rest
-		/// of this service instance's life. It is set only after that check succeeds.
-		/// </summary>
-		public bool IsSecure { get; set; }
 
 		#endregion
 

@@ -118,7 +118,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 
 				// The query is passed by ref so the hook can replace it, for example with extra
 				// filters, before it is returned.
-				CtbExcecaoImposto.OnSearching(ref query, true, default(string));
+				CtbExcecaoImposto.OnSearching(ref query, true, new System.Collections.Generic.List<EntitySearch>());
 				return query;
 			}
 

@@ -1,6 +1,5 @@
 #region [ using ] 
 using System;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 using System.Data.Entity;
 using System.Data.Linq;

@@ -16,6 +16,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlCtbExcecaoImpostoDomainService : LinqToEntitiesDomainService<POS9531>, Beltaro.Data.IDataServiceContext
     {
         
