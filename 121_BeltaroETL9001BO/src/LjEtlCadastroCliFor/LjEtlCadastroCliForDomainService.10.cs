@@ -21,6 +21,7 @@ using Beltaro.POS9522.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	#region Domain Service Class
 
 	/// <summary>

@@ -154,7 +154,7 @@ public partial class LjEtlCadastroCliForDomainService : System.ServiceModel.Doma
                     }));
             // The query is passed by ref, so OnSearching may replace or extend it before it is
             // returned; it runs last so it sees the ordered, projected query.
-            Beltaro.ETL9001.BO.LjEtlCadastroCliFor.CadastroCliFor.OnSearching(ref result, false, null);
+            Beltaro.ETL9001.BO.LjEtlCadastroCliFor.CadastroCliFor.OnSearching(ref result, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             // The query is returned unexecuted; it runs against the database only when the caller
             // enumerates it.
             return result;

@@ -15,6 +15,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlCadastroCliForDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
 

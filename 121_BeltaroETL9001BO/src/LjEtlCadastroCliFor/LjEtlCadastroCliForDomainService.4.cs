@@ -8,7 +8,6 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
     using Beltaro.Data;
-    using ETL.EDM;
 #endif
     #region Domain Services
 #if SERVER
@@ -133,7 +132,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 							FiltroRep = ("NOME_CLIFOR=" + entity0.NOME_CLIFOR),
 							TabelaRep = "CADASTRO_CLI_FOR"
 						};
-            CadastroCliFor.OnSearching(ref @return, true, null);
+            CadastroCliFor.OnSearching(ref @return, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             return @return;
         }
     }

@@ -15,6 +15,7 @@ using System.Data.SqlClient;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	/// <summary>
 	/// Consulta para a tabela LJ_ETL_CADASTRO_CLI_FOR
 	/// </summary>

@@ -174,7 +174,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
             // Business filters run after the projection, so they act on the CadastroCliFor shape
             // and can narrow the query further; they receive the filters as sent by the client,
             // before field-to-key replacement.
-            this.SetCadastroCliForBusinessFilter<CadastroCliFor>(ref result1, entitySearch);
+            this.SetCadastroCliForBusinessFilter(ref result1, entitySearch);
             // Runs after the business filter so any search hook sees the already restricted query;
             // the false argument is passed through unchanged.
             CadastroCliFor.OnSearching(ref result1, false, entitySearch);

@@ -11,6 +11,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 	[DomainIdentifier("ProcessorOverviewLjEtlCadastroCliForDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
 	[EnableClientAccess()]
 	[LjEtlCadastroCliForDomainServiceCustomAuthorization]

@@ -2,6 +2,7 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 {
+    using System.ServiceModel.DomainServices;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -12,6 +13,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
     using System.ServiceModel.DomainServices.Server;
     using System.Transactions;
     using Beltaro.Tools;
+    using Beltaro.Data;
     [EnableClientAccess()]
     [LjEtlCadastroCliForDomainServiceCustomAuthorizationAttribute]
     [DomainIdentifier("ProcessorOverviewLjEtlCadastroCliForDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
