@@ -455,7 +455,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscalImposto
 			
 			// The second argument is false here and true in the NoAssociations variant. This lets
 			// OnSearching tell the two apart.
-			ClassifFiscalImposto.OnSearching(ref returnDomain, false, null);
+			ClassifFiscalImposto.OnSearching(ref returnDomain, false, new List<EntitySearch>());
 			
 			return returnDomain;
 		}
@@ -502,7 +502,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscalImposto
 																							TabelaRep = "CLASSIF_FISCAL_IMPOSTO"
 																							});
 			
-			ClassifFiscalImposto.OnSearching(ref returnDomain, true, null);
+			ClassifFiscalImposto.OnSearching(ref returnDomain, true, new List<EntitySearch>());
 			
 			return returnDomain;
 		}
