@@ -133,6 +133,12 @@ namespace Beltaro.POS9531.EDM
         }
         private ObjectSet<CTB_ESPECIE_SERIE> _CTB_ESPECIE_SERIE;
 
+        public ObjectSet<CTB_EXCECAO_GRUPO> CTB_EXCECAO_GRUPO
+        {
+            get { return _CTB_EXCECAO_GRUPO ?? (_CTB_EXCECAO_GRUPO = CreateObjectSet<CTB_EXCECAO_GRUPO>("CTB_EXCECAO_GRUPO")); }
+        }
+        private ObjectSet<CTB_EXCECAO_GRUPO> _CTB_EXCECAO_GRUPO;
+
         public ObjectSet<CTB_EXCECAO_IMPOSTO> CTB_EXCECAO_IMPOSTO
         {
             get { return _CTB_EXCECAO_IMPOSTO ?? (_CTB_EXCECAO_IMPOSTO = CreateObjectSet<CTB_EXCECAO_IMPOSTO>("CTB_EXCECAO_IMPOSTO")); }

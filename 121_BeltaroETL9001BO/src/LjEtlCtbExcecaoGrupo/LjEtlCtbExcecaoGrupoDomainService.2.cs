@@ -395,7 +395,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
 
 			// The flag passed is false here and true in the NoAssociations variant; that flag is
 			// the only difference between the two queries.
-			global::Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo.CtbExcecaoGrupo.OnSearching(ref beltaroCtbExcecaoGrupo, false, null);
+			global::Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo.CtbExcecaoGrupo.OnSearching(ref beltaroCtbExcecaoGrupo, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return beltaroCtbExcecaoGrupo;
 		}
 				
@@ -438,7 +438,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
 				FiltroRep = "ID_EXCECAO_GRUPO=" + SqlFunctions.StringConvert((decimal)entity0.ID_EXCECAO_GRUPO).Trim(), 
 				TabelaRep = "CTB_EXCECAO_GRUPO" });
 
-			global::Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo.CtbExcecaoGrupo.OnSearching(ref beltaroCtbExcecaoGrupo, true, null);
+			global::Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo.CtbExcecaoGrupo.OnSearching(ref beltaroCtbExcecaoGrupo, true, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
 			return beltaroCtbExcecaoGrupo;
 		}
 		
