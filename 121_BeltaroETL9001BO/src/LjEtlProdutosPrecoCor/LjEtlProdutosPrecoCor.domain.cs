@@ -1,5 +1,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Linq;

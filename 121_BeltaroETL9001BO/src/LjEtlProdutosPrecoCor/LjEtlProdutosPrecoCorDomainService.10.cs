@@ -18,6 +18,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 
   /// <summary>
   /// 'LjEtlProdutosPrecoCorDomainService' Domain Service.

@@ -120,7 +120,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         /// plain read.
         /// </summary>
         [Query(HasSideEffects = true)]
-        public IQueryable<Beltaro.POS9531.EDM.ProdutosPrecoCor> GetProdutosPrecoCorByEntitySearchId(Guid entitySearchId)
+        public IQueryable<ProdutosPrecoCor> GetProdutosPrecoCorByEntitySearchId(Guid entitySearchId)
         {
             // A missing entry, or one that is not a string, gives null through the as cast. That
             // null is passed on unchanged to the search method.
@@ -129,49 +129,49 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Query(HasSideEffects = true)]
-        public IQueryable<Beltaro.POS9531.EDM.ProdutosPrecoCorLog> GetProdutosPrecoCorLogByEntitySearchId(Guid entitySearchId)
+        public IQueryable<ProdutosPrecoCorLog> GetProdutosPrecoCorLogByEntitySearchId(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
             return this.GetProdutosPrecoCorLogByEntitySearch(serializedEntitySearch);
         }
 
         [Query(HasSideEffects = true)]
-        public IQueryable<Beltaro.POS9531.EDM.ProdutosPrecoCor> GetProdutosPrecoCorByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IQueryable<ProdutosPrecoCor> GetProdutosPrecoCorByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
             return this.GetProdutosPrecoCorByEntitySearchNoAssociations(serializedEntitySearch);
         }
 
         [Query(HasSideEffects = true)]
-        public IQueryable<Beltaro.POS9531.EDM.ProdutosPrecoCorLog> GetProdutosPrecoCorLogByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IQueryable<ProdutosPrecoCorLog> GetProdutosPrecoCorLogByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
             return this.GetProdutosPrecoCorLogByEntitySearchNoAssociations(serializedEntitySearch);
         }
 
         [Query(HasSideEffects = true)]
-        public IQueryable<Beltaro.POS9531.EDM.TabelasPreco> GetTabelasPrecoByEntitySearchId(Guid entitySearchId)
+        public IQueryable<TabelasPreco> GetTabelasPrecoByEntitySearchId(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
             return this.GetTabelasPrecoByEntitySearch(serializedEntitySearch);
         }
 
         [Query(HasSideEffects = true)]
-        public IQueryable<Beltaro.POS9531.EDM.TabelasPreco> GetTabelasPrecoByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IQueryable<TabelasPreco> GetTabelasPrecoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
             return this.GetTabelasPrecoByEntitySearchNoAssociations(serializedEntitySearch);
         }
 
         [Query(HasSideEffects = true)]
-        public IQueryable<Beltaro.POS9531.EDM.TabelasPrecoFilial> GetTabelasPrecoFilialByEntitySearchId(Guid entitySearchId)
+        public IQueryable<TabelasPrecoFilial> GetTabelasPrecoFilialByEntitySearchId(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
             return this.GetTabelasPrecoFilialByEntitySearch(serializedEntitySearch);
         }
 
         [Query(HasSideEffects = true)]
-        public IQueryable<Beltaro.POS9531.EDM.TabelasPrecoFilial> GetTabelasPrecoFilialByEntitySearchIdNoAssociations(Guid entitySearchId)
+        public IQueryable<TabelasPrecoFilial> GetTabelasPrecoFilialByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
             return this.GetTabelasPrecoFilialByEntitySearchNoAssociations(serializedEntitySearch);
@@ -214,7 +214,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         /// server code.
         /// </summary>
         [Ignore]
-        public IEnumerable<Beltaro.POS9531.EDM.ProdutosPrecoCor> GetProdutosPrecoCorByExample(Beltaro.POS9531.EDM.ProdutosPrecoCor entity)
+        public IEnumerable<ProdutosPrecoCor> GetProdutosPrecoCorByExample(ProdutosPrecoCor entity)
         {
             // The fields set on the example entity become search criteria. They are serialized
             // into the same string form the cached searches use, so both paths share one search
@@ -227,7 +227,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Ignore]
-        public IEnumerable<Beltaro.POS9531.EDM.ProdutosPrecoCorLog> GetProdutosPrecoCorLogByExample(Beltaro.POS9531.EDM.ProdutosPrecoCorLog entity)
+        public IEnumerable<ProdutosPrecoCorLog> GetProdutosPrecoCorLogByExample(ProdutosPrecoCorLog entity)
         {
             var esList = EntitySearch.ReadQueryFromEntityObject(entity);
             var serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(esList);
@@ -239,7 +239,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         /// plain one in how related entities are handled.
         /// </summary>
         [Ignore]
-        public IEnumerable<Beltaro.POS9531.EDM.ProdutosPrecoCor> GetProdutosPrecoCorByExampleNoAssociations(Beltaro.POS9531.EDM.ProdutosPrecoCor entity)
+        public IEnumerable<ProdutosPrecoCor> GetProdutosPrecoCorByExampleNoAssociations(ProdutosPrecoCor entity)
         {
             var esList = EntitySearch.ReadQueryFromEntityObject(entity);
             var serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(esList);
@@ -247,7 +247,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Ignore]
-        public IEnumerable<Beltaro.POS9531.EDM.ProdutosPrecoCorLog> GetProdutosPrecoCorLogByExampleNoAssociations(Beltaro.POS9531.EDM.ProdutosPrecoCorLog entity)
+        public IEnumerable<ProdutosPrecoCorLog> GetProdutosPrecoCorLogByExampleNoAssociations(ProdutosPrecoCorLog entity)
         {
             var esList = EntitySearch.ReadQueryFromEntityObject(entity);
             var serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(esList);
@@ -255,7 +255,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Ignore]
-        public IEnumerable<Beltaro.POS9531.EDM.TabelasPreco> GetTabelasPrecoByExample(Beltaro.POS9531.EDM.TabelasPreco entity)
+        public IEnumerable<TabelasPreco> GetTabelasPrecoByExample(TabelasPreco entity)
         {
             var esList = EntitySearch.ReadQueryFromEntityObject(entity);
             var serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(esList);
@@ -263,7 +263,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Ignore]
-        public IEnumerable<Beltaro.POS9531.EDM.TabelasPreco> GetTabelasPrecoByExampleNoAssociations(Beltaro.POS9531.EDM.TabelasPreco entity)
+        public IEnumerable<TabelasPreco> GetTabelasPrecoByExampleNoAssociations(TabelasPreco entity)
         {
             var esList = EntitySearch.ReadQueryFromEntityObject(entity);
             var serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(esList);
@@ -271,7 +271,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Ignore]
-        public IEnumerable<Beltaro.POS9531.EDM.TabelasPrecoFilial> GetTabelasPrecoFilialByExample(Beltaro.POS9531.EDM.TabelasPrecoFilial entity)
+        public IEnumerable<TabelasPrecoFilial> GetTabelasPrecoFilialByExample(TabelasPrecoFilial entity)
         {
             var esList = EntitySearch.ReadQueryFromEntityObject(entity);
             var serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(esList);
@@ -279,7 +279,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         }
 
         [Ignore]
-        public IEnumerable<Beltaro.POS9531.EDM.TabelasPrecoFilial> GetTabelasPrecoFilialByExampleNoAssociations(Beltaro.POS9531.EDM.TabelasPrecoFilial entity)
+        public IEnumerable<TabelasPrecoFilial> GetTabelasPrecoFilialByExampleNoAssociations(TabelasPrecoFilial entity)
         {
             var esList = EntitySearch.ReadQueryFromEntityObject(entity);
             var serializedEntitySearch = SerializationManager<List<EntitySearch>>.ObjectToString(esList);
@@ -325,7 +325,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         [ProdutosPrecoCorQueryCustomAuthorizationAuto]
         [ProdutosPrecoCorQueryCustomAuthorization]
         [Query(HasSideEffects=false)]
-        public IQueryable<Beltaro.POS9531.EDM.ProdutosPrecoCor> GetJsonProdutosPrecoCorByEntitySearch(string serializedEntitySearch)
+        public IQueryable<ProdutosPrecoCor> GetJsonProdutosPrecoCorByEntitySearch(string serializedEntitySearch)
         {
             // Authorization comes from the two attributes above. The shared search method adds no
             // check of its own here.

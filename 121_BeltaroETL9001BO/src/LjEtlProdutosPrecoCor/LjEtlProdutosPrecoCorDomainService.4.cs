@@ -20,6 +20,7 @@ using PRODUTOS_PRECO_COR = Beltaro.POS9531.EDM.PRODUTOS_PRECO_COR;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implements application logic using the POS9531 context.
     [EnableClientAccess()]
     [LjEtlProdutosPrecoCorDomainServiceCustomAuthorization]

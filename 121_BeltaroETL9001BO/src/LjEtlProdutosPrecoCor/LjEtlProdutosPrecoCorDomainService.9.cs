@@ -19,6 +19,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlProdutosPrecoCorDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         /// <summary>

@@ -23,6 +23,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [EnableClientAccess()]
     [LjEtlProdutosPrecoCorDomainServiceCustomAuthorization]
     [DomainIdentifierAttribute("ProcessorOverviewLjEtlProdutosPrecoCorDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
@@ -526,7 +527,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
             // Criar children (se houver)
             entityList[0].ProdutosPrecoCorLogList =
             new System.Collections.Generic.List<Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.ProdutosPrecoCorLog>();
-            entityList[0].ProdutosPrecoCorLogList.Add(new Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.ProdutosPrecoCorLog());
+            ((System.Collections.Generic.List<Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.ProdutosPrecoCorLog>)entityList[0].ProdutosPrecoCorLogList).Add(new Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.ProdutosPrecoCorLog());
 
             return entityList;
         }
@@ -591,7 +592,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
             // Criar children (se houver)
             entityList[0].wProdutosPrecoCorLogList =
             new System.Collections.Generic.List<Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.wProdutosPrecoCorLog>();
-            entityList[0].wProdutosPrecoCorLogList.Add(new Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.wProdutosPrecoCorLog());
+            ((System.Collections.Generic.List<Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.wProdutosPrecoCorLog>)entityList[0].wProdutosPrecoCorLogList).Add(new Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.wProdutosPrecoCorLog());
 
             return entityList;
         }
