@@ -23,7 +23,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do UPDATE na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecoLogUpdateCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -33,7 +33,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Insert na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecoLogInsertCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -43,7 +43,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Delete na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecoLogDeleteCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -53,7 +53,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Select na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecoLogQueryCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -63,7 +63,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>UPDATE</b> na classe "ProdutosPrecoLog".  
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecoLogUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -72,7 +72,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Atualizacao,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -86,7 +86,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>INSERT</b> na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecoLogInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -94,7 +94,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusao,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -108,7 +108,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>DELETE</b> na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecoLogDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -116,7 +116,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusao,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -130,7 +130,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>SELECT</b> na classe "ProdutosPrecoLog".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecoLogQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -138,7 +138,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -154,7 +154,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do UPDATE na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecosUpdateCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -164,7 +164,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Insert na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecosInsertCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -174,7 +174,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Delete na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecosDeleteCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -184,7 +184,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para validar a Autorização do Select na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecosQueryCustomAuthorizationAttribute : AuthorizationAttribute {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -194,7 +194,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>UPDATE</b> na classe "ProdutosPrecos".  
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecosUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -203,7 +203,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Atualizacao,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -217,7 +217,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>INSERT</b> na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecosInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -225,7 +225,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Inclusao,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -239,7 +239,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>DELETE</b> na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecosDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -247,7 +247,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Exclusao,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -261,7 +261,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
     /// <summary>
     /// Atributo para <u><b>validar automaticamente</b></u> a Autorização do <b>SELECT</b> na classe "ProdutosPrecos".
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class ProdutosPrecosQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         #region [X] AttributeTargets.Method
@@ -269,7 +269,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
             if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Consulta,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {

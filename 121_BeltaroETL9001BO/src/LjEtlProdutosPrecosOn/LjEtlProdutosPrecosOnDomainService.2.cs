@@ -95,7 +95,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
                                                };
             // Hook that can reshape the query before it is returned; it must run after the
             // projection so it sees the full ProdutosPrecos shape.
-            ProdutosPrecos.OnSearching(ref query, false);
+            ProdutosPrecos.OnSearching(ref query, false, new System.Collections.Generic.List<Beltaro.Tools.EntitySearch>());
             
             // The query is returned unexecuted, so paging and filters from the caller are composed
             // onto it before the database is hit.

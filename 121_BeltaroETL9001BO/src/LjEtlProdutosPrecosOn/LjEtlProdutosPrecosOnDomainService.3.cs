@@ -10,6 +10,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [LjEtlProdutosPrecosOnDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [System.ServiceModel.DomainServices.DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecosOnDomainService", CodeProcessor=typeof(Beltaro.Tools.MethodPatchingCodeProcessor))]

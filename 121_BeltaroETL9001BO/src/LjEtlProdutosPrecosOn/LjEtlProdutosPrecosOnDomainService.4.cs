@@ -17,6 +17,7 @@ using Beltaro.Tools;
 // Implements application logic using the POS9531 context.
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
 
     public partial class LjEtlProdutosPrecosOnDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {

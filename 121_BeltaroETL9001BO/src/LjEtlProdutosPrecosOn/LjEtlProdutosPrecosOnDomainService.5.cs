@@ -8,7 +8,6 @@ using System.ServiceModel.DomainServices.Hosting;
 using Beltaro.Tools;
 using Beltaro.Data;
 using System.Data.Objects;
-using System.Linq.Dynamic;
 using System.ComponentModel.DataAnnotations;
 using System.Data.EntityClient;
 using System.Data.SqlClient;
@@ -24,6 +23,7 @@ using Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn 
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlProdutosPrecosOnDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
     {
         [Query(HasSideEffects = true)]
@@ -68,7 +68,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
             }
             // Dynamic LINQ string predicate; parameters must line up with the placeholders that
             // GetEntityQueryExpression wrote into whereExpression.
-            ObjectQuery<POS9531.EDM.PRODUTOS_PRECOS> filteredResults = ObjectContext.PRODUTOS_PRECOS.Where(whereExpression, parameters.ToArray());
+            ObjectQuery<Beltaro.POS9531.EDM.PRODUTOS_PRECOS> filteredResults = ObjectContext.PRODUTOS_PRECOS.Where(whereExpression, parameters.ToArray());
             // Use a projection to build the DTOs
             var result = from entity in filteredResults
                          select new ProdutosPrecos

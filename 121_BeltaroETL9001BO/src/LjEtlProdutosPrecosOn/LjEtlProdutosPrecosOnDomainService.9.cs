@@ -12,12 +12,12 @@ using Beltaro.POS9531.EDM;
 using System.Linq.Expressions;
 using System.Data.Objects;
 using Beltaro.Tools;
-using System.Linq.Dynamic;
 using Beltaro.Business.Tools;
 using SolsaDex.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// LjEtlProdutosPrecosOnDomainService.
     /// Domain Service to Entity: PRODUTOS_PRECOS.

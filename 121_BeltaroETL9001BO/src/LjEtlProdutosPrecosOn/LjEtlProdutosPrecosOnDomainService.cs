@@ -22,6 +22,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [LjEtlProdutosPrecosOnDomainServiceCustomAuthorization]
     [EnableClientAccess()]
     [DomainIdentifier("ProcessorOverviewLjEtlProdutosPrecosOnDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
