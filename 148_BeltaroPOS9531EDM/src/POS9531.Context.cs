@@ -181,6 +181,12 @@ namespace Beltaro.POS9531.EDM
         }
         private ObjectSet<CTB_LX_NATUREZAS_OPERACAO> _CTB_LX_NATUREZAS_OPERACAO;
 
+        public ObjectSet<ENTRADAS> ENTRADAS
+        {
+            get { return _ENTRADAS ?? (_ENTRADAS = CreateObjectSet<ENTRADAS>("ENTRADAS")); }
+        }
+        private ObjectSet<ENTRADAS> _ENTRADAS;
+
         public ObjectSet<ENTRADAS_IMPOSTO> ENTRADAS_IMPOSTO
         {
             get { return _ENTRADAS_IMPOSTO ?? (_ENTRADAS_IMPOSTO = CreateObjectSet<ENTRADAS_IMPOSTO>("ENTRADAS_IMPOSTO")); }

@@ -632,7 +632,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _AgrupamentoItensStateRule = null;
+        private VisualStateRule _AgrupamentoItensStateRule;
 
         [XmlIgnore()]
         [IgnoreDataMember()]
@@ -651,7 +651,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _DataParaTransferenciaStateRule = null;
+        private VisualStateRule _DataParaTransferenciaStateRule;
 
         [XmlIgnore()]
         [IgnoreDataMember()]
@@ -670,7 +670,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _FilialStateRule = null;
+        private VisualStateRule _FilialStateRule;
 
         [IgnoreDataMember()]
         [XmlIgnore()]
@@ -689,7 +689,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _NfEntradaStateRule = null;
+        private VisualStateRule _NfEntradaStateRule;
 
         [IgnoreDataMember()]
         [XmlIgnore()]
@@ -708,7 +708,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _NomeCliforStateRule = null;
+        private VisualStateRule _NomeCliforStateRule;
 
         [XmlIgnore()]
         [IgnoreDataMember()]
@@ -727,7 +727,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _RecebimentoStateRule = null;
+        private VisualStateRule _RecebimentoStateRule;
 
         [XmlIgnore()]
         [IgnoreDataMember()]
@@ -746,7 +746,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _SerieNfEntradaStateRule = null;
+        private VisualStateRule _SerieNfEntradaStateRule;
 
         [XmlIgnore()]
         [IgnoreDataMember()]
@@ -765,7 +765,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _FiltroRepStateRule = null;
+        private VisualStateRule _FiltroRepStateRule;
 
         [XmlIgnore()]
         [IgnoreDataMember()]
@@ -784,7 +784,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
         }
-        private VisualStateRule _TabelaRepStateRule = null;
+        private VisualStateRule _TabelaRepStateRule;
         #endregion
 
 		#region submodelos
@@ -1003,23 +1003,23 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
 
-            private VisualStateRule _All = null;
+            private VisualStateRule _All;
 
-            private VisualStateRule _CodigoItem = null;
+            private VisualStateRule _CodigoItem;
 
-            private VisualStateRule _IdExcecaoImposto = null;
+            private VisualStateRule _IdExcecaoImposto;
 
-            private VisualStateRule _ItemImpressao = null;
+            private VisualStateRule _ItemImpressao;
 
-            private VisualStateRule _NfEntrada = null;
+            private VisualStateRule _NfEntrada;
 
-            private VisualStateRule _NomeClifor = null;
+            private VisualStateRule _NomeClifor;
 
-            private VisualStateRule _QtdeItem = null;
+            private VisualStateRule _QtdeItem;
 
-            private VisualStateRule _SerieNfEntrada = null;
+            private VisualStateRule _SerieNfEntrada;
 
-            private VisualStateRule _SubItemTamanho = null;
+            private VisualStateRule _SubItemTamanho;
 
         }
 
@@ -1277,31 +1277,31 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 }
             }
 
-            private VisualStateRule _All = null;
+            private VisualStateRule _All;
 
-            private VisualStateRule _AgregaAposDesconto = null;
+            private VisualStateRule _AgregaAposDesconto;
 
-            private VisualStateRule _AgregaAposEncargo = null;
+            private VisualStateRule _AgregaAposEncargo;
 
-            private VisualStateRule _BaseImpostoEspelho = null;
+            private VisualStateRule _BaseImpostoEspelho;
 
-            private VisualStateRule _IdImposto = null;
+            private VisualStateRule _IdImposto;
 
-            private VisualStateRule _Incidencia = null;
+            private VisualStateRule _Incidencia;
 
-            private VisualStateRule _ItemImpressao = null;
+            private VisualStateRule _ItemImpressao;
 
-            private VisualStateRule _NfEntrada = null;
+            private VisualStateRule _NfEntrada;
 
-            private VisualStateRule _NomeClifor = null;
+            private VisualStateRule _NomeClifor;
 
-            private VisualStateRule _SerieNfEntrada = null;
+            private VisualStateRule _SerieNfEntrada;
 
-            private VisualStateRule _SubItemTamanho = null;
+            private VisualStateRule _SubItemTamanho;
 
-            private VisualStateRule _TaxaImpostoEspelho = null;
+            private VisualStateRule _TaxaImpostoEspelho;
 
-            private VisualStateRule _ValorImpostoEspelho = null;
+            private VisualStateRule _ValorImpostoEspelho;
         }
 
         #endregion

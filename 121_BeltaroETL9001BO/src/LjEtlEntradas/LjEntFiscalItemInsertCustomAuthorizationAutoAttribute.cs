@@ -25,7 +25,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 			{
 				this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlEntradasDomainService)) as LjEtlEntradasDomainService));
 			}
-			IDictionary<string, IList<string>> httpHeaders;
+			Dictionary<string, string> httpHeaders;
 			if (this._domainService == null)
 			{
 				httpHeaders = ServiceHelper.GetHttpHeaders();

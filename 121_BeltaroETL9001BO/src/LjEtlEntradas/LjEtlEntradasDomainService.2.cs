@@ -21,6 +21,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     // Implements application logic using the POS9531 context.
     [DomainIdentifier("ProcessorOverviewLjEtlEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]

@@ -10,7 +10,6 @@ using Beltaro.Data;
 using Beltaro.Tools;
 using Beltaro.POS9531.EDM;
 using System.Data.Common;
-using ETL.EDM;
 
 
 // Implementação do serviço de domínio LjEtlEntradasDomainService.
@@ -20,6 +19,7 @@ using ETL.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     /// <summary>
     /// Domain Service LjEtlEntradasDomainService
     /// </summary>

@@ -15,6 +15,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     [DomainIdentifier("ProcessorOverviewLjEtlEntradasDomainService", CodeProcessor = typeof(MethodPatchingCodeProcessor))]
     [EnableClientAccess()]
     [LjEtlEntradasDomainServiceCustomAuthorization]

@@ -18,6 +18,7 @@ using Beltaro.POS9531.EDM;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas
 {
+    using POS9531 = Beltaro.POS9531.EDM.POS9531;
     public partial class LjEtlEntradasDomainService : LinqToEntitiesDomainService<POS9531> , IDataServiceContext
     {
 
@@ -31,7 +32,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 // of the two names listed, because those entry points already carry the attributes
                 // and the framework checks them; the commas around each name stop a partial name
                 // from matching.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !(",GetLjEntFiscalItemByEntitySearchNoAssociations,GetJsonLjEntFiscalItemByEntitySearchNoAssociations,".Contains(",{0},".FormatWith(ServiceContext.Operation.Name))))
+                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !(",GetLjEntFiscalItemByEntitySearchNoAssociations,GetJsonLjEntFiscalItemByEntitySearchNoAssociations,".Contains(string.Format(",{0},", ServiceContext.Operation.Name))))
                 {
                     System.ComponentModel.DataAnnotations.AuthorizationResult _result = new LjEntFiscalItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (_result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -90,7 +91,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
             {
                 // Same rule as for items: only calls arriving through another operation run this
                 // check here.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !(",GetLjEntFiscalImpostoByEntitySearchNoAssociations,GetJsonLjEntFiscalImpostoByEntitySearchNoAssociations,".Contains(",{0},".FormatWith(ServiceContext.Operation.Name))))
+                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !(",GetLjEntFiscalImpostoByEntitySearchNoAssociations,GetJsonLjEntFiscalImpostoByEntitySearchNoAssociations,".Contains(string.Format(",{0},", ServiceContext.Operation.Name))))
                 {
                     System.ComponentModel.DataAnnotations.AuthorizationResult _result = new LjEntFiscalImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (_result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
