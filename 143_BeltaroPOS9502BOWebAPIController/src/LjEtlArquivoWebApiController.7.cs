@@ -43,11 +43,11 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 					{
 						if (es1.Expressions.Count() > 0)
 						{
-							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, "&&"));
+							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 						}
 
-						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, "("));
-						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityProperty, filter.PropertyName));
+						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filter.PropertyName));
 
 						// A transfer date is a lower bound and is parsed as a DateTime. A value
 						// that is not a valid date throws and ends in the catch. Every other
@@ -55,15 +55,15 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 						if (filter.PropertyName.Equals("DataParaTransferencia"))
 						{
 							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ">="));
-							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, Convert.ToDateTime(filter.PropertyValue.ToString())));
+							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, Convert.ToDateTime(filter.PropertyValue.ToString())));
 						}
 						else
 						{
 							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, filter.PropertyValue.ToString()));
+							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, filter.PropertyValue.ToString()));
 						}
 
-						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, ")"));
+						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 					}
 
 					listaES.Add(es1);
@@ -78,9 +78,9 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 						// This search is passed to FillDetails to limit which associated details
 						// are loaded. It asks for detail rows whose CARGA flag is true.
 						var es2 = new EntitySearch("Exporting");
-						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityProperty, "CARGA"));
+						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CARGA"));
 						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, true));
+						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, true));
 						listaES2.Add(es2);
 						var strFilters2 = SerializationManager<List<EntitySearch>>.ObjectToString(listaES2);
 						listaES2 = null;
@@ -102,11 +102,11 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 							ValidarProdutos = true
 						};
 
-						(listaLojaTransito.SelectMany(i => i.LojaTransitoProduto).ToList()).ForEach(
+						(listaLojaTransito.SelectMany(i => i.LojaTransitoProdutoList).ToList()).ForEach(
 							prod => paramProdutos.EntityFilters.Add(new EntityFilter
 							{
 								PropertyName = "CodigoProduto",
-								PropertyValue = prod.CodigoProduto
+								PropertyValue = prod.Produto
 							}));
 
 						if (paramProdutos.EntityFilters.Any())
@@ -142,7 +142,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 							// 12 and 15 products, this gives two files: {3, 3} and {12, 15}. If no
 							// type row matches, numRegistro is null, the comparison is false, and
 							// every record is grouped by its own count.
-							var binaryEntities = listaLojaTransito.Select(i => new { Loja = i, CdLoja = i.LojaTransitoProduto.Count() })
+							var binaryEntities = listaLojaTransito.Select(i => new { Loja = i, CdLoja = i.LojaTransitoProdutoList.Count() })
 								.GroupBy(k => (k.CdLoja >= numRegistro ? (int?)null : k.CdLoja), o => o.Loja).ToArray();
 
 							foreach (var group in binaryEntities)
@@ -214,26 +214,26 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 					{
 						if (es1.Expressions.Count() > 0)
 						{
-							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, "&&"));
+							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "&&"));
 						}
 
-						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, "("));
-						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityProperty, filter.PropertyName));
+						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, "("));
+						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, filter.PropertyName));
 
 						// This is the same rule as for transfers: the date is a lower bound parsed
 						// as a DateTime, and other properties are compared as strings.
 						if (filter.PropertyName.Equals("DataParaTransferencia"))
 						{
 							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, ">="));
-							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, Convert.ToDateTime(filter.PropertyValue.ToString())));
+							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, Convert.ToDateTime(filter.PropertyValue.ToString())));
 						}
 						else
 						{
 							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, filter.PropertyValue.ToString()));
+							es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, filter.PropertyValue.ToString()));
 						}
 
-						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ExpressionValue, ")"));
+						es1.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Condition, ")"));
 					}
 
 					listaES.Add(es1);
@@ -246,9 +246,9 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 					{
 						var listaES2 = new List<EntitySearch>();
 						var es2 = new EntitySearch("Exporting");
-						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.EntityProperty, "CARGA"));
+						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "CARGA"));
 						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, "=="));
-						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.ConstantValue, true));
+						es2.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, true));
 						listaES2.Add(es2);
 						var strFilters2 = SerializationManager<List<EntitySearch>>.ObjectToString(listaES2);
 						listaES2 = null;
@@ -280,11 +280,11 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 							ValidarProdutos = true
 						};
 
-						(listaLojaCompra.SelectMany(i => i.LojaCompraProduto).ToList()).ForEach(
+						(listaLojaCompra.SelectMany(i => i.LojaCompraProdutoList).ToList()).ForEach(
 							prod => paramProdutos.EntityFilters.Add(new EntityFilter
 							{
 								PropertyName = "CodigoProduto",
-								PropertyValue = prod.CodigoProduto
+								PropertyValue = prod.Produto
 							}));
 
 						if (paramProdutos.EntityFilters.Any())
@@ -312,7 +312,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
 
 							// Records with at least numRegistro products share one file, and the
 							// others are grouped by their exact product count.
-							var binaryEntities = listaLojaCompra.Select(i => new { Loja = i, CdLoja = i.LojaCompraProduto.Count() })
+							var binaryEntities = listaLojaCompra.Select(i => new { Loja = i, CdLoja = i.LojaCompraProdutoList.Count() })
 								.GroupBy(k => (k.CdLoja >= numRegistro ? (int?)null : k.CdLoja), o => o.Loja).ToArray();
 
 							foreach (var group in binaryEntities)

@@ -19,6 +19,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
     [BeltaroPublicationView(PrimaryKeys = "COMPRAS.PEDIDO", IsUpdatable = false, EdmName = "Beltaro.POS9503.EDM.POS9503")]
     public class wLojaCompra : Entity
     {
+        /// <summary>
+        /// Includes the order's lines into the graph, as LojaCompra.FillDetails does (143's purchase load calls it).
+        /// </summary>
+        public virtual void FillDetails(LjEtlLojaComprasDomainService context, string serializedEntitySearch = null)
+        {
+            wLojaCompraProdutoList = context.GetwLojaCompraProdutoByEntitySearchNoAssociations(serializedEntitySearch).Where(r => r.Pedido == Pedido).ToArray();
+        }
+
         private string _CondicaoPgto;
 
         [DataMember(IsRequired = true, Name = "CondicaoPgto", EmitDefaultValue = true)]
