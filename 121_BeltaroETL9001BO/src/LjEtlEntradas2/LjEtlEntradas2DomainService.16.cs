@@ -18,6 +18,7 @@ using Beltaro.Business.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext
     {
         #region Metodos

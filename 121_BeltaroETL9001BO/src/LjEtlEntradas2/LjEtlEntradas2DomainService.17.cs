@@ -12,6 +12,7 @@ using System.Data.Objects.DataClasses;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using Beltaro.Tools;
+using Beltaro.Data;
 using Beltaro.POS9502;
 using Beltaro.POS9502.EDM;
 

@@ -17,6 +17,7 @@ using Beltaro.Data;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// The 'LjEtlEntradas2DomainService' Service. This class will provide WCF domain services.    
     /// </summary>

@@ -1,5 +1,6 @@
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     using System.Collections.Generic;
     using System.Linq;
     using System.ServiceModel.DomainServices;

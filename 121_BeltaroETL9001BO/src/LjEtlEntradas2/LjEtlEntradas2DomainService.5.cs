@@ -10,6 +10,7 @@ using Beltaro.Data;
 
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2 {
+	using POS9502 = Beltaro.POS9502.EDM.POS9502;
 	public partial class LjEtlEntradas2DomainService : LinqToEntitiesDomainService<POS9502>, IDataServiceContext {
 
 		[VwLjEntFiscalQueryCustomAuthorization()]

@@ -2,6 +2,7 @@
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Data;

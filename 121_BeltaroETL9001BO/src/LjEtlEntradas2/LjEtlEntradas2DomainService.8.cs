@@ -12,6 +12,7 @@ using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     /// <summary>
     /// Implementa operações do BO de LJ_ETL_ENTRADAS2.
     /// </summary>

@@ -6,7 +6,6 @@ using System.ServiceModel.DomainServices;
 using System.ServiceModel.DomainServices.EntityFramework;
 using System.ServiceModel.DomainServices.Hosting;
 using System.ServiceModel.DomainServices.Server;
-using System.ServiceModel.DomainServices.Client;
 using System.Data.Objects;
 using System.Data.Metadata.Edm;
 using System.Data.Entity;
@@ -25,6 +24,7 @@ using Beltaro.POS9502.EDM;
 using Beltaro.Data;
         namespace Beltaro.ETL9001.BO.LjEtlEntradas2
 {
+    using POS9502 = Beltaro.POS9502.EDM.POS9502;
     // Implements application logic using the POS9502 context.
     [LjEtlEntradas2DomainServiceCustomAuthorization]
     [EnableClientAccess()]

@@ -981,5 +981,15 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
             }
         }
         #endregion
+        #region OnSearching
+        /// <summary>
+        /// The items' search hook, which the service's searches call as VwLjEntFiscal's: the items carry no replication key of
+        /// their own (ReplicationKey[]) and go out with their invoice, whose hook picks the invoices to export, so their
+        /// search stays as it is.
+        /// </summary>
+        public static void OnSearching(ref IQueryable<VwLjEntFiscalItem> searchDefinition, bool noAssociations, List<EntitySearch> searchList)
+        {
+        }
+        #endregion
     }
 }
