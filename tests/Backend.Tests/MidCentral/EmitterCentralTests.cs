@@ -21,11 +21,12 @@ namespace Backend.Tests.MidCentral
             {
                 System.IO.Directory.CreateDirectory(System.IO.Path.Combine(api.Site.SiteFolder, "log")); // the integration's log files
                 api.Site.Execute("INSERT INTO MID_SOLUCAO (ID_SOLUCAO, SOLUCAO) VALUES (1, 'Loja')");
-                var gerar = api.Send("api/Integracao/GerarEmissor", "{ \"Source\": 6, \"validarCamposDoEmissor\": false, \"GrupoEconomico\": { \"Descricao\": \"Grupo Dois\" }, "
-                    + "\"Pessoa\": { \"Tipo\": 2, \"CNPJCPF\": \"11444777000161\", \"RazaoSocialNome\": \"Loja Dois Ltda\", \"NomeFantasia\": \"Loja Dois\", \"IdSolucao\": 1, \"CNAE\": \"4711302\", \"InscricaoEstadual\": \"110042490114\", \"CodigoRegimeTributario\": 3, "
+                Func<string, string, (HttpStatusCode Status, string Body)> gerarEmissor = (grupoDesc, cnpj) => api.Send("api/Integracao/GerarEmissor", "{ \"Source\": 6, \"validarCamposDoEmissor\": false, \"GrupoEconomico\": { \"Descricao\": \"" + grupoDesc + "\" }, "
+                    + "\"Pessoa\": { \"Tipo\": 2, \"CNPJCPF\": \"" + cnpj + "\", \"RazaoSocialNome\": \"Loja Dois Ltda\", \"NomeFantasia\": \"Loja Dois\", \"IdSolucao\": 1, \"CNAE\": \"4711302\", \"InscricaoEstadual\": \"110042490114\", \"CodigoRegimeTributario\": 3, "
                     + "\"Contato\": { \"Email\": \"loja2@example.com\", \"CodigoArea\": \"11\", \"Telefone\": \"30000000\" }, "
                     + "\"Endereco\": { \"TipoLogradouro\": 23, \"Logradouro\": \"Rua Dois\", \"Bairro\": \"Centro\", \"Numero\": \"20\", \"Cep\": \"01001000\", \"CodigoIBGEMunicipio\": 3550308 } }, "
                     + "\"Cadastro\": { \"TipoFilial\": 2 }, \"Produtos\": [ { \"Id\": 1, \"TipoAmbiente\": 2, \"InicioUtilizacao\": \"2026-01-01T00:00:00\", \"FinalUtilizacao\": \"2099-01-01T00:00:00\" } ] }");
+                var gerar = gerarEmissor("Grupo Dois", "11444777000161");
                 Assert.True(gerar.Status == HttpStatusCode.OK, gerar.Body);
                 long grupo = (long)JObject.Parse(gerar.Body)["IdGrpEcon"];
                 Assert.Equal(grupo, Convert.ToInt64(api.Site.Scalar("SELECT ID_GPECON_FK FROM MID_PFJ WHERE CNPJ_CPF = '11444777000161'")));
@@ -36,6 +37,11 @@ namespace Backend.Tests.MidCentral
                 Assert.True(existe.Status == HttpStatusCode.OK, existe.Body);
                 Assert.Equal(grupo, (long)JObject.Parse(existe.Body)["IdGrpEcon"]);
                 Assert.Equal("Loja Dois", (string)JObject.Parse(existe.Body)["Message"]);
+
+                // an emitter of another CNPJ root brings a second new group, numbered by the database
+                var outro = gerarEmissor("Grupo Tres", "55566677000183");
+                Assert.True(outro.Status == HttpStatusCode.OK, outro.Body);
+                Assert.Equal(2L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM TBC_GRUPO_ECONOMICO")));
             }
         }
     }
