@@ -91,7 +91,8 @@ namespace Beltaro.MID6600.BO.MIDe
         /// may change), or for a code the table lacks a rejection of that code and text. A batch
         /// answer (104, lot processed; 128, event lot processed) is answered, unless somenteCabecalho,
         /// with the note's or event's own result, which it carries inside (protNFe/infProt,
-        /// retEvento/infEvento).
+        /// retEvento/infEvento); an event with its answer (procEventoNFe) with the answer's (retEvento),
+        /// not the event's (a cancellation's detEvento names the authorization's nProt).
         /// </summary>
         public RetornoPadrao XmlToRetornoPadrao(string xmlRetorno, ref MidStatusSefaz status, bool somenteCabecalho = false)
         {
@@ -108,6 +109,8 @@ namespace Beltaro.MID6600.BO.MIDe
                 if (resultado != null && !string.IsNullOrEmpty(Conteudo(resultado, "cStat")))
                     origem = resultado;
             }
+            else if (origem.LocalName == "procEventoNFe")
+                origem = PrimeiroElemento(origem, "retEvento") ?? origem;
 
             RetornoPadrao retorno = new RetornoPadrao()
             {

@@ -17,7 +17,8 @@ namespace Backend.Tests.MidCentral
         /// <summary>
         /// The note the ERP sends, unsigned, is signed with the emitter's certificate and authorized (100, with the
         /// SEFAZ's protocol), recorded as authorized in MID6601; its query answers it authorized; its cancellation is
-        /// homologated (135), the SEFAZ then knows it cancelled (101) and MID6601 records it cancelled.
+        /// homologated (135), the SEFAZ then knows it cancelled (101) and MID6601 records it cancelled, with the
+        /// cancellation's protocol that its query then answers.
         /// </summary>
         [Fact]
         public void AnNFeIsAuthorizedConsultedAndCancelled()
@@ -46,6 +47,13 @@ namespace Backend.Tests.MidCentral
                 Assert.True(cancelamento.cStat == "135", cancelamento.xMotivo);
                 Assert.Equal("101", api.NotaNaSefaz(chave).CStat);
                 Assert.Equal(4L, Convert.ToInt64(api.Site.Scalar("SELECT LX_STATUS_NOTA FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"))); // cancelled
+                Assert.Equal(cancelamento.nProt, api.Site.Scalar("SELECT PROTOCOLO_CANCELAMENTO FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"));
+
+                // its query answers the cancellation's own protocol (retEvento's, not the one its event names), also in the event rows
+                consulta = client.ConsultaNFe(new DadosConsulta { nNF = 1, serie = 1, CNPJ = CentralApi.Cnpj, tpAmb = 2, ConsultaSefaz = true });
+                Assert.Equal(cancelamento.nProt, consulta.nProt);
+                Assert.Equal(cancelamento.nProt, api.Site.Scalar("SELECT PROTOCOLO_CANCELAMENTO FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"));
+                Assert.Equal(0L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFE_EVENTO WHERE PROTOCOLO_EVENTO <> '" + cancelamento.nProt + "'")));
             }
         }
 
