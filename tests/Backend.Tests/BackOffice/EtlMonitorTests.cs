@@ -75,12 +75,14 @@ namespace Backend.Tests.BackOffice
                 "INSERT INTO LJ_ETL_MONITOR_DETALHES (CODIGO_FILIAL, FILIAL, MENSAGEM, ID_ETL_ARQUIVO, ID_ETL_PROCESSO, TERMINAL, STATUS_MOVIMENTO, ORIGEM, DIA, MES, ANO, ID) " +
                 "VALUES ('000002', 'LOJA NORTE', 'Movimento sem fechamento', 10, 20, '001', 2, '1', 12, 12, 2026, 2)");
             Execute(folder, "POS9502.db", File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "145_BeltaroPOS9502EDM", "Model", "Beltaro.POS9502.EDM.sql")),
-                Ping("000001", "2026-12-12 10:15"), Ping("000002", "2026-12-09 08:00"));
+                Ping("000001", "2026-12-12 10:15"), Ping("000002", "2026-12-09 08:00"),
+                "INSERT INTO PARAMETROS_LOJA (PERMITE_ALTERAR_NA_LOJA, VALOR_ATUAL, CODIGO_FILIAL, PARAMETRO, LX_STATUS_PARAMETRO) VALUES (0, 'S', '000001', 'ETL_HABILITA_TRACE', 0)");
 
             // The monitor: each store's day row with its last ping, read from the other database.
             var monitor = Run(folder, "query GetMonitor");
             Assert.Contains("\"DataHoraUltimoPing\": \"2026-12-12 10:15\"", monitor);
             Assert.Contains("\"DataHoraUltimoPing\": \"2026-12-09 08:00\"", monitor);
+            Assert.Equal(2, monitor.Split(new[] { "\"CodigoFilial\"" }, StringSplitOptions.None).Length - 1); // once a store, whatever else it has in PARAMETROS_LOJA
 
             // A store searched, and its detail lines.
             var north = Run(folder, "query GetMonitorByEntitySearch " + Search("Monitor", "CodigoFilial", "000002"));
