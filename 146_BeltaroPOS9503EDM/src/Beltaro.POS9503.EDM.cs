@@ -374,6 +374,54 @@ namespace Beltaro.POS9503.EDM
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> ID_FILIAL
+        {
+            get
+            {
+                return _ID_FILIAL;
+            }
+            set
+            {
+                OnID_FILIALChanging(value);
+                ReportPropertyChanging("ID_FILIAL");
+                _ID_FILIAL = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID_FILIAL");
+                OnID_FILIALChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _ID_FILIAL;
+        partial void OnID_FILIALChanging(Nullable<global::System.Int32> value);
+        partial void OnID_FILIALChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> ID_EMPRESA
+        {
+            get
+            {
+                return _ID_EMPRESA;
+            }
+            set
+            {
+                OnID_EMPRESAChanging(value);
+                ReportPropertyChanging("ID_EMPRESA");
+                _ID_EMPRESA = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID_EMPRESA");
+                OnID_EMPRESAChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _ID_EMPRESA;
+        partial void OnID_EMPRESAChanging(Nullable<global::System.Int32> value);
+        partial void OnID_EMPRESAChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
         public global::System.Boolean FILIAL_PROPRIA

@@ -463,6 +463,48 @@ namespace Beltaro.POS9503.EDM
 
         [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [DataMemberAttribute()]
+        public global::System.Int32? ID_FILIAL_DESTINO
+        {
+            get
+            {
+                return _ID_FILIAL_DESTINO;
+            }
+            set
+            {
+                OnID_FILIAL_DESTINOChanging(value);
+                ReportPropertyChanging("ID_FILIAL_DESTINO");
+                _ID_FILIAL_DESTINO = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID_FILIAL_DESTINO");
+                OnID_FILIAL_DESTINOChanged();
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _ID_FILIAL_DESTINO;
+        partial void OnID_FILIAL_DESTINOChanging(global::System.Nullable<global::System.Int32> value);
+        partial void OnID_FILIAL_DESTINOChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [DataMemberAttribute()]
+        public global::System.Int32? ID_EMPRESA_DESTINO
+        {
+            get
+            {
+                return _ID_EMPRESA_DESTINO;
+            }
+            set
+            {
+                OnID_EMPRESA_DESTINOChanging(value);
+                ReportPropertyChanging("ID_EMPRESA_DESTINO");
+                _ID_EMPRESA_DESTINO = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID_EMPRESA_DESTINO");
+                OnID_EMPRESA_DESTINOChanged();
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _ID_EMPRESA_DESTINO;
+        partial void OnID_EMPRESA_DESTINOChanging(global::System.Nullable<global::System.Int32> value);
+        partial void OnID_EMPRESA_DESTINOChanged();
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [DataMemberAttribute()]
         public global::System.Int32? ENTRADA_POR
         {
             get
