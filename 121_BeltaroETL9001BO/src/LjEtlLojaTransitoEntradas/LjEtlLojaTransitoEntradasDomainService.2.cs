@@ -99,8 +99,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             // Nothing here is attached to the context or saved.
             List<LojaTransitoEntradas> LojaTransitoEntradasList = new List<LojaTransitoEntradas>();
             LojaTransitoEntradasList.Add(new LojaTransitoEntradas());
-            LojaTransitoEntradasList[0].LojaTransitoEntradasProdutoList = new List<LojaTransitoEntradasProduto>();
-            LojaTransitoEntradasList[0].LojaTransitoEntradasProdutoList.Add(new LojaTransitoEntradasProduto());
+            LojaTransitoEntradasList[0].LojaTransitoEntradasProdutoList = new List<LojaTransitoEntradasProduto>() { new LojaTransitoEntradasProduto() };
             return LojaTransitoEntradasList;
         }
           
@@ -131,8 +130,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             // Keep the two in step when the entities change.
             List<LojaEntradas> LojaEntradasList = new List<LojaEntradas>();
             LojaEntradasList.Add(new LojaEntradas());
-            LojaEntradasList[0].LojaEntradasProdutoList = new List<LojaEntradasProduto>();
-            LojaEntradasList[0].LojaEntradasProdutoList.Add(new LojaEntradasProduto());
+            LojaEntradasList[0].LojaEntradasProdutoList = new List<LojaEntradasProduto>() { new LojaEntradasProduto() };
             return LojaEntradasList;
         }
           
@@ -173,8 +171,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             // matches the class name wLojaTransitoEntradasProdutos.
             List<wLojaTransitoEntradas> wLojaTransitoEntradasList = new List<wLojaTransitoEntradas>();
             wLojaTransitoEntradasList.Add(new wLojaTransitoEntradas());
-            wLojaTransitoEntradasList[0].wLojaTransitoEntradasProdutosList = new List<wLojaTransitoEntradasProdutos>();
-            wLojaTransitoEntradasList[0].wLojaTransitoEntradasProdutosList.Add(new wLojaTransitoEntradasProdutos());
+            wLojaTransitoEntradasList[0].wLojaTransitoEntradasProdutosList = new List<wLojaTransitoEntradasProdutos>() { new wLojaTransitoEntradasProdutos() };
             return wLojaTransitoEntradasList;
         }
           

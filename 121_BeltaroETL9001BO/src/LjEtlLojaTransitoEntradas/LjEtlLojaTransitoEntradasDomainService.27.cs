@@ -41,7 +41,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         }
         else
         {
-          AuthorizationResult authorizationResult = (AuthorizationResult) new LojaEntradasProdutoQueryCustomAuthorizationAutoAttribute().Authorize((object) this);
+          AuthorizationResult authorizationResult = (AuthorizationResult) new LojaEntradasProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this);
           // Any result other than Allowed aborts the query with its message. Success marks the
           // service secure for later calls.
           if (authorizationResult != AuthorizationResult.Allowed)
