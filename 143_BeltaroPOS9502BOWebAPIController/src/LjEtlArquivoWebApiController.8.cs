@@ -96,7 +96,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                         }
 
                         //produtos que nao existem na loja, inclui produto para criar
-                        List<LojaTransitoEntradasProduto> produtos = listaLojaTransitoEntradas.SelectMany(x => x.LojaTransitoEntradasProduto).ToList();
+                        List<LojaTransitoEntradasProduto> produtos = listaLojaTransitoEntradas.SelectMany(x => x.LojaTransitoEntradasProdutoList).ToList();
                         ParametrosCarga paramProdutos = new ParametrosCarga()
                         {
                             CodigoLoja = parametrosCarga.CodigoLoja,
@@ -115,7 +115,7 @@ namespace Beltaro.POS9502.BO.WebAPI.Controllers
                             new EntityFilter()
                             {
                                 PropertyName = "CodigoProduto",
-                                PropertyValue = x.CodigoProduto
+                                PropertyValue = x.Produto
                             }
                         ));
 
