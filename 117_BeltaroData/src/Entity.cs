@@ -215,7 +215,7 @@ namespace Beltaro.Data
                     if (stored == null)
                         throw new ObjectNotFoundException(string.Format("{0} not found: {1}", this.QualifiedEntitySetName, DescribeKey(key)));
                     this.CopyValues(entity, original, stored, false);
-                    this.UpdateRelationships(store, entity, stored, operation);
+                    this.UpdateRelationships(store, entity, stored, operation, original);
                     store.Update(stored);
                     this.EdmEntity = stored;
                     break;
@@ -284,12 +284,15 @@ namespace Beltaro.Data
 
         /// <summary>
         /// Points the relations of the EDM entity at the related rows named by the foreign key
-        /// maps, one relation per RelationPropertyName.
+        /// maps, one relation per RelationPropertyName; with an original, only those whose key differs from it.
         /// </summary>
-        void UpdateRelationships(IEdmStore store, Entity entity, object target, ChangeOperation operation)
+        void UpdateRelationships(IEdmStore store, Entity entity, object target, ChangeOperation operation, Entity original = null)
         {
             foreach (IGrouping<string, EdmEntityPropertydMap> relation in this.PropertiesMap.Where(e => e.IsFK && !e.RelationPropertyName.IsNullOrEmpty()).GroupBy(e => e.RelationPropertyName))
             {
+                // with an original, a relation whose key it left as it was is not written (as CopyValues does the columns)
+                if (original != null && relation.All(e => Equals(entity.GetPropertyValue(e.Source), original.GetPropertyValue(e.Source))))
+                    continue;
                 List<KeyValuePair<string, object>> values = relation.Select(e => new KeyValuePair<string, object>(e.TargetKeyName.IsNullOrEmpty() ? e.Target : e.TargetKeyName, entity.GetPropertyValue(e.Source))).ToList();
                 if (values.Any(e => e.Value == null))
                     continue;

@@ -78,8 +78,10 @@ namespace Backend.Tests.BackOffice
                 // NFC-e the other way round.
                 foreach (var (table, note, issuer, status) in new[] { ("MID_NOTA_NFE", 1, 10, 2), ("MID_NOTA_NFE", 2, 10, 3), ("MID_NOTA_NFE", 4, 10, 6), ("MID_NOTA_NFE", 3, 20, 2),
                     ("MID_NOTA_NFC", 1, 20, 2), ("MID_NOTA_NFC", 2, 20, 2), ("MID_NOTA_NFC", 3, 10, 2) })
-                    Row(connection, table, ("ID_NOTA", note), ("ID_CADASTRO_EMISSOR_FK", issuer), ("MID_CADASTRO_ID_CADASTRO", issuer), ("ID_GPECON_FK", 1),
-                        ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1), ("NF_NUMERO", 100 + note), ("NF_SERIE", "1"), ("LX_STATUS_NOTA", status), ("LX_TIPO_AUTORIZACAO", 1));
+                    Row(connection, table, new (string, object)[] { ("ID_NOTA", note), ("ID_CADASTRO_EMISSOR_FK", issuer), ("ID_GPECON_FK", 1),
+                        ("NF_NUMERO", 100 + note), ("NF_SERIE", "1"), ("LX_STATUS_NOTA", status), ("LX_TIPO_AUTORIZACAO", 1) }
+                        // (the NF-e's links stand in its FK columns; the NFC-e's in the model's association columns too)
+                        .Concat(table == "MID_NOTA_NFC" ? new (string, object)[] { ("MID_CADASTRO_ID_CADASTRO", issuer), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1) } : new (string, object)[0]).ToArray());
                 Row(connection, "MID_SERVICO_TIPO", ("ID_SERVICO_TIPO", 110), ("DESCR_SERVICO_TIPO", "CANCELAMENTO NFE"), ("LX_GRUPO_SERVICO", 1));
                 Row(connection, "MID_SERVICO_DETALHE", ("ID_SERVICO_DETALHE", 7), ("ID_SERVICO_TIPO_FK", 110), ("MID_SERVICO_TIPO_ID_SERVICO_TIPO", 110), ("VERSAO_SCHEMA", "4.00"));
             }

@@ -35,7 +35,7 @@ namespace Backend.Tests.BackOffice
                 Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "155_BeltaroTCS0101EDM", "Model", "TCS0101.sql")));
                 Execute(connection, "INSERT INTO TCS_PARAMETRO_GRUPO (ID_GRUPO_PARAMETRO, INDICA_GRUPO_PARAMETRO_BELTARO, DESC_GRUPO_PARAMETRO) VALUES (1, 1, 'GERAL')");
                 Execute(connection, "INSERT INTO TCS_PARAMETRO (ID_PARAMETRO, TITULO_PARAMETRO, DESC_PARAMETRO, LX_DATATYPE_PARAMETRO, INDICA_PARAMETRO_BELTARO, LX_TIPO_VALIDACAO_PARAMETRO, ID_GRUPO_PARAMETRO_FK, TCS_PARAMETRO_GRUPO_ID_GRUPO_PARAMETRO) VALUES (10, 'PRAZO_XML', 'Dias de guarda do XML', 1, 1, 0, 1, 1)");
-                Execute(connection, "INSERT INTO TCS_PARAMETRO_VALOR (VALOR_PARAMETRO, ID_PARAMETRO_VALOR, ID_PARAMETRO_FK, INATIVO, TCS_PARAMETRO_ID_PARAMETRO) VALUES ('90', 100, 10, 0, 10)");
+                Execute(connection, "INSERT INTO TCS_PARAMETRO_VALOR (VALOR_PARAMETRO, ID_PARAMETRO_VALOR, ID_PARAMETRO_FK, INATIVO) VALUES ('90', 100, 10, 0)");
             }
             return folder;
         }
@@ -81,7 +81,7 @@ namespace Backend.Tests.BackOffice
                 + Argument(new { IdParametro = 11, IdParametroValor = 101, ValorParametro = "fiscal@example.com" }));
             Assert.True(value.ExitCode == 0, value.Output);
             // The new value hangs on its parameter through the model's relation, not only by its column.
-            Assert.Equal(11L, System.Convert.ToInt64(Scalar(folder, "SELECT TCS_PARAMETRO_ID_PARAMETRO FROM TCS_PARAMETRO_VALOR WHERE ID_PARAMETRO_VALOR = 101")));
+            Assert.Equal(11L, System.Convert.ToInt64(Scalar(folder, "SELECT ID_PARAMETRO_FK FROM TCS_PARAMETRO_VALOR WHERE ID_PARAMETRO_VALOR = 101")));
 
             var search = new EntitySearch("TcsParametro");
             search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, "TituloParametro"));
@@ -108,7 +108,7 @@ namespace Backend.Tests.BackOffice
                       Entity = new { IdParametro = 12, IdParametroValor = 102, ValorParametro = "15" } },
             }));
             Assert.True(changes.ExitCode == 0, changes.Output);
-            Assert.Equal(12L, System.Convert.ToInt64(Scalar(folder, "SELECT TCS_PARAMETRO_ID_PARAMETRO FROM TCS_PARAMETRO_VALOR WHERE ID_PARAMETRO_VALOR = 102")));
+            Assert.Equal(12L, System.Convert.ToInt64(Scalar(folder, "SELECT ID_PARAMETRO_FK FROM TCS_PARAMETRO_VALOR WHERE ID_PARAMETRO_VALOR = 102")));
             Assert.Equal("Dias de aviso", Scalar(folder, "SELECT DESC_PARAMETRO FROM TCS_PARAMETRO WHERE ID_PARAMETRO = 12"));
         }
     }

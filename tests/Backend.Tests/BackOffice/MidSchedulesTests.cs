@@ -65,7 +65,7 @@ namespace Backend.Tests.BackOffice
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "MID6601.db")))
             {
                 connection.Open();
-                using (var command = new SQLiteCommand("SELECT COUNT(*) FROM MID_PROCESSO_SERVIDOR_AGENDA WHERE MID_PROCESSO_SERVIDOR_ID_PROCESSO_SERVIDOR = 10 AND HORA_INICIO = '08:30' AND INDICA_SEGUNDA = 1", connection))
+                using (var command = new SQLiteCommand("SELECT COUNT(*) FROM MID_PROCESSO_SERVIDOR_AGENDA WHERE ID_PROCESSO_SERVIDOR_FK = 10 AND HORA_INICIO = '08:30' AND INDICA_SEGUNDA = 1", connection))
                     Assert.Equal(1L, System.Convert.ToInt64(command.ExecuteScalar()));
             }
         }

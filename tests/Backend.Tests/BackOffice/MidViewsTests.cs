@@ -112,9 +112,11 @@ namespace Backend.Tests.BackOffice
                 {
                     Row(connection, "MID_NOTA", ("ID_NOTA", note), ("NF_SERIE", "1"), ("NF_NUMERO", 100 + note), ("LX_MODELO_NF", model),
                         ("ID_CADASTRO_EMISSOR_FK", 10), ("MID_CADASTRO_ID_CADASTRO", 10));
-                    Row(connection, table, ("ID_NOTA", note), ("NF_SERIE", "1"), ("NF_NUMERO", 100 + note), ("ID_CADASTRO_EMISSOR_FK", 10), ("MID_CADASTRO_ID_CADASTRO", 10),
-                        ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1), ("LX_STATUS_NOTA", 2));
-                    Row(connection, "MID_NOTA_LOTE", ("ID_NOTA_LOTE", note), ("ID_NOTA_FK", note), ("MID_NOTA_ID_NOTA", note), ("ID_CADASTRO_EMISSOR_FK", 10),
+                    // (the NF-e's links stand in its FK columns; the NFC-e's in the model's association columns too)
+                    var links = table == "MID_NOTA_NFC" ? new (string, object)[] { ("MID_CADASTRO_ID_CADASTRO", 10), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1) } : new (string, object)[0];
+                    Row(connection, table, new (string, object)[] { ("ID_NOTA", note), ("NF_SERIE", "1"), ("NF_NUMERO", 100 + note), ("ID_CADASTRO_EMISSOR_FK", 10),
+                        ("ID_GPECON_FK", 1), ("LX_STATUS_NOTA", 2) }.Concat(links).ToArray());
+                    Row(connection, "MID_NOTA_LOTE", ("ID_NOTA_LOTE", note), ("ID_NOTA_FK", note), ("ID_CADASTRO_EMISSOR_FK", 10),
                         ("ID_SERVICO_DETALHE_FK", 5), ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1));
                     Row(connection, "MID_NOTA_LOTE_MOV", ("ID_NOTA_LOTE_MOV", note), ("ID_NOTA_LOTE_FK", note), ("MID_NOTA_LOTE_ID_NOTA_LOTE", note),
                         ("ID_GPECON_FK", 1), ("TBC_GRUPO_ECONOMICO_ID_GPECON", 1));

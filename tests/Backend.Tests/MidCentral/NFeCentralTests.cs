@@ -35,6 +35,10 @@ namespace Backend.Tests.MidCentral
                 Assert.Equal(nota.NProt, retorno.nProt);
                 Assert.Equal(2L, Convert.ToInt64(api.Site.Scalar("SELECT LX_STATUS_NOTA FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"))); // authorized
                 Assert.Equal(nota.NProt, api.Site.Scalar("SELECT PROTOCOLO_AUTORIZACAO FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"));
+                // its links stand in the FK columns: the emitter and its group, and its batch's note and service
+                Assert.Equal("100/1", api.Site.Scalar("SELECT ID_CADASTRO_EMISSOR_FK || '/' || ID_GPECON_FK FROM MID_NOTA_NFE WHERE CHAVE_ACESSO_RECEBIDA = '" + chave + "'"));
+                Assert.Equal(0L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_LOTE l JOIN MID_NOTA_NFE n ON n.ID_NOTA = l.ID_NOTA_FK WHERE n.CHAVE_ACESSO_RECEBIDA = '" + chave + "' AND l.ID_SERVICO_DETALHE_FK = 0")));
+                Assert.NotEqual(0L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_LOTE l JOIN MID_NOTA_NFE n ON n.ID_NOTA = l.ID_NOTA_FK WHERE n.CHAVE_ACESSO_RECEBIDA = '" + chave + "'")));
 
                 var consulta = client.ConsultaNFe(new DadosConsulta { nNF = 1, serie = 1, CNPJ = CentralApi.Cnpj, tpAmb = 2, ConsultaSefaz = true });
                 Assert.True(consulta.cStat == "100", consulta.xMotivo);
