@@ -37,8 +37,8 @@ namespace Backend.Tests.MidCentral
                 Assert.True(second.Status == HttpStatusCode.OK, second.Body);
                 Assert.Equal(1L, Convert.ToInt64(site.Scalar("SELECT COUNT(*) FROM MID_CLIENT")));
                 Assert.Equal("CAIXA02", site.Scalar("SELECT HOST_NAME FROM MID_CLIENT"));
-                Assert.Equal(7L, Convert.ToInt64(site.Scalar("SELECT QTDE_AUTORIZACOES_PENDENTES FROM MID_CLIENT_PRODUTO WHERE MID_PRODUTO_ID_PRODUTO = 2")));
-                Assert.Equal(2L, Convert.ToInt64(site.Scalar("SELECT COUNT(*) FROM MID_CLIENT_PRODUTO WHERE MID_CLIENT_ID_MID_CLIENT = (SELECT ID_MID_CLIENT FROM MID_CLIENT)")));
+                Assert.Equal(7L, Convert.ToInt64(site.Scalar("SELECT QTDE_AUTORIZACOES_PENDENTES FROM MID_CLIENT_PRODUTO WHERE ID_PRODUTO_FK = 2")));
+                Assert.Equal(2L, Convert.ToInt64(site.Scalar("SELECT COUNT(*) FROM MID_CLIENT_PRODUTO WHERE ID_MID_CLIENT_FK = (SELECT ID_MID_CLIENT FROM MID_CLIENT)")));
                 Assert.Equal(2L, Convert.ToInt64(site.Scalar("SELECT COUNT(*) FROM MID_CLIENT_PRODUTO")));
             }
         }

@@ -30,8 +30,8 @@ namespace Backend.Tests.MidCentral
                 Assert.True(gerar.Status == HttpStatusCode.OK, gerar.Body);
                 long grupo = (long)JObject.Parse(gerar.Body)["IdGrpEcon"];
                 Assert.Equal(grupo, Convert.ToInt64(api.Site.Scalar("SELECT ID_GPECON_FK FROM MID_PFJ WHERE CNPJ_CPF = '11444777000161'")));
-                // (the link to the registration, set by navigation, stands in the model's association column)
-                Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_CADASTRO_PRODUTO p JOIN MID_PFJ e ON e.ID_MID_PFJ = p.MID_CADASTRO_ID_CADASTRO WHERE e.CNPJ_CPF = '11444777000161' AND p.ID_PRODUTO_FK = 1")));
+                // (the link to the registration, set by navigation, stands in its FK column)
+                Assert.Equal(1L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM MID_CADASTRO_PRODUTO p JOIN MID_PFJ e ON e.ID_MID_PFJ = p.ID_CADASTRO_FK WHERE e.CNPJ_CPF = '11444777000161' AND p.ID_PRODUTO_FK = 1")));
 
                 var existe = api.Send("api/Integracao/emissor/existsEmissor?cnpj=11444777000161", null);
                 Assert.True(existe.Status == HttpStatusCode.OK, existe.Body);
