@@ -64,7 +64,8 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
         {
             Authorize(",GetParametrosLojaNoAssociations,");
 
-            // the monitor's one row a store: its last ping's parameter, not every parameter of the store
+            // the monitor's one row a store: its last ping's parameter, not every parameter of the store (the
+            // parameter's name is chosen after the monitor's DataHoraUltimoPing: no file names it)
             return from entity0 in ObjectContext.PARAMETROS_LOJA
                    where entity0.PARAMETRO == "DATA_HORA_ULTIMO_PING"
                    select new ParametrosLoja
