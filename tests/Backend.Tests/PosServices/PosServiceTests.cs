@@ -15,6 +15,12 @@ using Xunit;
 
 namespace Backend.Tests.PosServices
 {
+    /// <summary>The POS service runs alone: beside the other classes' programs its first worker request came after three
+    /// minutes or its database read failed ("disk I/O error") in two full runs, while it takes seconds alone.</summary>
+    [CollectionDefinition("PosService", DisableParallelization = true)]
+    public class PosServiceCollection { }
+
+    [Collection("PosService")]
     public class PosServiceTests
     {
         private static bool WaitFor(Func<bool> done, int seconds = 60)
