@@ -14,23 +14,6 @@ namespace Backend.Tests.BackOffice
     {
         const string Bo = "Beltaro.ETL9001.BO.";
 
-        static string Run(string folder, string service, string arguments)
-        {
-            var run = MonoProgram.Run(Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe"),
-                "\"" + Path.Combine(MonoProgram.RepoDirectory, "121_BeltaroETL9001BO", "bin", "Debug", "Beltaro.ETL9001.BO.dll") + "\" " + Bo + service + " " + arguments, folder);
-            Assert.True(run.ExitCode == 0, run.Output);
-            return run.Output;
-        }
-
-        /// <summary>A search on one field as a client sends it: the search list serialized, as a JSON string argument.</summary>
-        static string Search(string entity, string field, string op, string value) =>
-            "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
-            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
-            "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
-            "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>" + op + "</Value></EntitySearchExpression>" +
-            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>" + value + "</Value></EntitySearchExpression>" +
-            "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
-
         static string Database(params string[] rows)
         {
             var folder = MonoProgram.NewFolder();
@@ -81,14 +64,14 @@ namespace Backend.Tests.BackOffice
             const string service = "LjEtlFiliais.LjEtlFiliaisDomainService", type = Bo + "LjEtlFiliais.";
 
             // A branch search returns the branch with its store and the store's terminals.
-            var found = Run(folder, service, "query GetFiliaisByEntitySearch " + Search("Filiais", "Regiao", "==", "NORTE"));
+            var found = EtlLoadTablesTests.Run(folder, service, "query GetFiliaisByEntitySearch " + EtlLoadTablesTests.Search("Filiais", "Regiao", "==", "NORTE"));
             Assert.Contains("\"FilialFk\": \"LOJA NORTE\"", found);
             Assert.Contains("\"CodigoFilial\": \"000002\"", found);
             Assert.Contains("\"Terminal\": \"002\"", found);
             Assert.DoesNotContain("LOJA CENTRO", found);
 
             // A new branch, its store and the store's terminal in one change set: the composition links them for saving.
-            Run(folder, service, "submit Changes \"[" +
+            EtlLoadTablesTests.Run(folder, service, "submit Changes \"[" +
                 "{'Operation':'Insert','Type':'" + type + "Filiais','Entity':{'FilialFk':'LOJA LESTE','CgcCpf':'333','CliforFk':'C3','CodFilialFk':'000003','Empresa':1,'Regiao':'LESTE'," +
                 "'TipoTributacao':'1','FilialPropria':true,'EstoqueCtrlPeca':false,'EstoqueCtrlPecaUnica':false,'IndicaFranquia':false,'FiltroRep':'FILIAL=LOJA LESTE','TabelaRep':'FILIAIS'}}," +
                 "{'Operation':'Insert','Type':'" + type + "LojasVarejo','Entity':{'CodigoFilial':'000003','Filial':'LOJA LESTE','SequenciaPedido':7}}," +
@@ -106,7 +89,7 @@ namespace Backend.Tests.BackOffice
             const string service = "LjEtlClientesVarejo.LjEtlClientesVarejoDomainService", type = Bo + "LjEtlClientesVarejo.";
 
             // A new customer and its property in one change set: the composition links them for saving.
-            Run(folder, service, "submit Changes \"[" +
+            EtlLoadTablesTests.Run(folder, service, "submit Changes \"[" +
                 "{'Operation':'Insert','Type':'" + type + "ClientesVarejo','Entity':{'CodigoCliente':'C003','ClienteVarejo':'CARLA','Filial':'LOJA CENTRO','Cadastramento':'2026-02-01T00:00:00'," +
                 "'PfPj':true,'SemCredito':false,'Cidade':'Pelotas','LimiteCredito':150.5,'FiltroRep':'CODIGO_CLIENTE=C003','TabelaRep':'CLIENTES_VAREJO'}}," +
                 "{'Operation':'Insert','Type':'" + type + "PropClientesVarejo','Entity':{'CodigoCliente':'C003','Propriedade':'00002','ItemPropriedade':'1','ValorPropriedade':'VIP'}}]\"");
@@ -114,7 +97,7 @@ namespace Backend.Tests.BackOffice
                 Rows(folder, "SELECT C.CODIGO_CLIENTE, C.CLIENTE_VAREJO, C.CIDADE, C.LIMITE_CREDITO, P.PROPRIEDADE, P.VALOR_PROPRIEDADE FROM CLIENTES_VAREJO C JOIN PROP_CLIENTES_VAREJO P ON P.CODIGO_CLIENTE = C.CODIGO_CLIENTE"));
 
             // The export's count of the customers a search names (the city's column, through the customer's filter key).
-            Assert.Equal("2", Run(folder, service, "invoke GetClientesVarejoCounting " + Search("ClientesVarejo", "Cidade", "Like", "P%")).Trim());
+            Assert.Equal("2", EtlLoadTablesTests.Run(folder, service, "invoke GetClientesVarejoCounting " + EtlLoadTablesTests.Search("ClientesVarejo", "Cidade", "Like", "P%")).Trim());
         }
     }
 }

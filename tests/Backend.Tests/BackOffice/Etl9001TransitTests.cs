@@ -19,25 +19,6 @@ namespace Backend.Tests.BackOffice
     {
         const string Bo = "Beltaro.ETL9001.BO.";
 
-        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
-
-        static string Part => Path.Combine(MonoProgram.RepoDirectory, "121_BeltaroETL9001BO", "bin", "Debug", "Beltaro.ETL9001.BO.dll");
-
-        static string Run(string folder, string service, string arguments)
-        {
-            var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Bo + service + " " + arguments, folder);
-            Assert.True(run.ExitCode == 0, run.Output);
-            return run.Output;
-        }
-
-        static string Search(string entity, string field, string op, string value) =>
-            "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
-            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
-            "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
-            "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>" + op + "</Value></EntitySearchExpression>" +
-            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>" + value + "</Value></EntitySearchExpression>" +
-            "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
-
         static void Execute(string database, params string[] sqls)
         {
             using (var connection = new SQLiteConnection("data source=" + database))
@@ -86,14 +67,14 @@ namespace Backend.Tests.BackOffice
 
             // A page of receipts by the replication key the load sends (FiltroRep), and the receipt with its items.
             const string service = "LjEtlEntradas.LjEtlEntradasDomainService";
-            var page = Run(folder, service, "query GetPagedEntradas " + Search("Entradas", "FiltroRep", "Like", "%NOME_CLIFOR=FORNEC B%") + " 0 10");
+            var page = EtlLoadTablesTests.Run(folder, service, "query GetPagedEntradas " + EtlLoadTablesTests.Search("Entradas", "FiltroRep", "Like", "%NOME_CLIFOR=FORNEC B%") + " 0 10");
             Assert.Contains("\"FiltroRep\": \"NF_ENTRADA=000102{#}NOME_CLIFOR=FORNEC B{#}SERIE_NF_ENTRADA=1\"", page);
             Assert.DoesNotContain("000101", page);
-            var receipt = Run(folder, service, "query GetEntradasByEntitySearch " + Search("Entradas", "NomeClifor", "==", "FORNEC A"));
+            var receipt = EtlLoadTablesTests.Run(folder, service, "query GetEntradasByEntitySearch " + EtlLoadTablesTests.Search("Entradas", "NomeClifor", "==", "FORNEC A"));
             Assert.Contains("\"CodigoItem\": \"P1\"", receipt);
             Assert.DoesNotContain("000102", receipt);
 
-            Run(folder, service, "submit Insert " + Bo + "LjEtlEntradas.Entradas \"{'NfEntrada':'000103','NomeClifor':'FORNEC C','SerieNfEntrada':'2'," +
+            EtlLoadTablesTests.Run(folder, service, "submit Insert " + Bo + "LjEtlEntradas.Entradas \"{'NfEntrada':'000103','NomeClifor':'FORNEC C','SerieNfEntrada':'2'," +
                 "'Recebimento':'2026-02-01T00:00:00','Filial':'000002','FiltroRep':'','TabelaRep':'ENTRADAS'}\"");
             Assert.Equal("000103|FORNEC C|2|000002;", Rows(database, "SELECT NF_ENTRADA, NOME_CLIFOR, SERIE_NF_ENTRADA, FILIAL_FK FROM ENTRADAS WHERE NF_ENTRADA = '000103'"));
         }

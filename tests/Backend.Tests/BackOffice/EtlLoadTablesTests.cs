@@ -18,7 +18,7 @@ namespace Backend.Tests.BackOffice
 
         static string Part => Path.Combine(MonoProgram.RepoDirectory, "121_BeltaroETL9001BO", "bin", "Debug", "Beltaro.ETL9001.BO.dll");
 
-        static string Run(string folder, string service, string arguments)
+        internal static string Run(string folder, string service, string arguments)
         {
             var run = MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Bo + service + " " + arguments, folder);
             Assert.True(run.ExitCode == 0, run.Output);
@@ -26,7 +26,7 @@ namespace Backend.Tests.BackOffice
         }
 
         /// <summary>A search on one field as a client sends it: the search list serialized, as a JSON string argument.</summary>
-        static string Search(string entity, string field, string op, string value) =>
+        internal static string Search(string entity, string field, string op, string value) =>
             "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
             "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
             "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
