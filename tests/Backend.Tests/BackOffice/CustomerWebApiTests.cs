@@ -75,7 +75,7 @@ namespace Backend.Tests.BackOffice
                 Directory.CreateDirectory(Path.Combine(site, "bin"));
                 foreach (var file in Directory.GetFiles(Path.Combine(Site, "bin")))
                     File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)));
-                int port = FreePort();
+                int port = FreePorts.Next();
                 var start = new ProcessStartInfo("mono", "\"" + IisHost + "\" \"" + site + "\" " + port)
                 {
                     UseShellExecute = false,
@@ -135,13 +135,5 @@ namespace Backend.Tests.BackOffice
             }
         }
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
     }
 }

@@ -67,15 +67,6 @@ namespace Backend.Tests.BackOffice
                 command.ExecuteNonQuery();
         }
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         // The portal's call: both names encrypted, joined by "||", encrypted again; the answer's fields come back the same way.
         static string[] SignIn(int port, string user, string password)
         {
@@ -95,7 +86,7 @@ namespace Backend.Tests.BackOffice
         static void WithSite(Action<int> action)
         {
             var site = NewSite();
-            var port = FreePort();
+            var port = FreePorts.Next();
             var host = Process.Start(new ProcessStartInfo("mono",
                 "\"" + Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + site + "\" " + port)
             {

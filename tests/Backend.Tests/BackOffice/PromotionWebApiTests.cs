@@ -76,7 +76,7 @@ namespace Backend.Tests.BackOffice
 
             public PartnerEngine(int status, string reply)
             {
-                Url = "http://127.0.0.1:" + PromotionSite.FreePort() + "/promo";
+                Url = "http://127.0.0.1:" + FreePorts.Next() + "/promo";
                 listener.Prefixes.Add(Url + "/");
                 listener.Start();
                 new Thread(() =>
@@ -143,7 +143,7 @@ namespace Backend.Tests.BackOffice
                 using (var connection = PosDatabase.Open(database))
                     Execute(connection, "INSERT INTO LJV_PARAMETRO (ID_PARAMETRO, TITULO_PARAMETRO, DESC_PARAMETRO, LX_DATATYPE_PARAMETRO, VALOR_PARAMETRO) VALUES (100, 'URL_PROMO', 'MOTOR DE PROMOCOES PARCEIRO', 0, '" + urlPromo + "')");
 
-                int port = FreePort();
+                int port = FreePorts.Next();
                 var start = new ProcessStartInfo("mono", "\"" + System.IO.Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + site + "\" " + port)
                 {
                     UseShellExecute = false,
@@ -229,14 +229,6 @@ namespace Backend.Tests.BackOffice
                     command.ExecuteNonQuery();
             }
 
-            public static int FreePort()
-            {
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                return port;
-            }
         }
     }
 }

@@ -86,19 +86,10 @@ namespace Backend.Tests.BackOffice
                 Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
         }
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         // Serves the site on a free port while the action runs.
         internal static void WithSite(string site, Action<int> action)
         {
-            var port = FreePort();
+            var port = FreePorts.Next();
             var host = Process.Start(new ProcessStartInfo("mono",
                 "\"" + Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + site + "\" " + port)
             {

@@ -40,8 +40,8 @@ namespace Backend.Tests.Microterminal
             File.Copy(driver, Path.Combine(app, "GradualLibraries", "Wtechlpt.dll"));
             File.Copy(driver, Path.Combine(app, "GradualLibraries", "TGradual.dll"));
 
-            Terminal = new TypedTerminal(FreePort());
-            var loyalty = string.Format("http://127.0.0.1:{0}/", FreePort());
+            Terminal = new TypedTerminal(FreePorts.Next());
+            var loyalty = string.Format("http://127.0.0.1:{0}/", FreePorts.Next());
             _Loyalty = new HttpListener();
             _Loyalty.Prefixes.Add(loyalty);
             _Loyalty.Start();
@@ -116,15 +116,6 @@ namespace Backend.Tests.Microterminal
             context.Response.ContentType = "application/json";
             context.Response.OutputStream.Write(data, 0, data.Length);
             context.Response.Close();
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         private static void Product(SQLiteConnection db, int idSku, string code, string description, decimal price)

@@ -74,7 +74,7 @@ namespace Backend.Tests.MidCentral
 
         public CentralApi()
         {
-            int port = FreePort();
+            int port = FreePorts.Next();
             SefazUrl = "http://127.0.0.1:" + port + "/ws/";
             sefaz = new SefazHttpServer("http://127.0.0.1:" + port + "/");
             sefaz.Start();
@@ -181,15 +181,6 @@ namespace Backend.Tests.MidCentral
                     throw new TimeoutException("openssl " + arguments);
                 }
             }
-        }
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         public void Dispose()

@@ -45,10 +45,7 @@ namespace Backend.Tests.MidCentral
             OpenSsl(folder, "req -x509 -newkey rsa:2048 -nodes -keyout chave.pem -out certificado.pem -days 30 -subj /CN=EMPRESA_TESTE:" + Cnpj);
             OpenSsl(folder, "pkcs12 -export -inkey chave.pem -in certificado.pem -out certificado.pfx -passout pass:senha -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1");
 
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            int port = FreePorts.Next();
             using (var sefaz = new SefazHttpServer("http://127.0.0.1:" + port + "/"))
             {
                 sefaz.Start();

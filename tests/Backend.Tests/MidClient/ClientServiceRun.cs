@@ -35,7 +35,7 @@ namespace Backend.Tests.MidClient
             var folder = Path.Combine(Root, "client");
             CopyFolder(Path.Combine(MonoProgram.RepoDirectory, "040_BeltaroMideClient", "bin", configuration), folder);
 
-            int port = FreePort();
+            int port = FreePorts.Next();
             Url = "http://localhost:" + port + "/";
             var config = Path.Combine(folder, "Beltaro.Mid_e.Client.exe.config");
             var document = XDocument.Load(config);
@@ -131,15 +131,6 @@ namespace Backend.Tests.MidClient
                     command.Parameters.AddWithValue("@p" + i, values[i]);
                 command.ExecuteNonQuery();
             }
-        }
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         static void CopyFolder(string source, string target)

@@ -29,11 +29,7 @@ namespace Backend.Tests.MidClient
 
         public FoxProClientStandIn()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            BaseUrl = "http://127.0.0.1:" + port;
+            BaseUrl = "http://127.0.0.1:" + FreePorts.Next();
             _Listener.Prefixes.Add(BaseUrl + "/");
             _Listener.Start();
             _Listener.BeginGetContext(Answer, null);

@@ -34,7 +34,7 @@ namespace Backend.Tests.PosServices
 
         public LocalBusRun()
         {
-            Address = string.Format("http://127.0.0.1:{0}/", FreePort());
+            Address = string.Format("http://127.0.0.1:{0}/", FreePorts.Next());
             _Folder.WriteSettings(new Dictionary<string, string> { ["MASTER_TERMINAL"] = "True" });
             File.WriteAllText(Path.Combine(_Folder.App, "Beltaro.OmniPOS.Services.WebAPI.exe.config"),
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <appSettings>\n    <add key=\"WEBAPI_BASE_ADDRESS\" value=\"" + Address + "\" />\n  </appSettings>\n</configuration>\n");
@@ -96,15 +96,6 @@ namespace Backend.Tests.PosServices
         public SQLiteConnection OpenDatabase()
         {
             return new SQLiteConnection(DatabaseFile, SQLiteOpenFlags.ReadOnly | SQLiteOpenFlags.FullMutex, false);
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         /// <summary>The point of sale's database: a table for each table class of its model (columns as the class maps them).</summary>

@@ -13,11 +13,7 @@ namespace Backend.Tests.PosServices
     {
         internal static string FreePrefix()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return "http://127.0.0.1:" + port + "/";
+            return "http://127.0.0.1:" + FreePorts.Next() + "/";
         }
 
         private static Dictionary<string, string> Native => new Dictionary<string, string>

@@ -72,10 +72,7 @@ namespace Backend.Tests.SolsaDex
         {
             var root = Path.Combine(Path.GetTempPath(), "solsadex-tests-" + Guid.NewGuid().ToString("N"));
             Copy(Path.Combine(RepoDirectory, "044_SolsaDex", "bin", "Debug"), root);
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var address = string.Format("http://127.0.0.1:{0}/", ((IPEndPoint)listener.LocalEndpoint).Port);
-            listener.Stop();
+            var address = string.Format("http://127.0.0.1:{0}/", FreePorts.Next());
             var config = Path.Combine(root, "SolsaDex.Multi.Service.exe.config");
             // A single instance: SolsaDex.Manager.exe beside the service (GetOrigem reads the service's own settings).
             File.Copy(Path.Combine(root, "SolsaDex.Multi.Service.exe"), Path.Combine(root, "SolsaDex.Manager.exe"));

@@ -106,7 +106,7 @@ namespace Backend.Tests.StoreApps
         {
             var database = PosDatabase.New();
             StockPriceApiTests.AddProduct(database);
-            var serverUrl = "http://127.0.0.1:" + FreePort() + "/";
+            var serverUrl = "http://127.0.0.1:" + FreePorts.Next() + "/";
             using (var connection = PosDatabase.Open(database))
             {
                 // An order item's product description takes at most 10 characters (068's PosPedidoItem).
@@ -190,13 +190,5 @@ namespace Backend.Tests.StoreApps
             }
         }
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
     }
 }

@@ -37,7 +37,7 @@ namespace Backend.Tests.UpdateVersion
             Program.Pack(versions, "Beltaro.Demo", "1.0.1", new string[0]);
             Program.Pack(versions, "Beltaro.UpdateVersion", "2.0.0", new[] { "--target", Path.Combine(Root, "updater-2.0.0") });
             Program.Pack(versions, "Beltaro.Alerta", "1.0.0", new[] { "--alert", "1" });
-            _Server = new VersionServer(versions, string.Format("http://127.0.0.1:{0}/", FreePort()));
+            _Server = new VersionServer(versions, string.Format("http://127.0.0.1:{0}/", FreePorts.Next()));
             _Server.Start();
 
             // The updater's own settings: the stand-in as its back office, where to download.
@@ -123,15 +123,6 @@ namespace Backend.Tests.UpdateVersion
             Process.Start("pkill", "-f " + Root).WaitForExit(10000);
             _Server.Dispose();
             Directory.Delete(Root, true);
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         private static void CopyFolder(string source, string target)

@@ -33,7 +33,7 @@ namespace Backend.Tests.WebApiDS
         WebSite(DirectoryInfo site, string workingFolder, System.Collections.Generic.IDictionary<string, string> environment)
         {
             Folder = site.FullName;
-            int port = FreePort();
+            int port = FreePorts.Next();
             var start = new ProcessStartInfo("mono", "\"" + Path.Combine(MonoProgram.RepoDirectory, "stubs", "IisHost", "bin", "Debug", "IisHost.exe") + "\" \"" + Folder + "\" " + port)
             {
                 UseShellExecute = false,
@@ -84,13 +84,5 @@ namespace Backend.Tests.WebApiDS
                 Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
         }
 
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
     }
 }
