@@ -3,7 +3,7 @@
 // that EF4 loads its metadata against; EntityFramework 6's assembly embeds the same resources under the same
 // names, so a host calls Install() once before its first entity context and they are answered from there.
 // Install() also registers SQL Server's built-in functions the queries call (SqlServer.ssdl) with SQLite, and the
-// canonical DiffDays the SQLite provider passes on by name.
+// canonical DiffDays the SQLite provider passes on by name, and has SQLite read the T-SQL sent as text (TransactSql).
 using System;
 using System.Reflection;
 
@@ -28,6 +28,7 @@ namespace SqlServer
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(DatePartFunction));
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(DateNameFunction));
             System.Data.SQLite.SQLiteFunction.RegisterFunction(typeof(DiffDaysFunction));
+            TransactSql.Install();
         }
     }
 }

@@ -81,7 +81,7 @@ namespace Backend.Tests.BackOffice
         }
 
         [Fact]
-        public void RetailCustomersAreCountedBySearchAndInsertedWithTheirProperties()
+        public void RetailCustomersAreFoundBySearchAndInsertedWithTheirProperties()
         {
             var folder = Database(
                 "INSERT INTO CLIENTES_VAREJO (CODIGO_CLIENTE, CLIENTE_VAREJO, FILIAL, CADASTRAMENTO, PF_PJ, SEM_CREDITO, CIDADE, ID) VALUES " +
@@ -96,8 +96,12 @@ namespace Backend.Tests.BackOffice
             Assert.Equal("C003|CARLA|Pelotas|150.5|00002|VIP;",
                 Rows(folder, "SELECT C.CODIGO_CLIENTE, C.CLIENTE_VAREJO, C.CIDADE, C.LIMITE_CREDITO, P.PROPRIEDADE, P.VALOR_PROPRIEDADE FROM CLIENTES_VAREJO C JOIN PROP_CLIENTES_VAREJO P ON P.CODIGO_CLIENTE = C.CODIGO_CLIENTE"));
 
-            // The export's count of the customers a search names (the city's column, through the customer's filter key).
-            Assert.Equal("2", EtlLoadTablesTests.Run(folder, service, "invoke GetClientesVarejoCounting " + EtlLoadTablesTests.Search("ClientesVarejo", "Cidade", "Like", "P%")).Trim());
+            // The export's query of the customers a search names (the city's column); its catalog check on a multi-company
+            // table goes to the database as T-SQL.
+            var found = EtlLoadTablesTests.Run(folder, service, "query GetClientesVarejoByEntitySearch " + EtlLoadTablesTests.Search("ClientesVarejo", "Cidade", "Like", "P%"));
+            Assert.Contains("\"ClienteVarejo\": \"ANA\"", found);
+            Assert.Contains("\"ClienteVarejo\": \"CARLA\"", found);
+            Assert.DoesNotContain("BRUNO", found);
         }
     }
 }
