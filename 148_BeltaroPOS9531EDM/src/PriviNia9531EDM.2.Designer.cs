@@ -1,4 +1,4 @@
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriviNia9531EDM", "XFK13044_PRODUTOS_PRECO_COR_LOG", "PRODUTOS_PRECO_COR", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Beltaro.POS9531.EDM.PRODUTOS_PRECO_COR), "PRODUTOS_PRECO_COR_LOG", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Beltaro.POS9531.EDM.PRODUTOS_PRECO_COR_LOG))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PriviNia9531EDM", "XFK13044_PRODUTOS_PRECO_COR_LOG", "PRODUTOS_PRECO_COR", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Beltaro.POS9531.EDM.PRODUTOS_PRECO_COR), "PRODUTOS_PRECO_COR_LOG", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Beltaro.POS9531.EDM.PRODUTOS_PRECO_COR_LOG), true)]
 namespace Beltaro.POS9531.EDM
 {
     #region Entities
