@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Backend.Tests.SmallPrograms;
@@ -134,6 +133,5 @@ namespace Backend.Tests.BackOffice
                 }
             }
         }
-
     }
 }

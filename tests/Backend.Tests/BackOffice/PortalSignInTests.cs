@@ -3,7 +3,6 @@ using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using Backend.Tests.SmallPrograms;
 using Beltaro.Security;
 using Newtonsoft.Json;

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using Backend.Tests.SmallPrograms;
 using Beltaro.POS9502.BO.LjEtlApi;

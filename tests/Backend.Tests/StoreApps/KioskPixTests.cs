@@ -189,6 +189,5 @@ namespace Backend.Tests.StoreApps
                 return answer.Substring(answer.IndexOf("\r\n\r\n") + 4);
             }
         }
-
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using Backend.Tests.SmallPrograms;
 
 namespace Backend.Tests.WebApiDS
@@ -83,6 +82,5 @@ namespace Backend.Tests.WebApiDS
             foreach (var folder in Directory.GetDirectories(from))
                 Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
         }
-
     }
 }
