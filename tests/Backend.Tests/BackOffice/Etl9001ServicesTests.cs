@@ -1,6 +1,4 @@
-using System;
-using System.Data.SQLite;
-using System.IO;
+using System.Linq;
 using Backend.Tests.SmallPrograms;
 using Xunit;
 
@@ -17,45 +15,15 @@ namespace Backend.Tests.BackOffice
         static string Database(params string[] rows)
         {
             var folder = MonoProgram.NewFolder();
-            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9531.db")))
-            {
-                connection.Open();
-                Execute(connection, File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "148_BeltaroPOS9531EDM", "Model", "Beltaro.POS9531.EDM.sql")));
-                Execute(connection, "INSERT INTO FILIAIS (FILIAL, CGC_CPF, CLIFOR_FK, COD_FILIAL_FK, EMPRESA, ESTOQUE_CTRL_PECA, ESTOQUE_CTRL_PECA_UNICA, FILIAL_PROPRIA, INDICA_FRANQUIA, REGIAO, TIPO_TRIBUTACAO, REDE_LOJAS) VALUES " +
-                    "('LOJA CENTRO', '111', 'C1', '000001', 1, 0, 0, 1, 0, 'SUL', '1', 'REDE1'), ('LOJA NORTE', '222', 'C2', '000002', 1, 0, 0, 1, 0, 'NORTE', '1', 'REDE1');" +
-                    "INSERT INTO LOJAS_VAREJO (CODIGO_FILIAL, FILIAL) VALUES ('000001', 'LOJA CENTRO'), ('000002', 'LOJA NORTE');" +
-                    "INSERT INTO LOJA_TERMINAIS (TERMINAL, CODIGO_FILIAL, TIPO_TERMINAL) VALUES ('001', '000001', 'P'), ('001', '000002', 'P'), ('002', '000002', 'M')");
-                foreach (var row in rows)
-                    Execute(connection, row);
-            }
+            var branches = "INSERT INTO FILIAIS (FILIAL, CGC_CPF, CLIFOR_FK, COD_FILIAL_FK, EMPRESA, ESTOQUE_CTRL_PECA, ESTOQUE_CTRL_PECA_UNICA, FILIAL_PROPRIA, INDICA_FRANQUIA, REGIAO, TIPO_TRIBUTACAO, REDE_LOJAS) VALUES " +
+                "('LOJA CENTRO', '111', 'C1', '000001', 1, 0, 0, 1, 0, 'SUL', '1', 'REDE1'), ('LOJA NORTE', '222', 'C2', '000002', 1, 0, 0, 1, 0, 'NORTE', '1', 'REDE1');" +
+                "INSERT INTO LOJAS_VAREJO (CODIGO_FILIAL, FILIAL) VALUES ('000001', 'LOJA CENTRO'), ('000002', 'LOJA NORTE');" +
+                "INSERT INTO LOJA_TERMINAIS (TERMINAL, CODIGO_FILIAL, TIPO_TERMINAL) VALUES ('001', '000001', 'P'), ('001', '000002', 'P'), ('002', '000002', 'M')";
+            EtlLoadTablesTests.Database(folder, "POS9531", "148_BeltaroPOS9531EDM", new[] { branches }.Concat(rows).ToArray());
             return folder;
         }
 
-        static void Execute(SQLiteConnection connection, string sql)
-        {
-            using (var command = new SQLiteCommand(sql, connection))
-                command.ExecuteNonQuery();
-        }
-
-        static string Rows(string folder, string sql)
-        {
-            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9531.db")))
-            {
-                connection.Open();
-                using (var command = new SQLiteCommand(sql, connection))
-                using (var reader = command.ExecuteReader())
-                {
-                    var rows = "";
-                    while (reader.Read())
-                    {
-                        for (int i = 0; i < reader.FieldCount; i++)
-                            rows += (i > 0 ? "|" : "") + Convert.ToString(reader.GetValue(i));
-                        rows += ";";
-                    }
-                    return rows;
-                }
-            }
-        }
+        static string Rows(string folder, string sql) => EtlLoadTablesTests.Rows(folder, "POS9531", sql);
 
         [Fact]
         public void BranchesAreSearchedWithTheirStoresAndTerminalsAndInsertedAsOneComposition()

@@ -30,35 +30,11 @@ namespace Backend.Tests.BackOffice
             }
         }
 
-        static string Rows(string database, string sql)
-        {
-            using (var connection = new SQLiteConnection("data source=" + database))
-            {
-                connection.Open();
-                using (var command = new SQLiteCommand(sql, connection))
-                using (var reader = command.ExecuteReader())
-                {
-                    var rows = "";
-                    while (reader.Read())
-                    {
-                        for (int i = 0; i < reader.FieldCount; i++)
-                            rows += (i > 0 ? "|" : "") + Convert.ToString(reader.GetValue(i));
-                        rows += ";";
-                    }
-                    return rows;
-                }
-            }
-        }
-
-        static string ModelSql(string part, string model) =>
-            File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, part, "Model", "Beltaro." + model + ".EDM.sql"));
-
         [Fact]
         public void QueriesReceiptsByReplicationKeyAndInsertsOneThroughTheRiaHost()
         {
             var folder = MonoProgram.NewFolder();
-            var database = Path.Combine(folder, "POS9531.db");
-            Execute(database, ModelSql("148_BeltaroPOS9531EDM", "POS9531"),
+            EtlLoadTablesTests.Database(folder, "POS9531", "148_BeltaroPOS9531EDM",
                 "INSERT INTO ENTRADAS (NF_ENTRADA, NOME_CLIFOR, RECEBIMENTO, SERIE_NF_ENTRADA, FILIAL_FK) VALUES " +
                 "('000101', 'FORNEC A', '2026-01-05 00:00:00', '1', '000001'), ('000102', 'FORNEC B', '2026-01-06 00:00:00', '1', '000001')",
                 "INSERT INTO ENTRADAS_ITEM (NF_ENTRADA, NOME_CLIFOR, SERIE_NF_ENTRADA, ITEM_IMPRESSAO, SUB_ITEM_TAMANHO, CODIGO_ITEM, DESCRICAO_ITEM, FAIXA, " +
@@ -76,7 +52,7 @@ namespace Backend.Tests.BackOffice
 
             EtlLoadTablesTests.Run(folder, service, "submit Insert " + Bo + "LjEtlEntradas.Entradas \"{'NfEntrada':'000103','NomeClifor':'FORNEC C','SerieNfEntrada':'2'," +
                 "'Recebimento':'2026-02-01T00:00:00','Filial':'000002','FiltroRep':'','TabelaRep':'ENTRADAS'}\"");
-            Assert.Equal("000103|FORNEC C|2|000002;", Rows(database, "SELECT NF_ENTRADA, NOME_CLIFOR, SERIE_NF_ENTRADA, FILIAL_FK FROM ENTRADAS WHERE NF_ENTRADA = '000103'"));
+            Assert.Equal("000103|FORNEC C|2|000002;", EtlLoadTablesTests.Rows(folder, "POS9531", "SELECT NF_ENTRADA, NOME_CLIFOR, SERIE_NF_ENTRADA, FILIAL_FK FROM ENTRADAS WHERE NF_ENTRADA = '000103'"));
         }
 
         /// <summary>143's site with the load kinds (products 151, transfers 160, transit entries 283) and the product P1 both loads send first.</summary>
@@ -131,7 +107,7 @@ namespace Backend.Tests.BackOffice
             });
 
             // The store's packages: its product, then its transfer.
-            Assert.Equal("151|000001|1;160|000001|1;", Rows(Path.Combine(site, "ETL.db"), "SELECT ID_ETL_TIPO, CODIGO_FILIAL_FK, QTDE_REGISTROS FROM LJ_ETL_ARQUIVO ORDER BY ID_ETL_ARQUIVO"));
+            Assert.Equal("151|000001|1;160|000001|1;", EtlLoadTablesTests.Rows(site, "ETL", "SELECT ID_ETL_TIPO, CODIGO_FILIAL_FK, QTDE_REGISTROS FROM LJ_ETL_ARQUIVO ORDER BY ID_ETL_ARQUIVO"));
         }
 
         [Fact]
@@ -162,7 +138,7 @@ namespace Backend.Tests.BackOffice
             });
 
             // The store's packages: its product, then its entry.
-            Assert.Equal("151|000001|1;283|000001|1;", Rows(Path.Combine(site, "ETL.db"), "SELECT ID_ETL_TIPO, CODIGO_FILIAL_FK, QTDE_REGISTROS FROM LJ_ETL_ARQUIVO ORDER BY ID_ETL_ARQUIVO"));
+            Assert.Equal("151|000001|1;283|000001|1;", EtlLoadTablesTests.Rows(site, "ETL", "SELECT ID_ETL_TIPO, CODIGO_FILIAL_FK, QTDE_REGISTROS FROM LJ_ETL_ARQUIVO ORDER BY ID_ETL_ARQUIVO"));
         }
     }
 }

@@ -34,25 +34,6 @@ namespace Backend.Tests.BackOffice
             return folder;
         }
 
-        static string Scalar(string folder, string sql, string model = "POS9502")
-        {
-            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
-            {
-                connection.Open();
-                using (var command = new SQLiteCommand(sql, connection))
-                    return Convert.ToString(command.ExecuteScalar());
-            }
-        }
-
-        /// <summary>A client's serialized search (a data contract list of EntitySearch): one column equal to a
-        /// value, as the JSON string argument the host reads.</summary>
-        static string Search(string entity, string column, string value) =>
-            "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:d='http://www.w3.org/2001/XMLSchema'>" +
-            "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
-            "<EntitySearchExpression><Name>Field</Name><Value i:type='d:string'>" + column + "</Value></EntitySearchExpression>" +
-            "<EntitySearchExpression><Name>Value</Name><Value i:type='d:string'>" + value + "</Value></EntitySearchExpression>" +
-            "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
-
         [Fact]
         public void SubmitsAFiscalNoteWithItsItemsAndReferencedNoteAndQueriesThemBack()
         {
@@ -72,7 +53,7 @@ namespace Backend.Tests.BackOffice
                 "{'Operation':'Insert','Type':'" + Type + "LojaNotaFiscalReferenciadaItem','Entity':{" + Keys + ",'ItemImpressao':'0001','SubItemTamanho':1," +
                 "'ChaveNfeRef':'35260100000000000000550010000001231000001234'}}]\"");
             Assert.True(submit.ExitCode == 0, submit.Output);
-            Assert.Equal("2", Scalar(folder, "SELECT COUNT(*) FROM LOJA_NOTA_FISCAL_ITEM WHERE NF_NUMERO = '000123'"));
+            Assert.Equal("2", StoreMovementsTests.Scalar(folder, "POS9502", "SELECT COUNT(*) FROM LOJA_NOTA_FISCAL_ITEM WHERE NF_NUMERO = '000123'"));
 
             // Read back with its lists, and keyed for replication as its publication field builds the key.
             var notes = Run(folder, Service, "query GetLojaNotaFiscal");
@@ -95,9 +76,9 @@ namespace Backend.Tests.BackOffice
             Assert.True(maria.ExitCode == 0, maria.Output);
             var joao = Run(folder, Service, "submit Insert " + Type + " \"{'CodigoCliente':'C00002','ClienteVarejo':'JOAO SOUZA','CpfCgc':'98765432100'," + Common + "}\"");
             Assert.True(joao.ExitCode == 0, joao.Output);
-            Assert.Equal("MARIA SILVA", Scalar(folder, "SELECT CLIENTE_VAREJO FROM CLIENTES_VAREJO WHERE CODIGO_CLIENTE = 'C00001'"));
+            Assert.Equal("MARIA SILVA", StoreMovementsTests.Scalar(folder, "POS9502", "SELECT CLIENTE_VAREJO FROM CLIENTES_VAREJO WHERE CODIGO_CLIENTE = 'C00001'"));
 
-            var found = Run(folder, Service, "query GetClientesVarejoByEntitySearch " + Search("ClientesVarejo", "CPF_CGC", "12345678909"));
+            var found = Run(folder, Service, "query GetClientesVarejoByEntitySearch " + StoreMovementsTests.Search("ClientesVarejo", "CPF_CGC", "12345678909"));
             Assert.True(found.ExitCode == 0, found.Output);
             Assert.Contains("\"CodigoCliente\": \"C00001\"", found.Output);
             Assert.Contains("\"FiltroRep\": \"CODIGO_CLIENTE=C00001\"", found.Output);
@@ -120,10 +101,10 @@ namespace Backend.Tests.BackOffice
                 "{'Operation':'Insert','Type':'" + Type + "LojaEntradasProdutoDif','Entity':{" + Keys + ",'Produto':'P001','CorProduto':'01','QtdeEntrada':2,'En1':2}}," +
                 "{'Operation':'Insert','Type':'" + Type + "LojaEntradasProdutoDif','Entity':{" + Keys + ",'Produto':'P002','CorProduto':'02','QtdeEntrada':1,'En1':1}}]\"");
             Assert.True(submit.ExitCode == 0, submit.Output);
-            Assert.Equal("DIVERGENTE", Scalar(folder, "SELECT OBS FROM LOJA_ENTRADAS_DIF WHERE ROMANEIO_PRODUTO = 'R100'", "POS9503"));
-            Assert.Equal("3", Scalar(folder, "SELECT SUM(QTDE_ENTRADA) FROM LOJA_ENTRADAS_PRODUTO_DIF WHERE ROMANEIO_PRODUTO = 'R100'", "POS9503"));
+            Assert.Equal("DIVERGENTE", StoreMovementsTests.Scalar(folder, "POS9503", "SELECT OBS FROM LOJA_ENTRADAS_DIF WHERE ROMANEIO_PRODUTO = 'R100'"));
+            Assert.Equal("3", StoreMovementsTests.Scalar(folder, "POS9503", "SELECT SUM(QTDE_ENTRADA) FROM LOJA_ENTRADAS_PRODUTO_DIF WHERE ROMANEIO_PRODUTO = 'R100'"));
             // The record's after-save work gives it a transit status.
-            Assert.Equal("0", Scalar(folder, "SELECT STATUS_TRANSITO FROM LOJA_ENTRADAS_DIF WHERE ROMANEIO_PRODUTO = 'R100'", "POS9503"));
+            Assert.Equal("0", StoreMovementsTests.Scalar(folder, "POS9503", "SELECT STATUS_TRANSITO FROM LOJA_ENTRADAS_DIF WHERE ROMANEIO_PRODUTO = 'R100'"));
         }
     }
 }

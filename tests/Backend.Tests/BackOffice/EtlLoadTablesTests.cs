@@ -34,7 +34,7 @@ namespace Backend.Tests.BackOffice
             "<EntitySearchExpression><Name>Value</Name><Value i:type='a:string'>" + value + "</Value></EntitySearchExpression>" +
             "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
 
-        static void Database(string folder, string model, string part, params string[] rows)
+        internal static void Database(string folder, string model, string part, params string[] rows)
         {
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
             {
@@ -51,7 +51,7 @@ namespace Backend.Tests.BackOffice
                 command.ExecuteNonQuery();
         }
 
-        static string Rows(string folder, string model, string sql)
+        internal static string Rows(string folder, string model, string sql)
         {
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
             {

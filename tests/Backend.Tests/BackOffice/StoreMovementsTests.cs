@@ -58,7 +58,7 @@ namespace Backend.Tests.BackOffice
                 command.ExecuteNonQuery();
         }
 
-        static string Scalar(string folder, string model, string sql)
+        internal static string Scalar(string folder, string model, string sql)
         {
             using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, model + ".db")))
             {
@@ -70,7 +70,7 @@ namespace Backend.Tests.BackOffice
 
         /// <summary>A client's serialized search (a data contract list of EntitySearch): one column equal to a
         /// value, as the JSON string argument the host reads.</summary>
-        static string Search(string entity, string column, string value) =>
+        internal static string Search(string entity, string column, string value) =>
             "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:d='http://www.w3.org/2001/XMLSchema'>" +
             "<EntitySearch><EntityName>" + entity + "</EntityName><Expressions>" +
             "<EntitySearchExpression><Name>Field</Name><Value i:type='d:string'>" + column + "</Value></EntitySearchExpression>" +
