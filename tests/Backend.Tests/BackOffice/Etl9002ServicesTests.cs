@@ -15,12 +15,7 @@ namespace Backend.Tests.BackOffice
     {
         const string Namespace = "Beltaro.ETL9002.BO.";
 
-        static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
-
-        static string Part => Path.Combine(MonoProgram.RepoDirectory, "122_BeltaroETL9002BO", "bin", "Debug", "Beltaro.ETL9002.BO.dll");
-
-        static (int ExitCode, string Output) Run(string folder, string service, string arguments) =>
-            MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Namespace + service + " " + arguments, folder);
+        static (int ExitCode, string Output) Run(string folder, string service, string arguments) => StoreMovementsTests.Run(folder, service, arguments);
 
         static string NewDatabase(string model = "POS9502", string part = "145_BeltaroPOS9502EDM", string folder = null)
         {

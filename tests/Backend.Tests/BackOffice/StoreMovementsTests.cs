@@ -19,7 +19,7 @@ namespace Backend.Tests.BackOffice
 
         static string Part => Path.Combine(MonoProgram.RepoDirectory, "122_BeltaroETL9002BO", "bin", "Debug", "Beltaro.ETL9002.BO.dll");
 
-        static (int ExitCode, string Output) Run(string folder, string service, string arguments) =>
+        internal static (int ExitCode, string Output) Run(string folder, string service, string arguments) =>
             MonoProgram.Run(RiaHost, "\"" + Part + "\" " + Namespace + service + " " + arguments, folder);
 
         static string NewDatabases()
