@@ -1,9 +1,21 @@
+using System.Windows.Controls;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
 {
-    /// <summary>The sale screen's CardSimulationView, in its plainest form (its view model is the one that opens it and holds its data).</summary>
+    /// <summary>
+    /// The card simulation, on the InstallmentViewModel that DisplayCardSimulation's DialogCreated
+    /// sets as its data: for each credit card condition, what is left to pay split by its
+    /// instalments (DescricaoParcelas). OK closes it.
+    /// </summary>
     public class CardSimulationView : DialogControl
     {
+        public CardSimulationView()
+        {
+            Title = "Simulação de cartão";
+            var parcelas = new ListBox { MinHeight = 150 };
+            parcelas.SetBinding(ItemsControl.ItemsSourceProperty, "DescricaoParcelas");
+            SetFields(parcelas);
+        }
     }
 }
