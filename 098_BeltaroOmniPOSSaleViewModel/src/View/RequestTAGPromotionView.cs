@@ -1,9 +1,21 @@
+using System.Windows.Controls;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
 {
-    /// <summary>The sale screen's RequestTAGPromotionView, in its plainest form (its view model is the one that opens it and holds its data).</summary>
+    /// <summary>
+    /// The sale screen's RequestTAGPromotionView on the sale's view model (the one that opens it
+    /// and holds its data): the tag typed (the sale's CodigoVoucher); OK has the promotion engine
+    /// check it and, valid, look for the promotions with it (TAGPromocional's DialogClosing).
+    /// </summary>
     public class RequestTAGPromotionView : DialogControl
     {
+        public RequestTAGPromotionView()
+        {
+            Title = "TAG promocional";
+            var codigo = new TextBox();
+            codigo.SetBinding(TextBox.TextProperty, "CurrentSale.CodigoVoucher");
+            SetFields(codigo);
+        }
     }
 }

@@ -1,9 +1,21 @@
+using System.Windows.Controls;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
 {
-    /// <summary>The sale screen's RequestVoucherPromoView, in its plainest form (its view model is the one that opens it and holds its data).</summary>
+    /// <summary>
+    /// The sale screen's RequestVoucherPromoView on the sale's view model (the one that opens it
+    /// and holds its data): the voucher typed (the sale's CodigoVoucher); OK has the promotion
+    /// engine check it and, valid, adds it to the sale's vouchers (Voucher's DialogClosing).
+    /// </summary>
     public class RequestVoucherPromoView : DialogControl
     {
+        public RequestVoucherPromoView()
+        {
+            Title = "Voucher";
+            var codigo = new TextBox();
+            codigo.SetBinding(TextBox.TextProperty, "CurrentSale.CodigoVoucher");
+            SetFields(codigo);
+        }
     }
 }
