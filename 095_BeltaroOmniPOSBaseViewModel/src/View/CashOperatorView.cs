@@ -22,7 +22,7 @@ namespace Beltaro.OmniPOS.Base.View
             DataContext = viewModel;
             SetBinding(TitleProperty, "OperatorTypeText");
             var code = new TextBox();
-            code.SetBinding(TextBox.TextProperty, "CodVendedor");
+            code.SetBinding(TextBox.TextProperty, new Binding("CodVendedor") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             code.SetBinding(VisibilityProperty, new Binding("IsCodSalesmanVisible") { Converter = new BooleanToVisibilityConverter() });
             var operators = new ComboBox { DisplayMemberPath = "NomeVendedor", SelectedValuePath = "IdVendedor" };
             operators.SetBinding(ItemsControl.ItemsSourceProperty, "Operators");

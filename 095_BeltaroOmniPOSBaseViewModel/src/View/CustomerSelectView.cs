@@ -19,11 +19,11 @@ namespace Beltaro.OmniPOS.Base.View
         {
             Title = "Cliente";
             var document = new TextBox();
-            document.SetBinding(TextBox.TextProperty, "SearchCustomerDocument");
+            document.SetBinding(TextBox.TextProperty, new Binding("SearchCustomerDocument") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             var name = new TextBox();
-            name.SetBinding(TextBox.TextProperty, "SearchCustomerName");
+            name.SetBinding(TextBox.TextProperty, new Binding("SearchCustomerName") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             var phone = new TextBox();
-            phone.SetBinding(TextBox.TextProperty, "SearchCustomerPhone");
+            phone.SetBinding(TextBox.TextProperty, new Binding("SearchCustomerPhone") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             var search = new System.Windows.Controls.Button { Content = "Pesquisar" };
             search.SetBinding(System.Windows.Controls.Button.CommandProperty, "SearchCustomer");
             var columns = new GridView();

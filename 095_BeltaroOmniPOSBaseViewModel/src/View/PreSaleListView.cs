@@ -43,7 +43,7 @@ namespace Beltaro.OmniPOS.Base.View
             preSales.SetBinding(ItemsControl.ItemsSourceProperty, "PreSaleList");
             preSales.SetBinding(Selector.SelectedItemProperty, "SelectedPreSale");
             var identifier = new TextBox();
-            identifier.SetBinding(TextBox.TextProperty, "RequestIdentifier");
+            identifier.SetBinding(TextBox.TextProperty, new Binding("RequestIdentifier") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             NameScope.SetNameScope(this, new NameScope());
             RegisterName("ObjPreSaleListView", preSales);
             Loaded += (sender, e) => viewModel.Loaded.Execute(this);

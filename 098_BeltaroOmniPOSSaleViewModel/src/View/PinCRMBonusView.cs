@@ -18,7 +18,7 @@ namespace Beltaro.OmniPOS.Sale.View
             var celular = new TextBlock();
             celular.SetBinding(TextBlock.TextProperty, new Binding("CrmBonusCelular") { StringFormat = "Celular: {0}" });
             var pin = new TextBox();
-            pin.SetBinding(TextBox.TextProperty, "CrmBonusPin");
+            pin.SetBinding(TextBox.TextProperty, new Binding("CrmBonusPin") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             SetFields(celular, new TextBlock { Text = "PIN" }, pin);
         }
     }

@@ -19,7 +19,7 @@ namespace Beltaro.OmniPOS.Sale.View
             var valor = new TextBlock();
             valor.SetBinding(TextBlock.TextProperty, new Binding("ValorPagar") { StringFormat = "Valor a pagar: {0:N2}" });
             var documento = new TextBox();
-            documento.SetBinding(TextBox.TextProperty, "CnpjCpf");
+            documento.SetBinding(TextBox.TextProperty, new Binding("CnpjCpf") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             var estrangeiro = new CheckBox { Content = "Cliente estrangeiro" };
             estrangeiro.SetBinding(ToggleButton.IsCheckedProperty, "IndicaClienteEstrangeiro");
             SetFields(valor, new TextBlock { Text = "CPF/CNPJ ou identificação" }, documento, estrangeiro);

@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using System.Windows.Data;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
@@ -15,7 +16,7 @@ namespace Beltaro.OmniPOS.Sale.View
         {
             Title = "Reimprimir PIN code";
             var coo = new TextBox();
-            coo.SetBinding(TextBox.TextProperty, "PinCodeCoo");
+            coo.SetBinding(TextBox.TextProperty, new Binding("PinCodeCoo") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             var data = new DatePicker();
             data.SetBinding(DatePicker.SelectedDateProperty, "PinCodeDataAtendimento");
             SetFields(new TextBlock { Text = "COO" }, coo, new TextBlock { Text = "Data do atendimento" }, data);

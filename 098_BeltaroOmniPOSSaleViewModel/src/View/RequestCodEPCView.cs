@@ -17,7 +17,7 @@ namespace Beltaro.OmniPOS.Sale.View
             var item = new TextBlock();
             item.SetBinding(TextBlock.TextProperty, new Binding("CurrentItem.DescSku") { StringFormat = "Item: {0}" });
             var codigo = new TextBox();
-            codigo.SetBinding(TextBox.TextProperty, "CodigoEpc");
+            codigo.SetBinding(TextBox.TextProperty, new Binding("CodigoEpc") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             SetFields(item, codigo);
         }
     }

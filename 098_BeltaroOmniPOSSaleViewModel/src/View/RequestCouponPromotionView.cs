@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using System.Windows.Data;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
@@ -15,7 +16,7 @@ namespace Beltaro.OmniPOS.Sale.View
         {
             Title = "Cupom promocional";
             var codigo = new TextBox();
-            codigo.SetBinding(TextBox.TextProperty, "CurrentSale.CodigoVoucher");
+            codigo.SetBinding(TextBox.TextProperty, new Binding("CurrentSale.CodigoVoucher") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             SetFields(codigo);
         }
     }

@@ -18,7 +18,7 @@ namespace Beltaro.OmniPOS.Sale.View
         {
             Title = "Voucher / Tag";
             var codigo = new TextBox();
-            codigo.SetBinding(TextBox.TextProperty, "CurrentSale.CodigoVoucher");
+            codigo.SetBinding(TextBox.TextProperty, new Binding("CurrentSale.CodigoVoucher") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             var add = new System.Windows.Controls.Button { Content = "Adicionar" };
             add.SetBinding(System.Windows.Controls.Button.CommandProperty, "AddVoucherTag");
             var vouchers = new ListBox { MinHeight = 100 };

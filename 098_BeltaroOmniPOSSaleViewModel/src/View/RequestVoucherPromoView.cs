@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using System.Windows.Data;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
@@ -14,7 +15,7 @@ namespace Beltaro.OmniPOS.Sale.View
         {
             Title = "Voucher";
             var codigo = new TextBox();
-            codigo.SetBinding(TextBox.TextProperty, "CurrentSale.CodigoVoucher");
+            codigo.SetBinding(TextBox.TextProperty, new Binding("CurrentSale.CodigoVoucher") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             SetFields(codigo);
         }
     }

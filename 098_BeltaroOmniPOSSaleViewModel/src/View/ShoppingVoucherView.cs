@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using System.Windows.Data;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
@@ -14,7 +15,7 @@ namespace Beltaro.OmniPOS.Sale.View
         {
             Title = "Vale Omni";
             var valor = new TextBox();
-            valor.SetBinding(TextBox.TextProperty, "ValorVale");
+            valor.SetBinding(TextBox.TextProperty, new Binding("ValorVale") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             SetFields(new TextBlock { Text = "Valor do vale" }, valor);
         }
     }
