@@ -113,6 +113,18 @@ namespace Beltaro.OmniPOS.Sale.Business
                 }
                 troco = valor - restante;
             }
+            // A card paid without the TEF: its data are typed by the operator (refused, no payment).
+            RequestCardInfoEventArgs card = null;
+            if ((lxIdTipoPgto == (short)LxTipoPgtoEnum.CartaoCredito || lxIdTipoPgto == (short)LxTipoPgtoEnum.CartaoDebito) && !UseOnlinePayment && !pagamentoRealizado && idAdmCartao == null && nsuTef == null)
+            {
+                card = new RequestCardInfoEventArgs { Installments = parcelasCartao };
+                RequestCardInfo?.Invoke(this, card);
+                if (card.Cancel)
+                    return 0;
+                idAdmCartao = (short?)card.CardholderId;
+                parcelasCartao = (short)(card.Installments ?? parcelasCartao);
+                chequeCartao = card.Number ?? chequeCartao;
+            }
             var pgto = new LjvAtendimentoPgto
             {
                 IdAtendimentoPgto = Guid.NewGuid(),
@@ -131,6 +143,8 @@ namespace Beltaro.OmniPOS.Sale.Business
                 ParcelasCartao = parcelasCartao,
                 NsuTef = nsuTef,
                 ChequeCartao = chequeCartao,
+                NumeroTitulo = card?.ApprovalNumber,
+                ValidadeCartao = card?.ExpirationDate,
                 DataHoraTef = dataHoraTef
             };
             LjvAtendimentoPgtoList.Add(pgto);
@@ -294,10 +308,20 @@ namespace Beltaro.OmniPOS.Sale.Business
 
         /// <summary>
         /// Cancels the sale: the open receipt on the fiscal printer, the items' stock back
-        /// (devolveMercadoria), the reason, and the sale saved as cancelled (saveChanges).
+        /// (devolveMercadoria), the reason (asked of the screen when none is given; refused, the
+        /// sale stays), and the sale saved as cancelled (saveChanges).
         /// </summary>
         public virtual bool Cancel(bool saveChanges = true, bool devolveMercadoria = true, short? idMotivoCancelamento = null, bool desabilitaImpressora = false)
         {
+            if (idMotivoCancelamento == null)
+            {
+                var reason = new RequestCancelReasonEventArgs();
+                RequestCancelReason?.Invoke(this, reason);
+                if (reason.Cancel)
+                    return false;
+                if (reason.ReasonId != 0)
+                    idMotivoCancelamento = reason.ReasonId;
+            }
             if (UseFiscalPrinter && !desabilitaImpressora && LjvAtendimentoItemList.Any(it => it.SeqItemEcf > 0))
             {
                 if (!FiscalPrinter.CancelFiscalReceipt(LxStatusAtendimento == LxStatusAtendimentoEnum.EmAberto))

@@ -273,7 +273,7 @@ namespace Beltaro.OmniPOS.Sale.Business
         /// <summary>
         /// Cancels an item: off the fiscal receipt when it was registered there, its stock back,
         /// totals again and saved. montandoLocal is set while a pre-sale is being rebuilt, so the
-        /// operator is not asked.
+        /// operator is not asked (neither to confirm nor for the item's cancel reason).
         /// </summary>
         public virtual bool RemoveItem(LjvAtendimentoItem item, bool montandoLocal = false)
         {
@@ -286,6 +286,15 @@ namespace Beltaro.OmniPOS.Sale.Business
                 Image = MessageWindowImage.Question
             }).Result == MessageWindowReturn.No)
                 return false;
+            if (!montandoLocal)
+            {
+                var reason = new RequestCancelReasonEventArgs { Item = true };
+                RequestCancelReason?.Invoke(this, reason);
+                if (reason.Cancel)
+                    return false;
+                if (reason.ReasonId != 0)
+                    item.IdMotivoCancelamento = reason.ReasonId;
+            }
 
             if (UseFiscalPrinter && item.SeqItemEcf > 0 && !item.ItemCanceladoEcf)
             {

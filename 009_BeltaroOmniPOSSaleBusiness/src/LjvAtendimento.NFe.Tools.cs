@@ -235,16 +235,23 @@ namespace Beltaro.OmniPOS.Sale.Business
         }
 
         /// <summary>
-        /// Cancels the sale's NF-e at the NF-e service, justified by the sale's cancel reason, and
-        /// records the cancellation on the document (status 3). False, with the message, when the
-        /// service refuses or does not answer.
+        /// Cancels the sale's NF-e at the NF-e service, justified by the sale's cancel reason (one
+        /// shorter than the 15 characters the service asks is asked of the screen, refused: not
+        /// cancelled; none typed: a fixed text), and records the cancellation on the document
+        /// (status 3). False, with the message, when the service refuses or does not answer.
         /// </summary>
         public bool CancelFiscalInvoiceNFe(LjvAtendimentoDocFiscal docFiscal, bool isService)
         {
             var idMotivo = IdMotivoCancelamento;
             var justificativa = LjvMotivoCancelamento.Query<LjvMotivoCancelamento>(it => it.IdMotivoCancelamento == idMotivo).FirstOrDefault()?.DescMotivoCancelamento?.Trim();
             if ((justificativa ?? "").Length < 15)
-                justificativa = "Cancelamento do atendimento no PDV";
+            {
+                var reason = new RequestInvoiceCancelReasonEventArgs();
+                RequestInvoiceCancelReason?.Invoke(this, reason);
+                if (reason.Cancel)
+                    return false;
+                justificativa = reason.ReasonText ?? "Cancelamento do atendimento no PDV";
+            }
             AprovacaoResult retorno;
             using (var nfeService = new NFeClient())
             {

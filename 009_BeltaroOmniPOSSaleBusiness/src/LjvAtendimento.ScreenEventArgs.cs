@@ -4,10 +4,17 @@ namespace Beltaro.OmniPOS.Sale.Business
 {
     /// <summary>
     /// The arguments of the requests the sale hands to its screen (098's SaleViewModel handlers):
-    /// the values the screen reads and the answers it writes back, as the handlers use them.
+    /// the values the screen reads and the answers it writes back, as the handlers use them; and
+    /// the requests the sale raises: the reason of a cancellation (the sale's or an item's) and of
+    /// its NF-e's, a discount on the sale, and the data of a card payment taken without a TEF.
     /// </summary>
     public partial class LjvAtendimento
     {
+        public event EventHandler<RequestCancelReasonEventArgs> RequestCancelReason;
+        public event EventHandler<RequestInvoiceCancelReasonEventArgs> RequestInvoiceCancelReason;
+        public event EventHandler<SetDiscountEventArgs> SettingDiscount;
+        public event EventHandler<RequestCardInfoEventArgs> RequestCardInfo;
+
         /// <summary>The loyalty program's customer query; Cancel when refused.</summary>
         public class LoyaltyCustomQueryEventArgs : EventArgs
         {

@@ -116,9 +116,9 @@ namespace Beltaro.OmniPOS.Sale.Business
         }
 
         /// <summary>
-        /// Discount or surcharge on the whole sale (item null). Each origin and promotion has one
-        /// row, reused by later calls; accumulative adds to it. A discount may not pass the
-        /// sale's value.
+        /// Discount or surcharge on the whole sale (item null), told to the screen (SettingDiscount,
+        /// the value given). Each origin and promotion has one row, reused by later calls;
+        /// accumulative adds to it. A discount may not pass the sale's value.
         /// </summary>
         public virtual bool SetDiscountValue(LxOrigemDescontoEnum discountType, LjvAtendimentoItem item, decimal discountValue, bool isIncrease = false, bool isAccumulative = false, Guid? paymentId = null, short? discountReason = null,
             int? idPromocao = null, string idPromo = null, string historico = null, string idLojaVendedor = null)
@@ -126,6 +126,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             if (item != null)
                 return SetItemDiscountValue(item, discountValue, isIncrease, discountReason, discountType, idPromocao, false, idPromo, historico, idLojaVendedor);
 
+            SettingDiscount?.Invoke(this, new SetDiscountEventArgs { RequestValue = false });
             var desconto = LjvAtendimentoDescontoList.FirstOrDefault(it => it.IdAtendimentoItem == null && it.LxOrigemDesconto == discountType && it.IdPromocao == idPromocao && it.IdPromo == idPromo);
             var valorDesconto = isIncrease ? 0 : discountValue + (isAccumulative && desconto != null ? desconto.ValorDesconto ?? 0 : 0);
             var outrosDescontos = LjvAtendimentoDescontoList.Where(it => it.IdAtendimentoItem == null && it != desconto).Sum(it => it.ValorDesconto ?? 0);
