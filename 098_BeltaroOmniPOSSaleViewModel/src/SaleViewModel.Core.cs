@@ -48,7 +48,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         /// <summary>
         /// Starts a new sale, and an empty exchange beside it, on the terminal's cash control, as a
         /// pre-sale's sale is started (SetPreSaleSelected): the fiscal printer, a promotion engine
-        /// and the screen's handlers; the sales channel of the previous sale is kept. updateDiscount
+        /// and the screen's handlers (salesman, customer, channel, items added, cancel reasons, the
+        /// sale's discount, a card's data); the sales channel of the previous sale is kept. updateDiscount
         /// also hands the sale's discount source the screen's message and status windows.
         /// </summary>
         public void NewSale(bool updateDiscount = false)
@@ -60,6 +61,12 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                 CurrentSale.SelectSalesman -= CurrentSale_SelectSalesman;
                 CurrentSale.SelectCustomer -= CurrentSale_SelectCustomer;
                 CurrentSale.SelectCanalVenda -= CurrentSale_SelectCanalVenda;
+                CurrentSale.ItemAdding -= CurrentSale_ItemAdding;
+                CurrentSale.ItemAdded -= CurrentSale_ItemAdded;
+                CurrentSale.RequestCancelReason -= CurrentSale_RequestCancelReason;
+                CurrentSale.RequestInvoiceCancelReason -= CurrentSale_RequestInvoiceCancelReason;
+                CurrentSale.SettingDiscount -= CurrentSale_SettingDiscount;
+                CurrentSale.RequestCardInfo -= CurrentSale_RequestCardInfo;
             }
             var idCanalVendaLoja = CurrentSale?.IdCanalVendaLoja;
             CurrentSale = NewOperation();
@@ -67,6 +74,12 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             CurrentSale.SelectSalesman += CurrentSale_SelectSalesman;
             CurrentSale.SelectCustomer += CurrentSale_SelectCustomer;
             CurrentSale.SelectCanalVenda += CurrentSale_SelectCanalVenda;
+            CurrentSale.ItemAdding += CurrentSale_ItemAdding;
+            CurrentSale.ItemAdded += CurrentSale_ItemAdded;
+            CurrentSale.RequestCancelReason += CurrentSale_RequestCancelReason;
+            CurrentSale.RequestInvoiceCancelReason += CurrentSale_RequestInvoiceCancelReason;
+            CurrentSale.SettingDiscount += CurrentSale_SettingDiscount;
+            CurrentSale.RequestCardInfo += CurrentSale_RequestCardInfo;
             if (updateDiscount)
             {
                 CurrentSale.DiscountSource.DisplayMessageWindow += DisplayMessage;
