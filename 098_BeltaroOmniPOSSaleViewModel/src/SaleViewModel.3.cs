@@ -94,50 +94,12 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             if (Base.Business.Parameter.GetParameter<bool>("ENTRA_NUMERO_ATENDIMENTO", false, true) && CurrentSale.LjvAtendimentoItemList.Count == 0)
             {
                 ShowDialogWindowCommand showDialogCancel = new ShowDialogWindowCommand(this, typeof(GetNumeroAtendimentoView), true);
-                showDialogCancel.DialogCreated += new EventHandler<DialogCreatedEventArgs>((s, e) =>
-                {
-                    (e.ViewModel as GetNumeroAtendimentoViewModel).NumeroAtendimento = null;
-                    (e.ViewModel as GetNumeroAtendimentoViewModel).RaiseMoveFocus("NumeroAtendimento");
-                });
+                showDialogCancel.DialogCreated += NumeroAtendimento_DialogCreated;
                 // This is set inside the closing handler. It is read only after Execute returns,
                 // which relies on the dialog being modal.
                 bool cancel = false;
 
-                showDialogCancel.DialogClosing += new EventHandler<DialogClosingEventArgs>((s, e) =>
-                {
-                    if (!e.DialogResult)
-                    {
-                        cancel = true;
-                        return;
-                    }
-
-                    if (e.DialogResult)
-                    {
-                        if (string.IsNullOrWhiteSpace((e.ViewModel as GetNumeroAtendimentoViewModel).NumeroAtendimento))
-                        {
-                            // Setting Cancel keeps the dialog open until a non-blank number is
-                            // typed. Only the Cancel button ends the dialog without a number.
-                            e.Cancel = true;
-                            (e.ViewModel as GetNumeroAtendimentoViewModel).RaiseMoveFocus("NumeroAtendimento");
-                            return;
-                        }
-
-                        string numeroAtendimento = (e.ViewModel as GetNumeroAtendimentoViewModel).NumeroAtendimento;
-                        // The number must not belong to any stored service. A match keeps the
-                        // dialog open and focus goes back to the field.
-                        var atendimento = ModelBase<LjvAtendimentoModel>.Query<LjvAtendimento>(it => it.NumeroAtendimento == numeroAtendimento);
-
-                        if (atendimento != null && atendimento.Count > 0)
-                        {
-                            DisplayMessage(new DisplayMessageWindowEventArgs { Message = (string.Format("O número de atendimento \"{0}\" já foi utilizado.", (e.ViewModel as GetNumeroAtendimentoViewModel).NumeroAtendimento)) });
-                            (e.ViewModel as GetNumeroAtendimentoViewModel).RaiseMoveFocus("NumeroAtendimento");
-                            e.Cancel = true;
-                            return;
-                        }
-
-                        CurrentSale.NumeroAtendimento = (e.ViewModel as GetNumeroAtendimentoViewModel).NumeroAtendimento;
-                    }
-                });
+                showDialogCancel.DialogClosing += (s, e) => cancel = NumeroAtendimento_DialogClosing(e);
 
                 showDialogCancel.Execute(null);
 
@@ -283,70 +245,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                         MainWindowViewModel.Current.DisplayStatus(this, new DisplayMessageWindowEventArgs { Message = "Consultando produtos. Aguarde." });
                         ShowDialogWindowCommand showDialogProdStock = new ShowDialogWindowCommand(this, typeof(ProductsStockView), true);
 
-                        showDialogProdStock.DialogCreated += new EventHandler<DialogCreatedEventArgs>((s, e) =>
-                        {
-                            (e.ViewModel as ProductStockViewModel).Search(itemCode);
-                            base.IsPopupProductPrice = false;
-                        });
-
-                        showDialogProdStock.DialogClosing += new EventHandler<DialogClosingEventArgs>((s, e) =>
-                        {
-                            if (!e.DialogResult)
-                                return;
-
-                            ProductStockViewModel productStockViewModel = e.ViewModel as ProductStockViewModel;
-                            if (productStockViewModel != null && productStockViewModel.SkuResearched == null)
-                            {
-                                productStockViewModel.DisplayMessage(new DisplayMessageWindowEventArgs
-                                {
-                                    Message = "Você deve escolher um produto."
-                                });
-                                e.Cancel = true;
-                            }
-                        });
-
-                        showDialogProdStock.DialogClosed += new EventHandler<DialogClosedEventArgs>((s, e) =>
-                        {
-                            if (!e.DialogResult)
-                            {
-                                DisplayProductStock.DialogCreated += new EventHandler<DialogCreatedEventArgs>(DisplayProductStock_DialogCreated);
-                                DisplayProductStock.DialogClosing += new EventHandler<DialogClosingEventArgs>(DisplayProductStock_DialogClosing);
-                                return;
-                            }
-
-                            var productStock = e.ViewModel as ProductStockViewModel;
-                            // With the price pop-up open, the chosen SKU only fills the code box
-                            // and nothing is added.
-                            if ((bool)this.GetPropertyValue("IsPopupProductPrice"))
-                            {
-                                this.SetPropertyValue("ItemCodeView", productStock.SkuResearched.CodSku);
-                                return;
-                            }
-                            else
-                            {
-                                // The picked SKU is added through a second call of this method by
-                                // reflection. It uses the current ItemQuantity and default values
-                                // for everything else, so the whole set of checks runs again for
-                                // it.
-                                object[] executeArgs = new object[]
-                                {
-                                    productStock.SkuResearched.CodSku,
-                                    decimal.Parse(this.GetPropertyValue("ItemQuantity").ToString()),
-                                    null, //Preciço Unitário
-                                    null, //Desconto Unitário
-                                    null, //Acréscimo Unitário
-                                    LxTipoItemEnum.Undefined,                               // Tipo do Item
-                                    false,                                                  // Indica que o item vem do reshop
-                                    null,                                                   // Ecommerce order id
-                                    null,                                                   // Ecommerce order group
-                                    null,                                                   // Channel id
-                                    null
-                                };
-                                // The method lookup is by name only. A second public overload
-                                // called AddNewItem would make GetMethod ambiguous.
-                                this.GetType().GetMethod("AddNewItem").Invoke(this, executeArgs);
-                            }
-                        });
+                        showDialogProdStock.DialogCreated += (s, e) => ProductStockSearch_DialogCreated(itemCode, e);
+                        showDialogProdStock.DialogClosing += ProductStockSearch_DialogClosing;
+                        showDialogProdStock.DialogClosed += ProductStockSearch_DialogClosed;
 
                         DisplayProductStock.DialogCreated += new EventHandler<DialogCreatedEventArgs>(base.DisplayProductStock_DialogCreated);
                         DisplayProductStock.DialogClosing += new EventHandler<DialogClosingEventArgs>(base.DisplayProductStock_DialogClosing);
@@ -392,73 +293,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                 {
                     ShowDialogWindowCommand showDialogRequisition = new ShowDialogWindowCommand(this, typeof(ArticleSelectionView), true);
 
-                    showDialogRequisition.DialogCreated += new EventHandler<DialogCreatedEventArgs>((s, e) =>
-                    {
-                        var viewModel = e.ViewModel as ArticleSelectionViewModel;
-                        viewModel.Skus = _Skus;
-                        // The first SKU found is preselected, and it also supplies the dialog
-                        // title and the image. The first multimedia URL is preferred over the
-                        // article's own URL.
-                        viewModel.SelectedSku = _Skus.First();
-                        viewModel.Title = _Skus.First().CodArtigo + " - " + _Skus.First().DescArtigo;
-                        var multimedia = CatMultimidia.GetArticleMultimedia(_Skus.First().IdArtigo);
-                        if (multimedia != null && multimedia.Count() > 0)
-                        {
-                            viewModel.Url = multimedia.FirstOrDefault().Url;
-                        }
-                        else
-                        {
-                            viewModel.Url = _Skus.First().CatVwArtigoRef.Url;
-                        }
-                    });
-
-                    showDialogRequisition.DialogClosing += new EventHandler<DialogClosingEventArgs>((s, e) =>
-                    {
-                        if (e.DialogResult)
-                        {
-                            var viewModel = e.ViewModel as ArticleSelectionViewModel;
-                            if (viewModel.SelectedSku == null)
-                            {
-                                viewModel.DisplayMessage(new DisplayMessageWindowEventArgs
-                                {
-                                    Message = "Você deve escolher um produto."
-                                });
-                                e.Cancel = true;
-                            }
-                        }
-                    });
-
-                    showDialogRequisition.DialogClosed += new EventHandler<DialogClosedEventArgs>((s, e) =>
-                    {
-                        if (e.DialogResult)
-                        {
-                            var viewModel = e.ViewModel as ArticleSelectionViewModel;
-
-                            if ((bool)GetPropertyValue("IsPopupProductPrice"))
-                            {
-                                SetPropertyValue("ItemCodeView", viewModel.SelectedSku.CodSku);
-                                return;
-                            }
-                            else
-                            {
-                                object[] executeArgs = new object[]
-                                {
-                                    viewModel.SelectedSku.CodSku,
-                                    decimal.Parse(this.GetPropertyValue("ItemQuantity").ToString()),
-                                    null, //Preciço Unitário
-                                    null, //Desconto Unitário
-                                    null, //Acréscimo Unitário
-                                    LxTipoItemEnum.Undefined,                               // Tipo do Item
-                                    false,                                                  // Indica que o item vem do reshop
-                                    null,                                                   // Ecommerce order id
-                                    null,                                                   // Ecommerce order group
-                                    null,                                                   // Channel id
-                                    null
-                                };
-                                GetType().GetMethod("AddNewItem").Invoke(this, executeArgs);
-                            }
-                        }
-                    });
+                    showDialogRequisition.DialogCreated += ArticleSelection_DialogCreated;
+                    showDialogRequisition.DialogClosing += ArticleSelection_DialogClosing;
+                    showDialogRequisition.DialogClosed += ArticleSelection_DialogClosed;
 
                     showDialogRequisition.Execute(null);
                     // As with the stock picker, the add happens only if the selection dialog

@@ -162,17 +162,9 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
                 ProdutoDevolucaoCooOriginal = null;
                 ProdutoDevolucaoEntradaManual = false;
 
-                dialogTeste.DialogCreated += delegate (object s, DialogCreatedEventArgs dlgArgs)
-                {
-                };
+                dialogTeste.DialogCreated += (s, dlgArgs) => ProdutoDevolucao_DialogCreated(e);
 
-                dialogTeste.DialogClosing +=
-                    delegate (object s, DialogClosingEventArgs dlgArgs)
-                    {
-                        if (dlgArgs.ViewModel != null)
-                        {
-                        }
-                    };
+                dialogTeste.DialogClosing += SalesReturnDialog_InsertReturnedProductClosed;
 
                 dialogTeste.DialogClosed +=
                     delegate (object s, DialogClosedEventArgs dlgArgs)
