@@ -214,6 +214,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             Suspend = new SuspendCommand(this);
             Cancel = new Command.CancelCommand(this);
             ClearSale = new ClearSaleCommand(this);
+            SearchCustomer = new SearchCustomerCommand(this);
+            ClearCustomer = new ClearCustomerCommand(this);
             HidePopup = new HidePopupCommand(this, "ItemCode");
             AdmTef = new AdmTefCommand(this);
             RemovePaymentItem = new RemovePaymentItemCommand(this);
