@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -8,8 +10,10 @@ namespace Beltaro.OmniPOS.Sale.View
     /// <summary>
     /// The sale's page on its view model: its Loaded and Unloaded go to the view model's
     /// PageLoaded (a new sale) and PageUnloaded, Enter in the item code adds the item
-    /// (AddNewItem, which opens the product dialogs when the code is no SKU), and the view model's
-    /// focus requests focus the field of that name.
+    /// (AddNewItem, which opens the product dialogs when the code is no SKU), Menu opens the side
+    /// bar (TopBar), whose closing goes to PopUpLateralClosedEvt, the e-commerce stock is asked
+    /// for the code, quantity and customer document typed, and the view model's focus requests
+    /// focus the field of that name.
     /// </summary>
     public partial class SaleView : Page
     {
@@ -39,6 +43,22 @@ namespace Beltaro.OmniPOS.Sale.View
                 return;
             ViewModel.AddNewItem(ViewModel.ItemCodeView, ViewModel.ItemQuantity);
             ViewModel.ItemCodeView = "";
+        }
+
+        private void Menu_Click(object sender, RoutedEventArgs e)
+        {
+            TopBar.IsOpen = true;
+        }
+
+        private void TopBar_Closed(object sender, EventArgs e)
+        {
+            ViewModel.PopUpLateralClosedEvt.Execute(TopBar);
+        }
+
+        /// <summary>DisplayEcommerceInventory's parameter: the article's code, the quantity and the customer's CPF.</summary>
+        private void EcommerceInventory_Click(object sender, RoutedEventArgs e)
+        {
+            ViewModel.DisplayEcommerceInventory.Execute(new List<object> { ViewModel.ItemCodeView ?? "", ViewModel.ItemQuantity, ViewModel.SearchCustomerDocument ?? "" });
         }
     }
 }
