@@ -514,12 +514,21 @@ namespace Beltaro.OmniPOS.Base.ViewModel
         /// <summary>
         /// The loaded: the fiscal settings (Config\PAF-ECF.bin) are read, as the remote control's
         /// sale reads them, and the fiscal printer of the types that use one (the ECF, the NFC-e's
-        /// monitor, as CreateECFObject's branches name them) is set up; when it cannot be, the
-        /// system closes.
+        /// monitor, as CreateECFObject's branches name them) is set up; when either cannot be, the
+        /// system says so and closes.
         /// </summary>
         public void Loaded()
         {
-            FiscalFile.Default.LoadFiscalFile();
+            try
+            {
+                FiscalFile.Default.LoadFiscalFile();
+            }
+            catch (Exception ex)
+            {
+                DisplayMessage(new DisplayMessageWindowEventArgs { Message = ex.Message + "\n\nO sistema será encerrado.", Image = MessageWindowImage.Warning, Buttons = MessageWindowButton.OK });
+                Application.Current?.Shutdown();
+                return;
+            }
             FiscalFile.Default.FiscalTypeOriginal = FiscalFile.Default.FiscalType;
             if ((FiscalFile.Default.FiscalType == FiscalTypeEnum.ECF || FiscalFile.Default.FiscalType == FiscalTypeEnum.MonitorNFCE) && !CreateECFObject())
                 Application.Current?.Shutdown();
