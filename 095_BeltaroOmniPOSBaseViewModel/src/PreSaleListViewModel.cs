@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Beltaro.OmniPOS.Base.ViewModel.Events;
@@ -54,18 +55,26 @@ namespace Beltaro.OmniPOS.Base.ViewModel
             set { SetProperty(ref _PreSaleListCount, value); }
         }
 
+        /// <summary>The pre-sales' filter: chosen, the list shows the orders found that are no OMS order (Ws).</summary>
         private bool _PreSale;
         public bool PreSale
         {
             get { return _PreSale; }
-            set { SetProperty(ref _PreSale, value); }
+            set { SetProperty(ref _PreSale, value); if (value) ShowOrders(false); }
         }
 
+        /// <summary>The OMS orders' filter: chosen, the list shows the OMS orders (Ws) found.</summary>
         private bool _Oms;
         public bool Oms
         {
             get { return _Oms; }
-            set { SetProperty(ref _Oms, value); }
+            set { SetProperty(ref _Oms, value); if (value) ShowOrders(true); }
+        }
+
+        private void ShowOrders(bool oms)
+        {
+            PreSaleList = new ObservableCollection<ServiceClient.Request.LjvPedido>((PreSaleListOriginal ?? new List<ServiceClient.Request.LjvPedido>())
+                .Where(it => (it.LxPedidoOrigem == LxPedidoOrigemEnum.Ws) == oms));
         }
 
         private bool _OmsWithoutPreSale;
