@@ -1,7 +1,9 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using Beltaro.Data;
 using Beltaro.Tools;
 
 namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
@@ -2320,6 +2322,112 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 					RaiseDataMemberChanged("TabelaRep");
 				}
 			}
+		}
+
+		/// <summary>
+		/// The table's columns (ChaveLoja, FiltroRep and TabelaRep are computed, not mapped).
+		/// </summary>
+		public override System.Collections.Generic.List<EdmEntityMetaData> CreateMetaDataMaps()
+		{
+			EdmEntityMetaData parentMetaData;
+			var res = base.CreateMetaDataMaps();
+			parentMetaData = res.Where(e => e.QualifiedEntitySetName == "POS9531.CADASTRO_CLI_FOR").FirstOrDefault();
+			if (parentMetaData == null)
+			{
+				parentMetaData = new EdmEntityMetaData() {EdmEntityType = typeof (Beltaro.POS9531.EDM.CADASTRO_CLI_FOR), QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR", CheckExistence = false};
+				res.Add(parentMetaData);
+			}
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "AgrupamentoItens", Target = "AGRUPAMENTO_ITENS", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Aniversario", Target = "ANIVERSARIO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "AtualizacaoExportar", Target = "ATUALIZACAO_EXPORTAR", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Bairro", Target = "BAIRRO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "BancoFk", Target = "BANCO_FK", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Cadastramento", Target = "CADASTRAMENTO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Carteira", Target = "CARTEIRA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CcAgencia", Target = "CC_AGENCIA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CcConta", Target = "CC_CONTA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CcNomeAgencia", Target = "CC_NOME_AGENCIA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Cep", Target = "CEP", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CgcCpf", Target = "CGC_CPF", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Cidade", Target = "CIDADE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CliFor", Target = "CLIFOR", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Cnae", Target = "CNAE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaBairro", Target = "COBRANCA_BAIRRO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaCep", Target = "COBRANCA_CEP", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaCgc", Target = "COBRANCA_CGC", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaCidade", Target = "COBRANCA_CIDADE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaComplemento", Target = "COBRANCA_COMPLEMENTO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaDdd", Target = "COBRANCA_DDD", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaDdi", Target = "COBRANCA_DDI", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaEndereco", Target = "COBRANCA_ENDERECO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaIe", Target = "COBRANCA_IE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaNumero", Target = "COBRANCA_NUMERO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaPais", Target = "COBRANCA_PAIS", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaRazaoSocial", Target = "COBRANCA_RAZAO_SOCIAL", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaTelefone", Target = "COBRANCA_TELEFONE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CobrancaUf", Target = "COBRANCA_UF", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CodClifor", Target = "COD_CLIFOR", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CodMunicipioIbge", Target = "COD_MUNICIPIO_IBGE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CodMunicipioIbgeCobranca", Target = "COD_MUNICIPIO_IBGE_COBRANCA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CodMunicipioIbgeEntrega", Target = "COD_MUNICIPIO_IBGE_ENTREGA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CodigoContato", Target = "CODIGO_CONTATO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Complemento", Target = "COMPLEMENTO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "CtbContaContabil", Target = "CTB_CONTA_CONTABIL", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "DataExportacao", Target = "DATA_EXPORTACAO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "DataParaTransferencia", Target = "DATA_PARA_TRANSFERENCIA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Ddd1", Target = "DDD1", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Ddd2", Target = "DDD2", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Dddfax", Target = "DDDFAX", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Ddi", Target = "DDI", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Email", Target = "EMAIL", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EmailNfe", Target = "EMAIL_NFE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Endereco", Target = "ENDERECO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaBairro", Target = "ENTREGA_BAIRRO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaCep", Target = "ENTREGA_CEP", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaCgc", Target = "ENTREGA_CGC", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaCidade", Target = "ENTREGA_CIDADE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaComplemento", Target = "ENTREGA_COMPLEMENTO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaDdd", Target = "ENTREGA_DDD", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaDdi", Target = "ENTREGA_DDI", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaEndereco", Target = "ENTREGA_ENDERECO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaIe", Target = "ENTREGA_IE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaNumero", Target = "ENTREGA_NUMERO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaPais", Target = "ENTREGA_PAIS", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaRazaoSocial", Target = "ENTREGA_RAZAO_SOCIAL", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaTelefone", Target = "ENTREGA_TELEFONE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "EntregaUf", Target = "ENTREGA_UF", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Fax", Target = "FAX", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IdClasifClifor", Target = "ID_CLASIF_CLIFOR", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IdExcecaoGrupoFk", Target = "ID_EXCECAO_GRUPO_FK", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Im", Target = "IM", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "ImCobranca", Target = "IM_COBRANCA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "ImEntrega", Target = "IM_ENTREGA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Inativo", Target = "INATIVO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IndRepresentante", Target = "IND_REPRESENTANTE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IndicaCliente", Target = "INDICA_CLIENTE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IndicaFilial", Target = "INDICA_FILIAL", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IndicaFornecedor", Target = "INDICA_FORNECEDOR", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IndicadorFiscalTerceiroFk", Target = "INDICADOR_FISCAL_TERCEIRO_FK", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "InscricaoSuframa", Target = "INSCRICAO_SUFRAMA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Irrf", Target = "IRRF", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IsentoIcms", Target = "ISENTO_ICMS", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "IsentoIpi", Target = "ISENTO_IPI", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "NomeClifor", Target = "NOME_CLIFOR", TargetKeyName = "", IsKey = true, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Numero", Target = "NUMERO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "NumeroViasFatura", Target = "NUMERO_VIAS_FATURA", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "ObsDeFaturamento", Target = "OBS_DE_FATURAMENTO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Pais", Target = "PAIS", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "PjPf", Target = "PJ_PF", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Ramal1", Target = "RAMAL1", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Ramal2", Target = "RAMAL2", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "RazaoSocial", Target = "RAZAO_SOCIAL", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "RefAnterior", Target = "REF_ANTERIOR", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "RgIe", Target = "RG_IE", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "StatusEnvio", Target = "STATUS_ENVIO", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Telefone1", Target = "TELEFONE1", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Telefone2", Target = "TELEFONE2", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			parentMetaData.PropertiesMap.Add(new EdmEntityPropertydMap() { Source = "Uf", Target = "UF", IsKey = false, IsFK = false, RelationPropertyName = "CADASTRO_CLI_FOR", QualifiedEntitySetName = "POS9531.CADASTRO_CLI_FOR" } );
+			return res;
 		}
 	}
 }

@@ -5,7 +5,7 @@ using Xunit;
 namespace Backend.Tests.BackOffice
 {
     /// <summary>
-    /// ETL9001's (121) branch and retail customer services on POS9531 (148), run by the RIA host stand-in against a
+    /// ETL9001's (121) branch, retail customer and supplier services on POS9531 (148), run by the RIA host stand-in against a
     /// SQLite database made from the model's SQL, as the README starts them.
     /// </summary>
     public class Etl9001ServicesTests
@@ -70,6 +70,18 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"ClienteVarejo\": \"ANA\"", found);
             Assert.Contains("\"ClienteVarejo\": \"CARLA\"", found);
             Assert.DoesNotContain("BRUNO", found);
+        }
+
+        [Fact]
+        public void ASupplierInsertedIsSavedToItsTable()
+        {
+            var folder = Database();
+            const string type = Bo + "LjEtlCadastroCliFor.";
+            EtlLoadTablesTests.Run(folder, "LjEtlCadastroCliFor.LjEtlCadastroCliForDomainService", "submit Insert " + type + "CadastroCliFor \"{'NomeClifor':'FORNECEDOR A','CliFor':'F0001'," +
+                "'RazaoSocial':'FORNECEDOR A LTDA','CgcCpf':'12345678000199','RgIe':'ISENTO','Uf':'RS','Cadastramento':'2026-03-01T00:00:00','PjPf':false,'IndicaFornecedor':true," +
+                "'IndicaCliente':false,'IndicaFilial':false,'IndRepresentante':false,'Inativo':false,'IsentoIcms':false,'IsentoIpi':false,'CobrancaIe':'','CobrancaCgc':'','CobrancaUf':''," +
+                "'EntregaIe':'','EntregaCgc':'','EntregaUf':'','FiltroRep':'NOME_CLIFOR=FORNECEDOR A','TabelaRep':'CADASTRO_CLI_FOR'}\"");
+            Assert.Equal("FORNECEDOR A|F0001|FORNECEDOR A LTDA|RS|True;", Rows(folder, "SELECT NOME_CLIFOR, CLIFOR, RAZAO_SOCIAL, UF, INDICA_FORNECEDOR FROM CADASTRO_CLI_FOR"));
         }
     }
 }
