@@ -52,6 +52,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _CgcFornecedor;
 
         [DataMember(Name = "CgcFornecedor", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.CGC_FORNECEDOR]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.CGC_FORNECEDOR")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -76,6 +77,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _ChaveNfe;
 
         [DataMember(Name = "ChaveNfe", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.CHAVE_NFE]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.CHAVE_NFE")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -100,6 +102,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _CodigoCliente;
 
         [DataMember(Name = "CodigoCliente", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.CODIGO_CLIENTE]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.CODIGO_CLIENTE")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -124,6 +127,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _CodigoFilial;
 
         [DataMember(Name = "CodigoFilial", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.LOJAS_VAREJO.CODIGO_FILIAL]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.LOJAS_VAREJO.CODIGO_FILIAL")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -148,6 +152,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _CodigoTabPreco;
 
         [DataMember(Name = "CodigoTabPreco", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.CODIGO_TAB_PRECO]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.CODIGO_TAB_PRECO")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -172,6 +177,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private DateTime? _DataBaixaPedido;
 
         [DataMember(Name = "DataBaixaPedido", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.DATA_BAIXA_PEDIDO]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.DATA_BAIXA_PEDIDO")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -196,6 +202,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private DateTime? _DataEntradaConferida;
 
         [DataMember(Name = "DataEntradaConferida", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.DATA_ENTRADA_CONFERIDA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.DATA_ENTRADA_CONFERIDA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -220,6 +227,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private DateTime? _DataParaTransferencia;
 
         [DataMember(Name = "DataParaTransferencia", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.DATA_PARA_TRANSFERENCIA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.DATA_PARA_TRANSFERENCIA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -244,6 +252,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private DateTime? _DataSaida;
 
         [DataMember(Name = "DataSaida", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.DATA_SAIDA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.DATA_SAIDA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -268,6 +277,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _DescTipoEntradaSaida;
 
         [DataMember(Name = "DescTipoEntradaSaida", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.DESC_TIPO_ENTRADA_SAIDA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.DESC_TIPO_ENTRADA_SAIDA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -292,6 +302,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private DateTime _Emissao;
 
         [DataMember(IsRequired = true, Name = "Emissao", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[d];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[DateTimeTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.EMISSAO]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.EMISSAO")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -316,6 +327,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private bool _EntradaCancelada;
 
         [DataMember(IsRequired = true, Name = "EntradaCancelada", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[CheckBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.ENTRADA_CANCELADA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.ENTRADA_CANCELADA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -340,6 +352,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private bool _EntradaConferida;
 
         [DataMember(IsRequired = true, Name = "EntradaConferida", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[CheckBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.ENTRADA_CONFERIDA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.ENTRADA_CONFERIDA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -364,6 +377,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private short? _EntradaEncerrada;
 
         [DataMember(Name = "EntradaEncerrada", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.ENTRADA_ENCERRADA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.ENTRADA_ENCERRADA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -388,6 +402,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private int? _EntradaPor;
 
         [DataMember(Name = "EntradaPor", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.ENTRADA_POR]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.ENTRADA_POR")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -412,6 +427,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private bool _EntradaSemProdutos;
 
         [DataMember(IsRequired = true, Name = "EntradaSemProdutos", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[CheckBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.ENTRADA_SEM_PRODUTOS]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.ENTRADA_SEM_PRODUTOS")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -436,6 +452,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private decimal? _FatorPreco;
 
         [DataMember(Name = "FatorPreco", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.FATOR_PRECO]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.FATOR_PRECO")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -461,6 +478,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
         [DataMember(IsRequired = true, Name = "Filial", EmitDefaultValue = true)]
         [Key()]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.FILIAL]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.FILIAL")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -485,6 +503,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _FilialOrigemFk;
 
         [DataMember(Name = "FilialOrigemFk", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.FILIAL_ORIGEM_FK]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.FILIAL_ORIGEM_FK")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -509,6 +528,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _Fornecedor;
 
         [DataMember(Name = "Fornecedor", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.FORNECEDOR]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.FORNECEDOR")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -533,6 +553,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _NumeroNfTransferencia;
 
         [DataMember(IsRequired = true, Name = "NumeroNfTransferencia", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.NUMERO_NF_TRANSFERENCIA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.NUMERO_NF_TRANSFERENCIA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -557,6 +578,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _Obs;
 
         [DataMember(Name = "Obs", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.OBS]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.OBS")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -581,6 +603,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private short? _PedidoStatusLoja;
 
         [DataMember(Name = "PedidoStatusLoja", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.PEDIDO_STATUS_LOJA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.PEDIDO_STATUS_LOJA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -605,6 +628,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private int? _QtdeNaoConferida;
 
         [DataMember(Name = "QtdeNaoConferida", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.QTDE_NAO_CONFERIDA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.QTDE_NAO_CONFERIDA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -629,6 +653,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private int? _QtdeTotal;
 
         [DataMember(Name = "QtdeTotal", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.QTDE_TOTAL]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.QTDE_TOTAL")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -653,6 +678,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _Responsavel;
 
         [DataMember(Name = "Responsavel", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.RESPONSAVEL]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.RESPONSAVEL")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -677,6 +703,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _RomaneioNfSaida;
 
         [DataMember(Name = "RomaneioNfSaida", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.ROMANEIO_NF_SAIDA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.ROMANEIO_NF_SAIDA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -702,6 +729,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
         [DataMember(IsRequired = true, Name = "RomaneioProduto", EmitDefaultValue = true)]
         [Key()]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.ROMANEIO_PRODUTO]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.ROMANEIO_PRODUTO")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -726,6 +754,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _SerieNfEntrada;
 
         [DataMember(Name = "SerieNfEntrada", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.SERIE_NF_ENTRADA]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.SERIE_NF_ENTRADA")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -750,6 +779,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _StatusTransito;
 
         [DataMember(Name = "StatusTransito", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.STATUS_TRANSITO]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.STATUS_TRANSITO")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -774,6 +804,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private string _TipoEntradaSaidaFk;
 
         [DataMember(Name = "TipoEntradaSaidaFk", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.TIPO_ENTRADA_SAIDA_FK]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.TIPO_ENTRADA_SAIDA_FK")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -798,6 +829,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private decimal? _ValorNaoConferido;
 
         [DataMember(Name = "ValorNaoConferido", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.VALOR_NAO_CONFERIDO]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.VALOR_NAO_CONFERIDO")]
         [RoundtripOriginal()]
         [XmlAttribute()]
@@ -822,6 +854,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
         private decimal? _ValorTotal;
 
         [DataMember(Name = "ValorTotal", EmitDefaultValue = true)]
+        [FunctionalPoint(@"IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[LOJA_ENTRADAS.VALOR_TOTAL]")]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "LOJA_ENTRADAS.VALOR_TOTAL")]
         [RoundtripOriginal()]
         [XmlAttribute()]

@@ -126,7 +126,7 @@ namespace Backend.Tests.BackOffice
                 var load = new LjEtlArquivoWebApi("http://127.0.0.1:" + port + "/").SolicitaCargaLojaTransitoEntradas(new ParametrosCarga
                 {
                     CodigoLoja = "000001", Filial = "LOJA CENTRO", IdEtlTipo = 283, Versao = "3.1", PrefixoErpOrigem = "LX", Prioridade = true,
-                    EntityFilters = new List<EntityFilter> { new EntityFilter { EntityName = "wLojaTransitoEntradas", PropertyName = "Filial", PropertyValue = "LOJA CENTRO" } }
+                    EntityFilters = new List<EntityFilter> { new EntityFilter { EntityName = "wLojaTransitoEntradas", PropertyName = "CodigoFilial", PropertyValue = "000001" } }
                 });
                 Assert.True(load.Resultado, load.MensagemErro);
                 var entry = (JObject)Assert.Single((JArray)load.ResultObject);
