@@ -92,7 +92,9 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
             replaceEntitySearches.GetEntityQueryExpression(ref entityQueryExpressionBuilder, parameters, "", "it", 0);
             if (entityQueryExpressionBuilder.IsNullOrEmpty()) entityQueryExpressionBuilder = "true";
 
+            // the monitor's one row a store, as GetParametrosLojaNoAssociations answers it
             return ObjectContext.PARAMETROS_LOJA.Where(entityQueryExpressionBuilder, parameters.ToArray())
+                .Where(entity0 => entity0.PARAMETRO == "DATA_HORA_ULTIMO_PING")
                 .Select(entity0 => new ParametrosLoja
                 {
                     CodigoFilial = entity0.CODIGO_FILIAL,

@@ -76,7 +76,7 @@ namespace Backend.Tests.BackOffice
                 "VALUES ('000002', 'LOJA NORTE', 'Movimento sem fechamento', 10, 20, '001', 2, '1', 12, 12, 2026, 2)");
             Execute(folder, "POS9502.db", File.ReadAllText(Path.Combine(MonoProgram.RepoDirectory, "145_BeltaroPOS9502EDM", "Model", "Beltaro.POS9502.EDM.sql")),
                 Ping("000001", "2026-12-12 10:15"), Ping("000002", "2026-12-09 08:00"),
-                "INSERT INTO PARAMETROS_LOJA (PERMITE_ALTERAR_NA_LOJA, VALOR_ATUAL, CODIGO_FILIAL, PARAMETRO, LX_STATUS_PARAMETRO) VALUES (0, 'S', '000001', 'ETL_HABILITA_TRACE', 0)");
+                "INSERT INTO PARAMETROS_LOJA (PERMITE_ALTERAR_NA_LOJA, VALOR_ATUAL, CODIGO_FILIAL, PARAMETRO, LX_STATUS_PARAMETRO) VALUES (0, 'S', '000002', 'ETL_HABILITA_TRACE', 0)");
 
             // The monitor: each store's day row with its last ping, read from the other database.
             var monitor = Run(folder, "query GetMonitor");
@@ -88,6 +88,7 @@ namespace Backend.Tests.BackOffice
             var north = Run(folder, "query GetMonitorByEntitySearch " + Search("Monitor", "CodigoFilial", "000002"));
             Assert.Contains("\"Filial\": \"LOJA NORTE\"", north);
             Assert.DoesNotContain("LOJA CENTRO", north);
+            Assert.Single(north.Split('\n'), line => line.Contains("\"DataHoraUltimoPing\""));
             Assert.Contains("\"Mensagem\": \"Movimento sem fechamento\"", Run(folder, "query GetMonitorDetalhesByEntitySearch " + Search("MonitorDetalhes", "CodigoFilial", "000002")));
 
             // The day marked as come in, and the detail line cleared.
