@@ -1597,15 +1597,19 @@ CREATE TRIGGER "TBC_GRUPO_ECONOMICO_ID" AFTER INSERT ON "TBC_GRUPO_ECONOMICO" WH
     UPDATE "TBC_GRUPO_ECONOMICO" SET "ID_GPECON" = (SELECT coalesce(max("ID_GPECON"), 0) + 1 FROM "TBC_GRUPO_ECONOMICO") WHERE rowid = NEW.rowid;
 END;
 CREATE TABLE "TCS_INTEGRACAO_PARAMETRO" (
-    "ID" int NOT NULL,
+    "ID" int,
     "ID_PARAMETRO" int NOT NULL,
     "ID_PARAMETRO_PDE" int NOT NULL,
     "PDE_ID" nvarchar NOT NULL,
     "DT_EVENTO" datetime,
     PRIMARY KEY ("ID")
 );
+-- the key is numbered by the database (Identity in the SSDL): an insert without it takes the next number
+CREATE TRIGGER "TCS_INTEGRACAO_PARAMETRO_ID" AFTER INSERT ON "TCS_INTEGRACAO_PARAMETRO" WHEN NEW."ID" IS NULL BEGIN
+    UPDATE "TCS_INTEGRACAO_PARAMETRO" SET "ID" = (SELECT coalesce(max("ID"), 0) + 1 FROM "TCS_INTEGRACAO_PARAMETRO") WHERE rowid = NEW.rowid;
+END;
 CREATE TABLE "TCS_PARAMETRO" (
-    "ID_PARAMETRO" int NOT NULL,
+    "ID_PARAMETRO" int,
     "ID_GRUPO_PARAMETRO" smallint NOT NULL,
     "TITULO_PARAMETRO" nvarchar NOT NULL,
     "DESC_PARAMETRO" nvarchar NOT NULL,
@@ -1621,8 +1625,12 @@ CREATE TABLE "TCS_PARAMETRO" (
     "VERSAO" blob,
     PRIMARY KEY ("ID_PARAMETRO")
 );
+-- the key is numbered by the database (Identity in the SSDL): an insert without it takes the next number
+CREATE TRIGGER "TCS_PARAMETRO_ID" AFTER INSERT ON "TCS_PARAMETRO" WHEN NEW."ID_PARAMETRO" IS NULL BEGIN
+    UPDATE "TCS_PARAMETRO" SET "ID_PARAMETRO" = (SELECT coalesce(max("ID_PARAMETRO"), 0) + 1 FROM "TCS_PARAMETRO") WHERE rowid = NEW.rowid;
+END;
 CREATE TABLE "TCS_PARAMETRO_VALOR" (
-    "ID_PARAMETRO_VALOR" int NOT NULL,
+    "ID_PARAMETRO_VALOR" int,
     "ID_PARAMETRO" int NOT NULL,
     "DATA_DESATIVACAO" datetime,
     "DATA_ATIVACAO" datetime,
@@ -1631,6 +1639,10 @@ CREATE TABLE "TCS_PARAMETRO_VALOR" (
     "INATIVO" bit NOT NULL,
     PRIMARY KEY ("ID_PARAMETRO_VALOR")
 );
+-- the key is numbered by the database (Identity in the SSDL): an insert without it takes the next number
+CREATE TRIGGER "TCS_PARAMETRO_VALOR_ID" AFTER INSERT ON "TCS_PARAMETRO_VALOR" WHEN NEW."ID_PARAMETRO_VALOR" IS NULL BEGIN
+    UPDATE "TCS_PARAMETRO_VALOR" SET "ID_PARAMETRO_VALOR" = (SELECT coalesce(max("ID_PARAMETRO_VALOR"), 0) + 1 FROM "TCS_PARAMETRO_VALOR") WHERE rowid = NEW.rowid;
+END;
 -- MID_NOTA's key, numbered by SQL Server (IDENTITY; StoreGeneratedPattern in the SSDL): a new row without one takes its rowid,
 -- read back as the provider's identity (last_insert_rowid()), the column staying an int.
 CREATE TRIGGER "MID_NOTA_IDENTITY" AFTER INSERT ON "MID_NOTA" WHEN NEW."ID_NOTA" IS NULL BEGIN UPDATE "MID_NOTA" SET "ID_NOTA" = NEW.rowid WHERE rowid = NEW.rowid; END;

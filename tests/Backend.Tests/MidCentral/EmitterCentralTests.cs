@@ -44,5 +44,21 @@ namespace Backend.Tests.MidCentral
                 Assert.Equal(2L, Convert.ToInt64(api.Site.Scalar("SELECT COUNT(*) FROM TBC_GRUPO_ECONOMICO")));
             }
         }
+
+        /// <summary>
+        /// A parameter the PDE sends (GerarParametro) with two values is stored with both, each numbered by the database.
+        /// </summary>
+        [Fact]
+        public void AParameterIsGeneratedWithItsValues()
+        {
+            using (var api = new CentralApi())
+            {
+                var gerar = api.Send("api/Integracao/GerarParametro", "{ \"IdOrigem\": 7, \"IdPDE\": \"LOJA01\", \"Titulo\": \"PRAZO_AVISO\", \"Descricao\": \"Prazo de aviso\", "
+                    + "\"DataType\": 1, \"TipoValidacao\": 3, \"IdGrupo\": 1, \"Items\": [ { \"Valor\": \"15\" }, { \"Valor\": \"30\" } ] }");
+                Assert.True(gerar.Status == HttpStatusCode.OK, gerar.Body);
+                Assert.Equal("15|30", api.Site.Scalar("SELECT group_concat(v.VALOR_PARAMETRO, '|') FROM TCS_PARAMETRO_VALOR v JOIN TCS_PARAMETRO p ON p.ID_PARAMETRO = v.ID_PARAMETRO "
+                    + "JOIN TCS_INTEGRACAO_PARAMETRO i ON i.ID_PARAMETRO = p.ID_PARAMETRO WHERE p.TITULO_PARAMETRO = 'PRAZO_AVISO' AND i.PDE_ID = 'LOJA01'"));
+            }
+        }
     }
 }
