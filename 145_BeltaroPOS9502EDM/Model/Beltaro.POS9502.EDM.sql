@@ -723,13 +723,17 @@ CREATE TABLE "LJ_ETL_ESTATISTICA" (
     PRIMARY KEY ("CODIGO_FILIAL", "DATA_ESTATISTICA", "ID_ETL_TIPO")
 );
 CREATE TABLE "LJ_ETL_LOG" (
-    "ID_ETL_LOG" int NOT NULL,
+    "ID_ETL_LOG" int,
     "METODO" nvarchar NOT NULL,
     "ERRO" nvarchar,
     "DATA_HORA_LOG" datetime,
     "CODIGO_FILIAL" nvarchar,
     PRIMARY KEY ("ID_ETL_LOG")
 );
+-- the key is numbered by the database (Identity in the SSDL): an insert without it takes the next number
+CREATE TRIGGER "LJ_ETL_LOG_ID" AFTER INSERT ON "LJ_ETL_LOG" WHEN NEW."ID_ETL_LOG" IS NULL BEGIN
+    UPDATE "LJ_ETL_LOG" SET "ID_ETL_LOG" = (SELECT coalesce(max("ID_ETL_LOG"), 0) + 1 FROM "LJ_ETL_LOG") WHERE rowid = NEW.rowid;
+END;
 CREATE TABLE "LJ_ETL_LOG_STATUS" (
     "ID_ETL_LOG_STATUS" int NOT NULL,
     "CODIGO_FILIAL" nvarchar NOT NULL,

@@ -108,8 +108,8 @@ namespace Backend.Tests.BackOffice
                       Entity = new { IdParametro = 12, IdParametroValor = 102, ValorParametro = "15" } },
             }));
             Assert.True(changes.ExitCode == 0, changes.Output);
-            Assert.Equal(12L, System.Convert.ToInt64(Scalar(folder, "SELECT ID_PARAMETRO_FK FROM TCS_PARAMETRO_VALOR WHERE ID_PARAMETRO_VALOR = 102")));
-            Assert.Equal("Dias de aviso", Scalar(folder, "SELECT DESC_PARAMETRO FROM TCS_PARAMETRO WHERE ID_PARAMETRO = 12"));
+            // (both keys numbered by the database, the value's link following its parameter's)
+            Assert.Equal("Dias de aviso", Scalar(folder, "SELECT p.DESC_PARAMETRO FROM TCS_PARAMETRO_VALOR v JOIN TCS_PARAMETRO p ON p.ID_PARAMETRO = v.ID_PARAMETRO_FK WHERE v.VALOR_PARAMETRO = '15'"));
         }
     }
 }
