@@ -240,7 +240,7 @@ namespace Beltaro.MIDe.Client.Core.BLL.Common {
                 var gerarValoresItens = true;
                 var imprimeRodape = true;
                 var renderReportFormat = string.Empty;
-                var valoresItens = dadosEmissor.MensagemImpressao.GerarValoresItens;
+                var valoresItens = dadosEmissor.MensagemImpressao?.GerarValoresItens;
                 gerarValoresItens = valoresItens.GetValueOrDefault();
 
                 imprimeRodape = dadosEmissor.RodapeDanfe?.Logo != null && dadosEmissor.RodapeDanfe.Mensagem != null;
