@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text;
 using System.Text.Json;
 using Backend.Tests.MidCentral;
 using Backend.Tests.WebApiDS;
@@ -109,6 +110,8 @@ namespace Backend.Core.Tests.ClientCoreHost
                 var autoriza = Autoriza(host);
                 var chave = autoriza.GetProperty("chNFe").GetString();
                 Assert.Equal(central.NotaNaSefaz(chave).NProt, autoriza.GetProperty("nProt").GetString());
+                var danfe = autoriza.GetProperty("Danfe").GetBytesFromBase64();
+                Assert.True(danfe.Length > 4 && Encoding.ASCII.GetString(danfe, 0, 4) == "%PDF", autoriza.ToString() + host.Output);
 
                 var consulta = Retorno(host.PostJson("NFCe/Consulta", JsonSerializer.Serialize(new { CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", serie = 1, nNF = 7 })));
                 Assert.True(consulta.GetProperty("cStat").GetString() == "100", consulta.ToString());
@@ -129,12 +132,12 @@ namespace Backend.Core.Tests.ClientCoreHost
             central.Site.Execute("UPDATE MID_PFJ SET GEO_UNIDADE_FEDERACAO_ID_UF = 35, GEO_MUNICIPIO_ID_MUNICIPIO = 3550308, TBC_GRUPO_ECONOMICO_ID_GPECON = 1 WHERE ID_MID_PFJ = 100");
         }
 
-        /// <summary>A sale through the API's NFCe/Autoriza, authorized.</summary>
+        /// <summary>A sale through the API's NFCe/Autoriza with its DANFE asked for, authorized.</summary>
         static JsonElement Autoriza(ClientCoreProcess host)
         {
             var venda = JsonSerializer.Serialize(new
             {
-                CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", serie = 1, nNF = 7, natOp = "VENDA", tpEmis = 1, tpImp = 4, finNFe = 1, IndPres = 1, idDest = 1,
+                CNPJ = CentralApi.Cnpj, tpAmb = 2, versao = "4.00", serie = 1, nNF = 7, natOp = "VENDA", tpEmis = 1, tpImp = 4, finNFe = 1, IndPres = 1, idDest = 1, GeraDanfe = true,
                 dhEmi = DateTimeOffset.Now.AddMinutes(-1).ToString("yyyy-MM-dd'T'HH:mm:sszzz"), CRT = "3", vProd = 10.0, vNF = 10.0,
                 ItemNFCeList = new[] { new { nItem = 1, cProd = "001", xProd = "CAFE", cEAN = "SEM GTIN", cEANTrib = "SEM GTIN", NCM = "09012100", CFOP = 5102, uCom = "UN", qCom = 1,
                     vUnCom = 10.0, vProd = 10.0, uTrib = "UN", qTrib = 1, vUnTrib = 10.0, orig = 0, CST_CSOSN = "00", modBC = 3, vBC = 0, pICMS = 0, vICMS = 0, CST_PIS = "07", CST_COF = "07" } },
