@@ -129,6 +129,12 @@ namespace Beltaro.MIDe.Client.Core.BLL.Common
             dic.Add(CodErro.ProcessamentoFalha, "Houve erro na integração do XML. {0}");
             dic.Add(CodErro.NaoePossivelCancelar, "Não é possível cancelar esta nota no momento. {0}");
             dic.Add(CodErro.UsuarioSenhaInvalidos, "Usuário ou senha incorretos");
+            // The status list's codes whose values CodErro chose, with texts from their names.
+            dic.Add(CodErro.ERR_INUTILIZACAO, "Erro na inutilização.");
+            dic.Add(CodErro.ERR_SERVICO_CONSULTA_REGISTRO, "Erro no serviço de consulta do registro.");
+            dic.Add(CodErro.ERR_ASSINATURA, "Erro na assinatura.");
+            dic.Add(CodErro.ERR_CSOSN, "Erro no CSOSN.");
+            dic.Add(CodErro.ERR_NOTA_ENCONTRADA, "Nota encontrada.");
         }
 
         public string RetornaCodErro(CodErro erro)
