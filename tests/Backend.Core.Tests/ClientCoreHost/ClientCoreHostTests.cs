@@ -157,7 +157,7 @@ namespace Backend.Core.Tests.ClientCoreHost
 
             public SignInService(CentralApi central)
             {
-                clientConfiguration = WebSite.OfBuild("131_BeltaroMID6601BOWebAPI", central.Site.Folder, config => config);
+                clientConfiguration = WebSite.OfBuild("131_BeltaroMID6601BOWebAPI", central.Site.Folder, config => config, MidCentralSite.Locale);
                 using (var client = new System.Net.Http.HttpClient())
                     for (var deadline = DateTime.UtcNow.AddSeconds(120); ; System.Threading.Thread.Sleep(1000))
                         try

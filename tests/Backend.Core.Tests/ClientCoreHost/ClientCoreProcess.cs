@@ -16,7 +16,7 @@ namespace Backend.Core.Tests.ClientCoreHost
     /// in a new temp folder (it keeps Settings/, DataBase/ and its logs beside its assemblies). Program binds
     /// http://*:8089 by UseUrls, but its host builder takes the command line (Host.CreateDefaultBuilder(args)), where
     /// ASP.NET Core's own `--urls` wins over that (tried on a host built the same way), so each run listens on a free
-    /// port of 127.0.0.1.
+    /// port of 127.0.0.1. It runs under the MIDe programs' LANG (MidCentralSite.Locale), as the README starts it.
     /// </summary>
     internal sealed class ClientCoreProcess : IDisposable
     {
@@ -40,6 +40,8 @@ namespace Backend.Core.Tests.ClientCoreHost
                 + "\" }, \"LoginOptions\": { \"IdentitySchemeName\": \"MIDeClientCore\", \"TimeoutLoginInMinutes\": 30 } }");
             Url = "http://127.0.0.1:" + FreePort() + "/";
             var start = new ProcessStartInfo("dotnet") { WorkingDirectory = Folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            foreach (var variable in Backend.Tests.MidCentral.MidCentralSite.Locale)
+                start.Environment[variable.Key] = variable.Value;
             start.ArgumentList.Add(Path.Combine(Folder, Dll));
             foreach (var argument in arguments)
                 start.ArgumentList.Add(argument);

@@ -12,10 +12,15 @@ namespace Backend.Tests.MidCentral
     /// <summary>
     /// A MIDe web site (130 or 131) served by the IIS stand-in from a copy of its build, on a SQLite MID6601 database
     /// made from 091's SQL in a new folder, with an emitter (100, CNPJ 11222333000181, "Loja Um" of SP) contracting
-    /// NF-e (1) and NFC-e (2, in contingency: situation 3).
+    /// NF-e (1) and NFC-e (2, in contingency: situation 3). The site runs under LANG=pt_BR.UTF-8, as the README starts the MIDe sites.
     /// </summary>
     internal sealed class MidCentralSite : IDisposable
     {
+        /// <summary>The environment the README starts the MIDe programs in (these sites, the store client, the Client Core): the pt-BR
+        /// culture of the hosts they were written for (the central writes dates with DateTime.Now.ToString() in its host's culture,
+        /// 048 MID.40.cs, which the clients parse in theirs).</summary>
+        public static readonly System.Collections.Generic.IDictionary<string, string> Locale = new System.Collections.Generic.Dictionary<string, string> { ["LANG"] = "pt_BR.UTF-8" };
+
         readonly WebSite site;
 
         public MidCentralSite(string part)
@@ -36,7 +41,7 @@ namespace Backend.Tests.MidCentral
                 + "INDICA_CONTINGENCIA_AUTO, INDICA_AUTORIZA_SINCRONO, TEMPO_GUARDA, MID_CADASTRO_ID_CADASTRO, MID_PRODUTO_ID_PRODUTO) VALUES "
                 + "('6f1c6a5e-0000-4000-8000-000000000001', 100, 1, '2026-01-01 00:00:00', '2030-12-31 00:00:00', 0, 2, 1, 0, 0, 60, 100, 1), "
                 + "('6f1c6a5e-0000-4000-8000-000000000002', 100, 2, '2026-01-01 00:00:00', '2030-12-31 00:00:00', 0, 2, 3, 0, 0, 60, 100, 2)");
-            site = WebSite.OfBuild(part, Folder, config);
+            site = WebSite.OfBuild(part, Folder, config, Locale);
         }
 
         /// <summary>The folder of the database (the site's working folder).</summary>

@@ -18,7 +18,7 @@ namespace Backend.Tests.MidClient
     /// One run of the store client's service (040) from its README start command (mono-service), in a copy of its
     /// folder, on a free port (UX_MID_PORTA_SERVICO), with a database made by 090's scripts as the settings window makes
     /// it, signed in at the central MIDe API of CentralApi (its 'MIDe' address, the sign-in's user, the emitter of the
-    /// central as the main emitter, with the encrypted sign-in the central asks for).
+    /// central as the main emitter, with the encrypted sign-in the central asks for), under the MIDe programs' LANG.
     /// </summary>
     internal sealed class ClientServiceRun : IDisposable
     {
@@ -71,6 +71,8 @@ namespace Backend.Tests.MidClient
             };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             start.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Root, "registry");
+            foreach (var variable in MidCentralSite.Locale)
+                start.EnvironmentVariables[variable.Key] = variable.Value;
             service = Process.Start(start);
             service.OutputDataReceived += (s, e) => { };
             service.ErrorDataReceived += (s, e) => { };

@@ -19,14 +19,15 @@ namespace Backend.Tests.WebApiDS
         {
         }
 
-        /// <summary>A copy of a part's built site (its bin/Debug holds Global.asax, Web.config and bin/), its Web.config edited by config.</summary>
-        public static WebSite OfBuild(string part, string workingFolder, Func<string, string> config)
+        /// <summary>A copy of a part's built site (its bin/Debug holds Global.asax, Web.config and bin/), its Web.config edited by config,
+        /// started with the given environment.</summary>
+        public static WebSite OfBuild(string part, string workingFolder, Func<string, string> config, System.Collections.Generic.IDictionary<string, string> environment = null)
         {
             var site = MonoProgram.NewFolder();
             Copy(Path.Combine(MonoProgram.RepoDirectory, part, "bin", "Debug"), site);
             var webConfig = Path.Combine(site, "Web.config");
             File.WriteAllText(webConfig, config(File.ReadAllText(webConfig)));
-            return new WebSite(new DirectoryInfo(site), workingFolder, null);
+            return new WebSite(new DirectoryInfo(site), workingFolder, environment);
         }
 
         WebSite(DirectoryInfo site, string workingFolder, System.Collections.Generic.IDictionary<string, string> environment)
