@@ -37,7 +37,7 @@ namespace Backend.Core.Tests.ClientCoreHost
         }
 
         /// <summary>The Login page's sign-in (the central's user), then the DataBase page's SQLite; the page it ends on.</summary>
-        static System.Net.Http.HttpResponseMessage SetUp(ClientCoreProcess host)
+        internal static System.Net.Http.HttpResponseMessage SetUp(ClientCoreProcess host)
         {
             var signIn = host.Follow(host.PostForm("login", "login-start", ("UserName", "mide.servidor"), ("Password", "Segredo1"),
                 ("EmissorPrincipalCNPJ", CentralApi.Cnpj), ("UrlConnection", "2")));
@@ -150,7 +150,7 @@ namespace Backend.Core.Tests.ClientCoreHost
 
         /// <summary>The central's sign-in stand-in (stubs/CentralSignIn) on a free port, in front of the central API and of
         /// the client-configuration API (131), which runs on the central's databases.</summary>
-        sealed class SignInService : IDisposable
+        internal sealed class SignInService : IDisposable
         {
             readonly WebSite clientConfiguration;
             readonly WebApplication app;
