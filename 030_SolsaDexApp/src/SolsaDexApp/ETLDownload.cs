@@ -1120,7 +1120,7 @@ namespace SolsaDex.App.SolsaDexApp
                 {
                     itemToUpdate.PROCESSADO = Convert.ToInt16(statusValue);
                     if (statusValue.Equals(StatusDownload.Processado)) itemToUpdate.DATA_HORA_PROXIMO_PROCESSO = null;
-                    if (newXmlFile != null) itemToUpdate.XML_ARQUIVO = Encoding.Default.GetString(newXmlFile);
+                    if (newXmlFile != null) itemToUpdate.XML_ARQUIVO = Encoding.GetEncoding(1252).GetString(newXmlFile);
                     
                     this.SolsaDex.ChangeTracker.DetectChanges();
                     this.SolsaDex.SaveChanges();
@@ -1466,7 +1466,7 @@ namespace SolsaDex.App.SolsaDexApp
 
                 if (serializedFile != null)
                 {
-                    status.XML_ARQUIVO = Encoding.Default.GetString(serializedFile);
+                    status.XML_ARQUIVO = Encoding.GetEncoding(1252).GetString(serializedFile);
                 }
 
                 this.SolsaDex.AddObject(status);

@@ -325,7 +325,7 @@ namespace SolsaDex.App.SolsaDexApp
 
                         if (UtilizaEnsemble)
                         {
-                            arquivoUtilizado = Encoding.Default.GetString(Convert.FromBase64String(arquivo.XmlArquivo));
+                            arquivoUtilizado = Encoding.GetEncoding(1252).GetString(Convert.FromBase64String(arquivo.XmlArquivo));
                         }
                         else
                         {
@@ -1486,7 +1486,7 @@ namespace SolsaDex.App.SolsaDexApp
                     }
                     else
                     {
-                        log.XML_ARQUIVO = Encoding.Default.GetString(compressedfile);
+                        log.XML_ARQUIVO = Encoding.GetEncoding(1252).GetString(compressedfile);
                     }
                 }
                 edm.AddToLJ_ETL_LOG_STATUS(log);

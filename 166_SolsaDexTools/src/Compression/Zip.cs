@@ -146,7 +146,7 @@ namespace SolsaDex.Tools.Compression
         public static string DescompressToXml(string compressedSource)
             {
 
-                using (ZipFile zip = ZipFile.Read(new MemoryStream(System.Text.Encoding.Default.GetBytes(compressedSource))))
+                using (ZipFile zip = ZipFile.Read(new MemoryStream(System.Text.Encoding.GetEncoding(1252).GetBytes(compressedSource))))
                 {
                     using (MemoryStream result = new MemoryStream())
                     {
@@ -163,7 +163,7 @@ namespace SolsaDex.Tools.Compression
             /// <param name="compressedSource">Dados comprimidos</param>
         public static byte[] DescompressToByte(string compressedSource)
             {
-                using (ZipFile zip = ZipFile.Read(new MemoryStream(System.Text.Encoding.Default.GetBytes(compressedSource))))
+                using (ZipFile zip = ZipFile.Read(new MemoryStream(System.Text.Encoding.GetEncoding(1252).GetBytes(compressedSource))))
                 {
                     using (MemoryStream result = new MemoryStream())
                     {

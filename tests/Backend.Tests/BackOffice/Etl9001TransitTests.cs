@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using System.Text;
 using Backend.Tests.SmallPrograms;
 using Beltaro.POS9502.BO.LjEtlApi;
 using Beltaro.POS9502.BO.WebAPI.Client.Controllers;
 using Newtonsoft.Json.Linq;
+using SolsaDex.Tools.Compression;
 using Xunit;
 
 namespace Backend.Tests.BackOffice
@@ -108,6 +110,9 @@ namespace Backend.Tests.BackOffice
 
             // The store's packages: its product, then its transfer.
             Assert.Equal("151|000001|1;160|000001|1;", EtlLoadTablesTests.Rows(site, "ETL", "SELECT ID_ETL_TIPO, CODIGO_FILIAL_FK, QTDE_REGISTROS FROM LJ_ETL_ARQUIVO ORDER BY ID_ETL_ARQUIVO"));
+            // The transfer's package reads back as the store's engine reads it (166's Zip): the transfer, serialized.
+            var package = Zip.DescompressToByte(StoreMovementsTests.Scalar(site, "ETL", "SELECT XML_ARQUIVO FROM LJ_ETL_ARQUIVO WHERE ID_ETL_TIPO = 160"));
+            Assert.Contains("R1", Encoding.UTF8.GetString(package));
         }
 
         [Fact]
