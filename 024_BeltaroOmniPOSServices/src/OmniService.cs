@@ -1002,6 +1002,8 @@ namespace Beltaro.OmniPOS.Services
 				_BackupManagement?.Stop();
 				_MaintenanceManagement?.Stop();
 				_UploadManagement?.Stop();
+				// The upload worker's engine keeps one domain for all its passes.
+				SolsaDex.App.SolsaDexApp.SolsaDexAppDomainService.UnloadEngineDomain();
 			}
 			catch { }
 

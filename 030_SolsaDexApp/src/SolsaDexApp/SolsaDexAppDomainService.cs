@@ -162,6 +162,29 @@ namespace SolsaDex.App.SolsaDexApp
             set { _MainPwd = value; }
         }
 
+        private static readonly object _EngineDomainLock = new object();
+        private static AppDomain _EngineDomain;
+
+        /// <summary>
+        /// The domain every upload and download of the process runs in, made on the first of them: under Mono a
+        /// domain made after another was unloaded crashes the runtime once EF6 builds its model there.
+        /// </summary>
+        private static AppDomain EngineDomain
+        {
+            get { lock (_EngineDomainLock) return _EngineDomain ?? (_EngineDomain = AppDomain.CreateDomain(" SolsaDex Domain ")); }
+        }
+
+        /// <summary>Unloads the engine's domain, when the service that runs the passes stops.</summary>
+        public static void UnloadEngineDomain()
+        {
+            lock (_EngineDomainLock)
+            {
+                if (_EngineDomain != null)
+                    AppDomain.Unload(_EngineDomain);
+                _EngineDomain = null;
+            }
+        }
+
         private List<Dictionary<string, string>> _AuthResult;
         public List<Dictionary<string, string>> AuthResult
         {
@@ -185,7 +208,7 @@ namespace SolsaDex.App.SolsaDexApp
         public void Upload(string prefixoERPOrigem, string prefixoMaster, int etlOrigem, string idFilial, string nomeFilial)
         {
             string currentDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            AppDomain oAppDomain = AppDomain.CreateDomain(" SolsaDex Domain ");
+            AppDomain oAppDomain = EngineDomain;
             try
             {
                 EtlOrigem trueEtlOrigem = EtlOrigem.PriviNia;
@@ -232,18 +255,12 @@ namespace SolsaDex.App.SolsaDexApp
             {
                 throw new Exception(e.Message);
             }
-            finally
-            {
-                //finaliza o Domain criado
-                AppDomain.Unload(oAppDomain);
-                oAppDomain = null;
-            }
         }
         [Invoke(HasSideEffects = true)]
         public void Download(string prefixoERPOrigem, string prefixoMaster, int etlOrigem, string idFilial, string nomeFilial)
         {
             string currentDirectory = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            AppDomain oAppDomain = AppDomain.CreateDomain(" SolsaDex Domain ");
+            AppDomain oAppDomain = EngineDomain;
             EtlOrigem trueEtlOrigem = EtlOrigem.PriviNia;
             switch (etlOrigem)
             {
@@ -289,12 +306,6 @@ namespace SolsaDex.App.SolsaDexApp
             catch (Exception e)
             {
                 throw new Exception(e.GetCompleteMessage());
-            }
-            finally
-            {
-                   //finaliza o Domain criado
-                AppDomain.Unload(oAppDomain);
-                oAppDomain = null;
             }
         }
         [Invoke(HasSideEffects = true)]

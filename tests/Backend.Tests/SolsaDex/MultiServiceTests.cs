@@ -14,7 +14,7 @@ namespace Backend.Tests.SolsaDex
     /// <summary>
     /// The Multi service (044) started from its README start command (mono-service run from a copy of itself beside the
     /// service, so that the process's first AppDomain, whose setup 030's engine gives its own AppDomain, has the service's
-    /// folder and config) in a copy of its folder, on a free port of 127.0.0.1: a load (Carga) is carried out by 030's
+    /// folder and config) in a copy of its folder, on a free port of 127.0.0.1: loads (Carga) are carried out by 030's
     /// engine on the store's SolsaDex.db (081's SQL) with 079's SolsaDex.BV.dll in Assemblies/, and price requests
     /// (SolicitaPreco) are registered in the ETL database (120's SQL) each under its own number.
     /// </summary>
@@ -34,9 +34,13 @@ namespace Backend.Tests.SolsaDex
 
                 var etl = "metadata=res://*/SolsaDex.EDM.csdl|res://*/SolsaDex.EDM.ssdl|res://*/SqlServer.ssdl|res://*/SolsaDex.EDM.msl;provider=System.Data.SQLite;provider connection string=\\\"data source=ETL.db\\\"";
                 var carga = "{'Operacao':2,'Origem':'3','CodigoFilial':'1','Filial':'LOJA','Url':'127.0.0.1','Porta':'9','ConnectionsList':[{'Name':'ETL','Connection':'ETLCNN'}]}".Replace('\'', '"').Replace("ETLCNN", etl);
-                var response = Send(client, service, () => client.PostAsync(address + "api/CargaWebApi/Carga", new StringContent(carga, Encoding.UTF8, "application/json")).Result);
-                var result = JObject.Parse(response.Content.ReadAsStringAsync().Result);
-                Assert.True((bool)result["Resultado"], result.ToString());
+                // A second load runs in the engine's same domain.
+                for (var i = 0; i < 2; i++)
+                {
+                    var response = Send(client, service, () => client.PostAsync(address + "api/CargaWebApi/Carga", new StringContent(carga, Encoding.UTF8, "application/json")).Result);
+                    var result = JObject.Parse(response.Content.ReadAsStringAsync().Result);
+                    Assert.True((bool)result["Resultado"], result.ToString());
+                }
                 lock (log) Assert.Contains("URI: " + address + "api/CargaWebApi/Carga", log.ToString());
 
                 // The store's download (origin 3) registers the nine BV types in its own AppDomain on connSolsaDex, stamps

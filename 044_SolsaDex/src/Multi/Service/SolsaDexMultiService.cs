@@ -41,6 +41,8 @@ namespace SolsaDex.Multi.Service
         {
             _Server?.CloseAsync().Wait();
             _Server = null;
+            // The loads' engine keeps one domain for all of them.
+            SolsaDex.App.SolsaDexApp.SolsaDexAppDomainService.UnloadEngineDomain();
         }
     }
 }

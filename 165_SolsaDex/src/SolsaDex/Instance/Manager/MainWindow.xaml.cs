@@ -1106,6 +1106,12 @@ namespace SolsaDex.Instance.Manager
             {
                 e.Cancel = true;
             }
+            else
+            {
+                lock (etlDomains)
+                    foreach (var domain in etlDomains.Values)
+                        AppDomain.Unload(domain);
+            }
         }
 
         private void cboListDatabase_DropDownOpened(object sender, EventArgs e)
@@ -1667,21 +1673,21 @@ namespace SolsaDex.Instance.Manager
         }
         #endregion
 
+        /// <summary>Each instance's engine domain, kept for its later loads and unloaded when the window closes.</summary>
+        private readonly Dictionary<string, AppDomain> etlDomains = new Dictionary<string, AppDomain>();
+
         /// <summary>
         /// Runs 030's engine as the instance's Multi service runs it, in a domain of its own, here with the instance's folder
-        /// and config (SolsaDex.Multi.Service.exe.config beside it), whose connections the engine reads.
+        /// and config (SolsaDex.Multi.Service.exe.config beside it), whose connections the engine reads. The domain stays for
+        /// the instance's later loads: under Mono a domain made after another was unloaded crashes once EF6 builds its model.
         /// </summary>
         private void ExecutaEtl(CrossAppDomainDelegate execute, string dirAtualData)
         {
-            AppDomain domain = AppDomain.CreateDomain(" SolsaDex Domain ", null, new AppDomainSetup() { ApplicationBase = dirAtualData, ConfigurationFile = managerParameters._Path + ".config" });
-            try
-            {
-                domain.DoCallBack(execute);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            AppDomain domain;
+            lock (etlDomains)
+                if (!etlDomains.TryGetValue(managerParameters._Path, out domain))
+                    etlDomains[managerParameters._Path] = domain = AppDomain.CreateDomain(" SolsaDex Domain ", null, new AppDomainSetup() { ApplicationBase = dirAtualData, ConfigurationFile = managerParameters._Path + ".config" });
+            domain.DoCallBack(execute);
         }
 
         #region Opções Avançadas
