@@ -47,19 +47,20 @@ namespace Backend.Tests.PosServices
             }
         }
 
-        private static bool Sent(string database)
+        private static bool Sent(string database, int id)
         {
             using (var db = new SQLite.SQLiteConnection(database))
-                return db.ExecuteScalar<string>("SELECT DATA_HORA_ENVIO FROM LJ_ETL_REPOSITORIO WHERE ID = 1") != null;
+                return db.ExecuteScalar<string>("SELECT DATA_HORA_ENVIO FROM LJ_ETL_REPOSITORIO WHERE ID = ?", id) != null;
         }
 
         /// <summary>
         /// BeltaroOmniPOSService (024) started from its README command (mono-service) as the master
         /// terminal of a point of sale: the database worker asks the bus for its update batch, the
         /// backup worker, at a backup time of the schedule, zips the database, and the upload worker
-        /// has the store ETL engine (030) send a pending change (the fiscal software's row) to the
-        /// Ensemble server (UPLOAD_TYPE 2) or to the back office's store file route (UPLOAD_TYPE 1)
-        /// and mark it sent.
+        /// has the store ETL engine (030) send the pending changes (the fiscal software's row and the
+        /// fiscal printer's, whose key is a Guid) to the Ensemble server (UPLOAD_TYPE 2) or to the back
+        /// office's store file route (UPLOAD_TYPE 1) and mark them sent; once the monitor's control file
+        /// is there, a later pass sends a later change and writes the engine's progress into that file.
         /// </summary>
         [Theory]
         [InlineData(2)]
@@ -77,7 +78,7 @@ namespace Backend.Tests.PosServices
                     ["MASTER_TERMINAL"] = "True", ["DEFAULT_CONFIG_FILE"] = "1", ["DB_TIMEOUT"] = "60", ["DB_TIMEOUT_PEDIDO_OMS"] = "60",
                     ["UX_APP_ID"] = Guid.NewGuid().ToString(), ["UX_PRIMARY_BUS"] = bus.Prefix, ["UX_SECOND_BUS"] = bus.Prefix,
                     ["UX_BACKUP_BUS"] = "", ["UX_POS_USUARIO"] = "pos", ["UX_POS_SENHA"] = "secret",
-                    ["UPLOAD_TYPE"] = uploadType.ToString(), ["UPLOAD_TIMEOUT"] = "600", ["UPLOAD_HOST"] = "127.0.0.1",
+                    ["UPLOAD_TYPE"] = uploadType.ToString(), ["UPLOAD_TIMEOUT"] = "5", ["UPLOAD_HOST"] = "127.0.0.1",
                     ["UPLOAD_PORT"] = new Uri(ensemble.Prefix).Port.ToString(), ["ENSEMBLE_URL"] = ensemble.Prefix + "upload",
                     ["UX_MICROTERMINAL_ATIVO"] = "False", ["UX_MICROTERMINAL_EXISTENTE"] = "False"
                 });
@@ -109,6 +110,9 @@ namespace Backend.Tests.PosServices
                     db.Execute("INSERT INTO LJV_ID_PAF_ECF (ID_BELTARO, ID_PAF_ECF, VERSAO_PAF_ECF, NOME_COMERCIAL, PRINCIPAL_EXE_NOME, PRINCIPAL_EXE_MD5, LISTA_EXE_MD5, VERSAO_ER_PAF_ECF, LAUDO_PAF_ECF, "
                         + "SH_RAZAO_SOCIAL, SH_CNPJ, SH_IE, SH_IM, SH_CONTATO, LX_STATUS_REGISTRO) VALUES (1, 7, '1.0', 'CAIXA LOJA', 'caixa.exe', 'A', 'B', '01.06', 'LAUDO1', 'SOFT HOUSE', '00.000.000/0001-00', 'ISENTO', 'ISENTO', 'JOAO', 0)");
                     db.Execute("INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, INDICA_ENVIADO_MASTER) VALUES (1, 'LJV_ID_PAF_ECF', 'ID_PAF_ECF=7', 1002, 0, 0)");
+                    var printer = new LjvEcfModel { IdBeltaro = 1, IdLoja = 1, IdFilialPfj = 1, NumeroSerie = "BE0512ECF", Modelo = "MP-4200 TH FI" };
+                    db.Insert(printer);
+                    db.Execute("INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, INDICA_ENVIADO_MASTER) VALUES (2, 'LJV_ECF', ?, 1001, 0, 0)", "ID_ECF=" + printer.IdEcf);
                 }
 
                 var start = SmallPrograms.MonoProgram.MonoServiceBeside(pos.App, "Beltaro.OmniPOS.Services.exe", Path.Combine(pos.Root, "service.lock"));
@@ -129,27 +133,36 @@ namespace Backend.Tests.PosServices
                         Assert.True(WaitFor(() => Received(bus.ReceivedFile).Any(it => it.Contains("/api/DatabaseWebAPI/GenerateAllChanges")), 180), "no batch request: " + why());
                         Assert.True(WaitFor(() => Directory.GetFiles(pos.Database, "DatabaseAutoBackup*.zip").Any()), "no backup: " + why());
 
-                        Assert.True(WaitFor(() => Received(ensemble.ReceivedFile).Any()), "no upload: " + why());
-                        var upload = JObject.Parse(Received(ensemble.ReceivedFile).First());
-                        if (uploadType == 1)
+                        var database = Path.Combine(pos.Database, "Database.sqlite");
+                        Assert.True(WaitFor(() => Sent(database, 1) && Sent(database, 2)), "not marked sent: " + why());
+                        // Each type's package: ETL type, branch and the package's text.
+                        var packages = Received(ensemble.ReceivedFile).Select(JObject.Parse).SelectMany(upload =>
                         {
-                            Assert.Equal("/LjEtlApiWebApi/SubmitLjEtlArquivoLoja", (string)upload["Path"]);
-                            var file = JObject.Parse((string)upload["Body"]);
-                            Assert.Equal(1002, (int)file["IdEtlTipo"]);
-                            Assert.Equal("000001", (string)file["CodigoFilial"]);
-                            Assert.Contains("CAIXA LOJA", (string)file["XmlArquivo"]);
-                        }
-                        else
-                        {
+                            if (uploadType == 1)
+                            {
+                                Assert.Equal("/LjEtlApiWebApi/SubmitLjEtlArquivoLoja", (string)upload["Path"]);
+                                var file = JObject.Parse((string)upload["Body"]);
+                                return new[] { ((int)file["IdEtlTipo"], (string)file["CodigoFilial"], (string)file["XmlArquivo"]) };
+                            }
                             Assert.Equal(new Uri(ensemble.Prefix + "upload").AbsolutePath, (string)upload["Path"]);
-                            var package = JArray.Parse((string)upload["Body"]).Single();
-                            Assert.Equal(1002, (int)package["<TipoMensagem>k__BackingField"]);
-                            Assert.Equal("000001", (string)package["<CodigoFilial>k__BackingField"]);
-                            using (var zip = new ZipArchive(new MemoryStream(Convert.FromBase64String((string)package["<Dados>k__BackingField"]))))
-                            using (var payload = new StreamReader(zip.GetEntry("Payload.txt").Open()))
-                                Assert.Contains("CAIXA LOJA", payload.ReadToEnd());
-                        }
-                        Assert.True(WaitFor(() => Sent(Path.Combine(pos.Database, "Database.sqlite"))), "not marked sent: " + why());
+                            return JArray.Parse((string)upload["Body"]).Select(package =>
+                            {
+                                using (var zip = new ZipArchive(new MemoryStream(Convert.FromBase64String((string)package["<Dados>k__BackingField"]))))
+                                using (var payload = new StreamReader(zip.GetEntry("Payload.txt").Open()))
+                                    return ((int)package["<TipoMensagem>k__BackingField"], (string)package["<CodigoFilial>k__BackingField"], payload.ReadToEnd());
+                            }).ToArray();
+                        }).ToList();
+                        Assert.Contains(packages, it => it.Item1 == 1002 && it.Item2 == "000001" && it.Item3.Contains("CAIXA LOJA"));
+                        Assert.Contains(packages, it => it.Item1 == 1001 && it.Item2 == "000001" && it.Item3.Contains("BE0512ECF"));
+
+                        // The monitor's control file, then a later change: a later pass (in the engine's same domain) sends it.
+                        Directory.CreateDirectory(Path.Combine(pos.App, "Monitor"));
+                        File.WriteAllText(Path.Combine(pos.App, "Monitor", "Monitor.ctrl"), "");
+                        using (var db = new SQLite.SQLiteConnection(database))
+                            db.Execute("INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, INDICA_ENVIADO_MASTER) VALUES (3, 'LJV_ID_PAF_ECF', 'ID_PAF_ECF=7', 1002, 0, 0)");
+                        Assert.True(WaitFor(() => Sent(database, 3)), "the later change not sent: " + why());
+                        Assert.False(service.HasExited, "the service ended: " + why());
+                        Assert.Contains("[SolsaDexApp]", File.ReadAllText(Path.Combine(pos.App, "Monitor", "Monitor.ctrl")));
                     }
                     finally
                     {
