@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
+using Beltaro.OmniPOS.Base.Business;
 using System.Threading;
 using System.Windows;
 using Beltaro.OmniPOS.Sale.Business;
@@ -147,7 +149,23 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         public List<string> CreditDebitDesc { get { return _CreditDebitDesc; } set { SetProperty(ref _CreditDebitDesc, value); } }
 
         private string _CreditDebitDescSelected;
-        public string CreditDebitDescSelected { get { return _CreditDebitDescSelected; } set { SetProperty(ref _CreditDebitDescSelected, value); } }
+        /// <summary>
+        /// The card kind chosen; the card issuers offered are the active ones of that kind (the
+        /// digital wallet's: those marked as such), as the POS card data screen offers them.
+        /// </summary>
+        public string CreditDebitDescSelected
+        {
+            get { return _CreditDebitDescSelected; }
+            set
+            {
+                SetProperty(ref _CreditDebitDescSelected, value);
+                CartaoIdAdm = null;
+                var tipo = value == "Débito" ? (byte)LxTipoCartaoEnum.Debito : (byte)LxTipoCartaoEnum.Credito;
+                var cardholders = DatabaseModel.Connection.Table<LjvAdmCartao>().Where(it => it.Inativo == false);
+                AvailableCardholders = new ObservableCollection<LjvAdmCartao>(value == null ? new LjvAdmCartao[0] : (value == "Carteira digital" ?
+                    cardholders.Where(it => it.IndicaCarteiraDigital == true) : cardholders.Where(it => it.LxTipoCartao == tipo)).OrderBy(it => it.DescAdmCartao));
+            }
+        }
 
         private string _NumberManualInvoice;
         /// <summary>The number of the manual invoice typed in its dialog.</summary>
