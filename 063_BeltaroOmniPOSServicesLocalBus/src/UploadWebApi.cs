@@ -62,7 +62,8 @@ namespace Beltaro.OmniPOS.Services.LocalBus
 
                 foreach (var assemblyName in assembliesToCheck)
                 {
-                    var assemblyToCheck = Assembly.Load(assemblyName);
+                    // The three namespaces are built into one assembly (Beltaro.OmniPOS.Sale.Business), as for the sender.
+                    var assemblyToCheck = typeof(LjEtlRepositorio).Assembly;
                     if (assemblyToCheck != null && assemblyToCheck.GetType(assemblyName + "." + className) != null)
                     {
                         obj = assemblyToCheck.CreateInstance(assemblyName + "." + className);

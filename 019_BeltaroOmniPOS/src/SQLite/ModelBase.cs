@@ -46,6 +46,27 @@ namespace SQLite
             return new ObservableCollection<U>(rows);
         }
 
+        /// <summary>
+        /// Query by example: the rows equal to the example in each column it holds a value in (not null, 0, an
+        /// empty string, false, a blank char or an empty Guid); the upload to the master terminal reads its
+        /// repository rows' records so, from their key columns.
+        /// </summary>
+        public static ObservableCollection<U> Query<U>(U exampleSource) where U : ModelBase<T>, new()
+        {
+            var row = Expression.Parameter(typeof(U), "it");
+            Expression filter = null;
+            foreach (var property in typeof(U).GetRuntimeProperties().Where(it => it.GetCustomAttribute<ColumnAttribute>(true) != null && it.GetCustomAttribute<IgnoreAttribute>(true) == null))
+            {
+                var value = property.GetValue(exampleSource);
+                var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (value == null || Equals(value, type == typeof(string) ? "" : type == typeof(char) ? ' ' : type.IsValueType ? Activator.CreateInstance(type) : null))
+                    continue;
+                Expression equal = Expression.Equal(Expression.Property(row, property), Expression.Constant(value, property.PropertyType));
+                filter = filter == null ? equal : Expression.AndAlso(filter, equal);
+            }
+            return Query<U>(filter == null ? null : Expression.Lambda<Func<U, bool>>(filter, row));
+        }
+
         public static ObservableCollection<T> Query(Expression<Func<T, bool>> predicate = null)
         {
             var rows = DatabaseModel.Connection.Table<T>().Where(predicate);

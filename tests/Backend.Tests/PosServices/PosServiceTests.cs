@@ -54,6 +54,56 @@ namespace Backend.Tests.PosServices
         }
 
         /// <summary>
+        /// A slave terminal's POS service (024, MASTER_TERMINAL False, its bus the master terminal's local bus 037, both
+        /// from their README starts): the upload worker reads each pending change's record by its key (the fiscal
+        /// printer's a Guid) and posts it to the master, which saves it in its database; the change is marked sent.
+        /// </summary>
+        [Fact]
+        public void ASlaveTerminalSendsItsPendingChangesToTheMaster()
+        {
+            using (var master = new LocalBusRun())
+            using (var pos = new PosFolder("024_BeltaroOmniPOSServices"))
+            {
+                pos.WriteSettings(new Dictionary<string, string>
+                {
+                    ["MASTER_TERMINAL"] = "False", ["DB_TIMEOUT"] = "60", ["UX_PRIMARY_BUS"] = master.Address, ["UX_SECOND_BUS"] = master.Address,
+                    ["UX_BACKUP_BUS"] = "", ["UX_APP_ID"] = Guid.NewGuid().ToString(), ["UPLOAD_TIMEOUT"] = "5", ["UX_MICROTERMINAL_ATIVO"] = "False"
+                });
+                var database = Path.Combine(pos.Database, "Database.sqlite");
+                using (var db = LocalBusRun.Create(database, typeof(LjvLojaModel).Assembly))
+                {
+                    db.Insert(new LjvParametroModel { IdParametro = 1, TituloParametro = "ID_LOJA", ValorParametro = "1" });
+                    db.Insert(new LjvParametroModel { IdParametro = 2, TituloParametro = "ID_TERMINAL", ValorParametro = "2" });
+                    db.Insert(new LjvLojaModel { IdLoja = 1, CodLoja = "000001", DescLoja = "LOJA CENTRO" });
+                    db.Execute("INSERT INTO LJ_LX_ETL_TIPO (ID_ETL_TIPO, DESC_ETL_TIPO, DESC_EAD, INATIVO, ORDEM) VALUES (1001, 'LJV_ETL_ECF', 'SolsaDex.BV.LjvEtlEcf.LjvEcf', 0, 1)");
+                    var printer = new LjvEcfModel { IdBeltaro = 1, IdLoja = 1, IdFilialPfj = 1, NumeroSerie = "BE0512ECF", Modelo = "MP-4200 TH FI" };
+                    db.Insert(printer);
+                    db.Execute("INSERT INTO LJ_ETL_REPOSITORIO (ID_ETL_REPOSITORIO, ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, INDICA_ENVIADO_MASTER) VALUES (?, 1, 'LJV_ECF', ?, 1001, 0, 0)",
+                        Guid.NewGuid(), "ID_ECF=" + printer.IdEcf);
+                }
+
+                var start = SmallPrograms.MonoProgram.MonoServiceBeside(pos.App, "Beltaro.OmniPOS.Services.exe", Path.Combine(pos.Root, "service.lock"));
+                start.EnvironmentVariables["MONO_IOMAP"] = "all";
+                start.EnvironmentVariables["LD_LIBRARY_PATH"] = Path.Combine(PosFolder.RepoDirectory, "stubs", "kernel32", "bin");
+                using (var service = Process.Start(start))
+                {
+                    try
+                    {
+                        Func<string> why = () => master.Log + string.Concat(Directory.GetFiles(pos.Root, "*.log", SearchOption.AllDirectories).Select(File.ReadAllText));
+                        Assert.True(WaitFor(() => Sent(database, 1), 180), "not sent: " + why());
+                        using (var db = master.OpenDatabase())
+                            Assert.Equal("BE0512ECF", db.ExecuteScalar<string>("SELECT NUMERO_SERIE FROM LJV_ECF"));
+                    }
+                    finally
+                    {
+                        service.Kill();
+                        service.WaitForExit(10000);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// BeltaroOmniPOSService (024) started from its README command (mono-service) as the master
         /// terminal of a point of sale: the database worker asks the bus for its update batch, the
         /// backup worker, at a backup time of the schedule, zips the database, and the upload worker
