@@ -141,7 +141,7 @@ namespace Beltaro.OmniPOS.CashManagement.ViewModel
                 return false;
 
             var idGerente = Parameter.GetParameter<int>("ID_GERENTE_LOJA", 0);
-            if (!MainWindowViewModel.Current.TerminalManager.OpenTerminal(idGerente, idOperador, false))
+            if (!MainWindowViewModel.Current.TerminalManager.OpenTerminal(idGerente, idOperador, true, false))
             {
                 DisplayMessage(new DisplayMessageWindowEventArgs { Message = "Não foi possível abrir o caixa.", Image = MessageWindowImage.Warning });
                 return false;
