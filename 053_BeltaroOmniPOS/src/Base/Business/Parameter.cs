@@ -146,29 +146,7 @@ namespace Beltaro.OmniPOS.Base.Business
                 return defaultValue;
             }
 
-            parametervalue = pa.ValorParametro ?? "";
-
-            if (parametervalue.ToString() == "")
-            {
-                // An empty string cannot be converted to a number, so numeric types read it as 0.
-                // bool reads it as False below.
-                if (typeof(T) == typeof(Int32) || typeof(T) == typeof(Int16) ||
-                    typeof(T) == typeof(byte) ||
-                    typeof(T) == typeof(decimal) || typeof(T) == typeof(double))
-                {
-                    parametervalue = "0"; //Correção da exception: Não é possível conversão do tipo string para parâmetro passado
-                }
-            }
-
-            if (parametervalue.ToString() == "" && typeof(T) == typeof(bool))
-            {
-                parametervalue = "False";
-            }
-
-            // pt-BR treats "." as a group separator, so "1.5" would parse as 15. After this
-            // replacement it becomes "1,5" and parses as 1.5.
-            if (typeof(T) == typeof(double) && parametervalue.ToString().Contains("."))
-                parametervalue = parametervalue.ToString().Replace(".", ",");
+            parametervalue = StoredValue(pa.ValorParametro, typeof(T));
 
             // The entry is cached before conversion is tried. It stays cached even when conversion
             // fails and the default is returned.
@@ -194,6 +172,81 @@ namespace Beltaro.OmniPOS.Base.Business
             catch (InvalidCastException)
             {
                 return defaultValue;
+            }
+        }
+
+        /// <summary>
+        /// The stored text as a read for the type holds it.
+        /// </summary>
+        private static object StoredValue(string valorParametro, Type type)
+        {
+            object parametervalue = valorParametro ?? "";
+
+            if (parametervalue.ToString() == "")
+            {
+                // An empty string cannot be converted to a number, so numeric types read it as 0.
+                // bool reads it as False below.
+                if (type == typeof(Int32) || type == typeof(Int16) ||
+                    type == typeof(byte) ||
+                    type == typeof(decimal) || type == typeof(double))
+                {
+                    parametervalue = "0"; //Correção da exception: Não é possível conversão do tipo string para parâmetro passado
+                }
+            }
+
+            if (parametervalue.ToString() == "" && type == typeof(bool))
+            {
+                parametervalue = "False";
+            }
+
+            // pt-BR treats "." as a group separator, so "1.5" would parse as 15. After this
+            // replacement it becomes "1,5" and parses as 1.5.
+            if (type == typeof(double) && parametervalue.ToString().Contains("."))
+                parametervalue = parametervalue.ToString().Replace(".", ",");
+
+            return parametervalue;
+        }
+
+        /// <summary>
+        /// The parameters whose value this process holds (read or set since it started) and whose
+        /// stored value now reads as another for the type it is held as: the value held as
+        /// CurrentValue, the stored text as NewValue. The values held, and so later reads, stay as
+        /// they are.
+        /// </summary>
+        public static List<Parameter> GetChangedParameters()
+        {
+            var changed = new List<Parameter>();
+            if (DatabaseModel.Connection == null)
+                return changed;
+
+            foreach (var held in _Parameters)
+            {
+                var pa = DatabaseModel.Connection.Table<LjvParametroModel>().FirstOrDefault(it => it.TituloParametro == held.Key);
+                if (pa != null && !Equals(ReadAs(held.Value.CurrentValue, held.Value.Type), ReadAs(StoredValue(pa.ValorParametro, held.Value.Type), held.Value.Type)))
+                    changed.Add(new Parameter { ParameterName = held.Key, CurrentValue = held.Value.CurrentValue, NewValue = pa.ValorParametro ?? "" });
+            }
+            return changed;
+        }
+
+        /// <summary>
+        /// The value as GetParameter converts it for the type (an untyped one, as SetParameter's
+        /// first read holds it, as text); its text where it does not convert.
+        /// </summary>
+        private static object ReadAs(object value, Type type)
+        {
+            if (type == typeof(Guid))
+            {
+                var guid = Guid.Empty;
+                Guid.TryParse(value.ToString(), out guid);
+                return guid;
+            }
+            try
+            {
+                return Convert.ChangeType(value, type == typeof(object) ? typeof(string) : type, new CultureInfo("pt-BR"));
+            }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
+            {
+                return value.ToString();
             }
         }
 

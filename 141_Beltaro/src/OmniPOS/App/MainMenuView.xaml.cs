@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using Beltaro.OmniPOS.Base.Business;
@@ -16,9 +15,9 @@ namespace Beltaro.OmniPOS.App {
    /// <summary>
    /// The main menu's entries: a page's entry navigates the main window's Frame to the page its
    /// Tag names (the sale's entry first marks the sale as the main menu's, MainMenuPageSale, which
-   /// the manual invoice clears); the changed parameters' window lists the parameters whose stored
-   /// value is no longer the one the point of sale holds (CurrentValue, as Parameter keeps it,
-   /// beside NewValue, the stored one); the NFC-e/NF-e monitor's window opens on its view model.
+   /// the manual invoice clears); the changed parameters' window lists the parameters whose value
+   /// the point of sale holds and whose stored value now differs (Parameter.GetChangedParameters,
+   /// which leaves the values held as they are); the NFC-e/NF-e monitor's window opens on its view model.
    /// </summary>
    public partial class MainMenuView : Page {
 
@@ -37,10 +36,7 @@ namespace Beltaro.OmniPOS.App {
 
       private void ChangedParameters_Click(object sender, RoutedEventArgs e) {
          var command = new ShowDialogWindowCommand(null, typeof(ChangedParametersView), true);
-         command.DialogCreated += (s, args) => ((ChangedParametersViewModel)args.ViewModel).ParameterList = new ObservableCollection<Parameter>(
-            LjvParametro.Query<LjvParametro>()
-               .Select(it => new Parameter { ParameterName = it.TituloParametro, CurrentValue = Parameter.GetParameter<string>(it.TituloParametro), NewValue = it.ValorParametro ?? "" })
-               .Where(it => !Equals(it.CurrentValue, it.NewValue)));
+         command.DialogCreated += (s, args) => ((ChangedParametersViewModel)args.ViewModel).ParameterList = new ObservableCollection<Parameter>(Parameter.GetChangedParameters());
          command.Execute(null);
       }
 
