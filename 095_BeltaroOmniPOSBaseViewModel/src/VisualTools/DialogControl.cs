@@ -1,13 +1,14 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 
 namespace Beltaro.OmniPOS.VisualTools
 {
     /// <summary>
     /// The window of the point of sale's dialogs (the views name it as their root). Its close
     /// button may be turned off; CloseDialog closes it through the view model's commands. OK
-    /// confirms it (DialogResult true) and Cancel leaves it (DialogResult false), below the
-    /// fields a view lays on it with SetFields.
+    /// confirms it (DialogResult true), with the text of the field typed in, and Cancel leaves it
+    /// (DialogResult false), below the fields a view lays on it with SetFields.
     /// </summary>
     public class DialogControl : Window
     {
@@ -41,7 +42,12 @@ namespace Beltaro.OmniPOS.VisualTools
 
             var buttons = new StackPanel { Orientation = Orientation.Horizontal, HorizontalAlignment = HorizontalAlignment.Right };
             var ok = new System.Windows.Controls.Button { Content = "OK", IsDefault = true, MinWidth = 80 };
-            ok.Click += (sender, e) => DialogResult = true;
+            ok.Click += (sender, e) =>
+            {
+                // Enter presses OK without leaving the field typed in: its text reaches the view model first.
+                (Keyboard.FocusedElement as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
+                DialogResult = true;
+            };
             var cancel = new System.Windows.Controls.Button { Content = "Cancelar", MinWidth = 80 };
             cancel.Click += (sender, e) => { if (IsCloseButtonEnabled) DialogResult = false; };
             if (BothButton && !OnlyCancelButton)

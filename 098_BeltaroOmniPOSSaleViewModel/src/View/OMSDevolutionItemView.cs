@@ -27,7 +27,7 @@ namespace Beltaro.OmniPOS.Sale.View
             var codigo = new TextBox { MinWidth = 200 };
             codigo.SetBinding(TextBox.TextProperty, new Binding("OMSBarCode") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
             var quantidade = new TextBox();
-            quantidade.SetBinding(TextBox.TextProperty, new Binding("OMSQuantity") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+            quantidade.SetBinding(TextBox.TextProperty, "OMSQuantity");
             var incluir = new System.Windows.Controls.Button { Content = "Incluir" };
             incluir.SetBinding(System.Windows.Controls.Button.CommandProperty, "ConfirmOMSDevolution");
             var adicionadosColumns = new GridView();

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Data;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
@@ -30,7 +29,7 @@ namespace Beltaro.OmniPOS.Sale.View
             foreach (var field in new[] { new[] { "Valor", "Valor" }, new[] { "Bin", "Bin" }, new[] { "Últimos quatro dígitos", "UltimosQuatroDigitos" }, new[] { "Validade", "ValidadeCartao" }, new[] { "Nome do cliente no cartão", "NomeClienteCartao" }, new[] { "Credenciadora", "DescModalidadeCartao" }, new[] { "NSU", "Nsu" }, new[] { "Código de autorização", "CodigoAutorizacao" } })
             {
                 var box = new TextBox();
-                box.SetBinding(TextBox.TextProperty, new Binding(field[1]) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+                box.SetBinding(TextBox.TextProperty, field[1]);
                 fields.Add(new TextBlock { Text = field[0] });
                 fields.Add(box);
             }

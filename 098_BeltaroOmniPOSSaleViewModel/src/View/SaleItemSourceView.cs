@@ -105,7 +105,7 @@ namespace Beltaro.OmniPOS.Sale.View
         private static TextBox Field(DialogControl dialog, TextBox box, string property)
         {
             box.Name = property;
-            box.SetBinding(TextBox.TextProperty, new Binding("ProdutoDevolucaoRead." + property) { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+            box.SetBinding(TextBox.TextProperty, "ProdutoDevolucaoRead." + property);
             dialog.RegisterName(property, box);
             return box;
         }

@@ -17,7 +17,7 @@ namespace Beltaro.OmniPOS.Sale.View
             var cliente = new TextBlock();
             cliente.SetBinding(TextBlock.TextProperty, new Binding("CurrentSale.CurrentCustomer.RazaoSocialNomeCompleto") { StringFormat = "Cliente: {0}" });
             var valor = new TextBox();
-            valor.SetBinding(TextBox.TextProperty, new Binding("ValorVale") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+            valor.SetBinding(TextBox.TextProperty, "ValorVale");
             SetFields(cliente, new TextBlock { Text = "Valor do vale" }, valor);
         }
     }

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using System.Windows.Data;
 using Beltaro.OmniPOS.VisualTools;
 
 namespace Beltaro.OmniPOS.Sale.View
@@ -15,7 +14,7 @@ namespace Beltaro.OmniPOS.Sale.View
         {
             Title = "Vale Omni";
             var valor = new TextBox();
-            valor.SetBinding(TextBox.TextProperty, new Binding("ValorVale") { UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged });
+            valor.SetBinding(TextBox.TextProperty, "ValorVale");
             SetFields(new TextBlock { Text = "Valor do vale" }, valor);
         }
     }
