@@ -33,7 +33,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.View
             toFile.SetBinding(ToggleButton.IsCheckedProperty, "SendToFile");
             toFile.SetBinding(VisibilityProperty, new Binding("IsByFile") { Converter = visible });
             SetFields(byDate, FiscalSaleView.DateField("Data inicial", "StartDateMostra"), FiscalSaleView.DateField("Data final", "EndDateMostra"),
-                FiscalSaleView.DateField("Contador inicial", "StartCounter"), FiscalSaleView.DateField("Contador final", "EndCounter"), useAll, summary, toFile);
+                FiscalSaleView.Field("Contador inicial", "StartCounter"), FiscalSaleView.Field("Contador final", "EndCounter"), useAll, summary, toFile);
         }
     }
 }
