@@ -23,7 +23,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         private ObservableCollection<TipoFiltroCartaoMFE> _TipoFiltroCartaoMFEList;
         private TipoFiltroCartaoMFE _TipoFiltroCartaoMFESelected;
         private ObservableCollection<LjvAdmCartao> _AvailableCardholders;
-        private int? _CartaoIdAdm;
+        private int _CartaoIdAdm;
         private decimal _Valor;
         private string _Bin;
         private string _UltimosQuatroDigitos;
@@ -66,7 +66,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             {
                 SetProperty(ref _TipoFiltroCartaoMFESelected, value);
 
-                CartaoIdAdm = null;
+                CartaoIdAdm = 0;
                 if (value == null)
                 {
                     AvailableCardholders = new ObservableCollection<LjvAdmCartao>();
@@ -97,7 +97,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             set { SetProperty(ref _AvailableCardholders, value); }
         }
 
-        public int? CartaoIdAdm
+        public int CartaoIdAdm
         {
             get { return _CartaoIdAdm; }
             set { SetProperty(ref _CartaoIdAdm, value); }

@@ -126,8 +126,8 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
         private int? _CartaoParcelas;
         public int? CartaoParcelas { get { return _CartaoParcelas; } set { SetProperty(ref _CartaoParcelas, value); } }
 
-        private int? _CartaoIdAdm;
-        public int? CartaoIdAdm { get { return _CartaoIdAdm; } set { SetProperty(ref _CartaoIdAdm, value); } }
+        private int _CartaoIdAdm;
+        public int CartaoIdAdm { get { return _CartaoIdAdm; } set { SetProperty(ref _CartaoIdAdm, value); } }
 
         private string _CartaoAprovacao;
         public string CartaoAprovacao { get { return _CartaoAprovacao; } set { SetProperty(ref _CartaoAprovacao, value); } }
@@ -159,7 +159,7 @@ namespace Beltaro.OmniPOS.Sale.ViewModel
             set
             {
                 SetProperty(ref _CreditDebitDescSelected, value);
-                CartaoIdAdm = null;
+                CartaoIdAdm = 0;
                 var tipo = value == "Débito" ? (byte)LxTipoCartaoEnum.Debito : (byte)LxTipoCartaoEnum.Credito;
                 var cardholders = DatabaseModel.Connection.Table<LjvAdmCartao>().Where(it => it.Inativo == false);
                 AvailableCardholders = new ObservableCollection<LjvAdmCartao>(value == null ? new LjvAdmCartao[0] : (value == "Carteira digital" ?
