@@ -9,8 +9,8 @@ namespace Beltaro.OmniPOS.FiscalRegister.View
 {
     /// <summary>
     /// The sales file's dates dialog (menu option 06), with its own view model: the first and last
-    /// dates as a date mask hands them on (StartDateMostra, EndDateMostra) and the file's layout (Fiscal5795, else
-    /// 09/08); OK has the menu check the dates and write the file.
+    /// dates as a date mask hands them on (StartDateMostra, EndDateMostra) and the file's layout
+    /// (Fiscal5795, else 09/08); OK has the menu check the dates and write the file.
     /// </summary>
     public class FiscalSaleView : DialogControl
     {
