@@ -18,9 +18,9 @@ namespace Beltaro.OmniPOS.Sale.View
             var total = new TextBlock();
             total.SetBinding(TextBlock.TextProperty, new Binding("CurrentSale.ValorTotal") { StringFormat = "Total: {0:N2}" });
             var valor = new TextBox();
-            valor.SetBinding(TextBox.TextProperty, new Binding("SaleDiscountValue"));
+            valor.SetBinding(TextBox.TextProperty, "SaleDiscountValue");
             var percentual = new TextBox();
-            percentual.SetBinding(TextBox.TextProperty, new Binding("SaleDiscountPercent"));
+            percentual.SetBinding(TextBox.TextProperty, "SaleDiscountPercent");
             SetFields(total, new TextBlock { Text = "Valor do desconto" }, valor, new TextBlock { Text = "Percentual do desconto" }, percentual);
         }
     }
