@@ -58,8 +58,7 @@ namespace Atualizar_Registro_Windows
                         Console.WriteLine($"Processando.... {contador} de {valores.Length}");
                         var valor_regis = regis.GetValue(s);
                         // DefaultDirectory is set only here, so if no value name contains "DEFAULT
-                        // DIRECTORY" (case-insensitive) it stays null and CopiaDllParaCommonFile
-                        // fails when it trims it.
+                        // DIRECTORY" (case-insensitive) it stays null and Main stops before copying.
                         if(s.ToUpper().Contains("DEFAULT DIRECTORY"))
                             DefaultDirectory = valor_regis.ToString();
 
@@ -80,6 +79,13 @@ namespace Atualizar_Registro_Windows
                 Console.WriteLine("Registros atualizados.....");
             }
 
+            if (DefaultDirectory == null)
+            {
+                Console.WriteLine("Pressione uma tecla para sair.....");
+                Console.ReadKey();
+                return;
+            }
+
             Console.WriteLine("Copiando as dlls.....");
             CopiaDllParaCommonFile();
             Console.WriteLine("Dlls copiadas.....");
@@ -94,8 +100,8 @@ namespace Atualizar_Registro_Windows
 
             //Regsitrar a NFCe
             Console.WriteLine("Inicio do registro da dll NFCeFoxPro.....");
-            // Unlike the payment DLL, the RegAsm processes are started without waiting, so
-            // unregister and register can overlap and Main reaches the prompt before they finish.
+            // As with the payment DLL, each RegAsm process is waited on, so unregister finishes
+            // before register starts and both finish before the prompt.
             DesregistrarNFCFoxPro();
             RegistrarNFCFoxPro();
             Console.WriteLine("Fim do registro da dll NFCeFoxPro.....");
@@ -183,7 +189,7 @@ namespace Atualizar_Registro_Windows
             // RegAsm comes from the runtime directory of the CLR running this tool, so its bitness
             // follows this process.
             string regasmPath = System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory() + "RegAsm.exe";
-            System.Diagnostics.Process.Start(regasmPath, "/u \"" + Path.Combine(sharedPath, "Beltaro.NFCe.FoxPro.dll") + "\"");
+            System.Diagnostics.Process.Start(regasmPath, "/u \"" + Path.Combine(sharedPath, "Beltaro.NFCe.FoxPro.dll") + "\"").WaitForExit();
         }
 
         public static void RegistrarNFCFoxPro()
@@ -195,7 +201,7 @@ namespace Atualizar_Registro_Windows
             string regasmPath = System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory() + "RegAsm.exe";
             // /codebase records the file path in the registry, so the DLL must stay in the shared
             // folder after registration.
-            System.Diagnostics.Process.Start(regasmPath, "/codebase \"" + Path.Combine(sharedPath, "Beltaro.NFCe.FoxPro.dll") + "\"");
+            System.Diagnostics.Process.Start(regasmPath, "/codebase \"" + Path.Combine(sharedPath, "Beltaro.NFCe.FoxPro.dll") + "\"").WaitForExit();
         }
 
         #endregion
