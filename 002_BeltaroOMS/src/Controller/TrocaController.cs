@@ -22,8 +22,7 @@ namespace Beltaro.OMS.Controller
         /// <summary>
         /// Handles only groups with status DELIVERED; any other status returns the list with no
         /// lines added. Each returned line has 20 fields joined by omsDelimitador, and any
-        /// exception while loading or computing is swallowed, so the caller gets whatever lines
-        /// were added before it.
+        /// exception while loading or computing is passed on to the caller.
         /// </summary>
         public System.Collections.ArrayList ConsultarPedidoGrupoEntregaOMS(string omsUrlGet, string omsClientId, string omsSenha, string omsChannelId, string omsOder, string omsfulfillments, string omsDelimitador)
         {
@@ -255,6 +254,7 @@ namespace Beltaro.OMS.Controller
             }
             catch (System.Exception)
             {
+                throw;
             }
             #endregion
             return op.retorno;
@@ -286,7 +286,7 @@ namespace Beltaro.OMS.Controller
 
                 op.CarregarDadosDeFullfillment();
 
-                // A null Treatments list throws here and is swallowed, returning no lines.
+                // A null Treatments list throws here, and the exception reaches the caller.
                 if (op.fulfillment.Status == "TREATMENT" && op.fulfillment.Treatments.Where(it => it.type == "DELIVERY_FAILED").Count() > 0)
                 {
                     decimal GlobalShippingAmount = op.fulfillment.ShippingAmount;
@@ -310,8 +310,7 @@ namespace Beltaro.OMS.Controller
 
                     decimal PedidoOMSTotal = op.fulfillment.Order.Total;
                     decimal PedidoOMSDescontoTotal = DescontoSegundoGrupo;
-                    // An order total of 0 throws here and ends the call with the lines gathered so
-                    // far, which is none at this point.
+                    // An order total of 0 throws here, and the exception reaches the caller.
                     decimal percentage = Itens_Desconto / PedidoOMSTotal;
                     decimal valuerFinanceiro = percentage * PedidoOMSDescontoTotal;
                     valuerFinanceiro = Math.Floor(valuerFinanceiro * 100) / 100;
@@ -407,6 +406,7 @@ namespace Beltaro.OMS.Controller
             }
             catch (System.Exception)
             {
+                throw;
             }
             #endregion
             return op.retorno;
