@@ -55,9 +55,8 @@ namespace Beltaro.OMS.Controller {
                     int qtde = Exception.returnType == "REFUND" ? 0 : 1;
                     foreach (var item in Exception.Items) {
                         itemListaSac = new ItemListaSac();
-                        // The unconditional break at the end of this loop body means only the
-                        // first shipment item is compared. A line is added only when that first
-                        // item's SKU matches the first item of the first remaining exception.
+                        // The shipment items are scanned until the first one whose SKU matches
+                        // this exception item, and one line is added for that match.
                         foreach (ItemFulfillment itemFulfillment in fulfillmentDAO.fulfillment.Items.Values) {
                             if (itemFulfillment.Sku == item.Value.sku) {
                                 itemListaSac.Sku = itemFulfillment.Sku;
@@ -71,12 +70,10 @@ namespace Beltaro.OMS.Controller {
                                 // the indexer then throws.
                                 itemListaSac.Desconto = fulfillmentDAO.fulfillment.Order.Items[fulfillmentDAO.fulfillment.Order.Items.FindIndex(s => s.Sku == item.Value.sku)].Discount;
                                 listaPedidosSac.Itens.Add(itemListaSac);
+                                break;
                             }
-                            break;
                         }
-                        break;
                     }
-                    break;
                 }
                 for (int i = 0; i < listaPedidosSac.Itens.Count; i++) {
                     // Six fields in this order: SKU, net price, quantity to return, refund total,
@@ -95,6 +92,7 @@ namespace Beltaro.OMS.Controller {
             }
 
             catch (System.Exception ex) {
+                throw;
             }
             return fulfillmentDAO.retorno;
         }
