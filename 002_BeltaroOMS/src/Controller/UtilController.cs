@@ -67,8 +67,8 @@ namespace Beltaro.OMS.Controller {
             // This throws when a shipment SKU is missing from the order (the index is -1).
             decimal valorTotalOrder = fulfillment.Items.Values.Sum(it => it.OrderedQuantity * fulfillment.Order.Items[fulfillment.Order.Items.FindIndex(s => s.Sku == it.Sku)].Price);
             // This is the shipment's share of the order value. For example, 80 / 200 = 0.4,
-            // applied to a 20 discount gives 8. It divides by zero when the order total is 0.
-            decimal percGeralOrder = valorTotalOrder / valorOrderTotal;
+            // applied to a 20 discount gives 8. It is 0 when the order total is 0.
+            decimal percGeralOrder = valorOrderTotal != decimal.Zero ? valorTotalOrder / valorOrderTotal : decimal.Zero;
             decimal valorGeralDesconto = percGeralOrder * valorOrderDiscount;
             decimal percentualItem = 0;
             ItemFulfillment fulf = fulfillment.Items.Values.Where(x => x.Sku == sku).FirstOrDefault();
