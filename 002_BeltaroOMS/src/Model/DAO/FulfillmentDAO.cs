@@ -21,7 +21,7 @@ namespace Beltaro.OMS.Model.DAO
                 // without one space after the colon, are rewritten, wherever they occur in the
                 // text.
                 jsonMensagemRetorno = jsonMensagemRetorno.Replace("\"items\": []", "\"items\": {}").Replace("\"items\":[]", "\"items\":{}");
-                jsonMensagemRetorno = jsonMensagemRetorno.Replace("\"extensionAttributes\": []", "\"extensionAttributes\": {}");
+                jsonMensagemRetorno = jsonMensagemRetorno.Replace("\"extensionAttributes\": []", "\"extensionAttributes\": {}").Replace("\"extensionAttributes\":[]", "\"extensionAttributes\":{}");
                 jsonMensagemRetorno = jsonMensagemRetorno.Replace("\"totalsRounded\": []", "\"totalsRounded\": {}").Replace("\"totalsRoundedDiff\": []", "\"totalsRoundedDiff\": {}");
                 jsonMensagemRetorno = jsonMensagemRetorno.Replace("\"totalsRounded\":[]", "\"totalsRounded\":{}").Replace("\"totalsRoundedDiff\":[]", "\"totalsRoundedDiff\":{}");
                 //Desserializa o Json com os dados de Fullfillment OMS
