@@ -488,7 +488,7 @@ namespace Beltaro.OmniPOS {
 
 					foreach ( var item in result ) {
 						var newType = Activator.CreateInstance(lstType);
-						newType.CopyPropertiesFrom<object>(new XDocument(new object [] { item }) , null);
+						newType.CopyPropertiesFrom<object>(new XDocument(new object [] { item }) , culture);
 
 						newList.Add(newType);
 					}
@@ -505,7 +505,7 @@ namespace Beltaro.OmniPOS {
 				if ( childNode.Name.LocalName == attributeName && childNode.Parent.Name.LocalName == nodeName )
 					yield return childNode;
 
-				foreach ( var childElement in GetNode(source.Elements(childNode.Name), attributeName , nodeName) ) {
+				foreach ( var childElement in GetNode(new [] { childNode }, attributeName , nodeName) ) {
 					yield return childElement; // Recursion here
 				}
 			}
