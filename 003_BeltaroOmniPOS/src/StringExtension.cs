@@ -151,7 +151,7 @@ namespace Beltaro.OmniPOS
         /// </summary>
         public static bool Like(this string s, string expr)
         {
-            if (expr.Substring(expr.Length - 1) == "%" && expr.Substring(0, 1) == "%")
+            if (expr.Length > 1 && expr.Substring(expr.Length - 1) == "%" && expr.Substring(0, 1) == "%")
             {
                 expr = expr.Substring(0, expr.Length - 1);
                 expr = expr.Substring(1);
@@ -279,8 +279,8 @@ namespace Beltaro.OmniPOS
         {
             if (CEP == null)
                 return false;
-            // DigitsOnly keeps dots, so any dot counts toward the 8 characters.
-            return CEP.DigitsOnly().Length == 8;
+            // Only the digits count toward the 8 characters.
+            return CEP.NumbersOnly().Length == 8;
         }
         
         public static bool IsValidEmail(this string email)
