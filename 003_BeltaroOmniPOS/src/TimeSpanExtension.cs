@@ -25,7 +25,7 @@ namespace Beltaro.OmniPOS
             var resultado = days;
             // days is non-empty whenever this branch parses it, and "dias" is used above 1.
             resultado += (string.IsNullOrWhiteSpace(resultado) ? "" : " dia" + (int.Parse(days) > 1 ? "s" : "") + " ") + hours;
-            resultado += (string.IsNullOrWhiteSpace(resultado) ? "" : (justMinSec ? "" : ":")) + minutes;
+            resultado += (string.IsNullOrWhiteSpace(resultado) ? "" : ":") + minutes;
             resultado += (string.IsNullOrWhiteSpace(resultado) ? "" : ":") + seconds;
             
             if (milliseconds)
