@@ -79,7 +79,7 @@ namespace Beltaro.POSClienteVarejo.BV.Reports
                 // Appends the predefined translated text to the existing one. Replacing ")(" with
                 // " e " joins two adjacent groups into one readable clause. For example, "(A)" +
                 // "(B)" becomes "(A e B)".
-                report.Parameters["TranslatedJqueryExpression"].Value = (temp + jEntitySearch).Replace(")(", " e ");
+                if (report.Parameters.ContainsKey("TranslatedJqueryExpression")) report.Parameters["TranslatedJqueryExpression"].Value = (temp + jEntitySearch).Replace(")(", " e ");
             }
 
             // Runs after the parameter references above were resolved, so the converted filters
