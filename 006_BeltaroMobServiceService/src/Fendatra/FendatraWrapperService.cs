@@ -137,6 +137,8 @@ namespace Beltaro.MobService.Service.Fendatra
                 // caller sees the server's own text rather than the WebException.
                 var response = (HttpWebResponse)httpException.Response;
                 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -229,6 +231,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -264,6 +268,8 @@ namespace Beltaro.MobService.Service.Fendatra
             catch (WebException httpException)
             {
                 var response = (HttpWebResponse)httpException.Response;
+
+                if (response == null) throw;
 
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
@@ -330,6 +336,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -364,6 +372,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -393,6 +403,8 @@ namespace Beltaro.MobService.Service.Fendatra
             catch (WebException httpException)
             {
                 var response = (HttpWebResponse)httpException.Response;
+
+                if (response == null) throw;
 
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
@@ -428,6 +440,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -460,6 +474,8 @@ namespace Beltaro.MobService.Service.Fendatra
             catch (WebException httpException)
             {
                 var response = (HttpWebResponse)httpException.Response;
+
+                if (response == null) throw;
 
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
@@ -498,6 +514,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -533,6 +551,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -565,6 +585,8 @@ namespace Beltaro.MobService.Service.Fendatra
             catch (WebException httpException)
             {
                 var response = (HttpWebResponse)httpException.Response;
+
+                if (response == null) throw;
 
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
@@ -600,6 +622,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -632,6 +656,8 @@ namespace Beltaro.MobService.Service.Fendatra
             catch (WebException httpException)
             {
                 var response = (HttpWebResponse)httpException.Response;
+
+                if (response == null) throw;
 
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
@@ -667,6 +693,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -699,6 +727,8 @@ namespace Beltaro.MobService.Service.Fendatra
             {
                 var response = (HttpWebResponse)httpException.Response;
 
+                if (response == null) throw;
+
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
 
@@ -730,6 +760,8 @@ namespace Beltaro.MobService.Service.Fendatra
             catch (WebException httpException)
             {
                 var response = (HttpWebResponse)httpException.Response;
+
+                if (response == null) throw;
 
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
@@ -793,6 +825,8 @@ namespace Beltaro.MobService.Service.Fendatra
             catch (WebException httpException)
             {
                 var response = (HttpWebResponse)httpException.Response;
+
+                if (response == null) throw;
 
                 var responseBody =
                     new StreamReader(response.GetResponseStream()).ReadToEnd();
