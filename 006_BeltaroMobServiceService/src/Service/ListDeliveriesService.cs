@@ -94,7 +94,7 @@ namespace Beltaro.MobService.Service.Service
                     // A row with no stored FulfillmentId falls back to the "id" field of its
                     // shipment JSON. If the JSON is null or has no id, FulfillmentId stays empty
                     // and the row is still returned.
-                    if (string.IsNullOrEmpty(orderDelivery.FulfillmentId))
+                    if (string.IsNullOrEmpty(orderDelivery.FulfillmentId) && orderDelivery.ShipmentJson != null)
                     {
                         dynamic jsonObject = JsonConvert.DeserializeObject(orderDelivery.ShipmentJson);
 
