@@ -36,7 +36,7 @@ namespace Beltaro.MobService.Service.Service
             // The XPath queries below all start at "nfeProc". Wrapping a bare NFe in an nfeProc
             // element lets both the bare form and the processed form resolve with the same paths.
             if (!xml.Contains("nfeProc"))
-                xml = $"<nfeProc>{xml}</nfeProc>";
+                xml = "<nfeProc>" + Regex.Replace(xml, @"^\s*<\?xml[^>]*\?>", "") + "</nfeProc>";
 
             // Backslashes are stripped before parsing. This lets content whose quotes arrive
             // escaped as \" parse as plain XML.
@@ -312,7 +312,7 @@ namespace Beltaro.MobService.Service.Service
                     lsRetorno.Add(RetornaObjetoPreenchido(TipoImpressao.Texto, 12, msgInteresse));
             }
 
-            lsRetorno.Add(RetornaObjetoPreenchido(TipoImpressao.Tesoura, 5, "5"));
+            lsRetorno.Add(RetornaObjetoPreenchido(TipoImpressao.Tesoura, lsRetorno.Max(x => x.OrdemImpressao) + 1, "5"));
 
             return lsRetorno;
         }
@@ -419,7 +419,7 @@ namespace Beltaro.MobService.Service.Service
 
             Retorno.Add(RetornaObjetoPreenchido(TipoImpressao.Texto, 8, String.Join("\r\n", listMensagemQR)));
 
-            Retorno.Add(RetornaObjetoPreenchido(TipoImpressao.Tesoura, 5, "5"));
+            Retorno.Add(RetornaObjetoPreenchido(TipoImpressao.Tesoura, 9, "5"));
 
             var body2 = GetBodyCanSat();
             listaString.AddRange(body2);
@@ -680,7 +680,7 @@ namespace Beltaro.MobService.Service.Service
 
             if (products.Any(x => x.Increase != null))
             {
-                increaseSum = products.Sum(x => x.Increase ?? 0);
+                increaseSum = increaseSum + products.Sum(x => x.Increase ?? 0);
             }
 
             // Only the larger of the two sums is labelled. When they are equal, neither label is
