@@ -287,7 +287,7 @@ namespace Beltaro.MobService.Service.Service
 
         public byte[] ObtemByteNfce(string xmlNfce)
         {
-            return Encoding.ASCII.GetBytes(xmlNfce);
+            return Encoding.UTF8.GetBytes(xmlNfce);
         }
 
         public List<ImpressaoSmartPos> FormataParaImpressao(string xml, byte tipoDoc, string urlDanfe = "", string tipoSmart = "")
