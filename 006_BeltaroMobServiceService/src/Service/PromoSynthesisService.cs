@@ -125,13 +125,13 @@ namespace Beltaro.MobService.Service.Service
                     contSequencial++;
                 }
 
-                // Errors are only logged, so callers cannot tell whether the vouchers were voided.
+                // Errors are logged and passed on to the caller.
                 ResponseEngine response = engine.LoyaltyVoid();
             }
             catch (Exception ex)
             {
                 Log.Error("Ocorreu um erro ao cancelar vouchers.", ex);
-
+                throw;
             }
 
         }
