@@ -36,7 +36,7 @@ namespace Beltaro.MobService.Service.Service
                     {
                         new KeyValuePair<string, string>("application", ContextStartEvents._OmsShwJwtApplication),
                         new KeyValuePair<string, string>("idMessage", ContextStartEvents._OmsShwJwtIdMessage),
-                        new KeyValuePair<string, string>("timestamp", DateTime.Now.ToString("yyyy-MM-ddThh:mm:ss")),
+                        new KeyValuePair<string, string>("timestamp", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
                         new KeyValuePair<string, string>("client_id", ContextStartEvents._OmsShwJwtClientId),
                         new KeyValuePair<string, string>("client_secret", ContextStartEvents._OmsShwJwtClientSecret)
                     };
@@ -213,7 +213,7 @@ namespace Beltaro.MobService.Service.Service
                     {
                         new KeyValuePair<string, string>("application", ContextStartEvents._OmsShwJwtApplication),
                         new KeyValuePair<string, string>("idMessage", ContextStartEvents._OmsShwJwtIdMessage),
-                        new KeyValuePair<string, string>("timestamp", DateTime.Now.ToString("yyyy-MM-ddThh:mm:ss")),
+                        new KeyValuePair<string, string>("timestamp", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss")),
                         new KeyValuePair<string, string>("client_id", ContextStartEvents._OmsShwJwtClientId),
                         new KeyValuePair<string, string>("client_secret", ContextStartEvents._OmsShwJwtClientSecret)
                     };
