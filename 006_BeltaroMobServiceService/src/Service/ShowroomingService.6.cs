@@ -39,10 +39,11 @@ namespace Beltaro.MobService.Service.Service
                 var token = EncodeKey("{0}:{1}".FormatWith(ContextStartEvents._OmsShwCliUsr,
                     ContextStartEvents._OmsShwCliPsw));
 
-                var client = new HttpClient
+                using (var client = new HttpClient
                 {
                     BaseAddress = new Uri(ContextStartEvents._OmsShwCli)
-                };
+                })
+                {
 
                 client.DefaultRequestHeaders.Add("Authorization", "Basic {0}".FormatWith(token));
 
@@ -80,6 +81,8 @@ namespace Beltaro.MobService.Service.Service
                         r.order.StatusPedidoOMS = objParse["status"].ToString();
                     }
 
+                    r.resReq.Dispose();
+
                     // Items and payments come from local sales data by order number and branch
                     // code, whatever the external system answered.
                     r.order.Items = saleRep.GetOrderItems(r.order.Pedido, r.order.CodigoFilial).ToList();
@@ -89,6 +92,7 @@ namespace Beltaro.MobService.Service.Service
                 }
 
                 return response;
+                }
             }
             catch (Exception ex)
             {
