@@ -20,6 +20,8 @@ namespace Beltaro.MobService.Service.Service
     {
         private IRuputuraRepository ruptura;
 
+        private static readonly object _sequencialLock = new object();
+
         public ShowroomingService()
         {
             ruptura = new RuputuraRepository();
@@ -294,27 +296,31 @@ namespace Beltaro.MobService.Service.Service
             if (!string.IsNullOrEmpty(suffix))
                 suffix = suffix.ToString().Substring(0, Math.Min(3, suffix.Length));
 
-            OmsOrderIdSequencial last = rep.GetLastSequencial(storeId);
-            // A store with no row gets one inserted and starts from a fresh object, so its first
-            // sequence is 1.
-            if (last == null)
+            int sequencial;
+            lock (_sequencialLock)
             {
-                rep.InsertSequencial(storeId);
-                last = new OmsOrderIdSequencial();
-            }
-            else
-                if (last.Data.Date < DateTime.Now.Date)
+                OmsOrderIdSequencial last = rep.GetLastSequencial(storeId);
+                // A store with no row gets one inserted and starts from a fresh object, so its first
+                // sequence is 1.
+                if (last == null)
                 {
+                    rep.InsertSequencial(storeId);
                     last = new OmsOrderIdSequencial();
                 }
+                else
+                    if (last.Data.Date < DateTime.Now.Date)
+                    {
+                        last = new OmsOrderIdSequencial();
+                    }
 
-            int sequencial = last.Sequencial;
-            
-            sequencial++;
+                sequencial = last.Sequencial;
 
-            // The new value is stored before the code is returned, so the next call continues from
-            // it.
-            rep.UpdateSequencial(storeId, sequencial);
+                sequencial++;
+
+                // The new value is stored before the code is returned, so the next call continues from
+                // it.
+                rep.UpdateSequencial(storeId, sequencial);
+            }
 
             // PadLeft only widens the number. From 10000 up, the sequence part grows to five or
             // more digits.
