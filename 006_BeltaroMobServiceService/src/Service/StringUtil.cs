@@ -110,6 +110,11 @@ namespace Beltaro.MobService.Service.Service
                 strCab.Add($"desconto  -R$ {desconto}");
             }
 
+            if (!string.IsNullOrEmpty(acrescimo) && !acrescimo.Equals("0,00"))
+            {
+                strCab.Add($"acrescimo +R$ {acrescimo}");
+            }
+
             return strCab;
         }
 
