@@ -110,7 +110,7 @@ namespace Beltaro.MobService.Service.ServiceHub
                         .FormatWith(UrlSource), saldo, null, Timeout, "application/json", false);
                 retornoServico = JsonConvert.DeserializeObject<GiftServiceResponse>(result);
             }
-            catch (WebException exc)
+            catch (WebException exc) when (exc.Response != null)
             {
                 HttpWebResponse resp2 = (HttpWebResponse)exc.Response;
                 var txt = new StreamReader(resp2.GetResponseStream()).ReadToEnd();
@@ -162,7 +162,7 @@ namespace Beltaro.MobService.Service.ServiceHub
                     retornoServico.Comprovante = GetGiftText(retornoServico.dataAutorizacao, ativacaoCarga.numeroCartao, retornoServico.nsuHost, ativacaoCarga.valor, tipO, ativacaoCarga.CodigoFilial, ativacaoCarga.Filial);
 
             }
-            catch (WebException exc)
+            catch (WebException exc) when (exc.Response != null)
             {
                 HttpWebResponse resp2 = (HttpWebResponse)exc.Response;
                 var txt = new StreamReader(resp2.GetResponseStream()).ReadToEnd();
@@ -199,7 +199,7 @@ namespace Beltaro.MobService.Service.ServiceHub
                     retornoServico.Comprovante = GetGiftText(retornoServico.dataAutorizacao, retornoServico.numeroCartao, retornoServico.nsuHost, retornoServico.valorRet, "EMISSAO");
 
             }
-            catch (WebException exc)
+            catch (WebException exc) when (exc.Response != null)
             {
                 HttpWebResponse resp2 = (HttpWebResponse)exc.Response;
                 var txt = new StreamReader(resp2.GetResponseStream()).ReadToEnd();
@@ -234,7 +234,7 @@ namespace Beltaro.MobService.Service.ServiceHub
                     retornoServico.Comprovante = GetGiftText(retornoServico.dataAutorizacao, vendaResgate.numeroCartao, retornoServico.nsuHost, vendaResgate.valor, "RESGATE", vendaResgate.CodigoFilial, vendaResgate.Filial);
 
             }
-            catch (WebException exc)
+            catch (WebException exc) when (exc.Response != null)
             {
                 HttpWebResponse resp2 = (HttpWebResponse)exc.Response;
                 var txt = new StreamReader(resp2.GetResponseStream()).ReadToEnd();
@@ -268,7 +268,7 @@ namespace Beltaro.MobService.Service.ServiceHub
                     retornoServico.Comprovante = GetGiftText(retornoServico.dataAutorizacao, estorno.numeroCartao, retornoServico.nsuHost, estorno.valor, "ESTORNO", estorno.CodigoFilial, estorno.Filial);
 
             }
-            catch (WebException exc)
+            catch (WebException exc) when (exc.Response != null)
             {
                 HttpWebResponse resp2 = (HttpWebResponse)exc.Response;
                 var txt = new StreamReader(resp2.GetResponseStream()).ReadToEnd();
