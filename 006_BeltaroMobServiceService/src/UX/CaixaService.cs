@@ -53,6 +53,7 @@ namespace Beltaro.MobService.Service.UX
         }
 
         object listaConferencia;
+        private readonly object lockConferencia = new object();
         bool conferenciaHabilitada = false;
         private void ExecuteFechamento()
         {
@@ -103,11 +104,14 @@ namespace Beltaro.MobService.Service.UX
 
                 foreach (int operadorCaixa in operadores)
                 {
-                    PreencherListaConferencia(operadorCaixa);
+                    lock (lockConferencia)
+                    {
+                        PreencherListaConferencia(operadorCaixa);
 
-                    string url = new Uri("http://localhost:1979/api/CashCtrlRemoteControlWebApi/CloseTerminalRemoteControl?idOperadorCaixa={0}".FormatWith(operadorCaixa)).AbsoluteUri;
-                    JsonRestApi jsonRestApi = new JsonRestApi();
-                    jsonRestApi.Post(url, listaConferencia, null, 60000, "application/json", false);
+                        string url = new Uri("http://localhost:1979/api/CashCtrlRemoteControlWebApi/CloseTerminalRemoteControl?idOperadorCaixa={0}".FormatWith(operadorCaixa)).AbsoluteUri;
+                        JsonRestApi jsonRestApi = new JsonRestApi();
+                        jsonRestApi.Post(url, listaConferencia, null, 60000, "application/json", false);
+                    }
                 }
             }
             catch (Exception ex)
@@ -133,7 +137,10 @@ namespace Beltaro.MobService.Service.UX
                     {
                         Log.Info("Caixa do dia anterior estava aberto.");
                         ChamarEndpointFechamento(operador);
-                        AbrirCaixa(operador);
+                        jsonRetorno = jsonRestApi.Get(url, null, 60000, "application/json", false);
+                        objRetorno = JObject.Parse(jsonRetorno);
+                        if (!objRetorno.Value<bool>("Resultado"))
+                            Log.Error("Não foi possível abrir o caixa após o fechamento do caixa do dia anterior.");
                     }
                 }
             }
