@@ -234,15 +234,15 @@ namespace Beltaro.AppCliente.BV.Util
                     }
                     else
                     {
-                        // On a non-success status only an authentication error code in the body
-                        // raises; any other failure falls through and returns null, which looks
-                        // the same as "not found".
+                        // On a non-success status an authentication error code in the body
+                        // raises ERRAUT016; any other failure raises the status error.
                         jsonCliente = null;
 
                         if (json.Contains("ERRAUT0"))
                         {
                             throw new DomainException("ERRAUT016");
                         }
+                        response.EnsureSuccessStatusCode();
                     }
                 }
             }
@@ -281,6 +281,8 @@ namespace Beltaro.AppCliente.BV.Util
                 {
                     if (!cliente.LxTipoLogradouro.HasValue)
                         entity.Logradouro = FormataLogradouro(entity.Logradouro);
+                    else
+                        entity.Logradouro = RemoveTipoENumero(entity);
                 }
             }
 
@@ -387,6 +389,17 @@ namespace Beltaro.AppCliente.BV.Util
             return logradouroFmt;
         }
 
+        private string RemoveTipoENumero(ClienteEndereco endereco)
+        {
+            // Undoes the "type name + street + ', ' + number" form built by DTOToEntity.
+            string logradouro = endereco.Logradouro;
+            string prefixo = RetornaLogradouroName(endereco.LxTipoLogradouro) + " ";
+            string sufixo = ", " + endereco.Numero;
+            if (logradouro.Length >= prefixo.Length + sufixo.Length && logradouro.StartsWith(prefixo) && logradouro.EndsWith(sufixo))
+                logradouro = logradouro.Substring(prefixo.Length, logradouro.Length - prefixo.Length - sufixo.Length);
+            return logradouro;
+        }
+
         private static string FormatarTelefone(string telefone, string ddd)
         {
             // An 11-digit number starting with its area code keeps its last 9 digits.
@@ -451,7 +464,7 @@ namespace Beltaro.AppCliente.BV.Util
                     CnpjCpf = item.CnpjCpf,
                     CodigoPfj = item.CodigoPfj,
                     FidIntencaoAderir = item.IndicaLoyalty,
-                    DataNascimento = Convert.ToDateTime(item.DataNascimento),
+                    DataNascimento = item.DataNascimento == null ? default(DateTime?) : Convert.ToDateTime(item.DataNascimento),
                     Pais = item.DescPais,
                     Uf = item.DescUf,
                     Email = item.EnderecoEletronico,
