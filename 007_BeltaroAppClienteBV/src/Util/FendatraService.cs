@@ -137,7 +137,7 @@ namespace Beltaro.AppCliente.BV.Util
                 DateTime dt;
                 DateTime.TryParse(item["Cadastramento"].ToString(), out dt);
                 DateTime ndt;
-                DateTime.TryParse(item["Aniversario"].ToString(), out ndt);
+                bool temNascimento = DateTime.TryParse(item["Aniversario"].ToString(), out ndt);
 
                 retorno.Add(new Cliente.Cliente
                 {
@@ -161,7 +161,7 @@ namespace Beltaro.AppCliente.BV.Util
                     Telefone = item["Telefone"].ToString(),
                     DddCelular = item["DDD_Celular"].ToString(),
                     Celular = item["Celular"].ToString(),
-                    DataNascimento = ndt,
+                    DataNascimento = temNascimento ? ndt : (DateTime?)null,
                     LxSexo = item["Sexo"].ToString(),
                     Email = item["Email"].ToString(),
                 });
