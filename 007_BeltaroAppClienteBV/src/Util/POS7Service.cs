@@ -82,6 +82,7 @@ namespace Beltaro.AppCliente.BV.Util
                         {
                             throw new System.ServiceModel.DomainServices.Server.DomainException("ERRAUT016");
                         }
+                        response.EnsureSuccessStatusCode();
                     }
                 }
             }
