@@ -108,8 +108,8 @@ namespace Beltaro.AppCliente.BV.Util
         }
 
         /// <summary>
-        /// Returns null both when the customer is not found and when the call fails without an auth
-        /// marker. Callers must treat null as "no result", not as an empty list.
+        /// Returns null when the customer is not found; a failed call raises. Callers must treat
+        /// null as "no result", not as an empty list.
         /// </summary>
         public IEnumerable<Beltaro.AppCliente.BV.Cliente.Cliente> GetResponse(string urlParameters)
         {
@@ -158,6 +158,7 @@ namespace Beltaro.AppCliente.BV.Util
                         {
                             throw new DomainException("ERRAUT016");
                         }
+                        response.EnsureSuccessStatusCode();
                     }
                 }
             }
@@ -245,7 +246,7 @@ namespace Beltaro.AppCliente.BV.Util
                 IdLoja = cliente.IdLoja,
                 IdBandeiraRede = cliente.IdBandeiraRede,
                 IdCrmPfj = (int)(cliente.IdCrmPfj ?? 0),
-                IndicaLoyalty = ContextStartEvents._habilitaOneTrustLgpd = cliente.IndicaLoyalty,
+                IndicaLoyalty = cliente.IndicaLoyalty,
                 Logradouro = logrFormt,
                 LxSexo = sexo,
                 LxSexoName = cliente.LxSexo,
