@@ -450,7 +450,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                                     freteItem = pedidoEntrega.ValorFrete;
 
                                 // The handling fee is not placed on the invoice header. The item
-                                // loop adds it to every item's surcharge.
+                                // loop adds it to the first item's surcharge.
                                 if (pedidoEntrega?.TaxaManuseio != null && pedidoEntrega?.TaxaManuseio > 0)
                                     outraDespItem = pedidoEntrega.TaxaManuseio;
 
@@ -705,10 +705,10 @@ namespace Beltaro.OmniPOS.Sale.Business
 
                     valorAcrescimoItem = item.QtdeItem * valorDescontoItem;
 
-                    if (outraDespItem > 0)
+                    if (outraDespItem > 0 && idPedidoNFItem == 1)
                     {
-                        // The handling fee is added whole to every item, not split between them.
-                        // Three items with a 5.00 fee add 15.00 in total.
+                        // The handling fee is added whole to the first item only, so the invoice
+                        // carries it once. Three items with a 5.00 fee add 5.00 in total.
                         valorAcrescimoItem = valorAcrescimoItem + outraDespItem;
                     }
 
@@ -766,8 +766,9 @@ namespace Beltaro.OmniPOS.Sale.Business
 
                     // Only returns with an origin document get a related-note entry. The
                     // substrings follow the 44-character access key layout: CNPJ at 6–19, model at
-                    // 20–21, series at 22–24 and number at 25–33. A shorter document throws here.
-                    if (isReturn && !string.IsNullOrWhiteSpace(item.DocumentoOrigem))
+                    // 20–21, series at 22–24 and number at 25–33. Documents of any other length
+                    // get no entry here.
+                    if (isReturn && !string.IsNullOrWhiteSpace(item.DocumentoOrigem) && item.DocumentoOrigem.Length == 44)
                     {
                         if (pedidoNFeItem.PedidoNFItemRelacionado_LISTA == null)
                             pedidoNFeItem.PedidoNFItemRelacionado_LISTA = new ObservableCollection<PedidoNFItemRelacionado>();
