@@ -699,7 +699,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                                     }
                                     break;
                                 }
-                                else if (requestItem != request.LjvPedidoItemList.Last())
+                                else if (requestItem != orderedRequestList.Last())
                                 {
                                     messageResult = new DisplayMessageWindowEventArgs
                                     {
@@ -859,6 +859,7 @@ namespace Beltaro.OmniPOS.Sale.Business
             #region Aplicando descontos no pedido.
 
             var pedidoModel = LjvPedidoModel.Query<LjvPedidoModel>(f => f.IdPedido == requestId).FirstOrDefault();
+            ljvPedidoToSale = ljvPedidoToSale ?? requestsToProcess.FirstOrDefault();
             var ljvPedidoItemListLoop = LjvPedidoItemModel.Query<LjvPedidoItemModel>(f => f.IdPedido == requestId).ToList();
 
             bool isPedidoMistoLoop = ljvPedidoItemListLoop.Count(f => f.LxTipoItem == LxTipoItemEnum.ProdutoEstoque && !f.ItemCancelado) > 0
@@ -961,7 +962,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                             var itemComDesconto = this.LjvAtendimentoItemList.Where(it => it.IdPedidoItem == item.IdPedidoItem).FirstOrDefault();
                             SetItemDiscountValue(itemComDesconto,
                                                  Math.Round(item.ValorAcrescimo > 0 ? item.ValorAcrescimo ?? 0m : item.ValorDesconto ?? 0m, 2),
-                                                 item.ValorAcrescimo.Value > 0, item.IdMotivoDesconto, item.LxOrigemDesconto, idPromocao: item.IdPromocao, discountOff: true, idPromo: item.IdPromo, historico: item.Historico, idLojaVendedor: item.Mensagem);
+                                                 (item.ValorAcrescimo ?? 0m) > 0m, item.IdMotivoDesconto, item.LxOrigemDesconto, idPromocao: item.IdPromocao, discountOff: true, idPromo: item.IdPromo, historico: item.Historico, idLojaVendedor: item.Mensagem);
                         }
 
                         continue;
@@ -971,7 +972,7 @@ namespace Beltaro.OmniPOS.Sale.Business
                         var itemComDesconto = this.LjvAtendimentoItemList.Where(it => it.IdPedidoItem == item.IdPedidoItem).FirstOrDefault();
                         SetItemDiscountValue(itemComDesconto,
                                              Math.Round(item.ValorAcrescimo > 0 ? item.ValorAcrescimo ?? 0m : item.ValorDesconto ?? 0m, 2),
-                                             item.ValorAcrescimo.Value > 0, item.IdMotivoDesconto, item.LxOrigemDesconto, idPromocao: item.IdPromocao, discountOff: true, idPromo: item.IdPromo, historico: item.Historico, idLojaVendedor: item.Mensagem);
+                                             (item.ValorAcrescimo ?? 0m) > 0m, item.IdMotivoDesconto, item.LxOrigemDesconto, idPromocao: item.IdPromocao, discountOff: true, idPromo: item.IdPromo, historico: item.Historico, idLojaVendedor: item.Mensagem);
                     }
                 }
             }
