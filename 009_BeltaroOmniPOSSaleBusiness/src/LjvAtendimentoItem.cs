@@ -382,12 +382,19 @@ namespace Beltaro.OmniPOS.Sale.Business
                     if (Parameter.GetParameter<bool>("VENDA_CONSIGNADO_HABILITA", false) && this.HabilitaVendaConsignado && product != null)
                     {
                         //Adiciona o produto informado em uma concorrencia para consultar se alguma loja possui o produto em consignado
+                        object consultaConsignadoSync = new object();
+                        bool consultaConsignadoEncerrada = false;
                         Thread procurandoConsignado = new Thread(() =>
                         {
                             // The query runs on a worker thread so the UI can show a cancellable
                             // wait. The outcome is left in the shared field result, which AddSku
                             // reads later for the referenced invoice data.
-                            result = ConsultaVendaConsignado(product, (int)itemQty);
+                            var retornoConsignado = ConsultaVendaConsignado(product, (int)itemQty);
+                            lock (consultaConsignadoSync)
+                            {
+                                if (!consultaConsignadoEncerrada)
+                                    result = retornoConsignado;
+                            }
                         });
                         result = null;
                         procurandoConsignado.Start();
@@ -407,6 +414,11 @@ namespace Beltaro.OmniPOS.Sale.Business
                         else
                         {
                             ConsultandoProdutoConsignadoComTimer(isEscapeEnabled);
+                        }
+
+                        lock (consultaConsignadoSync)
+                        {
+                            consultaConsignadoEncerrada = true;
                         }
 
                         base.OnDisplayStatusWindow(null);
