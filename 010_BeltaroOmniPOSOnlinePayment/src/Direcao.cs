@@ -1297,10 +1297,10 @@ namespace Beltaro.OmniPOS.OnlinePayment
                 // with en-US. Example: "0000001234" and "56" give 1234.56.
                 var valorBruto = Convert.ToDecimal(logUltimaTranscacao.Substring(38, 10) + "." + logUltimaTranscacao.Substring(48, 2), new CultureInfo("en-US"));
                 decimal desconto = 0;
-                // The discount is parsed from the 12 characters with no separator inserted and in
-                // the current culture. TryParse leaves 0 on failure. The discount and the reduced
+                // The discount is parsed like the gross amount: 10 integer digits, a point and 2
+                // decimals, with en-US. TryParse leaves 0 on failure. The discount and the reduced
                 // Valor are recorded only when the result is above zero.
-                decimal.TryParse(logUltimaTranscacao.Substring(50, 10) + logUltimaTranscacao.Substring(60, 2), out desconto);
+                decimal.TryParse(logUltimaTranscacao.Substring(50, 10) + "." + logUltimaTranscacao.Substring(60, 2), NumberStyles.Number, new CultureInfo("en-US"), out desconto);
 
                 if (desconto > 0)
                 {
@@ -2081,6 +2081,7 @@ namespace Beltaro.OmniPOS.OnlinePayment
                 // "234567" and "42" becomes "000042". The control number buffer is seeded with it
                 // before the call.
                 string numerocupom = this.CurrentFiscalReceipt.Length > 6 ? this.CurrentFiscalReceipt.Remove(0, this.CurrentFiscalReceipt.Length - 6) : this.CurrentFiscalReceipt.PadLeft(6, '0');
+                this.NumeroControle.Clear();
                 this.NumeroControle.Append(numerocupom);
                 gQRCode = (TransacaoQRCode)GetDelegateFromDLL("TransacaoQRCode", typeof(TransacaoQRCode));
                 // The last argument is passed as null, so the DLL receives a null pointer for the
@@ -2108,9 +2109,10 @@ namespace Beltaro.OmniPOS.OnlinePayment
                 StringBuilder numeroControle = new StringBuilder();
                 valorTransacao.Append(operation.ValorTotal);
                 numeroCupom.Append(operation.NumeroCupom);
+                this.NumeroControle.Clear();
                 this.NumeroControle.Append(operation.Nsu);
 
-                int retorno = gTransacaoPagamentoPrivateLabel(valorTransacao, numeroCupom, numeroControle);
+                int retorno = gTransacaoPagamentoPrivateLabel(valorTransacao, numeroCupom, this.NumeroControle);
                 _fpreset();
                 return retorno;
             }
@@ -2183,14 +2185,16 @@ namespace Beltaro.OmniPOS.OnlinePayment
             try
             {
                 _fpreset();
-                // AllocCoTaskMem does not zero the 512 bytes. The extended log is requested by
-                // writing "LOGESTENDIDO" into the buffer before the call. The text read back ends
-                // at the first zero byte.
+                // AllocCoTaskMem does not zero the 512 bytes, so a zero byte ends what is written
+                // into the buffer. The extended log is requested by writing "LOGESTENDIDO" into the
+                // buffer before the call. The text read back ends at the first zero byte.
                 IntPtr intPtr = Marshal.AllocCoTaskMem(512);
+                Marshal.WriteByte(intPtr, 0, 0);
                 if (isLogEstendido)
                 {
                     Byte[] parametro = Encoding.ASCII.GetBytes("LOGESTENDIDO");
                     Marshal.Copy(parametro, 0, intPtr, parametro.Length);
+                    Marshal.WriteByte(intPtr, parametro.Length, 0);
                 }
                 gObtemLog = (ObtemLogUltimaTransacao)GetDelegateFromDLL("ObtemLogUltimaTransacao", typeof(ObtemLogUltimaTransacao));
                 gObtemLog(intPtr);
@@ -2217,6 +2221,7 @@ namespace Beltaro.OmniPOS.OnlinePayment
                 IntPtr intPtr = Marshal.AllocCoTaskMem(512);
                 Byte[] parametro = Encoding.ASCII.GetBytes(numeroControle);
                 Marshal.Copy(parametro, 0, intPtr, parametro.Length);
+                Marshal.WriteByte(intPtr, parametro.Length, 0);
 
                 gLogTransacaoJson = (ObtemLogTransacaoJson)GetDelegateFromDLL("ObtemLogTransacaoJson", typeof(ObtemLogTransacaoJson));
 
