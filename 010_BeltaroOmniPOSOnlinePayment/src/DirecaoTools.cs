@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using ZXing;
 using ZXing.Common;
 using ZXing.QrCode.Internal;
@@ -66,11 +67,24 @@ public static class DirecaoTools
 
 
 
-        var returnValue = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(barcode.GetHbitmap(), IntPtr.Zero, System.Windows.Int32Rect.Empty, System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+        var hBitmap = barcode.GetHbitmap();
+        System.Windows.Media.Imaging.BitmapSource returnValue;
+        try
+        {
+            returnValue = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, System.Windows.Media.Imaging.BitmapSizeOptions.FromEmptyOptions());
+        }
+        finally
+        {
+            DeleteObject(hBitmap);
+        }
 
         // A frozen BitmapSource can be used from threads other than the one that created it.
         if (returnValue.CanFreeze)
             returnValue.Freeze();
         return returnValue;
     }
+
+    [DllImport("gdi32.dll")]
+    [return: MarshalAs(UnmanagedType.Bool)]
+    private static extern bool DeleteObject(IntPtr hObject);
 }
