@@ -584,6 +584,7 @@ namespace Beltaro.OmniPOS.OnlinePayment
                             }
                             else if (requestDataArgsRequestData.Back)
                             {
+                                backCounter--;
                                 // Going back from the first prompt is refused: the depth is reset
                                 // to 1 and the whole command round is repeated through forceBack.
                                 if (backCounter == 0)
