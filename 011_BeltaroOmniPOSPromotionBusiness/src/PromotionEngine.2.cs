@@ -76,6 +76,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
             if (Parameter.GetParameter<bool>("HABILITA_PROMO_BOT"))
             {
                 Source.PromocaoList = Promo.CallsZalvirel.GetPromotion(Source, Source._CurrentCustomer, Source.CodLojaRef, Convert.ToInt32(Source.CodTerminalRef), promoSelect);
+                OnDisplayStatusWindow(null);
                 if (selectedPromotions == null && Source.PromocaoList.Count() == 1)
                 {
                     selectedPromotions = Source.PromocaoList.Select(h => h.IdPromocao).ToList();
@@ -318,12 +319,12 @@ namespace Beltaro.OmniPOS.Promotion.Business
 
                     // The operation filter passes when the promotion has no operation rows.
                     // Otherwise it counts the rows whose IdOperacaoFiscal appears in Offers: with
-                    // ExcludeFilteredSales the count must be exactly 1, and with any other mode it
-                    // must be 0. All offer evaluation for the promotion sits inside this block, so
+                    // ExcludeFilteredSales the count must be 0, and with any other mode it must be
+                    // exactly 1. All offer evaluation for the promotion sits inside this block, so
                     // a failing operation filter leaves the promotion unreached.
                     if (promocao.PrmPromocaoFiltroOperacaoVendaList.Count() == 0 ||
                     promocao.PrmPromocaoFiltroOperacaoVendaList.Count(it => this.Offers.Select(f => f.IdOperacaoFiscal).Contains(it.IdOperacaoFiscal)) ==
-                    (promocao.LxFiltroTipoOperacao == (byte)LxFilterTypeSalePromotionEnum.ExcludeFilteredSales ? 1 : 0))
+                    (promocao.LxFiltroTipoOperacao == (byte)LxFilterTypeSalePromotionEnum.ExcludeFilteredSales ? 0 : 1))
                     {
                         if (promocao.PrmPromocaoFiltroOperacaoVendaList.Count() > 0)
                         {
