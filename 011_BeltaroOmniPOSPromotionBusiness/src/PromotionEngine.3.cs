@@ -17,7 +17,7 @@ namespace Beltaro.OmniPOS.Promotion.Business
     {
         private Promotion.Business.Model.Atendimento _Source;
 
-        public Promotion.Business.Model.Atendimento Source { get; set; }
+        public Promotion.Business.Model.Atendimento Source { get { return _Source; } set { _Source = value; } }
 
         public ServiceClient.Promo.PromoResponse GetSimulatePromo(ServiceClient.Promo.PromoSimulate promo)
         {
