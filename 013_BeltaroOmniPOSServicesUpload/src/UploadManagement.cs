@@ -371,7 +371,7 @@ namespace Beltaro.OmniPOS.Services.Upload
                                 // null is still written to the column.
                                 switch (classObject.GetColumnType(filter.Split('=').First()).Name.ToUpper())
                                 {
-                                    case "BOOL": value = Boolean.Parse(filter.Split('=').Last()); break;
+                                    case "BOOLEAN": value = Boolean.Parse(filter.Split('=').Last()); break;
                                     case "INT16": value = Convert.ToInt16(filter.Split('=').Last()); break;
                                     case "INT32": value = Convert.ToInt32(filter.Split('=').Last()); break;
                                     case "INT64": value = Convert.ToInt64(filter.Split('=').Last()); break;
