@@ -93,11 +93,17 @@ namespace Beltaro.OmniPOS.Services.Backup
                         this.OnLog(this, msg);
                         Logging.Write(Logging.Event.Information, msg);
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        msg = string.Format("{0:dd/MM/yyyy HH:mm:ss} - Falha na criação do arquivo de backup:\r\nErro: {1}", DateTime.Now, ex.Message);
+                        this.OnLog(this, msg);
+                        Logging.Write(Logging.Event.Error, msg);
+                        return true;
+                    }
                     #endregion
 
-                    // Errors from BackupDatabase are swallowed above; the presence of the .backup
-                    // file decides whether the run goes on.
+                    // Errors from BackupDatabase are logged above and end the run; the presence of
+                    // the .backup file decides whether the run goes on.
                     if (!File.Exists(OmniConfiguration.DatabaseFile + ".backup"))
                         return true;
 
