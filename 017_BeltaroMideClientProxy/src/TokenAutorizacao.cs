@@ -73,7 +73,7 @@ namespace Beltaro.Mid_e.Client.Proxy
                 // is found under url[0] even when a later address authenticated.
                 ret = (from di in lstDados_Token
                        where di.dadosAutorizacao.userName == dadosautorizacao.userName
-                             && di.dadosAutorizacao.sURL_Utilizada == urlPesquisa
+                             && di.dadosAutorizacao.url[0] == urlPesquisa
                        select di).FirstOrDefault();
 
                 // A forced sign-in refreshes the tokens of an existing entry in place; with no
@@ -96,12 +96,10 @@ namespace Beltaro.Mid_e.Client.Proxy
                     try
                     {
                         ret = new Dados_Token();
-                        // Authenticate overwrites sURL_Utilizada with the address that succeeded;
-                        // it is reset to url[0] afterwards so the entry stays findable by the
-                        // lookup above.
+                        // Authenticate overwrites sURL_Utilizada with the address that succeeded,
+                        // and the entry keeps that address; the lookup above matches on url[0].
                         dadosautorizacao.sURL_Utilizada = dadosautorizacao.url[0]; //Essa variavel será preenchida dentro da Autenticação
                         ret.AuthenticateJsonResult = Authenticate(dadosautorizacao);
-                        dadosautorizacao.sURL_Utilizada = urlPesquisa; //Retorna o valor original
                         ret.dadosAutorizacao = dadosautorizacao;
                         // Only successful sign-ins reach this line, so a failure leaves nothing in
                         // the cache and the next call tries again.
@@ -151,6 +149,7 @@ namespace Beltaro.Mid_e.Client.Proxy
             #region carregamento variaveis iniciais de auteticação
 
             string sMetodoUrl = "Beltaro-TCS0101-BO-TcsAutorizacao-TcsAutorizacaoDomainService.svc/json/AuthenticateJson";
+            string sMetodoUrlPadrao = sMetodoUrl;
             // Serialized copy used only for logging, with the password fields removed so they
             // never reach the log.
             JObject dadosLog = JObject.FromObject(dadosAutorizacao, JsonSerializer.Create(new JsonSerializerSettings() { NullValueHandling = NullValueHandling.Ignore }));
@@ -183,6 +182,8 @@ namespace Beltaro.Mid_e.Client.Proxy
                 //Inicio autenticação da URL[n]
                 dadosAutorizacao.bAutenticou = false;
                 bUsaAutenticacaoCrip = false;
+                sMetodoUrl = sMetodoUrlPadrao;
+                string sSenhaEnvio = dadosAutorizacao.password;
                 string sControleVersaoCentral = string.Empty;
                 string sVersaoCentral = string.Empty;
                 #region Verifica se é uma versão nova da Central, para usar autenticação criptografada no password.
@@ -206,10 +207,9 @@ namespace Beltaro.Mid_e.Client.Proxy
                         {
                             sControleVersaoCentral = sMetodoUrl;
                             sMetodoUrl = "api/MIDWebApi/AutenticacaoCriptografada";
-                            // The password is encrypted again on each address tried and the result
-                            // is stored back into dadosAutorizacao, so later attempts start from
-                            // the changed value.
-                            dadosAutorizacao.password = Criptografia.Criptografa(dadosAutorizacao.password);
+                            // The password is encrypted into a local copy for this address, so
+                            // dadosAutorizacao keeps the plain value for later attempts.
+                            sSenhaEnvio = Criptografia.Criptografa(dadosAutorizacao.password);
                         }
                     }
                 }
@@ -231,7 +231,7 @@ namespace Beltaro.Mid_e.Client.Proxy
 					nvc.Add("userName", dadosAutorizacao.userName);
                     // The password is escaped because it travels in the query string rather than
                     // in a body.
-                    string sPassword = System.Uri.EscapeDataString(dadosAutorizacao.password);
+                    string sPassword = System.Uri.EscapeDataString(sSenhaEnvio);
                     nvc.Add("password", sPassword);
                     nvc.Add("applicationId", dadosAutorizacao.application);
 
