@@ -992,7 +992,10 @@ namespace Beltaro.AppConfigManager.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var docZip = new BeltaroZip();
-            docZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath));
+            var templatePath = System.Web.HttpContext.Current.Server.MapPath("~/" + reportPath);
+            if (!string.Equals(Path.GetExtension(templatePath), ".trdx", StringComparison.OrdinalIgnoreCase))
+                throw new ArgumentException("Relatório inválido.");
+            docZip.AddFile(templatePath);
             docZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.AppConfigManager.BV.Reports.dll"));
             docZip.AddFile(System.Web.HttpContext.Current.Server.MapPath("~/bin/Beltaro.AppConfigManager.BV.dll"));
             return Convert.ToBase64String(docZip.GetZipBytes());
