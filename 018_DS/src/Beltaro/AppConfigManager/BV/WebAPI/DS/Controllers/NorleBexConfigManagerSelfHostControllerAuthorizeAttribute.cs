@@ -9,7 +9,7 @@ namespace Beltaro.AppConfigManager.BV.WebAPI.DS.Controllers
         protected override bool IsAuthorized(HttpActionContext actionContext)
         {
 
-            return true;
+            return base.IsAuthorized(actionContext);
         }
     }
 }
