@@ -27,7 +27,6 @@ namespace Beltaro.OmniPOS{
         #region Propriedades
 
         [PrimaryKey]
-        [AutoIncrement]
         [Column("CODIGO_BARRA")]
         public string CodigoBarra
         {
