@@ -18,12 +18,10 @@ namespace Beltaro.OmniPOS
         #region Propriedades
 
         [PrimaryKey]
-        [AutoIncrement]
         [Column("ID_SKU")]
         public int IdSku { get => _IdSku; set => SetProperty(ref _IdSku, value); }
 
         [PrimaryKey]
-        [AutoIncrement]
         [Column("ID_SKU_MENOR")]
         public int IdSkuMenor { get => _IdSkuMenor; set => SetProperty(ref _IdSkuMenor, value); }
 
