@@ -16,12 +16,10 @@ namespace Beltaro.OmniPOS
         #region Propriedades
 
         [PrimaryKey]
-        [AutoIncrement]
         [Column("ID_ARTIGO_LOOK")]
         public int IdArtigoLook { get => _IdArtigoLook; set => SetProperty(ref _IdArtigoLook, value); }
 
         [PrimaryKey]
-        [AutoIncrement]
         [Column("ID_SKU_ITEM")]
         public int IdSkuItem { get => _IdSkuItem; set => SetProperty(ref _IdSkuItem, value); }
 
