@@ -43,7 +43,7 @@ namespace Beltaro.OmniPOS
 
         public S Execute<S>(Expression expression)
         {
-            return _item.Provider.Execute<S>(expression);
+            return _item.Provider.Execute<S>(expression.ExpandExprUntyped());
         }
 
         IEnumerator<T> IEnumerable<T>.GetEnumerator() { return _item.GetEnumerator(); }
