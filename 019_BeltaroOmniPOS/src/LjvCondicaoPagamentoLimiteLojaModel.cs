@@ -11,7 +11,7 @@ namespace Beltaro.OmniPOS
     {
 
         private int _IdCondicaoPagamento;
-        [PrimaryKey, AutoIncrement]
+        [PrimaryKey]
         [Column("ID_CONDICAO_PAGAMENTO")]
         public int IdCondicaoPagamento
         {
@@ -21,7 +21,7 @@ namespace Beltaro.OmniPOS
 
 
         private int _IdLoja;
-        [PrimaryKey, AutoIncrement]
+        [PrimaryKey]
         [Column("ID_LOJA")]
         public int IdLoja
         {
