@@ -10,7 +10,7 @@ namespace Beltaro.OmniPOS
     {
 
         private int _IdCondicaoPagamento;
-        [PrimaryKey, AutoIncrement]
+        [PrimaryKey]
         [Column("ID_CONDICAO_PAGAMENTO")]
         public int IdCondicaoPagamento
         {
@@ -19,7 +19,7 @@ namespace Beltaro.OmniPOS
         }
 
         private int _Parcela;
-        [PrimaryKey, AutoIncrement]
+        [PrimaryKey]
         [Column("PARCELA")]
         public int Parcela
         {
