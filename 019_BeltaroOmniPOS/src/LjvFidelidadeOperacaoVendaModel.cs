@@ -27,7 +27,6 @@ namespace Beltaro.OmniPOS
         }
 
         [PrimaryKey]
-        [AutoIncrement]
         [Column("ID_FIDELIDADE_PROGRAMA")]
         public short IdFidelidadePrograma
         {
@@ -36,7 +35,6 @@ namespace Beltaro.OmniPOS
         }
 
         [PrimaryKey]
-        [AutoIncrement]
         [Column("ID_OPERACAO_VENDA")]
         public int IdOperacaoVenda
         {
