@@ -52,7 +52,7 @@ namespace SQLite {
         }
 
         public static new bool IsDefined(object value) {
-            return IsDefined(typeof(TableAttribute), value);
+            return value != null && value.GetType().GetTypeInfo().IsDefined(typeof(TableAttribute), true);
         }
     }
 
