@@ -28,11 +28,13 @@ namespace MotorSynthesis.BusinessLogic
                         if(!val.Contains("/")) return null;
                         var bday = val.Split('/');
                         if(bday.Count() != 2) return null;
-                        if(Int32.Parse(bday[0]) == DateTime.Now.Day
-                            && Int32.Parse(bday[1]) == DateTime.Now.Month)
+                        int day, month;
+                        if(!Int32.TryParse(bday[0], out day) || !Int32.TryParse(bday[1], out month)) return null;
+                        if(day == DateTime.Now.Day
+                            && month == DateTime.Now.Month)
                             response = r.AddEvent(1,"ANIVERSARIO","1", "DIA");
                         // On the birthday itself both the day event and the month event are added.
-                        if(Int32.Parse(bday[1]) == DateTime.Now.Month)
+                        if(month == DateTime.Now.Month)
                             response = r.AddEvent(2,"ANIVERSARIO","2", "MES");
                         return response;
                     }
@@ -67,14 +69,16 @@ namespace MotorSynthesis.BusinessLogic
                     else
                     {
                         // The date branch uses the untrimmed value, so surrounding spaces are left
-                        // for Int32.Parse, which accepts them.
+                        // for Int32.TryParse, which accepts them.
                         if (!val.Contains("/")) return null;
                         var bday = val.Split('/');
                         if (bday.Count() != 2) return null;
-                        if (Int32.Parse(bday[0]) == DateTime.Now.Day
-                            && Int32.Parse(bday[1]) == DateTime.Now.Month)
+                        int day, month;
+                        if (!Int32.TryParse(bday[0], out day) || !Int32.TryParse(bday[1], out month)) return null;
+                        if (day == DateTime.Now.Day
+                            && month == DateTime.Now.Month)
                             response = r.AddEvent(1, "ANIVERSARIO", "1", "DIA");
-                        if (Int32.Parse(bday[1]) == DateTime.Now.Month)
+                        if (month == DateTime.Now.Month)
                             response = r.AddEvent(2, "ANIVERSARIO", "2", "MES");
                     }
                     return response;
