@@ -132,7 +132,16 @@ namespace MotorSynthesis.BusinessLogic
                         // assumed to have the same properties.
                         if (iSeq == 0)
                         {
-                            arrSuggestions = SetColumnName(enPromo, arrSuggestions);
+                            arrSuggestions.SetValue("Id", 0, 0);
+                            int iColumnName = 1;
+                            foreach (PropertyDescriptor nameOfProperty in TypeDescriptor.GetProperties(enPromo))
+                            {
+                                // The table has 8 columns, so names past the last column are left out.
+                                if (iColumnName >= arrSuggestions.GetLength(1))
+                                    break;
+                                arrSuggestions.SetValue(nameOfProperty.Name, 0, iColumnName);
+                                iColumnName++;
+                            }
                             iSeq++;
                         }
                         arrSuggestions.SetValue(iSeq, iSeq, 0);
@@ -229,6 +238,18 @@ namespace MotorSynthesis.BusinessLogic
             foreach (Optional enOpt in response.Message.optional)
             {
                 sOption = "";
+                if (iSeqOpt == 0)
+                {
+                    arrApplyItem.SetValue("IdOpcao", iSeqOpt, 0);
+                    arrApplyItem.SetValue("DescOpcao", iSeqOpt, 1);
+                    arrApplyItem.SetValue("Item", iSeqOpt, 2);
+                    arrApplyItem.SetValue("PrecoUnit", iSeqOpt, 3);
+                    arrApplyItem.SetValue("ValorDesconto", iSeqOpt, 4);
+                    arrApplyItem.SetValue("ResiduoDesconto", iSeqOpt, 5);
+                    arrApplyItem.SetValue("ValorTotalBenef", iSeqOpt, 6);
+                    arrApplyItem.SetValue("ValorItemBenef", iSeqOpt, 7);
+                    iSeqOpt++;
+                }
                 foreach (Entity.Promo enPromo in enOpt.promo)
                 {
                     sOption += (sOption.Length > 0 ? " - " : "") + enPromo.code;
@@ -252,19 +273,6 @@ namespace MotorSynthesis.BusinessLogic
                                     break;
                                 }
                             }
-                            if (iSeqOpt == 0)
-                            {
-                                arrApplyItem.SetValue("IdOpcao", iSeqOpt, 0);
-                                arrApplyItem.SetValue("DescOpcao", iSeqOpt, 1);
-                                arrApplyItem.SetValue("Item", iSeqOpt, 2);
-                                arrApplyItem.SetValue("PrecoUnit", iSeqOpt, 3);
-                                arrApplyItem.SetValue("ValorDesconto", iSeqOpt, 4);
-                                arrApplyItem.SetValue("ResiduoDesconto", iSeqOpt, 5);
-                                arrApplyItem.SetValue("ValorTotalBenef", iSeqOpt, 6);
-                                arrApplyItem.SetValue("ValorItemBenef", iSeqOpt, 7);
-                                iSeqOpt++;
-                            }
-
                             arrApplyItem = SetApplyItem(arrApplyItem, iSeqOpt, sOption, enApplyItem.seq, enApplyItem.value
                                 , iQtdItem, dPrecoUnit, bDescPorItem, enApplyItem.qty);
                         }
