@@ -240,7 +240,9 @@ namespace MotorSynthesis
             this.Message.status = "loyaltyvalidation";
             var engineResponse = this.PushRequest(false);
 
-            // engineResponse is null when the send fails, so this line throws in that case.
+            // engineResponse is null when the send fails; that case is reported as a communication error.
+            if (engineResponse == null)
+                return CommunicationErrorResponse();
             if (engineResponse.Message.ack != 0)
             {
                 return engineResponse;
@@ -320,7 +322,7 @@ namespace MotorSynthesis
             this.Message.status = "finish";
             var engineResponse = this.PushRequest(false);
 
-            if (this.Message.ReturnArray == true)
+            if (this.Message.ReturnArray == true && engineResponse != null)
             {
                 engineResponse = this.SetValueArrayC(engineResponse);
             }
@@ -347,7 +349,7 @@ namespace MotorSynthesis
             this.Message.status = "commit";
             var engineResponse = this.PushRequest(false);
 
-            if (this.Message.ReturnArray == true)
+            if (this.Message.ReturnArray == true && engineResponse != null)
             {
                 engineResponse = this.SetValueArrayC(engineResponse);
             }
@@ -376,7 +378,7 @@ namespace MotorSynthesis
 
             var engineResponse = this.PushRequest(false);
 
-            if (Message.ReturnArray == true)
+            if (Message.ReturnArray == true && engineResponse != null)
             {
                 engineResponse = SetValueArrayC(engineResponse);
             }
@@ -404,6 +406,9 @@ namespace MotorSynthesis
             {
                 finishResponse = this.ReturnFinish(_OriginalTransaction);
             }
+
+            if (finishResponse == null)
+                return CommunicationErrorResponse();
 
             if (finishResponse.Message.ack == 0)
             {
@@ -450,6 +455,8 @@ namespace MotorSynthesis
             }
 
             var commitResponse = this.Commit();
+            if (commitResponse == null)
+                return CommunicationErrorResponse();
 
             if (commitResponse.Message.ack == 0 && loyaltyResponse != null)
             {
@@ -508,10 +515,12 @@ namespace MotorSynthesis
             // When the flag is unparseable, isFake stays false.
             bool.TryParse(ConfigurationExtensions.GetConfiguration("Beltaro.Promo.HttpWrapper.Fake.Enable", "false"), out isFake);
             if (isFake)
+            {
                 this.httpPromoWrapper =  new PromoMotorHttpWrapperFake();
+                return this;
+            }
 
-            // The fake wrapper is always replaced below by the registry-selected wrapper, so the
-            // config flag has no lasting effect.
+            // Without the config flag, the wrapper is selected below from the registry.
             isFake = false;
 			
             var MotorHttpWrapper = Settings.Read(WinRegister.WinRegLocationEnum.CurrentUser, "Settings", "MotorHttpWrapper", "MotorSynthesis", false);
@@ -560,6 +569,15 @@ namespace MotorSynthesis
         }
 
         #region Methods
+        private ResponseEngine CommunicationErrorResponse()
+        {
+            var response = new ResponseEngine();
+            response.Message = new ResponseMessage();
+            response.Message.ack = 9999;
+            response.Message.ackMessage = "Ocorreu um erro de comunicação com o Motor de Promoções (Timeout)";
+            return response;
+        }
+
         private string RemoveNullOrSpace(string strInfo)
         {
             string retorno = "";
