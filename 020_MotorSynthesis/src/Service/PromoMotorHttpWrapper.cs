@@ -50,14 +50,14 @@ namespace MotorSynthesis.Service
             this.preparedXmlString = sw.ToString().RemoveExtraSpaces().Replace("<?xml version=\"1.0\" encoding=\"utf-16\"?>", string.Empty).Trim();
             Log.Debug("Synthesis Request - {0} : {1}".FormatWith(requestMessage.status, this.preparedXmlString));
 
-            var clientUrl = ClientUrl.FormatWith(this.preparedXmlString);
+            var clientUrl = ClientUrl.FormatWith(WebUtility.UrlEncode(this.preparedXmlString));
 
             // The per-message engine URL is used only when the config key is empty; with neither
             // set, the call throws.
             if(string.IsNullOrEmpty(clientUrl) && !string.IsNullOrEmpty(requestMessage.UrlMotor)) {
 
-                // The XML is inserted into the query string without URL-encoding.
-                clientUrl = string.Format(requestMessage.UrlMotor + "/engine/evaluate?request={0}", this.preparedXmlString);
+                // The XML is URL-encoded before it is inserted into the query string.
+                clientUrl = string.Format(requestMessage.UrlMotor + "/engine/evaluate?request={0}", WebUtility.UrlEncode(this.preparedXmlString));
 
             }else if (string.IsNullOrEmpty(clientUrl))
             {
