@@ -66,7 +66,7 @@ namespace Beltaro.MIDe.Client.Core
         private static int FormatVersionNumber(Version version)
         {
             string minor = version.Minor < 10 ? string.Format("0{0}", version.Minor) : version.Minor.ToString();
-            string revision = version.Revision < 10 ? string.Format("0{0}", version.Revision) : version.Revision.ToString();
+            string revision = version.Revision < 0 ? "00" : version.Revision < 10 ? string.Format("0{0}", version.Revision) : version.Revision.ToString();
 
             // Long versions can exceed int range; TryParse then fails and an exception is thrown.
             if (int.TryParse(string.Format("{0}{1}{2}{3}", version.Major, version.Build, minor, revision), out int result))
@@ -179,7 +179,7 @@ namespace Beltaro.MIDe.Client.Core
         {
             string minor = version.Minor < 10 ? string.Format("0{0}", version.Minor) : version.Minor.ToString();
             string build = version.Build < 10 ? string.Format("0{0}", version.Build) : version.Build.ToString();
-            string revision = version.Revision < 10 ? string.Format("0{0}", version.Revision) : version.Revision.ToString();
+            string revision = version.Revision < 0 ? "00" : version.Revision < 10 ? string.Format("0{0}", version.Revision) : version.Revision.ToString();
 
             return string.Format("{0}.{1}.{2}.{3}", version.Major, minor, build, revision);
         }
