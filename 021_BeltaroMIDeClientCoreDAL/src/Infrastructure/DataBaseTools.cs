@@ -178,14 +178,6 @@ namespace Beltaro.MIDe.Client.Core.DAL.Infrastructure
                 {
 
                     LogAsInformation("BD esta corrompido será criado um novo");
-                    // The backup is taken with removal before the file is deleted, so a copy of
-                    // the damaged database stays available.
-                    BackupAntesAtualizacao(true, false);
-                    try
-                    {
-                        File.Delete(pathBD);
-                    }
-                    catch { }
                     try
                     {
                         File.Delete(pathCorrupted);
@@ -277,6 +269,14 @@ namespace Beltaro.MIDe.Client.Core.DAL.Infrastructure
                         hostcom.tempoEstabilizacao = int.Parse(ExecGetQuery("select tempoEstabilizacao from hostComunicacaoSAT"));
                         hostBk.Add(hostcom);
                     }
+                    // The backup is taken with removal before the file is deleted, so a copy of
+                    // the damaged database stays available.
+                    BackupAntesAtualizacao(true, false);
+                    try
+                    {
+                        File.Delete(pathBD);
+                    }
+                    catch { }
                     // Recreates or migrates the database after the settings are captured. On
                     // failure the method returns with status Error, and nothing is reset or
                     // restored.
@@ -322,7 +322,7 @@ namespace Beltaro.MIDe.Client.Core.DAL.Infrastructure
                     if (opt > 0)
                     {
                         LogAsInformation("Reset de Parametros");
-                        emissorPrincipalCNPJ = _configuration.GetSection("AppSettings")["CNPJ_CPF"];
+                        emissorPrincipalCNPJ = _configuration.GetSection("AppSettings")["CNPJ_CPF"] ?? emissorPrincipalCNPJ;
                         usuarioMid = _configuration.GetSection("AppSettings")["UX_MID_USUARIO"];
                         senhaMid = _configuration.GetSection("AppSettings")["UX_MID_SENHA"];
                         // TryParse sets intTemp to 0 on failure, but only a successful parse
