@@ -38,9 +38,12 @@ namespace Beltaro.MIDe.Client.Core.DAL
                     // The plaintext is never longer than the ciphertext, so a buffer of the
                     // ciphertext's length is large enough.
                     byte[] plainTextBytes = new byte[cipherTextBytes.Length];
-                    // A single Read is used and only decryptedByteCount bytes are decoded, so
+                    // Read is repeated until the stream ends and only decryptedByteCount bytes are decoded, so
                     // stray bytes left in the buffer are not turned into text.
-                    int decryptedByteCount = cryptoStream.Read(plainTextBytes, 0, plainTextBytes.Length);
+                    int decryptedByteCount = 0;
+                    int bytesRead;
+                    while ((bytesRead = cryptoStream.Read(plainTextBytes, decryptedByteCount, plainTextBytes.Length - decryptedByteCount)) > 0)
+                        decryptedByteCount += bytesRead;
                     return Encoding.UTF8.GetString(plainTextBytes, 0, decryptedByteCount);
                 }
             }
