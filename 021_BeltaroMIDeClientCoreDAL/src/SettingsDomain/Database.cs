@@ -74,7 +74,7 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
         public void CloseDbConnection()
         {
             if (_db.Database.GetDbConnection().State == ConnectionState.Open)
-                _db.Database.CloseConnectionAsync();
+                _db.Database.CloseConnection();
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
 
             // This uses the same vars probe as 1.0.2, keyed on pathBackup, so the two backup
             // columns are queued only when the stored DDL lacks them.
-            if (VersionInfo.DatabaseVersionIsLessThan("1.0.3"))
+            if (VersionInfo.DatabaseVersionIsLessThan("1.0.3") && !lScripts.Any(s => s.Contains("pathBackup")))
             {
                 ExecNonQuery($"drop table vars;");
                 ExecNonQuery($"create temporary table vars (name {reservedWord.NtextType}, value something);");
@@ -1975,7 +1975,7 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
 
         private void Scripts_2_6_03_00(IList<string> lScripts)
         {
-            lScripts.Add($"UPDATE modeloSAT set CNPJ_SH_Homol = 16716114000172, IE_Homol = 000052619494 WHERE Id_modeloSAT = 15");
+            lScripts.Add($"UPDATE modeloSAT set CNPJ_SH_Homol = 16716114000172, IE_Homol = '000052619494' WHERE Id_modeloSAT = 15");
             lScripts.Add($"UPDATE fabricantes_autorizados set Inativo = 0 WHERE Id_fabricante = 10");
         }
 
@@ -2152,7 +2152,7 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
         public void OpenDbConnection()
         {
             if (_db.Database.GetDbConnection().State == ConnectionState.Closed)
-                _db.Database.OpenConnectionAsync();
+                _db.Database.OpenConnection();
         }
     }
 }
