@@ -83,9 +83,11 @@ namespace Beltaro.MIDe.Client.Core.DAL.SettingsDomain
                 }
                 catch (Exception ex)
                 {
-                    // This rollback also runs when the error came from BeginTransaction or the
-                    // version log.
-                    _db.Database.RollbackTransaction();
+                    // This rollback runs only when a transaction is still active.
+                    if (_db.Database.CurrentTransaction != null)
+                    {
+                        _db.Database.RollbackTransaction();
+                    }
                     Log.GravaLog("XXXX", _this + ".AtualizaDataBase", " Mensagem=" + ex.Message + " Erro=" + ex.ToString(), true);
                     // throw keeps the stack trace so the execution strategy can judge whether the
                     // error is transient.
