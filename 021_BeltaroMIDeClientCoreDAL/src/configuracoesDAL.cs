@@ -164,10 +164,7 @@ namespace Beltaro.MIDe.Client.Core.DAL
                 // Id_configuracoes on the input is ignored.
                 int lId_configuracoes = Util.GetNextID("configuracoes",_db);
 
-                // This list is shorter than the converter's: fields such as tempoTimeOutMFE,
-                // UtilizaIntegradorHomol, UtilizaDllMFe, UsuarioSenhaInvalidos, DataCompactacao,
-                // BloqueioConsumoIndevido and CheckValidHost are not copied on insert, so they
-                // keep the entity's defaults until an Update writes them.
+                // This list copies the same fields as the converter, apart from the key.
                 var config = new VALNENEX.configuracoes()
                 {
                     // Insere novo registro na tabela de configurações	
@@ -221,10 +218,17 @@ namespace Beltaro.MIDe.Client.Core.DAL
                     SimulaComunicacaoSEFAZ = dto.SimulaComunicacaoSEFAZ,
                     IntegradorInput = dto.IntegradorInput,
                     IntegradorOutput = dto.IntegradorOutput,
+                    tempoTimeOutMFE = dto.tempoTimeOutMFE,
                     QtdeAcessoM0053 = dto.QtdeAcessoM0053,
+                    UtilizaIntegradorHomol = dto.UtilizaIntegradorHomol,
                     UtilizaRepostaFiscal = dto.UtilizaRepostaFiscal,
                     TipoIntegracao = dto.TipoIntegracao,
-                    IdentificacaoPdv = dto.IdentificacaoPdv
+                    UtilizaDllMFe = dto.UtilizaDllMFe,
+                    UsuarioSenhaInvalidos = dto.UsuarioSenhaInvalidos,
+                    DataCompactacao = dto.DataCompactacao,
+                    BloqueioConsumoIndevido = dto.BloqueioConsumoIndevido,
+                    IdentificacaoPdv = dto.IdentificacaoPdv,
+                    CheckValidHost = dto.CheckValidHost
                 };
 
                 _db.configuracoes.Add(config);
