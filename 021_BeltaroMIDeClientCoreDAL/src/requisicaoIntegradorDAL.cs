@@ -99,6 +99,8 @@ namespace Beltaro.MIDe.Client.Core.DAL
             // Loads the tracked row by key so the fields are copied onto the instance the context
             // already holds.
             var requisicaoIntegrador = _db.requisicaoIntegrador.Where(o => o.Id_requisicaoIntegrador == dto.Id_requisicaoIntegrador).FirstOrDefault();
+            if (requisicaoIntegrador == null)
+            { return; }
             requisicaoIntegrador = GetRequisicaoIntegradorDTO(dto, requisicaoIntegrador);
             _db.Update(requisicaoIntegrador);
             _db.SaveChanges();
