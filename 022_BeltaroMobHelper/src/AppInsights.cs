@@ -44,12 +44,9 @@ namespace Beltaro.MobHelper
 
             if (_headers != null)
             {
-                // The shared map is reused as the property bag, so the Body left by the previous
-                // entry is removed first; without this, Add would throw on a duplicate key.
-                _headers.Remove("Body");
-                // This is the static map itself, not a copy, so the Body added below stays in
-                // _headers until the next call removes it.
-                properties = _headers;
+                // The shared map is copied into the property bag, so the Body added below
+                // belongs to this entry only and never reaches _headers.
+                properties = new Dictionary<string, string>(_headers);
             }
 
 #pragma warning disable 618
@@ -103,8 +100,7 @@ namespace Beltaro.MobHelper
 
             if (_headers != null)
             {
-                _headers.Remove("Body");
-                properties = _headers;
+                properties = new Dictionary<string, string>(_headers);
             }
 
 #pragma warning disable 618
@@ -335,8 +331,7 @@ namespace Beltaro.MobHelper
 
             if (_headers != null)
             {
-                _headers.Remove("Body");
-                properties = _headers;
+                properties = new Dictionary<string, string>(_headers);
             }
 
 #pragma warning disable 618
