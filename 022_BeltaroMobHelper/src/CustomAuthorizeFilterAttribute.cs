@@ -43,6 +43,9 @@ namespace Beltaro.MobHelper
 
         public override void OnAuthorization(HttpActionContext actionContext)
         {
+            if (Log == null)
+                Log = log4net.LogManager.GetLogger(typeof(CustomAuthorizeFilterAttribute));
+
             Log.Debug("Acessando Request {0}.".FormatWith(actionContext.Request.RequestUri.AbsolutePath));
 
             try
