@@ -164,11 +164,11 @@ namespace Beltaro.AppConfigManager.BV.SelfHost
         public Guid ApplicationId { get { return _ApplicationId; } set { _ApplicationId = value; } }
 
         /// <summary>
-        /// MensagemErro is a list but marked XmlAttribute, which XmlSerializer cannot write as an
-        /// attribute; the DataContract serializer ignores XmlAttribute.
+        /// MensagemErro is a list, so XmlSerializer writes it as elements rather than as an
+        /// attribute; the DataContract serializer ignores the Xml markings.
         /// </summary>
         [DataMember(Name = "MensagemErro", EmitDefaultValue = true)]
-        [XmlAttribute]
+        [XmlElement]
         [Editable(true)]
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
