@@ -158,14 +158,13 @@ namespace Beltaro.AppConfigManager.BV.Utils
             if (Environment.Is64BitOperatingSystem)
             {
                 RegistryKey pStBaseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                // Asking for ReadWriteSubTree needs write rights on the key, so a process without
-                // them fails here even though the values are only read.
-                pStRegistro = pStBaseKey.OpenSubKey(pStRegedit, RegistryKeyPermissionCheck.ReadWriteSubTree);
+                // ReadSubTree asks only for read rights on the key, since the values are only read.
+                pStRegistro = pStBaseKey.OpenSubKey(pStRegedit, RegistryKeyPermissionCheck.ReadSubTree);
             }
             else
             {
                 RegistryKey pStBaseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
-                pStRegistro = pStBaseKey.OpenSubKey(pStRegedit, RegistryKeyPermissionCheck.ReadWriteSubTree);
+                pStRegistro = pStBaseKey.OpenSubKey(pStRegedit, RegistryKeyPermissionCheck.ReadSubTree);
             }
 
             using (RegistryKey pStRegistroPOS = pStRegistro)
@@ -205,12 +204,12 @@ namespace Beltaro.AppConfigManager.BV.Utils
             if (Environment.Is64BitOperatingSystem)
             {
                 pStBaseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                pStRegistro = pStBaseKey.OpenSubKey(pStRegedit, RegistryKeyPermissionCheck.ReadWriteSubTree);
+                pStRegistro = pStBaseKey.OpenSubKey(pStRegedit, RegistryKeyPermissionCheck.ReadSubTree);
             }
             else
             {
                 pStBaseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32);
-                pStRegistro = pStBaseKey.OpenSubKey(pStRegedit, RegistryKeyPermissionCheck.ReadWriteSubTree);
+                pStRegistro = pStBaseKey.OpenSubKey(pStRegedit, RegistryKeyPermissionCheck.ReadSubTree);
             }
 
             using (RegistryKey pStRegistroPOS = pStRegistro)
