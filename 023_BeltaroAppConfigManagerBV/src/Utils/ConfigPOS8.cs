@@ -171,8 +171,13 @@ namespace Beltaro.AppConfigManager.BV.Utils
 
             foreach (XmlNode node in norleBexlicationServiceBusSettings)
             {
-                // Each child must carry at least two attributes, taken by position as key then
-                // value; a child without them throws.
+                if (node.NodeType != XmlNodeType.Element)
+                {
+                    continue;
+                }
+
+                // Each element child must carry at least two attributes, taken by position as key then
+                // value; an element without them throws.
                 ret.Add(node.Attributes[0].Value, node.Attributes[1].Value);
             }
 
