@@ -30,7 +30,7 @@ namespace Beltaro.OmniPOS.Services
                 #region Atribui a permissão para todos os tipos de login
                 {
                     // Grant Administrators full access to the FileSystemAccessRule.  
-                    SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.AccountAdministratorSid, null);
+                    SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.BuiltinAdministratorsSid, null);
                     dSecurity.AddAccessRule(new FileSystemAccessRule(sid,
                                                                      FileSystemRights.FullControl,
                                                                      InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit,
@@ -75,7 +75,7 @@ namespace Beltaro.OmniPOS.Services
                 #region Atribui a permissão para todos os tipos de login
                 {
                     // Grant Administrators full access to the FileSystemAccessRule.  
-                    SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.AccountAdministratorSid, null);
+                    SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.BuiltinAdministratorsSid, null);
                     dSecurity.AddAccessRule(new FileSystemAccessRule(sid,
                                                                      FileSystemRights.FullControl,
                                                                      InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit,
@@ -116,7 +116,7 @@ namespace Beltaro.OmniPOS.Services
                 #region Atribui a permissão para todos os tipos de login
                 {
                     // Grant Administrators full access to the FileSystemAccessRule.  
-                    SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.AccountAdministratorSid, null);
+                    SecurityIdentifier sid = new SecurityIdentifier(WellKnownSidType.BuiltinAdministratorsSid, null);
                     dSecurity.AddAccessRule(new FileSystemAccessRule(sid,
                                                                      FileSystemRights.FullControl,
                                                                      InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit,
