@@ -731,11 +731,14 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
         /// Gets a ClientesVarejo
         /// </summary>
         [Query(HasSideEffects = true)]
+        [ClientesVarejoQueryCustomAuthorization]
         public IQueryable<ClientesVarejo> GetClientesVarejoByEntitySearchId(Guid entitySearchId)
         {
-            // A missing or non-string cache entry becomes null. A null search string is read as no
-            // filter, so every row is returned.
+            // A missing or non-string cache entry becomes null, and then no rows are returned.
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
+
+            if (serializedEntitySearch == null)
+                return new List<ClientesVarejo>().AsQueryable();
 
             return GetClientesVarejoByEntitySearch(serializedEntitySearch);
         }
@@ -744,10 +747,14 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
         /// Gets a ClientesVarejo without its relations
         /// </summary>
         [Query(HasSideEffects = true)]
+        [ClientesVarejoQueryCustomAuthorization]
         public IQueryable<ClientesVarejo> GetClientesVarejoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
-            // A missing cache entry gives null, which means no filter here.
+            // A missing or non-string cache entry becomes null, and then no rows are returned.
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
+
+            if (serializedEntitySearch == null)
+                return new List<ClientesVarejo>().AsQueryable();
 
             return GetClientesVarejoByEntitySearchNoAssociations(serializedEntitySearch);
         }
@@ -755,10 +762,14 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
         /// Gets a Propriedade
         /// </summary>
         [Query(HasSideEffects = true)]
+        [PropriedadeQueryCustomAuthorization]
         public IQueryable<Propriedade> GetPropriedadeByEntitySearchId(Guid entitySearchId)
         {
-            // A missing cache entry gives null, which means no filter here.
+            // A missing or non-string cache entry becomes null, and then no rows are returned.
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
+
+            if (serializedEntitySearch == null)
+                return new List<Propriedade>().AsQueryable();
 
             return GetPropriedadeByEntitySearch(serializedEntitySearch);
         }
@@ -767,10 +778,14 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
         /// Gets a Propriedade without its relations
         /// </summary>
         [Query(HasSideEffects = true)]
+        [PropriedadeQueryCustomAuthorization]
         public IQueryable<Propriedade> GetPropriedadeByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
-            // A missing cache entry gives null, which means no filter here.
+            // A missing or non-string cache entry becomes null, and then no rows are returned.
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
+
+            if (serializedEntitySearch == null)
+                return new List<Propriedade>().AsQueryable();
 
             return GetPropriedadeByEntitySearchNoAssociations(serializedEntitySearch);
         }
@@ -778,10 +793,14 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
         /// Gets a PropClientesVarejo
         /// </summary>
         [Query(HasSideEffects = true)]
+        [PropClientesVarejoQueryCustomAuthorization]
         public IQueryable<PropClientesVarejo> GetPropClientesVarejoByEntitySearchId(Guid entitySearchId)
         {
-            // A missing cache entry gives null, which means no filter here.
+            // A missing or non-string cache entry becomes null, and then no rows are returned.
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
+
+            if (serializedEntitySearch == null)
+                return new List<PropClientesVarejo>().AsQueryable();
 
             return GetPropClientesVarejoByEntitySearch(serializedEntitySearch);
         }
@@ -790,10 +809,14 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
         /// Gets a PropClientesVarejo without its relations
         /// </summary>
         [Query(HasSideEffects = true)]
+        [PropClientesVarejoQueryCustomAuthorization]
         public IQueryable<PropClientesVarejo> GetPropClientesVarejoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
-            // A missing cache entry gives null, which means no filter here.
+            // A missing or non-string cache entry becomes null, and then no rows are returned.
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
+
+            if (serializedEntitySearch == null)
+                return new List<PropClientesVarejo>().AsQueryable();
 
             return GetPropClientesVarejoByEntitySearchNoAssociations(serializedEntitySearch);
         } 
