@@ -61,7 +61,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
 				string versao = (string)exportingSearch.GetExpressionValue("VERSAO", 1);
 
 				// Selects the log rows for the OMNI_CLIENTES_VAREJO table that were created at or
-				// before the read time and match the exact version. Grouping by filter, type and
+				// before the read time and match the exact version. Grouping by filter and
 				// table collapses repeated log entries, so each source appears only once in a
 				// batch.
 				var repositorios = from repositorio in context.LJ_ETL_REPOSITORIO
@@ -69,12 +69,11 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
 								       && repositorio.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
 				                       && repositorio.VERSAO == versao
 								   orderby repositorio.ID
-								   group repositorio by new { FiltroRep = repositorio.FILTRO, IdEtlTipo = repositorio.ID_ETL_TIPO, TabelaRep = repositorio.TABELA } into rg
-								   select new { FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep };
+								   group repositorio by new { FiltroRep = repositorio.FILTRO, TabelaRep = repositorio.TABELA } into rg
+								   select new { FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep };
 
-				// The join is on FiltroRep and TabelaRep only, while the groups are also split by
-				// ID_ETL_TIPO. Two groups that differ only by type can therefore match the same
-				// customer row and return it twice. Take(top) limits the number of groups, not the
+				// The join is on FiltroRep and TabelaRep, the same keys the groups use, so each
+				// customer row matches at most one group. Take(top) limits the number of groups, not the
 				// number of customers, so one group can bring in many rows.
 				searchDefinition = (from transInfo in searchDefinition
 									 join repositorio in repositorios.Take(top)
