@@ -384,6 +384,16 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
 				RelationPropertyName = "PROP_CLIENTES_VAREJO"
 			});
 			
+			mapInfo.PropertiesMap.Add(new EdmEntityPropertydMap {
+				Source = "ItemPropriedade",
+				Target = "ITEM_PROPRIEDADE",
+				TargetKeyName = "",
+				IsKey = true,
+				IsFK = false,
+				QualifiedEntitySetName = "Omni_Stage_ERP.PROP_CLIENTES_VAREJO",
+				RelationPropertyName = "PROP_CLIENTES_VAREJO"
+			});
+			
 			
 			// Non-key columns follow the key ones. They carry no TargetKeyName.
 			mapInfo.PropertiesMap.Add(new EdmEntityPropertydMap {
@@ -436,7 +446,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
 				CodigoCliente =  entity0.CODIGO_CLIENTE, 
 				DataParaTransferencia =  entity0.DATA_PARA_TRANSFERENCIA, 
 				ItemPropriedade =  entity0.ITEM_PROPRIEDADE, 
-				PrefixoErpOrigem = 0, 
+				PrefixoErpOrigem = entity0.ID_BELTARO, 
 				Propriedade =  entity0.PROPRIEDADE, 
 				ValorPropriedade =  entity0.VALOR_PROPRIEDADE, 
 				FiltroRep = "PROPRIEDADE=" + entity0.PROPRIEDADE + "{#}CODIGO_CLIENTE=" + entity0.CODIGO_CLIENTE + "{#}ITEM_PROPRIEDADE=" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)((short)entity0.ITEM_PROPRIEDADE)).Trim(), 
@@ -475,13 +485,11 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntClientesVarejo
 					                    .GroupBy(entityA0 => new
 					                    				{
 					                    					FiltroRep = entityA0.FILTRO,
-					                    					IdEtlTipo = entityA0.ID_ETL_TIPO,
 					                    					TabelaRep = entityA0.TABELA
 					                    				})
 					                    .Take(skip)
 					                    .Select(rg0 => new { 
 					                    	FILTRO = rg0.Key.FiltroRep, 
-					                    	ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
 					                    	TABELA = rg0.Key.TabelaRep
 					                    }),
 					entity0 => new { 
