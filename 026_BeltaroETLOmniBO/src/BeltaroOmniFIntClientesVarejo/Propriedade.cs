@@ -386,8 +386,8 @@ public class Propriedade : global::Beltaro.Data.Entity
 		[XmlAttribute]
 		public int PrefixoErpOrigem
 		{
-			// Rows built by OnSearchingReplacement always carry 0 here. Only OnAfterAdd assigns a
-			// real value.
+			// Rows built by OnSearchingReplacement carry the stored ID_BELTARO value here. OnAfterAdd
+			// assigns the value for new rows.
 			get
 			{
 				return this._PrefixoErpOrigem;
@@ -826,7 +826,7 @@ currentMapping.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "DataParaT
 																															FiltroAuxiliar = entity0.FILTRO_AUXILIAR,
 																															FiltroDePropriedades = entity0.FILTRO_DE_PROPRIEDADES,
 																															MascaraValor = entity0.MASCARA_VALOR,
-																															PrefixoErpOrigem = default(int),
+																															PrefixoErpOrigem = (int)entity0.ID_BELTARO,
 																															Propriedade1 = entity0.PROPRIEDADE1,
 																															PropriedadeRequerida = entity0.PROPRIEDADE_REQUERIDA,
 																															Responsavel = entity0.RESPONSAVEL,
@@ -875,10 +875,9 @@ currentMapping.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "DataParaT
 				var versao = (string)paginationEntity.GetExpressionValue("VERSAO", 1);
 				
 				// The repository rows are filtered to this table, created at or before the cutoff,
-				// and of the exact version. They are then grouped by FILTRO, ID_ETL_TIPO and
-				// TABELA, so repeated queue entries for one record count once per type. The join
-				// uses only FILTRO and TABELA. A record queued under two ETL types therefore forms
-				// two groups and appears twice in the result.
+				// and of the exact version. They are then grouped by FILTRO and TABELA, the same
+				// keys the join uses, so repeated queue entries for one record count once, whatever
+				// their ETL type.
 				searchDefinition = searchDefinition.Join( context.LJ_ETL_REPOSITORIO.
 														Where(entityA0 => entityA0.TABELA == "OMNI_PROPRIEDADE" && 
 																		  entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
@@ -886,12 +885,10 @@ currentMapping.PropertiesMap.Add(new EdmEntityPropertydMap { Source = "DataParaT
 														OrderBy( entityA0 => entityA0.ID).
 														GroupBy( entityA0 => new { 
 																FiltroRep = entityA0.FILTRO,
-																IdEtlTipo = entityA0.ID_ETL_TIPO,
 																TabelaRep = entityA0.TABELA,
 																}).
 														Select(rg0 => new { 
 																FILTRO = rg0.Key.FiltroRep,
-																ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 																TABELA = rg0.Key.TabelaRep,
 																}
 														).
