@@ -62,7 +62,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
 
             wEstoqueProdutos.OnSearching(ref query, true, filterParam);
 
-            return query;
+            return query.OrderBy(entity0 => entity0.CorProduto).ThenBy(entity0 => entity0.Filial).ThenBy(entity0 => entity0.PrefixoErpOrigem).ThenBy(entity0 => entity0.Produto).Skip(skip).Take(take);
         }
         [System.ServiceModel.DomainServices.Server.InvokeAttribute(HasSideEffects = true)]
         public int GetwEstoqueProdutosCounting(string serializedEntitySearch)
