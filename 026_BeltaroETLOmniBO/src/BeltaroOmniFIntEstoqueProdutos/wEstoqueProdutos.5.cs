@@ -30,16 +30,15 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
                 // Repository entries created after this time are ignored.
                 DateTime dtHrLeituraRepositorio = exportingSearch.GetExpressionValue<DateTime>("DATA_HORA_CRIACAO", 1);
                 string versao = exportingSearch.GetExpressionValue<string>("VERSAO", 1);
-                // Joins on filter and table against distinct (FILTRO, ID_ETL_TIPO, TABELA) groups,
-                // limited to takeValue groups. A take of 0 returns no records. Groups that differ
-                // only by ID_ETL_TIPO can yield the same record more than once.
+                // Joins on filter and table against distinct (FILTRO, TABELA) groups,
+                // limited to takeValue groups. A take of 0 returns no records.
                 searchDefinition = (
                         searchDefinition
                         .Join(context.LJ_ETL_REPOSITORIO
                                 .Where(entityA0 => entityA0.TABELA == "OMNI_ESTOQUE_PRODUTOS" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
                                 .OrderBy((entityA0) => entityA0.ID)
-                                .GroupBy(or => new { FiltroRep = or.FILTRO, IdEtlTipo = or.ID_ETL_TIPO, TabelaRep = or.TABELA })
-                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                                .GroupBy(or => new { FiltroRep = or.FILTRO, TabelaRep = or.TABELA })
+                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                                 .Take(takeValue),
                             entity0 => new { entity0.FiltroRep, entity0.TabelaRep },
                             entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },
