@@ -46,11 +46,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 				
 				// Repository rows are restricted to this table, to rows created at or before the
 				// read time (inclusive), and to the exact version. They are then grouped, so
-				// repeated rows with the same FILTRO, ID_ETL_TIPO and TABELA count once toward
-				// Take. For example, 5 matching rows that form 3 distinct keys, with take = 2,
-				// leave 2 keys. Because ID_ETL_TIPO is part of the group key but not of the join,
-				// two keys that differ only by type both match the same entity, and that entity
-				// appears once per key.
+				// repeated rows with the same FILTRO and TABELA count once toward Take, whatever
+				// their ID_ETL_TIPO. For example, 5 matching rows that form 3 distinct keys, with
+				// take = 2, leave 2 keys. Because the group key is the join key, each entity
+				// appears at most once.
 				searchDefinition = from entity0 in searchDefinition
 		           join rep in (from entityA0 in context.LJ_ETL_REPOSITORIO
 		            where entityA0.TABELA == @"OMNI_CADASTRO_CLI_FOR"
@@ -59,12 +58,11 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		                  &&
 		                  entityA0.VERSAO == versao
 		            orderby entityA0.ID
-		            group entityA0 by new{FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA} into rg0
+		            group entityA0 by new{FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA} into rg0
 		            select new {
 			                // These member names are the ones the join reads back, so renaming
 			                // them means changing the equals clause too.
 			                FILTRO = rg0.Key.FiltroRep, 
-			                ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
 			                TABELA = rg0.Key.TabelaRep 
 		                }).Take(take)
 		           on new
