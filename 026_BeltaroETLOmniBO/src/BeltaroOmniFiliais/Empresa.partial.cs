@@ -310,7 +310,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
             // not equal the repository FILTRO "EMPRESA=42", and the join in OnSearching would miss
             // the row. TabelaRep is the literal the repository query filters on, so the two must
             // stay identical.
-            var result = context.EMPRESA.Where(dynQuery, parameters.ToArray()).Select(entity0 => new Beltaro.ETLOmni.BO.BeltaroOmniFiliais.Empresa{CodFilial= entity0.COD_FILIAL, DescEmpresa= entity0.DESC_EMPRESA, Empresa1= entity0.EMPRESA1, EmpresaSuperior= entity0.EMPRESA_SUPERIOR, PrefixoErpOrigem= 0, FiltroRep = "EMPRESA=" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.EMPRESA1)).Trim(), TabelaRep= @"OMNI_EMPRESA"});            return result;
+            var result = context.EMPRESA.Where(dynQuery, parameters.ToArray()).Select(entity0 => new Beltaro.ETLOmni.BO.BeltaroOmniFiliais.Empresa{CodFilial= entity0.COD_FILIAL, DescEmpresa= entity0.DESC_EMPRESA, Empresa1= entity0.EMPRESA1, EmpresaSuperior= entity0.EMPRESA_SUPERIOR, IdGpecon= entity0.ID_GPECON, PrefixoErpOrigem= entity0.ID_BELTARO, FiltroRep = "EMPRESA=" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.EMPRESA1)).Trim(), TabelaRep= @"OMNI_EMPRESA"});            return result;
 		}
 
 		public static void OnSearching(ref IQueryable<Empresa> searchDefinition, bool noAssociations, List<EntitySearch> searchList)
@@ -346,19 +346,16 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 							string versao= (string)exportingSearch.GetExpressionValue("VERSAO",1);
                             // Keeps only repository rows for the OMNI_EMPRESA table that were
                             // created at or before the read time and carry the requested version.
-                            // They are collapsed to distinct (filter, ETL type, table) triples and
+                            // They are collapsed to distinct (filter, table) pairs and
                             // cut to the page size. An inner join on FiltroRep and TabelaRep then
                             // keeps only the records with a matching pending entry, so a record
-                            // with no entry is dropped. Because the key includes ID_ETL_TIPO, two
-                            // pending types for the same filter yield two triples, and the join
-                            // returns that record twice.
+                            // with no entry is dropped. The pair is the join key, so a record is
+                            // returned at most once.
                             searchDefinition = searchDefinition.Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 =>  entityA0.TABELA == @"OMNI_EMPRESA" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {
 								FiltroRep = entityA0.FILTRO,
-								IdEtlTipo = entityA0.ID_ETL_TIPO,
 								TabelaRep = entityA0.TABELA
 							}).Select(rg0 => new {
 								FILTRO = rg0.Key.FiltroRep,
-								ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 								TABELA = rg0.Key.TabelaRep
 							}).Take(take), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0);
 						}
