@@ -515,9 +515,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
                 if (this._LojasVarejo != value)
                 {   
                     this._LojasVarejo = value;
-                    // The notification names LojasVarejoList, not LojasVarejo, so bindings to the
-                    // LojasVarejo property itself are not told of the change.
-                    this.RaisePropertyChanged("LojasVarejoList");
+                    this.RaisePropertyChanged("LojasVarejo");
                 } 
             }
         }
@@ -608,7 +606,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
                     ,System.Linq.Expressions.Expression.Bind(typeof(LojaTerminais).GetMethod("set_Periodo",new Type[] { typeof(string)}), 
                     System.Linq.Expressions.Expression.Property( __temp30, typeof(Beltaro.Omni.Stage.ERP.EDM.LOJA_TERMINAIS).GetMethod("get_PERIODO", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,null, new Type[] { }, null)))
                     ,System.Linq.Expressions.Expression.Bind(typeof(LojaTerminais).GetMethod("set_PrefixoErpOrigem",new Type[] { typeof(int)}), 
-                                System.Linq.Expressions.Expression.Constant(0, typeof(System.Int32)))
+                    System.Linq.Expressions.Expression.Convert(System.Linq.Expressions.Expression.Property( __temp30, typeof(Beltaro.Omni.Stage.ERP.EDM.LOJA_TERMINAIS).GetMethod("get_ID_BELTARO", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,null, new Type[] { }, null)), typeof(System.Int32)))
                     ,System.Linq.Expressions.Expression.Bind(typeof(LojaTerminais).GetMethod("set_SequencialLancCaixa",new Type[] { typeof(string)}), 
                     System.Linq.Expressions.Expression.Property( __temp30, typeof(Beltaro.Omni.Stage.ERP.EDM.LOJA_TERMINAIS).GetMethod("get_SEQUENCIAL_LANC_CAIXA", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,null, new Type[] { }, null)))
                     ,System.Linq.Expressions.Expression.Bind(typeof(LojaTerminais).GetMethod("set_Status",new Type[] { typeof(Nullable<byte>)}), 
