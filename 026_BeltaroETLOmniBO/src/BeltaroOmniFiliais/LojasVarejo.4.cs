@@ -167,7 +167,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
                     // No validation or Changing event here. Replacing the navigation object does
                     // not by itself mark the foreign key columns as modified.
                     this._Filiais = value;
-                    this.RaisePropertyChanged("FiliaisList");
+                    this.RaisePropertyChanged("Filiais");
                 }
             }
         }
