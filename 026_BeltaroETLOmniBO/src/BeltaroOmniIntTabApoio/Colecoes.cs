@@ -836,17 +836,14 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 							select new
 							{
 							    FiltroRep = entityA0.FILTRO,
-							    IdEtlTipo = entityA0.ID_ETL_TIPO,
 							    TabelaRep = entityA0.TABELA
 							}).GroupBy(entityA0 => new
 							{
                                FiltroRep = entityA0.FiltroRep,
-								IdEtlTipo = entityA0.IdEtlTipo,
 								TabelaRep = entityA0.TabelaRep
 							})
 							.Select(rg0 => new{
 								FiltroRep = rg0.Key.FiltroRep,
-								IdEtlTipo = rg0.Key.IdEtlTipo,
 								TabelaRep = rg0.Key.TabelaRep
 							})
 							.Take(maxRegisters)
@@ -883,7 +880,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 				EnviaLojaVarejo = entity0.ENVIA_LOJA_VAREJO,
 				EnviaRepresentante = entity0.ENVIA_REPRESENTANTE,
 				EnviaVarejoInternet = entity0.ENVIA_VAREJO_INTERNET,
-				PrefixoErpOrigem = 0,
+				IdAtributo = entity0.ID_ATRIBUTO,
+				PrefixoErpOrigem = entity0.ID_BELTARO,
 				Inativo = entity0.INATIVO,
 				InibeDescontoCliente = entity0.INIBE_DESCONTO_CLIENTE,
 				Temporada = entity0.TEMPORADA,
