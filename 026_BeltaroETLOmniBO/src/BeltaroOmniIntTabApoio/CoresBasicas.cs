@@ -67,7 +67,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 				// Only repository entries with exactly this version take part in the batch.
 				var versao = (string)exportingCriteria.GetExpressionValue("VERSAO");
 				// This joins each colour row to a limited set of pending repository entries. Each
-				// page of entries is grouped by filter, type and table, and Take(paginationSize)
+				// page of entries is grouped by filter and table, and Take(paginationSize)
 				// caps how many distinct groups form one batch. For example, with PAGINACAO_TAKE =
 				// 50, at most 50 distinct filter groups are matched, and only colours whose
 				// FiltroRep equals one of those filters come back.
@@ -79,12 +79,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
                     			select entityA0).GroupBy(entityA0 => new
 						{
 							FiltroRep = entityA0.FILTRO,
-							IdEtlTipo = entityA0.ID_ETL_TIPO,
 							TabelaRep = entityA0.TABELA
 						}).Select(rg0  => new
 									{
 										FILTRO = rg0.Key.FiltroRep,
-             							ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 										TABELA = rg0.Key.TabelaRep
 									}).Take(paginationSize)
                            on new
@@ -129,7 +127,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 				                DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
 				                DescCor = entity0.DESC_COR,
 				                GrupoCores = entity0.GRUPO_CORES,
-				                PrefixoErpOrigem = 0,
+				                IdAtributo = entity0.ID_ATRIBUTO,
+				                PrefixoErpOrigem = entity0.ID_BELTARO,
 				                UsoMateriais = entity0.USO_MATERIAIS,
 				                UsoProdutos = entity0.USO_PRODUTOS,
 				              	FiltroRep=  "COR=" + entity0.COR,
