@@ -314,7 +314,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 				    {
 			            DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
 			            DescRedeLojas = entity0.DESC_REDE_LOJAS,
-			            PrefixoErpOrigem = 0,
+			            PrefixoErpOrigem = (int)entity0.ID_BELTARO,
 			            RedeLojas = entity0.REDE_LOJAS,
 			            RedeSigla = entity0.REDE_SIGLA,
 			            FiltroRep = "REDE_LOJAS=" + entity0.REDE_LOJAS,
@@ -367,12 +367,11 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
 					 		  );
 							 	
 				// Keeps only rows whose (FiltroRep, TabelaRep) pair appears in the filtered log.
-				// The log is grouped by filter, ETL type and table, so repeated entries for one
-				// network count once per ETL type. A network logged under two ETL types still
-				// yields two rows. Take caps the number of distinct log groups, not the number of
-				// entities.
+				// The log is grouped by filter and table, so repeated entries for one
+				// network count once, whatever their ETL type. Take caps the number of distinct
+				// log groups, not the number of entities.
 				searchDefinition = searchDefinition.Join(
-										 filterExpression.OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO , TabelaRep = entityA0.TABELA}).Select(rg0 => new {FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep}).Take(pagingTake),
+										 filterExpression.OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA}).Select(rg0 => new {FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep}).Take(pagingTake),
 										 entity0 => new {FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep},
 										 entity1 => new {FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA},
 										 (entity0, entity1) => new { entity0 = entity0, entity1 = entity1})
