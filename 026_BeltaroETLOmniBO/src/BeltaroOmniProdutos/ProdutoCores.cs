@@ -1553,7 +1553,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                     // untouched, so the foreign-key fields and the navigation can disagree until
                     // they are set separately.
                     this._Produtos = value;
-                    this.RaisePropertyChanged("ProdutosList");
+                    this.RaisePropertyChanged("Produtos");
                 }
             }
         }
@@ -1659,7 +1659,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 				DescCorProduto = entity0.DESC_COR_PRODUTO,
 				Etiqueta = entity0.ETIQUETA,
 				FimVendas = entity0.FIM_VENDAS,
-				PrefixoErpOrigem = 0,
+				PrefixoErpOrigem = entity0.ID_BELTARO,
 				InicioVendas = entity0.INICIO_VENDAS,
 				Material = entity0.MATERIAL,
 				PrecoAVistaReposicao1 = entity0.PRECO_A_VISTA_REPOSICAO_1,
