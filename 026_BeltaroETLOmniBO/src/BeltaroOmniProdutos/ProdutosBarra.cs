@@ -410,7 +410,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 				if ((_Produtos != value))
 				{
 					_Produtos = value;
-					this.RaisePropertyChanged("ProdutosList");
+					this.RaisePropertyChanged("Produtos");
 				}
 			}
 		}
@@ -581,7 +581,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 						CorProduto = entity0.COR_PRODUTO,
 						DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
 						Grade = entity0.GRADE,
-						PrefixoErpOrigem = 0,
+						PrefixoErpOrigem = entity0.ID_BELTARO,
 						IdSku = entity0.ID_SKU,
 						Inativo = entity0.INATIVO,
 						NomeClifor = entity0.NOME_CLIFOR,
