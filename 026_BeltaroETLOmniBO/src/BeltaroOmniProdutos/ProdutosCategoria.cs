@@ -465,14 +465,14 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                 string versao = (string)exporting.GetExpressionValue("VERSAO");
 
                 // Reads the replication log rows for this table that were created up to the run's
-                // read time and carry the run's version. Grouping on filter, ETL type and table
+                // read time and carry the run's version. Grouping on filter and table
                 // name leaves one row per distinct combination, so a category logged many times
                 // still counts once.
                 var repositorio = context.LJ_ETL_REPOSITORIO
                     .Where(entityA0 => entityA0.TABELA == "OMNI_PRODUTOS_CATEGORIA" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
                     .OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                     .Take(take);
 
                 // Keeps only categories whose FiltroRep and TabelaRep match a selected log entry.
@@ -500,14 +500,15 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
             // parameter names in dynQuery must match that list.
             query = context.PRODUTOS_CATEGORIA.Where(dynQuery, parameters.ToArray());
             // Projects stage rows into categories for the replacement query. PrefixoErpOrigem is
-            // always 0 here, and FiltroRep and TabelaRep are built in the same form the export
+            // read from ID_BELTARO, and FiltroRep and TabelaRep are built in the same form the export
             // join compares against.
             return query.Select(entity0 => new ProdutosCategoria
             {
                 CategoriaProduto = entity0.CATEGORIA_PRODUTO,
                 CodCategoria = entity0.COD_CATEGORIA,
                 DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
-                PrefixoErpOrigem = 0,
+                IdAtributo = entity0.ID_ATRIBUTO,
+                PrefixoErpOrigem = entity0.ID_BELTARO,
                 FiltroRep = ("COD_CATEGORIA=" + entity0.COD_CATEGORIA),
                 TabelaRep = "OMNI_PRODUTOS_CATEGORIA"
             });
