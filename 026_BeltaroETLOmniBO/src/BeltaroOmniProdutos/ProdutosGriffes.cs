@@ -466,9 +466,9 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                             .Where(l => l.TABELA == "OMNI_PRODUTOS_GRIFFES" && 
                                    l.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && l.VERSAO == versao)
                             .OrderBy(l => l.ID)
-                            .Select(l => new { FiltroRep = l.FILTRO, IdEtlTipo = l.ID_ETL_TIPO, TabelaRep = l.TABELA })
-                            .GroupBy(l => new { l.FiltroRep, l.IdEtlTipo, l.TabelaRep })
-                            .Select(rg => new { FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep })
+                            .Select(l => new { FiltroRep = l.FILTRO, TabelaRep = l.TABELA })
+                            .GroupBy(l => new { l.FiltroRep, l.TabelaRep })
+                            .Select(rg => new { FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep })
                             .Take(totalRegistro),
                         k => new { k.FiltroRep, k.TabelaRep },
                         j => new { FiltroRep = j.FILTRO, TabelaRep = j.TABELA },
@@ -498,7 +498,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                             CodGriffe = entity0.COD_GRIFFE,
                             Dataparatransferencia = entity0.Data_para_transferencia,
                             Griffe = entity0.GRIFFE,
-                            PrefixoErpOrigem = 0,
+                            IdAtributo = entity0.ID_ATRIBUTO,
+                            PrefixoErpOrigem = entity0.ID_BELTARO,
                             Licenciado = entity0.LICENCIADO,
                             Licenciador = entity0.LICENCIADOR,
                             Royalties = entity0.ROYALTIES,
