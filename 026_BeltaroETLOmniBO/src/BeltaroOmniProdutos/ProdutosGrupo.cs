@@ -506,17 +506,17 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                 DateTime dtHrLeituraRepositorio = (DateTime)exportingParams.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao = (string)exportingParams.GetExpressionValue("VERSAO", 1);
         
-                // Entries are grouped by filter, ETL type and table, so each filter counts once
+                // Entries are grouped by filter and table, so each filter counts once
                 // toward the take limit even when the repository holds it more than once. The
-                // result lists each filter once per ETL type.
+                // result lists each filter once.
                 var filtroRepList = (from entityA0 in context.LJ_ETL_REPOSITORIO
                                      where entityA0.TABELA == "OMNI_PRODUTOS_GRUPO"
                                          && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                          && entityA0.VERSAO == versao
                                      orderby entityA0.ID
-                                     group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }
+                                     group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }
                                          into rg0
-                                         select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginacaoTake);
+                                         select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginacaoTake);
         
                 IQueryable<BeltaroOmniProdutos.ProdutosGrupo> leftJoinIQueryable0 = searchDefinition;
         
@@ -555,7 +555,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                      FechaCmAjusteInflacao = entity0.FECHA_CM_AJUSTE_INFLACAO,
                      GrupoProduto = entity0.GRUPO_PRODUTO.Trim(),
                      VariaTempoTamanho = entity0.VARIA_TEMPO_TAMANHO,
-                     PrefixoErpOrigem = 0,
+                     IdAtributo = entity0.ID_ATRIBUTO,
+                     PrefixoErpOrigem = entity0.ID_BELTARO,
                      FiltroRep = "GRUPO_PRODUTO=" + entity0.GRUPO_PRODUTO,
                      TabelaRep = "OMNI_PRODUTOS_GRUPO",
                  });
