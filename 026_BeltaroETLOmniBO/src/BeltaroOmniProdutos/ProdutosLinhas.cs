@@ -555,7 +555,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 
                 // Limits the export to rows named in LJ_ETL_REPOSITORIO for table
                 // "OMNI_PRODUTOS_LINHAS". Only repository entries created at or before the read
-                // time and with the requested version count. They are grouped by filter, ETL type
+                // time and with the requested version count. They are grouped by filter
                 // and table, so duplicate entries for the same filter collapse into one, and
                 // Take(topRow) then caps how many of those groups are used. An entity matches when
                 // its FiltroRep and TabelaRep equal the group's FILTRO and TABELA. For example, an
@@ -565,8 +565,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                    join entity1 in (from entityA0 in dbContext.LJ_ETL_REPOSITORIO 
                                                     where  entityA0.TABELA == "OMNI_PRODUTOS_LINHAS" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao 
                                                     orderby entityA0.ID
-                                                    group entityA0 by new {FiltroRep = entityA0.FILTRO,IdEtlTipo = entityA0.ID_ETL_TIPO,TabelaRep = entityA0.TABELA} into rg0
-                                                    select new {FILTRO = rg0.Key.FiltroRep,ID_ETL_TIPO = rg0.Key.IdEtlTipo,TABELA = rg0.Key.TabelaRep}).Take(topRow) on new {FiltroRep = entity0.FiltroRep,TabelaRep = entity0.TabelaRep} equals new {FiltroRep = entity1.FILTRO,TabelaRep = entity1.TABELA}
+                                                    group entityA0 by new {FiltroRep = entityA0.FILTRO,TabelaRep = entityA0.TABELA} into rg0
+                                                    select new {FILTRO = rg0.Key.FiltroRep,TABELA = rg0.Key.TabelaRep}).Take(topRow) on new {FiltroRep = entity0.FiltroRep,TabelaRep = entity0.TabelaRep} equals new {FiltroRep = entity1.FILTRO,TabelaRep = entity1.TABELA}
                                    where  entity1.TABELA == entity0.TabelaRep
                                    select entity0;
             }
@@ -595,10 +595,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 
             // FiltroRep and TabelaRep are built here to match the repository's FILTRO and TABELA
             // columns that OnSearching joins on. For example, LINHA "ABC" gives FiltroRep
-            // "LINHA=ABC", and TabelaRep is always "OMNI_PRODUTOS_LINHAS". PrefixoErpOrigem is
-            // fixed at 0 and IdAtributo is not projected, so it stays null in the results.
+            // "LINHA=ABC", and TabelaRep is always "OMNI_PRODUTOS_LINHAS". PrefixoErpOrigem and
+            // IdAtributo are read from the ID_BELTARO and ID_ATRIBUTO columns.
             IQueryable<ProdutosLinhas> projection = from entity0 in searchDefinition
-                                                    select new ProdutosLinhas{CodLinha = entity0.COD_LINHA, Dataparatransferencia = entity0.Data_para_transferencia, PrefixoErpOrigem = 0, Linha = entity0.LINHA, FiltroRep = "LINHA=" + entity0.LINHA, TabelaRep = "OMNI_PRODUTOS_LINHAS"};
+                                                    select new ProdutosLinhas{CodLinha = entity0.COD_LINHA, Dataparatransferencia = entity0.Data_para_transferencia, IdAtributo = entity0.ID_ATRIBUTO, PrefixoErpOrigem = entity0.ID_BELTARO, Linha = entity0.LINHA, FiltroRep = "LINHA=" + entity0.LINHA, TabelaRep = "OMNI_PRODUTOS_LINHAS"};
 
             #pragma warning disable 1591
             return projection;
