@@ -301,7 +301,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                     // through the data-member changing and changed pair used by the scalar
                     // setters.
                     _ProdutosCategoria = value;
-					RaisePropertyChanged("ProdutosCategoriaList");
+					RaisePropertyChanged("ProdutosCategoria");
                 }
             }
         }
@@ -363,7 +363,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 				 { CodCategoria = entity0.COD_CATEGORIA,
 				   CodSubcategoria = entity0.COD_SUBCATEGORIA,
 				   DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
-				   PrefixoErpOrigem = 0,
+				   IdAtributo = entity0.ID_ATRIBUTO,
+				   PrefixoErpOrigem = entity0.ID_BELTARO,
 				   SubcategoriaProduto = entity0.SUBCATEGORIA_PRODUTO
 });
 
