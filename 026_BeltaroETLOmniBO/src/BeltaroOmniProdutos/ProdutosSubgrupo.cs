@@ -514,7 +514,7 @@ public class ProdutosSubgrupo : Entity
 		set{
 			if( this._ProdutosGrupo != value ) {
 				this._ProdutosGrupo = value;
-				base.RaisePropertyChanged("ProdutosGrupoList");
+				base.RaisePropertyChanged("ProdutosGrupo");
 			}
 		}
 	}
@@ -600,7 +600,7 @@ public class ProdutosSubgrupo : Entity
                 IdAtributo = entity0.ID_ATRIBUTO,
 				
             	// Column ID_BELTARO
-                PrefixoErpOrigem = 0,
+                PrefixoErpOrigem = entity0.ID_BELTARO,
 				
             	// Column NUMERO_PARTES_PRODUTO
                 NumeroPartesProduto = entity0.NUMERO_PARTES_PRODUTO,
