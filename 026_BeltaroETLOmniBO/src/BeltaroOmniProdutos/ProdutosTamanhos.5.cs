@@ -51,13 +51,13 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 					TabelaRep = entity.TABELA
 				});
                
-				// The page size limits the number of distinct groups, not raw repository entries.
+				// The page size limits the number of distinct filter and table pairs, not raw repository entries.
 				var selectResult = aggregatedResult.Select(rg0 => new
 				{ 
 					FILTRO = rg0.Key.FiltroRep, 
 					ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
 					TABELA = rg0.Key.TabelaRep
-				}).Take(take);
+				}).Select(rg1 => new { rg1.FILTRO, rg1.TABELA }).Distinct().Take(take);
 
 				// Records are kept only where their FiltroRep and TabelaRep match a selected
 				// group.
