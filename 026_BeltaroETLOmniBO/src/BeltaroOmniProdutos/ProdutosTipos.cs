@@ -306,20 +306,18 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                 // Export filter. It keeps only the rows whose FiltroRep and TabelaRep match an
                 // entry in the LJ_ETL_REPOSITORIO log. That entry must be for table
                 // OMNI_PRODUTOS_TIPOS, created at or before the cut-off, and for the requested
-                // version. The log rows are grouped by filter, ETL type and table. Repeated log
-                // entries for the same key therefore yield one match. A row logged under two
-                // different ID_ETL_TIPO values still matches twice.
+                // version. The log rows are grouped by filter and table. Repeated log
+                // entries for the same key therefore yield one match, whatever their ID_ETL_TIPO.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in (from entityA0 in context.LJ_ETL_REPOSITORIO
                                                     where entityA0.TABELA == "OMNI_PRODUTOS_TIPOS"
                                                           && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio 
                                                           && entityA0.VERSAO == versao
                                                     orderby entityA0.ID
-                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
+                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
                                                     select new
                                                     {
                                                         FILTRO = rg0.Key.FiltroRep,
-                                                        ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                         TABELA = rg0.Key.TabelaRep
                                                     })
                                     .Take(take)
@@ -339,7 +337,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                                {
                                                    CodTipoProduto = entity0.COD_TIPO_PRODUTO,
                                                    Dataparatransferencia = entity0.Data_para_transferencia,
-                                                   PrefixoErpOrigem = 0,
+                                                   IdAtributo = entity0.ID_ATRIBUTO,
+                                                   PrefixoErpOrigem = entity0.ID_BELTARO,
                                                    TipoProduto = entity0.TIPO_PRODUTO,
                                                    FiltroRep = "TIPO_PRODUTO=" + entity0.TIPO_PRODUTO,
                                                    TabelaRep = "OMNI_PRODUTOS_TIPOS",
