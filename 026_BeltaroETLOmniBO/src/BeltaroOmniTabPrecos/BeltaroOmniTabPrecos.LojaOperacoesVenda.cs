@@ -995,7 +995,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
                 if(this._TabelasPreco != value)
                 {
                     this._TabelasPreco = value;
-                    this.RaisePropertyChanged("TabelasPrecoList");
+                    this.RaisePropertyChanged("TabelasPreco");
                 }
             }
         }
@@ -1066,7 +1066,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
 				    DescontoOperacao = entity0.DESCONTO_OPERACAO,
 				    DescontoPorItem = entity0.DESCONTO_POR_ITEM,
 				    DescOperacaoVenda = entity0.DESC_OPERACAO_VENDA,
-				    PrefixoErpOrigem = 0,
+				    PrefixoErpOrigem = entity0.ID_BELTARO,
 				    IdOperacaoVenda = entity0.ID_OPERACAO_VENDA,
 				    LimiteDesconto = entity0.LIMITE_DESCONTO,
 				    LimiteDescontoGerente = entity0.LIMITE_DESCONTO_GERENTE,
