@@ -623,7 +623,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos {
                 if (!ReferenceEquals(_ProdutosPrecos, value))
                 {
                     _ProdutosPrecos = value;
-                    RaisePropertyChanged("ProdutosPrecosList");
+                    RaisePropertyChanged("ProdutosPrecos");
                 }
             }
         }
@@ -696,7 +696,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos {
   CorProduto = e0.COR_PRODUTO,
   DataParaTransferencia = e0.DATA_PARA_TRANSFERENCIA,
   FimPromocao = e0.FIM_PROMOCAO,
-  PrefixoErpOrigem = 0,
+  PrefixoErpOrigem = (int)e0.ID_BELTARO,
   InicioPromocao = e0.INICIO_PROMOCAO,
   MarkUpPrevisto = e0.MARK_UP_PREVISTO,
   Preco1 = e0.PRECO1,
