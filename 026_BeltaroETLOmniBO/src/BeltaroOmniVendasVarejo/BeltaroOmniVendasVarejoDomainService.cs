@@ -791,6 +791,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         /// null, which the EntitySearch query treats as no filter and returns every row.
         /// </summary>
         [Query(HasSideEffects = true)]
+        [LojaVendaQueryCustomAuthorization()]
         public IQueryable<LojaVenda> GetLojaVendaByEntitySearchId(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -798,6 +799,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [LojaVendaParcelasQueryCustomAuthorization()]
         public IQueryable<LojaVendaParcelas> GetLojaVendaParcelasByEntitySearchId(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -805,6 +807,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [LojaVendaProdutoQueryCustomAuthorization()]
         public IQueryable<LojaVendaProduto> GetLojaVendaProdutoByEntitySearchId(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -812,6 +815,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [LojaVendaTrocaQueryCustomAuthorization()]
         public IQueryable<LojaVendaTroca> GetLojaVendaTrocaByEntitySearchId(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -819,6 +823,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [LojaVendaVendedoresQueryCustomAuthorization()]
         public IQueryable<LojaVendaVendedores> GetLojaVendaVendedoresByEntitySearchId(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -827,6 +832,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
 
         //NoAssociations
         [Query(HasSideEffects = true)]
+        [LojaVendaQueryCustomAuthorization()]
         public IQueryable<LojaVenda> GetLojaVendaByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -834,6 +840,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [LojaVendaParcelasQueryCustomAuthorization()]
         public IQueryable<LojaVendaParcelas> GetLojaVendaParcelasByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -841,6 +848,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [LojaVendaProdutoQueryCustomAuthorization()]
         public IQueryable<LojaVendaProduto> GetLojaVendaProdutoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -848,6 +856,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [LojaVendaTrocaQueryCustomAuthorization()]
         public IQueryable<LojaVendaTroca> GetLojaVendaTrocaByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -855,6 +864,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
         }
 
         [Query(HasSideEffects = true)]
+        [LojaVendaVendedoresQueryCustomAuthorization()]
         public IQueryable<LojaVendaVendedores> GetLojaVendaVendedoresByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string strSerializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
