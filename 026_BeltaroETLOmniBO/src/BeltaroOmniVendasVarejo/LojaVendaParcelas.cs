@@ -53,8 +53,8 @@ public class LojaVendaParcelas : Entity
     private Nullable<int> _IdDocumentoEcf;
     
     /// <summary>
-    /// This field backs the ID_BELTARO key column under a different property name. Its default of 0
-    /// is also what the search projection assigns.
+    /// This field backs the ID_BELTARO key column under a different property name. Its default is 0
+    /// until a value is set or projected from ID_BELTARO.
     /// </summary>
     private int _PrefixoErpOrigem;
     
@@ -1093,9 +1093,7 @@ public class LojaVendaParcelas : Entity
             if (_LojaVenda != value)
             {                
                 _LojaVenda = value;
-                // The notification carries the name LojaVendaList, not LojaVenda. Listeners bound
-                // to that name are the ones that get notified.
-                RaisePropertyChanged("LojaVendaList");
+                RaisePropertyChanged("LojaVenda");
             }
         }
     }
@@ -1233,7 +1231,7 @@ public class LojaVendaParcelas : Entity
         DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
         Finalizacao = entity0.FINALIZACAO,
         IdDocumentoEcf = entity0.ID_DOCUMENTO_ECF,
-        PrefixoErpOrigem = 0,
+        PrefixoErpOrigem = entity0.ID_BELTARO,
         IdPlanoFinanciamento = entity0.ID_PLANO_FINANCIAMENTO,
         LancamentoCaixa = entity0.LANCAMENTO_CAIXA,
         Moeda = entity0.MOEDA,
@@ -1255,10 +1253,8 @@ public class LojaVendaParcelas : Entity
         Vencimento = entity0.VENCIMENTO,
         });
         
-        // The query is returned without being run. Because PrefixoErpOrigem is set to 0 in the
-        // projection above, every row from this search has 0 in that key part, whatever ID_BELTARO
-        // holds in the table. Rows that differ only in ID_BELTARO therefore come back with the
-        // same key.
+        // The query is returned without being run. PrefixoErpOrigem is projected from ID_BELTARO
+        // above, so rows that differ only in ID_BELTARO come back with different keys.
         return iqueryable;
     }
 	#endregion
