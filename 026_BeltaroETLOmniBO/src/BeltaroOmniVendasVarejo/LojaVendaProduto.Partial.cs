@@ -132,7 +132,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
             	NaoMovimentaEstoque = entity0.NAO_MOVIMENTA_ESTOQUE,
             	NumeroImpFiscal = entity0.NUMERO_IMP_FISCAL,
             	PrecoLiquido = entity0.PRECO_LIQUIDO,
-            	PrefixoErpOrigem = 0,
+            	PrefixoErpOrigem = entity0.ID_BELTARO,
             	Produto = entity0.PRODUTO,
             	Qtde = entity0.QTDE,
             	QtdeBrinde = entity0.QTDE_BRINDE,
@@ -1067,9 +1067,8 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
                   // counts as a change.
                   if (!ReferenceEquals(this._LojaVenda, value))
                     {
-                    // The notification below carries the name LojaVendaList, not LojaVenda.
                     _LojaVenda = value;
-                    RaisePropertyChanged("LojaVendaList");
+                    RaisePropertyChanged("LojaVenda");
                 }
             }
         }
