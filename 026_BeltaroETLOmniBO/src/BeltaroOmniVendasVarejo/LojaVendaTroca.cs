@@ -682,7 +682,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
                 if (!ReferenceEquals(_LojaVenda, value))
                 {
                     _LojaVenda = value;
-                    RaisePropertyChanged("LojaVendaList");
+                    RaisePropertyChanged("LojaVenda");
                 }
             }
         }
@@ -776,7 +776,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
                     ItemExcluido = ((global::Beltaro.Omni.Stage.ERP.EDM.LOJA_VENDA_TROCA)(entity0)).ITEM_EXCLUIDO, 
                     NaoMovimentaEstoque = ((global::Beltaro.Omni.Stage.ERP.EDM.LOJA_VENDA_TROCA)(entity0)).NAO_MOVIMENTA_ESTOQUE, 
                     PrecoLiquido = ((global::Beltaro.Omni.Stage.ERP.EDM.LOJA_VENDA_TROCA)(entity0)).PRECO_LIQUIDO, 
-                    PrefixoErpOrigem = 0, 
+                    PrefixoErpOrigem = ((global::Beltaro.Omni.Stage.ERP.EDM.LOJA_VENDA_TROCA)(entity0)).ID_BELTARO, 
                     Produto = ((global::Beltaro.Omni.Stage.ERP.EDM.LOJA_VENDA_TROCA)(entity0)).PRODUTO, 
                     Qtde = ((global::Beltaro.Omni.Stage.ERP.EDM.LOJA_VENDA_TROCA)(entity0)).QTDE, 
                     QtdeCancelada = ((global::Beltaro.Omni.Stage.ERP.EDM.LOJA_VENDA_TROCA)(entity0)).QTDE_CANCELADA, 
