@@ -521,9 +521,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
                 if(!Object.ReferenceEquals(_LojaVenda, value))
                 {
                     _LojaVenda = value;
-                    // The notification names "LojaVendaList", not "LojaVenda". Listeners bound to
-                    // LojaVenda are not told of the change.
-                    RaisePropertyChanged("LojaVendaList");
+                    RaisePropertyChanged("LojaVenda");
                 }
             }
         }
@@ -588,8 +586,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
 			// column names such as TICKET, not property names.
 			ObjectQuery<LOJA_VENDA_VENDEDORES> query = context.LOJA_VENDA_VENDEDORES.Where(dynQuery, parameters.ToArray());
 			// Each staging row is projected into a new entity inside the query. PrefixoErpOrigem
-			// is never read from ID_BELTARO here, so every record this query returns carries 0 in
-			// that key field.
+			// is read from ID_BELTARO, so every record this query returns carries the stored key.
 			return query.Select(entity0 => new LojaVendaVendedores() 
 			{
 				AcessoGerencial = entity0.ACESSO_GERENCIAL,
@@ -600,7 +597,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
 				DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
 				DataVenda = entity0.DATA_VENDA,
 				IdVendedor = entity0.ID_VENDEDOR,
-				PrefixoErpOrigem = 0,
+				PrefixoErpOrigem = (int)entity0.ID_BELTARO,
 				Ticket = entity0.TICKET,
 				TipoVendedor = entity0.TIPO_VENDEDOR,
 				Vendedor = entity0.VENDEDOR
