@@ -20,10 +20,16 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
 
             try
             {
-                // The key is the document or product id followed directly by the colour, so with
+                // The key is the document or product id followed directly by the colour. For "UX"
+                // the caller's identity is appended, as the result depends on it; elsewhere, with
                 // no colour the key is the id alone and is shared by every call that omits the
                 // colour.
                 var nomeCache = "{0}{1}".FormatWith(idDocumento, corProduto);
+                if (POSConector.BM.ContextStartEvents._Ambiente == "UX")
+                {
+                    var autenticacao = MobHelper.AuthHelper.GetAutenticacao();
+                    nomeCache = "{0}|{1}|{2}|{3}|{4}|{5}".FormatWith(nomeCache, autenticacao.Empresa, autenticacao.Usuario, autenticacao.GrupoAcesso, autenticacao.GrupoEconomico, autenticacao.Ambiente);
+                }
                 listaRetorno = System.Runtime.Caching.MemoryCache.Default.Get(nomeCache);
 
                 // A cache hit returns the stored object without setting Cache-Control. Only the
