@@ -35,7 +35,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
         {
             // Returned as is when the lookup finds no match only in the sense that it gets
             // replaced: the query result below overwrites this instance, so a missing barcode
-            // leaves null here and the next property access throws into the catch.
+            // leaves null here and the caller gets 404 Not Found.
             var artigo = new ArtigoStkPreco();
 
             try
@@ -65,6 +65,12 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
                     artigo = Artigods.GetArtigoStkPrecoByEntitySearchNoAssociations(
                                        EntitySearch.ParseFromJEntitySearch(typeof(ArtigoStkPreco), entitySearch, false, true, false),
                                        entitySearch).FirstOrDefault();
+                }
+
+                if (artigo == null)
+                {
+                    Log.Info($"...artigo não encontrado.");
+                    throw new HttpResponseException(System.Net.HttpStatusCode.NotFound);
                 }
 
                 // Reset first so returns, or a missing showrooming image URL, always report the
