@@ -175,6 +175,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
         [HttpGet]
         public string GetTemplateReport(string reportPath)
         {
+            if (reportPath.IsNullOrEmpty() || !reportPath.EndsWith(".trdx", StringComparison.OrdinalIgnoreCase))
+                throw new HttpResponseException(System.Net.HttpStatusCode.Forbidden);
             var linxzip = new BeltaroZip();
             linxzip.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
             linxzip.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.AppConsultaStkPreco.BV.Reports.dll"));
@@ -260,7 +262,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
             var allValidPropertiesConstructor = new string[]{"DescArtigo", "CodArtigo" }.Where(f => validPropertiesList.Contains(f)).Select(e => e + "#Like#S" + q + "%;");
             var like = string.Join("||#", allValidPropertiesConstructor);
             var jEntitySearch = "ArtigoStkPreco{(;" + like + ")" + (jExpr.IsNullOrEmpty() ? "" : ";&&;" + jExpr) + "}LinqValidProperties{LinqValidProperties#==#S" + allPropertiesSelection + "}";
-            var res = GetArtigoStkPrecoByEntitySearchNoAssociations(jEntitySearch).Select(r => new {DescArtigo = r.DescArtigo, CodArtigo = r.CodArtigo}).Distinct().OrderBy(e => new {DescArtigo = e.DescArtigo, CodArtigo = e.CodArtigo}).Skip((page - 1) * 10).Take(10);
+            var res = GetArtigoStkPrecoByEntitySearchNoAssociations(jEntitySearch).Select(r => new {DescArtigo = r.DescArtigo, CodArtigo = r.CodArtigo}).Distinct().OrderBy(e => e.DescArtigo).ThenBy(e => e.CodArtigo).Skip((page - 1) * 10).Take(10);
             
             return res;
             
