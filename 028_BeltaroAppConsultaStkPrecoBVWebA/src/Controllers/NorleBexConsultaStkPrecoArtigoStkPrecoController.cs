@@ -111,8 +111,8 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
         public HttpResponseMessage GetThumbnail(String idDocumento, String corProduto = null)
         {
             // Stays at status code 0 only if the environment is neither "UX" nor "POS", since
-            // neither branch then runs; the POS branch below keeps this instance and never sets a
-            // status, so POS replies go out with this initial code.
+            // neither branch then runs; the POS branch below keeps this instance and sets its
+            // status to OK.
             HttpResponseMessage response = new HttpResponseMessage(default(HttpStatusCode));
             switch (ContextStartEvents._Ambiente)
             {
@@ -154,6 +154,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
                     }
 
                 case "POS":
+                    response.StatusCode = HttpStatusCode.OK;
 
                     List<String> imagesString = new List<String>();
                     String command = String.Empty;
@@ -183,7 +184,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
                     }
 
                     // No rows still yields a JSON body whose own status field reads 204, while the
-                    // HTTP status stays as set at the top.
+                    // HTTP status stays 200 as set at the start of this branch.
                     if(imagesString.Count == 0)
                     {
                         WebApiRetorno ret = new WebApiRetorno
