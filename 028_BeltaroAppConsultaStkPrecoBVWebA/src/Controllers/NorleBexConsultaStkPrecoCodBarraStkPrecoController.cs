@@ -180,7 +180,10 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
         public string GetTemplateReport(string reportPath)
         {
             var lz = new BeltaroZip();
-            lz.AddFile(HttpContext.Current.Server.MapPath("~/" + reportPath));
+            var templatePath = HttpContext.Current.Server.MapPath("~/" + reportPath);
+            if (!string.Equals(System.IO.Path.GetExtension(templatePath), ".trdx", StringComparison.OrdinalIgnoreCase))
+                throw new HttpResponseException(HttpStatusCode.BadRequest);
+            lz.AddFile(templatePath);
             lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.AppConsultaStkPreco.BV.Reports.dll"));
             lz.AddFile(HttpContext.Current.Server.MapPath("~/bin/Beltaro.AppConsultaStkPreco.BV.dll"));
             return Convert.ToBase64String(lz.GetZipBytes());
