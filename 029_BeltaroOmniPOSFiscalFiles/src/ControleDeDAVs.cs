@@ -107,7 +107,7 @@ namespace Beltaro.OmniPOS.FiscalFiles
                     ((_Store as LjvLojaModel).CnpjCpf ?? "").Replace(".", "").Replace("-", "").Replace("/", "").Trim().PadLeft(14, ' '),
                     ((_Store as LjvLojaModel).InscrEstadual ?? "").Replace(".", "").Replace("-", "").Replace("/", "").Trim().PadRight(14, ' '),
                     ((_Store as LjvLojaModel).InscrMunicipal ?? "").Replace(".", "").Replace("-", "").Replace("/", "").Trim().PadRight(14, ' '),
-                    razaoSocial.Left(50).TrimStart().TrimEnd().ToUpper().RemoveSpecialChars()));
+                    razaoSocial.Left(50).TrimStart().TrimEnd().ToUpper().RemoveSpecialChars().PadRight(50)));
             }
             else
             {
@@ -115,7 +115,7 @@ namespace Beltaro.OmniPOS.FiscalFiles
                     ((_Store as LjvLojaModel).CnpjCpf ?? "").Replace(".", "").Replace("-", "").Replace("/", "").Trim().PadLeft(14, ' '),
                     ((_Store as LjvLojaModel).InscrEstadual ?? "").Replace(".", "").Replace("-", "").Replace("/", "").Trim().PadLeft(14, ' '),
                     ((_Store as LjvLojaModel).InscrMunicipal ?? "").Replace(".", "").Replace("-", "").Replace("/", "").Trim().PadLeft(14, ' '),
-                    razaoSocial.Left(50).TrimStart().TrimEnd().ToUpper().RemoveSpecialChars()));
+                    razaoSocial.Left(50).TrimStart().TrimEnd().ToUpper().RemoveSpecialChars().PadRight(50)));
             }
         }
 
