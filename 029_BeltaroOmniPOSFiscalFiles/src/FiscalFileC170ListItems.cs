@@ -73,9 +73,9 @@ namespace Beltaro.OmniPOS.FiscalFiles
         }
 
         /// <summary>
-        /// The quantity comes from qTrib, while the unit below comes from uCom.
+        /// The quantity comes from qCom, matching the unit below from uCom.
         /// </summary>
-        [EntityAttribute("qTrib", "prod")]
+        [EntityAttribute("qCom", "prod")]
         public decimal Quantidade
         {
             get { return _Quantidade; }
@@ -169,7 +169,7 @@ namespace Beltaro.OmniPOS.FiscalFiles
             set { SetProperty(ref _ValorBaseCalculoICMSSubstituicao, value); }
         }
 
-        [EntityAttribute("pICMS", "ICMS00")]
+        [EntityAttribute("", "")]
         public decimal ValorAliquotaSubstituicaoICMS
         {
             get { return _ValorAliquotaSubstituicaoICMS; }
@@ -177,9 +177,9 @@ namespace Beltaro.OmniPOS.FiscalFiles
         }
 
         /// <summary>
-        /// Named in the ICMSTot totals group rather than an item group.
+        /// No element is named for the substitution value.
         /// </summary>
-        [EntityAttribute("vICMSDeson", "ICMSTot")]
+        [EntityAttribute("", "")]
         public decimal ValorICMSSubstituicao
         {
             get { return _ValorICMSSubstituicao; }
@@ -269,7 +269,7 @@ namespace Beltaro.OmniPOS.FiscalFiles
             set { SetProperty(ref _QuantidadeBaseCalculoPIS, value); }
         }
 
-        [EntityAttribute("pPIS", "PISAliq")]
+        [EntityAttribute("", "")]
         public decimal ValorAliquotaPIS
         {
             get { return _ValorAliquotaPIS; }
@@ -300,7 +300,7 @@ namespace Beltaro.OmniPOS.FiscalFiles
             set { SetProperty(ref _ValorBaseCalculoCOFINS, value); }
         }
 
-        [EntityAttribute("pPIS", "COFINSOutr")]
+        [EntityAttribute("pCOFINS", "COFINSOutr")]
         public decimal PercentualAliquotaCOFINS
         {
             get { return _PercentualAliquotaCOFINS; }
