@@ -904,7 +904,8 @@ namespace Beltaro.OmniPOS.FiscalFiles
                                 string codigoCEST = "";
                                 string codigoNCMSH = "";
 
-                                e15.Where(it => it.Substring(75 + difRetE15, 100).Trim().ToLower() == prod.Trim().ToLower()).ToList().ForEach(pr =>
+                                e15.Where(it => it.Substring(75 + difRetE15, 100).Trim().ToLower() == prod.Trim().ToLower() &&
+                                                it.Substring(223 + difRetE15, 7).Trim().ToLower() == totPar.Trim().ToLower()).ToList().ForEach(pr =>
                                 {
                                     string descricao = pr.Substring(75 + difRetE15, 100).Trim();
                                     int pqaInteira = int.Parse("1" + new string('0', int.Parse(pr.Substring(265 + difRetE15, 1).Trim())));
@@ -1000,7 +1001,7 @@ namespace Beltaro.OmniPOS.FiscalFiles
 
                                     // Same 10 to the power d divisor as above, from the digit at
                                     // 265.
-                                    prodAcumulado.QtdeItem += int.Parse(pr.Substring(175 + difRetE15, 7).Trim()) / pqaInteira;
+                                    prodAcumulado.QtdeItem += decimal.Parse(pr.Substring(175 + difRetE15, 7).Trim()) / pqaInteira;
                                     prodAcumulado.XmlValorDesconto += valorDesconto;
                                     prodAcumulado.XmlValorAcrescimo += valorAcrescimo;
                                     prodAcumulado.XmlValorCancelamento += valorCancelado;
