@@ -24,7 +24,7 @@ namespace SolsaDex.App.Classes
             }
             set
             {
-                if (value.StartsWith("\0"))
+                if (value != null && value.StartsWith("\0"))
                 {
                     value = value.Replace("\0", "");
                     value = value.Replace("\\\"", "\"");
