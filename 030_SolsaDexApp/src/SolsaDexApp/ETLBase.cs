@@ -215,7 +215,7 @@ namespace SolsaDex.App.SolsaDexApp
             get { return _UrlDownloadEnsemble ?? string.Empty; }
             set
             {
-                if (value.Contains("http://"))
+                if (value.Contains("http://") || value.Contains("https://"))
                     _UrlDownloadEnsemble = value;
                 else
                     _UrlDownloadEnsemble = string.Format("http://{0}", value);
@@ -227,7 +227,7 @@ namespace SolsaDex.App.SolsaDexApp
             get { return _UrlUploadEnsemble ?? string.Empty; }
             set
             {
-                if (value.Contains("http://"))
+                if (value.Contains("http://") || value.Contains("https://"))
                     _UrlUploadEnsemble = value;
                 else
                     _UrlUploadEnsemble = string.Format("http://{0}", value);
@@ -250,7 +250,7 @@ namespace SolsaDex.App.SolsaDexApp
             }
             set
             {
-                if (value.Contains("http://"))
+                if (value.Contains("http://") || value.Contains("https://"))
                     _UrlUploadReprocessoEnsemble = value;
                 else
                     _UrlUploadReprocessoEnsemble = string.Format("http://{0}/", value);
@@ -265,7 +265,7 @@ namespace SolsaDex.App.SolsaDexApp
             get { return _UrlUploadStatusEnsemble ?? string.Empty; }
             set
             {
-                if (value.Contains("http://"))
+                if (value.Contains("http://") || value.Contains("https://"))
                     _UrlUploadStatusEnsemble = value;
                 else
                     _UrlUploadStatusEnsemble = string.Format("http://{0}/", value);
@@ -787,10 +787,8 @@ namespace SolsaDex.App.SolsaDexApp
             {
                 foreach (var key in listaChaves)
                 {
-                    SqlParameter param = new SqlParameter("@ID", System.Data.SqlDbType.SmallInt);
-                    param.Value = key;
                     string sqlCommand = string.Format("Delete From Lj_Etl_Repositorio Where Id = {0}", key);
-                    SolsaDex.Database.ExecuteSqlCommand(sqlCommand, param);
+                    SolsaDex.Database.ExecuteSqlCommand(sqlCommand);
                 }
 
                 // The list is cleared only after every delete succeeds. After a failure it keeps
