@@ -299,6 +299,8 @@ namespace SolsaDex.App.SolsaDexApp
                         // the loop.
                         do
                         {
+                            upLoadEfetuado = false;
+
                             foreach (var etlTipoTmp in lstEtl)
                             {
                                 var type = assemblyReplications.Where(it => it.idEtlTipo.Equals(etlTipoTmp.ID_ETL_TIPO)).ToList();
@@ -720,10 +722,9 @@ namespace SolsaDex.App.SolsaDexApp
                                                 data = new List<object>();
 
                                             // With a min/max range in Carga, an empty page only
-                                            // stops the loop. In every other mode an empty page
-                                            // falls through to the repository cleanup branch
-                                            // below.
-                                            if ((Carga && minMaxExecuted && data.Count() > 0) || !(Carga && minMaxExecuted))
+                                            // stops the loop. Outside Carga an empty page falls
+                                            // through to the repository cleanup branch below.
+                                            if ((Carga && minMaxExecuted && data.Count() > 0) || (Carga && !minMaxExecuted) || data.Count() > 0)
                                             {
                                                 if (data.Count() > 0)
                                                 {
@@ -1280,9 +1281,9 @@ namespace SolsaDex.App.SolsaDexApp
                                 }
                             }
 
-                            // upLoadEfetuado is never reset inside the do loop, so once any type
-                            // sets it, every later pass also counts. The loop then runs until the
-                            // counter passes 10.
+                            // upLoadEfetuado is reset at the start of each pass, so only a pass in
+                            // which some type set it counts. The loop stops once the counter
+                            // passes 10.
                             if (upLoadEfetuado)
                             {
                                 contagem++;
