@@ -101,6 +101,9 @@ namespace SolsaDex.App.SolsaDexApp
                              chavesRetorno.Append(" + ''''");
                      }
 
+                     if (chavesFrom.Length == 0)
+                         continue;
+
                      //1) MOnta o Script Dos Registros Duplicados
                      sqlChaves.Append(" Select ");
                      sqlChaves.Append(chavesRetorno.ToString());
