@@ -478,6 +478,11 @@ namespace SolsaDex.App.SolsaDexApp
                                                         throw exc;
                                                     }
                                                 }
+                                                else
+                                                {
+                                                    this.SetETLExecption("ETLDownload - ProcessaArquivosWebApi", "Ocorreu um erro ao salvar as alterações efetuadas no contexto atual no banco de dados.", exc);
+                                                    throw exc;
+                                                }
                                             }
                                             else
                                             {
@@ -514,7 +519,8 @@ namespace SolsaDex.App.SolsaDexApp
                                             SetLjEtlProcesso(_ProcessingStatus, _MsgError, item, desserializedFile);
                                     }
 
-                                    SetLjEtlEstatistica(false, item);
+                                    if (_ProcessingStatus == StatusProcessamento.Sucesso && item.ExcluiProcessoConcluido)
+                                        SetLjEtlEstatistica(false, item);
                                 }
                             }
                             catch (Exception exc)
@@ -1499,8 +1505,8 @@ namespace SolsaDex.App.SolsaDexApp
             {
             }
 
-            if (File.Exists(CurrentDirectory + "\\Assemblies\\" + args.Name))
-                return Assembly.LoadFrom(CurrentDirectory + "\\Assemblies\\" + args.Name.Substring(0, args.Name.IndexOf(",")) + ".Dll");
+            if (File.Exists(CurrentDirectory + "\\Assemblies\\" + new AssemblyName(args.Name).Name + ".Dll"))
+                return Assembly.LoadFrom(CurrentDirectory + "\\Assemblies\\" + new AssemblyName(args.Name).Name + ".Dll");
             else if (File.Exists(CurrentDirectory + "\\Assemblies\\" + CurrentAssembly.FullName))
                 return Assembly.LoadFrom(CurrentDirectory + "\\Assemblies\\" + CurrentAssembly.FullName.Substring(0, args.Name.IndexOf(",")) + ".Dll");
             else
