@@ -253,7 +253,7 @@ namespace SolsaDex.App.SolsaDexApp
                                  , arquivo.IdEtlArquivo, arquivo.IdEtlTipo, CodigoFilial)
                                  , "Trace");
 
-                                if (tentativa >= 3)
+                                if (tentativa >= 2)
                                     throw ex;
                             }
                         }
@@ -274,6 +274,7 @@ namespace SolsaDex.App.SolsaDexApp
                     }
 
                     erroBanco = false;
+                    valida = false;
                     persistenciaFilhas = false;
                     StringBuilder logFile = new StringBuilder();
                     List<Entity> desserializedFiles = new List<Entity>();
@@ -450,6 +451,7 @@ namespace SolsaDex.App.SolsaDexApp
                                                 }
                                                 throw;
                                             }
+                                            throw;
                                         }
                                         else
                                         {
