@@ -52,7 +52,7 @@ namespace SolsaDex.App.SolsaDexApp
 
             // A failed read reuses the same builder for the system error text, so keyValue stays
             // at defaultValue.
-            if (!GetPrivateProfileString(section, keyName, defaultValue, mensagem, 100, fileName))
+            if (!GetPrivateProfileString(section, keyName, defaultValue, mensagem, 100, fileName) && !File.Exists(fileName))
             {
                 uint i = FormatMessage(FORMAT_MESSAGE_FROM_SYSTEM, IntPtr.Zero, GetLastError(), 0, mensagem, 101, null);
                 errorMessage = String.Format("[ETLProfileString - GetProfileString] - Erro recuperando a chave \"{0}\" na seção \"{1}\" no arquivo \"{2}\".\n\n{3}", keyName, section, fileName, mensagem);
@@ -95,7 +95,7 @@ namespace SolsaDex.App.SolsaDexApp
             // A null value skips the marker replacement and is passed on as null, which deletes
             // the key.
             if (value != null)
-                value = value.Replace("/*\\", System.Environment.NewLine);
+                value = value.Replace(System.Environment.NewLine, "/*\\");
 
             if (!WritePrivateProfileString(section, keyName, value, fileName))
             {
