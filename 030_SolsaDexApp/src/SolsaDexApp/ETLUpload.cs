@@ -441,11 +441,8 @@ namespace SolsaDex.App.SolsaDexApp
                     var newEntities = new List<Beltaro.Data.Entity>();
                     var items = new List<Object>();
 
-                    // In the Ensemble mode the collected IDs must survive until SendAllEnsemble
-                    // marks them as sent after the post. In the other mode they are cleared per
-                    // pass because DeleteRepositorio or the send path handles them sooner.
-                    if (!this.UtilizaEnsemble)
-                        ListDeleteRepositorio.Clear();
+                    // In both modes the collected IDs must survive until SendAllEnsemble
+                    // marks them as sent after the post.
 
                     var itemsFilial = new List<LjEtlFile>();
 
@@ -712,9 +709,6 @@ namespace SolsaDex.App.SolsaDexApp
                             newEntities = new List<Beltaro.Data.Entity>();
                             items = new List<Object>();
 
-                            if (!UtilizaEnsemble)
-                                ListDeleteRepositorio.Clear();
-
                             itemsFilial = new List<LjEtlFile>();
 
                             // A failure to record DATA_HORA_ULTIMO_LOTE is only logged, so the
@@ -764,7 +758,9 @@ namespace SolsaDex.App.SolsaDexApp
                         Thread.Sleep(new TimeSpan(0, 0, 1));
                     }
                     //Caso não tenha nenhum registro a ser enviado, porém, tenha LJ_ETL_REPOSITORIO a serem alterados, fazemos o update
-                    else if (!UtilizaEnsemble && ListDeleteRepositorio.Count() > 0)
+                    // IDs of rows already queued for the post stay in the list until SendAllEnsemble
+                    // marks them as sent, so the rows are deleted only while nothing is queued.
+                    else if (!UtilizaEnsemble && ListDeleteRepositorio.Count() > 0 && ListLjEtlPostFileWebApi.Count() == 0)
                     {
                         DeleteRepositorio(ListDeleteRepositorio);
                     }
@@ -833,21 +829,17 @@ namespace SolsaDex.App.SolsaDexApp
         /// <summary>
         /// This walks child collections recursively, setting PrefixoErpOrigem on each child and on
         /// nested children. It then assigns the collection back to the parent under the name built
-        /// in sbList. If filhas is empty, sbList stays empty and SetPropertyValue receives an empty
-        /// property name.
+        /// in sbList. If filhas is empty, the empty collection is assigned back under that name.
         /// </summary>
         private void AtualizaPrefixoFilhas(Object item, IEnumerable<Entity> filhas, String nomeChildEntidade)
         {
             var sbList = new StringBuilder();
+            // The parent's property name is built once, before the children are visited.
+            sbList.Append(nomeChildEntidade);
+            sbList.Append("List");
 
             foreach (var child in filhas)
             {
-                // Inside the loop, sbList keeps growing with each child ("XList" then
-                // "XListXList"...) unless a nested list property rebuilds it, so the final name
-                // depends on how many children there are.
-                sbList.Append(nomeChildEntidade);
-                sbList.Append("List");
-
                 if (child.ExistsProperty("PrefixoErpOrigem"))
                     child.SetPropertyValue("PrefixoErpOrigem", PrefixoErpOrigem.Trim());
 
@@ -866,12 +858,12 @@ namespace SolsaDex.App.SolsaDexApp
 
                         var referenceName = prop.Name.Replace("List", "");
 
-                        sbList = new StringBuilder();
-                        sbList.Append(referenceName);
-                        sbList.Append("List");
+                        var sbListFilha = new StringBuilder();
+                        sbListFilha.Append(referenceName);
+                        sbListFilha.Append("List");
 
-                        var listEntities = (IEnumerable<Entity>)child.GetPropertyValue(sbList.ToString());
-                        AtualizaPrefixoFilhas(item, listEntities, prop.Name.Replace("List", ""));
+                        var listEntities = (IEnumerable<Entity>)child.GetPropertyValue(sbListFilha.ToString());
+                        AtualizaPrefixoFilhas(child, listEntities, prop.Name.Replace("List", ""));
                     }
                 }
             }
