@@ -64,7 +64,7 @@ namespace SolsaDex.App.SolsaDexApp
             }
             set
             {
-                if(value.StartsWith("\0"))
+                if(value != null && value.StartsWith("\0"))
                 {
                     value = value.Replace("\0","");
                     value = value.Replace("\\\"", "\"");
