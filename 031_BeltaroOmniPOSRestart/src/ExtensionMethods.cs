@@ -23,7 +23,7 @@ namespace Beltaro.OmniPOS.Restart
 
         public static string Right(this string value, int length)
         {
-            return (value.Length > length) ? value.Substring(value.Length - length) : "";
+            return (value.Length >= length) ? value.Substring(value.Length - length) : "";
         }
 
         public static string Right(this string value, string search)
