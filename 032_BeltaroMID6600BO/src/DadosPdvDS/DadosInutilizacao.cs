@@ -9,8 +9,8 @@ using System.Runtime.Serialization;
 namespace Beltaro.MID6600.BO.DadosPdvDS
 {
     /// <summary>
-    /// Request to void a range of invoice numbers for one series. Every member is an XML attribute
-    /// as well as a data member, and defaults are emitted, so zero numbers or null text still
+    /// Request to void a range of invoice numbers for one series. Every member is a data member and,
+    /// except the nullable flags (XML elements), an XML attribute; defaults are emitted, so zero numbers or null text still
     /// appear in the output.
     /// </summary>
     [DataContract(IsReference = false, Name = "DadosInutilizacao")]
@@ -137,7 +137,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         private System.Nullable<System.Boolean> _permiteInutilizarContingencia;
 
-    [XmlAttribute()]
+    [XmlElement()]
     [DataMember(Name = "permiteInutilizarContingencia", EmitDefaultValue = (true))]
     [Editable(true)]
         [Display(Name = @"", Description = @"", Order = 0, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
@@ -148,7 +148,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
         private System.Nullable<System.Boolean> _Inutilizar_Sequencial;
 
-    [XmlAttribute()]
+    [XmlElement()]
     [DataMember(Name = "Inutilizar_Sequencial", EmitDefaultValue = (true))]
     [Editable(true)]
         [Display(Name = @"", Description = @"", Order = 0, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
@@ -170,7 +170,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
         private System.Nullable<System.Boolean> _DevolveXml;
 
-    [XmlAttribute()]
+    [XmlElement()]
     [DataMember(Name = "DevolveXml", EmitDefaultValue = (true))]
     [Editable(true)]
         [Display(Name = @"", Description = @"", Order = 0, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
@@ -181,7 +181,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
         private System.Nullable<System.Boolean> _Controle_Retorno_PDV;
 
-    [XmlAttribute()]
+    [XmlElement()]
     [DataMember(Name = "Controle_Retorno_PDV", EmitDefaultValue = (true))]
     [Editable(true)]
         [Display(Name = @"", Description = @"", Order = 0, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
