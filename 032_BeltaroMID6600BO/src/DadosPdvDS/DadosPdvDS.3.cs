@@ -391,7 +391,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private IEnumerable<int> _Estados;
         [BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
         [DataMember(Name = "Estados", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlIgnore()]
         [Editable(true)]
         [Display(Name = "", Description = "", ResourceType = null, Order = 0,
         GroupName = "", AutoGenerateField = true)]
@@ -459,7 +459,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         private int? _Ordem;
         [DataMember(Name = "Ordem", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "", Description = "", ResourceType = null, Order = 0,
         GroupName = "", AutoGenerateField = true)]
@@ -851,7 +851,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         private int? _NumeroInicial;
         [DataMember(Name = "NumeroInicial", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "", Description = "", ResourceType = null, Order = 0,
         GroupName = "", AutoGenerateField = true)]
@@ -864,7 +864,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         private int? _NumeroFinal;
         [DataMember(Name = "NumeroFinal", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "", Description = "", ResourceType = null, Order = 0,
         GroupName = "", AutoGenerateField = true)]
