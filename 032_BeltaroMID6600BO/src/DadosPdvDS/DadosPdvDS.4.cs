@@ -51,7 +51,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [global::System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", GroupName="", Description="", AutoGenerateField=true, Order=0)]
         [global::System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Name = "DataProcessamento", EmitDefaultValue = true)]
-        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        [global::System.Xml.Serialization.XmlElementAttribute()]
         public global::System.Nullable<System.DateTime> DataProcessamento {
             get {
                 return this._DataProcessamento;
@@ -64,7 +64,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         [global::System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", GroupName="", Description="", AutoGenerateField=true, Order=0)]
         [global::System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Name = "InicioProcessamento", EmitDefaultValue = true)]
-        [global::System.Xml.Serialization.XmlAttributeAttribute()]
+        [global::System.Xml.Serialization.XmlElementAttribute()]
         public global::System.Nullable<System.DateTime> InicioProcessamento {
             get {
                 return this._InicioProcessamento;
