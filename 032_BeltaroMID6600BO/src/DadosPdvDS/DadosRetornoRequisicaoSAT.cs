@@ -60,7 +60,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             }
         }
         
-        [XmlAttribute()]
+        [XmlIgnore()]
         [DataMemberAttribute(Name="ex", EmitDefaultValue=true)]
         [Editable(true)]
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
