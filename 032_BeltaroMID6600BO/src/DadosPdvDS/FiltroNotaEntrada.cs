@@ -66,7 +66,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         		[DataMember(Name = "DataInicial", EmitDefaultValue = true)]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
 		
-		[XmlAttribute()]
+		[XmlElement()]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[Editable(true)]
 		
@@ -79,7 +79,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         		[DataMember(Name = "DataFinal", EmitDefaultValue = true)]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
 		
-		[XmlAttribute()]
+		[XmlElement()]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[Editable(true)]
 		
@@ -92,7 +92,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         		[DataMember(Name = "Numero", EmitDefaultValue = true)]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
 		
-		[XmlAttribute()]
+		[XmlElement()]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[Editable(true)]
 		
