@@ -169,7 +169,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             set { _SmtpHost = value; }
         }
         
-        		[DataMember(Name = "SmtpPorta ", EmitDefaultValue = true)]
+        		[DataMember(Name = "SmtpPorta", EmitDefaultValue = true)]
 		[BeltaroPublicationField(IsSuggestion = false, LookUpInfo = "", EdmKey = "")]
 		
 		[XmlAttribute()]
