@@ -11,8 +11,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 {
     /// <summary>
     /// Payment record for one consumer invoice. It is serialized both as a data contract and,
-    /// through the XmlAttribute members, as XML attributes, so renaming a DataMember or attribute
-    /// name breaks the wire format.
+    /// through the XmlAttribute members, as XML attributes (the nullable members as XML elements),
+    /// so renaming a DataMember or attribute name breaks the wire format.
     /// </summary>
     [DataContract(IsReference = false, Name = "PagNFCe")]
     [Serializable]
@@ -57,7 +57,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         private System.Nullable<System.Double> _vTroco;
 
-    [XmlAttribute()]
+    [XmlElement()]
     [DataMember(Name = "vTroco", EmitDefaultValue = (true))]
     [Editable(true)]
         [Display(Name = @"", Description = @"", Order = 0, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
@@ -72,7 +72,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// </summary>
     private System.Nullable<System.Byte> _indPag;
 
-    [XmlAttribute()]
+    [XmlElement()]
     [DataMember(Name = "indPag", EmitDefaultValue = (true))]
     [Editable(true)]
     public System.Nullable<System.Byte> indPag
@@ -100,6 +100,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     /// travels only through the data contract path.
     /// </summary>
     private IEnumerable<CardNFCe> _CardNFCeList;
+    [XmlIgnore()]
     [DataMember(Name = "CardNFCeList", EmitDefaultValue = (true))]
     public IEnumerable<CardNFCe> CardNFCeList
     {
