@@ -134,7 +134,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         		[DataMember(Name = "DataFinal", EmitDefaultValue = true)]
 		
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		[Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[Editable(true)]
 		
@@ -266,7 +266,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         		[DataMember(Name = "DataFinalProcesso", EmitDefaultValue = true)]
 		
-		[XmlAttribute()]
+		[XmlElement(IsNullable = true)]
 		[Display(Name = "DataFinalProcesso", Description = "", Order = 0, AutoGenerateField = true, GroupName = "", ResourceType = null)]
 		[Editable(true)]
 		
