@@ -27,7 +27,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Client.Controllers
             var response = _client.PostAsJsonAsync("api/NFSWebApi/EnviaRPS", loteRps).Result;
             if (response.IsSuccessStatusCode)
             {
-                retorno = response.Content.ReadAsAsync<HttpResponseMessage>().Result;
+                retorno = response;
             }
             else
             {
@@ -43,7 +43,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Client.Controllers
             var response = _client.PostAsJsonAsync("api/NFSWebApi/ConsultaNFSePorRPS", consultaLoteRps).Result;
             if (response.IsSuccessStatusCode)
             {
-                retorno = response.Content.ReadAsAsync<HttpResponseMessage>().Result;
+                retorno = response;
             }
             else
             {
@@ -59,7 +59,7 @@ namespace Beltaro.MID6600.BO.WebAPI.Client.Controllers
             var response = _client.PostAsJsonAsync("api/NFSWebApi/CancelaNFSe", loteRps).Result;
             if (response.IsSuccessStatusCode)
             {
-                retorno = response.Content.ReadAsAsync<HttpResponseMessage>().Result;
+                retorno = response;
             }
             else
             {
