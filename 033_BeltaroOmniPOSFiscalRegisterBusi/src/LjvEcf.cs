@@ -49,6 +49,7 @@ namespace Beltaro.OmniPOS.FiscalRegister.Business
             set { this.SetProperty(ref this._LjvEcfOperacaoList, value, nameof(LjvEcfOperacaoList)); }
         }
 
+        [JsonIgnore]
         [SQLite.One2ManyAttribute(typeof(LjvIdPafEcfAutorizado))]
         public ObservableCollection<LjvIdPafEcfAutorizado> LjvIdPafEcfAutorizadoList
         {
