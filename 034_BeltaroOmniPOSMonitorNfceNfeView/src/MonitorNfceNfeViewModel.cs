@@ -276,11 +276,10 @@ namespace Beltaro.OmniPOS.MonitorNfceNfe.ViewModel
             get { return this._LxStatusDocSelected; }
             set
             {
-                if (this._LxStatusDocSelected != null && this._LxStatusDocSelected != value)
+                if (this._LxStatusDocSelected != null && this._LxStatusDocSelected != value && this.LxTipoDocSelected != null)
                 {
                     // Same name rule as the type setter, built from the current type and the new
-                    // status. Once the status has a value, changing it needs LxTipoDocSelected to
-                    // be non-null, because Equals is called on it.
+                    // status. While LxTipoDocSelected is null, the status is only stored.
                     this.SetPropertyValue("Filter" + (this.LxTipoDocSelected.Equals(value) ? "All" : this.LxTipoDocSelected + value), true);
                 }
                 this.SetProperty(ref this._LxStatusDocSelected, value, nameof(this.LxStatusDocSelected));
@@ -995,7 +994,7 @@ namespace Beltaro.OmniPOS.MonitorNfceNfe.ViewModel
 
                     break;
                 case FiscalTypeEnum.NFE:
-                    this.LxTipoDocSelected = "NFe";
+                    this.LxTipoDocSelected = "Nfe";
 
                     break;
                 case FiscalTypeEnum.SAT:
