@@ -84,7 +84,7 @@ namespace Beltaro.OmniPOS.Services.UploadErp
                 var ecfImpfiscais = new LOJA_IMPRESSORAS_FISCAIS()
                 {
                     CODIGO_FILIAL = loja.CODIGO_FILIAL,
-                    ID_IMPRESSORA = Convert.ToInt16((listEcfImpfiscais.LastOrDefault() != null ? listEcfImpfiscais.LastOrDefault().ID_IMPRESSORA : 0) + 1),
+                    ID_IMPRESSORA = Convert.ToInt16((Context.LOJA_IMPRESSORAS_FISCAIS.Where(it => it.LOJAS_VAREJO.ID_LOJA == ecf.IdLoja).Max(it => (int?)it.ID_IMPRESSORA) ?? 0) + 1),
                     NUMERO_DE_SERIE = ecf.NumeroSerie,
                     IMPRESSORA = ecf.Modelo,
                     TERMINAL = ljvTerminal.CodTerminal,
