@@ -154,6 +154,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 }
                 catch
                 {
+                    flag = true;
                     errorMessage = string.Format("{0} ({1}): {2}", httpResponseMessage.ReasonPhrase, httpResponseMessage.StatusCode, str);
                 }
                 if (flag)
@@ -176,6 +177,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 configuration.AppSettings.Settings["UX_APP_ID"].Value = this._AppId;
@@ -210,19 +212,22 @@ namespace Beltaro.OmniPOS.ServiceClient
             StringBuilder stringBuilder = new StringBuilder();
             HttpResponseMessage result = null;
             HttpWebResponse result2 = null;
-            this._HttpClient.Timeout = ((timeout != null) ? timeout.GetValueOrDefault() : new TimeSpan(0, 2, 0));
+            TimeSpan requestTimeout = ((timeout != null) ? timeout.GetValueOrDefault() : new TimeSpan(0, 2, 0));
+            try { this._HttpClient.Timeout = requestTimeout; }
+            catch (InvalidOperationException) { }
             for (int i = 0; i < 5; i++)
             {
                 try
                 {
                     this.LoadAuthenticationHeaders(false);
+                    CancellationTokenSource cancellationTokenSource = new CancellationTokenSource(requestTimeout);
                     if (method == HttpMethod.Put)
                     {
-                        result = this._HttpClient.PutAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json")).Result;
+                        result = this._HttpClient.PutAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json"), cancellationTokenSource.Token).Result;
                     }
                     else if (method == HttpMethod.Post)
                     {
-                        result = this._HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json")).Result;
+                        result = this._HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json"), cancellationTokenSource.Token).Result;
                     }
                     else if (parm != null)
                     {
@@ -241,7 +246,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                     }
                     else
                     {
-                        result = this._HttpClient.GetAsync(url).Result;
+                        result = this._HttpClient.GetAsync(url, cancellationTokenSource.Token).Result;
                     }
                     if (url.Contains("Download"))
                     {
