@@ -52,10 +52,9 @@ namespace Beltaro.OmniPOS.ServiceClient.Customer
         {
             get
             {
-                // Counts digits after stripping only dots and dashes, so "12.345.678/0001-90"
-                // keeps the slash and reads as 15 characters, giving "CPF". A null CnpjCpf throws
+                // Counts digits after stripping dots, dashes and slashes. A null CnpjCpf throws
                 // here.
-                if (_CnpjCpf.Replace(".", "").Replace("-", "").Length == 14)
+                if (_CnpjCpf.Replace(".", "").Replace("-", "").Replace("/", "").Length == 14)
                     return "CNPJ";
                 return "CPF";
             }
