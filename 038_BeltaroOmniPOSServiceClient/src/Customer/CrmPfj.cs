@@ -305,6 +305,7 @@ namespace Beltaro.OmniPOS.ServiceClient.Customer
             set
             {
                 this._Celular = value;
+                this._MaskedCelular = null;
                 this.OnPropertyChanged("Celular");
             }
         }
@@ -318,8 +319,8 @@ namespace Beltaro.OmniPOS.ServiceClient.Customer
         {
             get
             {
-                // Built lazily once from Celular and cached. Later direct changes to Celular are
-                // not reflected until this setter runs.
+                // Built lazily from Celular and cached until Celular or this setter is assigned
+                // again.
                 if (_MaskedCelular == null)
                 {
                     _MaskedCelular = (_Celular ?? "").Trim().DigitsOnly();
@@ -721,11 +722,11 @@ namespace Beltaro.OmniPOS.ServiceClient.Customer
                 if (Idade != null)
                 {
                     // The parameter is only trusted when it is below 60. Otherwise, or for a zero
-                    // age, the control is hidden. With a minimum of 16, an age of 17 shows the
-                    // control and an age of 15 hides it.
+                    // age, the control is hidden. With a minimum of 16, an age of 15 shows the
+                    // control and an age of 17 hides it.
                     if (Idade > 0 && Parameter.GetParameter<int>("IDADE_MINIMA_CADASTRO") < 60)
                     {
-                        return Parameter.GetParameter<int>("IDADE_MINIMA_CADASTRO") <= Idade;
+                        return Parameter.GetParameter<int>("IDADE_MINIMA_CADASTRO") > Idade;
                     }
 
                     return false;
@@ -1973,6 +1974,7 @@ namespace Beltaro.OmniPOS.ServiceClient.Customer
             set
             {
                 this._Telefone = value;
+                this._MaskedTelefone = null;
                 this.OnPropertyChanged("Telefone");
             }
         }
