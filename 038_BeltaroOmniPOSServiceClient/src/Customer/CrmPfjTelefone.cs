@@ -160,10 +160,10 @@ namespace Beltaro.OmniPOS.ServiceClient.Customer
 
             set
             {
-                // Stored raw, without digit filtering or a change notification, and it does not
-                // reset the cached MaskedTelefone. A mask built earlier keeps showing the old
-                // number.
+                // Stored raw, without digit filtering or a change notification. The cached
+                // MaskedTelefone is cleared so it is rebuilt from the new number.
                 _Telefone = value;
+                _MaskedTelefone = null;
             }
         }
 
@@ -171,8 +171,8 @@ namespace Beltaro.OmniPOS.ServiceClient.Customer
         {
             get
             {
-                // Built lazily from _Telefone on first read and cached, so later changes to
-                // Telefone are not reflected.
+                // Built lazily from _Telefone on first read and cached until Telefone is
+                // assigned again.
                 if (_MaskedTelefone == null)
                 {
                     _MaskedTelefone = (_Telefone ?? "").Trim().DigitsOnly();
