@@ -178,14 +178,17 @@ namespace Beltaro.OmniPOS.ServiceClient.Database
 
         /// <summary>
         /// File generation and download can run long, so the shared client's timeout is raised to
-        /// one hour before the call.
+        /// one hour before the call, when the client has not sent a request yet.
         /// </summary>
         public DownloadFileResult DownloadFile(Guid requestId)
         {
             // The client timeout can only be changed before its first request; assigning it only
-            // when it differs avoids a needless set on later calls.
+            // when it differs avoids a needless set on later calls, and a used client keeps its own.
             if (_HttpClient.Timeout.TotalHours != 1)
-                _HttpClient.Timeout = new TimeSpan(1, 0, 0);
+            {
+                try { _HttpClient.Timeout = new TimeSpan(1, 0, 0); }
+                catch (InvalidOperationException) { }
+            }
             return GetAsync<DownloadFileResult>("api/DatabaseWebAPI/DownloadFile?requestId=" + requestId.ToString());
         }
 
@@ -201,14 +204,20 @@ namespace Beltaro.OmniPOS.ServiceClient.Database
         public DatabaseResult GenerateFullDatabase(DatabaseParameters dataBaseParameters)
         {
             if (_HttpClient.Timeout.TotalHours != 1)
-                _HttpClient.Timeout = new TimeSpan(1, 0, 0);
+            {
+                try { _HttpClient.Timeout = new TimeSpan(1, 0, 0); }
+                catch (InvalidOperationException) { }
+            }
             return PostAsync<DatabaseResult>("api/DatabaseWebAPI/GenerateFullDatabase", dataBaseParameters);
         }
 
         public DatabaseResult GenerateAllChanges(DatabaseParameters dataBaseParameters)
         {
             if (_HttpClient.Timeout.TotalHours != 1)
-                _HttpClient.Timeout = new TimeSpan(1, 0, 0);
+            {
+                try { _HttpClient.Timeout = new TimeSpan(1, 0, 0); }
+                catch (InvalidOperationException) { }
+            }
             return PostAsync<DatabaseResult>("api/DatabaseWebAPI/GenerateAllChanges", dataBaseParameters);
         }
     }
