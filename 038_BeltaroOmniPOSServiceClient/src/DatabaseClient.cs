@@ -238,10 +238,10 @@ namespace Beltaro.OmniPOS.ServiceClient
                     {
                         using ( Stream networkStream = response.GetResponseStream() )
                         {
-                            // A server that does not advertise byte ranges sends the whole file
+                            // A response that is not partial content carries the whole file
                             // again, so the partial file is discarded to avoid appending a
                             // duplicate.
-                            if ( string.Compare ( response.Headers [ "Accept-Ranges" ], "bytes", true ) != 0 )
+                            if ( ( ( HttpWebResponse ) response ).StatusCode != HttpStatusCode.PartialContent )
                             {
                                 File.Delete ( target );
                             }
