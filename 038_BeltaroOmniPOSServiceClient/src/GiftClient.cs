@@ -32,7 +32,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.Error, ex, ( ) => giftRequest);
+                Logging.Write(Logging.Event.Error, ex);
                 // Return code 10 signals a local failure, with the exception text included in the
                 // message.
                 return new GiftResposta() { CodigoRetorno = 10, MensagemRetorno = string.Format("A operação falhou.\r\n{0}", ex.GetCompleteExceptionMessage()) };
