@@ -612,9 +612,8 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
         }
 
         /// <summary>
-        /// When no list has been assigned, the getter hands back a fresh empty collection that is
-        /// not stored, so items added to it are lost and the next read returns another empty list.
-        /// Assign a collection through the setter before adding to it.
+        /// When no list has been assigned, the getter creates and stores an empty collection, so
+        /// items added through the getter are kept.
         /// </summary>
         public ObservableCollection<BonificacaoConsumidor> LstPromocionalCadastro
         {
@@ -622,7 +621,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_LstPromocionalCadastro == null)
                 {
-                    return new ObservableCollection<BonificacaoConsumidor>();
+                    return _LstPromocionalCadastro = new ObservableCollection<BonificacaoConsumidor>();
                 }
 
                 return _LstPromocionalCadastro;
@@ -640,7 +639,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaCampanhaCanal == null)
                 {
-                    return new ObservableCollection<CampanhaCanal>();
+                    return _ListaCampanhaCanal = new ObservableCollection<CampanhaCanal>();
                 }
 
                 return _ListaCampanhaCanal;
@@ -658,7 +657,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaCampanhaInformativa == null)
                 {
-                    return new ObservableCollection<CampanhaCanal>();
+                    return _ListaCampanhaInformativa = new ObservableCollection<CampanhaCanal>();
                 }
 
                 return _ListaCampanhaInformativa;
@@ -676,7 +675,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaOutrasCampanhas == null)
                 {
-                    return new ObservableCollection<CampanhaCanal>();
+                    return _ListaOutrasCampanhas = new ObservableCollection<CampanhaCanal>();
                 }
 
                 return _ListaOutrasCampanhas;
@@ -695,7 +694,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaIxranoAVencer == null)
                 {
-                    return new ObservableCollection<IxranoAVencer>();
+                    return _ListaIxranoAVencer = new ObservableCollection<IxranoAVencer>();
                 }
 
                 return _ListaIxranoAVencer;
@@ -855,10 +854,9 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (ListaIxranoAVencer != null && ListaIxranoAVencer.Count() != 0)
                 {
-                    // When the list has entries but none falls in this month, FirstOrDefault
-                    // returns null and reading Ixrano throws NullReferenceException. When several
-                    // match, only the first in list order counts.
-                    return ListaIxranoAVencer.Where(it => it.DataOcorrencia.Month == DateTime.Today.Month).FirstOrDefault().Ixrano;
+                    // When the list has entries but none falls in this month, the result is 0.
+                    // When several match, only the first in list order counts.
+                    return ListaIxranoAVencer.Where(it => it.DataOcorrencia.Month == DateTime.Today.Month).FirstOrDefault()?.Ixrano ?? 0;
                 }
                 else
                 {
