@@ -156,8 +156,8 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
         }
 
         /// <summary>
-        /// Returns a new empty collection when nothing is assigned, without storing it, so anything
-        /// added to that returned list is discarded.
+        /// Creates and stores a new empty collection when nothing is assigned, so anything added
+        /// to that returned list is kept.
         /// </summary>
         public ObservableCollection<ItemProdutoCampanha> ListaProduto
         {
@@ -165,7 +165,8 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaProduto == null)
                 {
-                    return new ObservableCollection<ItemProdutoCampanha>();
+                    _ListaProduto = new ObservableCollection<ItemProdutoCampanha>();
+                    return _ListaProduto;
                 }
                 else
                 {
