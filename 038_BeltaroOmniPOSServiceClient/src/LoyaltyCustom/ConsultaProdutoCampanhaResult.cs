@@ -547,8 +547,8 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
         }
 
         /// <summary>
-        /// The four list getters return a fresh, unstored empty collection when nothing is
-        /// assigned, so never add to one before assigning it.
+        /// The four list getters create and store an empty collection when nothing is
+        /// assigned, so items added through the getter are kept.
         /// </summary>
         [DataMember]
         public ObservableCollection<CampanhaCanal> ListaCampanhaCanal
@@ -557,7 +557,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaCampanhaCanal == null)
                 {
-                    return new ObservableCollection<CampanhaCanal>();
+                    return _ListaCampanhaCanal = new ObservableCollection<CampanhaCanal>();
                 }
                 else
                 {
@@ -577,7 +577,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaCampanhaInformativa == null)
                 {
-                    return new ObservableCollection<CampanhaCanal>();
+                    return _ListaCampanhaInformativa = new ObservableCollection<CampanhaCanal>();
                 }
                 else
                 {
@@ -597,7 +597,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaOutrasCampanhas == null)
                 {
-                    return new ObservableCollection<CampanhaCanal>();
+                    return _ListaOutrasCampanhas = new ObservableCollection<CampanhaCanal>();
                 }
                 else
                 {
@@ -617,7 +617,7 @@ namespace Beltaro.OmniPOS.ServiceClient.LoyaltyCustom
             {
                 if (_ListaIxranoAVencer == null)
                 {
-                    return new ObservableCollection<IxranoAVencer>();
+                    return _ListaIxranoAVencer = new ObservableCollection<IxranoAVencer>();
                 }
                 else
                 {
