@@ -543,7 +543,7 @@ namespace Beltaro.Mid_e.Client {
             var result = new Retorno_SAT();
 
             var emissorPrincipal = new emissorPrincipalBLL().GetEmissorPrincipal();
-            var emissor = new emitBLL().GetEmitByCNPJ(emissorPrincipal.CNPJ);
+            var emissor = emissorPrincipal == null ? null : new emitBLL().GetEmitByCNPJ(emissorPrincipal.CNPJ);
 
             if (string.IsNullOrWhiteSpace(config.pathBackup))
             {
@@ -692,7 +692,7 @@ namespace Beltaro.Mid_e.Client {
                 oObjeto = config
             });
 
-            if (carregarDll == true || !UtilizaSAT(config, emissor))
+            if (carregarDll == false || !UtilizaSAT(config, emissor))
             {
                 result.EEEEE = "08000";
                 return result;
