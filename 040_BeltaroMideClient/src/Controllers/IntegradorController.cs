@@ -178,8 +178,8 @@ namespace Beltaro.Mid_e.Client.Controllers
             }
             catch (Exception ex)
             {
-                // Exceptions are only logged; the caller receives whatever retornoPadrao held,
-                // which may be null.
+                // Exceptions are logged and the caller receives null, meaning not ready.
+                retornoPadrao = null;
                 geracaolog.EntrarNaFilaNFCe(dadoslog = new ActualProxy.Dados_log
                 {
                     Arquivo_log = sNomeArquivoLog,
