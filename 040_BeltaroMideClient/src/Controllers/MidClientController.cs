@@ -70,16 +70,16 @@ namespace Beltaro.Mid_e.Client.Controllers
                 object[] Params = new object[parametros.Count()];
 
                 // Every parameter is deserialized from the same entrada[0], not from the element
-                // at its own index. Empty or null entrada throws. Each parameter type needs a
-                // parameterless constructor for Activator.
+                // at its own index. Empty or null entrada throws. Each parameter type must be
+                // deserializable from that JSON.
                 int cont = 0;
                 foreach (var p in parametros)
                 {
-                    //cria um objeto com os valores passados pelo parâmetro
-                    var param = Activator.CreateInstance(p.ParameterType);
+                    //obtém o tipo declarado do parâmetro
+                    var param = p.ParameterType;
 
-                    //passa os valores JSON para o parâmetro recém criado
-                    var strJsonParametro = JsonConvert.DeserializeObject(inf.entrada[0].ToString(), param.GetType());
+                    //passa os valores JSON para um objeto do tipo do parâmetro
+                    var strJsonParametro = JsonConvert.DeserializeObject(inf.entrada[0].ToString(), param);
 
                     Params[cont] = strJsonParametro;
                     cont = cont + 1;
