@@ -234,7 +234,7 @@ namespace Beltaro.Mid_e.Client
 
                     using (WebClient cliente = new WebClient())
                     {
-                        ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;//Para Conectar no que precisa allow-unsafe-legacy-renegotiation-for-https                     
+                        ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;//Para Conectar no que precisa allow-unsafe-legacy-renegotiation-for-https                     
                         cliente.Proxy = comunicacao.ConfiguraProxy(dadosAutenticacao);
                         cliente.DownloadString(urlcomunicacao + "api/MIDWebApi/GetMid");
 
