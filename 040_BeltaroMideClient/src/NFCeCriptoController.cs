@@ -88,7 +88,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.Autoriza", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -110,7 +110,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.AutorizaCompactado", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -234,7 +234,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.AutorizaCorrecaoEPEC", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -278,7 +278,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.AutorizaXml", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -299,7 +299,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.Cancela", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -320,7 +320,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.CancelaXml", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -341,7 +341,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.Consulta", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
         
@@ -383,7 +383,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.ConsultaXml", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -431,7 +431,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.Inutiliza", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -453,7 +453,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.InutilizaXml", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999(e.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
