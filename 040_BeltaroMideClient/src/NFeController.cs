@@ -30,7 +30,7 @@ namespace Beltaro.Mid_e.Client
             // The short thread tag goes into log entries so that lines from one request can be
             // grouped.
             _thread = Proxy.Util.IntToHex(Proxy.Util.Seleciona_Numero_Thread());
-            _nfe = new NFe();
+            _nfe = nfe;
             _geracaoLog = new Geracao_Log();
 
             dadosLog = new Dados_log();
