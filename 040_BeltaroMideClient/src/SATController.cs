@@ -44,7 +44,7 @@ namespace Beltaro.Mid_e.Client
             // When Utiliza_SAT is false, no check on the handle is made here.
             if (sat.Utiliza_SAT && SATDll.gDllHandle == IntPtr.Zero)
             {
-                sat.RetornaMensagemComunicacaoSAT("Não foi possível carregar DLL do " + (sat.Utiliza_SAT ? " SAT. Verifique se o Fabricante está configurado." : "Integrador"));
+                return sat.RetornaMensagemComunicacaoSAT("Não foi possível carregar DLL do " + (sat.Utiliza_SAT ? " SAT. Verifique se o Fabricante está configurado." : "Integrador"));
             }
 
             return null;
