@@ -18,6 +18,7 @@ namespace Beltaro.Mid_e.Client.Service
         BackgroundWorker bgwLimpeza;
         int Intervalo;
         bool iniciarThreads = true;
+        volatile bool parado = false;
         Beltaro.Mid_e.Client.BLL.Common.UtilCommon utilRetorno = new UtilCommon();
 
         public ServicoAbstratoClient(int intervalo)
@@ -67,7 +68,7 @@ namespace Beltaro.Mid_e.Client.Service
         /// </summary>
         void bgw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (bgw.CancellationPending)
+            if (parado)
             {
                 return;
             }
@@ -85,7 +86,7 @@ namespace Beltaro.Mid_e.Client.Service
 
         void bgwBackup_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (bgwBackup.CancellationPending)
+            if (parado)
             {
                 return;
             }
@@ -112,7 +113,7 @@ namespace Beltaro.Mid_e.Client.Service
 
         void bgwLimpeza_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (bgwLimpeza.CancellationPending)
+            if (parado)
             {
                 return;
             }
@@ -129,7 +130,7 @@ namespace Beltaro.Mid_e.Client.Service
 
         void bgwSAT_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (bgwSAT.CancellationPending)
+            if (parado)
             {
                 return;
             }
@@ -185,6 +186,7 @@ namespace Beltaro.Mid_e.Client.Service
         /// </summary>
         public void Parar()
         {
+            parado = true;
             bgw.CancelAsync();
             bgwBackup.CancelAsync();
             bgwSAT.CancelAsync();
