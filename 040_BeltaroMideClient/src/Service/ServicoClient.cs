@@ -444,14 +444,19 @@ namespace Beltaro.Mid_e.Client.Service
             {
                 if (!_utilRetorno.Executar_Servicos("ServicoClient.Processar", sNomeArquivoLog, sThread, lastDateProcessar)) return;
             }
+            var atualizarUltimaExecucao = true;
             try
             {
                 // recupera as configuracoes
                 var configBLL = new configuracoesBLL();
                 var config = configBLL.GetConfiguracoesDTO();
                 // Throttle: continue only if the last cycle ended more than Ciclo_Threads minutes
-                // ago. The finally block always refreshes lastDateProcessar.
-                if (!(lastDateProcessar < DateTime.Now.AddMinutes(config.Ciclo_Threads * -1))) return;
+                // ago. The finally block refreshes lastDateProcessar unless this check returned early.
+                if (!(lastDateProcessar < DateTime.Now.AddMinutes(config.Ciclo_Threads * -1)))
+                {
+                    atualizarUltimaExecucao = false;
+                    return;
+                }
                 ValidateCadastroClient(sThread, sNomeArquivoLog);
                 RemoveCommunicationsBlock(sThread, sNomeArquivoLog);
                 ExecuteAtualizaStatusSefaz(sThread, sNomeArquivoLog);
@@ -599,7 +604,8 @@ namespace Beltaro.Mid_e.Client.Service
             }
             finally
             {
-                lastDateProcessar = DateTime.Now;
+                if (atualizarUltimaExecucao)
+                    lastDateProcessar = DateTime.Now;
             }
         }
 
