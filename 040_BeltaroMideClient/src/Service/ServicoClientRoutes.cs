@@ -539,8 +539,8 @@ namespace Beltaro.Mid_e.Client.Service
                 config.MaxReceivedMessageSize = 500000;
 
                 // When a stored configuration exists, tamanhopacote replaces the default. If
-                // reading it throws, control jumps to the catch and CreateRoutes never runs,
-                // leaving the server with no routes.
+                // reading it throws, control jumps to the catch, which still runs CreateRoutes
+                // with the default limit.
                 Beltaro.Mid_e.Client.VALNENEX.configuracoes _Config = new BLL.configuracoesBLL().GetConfiguracoesDTO();
                 if (_Config != null)
                 {
@@ -556,6 +556,7 @@ namespace Beltaro.Mid_e.Client.Service
             catch (Exception Erro)
             {
                 Util.GravaLog("XXXX", "ServicoClientRoutes.ServicoClientRoutes", "Mensagem=" + Erro.Message + " Erro=" + Erro.ToString(), true);
+                CreateRoutes();
             }
         }
     }
