@@ -7,7 +7,7 @@ namespace Beltaro.POSClienteVarejo.BV.WebAPI.Controllers
     {
         protected override bool IsAuthorized(HttpActionContext actionContext)
         {
-            return true;
+            return base.IsAuthorized(actionContext);
         }
     }
 }

@@ -164,7 +164,7 @@ namespace Beltaro.AppConsultaStkPreco.BV.WebAPI.DS.Controllers
     {
         protected override bool IsAuthorized(HttpActionContext actionContext)
         {
-            return true;
+            return base.IsAuthorized(actionContext);
         }
     }
 

@@ -62,7 +62,7 @@ namespace Beltaro.AppConfigManager.BV.WebAPI.DS.Controllers
     {
         protected override bool IsAuthorized(System.Web.Http.Controllers.HttpActionContext actionContext)
         {
-            return true;
+            return base.IsAuthorized(actionContext);
         }
     }
     #endregion
