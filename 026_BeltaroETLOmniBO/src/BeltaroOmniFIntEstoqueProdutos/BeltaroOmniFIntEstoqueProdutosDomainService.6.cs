@@ -37,6 +37,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
         /// Return list of entities of type wEstoqueProdutos
         /// </summary>
         [Query(HasSideEffects=true)]
+        [wEstoqueProdutosQueryCustomAuthorization]
         public IQueryable<wEstoqueProdutos> GetwEstoqueProdutosByEntitySearchId(Guid entitySearchId)
         {
             // A missing or expired cache entry yields null and becomes an unfiltered search; a
@@ -48,6 +49,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
         /// Return list of entities of type wEstoqueProdutos
         /// </summary>
         [Query(HasSideEffects=true)]
+        [wEstoqueProdutosQueryCustomAuthorization]
         public IQueryable<wEstoqueProdutos> GetwEstoqueProdutosByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var searchDefinition = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -57,6 +59,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
         /// Return list of entities of type EstoqueProdutos
         /// </summary>
         [Query(HasSideEffects=true)]
+        [EstoqueProdutosQueryCustomAuthorization]
         public IQueryable<EstoqueProdutos> GetEstoqueProdutosByEntitySearchId(Guid entitySearchId)
         {
             var searchDefinition = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -66,6 +69,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
         /// Return list of entities of type EstoqueProdutos
         /// </summary>
         [Query(HasSideEffects=true)]
+        [EstoqueProdutosQueryCustomAuthorization]
         public IQueryable<EstoqueProdutos> GetEstoqueProdutosByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var searchDefinition = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -75,6 +79,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
         /// Return list of entities of type LojaEntradasProduto
         /// </summary>
         [Query(HasSideEffects=true)]
+        [LojaEntradasProdutoQueryCustomAuthorization]
         public IQueryable<LojaEntradasProduto> GetLojaEntradasProdutoByEntitySearchId(Guid entitySearchId)
         {
             var searchDefinition = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -84,6 +89,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
         /// Return list of entities of type LojaEntradasProduto
         /// </summary>
         [Query(HasSideEffects=true)]
+        [LojaEntradasProdutoQueryCustomAuthorization]
         public IQueryable<LojaEntradasProduto> GetLojaEntradasProdutoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var searchDefinition = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;

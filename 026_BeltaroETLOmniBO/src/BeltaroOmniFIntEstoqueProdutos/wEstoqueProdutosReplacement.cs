@@ -168,7 +168,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos
                     Es9 = estoqueItem.wEp.ES9 - ((System.Nullable<int>)wEt.En9 ?? 0),
                     Estoque = estoqueItem.wEp.ESTOQUE - ((System.Nullable<int>)wEt.QtdeEntrada ?? 0),
                     Filial = estoqueItem.wEp.FILIAL,
-                    PrefixoErpOrigem = 0,
+                    PrefixoErpOrigem = estoqueItem.wEp.ID_BELTARO,
                     Produto = estoqueItem.wEp.PRODUTO,
                     CustoMedio1 = estoqueItem.wEp.CUSTO_MEDIO1,
                     CustoMedio2 = estoqueItem.wEp.CUSTO_MEDIO2,

@@ -879,6 +879,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		/// search is treated as empty, so the query then returns all rows instead of failing.
 		/// </summary>
 		[Query(HasSideEffects = true)]
+		[CadastroCliForQueryCustomAuthorization()]
 		public IQueryable<CadastroCliFor> GetCadastroCliForByEntitySearchId(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -886,6 +887,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[CadastroCliForQueryCustomAuthorization()]
 		public IQueryable<CadastroCliFor> GetCadastroCliForByEntitySearchIdNoAssociations(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -893,6 +895,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[FiliaisQueryCustomAuthorization()]
 		public IQueryable<Filiais> GetFiliaisByEntitySearchId(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -900,6 +903,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[LojasVarejoQueryCustomAuthorization()]
 		public IQueryable<LojasVarejo> GetLojasVarejoByEntitySearchId(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -907,6 +911,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[LojaTerminaisQueryCustomAuthorization()]
 		public IQueryable<LojaTerminais> GetLojaTerminaisByEntitySearchId(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -914,6 +919,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[FiliaisQueryCustomAuthorization()]
 		public IQueryable<Filiais> GetFiliaisByEntitySearchIdNoAssociations(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -921,6 +927,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[LojasVarejoQueryCustomAuthorization()]
 		public IQueryable<LojasVarejo> GetLojasVarejoByEntitySearchIdNoAssociations(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -928,6 +935,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[LojaTerminaisQueryCustomAuthorization()]
 		public IQueryable<LojaTerminais> GetLojaTerminaisByEntitySearchIdNoAssociations(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -935,6 +943,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[LojaVendedoresQueryCustomAuthorization()]
 		public IQueryable<LojaVendedores> GetLojaVendedoresByEntitySearchId(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -942,6 +951,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[LojaVendedoresQueryCustomAuthorization()]
 		public IQueryable<LojaVendedores> GetLojaVendedoresByEntitySearchIdNoAssociations(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -949,6 +959,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[EmpresaQueryCustomAuthorization()]
 		public IQueryable<Empresa> GetEmpresaByEntitySearchId(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -956,6 +967,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 		}
 
 		[Query(HasSideEffects = true)]
+		[EmpresaQueryCustomAuthorization()]
 		public IQueryable<Empresa> GetEmpresaByEntitySearchIdNoAssociations(Guid entitySearchId)
 		{
 			string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;

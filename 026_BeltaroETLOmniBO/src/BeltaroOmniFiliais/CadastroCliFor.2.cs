@@ -38,7 +38,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
             // NomeClifor is trimmed here, but FiltroRep below concatenates the untrimmed
             // NOME_CLIFOR, so for a stored name of "LOJA 01  " the filter reads "NOME_CLIFOR=LOJA
             // 01  " while NomeClifor is "LOJA 01". Keep the two in step with whatever the
-            // replication process compares against. PrefixoErpOrigem is always 0 for every row.
+            // replication process compares against. PrefixoErpOrigem is read from ID_BELTARO.
             // TabelaRep is the fixed target table name, OMNI_CADASTRO_CLI_FOR, and it must match
             // the table that FiltroRep is applied to.
             return context.CADASTRO_CLI_FOR.Where(dynQuery, parameters.ToArray()).Where(entity0 => entity0.INDICA_FILIAL)
@@ -140,7 +140,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
                     Passweb = entity0.PASSWEB,
                     PjPf = entity0.PJ_PF,
                     PossuiRecargo = entity0.POSSUI_RECARGO,
-                    PrefixoErpOrigem = 0,
+                    PrefixoErpOrigem = entity0.ID_BELTARO,
                     Ramal1 = entity0.RAMAL1,
                     Ramal2 = entity0.RAMAL2,
                     RazaoSocial = entity0.RAZAO_SOCIAL,

@@ -77,7 +77,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
 					LxTipoApuracao = entity0.LX_TIPO_APURACAO,
 					NaoGeraEntradaLojaAuto = entity0.NAO_GERA_ENTRADA_LOJA_AUTO,
 					PermiteEstNegativo = entity0.PERMITE_EST_NEGATIVO,
-					PrefixoErpOrigem = 0,
+					PrefixoErpOrigem = entity0.ID_BELTARO,
 					ReceberPadraoFranquia = entity0.RECEBER_PADRAO_FRANQUIA,
 					RedeLojas = entity0.REDE_LOJAS,
 					Regiao = entity0.REGIAO,

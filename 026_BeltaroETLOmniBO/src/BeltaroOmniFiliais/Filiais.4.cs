@@ -44,21 +44,20 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
                 // Selects repository entries for OMNI_FILIAIS with the run's exact VERSAO, created
                 // at or before the read time. The comparison is inclusive, so an entry stamped
                 // exactly at DATA_HORA_CRIACAO is part of this run. Entries queued later wait for
-                // a later run. Grouping collapses repeated entries with the same FILTRO,
-                // ID_ETL_TIPO and TABELA into one.
+                // a later run. Grouping collapses repeated entries with the same FILTRO and
+                // TABELA into one, whatever their ID_ETL_TIPO.
                 var filterRepositorio = (from rep in set.LJ_ETL_REPOSITORIO
                                          where rep.TABELA == "OMNI_FILIAIS" &&
                                              rep.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                              rep.VERSAO == versao
                                          orderby rep.ID
-                                         group rep by new { rep.FILTRO, rep.ID_ETL_TIPO, rep.TABELA } into rg
-                                         select new { rg.Key.FILTRO, rg.Key.ID_ETL_TIPO, rg.Key.TABELA }).Take(paginacao);
+                                         group rep by new { rep.FILTRO, rep.TABELA } into rg
+                                         select new { rg.Key.FILTRO, rg.Key.TABELA }).Take(paginacao);
 
                 // Take(paginacao) counts distinct repository groups, not branches. One group can
                 // match several branches, so a page can hold more than paginacao rows. A page size
-                // of 0 matches nothing. The join ignores ID_ETL_TIPO, so a FILTRO queued under two
-                // ID_ETL_TIPO values forms two groups, and each matching branch is returned once
-                // per group.
+                // of 0 matches nothing. The groups use the join's keys, so each matching branch
+                // is returned once.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in filterRepositorio on new { entity0.FiltroRep, entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
                                    select entity0;

@@ -1188,7 +1188,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
                                IdVendedor = entity0.ID_VENDEDOR,
                                NomeVendedor = entity0.NOME_VENDEDOR,
                                OperaCaixa = entity0.OPERA_CAIXA,
-                               PrefixoErpOrigem = 0,
+                               PrefixoErpOrigem = entity0.ID_BELTARO,
                                Rg = entity0.RG,
                                Senha = entity0.SENHA,
                                Telefone = entity0.TELEFONE,
@@ -1225,12 +1225,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
                                                   orderby entityA0.ID
                                                   group entityA0 by new {
                                                       FiltroRep = entityA0.FILTRO,
-                                                      IdEtlTipo = entityA0.ID_ETL_TIPO,
                                                       TabelaRep = entityA0.TABELA
                                                   } into rg0
                                                   select new {
                                                       FILTRO = rg0.Key.FiltroRep,
-                                                      ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                       TABELA = rg0.Key.TabelaRep
                                                   }).Take(entityTop) on new
                                                   {

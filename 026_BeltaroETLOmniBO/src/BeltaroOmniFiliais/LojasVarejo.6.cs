@@ -83,7 +83,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniFiliais
                         PermanenciaTroco = entity0.PERMANENCIA_TROCO,
                         PermiteEntFornec = entity0.PERMITE_ENT_FORNEC,
                         PermiteFunc = entity0.PERMITE_FUNC,
-                        PrefixoErpOrigem = 0,
+                        PrefixoErpOrigem = entity0.ID_BELTARO,
                         PrevisaoRetorno = entity0.PREVISAO_RETORNO,
                         RodizioFotos = entity0.RODIZIO_FOTOS,
                         SaldoInicial = entity0.SALDO_INICIAL,

@@ -587,6 +587,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
         }
 
         [Query(HasSideEffects = true)]
+        [CoresBasicasQueryCustomAuthorization()]
         public IQueryable<CoresBasicas> GetCoresBasicasByEntitySearchId(Guid entitySearchId)
         {
             // The as cast yields null when the entry is missing or not a string, and a null search
@@ -596,6 +597,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
         }
         
         [Query(HasSideEffects = true)]
+        [CoresBasicasQueryCustomAuthorization()]
         public IQueryable<CoresBasicas> GetCoresBasicasByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -603,6 +605,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
         }
         
         [Query(HasSideEffects = true)]
+        [ColecoesQueryCustomAuthorization()]
         public IQueryable<Colecoes> GetColecoesByEntitySearchId(Guid entitySearchId)
         {
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -610,6 +613,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
         }
         
         [Query(HasSideEffects = true)]
+        [ColecoesQueryCustomAuthorization()]
         public IQueryable<Colecoes> GetColecoesByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -617,6 +621,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
         }
         
         [Query(HasSideEffects = true)]
+        [LojasRedeQueryCustomAuthorization()]
         public IQueryable<LojasRede> GetLojasRedeByEntitySearchId(Guid entitySearchId)
         {
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -624,6 +629,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniIntTabApoio
         }
         
         [Query(HasSideEffects = true)]
+        [LojasRedeQueryCustomAuthorization()]
         public IQueryable<LojasRede> GetLojasRedeByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             string serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;

@@ -891,7 +891,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
             set
             {
                 // This is the key property bound to ID_BELTARO. OnAfterAdd assigns it, and search
-                // results carry 0.
+                // results carry the stored ID_BELTARO.
                 if (_PrefixoErpOrigem != value)
                 {
                     ValidateProperty("PrefixoErpOrigem", value);
@@ -1694,17 +1694,16 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                 DateTime dtHrLeituraRepositorio = (DateTime)exportingInfo.GetExpressionValue("DATA_HORA_CRIACAO",1);
                 string versao = (string)exportingInfo.GetExpressionValue("VERSAO",1);
                 // Only repository rows for table OMNI_PRODUTOS_MODELO, created at or before the
-                // read timestamp and of the given version, take part. Rows are grouped by filter,
-                // ETL type and table, so repeated entries for one model collapse into one group.
-                // Take(take) then caps the number of groups, and so the page size. A model listed
-                // under two ETL types forms two groups, and the join returns it twice. The join
+                // read timestamp and of the given version, take part. Rows are grouped by filter
+                // and table, so repeated entries for one model collapse into one group.
+                // Take(take) then caps the number of groups, and so the page size. The join
                 // pairs FiltroRep/TabelaRep with FILTRO/TABELA, so those two projected values must
                 // match the stored repository text exactly.
                 searchDefinition = searchDefinition.Join((from entityA0 in dbContext.LJ_ETL_REPOSITORIO
                                                                    where entityA0.TABELA == "OMNI_PRODUTOS_MODELO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao
                                                                     orderby entityA0.ID
-                                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                                                                    select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(take), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 }).Where(joined => (joined.entity1.TABELA == joined.entity0.TabelaRep)).Select(joined => joined.entity0);
+                                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                                                                    select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(take), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 }).Where(joined => (joined.entity1.TABELA == joined.entity0.TabelaRep)).Select(joined => joined.entity0);
             }
         }
         #endregion OnSearch methods
@@ -1729,16 +1728,15 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                 orderby entity0.MODELAGEM
                                 select new ProdutosModelo
                                        { 
-                                            // PrefixoErpOrigem is projected as the constant 0 for
-                                            // every row. The key pair (PrefixoErpOrigem,
-                                            // Modelagem) is therefore distinct only through
-                                            // Modelagem. FiltroRep is built as "MODELAGEM=" plus
+                                            // PrefixoErpOrigem is read from ID_BELTARO, so the
+                                            // key pair (PrefixoErpOrigem, Modelagem) is the
+                                            // stored one. FiltroRep is built as "MODELAGEM=" plus
                                             // the column, so a MODELAGEM of "M100" gives
                                             // "MODELAGEM=M100". TabelaRep is fixed to
                                             // "OMNI_PRODUTOS_MODELO". Both must keep this exact
                                             // format, or the export join in OnSearching matches
                                             // nothing.
-                                            Altura = entity0.ALTURA,CartaCores = entity0.CARTA_CORES,ClassifFiscal = entity0.CLASSIF_FISCAL,ClienteAtacado = entity0.CLIENTE_ATACADO,Colecao = entity0.COLECAO,Comprimento = entity0.COMPRIMENTO,ConsumoTecidoLiso = entity0.CONSUMO_TECIDO_LISO,ConsumoTecidoListra = entity0.CONSUMO_TECIDO_LISTRA,ConsumoTecidoXadrez = entity0.CONSUMO_TECIDO_XADREZ,Data = entity0.DATA,DataAprovacaoCliente = entity0.DATA_APROVACAO_CLIENTE,DataCadastramento = entity0.DATA_CADASTRAMENTO,DataConclusao = entity0.DATA_CONCLUSAO,DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,DescModelo = entity0.DESC_MODELO,EmpilhamentoMaximo = entity0.EMPILHAMENTO_MAXIMO,Empresa = entity0.EMPRESA,Espessura = entity0.ESPESSURA,FotoDianteiro = entity0.FOTO_DIANTEIRO,FotoTraseiro = entity0.FOTO_TRASEIRO,GiroEntrega = entity0.GIRO_ENTREGA,Grade = entity0.GRADE,Griffe = entity0.GRIFFE,GrupoProduto = entity0.GRUPO_PRODUTO,IdExcecaoGrupo = entity0.ID_EXCECAO_GRUPO,PrefixoErpOrigem = (int)(0),IndicadorCfop = entity0.INDICADOR_CFOP,Largura = entity0.LARGURA,Linha = entity0.LINHA,Modelagem = entity0.MODELAGEM,ModeloBase = entity0.MODELO_BASE,Obs = entity0.OBS,Orcamento = entity0.ORCAMENTO,ParteTipo = entity0.PARTE_TIPO,PonteiroPrecoTam = entity0.PONTEIRO_PRECO_TAM,SexoTipo = entity0.SEXO_TIPO,SomenteMaterialModelo = entity0.SOMENTE_MATERIAL_MODELO,SomenteModeloBase = entity0.SOMENTE_MODELO_BASE,SubgrupoProduto = entity0.SUBGRUPO_PRODUTO,TabelaMedidas = entity0.TABELA_MEDIDAS,TabelaOperacoes = entity0.TABELA_OPERACOES,TipoProduto = entity0.TIPO_PRODUTO,TributOrigem = entity0.TRIBUT_ORIGEM,VariaCustoCor = entity0.VARIA_CUSTO_COR,VariaGrades = entity0.VARIA_GRADES,VariaPrecoCor = entity0.VARIA_PRECO_COR,VariaPrecoTam = entity0.VARIA_PRECO_TAM,
+                                            Altura = entity0.ALTURA,CartaCores = entity0.CARTA_CORES,ClassifFiscal = entity0.CLASSIF_FISCAL,ClienteAtacado = entity0.CLIENTE_ATACADO,Colecao = entity0.COLECAO,Comprimento = entity0.COMPRIMENTO,ConsumoTecidoLiso = entity0.CONSUMO_TECIDO_LISO,ConsumoTecidoListra = entity0.CONSUMO_TECIDO_LISTRA,ConsumoTecidoXadrez = entity0.CONSUMO_TECIDO_XADREZ,Data = entity0.DATA,DataAprovacaoCliente = entity0.DATA_APROVACAO_CLIENTE,DataCadastramento = entity0.DATA_CADASTRAMENTO,DataConclusao = entity0.DATA_CONCLUSAO,DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,DescModelo = entity0.DESC_MODELO,EmpilhamentoMaximo = entity0.EMPILHAMENTO_MAXIMO,Empresa = entity0.EMPRESA,Espessura = entity0.ESPESSURA,FotoDianteiro = entity0.FOTO_DIANTEIRO,FotoTraseiro = entity0.FOTO_TRASEIRO,GiroEntrega = entity0.GIRO_ENTREGA,Grade = entity0.GRADE,Griffe = entity0.GRIFFE,GrupoProduto = entity0.GRUPO_PRODUTO,IdExcecaoGrupo = entity0.ID_EXCECAO_GRUPO,IdAtributo = entity0.ID_ATRIBUTO,PrefixoErpOrigem = entity0.ID_BELTARO,IndicadorCfop = entity0.INDICADOR_CFOP,Largura = entity0.LARGURA,Linha = entity0.LINHA,Modelagem = entity0.MODELAGEM,ModeloBase = entity0.MODELO_BASE,Obs = entity0.OBS,Orcamento = entity0.ORCAMENTO,ParteTipo = entity0.PARTE_TIPO,PonteiroPrecoTam = entity0.PONTEIRO_PRECO_TAM,SexoTipo = entity0.SEXO_TIPO,SomenteMaterialModelo = entity0.SOMENTE_MATERIAL_MODELO,SomenteModeloBase = entity0.SOMENTE_MODELO_BASE,SubgrupoProduto = entity0.SUBGRUPO_PRODUTO,TabelaMedidas = entity0.TABELA_MEDIDAS,TabelaOperacoes = entity0.TABELA_OPERACOES,TipoProduto = entity0.TIPO_PRODUTO,TributOrigem = entity0.TRIBUT_ORIGEM,VariaCustoCor = entity0.VARIA_CUSTO_COR,VariaGrades = entity0.VARIA_GRADES,VariaPrecoCor = entity0.VARIA_PRECO_COR,VariaPrecoTam = entity0.VARIA_PRECO_TAM,
                                             FiltroRep = ("MODELAGEM=" + entity0.MODELAGEM),TabelaRep = "OMNI_PRODUTOS_MODELO"});
             return entityWhere0;
         }

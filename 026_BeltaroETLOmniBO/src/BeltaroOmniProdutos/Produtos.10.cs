@@ -79,7 +79,7 @@ select new Produtos {
             IdArtigo = entity0.ID_ARTIGO,
             IdExcecaoGrupo = entity0.ID_EXCECAO_GRUPO,
             IdExcecaoImposto = entity0.ID_EXCECAO_IMPOSTO,
-            PrefixoErpOrigem = 0,
+            PrefixoErpOrigem = entity0.ID_BELTARO,
             IdPreco = entity0.ID_PRECO,
             Inativo = entity0.INATIVO,
             IndicadorCfop = entity0.INDICADOR_CFOP,

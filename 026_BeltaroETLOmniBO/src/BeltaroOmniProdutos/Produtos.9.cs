@@ -56,7 +56,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
 
                 // The join keeps a product only when its FiltroRep and TabelaRep match a grouped
                 // repository row, so products with no matching record for this version and time
-                // are dropped. The grouping yields one row per FILTRO, ID_ETL_TIPO and TABELA, and
+                // are dropped. The grouping yields one row per FILTRO and TABELA, and
                 // Take(paginacao) limits those grouped rows, not the products; with a take of 50,
                 // at most 50 filter groups can match.
                 searchDefinition = 
@@ -69,7 +69,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                         ).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new
                                          {
                                              FiltroRep = entityA0.FILTRO,
-                                             IdEtlTipo = entityA0.ID_ETL_TIPO,
                                              TabelaRep = entityA0.TABELA
                                          }
                                          )
@@ -77,7 +76,6 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                           new
                                           {
                                               FILTRO = rg0.Key.FiltroRep,
-                                              ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                               TABELA = rg0.Key.TabelaRep
                                           }
                                          )

@@ -519,11 +519,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                                           && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                                           && entityA0.VERSAO == versao
                                                     orderby entityA0.ID
-                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
+                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
                                                     select new
                                                     {
                                                         FILTRO = rg0.Key.FiltroRep,
-                                                        ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                         TABELA = rg0.Key.TabelaRep
                                                     })
                                     .Take(take)
@@ -554,7 +553,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                    ConteudoFoto = entity0.CONTEUDO_FOTO,
                                    FotoLoja = entity0.FOTO_LOJA,
                                    FotoEstampa = entity0.FOTO_ESTAMPA,
-                                   PrefixoErpOrigem = 0,
+                                   PrefixoErpOrigem = entity0.ID_BELTARO,
                                    FiltroRep = "PRODUTO=" + entity0.PRODUTO + "{#}NUMERO_FOTO=" + (SqlFunctions.StringConvert((decimal)entity0.NUMERO_FOTO)).Trim(),
                                    TabelaRep = "OMNI_PRODUTOS_FOTO",
                                };

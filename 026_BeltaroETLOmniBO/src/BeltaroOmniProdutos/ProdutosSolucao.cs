@@ -240,11 +240,10 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                                           && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                                           && entityA0.VERSAO == versao
                                                     orderby entityA0.ID
-                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
+                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
                                                     select new
                                                     {
                                                         FILTRO = rg0.Key.FiltroRep,
-                                                        ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                         TABELA = rg0.Key.TabelaRep
                                                     })
                                     .Take(take)
@@ -264,7 +263,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniProdutos
                                    DescProdutoSolucao = entity0.DESC_PRODUTO_SOLUCAO,
                                    Inativo = entity0.INATIVO,
                                    IdAtributo = entity0.ID_ATRIBUTO,
-                                   PrefixoErpOrigem = 0,
+                                   PrefixoErpOrigem = entity0.ID_BELTARO,
                                    FiltroRep = "COD_PRODUTO_SOLUCAO=" + (SqlFunctions.StringConvert((decimal)entity0.COD_PRODUTO_SOLUCAO)).Trim(),
                                    TabelaRep = "OMNI_PRODUTOS_SOLUCAO",
                                };

@@ -682,6 +682,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
             
         }
         [Query(HasSideEffects = true)]
+        [ProdutosPrecosQueryCustomAuthorization]
         public IQueryable<ProdutosPrecos> GetProdutosPrecosByEntitySearchId(Guid entitySearchId)
         {
             // When the cache entry has expired or was never added, the result is null and the
@@ -693,6 +694,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
 		
 
         [Query(HasSideEffects = true)]
+        [ProdutosPrecoCorQueryCustomAuthorization]
         public IQueryable<ProdutosPrecoCor> GetProdutosPrecoCorByEntitySearchId(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -702,6 +704,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
 		
 
         [Query(HasSideEffects = true)]
+        [ProdutosPrecosQueryCustomAuthorization]
         public IQueryable<ProdutosPrecos> GetProdutosPrecosByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -711,6 +714,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
 		
 
         [Query(HasSideEffects = true)]
+        [ProdutosPrecoCorQueryCustomAuthorization]
         public IQueryable<ProdutosPrecoCor> GetProdutosPrecoCorByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -720,6 +724,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
 		
 
         [Query(HasSideEffects = true)]
+        [TabelasPrecoQueryCustomAuthorization]
         public IQueryable<TabelasPreco> GetTabelasPrecoByEntitySearchId(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -729,6 +734,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
 		
 
         [Query(HasSideEffects = true)]
+        [LojaOperacoesVendaQueryCustomAuthorization]
         public IQueryable<LojaOperacoesVenda> GetLojaOperacoesVendaByEntitySearchId(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -738,6 +744,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
 		
 
         [Query(HasSideEffects = true)]
+        [TabelasPrecoQueryCustomAuthorization]
         public IQueryable<TabelasPreco> GetTabelasPrecoByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;
@@ -747,6 +754,7 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
 		
 
         [Query(HasSideEffects = true)]
+        [LojaOperacoesVendaQueryCustomAuthorization]
         public IQueryable<LojaOperacoesVenda> GetLojaOperacoesVendaByEntitySearchIdNoAssociations(Guid entitySearchId)
         {
             var serializedEntitySearch = WebCacheHelper.GetWebCache(entitySearchId.ToString()) as string;

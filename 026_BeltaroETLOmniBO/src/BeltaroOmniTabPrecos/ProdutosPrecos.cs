@@ -963,14 +963,13 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
                 DateTime dtHrLeituraRepositorio = (DateTime)exportingEntitySearch.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 String versao = (String)exportingEntitySearch.GetExpressionValue("VERSAO", 1);
 
-                // Log rows are grouped by filter, type and table, so a record changed several
-                // times appears once per ETL type. Take then limits how many distinct log keys one
+                // Log rows are grouped by filter and table, so a record changed several
+                // times appears once. Take then limits how many distinct log keys one
                 // page exports. TABELA must stay "OMNI_PRODUTOS_PRECOS", the same literal that
                 // OnSearchingReplacement writes into TabelaRep; otherwise the join finds nothing.
-                var repositorio = ctx.LJ_ETL_REPOSITORIO.Where(entityA0 => (entityA0.TABELA == "OMNI_PRODUTOS_PRECOS" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(pagTake);
+                var repositorio = ctx.LJ_ETL_REPOSITORIO.Where(entityA0 => (entityA0.TABELA == "OMNI_PRODUTOS_PRECOS" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(pagTake);
                 // Entity rows are matched to log rows through the computed FiltroRep and TabelaRep
-                // values. A row can be repeated once for each ID_ETL_TIPO group that shares its
-                // filter.
+                // values. The groups use the same keys, so a row is returned at most once.
                 var customQuery = searchDefinition.Join(repositorio, entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 }).Where(joined => joined.entity1.TABELA == joined.entity0.TabelaRep).Select(joined => joined.entity0);
                 searchDefinition = customQuery;
             }
@@ -985,11 +984,11 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniTabPrecos
         {
             ObjectQuery<Beltaro.Omni.Stage.ERP.EDM.PRODUTOS_PRECOS> query = context.PRODUTOS_PRECOS.Where(dynQuery, parameters.ToArray());
             IQueryable<ProdutosPrecos> results;
-            // PrefixoErpOrigem is always projected as 0, not read from ID_BELTARO, so every row
-            // read here has the same value in that key part. FiltroRep must match the FILTRO text
+            // PrefixoErpOrigem is read from ID_BELTARO, so each row keeps its stored key part.
+            // FiltroRep must match the FILTRO text
             // in the log exactly. For example, CODIGO_TAB_PRECO "01" and PRODUTO "ABC" give
             // "CODIGO_TAB_PRECO=01{#}PRODUTO=ABC".
-            results = query.Select(entity0 => new ProdutosPrecos{CodigoTabPreco = entity0.CODIGO_TAB_PRECO, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, FimPromocao = entity0.FIM_PROMOCAO, PrefixoErpOrigem = (int)0, InicioPromocao = entity0.INICIO_PROMOCAO, LimiteDesconto = entity0.LIMITE_DESCONTO, MarkUpPrevisto = entity0.MARK_UP_PREVISTO, Preco1 = entity0.PRECO1, Preco2 = entity0.PRECO2, Preco3 = entity0.PRECO3, Preco4 = entity0.PRECO4, PrecoLiquido1 = entity0.PRECO_LIQUIDO1, PrecoLiquido2 = entity0.PRECO_LIQUIDO2, PrecoLiquido3 = entity0.PRECO_LIQUIDO3, PrecoLiquido4 = entity0.PRECO_LIQUIDO4, Produto = entity0.PRODUTO, PromocaoAtacado = entity0.PROMOCAO_ATACADO, PromocaoDesconto = entity0.PROMOCAO_DESCONTO, UltAtualizacao = entity0.ULT_ATUALIZACAO, FiltroRep = "CODIGO_TAB_PRECO=" + entity0.CODIGO_TAB_PRECO + "{#}PRODUTO=" + entity0.PRODUTO, TabelaRep = "OMNI_PRODUTOS_PRECOS"});
+            results = query.Select(entity0 => new ProdutosPrecos{CodigoTabPreco = entity0.CODIGO_TAB_PRECO, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, FimPromocao = entity0.FIM_PROMOCAO, PrefixoErpOrigem = entity0.ID_BELTARO, InicioPromocao = entity0.INICIO_PROMOCAO, LimiteDesconto = entity0.LIMITE_DESCONTO, MarkUpPrevisto = entity0.MARK_UP_PREVISTO, Preco1 = entity0.PRECO1, Preco2 = entity0.PRECO2, Preco3 = entity0.PRECO3, Preco4 = entity0.PRECO4, PrecoLiquido1 = entity0.PRECO_LIQUIDO1, PrecoLiquido2 = entity0.PRECO_LIQUIDO2, PrecoLiquido3 = entity0.PRECO_LIQUIDO3, PrecoLiquido4 = entity0.PRECO_LIQUIDO4, Produto = entity0.PRODUTO, PromocaoAtacado = entity0.PROMOCAO_ATACADO, PromocaoDesconto = entity0.PROMOCAO_DESCONTO, UltAtualizacao = entity0.ULT_ATUALIZACAO, FiltroRep = "CODIGO_TAB_PRECO=" + entity0.CODIGO_TAB_PRECO + "{#}PRODUTO=" + entity0.PRODUTO, TabelaRep = "OMNI_PRODUTOS_PRECOS"});
             return results;
         }
         

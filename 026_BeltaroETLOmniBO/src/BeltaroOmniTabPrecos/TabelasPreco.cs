@@ -1476,8 +1476,8 @@ using Beltaro.Business.Tools;
                     // second argument.
                     DateTime dtHrLeituraRepositorio = (DateTime)exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                     string versao = (string)exportingSearch.GetExpressionValue("VERSAO", 1);
-                    // Change records are grouped by filter, ETL type and table, so a price table
-                    // changed several times yields one row per ETL type instead of one per change.
+                    // Change records are grouped by filter and table, so a price table
+                    // changed several times yields one row instead of one per change.
                     // Take then limits how many of those distinct groups are exported in this
                     // page. For example, with PAGINACAO_TAKE = 50 and 120 distinct groups, only 50
                     // join back to price tables. Only records for "OMNI_TABELAS_PRECO", created at
@@ -1485,11 +1485,9 @@ using Beltaro.Business.Tools;
                     // considered.
                     var repositorio = context.LJ_ETL_REPOSITORIO.Where(entityA0 => ((entityA0.TABELA == "OMNI_TABELAS_PRECO") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {
                 FiltroRep = entityA0.FILTRO,
-                IdEtlTipo = entityA0.ID_ETL_TIPO,
                 TabelaRep = entityA0.TABELA
             }).Select(rg0 => new {
                 FILTRO = rg0.Key.FiltroRep,
-                ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                 TABELA = rg0.Key.TabelaRep
             }).Take(takeQtd);
                     // Inner join, so a price table with no fitting change record is dropped from
@@ -1498,8 +1496,7 @@ using Beltaro.Business.Tools;
                     // repository stores: "CODIGO_TAB_PRECO=" followed by the code, and the literal
                     // table name "OMNI_TABELAS_PRECO". For a table with code "01" the join key is
                     // "CODIGO_TAB_PRECO=01". Changing either format on one side silently empties
-                    // the export. A price table whose change record appears under more than one
-                    // ETL type is returned once per matching group.
+                    // the export.
                     searchDefinition = from entity0 in searchDefinition
                                        join entity1 in repositorio on new {
                                            // Anonymous-type member names and order must be
@@ -1526,11 +1523,10 @@ using Beltaro.Business.Tools;
             // The parameters list is turned into an array because ObjectQuery.Where takes a params
             // array. Each parameter must have a matching name in dynQuery.
             System.Data.Objects.ObjectQuery<Beltaro.Omni.Stage.ERP.EDM.TABELAS_PRECO> filtered = context.TABELAS_PRECO.Where(dynQuery, parameters.ToArray());
-            // PrefixoErpOrigem is set to the constant 0 on every row, not read from ID_BELTARO.
-            // FillDetails and AdjustHierarchyForSaving pair parents with children by
-            // PrefixoErpOrigem plus CodigoTabPreco, so children are matched to this row only when
-            // their PrefixoErpOrigem is also 0. FiltroRep and TabelaRep are built here in the
-            // exact format the OnSearching join expects.
+            // PrefixoErpOrigem is read from ID_BELTARO. FillDetails and AdjustHierarchyForSaving
+            // pair parents with children by PrefixoErpOrigem plus CodigoTabPreco, so children are
+            // matched to this row only when they carry the same ID_BELTARO. FiltroRep and
+            // TabelaRep are built here in the exact format the OnSearching join expects.
             System.Linq.IQueryable<TabelasPreco> result = filtered.Select(entity0 => new TabelasPreco() {
                 AtacadoVarejo = entity0.ATACADO_VAREJO,
                 BloqAtualizacaoBase = entity0.BLOQ_ATUALIZACAO_BASE,
@@ -1545,7 +1541,7 @@ using Beltaro.Business.Tools;
                 EnviaLojaVarejo = entity0.ENVIA_LOJA_VAREJO,
                 EnviaRepresentante = entity0.ENVIA_REPRESENTANTE,
                 EnviaVarejoInternet = entity0.ENVIA_VAREJO_INTERNET,
-                PrefixoErpOrigem = 0,
+                PrefixoErpOrigem = entity0.ID_BELTARO,
                 IdTabPreco = entity0.ID_TAB_PRECO,
                 Inativo = entity0.INATIVO,
                 LancamentoTabela = entity0.LANCAMENTO_TABELA,

@@ -71,23 +71,20 @@ namespace Beltaro.ETLOmni.BO.BeltaroOmniVendasVarejo
 
                 // Keeps only sales that have a matching repository row. The subquery takes rows
                 // for table "OMNI_LOJA_VENDA" created at or before the cut-off time and carrying
-                // the requested version. It groups them by filter, ETL type and table, so one sale
+                // the requested version. It groups them by filter and table, so one sale
                 // with many pending rows of the same kind yields a single key. Take(valTop) then
                 // limits the number of distinct groups, not the number of sales. For example, with
-                // valTop = 50, at most 50 filter/type combinations are joined, and each of them
-                // may match one or more sales. The join key is only FILTRO and TABELA, while the
-                // grouping also uses ID_ETL_TIPO. If two groups share a filter and differ only by
-                // type, a sale matches twice and appears twice in the result. Only the sale entity
+                // valTop = 50, at most 50 filters are joined, and each of them may match one or
+                // more sales. The join key is FILTRO and TABELA, the same as the grouping, so a
+                // sale appears at most once in the result. Only the sale entity
                 // is projected out of the join, so the caller still gets IQueryable<LojaVenda>.
                 searchDefinition = searchDefinition.Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => ((entityA0.TABELA == "OMNI_LOJA_VENDA") && (entityA0.DATA_HORA_CRIACAO <= valDATA_HORA_CRIACAO)) && (entityA0.VERSAO == valVERSAO)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new
                 {
                     FiltroRep = entityA0.FILTRO,
-                    IdEtlTipo = entityA0.ID_ETL_TIPO,
                     TabelaRep = entityA0.TABELA
                 }).Select(rg0 => new
                 {
                     FILTRO = rg0.Key.FiltroRep,
-                    ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                     TABELA = rg0.Key.TabelaRep
                 }).Take(valTop),
                 entity0 => new
