@@ -58,7 +58,7 @@ namespace SolsaDex.App.SolsaDexApp
             set
             {
 
-                if (value.Contains("http://"))
+                if (value.Contains("http://") || value.Contains("https://"))
                     _UrlUploadEnsemble = value;
                 else
                     _UrlUploadEnsemble = string.Format("http://{0}", value);
@@ -77,7 +77,7 @@ namespace SolsaDex.App.SolsaDexApp
             set
             {
 
-                if (value.Contains("http://"))
+                if (value.Contains("http://") || value.Contains("https://"))
                     _UrlDownloadEnsemble = value;
                 else
                     _UrlDownloadEnsemble = string.Format("http://{0}", value);
@@ -94,7 +94,7 @@ namespace SolsaDex.App.SolsaDexApp
             }
             set
             {
-                if (value.Contains("http://"))
+                if (value.Contains("http://") || value.Contains("https://"))
                     _UrlUploadStatusEnsemble = value;
                 else
                     _UrlUploadStatusEnsemble = string.Format("http://{0}/", value);
@@ -125,7 +125,7 @@ namespace SolsaDex.App.SolsaDexApp
             set
             {
 
-                if (value.Contains("http://"))
+                if (value.Contains("http://") || value.Contains("https://"))
                     _UrlUploadReprocessoEnsemble = value;
                 else
                     _UrlUploadReprocessoEnsemble = string.Format("http://{0}/", value);
