@@ -25,10 +25,11 @@ namespace Beltaro.OmniPOS.ServiceClient.GiftCard
         public List<GiftResposta> PendenciasGiftCard(string cnpjLoja)
         {
             // Pending transactions can take long to return, so the timeout of this client instance
-            // becomes one hour. It stays one hour for every later call on the same instance.
+            // becomes one hour when the client has not sent a request yet; a used client keeps its own.
             if (_HttpClient.Timeout.TotalHours != 1)
             {
-                _HttpClient.Timeout = new TimeSpan(1, 0, 0);
+                try { _HttpClient.Timeout = new TimeSpan(1, 0, 0); }
+                catch (InvalidOperationException) { }
             }
             // A null CNPJ is sent as an empty value, and the CNPJ is escaped so punctuation cannot
             // break the query.
