@@ -894,7 +894,7 @@ namespace Beltaro.AppPromocao.BV.WebAPI.Controllers
                 return HttpResponseHelper.Valid(resultado, string.Empty);
 
             }
-            catch (WebException webException)
+            catch (WebException webException) when (webException.Response != null)
             {
                 return TrataRetornoExc(webException);
             }

@@ -165,10 +165,10 @@ namespace Beltaro.AppPedido.BV.WebAPI.DS.Controllers
 
                 return HttpResponseHelper.Valid(response, string.Empty);
             }
-            catch (WebException e)
+            catch (WebException e) when (e.Response != null)
             {
-                // WebException is caught before the general Exception handler so failures from the
-                // QR service go to TrataRetornoExc instead of the generic error response;
+                // WebException is caught before the general Exception handler so error answers from
+                // the QR service go to TrataRetornoExc instead of the generic error response;
                 // reversing the two catch blocks would not compile, since the broader type would
                 // hide this one.
                 return TrataRetornoExc(e);
