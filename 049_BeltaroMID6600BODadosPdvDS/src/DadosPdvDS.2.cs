@@ -72,7 +72,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		/// <summary>
 		/// Data inicial da data de pesquisa
 		/// </summary>
-		[XmlAttribute]
+		[XmlElement()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(AutoGenerateField=true, Description="", GroupName="", Name="", Order=0, ResourceType=null)]
 		[RoundtripOriginal()]
@@ -108,7 +108,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		/// Data Final da Data de pesquisa
 		/// </summary>
 		[BeltaroRequired(ErrorMessage="RequiredMessage", ForceAlways = false)]
-		[XmlAttribute]
+		[XmlElement()]
 		[EditableAttribute(true)]
 		[DisplayAttribute(AutoGenerateField=true, Description="", GroupName="", Name="", Order=0, ResourceType=null)]
 		[RoundtripOriginal()]
@@ -139,7 +139,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		/// </summary>
 		[RoundtripOriginal()]
 		[DisplayAttribute(AutoGenerateField=true, Description="", GroupName="", Name="", Order=0, ResourceType=null)]
-		[XmlAttribute]
+		[XmlElement()]
 		[DataMember(IsRequired = true, Name = "Numero", EmitDefaultValue = true)]
 		[FunctionalPoint(@"Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
 		[BeltaroRequired(ErrorMessage="RequiredMessage", ForceAlways = false)]

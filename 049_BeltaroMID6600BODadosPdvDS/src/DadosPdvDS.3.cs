@@ -536,7 +536,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// The exception is carried as a data member. It crosses the wire only as far as the
         /// runtime type of the assigned exception can be serialized.
         /// </summary>
-        [System.Xml.Serialization.XmlAttribute()][System.Runtime.Serialization.DataMemberAttribute(Name="ex", EmitDefaultValue=true)][global::System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)][BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="")][System.ComponentModel.DataAnnotations.EditableAttribute(true)]
+        [System.Xml.Serialization.XmlIgnore()][System.Runtime.Serialization.DataMemberAttribute(Name="ex", EmitDefaultValue=true)][global::System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", Description="", Order=0, AutoGenerateField=true, GroupName="", ResourceType=null)][BeltaroPublicationField(IsSuggestion=false, LookUpInfo="", EdmKey="")][System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         public System.Exception ex
         {
             get

@@ -70,7 +70,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         [Beltaro.Tools.BeltaroPublicationField(EdmKey = "", LookUpInfo = "", IsSuggestion = false)]
         [DataMember(EmitDefaultValue = true, IsRequired = true, Name = "Estados")]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlIgnore()]
         [global::System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField = true, Description = "", GroupName = "", Name = "", Order = 0, ResourceType = null)]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [System.ComponentModel.DataAnnotations.RoundtripOriginal()]
@@ -275,7 +275,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         }
 
         [DataMember(EmitDefaultValue = true, Name = "Ordem")]
-        [System.Xml.Serialization.XmlAttribute()]
+        [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField = true, Description = "", GroupName = "", Name = "", Order = 0, ResourceType = null)]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         public Nullable<Int32> Ordem

@@ -80,7 +80,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// serialized because EmitDefaultValue=true.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", Description="", Order=0, AutoGenerateField=true, ResourceType=null, GroupName="")]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         public System.Nullable<double> vTroco
@@ -102,6 +102,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// No XmlAttribute is applied because a sequence of CardNFCe items cannot be written as a
         /// single XML attribute. Only the data contract member mark is used.
         /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true)]
         public System.Collections.Generic.IEnumerable<CardNFCe> CardNFCeList
         {
@@ -1102,7 +1103,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// choose how to treat null.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", Description="", Order=0, AutoGenerateField=true, ResourceType=null, GroupName="")]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         public System.Nullable<bool> permiteInutilizarContingencia
@@ -1124,7 +1125,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// This is nullable, so unset stays distinct from false.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", Description="", Order=0, AutoGenerateField=true, ResourceType=null, GroupName="")]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         public System.Nullable<bool> Inutilizar_Sequencial
@@ -1165,7 +1166,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// This is nullable, so unset stays distinct from false.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", Description="", Order=0, AutoGenerateField=true, ResourceType=null, GroupName="")]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         public System.Nullable<bool> DevolveXml
@@ -1187,7 +1188,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// This is nullable, so unset stays distinct from false.
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=true)]
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.ComponentModel.DataAnnotations.DisplayAttribute(Name="", Description="", Order=0, AutoGenerateField=true, ResourceType=null, GroupName="")]
         [System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         public System.Nullable<bool> Controle_Retorno_PDV

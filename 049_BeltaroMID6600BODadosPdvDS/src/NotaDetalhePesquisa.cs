@@ -128,7 +128,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// while the member is still emitted.
         /// </summary>
         [DataMemberAttribute(IsRequired = true, Name = "NumeroInicial", EmitDefaultValue = true)]   
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         [RoundtripOriginalAttribute]
@@ -162,7 +162,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// &lt;= NumeroFinal.
         /// </summary>
         [DataMemberAttribute(IsRequired = true, Name = "NumeroFinal", EmitDefaultValue = true)]   
-        [XmlAttribute]
+        [XmlElement(IsNullable = true)]
         [Editable(true)]
         [Display(Name = "", Description = "", Order = 0, AutoGenerateField = true, GroupName = "")]
         [RoundtripOriginalAttribute]

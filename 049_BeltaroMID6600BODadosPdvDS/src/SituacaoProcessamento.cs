@@ -50,7 +50,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private System.Nullable<System.DateTime> _DataProcessamento;
 
         [DataMember(Name = @"DataProcessamento", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = @"", Description = @"", Order = 0, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
         [Editable(true)]
         public System.Nullable<System.DateTime> DataProcessamento
@@ -71,7 +71,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private System.Nullable<System.DateTime> _InicioProcessamento;
 
         [DataMember(Name = @"InicioProcessamento", EmitDefaultValue = true)]
-        [XmlAttribute()]
+        [XmlElement()]
         [Display(Name = @"", Description = @"", Order = 0, AutoGenerateField = true, GroupName = @"", ResourceType = null)]
         [Editable(true)]
         public System.Nullable<System.DateTime> InicioProcessamento
