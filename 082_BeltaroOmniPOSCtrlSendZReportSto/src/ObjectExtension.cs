@@ -334,7 +334,7 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
                 foreach (var li in node)
                 {
                     object new_item = Activator.CreateInstance(item_type);
-                    new_item.CopyPropertiesFrom<object>(new XDocument(li));
+                    new_item.CopyPropertiesFrom<object>(new XDocument(li), culture);
                     list.Add(new_item);
                 }
 
@@ -358,9 +358,8 @@ namespace Beltaro.OmniPOS.CtrlSendZReportStockApp
                     yield return childNode;
                 }
 
-                // The next level searched is the children of every element at this level named
-                // like the current child.
-                foreach (XElement e in GetNode(source.Elements(childNode.Name), attributeName, nodeName))
+                // The next level searched is the children of the current child.
+                foreach (XElement e in GetNode(new[] { childNode }, attributeName, nodeName))
                 {
                     yield return e;
                 }

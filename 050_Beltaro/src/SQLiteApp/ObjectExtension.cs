@@ -572,7 +572,7 @@ namespace SQLiteApp
                     {
                         object target = Activator.CreateInstance(lista);
 
-                        target.CopyPropertiesFrom<object>(new XDocument(item));
+                        target.CopyPropertiesFrom<object>(new XDocument(item), culture);
                         iLista.Add(target);
                     }
 
@@ -605,9 +605,9 @@ namespace SQLiteApp
                     yield return childNode;
                 }
 
-                // The search continues below every element with the current child's name, whether
-                // or not that child matched, so nested matches are returned too.
-                foreach (var match in GetNode(source.Elements(childNode.Name), attributeName, nodeName))
+                // The search continues below the current child, whether or not it matched, so
+                // nested matches are returned too.
+                foreach (var match in GetNode(new[] { childNode }, attributeName, nodeName))
                 {
                     yield return match;
                 }
