@@ -55,7 +55,7 @@ namespace Beltaro.AppPromocao.BV.Reports
                 string translatedExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
                 // Joining the free-text and preset descriptions leaves ")(" between the two
                 // groups, which is rewritten as " e " so the text reads as one combined condition.
-                report.Parameters["TranslatedJqueryExpression"].Value = ((translatedExpression + predefinedScript).Replace(")(", " e "));
+                if (report.Parameters.ContainsKey("TranslatedJqueryExpression")) report.Parameters["TranslatedJqueryExpression"].Value = ((translatedExpression + predefinedScript).Replace(")(", " e "));
             }
 
 

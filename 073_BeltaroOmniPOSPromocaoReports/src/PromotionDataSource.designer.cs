@@ -68,7 +68,7 @@ namespace Beltaro.OmniPOS.Promocao.Reports {
             if (!predefinedExpression.IsNullOrEmpty())
             {
                 var translatedExpression = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : "";
-                report.Parameters["TranslatedJqueryExpression"].Value = (translatedExpression + predefinedExpression).Replace(")(" , " e ");
+                if (report.Parameters.ContainsKey("TranslatedJqueryExpression")) report.Parameters["TranslatedJqueryExpression"].Value = (translatedExpression + predefinedExpression).Replace(")(" , " e ");
             }
 
             string strCallerExpression = BeltaroReportHelper.ConvertFilterToJExpression(filters, entityType);

@@ -52,7 +52,7 @@ namespace Beltaro.AppConfigManager.BV.Reports
                 var jsExpressionAux = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : string.Empty;
                 // Joins the two translated expressions, turning each ")(" boundary into " e " so
                 // adjacent groups read as one combined condition.
-                report.Parameters["TranslatedJqueryExpression"].Value = (jsExpressionAux + jsPreDefinedExpression).Replace(")(", " e ");
+                if (report.Parameters.ContainsKey("TranslatedJqueryExpression")) report.Parameters["TranslatedJqueryExpression"].Value = (jsExpressionAux + jsPreDefinedExpression).Replace(")(", " e ");
             }
 
             var expression = BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);

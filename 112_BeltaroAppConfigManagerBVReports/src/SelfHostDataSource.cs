@@ -52,7 +52,7 @@ namespace Beltaro.AppConfigManager.BV.Reports
                 var jsExpressionAux = report.Parameters.ContainsKey("TranslatedJqueryExpression") ? report.Parameters["TranslatedJqueryExpression"].Value.ToString() : string.Empty;
                 // Writes back into TranslatedJqueryExpression, so calling this twice on the same
                 // report appends the predefined part again.
-                report.Parameters["TranslatedJqueryExpression"].Value = (jsExpressionAux + jsPreDefinedExpression).Replace(")(", " e ");
+                if (report.Parameters.ContainsKey("TranslatedJqueryExpression")) report.Parameters["TranslatedJqueryExpression"].Value = (jsExpressionAux + jsPreDefinedExpression).Replace(")(", " e ");
             }
 
             var expression = BeltaroReportHelper.ConvertFilterToJExpression(reportFilters, entityType);
