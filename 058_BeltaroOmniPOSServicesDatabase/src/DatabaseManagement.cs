@@ -1810,10 +1810,10 @@ namespace Beltaro.OmniPOS.Services.Database
                     using (WebResponse webResponse = webRequest.GetResponse())
                     using (Stream stream = webResponse.GetResponseStream())
                     {
-                        // A server that does not announce byte ranges sends the whole file, so the
+                        // A response that is not partial content carries the whole file, so the
                         // partial file is removed. The append below then starts from an empty
                         // file.
-                        if (String.Compare(webResponse.Headers["Accept-Ranges"], "bytes", true) != 0)
+                        if (((HttpWebResponse)webResponse).StatusCode != HttpStatusCode.PartialContent)
                         {
                             File.Delete(target);
                         }

@@ -260,10 +260,9 @@ namespace Beltaro.OmniPOS.ServiceClient
                         using (WebResponse response = webRequest.GetResponse())
                         using (Stream responseStream = response.GetResponseStream())
                         {
-                            // Without byte-range support the server sends the whole file, so the
-                            // partial file is removed to keep bytes from being appended twice. A
-                            // missing header also counts as no support.
-                            if ((string.Compare(response.Headers["Accept-Ranges"], "bytes", true)) != 0)
+                            // A response that is not partial content carries the whole file, so
+                            // the partial file is removed to keep bytes from being appended twice.
+                            if (((HttpWebResponse)response).StatusCode != HttpStatusCode.PartialContent)
                             {
                                 File.Delete(target);
                             }
