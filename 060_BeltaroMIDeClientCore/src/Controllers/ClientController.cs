@@ -507,7 +507,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
         {
             Retorno_SAT retorno = new Retorno_SAT();
             var emissor = _emissorPrincipalBLL.GetEmissorPrincipal();
-            var emit = _emitBLL.GetEmitByCNPJ(emissor.CNPJ);
+            var emit = emissor == null ? null : _emitBLL.GetEmitByCNPJ(emissor.CNPJ);
 
             string pathBackup = config.pathBackup.NormalizeToOSPlatform();
             string pathXml = config.PathXML.NormalizeToOSPlatform();

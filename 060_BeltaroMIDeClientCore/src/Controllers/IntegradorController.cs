@@ -76,6 +76,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             }
             catch (Exception ex)
             {
+                _retornoPadrao = null;
                 _logger.LogAsError(ex, "Erro inesperado");
             }
 

@@ -140,7 +140,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "Autoriza");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -164,7 +164,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "AutorizaCompactado");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
         }
 
@@ -319,7 +319,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "AutorizaCorrecaoEPEC");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
 
 
@@ -375,7 +375,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "AutorizaXml");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
 
 
@@ -401,7 +401,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "Cancela");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
 
         }
@@ -424,7 +424,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "CancelaXml");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
 
 
@@ -450,7 +450,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "Consulta");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
 
 
@@ -499,7 +499,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "ConsultaXml");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
 
 
@@ -559,7 +559,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "Inutiliza");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
 
 
@@ -584,7 +584,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "InutilizaXml");
-                return RetornoPadraoM9999(ex.ToString());
+                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
             }
 
 
