@@ -100,6 +100,8 @@ namespace Beltaro.OmniPOS.Promotion.Business
                 {
                     _Source.PromocaoList = Promo.CallsZalvirel.GetPromotion(_Source, _Source._CurrentCustomer, _Source.CodLojaRef, Convert.ToInt32(_Source.CodTerminalRef), promoSelect);
 
+                    OnDisplayStatusWindow(null);
+
                     if (selectedPromotions == null && _Source.PromocaoList.Count() == 1)
                         selectedPromotions = _Source.PromocaoList.Select(h => h.IdPromocao).ToList();
 
