@@ -346,7 +346,7 @@ namespace Beltaro.Mid_e.Client.DAL
                 lScripts.Add(@"ALTER TABLE emit ADD COLUMN Id_emissorPrincipal INTEGER NULL;");
             }
             #region 1.0.3
-            if (numVersaoAtual < Util.VersaoClient._1_0_3.GetHashCode())
+            if (numVersaoAtual < Util.VersaoClient._1_0_3.GetHashCode() && !lScripts.Any(s => s.Contains("pathBackup")))
             {
                 ExecNonQuery("drop table if exists vars;");
                 ExecNonQuery("create temporary table vars (name text, value something);");

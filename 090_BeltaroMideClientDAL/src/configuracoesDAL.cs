@@ -42,10 +42,7 @@ namespace Beltaro.Mid_e.Client.DAL {
                 using (var context = new ClientContext(SettingsDomain.Connection.GetConnectionString(), SettingsDomain.Connection.GetProvider())) {
                     int geId = Util.GetNextID("configuracoes");
 
-                    // This initializer copies fewer fields than GetConfiguracoesDTO:
-                    // tempoTimeOutMFE, UtilizaIntegradorHomol, UtilizaDllMFe,
-                    // UsuarioSenhaInvalidos, DataCompactacao and BloqueioConsumoIndevido are not
-                    // set, so a new row keeps their defaults until a later Update.
+                    // This initializer copies the same fields as GetConfiguracoesDTO, apart from the key.
                     configuracoes c = new configuracoes() {
                         Id_configuracoes = geId,
                         assinaturaSAT = dto.assinaturaSAT,
@@ -97,9 +94,15 @@ namespace Beltaro.Mid_e.Client.DAL {
                         SimulaComunicacaoSEFAZ = dto.SimulaComunicacaoSEFAZ,
                         IntegradorInput = dto.IntegradorInput,
                         IntegradorOutput = dto.IntegradorOutput,
+                        tempoTimeOutMFE = dto.tempoTimeOutMFE,
                         QtdeAcessoM0053 = dto.QtdeAcessoM0053,
+                        UtilizaIntegradorHomol = dto.UtilizaIntegradorHomol,
                         UtilizaRepostaFiscal = dto.UtilizaRepostaFiscal,
                         TipoIntegracao = dto.TipoIntegracao,
+                        UtilizaDllMFe = dto.UtilizaDllMFe,
+                        UsuarioSenhaInvalidos = dto.UsuarioSenhaInvalidos,
+                        DataCompactacao = dto.DataCompactacao,
+                        BloqueioConsumoIndevido = dto.BloqueioConsumoIndevido,
                         IdentificacaoPdv = dto.IdentificacaoPdv,
                         CheckValidHost = dto.CheckValidHost
                     };

@@ -200,7 +200,7 @@ namespace Beltaro.Mid_e.Client.DAL.SettingsDomain
             #endregion
 
             #region Versão 1.0.3
-            if (numVersaoAtual < Util.VersaoClient._1_0_3.GetHashCode())
+            if (numVersaoAtual < Util.VersaoClient._1_0_3.GetHashCode() && !Scripts.Any(s => s.Contains("pathBackup")))
             {
                 #region campo versao tabela configuracoes
                 // Same probe as for 1.0.2, this time testing for pathBackup.
