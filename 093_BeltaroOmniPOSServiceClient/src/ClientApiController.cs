@@ -25,6 +25,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 
 #endregion Using Diretivas
@@ -220,6 +221,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                 }
                 catch
                 {
+                    isError = true;
                     errorMessage = string.Format("{0} ({1}): {2}", response.ReasonPhrase, response.StatusCode, resultString);
                 }
 
@@ -244,7 +246,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                             fileMap.ExeConfigFilename = @"C:\Program Files\Beltaro Sistemas\Beltaro OmniPOS Services\Beltaro.OmniPOS.Services.exe.Config";
                             configFile = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
                         }
-                        catch { }
+                        catch { throw; }
                     }
 
                     configFile.AppSettings.Settings["UX_APP_ID"].Value = this._AppId;
@@ -289,22 +291,25 @@ namespace Beltaro.OmniPOS.ServiceClient
             HttpResponseMessage response = null;
             HttpWebResponse getResponse = null;
 
-            _HttpClient.Timeout = timeout ?? new TimeSpan(0, 2, 0);
+            TimeSpan requestTimeout = timeout ?? new TimeSpan(0, 2, 0);
+            try { _HttpClient.Timeout = requestTimeout; }
+            catch (InvalidOperationException) { }
 
             for (int i = 0; i < 5; i++)
             {
                 try
                 {
                     LoadAuthenticationHeaders();
+                    var cancellationTokenSource = new CancellationTokenSource(requestTimeout);
 
                     if (method == HttpMethod.Put)
                     {
-                        response = this._HttpClient.PutAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json")).Result;
+                        response = this._HttpClient.PutAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json"), cancellationTokenSource.Token).Result;
                     }
 
                     else if (method == HttpMethod.Post)
                     {
-                        response = this._HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json")).Result;
+                        response = this._HttpClient.PostAsync(url, new StringContent(parm.AsJson(), Encoding.UTF8, "application/json"), cancellationTokenSource.Token).Result;
                     }
                     else
                     {
@@ -332,7 +337,7 @@ namespace Beltaro.OmniPOS.ServiceClient
                         //GET
                         else
                         {
-                            response = this._HttpClient.GetAsync(url).Result;
+                            response = this._HttpClient.GetAsync(url, cancellationTokenSource.Token).Result;
                         }
                     }
 

@@ -36,7 +36,7 @@ namespace Beltaro.OmniPOS.ServiceClient
             }
             catch (Exception ex)
             {
-                Logging.Write(Logging.Event.Exception, ex, new ParameterHashLog(null, () => giftRequest));
+                Logging.Write(Logging.Event.Exception, ex);
 
                 return new GiftResposta { CodigoRetorno = 10, MensagemRetorno = "A operação falhou.\r\n" + ex.GetCompleteExceptionMessage() };
             }
