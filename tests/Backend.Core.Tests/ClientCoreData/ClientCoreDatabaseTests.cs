@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Beltaro.MIDe.Client.Core.DAL;
 using Beltaro.MIDe.Client.Core.DAL.Infrastructure;
 using Beltaro.MIDe.Client.Core.Tools.ApplicationSettings;
@@ -97,6 +98,50 @@ namespace Backend.Core.Tests.ClientCoreData
                 Assert.Null(lida.data_finalizacao);
                 // The scripts' own rows are there for the model to read too.
                 Assert.NotEmpty(db.modeloSAT);
+            }
+        }
+
+        [Fact]
+        public void A_new_database_keeps_the_leading_zeros_of_the_SAT_A10_homologation_state_registration()
+        {
+            ConfigurationAppSettings.ConfigureDataBase(DataBaseType.SqLite, new SqLiteConfigurationOptions());
+            ConfigurationAppSettings.GetCurrentDataBaseAppSettings();
+
+            using (var db = NewContext())
+            {
+                var factory = new DatabaseFactory(db);
+                factory.GerarDataBase();
+                Assert.True(factory.AtualizaDataBase());
+            }
+            using (var db = NewContext())
+            {
+                // The 2.6.03 step writes the state registration of model 15 as text, zeros and all.
+                Assert.Equal("000052619494", db.modeloSAT.Single(m => m.Id_modeloSAT == 15).IeHomologacao);
+            }
+        }
+
+        [Fact]
+        public void A_settings_record_saved_as_new_keeps_its_MFE_timeout_and_compaction_date()
+        {
+            ConfigurationAppSettings.ConfigureDataBase(DataBaseType.SqLite, new SqLiteConfigurationOptions());
+            ConfigurationAppSettings.GetCurrentDataBaseAppSettings();
+
+            using (var db = NewContext())
+            {
+                var factory = new DatabaseFactory(db);
+                factory.GerarDataBase();
+                Assert.True(factory.AtualizaDataBase());
+
+                var dados = db.configuracoes.AsNoTracking().Single(c => c.Id_configuracoes == 1);
+                dados.tempoTimeOutMFE = 45;
+                dados.DataCompactacao = new DateTime(2024, 5, 6);
+                new configuracoesDAL(db).Save(dados);
+            }
+            using (var db = NewContext())
+            {
+                var salvo = new configuracoesDAL(db).GetBydId(2);
+                Assert.Equal(45, salvo.tempoTimeOutMFE);
+                Assert.Equal(new DateTime(2024, 5, 6), salvo.DataCompactacao);
             }
         }
 

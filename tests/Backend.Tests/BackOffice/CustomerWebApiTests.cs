@@ -54,6 +54,13 @@ namespace Backend.Tests.BackOffice
             }
         }
 
+        [Fact]
+        public void AnswersWithoutALog4netConfig()
+        {
+            using (var site = new CustomerSite(log4netConfig: false))
+                Assert.Contains("\"Resultado\":true", Send(site.Url + "GetCrmPfj?codigoCliente=0", null));
+        }
+
         const string Maria = "[{'CnpjCpf':'12345678909','RazaoSocialNomeCompleto':'MARIA DA SILVA','Filial':'LOJA TESTE','Cidade':'SAO PAULO',"
             + "'CrmPfjEnderecoList':[{'ItemEndereco':'1','Logradouro':'RUA A','Cep':'01000000'}]}]";
 
@@ -65,12 +72,13 @@ namespace Backend.Tests.BackOffice
         {
             readonly Process host;
 
-            public CustomerSite()
+            public CustomerSite(bool log4netConfig = true)
             {
                 var database = Database = PosDatabase.New();
                 var site = MonoProgram.NewFolder();
                 foreach (var file in new[] { "Global.asax", "Web.config", "log4net.config" })
-                    File.Copy(Path.Combine(Site, file), Path.Combine(site, file));
+                    if (log4netConfig || file != "log4net.config")
+                        File.Copy(Path.Combine(Site, file), Path.Combine(site, file));
                 Directory.CreateDirectory(Path.Combine(site, "bin"));
                 foreach (var file in Directory.GetFiles(Path.Combine(Site, "bin")))
                     File.Copy(file, Path.Combine(site, "bin", Path.GetFileName(file)));

@@ -120,6 +120,9 @@ namespace Backend.Tests.BackOffice
             Run(folder, "submit Delete " + Bo + "ProdutosLinhas \"" + Line("ALFAIATARIA", "02") + "\"");
             Assert.Equal("CAMISARIA|10;MALHARIA|03;", Rows(folder, "SELECT LINHA, COD_LINHA FROM PRODUTOS_LINHAS ORDER BY LINHA"));
             Assert.Contains("\"FiltroRep\": \"LINHA=MALHARIA\"", Run(folder, "query GetProdutosLinhasByEntitySearch " + Search("ProdutosLinhas", "CodLinha", "==", "03")));
+
+            // A line read back carries its stored ID_BELTARO as PrefixoErpOrigem, the key part an update sends back.
+            Assert.Contains("\"PrefixoErpOrigem\": 1,", Run(folder, "query GetProdutosLinhasByEntitySearch " + Search("ProdutosLinhas", "Linha", "==", "CAMISARIA")));
         }
     
         [Fact]
@@ -143,6 +146,12 @@ namespace Backend.Tests.BackOffice
             // A product with no receipt keeps its stock.
             Assert.Contains("\"Estoque\": 5,", Run(folder, "Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos.BeltaroOmniFIntEstoqueProdutosDomainService",
                 "query GetwEstoqueProdutosByEntitySearch " + Search("wEstoqueProdutos", "Produto", "==", "P002")));
+
+            // The paged view returns the page asked for: skip 1, take 1 gives the second of the two rows only.
+            var page = Run(folder, "Beltaro.ETLOmni.BO.BeltaroOmniFIntEstoqueProdutos.BeltaroOmniFIntEstoqueProdutosDomainService",
+                "query GetPagedwEstoqueProdutos " + Search("wEstoqueProdutos", "Filial", "==", "LOJA 1") + " 1 1");
+            Assert.Contains("\"Produto\": \"P002\"", page);
+            Assert.DoesNotContain("P001", page);
         }
 
         [Fact]
@@ -159,6 +168,19 @@ namespace Backend.Tests.BackOffice
             Assert.Contains("\"Produto\": \"P002\"", export);
             Assert.DoesNotContain("P001", export);
             Assert.DoesNotContain("P003", export);
+        }
+
+        [Fact]
+        public void ExportHandsOnASizeGridOnceWhenTheRepositoryListsItUnderTwoEtlTypes()
+        {
+            var folder = Database(
+                "INSERT INTO PRODUTOS_TAMANHOS (GRADE, NUMERO_TAMANHOS, NUMERO_QUEBRAS, ID_BELTARO) VALUES ('ADULTO', 3, 0, 1), ('INFANTIL', 3, 0, 1)",
+                "INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, DATA_HORA_CRIACAO, VERSAO) VALUES " +
+                "(1, 'OMNI_PRODUTOS_TAMANHOS', 'GRADE=ADULTO', 1, 0, '2026-02-01 10:00:00', '7'), (2, 'OMNI_PRODUTOS_TAMANHOS', 'GRADE=ADULTO', 2, 0, '2026-02-01 10:00:00', '7')");
+
+            var export = Run(folder, "query GetProdutosTamanhosByEntitySearchNoAssociations " + Exporting("2026-02-02T00:00:00", "7"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(export, "\"Grade\": \"ADULTO\""));
+            Assert.DoesNotContain("INFANTIL", export);
         }
     }
 }

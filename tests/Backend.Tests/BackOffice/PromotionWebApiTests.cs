@@ -65,6 +65,20 @@ namespace Backend.Tests.BackOffice
             }
         }
 
+        [Fact]
+        public void AnswersWithTheErrorWhenThePartnerEngineCannotBeReached()
+        {
+            // Nothing listens on this port, so the engine's call fails with no answer.
+            using (var site = new PromotionSite("http://127.0.0.1:" + FreePorts.Next() + "/promo"))
+            {
+                var answer = site.Post("SimulatePromotion", Cart, site.Token(DateTime.Today));
+
+                Assert.Equal(HttpStatusCode.InternalServerError, answer.Status);
+                Assert.StartsWith("{\"success\":false,\"message\":\"", answer.Body);
+                Assert.EndsWith("\"data\":null}", answer.Body);
+            }
+        }
+
         /// <summary>
         /// The partner promotion engine's replacement: answers every POST with the given status and JSON, and keeps the
         /// last request's path and body.

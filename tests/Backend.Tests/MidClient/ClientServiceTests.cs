@@ -121,5 +121,24 @@ namespace Backend.Tests.MidClient
                 Assert.Equal(0L, Convert.ToInt64(central.Site.Scalar("SELECT COUNT(*) FROM MID_NOTA_NFC")));
             }
         }
+
+        /// <summary>
+        /// An encrypted sale whose text the client cannot decrypt is refused with M9999 and a fixed message: the exception's
+        /// text and stack trace stay in the client's log and do not reach the POS.
+        /// </summary>
+        [Fact]
+        public void AnEncryptedSaleTheClientCannotDecryptIsRefusedWithoutTheExceptionText()
+        {
+            using (var central = new CentralApi())
+            using (var client = new ClientServiceRun(central))
+            {
+                var autoriza = client.Post("NFCeCripto/Autoriza", new { indice = 1, texto = "venda-sem-criptografia!" });
+
+                Assert.True(autoriza.Status == HttpStatusCode.OK, autoriza.Body);
+                var retorno = JObject.Parse(autoriza.Body);
+                Assert.Equal("M9999", (string)retorno["cStat"]);
+                Assert.DoesNotContain("Exception", (string)retorno["xMotivo"]);
+            }
+        }
     }
 }

@@ -204,6 +204,9 @@ namespace Backend.Tests.PosServices
                         }).ToList();
                         Assert.Contains(packages, it => it.Item1 == 1002 && it.Item2 == "000001" && it.Item3.Contains("CAIXA LOJA"));
                         Assert.Contains(packages, it => it.Item1 == 1001 && it.Item2 == "000001" && it.Item3.Contains("BE0512ECF"));
+                        // One run marks both types' rows sent, so neither type's package is posted again.
+                        Assert.Single(packages, it => it.Item1 == 1002);
+                        Assert.Single(packages, it => it.Item1 == 1001);
 
                         // The monitor's control file, then a later change: a later pass (in the engine's same domain) sends it.
                         Directory.CreateDirectory(Path.Combine(pos.App, "Monitor"));

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Backend.Tests.SmallPrograms
@@ -42,6 +43,21 @@ namespace Backend.Tests.SmallPrograms
                 Assert.True(File.Exists(Path.Combine(pos, @"ServicePack\Modules", "Beltaro.NFCe.FoxPro.dll")));
                 Assert.Equal("pagamento", File.ReadAllText(Path.Combine(shared, "linxmobcomponents.dll")));
             }
+        }
+
+        [Fact]
+        public void EndsWithoutCopyingWhenThePointOfSaleIsNotInstalled()
+        {
+            var root = MonoProgram.NewFolder();
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\Beltaro Sistemas", false);
+            Registry.CurrentUser.Flush();
+
+            var run = MonoProgram.Run("AtualizarRegistroWindows.exe", "", root,
+                new Dictionary<string, string> { ["MONO_REGISTRY_PATH"] = MonoProgram.NewFolder() });
+
+            Assert.True(run.ExitCode == 0, run.Output);
+            Assert.Contains("Ops!", run.Output);
+            Assert.DoesNotContain("Copiando as dlls", run.Output);
         }
     }
 }

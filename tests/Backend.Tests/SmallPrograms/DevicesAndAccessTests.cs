@@ -60,6 +60,8 @@ namespace Backend.Tests.SmallPrograms
             Assert.Equal("", "a/b/".Right("/"));
             Assert.Equal(@"C:\dir\", @"C:\dir".AddBS());
             Assert.Equal("bc", "abc".Right(2));
+            Assert.Equal("a", "a".Right(1));
+            Assert.Equal(@"\", @"\".AddBS());
         }
     }
 }

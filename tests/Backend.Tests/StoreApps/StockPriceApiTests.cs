@@ -1,3 +1,4 @@
+using System.Net;
 using Backend.Tests.BackOffice;
 using Xunit;
 
@@ -24,6 +25,22 @@ namespace Backend.Tests.StoreApps
                 Assert.Contains("\"PrecoOriginal\":99.9,", answer);
                 Assert.Contains("\"StkSaldoQtde\":7.0,", answer);
                 Assert.Contains("\"ComEstoque\":true", answer);
+            }
+        }
+
+        /// <summary>A barcode the store does not know answers 404 Not Found (what the kiosk, 041, reads as "not found").</summary>
+        [Fact]
+        public void AnUnknownBarcodeIsNotFound()
+        {
+            var database = PosDatabase.New();
+            AddProduct(database);
+
+            using (var site = StoreSite.Start("028_BeltaroAppConsultaStkPrecoBVWebA", database))
+            {
+                var query = site.Url + "NorleBexConsultaStkPrecoArtigoStkPreco/GetPrecoByCodigoBarra?CodigodeBarra={0}&TabelaDePreco=01&nomeFilial=LOJA%20TESTE";
+                CustomerWebApiTests.Send(string.Format(query, "7891234567895"), null);
+                var error = Assert.Throws<WebException>(() => WebRequest.Create(string.Format(query, "7890000000000")).GetResponse().Dispose());
+                Assert.Equal(HttpStatusCode.NotFound, ((HttpWebResponse)error.Response).StatusCode);
             }
         }
 
