@@ -57,6 +57,9 @@ namespace Beltaro.Mid_e.Client
         #endregion
 
         #region Retorno de Erro
+        // The text a failed request answers with; the exception itself goes to the log only.
+        private const string MensagemErroRequisicao = "Não foi possível processar a requisição. Consulte o log para mais detalhes.";
+
         private RetornoPadrao RetornoPadraoM9999(string mensagem)
         {
             return new RetornoPadrao()
@@ -88,7 +91,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.Autoriza", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -110,7 +113,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.AutorizaCompactado", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -234,7 +237,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.AutorizaCorrecaoEPEC", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -278,7 +281,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.AutorizaXml", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -299,7 +302,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.Cancela", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -320,7 +323,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.CancelaXml", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -341,7 +344,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.Consulta", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
         
@@ -383,7 +386,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.ConsultaXml", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -431,7 +434,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.Inutiliza", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -453,7 +456,7 @@ namespace Beltaro.Mid_e.Client
             catch (Exception e)
             {
                 geracaolog.EntrarNaFilaNFe(dadoslog = new Proxy.Dados_log { Arquivo_log = sNomeArquivoLog, Thread = sThread, Metodo = "NFCeCriptoController.InutilizaXml", Mensagem = "Mensagem=" + e.Message + " Erro=" + e.ToString() });
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 

@@ -111,6 +111,9 @@ namespace Beltaro.MIDe.Client.Core.Controllers
 
         }
 
+        // The text a failed request answers with; the exception itself goes to the log only.
+        private const string MensagemErroRequisicao = "Não foi possível processar a requisição. Consulte o log para mais detalhes.";
+
         private RetornoPadrao RetornoPadraoM9999(String mensagem)
         {
             return new RetornoPadrao
@@ -140,7 +143,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "Autoriza");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -164,7 +167,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "AutorizaCompactado");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
         }
 
@@ -319,7 +322,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "AutorizaCorrecaoEPEC");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
 
 
@@ -375,7 +378,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "AutorizaXml");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
 
 
@@ -401,7 +404,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "Cancela");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
 
         }
@@ -424,7 +427,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "CancelaXml");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
 
 
@@ -450,7 +453,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "Consulta");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
 
 
@@ -499,7 +502,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "ConsultaXml");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
 
 
@@ -559,7 +562,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "Inutiliza");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
 
 
@@ -584,7 +587,7 @@ namespace Beltaro.MIDe.Client.Core.Controllers
             catch (Exception ex)
             {
                 _logger.LogAsError(ex, "Erro inesperado", "InutilizaXml");
-                return RetornoPadraoM9999("Não foi possível processar a requisição. Consulte o log para mais detalhes.");
+                return RetornoPadraoM9999(MensagemErroRequisicao);
             }
 
 
