@@ -2106,7 +2106,6 @@ namespace Beltaro.OmniPOS.OnlinePayment
                 gTransacaoPagamentoPrivateLabel = (TransacaoPagamentoPrivateLabel)GetDelegateFromDLL("TransacaoPagamentoPrivateLabel", typeof(TransacaoPagamentoPrivateLabel));
                 StringBuilder valorTransacao = new StringBuilder();
                 StringBuilder numeroCupom = new StringBuilder();
-                StringBuilder numeroControle = new StringBuilder();
                 valorTransacao.Append(operation.ValorTotal);
                 numeroCupom.Append(operation.NumeroCupom);
                 this.NumeroControle.Clear();
