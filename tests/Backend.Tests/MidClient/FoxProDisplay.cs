@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 
 namespace Backend.Tests.MidClient
@@ -9,11 +10,18 @@ namespace Backend.Tests.MidClient
     /// An X display for the component's classes that make a WinForms window when built (CheckMIDe, through
     /// CancelaSAT's message form), in this test process: without DISPLAY, an Xvfb of its own, made once. WinForms
     /// keeps its connection for the rest of the process, so Xvfb stays until then and is killed when the tests'
-    /// domain unloads or the process exits.
+    /// domain unloads or the process exits. WinForms opens the display once and keeps a failure for the process, so
+    /// the display is opened here first, until it answers.
     /// </summary>
     internal static class FoxProDisplay
     {
         private static Process _Xvfb;
+
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XOpenDisplay(string name);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XCloseDisplay(IntPtr display);
 
         public static void Ensure()
         {
@@ -24,7 +32,7 @@ namespace Backend.Tests.MidClient
                 var number = new Random().Next(100, 900);
                 while (File.Exists("/tmp/.X" + number + "-lock"))
                     number++;
-                _Xvfb = Process.Start(new ProcessStartInfo("/usr/bin/Xvfb", ":" + number + " -screen 0 1024x768x24 -nolisten tcp")
+                _Xvfb = Process.Start(new ProcessStartInfo("/usr/bin/Xvfb", ":" + number + " -screen 0 1024x768x24 -nolisten tcp -noreset")
                 {
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
@@ -37,9 +45,17 @@ namespace Backend.Tests.MidClient
                 EventHandler stop = (s, e) => { try { _Xvfb.Kill(); } catch (Exception) { } };
                 AppDomain.CurrentDomain.DomainUnload += stop;
                 AppDomain.CurrentDomain.ProcessExit += stop;
-                for (var waited = 0; waited < 30000 && !File.Exists("/tmp/.X11-unix/X" + number); waited += 200)
-                    Thread.Sleep(200);
                 Environment.SetEnvironmentVariable("DISPLAY", ":" + number);
+                for (var waited = 0; waited < 30000; waited += 200)
+                {
+                    var display = XOpenDisplay(":" + number);
+                    if (display != IntPtr.Zero)
+                    {
+                        XCloseDisplay(display);
+                        break;
+                    }
+                    Thread.Sleep(200);
+                }
             }
         }
     }
