@@ -33,7 +33,7 @@ namespace Backend.Tests.Microterminal
                 Assert.True(run.On("MARIA SILVA", "."), run.Terminal.Display);
                 Assert.True(run.On("Pre-atendimento:", "42\r"), run.Terminal.Display);
                 Assert.True(run.On("CPF Fidelidade:", MicroterminalRun.Cpf + "\r"), run.Terminal.Display);
-                Assert.True(run.On("JOAO CLIENTE FIE\nConfirma? (S/N)", "."), run.Terminal.Display);
+                Assert.True(run.On("JOAO CLIENTE FIE\nConfirma? (S/N)", ".", 90), run.Terminal.Display);
                 Assert.True(run.On("Digite o produto", MicroterminalRun.Camiseta + "\r"), run.Terminal.Display);
                 Assert.True(run.On("CAMISETA", MicroterminalRun.Meia + "\r"), run.Terminal.Display);
                 Assert.True(run.On("MEIA", "\r"), run.Terminal.Display);
@@ -72,7 +72,7 @@ namespace Backend.Tests.Microterminal
                 Assert.True(run.On("CPF Fidelidade:", "12345678900\r"), run.Terminal.Display);
                 Assert.True(run.On("CPF Invalido", "\r"), run.Terminal.Display);
                 Assert.True(run.On("CPF Fidelidade:\n12345678900", erase + "11144477735\r"), run.Terminal.Display);
-                Assert.True(run.On("CPF n cadastrado", "\r"), run.Terminal.Display);
+                Assert.True(run.On("CPF n cadastrado", "\r", 90), run.Terminal.Display);
                 Assert.True(run.On("CPF Fidelidade:\n11144477735", erase + "\r"), run.Terminal.Display);
                 Assert.True(run.On("Digite o produto", MicroterminalRun.Meia + "\r"), run.Terminal.Display);
                 Assert.True(run.On("MEIA", "\r"), run.Terminal.Display);
