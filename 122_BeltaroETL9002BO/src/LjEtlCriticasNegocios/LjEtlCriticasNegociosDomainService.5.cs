@@ -30,9 +30,9 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
                 // The operation name is wrapped in commas before the lookup so that only an exact
                 // entry in the comma-delimited list matches, not a name that merely contains a
                 // listed one.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLjEtlCriticasNegociosByEntitySearch,GetJsonLjEtlCriticasNegociosByEntitySearch,".Contains(string.Concat(",", ServiceContext.Operation.Name, ",")))
+                if (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetLjEtlCriticasNegociosByEntitySearch,GetJsonLjEtlCriticasNegociosByEntitySearch,".Contains(string.Concat(",", ServiceContext.Operation.Name, ",")))
                 {
-                    // Runs the automatic authorization check explicitly when the method is reached
+                    // Runs the automatic authorization check explicitly when the method is not reached
                     // through one of the listed operations; any result other than Allowed aborts
                     // the query with its error message.
                     AuthorizationResult authorizationResult = new LjEtlCriticasNegociosQueryCustomAuthorizationAutoAttribute().Authorize(this);
