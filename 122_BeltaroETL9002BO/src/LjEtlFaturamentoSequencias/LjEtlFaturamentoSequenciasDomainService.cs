@@ -664,10 +664,9 @@ namespace Beltaro.ETL9002.BO.LjEtlFaturamentoSequencias
 				TipoSerie = entity0.TIPO_SERIE,
 				FiltroRep = "FILIAL=" + entity0.FILIAL + "{#}SERIE_NF=" + entity0.SERIE_NF,
 				TabelaRep = "FATURAMENTO_SEQUENCIAIS"
-			})
-			.Skip(skip)
-			.Take(take);
+			});
 			SetFaturamentoSequenciaisBusinessFilter(ref contar, entitySearchList);
+			contar = contar.Skip(skip).Take(take);
 			FaturamentoSequenciais.OnSearching(ref contar, true, entitySearchList);
 			return contar;
 		}
