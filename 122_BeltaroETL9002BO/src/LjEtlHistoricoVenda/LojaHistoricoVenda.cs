@@ -1136,10 +1136,8 @@ namespace Beltaro.ETL9002.BO.LjEtlHistoricoVenda
 				var dtHrLeituraRepositorio = (DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
 				var versao = (string)exporting.GetExpressionValue("VERSAO", 1);
 
-				// The log rows are grouped by filter, ETL type and table, so repeated log entries
-				// for the same key collapse into one. The same filter logged under two different
-				// ID_ETL_TIPO values forms two groups, and the matching sales row is then joined,
-				// and returned, once for each.
+				// The log rows are grouped by filter and table, so repeated log entries for the
+				// same key collapse into one, even when logged under different ID_ETL_TIPO values.
 				searchDefinition = searchDefinition
 					.Join((
 						from ReplicationLogFilters in ctx.LJ_ETL_REPOSITORIO
@@ -1147,13 +1145,12 @@ namespace Beltaro.ETL9002.BO.LjEtlHistoricoVenda
 						   && ReplicationLogFilters.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
 						   && ReplicationLogFilters.VERSAO == versao
 						orderby ReplicationLogFilters.ID //para recuperar os filtros de acordo com a operacao que ocorreu no repositorio primeiro
-						group ReplicationLogFilters by new { FiltroRep = ReplicationLogFilters.FILTRO, IdEtlTipo = ReplicationLogFilters.ID_ETL_TIPO, TabelaRep = ReplicationLogFilters.TABELA } into rg //recupero todos os filtros enviados pelo repositorio
+						group ReplicationLogFilters by new { FiltroRep = ReplicationLogFilters.FILTRO, TabelaRep = ReplicationLogFilters.TABELA } into rg //recupero todos os filtros enviados pelo repositorio
 						select new 
 						{
 							// Take(castToInt) pages over the distinct filter groups, not over
 							// sales rows. A page size of 0 yields no rows.
 							FILTRO = rg.Key.FiltroRep,
-							ID_ETL_TIPO = rg.Key.IdEtlTipo,
 							TABELA = rg.Key.TabelaRep
 						}).Take(castToInt)
 					,
