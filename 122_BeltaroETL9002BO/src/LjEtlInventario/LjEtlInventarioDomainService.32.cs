@@ -213,12 +213,11 @@ namespace Beltaro.ETL9002.BO.LjEtlInventario
                     ValidoEFinalizado = entity0.VALIDO_E_FINALIZADO, 
                     FiltroRep = ((("CODIGO_INVENTARIO=" + entity0.CODIGO_INVENTARIO) + "{#}FILIAL=") + entity0.FILIAL), 
                     TabelaRep = "INVENTARIO"
-                })
-                .Skip(skip)
-                .Take(take);
+                });
             // FiltroRep and TabelaRep exist only in the projection, so they are filtered on the
             // projected query here and not through the generic expression.
             SetInventarioBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
             Inventario.OnSearching(ref query, true, entitySearchList);
             return query;
         }
