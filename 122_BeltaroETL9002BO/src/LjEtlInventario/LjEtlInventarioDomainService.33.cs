@@ -17,7 +17,7 @@ using Beltaro.POS9522.EDM;
 namespace Beltaro.ETL9002.BO.LjEtlInventario
 {
 	using POS9522 = Beltaro.POS9522.EDM.POS9522;
-	public partial class LjEtlInventarioDomainService : LinqToEntitiesDomainService<POS9522>, IDataServiceContext
+	public partial class LjEtlInventarioDomainService : LinqToEntitiesDomainService<Beltaro.POS9522.EDM.POS9522>, IDataServiceContext
 	{
 		#region PagedEtl01InventarioProduto
 
