@@ -12,22 +12,21 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
     public class LgpdSolicitacaoLojaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Set either by Authorize or from the authorization context on the first call. Once set it
-        /// is kept, so later calls on the same instance reuse it and its Headers.
+        /// Set by Authorize and used only when no authorization context is given. Calls with a
+        /// context take the service from that context for that call alone.
         /// </summary>
         private LjEtlLgpdSolicitacaoLojaDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only filled when still null, so a service passed to Authorize is not replaced by the
-            // one in the context. A null context, as Authorize passes, leaves the field null.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService))) as LjEtlLgpdSolicitacaoLojaDomainService;
+            // A null context, as Authorize passes, uses the service given to Authorize; otherwise
+            // the service in the context is used for this call only.
+            var domainService = (authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService)) as LjEtlLgpdSolicitacaoLojaDomainService);
 
             // The string must match the entity name the central check knows. With no domain
             // service the headers come from the current HTTP request instead of the service's
             // Headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoLoja", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoLoja", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -53,10 +52,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService))) as LjEtlLgpdSolicitacaoLojaDomainService;
+            var domainService = (authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService)) as LjEtlLgpdSolicitacaoLojaDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoLoja", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoLoja", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoLojaDomainService domainService = null)
@@ -76,10 +74,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService))) as LjEtlLgpdSolicitacaoLojaDomainService;
+            var domainService = (authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService)) as LjEtlLgpdSolicitacaoLojaDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoLoja", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoLoja", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoLojaDomainService domainService = null)
@@ -99,10 +96,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService))) as LjEtlLgpdSolicitacaoLojaDomainService;
+            var domainService = (authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService)) as LjEtlLgpdSolicitacaoLojaDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoLoja", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoLoja", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoLojaDomainService domainService = null)
