@@ -12,21 +12,20 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
     public class LgpdSolicitacaoRecebidaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, the service is kept for the life of this instance; a call to Authorize
-        /// replaces it, even with null.
+        /// Set by Authorize, even with null, and used only when no authorization context is
+        /// given; calls with a context take the service from that context.
         /// </summary>
         private LjEtlLgpdSolicitacaoLojaDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A null context, as Authorize passes, leaves the field unchanged, so the service that
-            // Authorize stored is used.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService))) as LjEtlLgpdSolicitacaoLojaDomainService;
+            // A null context, as Authorize passes, uses the service that
+            // Authorize stored.
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService)) as LjEtlLgpdSolicitacaoLojaDomainService;
 
             // The entity name differs from the LgpdSolicitacaoLoja checks only in its last
             // segment, and permissions are looked up by this full string.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoRecebida", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoRecebida", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -48,10 +47,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService))) as LjEtlLgpdSolicitacaoLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService)) as LjEtlLgpdSolicitacaoLojaDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoRecebida", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoRecebida", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoLojaDomainService domainService = null)
@@ -70,10 +68,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService))) as LjEtlLgpdSolicitacaoLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService)) as LjEtlLgpdSolicitacaoLojaDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoRecebida", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoRecebida", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoLojaDomainService domainService = null)
@@ -92,10 +89,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService))) as LjEtlLgpdSolicitacaoLojaDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLgpdSolicitacaoLojaDomainService)) as LjEtlLgpdSolicitacaoLojaDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoRecebida", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja.LgpdSolicitacaoRecebida", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoLojaDomainService domainService = null)
