@@ -986,8 +986,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLgpdSolicitacaoLoja
             }
             var query = ObjectContext.LGPD_SOLICITACAO_RECEBIDA.Where(queryFilter, entityParameter.ToArray()).OrderBy(entity0 => entity0.ID_LGPD_SOLICITACAO_LOJA).Where(entity0 => entity0.ID_LGPD_STATUS_PROCESSAMENTO == 3 || entity0.ID_LGPD_STATUS_PROCESSAMENTO == 2);
 			IQueryable<LgpdSolicitacaoRecebida> result = query.Select(entity0 => new LgpdSolicitacaoRecebida() { CodigoFilial = entity0.CODIGO_FILIAL, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, DataProcessamento = entity0.DATA_PROCESSAMENTO, DataSolicitacao = entity0.DATA_SOLICITACAO, Documento = entity0.DOCUMENTO, IdLgpdSolicitacaoLoja = entity0.ID_LGPD_SOLICITACAO_LOJA, IdLgpdStatusProcessamento = entity0.ID_LGPD_STATUS_PROCESSAMENTO, IdLgpdTipoDocumento = entity0.ID_LGPD_TIPO_DOCUMENTO, MsgResultadoLoja = entity0.MSG_RESULTADO_LOJA, TipoSolicitacao = entity0.TIPO_SOLICITACAO, FiltroRep = "ID_LGPD_SOLICITACAO_LOJA=" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.ID_LGPD_SOLICITACAO_LOJA)).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL, TabelaRep = "LGPD_SOLICITACAO_LOJA" }
-			).Skip(skip).Take(take);
+			);
 			SetLgpdSolicitacaoRecebidaBusinessFilter(ref result, entitySearchList);
+			result = result.Skip(skip).Take(take);
             LgpdSolicitacaoRecebida.OnSearching(ref result, true, entitySearchList);
 			return result;
 		}
