@@ -1541,10 +1541,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
                                                                                                         TipoArquivo = entity0.TIPO_ARQUIVO, 
                                                                                                         TabelaRep = @"LJ_BLOCOX_CONTROLE_GERA_XML", 
                                                                                                         FiltroRep = @"ID_BLOCOX=" + SqlFunctions.StringConvert((decimal?)entity0.ID_BLOCOX).Trim() + @"{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL
-                                                                                                    }).Skip(skip).Take(take);
+                                                                                                    });
 
             //Sobrescreve os filtros com os filtros guardados na memória
             SetLjBlocoxControleGeraXmlBusinessFilter(ref result, entitySearchList);
+
+            result = result.Skip(skip).Take(take);
 
             //Chama o código que será executado quando as buscas acontecerem
             Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml.OnSearching(ref result, true, entitySearchList);
