@@ -183,13 +183,14 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
         {
             // A service passed to Authorize takes precedence; otherwise one is looked up from the
             // authorization context when that context exists.
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEtlDadosMonitoriaDomainService)) as LjEtlLjEtlDadosMonitoriaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEtlDadosMonitoriaDomainService)) as LjEtlLjEtlDadosMonitoriaDomainService;
             }
             // With no service available, headers come from the current HTTP request, so a call
             // outside both a service and a request has no header source.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria.LjEtlDadosMonitoria", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria.LjEtlDadosMonitoria", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -212,11 +213,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEtlDadosMonitoriaDomainService)) as LjEtlLjEtlDadosMonitoriaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEtlDadosMonitoriaDomainService)) as LjEtlLjEtlDadosMonitoriaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria.LjEtlDadosMonitoria", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria.LjEtlDadosMonitoria", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlLjEtlDadosMonitoriaDomainService domainService = null)
@@ -233,11 +235,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEtlDadosMonitoriaDomainService)) as LjEtlLjEtlDadosMonitoriaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEtlDadosMonitoriaDomainService)) as LjEtlLjEtlDadosMonitoriaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria.LjEtlDadosMonitoria", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria.LjEtlDadosMonitoria", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlLjEtlDadosMonitoriaDomainService domainService = null)
@@ -254,11 +257,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEtlDadosMonitoriaDomainService)) as LjEtlLjEtlDadosMonitoriaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEtlDadosMonitoriaDomainService)) as LjEtlLjEtlDadosMonitoriaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria.LjEtlDadosMonitoria", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria.LjEtlDadosMonitoria", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlLjEtlDadosMonitoriaDomainService domainService = null)
