@@ -51,13 +51,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The domain service found on the first call is cached in this field and reused on
-			// every later call, so a cached service's Headers win over any newer context; if none
-			// is found the current HTTP request headers are used instead.
-			_domainService = _domainService ?? (authorizationContext?.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService);
+			// The domain service is resolved from the current context on every call; without a
+			// context the one set by Authorize is used; if none is found the current HTTP request
+			// headers are used instead.
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService;
 			// The entity name must match the full type name the permission data is keyed on; a
 			// typo here checks a different resource.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLog", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLog", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -66,8 +66,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLogDomainService domainService = null)
 		{
-			// Overwrites any service cached by an earlier IsAuthorized call, so passing null here
-			// clears it and forces the HTTP header fallback.
+			// Stores the service for the IsAuthorized call below, so passing null here forces the
+			// HTTP header fallback.
 			_domainService = domainService;
 			// Passing null for both arguments is what makes IsAuthorized fall back to the headers
 			// from domainService, or to the HTTP request headers when domainService is null.
@@ -84,8 +84,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = _domainService ?? (authorizationContext?.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService);
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLog", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLog", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLogDomainService domainService = null)
@@ -104,8 +104,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = _domainService ?? (authorizationContext?.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService);
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLog", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLog", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLogDomainService domainService = null)
@@ -124,8 +124,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = _domainService ?? (authorizationContext?.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService);
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLog", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLog", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLogDomainService domainService = null)
@@ -180,10 +180,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = _domainService ?? (authorizationContext?.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService;
 			// Only the entity name differs from the LjEtlLog rules, so status permissions are
 			// granted separately from log permissions.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLogStatus", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLogStatus", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLogDomainService domainService = null)
@@ -202,8 +202,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = _domainService ?? (authorizationContext?.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService);
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLogStatus", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLogStatus", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLogDomainService domainService = null)
@@ -222,8 +222,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = _domainService ?? (authorizationContext?.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService);
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLogStatus", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLogStatus", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLogDomainService domainService = null)
@@ -242,8 +242,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = _domainService ?? (authorizationContext?.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService);
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLogStatus", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLogDomainService)) as LjEtlLogDomainService;
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLog.LjEtlLogStatus", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLogDomainService domainService = null)
