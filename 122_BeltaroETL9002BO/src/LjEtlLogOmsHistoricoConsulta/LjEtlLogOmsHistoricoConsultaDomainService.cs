@@ -1233,9 +1233,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
 				Vendedor = entity0.VENDEDOR,
 				FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}TERMINAL=" + entity0.TERMINAL + "{#}DATA_VENDA=" + entity0.DT_PESQUISA,
 				TabelaRep = "LOG_OMS_HISTORICO_CONSULTA"
-			}).Skip(skip).Take(take);
+			});
 			
 			this.SetWEtlLogOmsHistoricoConsultaBusinessFilter(ref entityListResult, entitySearchList);
+			entityListResult = entityListResult.Skip(skip).Take(take);
 			WEtlLogOmsHistoricoConsulta.OnSearching(ref entityListResult ,true, entitySearchList);
 			
 			return entityListResult;
