@@ -89,8 +89,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
     {
         /// <summary>
         /// This is typed as LjEtlLogOmsHistoricoConsultaDomainService, the same service the
-        /// LogOmsHistoricoConsulta rules use, and its Headers feed the check. Once it is set, the
-        /// context lookup is skipped.
+        /// LogOmsHistoricoConsulta rules use, and its Headers feed the check. It is used when no
+        /// authorization context is given.
         /// </summary>
         private LjEtlLogOmsHistoricoConsultaDomainService _domainService;
 
@@ -102,23 +102,22 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Um resultado da validação de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Busca o _domainService apenas uma vez caso esse valor não tenha sido trazido
-            // sem a necessidade de fazer novas consultas. 
-            if (this._domainService == null)
+            // Busca o domainService da requisição atual quando há contexto; sem contexto,
+            // usa o valor informado em Authorize.
+            LjEtlLogOmsHistoricoConsultaDomainService domainService = this._domainService;
+            if (authorizationContext != null)
             {
                 // Traz objeto de contexto referente a requisição do cliente.
-                this._domainService = authorizationContext == null ?
-                                                        null :
-                                                        authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
             }
 
             // Cria a classe que será utilizada para cada atributo particular de cada metodo,
             // buscando Intenção e utilizando em cada operação.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                                                           "Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta.WEtlLogOmsHistoricoConsulta",
-                                                          this._domainService == null ?
+                                                          domainService == null ?
                                                                 ServiceHelper.GetHttpHeaders() :
-                                                                this._domainService.Headers);
+                                                                domainService.Headers);
         }
 
         /// <summary>
@@ -144,8 +143,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
     public class WEtlLogOmsHistoricoConsultaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose Headers feed the insert check. Once it is non-null, later
-        /// IsAuthorized calls reuse it.
+        /// Holds the domain service given to Authorize, whose Headers feed the insert check. It is
+        /// used when no authorization context is given.
         /// </summary>
         private LjEtlLogOmsHistoricoConsultaDomainService _domainService;
 
@@ -157,23 +156,22 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Um resultado da validação de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Busca o _domainService apenas uma vez caso esse valor não tenha sido trazido
-            // sem a necessidade de fazer novas consultas. 
-            if (this._domainService == null)
+            // Busca o domainService da requisição atual quando há contexto; sem contexto,
+            // usa o valor informado em Authorize.
+            LjEtlLogOmsHistoricoConsultaDomainService domainService = this._domainService;
+            if (authorizationContext != null)
             {
                 // Traz objeto de contexto referente a requisição do cliente.
-                this._domainService = authorizationContext == null ?
-                                                        null :
-                                                        authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
             }
 
             // Cria a classe que será utilizada para cada atributo particular de cada metodo,
             // buscando Intenção e utilizando em cada operação.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                                                           "Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta.WEtlLogOmsHistoricoConsulta",
-                                                          this._domainService == null ?
+                                                          domainService == null ?
                                                                 ServiceHelper.GetHttpHeaders() :
-                                                                this._domainService.Headers);
+                                                                domainService.Headers);
         }
 
         /// <summary>
@@ -198,8 +196,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
     public class WEtlLogOmsHistoricoConsultaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose Headers feed the delete check. Once it is set, it is
-        /// reused without querying the authorization context.
+        /// Holds the domain service given to Authorize, whose Headers feed the delete check. It is
+        /// used when no authorization context is given.
         /// </summary>
         private LjEtlLogOmsHistoricoConsultaDomainService _domainService;
 
@@ -211,23 +209,22 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Um resultado da validação de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Busca o _domainService apenas uma vez caso esse valor não tenha sido trazido
-            // sem a necessidade de fazer novas consultas. 
-            if (this._domainService == null)
+            // Busca o domainService da requisição atual quando há contexto; sem contexto,
+            // usa o valor informado em Authorize.
+            LjEtlLogOmsHistoricoConsultaDomainService domainService = this._domainService;
+            if (authorizationContext != null)
             {
                 // Traz objeto de contexto referente a requisição do cliente.
-                this._domainService = authorizationContext == null ?
-                                                        null :
-                                                        authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
             }
 
             // Cria a classe que será utilizada para cada atributo particular de cada metodo,
             // buscando Intenção e utilizando em cada operação.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                           "Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta.WEtlLogOmsHistoricoConsulta",
-                                                          this._domainService == null ?
+                                                          domainService == null ?
                                                                 ServiceHelper.GetHttpHeaders() :
-                                                                this._domainService.Headers);
+                                                                domainService.Headers);
         }
 
         /// <summary>
@@ -252,8 +249,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
     public class WEtlLogOmsHistoricoConsultaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose Headers feed the query check. Once it is set, the context
-        /// lookup is not repeated.
+        /// Holds the domain service given to Authorize, whose Headers feed the query check. It is
+        /// used when no authorization context is given.
         /// </summary>
         private LjEtlLogOmsHistoricoConsultaDomainService _domainService;
 
@@ -265,23 +262,22 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Um resultado da validação de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Busca o _domainService apenas uma vez caso esse valor não tenha sido trazido
-            // sem a necessidade de fazer novas consultas. 
-            if (this._domainService == null)
+            // Busca o domainService da requisição atual quando há contexto; sem contexto,
+            // usa o valor informado em Authorize.
+            LjEtlLogOmsHistoricoConsultaDomainService domainService = this._domainService;
+            if (authorizationContext != null)
             {
                 // Traz objeto de contexto referente a requisição do cliente.
-                this._domainService = authorizationContext == null ?
-                                                        null :
-                                                        authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
             }
 
             // Cria a classe que será utilizada para cada atributo particular de cada metodo,
             // buscando Intenção e utilizando em cada operação.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                                           "Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta.WEtlLogOmsHistoricoConsulta",
-                                                          this._domainService == null ?
+                                                          domainService == null ?
                                                                 ServiceHelper.GetHttpHeaders() :
-                                                                this._domainService.Headers);
+                                                                domainService.Headers);
         }
 
         /// <summary>
