@@ -34,32 +34,35 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
                 try
                 {
                     var totais = from totalPgto in context.LOJA_VENDA_PGTO
-                                 join totalVenda in context.LOJA_VENDA
-                                    on new { CodigoFilial = totalPgto.CODIGO_FILIAL, Terminal = totalPgto.TERMINAL, LancamentoCaixa = totalPgto.LANCAMENTO_CAIXA }
-                                    equals new { CodigoFilial = totalVenda.CODIGO_FILIAL, Terminal = totalVenda.TERMINAL_FK, LancamentoCaixa = totalVenda.LANCAMENTO_CAIXA_FK }
                                  where totalPgto.CODIGO_FILIAL.Equals(_CodigoFilialCxaLancto, StringComparison.CurrentCultureIgnoreCase)
                                     && totalPgto.TERMINAL.Equals(_TerminalCxaLancto, StringComparison.CurrentCultureIgnoreCase)                                    
                                     && totalPgto.DATA == _DataCxaLancto
                                     && totalPgto.PERIODO_FECHAMENTO.Equals(_PeriodoFechamento, StringComparison.CurrentCultureIgnoreCase)
+                                    && context.LOJA_VENDA.Any(totalVenda => totalVenda.CODIGO_FILIAL == totalPgto.CODIGO_FILIAL && totalVenda.TERMINAL_FK == totalPgto.TERMINAL && totalVenda.LANCAMENTO_CAIXA_FK == totalPgto.LANCAMENTO_CAIXA)
                                  select new
                                  {
-                                     // Constant key so the grouping below folds every joined row
+                                     // Constant key so the grouping below folds every payment row
                                      // into a single group, giving one pair of day totals.
                                      keyID = 1,
-                                     TOTAL_VENDA = totalPgto.TOTAL_VENDA,
-                                     VALOR_PAGO = totalVenda.VALOR_PAGO
+                                     TOTAL_VENDA = totalPgto.TOTAL_VENDA
                                  };
 
+                    var valorPagoVendas = (from totalVenda in context.LOJA_VENDA
+                                           where context.LOJA_VENDA_PGTO.Any(totalPgto => totalVenda.CODIGO_FILIAL == totalPgto.CODIGO_FILIAL && totalVenda.TERMINAL_FK == totalPgto.TERMINAL && totalVenda.LANCAMENTO_CAIXA_FK == totalPgto.LANCAMENTO_CAIXA
+                                              && totalPgto.CODIGO_FILIAL.Equals(_CodigoFilialCxaLancto, StringComparison.CurrentCultureIgnoreCase)
+                                              && totalPgto.TERMINAL.Equals(_TerminalCxaLancto, StringComparison.CurrentCultureIgnoreCase)
+                                              && totalPgto.DATA == _DataCxaLancto
+                                              && totalPgto.PERIODO_FECHAMENTO.Equals(_PeriodoFechamento, StringComparison.CurrentCultureIgnoreCase))
+                                           select totalVenda.VALOR_PAGO).ToList().Sum();
 
                     var totalizadorDifenrecaTotais = from e in totais
                                                      group e by new { keyID = e.keyID } into grp
                                                      select new
                                                      {
-                                                         // Each payment row is repeated once per matching
-                                                         // sale by the join, so these sums count it once per
-                                                         // match.
+                                                         // Each payment row and each matching sale is
+                                                         // counted once.
                                                          TotalVenda = grp.Sum(f => f.TOTAL_VENDA),
-                                                         ValorPago = grp.Sum(f => f.VALOR_PAGO)
+                                                         ValorPago = valorPagoVendas
                                                      };
 
                     // When no rows match, there is no group and the loop below runs zero times, so
