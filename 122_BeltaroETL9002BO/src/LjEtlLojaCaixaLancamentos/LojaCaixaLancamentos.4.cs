@@ -300,7 +300,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
                 // This lookup uses the ETL context (mContext), not the POS context passed in. A
                 // LJ_DOCUMENTO_ECF row with this filter means the fiscal document was already
                 // sent.
-                var FileEcfRecord = mContext.LJ_ETL_REPOSITORIO.Where(it => it.TABELA == "LJ_DOCUMENTO_ECF" && it.FILTRO.Contains(filtroEcf)).FirstOrDefault();
+                var FileEcfRecord = mContext.LJ_ETL_REPOSITORIO.Where(it => it.TABELA == "LJ_DOCUMENTO_ECF" && (it.FILTRO.EndsWith(filtroEcf) || it.FILTRO.Contains(filtroEcf + "{#}"))).FirstOrDefault();
                 if (!FileEcfRecord.IsNullOrEmpty())
                 {
                     // The entry is skipped when its fiscal document was already exported. The
