@@ -883,11 +883,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml
                             XmlCfCancelamento = entity0.XML_CF_CANCELAMENTO,
                             FiltroRep = "ID_CF_SAT_XML=" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal?)entity0.ID_CF_SAT_XML).Trim() + "{#}ID_LOJA_CF_SAT=" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal?)entity0.ID_LOJA_CF_SAT).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL,
                             TabelaRep = "LOJA_CF_SAT_XML",
-                         }).Skip(skip).Take(take);
+                         });
 
-            // The derived-field filters are applied after Skip/Take, so they narrow the current
-            // page rather than the whole set, and a page can come back short.
+            // The derived-field filters are applied before Skip/Take, so they narrow the whole
+            // set and each page is taken from the filtered rows.
             SetLojaCfSatXmlBusinessFilter(ref query, entitySearchList);
+
+            query = query.Skip(skip).Take(take);
 
             LojaCfSatXml.OnSearching(ref query, true, entitySearchList);
 
