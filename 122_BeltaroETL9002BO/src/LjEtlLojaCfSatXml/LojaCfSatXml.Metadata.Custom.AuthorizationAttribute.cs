@@ -43,11 +43,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlLojaCfSatXmlDomainService)) as LjEtlLojaCfSatXmlDomainService));
-            }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.ETL9002.BO.LjEtlLojaCfSatXml.LojaCfSatXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = (authorizationContext == null ? _domainService : (authorizationContext.GetService(typeof(LjEtlLojaCfSatXmlDomainService)) as LjEtlLojaCfSatXmlDomainService));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.ETL9002.BO.LjEtlLojaCfSatXml.LojaCfSatXml", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(LjEtlLojaCfSatXmlDomainService domainService = null)
@@ -63,11 +60,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlLojaCfSatXmlDomainService)) as LjEtlLojaCfSatXmlDomainService));
-            }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.ETL9002.BO.LjEtlLojaCfSatXml.LojaCfSatXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = (authorizationContext == null ? _domainService : (authorizationContext.GetService(typeof(LjEtlLojaCfSatXmlDomainService)) as LjEtlLojaCfSatXmlDomainService));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.ETL9002.BO.LjEtlLojaCfSatXml.LojaCfSatXml", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(LjEtlLojaCfSatXmlDomainService domainService = null)
@@ -83,11 +77,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlLojaCfSatXmlDomainService)) as LjEtlLojaCfSatXmlDomainService));
-            }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.ETL9002.BO.LjEtlLojaCfSatXml.LojaCfSatXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = (authorizationContext == null ? _domainService : (authorizationContext.GetService(typeof(LjEtlLojaCfSatXmlDomainService)) as LjEtlLojaCfSatXmlDomainService));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.ETL9002.BO.LjEtlLojaCfSatXml.LojaCfSatXml", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(LjEtlLojaCfSatXmlDomainService domainService = null)
@@ -103,11 +94,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((_domainService == null))
-            {
-                _domainService = (authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlLojaCfSatXmlDomainService)) as LjEtlLojaCfSatXmlDomainService));
-            }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.ETL9002.BO.LjEtlLojaCfSatXml.LojaCfSatXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            var domainService = (authorizationContext == null ? _domainService : (authorizationContext.GetService(typeof(LjEtlLojaCfSatXmlDomainService)) as LjEtlLojaCfSatXmlDomainService));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.ETL9002.BO.LjEtlLojaCfSatXml.LojaCfSatXml", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         
         public AuthorizationResult Authorize(LjEtlLojaCfSatXmlDomainService domainService = null)
