@@ -79,10 +79,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCicloConserto
         /// <returns>Informa se o acesso é permitido.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
+            LjEtlLojaCicloConsertoDomainService domainService = authorizationContext == null ? _domainService : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaCicloConsertoDomainService domainService = null)
@@ -104,10 +103,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCicloConserto
         /// <returns>Informa se o acesso é permitido.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
+            LjEtlLojaCicloConsertoDomainService domainService = authorizationContext == null ? _domainService : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaCicloConsertoDomainService domainService = null)
@@ -129,10 +127,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCicloConserto
         /// <returns>Informa se o acesso é permitido.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
+            LjEtlLojaCicloConsertoDomainService domainService = authorizationContext == null ? _domainService : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaCicloConsertoDomainService domainService = null)
@@ -154,10 +151,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCicloConserto
         /// <returns>Informa se o acesso é permitido.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
+            LjEtlLojaCicloConsertoDomainService domainService = authorizationContext == null ? _domainService : (authorizationContext.GetService(typeof(LjEtlLojaCicloConsertoDomainService)) as LjEtlLojaCicloConsertoDomainService);
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaCicloConsertoDomainService domainService = null)
