@@ -613,8 +613,9 @@ return SerializationManager<List<BeltaroEntityReferenceInfo>>.ObjectToString(met
             if (queryCondition.IsNullOrEmpty()) queryCondition = "true";
             IOrderedQueryable<Beltaro.POS9502.EDM.LOJA_CICLO_CONSERTO> queryEntityObjectSet = this.ObjectContext.LOJA_CICLO_CONSERTO.Where(queryCondition, objectParameters.ToArray()).OrderBy(entity0 => entity0.CODIGO_FILIAL).ThenBy(entity0 => entity0.PROTOCOLO);
             IQueryable<Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto> returnResult = queryEntityObjectSet.Select(entity0 => new Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto() { CodigoFilial = entity0.CODIGO_FILIAL, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, DataProtocolo = entity0.DATA_PROTOCOLO, Fornecedor = entity0.FORNECEDOR, Lancamento = entity0.LANCAMENTO, NfNumeroEntrada = entity0.NF_NUMERO_ENTRADA, NfNumeroEntradaTerceiro = entity0.NF_NUMERO_ENTRADA_TERCEIRO, NfNumeroSaidaTerceiro = entity0.NF_NUMERO_SAIDA_TERCEIRO, Protocolo = entity0.PROTOCOLO, SerieNfEntrada = entity0.SERIE_NF_ENTRADA, SerieNfEntradaTerceiro = entity0.SERIE_NF_ENTRADA_TERCEIRO, SerieNfSaidaTerceiro = entity0.SERIE_NF_SAIDA_TERCEIRO, TituloGerado = entity0.TITULO_GERADO, Valor = entity0.VALOR, FiltroRep =
-"PROTOCOLO=" + SqlFunctions.StringConvert((decimal?)entity0.PROTOCOLO).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL, TabelaRep = "LOJA_CICLO_CONSERTO" }).Skip(skip).Take(take);
+"PROTOCOLO=" + SqlFunctions.StringConvert((decimal?)entity0.PROTOCOLO).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL, TabelaRep = "LOJA_CICLO_CONSERTO" });
             SetLojaCicloConsertoBusinessFilter(ref returnResult, entitySearchList);
+            returnResult = returnResult.Skip(skip).Take(take);
             Beltaro.ETL9002.BO.LjEtlLojaCicloConserto.LojaCicloConserto.OnSearching(ref returnResult, true, entitySearchList);
             return returnResult;
         }
