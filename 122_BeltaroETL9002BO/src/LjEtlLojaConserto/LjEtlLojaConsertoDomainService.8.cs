@@ -199,7 +199,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 		
 		/// <summary>
 		/// Pages are defined by skip and take over the branch/protocol order. Filters on FiltroRep
-		/// and TabelaRep are applied inside the page.
+		/// and TabelaRep are applied before paging.
 		/// </summary>
 		[QueryAttribute(HasSideEffects = true)]
 		[LojaConsertoQueryCustomAuthorization()]
@@ -247,12 +247,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 				     SerieNfEntrada = entity0.SERIE_NF_ENTRADA != null ? (string)entity0.SERIE_NF_ENTRADA : (string)null, 
 				     VendedorFk = entity0.VENDEDOR_FK != null ? (string)entity0.VENDEDOR_FK : (string)null, 
 				     FiltroRep = "PROTOCOLO=" + SqlFunctions.StringConvert((decimal)entity0.PROTOCOLO).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL, 
-				     TabelaRep = "LOJA_CONSERTO"}).Skip(skip).Take(take);
+				     TabelaRep = "LOJA_CONSERTO"});
 			
-			// The field filters run after Skip and Take, so they only narrow the rows of the
-			// current page. A page can come back with fewer than take rows even when more matches
-			// exist further on.
+			// The field filters run before Skip and Take, so pages are taken from the matching
+			// rows only.
 			SetLojaConsertoBusinessFilter(ref result,lstEntitySearch);
+			result = result.Skip(skip).Take(take);
 			// Runs after the field filters on the same paged query, so any extra conditions it
 			// adds also apply only within the page.
 			LojaConserto.OnSearching(ref result,true,lstEntitySearch);
