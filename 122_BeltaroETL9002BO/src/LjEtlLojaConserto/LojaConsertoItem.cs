@@ -47,6 +47,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 		
 		private System.Int16 _ItemConserto;
 		
+		private static System.Int32 _nextItemConserto = BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & 0x7FFF;
+		
 		private System.String _NfNumeroDevolucao;
 		
 		private System.String _NfNumeroRemessa;
@@ -856,10 +858,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			// Gives a new item a provisional ItemConserto from the first two bytes of a fresh Guid
-			// read as an Int16 and made non-negative. The value does not depend on the other items
-			// of the order, so it is not a running item count.
-			this.ItemConserto = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			// Gives a new item a provisional, non-negative ItemConserto from a shared counter that
+			// starts at a random point and advances for every new item. The value does not depend
+			// on the other items of the order, so it is not a running item count.
+			this.ItemConserto = (System.Int16)(System.Threading.Interlocked.Increment(ref _nextItemConserto) & 0x7FFF);
 		}
 		
 		/// <summary>
