@@ -131,9 +131,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
             // CfInicial gets a random non-negative int taken from a new Guid. Math.Abs throws
             // OverflowException when the four bytes read as int.MinValue.
             CfInicial = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-            // Ecf comes from a separate Guid. Math.Abs throws for short.MinValue, and unlike int,
-            // this overflow happens once in 65,536 draws.
-            Ecf = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // Ecf comes from a separate Guid. The sign bit is masked off, so the value is never
+            // negative.
+            Ecf = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         /// <summary>
