@@ -69,7 +69,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
 
             bool V_LX_TRANSITO = false;
             var valorConteudo = "ETL_HABILITA_LX_TRANSITO";
-            var listaParametros = contextPOS9531.PARAMETROS.Where(it => valorConteudo.Trim().Contains(it.PARAMETRO.Trim())).OrderBy(it => it.PARAMETRO).ToList();
+            var listaParametros = contextPOS9531.PARAMETROS.Where(it => it.PARAMETRO.Trim() == valorConteudo.Trim()).OrderBy(it => it.PARAMETRO).ToList();
             if (listaParametros.Count > 0)
                 V_LX_TRANSITO = listaParametros.Where(it => { return true; }).Select(it => { return it.VALOR_ATUAL.Trim(); }).FirstOrDefault() == ".T." ? true : false;
             else
