@@ -119,6 +119,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
                                                        ROMANEIO_PRODUTO = it.ROMANEIO_PRODUTO,
                                                        FILIAL = it.FILIAL
                                                    }).FirstOrDefault();
+                    if (lojaEntradasProduto.IsNullOrEmpty())
+                        continue;
                     try
                     {
                         if(!lojaEntradasProduto.IsNullOrEmpty() && !lojaEntradasProduto.ROMANEIO_PRODUTO.IsNullOrEmpty() && !lojaEntradasProduto.FILIAL.IsNullOrEmpty()){
