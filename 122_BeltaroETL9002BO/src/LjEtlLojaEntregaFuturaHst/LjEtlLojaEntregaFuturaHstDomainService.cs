@@ -1026,8 +1026,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
                
         UsuarioHst = entity0.USUARIO_HST,FiltroRep = "ID_HST=" + SqlFunctions.StringConvert((decimal)entity0.ID_HST).Trim() + "{#}CODIGO_FILIAL_ORIGEM=" + EntityFunctions.Left(entity0.CODIGO_FILIAL_ORIGEM + "      ", 6) + "{#}PEDIDO=" + SqlFunctions.StringConvert((decimal)entity0.PEDIDO).Trim() + "{#}ROMANEIO_PRODUTO=" + EntityFunctions.Left(entity0.ROMANEIO_PRODUTO + "              ", 15) + "{#}ITEM=" + SqlFunctions.StringConvert((decimal)entity0.ITEM).Trim(),
                 TabelaRep="LOJA_ENTREGA_FUTURA_HST"
-            }).Skip(skip).Take(take);
+            });
 			SetLojaEntregaFuturaHstBusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
             LojaEntregaFuturaHst.OnSearching(ref query, true, entitySearch);
             return query;
         }
