@@ -745,9 +745,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
                     NumeroDeSerie = entity0.NUMERO_DE_SERIE,
                     TabelaRep = "LJ_CADASTRO_MAQUINA_POS",
                     FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}NUMERO_DE_SERIE=" + entity0.NUMERO_DE_SERIE
-                }).Skip(skip).Take(take);
+                });
             
             SetLjCadastroMaquinaPosBusinessFilter(ref result, listEntitySearch);
+
+            result = result.Skip(skip).Take(take);
 
             LjCadastroMaquinaPos.OnSearching(ref result, true, listEntitySearch);
 
