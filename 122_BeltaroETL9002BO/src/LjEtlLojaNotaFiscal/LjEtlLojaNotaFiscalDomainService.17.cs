@@ -98,10 +98,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
 				    FiltroRep = "CHAVE_NFE=" + entity.CHAVE_NFE,
 				    TabelaRep = "DADOS_CADASTRO_XML_NFE"
 				
-                }).Skip(skip).Take(take);
-            // The business filter and the OnSearching hook run after paging has been added to the
-            // query, so whatever they compose applies to the page they receive.
+                });
+            // The business filter runs before paging is added to the query, so paging applies to
+            // the rows it leaves; the OnSearching hook receives the paged query.
             this.SetDadosCadastroXmlNfeBusinessFilter(ref result, entitySearch);
+            result = result.Skip(skip).Take(take);
             DadosCadastroXmlNfe.OnSearching(ref result, true, entitySearch);
             return result;
         }
