@@ -12,7 +12,7 @@ using System.Collections.Generic;
 namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal 
 {
     using POS9502 = Beltaro.POS9502.EDM.POS9502;
-    public partial class LjEtlLojaNotaFiscalDomainService : LinqToEntitiesDomainService<POS9502>, Beltaro.Data.IDataServiceContext
+    public partial class LjEtlLojaNotaFiscalDomainService : LinqToEntitiesDomainService<global::Beltaro.POS9502.EDM.POS9502>, Beltaro.Data.IDataServiceContext
     {
         /// <summary>
         /// Query operation that returns invoice items together with their taxes. HasSideEffects
