@@ -69,11 +69,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
                 // not re-sent.
                 if (strCritica != logCriticaExiste.MOTIVO_CRITICA)
                 {
-                    // CORRIGIDO_LOJA is only ever set to true here. An error call with new text
-                    // replaces the reason but leaves the flag at its current value, and
-                    // CORRIGIDO_ERP is not touched on this path.
-                    if (!isTypeLogError)
-                        logCriticaExiste.CORRIGIDO_LOJA = true;
+                    // CORRIGIDO_LOJA is set to true by a correction call and back to false by an
+                    // error call with new text, and CORRIGIDO_ERP is not touched on this path.
+                    logCriticaExiste.CORRIGIDO_LOJA = !isTypeLogError;
 
                     // The reason text is always replaced on this path. After a correction, the
                     // stored message is whatever text the correcting call passed in.
