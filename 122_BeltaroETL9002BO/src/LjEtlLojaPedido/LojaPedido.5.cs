@@ -50,9 +50,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
 
                 #region resulta select 
 
-                // Grouping yields one row per FILTRO, ID_ETL_TIPO and TABELA. Take then limits how
+                // Grouping yields one row per FILTRO and TABELA. Take then limits how
                 // many such rows the page holds, so a page size of 0 returns no orders.
-                searchDefinition = searchDefinition.Join(myContext.LJ_ETL_REPOSITORIO.Where(entityA0 => ((entityA0.TABELA == "LOJA_PEDIDO") && (entityA0.DATA_HORA_CRIACAO <= info.dtHrLeituraRepositorio)) && (entityA0.VERSAO == info.versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginacao), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 }).Where(pedidoRepositorio => (pedidoRepositorio.entity1.TABELA == pedidoRepositorio.entity0.TabelaRep)).Select(pedidoRepositorio => pedidoRepositorio.entity0);
+                searchDefinition = searchDefinition.Join(myContext.LJ_ETL_REPOSITORIO.Where(entityA0 => ((entityA0.TABELA == "LOJA_PEDIDO") && (entityA0.DATA_HORA_CRIACAO <= info.dtHrLeituraRepositorio)) && (entityA0.VERSAO == info.versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginacao), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 }).Where(pedidoRepositorio => (pedidoRepositorio.entity1.TABELA == pedidoRepositorio.entity0.TabelaRep)).Select(pedidoRepositorio => pedidoRepositorio.entity0);
                 #endregion resulta select
             }
         }
