@@ -1229,7 +1229,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
 			{
 				// Builds the filter in the same "COLUMN=value" form the repository uses, for
 				// example "CODIGO_CLIENTE=123".
-				_filtro = "CODIGO_CLIENTE=" + this.CodigoCliente;
+				_filtro = "CODIGO_CLIENTE=" + _codigoCliente;
 				
 				// An entry matches when its FILTRO text appears inside the built filter string,
 				// and only entries for CLIENTES_VAREJO are considered. Any match means the
