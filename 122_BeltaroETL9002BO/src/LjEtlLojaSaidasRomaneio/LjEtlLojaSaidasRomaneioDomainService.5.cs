@@ -30,28 +30,26 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
             // a call, later calls on the same instance skip the check.
             if (!this.IsSecure)
             {
-                if ((AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null))
-                {
-                    // Both the list and the operation name are wrapped in commas so only a whole
-                    // name matches. For example, ",GetLojaSaidasRomaneioFiscalNoAssociations,"
-                    // matches, but a longer name that merely contains it does not.
-                    if (",GetLojaSaidasRomaneioFiscalNoAssociations,GetJsonLojaSaidasRomaneioFiscalNoAssociations,"
+                // Both the list and the operation name are wrapped in commas so only a whole
+                // name matches. For example, ",GetLojaSaidasRomaneioFiscalNoAssociations,"
+                // matches, but a longer name that merely contains it does not.
+                if ((AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null)
+                    || !",GetLojaSaidasRomaneioFiscalNoAssociations,GetJsonLojaSaidasRomaneioFiscalNoAssociations,"
                         .Contains(string.Concat(",", ServiceContext.Operation.Name, ",")))
-                    {
-                        #region CustomAuthorization
+                {
+                    #region CustomAuthorization
 
-                        // Any result other than Allowed throws a DomainException carrying the
-                        // result's message, so the query below is never built for that call.
-                        var authorizationResult = new LojaSaidasRomaneioFiscalQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                        if (authorizationResult != AuthorizationResult.Allowed)
-                            throw new DomainException(authorizationResult.ErrorMessage);
-                        
-                        #endregion
-                        
-                        // Set only after the check passes, so a failed authorization leaves the
-                        // instance unmarked and the next call checks again.
-                        this.IsSecure = true;
-                    }
+                    // Any result other than Allowed throws a DomainException carrying the
+                    // result's message, so the query below is never built for that call.
+                    var authorizationResult = new LojaSaidasRomaneioFiscalQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if (authorizationResult != AuthorizationResult.Allowed)
+                        throw new DomainException(authorizationResult.ErrorMessage);
+                    
+                    #endregion
+                    
+                    // Set only after the check passes, so a failed authorization leaves the
+                    // instance unmarked and the next call checks again.
+                    this.IsSecure = true;
                 }
             }
 
