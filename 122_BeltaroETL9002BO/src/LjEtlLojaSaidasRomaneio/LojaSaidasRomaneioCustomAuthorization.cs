@@ -18,9 +18,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -41,9 +40,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -64,9 +62,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -87,9 +84,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -154,9 +150,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -177,9 +172,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -200,9 +194,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -223,9 +216,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -290,9 +282,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -313,9 +304,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -336,9 +326,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
@@ -359,9 +348,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            LjEtlLojaSaidasRomaneioDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
       }
 
