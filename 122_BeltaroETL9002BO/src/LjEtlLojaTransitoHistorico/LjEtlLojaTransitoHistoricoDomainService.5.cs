@@ -13,7 +13,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
 {
     using POS9531 = Beltaro.POS9531.EDM.POS9531;
     #region DomainService
-    public partial class LjEtlLojaTransitoHistoricoDomainService : LinqToEntitiesDomainService<POS9531>, IDataServiceContext
+    public partial class LjEtlLojaTransitoHistoricoDomainService : LinqToEntitiesDomainService<global::Beltaro.POS9531.EDM.POS9531>, IDataServiceContext
     {
         #region ServicesMethods
         /// <summary>
