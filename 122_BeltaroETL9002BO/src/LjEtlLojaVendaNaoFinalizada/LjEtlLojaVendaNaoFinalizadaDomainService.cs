@@ -944,11 +944,12 @@ using Beltaro.POS9502.EDM;
                             Ticket = entity0.TICKET,
                             FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}TICKET=" + entity0.TICKET + "{#}DATA_VENDA=" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)System.Data.Objects.SqlClient.SqlFunctions.DatePart("day", entity0.DATA_VENDA)).Trim() + "/" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)System.Data.Objects.SqlClient.SqlFunctions.DatePart("month", entity0.DATA_VENDA)).Trim() + "/" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)System.Data.Objects.SqlClient.SqlFunctions.DatePart("year", entity0.DATA_VENDA)).Trim(),
                             TabelaRep = "LJ_ETL_LOJA_VENDA_NAO_FINALIZADA"
-                        }).Skip(skip).Take(take);
+                        });
 
         
-            // Applied after Skip/Take, on the rows of the page.
+            // Applied before Skip/Take, so the page is taken from the filtered rows.
             this.SetLjEtlLojaVendaNaoFinalizadaBusinessFilter(ref query,entitySearchList);
+            query = query.Skip(skip).Take(take);
             LjEtlLojaVendaNaoFinalizada.OnSearching(ref query, true, entitySearchList);
             return query;
         }
