@@ -24,7 +24,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
         public static void OnSearching(ref System.Linq.IQueryable<LojaVendaPgto> searchDefinition, bool noAssociations, System.Collections.Generic.List<EntitySearch> searchList) {
             ExtendedPOS9502 context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9502;
             // Only the first "Exporting" entry is used. Without one the query is left unchanged.
-            EntitySearch export        = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch export        = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool         carga         = false;
             int          take          = 0;
             
