@@ -123,16 +123,16 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                      "{#}TERMINAL=" + entity0.TERMINAL,
                 TabelaRep = "LOJA_VENDA_PGTO"
             };
-            // Paging is applied here, after the inner orderby on branch, cash entry and terminal.
+            // Paging is applied below, after the inner orderby on branch, cash entry and terminal.
             // Entity Framework needs that ordering before Skip, and it keeps pages stable between
-            // requests. The business filter and OnSearching below receive the already paged query,
-            // so any rows they remove come out of this page only. A page can therefore hold fewer
-            // than take rows even when later pages still have data.
-            IQueryable<LojaVendaPgto> lojaVendaPgtoFinal = lojaVendaPgto.Skip(skip).Take(take);
+            // requests. The business filter receives the query before paging, so any rows it
+            // removes are excluded before the page is taken; OnSearching receives the paged query.
+            IQueryable<LojaVendaPgto> lojaVendaPgtoFinal = lojaVendaPgto;
 
             // This receives the original EntitySearchList, not entitySearchListChange, so the
             // business filter sees the field names exactly as the grid sent them.
             this.SetLojaVendaPgtoBusinessFilter(ref lojaVendaPgtoFinal, EntitySearchList);
+            lojaVendaPgtoFinal = lojaVendaPgtoFinal.Skip(skip).Take(take);
             LojaVendaPgto.OnSearching(ref lojaVendaPgtoFinal, true, EntitySearchList);
             // The query is returned unexecuted. It runs against the database only when the caller
             // enumerates it.
