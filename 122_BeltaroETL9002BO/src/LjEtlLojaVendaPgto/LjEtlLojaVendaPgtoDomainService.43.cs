@@ -137,11 +137,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                     + "/" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("year", entity0.DATA_EVENTO)).Trim()
                     + "{#}ID_EVENTO=" + SqlFunctions.StringConvert((decimal)entity0.ID_EVENTO).Trim(),
                 TabelaRep = "LOJA_EVENTOS_LOG"
-            }).Skip(skip).Take(take);
+            });
 
-            // These run after Skip and Take, so anything they add to the query applies within the
-            // requested page rather than before paging.
+            // The business filter runs before Skip and Take, so anything it adds to the query
+            // applies before paging rather than within the requested page.
             SetLojaEventosLogBusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
             LojaEventosLog.OnSearching(ref query, true, entitySearch);
             return query;
         }
