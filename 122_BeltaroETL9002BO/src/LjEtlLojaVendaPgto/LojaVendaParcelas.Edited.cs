@@ -23,13 +23,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
             string codigoFilial = _entity.CodigoFilial; string lancto_caixa = _entity.LancamentoCaixa; string terminal = _entity.Terminal;
             bool gerarRejeicao = valResult;
             // FirstOrDefault returns null when no payment matches the three-part key. The next
-            // step reads fields from metodoPgto without a check, so a matching payment row must
-            // exist.
+            // step treats a missing payment like one with no fiscal reference.
             metodoPgto = context.LOJA_VENDA_PGTO.Where(it => it.CODIGO_FILIAL == codigoFilial && it.LANCAMENTO_CAIXA == lancto_caixa && it.TERMINAL == terminal).FirstOrDefault();
 
             //Caso não existe o pagamento da venda gerado.
-            if (metodoPgto.SERIE_NF_SAIDA_FK.IsNullOrEmpty() && metodoPgto.SERIE_NF_ORDEM.IsNullOrEmpty()
-                && metodoPgto.GUID_VENDA_SAT.IsNullOrEmpty() && metodoPgto.ID_EQUIPAMENTO.IsNullOrEmpty()) 
+            if (metodoPgto == null || (metodoPgto.SERIE_NF_SAIDA_FK.IsNullOrEmpty() && metodoPgto.SERIE_NF_ORDEM.IsNullOrEmpty()
+                && metodoPgto.GUID_VENDA_SAT.IsNullOrEmpty() && metodoPgto.ID_EQUIPAMENTO.IsNullOrEmpty())) 
             {
                 // All four fiscal references (output invoice series, order series, SAT sale GUID,
                 // equipment id) must be empty before the payment is treated as having no fiscal
