@@ -2002,10 +2002,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                 string produtoFk = (string)entity.GetPropertyValue("ProdutoFk");
                 string corProduto = (string)entity.GetPropertyValue("CorProdutoFk");
                 Int16? Tamanho = (Int16?)entity.GetPropertyValue("Tamanho");
-                // Unlike the save path, the grade here is taken by calling ToString on the boxed
-                // value, so a null Tamanho throws before the try block and never reaches the
-                // DomainException wrapping.
-                string grade = entity.GetPropertyValue("Tamanho").ToString();
+                // As in the save path, the grade is the text form of the size; a null Tamanho
+                // gives an empty string.
+                string grade = Tamanho.ToString();
 
                 try
                 {
