@@ -16,10 +16,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the authorization context only when none is stored. If
-            // the context is null, the service stays null.
-            if (this._domainService.IsNull()) this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            // The service is resolved from the authorization context on every call. If the context
+            // is null, the stored service is used.
+            LjEtlLojaVendaPromocaoDomainService domainService = authorizationContext.IsNull() ? this._domainService : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         private LjEtlLojaVendaPromocaoDomainService _domainService = null;
         /// <summary>
