@@ -16,10 +16,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only when none is stored, and only from a non-null
-            // authorization context.
-            if (this._domainService.IsNull()) this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            // The service is resolved from a non-null authorization context; otherwise the
+            // stored one is used.
+            LjEtlLojaVendaPromocaoDomainService domainService = authorizationContext.IsNull() ? this._domainService : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         private LjEtlLojaVendaPromocaoDomainService _domainService = null;
         /// <summary>
