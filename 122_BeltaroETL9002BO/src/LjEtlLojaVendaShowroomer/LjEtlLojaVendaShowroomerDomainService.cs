@@ -805,8 +805,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer
                 ValeProdutoGerado = entity0.VALE_PRODUTO_GERADO,
                 ValorPago = entity0.VALOR_PAGO,
                 FiltroRep = (("CODIGO_FILIAL=" + entity0.CODIGO_FILIAL) + "{#}TICKET=" + entity0.TICKET) + "{#}DATA_VENDA=" + SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("day", entity0.DATA_VENDA)).Trim() + "/" + SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("month", entity0.DATA_VENDA)).Trim() + "/" + SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("year", entity0.DATA_VENDA)).Trim(),
-                TabelaRep = "LOJA_VENDA_SHOWROOMER"}).Skip(skip).Take(take);
+                TabelaRep = "LOJA_VENDA_SHOWROOMER"});
             this.SetLojaVendaShowroomerBusinessFilter(ref queryAssembler, entitySearchList);
+            queryAssembler = queryAssembler.Skip(skip).Take(take);
             LojaVendaShowroomer.OnSearching(ref queryAssembler, true, entitySearchList);
             return queryAssembler;
         }
