@@ -17,9 +17,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaShowroomerDomainService)) as LjEtlLojaVendaShowroomerDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer.LojaVendaShowroomer", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+			LjEtlLojaVendaShowroomerDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaVendaShowroomerDomainService)) as LjEtlLojaVendaShowroomerDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer.LojaVendaShowroomer", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaVendaShowroomerDomainService domainService = null)
@@ -36,9 +35,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaShowroomerDomainService)) as LjEtlLojaVendaShowroomerDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer.LojaVendaShowroomer", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+			LjEtlLojaVendaShowroomerDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaVendaShowroomerDomainService)) as LjEtlLojaVendaShowroomerDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer.LojaVendaShowroomer", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaVendaShowroomerDomainService domainService = null)
@@ -55,9 +53,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaShowroomerDomainService)) as LjEtlLojaVendaShowroomerDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer.LojaVendaShowroomer", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+			LjEtlLojaVendaShowroomerDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaVendaShowroomerDomainService)) as LjEtlLojaVendaShowroomerDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer.LojaVendaShowroomer", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaVendaShowroomerDomainService domainService = null)
@@ -74,9 +71,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaShowroomerDomainService)) as LjEtlLojaVendaShowroomerDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer.LojaVendaShowroomer", _domainService == null ? ServiceHelper.GetHttpHeaders() :_domainService.Headers);
+			LjEtlLojaVendaShowroomerDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLojaVendaShowroomerDomainService)) as LjEtlLojaVendaShowroomerDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaVendaShowroomer.LojaVendaShowroomer", domainService == null ? ServiceHelper.GetHttpHeaders() :domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaVendaShowroomerDomainService domainService = null)
