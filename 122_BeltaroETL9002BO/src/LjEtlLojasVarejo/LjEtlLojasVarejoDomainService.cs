@@ -893,11 +893,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
                 SequenciaVendaSat = entity0.SEQUENCIA_VENDA_SAT,
                 FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL,
                 TabelaRep = "LOJAS_VAREJO",
-            }).Skip(skip).Take(take);
+            });
 
-            // Skip and Take are applied before the business filter, so FiltroRep and TabelaRep
-            // conditions narrow a page already cut, and a page may hold fewer than take rows.
+            // Skip and Take are applied after the business filter, so FiltroRep and TabelaRep
+            // conditions are applied before the page is cut.
             SetLojasVarejoBusinessFilter(ref query, entitySearchList);
+
+            query = query.Skip(skip).Take(take);
 
             LojasVarejo.OnSearching(ref query, true, entitySearchList);
 
