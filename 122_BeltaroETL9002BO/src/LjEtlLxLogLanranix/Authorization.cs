@@ -50,10 +50,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxLogLanranixDomainService)) as LjEtlLxLogLanranixDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLxLogLanranixDomainService)) as LjEtlLxLogLanranixDomainService;
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLxLogLanranix.LxLogLanranix", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLxLogLanranix.LxLogLanranix", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -77,10 +76,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxLogLanranixDomainService)) as LjEtlLxLogLanranixDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLxLogLanranixDomainService)) as LjEtlLxLogLanranixDomainService;
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLxLogLanranix.LxLogLanranix", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLxLogLanranix.LxLogLanranix", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -104,10 +102,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxLogLanranixDomainService)) as LjEtlLxLogLanranixDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLxLogLanranixDomainService)) as LjEtlLxLogLanranixDomainService;
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLxLogLanranix.LxLogLanranix", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLxLogLanranix.LxLogLanranix", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -131,10 +128,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxLogLanranixDomainService)) as LjEtlLxLogLanranixDomainService;
+            var domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLxLogLanranixDomainService)) as LjEtlLxLogLanranixDomainService;
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLxLogLanranix.LxLogLanranix", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLxLogLanranix.LxLogLanranix", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
