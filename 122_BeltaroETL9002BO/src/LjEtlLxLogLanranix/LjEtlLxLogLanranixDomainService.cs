@@ -829,9 +829,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                 VendedorApelido = entity0.VENDEDOR_APELIDO,
                 FiltroRep = "ID_LOG_LANRANIX=" + SqlFunctions.StringConvert((decimal)entity0.ID_LOG_LANRANIX).Trim(),
                 TabelaRep = "LX_LOG_LANRANIX",
-            }).Skip(skip).Take(take);
+            });
 
             SetLxLogLanranixBusinessFilter(ref result, simpleSearchList);
+            result = result.Skip(skip).Take(take);
 
 
             LxLogLanranix.OnSearching(ref result, true, simpleSearchList);
