@@ -856,11 +856,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
                 UrlDocumentacaoErro = entity0.URL_DOCUMENTACAO_ERRO,
                 FiltroRep = "TAG_XML=" + entity0.TAG_XML,
                 TabelaRep = "LX_SCHEMA_XML_MSG"
-            }).Skip(skip).Take(take);
+            });
 
-            // This filter is added after Skip and Take, so it only narrows the rows already on the
-            // page. A page can therefore return fewer than take rows even when more rows match.
+            // This filter is added before Skip and Take, so each page is taken from the rows that
+            // match it.
             SetLxSchemaXmlMsgBusinessFilter(ref query, entitySearchList);
+
+            query = query.Skip(skip).Take(take);
 
             LxSchemaXmlMsg.OnSearching(ref query, true, entitySearchList);
 
