@@ -48,24 +48,20 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is cached, so a service passed to Authorize,
-            // or one found on an earlier call, takes precedence over the context.
-            if (_domainService == null)
-            {
-                // A null context, as Authorize passes, leaves the field null, and the headers then
-                // come from ServiceHelper.GetHttpHeaders.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxSchemaXmlMsgDomainService)) as LjEtlLxSchemaXmlMsgDomainService;
-            }
+            // The service is looked up from the context on every call. A null context, as Authorize
+            // passes, uses the service given to Authorize; when that is null the headers come from
+            // ServiceHelper.GetHttpHeaders.
+            LjEtlLxSchemaXmlMsgDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLxSchemaXmlMsgDomainService)) as LjEtlLxSchemaXmlMsgDomainService;
 
             // The entity name string identifies the resource being checked and is the same in all
             // four Auto attributes; only the AuthorizationType differs.
             return
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
         /// Lets code call the check directly instead of going through the attribute pipeline.
-        /// Passing null clears any cached service, so the check falls back to the HTTP request
+        /// Passing null clears any stored service, so the check falls back to the HTTP request
         /// headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLxSchemaXmlMsgDomainService domainService = null)
@@ -85,13 +81,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxSchemaXmlMsgDomainService)) as LjEtlLxSchemaXmlMsgDomainService;
-            }
+            LjEtlLxSchemaXmlMsgDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLxSchemaXmlMsgDomainService)) as LjEtlLxSchemaXmlMsgDomainService;
 
             return
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxSchemaXmlMsgDomainService domainService = null)
@@ -109,13 +102,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxSchemaXmlMsgDomainService)) as LjEtlLxSchemaXmlMsgDomainService;
-            }
+            LjEtlLxSchemaXmlMsgDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLxSchemaXmlMsgDomainService)) as LjEtlLxSchemaXmlMsgDomainService;
 
             return
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxSchemaXmlMsgDomainService domainService = null)
@@ -133,13 +123,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-            {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxSchemaXmlMsgDomainService)) as LjEtlLxSchemaXmlMsgDomainService;
-            }
+            LjEtlLxSchemaXmlMsgDomainService domainService = authorizationContext == null ? _domainService : authorizationContext.GetService(typeof(LjEtlLxSchemaXmlMsgDomainService)) as LjEtlLxSchemaXmlMsgDomainService;
 
             return
-                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxSchemaXmlMsgDomainService domainService = null)
