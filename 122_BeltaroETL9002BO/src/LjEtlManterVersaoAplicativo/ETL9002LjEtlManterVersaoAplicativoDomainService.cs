@@ -364,12 +364,11 @@ namespace Beltaro.ETL9002.BO.LjEtlManterVersaoAplicativo
             {
                 // This association setter skips validation and the data-member events. Replacing
                 // the parent is therefore not recorded as a data change; only a property-changed
-                // notification goes out. The notification uses the name "ParametrosList", not
-                // "Parametros", so listeners must subscribe to that name to see parent changes.
+                // notification goes out. The notification uses the property name "Parametros".
                 if (this._Parametros != value)
                 {
                     _Parametros = value;
-                    RaisePropertyChanged("ParametrosList");
+                    RaisePropertyChanged("Parametros");
                 }
             }
         }
