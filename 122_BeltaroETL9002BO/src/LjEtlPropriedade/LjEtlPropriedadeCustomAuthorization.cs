@@ -95,39 +95,34 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 		private LjEtlPropriedadeDomainService _domainService;
 
 		/// <summary>
-		/// The lookup below runs only while the field is still null. Once a service has been found
-		/// or passed in, it is kept on this instance and later calls reuse it without asking the
-		/// context again.
+		/// The service is looked up from the context on every call and is not kept on this
+		/// instance, so each request is checked with its own headers; without a context, the
+		/// service given to Authorize is used.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				// A null context happens when the check is reached through Authorize, which passes
-				// null for both arguments. The 'as' cast also gives null when the context holds no
-				// LjEtlPropriedadeDomainService, and both cases fall through to the header
-				// fallback below.
-				_domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
-			}
+			// A null context, as Authorize passes, uses the service given to Authorize. The 'as'
+			// cast gives null when the context holds no LjEtlPropriedadeDomainService, and then the
+			// header fallback below applies.
+			LjEtlPropriedadeDomainService domainService = authorizationContext == null? _domainService: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
 			// Headers come from the domain service when one is known and from the current HTTP
 			// request otherwise. The permission is asked for Update on the Propriedade resource
 			// name, so the answer follows the central settings for that name and not the
 			// principal.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
 		}
 
 		/// <summary>
 		/// This entry point lets code outside the RIA pipeline run the same check. The given
-		/// service replaces any service cached earlier, including with null, so calling it with no
-		/// argument makes the next check fall back to the request headers unless a context supplies
-		/// a service.
+		/// service is the one the check uses, so calling it with no argument makes the check
+		/// fall back to the request headers.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
 		{
 			_domainService = domainService;
-			// Principal and context are passed as null on purpose. The service has just been set,
-			// so IsAuthorized skips the context lookup whenever a service was given.
+			// Principal and context are passed as null on purpose: with no context, IsAuthorized
+			// takes the service just set.
 			return IsAuthorized(null, null);
 		}
 	}
@@ -144,26 +139,23 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 
 		/// <summary>
 		/// The Insert variant asks for Create permission. Apart from that it follows the same steps
-		/// as the Update variant: the service is looked up only while the field is null, and then
-		/// it is kept for later calls.
+		/// as the Update variant: the service is looked up from the context on every call, and the
+		/// one given to Authorize is used when there is no context.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				// A null context, or a context without an LjEtlPropriedadeDomainService, leaves
-				// the field null, and the request headers are then used instead.
-				_domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
-			}
+			// A null context uses the service given to Authorize; a context without an
+			// LjEtlPropriedadeDomainService gives none, and the request headers are then used.
+			LjEtlPropriedadeDomainService domainService = authorizationContext == null? _domainService: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
 			// Create is the permission kind the settings check for insertion. The resource name is
 			// the same one used by the Update, Delete and Query variants, so all four share one
 			// permission entry and differ only in the action.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
 		}
 
 		/// <summary>
-		/// The given service overwrites the cached one. Passing nothing clears it, so the check can
+		/// The given service is the one the check uses. Passing nothing leaves none, so the check can
 		/// fall back to HTTP headers.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
@@ -185,23 +177,20 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 
 		/// <summary>
 		/// Delete variant: it asks for Delete permission on the same resource name. A service that
-		/// was cached once is reused by later calls on this instance.
+		/// is found in a call's context is used for that call only.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				_domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
-			}
+			LjEtlPropriedadeDomainService domainService = authorizationContext == null? _domainService: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
 			// When no domain service is known, the headers of the current HTTP request decide the
 			// result, so this check needs a request to be in progress unless a service is
 			// supplied.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
 		}
 
 		/// <summary>
-		/// The argument replaces the cached service before the check, even when the argument is
+		/// The argument replaces the stored service before the check, even when the argument is
 		/// null.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
@@ -227,15 +216,12 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				_domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
-			}
+			LjEtlPropriedadeDomainService domainService = authorizationContext == null? _domainService: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
 			// View is the permission kind for fetching records. The headers are chosen the same
 			// way as in the other variants, from the service when known and otherwise from the
 			// current request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
 		}
 
 		/// <summary>
@@ -344,20 +330,17 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				// A null context or a missing service leaves the field null, and the request
-				// headers are then used.
-				_domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
-			}
+			// A null context uses the service given to Authorize; a context without the service
+			// gives none, and the request headers are then used.
+			LjEtlPropriedadeDomainService domainService = authorizationContext == null? _domainService: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
 			// Update permission is checked with headers taken from the service when one is known
 			// and from the HTTP request otherwise.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
 		}
 
 		/// <summary>
-		/// The supplied service replaces any cached one before the check runs, and null clears it.
+		/// The supplied service replaces any stored one before the check runs, and null clears it.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
 		{
@@ -382,18 +365,15 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				_domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
-			}
+			LjEtlPropriedadeDomainService domainService = authorizationContext == null? _domainService: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
 			// With no service, the current request headers are the only input besides the fixed
 			// action and resource.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
 		}
 
 		/// <summary>
-		/// The argument overwrites the cached service, and the check then runs with a null
+		/// The argument overwrites the stored service, and the check then runs with a null
 		/// principal and context.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
@@ -419,18 +399,15 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				_domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
-			}
+			LjEtlPropriedadeDomainService domainService = authorizationContext == null? _domainService: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
-			// The headers come from the cached service or, failing that, from the current HTTP
+			// The headers come from the domain service or, failing that, from the current HTTP
 			// request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
 		}
 
 		/// <summary>
-		/// The argument replaces the cached service, and a null argument makes the check use the
+		/// The argument replaces the stored service, and a null argument makes the check use the
 		/// request headers.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
@@ -456,18 +433,15 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-			{
-				_domainService = authorizationContext == null? null: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
-			}
+			LjEtlPropriedadeDomainService domainService = authorizationContext == null? _domainService: authorizationContext.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
 			// View permission is checked with the same header selection rule as the other
 			// variants.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPropriedade.Propriedade", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
 		}
 
 		/// <summary>
-		/// The argument resets the cached service before the View check runs.
+		/// The argument resets the stored service before the View check runs.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
 		{
