@@ -1086,9 +1086,10 @@ namespace Beltaro.ETL9002.BO.LjEtlPropriedade
 					TituloPropriedade = entity0.TITULO_PROPRIEDADE,
 					FiltroRep = "PROPRIEDADE=" + entity0.PROPRIEDADE_PK,
 					TabelaRep = "PROPRIEDADE"
-				}).Skip(skip).Take(take);;
+				});
             
             this.SetPropriedadeBusinessFilter(ref query, entitySearchList);
+			query = query.Skip(skip).Take(take);
             Propriedade.OnSearching(ref query, true, entitySearchList);
 			
             return query;
