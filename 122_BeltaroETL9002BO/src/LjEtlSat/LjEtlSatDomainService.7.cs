@@ -26,10 +26,10 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
         {
             // The operation name is wrapped in commas before the lookup so only a whole entry in
             // the comma-delimited list matches, not a substring of a longer operation name. The
-            // check runs only when the call arrived as one of the listed service operations and no
+            // check runs only when the call did not arrive as one of the listed service operations and no
             // earlier check this request has set IsSecure.
-            if (!IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && 
-              this.ServiceContext.Operation != null && ",GetLojaCfSatImpostoNoAssociations,GetJsonLojaCfSatImpostoNoAssociations,".Contains(String.Concat(",", this.ServiceContext.Operation.Name, ",")))
+            if (!IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || 
+              this.ServiceContext.Operation == null || !",GetLojaCfSatImpostoNoAssociations,GetJsonLojaCfSatImpostoNoAssociations,".Contains(String.Concat(",", this.ServiceContext.Operation.Name, ","))))
             {
                 // Runs the auto-authorization attribute by hand, because attribute-based
                 // authorization does not cover every path that reaches this query. Any result
