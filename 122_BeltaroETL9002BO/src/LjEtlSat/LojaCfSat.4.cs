@@ -55,7 +55,7 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
                 DateTime dtHrLeituraRepositorio = (DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO", MatchCondition.Equals);
                 String versao = (String)exporting.GetExpressionValue("VERSAO", MatchCondition.Equals);
 
-                // Queue entries are grouped by filter, type and table, so repeated changes to the
+                // Queue entries are grouped by filter and table, so repeated changes to the
                 // same receipt collapse into one key; Take limits the number of distinct keys per
                 // page, not raw queue rows.
                 var repositorio = context
@@ -64,13 +64,12 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
                                         && l.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                         && l.VERSAO == versao)
                                     .OrderBy(e => e.ID)
-                                    .GroupBy(rg => new { FiltroRep = rg.FILTRO, IdEtlTipo = rg.ID_ETL_TIPO, TabelaRep = rg.TABELA })
-                                    .Select(rg => new { FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep })
+                                    .GroupBy(rg => new { FiltroRep = rg.FILTRO, TabelaRep = rg.TABELA })
+                                    .Select(rg => new { FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep })
                                     .Take(qtdRegistros);
 
                 // Inner join on FiltroRep and TabelaRep, so only receipts with a matching queue
-                // entry are returned; a receipt with several queue entries of the same type
-                // appears once per ID_ETL_TIPO group.
+                // entry are returned; a receipt with several queue entries appears once.
                 searchDefinition = searchDefinition
                                   .Join(repositorio,
                                     entity => new { entity.FiltroRep, entity.TabelaRep },
