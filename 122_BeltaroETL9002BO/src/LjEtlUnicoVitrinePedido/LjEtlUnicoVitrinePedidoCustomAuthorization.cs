@@ -62,23 +62,25 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
     public class UnicoVitrinePedidoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// The cached service persists between calls on the same attribute instance. Once it is
-        /// set, a later call with no service still uses the cached one.
+        /// The service given to Authorize. It is used only when no authorization context is
+        /// given.
         /// </summary>
         private LjEtlUnicoVitrinePedidoDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is used to find the service only when none was given through Authorize.
-            if (_domainService == null)
+            // The context of the current request is used when there is one; without it, the
+            // service given to Authorize is used.
+            var domainService = _domainService;
+            if (authorizationContext != null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
             // Without a service, the authorization check falls back to the current HTTP request
             // headers; with one, it uses the service's Headers.
-            return _domainService == null
+            return domainService == null
                        ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", ServiceHelper.GetHttpHeaders())
-                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", domainService.Headers);
         }
 
         /// <summary>
@@ -103,17 +105,18 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (authorizationContext != null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
-            return _domainService == null
+            return domainService == null
                        ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", ServiceHelper.GetHttpHeaders())
-                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", domainService.Headers);
         }
 
         /// <summary>
-        /// Any earlier cached service is overwritten, including with null when no argument is
+        /// Any earlier stored service is overwritten, including with null when no argument is
         /// given.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlUnicoVitrinePedidoDomainService domainService = null)
@@ -132,13 +135,14 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (authorizationContext != null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
-            return _domainService == null
+            return domainService == null
                        ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", ServiceHelper.GetHttpHeaders())
-                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlUnicoVitrinePedidoDomainService domainService = null)
@@ -157,13 +161,14 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (authorizationContext != null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
-            return _domainService == null
+            return domainService == null
                        ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", ServiceHelper.GetHttpHeaders())
-                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService.Headers);
+                       : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlUnicoVitrinePedidoDomainService domainService = null)
