@@ -85,8 +85,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 	public class WEtlUnicoVitrinePedidoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Holds the domain service whose headers are passed to the permission check. Once set, it
-        /// stays on this instance for later calls.
+        /// Holds the domain service given to Authorize, whose headers are passed to the permission
+        /// check when no authorization context is given.
         /// </summary>
         private LjEtlUnicoVitrinePedidoDomainService _domainService;
 
@@ -98,16 +98,17 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (authorizationContext != null)
             {
-                // The context is consulted only while the field is null. A service given to
-                // Authorize wins over the context.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                // The context of the current request is consulted on every call. Without a
+                // context, the service given to Authorize is used.
+                domainService = authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
 
             // Update permission is checked on the WEtlUnicoVitrinePedido resource name. Without a
             // domain service, the HTTP headers are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -132,8 +133,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 	public class WEtlUnicoVitrinePedidoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Holds the domain service for the insert check. It is kept between calls on this
-        /// instance.
+        /// Holds the domain service given to Authorize for the insert check, used when no
+        /// authorization context is given.
         /// </summary>
         private LjEtlUnicoVitrinePedidoDomainService _domainService;
 
@@ -145,15 +146,16 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (authorizationContext != null)
             {
-                // The "as" cast yields null when the context has no service of this type, which
-                // leads to the header fallback.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                // The context of the current request is consulted on every call. Without a
+                // context, the service given to Authorize is used.
+                domainService = authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
 
             // Insert permission is checked on the WEtlUnicoVitrinePedido resource name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -163,7 +165,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         public AuthorizationResult Authorize(LjEtlUnicoVitrinePedidoDomainService domainService = null)
         {
-            // This replaces the cached service, including with null.
+            // This replaces the stored service, including with null.
             _domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -176,7 +178,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 	public class WEtlUnicoVitrinePedidoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Holds the domain service for the delete check. It is cached on this instance.
+        /// Holds the domain service given to Authorize for the delete check.
         /// </summary>
         private LjEtlUnicoVitrinePedidoDomainService _domainService;
 
@@ -188,16 +190,17 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (authorizationContext != null)
             {
-                // This is skipped whenever a service is already held, for example one passed
-                // through Authorize earlier.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                // The context of the current request is consulted on every call. Without a
+                // context, the service given to Authorize is used.
+                domainService = authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
 
             // Delete permission is checked on the WEtlUnicoVitrinePedido resource name. The source
-            // of the headers depends on whether a service is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            // of the headers depends on whether a service is found.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -220,7 +223,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
     public class WEtlUnicoVitrinePedidoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// Holds the domain service for the query check. It is reused until replaced.
+		/// Holds the domain service given to Authorize for the query check.
 		/// </summary>
 		private LjEtlUnicoVitrinePedidoDomainService _domainService;
 		
@@ -232,15 +235,17 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (authorizationContext != null)
 			{
-				// The null-conditional operator handles the null context that Authorize passes.
-				_domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+				// The context of the current request is consulted on every call. Without a
+				// context, as Authorize passes, the service given to Authorize is used.
+				domainService = authorizationContext.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
 			}
 
 			// A query maps to AuthorizationType.Query on the WEtlUnicoVitrinePedido resource
 			// name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.WEtlUnicoVitrinePedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -250,7 +255,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         public AuthorizationResult Authorize(LjEtlUnicoVitrinePedidoDomainService domainService = null)
 		{
-			// This overwrites the cached service before each direct check.
+			// This overwrites the stored service before each direct check.
 			_domainService = domainService;
 
 			return IsAuthorized(null, null);
