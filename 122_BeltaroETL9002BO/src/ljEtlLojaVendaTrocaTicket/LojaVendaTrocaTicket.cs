@@ -515,7 +515,7 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket {
         /// </summary>
         public void OnAfterAdd()
         {
-            this.Item = System.Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.Item = (short)(System.Math.Abs((int)BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0)) & short.MaxValue);
         }
         
         /// <summary>
