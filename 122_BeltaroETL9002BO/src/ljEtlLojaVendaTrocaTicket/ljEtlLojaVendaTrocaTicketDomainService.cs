@@ -973,9 +973,10 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
                         Ticket = entity0.TICKET,
                         FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}TICKET=" + entity0.TICKET + "{#}DATA_VENDA=" + SqlFunctions.StringConvert((decimal) SqlFunctions.DatePart("day" , entity0.DATA_VENDA)).Trim() + "/" + SqlFunctions.StringConvert((decimal) SqlFunctions.DatePart("month" , entity0.DATA_VENDA)).Trim() + "/" + SqlFunctions.StringConvert((decimal) SqlFunctions.DatePart("year" , entity0.DATA_VENDA)).Trim() + "{#}ITEM=" + SqlFunctions.StringConvert((decimal)entity0.ITEM).Trim(),
                         TabelaRep = "LOJA_VENDA_TROCA_TICKET"
-                    }).Skip(skip).Take(take);
+                    });
 
             SetLojaVendaTrocaTicketBusinessFilter(ref returnQuery, entitySearchList);
+            returnQuery = returnQuery.Skip(skip).Take(take);
 
             LojaVendaTrocaTicket.OnSearching(ref returnQuery, true, entitySearchList);
             return returnQuery;
