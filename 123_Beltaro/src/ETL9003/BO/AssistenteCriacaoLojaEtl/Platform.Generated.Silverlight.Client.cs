@@ -244,7 +244,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
 			// so it is random rather than sequential. On a little-endian machine the bytes FE FF
 			// read as -2 and give 2. It is set after SetBusinessValues, so it replaces any
 			// IdEtlTipo that call assigned.
-			this.IdEtlTipo = global::System.Math.Abs(global::System.BitConverter.ToInt16(global::System.Guid.NewGuid().ToByteArray(), 0));
+			this.IdEtlTipo = global::System.Math.Abs(global::System.Math.Max(global::System.BitConverter.ToInt16(global::System.Guid.NewGuid().ToByteArray(), 0), (short)(-short.MaxValue)));
 		}
 		
 		public void OnBeforeDelete()
@@ -500,7 +500,7 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
 				Application.Current.GetMainModule().SetBusinessValues(this);
 			// As in WizardLjLxEtlTipo, a random non-negative short replaces whatever
 			// SetBusinessValues put in IdEtlTipo, here one half of the composite key.
-			this.IdEtlTipo = global::System.Math.Abs(global::System.BitConverter.ToInt16(global::System.Guid.NewGuid().ToByteArray(), 0));
+			this.IdEtlTipo = global::System.Math.Abs(global::System.Math.Max(global::System.BitConverter.ToInt16(global::System.Guid.NewGuid().ToByteArray(), 0), (short)(-short.MaxValue)));
 		}
 		
 		public void OnBeforeDelete()
