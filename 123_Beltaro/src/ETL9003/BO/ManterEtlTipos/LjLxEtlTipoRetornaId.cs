@@ -129,7 +129,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos {
             // The value is the first two bytes of a new Guid read as a short and made
             // non-negative, so it lies in 0..32767. It goes through the property setter, so
             // validation and change notifications run as for a user edit.
-            this.IdEtlTipo = global::System.Math.Abs(System.BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0));
+            this.IdEtlTipo = (short)(System.BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0) & 0x7FFF);
         }
         
         /// <summary>
