@@ -719,10 +719,13 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             // shown to the user before completed is invoked.
             this.AddEntitySearchId(entitySearchId, searchDefinition, result =>
             {
-                // The error is not marked as handled. RIA Services treats an operation error as
+                // The error is marked as handled. RIA Services treats an operation error as
                 // unhandled after the callback returns unless MarkErrorAsHandled is called.
                 if (result.HasError)
+                {
                     Application.Current.ShowException(result.Error);
+                    result.MarkErrorAsHandled();
+                }
 
                 // completed is optional. When it is null, the caller gets no signal beyond the
                 // shown exception.
@@ -740,7 +743,10 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             this.RemoveEntitySearchId(entitySearchId, result =>
             {
                 if (result.HasError)
+                {
                     Application.Current.ShowException(result.Error);
+                    result.MarkErrorAsHandled();
+                }
             }, null);
         }
 
