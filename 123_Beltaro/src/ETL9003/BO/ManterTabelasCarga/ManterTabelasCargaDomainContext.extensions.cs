@@ -45,7 +45,10 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
                     // On failure the error is shown to the user here, so callers do not need to
                     // report it again.
                     if (result.HasError)
+                    {
                         Application.Current.ShowException(result.Error);
+                        result.MarkErrorAsHandled();
+                    }
 
                     // completed receives HasError, so true means the save failed, not that it
                     // succeeded. A null completed is allowed and skipped.
@@ -65,7 +68,10 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
                 (result) =>
                 {
                     if (result.HasError)
+                    {
                         Application.Current.ShowException(result.Error);
+                        result.MarkErrorAsHandled();
+                    }
                 }
                 , null);
             
