@@ -80,6 +80,7 @@ namespace Beltaro.ETL9003.BO.Monitor {
               if (item.HasError)
               {
                  Beltaro.Tools.ApplicationExtension.ShowException(System.Windows.Application.Current, item.Error);
+                 item.MarkErrorAsHandled();
                  completed(false);
               }
               else
@@ -96,7 +97,10 @@ namespace Beltaro.ETL9003.BO.Monitor {
            this.RemoveEntitySearchId(entitySearchId, item => {
               // A successful removal does nothing further on the client.
               if (item.HasError)
+              {
                  Beltaro.Tools.ApplicationExtension.ShowException(System.Windows.Application.Current, item.Error);
+                 item.MarkErrorAsHandled();
+              }
            }, null);
         }
 
