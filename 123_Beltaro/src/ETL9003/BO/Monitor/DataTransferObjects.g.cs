@@ -421,7 +421,7 @@ namespace Beltaro.ETL9003.BO.Monitor
                     entity = this;
                     break;
                 case "LjEtlProcesso":
-                    entity = this.LjEtlProcessoList.First();
+                    entity = this.LjEtlProcessoList.FirstOrDefault();
                     break;
             }
             return entity;
