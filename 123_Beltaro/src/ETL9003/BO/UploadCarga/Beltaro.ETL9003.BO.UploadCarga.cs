@@ -28,6 +28,7 @@ namespace Beltaro.ETL9003.BO.UploadCarga {
         [global::System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [global::System.ComponentModel.DataAnnotations.RoundtripOriginalAttribute()]
         [global::System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField=true, Order=0)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         [XmlAttributeAttribute()]
         public string MensagemErro {
             get {
@@ -57,6 +58,7 @@ namespace Beltaro.ETL9003.BO.UploadCarga {
         [global::System.ComponentModel.DataAnnotations.EditableAttribute(true)]
         [global::System.ComponentModel.DataAnnotations.RoundtripOriginalAttribute()]
         [global::System.ComponentModel.DataAnnotations.DisplayAttribute(AutoGenerateField=true, Order=0)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         [XmlAttributeAttribute()]
         public bool Resultado {
             get {
