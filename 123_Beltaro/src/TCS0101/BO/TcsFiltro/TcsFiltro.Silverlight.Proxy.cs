@@ -43,6 +43,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         /// <summary>
         /// Gets or sets the 'Condition' property value.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField=true, Name="Condição", Order=0)]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[FilterCondition];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
@@ -83,6 +84,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         /// <summary>
         /// Gets or sets the 'Field' property value.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField=true, Name="Expressão", Order=0)]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[LookUpTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
@@ -113,6 +115,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         /// <summary>
         /// Gets or sets the 'Id' property value.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField=true, Name="Id", Order=0)]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[true];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
@@ -144,6 +147,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         /// <summary>
         /// Gets or sets the 'IdFilter' property value.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField=true, Order=0)]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[true];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
@@ -175,6 +179,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         /// <summary>
         /// Gets or sets the 'Operator' property value.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField=true, Name="Operador", Order=0)]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[FilterOperator];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
@@ -202,6 +207,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         /// <summary>
         /// Gets or sets the 'ParentId' property value.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField=false, Name="Parent Id", Order=0)]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0];IsEditable[false];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
@@ -231,6 +237,7 @@ namespace Beltaro.TCS0101.BO.TcsFiltro
         /// <summary>
         /// Gets or sets the 'Value' property value.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField=true, Name="Valor", Order=0)]
         [Editable(true)]
         [FunctionalPoint(@"Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[LookUpTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
