@@ -35,7 +35,7 @@ namespace Beltaro.TCS0101.BO.TcsModuloGrupo
         [DataMember()]
         [Editable(true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey['']")]
-        [StringLength(6)]
+        [StringLength(60)]
         [XmlAttribute()]
         public string DescModulo
         {
@@ -51,7 +51,7 @@ namespace Beltaro.TCS0101.BO.TcsModuloGrupo
                 {
                     this.RaiseDataMemberChanging("DescModulo");
                     // Validation runs before the field is written, so a value that breaks
-                    // StringLength(6) throws and leaves the old value in place.
+                    // StringLength(60) throws and leaves the old value in place.
                     this.ValidateProperty("DescModulo", value);
                     this._descModulo = value;
                     this.RaiseDataMemberChanged("DescModulo");
