@@ -45,6 +45,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         {
         }
 
+        [DataMember()]
         [Display(AutoGenerateField = true, Name = "Módulo", Order = 0)]
         [Editable(true)]
         [Beltaro.Tools.FunctionalPoint("Precision[0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[LookUpTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[true];FilterDataKey[]")]
@@ -73,6 +74,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         }
 
         
+        [DataMember()]
         [Display(AutoGenerateField = false, Name = "Id Perfil", Order = 3)]
         [Editable(true)]
         [Beltaro.Tools.FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[LookUpTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[TCS_PERFIL_REGRA_MODULO.TCS_PERFIL.ID_PERFIL]")]
@@ -103,6 +105,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         /// assigned on save.
         /// </summary>
         [Key()]
+        [DataMember()]
         [Display(AutoGenerateField = false, Name = "Regra Módulo", Order = 1)]
         [Editable(true)]
         [Beltaro.Tools.FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[true];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[NumericTextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[TCS_PERFIL_REGRA_MODULO.ID_PERFIL_REGRA_MODULO]")]
@@ -132,6 +135,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         /// Byte-sized access rule chosen from a combo box; ForceAlways keeps it required even at
         /// the default 0.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField = true, Name = "Regra Módulo", Order = 2)]
         [Editable(true)]
         [Beltaro.Tools.FunctionalPoint("Precision[3:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[RegraAcesso];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[ComboBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[TCS_PERFIL_REGRA_MODULO.LX_REGRA_ACESSO_MODULO]")]
@@ -161,6 +165,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         /// Optional text, capped at 60 characters; it is the only field here without a required
         /// rule.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField = true, Name = "Regra Transação", Order = 3)]
         [Editable(true)]
         [Beltaro.Tools.FunctionalPoint("Precision[60:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[true];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[TCS_PERFIL_REGRA_MODULO.REGRA_TRANSACAO]")]
@@ -245,6 +250,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
         /// Temporary key for unsaved rows; without RoundtripOriginal its original value is not sent
         /// back.
         /// </summary>
+        [DataMember()]
         [Display(AutoGenerateField = false, Description="Temporary Key", Name = "Regra Módulo (Tmp)", Order = 1)]
         [Editable(true)]
         [XmlAttribute()]
@@ -266,6 +272,7 @@ namespace Beltaro.TCS0101.BO.TcsPerfil
             }
         }
         
+        [DataMember()]
         [Display(AutoGenerateField = false, Name = "Uid Modulo", Order = 5)]
         [Editable(true)]
         [Beltaro.Tools.FunctionalPoint("Precision[12:0];IsEditable[true];CustomMediaTable[];IsAutomaticSequency[false];IsNull[false];DomainName[];KpiName[];KpiRelatedAttribute[];DefaultValue[];DataFormatString[];OrderByOrientation[Ascending];OrderBySequence[-1];AggregationFunction[None];ObjectClass[TextBox];ConnectedField[];Mask[];MaskType[];ExcludedAsFilter[false];FilterDataKey[TCS_PERFIL_REGRA_MODULO.UID_MODULO]")]
