@@ -718,8 +718,9 @@ Uf = entity0.UF,
 FiltroRep = "FAIXA_CI_INICIAL=" + (SqlFunctions.StringConvert((decimal?)(decimal?)entity0.FAIXA_CI_INICIAL, 8, 2)).Trim() + "{#}UF=" + entity0.UF,
 TabelaRep = "FCI_FAIXA_CI_UF"
 }
-).Skip(skip).Take(take);
+);
 			SetFciFaixaCiUfBusinessFilter(ref result, entitySearchList);
+			result = result.Skip(skip).Take(take);
 			FciFaixaCiUf.OnSearching(ref result, true, entitySearchList);
 			return result;
 		}
