@@ -45,13 +45,14 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao{
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
 			//Obter o serviço LjEtlInventarioSugestaoDomainService do authorizationContext
-			if(_domainService == null) {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
+			LjEtlInventarioSugestaoDomainService domainService = _domainService;
+			if(authorizationContext != null) {
+				domainService = authorizationContext.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
 			}
 
 			//Chama método de autorização passando o type do método, a assembly e o Header
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlInventarioSugestaoDomainService domainService = null) {
@@ -67,13 +68,14 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao{
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
 			//Obter o serviço LjEtlInventarioSugestaoDomainService do authorizationContext
-			if(_domainService == null) {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
+			LjEtlInventarioSugestaoDomainService domainService = _domainService;
+			if(authorizationContext != null) {
+				domainService = authorizationContext.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
 			}
 
 			//Chama método de autorização passando o type do método, a assembly e o Header
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlInventarioSugestaoDomainService domainService = null) {
@@ -89,13 +91,14 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao{
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
 			//Obter o serviço LjEtlInventarioSugestaoDomainService do authorizationContext
-			if(_domainService == null) {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
+			LjEtlInventarioSugestaoDomainService domainService = _domainService;
+			if(authorizationContext != null) {
+				domainService = authorizationContext.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
 			}
 
 			//Chama método de autorização passando o type do método, a assembly e o Header
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlInventarioSugestaoDomainService domainService = null) {
@@ -111,13 +114,14 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao{
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
 			//Obter o serviço LjEtlInventarioSugestaoDomainService do authorizationContext
-			if(_domainService == null) {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
+			LjEtlInventarioSugestaoDomainService domainService = _domainService;
+			if(authorizationContext != null) {
+				domainService = authorizationContext.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
 			}
 
 			//Chama método de autorização passando o type do método, a assembly e o Header
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlInventarioSugestaoDomainService domainService = null) {
@@ -165,13 +169,14 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao{
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
 			//Obter o serviço LjEtlInventarioSugestaoDomainService do authorizationContext
-			if(_domainService == null) {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
+			LjEtlInventarioSugestaoDomainService domainService = _domainService;
+			if(authorizationContext != null) {
+				domainService = authorizationContext.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
 			}
 
 			//Chama método de autorização passando o type do método, a assembly e o Header
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlInventarioSugestaoDomainService domainService = null) {
@@ -187,13 +192,14 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao{
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
 			//Obter o serviço LjEtlInventarioSugestaoDomainService do authorizationContext
-			if(_domainService == null) {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
+			LjEtlInventarioSugestaoDomainService domainService = _domainService;
+			if(authorizationContext != null) {
+				domainService = authorizationContext.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
 			}
 
 			//Chama método de autorização passando o type do método, a assembly e o Header
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlInventarioSugestaoDomainService domainService = null) {
@@ -209,13 +215,14 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao{
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
 			//Obter o serviço LjEtlInventarioSugestaoDomainService do authorizationContext
-			if(_domainService == null) {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
+			LjEtlInventarioSugestaoDomainService domainService = _domainService;
+			if(authorizationContext != null) {
+				domainService = authorizationContext.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
 			}
 
 			//Chama método de autorização passando o type do método, a assembly e o Header
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlInventarioSugestaoDomainService domainService = null) {
@@ -231,13 +238,14 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao{
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
 			//Obter o serviço LjEtlInventarioSugestaoDomainService do authorizationContext
-			if(_domainService == null) {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
+			LjEtlInventarioSugestaoDomainService domainService = _domainService;
+			if(authorizationContext != null) {
+				domainService = authorizationContext.GetService(typeof(LjEtlInventarioSugestaoDomainService)) as LjEtlInventarioSugestaoDomainService;
 			}
 
 			//Chama método de autorização passando o type do método, a assembly e o Header
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlInventarioSugestaoDomainService domainService = null) {
