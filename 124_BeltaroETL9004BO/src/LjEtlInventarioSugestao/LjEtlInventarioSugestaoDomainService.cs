@@ -1025,11 +1025,13 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao
 				Responsavel = entity0.RESPONSAVEL,
 				FiltroRep = "INVENTARIO_SUGESTAO=" + SqlFunctions.StringConvert((decimal)entity0.INVENTARIO_SUGESTAO1).Trim(),
 				TabelaRep = "INVENTARIO_SUGESTAO"
-			}).Skip(skip).Take(take);
+			});
 
-			// This filter and OnSearching are applied after Skip and Take, so they work within the
-			// page that was already cut.
+			// This filter is applied before Skip and Take, so the page is cut from the filtered
+			// rows; OnSearching works within the page that was already cut.
 			this.SetInventarioSugestaoBusinessFilter(ref result, entitySearchList);
+
+			result = result.Skip(skip).Take(take);
 
 			InventarioSugestao.OnSearching(ref result, true, entitySearchList);
 
