@@ -428,11 +428,9 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 		public void OnAfterAdd()
 		{
 			// BitConverter reads the two bytes in machine byte order; on a little-endian machine
-			// the bytes 0x34, 0x12 give 0x1234 = 4660. Math.Abs maps negative results into
-			// 1..32767, so -4660 also becomes 4660, and two GUIDs can give the same value. When
-			// the two bytes read as -32768, Math.Abs on a short throws OverflowException, because
-			// +32768 does not fit in a short.
-			this.UsuarioEcf = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			// the bytes 0x34, 0x12 give 0x1234 = 4660. Clearing the sign bit keeps the result in
+			// 0..32767, and two GUIDs can give the same value.
+			this.UsuarioEcf = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 		#region Custom code for before deleting the entity
 		
