@@ -608,7 +608,7 @@ where entity1.TABELA == entity0.TabelaRep select entity0;
             // little-endian Int16 and made non-negative. For example, bytes 0x34, 0x12 give
             // 0x1234, which is 4660. Uniqueness is not checked, so two rows can receive the same
             // value.
-            this.UsuarioEcf = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.UsuarioEcf = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         public void OnBeforeDelete()
