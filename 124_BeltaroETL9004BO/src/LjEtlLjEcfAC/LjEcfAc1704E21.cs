@@ -892,12 +892,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 
         /// <summary>
         /// Gives a new record a USUARIO_ECF key part taken from the first two bytes of a fresh
-        /// GUID, made non-negative with Math.Abs. Positive values fall in 0 to 32767. The value is
+        /// GUID, made non-negative by clearing the sign bit. Values fall in 0 to 32767. The value is
         /// random rather than sequential, so two new records can receive the same number.
         /// </summary>
         public void OnAfterAdd()
         {
-            UsuarioEcf = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            UsuarioEcf = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
         
         /// <summary>
