@@ -24,15 +24,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     /// <returns>true if access is authorized; otherwise, false.</returns>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      // If the domain service instance has not been acquired, acquire it using the authorization context
-      if (domainService == null)
-      {
-        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
-      }
+      // Use the domain service of the current authorization context, or the one supplied to Authorize
+      LjEtlLjEcfACDomainService service = authorizationContext == null ? domainService : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 
       string item = "Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E21";
 
-      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, item, domainService == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
+      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, item, service == null? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : service.Headers);
     }
 
     /// <summary>
@@ -70,15 +67,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     /// <returns>true if access is authorized; otherwise, false.</returns>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      // If the domain service instance has not been acquired, acquire it using the authorization context
-      if (domainService == null)
-      {
-        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
-      }
+      // Use the domain service of the current authorization context, or the one supplied to Authorize
+      LjEtlLjEcfACDomainService service = authorizationContext == null ? domainService : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 
       string item = "Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E21";
 
-      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, item, domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
+      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, item, service == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : service.Headers);
     }
 
     /// <summary>
@@ -116,15 +110,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     /// <returns>true if access is authorized; otherwise, false.</returns>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      // If the domain service instance has not been acquired, acquire it using the authorization context
-      if (domainService == null)
-      {
-        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
-      }
+      // Use the domain service of the current authorization context, or the one supplied to Authorize
+      LjEtlLjEcfACDomainService service = authorizationContext == null ? domainService : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 
       string item = "Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E21";
 
-      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, item, domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
+      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, item, service == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : service.Headers);
     }
 
     /// <summary>
@@ -162,15 +153,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
     /// <returns>true if access is authorized; otherwise, false.</returns>
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      // If the domain service instance has not been acquired, acquire it using the authorization context
-      if (domainService == null)
-      {
-        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
-      }
+      // Use the domain service of the current authorization context, or the one supplied to Authorize
+      LjEtlLjEcfACDomainService service = authorizationContext == null ? domainService : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 
       string item = "Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E21";
 
-      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, item, domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
+      return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, item, service == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : service.Headers);
     }
 
     /// <summary>
