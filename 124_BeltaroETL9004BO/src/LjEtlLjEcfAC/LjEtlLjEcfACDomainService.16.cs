@@ -108,7 +108,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                 ValorTotalLiq = entity0.VALOR_TOTAL_LIQ,
                 FiltroRep = (((("SERIE_ECF=" + entity0.SERIE_ECF) 
                             + ("{#}MF_ADICIONAL=" + entity0.MF_ADICIONAL)) 
-                            + ("{#}USUARIO_ECF=" + SqlFunctions.StringConvert(((decimal?)((decimal)entity0.USUARIO_ECF)))).Trim()) 
+                            + ("{#}USUARIO_ECF=" + SqlFunctions.StringConvert(((decimal?)((decimal)entity0.USUARIO_ECF))).Trim())) 
                             + ("{#}COO=" + entity0.COO)),
                 TabelaRep = "LJ_ECF_AC1704_E14",
             });
