@@ -50,12 +50,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
             #region Security
 			if (!(this.IsSecure)) //Flag for ignore security.
 			{
-				// The check runs only when the authorization and service contexts and the current
-				// operation are all present, and the operation name is one of this query's two
-				// names; the commas around each name keep one operation name from matching inside
-				// a longer one.
-				if (!((((this.AuthorizationContext == null) || (this.ServiceContext == null)) || (this.ServiceContext.Operation == null)) 
-                        || (",GetLjEcfAc1704E14NoAssociations,GetJsonLjEcfAc1704E14NoAssociations,".IndexOf(("," + this.ServiceContext.Operation.Name + ",")) >= 0)))
+				// The check runs when the authorization or service context or the current
+				// operation is missing, or when the operation is not one of this query's two
+				// names (whose attributes have checked the caller already); the commas around each
+				// name keep one operation name from matching inside a longer one.
+				if (((((this.AuthorizationContext == null) || (this.ServiceContext == null)) || (this.ServiceContext.Operation == null)) 
+                        || (",GetLjEcfAc1704E14NoAssociations,GetJsonLjEcfAc1704E14NoAssociations,".IndexOf(("," + this.ServiceContext.Operation.Name + ",")) < 0)))
 				{
 					AuthorizationResult authorizationResult = new LjEcfAc1704E14QueryCustomAuthorizationAutoAttribute().Authorize(this);
                     
