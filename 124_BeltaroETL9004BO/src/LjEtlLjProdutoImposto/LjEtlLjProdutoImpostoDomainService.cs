@@ -705,9 +705,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto {
 				Uf = entity0.UF,
 				FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}ID_IMPOSTO=" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal?)entity0.ID_IMPOSTO)).Trim() + "{#}PRODUTO=" + entity0.PRODUTO + "{#}UF=" + entity0.UF,
 				TabelaRep = "LJ_PRODUTO_IMPOSTO",
-				}).Skip(skip).Take(take);
+				});
 
 			this.SetLjProdutoImpostoBusinessFilter(ref returnEntities, entitySearchList);
+
+			returnEntities = returnEntities.Skip(skip).Take(take);
 
 			LjProdutoImposto.OnSearching(ref returnEntities, true, entitySearchList);
 
