@@ -43,10 +43,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaNotaFiscalXmlDomainService)) as LjEtlLojaNotaFiscalXmlDomainService;
+            var domainService = authorizationContext != null
+                ? authorizationContext.GetService(typeof(LjEtlLojaNotaFiscalXmlDomainService)) as LjEtlLojaNotaFiscalXmlDomainService
+                : _domainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml.LojaNotaFiscalXml", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml.LojaNotaFiscalXml", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaNotaFiscalXmlDomainService domainService = null)
@@ -63,10 +64,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaNotaFiscalXmlDomainService)) as LjEtlLojaNotaFiscalXmlDomainService;
+            var domainService = authorizationContext != null
+                ? authorizationContext.GetService(typeof(LjEtlLojaNotaFiscalXmlDomainService)) as LjEtlLojaNotaFiscalXmlDomainService
+                : _domainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml.LojaNotaFiscalXml", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml.LojaNotaFiscalXml", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaNotaFiscalXmlDomainService domainService = null)
@@ -83,10 +85,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaNotaFiscalXmlDomainService)) as LjEtlLojaNotaFiscalXmlDomainService;
+            var domainService = authorizationContext != null
+                ? authorizationContext.GetService(typeof(LjEtlLojaNotaFiscalXmlDomainService)) as LjEtlLojaNotaFiscalXmlDomainService
+                : _domainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml.LojaNotaFiscalXml", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml.LojaNotaFiscalXml", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaNotaFiscalXmlDomainService domainService = null)
@@ -103,10 +106,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaNotaFiscalXmlDomainService)) as LjEtlLojaNotaFiscalXmlDomainService;
+            var domainService = authorizationContext != null
+                ? authorizationContext.GetService(typeof(LjEtlLojaNotaFiscalXmlDomainService)) as LjEtlLojaNotaFiscalXmlDomainService
+                : _domainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml.LojaNotaFiscalXml", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml.LojaNotaFiscalXml", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaNotaFiscalXmlDomainService domainService = null)
