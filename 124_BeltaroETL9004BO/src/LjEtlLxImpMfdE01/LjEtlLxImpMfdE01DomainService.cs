@@ -896,9 +896,10 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
 					TipoRegistro = entity0.TIPO_REGISTRO,
 					FiltroRep = "TIPO_REGISTRO=" + entity0.TIPO_REGISTRO + "{#}SERIE_ECF=" + entity0.SERIE_ECF + "{#}MF_ADICIONAL=" + entity0.MF_ADICIONAL + "{#}DATA_INICIAL=" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("day", entity0.DATA_INICIAL)).Trim() + "/" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("month", entity0.DATA_INICIAL)).Trim() + "/" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("year", entity0.DATA_INICIAL)).Trim() + "{#}DATA_FINAL=" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("day", entity0.DATA_FINAL)).Trim() + "/" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("month", entity0.DATA_FINAL)).Trim() + "/" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("year", entity0.DATA_FINAL)).Trim() ,
 					TabelaRep = "LX_IMP_MFD_E01"
-				}).Skip(skip).Take(take);
-			// This filter and OnSearching are applied after Skip and Take.
+				});
+			// This filter is applied before Skip and Take; OnSearching is applied after them.
 			SetLxImpMfdE01BusinessFilter(ref result, entitySearchList);
+			result = result.Skip(skip).Take(take);
 			LxImpMfdE01.OnSearching(ref result, true, entitySearchList);
 			return result;
 		}
