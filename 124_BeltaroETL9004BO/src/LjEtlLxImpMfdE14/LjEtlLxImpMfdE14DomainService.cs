@@ -747,8 +747,9 @@ entitySearchQuery = "true";
 }var entitySet0 = ObjectContext.LX_IMP_MFD_E14.Where(entitySearchQuery, entityParameters.ToArray()).OrderBy(entity0 => entity0.COO).ThenBy(entity0 => entity0.MF_ADICIONAL).ThenBy(entity0 => entity0.SERIE_ECF).ThenBy(entity0 => entity0.TIPO_REGISTRO).ThenBy(entity0 => entity0.USUARIO_ECF);
 var ret = entitySet0.Select(entity0 => new LxImpMfdE14(){
 AcresSubtotal = entity0.ACRES_SUBTOTAL,Ccf = entity0.CCF_,Coo = entity0.COO,CpfCnpj = entity0.CPF_CNPJ,DataIniDoc = entity0.DATA_INI_DOC,DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,DescontoSubtotal = entity0.DESCONTO_SUBTOTAL,DocCancelado = entity0.DOC_CANCELADO,LxStatusRegistro = entity0.LX_STATUS_REGISTRO,MfAdicional = entity0.MF_ADICIONAL,ModeloEcf = entity0.MODELO_ECF,NomeCliente = entity0.NOME_CLIENTE,OrdemAplicAcDesc = entity0.ORDEM_APLIC_AC_DESC,SerieEcf = entity0.SERIE_ECF,Subtotal = entity0.SUBTOTAL,TipoAcres = entity0.TIPO_ACRES,TipoDesconto = entity0.TIPO_DESCONTO,TipoRegistro = entity0.TIPO_REGISTRO,UsuarioEcf = entity0.USUARIO_ECF,ValorCancAcresSt = entity0.VALOR_CANC_ACRES_ST,ValorTotalLiq = entity0.VALOR_TOTAL_LIQ,FiltroRep = "TIPO_REGISTRO=" + entity0.TIPO_REGISTRO + "{#}SERIE_ECF=" + entity0.SERIE_ECF + "{#}MF_ADICIONAL=" + entity0.MF_ADICIONAL + "{#}USUARIO_ECF=" + (SqlFunctions.StringConvert((decimal)entity0.USUARIO_ECF)).Trim() + "{#}COO=" + entity0.COO,TabelaRep = "LX_IMP_MFD_E14"
-}).Skip(skip).Take(take);
+});
 SetLxImpMfdE14BusinessFilter(ref ret, entitySearchList);
+ret = ret.Skip(skip).Take(take);
 LxImpMfdE14.OnSearching(ref ret, true, entitySearchList);
 return ret;}
 
