@@ -1459,8 +1459,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
 
                 // Keeps only rows whose replication key matches a repository entry for this table
                 // logged at or after the read time and with the same version. Entries are grouped
-                // on filter, type and table, so several logged changes to one record give one join
-                // row and do not duplicate the record. Take caps the number of distinct changed
+                // on filter and table, so several logged changes of any type to one record give one
+                // join row and do not duplicate the record. Take caps the number of distinct changed
                 // keys per call at maxLengthQuery, so a large backlog is read over several calls.
                 searchDefinition = (from entity0 in searchDefinition
                                 join entity1 in ctx.LJ_ETL_REPOSITORIO
@@ -1468,8 +1468,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
                                                 && entityA0.DATA_HORA_CRIACAO >= dtHrLeituraRepositorio
                                                 && entityA0.VERSAO == versao)
                                 .OrderBy(entityA0 => entityA0.ID)
-                                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO,  IdEtlTipo = entityA0.ID_ETL_TIPO,  TabelaRep = entityA0.TABELA })
-                                    .Select(entityA0 => new { FILTRO = entityA0.Key.FiltroRep,  ID_ETL_TIPO = entityA0.Key.IdEtlTipo,  TABELA = entityA0.Key.TabelaRep })
+                                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO,  TabelaRep = entityA0.TABELA })
+                                    .Select(entityA0 => new { FILTRO = entityA0.Key.FiltroRep,  TABELA = entityA0.Key.TabelaRep })
                                     .Take(maxLengthQuery) 
                                 on new { FiltroRep = entity0.FiltroRep,  TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO,  TabelaRep = entity1.TABELA }                          
                                 select entity0);
