@@ -973,11 +973,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
 					ValorUnit = entity0.VALOR_UNIT,
 					FiltroRep = "TIPO_REGISTRO=" + entity0.TIPO_REGISTRO + "{#}SERIE_ECF=" + entity0.SERIE_ECF + "{#}MF_ADICIONAL=" + entity0.MF_ADICIONAL + "{#}USUARIO_ECF=" + SqlFunctions.StringConvert((decimalJoin?)((decimalJoin)entity0.USUARIO_ECF)).Trim() + "{#}COO=" + entity0.COO + "{#}ITEM=" + SqlFunctions.StringConvert((decimalJoin?)((decimalJoin)entity0.ITEM)).Trim(),
 					TabelaRep = "LX_IMP_MFD_E15"
-				})
-				.Skip(skip)
-				.Take(take);
+				});
 			
 			SetLxImpMfdE15BusinessFilter(ref __DB1, entitySearchList);
+			__DB1 = __DB1
+				.Skip(skip)
+				.Take(take);
 			Beltaro.ETL9004.BO.LjEtlLxImpMfdE15.LxImpMfdE15.OnSearching(ref __DB1, true, entitySearchList);
 			return __DB1;
         }
