@@ -1019,10 +1019,9 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15 {
             // that a newly added record gets a key that is unlikely to be repeated. Math.Abs
             // throws OverflowException when the value read is int.MinValue.
             this.Item = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-            // Math.Abs(short) returns an int, and this assignment to a short compiles only if the
-            // call resolves to a short. A value of short.MinValue, -32768, has no positive short
-            // counterpart.
-            this.UsuarioEcf = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // The sign bit is masked off so the value stays between 0 and short.MaxValue. A value
+            // of short.MinValue, -32768, has no positive short counterpart.
+            this.UsuarioEcf = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
         
         /// <summary>
