@@ -110,7 +110,9 @@ namespace UpdateVersionServer
             }
             catch (Exception ex)
             {
-                Reply(context.Response, 500, new { Message = ex.Message });
+                // A client that leaves mid-download (the updater resumes later) leaves no response to answer on.
+                try { Reply(context.Response, 500, new { Message = ex.Message }); }
+                catch (Exception) { }
             }
         }
 
