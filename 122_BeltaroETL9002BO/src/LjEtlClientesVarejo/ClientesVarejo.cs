@@ -291,11 +291,10 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
 		/// </summary>
 		public void OnAfterAdd()
 		{
-            // The first two bytes of a new Guid become a signed short, and the sign is then
-            // dropped, so the item number lands in 0 to 32767. Math.Abs on Int16 throws
-            // OverflowException when those bytes read as -32768, so a new record can fail here.
+            // The first two bytes of a new Guid become a signed short, and the sign bit is then
+            // masked off, so the item number lands in 0 to 32767.
             // Nothing in this method compares the number with existing items of the same customer.
-            this.ItemPropriedade = System.Math.Abs(System.BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0));
+            this.ItemPropriedade = (short)(System.BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 		/// <summary>
 		/// Eventos ICRUDEvents Relativos a uma entidade

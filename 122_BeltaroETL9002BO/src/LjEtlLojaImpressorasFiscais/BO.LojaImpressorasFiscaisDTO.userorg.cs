@@ -710,11 +710,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 		public void OnAfterAdd()
 		{
 			// The key is drawn from the first two bytes of a fresh Guid, so it is not sequential
-			// and two added printers can collide. Math.Abs keeps it non-negative, but
-			// short.MinValue (-32768) has no positive counterpart. In an unchecked context
-			// Math.Abs(short) then throws OverflowException. The result lies in 0..32767; for
-			// example, bytes 0x34 0x12 read as 4660 on a little-endian machine.
-			IdImpressora = (short) (Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0)) );
+			// and two added printers can collide. The sign bit is masked off, so the result
+			// lies in 0..32767; for example, bytes 0x34 0x12 read as 4660 on a little-endian
+			// machine.
+			IdImpressora = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 
 		public void OnBeforeDelete()

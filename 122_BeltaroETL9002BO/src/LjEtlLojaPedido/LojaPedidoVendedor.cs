@@ -433,12 +433,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaPedido
         {
             // The key is four parts: Pedido, CodigoFilialOrigem, Vendedor and IdVendedor. Here
             // IdVendedor is filled from the first two bytes of a fresh Guid read as a signed
-            // short. Math.Abs keeps it non-negative for almost every value. The one exception is
-            // bytes that read as -32768 (Int16.MinValue): Math.Abs then throws OverflowException,
-            // so this call can fail on that input. The value is random, not sequential, so two
+            // short with the sign bit masked off, so it lands in 0..32767. The value is random,
+            // not sequential, so two
             // rows for the same order, branch and salesperson can draw the same number and collide
             // on the key.
-            this.IdVendedor = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.IdVendedor = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
         #endregion
 

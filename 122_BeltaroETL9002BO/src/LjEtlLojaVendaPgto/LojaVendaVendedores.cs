@@ -515,7 +515,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 			// The new row's IdVendedor comes from the first two bytes of a fresh Guid, read as a
 			// short and made non-negative, so it lands in 0..32767. IdVendedor is part of the key,
 			// and this is what tells apart several salesperson rows on the same sale.
-			this.IdVendedor = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			this.IdVendedor = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 
 	    public void OnBeforeDelete()

@@ -1453,15 +1453,15 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 
 	    /// <summary>
 	    /// Gives a new item provisional key parts from the first two bytes of a fresh Guid, read as
-	    /// Int16. Math.Abs throws OverflowException when those bytes give -32768, and two items can
+	    /// Int16 with the sign bit masked off, so the values lie in 0..32767. Two items can
 	    /// still draw the same pair.
 	    /// </summary>
 	    public void OnAfterAdd()
 	    {
-            // Example: if the bytes decode to -1234, ItemImpressao becomes 1234. Each part uses
-            // its own Guid, so the two values are independent.
-            this.ItemImpressao = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
-            this.SubItemTamanho = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // Example: if the bytes decode to -1234 (0xFB2E), ItemImpressao becomes 31534 (0x7B2E).
+            // Each part uses its own Guid, so the two values are independent.
+            this.ItemImpressao = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
+            this.SubItemTamanho = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 	    }
 
         public void OnBeforeDelete()

@@ -1488,7 +1488,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
         /// </summary>
         public void OnAfterAdd()
         {
-            this.UsuarioEcf = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.UsuarioEcf = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         public void OnBeforeDelete()

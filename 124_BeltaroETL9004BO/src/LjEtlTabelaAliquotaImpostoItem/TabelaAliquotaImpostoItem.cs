@@ -528,9 +528,9 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
         public void OnAfterAdd()
         {
             // The table key gets a pseudo-random value taken from the first two bytes of a new
-            // Guid. Math.Abs keeps it non-negative, so the result falls in 0 to 32767. Being
+            // Guid. Masking off the sign bit keeps it non-negative, so the result falls in 0 to 32767. Being
             // random, two new items can get the same number.
-            ExcessaoFiscalTabela = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            ExcessaoFiscalTabela = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         /// <summary>

@@ -21,10 +21,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         /// </summary>
         public void OnAfterAdd() {
             // The item number is built from the first two bytes of a fresh Guid, read as a 16-bit
-            // signed value and then made non-negative. On the usual little-endian platforms, bytes
-            // 0x34 0x12 give 0x1234 = 4660, and bytes 0xFF 0xFF give -1, which becomes 1. Most
-            // results fall between 0 and 32767.
-            ItemPedido = System.Math.Abs(System.BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // signed value and then made non-negative by masking off the sign bit. On the usual
+            // little-endian platforms, bytes 0x34 0x12 give 0x1234 = 4660, and bytes 0xFF 0xFF
+            // give -1, which becomes 32767. All results fall between 0 and 32767.
+            ItemPedido = (short)(System.BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
         
         /// <summary>

@@ -484,13 +484,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
 
 		/// <summary>
 		/// Gives each new row a random IdVendedor. It takes the first two bytes of a new Guid as an
-		/// Int16, then Math.Abs makes the value non-negative. For example, bytes read as -1234
-		/// become 1234. Two rows of the same sale can share a Vendedor, and IdVendedor is part of
-		/// the key that tells them apart.
+		/// Int16, then masking off the sign bit makes the value non-negative. For example, bytes
+		/// read as -1234 become 31534. Two rows of the same sale can share a Vendedor, and
+		/// IdVendedor is part of the key that tells them apart.
 		/// </summary>
 		public void OnAfterAdd()
 		{
-			this.IdVendedor = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			this.IdVendedor = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 
 		public void OnBeforeDelete()
