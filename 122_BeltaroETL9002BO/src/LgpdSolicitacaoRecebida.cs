@@ -625,18 +625,18 @@ namespace Beltaro.ETL9002.BO
 
                 // Only repository rows for this table are considered. They must be created at or
                 // before the read moment and belong to the same version, so rows added while a
-                // page is being exported wait for a later read. Grouping by filter, type and table
+                // page is being exported wait for a later read. Grouping by filter and table
                 // collapses duplicate repository rows for one request into a single candidate.
                 var registrosRepositorios =  context.LJ_ETL_REPOSITORIO.
                       Where( entityA0 => entityA0.TABELA == "LGPD_SOLICITACAO_LOJA" && entityA0.DATA_HORA_CRIACAO<=dtHrLeituraRepositorio && entityA0.VERSAO==versao). 
-                      OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {FiltroRep=entityA0.FILTRO, IdEtlTipo=entityA0.ID_ETL_TIPO, TabelaRep=entityA0.TABELA}).
-                      Select(rg0 => new {rg0.Key.FiltroRep, rg0.Key.IdEtlTipo, rg0.Key.TabelaRep});
+                      OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {FiltroRep=entityA0.FILTRO, TabelaRep=entityA0.TABELA}).
+                      Select(rg0 => new {rg0.Key.FiltroRep, rg0.Key.TabelaRep});
                         
                 // PAGINACAO_TAKE caps how many distinct repository entries one call exports. A
                 // value of 0 takes nothing, so the join below yields an empty result rather than
                 // the whole table.
                 var filterReplicacao =  registrosRepositorios.
-                      Take(paginacao).Select(entityA0t => new {entityA0t.FiltroRep, entityA0t.IdEtlTipo, entityA0t.TabelaRep});
+                      Take(paginacao).Select(entityA0t => new {entityA0t.FiltroRep, entityA0t.TabelaRep});
 
                 // Entities are matched to repository entries through the computed FiltroRep and
                 // TabelaRep values, not through stored columns. For example, request id 42 at

@@ -898,19 +898,18 @@ namespace Beltaro.ETL9002.BO
 						// Inner join on the pair (FiltroRep, TabelaRep) against (FILTRO, TABELA).
 						// A history row is returned only if a queued entry carries its exact key
 						// text. The repository side first keeps this table, the cutoff and the
-						// version. It then groups by FILTRO, ID_ETL_TIPO and TABELA, so the same
-						// key queued several times counts once per type. Take then caps the count
-						// at takePaginacao. For example, 3 entries for one key with the same type
-						// become 1 group. With a page of 500, at most 500 groups are joined. A key
-						// queued under two ID_ETL_TIPO values forms two groups, and the same
-						// history row can then come back twice. The final Where repeats the table
+						// version. It then groups by FILTRO and TABELA, so the same
+						// key queued several times, under any ID_ETL_TIPO, counts once.
+						// Take then caps the count at takePaginacao. For example, 3
+						// entries for one key become 1 group. With a page of 500, at
+						// most 500 groups are joined. The final Where repeats the table
 						// match on the joined pair and leaves only the history entity, so the
 						// result type stays IQueryable<LojaEntregaFuturaHst>.
 						searchDefinition = searchDefinition
 							.Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LOJA_ENTREGA_FUTURA_HST" && entityA0.DATA_HORA_CRIACAO <= dtHrInicioConsultaRepositorio && entityA0.VERSAO == versao)
 								.OrderBy(entityA0 => entityA0.ID)
-								.GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA })
-								.Select(rg0 => new { rg0.Key.FILTRO,rg0.Key.ID_ETL_TIPO,rg0.Key.TABELA}).Take(takePaginacao)
+								.GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA })
+								.Select(rg0 => new { rg0.Key.FILTRO,rg0.Key.TABELA}).Take(takePaginacao)
 								, entity0 => new { entity0.FiltroRep,entity0.TabelaRep }
 								, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA}
 								, (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 })

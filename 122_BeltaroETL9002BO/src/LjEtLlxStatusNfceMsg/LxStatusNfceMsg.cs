@@ -569,11 +569,11 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
                 // same version are picked up.
                 var versao = (string)controlClause.GetExpressionValue("VERSAO");
 
-                // The repository entries are grouped by filter, ETL type and table, giving one row
-                // per distinct triple, and Take(maxResult) then caps how many of those rows are
+                // The repository entries are grouped by filter and table, giving one row
+                // per distinct pair, and Take(maxResult) then caps how many of those rows are
                 // joined. With PAGINACAO_TAKE = 500, at most 500 repository rows reach the join,
                 // so one call exports at most one page. A record that has entries under two
-                // different ID_ETL_TIPO values forms two groups and so matches the join twice. The
+                // different ID_ETL_TIPO values forms one group and so matches the join once. The
                 // join key is the text pair (FiltroRep, TabelaRep). FiltroRep is published as
                 // "CODIGO_STATUS_RET=" + CODIGO_STATUS_RET, so the code "100" only matches a
                 // repository FILTRO of exactly "CODIGO_STATUS_RET=100". TabelaRep only matches
@@ -587,11 +587,10 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
                                 entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                 entityA0.VERSAO == versao)
                             .OrderBy(entityA0 => entityA0.ID)
-                            .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
+                            .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
                             .Select(rg0 => new
                             {
                                 FILTRO = rg0.Key.FiltroRep,
-                                ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                 TABELA = rg0.Key.TabelaRep
                             })
                             .Take(maxResult),

@@ -1009,7 +1009,7 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento {
 				};
 				// Incremental export: only repository rows for this table and the requested
 				// version, created no later than the read timestamp, are used. They are ordered by
-				// ID, grouped on FILTRO, ID_ETL_TIPO and TABELA so duplicate entries collapse to
+				// ID, grouped on FILTRO and TABELA so duplicate entries collapse to
 				// one, and the first pageSize groups are taken. Each record is then joined on
 				// FiltroRep and TabelaRep to those groups, and only the record side is kept.
 				// FiltroRep is built from the same key fields as FILTRO, so the join must match
@@ -1017,12 +1017,10 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento {
 				searchDefinition = System.Linq.Queryable.Select(System.Linq.Queryable.Where(System.Linq.Queryable.Join(searchDefinition, System.Linq.Queryable.Take(System.Linq.Queryable.Select(System.Linq.Queryable.GroupBy(System.Linq.Queryable.OrderBy(System.Linq.Queryable.Where(ctx.LJ_ETL_REPOSITORIO, entityA0 => ((entityA0.TABELA == "LINXPAY_LOG_ENVIO_RECEBIMENTO") && (entityA0.DATA_HORA_CRIACAO <= parametrosVersao.dtHrLeituraRepositorio)) && (entityA0.VERSAO == parametrosVersao.versao)), entityA0 => entityA0.ID), entityA0 => new
 				{
 					entityA0.FILTRO,
-					entityA0.ID_ETL_TIPO,
 					entityA0.TABELA,
 				}), rg0 => new
 				{
 					FILTRO = rg0.Key.FILTRO,
-					ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO,
 					TABELA = rg0.Key.TABELA,
 				}), pageSize), entity0 => new
 				{

@@ -73,8 +73,8 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoLog
                     && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)
                     && (entityA0.VERSAO == versao) )
                     .OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(take_paginacao)
+                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(take_paginacao)
                     on new { clientesVarejoLog.FiltroRep, clientesVarejoLog.TabelaRep } equals new { FiltroRep = lj_etl_repositorio.FILTRO, TabelaRep = lj_etl_repositorio.TABELA }
                     where lj_etl_repositorio.TABELA == clientesVarejoLog.TabelaRep
                     select clientesVarejoLog);

@@ -1445,10 +1445,10 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios {
                 if (!sEntity.GetExpressionValue<string>("VERSAO", out versao))
                     versao = "R5";
 
-                // Repository rows for this table are grouped by FILTRO, ID_ETL_TIPO and TABELA, so
+                // Repository rows for this table are grouped by FILTRO and TABELA, so
                 // repeated log lines collapse into one, and then at most take groups are kept. The
-                // join compares only FILTRO and TABELA. If the same filter text appears under two
-                // ID_ETL_TIPO values, the matching record comes back twice. A record's FiltroRep
+                // join compares FILTRO and TABELA, the same as the grouping, so a record comes back
+                // once even when its filter text appears under two ID_ETL_TIPO values. A record's FiltroRep
                 // is "GUID_ETL_CRITICA=" followed by its GUID_ETL_CRITICA_FILTRO column, so the
                 // log's FILTRO must use exactly that text to match. The result selector returns
                 // entity0 so that the query keeps the WLjEtlCriticasNegocios element type that the
@@ -1459,7 +1459,7 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios {
                                                                 entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                                                 entityA0.VERSAO.Equals(versao)
                                                           orderby entityA0.ID
-                                                          select entityA0).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(take),
+                                                          select entityA0).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(take),
                                                     entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
                                                     entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0);
             }

@@ -351,13 +351,13 @@ public class FaturamentoSequenciais: Entity
             string versao = (string)filterExporting.GetExpressionValue("VERSAO");
             // Limits the rows to sequences with pending changes. Only repository rows for this
             // table are used, created no later than the read timestamp and belonging to the
-            // requested version. Grouping by FILTRO, ID_ETL_TIPO and TABELA collapses repeated
-            // change records for the same key and type into one row. Take(paginacao) then caps how
+            // requested version. Grouping by FILTRO and TABELA collapses repeated
+            // change records for the same key into one row. Take(paginacao) then caps how
             // many of those grouped rows feed the join, which sets the page size.
             searchDefinition = searchDefinition.Join(
                                 contextoPOS9503.LJ_ETL_REPOSITORIO.Where(entityR => entityR.TABELA == "FATURAMENTO_SEQUENCIAIS" && entityR.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityR.VERSAO == versao).OrderBy(entityA0 => entityA0.ID)
-                                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginacao),
+                                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginacao),
                                 entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
                                 entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },
                                 (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 })

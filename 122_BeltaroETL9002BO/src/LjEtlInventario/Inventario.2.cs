@@ -125,7 +125,7 @@ ref IQueryable<global::Beltaro.ETL9002.BO.LjEtlInventario.Inventario> searchDefi
 
                     // Keeps only rows whose FiltroRep and TabelaRep match a log entry for
                     // INVENTARIO with the requested VERSAO, created at or before the read time.
-                    // The GroupBy collapses repeated log entries for the same filter, type and
+                    // The GroupBy collapses repeated log entries for the same filter and
                     // table, so each row joins at most once per distinct filter. Take(takeRowsCsv)
                     // caps the number of log groups, not rows; with takeRowsCsv = 0 the result is
                     // empty.
@@ -135,7 +135,7 @@ ref IQueryable<global::Beltaro.ETL9002.BO.LjEtlInventario.Inventario> searchDefi
                                  where (entityA0.TABELA == "INVENTARIO")
                                 && (entityA0.DATA_HORA_CRIACAO <= valorEstatico.dtHrLeituraRepositorio)
                                 && (entityA0.VERSAO == valorEstatico.versao)
-                                 select entityA0).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(takeRowsCsv)
+                                 select entityA0).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(takeRowsCsv)
                                 , entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }
                                 , entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
                                 , (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 })

@@ -764,7 +764,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
                 // This collects the distinct repository entries for this table that were created
                 // no later than the read timestamp and match the export version. Grouping on
-                // (FILTRO, ID_ETL_TIPO, TABELA) removes duplicate entries for one record before
+                // (FILTRO, TABELA) removes duplicate entries for one record before
                 // the join. Take caps the batch at PAGINACAO_TAKE groups.
                 var joinResult =
                     context.LJ_ETL_REPOSITORIO
@@ -778,7 +778,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
                             new
                             {
                                 FiltroRep = entityA0.FILTRO,
-                                IdEtlTipo = entityA0.ID_ETL_TIPO,
                                 TabelaRep = entityA0.TABELA
                             }
                         )
@@ -786,15 +785,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
                             new
                             {
                                 FILTRO = rg0.Key.FiltroRep,
-                                ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                 TABELA = rg0.Key.TabelaRep
                             }
                         ).Take(pagination);
 
                 // This keeps only the entities whose computed FiltroRep and TabelaRep match a
-                // pending repository entry. Because the pairing is an inner join, an entity is
-                // returned once per matching group. One key with two ETL types (ID_ETL_TIPO)
-                // therefore yields that entity twice.
+                // pending repository entry. Because the pairing is an inner join on the grouping
+                // key, an entity is returned once, even for a key logged under two ETL types.
                 searchDefinition =
                     from entity0 in searchDefinition
                     join entity1 in joinResult on

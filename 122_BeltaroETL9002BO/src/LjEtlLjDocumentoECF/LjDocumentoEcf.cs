@@ -620,8 +620,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLjDocumentoECF
                 (
                         context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LJ_DOCUMENTO_ECF" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao )
                         .OrderBy(entityA0 => entityA0.ID)
-                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                        .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                        .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                         .Take(pagina)
                 )
                 , entity0 => new { entity0.FiltroRep, entity0.TabelaRep }
@@ -635,10 +635,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjDocumentoECF
 
 
                 // The query is replaced with documents whose FiltroRep and TabelaRep equal a log
-                // group's FILTRO and TABELA. Log rows are first grouped by FILTRO, ID_ETL_TIPO and
-                // TABELA, so repeated changes to one document collapse into one group per
-                // ID_ETL_TIPO. A document with groups under several ID_ETL_TIPO values is returned
-                // once per group. Take(pagina) limits the number of groups, not documents, and
+                // group's FILTRO and TABELA. Log rows are first grouped by FILTRO and
+                // TABELA, so repeated changes to one document collapse into one group, whatever
+                // their ID_ETL_TIPO, and the document is returned
+                // once. Take(pagina) limits the number of groups, not documents, and
                 // with pagina 0 nothing is returned.
                 searchDefinition = tmpDif;
             }

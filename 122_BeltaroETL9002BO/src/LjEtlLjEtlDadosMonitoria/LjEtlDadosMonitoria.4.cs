@@ -74,19 +74,14 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
                                      entityA0).GroupBy(entityA0 => new
                                 {
                                     // Grouping collapses repeated log entries with the same
-                                    // filter, type and table into one key, so a row logged several
-                                    // times is not joined several times. ID_ETL_TIPO is part of
-                                    // the key, though. The same filter logged under two types
-                                    // gives two keys, and the matching entity row comes out twice.
-                                    // For example, filter "X" logged as types 1 and 2 yields two
-                                    // copies of row "X".
+                                    // filter and table into one key, so a row logged several
+                                    // times is not joined several times, even when the entries
+                                    // differ in ID_ETL_TIPO.
                                     FiltroRep = entityA0.FILTRO,
-                                    IdEtlTipo = entityA0.ID_ETL_TIPO,
                                     TabelaRep = entityA0.TABELA
                                 }).Select(rg0 => new
                                 {
                                     FILTRO = rg0.Key.FiltroRep,
-                                    ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                     TABELA = rg0.Key.TabelaRep
                                 }).Take(take);
                 

@@ -424,8 +424,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
                 // added while a page is being read therefore wait for the next cut-off.
                 var dtHrLeituraRepositorio = expingSearch.GetExpressionValue<DateTime>("DATA_HORA_CRIACAO");
                 var versao = expingSearch.GetExpressionValue<string>("VERSAO");
-                // Picks the rows still pending for this table and version. Grouping by filter,
-                // type and table removes duplicates, so one entry yields one group even if it was
+                // Picks the rows still pending for this table and version. Grouping by filter
+                // and table removes duplicates, so one entry yields one group even if it was
                 // queued several times.
                 var Repositorios = (from d in Ctx.LJ_ETL_REPOSITORIO
                                     where d.TABELA == "LJ_ETL_LOG" && d.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && d.VERSAO == versao
@@ -436,13 +436,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
                                         // an entry, for example "ID_ETL_LOG=42" for id 42. That
                                         // shared text is what lets the join below find the entry.
                                         FiltroRep = d.FILTRO,
-                                        IdEtlTipo = d.ID_ETL_TIPO,
                                         TabelaRep = d.TABELA
                                     } into rg
                                     select new
                                     {
                                         FILTRO = rg.Key.FiltroRep,
-                                        ID_ETL_TIPO = rg.Key.IdEtlTipo,
                                         TABELA = rg.Key.TabelaRep
                                     }).Take(PaginacaoTake);
                 // The inner join keeps only entries that have a pending repository row with the

@@ -411,22 +411,21 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
                 var dtHrLeituraRepositorio = (DateTime)exporitingparam.GetExpressionValue("DATA_HORA_CRIACAO");
                 var versao = (string)exporitingparam.GetExpressionValue("VERSAO");
 
-                // Grouping by (FILTRO, ID_ETL_TIPO, TABELA) collapses repeated repository entries
+                // Grouping by (FILTRO, TABELA) collapses repeated repository entries
                 // for the same record, so each record counts once toward the page size.
                 // Take(linhasPorArquivo) sets the page size, and a value of 0 yields an empty
                 // page, so nothing is exported.
                 var repositorio = context.LJ_ETL_REPOSITORIO.Where(e => e.TABELA == "LJ_ETL_LOG_STATUS" &&
                     e.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&  e.VERSAO == versao)
                     .OrderBy(e=> e.ID)
-                    .GroupBy(e=> new { FiltroRep = e.FILTRO, IdEtlTipo = e.ID_ETL_TIPO, TabelaRep = e.TABELA })
-                    .Select(g => new { FILTRO = g.Key.FiltroRep, ID_ETL_TIPO = g.Key.IdEtlTipo, TABELA = g.Key.TabelaRep })
+                    .GroupBy(e=> new { FiltroRep = e.FILTRO, TabelaRep = e.TABELA })
+                    .Select(g => new { FILTRO = g.Key.FiltroRep, TABELA = g.Key.TabelaRep })
                     .Take(linhasPorArquivo);                    
 
                 // Matches each row to a repository entry through the computed FiltroRep text. For
                 // example, row 42 has FiltroRep "ID_ETL_LOG_STATUS=42" and TabelaRep
                 // "LJ_ETL_LOG_STATUS", and both must equal an entry's FILTRO and TABELA. A row
-                // appears once for each matching group, so the same filter listed under two
-                // ID_ETL_TIPO values returns that row twice.
+                // appears once, even when the same filter is listed under two ID_ETL_TIPO values.
                 var registros = searchDefinition
                     .Join(repositorio, e => new { e.FiltroRep, e.TabelaRep }, h => new { FiltroRep = h.FILTRO, TabelaRep = h.TABELA }, (e,h) => new {entity0 = e, entity1 = h})
                     .Where(joined => joined.entity1.TABELA == joined.entity0.TabelaRep)                    

@@ -972,7 +972,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
                 var dtHrLeituraRepositorio = (System.DateTime)exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO", 1);
 				var versao = (System.String)exportingSearch.GetExpressionValue("VERSAO", 1);
 
-				// Repository rows are collapsed into distinct FILTRO, ID_ETL_TIPO and TABELA
+				// Repository rows are collapsed into distinct FILTRO and TABELA
 				// groups before paging. This way the page size counts groups, not raw repository
 				// rows.
 				searchDefinition = (from entityA in searchDefinition
@@ -987,13 +987,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
 														 // have the same names and types (FiltroRep,
 														 // TabelaRep), otherwise the join will not compile.
 														 FiltroRep = repositorio.FILTRO,
-														 IdEtlTipo = repositorio.ID_ETL_TIPO,
 														 TabelaRep = repositorio.TABELA
 													 } into rg
 													 select new
 													 {
 														 FILTRO = rg.Key.FiltroRep,
-														 ID_ETL_TIPO = rg.Key.IdEtlTipo,
 														 TABELA = rg.Key.TabelaRep
 													 }).Take(take)
 									on new { FiltroRep = entityA.FiltroRep, TabelaRep = entityA.TabelaRep } equals new { FiltroRep = entityB.FILTRO, TabelaRep = entityB.TABELA }

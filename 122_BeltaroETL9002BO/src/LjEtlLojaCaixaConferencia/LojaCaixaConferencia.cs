@@ -668,12 +668,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
                         orderby entityA0.ID
                         group entityA0 by new {
                             FiltroRep = entityA0.FILTRO,
-                            IdEtlTipo = entityA0.ID_ETL_TIPO,
                             TabelaRep = entityA0.TABELA
                         } into rg0
                         select new {
                             FILTRO = rg0.Key.FiltroRep,
-                            ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                             TABELA = rg0.Key.TabelaRep
                         }).Take(take)
                     on new

@@ -63,11 +63,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos
                     OrderBy(entityA0 => entityA0.ID).
                     GroupBy(rg0 => new {
                         FiltroRep = rg0.FILTRO, 
-                        IdEtlTipo = rg0.ID_ETL_TIPO, 
                         TabelaRep = rg0.TABELA}).
                     Select(rg0 => new {
                         FILTRO = rg0.Key.FiltroRep, 
-                        ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
                         TABELA = rg0.Key.TabelaRep}).
                     Take(take),
                     entity0 => new {FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep},

@@ -574,20 +574,15 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCfSatXml {
 																	   && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao
 																   orderby entityA0.ID
 																   group entityA0 by new {
-																	   // Grouping on FILTRO, ID_ETL_TIPO and TABELA
+																	   // Grouping on FILTRO and TABELA
 																	   // collapses repeated log entries for the same row
-																	   // and change type into one, so a row changed many
-																	   // times is not joined many times for the same type.
-																	   // Two different change types for the same row still
-																	   // give two groups, and the join then returns that
-																	   // row twice.
+																	   // into one, so a row changed many
+																	   // times, of any change type, is joined once.
 																	   FiltroRep = entityA0.FILTRO,
-																	   IdEtlTipo = entityA0.ID_ETL_TIPO,
 																	   TabelaRep = entityA0.TABELA
 																   } into rg0
 																   select new {
 																	   FILTRO = rg0.Key.FiltroRep,
-																	   ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 																	   TABELA = rg0.Key.TabelaRep
 																   }).Take(skipQry) on new {
 														  // The join compares FiltroRep, a string built on the

@@ -715,13 +715,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCicloConserto
                 DateTime dtHrLeituraRepositorio  = (DateTime) searchExporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao                    = (string) searchExporting.GetExpressionValue("VERSAO", 1);
 
-                // Grouping by FILTRO, ID_ETL_TIPO and TABELA collapses repeated log entries for
-                // the same record and type into one. A record logged under two ID_ETL_TIPO values
-                // forms two groups, and the join below returns it once for each group.
+                // Grouping by FILTRO and TABELA collapses repeated log entries for
+                // the same record into one, whatever their ID_ETL_TIPO, so the join below
+                // returns the record once.
                 var repPrincipal = extendedContext.LJ_ETL_REPOSITORIO
                     .Where(entityA0 => (((entityA0.TABELA == "LOJA_CICLO_CONSERTO") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao))).OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => (new {FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA}))
-                    .Select(rg0 => (new {FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep}))
+                    .GroupBy(entityA0 => (new {FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA}))
+                    .Select(rg0 => (new {FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep}))
                     .Take(take);
 
                 // The join is on the text key built by FiltroRep and TabelaRep, so both sides must

@@ -641,18 +641,16 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
                               orderby entityA0.ID
                               group entityA0 by new
                               {
-                                  // Grouping by filter, type and table folds repeated entries for
+                                  // Grouping by filter and table folds repeated entries for
                                   // the same row into one. Take then counts distinct rows rather
                                   // than raw entries. With PAGINACAO_TAKE = 100, at most 100
                                   // distinct filters are joined per page.
                                   FiltroRep = entityA0.FILTRO,
-                                  IdEtlTipo = entityA0.ID_ETL_TIPO,
                                   TabelaRep = entityA0.TABELA
                               } into rg0
                               select new
                               {
                                   FILTRO = rg0.Key.FiltroRep,
-                                  ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                   TABELA = rg0.Key.TabelaRep
                               }).Take(pgnRegistros);
 

@@ -80,8 +80,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
                 };
 
                 // The repository rows are narrowed to this table, to entries created up to the
-                // cut-off time, and to the given version. They are then grouped by filter, type
-                // and table so that each row appears once per type, and limited to PAGINACAO_TAKE
+                // cut-off time, and to the given version. They are then grouped by filter
+                // and table so that each row appears once, and limited to PAGINACAO_TAKE
                 // groups. With a take of 0 nothing is exported.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in
@@ -91,8 +91,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
                                             repositorio.DATA_HORA_CRIACAO <= cutDateVersion.dtHrLeituraRepositorio &&
                                             repositorio.VERSAO == cutDateVersion.versao
                                         orderby repositorio.ID
-                                        group new { repositorio.FILTRO, repositorio.ID_ETL_TIPO, repositorio.TABELA } by new { FiltroRep = repositorio.FILTRO, IdEtlTipo = repositorio.ID_ETL_TIPO, TabelaRep = repositorio.TABELA } into rg
-                                        select new { rg.Key.FiltroRep, rg.Key.IdEtlTipo, rg.Key.TabelaRep }).Take(rowsReplicationBlock)
+                                        group new { repositorio.FILTRO, repositorio.TABELA } by new { FiltroRep = repositorio.FILTRO, TabelaRep = repositorio.TABELA } into rg
+                                        select new { rg.Key.FiltroRep, rg.Key.TabelaRep }).Take(rowsReplicationBlock)
                                     on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FiltroRep, TabelaRep = entity1.TabelaRep }
                                    where entity1.TabelaRep == entity0.TabelaRep
                                    select entity0;

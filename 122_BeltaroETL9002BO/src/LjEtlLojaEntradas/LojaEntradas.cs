@@ -917,8 +917,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
                 string versao = (string)filterExporting.GetExpressionValue("VERSAO");
                 searchDefinition = searchDefinition.Join(
                                     contextoPOS9503.LJ_ETL_REPOSITORIO.Where(entityR => entityR.TABELA == "LOJA_ENTRADAS" && entityR.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityR.VERSAO == versao).OrderBy(entityA0 => entityA0.ID)
-                                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                                        .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginacao),
+                                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                                        .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginacao),
                                     entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
                                     entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },
                                     (entity0, entity1) => entity0);

@@ -662,18 +662,15 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 						orderby entityA0.ID
 						select new
 						{
-							// Projecting and grouping on FILTRO, ID_ETL_TIPO and TABELA collapses
-							// repeated log rows for the same key. However, the same filter logged
-							// under two ID_ETL_TIPO values still yields two groups, so that
-							// printer can appear twice after the join.
+							// Projecting and grouping on FILTRO and TABELA collapses
+							// repeated log rows for the same key, also when they were logged
+							// under two ID_ETL_TIPO values, so a printer appears once after the join.
 							entityA0.FILTRO,
-							entityA0.ID_ETL_TIPO,
 							entityA0.TABELA
 						} into rg0
 						group rg0 by new
 						{
 							rg0.FILTRO,
-							rg0.ID_ETL_TIPO,
 							rg0.TABELA
 						} into g
 
@@ -683,7 +680,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaImpressorasFiscais
 							// one run exports at most that many printers. A PAGINACAO_TAKE of 0
 							// selects none.
 							g.Key.FILTRO,
-							g.Key.ID_ETL_TIPO,
 							g.Key.TABELA
 						}).Take(paginacao),
 						entity0 => new

@@ -330,10 +330,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
                                     join entity1 in (from entityA0 in ctx.LJ_ETL_REPOSITORIO
                                                      .Where(entityA0 => entityA0.TABELA == "LJ_CADASTRO_MAQUINA_POS" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
                                                      .OrderBy(entityA0 => entityA0.ID)
-                                                     .GroupBy( entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA})
-                                                     .Select(entityA0 => new { FILTRO = entityA0.Key.FILTRO, ID_ETL_TIPO = entityA0.Key.ID_ETL_TIPO, TABELA = entityA0.Key.TABELA})
+                                                     .GroupBy( entityA0 => new { entityA0.FILTRO, entityA0.TABELA})
+                                                     .Select(entityA0 => new { FILTRO = entityA0.Key.FILTRO, TABELA = entityA0.Key.TABELA})
                                                      .Take(paginacaoMax)
-                                                     select new { FILTRO = entityA0.FILTRO, ID_ETL_TIPO = entityA0.ID_ETL_TIPO, TABELA = entityA0.TABELA }) on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA}
+                                                     select new { FILTRO = entityA0.FILTRO, TABELA = entityA0.TABELA }) on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA}
                                     select entity0);
             }
         }

@@ -93,24 +93,19 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
                                                 orderby n.ID
                                                 select new
                                                 {
-                                                    // Grouping on filter, type and table collapses
+                                                    // Grouping on filter and table collapses
                                                     // repeated repository entries into one. Without it,
                                                     // the inner join would emit the same entity once per
-                                                    // duplicate entry. ID_ETL_TIPO is part of the key
-                                                    // even though the join does not use it, so two
-                                                    // entries that share a filter but differ in type
-                                                    // stay as two groups and can return the same entity
-                                                    // twice. Worked example: 5 entries, two of them
-                                                    // identical in all three fields, give 4 groups, and
+                                                    // duplicate entry, also for entries that differ only
+                                                    // in ID_ETL_TIPO. Worked example: 5 entries, two of them
+                                                    // identical in both fields, give 4 groups, and
                                                     // with a page size of 3, Take keeps 3 of those 4.
                                                     FiltroRep = n.FILTRO,
-                                                    IdEtlTipo = n.ID_ETL_TIPO,
                                                     TabelaRep = n.TABELA
                                                 })
-                                                .GroupBy(e=> new { FiltroRep = e.FiltroRep,IdEtlTipo = e.IdEtlTipo, TabelaRep = e.TabelaRep})
+                                                .GroupBy(e=> new { FiltroRep = e.FiltroRep,TabelaRep = e.TabelaRep})
                                                 .Select(e => new {
                                                         FILTRO = e.Key.FiltroRep,
-                                                        ID_ETL_TIPO = e.Key.IdEtlTipo,
                                                         TABELA = e.Key.TabelaRep
                                                     })
                                                 .Take(takeAmount);

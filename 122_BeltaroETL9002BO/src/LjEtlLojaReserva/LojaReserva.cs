@@ -1153,17 +1153,15 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
 							((entityA0.TABELA == "LOJA_RESERVA") && (entityA0.DATA_HORA_CRIACAO <= filtroPaginacaoDataHora.dtHrLeituraRepositorio)) && (entityA0.VERSAO == filtroPaginacaoDataHora.versao) select entityA0).OrderBy(entityA0 => entityA0.ID)
 						group it by new
 						{
-							// Grouping by filter, ETL type and table collapses repeated entries
+							// Grouping by filter and table collapses repeated entries
 							// for the same record. This way a reservation queued several times is
-							// joined once per distinct type.
+							// joined once.
 							FiltroRep = it.FILTRO,
-							IdEtlTipo = it.ID_ETL_TIPO,
 							TabelaRep = it.TABELA
 						} into rg0
 						select new
 						{
 							FILTRO = rg0.Key.FiltroRep,
-							ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 							TABELA = rg0.Key.TabelaRep
 						}
 						).Take(top)

@@ -970,11 +970,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidas
 			{
 				var dtHrLeituraRepositorio = (DateTime)entitySearchExporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
 				var versao = (string)entitySearchExporting.GetExpressionValue("VERSAO", 1);
-				// The repository rows are grouped by FILTRO, ID_ETL_TIPO and TABELA, so each
-				// pending change is joined once even if it was queued several times. Take limits
-				// the number of groups, not the number of records. Since the key includes
-				// ID_ETL_TIPO, one record queued under two types yields two groups and can appear
-				// twice in the result.
+				// The repository rows are grouped by FILTRO and TABELA, so each
+				// pending change is joined once even if it was queued several times, also under
+				// two ID_ETL_TIPO values. Take limits the number of groups, not the number of
+				// records.
 				searchDefinition = searchDefinition.Join
 					(
 						(from entityA0 in extendedPos9503Context.LJ_ETL_REPOSITORIO
@@ -983,8 +982,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidas
 						(entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio) &&
 						(entityA0.VERSAO == versao)
 						orderby entityA0.ID
-						group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into g
-						select new { FILTRO = g.Key.FiltroRep, ID_ETL_TIPO = g.Key.IdEtlTipo, TABELA = g.Key.TabelaRep }).Take(linhasTake)
+						group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into g
+						select new { FILTRO = g.Key.FiltroRep, TABELA = g.Key.TabelaRep }).Take(linhasTake)
 						,
 						a => new { FiltroRep = a.FiltroRep, TabelaRep = a.TabelaRep },
 						r => new { FiltroRep = r.FILTRO, TabelaRep = r.TABELA },

@@ -1818,11 +1818,10 @@ namespace  Beltaro.ETL9002.BO.LjEtlLojaSaidas
 				string versao = (string)exportingSearch.GetExpressionValue("VERSAO", 1);
 
 				// The inner query takes log entries for this table, up to the cut-off, for this
-				// version only. It then groups them on FILTRO, ID_ETL_TIPO and TABELA, so repeated
-				// log entries for the same row and type collapse into one. Example: three log
-				// entries with the same FILTRO and ID_ETL_TIPO 1 form one group and the row joins
-				// once. The same FILTRO logged under types 1 and 2 forms two groups, and the join
-				// returns that entity row twice.
+				// version only. It then groups them on FILTRO and TABELA, so repeated
+				// log entries for the same row collapse into one. Example: three log
+				// entries with the same FILTRO, under ID_ETL_TIPO 1 or 2, form one group and the
+				// row joins once.
 				var result = from entity0 in searchDefinition
 							 join entity1 in (from entity in (from entityA0 in dataContext.LJ_ETL_REPOSITORIO
 													 where ((entityA0.TABELA == "LOJA_SAIDAS_ORIGEM") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao)
@@ -1830,7 +1829,6 @@ namespace  Beltaro.ETL9002.BO.LjEtlLojaSaidas
 													 select entityA0)
 								   group entity by new {
 									   FiltroRep = entity.FILTRO, 
-									   IdEtlTipo = entity.ID_ETL_TIPO, 
 									   TabelaRep = entity.TABELA} into rg0
 								   select new 
 								   {
@@ -1840,7 +1838,6 @@ namespace  Beltaro.ETL9002.BO.LjEtlLojaSaidas
 									   // duplicate case above, the row count can be higher. With
 									   // PAGINACAO_TAKE 0, no key passes and the export is empty.
 									   FILTRO = rg0.Key.FiltroRep, 
-									   ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
 									   TABELA = rg0.Key.TabelaRep
 								   }).Take(pagitacaoTake)
 							 on new 

@@ -55,9 +55,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
                 string versao = (string)exportingEntitySearch.GetExpressionValue("VERSAO", 1);
 
                 // Inner join against the replication log. A manifest with several log rows still
-                // comes back once, because the log side is grouped by FILTRO, ID_ETL_TIPO and
-                // TABELA first. If one FILTRO appears under two ID_ETL_TIPO values, that manifest
-                // matches twice.
+                // comes back once, because the log side is grouped by FILTRO and
+                // TABELA first, whatever the rows' ID_ETL_TIPO.
                 searchDefinition=from entityA in searchDefinition
                                       join entityB in
                                         (from entityA0 in context.LJ_ETL_REPOSITORIO
@@ -75,8 +74,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
                                              // exactly that form, or no manifest matches.
                                              FiltroRep = entityA0.FILTRO
                                              ,
-                                             IdEtlTipo = entityA0.ID_ETL_TIPO
-                                             ,
                                              TabelaRep = entityA0.TABELA
                                          } into rg0
                                          select new
@@ -85,7 +82,6 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
                                              // page. With take 0 the subquery yields nothing and
                                              // no manifest is returned.
                                              FILTRO = rg0.Key.FiltroRep,
-                                             ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                              TABELA = rg0.Key.TabelaRep
                                          }).Take(take)
                                       on new {R1 = entityA.FiltroRep , R2 = entityA.TabelaRep } equals new { R1 = entityB.FILTRO, R2 = entityB.TABELA }

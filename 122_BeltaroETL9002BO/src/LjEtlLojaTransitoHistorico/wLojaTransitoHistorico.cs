@@ -610,10 +610,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
                 // expression must keep this format, or no rows will match.
                 searchDefinition = searchDefinition  
                             .Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => ((((entityA0.TABELA == "LOJA_TRANSITO") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao)))).OrderBy(entityA0 => entityA0.ID)
-                                 .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
+                                 .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
                                  .Select(rg0 => new  { 
                                         FILTRO = rg0.Key.FiltroRep, 
-                                        ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
                                         TABELA = rg0.Key.TabelaRep
                                     }).Take(skip), 
                                     entity0 => new {

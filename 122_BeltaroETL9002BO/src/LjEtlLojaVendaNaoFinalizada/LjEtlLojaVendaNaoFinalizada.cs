@@ -287,7 +287,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
                 string versao = (string)entityExporting.GetExpressionValue("VERSAO");
 
 			    // Restricts the search to sales the export log lists for this table, at or before
-			    // the read time and for this version. Grouping on filter, type and table collapses
+			    // the read time and for this version. Grouping on filter and table collapses
 			    // duplicate log rows, and Take then limits the page to that many distinct log
 			    // entries, not sales rows. Because Take follows OrderBy and GroupBy, which rows
 			    // make up the page is left to the database.
@@ -297,8 +297,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
 							    && (entityA0.DATA_HORA_CRIACAO<=dtHrLeituraRepositorio)
 							    && (entityA0.VERSAO == versao))		
 				    .OrderBy(entityA0 => entityA0.ID)
-				    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA})
-				    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep})
+				    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA})
+				    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep})
 					    .Take(take),
 				entityB0 => new { entityB0.FiltroRep, entityB0.TabelaRep },
 				entityB1 => new { FiltroRep = entityB1.FILTRO, TabelaRep = entityB1.TABELA },

@@ -48,11 +48,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
                     r.TABELA == "LOJA_VENDA_PGTO"
                     && r.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                     && r.VERSAO == versao);
-                // Take counts distinct (filter, ETL type, table) groups, not payments, so a take
-                // of 0 returns no payments. Because ETL type is part of the group key but not of
-                // the join key, a payment whose filter is listed under two types appears once per
-                // type.
-                searchDefinition = searchDefinition.Join((lista.OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(take)), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new {entity0 = entity0, entity1 = entity1}).Where(par => (par.entity1.TABELA == par.entity0.TabelaRep)).Select(par => par.entity0);
+                // Take counts distinct (filter, table) groups, not payments, so a take
+                // of 0 returns no payments. The group key is the join key, so a payment whose
+                // filter is listed under two ETL types appears once.
+                searchDefinition = searchDefinition.Join((lista.OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(take)), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new {entity0 = entity0, entity1 = entity1}).Where(par => (par.entity1.TABELA == par.entity0.TabelaRep)).Select(par => par.entity0);
             }
         }
         #endregion

@@ -644,13 +644,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
 
                 // Incremental export path: keep only log rows whose FiltroRep and TabelaRep match
                 // a pending repository entry for this table and version created no later than the
-                // read timestamp. Repository rows are ordered by ID, then grouped by filter, type
+                // read timestamp. Repository rows are ordered by ID, then grouped by filter
                 // and table, so repeated entries for the same record collapse into one.
                 // Take(paginationTake) pages over these grouped entries, not over log rows. A
                 // paginationTake of 0 gives Take(0), which yields no entries, so the join returns
-                // nothing. The group key includes ID_ETL_TIPO, so a record pending under two
-                // different types matches two entries and comes back twice.
-                searchDefinition = searchDefinition.Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LOJA_EVENTOS_LOG" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginationTake),
+                // nothing. A record pending under two different types matches one entry and
+                // comes back once.
+                searchDefinition = searchDefinition.Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LOJA_EVENTOS_LOG" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginationTake),
                         entity0 => new{FiltroRep=entity0.FiltroRep, TabelaRep=entity0.TabelaRep}, entity1 => new{FiltroRep=entity1.FILTRO, TabelaRep=entity1.TABELA}, (entity0, entity1) => new{entity0 = entity0, entity1 = entity1})
                         .Where(joined => joined.entity1.TABELA == joined.entity0.TabelaRep)
                         .Select(joined => joined.entity0);

@@ -802,18 +802,16 @@ namespace Beltaro.ETL9002.BO.LjEtlLojasVarejo
 			                group
 			                    entityA0 by
 			                    new {
-			                        // Grouping on FILTRO, ID_ETL_TIPO and TABELA collapses
-			                        // repeated entries for the same store into one row. The join
-			                        // can still return a store once per distinct ID_ETL_TIPO.
+			                        // Grouping on FILTRO and TABELA collapses
+			                        // repeated entries for the same store into one row, whatever
+			                        // their ID_ETL_TIPO, so the join returns a store once.
 			                        entityA0.FILTRO
-			                        ,entityA0.ID_ETL_TIPO
 			                        ,entityA0.TABELA
 			                    }
 							into rg0
 			                select
 			                    new {
 			                        rg0.Key.FILTRO
-			                        ,rg0.Key.ID_ETL_TIPO
 			                        ,rg0.Key.TABELA
 			                    }
 						).Take(paginacaoTake)					

@@ -456,13 +456,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLxLogLanranix {
                       OrderBy(entityA0 => entityA0.ID).
                       GroupBy(entityA0 => new {
                           FiltroRep = entityA0.FILTRO,
-                          IdEtlTipo = entityA0.ID_ETL_TIPO,
                           TabelaRep = entityA0.TABELA
                       }).
                       Select(
                         rg0 => new {
                             FILTRO = rg0.Key.FiltroRep,
-                            ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                             TABELA = rg0.Key.TabelaRep
                         }).
                       Take(take),

@@ -517,11 +517,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
                 // with the same version. The join compares FILTRO with FiltroRep exactly, so a
                 // repository FILTRO must have the form "TAG_XML=" followed by the tag; for TagXml
                 // "NFE01" that is "TAG_XML=NFE01". GroupBy collapses repository rows sharing
-                // FILTRO, ID_ETL_TIPO and TABELA, so many log rows for one tag count as one entry.
-                // Take applies to these grouped entries, not to entity rows. Entries that share
-                // FILTRO and TABELA but differ in ID_ETL_TIPO each match, so one entity can appear
-                // once per type. A paging size of 0 returns no rows.
-                searchDefinition = searchDefinition.Join(context.LJ_ETL_REPOSITORIO.Where(e => e.TABELA == "LX_SCHEMA_XML_MSG" && e.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && e.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).Select(entityAgp0 => new { entityAgp0.FILTRO, entityAgp0.ID_ETL_TIPO, entityAgp0.TABELA }).GroupBy(entityGroupA0 => new { FiltroRep = entityGroupA0.FILTRO, IdEtlTipo = entityGroupA0.ID_ETL_TIPO, TabelaRep = entityGroupA0.TABELA }).Select(entityGroup0 => new { FILTRO = entityGroup0.Key.FiltroRep, ID_ETL_TIPO = entityGroup0.Key.IdEtlTipo, TABELA = entityGroup0.Key.TabelaRep }).Take(paginacao_take), entity0 => new { entity0.FiltroRep, entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0);
+                // FILTRO and TABELA, so many log rows for one tag count as one entry.
+                // Take applies to these grouped entries, not to entity rows. An entity appears
+                // once, whatever the ID_ETL_TIPO of its entries. A paging size of 0 returns no rows.
+                searchDefinition = searchDefinition.Join(context.LJ_ETL_REPOSITORIO.Where(e => e.TABELA == "LX_SCHEMA_XML_MSG" && e.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && e.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).Select(entityAgp0 => new { entityAgp0.FILTRO, entityAgp0.TABELA }).GroupBy(entityGroupA0 => new { FiltroRep = entityGroupA0.FILTRO, TabelaRep = entityGroupA0.TABELA }).Select(entityGroup0 => new { FILTRO = entityGroup0.Key.FiltroRep, TABELA = entityGroup0.Key.TabelaRep }).Take(paginacao_take), entity0 => new { entity0.FiltroRep, entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0);
             }
         }
 

@@ -621,9 +621,9 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf{
                     // so Substring(18, 10) skips it and reads up to 10 characters of the key,
                     // which matches the 10-character limit on VersaoAplicativo. For example, the
                     // FILTRO "VERSAO_APLICATIVO=1.0.5" yields "1.0.5". Take(take) is applied after
-                    // grouping, so a page counts distinct (key, ID_ETL_TIPO, table) groups rather
-                    // than raw repository rows. If one key appears under two ID_ETL_TIPO values,
-                    // it forms two groups, and the join returns that entity once per group.
+                    // grouping, so a page counts distinct (key, table) groups rather
+                    // than raw repository rows. A key that appears under two ID_ETL_TIPO values
+                    // forms one group, and the join returns that entity once.
                     searchDefinition = from entity0 in searchDefinition
                                         join subQuery0 in (from etlRepo in dbContext.LJ_ETL_REPOSITORIO
                                                           where etlRepo.TABELA == "LJ_ID_PAF_ECF"
@@ -631,10 +631,8 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf{
                                                           && etlRepo.VERSAO == versao
                                                           orderby etlRepo.ID
                                                           group etlRepo by new { VERSAO_APLICATIVO = etlRepo.FILTRO.Substring(18, 10),
-                                                                                IdEtlTipo = etlRepo.ID_ETL_TIPO,
                                                                                 TabelaRep = etlRepo.TABELA } into rg0
                                                           select new { VERSAO_APLICATIVO = rg0.Key.VERSAO_APLICATIVO, 
-                                                                       ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                                        TABELA = rg0.Key.TabelaRep})
                                                           .Take(take) 
                                         on new { VERSAO_APLICATIVO = entity0.VersaoAplicativo } equals new { subQuery0.VERSAO_APLICATIVO }

@@ -363,12 +363,11 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 						context.LJ_ETL_REPOSITORIO
 							.Where(entityA0 => ((entityA0.TABELA == "LJ_ID_PAF_ECF_FILIAL") && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio) && (entityA0.VERSAO == versao))
 							.OrderBy(entityA0 => entityA0.ID)
-							.GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
+							.GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
 							.Take(takeValue)
 							.Select(rg0 => new
 							{
 								FILTRO = rg0.Key.FiltroRep,
-								ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 								TABELA = rg0.Key.TabelaRep
 							}),
 						entity0 => new { entity0.FiltroRep, entity0.TabelaRep },

@@ -682,8 +682,8 @@ namespace Beltaro.ETL9002.BO.LjEtlParametros
                                                b.VERSAO == versao
                                          orderby b.ID
                                          select b)
-                                         .GroupBy(rg => new { FiltroRep = rg.FILTRO, IdEtlTipo = rg.ID_ETL_TIPO, TabelaRep = rg.TABELA })
-                                        .Select(rg => new { FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep })
+                                         .GroupBy(rg => new { FiltroRep = rg.FILTRO, TabelaRep = rg.TABELA })
+                                        .Select(rg => new { FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep })
                                         .Take(take)
                                     on new { e.FiltroRep, e.TabelaRep }
                                     equals new { FiltroRep = c.FILTRO, TabelaRep = c.TABELA }

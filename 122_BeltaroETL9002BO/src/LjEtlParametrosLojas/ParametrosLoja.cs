@@ -581,15 +581,13 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojas
                                 new
                                 {
                                     FiltroRep = x.FILTRO,
-                                    IdEtlTipo = x.ID_ETL_TIPO,
                                     TabelaRep = x.TABELA
                                 }
                                  , (i, rg) =>
                                     new
                                     {
                                         FILTRO = i.FiltroRep, //1ª propriedade do filtro de Join
-                                        ID_ETL_TIPO = i.IdEtlTipo, //2ª propriedade do filtro de Join
-                                        TABELA = i.TabelaRep //3ª propriedade do filtro de Join
+                                        TABELA = i.TabelaRep //2ª propriedade do filtro de Join
                                     }).Take(pageSize),
                             x => new { x.FiltroRep, x.TabelaRep },
                             x => new { FiltroRep = x.FILTRO, TabelaRep = x.TABELA },

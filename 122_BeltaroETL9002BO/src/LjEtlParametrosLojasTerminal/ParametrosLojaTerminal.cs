@@ -387,21 +387,19 @@ namespace Beltaro.ETL9002.BO.LjEtlParametrosLojasTerminal
                 var dtHrLeituraRepositorio = (DateTime)entitySearch.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 var versao = (String)entitySearch.GetExpressionValue("VERSAO", 1);
 
-                // Grouping by filter, change type and table collapses repeated changes to the same
-                // row into one entry. Take then limits the page to that many distinct groups, not
-                // raw repository rows. A PAGINACAO_TAKE of 0 yields an empty page. A row changed
-                // under two different ID_ETL_TIPO values forms two groups and can be returned
-                // twice.
+                // Grouping by filter and table collapses repeated changes to the same
+                // row into one entry, also changes under two different ID_ETL_TIPO values. Take
+                // then limits the page to that many distinct groups, not
+                // raw repository rows. A PAGINACAO_TAKE of 0 yields an empty page.
                 searchDefinition = searchDefinition
                     .Join(
                          context.LJ_ETL_REPOSITORIO
                              .Where(entityA0 => entityA0.TABELA == "PARAMETROS_LOJA_TERMINAL" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
                              .OrderBy(entityA0 => entityA0.ID)
-                             .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
+                             .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
                              .Select(rg0 => new
                              {
                                  FILTRO = rg0.Key.FiltroRep,
-                                 ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                  TABELA = rg0.Key.TabelaRep
                              })
                              .Take(paginacaoTake),

@@ -820,19 +820,18 @@ namespace Beltaro.ETL9002.BO.LjEtlRequisicaoLoja
                 DateTime dtHrLeituraRepositorio = (DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao = (string)exporting.GetExpressionValue("VERSAO", 1);
                 // Reads the export log for this table, up to the given read time and only for the
-                // given version. The grouping merges repeated log rows for the same filter, type
+                // given version. The grouping merges repeated log rows for the same filter
                 // and table into one. For example, three rows with FILTRO
-                // "ID_ETL_REQUISICAO_LOJA=42" and the same type become a single group.
+                // "ID_ETL_REQUISICAO_LOJA=42" become a single group.
                 var repositorio = from n in context.LJ_ETL_REPOSITORIO
                                   where n.TABELA == "LJ_ETL_REQUISICAO_LOJA" 
                                         && n.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                         && n.VERSAO == versao
                                   orderby n.ID ascending
-                                  group n by new { FiltroRep = n.FILTRO, IdEtlTipo = n.ID_ETL_TIPO, TabelaRep = n.TABELA } into rg0
+                                  group n by new { FiltroRep = n.FILTRO, TabelaRep = n.TABELA } into rg0
                                   select new
                                   {
                                       rg0.Key.FiltroRep,
-                                      rg0.Key.IdEtlTipo,
                                       rg0.Key.TabelaRep
                                   };
 
@@ -843,9 +842,8 @@ namespace Beltaro.ETL9002.BO.LjEtlRequisicaoLoja
 
                 // Keeps only entities whose FiltroRep and TabelaRep pair matches an export log row
                 // from the page above. The join already compares TabelaRep, so the where clause
-                // below adds no extra condition. Because the log rows are grouped by FILTRO,
-                // ID_ETL_TIPO and TABELA, the same pair can appear under two ID_ETL_TIPO values,
-                // and then the entity is returned once for each.
+                // below adds no extra condition. Because the log rows are grouped by FILTRO
+                // and TABELA, the entity is returned once.
                 var result = from entity0 in searchDefinition
                              join entity1 in repositorio
                              on new

@@ -951,7 +951,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido {
                 // An inner join keeps only the orders whose FiltroRep and TabelaRep pair matches a
                 // repository entry. An order listed once per repository row would be returned once
                 // per row. The grouping below collapses those rows first, so each order appears at
-                // most once for a given ID_ETL_TIPO.
+                // most once.
                 searchDefinition = (from entity0 in
                     searchDefinition
                 join entity1 in
@@ -960,16 +960,14 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido {
                                 orderby entityA0.ID ascending
                                 select entityA0)
                      group r by new {
-                         // The grouping key includes ID_ETL_TIPO, but the join ignores it. An
-                         // order listed under two ETL types therefore forms two groups and can
-                         // come back twice.
+                         // The grouping key is the join key, so an
+                         // order listed under two ETL types forms one group and
+                         // comes back once.
                          FiltroRep = r.FILTRO,
-                         IdEtlTipo = r.ID_ETL_TIPO,
                          TabelaRep = r.TABELA
                      } into g
                      select new {
                          g.Key.FiltroRep,
-                         g.Key.IdEtlTipo,
                          g.Key.TabelaRep
                      }).Take(dataHoraCriacao) on new {
                          // FiltroRep and TabelaRep are computed columns (see their EdmKey

@@ -400,12 +400,10 @@ namespace Beltaro.ETL9004.BO.LjEtlFciFaixaCiUf
                     orderby ljetlrepositorio.ID
                     group ljetlrepositorio by new { 
                         ljetlrepositorio.FILTRO,
-                        ljetlrepositorio.ID_ETL_TIPO,
                         ljetlrepositorio.TABELA
                     } into rg
                     select new { 
                         FiltroRep = rg.Key.FILTRO,
-                        IdEtlTipo = rg.Key.ID_ETL_TIPO,
                         TabelaRep = rg.Key.TABELA
                     };
 

@@ -546,8 +546,8 @@ namespace Beltaro.ETL9004.BO.LjEtlInventarioSugestao
                                 )
                             )/* e agora usamos os critérios para buscar todas as entradas de repositório que ainda não foram processadas */
                         .OrderBy(entityA0 => entityA0.ID)
-                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })//pegar a chave composta para união no join
-                        .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(takeSemN1QueryParaCarga)//selecionando a chave composta e fazendo o take
+                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })//pegar a chave composta para união no join
+                        .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(takeSemN1QueryParaCarga)//selecionando a chave composta e fazendo o take
                     , entity0 => 
                             new{/* a grande sacada do recurso é que os mesmos dados dessa classe serão usados para comparar */ 
                                 FiltroRep = entity0.FiltroRep,/* o campo deve ser incluído por causa das listas de associações que são trazidas, então precisa ser limitado a essas classes que possuem associação direta */

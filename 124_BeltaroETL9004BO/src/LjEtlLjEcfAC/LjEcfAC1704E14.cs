@@ -1422,9 +1422,9 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 
                 #region Obtem os filtros de repositorio
 
-                // This builds one row per distinct (FILTRO, ID_ETL_TIPO, TABELA) combination from
+                // This builds one row per distinct (FILTRO, TABELA) combination from
                 // the repository log. Repeated log entries for the same key collapse into one, so
-                // a record is matched once per ETL type rather than once per log line.
+                // a record is matched once rather than once per log line or ETL type.
                 // Take(PaginacaoTake) sets the page size. With PaginacaoTake at 0 the join below
                 // returns nothing.
                 var repositorioFiltros = Objectctx
@@ -1437,14 +1437,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                                                     new
                                                     {
                                                         FiltroRep = entityA0.FILTRO,
-                                                        IdEtlTipo = entityA0.ID_ETL_TIPO,
                                                         TabelaRep = entityA0.TABELA,
                                                     })
                                             .Select(rg0 =>
                                                     new
                                                     {
                                                         rg0.Key.FiltroRep,
-                                                        rg0.Key.IdEtlTipo,
                                                         rg0.Key.TabelaRep
                                                     })
                                             .Take(PaginacaoTake);
@@ -1459,8 +1457,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                 // works only because FiltroRep is the computed key string and TabelaRep is the
                 // constant table name, both built by their EdmKey expressions. Changing either
                 // expression, or the format of FILTRO written to the repository, makes every match
-                // fail silently. If a record matches two repository rows that differ only by
-                // ID_ETL_TIPO, it appears twice in the result.
+                // fail silently.
                 var resultado = searchDefinition.
                                 Join(
                                 repositorioFiltros,

@@ -787,18 +787,16 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                                                     orderby entityA0.ID
                                                     group entityA0 by new
                                                     {
-                                                        // Grouping by filter, type and table folds repeated
+                                                        // Grouping by filter and table folds repeated
                                                         // repository rows with the same key into one row. A
                                                         // record then joins once per distinct key, not once
                                                         // per repository row.
                                                         FiltroRep = entityA0.FILTRO,
-                                                        IdEtlTipo = entityA0.ID_ETL_TIPO,
                                                         TabelaRep = entityA0.TABELA
                                                     } into rg0
                                                     select new
                                                     {
                                                         FILTRO = rg0.Key.FiltroRep,
-                                                        ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                         TABELA = rg0.Key.TabelaRep
                                                     }).Take(pagina) on new
                                    {

@@ -399,14 +399,14 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 					var dtHrLeituraRepositorio = (DateTime)exportinView.GetExpressionValue("DATA_HORA_CRIACAO", 1);
 					var versao = (string)exportinView.GetExpressionValue("VERSAO", 1);
 
-					// Repository rows for this table are ordered by ID and then grouped by filter,
-					// ETL type and table. Several repository rows that describe the same key and
-					// type therefore count as one change. Take(telegram_size) then limits how many
+					// Repository rows for this table are ordered by ID and then grouped by filter
+					// and table. Several repository rows that describe the same key
+					// therefore count as one change. Take(telegram_size) then limits how many
 					// distinct changes one page carries; for example, a PAGINACAO_TAKE of 500
 					// gives at most 500 changed keys per page.
 					var repositorio = ctx.LJ_ETL_REPOSITORIO.Where(y => y.TABELA == "LJ_ECF_AC1704_E12" && y.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && y.VERSAO == versao).OrderBy(z => z.ID)
-						.GroupBy(z => new { FiltroRep = z.FILTRO, IdEtlTipo = z.ID_ETL_TIPO, TabelaRep = z.TABELA })
-						.Select(r => new { FILTRO = r.Key.FiltroRep, ID_ETL_TIPO = r.Key.IdEtlTipo, TABELA = r.Key.TabelaRep }).Take(telegram_size);
+						.GroupBy(z => new { FiltroRep = z.FILTRO, TabelaRep = z.TABELA })
+						.Select(r => new { FILTRO = r.Key.FiltroRep, TABELA = r.Key.TabelaRep }).Take(telegram_size);
 
 					// The join matches each entity to repository groups on FiltroRep and TabelaRep
 					// together. FiltroRep is built from the four key columns in the form

@@ -571,8 +571,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                 // export wait for the next run.
                 var dtHrLeituraRepositorio = (DateTime)lsExporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 var versao = (string)lsExporting.GetExpressionValue("VERSAO", 1);
-                // The repository rows are grouped by filter, type and table first. Several queued
-                // changes for the same record then join once per type instead of once per change.
+                // The repository rows are grouped by filter and table first. Several queued
+                // changes for the same record then join once instead of once per change.
                 // Take limits how many distinct groups, not entities, are read per page, so a
                 // PAGINACAO_TAKE of 0 returns no rows.
                 searchDefinition = from entity0 in searchDefinition
@@ -582,11 +582,10 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                 group entityA0 by new
             {
                 entityA0.FILTRO,
-                entityA0.ID_ETL_TIPO,
                 entityA0.TABELA
             } into rg0 select new
             {
-                FILTRO = rg0.Key.FILTRO, ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO, TABELA = rg0.Key.TABELA
+                FILTRO = rg0.Key.FILTRO, TABELA = rg0.Key.TABELA
             }).Take(zPagingAmount) on new
             {
                 // The anonymous types on both sides must have the same property names and types in

@@ -1438,14 +1438,14 @@ FilterDataKey['LJ_ECF_AC1704_E15']")]
                                            && entityA0.DATA_HORA_CRIACAO <= data
                                            && entityA0.VERSAO == versao
                            orderby entityA0.ID
-                           group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
+                           group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
                            select new {
-                               // The grouping collapses repeated queue rows for the same FILTRO,
-                               // ID_ETL_TIPO and TABELA into one. An entity queued several times
+                               // The grouping collapses repeated queue rows for the same FILTRO
+                               // and TABELA into one. An entity queued several times
                                // up to the cutoff therefore takes a single slot in the page. The
                                // Take(pagingTake) that follows counts these distinct groups, not
                                // raw queue rows.
-                               FILTRO = rg0.Key.FiltroRep,ID_ETL_TIPO = rg0.Key.IdEtlTipo,TABELA = rg0.Key.TabelaRep
+                               FILTRO = rg0.Key.FiltroRep,TABELA = rg0.Key.TabelaRep
                            }).Take(pagingTake),
                           entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
                           entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },

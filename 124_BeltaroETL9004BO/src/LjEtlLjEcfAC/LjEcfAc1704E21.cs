@@ -878,13 +878,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                 DateTime dtHrLeituraRepositorio = (DateTime)exportingData.GetExpressionValue("DATA_HORA_CRIACAO");
                 string versao = (string)exportingData.GetExpressionValue("VERSAO");
                 // The repository rows for this table are ordered by ID, grouped by (FILTRO,
-                // ID_ETL_TIPO, TABELA) to fold repeated log entries, and cut to pageSize groups.
+                // TABELA) to fold repeated log entries, and cut to pageSize groups.
                 // The page size therefore counts distinct repository keys, not entity rows. With
                 // pageSize 500 and 800 pending keys, the first call returns at most the records
                 // for 500 keys. If pageSize is 0, no keys are taken and the page is empty.
                 // Entities are matched on the pair (FiltroRep, TabelaRep) = (FILTRO, TABELA).
                 searchDefinition = searchDefinition
-                                  .Join(entities.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LJ_ECF_AC1704_E21" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA }).Select(rg0 => new { rg0.Key.FILTRO, rg0.Key.ID_ETL_TIPO, rg0.Key.TABELA }).Take(pageSize), entity0 => new { entity0.FiltroRep, entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new { entity0, entity1 })
+                                  .Join(entities.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LJ_ECF_AC1704_E21" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA }).Select(rg0 => new { rg0.Key.FILTRO, rg0.Key.TABELA }).Take(pageSize), entity0 => new { entity0.FiltroRep, entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new { entity0, entity1 })
 .Where(pair => pair.entity1.TABELA == pair.entity0.TabelaRep)
                                   .Select(pair => pair.entity0);
             }

@@ -218,14 +218,14 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
 			var versao = (string) search.GetExpressionValue("VERSAO",1);
 			// The repository rows are limited to this table, to rows created at or before the read
 			// time, and to the requested version. They are grouped to distinct (FILTRO,
-			// ID_ETL_TIPO, TABELA) and the first PAGINACAO_TAKE groups are kept. A record is kept
-			// when its FiltroRep and TabelaRep match a group. If one filter has several
-			// ID_ETL_TIPO values, it forms several groups, and the record joins once per group.
+			// TABELA) and the first PAGINACAO_TAKE groups are kept. A record is kept
+			// when its FiltroRep and TabelaRep match a group, once even if its filter has several
+			// ID_ETL_TIPO values.
 			searchDefinition = searchDefinition.Join(context.LJ_ETL_REPOSITORIO
 			                                         	.Where(entityA0 => ((entityA0.TABELA == "LJ_PRODUTO_IMPOSTO") &&  ((entityA0.DATA_HORA_CRIACAO <= (DateTime)dtHrLeituraRepositorio) &&  (entityA0.VERSAO == (string)versao))))
 			                                         	.OrderBy(entityA0 => entityA0.ID)
-			                                .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO , IdEtlTipo = entityA0.ID_ETL_TIPO , TabelaRep = entityA0.TABELA })
-			                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep , ID_ETL_TIPO = rg0.Key.IdEtlTipo , TABELA = rg0.Key.TabelaRep })
+			                                .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO , TabelaRep = entityA0.TABELA })
+			                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep , TABELA = rg0.Key.TabelaRep })
 			                                .Take(parans),
 			                         entity0 => new { FiltroRep = entity0.FiltroRep , TabelaRep = entity0.TabelaRep }, 
 			                         entity1 => new { FiltroRep = entity1.FILTRO , TabelaRep = entity1.TABELA }, 

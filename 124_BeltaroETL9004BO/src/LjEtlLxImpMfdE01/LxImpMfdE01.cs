@@ -942,10 +942,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
 				// Restricts results to rows that have a pending entry in LJ_ETL_REPOSITORIO for
 				// this table and version, created at or before the read cutoff. The match is an
 				// inner join on the composite (FiltroRep, TabelaRep) key, so a row with no log
-				// entry is dropped, and a row logged several times still appears once, because the
-				// log is grouped first. The grouping key includes ID_ETL_TIPO, so two log entries
-				// with the same filter but different ID_ETL_TIPO values make two groups and return
-				// the row twice.
+				// entry is dropped, and a row logged several times, under any ID_ETL_TIPO, still
+				// appears once, because the log is grouped first on the same key.
 				searchDefinition = searchDefinition.Join((from entityA0 in context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LX_IMP_MFD_E01" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
 														  orderby entityA0.ID
 														  group entityA0 by new
@@ -959,13 +957,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
 														  // Any change to the expression on FiltroRep must be
 														  // mirrored wherever log entries are written.
 														  FiltroRep = entityA0.FILTRO,
-														  IdEtlTipo = entityA0.ID_ETL_TIPO,
 														  TabelaRep = entityA0.TABELA
 														  } into rg0
 														  select new
 														  {
 														  FILTRO = rg0.Key.FiltroRep,
-														  ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 														  TABELA = rg0.Key.TabelaRep
 														  }).Take(take), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0);
 			}

@@ -1000,7 +1000,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15 {
 			// FiltroRep must match the FILTRO written to the repository character for character.
 			searchDefinition = from entity0 in searchDefinition
                    join repos in context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LX_IMP_MFD_E15" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID)
-                   .GroupBy(entityA0 => new {FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA}).Take(pagina).Select(entityA0 => new {FILTRO = entityA0.Key.FiltroRep, ID_ETL_TIPO = entityA0.Key.IdEtlTipo, TABELA = entityA0.Key.TabelaRep})
+                   .GroupBy(entityA0 => new {FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA}).Take(pagina).Select(entityA0 => new {FILTRO = entityA0.Key.FiltroRep, TABELA = entityA0.Key.TabelaRep})
                    on
                       new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals                  
                       new { FiltroRep = repos.FILTRO, TabelaRep = repos.TABELA }

@@ -922,14 +922,12 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao
                              && repA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                              && repA0.VERSAO == versao
                              orderby repA0.ID
-                             group repA0 by new { FiltroRep = repA0.FILTRO, IdEtlTipo = repA0.ID_ETL_TIPO, TabelaRep = repA0.TABELA } into rg0
+                             group repA0 by new { FiltroRep = repA0.FILTRO, TabelaRep = repA0.TABELA } into rg0
                              select new { 
-                             // Grouping by (FILTRO, ID_ETL_TIPO, TABELA) collapses repeated
-                             // entries for the same key into one row. The same filter under two
-                             // ETL types still produces two rows, and the join below can then
-                             // return the record twice.
+                             // Grouping by (FILTRO, TABELA) collapses repeated
+                             // entries for the same key into one row, also under two
+                             // ETL types, so the join below returns the record once.
                              FILTRO = rg0.Key.FiltroRep,
-                             ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                              TABELA = rg0.Key.TabelaRep
                              };
 

@@ -413,8 +413,8 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacaoValor
 								    ViewRepositorio.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
 								    ViewRepositorio.VERSAO == versao
 						    orderby ViewRepositorio.ID
-						    group ViewRepositorio by new {ViewRepositorio.FILTRO, ViewRepositorio.ID_ETL_TIPO, ViewRepositorio.TABELA} into rg
-						    select new {rg.Key.FILTRO, rg.Key.ID_ETL_TIPO, rg.Key.TABELA}).Take(paginacaoTake);
+						    group ViewRepositorio by new {ViewRepositorio.FILTRO, ViewRepositorio.TABELA} into rg
+						    select new {rg.Key.FILTRO, rg.Key.TABELA}).Take(paginacaoTake);
 				
 		
 			    searchDefinition = searchDefinition.Join(mapping, e => new {e.FiltroRep, e.TabelaRep}, rg => new {FiltroRep = rg.FILTRO, TabelaRep = rg.TABELA}, (entity0, entity1) => entity0);

@@ -308,18 +308,17 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos
 				var dtHrLeituraRepositorio = (DateTime)exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO");
 				var versao = (String)exportingSearch.GetExpressionValue("VERSAO");
 
-				// Grouping collapses repeated log rows for the same filter, change type and table,
-				// so a record edited many times is matched once per change type. Take limits how
+				// Grouping collapses repeated log rows for the same filter and table,
+				// so a record edited many times, of any change type, is matched once. Take limits how
 				// many distinct groups join, so the page size counts repository entries, not
-				// product rows. The same record logged under two ID_ETL_TIPO values matches, and
-				// is returned, twice. The join keys on the anonymous pair (FiltroRep, TabelaRep)
+				// product rows. The join keys on the anonymous pair (FiltroRep, TabelaRep)
 				// on both sides, so member names and order must stay aligned.
 				searchDefinition = searchDefinition.Join(
 						edmContext.LJ_ETL_REPOSITORIO
 							.Where(entityA0 => entityA0.TABELA == "PRODUTOS_IMPOSTOS" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
 							.OrderBy(entityA0 => entityA0.ID)
-							.GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA })
-							.Select(entityA0 => new { entityA0.Key.FILTRO, entityA0.Key.ID_ETL_TIPO, entityA0.Key.TABELA }).Take(paginacaoTake),
+							.GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA })
+							.Select(entityA0 => new { entityA0.Key.FILTRO, entityA0.Key.TABELA }).Take(paginacaoTake),
 						entity0 => new { entity0.FiltroRep, entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0
 					);
 			}

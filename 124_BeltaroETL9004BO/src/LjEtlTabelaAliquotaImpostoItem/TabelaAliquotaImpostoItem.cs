@@ -835,7 +835,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
                                 NCM_NBS = itemRepositorio.FILTRO.Substring(16, 10),
                                 EXCESSAO_FISCAL_TABELA = itemRepositorio.FILTRO.Substring(52,10),
                                 VERSAO = itemRepositorio.FILTRO.Substring(72,6),
-                                IdEtlTipo = itemRepositorio.ID_ETL_TIPO,
                                 TabelaRep = itemRepositorio.TABELA
                             }
                                 into rg
@@ -845,7 +844,6 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
                                     NCM_NBS = rg.Key.NCM_NBS,
                                     EXCESSAO_FISCAL_TABELA = rg.Key.EXCESSAO_FISCAL_TABELA,
                                     VERSAO = rg.Key.VERSAO,
-                                    ID_ETL_TIPO = rg.Key.IdEtlTipo,
                                     TABELA = rg.Key.TabelaRep
 
                                 };

@@ -504,11 +504,9 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto
                         .OrderBy(entityA0 => entityA0.ID)
                         .GroupBy(entityA0 => new { 
                                          FiltroRep = entityA0.FILTRO, 
-                                         IdEtlTipo = entityA0.ID_ETL_TIPO, 
                                          TabelaRep = entityA0.TABELA}).Select(rg0 => new
                                          {
                                              FILTRO = rg0.Key.FiltroRep, 
-                                             ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
                                              TABELA = rg0.Key.TabelaRep})
                         .Take(take), 
                         entity0 => new { 

@@ -886,9 +886,9 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
                                                       entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                                       entityA0.VERSAO == versao
                                                       orderby entityA0.ID
-                                                      select new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }
-                                                            ).GroupBy(rg0 => new { FiltroRep = rg0.FiltroRep, IdEtlTipo = rg0.IdEtlTipo, TabelaRep = rg0.TabelaRep }
-                                                            ).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep}
+                                                      select new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }
+                                                            ).GroupBy(rg0 => new { FiltroRep = rg0.FiltroRep, TabelaRep = rg0.TabelaRep }
+                                                            ).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep}
                                                             ).Take(qtdRegistros)
                                     on new { FiltroRep = entityA0.FiltroRep, TabelaRep = entityA0.TabelaRep } equals new { FiltroRep = entityA1.FILTRO, TabelaRep = entityA1.TABELA }
                                     where entityA1.TABELA == entityA0.TabelaRep

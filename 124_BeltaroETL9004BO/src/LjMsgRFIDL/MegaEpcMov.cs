@@ -623,7 +623,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
                 // When exporting incrementally, restrict the query to rows that have pending
                 // entries in LJ_ETL_REPOSITORIO for table MEGA_EPC_MOV. Only entries created at or
                 // before DATA_HORA_CRIACAO and carrying the same VERSAO count. Entries are grouped
-                // by filter, ETL type and table, so one row queued several times yields one group.
+                // by filter and table, so one row queued several times yields one group.
                 // Only the first registrosPorPagina groups are taken. The join then matches each
                 // group to entities whose FiltroRep and TabelaRep equal the entry's FILTRO and
                 // TABELA.
@@ -633,7 +633,7 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
                                                entityA0.DATA_HORA_CRIACAO <= fk.dtHrLeituraRepositorio &&
                                                entityA0.VERSAO == fk.versao
                                         orderby entityA0.ID
-                                        select new {FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO,TabelaRep = entityA0.TABELA }).GroupBy(rg0 => new { FiltroRep = rg0.FiltroRep, IdEtlTipo = rg0.IdEtlTipo,TabelaRep = rg0.TabelaRep }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo,TABELA = rg0.Key.TabelaRep }).Take(registrosPorPagina)
+                                        select new {FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).GroupBy(rg0 => new { FiltroRep = rg0.FiltroRep, TabelaRep = rg0.TabelaRep }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(registrosPorPagina)
                                         join entity0 in searchDefinition on  new{FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA } equals  new{FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }
                                         where entity1.TABELA == entity0.TabelaRep
                                         select entity0);

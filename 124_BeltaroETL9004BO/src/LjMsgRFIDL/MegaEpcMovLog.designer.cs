@@ -509,11 +509,10 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
                                                                       select entityA0;
 
                 var subQueryRg = (from entityA0 in retQuery
-                                  group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
+                                  group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
                                   select new
                                   {
                                       FILTRO = rg0.Key.FiltroRep,
-                                      ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                       TABELA = rg0.Key.TabelaRep
                                   }).Take(take);
 

@@ -679,8 +679,8 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDR
                     ctx.LJ_ETL_REPOSITORIO
                     .Where(entityA0 => entityA0.TABELA == "MEGA_EPC_DETALHE" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
                     .OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                     .Take(takeExport),
 
                     entity0 => new { FiltroRep = entity0.FiltroRep , TabelaRep = entity0.TabelaRep },

@@ -435,11 +435,10 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
                 // Only repository entries created at or before this moment and tagged with this
                 // version are read. Entries written after it wait for a later pass.
                 var dtHrLeituraRepositorio = (DateTime)exportingFilter.GetExpressionValue("DATA_HORA_CRIACAO");
-                // Each (FILTRO, ID_ETL_TIPO, TABELA) group counts as one batch, so
+                // Each (FILTRO, TABELA) group counts as one batch, so
                 // Take(numeroTasks) limits distinct groups rather than rows. With numeroTasks 4,
                 // at most four groups are joined even if each holds many entries. The join key
-                // omits ID_ETL_TIPO, so two groups that differ only in type can match the same
-                // entity row twice.
+                // is the group key, so an entity row matches once.
                 var versao = (string)exportingFilter.GetExpressionValue("VERSAO");
                 // Alteração da expressão de leitura com JOIN sobre a entidade
                 searchDefinition = searchDefinition.Join(
@@ -449,8 +448,8 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
                                     entityA0.VERSAO == versao
                                 )
                                 .OrderBy(entityA0 => entityA0.ID)
-                                .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                                .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                                 .Take(numeroTasks),
                                 entity0 => new { entity0.FiltroRep, entity0.TabelaRep },
                                 entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },

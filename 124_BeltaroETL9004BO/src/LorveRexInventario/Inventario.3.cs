@@ -93,17 +93,16 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
                 DateTime dtHrLeituraRepositorio = (DateTime)searchSetup.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao = (string)searchSetup.GetExpressionValue("VERSAO", 1);
                 // Only counts whose FiltroRep and TabelaRep match a grouped INVENTARIO repository
-                // entry are kept. The entries are grouped on filter, type and table, so several
-                // rows for one filter collapse to one match per ETL type. If two types share a
-                // filter, a count can appear twice.
+                // entry are kept. The entries are grouped on filter and table, so several
+                // rows for one filter, of any ETL type, collapse to one match.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in
                                        (from entityA0 in context.LJ_ETL_REPOSITORIO
                                         where (entityA0.TABELA == "INVENTARIO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                         && entityA0.VERSAO == versao)
                                         orderby entityA0.ID select entityA0)
-                                           .GroupBy(rg0 => new { FiltroRep = rg0.FILTRO, IdEtlTipo = rg0.ID_ETL_TIPO, TabelaRep = rg0.TABELA })
-                                           .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                                           .GroupBy(rg0 => new { FiltroRep = rg0.FILTRO, TabelaRep = rg0.TABELA })
+                                           .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                                            .Take(top)
                                    on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
                                    where (entity1.TABELA == entity0.TabelaRep)

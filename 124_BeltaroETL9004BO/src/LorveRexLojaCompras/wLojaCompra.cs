@@ -2807,7 +2807,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
                 // The join keys are FILTRO to FiltroRep, which is read from COMPRAS.PEDIDO, and
                 // TABELA to TabelaRep, which is always "COMPRAS". The grouping merges repository
-                // rows with the same filter, type and table, so one order listed many times counts
+                // rows with the same filter and table, so one order listed many times counts
                 // once toward Take. Take(take) limits the number of repository groups, not orders.
                 // A PAGINACAO_TAKE of 0 gives an empty result. Distinct before the join drops
                 // duplicate view rows, so an order is not repeated for each matching group.
@@ -2818,8 +2818,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
                                                                                (entity.VERSAO == versao)
                                                                                select entity).OrderBy(entityA0 => entityA0.ID)
                                                              /* Agrupa por parâmetros para retornar apenas 1 filtro. */
-                                                             group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                                                             select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(take),
+                                                             group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                                                             select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(take),
                                                             entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
                                                             entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },
                                                             (entity0, entity1) => entity0);

@@ -59,7 +59,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                 // These are unboxing casts, so CARGA and PAGINACAO_TAKE must hold a bool and an
                 // int. A null or other type throws.
                 doSearch = (bool)searchExporting.GetExpressionValue("CARGA");
-                // Take limits the distinct FILTRO, ID_ETL_TIPO and TABELA groups, not the orders.
+                // Take limits the distinct FILTRO and TABELA groups, not the orders.
                 // One group can match many orders.
                 takeRepository = (int)searchExporting.GetExpressionValue("PAGINACAO_TAKE");
             }
@@ -82,8 +82,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                 var folderLoader = databaseContext.LJ_ETL_REPOSITORIO
                     .Where(entityA0 => entityA0.TABELA == "LOJA_PEDIDO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
                     .OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA })
-                    .Select(rg0 => new { rg0.Key.FILTRO, rg0.Key.ID_ETL_TIPO, rg0.Key.TABELA })
+                    .GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA })
+                    .Select(rg0 => new { rg0.Key.FILTRO, rg0.Key.TABELA })
                     .Take(takeRepository);
                     
                 // Aplica filtro com as outras entidades que devem ser retornadas pela consulta

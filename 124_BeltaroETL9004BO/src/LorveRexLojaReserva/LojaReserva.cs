@@ -1139,8 +1139,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 
                 // Incremental export only: keeps each reservation whose FiltroRep and TabelaRep
                 // match a LOJA_RESERVA repository row of the same VERSAO created up to
-                // DATA_HORA_CRIACAO. Grouping by FILTRO, ID_ETL_TIPO and TABELA collapses repeated
-                // rows for one reservation to one, so it joins at most once per type. Take(_take)
+                // DATA_HORA_CRIACAO. Grouping by FILTRO and TABELA collapses repeated
+                // rows for one reservation to one, so it joins at most once. Take(_take)
                 // caps how many grouped rows are used per call, so the caller pages by
                 // PAGINACAO_TAKE. A take of 0 yields no rows.
                 searchDefinition =
@@ -1150,8 +1150,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
                           _edmContext.LJ_ETL_REPOSITORIO
                             .Where(entity => entity.TABELA == "LOJA_RESERVA" && entity.DATA_HORA_CRIACAO <= dt.dtHrLeituraRepositorio && entity.VERSAO == dt.versao)
                             .OrderBy(entityA => entityA.ID)
-                              .GroupBy(r => new { FiltroRep = r.FILTRO, IdEtlTipo = r.ID_ETL_TIPO, TabelaRep = r.TABELA })
-                                .Select(e => new { FILTRO = e.Key.FiltroRep, ID_ETL_TIPO = e.Key.IdEtlTipo, TABELA = e.Key.TabelaRep }).Take(_take),
+                              .GroupBy(r => new { FiltroRep = r.FILTRO, TabelaRep = r.TABELA })
+                                .Select(e => new { FILTRO = e.Key.FiltroRep, TABELA = e.Key.TabelaRep }).Take(_take),
                           entity => new { FiltroRep = entity.FiltroRep, TabelaRep = entity.TabelaRep },
                           entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },
                           (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 }

@@ -964,16 +964,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 				var dtHrLeituraRepositorio = (DateTime)metaData.GetExpressionValue("DATA_HORA_CRIACAO", Data.ExpressionType.Include);
 				var versao = (string)metaData.GetExpressionValue("VERSAO", Data.ExpressionType.Include);
 
-				// Repository rows are grouped by filter, ETL type and table, so several entries
-				// for the same record join once per ETL type instead of once per row. The join
+				// Repository rows are grouped by filter and table, so several entries
+				// for the same record, of any ETL type, join once instead of once per row. The join
 				// uses the computed FiltroRep and TabelaRep columns. For store "LJ01" and romaneio
 				// "000045", FiltroRep is "FILIAL=LJ01{#}ROMANEIO_PRODUTO=000045", which must equal
 				// the repository FILTRO text exactly.
 				searchDefinition = from entity0 in searchDefinition
 								   join entity1 in (from entityA0 in loContext.LJ_ETL_REPOSITORIO where entityA0.TABELA == "LOJA_SAIDAS" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao
 													orderby entityA0.ID
-													group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-													select new { FiltroRep = rg0.Key.FiltroRep, IdEtlTipo = rg0.Key.IdEtlTipo, TabelaRep = rg0.Key.TabelaRep }).Take(take) on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FiltroRep, TabelaRep = entity1.TabelaRep }
+													group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+													select new { FiltroRep = rg0.Key.FiltroRep, TabelaRep = rg0.Key.TabelaRep }).Take(take) on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FiltroRep, TabelaRep = entity1.TabelaRep }
 								   where entity1.TabelaRep == "LOJA_SAIDAS"
 								   select entity0;
 			}

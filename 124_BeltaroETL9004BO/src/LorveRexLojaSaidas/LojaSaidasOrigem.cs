@@ -1649,7 +1649,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
                 // Export path: keeps only rows whose TabelaRep and FiltroRep pair match a
                 // repository entry for this table and version created no later than the read time.
                 // Grouping removes duplicate repository entries, so a row is not returned twice
-                // for the same filter and type. Take(top) limits the repository entries, not the
+                // for the same filter. Take(top) limits the repository entries, not the
                 // rows returned, and it runs after the grouping, so a top of 0 yields no rows.
                 searchDefinition = (from e in searchDefinition
                             join f in ((from entityA0 in contextSaidas.LJ_ETL_REPOSITORIO
@@ -1657,9 +1657,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
                                        && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)
                                        && (entityA0.VERSAO == versao))
                                        orderby entityA0.ID
-                                       select new { RD_FiltroRep = entityA0.FILTRO, RD_IdEtlTipo= entityA0.ID_ETL_TIPO, RD_TabelaRep = entityA0.TABELA })
-                                       .GroupBy(rg0 => new { FILTRO = rg0.RD_FiltroRep, ID_ETL_TIPO = rg0.RD_IdEtlTipo, TABELA = rg0.RD_TabelaRep })
-                                       .Select(rg0 => new { FILTRO = rg0.Key.FILTRO, ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO, TABELA = rg0.Key.TABELA })
+                                       select new { RD_FiltroRep = entityA0.FILTRO, RD_TabelaRep = entityA0.TABELA })
+                                       .GroupBy(rg0 => new { FILTRO = rg0.RD_FiltroRep, TABELA = rg0.RD_TabelaRep })
+                                       .Select(rg0 => new { FILTRO = rg0.Key.FILTRO, TABELA = rg0.Key.TABELA })
                                     .Take(top)
                                     )
                                     on new { TabelaRep = e.TabelaRep, FiltroRep = e.FiltroRep } 

@@ -2487,7 +2487,7 @@ public class wLojaTransitoEntradasProdutosVisualStateRule : INotifyPropertyChang
                 DateTime dtHrLeituraRepositorio = (DateTime)exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao = (string)exportingSearch.GetExpressionValue("VERSAO", 1);
 
-                // Entries are grouped by filter, ETL type and table, so several pending changes to
+                // Entries are grouped by filter and table, so several pending changes to
                 // one document become one row. Take(paginacaoTake) limits the page to that many
                 // distinct groups. With PAGINACAO_TAKE = 0, the page is empty.
                 var repositorio = context.LJ_ETL_REPOSITORIO
@@ -2495,13 +2495,13 @@ public class wLojaTransitoEntradasProdutosVisualStateRule : INotifyPropertyChang
                                        && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                        && entityA0.VERSAO == versao)
                     .OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                     .Take(paginacaoTake);
 
                 // This is an inner join on the composite key (FiltroRep, TabelaRep). Headers
-                // without a matching pending entry are dropped. If a header matches under two ETL
-                // types, it appears once per matching group.
+                // without a matching pending entry are dropped. A header matches one group
+                // even when its entries have two ETL types, so it appears once.
                 searchDefinition = searchDefinition.Join(repositorio,
                     entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
                     entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },

@@ -62,13 +62,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 				// FiltroRep and TabelaRep match a pending LJ_ETL_REPOSITORIO entry for table
 				// LOJA_ENTRADAS, created at or before the read time and with the same version. A
 				// full load never reaches this filter, so it leaves searchDefinition unchanged and
-				// returns every record. The repository entries are grouped by filter, type and
+				// returns every record. The repository entries are grouped by filter and
 				// table, so many log rows for the same key count as one page slot. Take then keeps
 				// at most take of those groups. For example, with take = 50 and 120 pending keys,
 				// this call covers 50 keys and leaves the other 70 for later pages. A take of 0
-				// keeps no groups, so the join returns no records. The join matches only on filter
-				// and table. If two groups share those but differ in ID_ETL_TIPO, the same record
-				// can be selected once per group. The query stays deferred, so it runs when the
+				// keeps no groups, so the join returns no records. The join matches on filter
+				// and table, the grouping key, so a record is selected once.
+				// The query stays deferred, so it runs when the
 				// caller enumerates it, not here.
 				searchDefinition = (
 
@@ -78,11 +78,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 							.OrderBy( entityA0 => entityA0.ID )
 							.GroupBy( entityA0 => (new { 
 								FiltroRep = entityA0.FILTRO, 
-								IdEtlTipo = entityA0.ID_ETL_TIPO, 
 								TabelaRep = entityA0.TABELA }) )
 							.Select( rg0 => (new { 
 								FILTRO = rg0.Key.FiltroRep, 
-								ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
 								TABELA = rg0.Key.TabelaRep }) )
 							.Take( take )
 							on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }

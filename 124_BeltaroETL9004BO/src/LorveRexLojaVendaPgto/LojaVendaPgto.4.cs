@@ -53,7 +53,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto {
                 // The casts assume CARGA and PAGINACAO_TAKE hold a bool and an int; any other
                 // value, or a missing one, makes the unboxing throw.
                 carga = (bool)entityExporting.GetExpressionValue("CARGA");
-                // Take limits the number of distinct filter, type and table groups, not payment
+                // Take limits the number of distinct filter and table groups, not payment
                 // rows: with a value of 100, up to 100 groups are joined, and each may match
                 // several payments.
                 paginacaoTop = (int)entityExporting.GetExpressionValue("PAGINACAO_TAKE");
@@ -80,11 +80,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto {
                                         .OrderBy(entityA0 => entityA0.ID)
                                         .GroupBy(entityA0 => new { 
                                             FiltroRep = entityA0.FILTRO, 
-                                            IdEtlTipo = entityA0.ID_ETL_TIPO, 
                                             TabelaRep = entityA0.TABELA})
                                         .Select(rg0 => new { 
                                             FILTRO = rg0.Key.FiltroRep, 
-                                            ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
                                             TABELA = rg0.Key.TabelaRep})
                                         .Take(paginacaoTop), 
                                     entity0 => new { 
