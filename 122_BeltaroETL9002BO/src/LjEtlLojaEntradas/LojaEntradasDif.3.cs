@@ -91,15 +91,15 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntradas
             var V_ERPFRANQUIA_SIM = false;
             var V_NATUREZA_COMPRA = false;// Essa variavel esta aonde determina se n cadastrou o cfop de compra
 
-            var listaTmpGerarEntrada = contextPOS9531.PARAMETROS.Where(it => GeraEntrada.Trim().Contains(it.PARAMETRO.Trim())).OrderBy(it => it.PARAMETRO).ToList();
+            var listaTmpGerarEntrada = contextPOS9531.PARAMETROS.Where(it => it.PARAMETRO.Trim() == GeraEntrada.Trim()).OrderBy(it => it.PARAMETRO).ToList();
             if (listaTmpGerarEntrada.Count > 0)
                 GERAR_ENT_AUTOMATICA_LOJA = listaTmpGerarEntrada.Where(it => { return true; }).Select(it => { return it.VALOR_ATUAL.Trim(); }).FirstOrDefault() == ".T." ? true : false;
 
-            var listaFranquia = contextPOS9531.PARAMETROS.Where(it => Franquia.Trim().Contains(it.PARAMETRO.Trim())).OrderBy(it => it.PARAMETRO).ToList();
+            var listaFranquia = contextPOS9531.PARAMETROS.Where(it => it.PARAMETRO.Trim() == Franquia.Trim()).OrderBy(it => it.PARAMETRO).ToList();
             if (listaFranquia.Count > 0)
                 V_ERPFRANQUIA_SIM = listaFranquia.Where(it => { return true; }).Select(it => { return it.VALOR_ATUAL.Trim(); }).FirstOrDefault() == ".T." ? true : false;
 
-            var listOperNatureza = contextPOS9531.PARAMETROS.Where(it => operNatureza.Trim().Contains(it.PARAMETRO.Trim())).OrderBy(it => it.PARAMETRO).ToList();
+            var listOperNatureza = contextPOS9531.PARAMETROS.Where(it => it.PARAMETRO.Trim() == operNatureza.Trim()).OrderBy(it => it.PARAMETRO).ToList();
             if (listOperNatureza.Count > 0)
                 V_NATUREZA_COMPRA = listOperNatureza.Where(it => { return true; }).Select(it => { return it.VALOR_ATUAL.Trim(); }).FirstOrDefault() != "" ? true : false;
 

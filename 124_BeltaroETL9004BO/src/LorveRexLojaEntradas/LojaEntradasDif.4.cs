@@ -49,9 +49,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
             bool habilitaTransito = false;
             string valorConteudo = "ETL_HABILITA_LX_TRANSITO";
-            // Matches rows whose trimmed PARAMETRO is contained in the constant, not equal to it.
-            // When several rows match, the one that sorts first by name decides the flag.
-            var lLparametrosEtl_habilita_transito = lDePOS9531.PARAMETROS.Where(it => valorConteudo.Trim().Contains(it.PARAMETRO.Trim())).OrderBy(it => it.PARAMETRO).ToList();
+            // Matches rows whose trimmed PARAMETRO equals the constant.
+            var lLparametrosEtl_habilita_transito = lDePOS9531.PARAMETROS.Where(it => it.PARAMETRO.Trim() == valorConteudo.Trim()).OrderBy(it => it.PARAMETRO).ToList();
             if (lLparametrosEtl_habilita_transito.Count > 0)
             {
                 // Only the exact trimmed value ".T." enables the transit check. Any other value,
@@ -75,14 +74,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
             bool is_franquia = false;
             bool calcula_saldo = false;
 
-            var lLparametrosGera_ent_automatica_loja = lDePOS9531.PARAMETROS.Where(it => geraEntrada.Trim().Contains(it.PARAMETRO.Trim())).OrderBy(it => it.PARAMETRO).ToList();
+            var lLparametrosGera_ent_automatica_loja = lDePOS9531.PARAMETROS.Where(it => it.PARAMETRO.Trim() == geraEntrada.Trim()).OrderBy(it => it.PARAMETRO).ToList();
             if (lLparametrosGera_ent_automatica_loja.Count > 0)
             {
                 // ".T." enables automatic entry generation. Anything else keeps it false.
                 gera_entrada = lLparametrosGera_ent_automatica_loja.Where(it => true).Select(it => it.VALOR_ATUAL.Trim()).FirstOrDefault() == ".T." ? true : false;
             }
 
-            var lLparametrosDB_ERPFRANQUIA = lDePOS9531.PARAMETROS.Where(it => Franquia.Trim().Contains(it.PARAMETRO.Trim())).OrderBy(it => it.PARAMETRO).ToList();
+            var lLparametrosDB_ERPFRANQUIA = lDePOS9531.PARAMETROS.Where(it => it.PARAMETRO.Trim() == Franquia.Trim()).OrderBy(it => it.PARAMETRO).ToList();
             if (lLparametrosDB_ERPFRANQUIA.Count > 0)
             {
                 // ".T." marks the database as a franchise. Anything else keeps it false.
@@ -91,7 +90,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
             string operNatureza = "NATUREZA_ENTRADA_COMPRA";
 
-            var lLparametrosNATUREZA_ENTRADA_COMPRA = lDePOS9531.PARAMETROS.Where(it => operNatureza.Trim().Contains(it.PARAMETRO.Trim())).OrderBy(it => it.PARAMETRO).ToList();
+            var lLparametrosNATUREZA_ENTRADA_COMPRA = lDePOS9531.PARAMETROS.Where(it => it.PARAMETRO.Trim() == operNatureza.Trim()).OrderBy(it => it.PARAMETRO).ToList();
             if (lLparametrosNATUREZA_ENTRADA_COMPRA.Count > 0)
             {
                 // Any non-blank value of NATUREZA_ENTRADA_COMPRA enables the balance condition.
