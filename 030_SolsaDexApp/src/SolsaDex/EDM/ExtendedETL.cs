@@ -30,8 +30,18 @@ namespace SolsaDex.EDM
             // setting.
             if (Connection.ConnectionString.Contains("provider=System.Data.SqlClient"))
             {
-                // Garante que a consulta seja com READ UNCOMMITED
-                ExecuteStoreCommand("SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;"); // Consulta SEM travar tabelas
+                // Garante que a consulta seja com READ UNCOMMITED: o contexto fecha a conexão após cada consulta e o
+                // pool pode restaurar o nível de isolamento, então ele é aplicado a cada abertura fora de uma transação
+                var storeConnection = ((System.Data.EntityClient.EntityConnection)Connection).StoreConnection;
+                storeConnection.StateChange += (sender, e) =>
+                {
+                    if (e.CurrentState == System.Data.ConnectionState.Open && System.Transactions.Transaction.Current == null)
+                        using (var command = storeConnection.CreateCommand())
+                        {
+                            command.CommandText = "SET TRANSACTION ISOLATION LEVEL READ UNCOMMITTED;"; // Consulta SEM travar tabelas
+                            command.ExecuteNonQuery();
+                        }
+                };
             }
         }
         #endregion
