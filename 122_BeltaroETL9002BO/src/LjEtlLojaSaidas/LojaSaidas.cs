@@ -1199,12 +1199,9 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidas
 			}else
 				if (strCritica != ljEtlCriticasNegocio.MOTIVO_CRITICA)
 				{
-					// Only a non-error call marks the row as corrected by the store. An error call
-					// with a new message updates the text and times but leaves CORRIGIDO_LOJA as
-					// it was.
-					if(!isTypeLogError){
-						ljEtlCriticasNegocio.CORRIGIDO_LOJA = true;
-					}
+					// A non-error call marks the row as corrected by the store, and an error call
+					// with a new message marks it as not corrected again.
+					ljEtlCriticasNegocio.CORRIGIDO_LOJA = !isTypeLogError;
 					ljEtlCriticasNegocio.MOTIVO_CRITICA = strCritica;
 					ljEtlCriticasNegocio.DATA_HORA_CRITICA = DateTime.Now;
 					ljEtlCriticasNegocio.DATA_PARA_TRANSFERENCIA = DateTime.Now;

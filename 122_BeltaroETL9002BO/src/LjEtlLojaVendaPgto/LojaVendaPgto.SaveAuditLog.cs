@@ -13,7 +13,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
         /// the same entity of ETL9004 (LorveRexLojaVendaPgto) keeps it on the same model: one
         /// LJ_ETL_CRITICAS_NEGOCIOS row of ETL type 6 per branch, cash entry and terminal. With no row yet,
         /// an error call inserts one and a non-error call writes nothing; with a row whose reason differs,
-        /// the reason and both dates are refreshed and a non-error call marks it corrected at the store.
+        /// the reason and both dates are refreshed and a non-error call marks it corrected at the store, an error call not corrected.
         /// Each write is saved at once on the given context.
         /// </summary>
         private void SaveAuditLog(Beltaro.POS9502.EDM.POS9502 context, LojaVendaPgto lojaVendaPgto, string strCritica, bool isTypeLogError)
@@ -50,8 +50,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPgto
             }
             else if (strCritica != critica.MOTIVO_CRITICA)
             {
-                if (!isTypeLogError)
-                    critica.CORRIGIDO_LOJA = true;
+                critica.CORRIGIDO_LOJA = !isTypeLogError;
                 critica.MOTIVO_CRITICA = strCritica;
                 critica.DATA_HORA_CRITICA = DateTime.Now;
                 critica.DATA_PARA_TRANSFERENCIA = DateTime.Now;

@@ -84,12 +84,9 @@ namespace Beltaro.ETL9002.BO.LjEtlSat {
                 if (strCritica != ljEtl.MOTIVO_CRITICA)
                 {
                     // A call with isTypeLogError false means the check now passes, so the earlier
-                    // critique is flagged as corrected at the store. CORRIGIDO_ERP is left as it
-                    // was.
-                    if (!isTypeLogError)
-                    {
-                        ljEtl.CORRIGIDO_LOJA = true;
-                    }
+                    // critique is flagged as corrected at the store; an error call flags it as not
+                    // corrected again. CORRIGIDO_ERP is left as it was.
+                    ljEtl.CORRIGIDO_LOJA = !isTypeLogError;
 
                     // The new text replaces the old reason. When a correction is being recorded,
                     // this is the text passed in for the correction, not the original failure.

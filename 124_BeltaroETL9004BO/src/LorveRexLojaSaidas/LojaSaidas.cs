@@ -1052,12 +1052,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaSaidas
 				// would mark the warning as corrected.
 				if (strCritica != critica.MOTIVO_CRITICA)
 				{
-					// Only a non-error call sets the store-corrected flag. An error call with a
-					// new message replaces the text but leaves the flag as it is.
-					if (!isTypeLogError)
-					{
-						critica.CORRIGIDO_LOJA = true;
-					}
+					// A non-error call sets the store-corrected flag, and an error call with a
+					// new message clears it again.
+					critica.CORRIGIDO_LOJA = !isTypeLogError;
 					critica.MOTIVO_CRITICA = strCritica;
 					critica.DATA_HORA_CRITICA = DateTime.Now;
 					critica.DATA_PARA_TRANSFERENCIA = DateTime.Now;

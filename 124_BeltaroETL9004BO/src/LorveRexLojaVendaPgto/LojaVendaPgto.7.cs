@@ -74,10 +74,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
                 if(strCritica != lJ_ETL_CRITICAS_NEGOCIOS.MOTIVO_CRITICA)
                 {
                     // A call that is not an error marks the existing complaint as corrected at the
-                    // store; an error call never clears the flag back to false, so once corrected
-                    // the row stays corrected even if a later error updates its reason.
-                    if (!isTypeLogError)
-                        lJ_ETL_CRITICAS_NEGOCIOS.CORRIGIDO_LOJA = true;
+                    // store, and an error call with a new reason marks it as not corrected again.
+                    lJ_ETL_CRITICAS_NEGOCIOS.CORRIGIDO_LOJA = !isTypeLogError;
                     lJ_ETL_CRITICAS_NEGOCIOS.MOTIVO_CRITICA = strCritica;
                     // Both the complaint time and the transfer date move to now on every change,
                     // so the updated row is picked up again for transfer with its new reason.
