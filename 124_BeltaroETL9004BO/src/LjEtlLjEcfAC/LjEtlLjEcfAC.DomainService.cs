@@ -75,9 +75,10 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
                 ValorTotalLiq = entity.VALOR_TOTAL_LIQ,
                 FiltroRep = "SERIE_ECF=" + entity.SERIE_ECF + "{#}MF_ADICIONAL=" + entity.MF_ADICIONAL + "{#}USUARIO_ECF=" + SqlFunctions.StringConvert((decimal?)entity.USUARIO_ECF).Trim() + "{#}COO=" + entity.COO,
                 TabelaRep = "LJ_ECF_AC1704_E14"
-            }).Skip(skip).Take(take);
+            });
             // Chamando Processamento de Negócio após efetuar as Consultas.
             SetLjEcfAc1704E14BusinessFilter(ref resultFilterable, entityFilters);
+            resultFilterable = resultFilterable.Skip(skip).Take(take);
             LjEcfAc1704E14.OnSearching(ref resultFilterable, true, entityFilters);
             return resultFilterable;
         }

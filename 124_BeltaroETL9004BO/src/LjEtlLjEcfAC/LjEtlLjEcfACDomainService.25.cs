@@ -84,9 +84,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
 					,VersaoGeracao = entity0.VERSAO_GERACAO
 					,FiltroRep = (((((((((("SERIE_ECF=" + entity0.SERIE_ECF) + "{#}MF_ADICIONAL=") + entity0.MF_ADICIONAL) + "{#}DATA_INICIAL=") + (SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("day", entity0.DATA_INICIAL)).Trim() + "/")) + (SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("month", entity0.DATA_INICIAL)).Trim() + "/")) + (SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("year", entity0.DATA_INICIAL)).Trim() + "{#}DATA_FINAL=")) + (SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("day", entity0.DATA_FINAL)).Trim() + "/")) + (SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("month", entity0.DATA_FINAL)).Trim() + "/")) + (SqlFunctions.StringConvert((decimal?)SqlFunctions.DatePart("year", entity0.DATA_FINAL)).Trim())),
 					TabelaRep = "LJ_ECF_AC1704_E01",
-				}).Skip(skip).Take(take);
+				});
 			
 			SetLjEcfAc1704E01BusinessFilter(ref queryResult, entitySearch);
+			
+			queryResult = queryResult.Skip(skip).Take(take);
 			
 			LjEcfAc1704E01.OnSearching(ref queryResult, true, entitySearch);
 			

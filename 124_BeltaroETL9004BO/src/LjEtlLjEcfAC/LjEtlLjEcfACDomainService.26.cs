@@ -107,8 +107,9 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC
                 VendaBrutaDiaria = entity0.VENDA_BRUTA_DIARIA,
                 FiltroRep = "SERIE_ECF=" + entity0.SERIE_ECF + "{#}MF_ADICIONAL=" + entity0.MF_ADICIONAL + "{#}USUARIO_ECF=" + SqlFunctions.StringConvert((decimal?)entity0.USUARIO_ECF).Trim() + "{#}CRZ=" + entity0.CRZ,
                 TabelaRep = "LJ_ECF_AC1704_E12"
-            }).Skip(skip).Take(take);
+            });
             SetLjEcfAc1704E12BusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
             LjEcfAc1704E12.OnSearching(ref query, true, entitySearch);
     
             return query;

@@ -62,8 +62,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
                     FiltroRep = ("SERIE_ECF=" + entity0.SERIE_ECF + "{#}MF_ADICIONAL=" + entity0.MF_ADICIONAL + "{#}USUARIO_ECF=" + SqlFunctions.StringConvert((decimal?)entity0.USUARIO_ECF).Trim() + "{#}TOTALIZADOR_PARCIAL=" + entity0.TOTALIZADOR_PARCIAL + "{#}CRZ=" + entity0.CRZ),
                     TabelaRep = "LJ_ECF_AC1704_E13"
                 });
-            ljEcfAc1704E13s = ljEcfAc1704E13s.Skip(skip).Take(take);
             this.SetLjEcfAc1704E13BusinessFilter(ref ljEcfAc1704E13s, entitySearch);
+            ljEcfAc1704E13s = ljEcfAc1704E13s.Skip(skip).Take(take);
             LjEcfAc1704E13.OnSearching(ref ljEcfAc1704E13s, true, entitySearch);
             return ljEcfAc1704E13s;
         }

@@ -100,10 +100,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
                 ValorUnit = entity0.VALOR_UNIT,
                 FiltroRep = (("SERIE_ECF=" + entity0.SERIE_ECF) + "{#}MF_ADICIONAL=" + entity0.MF_ADICIONAL) + "{#}USUARIO_ECF=" + SqlFunctions.StringConvert((Nullable<decimal>)(decimal)entity0.USUARIO_ECF).Trim() + "{#}COO=" + entity0.COO + "{#}ITEM=" + SqlFunctions.StringConvert((Nullable<decimal>)(decimal)entity0.ITEM).Trim(),
                 TabelaRep = "LJ_ECF_AC1704_E15"
-            }).Skip(skip).Take(take);
-            // The business filter and OnSearching get the query by ref after paging, so each may
-            // replace it with one that wraps the already paged set.
+            });
+            // The business filter gets the query by ref before paging and OnSearching after it, so
+            // each may replace it with one that wraps the set it gets.
             SetLjEcfAc1704E15BusinessFilter(ref query, serializedDeserialize);
+            query = query.Skip(skip).Take(take);
             LjEcfAc1704E15.OnSearching(ref query, true, serializedDeserialize);
             return query;
         }

@@ -151,12 +151,13 @@ ValorPago = entity0.VALOR_PAGO,
 
 FiltroRep = "SERIE_ECF="+ entity0.SERIE_ECF + "{#}MF_ADICIONAL="+ entity0.MF_ADICIONAL + "{#}USUARIO_ECF="+ SqlFunctions.StringConvert((decimal?)((Nullable<decimal>)((decimal)entity0.USUARIO_ECF))).Trim() + "{#}COO="+ entity0.COO + "{#}PARCELA="+ entity0.PARCELA,
 TabelaRep = "LJ_ECF_AC1704_E21"
-})
+});
+			// The business filter runs before Skip and Take, so the page is cut from the filtered
+			// rows; OnSearching receives the page already cut.
+			this.SetLjEcfAc1704E21BusinessFilter(ref entities, entitySearch);
+			entities = entities
 			.Skip(skip)
 			.Take(take);
-			// Both hooks receive the query after Skip and Take, so any filtering they add works
-			// within the page already cut.
-			this.SetLjEcfAc1704E21BusinessFilter(ref entities, entitySearch);
 			LjEcfAc1704E21.OnSearching(ref entities, true, entitySearch);
 			return entities;
 		}		

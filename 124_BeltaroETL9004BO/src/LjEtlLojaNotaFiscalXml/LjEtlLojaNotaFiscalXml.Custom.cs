@@ -743,10 +743,11 @@ namespace Beltaro.ETL9004.BO.LjEtlLojaNotaFiscalXml
                         XmlNf = entity0.XML_NF,
                         FiltroRep = "CODIGO_FILIAL="+entity0.CODIGO_FILIAL+"{#}NF_NUMERO="+entity0.NF_NUMERO+"{#}SERIE_NF="+entity0.SERIE_NF,
                         TabelaRep = "LOJA_NOTA_FISCAL_XML"
-                    }).Skip(skip).Take(take);
+                    });
                         
 
             SetLojaNotaFiscalXmlBusinessFilter(ref lojaNotaFiscalXmlQuery, entitySearchList);
+            lojaNotaFiscalXmlQuery = lojaNotaFiscalXmlQuery.Skip(skip).Take(take);
             LojaNotaFiscalXml.OnSearching(ref lojaNotaFiscalXmlQuery, true, entitySearchList);
             return lojaNotaFiscalXmlQuery;
         }

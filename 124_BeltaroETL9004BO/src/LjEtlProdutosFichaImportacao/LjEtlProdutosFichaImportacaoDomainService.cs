@@ -836,9 +836,10 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao
                                                 ValorSaidaMercadoriaInterestadual = entity.VALOR_SAIDA_MERCADORIA_INTERESTADUAL,
                                                 FiltroRep = "CODIGO_BARRA=" + entity.CODIGO_BARRA +"{#}CODIGO_FCI="+ entity.CODIGO_FCI +"{#}FILIAL="+ entity.FILIAL +"{#}PRODUTO="+ entity.PRODUTO,
                                                 TabelaRep = "PRODUTOS_FICHA_IMPORTACAO"                                             
-                                             }).Skip(skip).Take(take);
+                                             });
                                              
             SetProdutosFichaImportacaoBusinessFilter(ref result, entitySearch);
+            result = result.Skip(skip).Take(take);
             ProdutosFichaImportacao.OnSearching(ref result, true, entitySearch);
 
             return result;

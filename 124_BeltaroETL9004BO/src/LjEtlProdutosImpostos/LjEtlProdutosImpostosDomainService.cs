@@ -796,13 +796,12 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos
 				TabelaRep = "PRODUTOS_IMPOSTOS"
             });
 
-            // Paging is applied before the business filter, so FiltroRep or TabelaRep conditions
-            // filter only within the page and a page can come back short even when more matching
-            // rows exist.
+            // Paging is applied after the business filter, so FiltroRep or TabelaRep conditions
+            // filter all rows and the page is cut from the matching ones.
+            this.SetProdutosImpostosBusinessFilter(ref it, entitySearchList);
+
             it = it.Skip(skip);
             it = it.Take(take);
-
-            this.SetProdutosImpostosBusinessFilter(ref it, entitySearchList);
 
             ProdutosImpostos.OnSearching(ref it, true, entitySearchList);
 

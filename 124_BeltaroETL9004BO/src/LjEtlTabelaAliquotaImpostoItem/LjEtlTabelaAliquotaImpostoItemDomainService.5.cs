@@ -124,8 +124,9 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
                 Versao = entity0.VERSAO, 
                 FiltroRep = "UF=" + entity0.UF + "{#}NCM_NBS=" + entity0.NCM_NBS + "{#}EXCESSAO_FISCAL_TABELA=" + SqlFunctions.StringConvert((decimal?)(decimal)entity0.EXCESSAO_FISCAL_TABELA, 10, 0) + "{#}VERSAO=" + entity0.VERSAO, 
                 TabelaRep = "TABELA_ALIQUOTA_IMPOSTO_ITEM"
-            }).Skip(skip).Take(take);
+            });
             this.SetTabelaAliquotaImpostoItemBusinessFilter(ref result, entitySearchList);
+            result = result.Skip(skip).Take(take);
             TabelaAliquotaImpostoItem.OnSearching(ref result, true, entitySearchList);
             return result;
         }

@@ -619,11 +619,11 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto {
 						Inativo = entity0.INATIVO, 
 						FiltroRep = ("COD_TAB_IMPOSTO=" + entity0.COD_TAB_IMPOSTO), 
 						TabelaRep = "TABELAS_IMPOSTO"
-					}) as IQueryable<TabelasImposto>).Skip(skip).Take(take);
-			// The business filters are applied after Skip and Take, so they narrow a page that has
-			// already been cut. A page can therefore return fewer than take rows even when more
-			// matching rows exist.
+					}) as IQueryable<TabelasImposto>);
+			// The business filters are applied before Skip and Take, so the page is cut from the
+			// matching rows.
 			SetTabelasImpostoBusinessFilter(ref query, entitySearchList);
+			query = query.Skip(skip).Take(take);
 			TabelasImposto.OnSearching(ref query, true, entitySearchList);
 			return query;
 		}

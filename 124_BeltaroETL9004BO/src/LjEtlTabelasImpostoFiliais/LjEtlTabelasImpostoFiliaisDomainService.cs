@@ -802,9 +802,11 @@ IQueryable<TabelasImpostoFiliais> resultQuery = query.Select(entity0 => new Tabe
                 Filial = entity0.FILIAL,
                 FiltroRep = ("FILIAL=" + entity0.FILIAL),
                 TabelaRep = "TABELAS_IMPOSTO_FILIAIS"
-}).Skip(skip).Take(take);
+});
 
             SetTabelasImpostoFiliaisBusinessFilter(ref resultQuery, entitySearchList);
+
+            resultQuery = resultQuery.Skip(skip).Take(take);
 
             TabelasImpostoFiliais.OnSearching(ref resultQuery, true, entitySearchList);
             return resultQuery;

@@ -1561,12 +1561,11 @@ TabelaRep = "MEGA_EPC_MOV_LOG"
             // always returns rows 21 to 30 of the filtered set in EPC order.
             var query = ObjectContext.MEGA_EPC_DETALHE.Where(filter, objParameters.ToArray()).OrderBy(entity0 => entity0.EPC);
 
-            // Paging runs before the projection and before SetMegaEpcDetalheBusinessFilter and
-            // OnSearching. Filters on FiltroRep or TabelaRep therefore narrow the rows inside the
-            // current page, and the page can come back with fewer than take rows.
-            // GetMegaEpcDetalheCounting does not apply those filters, so its total can be larger
-            // than the number of rows the pages actually show.
-            var qr = query.Skip(skip).Take(take).Select(entity0 => new MegaEpcDetalhe()
+            // Paging runs after SetMegaEpcDetalheBusinessFilter and before OnSearching, so
+            // filters on FiltroRep or TabelaRep narrow all rows and the page is cut from the
+            // matching ones. GetMegaEpcDetalheCounting does not apply those filters, so its total
+            // can be larger than the number of rows the pages actually show.
+            var qr = query.Select(entity0 => new MegaEpcDetalhe()
 {
 CodFilial = entity0.COD_FILIAL,
 CorMaterial = entity0.COR_MATERIAL,
@@ -1586,6 +1585,7 @@ TabelaRep = "MEGA_EPC_DETALHE"
 });
 
             SetMegaEpcDetalheBusinessFilter(ref qr, entitySearchList);
+            qr = qr.Skip(skip).Take(take);
             MegaEpcDetalhe.OnSearching(ref qr, true, entitySearchList);
             return qr;
         }
@@ -1685,9 +1685,9 @@ TabelaRep = "MEGA_EPC_DETALHE"
             // match the filter.
             var query = ObjectContext.MEGA_EPC_MOV_LOG.Where(filter, objParameters.ToArray()).OrderBy(entity0 => entity0.ID_LOG);
 
-            // As in GetPagedMegaEpcDetalhe, the FiltroRep/TabelaRep filters and OnSearching are
-            // applied after paging, so they act only on the rows of this page.
-            var qr = query.Skip(skip).Take(take).Select(entity0 => new MegaEpcMovLog()
+            // As in GetPagedMegaEpcDetalhe, the FiltroRep/TabelaRep filters are applied before
+            // paging and OnSearching after it.
+            var qr = query.Select(entity0 => new MegaEpcMovLog()
 {
 Chave = entity0.CHAVE,
 CodFilial = entity0.COD_FILIAL,
@@ -1702,6 +1702,7 @@ TabelaRep = "MEGA_EPC_MOV_LOG"
 });
 
             SetMegaEpcMovLogBusinessFilter(ref qr, entitySearchList);
+            qr = qr.Skip(skip).Take(take);
             MegaEpcMovLog.OnSearching(ref qr, true, entitySearchList);
             return qr;
         }

@@ -146,10 +146,11 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 				UltimoCusto4 = entity0.ULTIMO_CUSTO4,
 				FiltroRep = "COR_PRODUTO=" + entity0.COR_PRODUTO + "{#}FILIAL=" + entity0.FILIAL + "{#}PRODUTO=" + entity0.PRODUTO,
 				TabelaRep = "ESTOQUE_PRODUTOS",
-			}).Skip(skip).Take(take);
-            // The business filter and search hook receive the query after paging is applied, so
-            // any condition they add works within the current page only.
+			});
+            // The business filter receives the query before paging is applied, so the page is cut
+            // from the rows it keeps; the search hook receives the current page.
             this.SetWEtlEstoqueProdutoBusinessFilter(ref result, entitySearchList);
+            result = result.Skip(skip).Take(take);
             WEtlEstoqueProduto.OnSearching(ref result, true, entitySearchList);
             return result;
         }

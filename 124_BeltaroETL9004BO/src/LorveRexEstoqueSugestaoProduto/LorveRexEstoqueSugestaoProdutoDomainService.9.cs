@@ -143,13 +143,15 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
                                                                                                   TabelaRep = "ESTOQUE_SUGESTAO_PRODUTO"
                                                                                               });
 
-            // Skip and Take are applied after the projection, so paging counts projected rows in
-            // the order set above.
-            var result = query.Skip(skip)
-                              .Take(take);
+            var result = query;
 
-            // This receives the query after paging and can replace it through the ref parameter.
+            // This receives the query before paging and can replace it through the ref parameter.
             this.SetEstoqueSugestaoProdutoBusinessFilter(ref result, entitySearch);
+
+            // Skip and Take are applied after the projection and the business filter, so paging
+            // counts the projected rows it keeps in the order set above.
+            result = result.Skip(skip)
+                           .Take(take);
 
             // The search hook also receives the query by ref and may change what is returned, so
             // it must run after the business filter.

@@ -66,10 +66,11 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
             var result = ObjectContext.INVENTARIO.Where(whereString, parameters.ToArray()).OrderBy(entity0 => entity0.CODIGO_INVENTARIO).ThenBy(entity0 => entity0.FILIAL).Where(entity0 => entity0.VALIDO_E_FINALIZADO == true);
             var query = result.Select(entity0
                         => new Inventario {                             ArquivoContagem = entity0.ARQUIVO_CONTAGEM, CodigoInventario = entity0.CODIGO_INVENTARIO, DataAjuste = entity0.DATA_AJUSTE, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, DescInventario = entity0.DESC_INVENTARIO, Emissao = entity0.EMISSAO, EstoqueAjustado = entity0.ESTOQUE_AJUSTADO, Filial = entity0.FILIAL, Obs = entity0.OBS, QtdeTotal = entity0.QTDE_TOTAL, Responsavel = entity0.RESPONSAVEL, ResponsavelAjuste = entity0.RESPONSAVEL_AJUSTE, TodosProdutos = entity0.TODOS_PRODUTOS, ValidoEFinalizado = entity0.VALIDO_E_FINALIZADO, FiltroRep = ("CODIGO_INVENTARIO=" + entity0.CODIGO_INVENTARIO) + "{#}FILIAL=" + entity0.FILIAL, TabelaRep = "INVENTARIO",});
-            // Paging is applied before the business filter and OnSearching, so rows they remove
-            // shrink the page instead of being backfilled.
-            var queryList = query.Skip(skip).Take(take);
+            // Paging is applied after the business filter and before OnSearching, so rows the
+            // business filter removes are backfilled from the following rows.
+            var queryList = query;
             this.SetInventarioBusinessFilter(ref queryList, search);
+            queryList = queryList.Skip(skip).Take(take);
             Inventario.OnSearching(ref queryList, true, search);
             return queryList;
         }

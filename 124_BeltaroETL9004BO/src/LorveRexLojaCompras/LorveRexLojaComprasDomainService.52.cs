@@ -109,8 +109,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 				TabelaRep = "COMPRAS",
 			};
 
-            IQueryable<Compras> result = entities0.Skip(skip).Take(take);
+            IQueryable<Compras> result = entities0;
 			SetComprasBusinessFilter(ref result, searches);
+            result = result.Skip(skip).Take(take);
             
 			return result;
 		

@@ -149,9 +149,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 						ValorOriginal = entity0.VALOR_ORIGINAL,
 						TabelaRep = "COMPRAS",
 						FiltroRep = entity0.PEDIDO
-					}).Skip(skip).Take(take);
+					});
 
             this.SetwLojaCompraBusinessFilter(ref queryResult, entitySearch);
+            queryResult = queryResult.Skip(skip).Take(take);
 			Beltaro.ETL9004.BO.LorveRexLojaCompras.wLojaCompra.OnSearching(ref queryResult, true, entitySearch);
             return queryResult;
         }

@@ -191,11 +191,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
                ValorTotal = entity0.VALOR_TOTAL, 
                FiltroRep = ("FILIAL=" + entity0.FILIAL + "{#}ROMANEIO_PRODUTO=" + entity0.ROMANEIO_PRODUTO), 
                TabelaRep = "LOJA_ENTRADAS"
-            }).Skip(skip).Take(take);
+            });
 
-            // These filters are applied after Skip/Take, so they act on rows inside the page. A
-            // page can therefore hold fewer than take rows.
+            // These filters are applied before Skip/Take, so the page is cut from the rows they
+            // keep.
             SetLojaEntradasBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
             // Lets the entity add its own search handling to the final query.
             LojaEntradas.OnSearching(ref query, true, entitySearchList);
 

@@ -115,10 +115,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
                     TipoEntradaSaida = entity.TIPO_ENTRADA_SAIDA,
                     ValorNaoConferido = entity.VALOR_NAO_CONFERIDO,
                     ValorTotal = entity.VALOR_TOTAL
-                }).Skip(skip)
-                .Take(take);
+                });
 
                 SetLojaEntradasDifBusinessFilter(ref query2Return,entitySearch);
+
+                query2Return = query2Return.Skip(skip)
+                .Take(take);
 
                 return query2Return;
         }

@@ -81,13 +81,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 					Vendedor = entity0.VENDEDOR,
 					FiltroRep = ( "FILIAL="+entity0.FILIAL+"{#}NUMERO_RESERVA="+entity0.NUMERO_RESERVA),
 					TabelaRep = "LOJA_RESERVA",
-				}).Skip(skip).Take(take);
+				});
 						
 			// filtros da business
 			SetLojaReservaBusinessFilter(ref returnValue, entitySearchs);
 
-			// Business filters and OnSearching act on the already paged query, so they can only
-			// narrow a page.
+			// Business filters act before paging, so the page is cut from the rows they keep;
+			// OnSearching acts on the already paged query.
+			returnValue = returnValue.Skip(skip).Take(take);
 			LojaReserva.OnSearching(ref returnValue, true, entitySearchs);
 			return returnValue;		
 		}

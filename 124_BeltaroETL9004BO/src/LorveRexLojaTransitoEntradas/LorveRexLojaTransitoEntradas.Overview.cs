@@ -105,11 +105,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
                                                               ValorTotal = entity.VALOR_TOTAL,
                                                               FiltroRep = ("FILIAL=" + EntityFunctions.Left(entity.FILIAL + "                         ", 25) + "{#}ROMANEIO_PRODUTO=" + entity.ROMANEIO_PRODUTO),
                                                               TabelaRep = "W_ETL_LOJA_TRANSITO_ENTRADAS"
-                                                          }).Skip(skip).Take(take);
+                                                          });
 
-            // These run after Skip/Take, so any filter they add applies inside the page already
-            // cut. A page can then come back with fewer than take rows.
+            // The business filter runs before Skip/Take, so the page is cut from the rows it
+            // keeps; OnSearching runs on the page already cut.
             SetwLojaTransitoEntradasBusinessFilter(ref rtn, _entitySearch);
+
+            rtn = rtn.Skip(skip).Take(take);
 
             wLojaTransitoEntradas.OnSearching(ref rtn, true, _entitySearch);
             

@@ -114,10 +114,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
     , FiltroRep = "FILIAL=" + EntityFunctions.Left(entity0.FILIAL + "                         ", 25) + "{#}ROMANEIO_PRODUTO=" + entity0.ROMANEIO_PRODUTO
     , TabelaRep = "LOJA_ENTRADAS"
 }
-).Skip(skip).Take(take);
-            // The business filter is applied after Skip and Take, so it narrows the page already
-            // taken rather than the full result.
+);
+            // The business filter is applied before Skip and Take, so it narrows the full result
+            // and the page is taken from the rows it keeps.
             SetLojaEntradasBusinessFilter(ref queryableSet, entitySearchSet);
+            queryableSet = queryableSet.Skip(skip).Take(take);
 
             return queryableSet;
         }
