@@ -139,12 +139,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
                             ValorTotal = entity0.VALOR_TOTAL,
                             Vendedor = entity0.VENDEDOR,
                             FiltroRep = "CODIGO_FILIAL_ORIGEM=" + entity0.CODIGO_FILIAL_ORIGEM + "{#}PEDIDO=" + SqlFunctions.StringConvert((decimal?)((decimal)entity0.PEDIDO)).Trim(), TabelaRep = "LOJA_PEDIDO"
-                        })
-            .Skip(skip).Take(take);
-            // The business filter and the OnSearching hook are applied after Skip/Take, so any row
-            // they remove shrinks this page below take instead of being refilled from the next
-            // one.
+                        });
+            // The business filter is applied before Skip/Take, so any row it removes is refilled
+            // from the next one; the OnSearching hook is applied to the page already cut.
             SetLojaPedidoBusinessFilter(ref dbQuery, entitySearch);
+            dbQuery = dbQuery.Skip(skip).Take(take);
             // The true flag and the raw criteria, before key mapping, are passed to the entity's
             // own search hook, which may replace dbQuery through the ref parameter.
             LojaPedido.OnSearching(ref dbQuery, true, entitySearch);
