@@ -81,19 +81,21 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is looked up only while the field is null, so once one is found it is
-			// reused on later checks through this attribute instance.
-			if (_domainService == null)
-				_domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) : null) as LjEtLlxStatusNfceMsgDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) : null) as LjEtLlxStatusNfceMsgDomainService;
 
 			// Headers come from the domain service when one is known; otherwise the current HTTP
 			// request headers are used.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
         /// <summary>
         /// Entry point for direct calls outside the attribute pipeline. The argument always
-        /// replaces the cached service, and a null argument clears it.
+        /// replaces the stored service, and a null argument clears it.
         /// </summary>
         public AuthorizationResult Authorize(LjEtLlxStatusNfceMsgDomainService domainService = null) 
         { 
@@ -118,14 +120,15 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) : null) as LjEtLlxStatusNfceMsgDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) : null) as LjEtLlxStatusNfceMsgDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
         /// <summary>
-        /// Always overwrites the cached service; null makes the check fall back to the HTTP
+        /// Always overwrites the stored service; null makes the check fall back to the HTTP
         /// headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtLlxStatusNfceMsgDomainService domainService = null) 
@@ -149,14 +152,15 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) : null) as LjEtLlxStatusNfceMsgDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) : null) as LjEtLlxStatusNfceMsgDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
         /// <summary>
-        /// Always overwrites the cached service; null makes the check fall back to the HTTP
+        /// Always overwrites the stored service; null makes the check fall back to the HTTP
         /// headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtLlxStatusNfceMsgDomainService domainService = null) 
@@ -180,14 +184,15 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) : null) as LjEtLlxStatusNfceMsgDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) : null) as LjEtLlxStatusNfceMsgDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
         /// <summary>
-        /// Always overwrites the cached service; null makes the check fall back to the HTTP
+        /// Always overwrites the stored service; null makes the check fall back to the HTTP
         /// headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtLlxStatusNfceMsgDomainService domainService = null) 

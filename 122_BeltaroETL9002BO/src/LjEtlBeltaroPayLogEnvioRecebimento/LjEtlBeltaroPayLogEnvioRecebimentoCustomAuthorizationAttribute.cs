@@ -38,12 +38,13 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
+                domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBeltaroPayLogEnvioRecebimentoDomainService domainService = null)
@@ -58,12 +59,13 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
+                domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBeltaroPayLogEnvioRecebimentoDomainService domainService = null)
@@ -78,12 +80,13 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
+                domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBeltaroPayLogEnvioRecebimentoDomainService domainService = null)
@@ -98,12 +101,13 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
+                domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBeltaroPayLogEnvioRecebimentoDomainService)) : null) as LjEtlBeltaroPayLogEnvioRecebimentoDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento.LinxpayLogEnvioRecebimento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBeltaroPayLogEnvioRecebimentoDomainService domainService = null)

@@ -74,17 +74,19 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 		/// <returns>Authorization result.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved once and cached in the field. Later calls reuse it and
-			// ignore the service in any new context. With a null context the lookup is skipped and
-			// the field stays null.
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
 
 			// All four auto attributes check rights against the parent entity name
 			// BlocoxControleGeraXml, not BlocoxXml, so this record shares the parent's Update
 			// permission. Headers come from the domain service when one is known; otherwise they
 			// come from the current HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>
@@ -115,13 +117,15 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 		/// <returns>Authorization result.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Same caching rule as the Update attribute. The first service found is kept for the
-			// life of this attribute instance.
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
 
 			// Insert maps to AuthorizationType.Insert, checked against the parent entity name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>
@@ -131,7 +135,7 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 		/// <returns>Authorization result.</returns>
 		public AuthorizationResult Authorize(LjEtlBlocoXDomainService domainService = null)
 		{
-			// This overwrites any cached service, including with null, so a previous service is
+			// This overwrites any stored service, including with null, so a previous service is
 			// not reused.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
@@ -151,11 +155,12 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 		/// <returns>Authorization result.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
 
 			// Delete rights are checked against the parent entity name, like the other operations.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>
@@ -165,7 +170,7 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 		/// <returns>Authorization result.</returns>
 		public AuthorizationResult Authorize(LjEtlBlocoXDomainService domainService = null)
 		{
-			// This overwrites any cached service, including with null, so a previous service is
+			// This overwrites any stored service, including with null, so a previous service is
 			// not reused.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
@@ -185,11 +190,12 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 		/// <returns>Authorization result.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService : null;
 
 			// Query maps to AuthorizationType.Query, checked against the parent entity name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 
 		/// <summary>
@@ -199,7 +205,7 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 		/// <returns>Authorization result.</returns>
 		public AuthorizationResult Authorize(LjEtlBlocoXDomainService domainService = null)
 		{
-			// This overwrites any cached service, including with null, so a previous service is
+			// This overwrites any stored service, including with null, so a previous service is
 			// not reused.
 			_domainService = domainService;
 			return IsAuthorized(null, null);

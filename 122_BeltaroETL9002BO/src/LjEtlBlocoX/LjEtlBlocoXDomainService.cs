@@ -47,9 +47,10 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBlocoXDomainService domainService = null)
@@ -65,9 +66,10 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBlocoXDomainService domainService = null)
@@ -83,9 +85,10 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBlocoXDomainService domainService = null)
@@ -101,9 +104,10 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlBlocoX.BlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlBlocoXDomainService domainService = null)

@@ -46,9 +46,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -64,9 +65,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -82,9 +84,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -100,9 +103,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -150,9 +154,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -168,9 +173,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -186,9 +192,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)
@@ -204,9 +211,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLjBlocoXDomainService)) as LjEtlLjBlocoXDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLjBlocoX.LjBlocoxControleGeraXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjBlocoXDomainService domainService = null)

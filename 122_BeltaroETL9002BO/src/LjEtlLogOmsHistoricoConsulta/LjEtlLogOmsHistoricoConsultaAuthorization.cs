@@ -89,9 +89,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
     public class LogOmsHistoricoConsultaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose Headers feed the permission check. Once it is non-null,
-        /// IsAuthorized reuses it and skips the context lookup. It can only be replaced through
-        /// Authorize.
+        /// Holds the domain service given to Authorize, whose Headers feed the permission check. It
+        /// is used when no authorization context is given.
         /// </summary>
         private LjEtlLogOmsHistoricoConsultaDomainService _domainService;
 
@@ -103,23 +102,22 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Um resultado da validação de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Busca o _domainService apenas uma vez caso esse valor não tenha sido trazido
-            // sem a necessidade de fazer novas consultas. 
-            if (this._domainService == null)
+            // Busca o domainService da requisição atual quando há contexto; sem contexto,
+            // usa o valor informado em Authorize.
+            LjEtlLogOmsHistoricoConsultaDomainService domainService = this._domainService;
+            if (authorizationContext != null)
             {
                 // Traz objeto de contexto referente a requisição do cliente.
-                this._domainService = authorizationContext == null ?
-                                                        null :
-                                                        authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
             }
 
             // Cria a classe que será utilizada para cada atributo particular de cada metodo,
             // buscando Intenção e utilizando em cada operação.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                                                           "Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta.LogOmsHistoricoConsulta",
-                                                          this._domainService == null ?
+                                                          domainService == null ?
                                                                 ServiceHelper.GetHttpHeaders() :
-                                                                this._domainService.Headers);
+                                                                domainService.Headers);
         }
 
         /// <summary>
@@ -146,8 +144,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
     public class LogOmsHistoricoConsultaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose Headers feed the insert check. Once it is set, later
-        /// IsAuthorized calls reuse it instead of querying the authorization context again.
+        /// Holds the domain service given to Authorize, whose Headers feed the insert check. It is
+        /// used when no authorization context is given.
         /// </summary>
         private LjEtlLogOmsHistoricoConsultaDomainService _domainService;
 
@@ -159,23 +157,22 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Um resultado da validação de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Busca o _domainService apenas uma vez caso esse valor não tenha sido trazido
-            // sem a necessidade de fazer novas consultas. 
-            if (this._domainService == null)
+            // Busca o domainService da requisição atual quando há contexto; sem contexto,
+            // usa o valor informado em Authorize.
+            LjEtlLogOmsHistoricoConsultaDomainService domainService = this._domainService;
+            if (authorizationContext != null)
             {
                 // Traz objeto de contexto referente a requisição do cliente.
-                this._domainService = authorizationContext == null ?
-                                                        null :
-                                                        authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
             }
 
             // Cria a classe que será utilizada para cada atributo particular de cada metodo,
             // buscando Intenção e utilizando em cada operação.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                                                           "Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta.LogOmsHistoricoConsulta",
-                                                          this._domainService == null ?
+                                                          domainService == null ?
                                                                 ServiceHelper.GetHttpHeaders() :
-                                                                this._domainService.Headers);
+                                                                domainService.Headers);
         }
 
         /// <summary>
@@ -200,8 +197,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
     public class LogOmsHistoricoConsultaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose Headers feed the delete check. Once it is set, later
-        /// calls reuse it instead of querying the authorization context again.
+        /// Holds the domain service given to Authorize, whose Headers feed the delete check. It is
+        /// used when no authorization context is given.
         /// </summary>
         private LjEtlLogOmsHistoricoConsultaDomainService _domainService;
 
@@ -213,23 +210,22 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Um resultado da validação de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Busca o _domainService apenas uma vez caso esse valor não tenha sido trazido
-            // sem a necessidade de fazer novas consultas. 
-            if (this._domainService == null)
+            // Busca o domainService da requisição atual quando há contexto; sem contexto,
+            // usa o valor informado em Authorize.
+            LjEtlLogOmsHistoricoConsultaDomainService domainService = this._domainService;
+            if (authorizationContext != null)
             {
                 // Traz objeto de contexto referente a requisição do cliente.
-                this._domainService = authorizationContext == null ?
-                                                        null :
-                                                        authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
             }
 
             // Cria a classe que será utilizada para cada atributo particular de cada metodo,
             // buscando Intenção e utilizando em cada operação.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                           "Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta.LogOmsHistoricoConsulta",
-                                                          this._domainService == null ?
+                                                          domainService == null ?
                                                                 ServiceHelper.GetHttpHeaders() :
-                                                                this._domainService.Headers);
+                                                                domainService.Headers);
         }
 
         /// <summary>
@@ -254,8 +250,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
     public class LogOmsHistoricoConsultaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose Headers feed the query check. Once it is set, it is
-        /// reused and the authorization context is not consulted again.
+        /// Holds the domain service given to Authorize, whose Headers feed the query check. It is
+        /// used when no authorization context is given.
         /// </summary>
         private LjEtlLogOmsHistoricoConsultaDomainService _domainService;
 
@@ -267,23 +263,22 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Um resultado da validação de autorização.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Busca o _domainService apenas uma vez caso esse valor não tenha sido trazido
-            // sem a necessidade de fazer novas consultas. 
-            if (this._domainService == null)
+            // Busca o domainService da requisição atual quando há contexto; sem contexto,
+            // usa o valor informado em Authorize.
+            LjEtlLogOmsHistoricoConsultaDomainService domainService = this._domainService;
+            if (authorizationContext != null)
             {
                 // Traz objeto de contexto referente a requisição do cliente.
-                this._domainService = authorizationContext == null ?
-                                                        null :
-                                                        authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
+                domainService = authorizationContext.GetService(typeof(LjEtlLogOmsHistoricoConsultaDomainService)) as LjEtlLogOmsHistoricoConsultaDomainService;
             }
 
             // Cria a classe que será utilizada para cada atributo particular de cada metodo,
             // buscando Intenção e utilizando em cada operação.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                                           "Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta.LogOmsHistoricoConsulta",
-                                                          this._domainService == null ?
+                                                          domainService == null ?
                                                                 ServiceHelper.GetHttpHeaders() :
-                                                                this._domainService.Headers);
+                                                                domainService.Headers);
         }
 
         /// <summary>
@@ -293,7 +288,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
         /// <returns>Retorna se o processo autorizado ou não.</returns>
         public AuthorizationResult Authorize(LjEtlLogOmsHistoricoConsultaDomainService domainService = null)
         {
-            // Must precede the call below, which reads this field. Passing null drops any cached
+            // Must precede the call below, which reads this field. Passing null drops any stored
             // service, so the current HTTP headers are used.
             this._domainService = domainService;
             // The null context skips the service lookup. The Query permission is checked against

@@ -100,20 +100,21 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // The service is resolved only while the field is still null. Once it is set,
-                // later checks on this attribute instance reuse it and never call GetService
-                // again. With no context, or with a context that cannot supply this domain service
-                // type, the field stays null.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaCaixaConferenciaDomainService)) as LjEtlLojaCaixaConferenciaDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaCaixaConferenciaDomainService)) as LjEtlLojaCaixaConferenciaDomainService;
             }
 
             // The permission checked is Modificar on the fully qualified entity name. The headers
             // come from the domain service when one is held, otherwise from the current HTTP
             // request through ServiceHelper. The string must match the name the shared checker
             // knows, or the check will target a different resource.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -121,7 +122,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLojaCaixaConferenciaDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier check. Passing null clears it, so
+            // This overwrites any service stored by an earlier check. Passing null clears it, so
             // the following check resolves headers from the HTTP request instead.
             this._domainService = domainService;
             // Both arguments are null because the check never reads the principal. With a null
@@ -143,16 +144,19 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // Same lookup as the update attribute: the result is cached on the instance and
-                // stays null when the context is null or cannot supply the service.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaCaixaConferenciaDomainService)) as LjEtlLojaCaixaConferenciaDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaCaixaConferenciaDomainService)) as LjEtlLojaCaixaConferenciaDomainService;
             }
 
             // Insert maps to Cadastrar on the same entity name, with the same header source rule:
             // domain service headers when a service is held, HTTP request headers otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -160,7 +164,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLojaCaixaConferenciaDomainService domainService = null)
         {
-            // This replaces the cached service, and null forces the HTTP header fallback.
+            // This replaces the stored service, and null forces the HTTP header fallback.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -179,16 +183,18 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // The lookup runs only while no service is cached, and a failed lookup leaves the
-                // field null.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaCaixaConferenciaDomainService)) as LjEtlLojaCaixaConferenciaDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaCaixaConferenciaDomainService)) as LjEtlLojaCaixaConferenciaDomainService;
             }
 
             // Delete maps to Excluir on the same entity name. Headers fall back to the HTTP
             // request when no service is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -196,7 +202,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLojaCaixaConferenciaDomainService domainService = null)
         {
-            // This replaces the cached service, and null forces the HTTP header fallback.
+            // This replaces the stored service, and null forces the HTTP header fallback.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -215,16 +221,18 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // The lookup runs only while no service is cached, and a failed lookup leaves the
-                // field null.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaCaixaConferenciaDomainService)) as LjEtlLojaCaixaConferenciaDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaCaixaConferenciaDomainService)) as LjEtlLojaCaixaConferenciaDomainService;
             }
 
             // Query maps to Consultar on the same entity name. Headers fall back to the HTTP
             // request when no service is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia.LojaCaixaConferencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -232,7 +240,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLojaCaixaConferenciaDomainService domainService = null)
         {
-            // This replaces the cached service, and null forces the HTTP header fallback.
+            // This replaces the stored service, and null forces the HTTP header fallback.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }

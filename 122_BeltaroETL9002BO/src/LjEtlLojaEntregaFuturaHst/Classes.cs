@@ -84,16 +84,17 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Update,
                 "Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst.LojaEntregaFuturaHst",
-                _domainService == null ?
+                domainService == null ?
                     Beltaro.Tools.ServiceHelper.GetHttpHeaders() :
-                    _domainService.Headers);
+                    domainService.Headers);
         }
         /// <summary>
         /// Authorize Auto Generated Code
@@ -115,16 +116,17 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst.LojaEntregaFuturaHst",
-                _domainService == null ? 
+                domainService == null ? 
                     Beltaro.Tools.ServiceHelper.GetHttpHeaders() : 
-                    _domainService.Headers);
+                    domainService.Headers);
         }
         /// <summary>
         /// Authorize Auto Generated Code
@@ -146,16 +148,17 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Delete,
                 "Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst.LojaEntregaFuturaHst",
-                _domainService == null ? 
+                domainService == null ? 
                     Beltaro.Tools.ServiceHelper.GetHttpHeaders() : 
-                    _domainService.Headers);
+                    domainService.Headers);
         }
         /// <summary>
         /// Authorize Auto Generated Code
@@ -177,16 +180,17 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaEntregaFuturaHstDomainService)) as LjEtlLojaEntregaFuturaHstDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Query,
                 "Beltaro.ETL9002.BO.LjEtlLojaEntregaFuturaHst.LojaEntregaFuturaHst",
-                _domainService == null ? 
+                domainService == null ? 
                     Beltaro.Tools.ServiceHelper.GetHttpHeaders() : 
-                    _domainService.Headers
+                    domainService.Headers
                     );
         }
         /// <summary>

@@ -80,16 +80,17 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
 		private LjEtlLojaMaquinaPosDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// The service is looked up only while the field is null, so a service stored by
-			// Authorize or by an earlier call is reused on every later check made by this same
-			// attribute instance.
-			if(_domainService == null)
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if(domainService == null)
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
             // Headers come from the domain service when one is available; otherwise
             // ServiceHelper.GetHttpHeaders supplies them, so a call with neither a context nor a
             // service is still checked. The entity name string is what the central check matches
             // on, so it must stay in step with the entity's full name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		/// <summary>
 		/// Lets code outside the framework pipeline run the same rule. The argument replaces any
@@ -117,9 +118,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
 		private LjEtlLojaMaquinaPosDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null)
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if(domainService == null)
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }	
 		public AuthorizationResult Authorize(LjEtlLojaMaquinaPosDomainService domainService = null)
 		{
@@ -140,9 +142,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
 		private LjEtlLojaMaquinaPosDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null)
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if(domainService == null)
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }	
 		public AuthorizationResult Authorize(LjEtlLojaMaquinaPosDomainService domainService = null)
 		{
@@ -163,9 +166,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos
 		private LjEtlLojaMaquinaPosDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {                       
-			if (_domainService == null)
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMaquinaPosDomainService)) as LjEtlLojaMaquinaPosDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaMaquinaPos.LjCadastroMaquinaPos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }		
 		public AuthorizationResult Authorize(LjEtlLojaMaquinaPosDomainService domainService = null)
 		{

@@ -14,8 +14,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
     public class LjEtlLojaVendaNaoFinalizadaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, the service is kept for later calls on this same attribute instance, because
-        /// the lookup below only runs while this field is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLojaVendaNaoFinalizadaDomainService _domainService;
 
@@ -26,11 +26,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Recupera serviço caso esteja no AuthorizationContext
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, as passed by Authorize, leaves the field null; GetService
                 // returning another type also yields null through the as cast.
-                _domainService = (authorizationContext == null) 
+                domainService = (authorizationContext == null) 
                      ? null : 
                      authorizationContext.GetService(typeof(LjEtlLojaVendaNaoFinalizadaDomainService)) as LjEtlLojaVendaNaoFinalizadaDomainService;
             }
@@ -40,7 +41,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
             // name string must match the name the checker expects for this entity.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, 
                                                           "Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada.LjEtlLojaVendaNaoFinalizada", 
-                                                          (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                                                          (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -50,7 +51,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
         /// <returns>Autorizacao</returns>
         public AuthorizationResult Authorize(LjEtlLojaVendaNaoFinalizadaDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call, including with null when no
+            // This overwrites any service stored by an earlier call, including with null when no
             // argument is given, so the fallback to HTTP headers applies.
             _domainService = domainService;
 
@@ -77,11 +78,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Recupera serviço caso esteja no AuthorizationContext
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // With a null context, or a service of another type, the field stays null and HTTP
                 // headers are used.
-                _domainService = (authorizationContext == null)
+                domainService = (authorizationContext == null)
                      ? null :
                      authorizationContext.GetService(typeof(LjEtlLojaVendaNaoFinalizadaDomainService)) as LjEtlLojaVendaNaoFinalizadaDomainService;
             }
@@ -90,7 +92,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
             // permission entry covers all four kinds of operation.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
                                                           "Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada.LjEtlLojaVendaNaoFinalizada",
-                                                          (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                                                          (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -100,7 +102,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
         /// <returns>Autorizacao</returns>
         public AuthorizationResult Authorize(LjEtlLojaVendaNaoFinalizadaDomainService domainService = null)
         {
-            // Replaces the cached service, even with null.
+            // Replaces the stored service, even with null.
             _domainService = domainService;
 
             // A null context means only the service passed in can supply headers.
@@ -114,7 +116,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
     public class LjEtlLojaVendaNaoFinalizadaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept across calls on this instance; filled from the context only while null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLojaVendaNaoFinalizadaDomainService _domainService;
 
@@ -125,10 +128,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Recupera serviço caso esteja no AuthorizationContext
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Null context or a mismatched service type leaves the field null.
-                _domainService = (authorizationContext == null)
+                domainService = (authorizationContext == null)
                      ? null :
                      authorizationContext.GetService(typeof(LjEtlLojaVendaNaoFinalizadaDomainService)) as LjEtlLojaVendaNaoFinalizadaDomainService;
             }
@@ -137,7 +141,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
             // are available.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                                           "Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada.LjEtlLojaVendaNaoFinalizada",
-                                                          (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                                                          (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -147,7 +151,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
         /// <returns>Autorizacao</returns>
         public AuthorizationResult Authorize(LjEtlLojaVendaNaoFinalizadaDomainService domainService = null)
         {
-            // Replaces the cached service, even with null.
+            // Replaces the stored service, even with null.
             _domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -168,9 +172,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Recupera serviço caso esteja no AuthorizationContext
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null)
+                domainService = (authorizationContext == null)
                      ? null :
                      authorizationContext.GetService(typeof(LjEtlLojaVendaNaoFinalizadaDomainService)) as LjEtlLojaVendaNaoFinalizadaDomainService;
             }
@@ -178,7 +183,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
             // Query maps to the Retrieve permission kind.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                                           "Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada.LjEtlLojaVendaNaoFinalizada",
-                                                          (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                                                          (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -188,7 +193,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
         /// <returns>Autorizacao</returns>
         public AuthorizationResult Authorize(LjEtlLojaVendaNaoFinalizadaDomainService domainService = null)
         {
-            // Replaces the cached service, even with null.
+            // Replaces the stored service, even with null.
             _domainService = domainService;
 
             return IsAuthorized(null, null);

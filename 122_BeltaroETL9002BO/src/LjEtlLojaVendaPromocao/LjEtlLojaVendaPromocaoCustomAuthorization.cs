@@ -22,19 +22,20 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
     private LjEtlLojaVendaPromocaoDomainService _domainService = null;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      // The resolved service is cached on the attribute instance, so once set, later calls reuse
-      // it. authorizationContext is null when reached through Authorize, and then the service
-      // passed in, or none, decides which headers are used.
-      if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+      // The service given to Authorize is used when there is one; otherwise it is looked up
+      // from this call's context and not kept on the attribute instance, which the framework
+      // shares between requests.
+      var domainService = _domainService;
+      if(domainService == null) domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
       // Headers come from the domain service when there is one; otherwise the current HTTP request
       // headers are read, which assumes an HTTP request is in progress. The resource name must
       // match the one the permission rules are registered under.
       return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
-        _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     /// <summary>
-    /// Runs the check from code outside the RIA pipeline. Passing null clears any cached service,
+    /// Runs the check from code outside the RIA pipeline. Passing null clears any stored service,
     /// so the check falls back to the HTTP request headers.
     /// </summary>
     public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
@@ -51,9 +52,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+      var domainService = _domainService;
+      if(domainService == null) domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
       return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
-        _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
@@ -69,9 +71,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+      var domainService = _domainService;
+      if(domainService == null) domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
       return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
-        _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)
@@ -87,9 +90,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-      if(_domainService == null) _domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+      var domainService = _domainService;
+      if(domainService == null) domainService = authorizationContext?.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
       return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda",
-        _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     public AuthorizationResult Authorize(LjEtlLojaVendaPromocaoDomainService domainService = null)

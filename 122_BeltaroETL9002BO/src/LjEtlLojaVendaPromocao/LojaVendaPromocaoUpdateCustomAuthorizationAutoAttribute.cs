@@ -16,10 +16,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
     {
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the authorization context only when none is stored. If
-            // the context is null, the service stays null.
-            if (this._domainService.IsNull()) this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService.IsNull()) domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         private LjEtlLojaVendaPromocaoDomainService _domainService = null;
         /// <summary>

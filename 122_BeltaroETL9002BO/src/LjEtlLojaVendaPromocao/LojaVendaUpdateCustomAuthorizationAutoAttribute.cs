@@ -18,9 +18,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao
         {
             // This is used when the framework invokes the attribute. The service is resolved from
             // the authorization context only if none was supplied. A null context leaves it null.
-            if (this._domainService.IsNull()) this._domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
+            var domainService = this._domainService;
+            if (domainService.IsNull()) domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaVendaPromocaoDomainService)) as LjEtlLojaVendaPromocaoDomainService;
             // With no domain service, the headers come from the current HTTP request instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", this._domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlLojaVendaPromocao.LojaVenda", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         private LjEtlLojaVendaPromocaoDomainService _domainService = null;
         /// <summary>

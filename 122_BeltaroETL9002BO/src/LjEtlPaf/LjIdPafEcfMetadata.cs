@@ -20,25 +20,27 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
     public class LjIdPafEcfUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {        
         /// <summary>
-        /// This field is cached on the attribute instance. Once set, it is reused and never
-        /// re-resolved from a later context.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlPafDomainService _domainService;
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            // The service is resolved only when no service was supplied through Authorize or an
-            // earlier call.
-            if (_domainService == null)            
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)            
             {
                 // A null context, or a service of another type, leaves the field null.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
             // With no service, headers come from the current HTTP request. Outside a request,
             // ServiceHelper decides what is returned. The type name string must match the name
             // used by the permission store.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		/// <summary>
@@ -64,20 +66,21 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (_domainService == null)            
+            var domainService = _domainService;
+            if (domainService == null)            
             {
                 // This resolves the owning service from the framework context when the attribute
                 // is evaluated declaratively.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
             // This checks the Put permission on LjIdPafEcf. The result is returned unchanged to
             // the caller.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		/// <summary>
-		/// This overwrites any cached service, including with null.
+		/// This overwrites any stored service, including with null.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
 		{
@@ -96,13 +99,14 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (_domainService == null)            
+            var domainService = _domainService;
+            if (domainService == null)            
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
             // The service headers are preferred over ambient HTTP headers.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
@@ -122,12 +126,13 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (_domainService == null)            
+            var domainService = _domainService;
+            if (domainService == null)            
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcf", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
@@ -147,14 +152,15 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (_domainService == null)            
+            var domainService = _domainService;
+            if (domainService == null)            
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
             // The type name differs from the LjIdPafEcf checks, so the two entities carry separate
             // permissions.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
@@ -174,12 +180,13 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (_domainService == null)            
+            var domainService = _domainService;
+            if (domainService == null)            
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
@@ -199,12 +206,13 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (_domainService == null)            
+            var domainService = _domainService;
+            if (domainService == null)            
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)
@@ -224,16 +232,17 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-            if (_domainService == null)            
+            var domainService = _domainService;
+            if (domainService == null)            
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPafDomainService)) as LjEtlPafDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlPaf.LjIdPafEcfFilial", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
     	}
 
 		/// <summary>
-		/// Calling Authorize with no argument clears the cached service, so the headers come from
+		/// Calling Authorize with no argument clears the stored service, so the headers come from
 		/// the current HTTP request.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlPafDomainService domainService = null)

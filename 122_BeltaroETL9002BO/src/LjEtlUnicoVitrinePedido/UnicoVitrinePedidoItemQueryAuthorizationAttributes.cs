@@ -32,9 +32,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 	public class UnicoVitrinePedidoItemUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Holds the domain service whose headers are sent to the permission check. Authorize sets
-        /// it, or IsAuthorized fills it from the context. Once set, it stays on this instance and
-        /// later checks reuse it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlUnicoVitrinePedidoDomainService _domainService;
 
@@ -46,20 +45,22 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is looked up only when no domain service is held yet. A service passed
-            // through Authorize therefore takes precedence over the context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The null-conditional operator covers the call from Authorize, which passes a
                 // null context. The "as" cast gives null when the context has no service of this
                 // type, instead of throwing.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
 
             // Without a domain service, the headers come from ServiceHelper.GetHttpHeaders rather
             // than from the service. The update permission is checked against the
             // UnicoVitrinePedido resource name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -85,8 +86,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 	public class UnicoVitrinePedidoItemInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Holds the domain service used for the insert check. The same caching rules apply as for
-        /// the update attribute: once set, it is reused by later calls on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlUnicoVitrinePedidoDomainService _domainService;
 
@@ -98,16 +99,19 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // This runs only while no domain service is held. A null context or a service of
-                // another type leaves the field null.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
 
             // Insert permission is checked against the UnicoVitrinePedido resource name. With no
             // domain service, the HTTP headers are used instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -131,8 +135,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
 	public class UnicoVitrinePedidoItemDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
         /// <summary>
-        /// Holds the domain service for the delete check. It persists between calls on the same
-        /// instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlUnicoVitrinePedidoDomainService _domainService;
 
@@ -144,15 +148,18 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The lookup is skipped when Authorize has already supplied a service.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
             }
 
             // Delete permission is checked on the UnicoVitrinePedido resource name. The source of
             // the headers follows whether a domain service is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -175,8 +182,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
     public class UnicoVitrinePedidoItemQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// Holds the domain service for the query check. It is reused across calls until Authorize
-		/// replaces it.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlUnicoVitrinePedidoDomainService _domainService;
 		
@@ -188,15 +195,18 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// The context is null when the call comes from Authorize, and the null-conditional
-				// operator keeps that from throwing.
-				_domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext?.GetService(typeof(LjEtlUnicoVitrinePedidoDomainService)) as LjEtlUnicoVitrinePedidoDomainService;
 			}
 
 			// A query maps to AuthorizationType.Query on the UnicoVitrinePedido resource name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido.UnicoVitrinePedido", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -206,7 +216,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         /// <returns>AuthorizationResult.Allowed caso o método seja autorizado, instância de AuthorizationResult contendo uma mensagem com o motivo da falha caso contrário</returns>
         public AuthorizationResult Authorize(LjEtlUnicoVitrinePedidoDomainService domainService = null)
 		{
-			// This overwrites the cached service, so each direct call decides which headers are
+			// This overwrites the stored service, so each direct call decides which headers are
 			// used.
 			_domainService = domainService;
 

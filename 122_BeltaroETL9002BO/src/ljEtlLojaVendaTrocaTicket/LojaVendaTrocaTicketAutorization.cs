@@ -83,12 +83,13 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
                 // Pegando instancia da classe
                 // Necessário para recupera informações de login do usuario autenticado
                 // obs: validá-lo pois a propriedade só será preenchida quando é feito uso do atributo Authorize(ljEtlLojaVendaTrocaTicketDomainService)
-                if (_domainService == null)
-                    _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
+                var domainService = _domainService;
+                if (domainService == null)
+                    domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
                 
                 // Chamando metodo de validação e retornando resposta
                 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
-                    "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                    "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
             }
 
             public AuthorizationResult Authorize(ljEtlLojaVendaTrocaTicketDomainService domainService = null)
@@ -108,12 +109,13 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
                 // Pegando instancia da classe
                 // Necessário para recupera informações de login do usuario autenticado
                 // obs: validá-lo pois a propriedade só será preenchida quando é feito uso do atributo Authorize(ljEtlLojaVendaTrocaTicketDomainService)
-                if (_domainService == null)
-                    _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
+                var domainService = _domainService;
+                if (domainService == null)
+                    domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
                 
                 // Chamando metodo de validação e retornando resposta
                 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
-                    "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                    "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
             }
 
             public AuthorizationResult Authorize(ljEtlLojaVendaTrocaTicketDomainService domainService = null)
@@ -133,12 +135,13 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
                 // Pegando instancia da classe
                 // Necessário para recupera informações de login do usuario autenticado
                 // obs: validá-lo pois a propriedade só será preenchida quando é feito uso do atributo Authorize(ljEtlLojaVendaTrocaTicketDomainService)
-                if (_domainService == null)
-                    _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
+                var domainService = _domainService;
+                if (domainService == null)
+                    domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
                 
                 // Chamando metodo de validação e retornando resposta
                 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
-                    "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                    "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
             }
 
             public AuthorizationResult Authorize(ljEtlLojaVendaTrocaTicketDomainService domainService = null)
@@ -158,12 +161,13 @@ namespace Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket
                 // Pegando instancia da classe
                 // Necessário para recupera informações de login do usuario autenticado
                 // obs: validá-lo pois a propriedade só será preenchida quando é feito uso do atributo Authorize(ljEtlLojaVendaTrocaTicketDomainService)
-                if (_domainService == null)
-                    _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
+                var domainService = _domainService;
+                if (domainService == null)
+                    domainService = authorizationContext != null ? authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService : null;
                 
                 // Chamando metodo de validação e retornando resposta
                 return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
-                    "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+                    "Beltaro.ETL9002.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
             }
 
             public AuthorizationResult Authorize(ljEtlLojaVendaTrocaTicketDomainService domainService = null)
