@@ -14,17 +14,19 @@ namespace Beltaro.ETL9004.BO.LjEtlFciFaixaCiUf {
         private LjEtlFciFaixaCiUfDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) {
-                // The service is looked up only while no instance is held, so one set earlier,
-                // including by Authorize, is kept. A null context or a lookup of another type
-                // leaves it null.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlFciFaixaCiUfDomainService)) as LjEtlFciFaixaCiUfDomainService : null;
+            var domainService = _domainService;
+            if (domainService == null) {
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlFciFaixaCiUfDomainService)) as LjEtlFciFaixaCiUfDomainService : null;
             }
 
             // The decision is made only from request headers checked for the Delete right on the
             // package. The principal is never read. Without a domain service, headers come from
             // ServiceHelper instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlFciFaixaCiUfDomainService domainService = null) {

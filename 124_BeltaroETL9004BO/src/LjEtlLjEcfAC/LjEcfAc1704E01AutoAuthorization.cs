@@ -14,8 +14,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 		#region Properties
 
 		/// <summary>
-		/// Held between calls. Once set, later checks on this same instance reuse it instead of
-		/// asking the context again.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjEcfACDomainService _domainService;
 
@@ -25,17 +25,20 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// The context is consulted only while no service is held. A null context, or one that
-			// cannot supply this domain service, leaves the field null.
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			// With no domain service the headers come from ServiceHelper.GetHttpHeaders(),
 			// otherwise from its Headers. All four checks for this group pass the same group
 			// string and differ only in AuthorizationType.
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Update,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E01",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -67,12 +70,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Insert,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E01",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -102,12 +106,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Delete,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E01",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -137,12 +142,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Query,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E01",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 

@@ -14,8 +14,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 		#region Properties
 
 		/// <summary>
-		/// Stays on the instance after the first successful lookup. Later IsAuthorized calls do not
-		/// resolve it from their context again.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjEcfACDomainService _domainService;
 
@@ -25,17 +25,20 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Looked up from the context only while the field is still null. Without a context, or
-			// without this service in it, the field stays null.
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			// Header source: the held domain service's Headers if there is one, else
 			// ServiceHelper.GetHttpHeaders(). The group string is shared by the insert, delete and
 			// query checks below.
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Update,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E12",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -71,12 +74,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Insert,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E12",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -106,12 +110,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Delete,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E12",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -141,12 +146,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Query,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E12",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 

@@ -14,8 +14,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 		#region Properties
 
 		/// <summary>
-		/// Reused across calls on this instance. After being set, the context is no longer asked
-		/// for the service.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjEcfACDomainService _domainService;
 
@@ -25,16 +25,19 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// Fills the field from the context only when empty. A null context, or a service of
-			// another type, leaves it null.
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			// A held domain service supplies Headers. Otherwise ServiceHelper.GetHttpHeaders() is
 			// used. Only AuthorizationType changes between this group's four checks.
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Update,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E13",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -70,12 +73,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Insert,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E13",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -105,12 +109,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Delete,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E13",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -140,12 +145,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Query,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E13",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 

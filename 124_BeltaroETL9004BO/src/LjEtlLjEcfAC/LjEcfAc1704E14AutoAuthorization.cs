@@ -14,8 +14,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 		#region Properties
 
 		/// <summary>
-		/// Kept for the lifetime of the instance. Once resolved, it is reused without consulting
-		/// later contexts.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjEcfACDomainService _domainService;
 
@@ -25,17 +25,20 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			// The context is read only while nothing is held. A missing context, or a missing
-			// service in it, keeps the field null.
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			// Headers come from the held domain service when present, otherwise from
 			// ServiceHelper.GetHttpHeaders(). The insert, delete and query checks pass the same
 			// group string.
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Update,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E14",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -71,12 +74,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Insert,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E14",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -106,12 +110,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Delete,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E14",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 
@@ -141,12 +146,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLjEcfAC {
 
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
-			if(_domainService ==  null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
+			var domainService = _domainService;
+			if(domainService ==  null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjEcfACDomainService)) as LjEtlLjEcfACDomainService;
 			return BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Query,
 				"Beltaro.ETL9004.BO.LjEtlLjEcfAC.LjEcfAc1704E14",
-				_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+				domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
 			);
 		}
 

@@ -75,8 +75,8 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
     public class LjProdutoImpostoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose headers are sent to the permission check. It is set
-        /// either by Authorize or by the first lookup through the authorization context.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLjProdutoImpostoDomainService _domainService = null;
 
@@ -85,19 +85,21 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once the field holds a service, later calls on this instance reuse it and never ask
-            // the context again, even if a different context is passed.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, as passed by Authorize, leaves the field null. A service of
                 // another type also gives null through the "as" cast, so the header fallback still
                 // applies.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
             }
             // Headers come from the domain service when one was found, otherwise from the current
             // HTTP request. The permission service decides the result from these headers, the
             // UPDATE action and the assembly name, not from the principal argument.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -105,7 +107,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLjProdutoImpostoDomainService domainService = null)
         {
-            // Overwrites any cached service, so a null argument clears it. IsAuthorized will then
+            // Overwrites any stored service, so a null argument clears it. IsAuthorized will then
             // look at the context, find it null and take the headers from the current HTTP
             // request.
             _domainService = domainService;
@@ -128,15 +130,17 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service set earlier by Authorize or an earlier lookup is kept, and the context is
-            // skipped.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
             }
             // Same header choice as the Update check, but asks whether the caller may add records
             // (INSERT).
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -144,7 +148,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLjProdutoImpostoDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, so the check falls back to the HTTP
+            // Replaces the stored service, and null clears it, so the check falls back to the HTTP
             // request headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -164,15 +168,17 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service set earlier by Authorize or an earlier lookup is kept, and the context is
-            // skipped.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
             }
             // Same header choice as the Update check, but asks whether the caller may remove
             // records (DELETE).
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -180,7 +186,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLjProdutoImpostoDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, so the check falls back to the HTTP
+            // Replaces the stored service, and null clears it, so the check falls back to the HTTP
             // request headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -200,15 +206,17 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service set earlier by Authorize or an earlier lookup is kept, and the context is
-            // skipped.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjProdutoImpostoDomainService)) as LjEtlLjProdutoImpostoDomainService;
             }
             // Same header choice as the Update check, but asks whether the caller may read records
             // (QUERY).
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -216,7 +224,7 @@ namespace Beltaro.ETL9004.BO.LjEtlLjProdutoImposto
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLjProdutoImpostoDomainService domainService = null)
         {
-            // Replaces the cached service, and null clears it, so the check falls back to the HTTP
+            // Replaces the stored service, and null clears it, so the check falls back to the HTTP
             // request headers.
             _domainService = domainService;
             return IsAuthorized(null, null);

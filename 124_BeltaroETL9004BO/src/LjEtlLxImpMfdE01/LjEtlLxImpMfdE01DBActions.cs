@@ -76,11 +76,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
         /// <returns>Indica se a autorização foi bem sucedida. </returns>
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
+                domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", ((this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", ((domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
         
         /// <summary>
@@ -107,11 +108,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
         /// <returns>Indica se a autorização foi bem sucedida. </returns>
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
+                domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", ((this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", ((domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
         
         /// <summary>
@@ -138,11 +140,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
         /// <returns>Indica se a autorização foi bem sucedida. </returns>
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
+                domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", ((this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", ((domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
         
         /// <summary>
@@ -169,11 +172,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE01
         /// <returns>Indica se a autorização foi bem sucedida. </returns>
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
-                this._domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
+                domainService = ((authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE01DomainService))) as LjEtlLxImpMfdE01DomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", ((this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers)));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", ((domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers)));
         }
         
         /// <summary>

@@ -54,12 +54,13 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE14DomainService domainService = null)
@@ -75,11 +76,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE14DomainService domainService = null)
@@ -95,11 +97,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE14DomainService domainService = null)
@@ -115,11 +118,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE14
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE14DomainService)) as LjEtlLxImpMfdE14DomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLxImpMfdE14DomainService domainService = null)

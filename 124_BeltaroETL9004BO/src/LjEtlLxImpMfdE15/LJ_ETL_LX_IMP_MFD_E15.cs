@@ -57,11 +57,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
             }
-            return BeltaroAut.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAut.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     }
 
@@ -76,11 +77,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
             }
-            return BeltaroAut.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAut.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     }
 
@@ -95,11 +97,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
             }
-            return BeltaroAut.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAut.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     }
 
@@ -114,11 +117,12 @@ namespace Beltaro.ETL9004.BO.LjEtlLxImpMfdE15
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLxImpMfdE15DomainService))) as LjEtlLxImpMfdE15DomainService;
             }
-            return BeltaroAut.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAut.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
     }
     #endregion

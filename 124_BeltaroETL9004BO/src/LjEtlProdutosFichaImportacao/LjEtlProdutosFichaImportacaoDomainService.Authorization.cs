@@ -40,9 +40,10 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao {
         LjEtlProdutosFichaImportacaoDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosFichaImportacaoDomainService domainService = null) {
@@ -56,9 +57,10 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao {
         LjEtlProdutosFichaImportacaoDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosFichaImportacaoDomainService domainService = null) {
@@ -72,9 +74,10 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao {
         LjEtlProdutosFichaImportacaoDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosFichaImportacaoDomainService domainService = null) {
@@ -88,9 +91,10 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosFichaImportacao {
         LjEtlProdutosFichaImportacaoDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders(): _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFichaImportacaoDomainService)) as LjEtlProdutosFichaImportacaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders(): domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosFichaImportacaoDomainService domainService = null) {

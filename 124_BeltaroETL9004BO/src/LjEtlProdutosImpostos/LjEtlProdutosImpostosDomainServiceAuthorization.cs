@@ -50,10 +50,11 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-               _domainService = authorizationContext?.GetService(typeof(LjEtlProdutosImpostosDomainService)) as LjEtlProdutosImpostosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+               domainService = authorizationContext?.GetService(typeof(LjEtlProdutosImpostosDomainService)) as LjEtlProdutosImpostosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlProdutosImpostosDomainService domainService = null)
         {
@@ -68,10 +69,11 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-               _domainService = authorizationContext?.GetService(typeof(LjEtlProdutosImpostosDomainService)) as LjEtlProdutosImpostosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+               domainService = authorizationContext?.GetService(typeof(LjEtlProdutosImpostosDomainService)) as LjEtlProdutosImpostosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlProdutosImpostosDomainService domainService = null)
         {
@@ -86,10 +88,11 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-               _domainService = authorizationContext?.GetService(typeof(LjEtlProdutosImpostosDomainService)) as LjEtlProdutosImpostosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+               domainService = authorizationContext?.GetService(typeof(LjEtlProdutosImpostosDomainService)) as LjEtlProdutosImpostosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlProdutosImpostosDomainService domainService = null)
         {
@@ -104,10 +107,11 @@ namespace Beltaro.ETL9004.BO.LjEtlProdutosImpostos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-               _domainService = authorizationContext?.GetService(typeof(LjEtlProdutosImpostosDomainService)) as LjEtlProdutosImpostosDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+               domainService = authorizationContext?.GetService(typeof(LjEtlProdutosImpostosDomainService)) as LjEtlProdutosImpostosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlProdutosImpostosDomainService domainService = null)
         {

@@ -262,29 +262,30 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 	}
   	
 	/// <summary>
-	/// Header-based update check; the domain service is resolved once and cached on the attribute
-	/// instance for later calls.
+	/// Header-based update check; the domain service is the one given to Authorize, else the one
+	/// in the context of each call, which is not kept on the attribute instance.
 	/// </summary>
 	public class FiliaisUpdateCustomAuthorizationAutoAttribute: AuthorizationAttribute {
 			private LjEtlTabelaAliquotaImpostoItemDomainService _domainService;
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-			// A cached service takes precedence, so a context passed on a later call is ignored
-			// once _domainService is set.
-			if (_domainService == null)
+			// A service given to Authorize takes precedence; otherwise the service of this call's
+			// context is used, and it is not kept for later calls.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// A null context, or one that cannot supply this service type, leaves
-				// _domainService null, and the check falls back to the current HTTP request's
+				// domainService null, and the check falls back to the current HTTP request's
 				// headers.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
 
 			/// <summary>
-			/// Direct entry point outside the framework pipeline; it overwrites the cached service,
+			/// Direct entry point outside the framework pipeline; it overwrites the stored service,
 			/// including with null, which forces the context lookup and then the HTTP-header
 			/// fallback.
 			/// </summary>
@@ -305,11 +306,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
 
@@ -328,11 +330,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
 
@@ -351,11 +354,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
 
@@ -402,8 +406,8 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 	}
   	
 	/// <summary>
-	/// Header-based checks for TabelaAliquotaImpostoItem follow the Filiais pattern exactly: cached
-	/// service first, then context lookup, then HTTP headers, all validated under the same module
+	/// Header-based checks for TabelaAliquotaImpostoItem follow the Filiais pattern exactly: the
+	/// service given to Authorize first, then context lookup, then HTTP headers, all validated under the same module
 	/// name.
 	/// </summary>
 	public class TabelaAliquotaImpostoItemUpdateCustomAuthorizationAutoAttribute: AuthorizationAttribute {
@@ -411,11 +415,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
 
@@ -431,11 +436,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
 
@@ -451,11 +457,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
 
@@ -471,11 +478,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem
 
 			protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaAliquotaImpostoItemDomainService)) as LjEtlTabelaAliquotaImpostoItemDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 			}
 
 

@@ -60,11 +60,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoDomainService)) as LjEtlTabelasImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoDomainService)) as LjEtlTabelasImpostoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTabelasImpostoDomainService domainService = null)
@@ -83,11 +84,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoDomainService)) as LjEtlTabelasImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoDomainService)) as LjEtlTabelasImpostoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTabelasImpostoDomainService domainService = null)
@@ -106,11 +108,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoDomainService)) as LjEtlTabelasImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoDomainService)) as LjEtlTabelasImpostoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTabelasImpostoDomainService domainService = null)
@@ -129,11 +132,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImposto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoDomainService)) as LjEtlTabelasImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoDomainService)) as LjEtlTabelasImpostoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", (this._domainService == null) ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTabelasImpostoDomainService domainService = null)

@@ -52,11 +52,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImpostoFiliais
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoFiliaisDomainService)) as LjEtlTabelasImpostoFiliaisDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoFiliaisDomainService)) as LjEtlTabelasImpostoFiliaisDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTabelasImpostoFiliaisDomainService domainService = null)
@@ -72,11 +73,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImpostoFiliais
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoFiliaisDomainService)) as LjEtlTabelasImpostoFiliaisDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoFiliaisDomainService)) as LjEtlTabelasImpostoFiliaisDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTabelasImpostoFiliaisDomainService domainService = null)
@@ -92,11 +94,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImpostoFiliais
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoFiliaisDomainService)) as LjEtlTabelasImpostoFiliaisDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoFiliaisDomainService)) as LjEtlTabelasImpostoFiliaisDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTabelasImpostoFiliaisDomainService domainService = null)
@@ -112,11 +115,12 @@ namespace Beltaro.ETL9004.BO.LjEtlTabelasImpostoFiliais
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoFiliaisDomainService)) as LjEtlTabelasImpostoFiliaisDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasImpostoFiliaisDomainService)) as LjEtlTabelasImpostoFiliaisDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTabelasImpostoFiliaisDomainService domainService = null)

@@ -30,22 +30,23 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while no service is held. Once a service has been found or
-			// passed in, later checks on this instance reuse its headers and never ask the context
-			// again.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
 				// GetService can return something that is not an LjMsgRFIDLDomainService, or
 				// nothing at all. The "as" cast turns both cases into null, which leads to the
 				// header fallback below instead of an exception.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
 			// The caller's identity reaches the central check only through request headers: the
 			// domain service's own Headers when a service is known, otherwise those read from the
 			// ambient HTTP request. The resource name must match the one registered with the
 			// central authorization component, or the decision will concern a different record
 			// type.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -78,16 +79,17 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         /// <summary>
-        /// Set either by Authorize or by the first successful context lookup, and kept for the
-        /// lifetime of this attribute instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjMsgRFIDLDomainService _domainService;
         public AuthorizationResult Authorize(LjMsgRFIDLDomainService domainService = null)
@@ -126,11 +128,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -165,11 +168,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -201,11 +205,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LjMsgRFIDLDomainService _domainService;
@@ -242,11 +247,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LjMsgRFIDLDomainService _domainService;
@@ -286,12 +292,13 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
 			// A change to this string changes which permission entry governs the check.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -326,11 +333,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -362,11 +370,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LjMsgRFIDLDomainService _domainService;
@@ -399,11 +408,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LjMsgRFIDLDomainService _domainService;
@@ -442,11 +452,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -481,11 +492,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -517,11 +529,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LjMsgRFIDLDomainService _domainService;
@@ -554,11 +567,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMovLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LjMsgRFIDLDomainService _domainService;
@@ -597,11 +611,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -636,11 +651,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal,
 			AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         private LjMsgRFIDLDomainService _domainService;
@@ -672,11 +688,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LjMsgRFIDLDomainService _domainService;
@@ -709,11 +726,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 	{
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcMov", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private LjMsgRFIDLDomainService _domainService;

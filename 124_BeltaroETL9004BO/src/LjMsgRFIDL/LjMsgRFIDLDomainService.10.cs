@@ -449,10 +449,11 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjMsgRFIDLDomainService domainService = null)
@@ -467,10 +468,11 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDLDomainService)) as LjMsgRFIDLDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDL.MegaEpcDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjMsgRFIDLDomainService domainService = null)

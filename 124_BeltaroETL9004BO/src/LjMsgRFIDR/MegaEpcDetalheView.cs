@@ -62,22 +62,24 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDR
     public class MegaEpcDetalheUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this field is kept on the attribute instance and reused by later checks until
-        /// Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjMsgRFIDRDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context lookup runs only while no domain service is held, so a service passed to
-            // Authorize takes precedence.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
             }
             // With no domain service, the headers come from the current HTTP request; otherwise
             // the service's own Headers are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
         /// <summary>
@@ -102,11 +104,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDR
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
         public AuthorizationResult Authorize(LjMsgRFIDRDomainService domainService = null)
@@ -127,11 +130,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDR
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
         public AuthorizationResult Authorize(LjMsgRFIDRDomainService domainService = null)
@@ -152,11 +156,12 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDR
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjMsgRFIDRDomainService)) as LjMsgRFIDRDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LjMsgRFIDR.MegaEpcDetalhe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
         public AuthorizationResult Authorize(LjMsgRFIDRDomainService domainService = null)

@@ -65,15 +65,18 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service already set by Authorize is kept; otherwise it is looked up from the
-            // authorization context, and stays null when that context is null.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
 
             // The full type name is the key the rule is looked up by, so it must track the
             // namespace and class names. Headers come from the service when there is one, else
             // from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.EstoqueProdutos", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.EstoqueProdutos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -98,10 +101,11 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.EstoqueProdutos", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.EstoqueProdutos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexEstoqueProdutosDomainService domainService = null)
@@ -120,10 +124,11 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.EstoqueProdutos", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.EstoqueProdutos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexEstoqueProdutosDomainService domainService = null)
@@ -142,10 +147,11 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.EstoqueProdutos", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.EstoqueProdutos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexEstoqueProdutosDomainService domainService = null)
@@ -204,12 +210,14 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps a service set by Authorize; otherwise it looks one up from the context, and
-            // stays null without one.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.WEtlEstoqueProduto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.WEtlEstoqueProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexEstoqueProdutosDomainService domainService = null)
@@ -228,10 +236,11 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.WEtlEstoqueProduto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.WEtlEstoqueProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexEstoqueProdutosDomainService domainService = null)
@@ -250,10 +259,11 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.WEtlEstoqueProduto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.WEtlEstoqueProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexEstoqueProdutosDomainService domainService = null)
@@ -272,10 +282,11 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueProdutosDomainService)) as LorveRexEstoqueProdutosDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.WEtlEstoqueProduto", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexEstoqueProdutos.WEtlEstoqueProduto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexEstoqueProdutosDomainService domainService = null)

@@ -16,16 +16,17 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved only while the field is null. Once set, it is kept for later
-			// calls on this same attribute instance, and the context is not asked again.
-			_domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
 
 			// A null service, from a null context or a failed cast, falls back to the HTTP
 			// headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 		/// <summary>
-		/// Lets code check rights directly. Passing null clears any cached service, so the check
+		/// Lets code check rights directly. Passing null clears any stored service, so the check
 		/// reads the HTTP headers.
 		/// </summary>
 		public AuthorizationResult Authorize(LorveRexEstoqueSugestaoProdutoDomainService domainService = null)
@@ -45,9 +46,9 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			_domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
+			var domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 		public AuthorizationResult Authorize(LorveRexEstoqueSugestaoProdutoDomainService domainService = null)
 		{

@@ -63,15 +63,16 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved only while the field is null. Once set, it stays on this
-			// attribute instance for later calls.
-			_domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
 
 			// Without a service, the rights are read from the current HTTP request headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 		/// <summary>
-		/// Overwrites the cached service before checking. Passing null makes the check use the HTTP
+		/// Overwrites the stored service before checking. Passing null makes the check use the HTTP
 		/// headers.
 		/// </summary>
 		public AuthorizationResult Authorize(LorveRexEstoqueSugestaoProdutoDomainService domainService = null)
@@ -91,11 +92,12 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved only while the field is null. After that, the cached service
-			// is reused.
-			_domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 		public AuthorizationResult Authorize(LorveRexEstoqueSugestaoProdutoDomainService domainService = null)
 		{
@@ -114,11 +116,12 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved only while the field is null. After that, the cached service
-			// is reused.
-			_domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 		public AuthorizationResult Authorize(LorveRexEstoqueSugestaoProdutoDomainService domainService = null)
 		{
@@ -137,11 +140,12 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service is resolved only while the field is null. After that, the cached service
-			// is reused.
-			_domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = (_domainService == null ? (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService) : _domainService);
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 		}
 		public AuthorizationResult Authorize(LorveRexEstoqueSugestaoProdutoDomainService domainService = null)
 		{

@@ -460,12 +460,13 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -492,12 +493,13 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexEstoqueSugestaoProdutoDomainService)) as LorveRexEstoqueSugestaoProdutoDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto.EstoqueSugestaoProduto", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>

@@ -15,8 +15,8 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
     /// </summary>
     public class InventarioSaldoEstoqueQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         /// <summary>
-        /// Cached after the first lookup and reused by later calls on this instance, because the
-        /// context lookup runs only while the field is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LorveRexInventarioDomainService _domainService;
 
@@ -24,17 +24,18 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
             // The ?. lets a null context through. A null context, or a service of another type
             // (the "as" cast gives null), leaves the field null, which selects the header fallback
             // below.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
             // Query permission on the "Inventario" resource key. ValidateAuthorization reads the
             // domain service's Headers when a service is known, and ServiceHelper.GetHttpHeaders()
             // otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
         /// Entry point for running the check from code instead of through the framework. The
-        /// argument replaces any cached service, so passing null forces the fallback to
+        /// argument replaces any stored service, so passing null forces the fallback to
         /// ServiceHelper.GetHttpHeaders().
         /// </summary>
         public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null) {
@@ -89,17 +90,17 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
     /// </summary>
     public class InventarioSetorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         /// <summary>
-        /// Same lookup and caching rules as the SaldoEstoque query attribute; only the operation
-        /// type differs.
+        /// Same lookup rules as the SaldoEstoque query attribute; only the operation type differs.
         /// </summary>
         private LorveRexInventarioDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
             // Setor operations are checked under the same "Inventario" key as SaldoEstoque, so a
             // permission granted on that key covers both.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null) {
@@ -114,9 +115,10 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
         private LorveRexInventarioDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null) {
@@ -131,9 +133,10 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
         private LorveRexInventarioDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null) {
@@ -148,9 +151,10 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
         private LorveRexInventarioDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexInventarioDomainService)) as LorveRexInventarioDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null) {

@@ -64,15 +64,17 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				// The service found here is kept in the field. Later checks on the same attribute
-				// instance reuse it and do not look it up again.
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
 			// Every Auto attribute in this file passes the same resource name, whatever entity it
 			// guards. Only the operation type differs between them.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -100,11 +102,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -124,11 +127,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -148,11 +152,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -205,11 +210,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -226,11 +232,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -247,11 +254,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -268,11 +276,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -325,11 +334,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -346,11 +356,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -367,11 +378,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -388,11 +400,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -445,11 +458,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -466,11 +480,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)
@@ -491,11 +506,12 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService.IsNull())
+			var domainService = _domainService;
+			if (domainService.IsNull())
 			{
-				_domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
+				domainService = authorizationContext.NullSafe(f => f.GetService(typeof(LorveRexInventarioDomainService))) as LorveRexInventarioDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexInventario.Inventario", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LorveRexInventarioDomainService domainService = null)

@@ -54,11 +54,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProduto", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProduto", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -84,11 +85,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProduto", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProduto", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -114,11 +116,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProduto", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProduto", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -144,11 +147,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProduto", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProduto", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -222,11 +226,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -252,11 +257,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -282,11 +288,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -312,11 +319,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasStatus", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -390,11 +398,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CondEntPgtos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CondEntPgtos", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -420,11 +429,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CondEntPgtos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CondEntPgtos", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -450,11 +460,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CondEntPgtos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CondEntPgtos", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -480,11 +491,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 		{
 			//caso a instancia do DomainService esteja vazia obtém a instancia do contexto de autorização
 			//útil para ser usado em testes fora do Domain service
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
 
 			//retorna o resultado da validação da Agatha
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CondEntPgtos", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CondEntPgtos", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>

@@ -51,9 +51,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
     /// </summary>
     public class CadastroCliForUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         /// <summary>
-        /// Holds the domain service whose Headers feed the check. Once set, the context lookup
-        /// never replaces it; only Authorize does. A reused instance therefore keeps the first
-        /// service it found.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LorveRexLojaComprasDomainService _domainService;
 
@@ -61,20 +60,21 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
             // GetService yields null when the context has no such service, and the "as" cast
             // yields null for any other type. In either case the check falls back to
             // ServiceHelper.GetHttpHeaders().
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             // Update permission on the CadastroCliFor key. The key is a literal string, so
             // renaming the class or namespace leaves it unchanged.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CadastroCliFor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CadastroCliFor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
         /// Lets service code run the same check directly. Passing the service makes the check read
-        /// its Headers. Omitting it clears any cached service and reads
+        /// its Headers. Omitting it clears any stored service and reads
         /// ServiceHelper.GetHttpHeaders().
         /// </summary>
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
-            // Assigned unconditionally, so a direct call never reuses a service cached by an
+            // Assigned unconditionally, so a direct call never reuses a service stored by an
             // earlier call on this instance.
             this._domainService = domainService;
             // The context is null here, so the GetService lookup yields null and only the field
@@ -89,11 +89,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             // Insert uses the same key as Update, Delete and Query. Only the AuthorizationType
             // value tells the operations apart.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CadastroCliFor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CadastroCliFor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -108,11 +109,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             // Delete is checked separately from Update, so holding update permission on this key
             // does not grant deletes.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CadastroCliFor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CadastroCliFor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -127,11 +129,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             // The result of ValidateAuthorization is returned unchanged. Nothing here adds a
             // default or catches exceptions, so anything it throws reaches the caller.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CadastroCliFor", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.CadastroCliFor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -183,17 +186,18 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
     /// </summary>
     public class ComprasUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         /// <summary>
-        /// Same caching rule as the other Auto attributes: the first service found is kept until
-        /// Authorize overwrites it.
+        /// Same lookup rule as the other Auto attributes: the service given to Authorize, else the one in
+        /// the call's context, which is not kept.
         /// </summary>
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             // Key for Compras. ComprasProdCancelada has its own key, so permission here does not
             // cover it.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.Compras", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.Compras", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -210,9 +214,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.Compras", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.Compras", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -227,9 +232,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.Compras", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.Compras", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -244,12 +250,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             // When no service is available, the headers come from the current request through
             // ServiceHelper.GetHttpHeaders(). Calling this outside a request depends on how that
             // helper handles it.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.Compras", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.Compras", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -265,8 +272,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
     /// </summary>
     public class ComprasProdCanceladaUpdateCustomAuthorizationAttribute : AuthorizationAttribute {
         /// <summary>
-        /// Always allowed. Unlike the Auto variants, this one never reads request headers or the
-        /// cached service.
+        /// Always allowed. Unlike the Auto variants, this one never reads request headers or a domain
+        /// service.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
             return AuthorizationResult.Allowed;
@@ -303,15 +310,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             // The ComprasProdCancelada key is checked per operation type: Update, Insert, Delete
             // and Query each pass their own AuthorizationType with this same key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProdCancelada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProdCancelada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Overwrites the cached service even with null. A later framework call on this instance
+        /// Overwrites the stored service even with null. A later framework call on this instance
         /// would then look the service up from its context again.
         /// </summary>
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -326,9 +334,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProdCancelada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProdCancelada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -343,11 +352,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             // Delete permission on ComprasProdCancelada is independent of delete permission on
             // Compras.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProdCancelada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProdCancelada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {
@@ -362,9 +372,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras {
         private LorveRexLojaComprasDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProdCancelada", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.ComprasProdCancelada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null) {

@@ -506,12 +506,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService.IsNull() && !authorizationContext.IsNull())
+            var domainService = this._domainService;
+            if (domainService.IsNull() && !authorizationContext.IsNull())
             {
-                this._domainService = authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+                domainService = authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaCompras.FiliaisCompras",
-            this._domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null)
         {
@@ -525,12 +526,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService.IsNull() && !authorizationContext.IsNull())
+            var domainService = this._domainService;
+            if (domainService.IsNull() && !authorizationContext.IsNull())
             {
-                this._domainService = authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+                domainService = authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.FiliaisCompras",
-            this._domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null)
         {
@@ -544,12 +546,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService.IsNull() && !authorizationContext.IsNull())
+            var domainService = this._domainService;
+            if (domainService.IsNull() && !authorizationContext.IsNull())
             {
-                this._domainService = authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+                domainService = authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.FiliaisCompras",
-            this._domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null)
         {
@@ -563,12 +566,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService.IsNull() && !authorizationContext.IsNull())
+            var domainService = this._domainService;
+            if (domainService.IsNull() && !authorizationContext.IsNull())
             {
-                this._domainService = authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
+                domainService = authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as LorveRexLojaComprasDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.FiliaisCompras",
-            this._domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null)
         {

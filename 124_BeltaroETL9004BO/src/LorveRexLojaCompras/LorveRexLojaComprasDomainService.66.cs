@@ -9,15 +9,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null
+                domainService = authorizationContext != null
                     ? authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as
                         LorveRexLojaComprasDomainService
                     : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.wLojaCompra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaCompras.wLojaCompra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null)
@@ -33,15 +34,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null
+                domainService = authorizationContext != null
                     ? authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as
                         LorveRexLojaComprasDomainService
                     : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.wLojaCompra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaCompras.wLojaCompra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null)
@@ -57,15 +59,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null
+                domainService = authorizationContext != null
                     ? authorizationContext.GetService(typeof(LorveRexLojaComprasDomainService)) as
                         LorveRexLojaComprasDomainService
                     : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.wLojaCompra", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaCompras.wLojaCompra", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaComprasDomainService domainService = null)

@@ -420,15 +420,17 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service reference is looked up only while it is unset. Once set on this
-            // attribute instance, it is kept for later calls.
-            if (this._domainService.IsNull())
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService : null;
 
             // Without a service, the headers come from the current HTTP request, otherwise from
             // the service. The permission is checked against the LojaEntradas type name for the
             // Update action.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", this._domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -437,7 +439,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
         /// </summary>
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier framework evaluation.
+            // This overwrites any service stored by an earlier call.
             this._domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -452,11 +454,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService.IsNull())
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService : null;
+            var domainService = this._domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService : null;
 
             // Headers come from the service when known, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", this._domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -475,10 +478,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService.IsNull())
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService : null;
+            var domainService = this._domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService : null;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", this._domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -497,10 +501,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService.IsNull())
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService : null;
+            var domainService = this._domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService : null;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", this._domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", domainService.IsNull() ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)

@@ -27,9 +27,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -45,9 +46,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -63,9 +65,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -81,9 +84,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -136,9 +140,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -154,9 +159,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -172,9 +178,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -190,9 +197,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -245,9 +253,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -263,9 +272,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -281,9 +291,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)
@@ -299,9 +310,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
-			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaEntradasDomainService)) as LorveRexLojaEntradasDomainService);
+			return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradasDif", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(LorveRexLojaEntradasDomainService domainService = null)

@@ -340,22 +340,22 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
     public partial class LojaReservaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
     {
         /// <summary>
-        /// This holds the service that supplies request headers. It is set by Authorize, or
-        /// resolved from the authorization context on the first call.
+        /// This holds the service given to Authorize, which supplies request headers. A service
+        /// found in a call's context is not kept here.
         /// </summary>
         LorveRexLojaReservaDomainService _domainService;		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // A service set by Authorize takes precedence. With a null context, "?." keeps this
             // null instead of throwing.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
             // Allowed or refused is decided by ValidateAuthorization for an Update of the named
             // resource. Headers come from the domain service when one is known, and from the
             // current HTTP request otherwise.
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.ETL9004.BO.LorveRexLojaReserva.LojaReserva",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -379,11 +379,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
         {
             // Same resolution order as the Update attribute: the stored service first, then the
             // context, then the HTTP headers.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.ETL9004.BO.LorveRexLojaReserva.LojaReserva",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LorveRexLojaReservaDomainService domainService = null)
@@ -399,11 +399,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Checks Delete rights on the same LojaReserva resource name.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.ETL9004.BO.LorveRexLojaReserva.LojaReserva",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LorveRexLojaReservaDomainService domainService = null)
@@ -419,11 +419,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Checks Query rights. The count methods above carry no attribute that calls this.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.ETL9004.BO.LorveRexLojaReserva.LojaReserva",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LorveRexLojaReservaDomainService domainService = null)
@@ -439,11 +439,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // This product check validates against the resource name written below.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.ETL9004.BO.LorveRexLojaReserva.LojaReserva",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LorveRexLojaReservaDomainService domainService = null)
@@ -458,11 +458,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
         LorveRexLojaReservaDomainService _domainService;		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.ETL9004.BO.LorveRexLojaReserva.LojaReserva",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LorveRexLojaReservaDomainService domainService = null)
@@ -477,11 +477,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
         LorveRexLojaReservaDomainService _domainService;		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.ETL9004.BO.LorveRexLojaReserva.LojaReserva",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LorveRexLojaReservaDomainService domainService = null)
@@ -496,11 +496,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaReserva
         LorveRexLojaReservaDomainService _domainService;		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LorveRexLojaReservaDomainService)) as LorveRexLojaReservaDomainService;
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.ETL9004.BO.LorveRexLojaReserva.LojaReserva",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LorveRexLojaReservaDomainService domainService = null)

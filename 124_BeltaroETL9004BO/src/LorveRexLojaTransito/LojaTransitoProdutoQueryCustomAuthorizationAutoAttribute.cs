@@ -21,10 +21,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         private LorveRexLojaTransitoDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService : null;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService : null;
             
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)

@@ -99,10 +99,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         /// <param name="authorizationContext">The authorization context.</param>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)
@@ -128,10 +129,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         /// <param name="authorizationContext">The authorization context.</param>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)
@@ -157,10 +159,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         /// <param name="authorizationContext">The authorization context.</param>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)
@@ -186,10 +189,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         /// <param name="authorizationContext">The authorization context.</param>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)
@@ -283,10 +287,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         /// <param name="authorizationContext">The authorization context.</param>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)
@@ -312,10 +317,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         /// <param name="authorizationContext">The authorization context.</param>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)
@@ -341,10 +347,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransito
         /// <param name="authorizationContext">The authorization context.</param>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LorveRexLojaTransitoDomainService)) as LorveRexLojaTransitoDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransito.LojaTransito", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoDomainService domainService = null)

@@ -34,11 +34,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
@@ -52,11 +53,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
@@ -70,11 +72,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
@@ -88,11 +91,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
@@ -141,11 +145,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
@@ -159,11 +164,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
@@ -177,11 +183,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
@@ -195,11 +202,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaTransitoEntradas", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {

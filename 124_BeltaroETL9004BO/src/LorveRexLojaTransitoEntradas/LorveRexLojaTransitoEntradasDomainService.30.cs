@@ -305,23 +305,26 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         private LorveRexLojaTransitoEntradasDomainService _domainService;
 
         /// <summary>
-        /// The resolved service is kept in a field on the attribute instance. If that instance is
-        /// reused, a service found on an earlier call is used again without being looked up from
-        /// the context.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up from
+        /// the context of each call and not kept on the attribute instance, which the framework
+        /// shares between requests.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the context only when no service was given through
-            // Authorize. A null context leaves the field null.
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
             // Headers come from the domain service when one is known, and otherwise from the
             // current HTTP request. The entity name string is the key for the permission check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -347,15 +350,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
             // The INSERT type is checked against LojaEntradas, with the same header fallback as
             // the update check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -374,14 +378,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
             // The DELETE type is checked against LojaEntradas, with the same header fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -400,14 +405,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
             // The QUERY type is checked against LojaEntradas, with the same header fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -470,15 +476,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
             // The permission key here is LojaEntradasDif, not LojaEntradas, so the discrepancy
             // records have their own rights.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -497,13 +504,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -522,13 +530,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -547,13 +556,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradasDif", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -616,15 +626,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
             // The permission key passed here is "...LojaEntradas", so this check follows the
             // user's rights on that key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -643,13 +654,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -668,13 +680,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
@@ -693,13 +706,14 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
+            var domainService = _domainService;
             if
-            (_domainService.IsNull())
+            (domainService.IsNull())
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.LojaEntradas", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)

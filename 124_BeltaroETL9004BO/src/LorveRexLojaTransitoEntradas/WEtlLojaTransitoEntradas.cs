@@ -182,17 +182,17 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
 			//Caso o _domainService seja null será buscado pelo IoC
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				// The service is looked up only when none is cached yet. After Authorize sets it,
-				// the call with a null context keeps and uses that instance. When no service is
-				// found, the check falls back to the headers of the current HTTP request. The
-				// field lives on the attribute instance, so a service set once stays in use for
-				// later checks until Authorize is called again.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+				// A service given to Authorize is used; otherwise it is looked up from this call's
+				// context and not kept on the attribute instance, which the framework shares between
+				// requests. When no service is found, the check falls back to the headers of the
+				// current HTTP request.
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
 			}
 			//Retorna o metodo do Beltaro que faz a validação automatica
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		/// <summary>
@@ -224,15 +224,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
 			//Caso o _domainService seja null será buscado pelo IoC
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				// The lookup runs only while no service is cached. A service passed through
-				// Authorize takes priority, and when there is none the HTTP request headers are
-				// used.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
 			}
 			//Retorna o metodo do Beltaro que faz a validação automatica
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		/// <summary>
@@ -264,15 +265,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
 			//Caso o _domainService seja null será buscado pelo IoC
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				// The lookup runs only while no service is cached. A service passed through
-				// Authorize takes priority, and when there is none the HTTP request headers are
-				// used.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
 			}
 			//Retorna o metodo do Beltaro que faz a validação automatica
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		/// <summary>
@@ -304,15 +306,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
 			//Caso o _domainService seja null será buscado pelo IoC
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				// The lookup runs only while no service is cached. A service passed through
-				// Authorize takes priority, and when there is none the HTTP request headers are
-				// used.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
 			}
 			//Retorna o metodo do Beltaro que faz a validação automatica
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		/// <summary>
@@ -416,15 +419,16 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
 			//Caso o _domainService seja null será buscado pelo IoC
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
 				// The Produtos checks send the same resource name as the parent
 				// wLojaTransitoEntradas, so permissions granted for the parent entity also decide
 				// Produtos updates.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
 			}
 			//Retorna o metodo do Beltaro que faz a validação automatica
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		/// <summary>
@@ -456,14 +460,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
 			//Caso o _domainService seja null será buscado pelo IoC
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
 				// The resource name is the parent wLojaTransitoEntradas, the same one the parent
 				// checks use, so Produtos inserts follow the parent permission.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
 			}
 			//Retorna o metodo do Beltaro que faz a validação automatica
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		/// <summary>
@@ -495,14 +500,15 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
 		protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
 		{
 			//Caso o _domainService seja null será buscado pelo IoC
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
 				// The resource name is the parent wLojaTransitoEntradas, so Produtos deletes are
 				// decided by the parent's Delete permission.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService;
 			}
 			//Retorna o metodo do Beltaro que faz a validação automatica
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		/// <summary>

@@ -16,12 +16,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         LorveRexLojaTransitoEntradasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LorveRexLojaTransitoEntradasDomainService)) as LorveRexLojaTransitoEntradasDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas.wLojaTransitoEntradas", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(LorveRexLojaTransitoEntradasDomainService domainService = null)
         {
