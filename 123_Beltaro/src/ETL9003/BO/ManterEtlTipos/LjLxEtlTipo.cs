@@ -482,7 +482,7 @@ namespace Beltaro.ETL9003.BO.ManterEtlTipos
             // little-endian machine give -240, which becomes 240. This runs after
             // SetBusinessValues, so any IdEtlTipo set there is overwritten. A later change of
             // Origem replaces this value again with the per-origin number.
-            this.IdEtlTipo = (short)Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.IdEtlTipo = (short)Math.Abs(Math.Max(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0), (short)(-short.MaxValue)));
         }
 
         /// <summary>

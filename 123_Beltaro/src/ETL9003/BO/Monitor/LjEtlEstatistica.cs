@@ -412,7 +412,7 @@ namespace Beltaro.ETL9003.BO.Monitor {
                 Application.Current.GetMainModule().SetBusinessValues(this);
             // The first two bytes of a new Guid are read as a short and made non-negative. Because
             // this runs after SetBusinessValues, it replaces any load type that method set.
-            IdEtlTipo = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            IdEtlTipo = Math.Abs(Math.Max(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0), (short)(-short.MaxValue)));
         }
 
         public void OnAfterSelect(MonitorDomainContext context) {
