@@ -77,7 +77,10 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
            {
                // The error is shown here on the UI, so callers should not show it again.
                if (result.HasError)
+               {
                    Beltaro.Tools.ApplicationExtension.ShowException(System.Windows.Application.Current, result.Error);
+                   result.MarkErrorAsHandled();
+               }
                if (completed != null)
                    completed(result.HasError);
            }, null);
@@ -94,7 +97,10 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl
             RemoveEntitySearchId(entitySearchId, result =>
             {
                 if (result.HasError)
+                {
                     Beltaro.Tools.ApplicationExtension.ShowException(System.Windows.Application.Current, result.Error);
+                    result.MarkErrorAsHandled();
+                }
             },null);
         }
 

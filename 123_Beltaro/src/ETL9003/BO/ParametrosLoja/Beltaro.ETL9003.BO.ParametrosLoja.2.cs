@@ -603,6 +603,7 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
                         // Application.Current, so this callback must run where that handler can
                         // reach the UI.
                         Beltaro.Tools.ApplicationExtension.ShowException(System.Windows.Application.Current, result.Error);
+                        result.MarkErrorAsHandled();
                     }
                     // The flag passed to completed is result.HasError, so true means the
                     // registration failed and false means it succeeded. The error has already been
@@ -625,6 +626,7 @@ namespace Beltaro.ETL9003.BO.ParametrosLoja
                     if (result. HasError)
                     {
                         Beltaro.Tools.ApplicationExtension.ShowException(System.Windows.Application.Current, result.Error);
+                        result.MarkErrorAsHandled();
                     }
                 }, null);
         }

@@ -1615,7 +1615,10 @@ namespace Beltaro.ETL9003.BO.UploadCarga
             this.AddEntitySearchId(entitySearchId, searchDefinition, result =>
                 {
                     if (result.HasError)
+                    {
                         Application.Current.ShowException(result.Error);
+                        result.MarkErrorAsHandled();
+                    }
 
                     if (completed != null)
                         completed(result.HasError);
@@ -1631,7 +1634,10 @@ namespace Beltaro.ETL9003.BO.UploadCarga
             this.RemoveEntitySearchId(entitySearchId, result =>
             {
                 if (result.HasError)
+                {
                     Application.Current.ShowException(result.Error);
+                    result.MarkErrorAsHandled();
+                }
             }, null);
         }
 
