@@ -135,8 +135,8 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl {
 
         /// <summary>
         /// Returns this wizard or the first row of a detail list, by entity type name. An unknown
-        /// name returns null. First() throws InvalidOperationException when the named list is
-        /// empty, for example before LoadDetails has filled it.
+        /// name returns null, and so does a named list that is still empty, for example before
+        /// LoadDetails has filled it.
         /// </summary>
         public Entity GetEntityInstanceByName(string entityName) {
             Entity entity = null;
@@ -145,10 +145,10 @@ namespace Beltaro.ETL9003.BO.AssistenteCriacaoLojaEtl {
                     entity = this;
                     break;
                 case "WizardLojasVarejo":
-                    entity = this.WizardLojasVarejoList.First();
+                    entity = this.WizardLojasVarejoList.FirstOrDefault();
                     break;
                 case "WizardLjLxEtlTipo":
-                    entity = this.WizardLjLxEtlTipoList.First();
+                    entity = this.WizardLjLxEtlTipoList.FirstOrDefault();
                     break;
             }
             return entity;

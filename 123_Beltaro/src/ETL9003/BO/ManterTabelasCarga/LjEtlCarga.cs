@@ -574,10 +574,9 @@ namespace Beltaro.ETL9003.BO.ManterTabelasCarga
 		                result = this;
 		                break;
 		            case "LjEtlCargaColuna":
-		                // First() throws InvalidOperationException when no columns are attached.
-		                // Callers asking for "LjEtlCargaColuna" must make sure the list is not
-		                // empty. Any name other than the two handled here returns null.
-		                result = this.LjEtlCargaColunaList.First();
+		                // With no columns attached this is null, as for any name other than
+		                // the two handled here.
+		                result = this.LjEtlCargaColunaList.FirstOrDefault();
 		                break;
 
 		        }
