@@ -204,11 +204,11 @@ namespace Beltaro.TCS0101.BO.TcsPerfil {
         
         /// <summary>
         /// Order=1 puts this first among visible columns, because UidModulo (Order=0) is hidden.
-        /// Its six-character limit is enforced in the setter.
+        /// Its sixty-character limit is enforced in the setter.
         /// </summary>
         [DataMember()]
         [Display(AutoGenerateField=true, Name="Módulo", Order=1)]
-        [StringLength(6)]
+        [StringLength(60)]
         
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey['']")]
         [XmlAttribute()]

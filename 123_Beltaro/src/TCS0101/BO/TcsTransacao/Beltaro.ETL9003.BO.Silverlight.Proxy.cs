@@ -255,7 +255,7 @@ namespace Beltaro.TCS0101.BO.TcsTransacao {
         [Display(Name="Módulo", Order=2, AutoGenerateField=true)]
         [Editable(true)]
         [Beltaro.Tools.FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey['']")]
-        [StringLength(6)]
+        [StringLength(60)]
         [XmlAttribute()]
         public string DescModulo {
             get {
@@ -264,7 +264,7 @@ namespace Beltaro.TCS0101.BO.TcsTransacao {
             set {
                 if ((this._descModulo != value)) {
                     this.RaiseDataMemberChanging("DescModulo");
-                    // The six-character limit on DescModulo applies here, before the field
+                    // The sixty-character limit on DescModulo applies here, before the field
                     // changes.
                     this.ValidateProperty("DescModulo", value);
                     this._descModulo = value;

@@ -564,13 +564,13 @@ namespace Beltaro.TCS0101.BO.TcsUsuario {
         [Display(AutoGenerateField=true, Name="Módulo", Order=1)]
         [Editable(true)]
         [FunctionalPoint("IsEditable[false];ObjectClass[TextBox];FilterDataKey['']")]
-        [StringLength(6)]
+        [StringLength(60)]
         public string DescModulo {
             get {
                 return this._descModulo;
             }
             set {
-                // StringLength(6) is checked on the candidate value. An unchanged value skips
+                // StringLength(60) is checked on the candidate value. An unchanged value skips
                 // validation entirely.
                 if ((this._descModulo != value)) {
                     this.RaiseDataMemberChanging("DescModulo");
