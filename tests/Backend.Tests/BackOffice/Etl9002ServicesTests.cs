@@ -101,5 +101,24 @@ namespace Backend.Tests.BackOffice
             // The record's after-save work gives it a transit status.
             Assert.Equal("0", StoreMovementsTests.Scalar(folder, "POS9503", "SELECT STATUS_TRANSITO FROM LOJA_ENTRADAS_DIF WHERE ROMANEIO_PRODUTO = 'R100'"));
         }
+
+        [Fact]
+        public void SubmitsAStoreEntryDiscrepancyWhoseOrderHasNoStoreEntry()
+        {
+            // A line with a purchase order whose shipment has no store entry (LOJA_ENTRADAS) yet: the after-save work skips
+            // the fiscal entry of that order, and the save goes through.
+            var folder = NewDatabase("POS9503", "146_BeltaroPOS9503EDM");
+            NewDatabase("POS9508", "147_BeltaroPOS9508EDM", folder);
+            const string Service = "LjEtlLojaEntradas.LjEtlLojaEntradasDomainService";
+            const string Type = Namespace + "LjEtlLojaEntradas.";
+            const string Keys = "'Filial':'LOJA 01','RomaneioProduto':'R200'";
+
+            var submit = Run(folder, Service, "submit Changes \"[" +
+                "{'Operation':'Insert','Type':'" + Type + "LojaEntradasDif','Entity':{" + Keys + ",'NumeroNfTransferencia':'000300','Emissao':'2026-03-03T00:00:00'," +
+                "'EntradaConferida':true,'EntradaCancelada':false,'EntradaSemProdutos':false}}," +
+                "{'Operation':'Insert','Type':'" + Type + "LojaEntradasProdutoDif','Entity':{" + Keys + ",'Produto':'P001','CorProduto':'01','PedidoCompra':'PC01','QtdeEntrada':2,'En1':2}}]\"");
+            Assert.True(submit.ExitCode == 0, submit.Output);
+            Assert.Equal("1", StoreMovementsTests.Scalar(folder, "POS9503", "SELECT COUNT(*) FROM LOJA_ENTRADAS_DIF WHERE ROMANEIO_PRODUTO = 'R200'"));
+        }
     }
 }

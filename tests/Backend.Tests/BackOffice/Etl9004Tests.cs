@@ -1,6 +1,9 @@
+using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using Backend.Tests.SmallPrograms;
+using Beltaro.Tools;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Backend.Tests.BackOffice
@@ -18,6 +21,7 @@ namespace Backend.Tests.BackOffice
         const string Rate = "Beltaro.ETL9004.BO.LjEtlTabelaAliquotaImpostoItem.TabelaAliquotaImpostoItem";
         const string Receipts = "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LorveRexLojaEntradasDomainService";
         const string Receipt = "Beltaro.ETL9004.BO.LorveRexLojaEntradas.LojaEntradas";
+        const string ProductTaxes = "Beltaro.ETL9004.BO.LjEtlLjProdutoImposto.LjEtlLjProdutoImpostoDomainService";
 
         static string RiaHost => Path.Combine(MonoProgram.RepoDirectory, "stubs", "RiaHost", "bin", "Debug", "RiaHost.exe");
 
@@ -56,6 +60,25 @@ namespace Backend.Tests.BackOffice
                     return string.Join(";", rows);
                 }
             }
+        }
+
+        /// <summary>
+        /// A search list as a client sends it, serialized and quoted as a JSON string argument: each search holds
+        /// Field, Operator, Value steps; excluded steps (FiltroRep is ExcludedAsFilter) are left to the business filter.
+        /// </summary>
+        static string Searches(params EntitySearch[] searches) =>
+            "\"" + JsonConvert.SerializeObject(SerializationManager<List<EntitySearch>>.ObjectToString(new List<EntitySearch>(searches))).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+
+        static EntitySearch Search(string entity, bool excluded, params object[] fieldOperatorValue)
+        {
+            var search = new EntitySearch(entity);
+            for (int i = 0; i < fieldOperatorValue.Length; i += 3)
+            {
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Field, fieldOperatorValue[i]) { Excluded = excluded });
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Operator, fieldOperatorValue[i + 1]) { Excluded = excluded });
+                search.Expressions.Add(new EntitySearchExpression(EntitySearchExpressionName.Value, fieldOperatorValue[i + 2]) { Excluded = excluded });
+            }
+            return search;
         }
 
         static string TaxRate(string uf, string ncm, decimal state) =>
@@ -136,6 +159,30 @@ namespace Backend.Tests.BackOffice
                 "{'Operation':'Update','Type':'" + Rate + "','Entity':" + TaxRate("SP", "61091000", 19m) + ",'Original':" + TaxRate("SP", "61091000", 18.5m) + "}]\"");
             Assert.True(bulk.ExitCode == 0, bulk.Output);
             Assert.Equal("MG=18;SP=19", Rows(folder, "POS9531", "SELECT UF, ALIQ_ESTADUAL FROM TABELA_ALIQUOTA_IMPOSTO_ITEM ORDER BY 1"));
+        }
+
+        [Fact]
+        public void PagesProductTaxesFromTheRowsTheReplicationKeySearchKeeps()
+        {
+            var folder = MonoProgram.NewFolder();
+            NewDatabase(folder, "POS9531", "148_BeltaroPOS9531EDM",
+                "INSERT INTO LJ_PRODUTO_IMPOSTO (PRODUTO, UF, ID_IMPOSTO, ALIQUOTA, CODIGO_FILIAL, INATIVO) VALUES ('P1', 'SP', 1, 18, '000001', 0), " +
+                "('P2', 'SP', 1, 18, '000001', 0), ('P3', 'SP', 1, 18, '000001', 0), ('P4', 'RJ', 1, 20, '000001', 0), ('P5', 'RJ', 1, 20, '000001', 0);" +
+                "INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, DATA_HORA_CRIACAO, VERSAO) VALUES " +
+                "(1, 'LJ_PRODUTO_IMPOSTO', 'CODIGO_FILIAL=000001{#}ID_IMPOSTO=1{#}PRODUTO=P5{#}UF=RJ', 1, 0, '2026-01-01 00:00:00', '1')");
+
+            // The first page of two of the taxes of RJ holds both, cut from the rows the search keeps.
+            var page = Run(folder, ProductTaxes, "query GetPagedLjProdutoImposto " + Searches(Search("LjProdutoImposto", true, "FiltroRep", "Like", "%UF=RJ")) + " 0 2");
+            Assert.True(page.ExitCode == 0, page.Output);
+            Assert.Contains("\"FiltroRep\": \"CODIGO_FILIAL=000001{#}ID_IMPOSTO=1{#}PRODUTO=P4{#}UF=RJ\"", page.Output);
+            Assert.Contains("\"FiltroRep\": \"CODIGO_FILIAL=000001{#}ID_IMPOSTO=1{#}PRODUTO=P5{#}UF=RJ\"", page.Output);
+
+            // An export's page (CARGA false) joins the page with the logged changes.
+            var export = Run(folder, ProductTaxes, "query GetPagedLjProdutoImposto " + Searches(Search("Exporting", false, "CARGA", "==", false,
+                "PAGINACAO_TAKE", "==", 10, "DATA_HORA_CRIACAO", "==", new System.DateTime(2026, 2, 1), "VERSAO", "==", "1")) + " 0 5");
+            Assert.True(export.ExitCode == 0, export.Output);
+            Assert.Contains("PRODUTO=P5{#}UF=RJ", export.Output);
+            Assert.DoesNotContain("PRODUTO=P4{#}UF=RJ", export.Output);
         }
     }
 }

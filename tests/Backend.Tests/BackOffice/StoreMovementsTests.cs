@@ -113,6 +113,11 @@ namespace Backend.Tests.BackOffice
                 "'Data':'2026-02-01T00:00:00','TotalVenda':25,'VendaFinalizada':true,'CodFormaPgto':'##','FiltroRep':'-','TabelaRep':'LOJA_VENDA_PGTO'}\"");
             Assert.True(payment.ExitCode == 0, payment.Output);
             Assert.Equal("25", Scalar(folder, "POS9502", "SELECT CAST(TOTAL_VENDA AS INTEGER) FROM LOJA_VENDA_PGTO WHERE CODIGO_FILIAL = 'LOJA03' AND LANCAMENTO_CAIXA = '000010'"));
+            // The unsearched list of finalized payments.
+            var finalized = Run(folder, Payments, "query GetLojaVendaPgtoNoAssociations");
+            Assert.True(finalized.ExitCode == 0, finalized.Output);
+            Assert.Contains("\"LancamentoCaixa\": \"000003\"", finalized.Output);
+            Assert.DoesNotContain("000002", finalized.Output);
 
             // Inventory: only finalized counts are published, and one change set inserts and deletes several.
             const string Inventory = "LjEtlInventario.LjEtlInventarioDomainService";
@@ -145,5 +150,32 @@ namespace Backend.Tests.BackOffice
             var listed = Run(folder, Sequences, "query GetFaturamentoSequenciais");
             Assert.Contains("\"Sequencial\": \"000101\"", listed.Output);
         }
+
+        [Fact]
+        public void ExportHandsOnASaleOnceWhenTheRepositoryListsItUnderTwoEtlTypes()
+        {
+            var folder = NewDatabases();
+            using (var connection = new SQLiteConnection("data source=" + Path.Combine(folder, "POS9502.db")))
+            {
+                connection.Open();
+                Execute(connection, "INSERT INTO LJ_ETL_REPOSITORIO (ID, TABELA, FILTRO, ID_ETL_TIPO, INDICA_EXCLUSAO, DATA_HORA_CRIACAO, VERSAO) VALUES " +
+                    "(1, 'LOJA_HISTORICO_VENDA', 'CODIGO_FILIAL=LOJA01{#}DATA_VENDA=2026/January/5{#}TICKET=T0001', 1, 0, '2026-02-01 10:00:00', '7'), " +
+                    "(2, 'LOJA_HISTORICO_VENDA', 'CODIGO_FILIAL=LOJA01{#}DATA_VENDA=2026/January/5{#}TICKET=T0001', 2, 0, '2026-02-01 10:00:00', '7')");
+            }
+
+            // The export's search: not a load, the repository's read time and version, and a page size.
+            var exporting = "\"\\\"<ArrayOfEntitySearch xmlns='http://schemas.datacontract.org/2004/07/Beltaro.Tools' xmlns:i='http://www.w3.org/2001/XMLSchema-instance' xmlns:a='http://www.w3.org/2001/XMLSchema'>" +
+                "<EntitySearch><EntityName>Exporting</EntityName><Expressions>" + Expression("CARGA", "boolean", "false") + Expression("DATA_HORA_CRIACAO", "dateTime", "2026-02-02T00:00:00") +
+                Expression("VERSAO", "string", "7") + Expression("PAGINACAO_TAKE", "int", "100") + "</Expressions></EntitySearch></ArrayOfEntitySearch>\\\"\"";
+            var export = Run(folder, "LjEtlHistoricoVenda.LjEtlHistoricoVendaDomainService", "query GetLojaHistoricoVendaByEntitySearchNoAssociations " + exporting);
+            Assert.True(export.ExitCode == 0, export.Output);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(export.Output, "\"Ticket\": \"T0001\""));
+            Assert.DoesNotContain("T0002", export.Output);
+        }
+
+        static string Expression(string field, string type, string value) =>
+            "<EntitySearchExpression><Name>Field</Name><Value i:type='a:string'>" + field + "</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Operator</Name><Value i:type='a:string'>==</Value></EntitySearchExpression>" +
+            "<EntitySearchExpression><Name>Value</Name><Value i:type='a:" + type + "'>" + value + "</Value></EntitySearchExpression>";
     }
 }
