@@ -915,12 +915,12 @@ namespace Beltaro.ETL9002.BO.LjEtLlxStatusNfceMsg
 							,Expression.Bind(typeof(LxStatusNfceMsg).GetMethod("set_FiltroRep", new Type[] { typeof(string) }), Expression.Add(Expression.Constant("CODIGO_STATUS_RET=", typeof(string)), Expression.Property(param, typeof(LX_STATUS_NFCE_MSG).GetMethod("get_CODIGO_STATUS_RET", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null)), typeof(string).GetMethod("Concat", new Type[] { typeof(string), typeof(string) })))
 							,Expression.Bind(typeof(LxStatusNfceMsg).GetMethod("set_TabelaRep", new Type[] { typeof(string) }), Expression.Constant("LX_STATUS_NFCE_MSG", typeof(string)))
 					});
-			// Skip and Take are applied before the business filter and OnSearching. A FiltroRep or
-			// TabelaRep criterion narrows rows within the page already taken, so a page can hold
-			// fewer than take rows.
-			query = inList.Select(Expression.Lambda<Func<LX_STATUS_NFCE_MSG, LxStatusNfceMsg>>(listInit, new ParameterExpression[] { param })).Skip(skip).Take(take);
+			// Skip and Take are applied after the business filter, so a FiltroRep or TabelaRep
+			// criterion narrows the rows before the page is taken; OnSearching gets the paged query.
+			query = inList.Select(Expression.Lambda<Func<LX_STATUS_NFCE_MSG, LxStatusNfceMsg>>(listInit, new ParameterExpression[] { param }));
 
 			this.SetLxStatusNfceMsgBusinessFilter(ref query, entitySearchList);
+			query = query.Skip(skip).Take(take);
 			LxStatusNfceMsg.OnSearching(ref query, true, entitySearchList);
 
 			return query;

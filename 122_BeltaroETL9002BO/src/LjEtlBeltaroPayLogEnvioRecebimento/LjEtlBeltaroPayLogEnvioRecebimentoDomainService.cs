@@ -1095,9 +1095,11 @@ LinxpayLogEnvioRecebimento.OnSearching(ref query, true, null);
                 Ticket = it.TICKET,
                 FiltroRep = "CODIGO_FILIAL_ORIGEM=" + it.CODIGO_FILIAL_ORIGEM + "{#}PEDIDO=" + SqlFunctions.StringConvert((decimal)it.PEDIDO).Trim() + "{#}IDPAGAMENTO=" + it.IDPAGAMENTO,
                 TabelaRep = "LINXPAY_LOG_ENVIO_RECEBIMENTO"
-            }).Skip(skip).Take(take);
+            });
 
             SetLinxpayLogEnvioRecebimentoBusinessFilter(ref query, entitySearchListOriginal);
+
+            query = query.Skip(skip).Take(take);
 
             LinxpayLogEnvioRecebimento.OnSearching(ref query, true, entitySearchListOriginal);
 

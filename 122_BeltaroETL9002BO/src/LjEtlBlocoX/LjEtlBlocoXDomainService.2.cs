@@ -1154,9 +1154,10 @@ namespace Beltaro.ETL9002.BO.LjEtlBlocoX
                             TipoArquivo= entity.TIPO_ARQUIVO,
                             TabelaRep = "BLOCOX_CONTROLE_GERA_XML",
                             FiltroRep = "ID_BLOCOX=" + SqlFunctions.StringConvert((decimal)entity.ID_BLOCOX).Trim() + "{#}" + 
-"CODIGO_FILIAL=" + entity.CODIGO_FILIAL}).Skip(skip).Take(take);
+"CODIGO_FILIAL=" + entity.CODIGO_FILIAL});
 
             SetBlocoxControleGeraXmlBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
             BlocoxControleGeraXml.OnSearching(ref query, true, entitySearchList);
             return query;
         }

@@ -100,10 +100,11 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejo
                 Vendedor = entity0.VENDEDOR,
                 FiltroRep = "CODIGO_CLIENTE=" + entity0.CODIGO_CLIENTE,
                 TabelaRep = "CLIENTES_VAREJO"
-            }).Skip(skip).Take(take);
-            // The business filter and OnSearching receive the query after Skip/Take, so any extra
-            // condition they add filters within the current page rather than before paging.
+            });
+            // The business filter receives the query before Skip/Take, so its conditions filter
+            // before paging; OnSearching receives the paged query.
             SetClientesVarejoBusinessFilter(ref query, filter);
+            query = query.Skip(skip).Take(take);
             ClientesVarejo.OnSearching(ref query, true, filter);
             return query;
         }

@@ -745,11 +745,11 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento {
                     Responsavel = entity0.RESPONSAVEL,
                     FiltroRep = "ID=" + (System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.ID)).Trim() + "{#}CODIGO_CLIENTE=" + System.Data.Objects.EntityFunctions.Left(entity0.CODIGO_CLIENTE + "                       ", 25) + "{#}CODIGO_FILIAL=" + System.Data.Objects.EntityFunctions.Left(entity0.CODIGO_FILIAL + "                       ", 25),
                     TabelaRep = ("CLIENTES_VAREJO_DOCUMENTO")
-                })
-                .Skip(skip)
-                .Take(take);
+                });
 
             SetClientesVarejoDocumentoBusinessFilter(ref queryClientesVarejoDocumento, lstSearch);
+
+            queryClientesVarejoDocumento = queryClientesVarejoDocumento.Skip(skip).Take(take);
 
             ClientesVarejoDocumento.OnSearching(ref queryClientesVarejoDocumento, true, lstSearch);
 

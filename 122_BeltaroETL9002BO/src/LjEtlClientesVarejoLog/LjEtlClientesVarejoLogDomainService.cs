@@ -746,12 +746,12 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoLog
             // returned.
             var tmpRes = this.ObjectContext.CLIENTES_VAREJO_LOG.Where(queryExpression, entityParameterList.ToArray()).OrderBy(entity0 => entity0.CODIGO_CLIENTE).ThenBy(entity0 => entity0.DATA_ALTERACAO);
 
-            // Skip and Take are applied before the business filter, so FiltroRep and TabelaRep
-            // conditions only narrow the rows already on the page, and a page can hold fewer than
-            // take rows.
-            IQueryable<ClientesVarejoLog> query = tmpRes.Select(entity0 => new ClientesVarejoLog { Bairro = entity0.BAIRRO, Cep = entity0.CEP, Cidade = entity0.CIDADE, ClienteVarejo = entity0.CLIENTE_VAREJO, CodigoCliente = entity0.CODIGO_CLIENTE, Complemento = entity0.COMPLEMENTO, CpfCgc = entity0.CPF_CGC, DataAlteracao = entity0.DATA_ALTERACAO, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, Ddd = entity0.DDD, Email = entity0.EMAIL, Endereco = entity0.ENDERECO, LxStatusClienteLog = entity0.LX_STATUS_CLIENTE_LOG, Numero = entity0.NUMERO, Pais = entity0.PAIS, PfPj = entity0.PF_PJ, RgIe = entity0.RG_IE, Telefone = entity0.TELEFONE, TipoLogradouro = entity0.TIPO_LOGRADOURO, Uf = entity0.UF, FiltroRep = "", TabelaRep="CLIENTES_VAREJO_LOG" }).Skip(skip).Take(take);
+            // Skip and Take are applied after the business filter, so FiltroRep and TabelaRep
+            // conditions narrow the rows before the page is taken.
+            IQueryable<ClientesVarejoLog> query = tmpRes.Select(entity0 => new ClientesVarejoLog { Bairro = entity0.BAIRRO, Cep = entity0.CEP, Cidade = entity0.CIDADE, ClienteVarejo = entity0.CLIENTE_VAREJO, CodigoCliente = entity0.CODIGO_CLIENTE, Complemento = entity0.COMPLEMENTO, CpfCgc = entity0.CPF_CGC, DataAlteracao = entity0.DATA_ALTERACAO, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, Ddd = entity0.DDD, Email = entity0.EMAIL, Endereco = entity0.ENDERECO, LxStatusClienteLog = entity0.LX_STATUS_CLIENTE_LOG, Numero = entity0.NUMERO, Pais = entity0.PAIS, PfPj = entity0.PF_PJ, RgIe = entity0.RG_IE, Telefone = entity0.TELEFONE, TipoLogradouro = entity0.TIPO_LOGRADOURO, Uf = entity0.UF, FiltroRep = "", TabelaRep="CLIENTES_VAREJO_LOG" });
 
 		this.SetClientesVarejoLogBusinessFilter(ref query, entitySearchList);
+		query = query.Skip(skip).Take(take);
 
 	// The paged query is passed to OnSearching with true, as in the NoAssociations queries.
 	ClientesVarejoLog.OnSearching(ref query, true, entitySearchList);

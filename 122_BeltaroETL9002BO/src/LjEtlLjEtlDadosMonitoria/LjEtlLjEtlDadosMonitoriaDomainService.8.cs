@@ -176,11 +176,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
                             TotalVenda = entity0.TOTAL_VENDA,
                             FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}DATA_MOVIMENTO=" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("day", entity0.DATA_MOVIMENTO)).Trim() + "/" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("month", entity0.DATA_MOVIMENTO)).Trim() + "/" + SqlFunctions.StringConvert((decimal)SqlFunctions.DatePart("year", entity0.DATA_MOVIMENTO)).Trim() + "{#}ORIGEM=" + entity0.ORIGEM,
                             TabelaRep = "LJ_ETL_DADOS_MONITORIA"
-                        }).Skip(skip).Take(take);
-            // The business filter and OnSearching receive the query after Skip and Take are
-            // already applied, so any restriction they add narrows the current page rather than
-            // the whole result, and a page can come back shorter than take.
+                        });
+            // The business filter receives the query before Skip and Take, so any restriction it
+            // adds narrows the whole result before the page is taken; OnSearching receives the
+            // paged query.
             this.SetLjEtlDadosMonitoriaBusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
             LjEtlDadosMonitoria.OnSearching(ref query, true, entitySearch);
             return query;
         }

@@ -1427,11 +1427,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
                         Metodo = entity0.METODO,
                         FiltroRep = ("ID_ETL_LOG="+SqlFunctions.StringConvert((Decimal?)(Decimal)entity0.ID_ETL_LOG).Trim()),
                         TabelaRep = "LJ_ETL_LOG"
-                    }).Skip(skip).Take(take);
-            // These filters are composed after Skip and Take, so they narrow rows within the page
-            // already chosen. A page can hold fewer than take rows while later pages still have
-            // data.
+                    });
+            // The business filter is composed before Skip and Take, so it narrows the rows before
+            // the page is chosen.
             SetLjEtlLogBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
             LjEtlLog.OnSearching(ref query, true, entitySearchList);
             return query;
         }
@@ -1519,9 +1519,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLog
                         XmlArquivo = entity0.XML_ARQUIVO,
                         FiltroRep = ("ID_ETL_LOG_STATUS="+SqlFunctions.StringConvert((Decimal?)(Decimal)entity0.ID_ETL_LOG_STATUS).Trim()),
                         TabelaRep = "LJ_ETL_LOG_STATUS"
-                    }).Skip(skip).Take(take);
-            // Applied after paging, so it narrows the chosen page only.
+                    });
+            // Applied before paging, so the page is chosen from the rows it leaves.
             SetLjEtlLogStatusBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
             LjEtlLogStatus.OnSearching(ref query, true, entitySearchList);
             return query;
         }
