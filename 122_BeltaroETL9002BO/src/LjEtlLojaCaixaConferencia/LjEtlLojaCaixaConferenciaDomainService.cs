@@ -976,8 +976,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaConferencia
 				};
             // skip and take are passed through unchanged. For example, skip 20 and take 10 returns
             // rows 21 to 30 of the ordered set.
-            query = query.Skip(skip).Take(take);
             SetLojaCaixaConferenciaBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
 
             LojaCaixaConferencia.OnSearching(ref query, true, entitySearchList);
             return query;

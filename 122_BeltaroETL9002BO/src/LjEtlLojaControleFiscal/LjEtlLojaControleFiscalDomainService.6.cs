@@ -106,14 +106,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaControleFiscal
                         + "{#}SERIE_NF=" + entity.SERIE_NF
                         + "{#}TERMINAL=" + entity.TERMINAL,
                     TabelaRep = "LOJA_CONTROLE_FISCAL"
-                })
-                .Skip(skip)
-                .Take(take);
+                });
 
-            // The business filter and OnSearching receive the query after Skip and Take, so
-            // anything they append runs on the already paged result; they get the original search
-            // list, not the one with replaced data-key fields.
+            // The business filter receives the query before Skip and Take, so anything it appends
+            // narrows the rows before paging; OnSearching receives the paged query. Both get the
+            // original search list, not the one with replaced data-key fields.
             SetLojaControleFiscalBusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
             LojaControleFiscal.OnSearching(ref query, true, entitySearch);
             return query;
         }

@@ -180,9 +180,9 @@ var queryable =
 						ValorNaoConferido =  entity0.VALOR_NAO_CONFERIDO,
 						ValorTotal =  entity0.VALOR_TOTAL
 					};
-			queryable = queryable.Skip(skip).Take(take);
 			// Seta filtros de negócio
 			SetLojaEntradasDifBusinessFilter(ref queryable, entitySearch);
+			queryable = queryable.Skip(skip).Take(take);
 			return queryable;
 			#endregion
 		}

@@ -85,12 +85,13 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
 
                     FiltroRep = (("FILIAL=" + entity0.FILIAL) + "{#}NUMERO_RESERVA=") + entity0.NUMERO_RESERVA,
                     TabelaRep = "LOJA_RESERVA"
-                }).Skip(skip).Take(take);
+                });
 
-                // These run after Skip/Take, so any filter they add only narrows the page already
-                // taken and can leave it with fewer than take records. The unreplaced filters list
-                // is passed here, not filtersReplaced.
+                // The business filter runs before Skip/Take, so any filter it adds narrows the
+                // records before the page is taken; OnSearching runs on the paged query. The
+                // unreplaced filters list is passed here, not filtersReplaced.
                 this.SetLojaReservaBusinessFilter(ref result, filters);
+                result = result.Skip(skip).Take(take);
                 LojaReserva.OnSearching(ref result, true, filters);
                 return result;
             }

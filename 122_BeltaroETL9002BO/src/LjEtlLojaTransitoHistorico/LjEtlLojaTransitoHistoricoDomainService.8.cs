@@ -135,8 +135,8 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
 							FiltroRep = "ROMANEIO_PRODUTO=" + entity0.ROMANEIO_PRODUTO + "{#}FILIAL=" + entity0.FILIAL,
 							TabelaRep = "LOJA_TRANSITO"
 						 };
-            result = result.Skip(skip).Take(take);
             this.SetLojaTransitoBusinessFilter(ref result, entitySearchList);
+            result = result.Skip(skip).Take(take);
             return result;
         }
 

@@ -61,10 +61,11 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 							 Uf = entity.UF,
 							 Vendedor = entity.VENDEDOR,
 							 VendedorApelido = entity.VENDEDOR_APELIDO
-						}).Skip(skip).Take(take);
-		    // The business filter is applied after Skip and Take, so a page may hold fewer than
-		    // take rows.
+						});
+		    // The business filter is applied before Skip and Take, so a page is taken from the
+		    // rows it leaves.
 		    SetLojaVendedoresBusinessFilter(ref pageObjectResult, searchsgroup);
+		    pageObjectResult = pageObjectResult.Skip(skip).Take(take);
 			return pageObjectResult;
 		}
         

@@ -75,9 +75,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendedores
 			 TabelaRep = "LOJA_VENDEDORES", 
 			 });
 			
+			SetWEtlLojaVendedoresBusinessFilter(ref entityQuery, entitySearch);
+			
 			entityQuery = entityQuery.Skip(skip).Take(take);
 			
-			SetWEtlLojaVendedoresBusinessFilter(ref entityQuery, entitySearch);
 			WEtlLojaVendedores.OnSearching(ref entityQuery, true, entitySearch);
 			
 			

@@ -66,9 +66,10 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 				VersaoErPafEcf = entity0.VERSAO_ER_PAF_ECF,
 				TabelaRep = @"LJ_ID_PAF_ECF",
 				FiltroRep = "VERSAO_APLICATIVO=" + entity0.VERSAO_APLICATIVO
-			}).Skip(skip).Take(take);
+			});
 			
 			SetLjIdPafEcfBusinessFilter(ref consulta, entitySearch);
+			consulta = consulta.Skip(skip).Take(take);
             LjIdPafEcf.OnSearching(ref consulta, true, entitySearch);
 			return consulta;
 		}

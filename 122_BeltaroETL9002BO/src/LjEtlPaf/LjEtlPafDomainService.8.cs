@@ -65,12 +65,13 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf {
 							FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}VERSAO_APLICATIVO=" + entity0.VERSAO_APLICATIVO + "{#}DATA=" + SqlFunctions.StringConvert((decimal?)(decimal)SqlFunctions.DatePart("day", (DateTime?)entity0.DATA)).Trim() + "/" + SqlFunctions.StringConvert((decimal?)(decimal)SqlFunctions.DatePart("month", (DateTime?)entity0.DATA)).Trim() + "/" + SqlFunctions.StringConvert((decimal?)(decimal)SqlFunctions.DatePart("year", (DateTime?)entity0.DATA)).Trim()
 						};
 
+			// Apply user search
+			SetLjIdPafEcfFilialBusinessFilter(ref result, entitySearchList);
+
 			result = result.Skip(skip);
 
 			result = result.Take(take);
 
-			// Apply user search
-			SetLjIdPafEcfFilialBusinessFilter(ref result, entitySearchList);
 			LjIdPafEcfFilial.OnSearching(ref result, true, entitySearchList);
 
 			return result;

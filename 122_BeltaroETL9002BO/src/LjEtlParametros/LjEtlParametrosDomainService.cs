@@ -734,9 +734,10 @@ namespace Beltaro.ETL9002.BO.LjEtlParametros
                                     TabelaRep = "PARAMETROS"
                                };
 
+            this.SetParametrosBusinessFilter(ref query, entityList);
+
             query = query.Skip(skip).Take(take);
 
-            this.SetParametrosBusinessFilter(ref query, entityList);
             Parametros.OnSearching(ref query, true, entityList);
             return query;
         }

@@ -62,8 +62,8 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
                         ValorOriginalPedido = entity0.VALOR_ORIGINAL_PEDIDO,
                         FiltroRep = ((("ID_PEDIDO=" + SqlFunctions.StringConvert((Nullable<Decimal>)((decimal)(entity0.ID_PEDIDO))).Trim()) + "{#}CODIGO_FILIAL=") + entity0.CODIGO_FILIAL),
                         TabelaRep = "UNICO_VITRINE_PEDIDO"});
+            SetWEtlUnicoVitrinePedidoBusinessFilter(ref resultTemp, searching);
             var result = resultTemp.Skip(skip).Take(take);
-            SetWEtlUnicoVitrinePedidoBusinessFilter(ref result, searching);
             WEtlUnicoVitrinePedido.OnSearching(ref result, true, searching);
             return result;
         }
