@@ -61,11 +61,11 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
             var query = 
                 ObjectContext.W_LJ_ETL_CRITICAS_NEGOCIOS.Where(whereClause, parameters.ToArray())
                 .OrderBy(entity0 => entity0.GUID_ETL_CRITICA)
-                .Select(entity0 => new WLjEtlCriticasNegocios() { CfNumero = entity0.CF_NUMERO, CodigoFilial = entity0.CODIGO_FILIAL, CorrigidoErp = entity0.CORRIGIDO_ERP, CorrigidoLoja = entity0.CORRIGIDO_LOJA, Data = entity0.DATA, DataHoraCritica = entity0.DATA_HORA_CRITICA, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, Filial = entity0.FILIAL, GuidEtlCritica = entity0.GUID_ETL_CRITICA, GuidVendaSat = entity0.GUID_VENDA_SAT, IdDocumentoEcf = entity0.ID_DOCUMENTO_ECF, IdEtlTipo = entity0.ID_ETL_TIPO, Idprocesso = entity0.IDPROCESSO, Idsubprocesso = entity0.IDSUBPROCESSO, LancamentoCaixa = entity0.LANCAMENTO_CAIXA, MotivoCritica = entity0.MOTIVO_CRITICA, NfNumero = entity0.NF_NUMERO, Pedido = entity0.PEDIDO, RomaneioProduto = entity0.ROMANEIO_PRODUTO, SerieNf = entity0.SERIE_NF, Terminal = entity0.TERMINAL, TipoRomaneio = entity0.TIPO_ROMANEIO, FiltroRep = ((("GUID_ETL_CRITICA=" + (string)entity0.GUID_ETL_CRITICA_FILTRO))) ?? string.Empty, TabelaRep = ((("LJ_ETL_CRITICAS_NEGOCIOS") + "")) ?? string.Empty })
-                .Skip(skip)
-                .Take(take);
+                .Select(entity0 => new WLjEtlCriticasNegocios() { CfNumero = entity0.CF_NUMERO, CodigoFilial = entity0.CODIGO_FILIAL, CorrigidoErp = entity0.CORRIGIDO_ERP, CorrigidoLoja = entity0.CORRIGIDO_LOJA, Data = entity0.DATA, DataHoraCritica = entity0.DATA_HORA_CRITICA, DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, Filial = entity0.FILIAL, GuidEtlCritica = entity0.GUID_ETL_CRITICA, GuidVendaSat = entity0.GUID_VENDA_SAT, IdDocumentoEcf = entity0.ID_DOCUMENTO_ECF, IdEtlTipo = entity0.ID_ETL_TIPO, Idprocesso = entity0.IDPROCESSO, Idsubprocesso = entity0.IDSUBPROCESSO, LancamentoCaixa = entity0.LANCAMENTO_CAIXA, MotivoCritica = entity0.MOTIVO_CRITICA, NfNumero = entity0.NF_NUMERO, Pedido = entity0.PEDIDO, RomaneioProduto = entity0.ROMANEIO_PRODUTO, SerieNf = entity0.SERIE_NF, Terminal = entity0.TERMINAL, TipoRomaneio = entity0.TIPO_ROMANEIO, FiltroRep = ((("GUID_ETL_CRITICA=" + (string)entity0.GUID_ETL_CRITICA_FILTRO))) ?? string.Empty, TabelaRep = ((("LJ_ETL_CRITICAS_NEGOCIOS") + "")) ?? string.Empty });
 
             SetWLjEtlCriticasNegociosBusinessFilter(ref query, entitySearchList);
+
+            query = query.Skip(skip).Take(take);
 
             WLjEtlCriticasNegocios.OnSearching(ref query, true, entitySearchList);
 

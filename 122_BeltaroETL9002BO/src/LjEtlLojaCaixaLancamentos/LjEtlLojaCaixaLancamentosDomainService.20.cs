@@ -65,10 +65,12 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaCaixaLancamentos {
         ValorCancelado = entity0.VALOR_CANCELADO,
         FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}LANCAMENTO_CAIXA=" + entity0.LANCAMENTO_CAIXA + "{#}TERMINAL=" + entity0.TERMINAL,
         TabelaRep = "LOJA_CAIXA_LANCAMENTOS"
-    }).Skip(skip).Take(take);
-            // Both hooks take the query by ref and may replace it; they compose onto the already
-            // paged query, using the criteria as deserialized rather than the key-replaced list.
+    });
+            // Both hooks take the query by ref and may replace it; the business filter composes
+            // before paging and OnSearching onto the paged query, using the criteria as
+            // deserialized rather than the key-replaced list.
             SetLojaCaixaLancamentosBusinessFilter(ref postReturn, _entitySearch);
+            postReturn = postReturn.Skip(skip).Take(take);
             LojaCaixaLancamentos.OnSearching(ref postReturn, true, _entitySearch);
             return postReturn;
         }

@@ -133,13 +133,15 @@ namespace Beltaro.ETL9002.BO.LjEtlSat
 				ValorTotalItens = entity0.VALOR_TOTAL_ITENS, 
 				FiltroRep = "ID_LOJA_CF_SAT=" + SqlFunctions.StringConvert((decimal)entity0.ID_LOJA_CF_SAT).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL, 
 				TabelaRep = "LOJA_CF_SAT"
-			}).Skip(skip).Take(take);
+			});
 
 			// Business Filter
 			SetLojaCfSatBusinessFilter(ref queryLojaCfSat, entitySearch);
 
-			// Business filters and the OnSearching hook run after paging is already composed into
-			// the query, so any filter they add applies within the page rather than before it.
+			queryLojaCfSat = queryLojaCfSat.Skip(skip).Take(take);
+
+			// The OnSearching hook runs after paging is already composed into the query, so any
+			// filter it adds applies within the page rather than before it.
 			LojaCfSat.OnSearching(ref queryLojaCfSat, true, entitySearch);
 
 			return queryLojaCfSat;
