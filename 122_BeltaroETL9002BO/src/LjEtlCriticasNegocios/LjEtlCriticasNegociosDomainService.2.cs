@@ -24,12 +24,12 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios {
 		{
 			// This callback can be called multiple times, and this guard protects against that.
 			if (this.IsSecure == false) { // Start: Automatically generated authorization code - please DO NOT MODIFY - Mirror/Beltaro.Handlebars_2015/0/Templates/Core_Backend_Server/BusinessObjects/DomainService.cs 
-				// When any context is missing or the operation is not listed, no check runs and
-				// IsSecure stays false, so the query below still returns the rows.
-				if ((this.AuthorizationContext != null) 
-							&& (this.ServiceContext != null) 
-							&& (this.ServiceContext.Operation != null)
-							&& (",GetLjEtlCriticasNegociosNoAssociations,GetJsonLjEtlCriticasNegociosNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))) 
+				// When any context is missing or the operation is not listed, the check runs; the
+				// two listed operations are checked by their attributes.
+				if ((this.AuthorizationContext == null) 
+							|| (this.ServiceContext == null) 
+							|| (this.ServiceContext.Operation == null)
+							|| !(",GetLjEtlCriticasNegociosNoAssociations,GetJsonLjEtlCriticasNegociosNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))) 
 				{
 					// Invoke class-level user access methods with the current class and operation types (for example CanView, CanEdit, CanDelete, CanAdd)
 					var securityResult = new LjEtlCriticasNegociosQueryCustomAuthorizationAutoAttribute().Authorize(this);

@@ -377,7 +377,7 @@ namespace Beltaro.ETL9002.BO.LjEtlCriticasNegocios
             {
               // Wrapping the list and the operation name in commas makes the check match whole
               // names only. A name that is a substring of an allowed name does not pass.
-              if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLjEtlCriticasNegocios,GetJsonLjEtlCriticasNegocios,".Contains("," + this.ServiceContext.Operation.Name + ","))
+              if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLjEtlCriticasNegocios,GetJsonLjEtlCriticasNegocios,".Contains("," + this.ServiceContext.Operation.Name + ",")))
               {
                 AuthorizationResult authorizationResult = new LjEtlCriticasNegociosQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)

@@ -18,16 +18,16 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
             // skips the authorization below.
             if (!IsSecure)
             {
-                // If AuthorizationContext is null, it means that the service isn't running as
-                // part of a request. Do not perform security when AuthorizationContext is null.
+                // The check also runs when AuthorizationContext is null (the service isn't
+                // running as part of a request).
 
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null &&
-                    ("," + "GetLjEtlDadosMonitoria" + "," + "GetJsonLjEtlDadosMonitoria" + ",").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null &&
+                    ("," + "GetLjEtlDadosMonitoria" + "," + "GetJsonLjEtlDadosMonitoria" + ",").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
-                    // The Auto attribute is run here by hand, and only for the two operation names
-                    // listed. Each name is wrapped in commas so only whole names match: an
-                    // operation whose name merely contains "GetLjEtlDadosMonitoria" is not checked
-                    // here.
+                    // The Auto attribute is run here by hand, except for the two operation names
+                    // listed, whose attributes have run. Each name is wrapped in commas so only
+                    // whole names match: an operation whose name merely contains
+                    // "GetLjEtlDadosMonitoria" is checked here.
                     var authResult = new LjEtlDadosMonitoriaQueryCustomAuthorizationAutoAttribute().Authorize(this);
 
                     // Any result other than Allowed stops the query before it is built or run.

@@ -43,7 +43,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
                 // because their own authorization attributes already ran. The leading and trailing
                 // commas make only whole names match, so a name that merely contains one of these
                 // is still checked.
-                if ((this.AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null) && !(",GetLojaSaidasRomaneioFiscalByEntitySearch,GetJsonLojaSaidasRomaneioFiscalByEntitySearch,".Contains(","+this.ServiceContext.Operation.Name + ",")))
+                if ((this.AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null) || !(",GetLojaSaidasRomaneioFiscalByEntitySearch,GetJsonLojaSaidasRomaneioFiscalByEntitySearch,".Contains(","+this.ServiceContext.Operation.Name + ",")))
                 {
                     var validation = new LojaSaidasRomaneioFiscalQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (validation != AuthorizationResult.Allowed)

@@ -24,10 +24,10 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaSaidasRomaneio
         {
 			if (!this.IsSecure)
 			{
-				// The automatic authorization runs only when the current operation is one of the
-				// two listed names; the commas on both sides keep one name from matching as part
-				// of another.
-				if (base.AuthorizationContext != null && base.ServiceContext != null && base.ServiceContext.Operation != null && ",GetLojaSaidasRomaneioByEntitySearchNoAssociations,GetJsonLojaSaidasRomaneioByEntitySearchNoAssociations,".Contains("," + base.ServiceContext.Operation.Name + ","))
+				// The automatic authorization runs unless the current operation is one of the
+				// two listed names (whose attributes have run); the commas on both sides keep one
+				// name from matching as part of another.
+				if (!(base.AuthorizationContext != null && base.ServiceContext != null && base.ServiceContext.Operation != null && ",GetLojaSaidasRomaneioByEntitySearchNoAssociations,GetJsonLojaSaidasRomaneioByEntitySearchNoAssociations,".Contains("," + base.ServiceContext.Operation.Name + ",")))
 				{
 					LojaSaidasRomaneioQueryCustomAuthorizationAutoAttribute __securityAutoQry1 = new LojaSaidasRomaneioQueryCustomAuthorizationAutoAttribute();
 					AuthorizationResult __result1 = __securityAutoQry1.Authorize(this);

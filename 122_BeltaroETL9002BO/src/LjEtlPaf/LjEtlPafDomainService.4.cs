@@ -34,7 +34,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
             // Only checks authorization here when the request was not already secured and the
             // running operation is not one of these two search names; those names rely on the
             // method attributes instead.
-            if (!this.IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetLjIdPafEcfFilialByEntitySearch,GetJsonLjIdPafEcfFilialByEntitySearch,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ","))))
+            if (!this.IsSecure && (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !(",GetLjIdPafEcfFilialByEntitySearch,GetJsonLjIdPafEcfFilialByEntitySearch,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))))
             {
                 var authorizateBo = new LjIdPafEcfFilialQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizateBo != AuthorizationResult.Allowed)

@@ -46,7 +46,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         {
             // Implementação do mecanismo de segurança do DomainService
             // Invoca a lógica de segurança (Custom Authorization) caso não seja acesso para contagem e a segurança ainda não tenha sido checada (IsSecure) e o recurso lancar AuthorizationResult diferente de Allowed (Custom Authorization falhou)
-            if ((!this.IsSecure) && (this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && ((",GetWEtlUnicoVitrinePedidoItemByEntitySearch,GetJsonWEtlUnicoVitrinePedidoItemByEntitySearch,").Contains("," + this.ServiceContext.Operation.Name + ",")))
+            if ((!this.IsSecure) && !((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && ((",GetWEtlUnicoVitrinePedidoItemByEntitySearch,GetJsonWEtlUnicoVitrinePedidoItemByEntitySearch,").Contains("," + this.ServiceContext.Operation.Name + ","))))
             {
             // Executa Custom Authorization de domain service, se tiver algum atributo
                 var authorizationResul = new WEtlUnicoVitrinePedidoItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
@@ -122,7 +122,7 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
         {
             // Implementação do mecanismo de segurança do DomainService
             // Invoca a lógica de segurança (Custom Authorization) caso não seja acesso para contagem e a segurança ainda não tenha sido checada (IsSecure) e o recurso lancar AuthorizationResult diferente de Allowed (Custom Authorization falhou)
-            if ((!this.IsSecure) && (this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && ((",GetWEtlUnicoVitrinePedidoByEntitySearchNoAssociations,GetJsonWEtlUnicoVitrinePedidoByEntitySearchNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
+            if ((!this.IsSecure) && !((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && ((",GetWEtlUnicoVitrinePedidoByEntitySearchNoAssociations,GetJsonWEtlUnicoVitrinePedidoByEntitySearchNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ","))))
             {
             // Executa Custom Authorization de domain service, se tiver algum atributo
                 var authorizationResul = new WEtlUnicoVitrinePedidoQueryCustomAuthorizationAutoAttribute().Authorize(this);

@@ -27,15 +27,15 @@ namespace Beltaro.ETL9002.BO.LjEtlUnicoVitrinePedido
             // Once the instance is marked secure, no further check is made for any query on it.
             if ((!IsSecure))
             {
-                // Runs the extra authorization only when this method is reached from some other
-                // operation. The commas around the list and around the operation name make only
+                // Runs the extra authorization when this method is reached from some other
+                // operation or without a context. The commas around the list and around the operation name make only
                 // whole names match, so an operation whose name merely contains one of these two
                 // names still gets checked. Calls made directly as one of these two operations
                 // rely on the method attributes instead.
-                if (((((AuthorizationContext != null) 
-                            && (ServiceContext != null)) 
-                            && (ServiceContext.Operation != null)) 
-                            && (",GetUnicoVitrinePedido,GetJsonUnicoVitrinePedido,".Contains(string.Concat(",", ServiceContext.Operation.Name, ",")) == false)))
+                if (((((AuthorizationContext == null) 
+                            || (ServiceContext == null)) 
+                            || (ServiceContext.Operation == null)) 
+                            || (",GetUnicoVitrinePedido,GetJsonUnicoVitrinePedido,".Contains(string.Concat(",", ServiceContext.Operation.Name, ",")) == false)))
                 {
                     authorizationResult = new UnicoVitrinePedidoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if ((authorizationResult != AuthorizationResult.Allowed))
