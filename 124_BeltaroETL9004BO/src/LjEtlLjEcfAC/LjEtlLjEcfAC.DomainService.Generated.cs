@@ -32,8 +32,9 @@ using Beltaro.POS9508.EDM;
 		public IQueryable<LjEcfAc1704E13> GetLjEcfAc1704E13ByEntitySearch(string serializedEntitySearch) {			AuthorizationResult authorizationResult;
 			// The operation name is wrapped in commas and matched against a comma-separated list,
 			// so a name that is only part of another name never matches. The check runs only once
-			// per service instance, while IsSecure is still false.
-			if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (LjEtlLjEcfACDomainService.SecurityExtendedDataOperations + "," +"GetLjEcfAc1704E13ByEntitySearch,GetJsonLjEcfAc1704E13ByEntitySearch,").Contains("," + ServiceContext.Operation.Name + ",")) {			authorizationResult = new LjEcfAc1704E13QueryCustomAuthorizationAutoAttribute().Authorize(this);
+			// per service instance, while IsSecure is still false, and is skipped for the listed
+			// operations, whose attributes have run.
+			if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (LjEtlLjEcfACDomainService.SecurityExtendedDataOperations + "," +"GetLjEcfAc1704E13ByEntitySearch,GetJsonLjEcfAc1704E13ByEntitySearch,").Contains("," + ServiceContext.Operation.Name + ","))) {			authorizationResult = new LjEcfAc1704E13QueryCustomAuthorizationAutoAttribute().Authorize(this);
 			if (authorizationResult != AuthorizationResult.Allowed) {
 				throw new DomainException(authorizationResult.ErrorMessage);
 			}
@@ -113,7 +114,7 @@ using Beltaro.POS9508.EDM;
 		public IQueryable<LjEcfAc1704E13> GetLjEcfAc1704E13ByEntitySearchNoAssociations(string serializedEntitySearch) {			AuthorizationResult authorizationResult;
 			// This is the same single authorization check, keyed to this variant's pair of
 			// operation names.
-			if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (LjEtlLjEcfACDomainService.SecurityExtendedDataOperations + "," +"GetLjEcfAc1704E13ByEntitySearchNoAssociations,GetJsonLjEcfAc1704E13ByEntitySearchNoAssociations,").Contains("," + ServiceContext.Operation.Name + ",")) {			authorizationResult = new LjEcfAc1704E13QueryCustomAuthorizationAutoAttribute().Authorize(this);
+			if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (LjEtlLjEcfACDomainService.SecurityExtendedDataOperations + "," +"GetLjEcfAc1704E13ByEntitySearchNoAssociations,GetJsonLjEcfAc1704E13ByEntitySearchNoAssociations,").Contains("," + ServiceContext.Operation.Name + ","))) {			authorizationResult = new LjEcfAc1704E13QueryCustomAuthorizationAutoAttribute().Authorize(this);
 			if (authorizationResult != AuthorizationResult.Allowed) {
 				throw new DomainException(authorizationResult.ErrorMessage);
 			}

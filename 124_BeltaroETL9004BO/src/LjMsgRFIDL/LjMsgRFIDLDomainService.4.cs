@@ -329,11 +329,11 @@ namespace Beltaro.ETL9004.BO.LjMsgRFIDL
 			{
 				// The operation name is wrapped in commas before the lookup so that only whole
 				// names in the list match. A plain Contains would also match a name that is only
-				// part of a listed one. The check runs only when the call came in as one of these
-				// two operations and the authorization and service contexts exist; an internal
-				// call from another method, such as the by-example or cached-search methods, skips
-				// it.
-				if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetMegaEpcDetalheByEntitySearch,GetJsonMegaEpcDetalheByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ","))
+				// part of a listed one. The check is skipped only when the call came in as one of
+				// these two operations (whose attributes have run); an internal call from another
+				// method, such as the by-example or cached-search methods, or a call without the
+				// authorization and service contexts, runs it.
+				if (!(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetMegaEpcDetalheByEntitySearch,GetJsonMegaEpcDetalheByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ",")))
 				{
 					MegaEpcDetalheQueryCustomAuthorizationAutoAttribute customAuth = new MegaEpcDetalheQueryCustomAuthorizationAutoAttribute();
 					AuthorizationResult authorization = customAuth.Authorize(this);

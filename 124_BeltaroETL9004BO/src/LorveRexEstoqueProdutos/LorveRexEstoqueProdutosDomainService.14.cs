@@ -39,11 +39,11 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
             {
                 // The operation name is wrapped in commas before the lookup so that only an exact
                 // name in the list matches, not a fragment of a longer one. With no service
-                // context or operation, this check is skipped and IsSecure stays false.
-                if (this.AuthorizationContext != null
-                    && this.ServiceContext != null
-                    && this.ServiceContext.Operation != null
-                    && ",GetPagedEstoqueProdutos,GetJsonPagedEstoqueProdutos,".Contains("," + this.ServiceContext.Operation.Name + ","))
+                // context or operation, this check runs too.
+                if (this.AuthorizationContext == null
+                    || this.ServiceContext == null
+                    || this.ServiceContext.Operation == null
+                    || !",GetPagedEstoqueProdutos,GetJsonPagedEstoqueProdutos,".Contains("," + this.ServiceContext.Operation.Name + ","))
                 {
                     EstoqueProdutosQueryCustomAuthorizationAutoAttribute _authorization = new EstoqueProdutosQueryCustomAuthorizationAutoAttribute();
                     AuthorizationResult _result = _authorization.Authorize(this);

@@ -34,10 +34,7 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueProdutos
 				// The check only runs once per service instance: after it passes, IsSecure is set
 				// and later calls skip the whole block.
 				if (!IsSecure)
-					if (AuthorizationContext != null)
-						if (ServiceContext != null)
-							if (ServiceContext.Operation != null)
-								if (!",GetEstoqueProdutosByEntitySearch,GetJsonEstoqueProdutosByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ","))
+								if (AuthorizationContext == null || ServiceContext == null || ServiceContext.Operation == null || !",GetEstoqueProdutosByEntitySearch,GetJsonEstoqueProdutosByEntitySearch,".Contains("," + ServiceContext.Operation.Name + ","))
 								{
 									var result = new EstoqueProdutosQueryCustomAuthorizationAutoAttribute().Authorize(this);									
 									// Anything other than Allowed aborts the query before any

@@ -40,7 +40,7 @@ namespace Beltaro.ETL9004.BO.LorveRexEstoqueSugestaoProduto
         [EstoqueSugestaoTransferenciaQueryCustomAuthorization, EstoqueSugestaoTransferenciaQueryCustomAuthorizationAuto]
         public IQueryable<EstoqueSugestaoTransferencia> GetEstoqueSugestaoTransferenciaNoAssociations()
         {
-            if (!IsSecure && ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && !(",GetEstoqueSugestaoTransferenciaNoAssociations,GetJsonEstoqueSugestaoTransferenciaNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))))
+            if (!IsSecure && ((this.AuthorizationContext == null) || (this.ServiceContext == null) || (this.ServiceContext.Operation == null) || !(",GetEstoqueSugestaoTransferenciaNoAssociations,GetJsonEstoqueSugestaoTransferenciaNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))))
             {
                 AuthorizationResult _result = new EstoqueSugestaoTransferenciaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (_result != AuthorizationResult.Allowed) { throw new DomainException(_result.ErrorMessage); }

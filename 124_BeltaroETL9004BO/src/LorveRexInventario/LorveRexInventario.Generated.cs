@@ -60,7 +60,7 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
         {
             if (!IsSecure)
             {
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ("," + "GetInventarioProdutoByEntitySearchNoAssociations" + "," + "GetJsonInventarioProdutoByEntitySearchNoAssociations" + ",").Contains("," + ServiceContext.Operation.Name + ","))
+                if (!(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ("," + "GetInventarioProdutoByEntitySearchNoAssociations" + "," + "GetJsonInventarioProdutoByEntitySearchNoAssociations" + ",").Contains("," + ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authorizationResult = new InventarioProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizationResult != AuthorizationResult.Allowed)

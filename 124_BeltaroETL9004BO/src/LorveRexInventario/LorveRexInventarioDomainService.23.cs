@@ -38,10 +38,10 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
 			AuthorizationResult r;
 			if (IsSecure == false)
 			{
-			    // The extra auth check runs only when the invoked operation is not one of the
-			    // names in this comma-delimited list. The commas on both sides make the match
+			    // The extra auth check runs when there is no context or the invoked operation is
+			    // not one of the names in this comma-delimited list. The commas on both sides make the match
 			    // whole-name only, so a substring of a listed name does not match.
-			    if (AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !",GetInventarioAjusteByEntitySearch,GetJsonInventarioAjusteByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ","))
+			    if (AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null || !",GetInventarioAjusteByEntitySearch,GetJsonInventarioAjusteByEntitySearch,".Contains("," + this.ServiceContext.Operation.Name + ","))
 			    {
 			        r = new InventarioAjusteQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (r != AuthorizationResult.Allowed)

@@ -30,14 +30,14 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
         [Query(HasSideEffects = true)]
         public IQueryable<Inventario> GetInventarioByEntitySearchNoAssociations(string serializedEntitySearch)
         {
-            // Explicit check only when called under another operation; these two operations are
-            // covered by their attributes, so the check would repeat.
-            if (!this.IsSecure &&
-                base.AuthorizationContext != null &&
-                base.ServiceContext != null &&
-                base.ServiceContext.Operation != null &&
+            // Explicit check only when called under another operation or without a context; these
+            // two operations are covered by their attributes, so the check would repeat.
+            if (!this.IsSecure && (
+                base.AuthorizationContext == null ||
+                base.ServiceContext == null ||
+                base.ServiceContext.Operation == null ||
                 !",GetInventarioByEntitySearchNoAssociations,GetJsonInventarioByEntitySearchNoAssociations,".Contains("," + base.ServiceContext.Operation.Name + ",")
-                )
+                ))
             {
                 AuthorizationResult authorizationResult = new InventarioQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed)

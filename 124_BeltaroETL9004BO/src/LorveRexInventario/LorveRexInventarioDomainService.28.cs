@@ -23,10 +23,10 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario {
             if (!IsSecure) {
                 // The operation name is wrapped in commas and matched against a comma-delimited
                 // list, so only an exact name matches and a name that is a substring of another
-                // does not. This check runs only when a service operation context is present.
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (",GetInventarioSetorByEntitySearchNoAssociations,GetJsonInventarioSetorByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))) {
-                    // Authorization is run by hand here for the two listed operations; a denied
-                    // result becomes a DomainException carrying the attribute's message.
+                // does not. This check also runs when no service operation context is present.
+                if (!((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (",GetInventarioSetorByEntitySearchNoAssociations,GetJsonInventarioSetorByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))) {
+                    // Authorization is run by hand here except for the two listed operations; a
+                    // denied result becomes a DomainException carrying the attribute's message.
                     AuthorizationResult authorizationResult = new InventarioSetorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizationResult != AuthorizationResult.Allowed) {
                         throw new DomainException(authorizationResult.ErrorMessage);

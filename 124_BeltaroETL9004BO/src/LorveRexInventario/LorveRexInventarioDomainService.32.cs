@@ -35,7 +35,7 @@ namespace Beltaro.ETL9004.BO.LorveRexInventario
               if (!IsSecure) {
                 // The operation name is wrapped in commas and matched against a comma-delimited
                 // list, so only a whole name matches, never a prefix or substring of another name.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (",GetPagedInventario,GetJsonPagedInventario,".Contains("," + ServiceContext.Operation.Name + ",")))
+                if (!(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (",GetPagedInventario,GetJsonPagedInventario,".Contains("," + ServiceContext.Operation.Name + ","))))
                 {
                     // The authorization attribute is invoked by hand and any result other than
                     // Allowed aborts with its message.

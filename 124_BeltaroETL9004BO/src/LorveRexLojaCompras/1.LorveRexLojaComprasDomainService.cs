@@ -50,23 +50,19 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
 #region QueryCustomAuthorizationCall
 			if(!this.IsSecure)
             {
-                // With no authorization context or current operation, the check is skipped and the
-                // query runs unchecked.
-                if(this.AuthorizationContext != null && (this.ServiceContext != null && this.ServiceContext.Operation != null))
+                // With no authorization context or current operation, the check runs too.
+                // The operation name is wrapped in commas so only a whole name in the list
+                // matches; without them a name that is a substring of another would pass.
+                if(this.AuthorizationContext == null || (this.ServiceContext == null || this.ServiceContext.Operation == null) || !",GetwLojaCompraNoAssociations,GetJsonwLojaCompraNoAssociations,".Contains(","+this.ServiceContext.Operation.Name+","))
                 {
-                    // The operation name is wrapped in commas so only a whole name in the list
-                    // matches; without them a name that is a substring of another would pass.
-                    if(",GetwLojaCompraNoAssociations,GetJsonwLojaCompraNoAssociations,".Contains(","+this.ServiceContext.Operation.Name+","))
+                    var result = new wLojaCompraQueryCustomAuthorizationAutoAttribute().Authorize(this);
+                    if(result != AuthorizationResult.Allowed)
                     {
-                        var result = new wLojaCompraQueryCustomAuthorizationAutoAttribute().Authorize(this);
-                        if(result != AuthorizationResult.Allowed)
-                        {
-                            throw new DomainException(result.ErrorMessage);
-                        }
-                        // Set only after the check returns Allowed, so later calls on this
-                        // instance skip the check; a denied call throws before reaching here.
-                        this.IsSecure = true;
+                        throw new DomainException(result.ErrorMessage);
                     }
+                    // Set only after the check returns Allowed, so later calls on this
+                    // instance skip the check; a denied call throws before reaching here.
+                    this.IsSecure = true;
                 }
             }
 #endregion

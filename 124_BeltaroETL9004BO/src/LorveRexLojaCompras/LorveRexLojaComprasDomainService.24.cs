@@ -19,14 +19,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         public global::System.Linq.IQueryable<wLojaCompraProduto> GetwLojaCompraProduto()
         {
             // The inline check runs only while IsSecure is false and only when the current
-            // operation is GetwLojaCompraProduto or GetJsonwLojaCompraProduto; the commas around
+            // operation is not GetwLojaCompraProduto or GetJsonwLojaCompraProduto; the commas around
             // both the list and the name stop a partial match such as a longer operation name
             // containing one of these. Any result other than Allowed aborts the query with a
             // DomainException carrying the attribute's message, so no data is built. On success
             // IsSecure is set, so later calls on this instance skip the check. If the
-            // authorization context, service context or operation is null, the check is skipped
-            // entirely.
-            if (!IsSecure) { if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetwLojaCompraProduto,GetJsonwLojaCompraProduto,".Contains("," + this.ServiceContext.Operation.Name + ",")) { var authorizationResult3 = new wLojaCompraProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this); if (authorizationResult3 != global::System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new global::System.ServiceModel.DomainServices.Server.DomainException(authorizationResult3.ErrorMessage); IsSecure = true; } }
+            // authorization context, service context or operation is null, the check runs too.
+            if (!IsSecure) { if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetwLojaCompraProduto,GetJsonwLojaCompraProduto,".Contains("," + this.ServiceContext.Operation.Name + ","))) { var authorizationResult3 = new wLojaCompraProdutoQueryCustomAuthorizationAutoAttribute().Authorize(this); if (authorizationResult3 != global::System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) throw new global::System.ServiceModel.DomainServices.Server.DomainException(authorizationResult3.ErrorMessage); IsSecure = true; } }
             // The projection stays an IQueryable, so client filters, sorting and paging are
             // composed into the database query before it runs; every column is copied one to one
             // with no conversion.

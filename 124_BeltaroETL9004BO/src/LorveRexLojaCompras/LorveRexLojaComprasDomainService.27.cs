@@ -29,11 +29,11 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         {
             if (this.IsSecure == false)
             {
-                // The check runs only when an operation context exists and the current operation
+                // The check runs when no operation context exists or the current operation
                 // is neither this method nor GetJsonComprasByEntitySearch; the names are wrapped
-                // in commas so one name cannot match inside another. Without a context, or when
-                // called under these names, the explicit check is skipped here.
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null &&
+                // in commas so one name cannot match inside another. When called under these
+                // names, the explicit check is skipped here.
+                if (this.AuthorizationContext == null || this.ServiceContext == null || this.ServiceContext.Operation == null ||
                     ",GetComprasByEntitySearch,GetJsonComprasByEntitySearch,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")) == false)
                 {
                     // The attribute is applied by hand because attributes on this method do not

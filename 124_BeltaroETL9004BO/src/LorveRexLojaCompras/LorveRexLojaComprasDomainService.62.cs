@@ -98,7 +98,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaCompras
         [wLojaCompraQueryCustomAuthorizationAuto]
         public IQueryable<wLojaCompra> GetPagedwLojaCompra(string serializedEntitySearch, int skip, int take)
         {
-            if (!IsSecure && (this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (!",GetPagedwLojaCompra,GetJsonPagedwLojaCompra,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ","))))
+            if (!IsSecure && ((this.AuthorizationContext == null) || (this.ServiceContext == null) || (this.ServiceContext.Operation == null) || (!",GetPagedwLojaCompra,GetJsonPagedwLojaCompra,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))))
             {
                 var result = new wLojaCompraQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != AuthorizationResult.Allowed)

@@ -37,10 +37,10 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
             {
                 // The operation list is wrapped in commas and the name is tested as ",Name,", so
                 // only whole names match. For example, ",GetX," does not match inside ",GetXY,".
-                // This check runs only when this method is the entry operation or its Json
-                // counterpart. When it is reached through some other operation, that operation's
-                // own authorization applies instead.
-                if (!(AuthorizationContext == null) && !(ServiceContext == null) && !(ServiceContext.Operation == null) && ",GetLojaPedidoPgtoByEntitySearchNoAssociations,GetJsonLojaPedidoPgtoByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
+                // This check is skipped only when this method is the entry operation or its Json
+                // counterpart, whose attributes have run. When it is reached through some other
+                // operation or without a context, it runs.
+                if ((AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null) || !",GetLojaPedidoPgtoByEntitySearchNoAssociations,GetJsonLojaPedidoPgtoByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
                 {
                     // The attribute is checked by hand here as well as declared above. That makes
                     // the check run even when the method is called directly from server code,
@@ -117,9 +117,9 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
             if (!IsSecure)
             {
                 // This is the same whole-name match as for payments. Both vendor operation names
-                // must be listed, or calls arriving through the Json entry point would skip the
-                // manual check.
-                if (!(AuthorizationContext == null) && !(ServiceContext == null) && !(ServiceContext.Operation == null) && ",GetLojaPedidoVendedorByEntitySearchNoAssociations,GetJsonLojaPedidoVendedorByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
+                // must be listed, or calls arriving through the Json entry point would be checked
+                // a second time.
+                if ((AuthorizationContext == null) || (ServiceContext == null) || (ServiceContext.Operation == null) || !",GetLojaPedidoVendedorByEntitySearchNoAssociations,GetJsonLojaPedidoVendedorByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
                 {
                     LojaPedidoVendedorQueryCustomAuthorizationAutoAttribute authorizeAttribute = new LojaPedidoVendedorQueryCustomAuthorizationAutoAttribute();
                     System.ComponentModel.DataAnnotations.AuthorizationResult result = authorizeAttribute.Authorize(this);

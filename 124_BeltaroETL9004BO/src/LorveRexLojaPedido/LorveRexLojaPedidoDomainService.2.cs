@@ -39,18 +39,18 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido
 				// The operation name is wrapped in commas before the lookup, so only whole names
 				// in the list match. Without the commas, a name that is a substring of another
 				// entry, such as "LojaPedido", would also match. If the context, service context
-				// or operation is null, the auto check is skipped here and IsSecure stays false.
-				// Access then depends only on the authorization attributes on the method and
-				// class.
-				if (((this.AuthorizationContext != null) 
+				// or operation is null, the auto check runs here too. For the two listed
+				// operations the authorization attributes on the method have run and the check is
+				// skipped.
+				if (!((this.AuthorizationContext != null) 
 							&& ((this.ServiceContext != null) 
 							&& ((this.ServiceContext.Operation != null) 
 							&& (",GetLojaPedido,GetJsonLojaPedido,".Contains((("," + this.ServiceContext.Operation.Name) 
 											+ ",")))))))
 				{
 					// The attribute applied to the method is instantiated again here and run
-					// directly. This means GetJsonLojaPedido, which is listed next to
-					// GetLojaPedido, goes through the same check.
+					// directly, for a call that did not come in as GetLojaPedido or
+					// GetJsonLojaPedido.
 					AuthorizationResult authorizationResult = new LojaPedidoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if ((authorizationResult != AuthorizationResult.Allowed))
 					{

@@ -24,12 +24,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido {
         public IQueryable<LojaPedidoPgto> GetLojaPedidoPgto() {
             // Any earlier check on this instance that set IsSecure bypasses this block.
             if (!IsSecure) {
-                // The check runs only when this query is reached from another operation. When the
-                // operation is this query or its Json twin, the attributes on that operation have
-                // already authorized the call. Commas around both the list and the name keep one
+                // The check runs when this query is reached from another operation or without a
+                // context. When the operation is this query or its Json twin, the attributes on
+                // that operation have already authorized the call. Commas around both the list and the name keep one
                 // name from matching inside a longer one, so "GetLojaPedidoPgtoX" never matches
                 // "GetLojaPedidoPgto".
-                if ((null != this.AuthorizationContext && null != this.ServiceContext && null != this.ServiceContext.Operation && !("," + "GetLojaPedidoPgto" + "," + "GetJsonLojaPedidoPgto" + ",").Contains("," + this.ServiceContext.Operation.Name + ","))) {
+                if ((null == this.AuthorizationContext || null == this.ServiceContext || null == this.ServiceContext.Operation || !("," + "GetLojaPedidoPgto" + "," + "GetJsonLojaPedidoPgto" + ",").Contains("," + this.ServiceContext.Operation.Name + ","))) {
                     AuthorizationResult result = new LojaPedidoPgtoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (result != AuthorizationResult.Allowed) {
                         // A denied caller gets the attribute's message, and no query is built.
@@ -92,7 +92,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido {
             if (!IsSecure) {
                 // The same rule applies as for payments: the check is done only when this query is
                 // called from an operation outside this pair.
-                if ((null != this.AuthorizationContext && null != this.ServiceContext && null != this.ServiceContext.Operation && !("," + "GetLojaPedidoVendedor" + "," + "GetJsonLojaPedidoVendedor" + ",").Contains("," + this.ServiceContext.Operation.Name + ","))) {
+                if ((null == this.AuthorizationContext || null == this.ServiceContext || null == this.ServiceContext.Operation || !("," + "GetLojaPedidoVendedor" + "," + "GetJsonLojaPedidoVendedor" + ",").Contains("," + this.ServiceContext.Operation.Name + ","))) {
                     AuthorizationResult result = new LojaPedidoVendedorQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (result != AuthorizationResult.Allowed) {
                         throw new DomainException(result.ErrorMessage);
@@ -128,7 +128,7 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaPedido {
             if (!IsSecure) {
                 // The check is skipped when the operation is GetLojaPedidoDevolucao or
                 // GetJsonLojaPedidoDevolucao.
-                if ((null != this.AuthorizationContext && null != this.ServiceContext && null != this.ServiceContext.Operation && !("," + "GetLojaPedidoDevolucao" + "," + "GetJsonLojaPedidoDevolucao" + ",").Contains("," + this.ServiceContext.Operation.Name + ","))) {
+                if ((null == this.AuthorizationContext || null == this.ServiceContext || null == this.ServiceContext.Operation || !("," + "GetLojaPedidoDevolucao" + "," + "GetJsonLojaPedidoDevolucao" + ",").Contains("," + this.ServiceContext.Operation.Name + ","))) {
                     AuthorizationResult result = new LojaPedidoDevolucaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (result != AuthorizationResult.Allowed) {
                         throw new DomainException(result.ErrorMessage);

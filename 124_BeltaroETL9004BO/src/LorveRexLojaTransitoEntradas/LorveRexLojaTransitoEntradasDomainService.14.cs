@@ -38,13 +38,13 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaTransitoEntradas
         public IQueryable<LojaEntradas> GetLojaEntradasByEntitySearchNoAssociations(string serializedEntitySearch)
         {        
             #region Method Security
-            // The auto authorization is checked by hand only when the call arrived as one of the
+            // The auto authorization is checked by hand unless the call arrived as one of the
             // two listed operations; the commas on both sides keep a name from matching only part
             // of another name.
             if (!this.IsSecure)
             {
                 // Verifica se o método é seguro, neste caso ele trata apenas verificações secundárias 
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLojaEntradasByEntitySearchNoAssociations,GetJsonLojaEntradasByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLojaEntradasByEntitySearchNoAssociations,GetJsonLojaEntradasByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     // Recupera o método de segurança
                     var authorization = new LojaEntradasQueryCustomAuthorizationAutoAttribute().Authorize(this);

@@ -38,12 +38,12 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
         [QueryAttribute(HasSideEffects = true)]
         public IQueryable<LojaVendaDadosCartao> GetLojaVendaDadosCartao()
         {
-            // The check runs only when IsSecure is still false, an authorization context exists,
-            // and the current operation is this query or its Json variant. Wrapping the list and
-            // the name in commas makes only whole names match, so "GetLojaVendaDadosCartao" does
-            // not match inside a longer name. Any other operation calling this method skips the
+            // The check runs only when IsSecure is still false and the authorization context is
+            // missing or the current operation is not this query or its Json variant. Wrapping the
+            // list and the name in commas makes only whole names match, so "GetLojaVendaDadosCartao"
+            // does not match inside a longer name. Any other operation calling this method runs the
             // check.
-            if (IsSecure == false && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaVendaDadosCartao,GetJsonLojaVendaDadosCartao,".Contains("," + ServiceContext.Operation.Name + ",") == true) {
+            if (IsSecure == false && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaVendaDadosCartao,GetJsonLojaVendaDadosCartao,".Contains("," + ServiceContext.Operation.Name + ",") == true)) {
             AuthorizationResult authResult = new LojaVendaDadosCartaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
             // Any result other than Allowed stops the query with that result's message before the
             // database is read.
@@ -79,8 +79,8 @@ namespace Beltaro.ETL9004.BO.LorveRexLojaVendaPgto
         [LojaVendaParcelasMfeQueryCustomAuthorizationAuto()]
         public IQueryable<LojaVendaParcelasMfe> GetLojaVendaParcelasMfe()
         {
-            // Same rule as the card query: only these two operation names trigger the check here.
-            if (IsSecure == false && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaVendaParcelasMfe,GetJsonLojaVendaParcelasMfe,".Contains("," + ServiceContext.Operation.Name + ",") == true) {
+            // Same rule as the card query: only these two operation names skip the check here.
+            if (IsSecure == false && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaVendaParcelasMfe,GetJsonLojaVendaParcelasMfe,".Contains("," + ServiceContext.Operation.Name + ",") == true)) {
             AuthorizationResult authResult = new LojaVendaParcelasMfeQueryCustomAuthorizationAutoAttribute().Authorize(this);
             if (authResult != AuthorizationResult.Allowed)
                   throw new DomainException(authResult.ErrorMessage);
