@@ -987,7 +987,7 @@ namespace Beltaro.ETL9002.BO.LjEtlBeltaroPayLogEnvioRecebimento {
 			global ::Beltaro.POS9502.EDM.ExtendedPOS9502 ctx = global::Beltaro.Tools.ObjectExtension.GetPropertyValue(searchDefinition, "Context") as global::Beltaro.POS9502.EDM.ExtendedPOS9502;
 			// The export settings travel as a search entry named "Exporting". If it is absent,
 			// isCarga stays false and pageSize stays 0.
-			global ::Beltaro.Tools.EntitySearch parametroCarga = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.Where(searchList, e => e.EntityName == "Exporting"));
+			global ::Beltaro.Tools.EntitySearch parametroCarga = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.Where(searchList ?? new System.Collections.Generic.List<global::Beltaro.Tools.EntitySearch>(), e => e.EntityName == "Exporting"));
 			bool isCarga = false;
 			int pageSize = 0;
 			if ((global::Beltaro.Tools.ObjectExtension.IsNullOrEmpty(parametroCarga) == false)) {

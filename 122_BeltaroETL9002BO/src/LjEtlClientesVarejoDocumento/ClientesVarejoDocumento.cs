@@ -373,7 +373,7 @@ namespace Beltaro.ETL9002.BO.LjEtlClientesVarejoDocumento
         {
             ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             // Only the first Exporting node is used; any later ones are ignored.
-            EntitySearch exportingNode = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+            EntitySearch exportingNode = searchList?.FirstOrDefault(e => e.EntityName == "Exporting");
             Boolean paginar = false;
             int take = 0;
             if (!exportingNode.IsNullOrEmpty())

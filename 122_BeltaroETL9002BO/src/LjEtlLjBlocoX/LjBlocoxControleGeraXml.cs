@@ -737,7 +737,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLjBlocoX
 
             // Export parameters arrive as a search entry named "Exporting". Without one, the
             // search passes through unchanged.
-            EntitySearch exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             Boolean carga = false;
 

@@ -29,7 +29,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLjEtlDadosMonitoria
             
             // Only the first "Exporting" entry counts; any later entries with the same name are
             // ignored.
-            var exp = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exp = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             
             // These defaults only matter when no export entry exists. In that case neither value
             // is read again.

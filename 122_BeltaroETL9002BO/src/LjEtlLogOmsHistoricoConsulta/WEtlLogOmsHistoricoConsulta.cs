@@ -949,7 +949,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLogOmsHistoricoConsulta
 			var context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
 			// Only a search entry named "Exporting" triggers the restriction below. Without one,
 			// the query passes through unchanged.
-			var exportingSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var exportingSearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			bool isExporting = false;
 			int take = 0;
 			if (!exportingSearch.IsNullOrEmpty())

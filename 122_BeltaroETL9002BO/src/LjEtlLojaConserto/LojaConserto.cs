@@ -611,7 +611,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaConserto
             Beltaro.POS9522.EDM.ExtendedPOS9522 db = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9522.EDM.ExtendedPOS9522;
 
             //identificar caso existam dados de filtragem                
-            EntitySearch searching = (from e in searchList where e.EntityName == "Exporting" select e).FirstOrDefault();
+            EntitySearch searching = (from e in searchList ?? new List<EntitySearch>() where e.EntityName == "Exporting" select e).FirstOrDefault();
             bool carga = false;
             int pgnRegistros = 0;
 

@@ -49,7 +49,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaNotaFiscal
     
             // Only the first search entry named "Exporting" is used. Any further entries with that
             // name are ignored.
-            Beltaro.Tools.EntitySearch exportingFilters = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            Beltaro.Tools.EntitySearch exportingFilters = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             // Defaults for when no export entry exists. In that case neither value is read again,
             // because both branches below require the entry.
             bool isFieldControl = false;

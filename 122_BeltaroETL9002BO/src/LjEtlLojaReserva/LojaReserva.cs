@@ -1121,7 +1121,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaReserva
 				searchDefinition.GetPropertyValue("Context") as Beltaro.POS9522.EDM.ExtendedPOS9522;
 			// An "Exporting" entry in the search list marks an export run. Without it the query is
 			// left untouched.
-			var exportingState = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var exportingState = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			var carga = false;
 			var top = 0;
 			// CARGA and PAGINACAO_TAKE are read only when an export entry exists. Otherwise carga

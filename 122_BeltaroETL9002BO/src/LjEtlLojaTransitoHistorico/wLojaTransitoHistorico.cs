@@ -580,7 +580,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaTransitoHistorico
             var context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
 
             // Faz a busca dos parâmetros customizados
-            var expSearch = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+            var expSearch = searchList?.FirstOrDefault(e => e.EntityName == "Exporting");
             // The defaults apply only when there is no Exporting entry. In that case the next
             // check is false and no filtering happens.
             bool carga = false;

@@ -261,7 +261,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLojaVendaNaoFinalizada
 	           ---------- Monta a query de leitura para recuperacao das linhas em Loja_Venda que NAO foram finalizadas
 	           ------------------------------------------------------------------
             */
-            EntitySearch entityExporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch entityExporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool countOnly = false;
             // Take stays 0 when there is no export entry. That value never reaches the query,
             // because the join below runs only when an export entry exists.

@@ -489,7 +489,7 @@ namespace Beltaro.ETL9002.BO.LjEtlLxSchemaXmlMsg
             var context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9502.EDM.ExtendedPOS9502;
             // Only the first search entry named "Exporting" is used. Any further entries with that
             // name are not read.
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int paginacao_take = 0;
             if (!exporting.IsNullOrEmpty())

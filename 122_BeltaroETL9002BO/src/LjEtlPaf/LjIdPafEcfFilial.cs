@@ -331,7 +331,7 @@ namespace Beltaro.ETL9002.BO.LjEtlPaf
 			// The context is read by reflection from the query provider. If the query is not
 			// backed by ExtendedPOS9522 this is null, and the join below would fail.
 			var context = ((IQueryable)searchDefinition).GetPropertyValue("Context") as ExtendedPOS9522;
-			var exportingParameters = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var exportingParameters = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			var loadData = false;
 			var takeValue = 0;
 			if (!exportingParameters.IsNullOrEmpty())
