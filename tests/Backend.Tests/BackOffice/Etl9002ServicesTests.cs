@@ -60,6 +60,25 @@ namespace Backend.Tests.BackOffice
         }
 
         [Fact]
+        public void InsertsAStoreReservationAndQueriesItBackWithAndWithoutItsProducts()
+        {
+            // The plain queries hand the reservation's search hook no search list.
+            var folder = NewDatabase("POS9522", "036_BeltaroPOS9522EDM");
+            const string Service = "LjEtlLojaReserva.LjEtlLojaReservaDomainService";
+
+            var insert = Run(folder, Service, "submit Insert " + Namespace + "LjEtlLojaReserva.LojaReserva \"{'Filial':'LOJA01','NumeroReserva':'000124','CodigoReserva':'R2'," +
+                "'VendedorFk':'V01','Emissao':'2026-03-02T00:00:00','CodigoCliente':'C00002','QtdeTotal':1,'FiltroRep':'-','TabelaRep':'LOJA_RESERVA'}\"");
+            Assert.True(insert.ExitCode == 0, insert.Output);
+
+            foreach (var query in new[] { "GetLojaReserva", "GetLojaReservaNoAssociations" })
+            {
+                var reservations = Run(folder, Service, "query " + query);
+                Assert.True(reservations.ExitCode == 0, reservations.Output);
+                Assert.Contains("\"FiltroRep\": \"FILIAL=LOJA01{#}NUMERO_RESERVA=000124\"", reservations.Output);
+            }
+        }
+
+        [Fact]
         public void InsertsRetailCustomersAndFindsOneByASearch()
         {
             var folder = NewDatabase();
