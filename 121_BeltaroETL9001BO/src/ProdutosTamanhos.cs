@@ -2089,8 +2089,8 @@ set
                          entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                          entityA0.VERSAO == versao
                          orderby entityA0.ID
-                         group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                         select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(takeLimit)
+                         group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                         select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(takeLimit)
                     on new { FiltroRep = dadosProdutos.FiltroRep, TabelaRep = dadosProdutos.TabelaRep } equals new { FiltroRep = dadosRepositorio.FILTRO, TabelaRep = dadosRepositorio.TABELA }
                     select dadosProdutos;
             }

@@ -26,14 +26,14 @@ namespace Beltaro.ETL9001.BO.Classes
             if (!search.IsNullOrEmpty() && !carga)
             {
                 var filtros = from e in db.LJ_ETL_REPOSITORIO
-                              select new { FiltroRep = e.FILTRO, IdEtlTipo = e.ID_ETL_TIPO, TabelaRep = e.TABELA };
+                              select new { FiltroRep = e.FILTRO, TabelaRep = e.TABELA };
 
                 // Grouping collapses identical repository rows; Take then caps these distinct
                 // combinations, not the rows the join returns.
-                var filtros2 = filtros.GroupBy(it => new { it.FiltroRep, it.IdEtlTipo, it.TabelaRep }).Select(it => new { FILTRO = it.Key.FiltroRep, ID_ETL_TIPO = it.Key.IdEtlTipo, TABELA = it.Key.TabelaRep }).Take(rowsCount);
+                var filtros2 = filtros.GroupBy(it => new { it.FiltroRep, it.TabelaRep }).Select(it => new { FILTRO = it.Key.FiltroRep, TABELA = it.Key.TabelaRep }).Take(rowsCount);
 
-                // Matches on filter and table only, so combinations differing just in ID_ETL_TIPO
-                // repeat the matching entity.
+                // Matches on filter and table, the same columns as the grouping, so the matching entity
+                // comes back once even for entries that differ in ID_ETL_TIPO.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in filtros2
                                        on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }

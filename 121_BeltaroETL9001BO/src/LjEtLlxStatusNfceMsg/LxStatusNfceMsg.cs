@@ -783,21 +783,21 @@ namespace Beltaro.ETL9001.BO.LjEtLlxStatusNfceMsg {
                 // Narrows the query to rows queued in the replication repository for this table.
                 // Only repository entries created at or before the requested cutoff (inclusive)
                 // and carrying exactly the requested version qualify. The entries are grouped by
-                // filter, type and table, and at most "paginacao" of those groups are taken. Each
+                // filter and table, and at most "paginacao" of those groups are taken. Each
                 // entity row is then joined on the pair (FiltroRep, TabelaRep). FiltroRep is
                 // published as "CODIGO_STATUS_RET=" plus the key, and TabelaRep as the constant
                 // "LX_STATUS_NFCE_MSG". For example, a status code of 100 matches only a
                 // repository row whose FILTRO is "CODIGO_STATUS_RET=100" and whose TABELA is
                 // "LX_STATUS_NFCE_MSG". If one filter appears with two different ID_ETL_TIPO
-                // values, it forms two groups, and the same entity row comes out once per group.
+                // values, it forms one group, and the entity row comes out once.
                 // The paging limit counts groups, not entity rows.
                 searchDefinition = (from sd in searchDefinition
                                     join str in ((from entityA0 in context.LJ_ETL_REPOSITORIO
                                                   where entityA0.TABELA == "LX_STATUS_NFCE_MSG" &&
                                                         entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao
                                                   orderby entityA0.ID ascending
-                                                  group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                                                  select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginacao)) on new { FiltroRep = sd.FiltroRep, TabelaRep = sd.TabelaRep } equals new { FiltroRep = str.FILTRO, TabelaRep = str.TABELA }
+                                                  group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                                                  select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginacao)) on new { FiltroRep = sd.FiltroRep, TabelaRep = sd.TabelaRep } equals new { FiltroRep = str.FILTRO, TabelaRep = str.TABELA }
                                     select sd);
 
             }

@@ -118,7 +118,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
                 // Incremental export path: only the banks that appear in the export repository are
                 // kept. The inner query reads repository rows for table "BANCOS" created at or
                 // before the capture time and tagged with the requested version, groups them by
-                // filter, ETL type and table, and keeps the first pag_take groups. With pag_take =
+                // filter and table, and keeps the first pag_take groups. With pag_take =
                 // 0, Take(0) yields no groups, so the join removes every bank. Callers must
                 // therefore send PAGINACAO_TAKE whenever they send an "Exporting" search that is
                 // not a full load.
@@ -128,8 +128,8 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
                                                         && repositorio.DATA_HORA_CRIACAO <= data_hora_captura
                                                         && repositorio.VERSAO == versao
                                                       orderby repositorio.ID
-                                                      group repositorio by new { repositorio.FILTRO, repositorio.ID_ETL_TIPO, repositorio.TABELA } into rg0
-                                                      select new { FiltroRep = rg0.Key.FILTRO, IdEtlTipo = rg0.Key.ID_ETL_TIPO, TabelaRep = rg0.Key.TABELA }).Take(pag_take)
+                                                      group repositorio by new { repositorio.FILTRO, repositorio.TABELA } into rg0
+                                                      select new { FiltroRep = rg0.Key.FILTRO, TabelaRep = rg0.Key.TABELA }).Take(pag_take)
                                         on new { entity.FiltroRep, entity.TabelaRep } equals new { entityA0.FiltroRep, TabelaRep = entityA0.TabelaRep }
                                     where entityA0.TabelaRep == entity.TabelaRep
                                     select entity);

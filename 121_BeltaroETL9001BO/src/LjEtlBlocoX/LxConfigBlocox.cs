@@ -445,15 +445,15 @@ public class LxConfigBlocox : Beltaro.Data.Entity
                 // rows written during the export are not half-read. VERSAO must match exactly.
                 DateTime dtHrLeituraRepositorio = (DateTime)searchBase.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao = (String)searchBase.GetExpressionValue("VERSAO", 1);
-                // Repository rows are grouped by filter, ETL type and table, so many entries for
-                // one state count once per type. Take then limits how many of these groups are
+                // Repository rows are grouped by filter and table, so many entries for
+                // one state count once. Take then limits how many of these groups are
                 // read. A Take of 0 yields no rows at all.
                 searchDefinition = searchDefinition.Join(context.LJ_ETL_REPOSITORIO
                         .Where(entityA0 => ((entityA0.TABELA == "LX_CONFIG_BLOCOX")
                             && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao))
                         .OrderBy(entityA0 => entityA0.ID)
-                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                        .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                        .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                         .Take(Take),
                     entity0 => new { entity0.FiltroRep, entity0.TabelaRep },
                     entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },

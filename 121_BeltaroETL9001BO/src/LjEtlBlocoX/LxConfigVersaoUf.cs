@@ -357,15 +357,14 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoX
 				var dtHrLeituraRepositorio = (DateTime)exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO", 1);
 				var versao = (String)exportingSearch.GetExpressionValue("VERSAO", 1);
 				// The change log is filtered to this table's entries created at or before the read
-				// time and tagged with the requested version. They are then grouped by filter,
-				// change type and table, so each distinct change key appears once per type before
-				// Take limits how many keys one page handles.
+				// time and tagged with the requested version. They are then grouped by filter and
+				// table, so each distinct change key appears once before
 				IQueryable<LxConfigVersaoUf> extractedLjConfigQuery = from entity0 in searchDefinition
 					join entity1 in (from entityA0 in context.LJ_ETL_REPOSITORIO
 						where ((entityA0.TABELA == "LX_CONFIG_VERSAO_UF") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao)
 						orderby entityA0.ID ascending
-						group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-						select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(pagination)
+						group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+						select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(pagination)
 					on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
 					where entity1.TABELA == entity0.TabelaRep
 					select entity0;

@@ -63,7 +63,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
                                         entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                         entityA0.VERSAO == versao))
                                        .OrderBy(entityA0 => entityA0.ID)
-                                       .GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FILTRO, ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO, TABELA = rg0.Key.TABELA }).Take(take)
+                                       .GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FILTRO, TABELA = rg0.Key.TABELA }).Take(take)
                                                    on new { FiltroRep = entity.FiltroRep, TabelaRep = entity.TabelaRep } equals new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }
                                    where (entityA0.TABELA == entity.TabelaRep)
                                    select entity;

@@ -582,7 +582,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXEstoque
 
 				// Incremental export: keep only rows whose TabelaRep and FiltroRep equal a
 				// repository entry for this table, at or before the read timestamp and of the same
-				// version. The inner query is grouped by filter, type and table, so repeated
+				// version. The inner query is grouped by filter and table, so repeated
 				// repository rows for one record collapse into a single key.
 				searchDefinition = from entity0 in searchDefinition
 				join entity1 in (from entityA0 in context.LJ_ETL_REPOSITORIO
@@ -593,13 +593,11 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXEstoque
 				group entityA0 by new 
 				{
 					FiltroRep = entityA0.FILTRO,
-					IdEtlTipo = entityA0.ID_ETL_TIPO,
 					TabelaRep = entityA0.TABELA
 				} into rg0
 				select new 
 				{
 					FILTRO = rg0.Key.FiltroRep,
-					ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 					TABELA = rg0.Key.TabelaRep
 				}).Take(pageLength)
 				on new 

@@ -1064,9 +1064,9 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib {
                 // Change-log rows are matched on exact equality with this version string.
                 string versao = (string)search.GetExpressionValue("VERSAO");
                 // Keeps only the records that have a matching change-log entry. Grouping on
-                // FILTRO, ID_ETL_TIPO and TABELA collapses repeated log rows into one key each.
+                // FILTRO and TABELA collapses repeated log rows into one key each.
                 // Take limits the number of distinct log keys, not the number of records. A record
-                // logged under two ID_ETL_TIPO values matches two groups and is returned twice by
+                // logged under two ID_ETL_TIPO values matches one group and is returned once by
                 // the join. For example, 10 log rows spread over 4 distinct keys with Take(3)
                 // match at most 3 keys.
                 searchDefinition =
@@ -1077,9 +1077,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib {
                             orderby
                                 entity0.ID
                             select entity0
-                        ).GroupBy(x => new { FiltroRep = x.FILTRO, IdEtlTipo = x.ID_ETL_TIPO, TabelaRep = x.TABELA }).Select(x => new { 
+                        ).GroupBy(x => new { FiltroRep = x.FILTRO, TabelaRep = x.TABELA }).Select(x => new { 
                             FILTRO = x.Key.FiltroRep,
-                            ID_ETL_TIPO = x.Key.IdEtlTipo,
                             TABELA = x.Key.TabelaRep
                         }).Take(TakeCargaPantanal),
                         entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },

@@ -624,12 +624,12 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
           string versao = (string)ExporEntity.GetExpressionValue("VERSAO",1);
 
           // Takes repository rows for CADASTRO_CLI_FOR with the same VERSAO that were created at
-          // or before the read timestamp. It groups them by FILTRO, ID_ETL_TIPO and TABELA, so
+          // or before the read timestamp. It groups them by FILTRO and TABELA, so
           // repeated rows for one filter count once, and keeps at most paginacao_take groups. For
-          // example, five rows sharing two (FILTRO, ID_ETL_TIPO) pairs give two groups, and with a
+          // example, five rows sharing two (FILTRO, TABELA) pairs give two groups, and with a
           // take of 100 both are kept. A take of 0 gives an empty page, and then the join below
           // returns no records.
-          var ReplicationPart = context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA=="CADASTRO_CLI_FOR" && entityA0.DATA_HORA_CRIACAO<=dtHrLeituraRepositorio && entityA0.VERSAO==versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {FiltroRep=entityA0.FILTRO, IdEtlTipo=entityA0.ID_ETL_TIPO, TabelaRep=entityA0.TABELA}).Select(rg0 => new {FILTRO=rg0.Key.FiltroRep, ID_ETL_TIPO=rg0.Key.IdEtlTipo, TABELA=rg0.Key.TabelaRep}).Take(paginacao_take);
+          var ReplicationPart = context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA=="CADASTRO_CLI_FOR" && entityA0.DATA_HORA_CRIACAO<=dtHrLeituraRepositorio && entityA0.VERSAO==versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {FiltroRep=entityA0.FILTRO, TabelaRep=entityA0.TABELA}).Select(rg0 => new {FILTRO=rg0.Key.FiltroRep, TABELA=rg0.Key.TabelaRep}).Take(paginacao_take);
           // The join matches each record's FiltroRep and TabelaRep against the repository's FILTRO
           // and TABELA. Both anonymous key types must have the same property names, types and
           // order, or the Join does not compile. The result selector returns only the entity, so

@@ -72,8 +72,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
                     (entityA0.TABELA == "CADASTRO_CLI_FOR_IE_ST") &&
                     (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio) &&
                     (entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => 
-                        new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => 
-                        new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(top);
+                        new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => 
+                        new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(top);
 
                 // Inner join on (FiltroRep, TabelaRep): rows with no matching repository entry are
                 // dropped. Both key members must keep these names and types, because anonymous

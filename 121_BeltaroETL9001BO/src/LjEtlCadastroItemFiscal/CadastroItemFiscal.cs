@@ -136,7 +136,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
                 var versao = (string)(exportingMetadataSearching.GetExpressionValue("VERSAO"));
                 // The item query is joined with the replication log rows for CADASTRO_ITEM_FISCAL.
                 // Only rows created at or before the read cutoff and matching the requested
-                // version are used. Log rows are grouped by filter, ETL type and table, so each
+                // version are used. Log rows are grouped by filter and table, so each
                 // group gives one join row, and Take(pTake) keeps just the first pTake groups as
                 // one page. For example, with pTake = 500 and 1200 pending groups, only 500 items
                 // come back on this call.
@@ -145,14 +145,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
                          			      entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                           entityA0.VERSAO == versao
                          			orderby entityA0.ID
-                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
+                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
                                     select new 
                                            {
                                                 // These names are the inner side of the join key and
                                                 // must line up with the anonymous type of the inner
                                                 // key selector.
                                                 FILTRO = rg0.Key.FiltroRep,
-                                                ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                 TABELA = rg0.Key.TabelaRep
                                            }).Take(pTake)
                 	                        , 

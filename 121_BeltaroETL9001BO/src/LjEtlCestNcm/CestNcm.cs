@@ -96,19 +96,17 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
                                          // right-aligned in 10 characters. So characters 12 to 21
                                          // are exactly the padded Id. Example: Id 345 gives
                                          // "ID_CEST_NCM=       345", and this substring is "
-                                         // 345". Grouping on it together with type and table
+                                         // 345". Grouping on it together with the table
                                          // collapses repeated entries for the same record. The
                                          // join key below uses the same StringConvert width of 10,
                                          // so both sides compare as padded strings. Changing the
                                          // prefix or the width on either side breaks the match.
                                          ID = entityA0.FILTRO.Substring(12, 10),
-                                         IdEtlTipo = entityA0.ID_ETL_TIPO,
                                          TabelaRep = entityA0.TABELA
                                      })
                                      .Select(rg0 => new
                                      {
                                          ID = rg0.Key.ID,
-                                         ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                          TABELA = rg0.Key.TabelaRep
                                      })
                                      .Take(paginacaoTake)

@@ -437,14 +437,14 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 				DateTime dtHrLeituraRepositorio = (DateTime)entityExporting_2988.GetExpressionValue("DATA_HORA_CRIACAO", 1);
 				string versao = (string)entityExporting_2988.GetExpressionValue("VERSAO", 1);
 
-				// Grouping turns several log entries for the same ID, type and table into one key.
-				// An ID logged with two different ID_ETL_TIPO values still gives two keys, and the
-				// join then returns the entity once for each key.
+				// Grouping turns several log entries for the same ID and table into one key.
+				// An ID logged with two different ID_ETL_TIPO values still gives one key, and the
+				// join then returns the entity once.
 				var repositorio = context_2986.LJ_ETL_REPOSITORIO
 					.Where(entityA0 => entityA0.TABELA == "TABELA_LX_CEST" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
 					.OrderBy(entityA0 => entityA0.ID)
-					.GroupBy(entityA0 => new { ID = entityA0.FILTRO.Substring(18, 10), IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-					.Select(rg0 => new { ID = rg0.Key.ID, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+					.GroupBy(entityA0 => new { ID = entityA0.FILTRO.Substring(18, 10), TabelaRep = entityA0.TABELA })
+					.Select(rg0 => new { ID = rg0.Key.ID, TABELA = rg0.Key.TabelaRep })
 					.Take(qtdPaginacao_2990);
 
 				// The key here is built with the same StringConvert(..., 10, 0) padding as FILTRO,

@@ -590,11 +590,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 								&& entityA0.VERSAO == versao
 						)
 						.OrderBy ( entityA0 => entityA0.ID)
-						.GroupBy(rg0 => new { ID = rg0.FILTRO.Substring(17, 10), IdEtlTipo = rg0.ID_ETL_TIPO, TabelaRep = rg0.TABELA })
+						.GroupBy(rg0 => new { ID = rg0.FILTRO.Substring(17, 10), TabelaRep = rg0.TABELA })
 						.Select(rg0 => new
 						{
 							ID = rg0.Key.ID,
-							ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 							TABELA = rg0.Key.TabelaRep
 						})
 						.Take( paginacao_take )

@@ -611,12 +611,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
                                            // If either the prefix or the padding changes, no row
                                            // will match the join below.
                                            CODIGO_TABELA = entityA0.FILTRO.Substring(14, 10),
-                                           IdEtlTipo = entityA0.ID_ETL_TIPO,
                                            TabelaRep = entityA0.TABELA
                                        }).Select(rg0 => new
                                        {
                                            CODIGO_TABELA = rg0.Key.CODIGO_TABELA,
-                                           ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                            TABELA = rg0.Key.TabelaRep
                                        }).Take(take)
                                          on new

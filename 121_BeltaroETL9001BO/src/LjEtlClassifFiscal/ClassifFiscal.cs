@@ -104,21 +104,20 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 				var versao = (string)exporting.GetExpressionValue("VERSAO");
                 // Incremental export: keep only rows that have an entry in LJ_ETL_REPOSITORIO for
                 // table CLASSIF_FISCAL, created at or before the read time and carrying the same
-                // VERSAO. Repository rows are grouped by filter, ETL type and table, so several
+                // VERSAO. Repository rows are grouped by filter and table, so several
                 // log entries for one record yield one group, and Take(take) caps how many groups
                 // are joined, which pages the export.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in (from entityA0 in ctx.LJ_ETL_REPOSITORIO
                                          where entityA0.TABELA == "CLASSIF_FISCAL" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao
                                orderby entityA0.ID
-                               group entityA0 by new {FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA} into rg0
+                               group entityA0 by new {FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA} into rg0
                               select new {
                                          // The join matches FILTRO to FiltroRep and TABELA to
-                                         // TabelaRep only. ID_ETL_TIPO is part of the grouping
-                                         // key, so one filter logged under two ETL types forms two
-                                         // groups, and the entity row can come back twice.
+                                         // TabelaRep, the same columns as the grouping key, so
+                                         // one filter logged under two ETL types forms one group,
+                                         // and the entity row comes back once.
                                          FILTRO = rg0.Key.FiltroRep,
-                                         ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                          TABELA = rg0.Key.TabelaRep}).Take(take)
                                    on new {entity0.FiltroRep, entity0.TabelaRep} equals new {FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA}
  select entity0;

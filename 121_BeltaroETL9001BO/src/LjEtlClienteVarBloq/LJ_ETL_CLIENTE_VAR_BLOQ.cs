@@ -90,7 +90,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarBloq
 				var dtHrLeituraRepositorio = (DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
 				string versao = (string)exporting.GetExpressionValue("VERSAO", 1);
 
-				// Entries are ordered by ID, then grouped by (FILTRO, ID_ETL_TIPO, TABELA) so that
+				// Entries are ordered by ID, then grouped by (FILTRO, TABELA) so that
 				// repeated change records for one key collapse to a single row.
 				// Take(paginacaoTake) then limits the page; with paginacaoTake 0 the page, and so
 				// the result, is empty.
@@ -99,8 +99,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarBloq
 								entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
 								entityA0.VERSAO == versao)
 						.OrderBy(entityA0 => entityA0.ID)
-						.GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-						.Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+						.GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+						.Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
 						.Take(paginacaoTake), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => new { entity0 = entity0, entity1 = entity1 })
 
 						.Select(entity0 => entity0.entity0);

@@ -61,14 +61,14 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
                 DateTime dtHrLeituraRepositorio = (DateTime) exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO");
                 string versao = (string) exportingSearch.GetExpressionValue("VERSAO");
             
-                // Repository rows are grouped by filter, type and table so each changed record
+                // Repository rows are grouped by filter and table so each changed record
                 // appears once no matter how many times it was logged; Take(take) then caps that
                 // distinct set, and a take of 0 returns no rows at all.
                 var repQuery = context.LJ_ETL_REPOSITORIO
                     .Where(entityA0 => ((entityA0.TABELA == "CLIENTE_VAR_DOCUMENTO_TIPO") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao))
                     .OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                    .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                    .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                     .Take(take);
 
                 // The join matches on FiltroRep and TabelaRep, which are computed from the

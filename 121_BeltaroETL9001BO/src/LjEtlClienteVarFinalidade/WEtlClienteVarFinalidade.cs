@@ -536,13 +536,11 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
                                      select entityA0).GroupBy(entityA0 => new
                                      {
                                          FiltroRep = entityA0.FILTRO,
-                                         IdEtlTipo = entityA0.ID_ETL_TIPO,
                                          TabelaRep = entityA0.TABELA
                                      })
                         select new
                         {
                             FILTRO = rg0.Key.FiltroRep,
-                            ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                             TABELA = rg0.Key.TabelaRep
                         }).Take(takeValue)
                     on

@@ -59,9 +59,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
                 // Only log rows written for the same version are considered.
                 var versao = (String)exportingEntitySearch.GetExpressionValue("VERSAO");
 
-                // Collapses the log to one row per distinct filter, type and table, so repeated
+                // Collapses the log to one row per distinct filter and table, so repeated
                 // log entries for the same record count once toward the page size. For example,
-                // three log rows with FILTRO "PONTUALIDADE=X" and the same type and table become a
+                // three log rows with FILTRO "PONTUALIDADE=X" and the same table become a
                 // single row.
                 var repositorio = (from leitura in context.LJ_ETL_REPOSITORIO
                                    where leitura.TABELA == "CLIENTE_VAR_PONT"
@@ -74,7 +74,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
                                        // "PONTUALIDADE=" followed by the key. If either format
                                        // changes, the join below stops matching.
                                        FiltroRep = leitura.FILTRO,
-                                       IdEtlTipo = leitura.ID_ETL_TIPO,
                                        TabelaRep = leitura.TABELA,
                                    } into rg
                                    select new
@@ -83,7 +82,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
                                        // TabelaRep in the join key, because anonymous types are
                                        // equal only when their member names and types match.
                                        FILTRO = rg.Key.FiltroRep,
-                                       ID_ETL_TIPO = rg.Key.IdEtlTipo,
                                        TABELA = rg.Key.TabelaRep,
                                    }).Take(take);
 

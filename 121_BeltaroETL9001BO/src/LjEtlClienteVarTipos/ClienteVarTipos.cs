@@ -63,10 +63,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 					var dtHrLeituraRepositorio = (DateTime)pagingFilter.GetExpressionValue("DATA_HORA_CRIACAO");
 					var versao = (String)pagingFilter.GetExpressionValue("VERSAO");
 						
-					// Grouping by FILTRO, ID_ETL_TIPO and TABELA collapses repeated log entries
+					// Grouping by FILTRO and TABELA collapses repeated log entries
 					// for the same key into a single row, so one record changed several times is
-					// exported once. Because ID_ETL_TIPO is part of the group key, the same filter
-					// logged with two different types yields two groups.
+					// exported once, even when the same filter is logged with two different types.
 					var repositorio = (from entityA0 in context.LJ_ETL_REPOSITORIO
 									   where (entityA0.TABELA == "CLIENTE_VAR_TIPOS") 
 									   	    && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
@@ -78,7 +77,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 						// the join below, because anonymous types only compare equal when their
 						// member names and types match.
 						FiltroRep = entityA0.FILTRO,
-						IdEtlTipo = entityA0.ID_ETL_TIPO,
 						TabelaRep = entityA0.TABELA
 					} into rg0
 									   select new
@@ -87,14 +85,13 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 						// of log entries. With PAGINACAO_TAKE = 500 and 1,200 groups pending, only
 						// 500 keys reach the join.
 						FILTRO = rg0.Key.FiltroRep,
-						ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 						TABELA = rg0.Key.TabelaRep
 					}).Take(paginacaoTake);
 
 					// This is an inner join on (FILTRO, TABELA). Rows that have no matching log
-					// entry are dropped, and the entity itself is returned unchanged. If two
-					// groups share a filter and differ only in ID_ETL_TIPO, the same entity
-					// appears twice in the result.
+					// entry are dropped, and the entity itself is returned unchanged. Entries that
+					// differ only in ID_ETL_TIPO share one group, so the entity appears once in the
+					// result.
 					searchDefinition = searchDefinition.Join(repositorio,
 						entity0 => new
 						{

@@ -81,7 +81,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
                                                         // Groups change-log rows by the 14 characters
                                                         // starting at offset 15 of FILTRO, which are matched
                                                         // against CodigoCliente below. Several log entries
-                                                        // for one customer, table and type collapse into one
+                                                        // for one customer and table collapse into one
                                                         // group, so a customer changed many times is
                                                         // exported once per run. A FILTRO shorter than 29
                                                         // characters cannot yield this key.
@@ -89,7 +89,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 
 
 
-                                                        IdEtlTipo = entityA0.ID_ETL_TIPO,
 
 
 
@@ -109,7 +108,6 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 
 
 
-                                                        ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 
 
 

@@ -71,16 +71,14 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
                 // When not a full load, keeps only the documents that have an entry in
                 // LJ_ETL_REPOSITORIO for this table with the requested VERSAO and a
                 // DATA_HORA_CRIACAO at or before the cut-off. Repository rows are grouped by
-                // filter, type and table so several entries for one document count once, then cut
+                // filter and table so several entries for one document count once, then cut
                 // to paginacaoTake groups. Each entity's FiltroRep and TabelaRep must match a
                 // group's FILTRO and TABELA exactly.
                 searchDefinition = from entity0 in searchDefinition
                                join entity1 in ctx.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "CLIENTES_VAREJO_DOCUMENTO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {
                                                           FiltroRep = entityA0.FILTRO, 
-                                                          IdEtlTipo = entityA0.ID_ETL_TIPO, 
                                                           TabelaRep = entityA0.TABELA}).Select(rg0 => new {
                                                           FILTRO = rg0.Key.FiltroRep, 
-                                                          ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
                                                           TABELA = rg0.Key.TabelaRep}).Take(paginacaoTake) 
                                      on new            { 
                                            // FiltroRep is built in SQL as "ID=" plus the trimmed

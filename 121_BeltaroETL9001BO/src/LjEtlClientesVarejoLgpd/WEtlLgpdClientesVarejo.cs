@@ -2551,11 +2551,10 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
                             (
                                 extendedEntities.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "CLIENTES_VAREJO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
                                 .OrderBy(p => p.ID)
-                                .GroupBy(p => new { FiltroRep = p.FILTRO, IdEtlTipo = p.ID_ETL_TIPO, TabelaRep = p.TABELA })
+                                .GroupBy(p => new { FiltroRep = p.FILTRO, TabelaRep = p.TABELA })
                                 .Select(p => new
                                 {
                                     FILTRO = p.Key.FiltroRep,
-                                    ID_ETL_TIPO = p.Key.IdEtlTipo,
                                     TABELA = p.Key.TabelaRep
                                 })
                                 .Take(paginacaoTake),

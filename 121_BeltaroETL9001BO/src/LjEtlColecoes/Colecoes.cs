@@ -820,15 +820,14 @@ namespace Beltaro.ETL9001.BO.LjEtlColecoes {
                                                   orderby entityA0.ID
                                                   group entityA0 by new
                                                   {
-                                                      // Grouping by FILTRO, ID_ETL_TIPO and TABELA
+                                                      // Grouping by FILTRO and TABELA
                                                       // collapses repeated queue entries for the same
                                                       // collection into one group. Without it, a
                                                       // collection queued several times would join several
-                                                      // times and be exported more than once. Two groups
+                                                      // times and be exported more than once. Entries
                                                       // for one filter that differ only in ID_ETL_TIPO
-                                                      // still yield two matches.
+                                                      // share one group and yield one match.
                                                       FiltroRep = entityA0.FILTRO,
-                                                      IdEtlTipo = entityA0.ID_ETL_TIPO,
                                                       TabelaRep = entityA0.TABELA
                                                   })
                                      select new
@@ -837,7 +836,6 @@ namespace Beltaro.ETL9001.BO.LjEtlColecoes {
                                          // feed the join. This pages the export by queue entries
                                          // rather than by collections.
                                          FILTRO = rg0.Key.FiltroRep,
-                                         ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                          TABELA = rg0.Key.TabelaRep
                                      }).Take(take)
                                 on new

@@ -62,22 +62,18 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 					 orderby entityA0.ID
 					 select new
 					 {
-						 // Grouping on FILTRO, ID_ETL_TIPO and TABELA collapses repeated
+						 // Grouping on FILTRO and TABELA collapses repeated
 						 // repository entries for the same row, so one entity is not emitted once
-						 // per entry. Entries that differ only in ID_ETL_TIPO still stay separate,
-						 // and each one joins to the entity.
+						 // per entry, even when the entries differ in ID_ETL_TIPO.
 						 FILTRO = entityA0.FILTRO,
-						 ID_ETL_TIPO = entityA0.ID_ETL_TIPO,
 						 TABELA = entityA0.TABELA
 					 }).GroupBy(entityA1 => new
 					 {
 						 FiltroRep = entityA1.FILTRO,
-						 IdEtlTipo = entityA1.ID_ETL_TIPO,
 						 TabelaRep = entityA1.TABELA
 					 }).Select(rg0 => new
 					 {
 						 FILTRO = rg0.Key.FiltroRep,
-						 ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 						 TABELA = rg0.Key.TabelaRep
 					 }).Take(take),
 

@@ -370,15 +370,15 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
                 var dtHrLeituraRepositorio = (DateTime)exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 var versao = (string)exportingSearch.GetExpressionValue("VERSAO", 1);
                 // Keeps only records that have a repository entry for this table, at this version,
-                // created at or before the read time. The entries are grouped on FILTRO,
-                // ID_ETL_TIPO and TABELA, so many changes to one record count once per change
-                // type. Take(paginacaoTake) then limits that grouped set, so the page size counts
+                // created at or before the read time. The entries are grouped on FILTRO and
+                // TABELA, so many changes to one record count once. Take(paginacaoTake) then
+                // limits that grouped set, so the page size counts
                 // distinct entries, not raw rows. The join matches FiltroRep and TabelaRep to
                 // FILTRO and TABELA, which is why both properties are built as computed keys. A
-                // record with entries under two change types matches twice and can appear twice in
+                // record with entries under two change types matches once and appears once in
                 // the result.
                 searchDefinition = searchDefinition
-                    .Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "CTB_EXCECAO_GRUPO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).Select(entityA0 => new { entityA0.FILTRO, ID_ETL_TIPO = entityA0.ID_ETL_TIPO, entityA0.TABELA }).GroupBy(entityA0 => new { entityA0.FILTRO, ID_ETL_TIPO = entityA0.ID_ETL_TIPO, entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FILTRO, ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO, TABELA = rg0.Key.TABELA }).Take (paginacaoTake),entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0);
+                    .Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "CTB_EXCECAO_GRUPO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).Select(entityA0 => new { entityA0.FILTRO, entityA0.TABELA }).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FILTRO, TABELA = rg0.Key.TABELA }).Take (paginacaoTake),entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0);
             }
         }
         #endregion

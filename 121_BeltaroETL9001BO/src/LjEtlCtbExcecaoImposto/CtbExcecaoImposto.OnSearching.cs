@@ -36,13 +36,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 												   group entityA0 by new
 												   {
 													   FiltroRep = entityA0.FILTRO,
-													   IdEtlTipo = entityA0.ID_ETL_TIPO,
 													   TabelaRep = entityA0.TABELA
 												   } into rg0
 												   select new
 												   {
 													   FILTRO = rg0.Key.FiltroRep,
-													   ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 													   TABELA = rg0.Key.TabelaRep
 												   }).Take(take) on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = repdef.FILTRO, TabelaRep = repdef.TABELA }
 								   where repdef.TABELA == entity0.TabelaRep

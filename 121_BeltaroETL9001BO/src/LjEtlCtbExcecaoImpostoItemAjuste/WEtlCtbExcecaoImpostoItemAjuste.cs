@@ -1978,7 +1978,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
                 var context = new { dtHrLeituraRepositorio = (DateTime)exportOpt.GetExpressionValue("DATA_HORA_CRIACAO", 1), versao = (string)exportOpt.GetExpressionValue("VERSAO", 1) };
                 // Narrows the export to rows whose FiltroRep and TabelaRep match an entry logged
                 // in LJ_ETL_REPOSITORIO for this table and version at or before the read time.
-                // Repository rows are grouped by filter, type and table, so several log entries
+                // Repository rows are grouped by filter and table, so several log entries
                 // for the same key produce one join row and one exported entity rather than
                 // duplicates.
                 searchDefinition = from entity0 in searchDefinition
@@ -1987,13 +1987,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
                                                    group entityA0 by new
                                                    {
                                                        FiltroRep = entityA0.FILTRO,
-                                                       IdEtlTipo = entityA0.ID_ETL_TIPO,
                                                        TabelaRep = entityA0.TABELA
                                                    } into rg0
                                                    select new
                                                    {
                                                        FILTRO = rg0.Key.FiltroRep,
-                                                       ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                        TABELA = rg0.Key.TabelaRep
                                                    }).Take(take) on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = repdef.FILTRO, TabelaRep = repdef.TABELA }
                                    where repdef.TABELA == entity0.TabelaRep

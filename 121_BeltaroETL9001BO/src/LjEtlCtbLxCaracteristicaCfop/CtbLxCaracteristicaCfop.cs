@@ -66,11 +66,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
                      entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                      entityA0.VERSAO == versao
                      orderby entityA0.ID
-                     group entityA0 by new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA } into rg0
+                     group entityA0 by new { entityA0.FILTRO, entityA0.TABELA } into rg0
                      select new
                      {
                          FILTRO = rg0.Key.FILTRO,
-                         ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO,
                          TABELA = rg0.Key.TABELA
                      }
                     ).Take(takeSize),

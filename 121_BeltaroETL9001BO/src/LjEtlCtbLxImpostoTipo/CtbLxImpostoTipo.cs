@@ -1227,7 +1227,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 				string versao = (string)exportingSearch.GetExpressionValue("VERSAO", 1);
 				
 				// The repository may hold several rows for the same record, one per recorded
-				// change. Grouping by FILTRO, ID_ETL_TIPO and TABELA collapses them to one entry
+				// change. Grouping by FILTRO and TABELA collapses them to one entry
 				// per distinct combination before the join, so duplicates do not multiply the
 				// result.
 				searchDefinition =
@@ -1238,11 +1238,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 				            (entityA0.TABELA == @"CTB_LX_IMPOSTO_TIPO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio) &&
 				            entityA0.VERSAO == versao
 				        orderby entityA0.ID
-				        group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }
+				        group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }
 				        into rg0
 				        select new { 
 				            FILTRO = rg0.Key.FiltroRep, 
-				            ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
 				            TABELA = rg0.Key.TabelaRep}).Take(take)
 				    on 
 				        new { 

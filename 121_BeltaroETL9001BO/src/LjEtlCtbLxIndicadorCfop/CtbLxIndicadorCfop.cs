@@ -77,8 +77,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorCfop
                                     && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                     && entityA0.VERSAO == versao
                             ).OrderBy(entityA0 => entityA0.ID).
-                        GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).
-                        Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(takePagination),
+                        GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).
+                        Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(takePagination),
                     entity0 => new { entity0.FiltroRep, entity0.TabelaRep },
                     entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },
                     (entity0, entity1) => entity0

@@ -99,16 +99,15 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorFiscalTerceiro
 											   l.DATA_HORA_CRIACAO <= dtHrLeitura &&
 											   l.VERSAO == versao
 											   orderby l.ID
-											   group l by new { l.FILTRO, l.ID_ETL_TIPO, l.TABELA } into g
+											   group l by new { l.FILTRO, l.TABELA } into g
 											   select new
 											   {
-												   // Grouping by FILTRO, ID_ETL_TIPO and TABELA
+												   // Grouping by FILTRO and TABELA
 												   // collapses repeated repository entries, so one key
-												   // yields at most one group. Two groups that differ
-												   // only in ID_ETL_TIPO both match the same entity,
-												   // and the join returns that entity twice.
+												   // yields at most one group, even when the entries
+												   // differ in ID_ETL_TIPO, and the join returns the
+												   // entity once.
 												   FiltroRep = g.Key.FILTRO,
-												   IdEtlTipo = g.Key.ID_ETL_TIPO,
 												   TabelaRep = g.Key.TABELA
 											   }).Take(take)
 									 on new { FiltroRep = entityA0.FiltroRep, TabelaRep = entityA0.TabelaRep } equals new { FiltroRep = g.FiltroRep, TabelaRep = g.TabelaRep }

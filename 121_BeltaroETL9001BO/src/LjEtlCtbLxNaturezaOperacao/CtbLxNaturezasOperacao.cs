@@ -76,13 +76,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
                                                       group entityA0 by new
                                                                         { 
                                                           FiltroRep = entityA0.FILTRO
-                                                        , IdEtlTipo = entityA0.ID_ETL_TIPO
                                                         , TabelaRep = entityA0.TABELA
                                                         } into rg0
                                                        select new
                                                              { 
                                                           FILTRO = rg0.Key.FiltroRep
-                                                        , ID_ETL_TIPO = rg0.Key.IdEtlTipo
                                                         , TABELA = rg0.Key.TabelaRep
                                                         }).Take(pagina)
                                        on new { FiltroRep = entity.FiltroRep, TabelaRep = entity.TabelaRep  }

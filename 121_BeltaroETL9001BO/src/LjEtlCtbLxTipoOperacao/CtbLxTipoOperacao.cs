@@ -74,8 +74,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxTipoOperacao
                                             (entityA0.VERSAO == versao)
                                          )
                                          orderby entityA0.ID
-                                         group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                                         select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginacaoTake),
+                                         group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                                         select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginacaoTake),
                                         entity0 => new { entity0.FiltroRep, entity0.TabelaRep },
                                         entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },
                                         (entity0, entity1) => entity0

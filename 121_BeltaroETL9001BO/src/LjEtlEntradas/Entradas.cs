@@ -547,7 +547,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 
                 // Joins the invoices with the replication queue so that only invoices logged there
                 // come back. The queue is filtered to the table name, the cut-off time and the
-                // version, then grouped by filter text, type and table so that each logged key
+                // version, then grouped by filter text and table so that each logged key
                 // appears once even when it was queued several times. At most "top" groups are
                 // kept. The join key pairs FiltroRep and TabelaRep with the queue's FILTRO and
                 // TABELA, so both computed strings must match the queue text character for
@@ -557,11 +557,10 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                         context.LJ_ETL_REPOSITORIO
                             .Where(entityA0 => (entityA0.TABELA == TabelaRep) && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio) && (entityA0.VERSAO == versao))
                             .OrderBy(entityA0 => entityA0.ID)
-                            .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
+                            .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
                             .Select(rg0 => new 
                             {
                                 FILTRO = rg0.Key.FiltroRep,
-                                ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                 TABELA = rg0.Key.TabelaRep
                             })
                             .Take(top),

@@ -54,7 +54,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
                         COR_PRODUTO = entityA0.FILTRO.Substring(12 , 10),
                         FILIAL = entityA0.FILTRO.Substring(32 , 25),
                         PRODUTO = entityA0.FILTRO.Substring(68 , 12),
-                        IdEtlTipo = entityA0.ID_ETL_TIPO,
                         TabelaRep = entityA0.TABELA
                     })
                     .Select(rg0 => new
@@ -62,7 +61,6 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
                         COR_PRODUTO = rg0.Key.COR_PRODUTO,
                         FILIAL = rg0.Key.FILIAL,
                         PRODUTO = rg0.Key.PRODUTO,
-                        ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                         TABELA = rg0.Key.TabelaRep
                     })
                     .Take(paginacao)

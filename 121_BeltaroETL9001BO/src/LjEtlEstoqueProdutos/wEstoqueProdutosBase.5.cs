@@ -58,19 +58,17 @@ public partial class wEstoqueProdutosBase : Beltaro.Data.Entity
                                                           COR_PRODUTO = repositorio.FILTRO.Substring(12, 10),
                                                           FILIAL = repositorio.FILTRO.Substring(32, 25),
                                                           PRODUTO = repositorio.FILTRO.Substring(68, 12),
-                                                          IdEtlTipo = repositorio.ID_ETL_TIPO,
                                                           TabelaRep = repositorio.TABELA
                                                       } into grp
                                                       select new
                                                       {
-                                                          // The group key also includes ID_ETL_TIPO. The same
+                                                          // The group key leaves out ID_ETL_TIPO. The same
                                                           // product, colour and branch logged under two types
-                                                          // therefore gives two rows here, and the join will
-                                                          // then return that stock row twice.
+                                                          // therefore gives one row here, and the join will
+                                                          // then return that stock row once.
                                                           grp.Key.COR_PRODUTO,
                                                           grp.Key.FILIAL,
                                                           grp.Key.PRODUTO,
-                                                          ID_ETL_TIPO = grp.Key.IdEtlTipo,
                                                           TABELA = grp.Key.TabelaRep
                                                       }).Take(tam),
                                                        entity0 => new

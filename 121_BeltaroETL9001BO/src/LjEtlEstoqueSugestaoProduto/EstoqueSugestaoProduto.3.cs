@@ -57,7 +57,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
                 var versao = (string)searchExporting.GetExpressionValue("VERSAO");
 
 					// Keeps only log entries for this table that were created at or before the
-					// read time and match the export version. They are grouped by filter, type and
+					// read time and match the export version. They are grouped by filter and
 					// table, so repeated entries collapse into one. At most PAGINACAO_TAKE groups
 					// are used, and a value of 0 yields no rows. Entities are joined on FiltroRep
 					// and TabelaRep, so an entity whose pair is not among the kept groups is not
@@ -72,13 +72,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
                                   .GroupBy(entityA0 => new
                                   {
                                       FiltroRep = entityA0.FILTRO,
-                                      IdEtlTipo = entityA0.ID_ETL_TIPO,
                                       TabelaRep = entityA0.TABELA
                                   })
                                   .Select(rg0 => new
                                   {
                                       FILTRO = rg0.Key.FiltroRep,
-                                      ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                       TABELA = rg0.Key.TabelaRep
                                   }).Take(paginacaoTake),
                                     entity0 => new

@@ -437,14 +437,14 @@ namespace Beltaro.ETL9001.BO.LjEtlFaturamentoSequenciais
                 // dtHrLeituraRepositorio is included, and later changes wait for a later read.
                 DateTime dtHrLeituraRepositorio = (DateTime)entitySearching.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao = (string)entitySearching.GetExpressionValue("VERSAO", 1);
-                // Grouping by filter, ETL type and table collapses repeated change entries for the
-                // same record into one. Entries that differ only in ID_ETL_TIPO stay separate
-                // groups, so the join below can return the same record once per type.
+                // Grouping by filter and table collapses repeated change entries for the
+                // same record into one, even when they differ in ID_ETL_TIPO, so the join below
+                // returns the record once.
                 var repos = from tabela in context.LJ_ETL_REPOSITORIO
                             where tabela.TABELA == "FATURAMENTO_SEQUENCIAIS" && tabela.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && tabela.VERSAO == versao
                             orderby tabela.ID
-                            group tabela by new { FiltroRep = tabela.FILTRO, IdEtlTipo = tabela.ID_ETL_TIPO, TabelaRep = tabela.TABELA } into rg
-                            select new { FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep };
+                            group tabela by new { FiltroRep = tabela.FILTRO, TabelaRep = tabela.TABELA } into rg
+                            select new { FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep };
                 // The page size counts distinct repository groups, not entity rows. For example,
                 // with PAGINACAO_TAKE = 100 and 150 matching groups, only 100 groups are joined. A
                 // group whose record no longer exists yields no row, so a page can hold fewer

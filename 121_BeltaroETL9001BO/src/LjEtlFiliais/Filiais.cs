@@ -1112,13 +1112,13 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 	           // LJ_ETL_REPOSITORIO are kept. A matching row has table FILIAIS, was created no
 	           // later than the read timestamp, and has the requested version. The match is on the
 	           // pair (FiltroRep, TabelaRep) against (FILTRO, TABELA). Log rows are grouped by
-	           // (FILTRO, ID_ETL_TIPO, TABELA) before the join, so repeated log entries for one
-	           // branch collapse into one group per type. Take(exportDataTopRows) limits the
-	           // number of groups in the page, not the number of branches. Two groups for the same
-	           // filter but a different ID_ETL_TIPO each join, so that branch can appear twice.
+	           // (FILTRO, TABELA) before the join, so repeated log entries for one
+	           // branch collapse into one group. Take(exportDataTopRows) limits the
+	           // number of groups in the page, not the number of branches. Entries for the same
+	           // filter under a different ID_ETL_TIPO share the group, so that branch appears once.
 	           searchDefinition = searchDefinition.Join( context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "FILIAIS" 
 	             && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
-	             && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA}).Select(rg0 => new {rg0.Key.FILTRO, rg0.Key.ID_ETL_TIPO, rg0.Key.TABELA}).Take(exportDataTopRows),
+	             && entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new {entityA0.FILTRO, entityA0.TABELA}).Select(rg0 => new {rg0.Key.FILTRO, rg0.Key.TABELA}).Take(exportDataTopRows),
 	             entity0 => new {entity0.FiltroRep, entity0.TabelaRep},
 	             entity1 => new {FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA},
 	             (entity0, entity1) => entity0);

@@ -206,7 +206,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
                 var dtHrLeituraRepositorio = (DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO");
                 var versao = (string)exporting.GetExpressionValue("VERSAO");
 
-                // Repository entries are grouped by filter, ETL type and table, so many log rows
+                // Repository entries are grouped by filter and table, so many log rows
                 // for the same record count as one. The page size is then applied to these groups
                 // rather than to the raw log rows.
                 var repositorio =
@@ -221,14 +221,12 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
                                 new 
                                 {
                                     FiltroRep = entityA0.FILTRO,
-                                    IdEtlTipo = entityA0.ID_ETL_TIPO,
                                     TabelaRep = entityA0.TABELA
                                 } into rg0
                     select 
                                 new 
                                 {
                                     FILTRO = rg0.Key.FiltroRep,
-                                    ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                     TABELA = rg0.Key.TabelaRep
                                 }).Take(takeProp);
 

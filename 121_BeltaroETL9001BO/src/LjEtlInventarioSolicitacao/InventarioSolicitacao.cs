@@ -591,10 +591,10 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             	versao = (String) exportingSearchDefinition.GetExpressionValue("VERSAO");
                 // Collects the distinct replication keys of pending entries for this table, read
                 // up to the repository read time and for the requested version. Entries are
-                // grouped by filter, type and table, so several pending entries for the same key
+                // grouped by filter and table, so several pending entries for the same key
                 // collapse into one row. The order by ID runs before the grouping, so it fixes
                 // nothing about which keys come first in the grouped result.
-                var virtualEntityQuery = extendedContext.LJ_ETL_REPOSITORIO.Where(entityA0 => (entityA0.TABELA == "INVENTARIO_SOLICITACAO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FILTRO, ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO, TABELA = rg0.Key.TABELA });
+                var virtualEntityQuery = extendedContext.LJ_ETL_REPOSITORIO.Where(entityA0 => (entityA0.TABELA == "INVENTARIO_SOLICITACAO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FILTRO, TABELA = rg0.Key.TABELA });
                 // Narrows the query to requests whose FiltroRep and TabelaRep match a pending key.
                 // When paginacaoTake is zero, because PAGINACAO_TAKE came back as zero, Take(0)
                 // yields no keys and the export returns nothing.

@@ -526,12 +526,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais {
                         select new
                         {
                             FILTRO = entityA0.FILTRO,
-                            ID_ETL_TIPO = entityA0.ID_ETL_TIPO,
                             TABELA = entityA0.TABELA,
                         }
                         )
-                        .GroupBy(entity0 => new { entity0.FILTRO, entity0.ID_ETL_TIPO, entity0.TABELA })
-                        .Select(rg0 => new  { FILTRO = rg0.Key.FILTRO, ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO, TABELA = rg0.Key.TABELA })
+                        .GroupBy(entity0 => new { entity0.FILTRO, entity0.TABELA })
+                        .Select(rg0 => new  { FILTRO = rg0.Key.FILTRO, TABELA = rg0.Key.TABELA })
                         .Take(limitRegistries)
                         on new { lCF_LX_PAIS.FiltroRep, lCF_LX_PAIS.TabelaRep } equals
                             new { FiltroRep = repositorio.FILTRO, TabelaRep = repositorio.TABELA }

@@ -472,7 +472,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
                 // FiltroRep and TabelaRep text. For example, IdUf 35 gives "ID_UF=35", and the
                 // table name is "LCF_LX_UF".
                 searchDefinition = ( searchDefinition ).Join(
-                ( entities.LJ_ETL_REPOSITORIO.Where(entityA0 => ( ( ( entityA0.TABELA == "LCF_LX_UF" ) && ( entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio ) ) && ( entityA0.VERSAO == versao ) ) ).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new{ FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA}).Select( rg0 => new{ FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep} ).Take(PaginacaoTake) ),
+                ( entities.LJ_ETL_REPOSITORIO.Where(entityA0 => ( ( ( entityA0.TABELA == "LCF_LX_UF" ) && ( entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio ) ) && ( entityA0.VERSAO == versao ) ) ).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new{ FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA}).Select( rg0 => new{ FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep} ).Take(PaginacaoTake) ),
                 entity0 => new{ FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep},
                 entity1 => new{ FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA},
                 (entity0, entity1) => entity0);

@@ -357,9 +357,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
                 var dtHrLeituraRepositorio = (System.DateTime)exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 var versao = (string)exportingSearch.GetExpressionValue("VERSAO", 1);
 
-                // Groups entries by filter, ETL type and table, so one row appears per distinct
-                // change key rather than one per entry. The same key with two ETL types yields two
-                // groups, and the join can then return an entity twice. Take(takeLimit) caps the
+                // Groups entries by filter and table, so one row appears per distinct
+                // change key rather than one per entry. The same key with two ETL types yields one
+                // group, and the join returns the entity once. Take(takeLimit) caps the
                 // number of groups, not the number of entities. A takeLimit of 0 yields no groups
                 // and therefore no rows.
                 var filterRep = (from rge in
@@ -369,9 +369,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
                                          e.VERSAO == versao
                                      orderby e.ID
                                      select e)
-                                 group rge by new { FiltroRep = rge.FILTRO, IdEtlTipo = rge.ID_ETL_TIPO, TabelaRep = rge.TABELA }
+                                 group rge by new { FiltroRep = rge.FILTRO, TabelaRep = rge.TABELA }
                                  into rg
-                                 select new { FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep }).Take(takeLimit);
+                                 select new { FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep }).Take(takeLimit);
                         
                 // Matches on FiltroRep and TabelaRep, whose values come from the FilterDataKey /
                 // EdmKey expressions on those properties rather than from stored columns. For

@@ -648,7 +648,7 @@ public int TemporaryIdLgpdSolicitacaoLoja
                
                 // Only entities whose FiltroRep and TabelaRep pair matches a repository row are
                 // kept. Repository rows must be for this table, created no later than the read
-                // time, and of the same version. Grouping by filter, ETL type and table collapses
+                // time, and of the same version. Grouping by filter and table collapses
                 // duplicates, so three repository rows with the same FILTRO still match the entity
                 // once. Take(paginacaoTake) then caps how many distinct filters, and so how many
                 // entities, go into one batch. A take of 0 yields no rows at all.
@@ -666,13 +666,11 @@ public int TemporaryIdLgpdSolicitacaoLoja
                                                             // repository must be built exactly as the EdmKey on
                                                             // FiltroRep builds it.
                                                             FiltroRep = filtroRep.FILTRO,
-                                                            IdEtlTipo = filtroRep.ID_ETL_TIPO, 
                                                             TabelaRep = filtroRep.TABELA
                                                         } into rg
                                                         select new
                                                         {
                                                             FILTRO = (String) rg.Key.FiltroRep,
-                                                            ID_ETL_TIPO = (Int16) rg.Key.IdEtlTipo,
                                                             TABELA = (String) rg.Key.TabelaRep
                                                         }).Take(paginacaoTake)
                                     on new

@@ -1726,11 +1726,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 
                 // Keeps only view rows whose (FiltroRep, TabelaRep) pair appears among the
                 // change-log entries for this table, version and cut-off. The entries are ordered
-                // by ID, grouped so that each distinct (FILTRO, ID_ETL_TIPO, TABELA) appears once,
+                // by ID, grouped so that each distinct (FILTRO, TABELA) appears once,
                 // and then cut to one page by Take. For example, three log entries all holding
-                // "CHEQUE_CARTAO=123" of one type make a single group, so that cheque joins once.
-                // Because the join ignores ID_ETL_TIPO, the same filter logged under two types
-                // gives two groups and the row is returned twice.
+                // "CHEQUE_CARTAO=123" make a single group, so that cheque joins once.
+                // The join and the grouping both ignore ID_ETL_TIPO, so the same filter logged under
+                // two types gives one group and the row is returned once.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in (from entityA0 in entityContext.LJ_ETL_REPOSITORIO
                                     where    entityA0.TABELA == "A_RECEBER_CHEQUES"
@@ -1739,14 +1739,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
                                     orderby entityA0.ID
                                     group entityA0 by new
                                     {
-                                        // The group key includes the type as well as the filter
-                                        // and table, so one page can hold the same filter once for
-                                        // each type.
+                                        // The group key holds the filter and table, not the type,
+                                        // so one page holds the same filter once, whatever its
+                                        // types.
                                         FiltroRep = entityA0.FILTRO,
-                                        IdEtlTipo = entityA0.ID_ETL_TIPO,
                                         TabelaRep = entityA0.TABELA
                                     } into rg0
-                                    select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(tamanhoPaginaBulkGet)
+                                    select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(tamanhoPaginaBulkGet)
                                        on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
 
                                    select entity0;

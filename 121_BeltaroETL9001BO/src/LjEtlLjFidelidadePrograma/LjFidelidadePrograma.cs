@@ -796,8 +796,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma {
                                              e.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                              e.VERSAO == versao)
                                       .OrderBy(entityA0 => entityA0.ID)
-                                      .GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA })
-                                      .Select(rg0 => new { FiltroRep = rg0.Key.FILTRO, IdEtlTipo = rg0.Key.ID_ETL_TIPO, TabelaRep = rg0.Key.TABELA })
+                                      .GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA })
+                                      .Select(rg0 => new { FiltroRep = rg0.Key.FILTRO, TabelaRep = rg0.Key.TABELA })
                                       .Take(takeItems),
 
                                   entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },

@@ -370,9 +370,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFormaPgtoLimite
 								  where entityA0.TABELA == "LJ_FORMA_PGTO_LIMITE" &&
 									    entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao
 								  orderby entityA0.ID
-								  select new {FiltroRep = entityA0.FILTRO, entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA})
-								 .GroupBy(rg0 => new  {rg0.FiltroRep, rg0.ID_ETL_TIPO, rg0.TabelaRep})
-								 .Select(rg0 => new  {FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO, TABELA = rg0.Key.TabelaRep}).Take(take)
+								  select new {FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA})
+								 .GroupBy(rg0 => new  {rg0.FiltroRep, rg0.TabelaRep})
+								 .Select(rg0 => new  {FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep}).Take(take)
 								 )
 								 on new {FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep} equals new {FiltroRep = repositorio.FILTRO, TabelaRep = repositorio.TABELA}
 								 select entity0;

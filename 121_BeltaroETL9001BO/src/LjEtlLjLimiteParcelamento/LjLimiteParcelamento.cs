@@ -422,7 +422,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjLimiteParcelamento
  
                // Builds the page of change-log rows for this table. It keeps only rows written at
                // or before the read timestamp and carrying the same version, so rows logged after
-               // the export started wait for the next run. Grouping on filter, operation type and
+               // the export started wait for the next run. Grouping on filter and
                // table collapses repeated log entries into one key. Take caps how many keys one
                // call returns, and a take of zero yields no rows.
                var joinFilter = (from entityA0 in context.LJ_ETL_REPOSITORIO
@@ -430,7 +430,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjLimiteParcelamento
                                     entityA0.TABELA == "LJ_LIMITE_PARCELAMENTO" &&
   									entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
   									entityA0.VERSAO == versao
-                                 select entityA0).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA }).Select(rg0 => new { rg0.Key.FILTRO, rg0.Key.ID_ETL_TIPO, rg0.Key.TABELA }).Take(paginacaoTake);
+                                 select entityA0).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA }).Select(rg0 => new { rg0.Key.FILTRO, rg0.Key.TABELA }).Take(paginacaoTake);
 
                // Keeps only the records whose computed FiltroRep and TabelaRep equal a log key's
                // FILTRO and TABELA. For IdLimite 42, FiltroRep evaluates to "ID_LIMITE=42":

@@ -419,8 +419,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
                                                         entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                                         entityA0.VERSAO == versao
                                                     orderby entityA0.ID
-                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into entityG0
-                                                    select new { FILTRO = entityG0.Key.FiltroRep, ID_ETL_TIPO = entityG0.Key.IdEtlTipo, TABELA = entityG0.Key.TabelaRep }).Take(pageSize)
+                                                    group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into entityG0
+                                                    select new { FILTRO = entityG0.Key.FiltroRep, TABELA = entityG0.Key.TabelaRep }).Take(pageSize)
 
 								   // Valida que exista uma repositorio com FILTRO Primary Key (FILTRO) 
 								   on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }

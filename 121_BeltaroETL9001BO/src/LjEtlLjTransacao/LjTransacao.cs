@@ -419,15 +419,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
 				var dtHrLeituraRepositorio = (DateTime)search.GetExpressionValue("DATA_HORA_CRIACAO");
 				var versao = (string)search.GetExpressionValue("VERSAO");
 				// The queue rows are restricted to table "LJ_TRANSACAO" and ordered by ID. They
-				// are then grouped by filter, ETL type and table, so repeated queue entries for
-				// the same record and type count once. Take(top) caps the result at the page size,
+				// are then grouped by filter and table, so repeated queue entries for
+				// the same record count once. Take(top) caps the result at the page size,
 				// and a page size of zero returns no rows. Each entity is joined on its computed
 				// FiltroRep and TabelaRep, so record 42 matches queue rows whose FILTRO is
-				// "ID_TRANSACAO=42" and whose TABELA is "LJ_TRANSACAO". ID_ETL_TIPO is not part of
-				// the join. A record queued under two ETL types therefore forms two groups and
-				// appears once per group.
+				// "ID_TRANSACAO=42" and whose TABELA is "LJ_TRANSACAO". ID_ETL_TIPO is part of
+				// neither the join nor the grouping. A record queued under two ETL types therefore
+				// forms one group and appears once.
 				searchDefinition = from entity0 in searchDefinition
-								   join entity1 in context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == ((string)("LJ_TRANSACAO")) && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == ((string)(versao))).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(top) on new { FiltroRep = (string)entity0.FiltroRep, TabelaRep = (string)entity0.TabelaRep } equals new { FiltroRep = (string)entity1.FILTRO, TabelaRep = (string)entity1.TABELA }
+								   join entity1 in context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == ((string)("LJ_TRANSACAO")) && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == ((string)(versao))).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(top) on new { FiltroRep = (string)entity0.FiltroRep, TabelaRep = (string)entity0.TabelaRep } equals new { FiltroRep = (string)entity1.FILTRO, TabelaRep = (string)entity1.TABELA }
 								   select entity0;
 			}
 		}

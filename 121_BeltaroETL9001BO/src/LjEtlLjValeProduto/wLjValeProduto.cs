@@ -1125,18 +1125,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
                 var dtHrLeituraRepositorio = (System.DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 var versao = (string)exporting.GetExpressionValue("VERSAO", 1);
                 // The repository rows are filtered to table CTB_AVISO_LANCAMENTO, grouped on
-                // FILTRO, ID_ETL_TIPO and TABELA so repeated log entries collapse, and then cut to
+                // FILTRO and TABELA so repeated log entries collapse, and then cut to
                 // one page by Take. The join then keeps only view rows whose computed FiltroRep
                 // and TabelaRep match a logged pair. A FILTRO logged under two different
-                // ID_ETL_TIPO values stays as two groups, so the matching view row is joined
-                // twice. The table literal here must stay equal to the constant that TabelaRep is
+                // ID_ETL_TIPO values forms one group, so the matching view row is joined
+                // once. The table literal here must stay equal to the constant that TabelaRep is
                 // computed from, or no rows match.
                 searchDefinition = searchDefinition
                     .Join(context.LJ_ETL_REPOSITORIO
                     .Where(entityA0 => ((entityA0.TABELA == "CTB_AVISO_LANCAMENTO") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao))
                     .OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => new{ FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                    .Select(rg0 => new{ FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                    .GroupBy(entityA0 => new{ FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                    .Select(rg0 => new{ FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                     .Take(paginacaoTake)
                     , entity0 => new{ FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }
                     , entity1 => new{ FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }

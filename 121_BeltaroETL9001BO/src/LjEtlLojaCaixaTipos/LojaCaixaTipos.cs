@@ -439,7 +439,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCaixaTipos
                 // Narrows the entity query to rows logged in the change repository. A repository
                 // row counts only if its TABELA is this table, it was created at or before the
                 // read time, and its VERSAO equals the requested version. Rows are grouped by
-                // filter, ETL type and table, so repeated log entries for one key collapse into
+                // filter and table, so repeated log entries for one key collapse into
                 // one group. Take(top) then caps the number of groups for the page. The join
                 // matches each entity on FiltroRep and TabelaRep, whose database expressions are
                 // "TIPO_LANCAMENTO_CAIXA=" plus the key, and the literal "LOJA_CAIXA_TIPOS". Only
@@ -449,13 +449,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCaixaTipos
             .OrderBy(entityA0 => entityA0.ID)
 		.GroupBy(entityA0 => new { 
 							FiltroRep = entityA0.FILTRO, 
-							IdEtlTipo = entityA0.ID_ETL_TIPO, 
 							TabelaRep = entityA0.TABELA
 							}
 		)
         .Select(rg0 => new { 
 							FiltroRep = rg0.Key.FiltroRep, 
-							IdEtlTipo = rg0.Key.IdEtlTipo, 
 							TabelaRep = rg0.Key.TabelaRep
 							}
 		)

@@ -613,14 +613,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCicloConserto
                 // Incremental export: the result is restricted to rows whose FiltroRep and
                 // TabelaRep match a queued repository entry. Only entries for LOJA_CICLO_CONSERTO
                 // are considered, created no later than DATA_HORA_CRIACAO, and carrying the same
-                // VERSAO. Grouping on FILTRO, ID_ETL_TIPO and TABELA collapses repeated queue
+                // VERSAO. Grouping on FILTRO and TABELA collapses repeated queue
                 // entries for one row into one, so a row edited several times is not joined
-                // several times. That holds unless the entries differ in ID_ETL_TIPO, in which
-                // case the row still appears once per distinct type.
+                // several times, even when the entries differ in ID_ETL_TIPO.
                 searchDefinition = (from lec in searchDefinition
                                    join ler in dataSource.LJ_ETL_REPOSITORIO.Where(e => e.TABELA == "LOJA_CICLO_CONSERTO" &&
                                                            e.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
-                                                           e.VERSAO == versao).OrderBy(r => r.ID).GroupBy(r => new { r.FILTRO, r.ID_ETL_TIPO, r.TABELA }).Select(rg => new { rg.Key.FILTRO, rg.Key.ID_ETL_TIPO, rg.Key.TABELA }).Take(take)
+                                                           e.VERSAO == versao).OrderBy(r => r.ID).GroupBy(r => new { r.FILTRO, r.TABELA }).Select(rg => new { rg.Key.FILTRO, rg.Key.TABELA }).Take(take)
                                     on new {FiltroRep = lec.FiltroRep, TabelaRep = lec.TabelaRep}
                                        equals new {FiltroRep = ler.FILTRO, TabelaRep = ler.TABELA } where lec.TabelaRep == ler.TABELA
                                     select lec);

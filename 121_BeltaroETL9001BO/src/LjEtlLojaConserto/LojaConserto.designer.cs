@@ -1243,18 +1243,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
                                          select new
                                              {
                                                  entityA0.FILTRO,
-                                                 entityA0.ID_ETL_TIPO,
                                                  entityA0.TABELA
                                              })
                                          .GroupBy(rg0 => new
                                                              {
                                                                  FiltroRep = rg0.FILTRO,
-                                                                 IdEtlTipo = rg0.ID_ETL_TIPO,
                                                                  TabelaRep = rg0.TABELA
                                                              }).Select(rg0 => new
                                                                                   {
                                                                                       FILTRO = rg0.Key.FiltroRep,
-                                                                                      ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                                                       TABELA = rg0.Key.TabelaRep
                                                                                   })
                                                                                   .Take(pageSizeCarga)

@@ -883,19 +883,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
                               .Select(entityA0 => new
                               {
                                   FiltroRep = entityA0.FILTRO,
-                                  IdEtlTipo = entityA0.ID_ETL_TIPO,
                                   TabelaRep = entityA0.TABELA
                               })
                               .GroupBy(rg0 => new
                               {
                                   rg0.FiltroRep,
-                                  rg0.IdEtlTipo,
                                   rg0.TabelaRep
                               })
                               .Select(entity1 => new
                               {
                                   FILTRO = entity1.Key.FiltroRep,
-                                  ID_ETL_TIPO = entity1.Key.IdEtlTipo,
                                   TABELA = entity1.Key.TabelaRep
                               })
                               .Take(take)

@@ -468,7 +468,7 @@ public 	class LojaIntermediadoresTransacao : Beltaro.Data.Entity
                     var versao = (string)exportSearch.GetExpressionValue("VERSAO", 1);
                     // Keeps only rows that have a repository entry for this table with the
                     // requested VERSAO, created at or before DATA_HORA_CRIACAO. Entries are
-                    // grouped by FILTRO, ID_ETL_TIPO and TABELA before Take, so the page size
+                    // grouped by FILTRO and TABELA before Take, so the page size
                     // counts distinct groups rather than raw repository rows. A PAGINACAO_TAKE of
                     // 0 makes Take return nothing, so the export page comes back empty.
                     searchDefinition = (from t0 in searchDefinition
@@ -476,8 +476,8 @@ public 	class LojaIntermediadoresTransacao : Beltaro.Data.Entity
                                         from entityA0 in edmContext.LJ_ETL_REPOSITORIO
                                         where ((entityA0.TABELA == "LOJA_INTERMEDIADORES_TRANSACAO") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao)
                                         orderby entityA0.ID
-                                        group entityA0 by new {entityA0.FILTRO,entityA0.ID_ETL_TIPO,entityA0.TABELA} into rg0
-                                        select new {FiltroRep = rg0.Key.FILTRO,IdEtlTipo = rg0.Key.ID_ETL_TIPO,TabelaRep = rg0.Key.TABELA}).Take(takePaginacaoExporting)
+                                        group entityA0 by new {entityA0.FILTRO,entityA0.TABELA} into rg0
+                                        select new {FiltroRep = rg0.Key.FILTRO,TabelaRep = rg0.Key.TABELA}).Take(takePaginacaoExporting)
                                         on new {t0.FiltroRep,t0.TabelaRep} equals new {repra0.FiltroRep,repra0.TabelaRep}
                                         where repra0.TabelaRep == t0.TabelaRep
                                         select t0);

@@ -529,17 +529,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
                 
                 // During incremental exports, keeps only rows whose FiltroRep and TabelaRep match
                 // a repository entry for this table and version created at or before
-                // dtHrLeituraRepositorio. Entries are grouped on filter, ETL type and table, so
-                // one row matches once per distinct ETL type recorded against its filter; the same
-                // row can come back more than once if it was logged under several types.
+                // dtHrLeituraRepositorio. Entries are grouped on filter and table, so
+                // one row matches once, even if it was logged under several ETL types.
                 searchDefinition = (from entity0 in searchDefinition
                                     join entity1 in
                                         (from entityA0 in context.LJ_ETL_REPOSITORIO
                                          where entityA0.TABELA == "LOJA_INTERMEDIADORES_TRANSACAO_FILIAL" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                          && entityA0.VERSAO == versao
                                          orderby entityA0.ID
-                                         group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                                         select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(take)
+                                         group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                                         select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(take)
                                      on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
                                     where entity1.TABELA == entity0.TabelaRep
                                     select entity0);

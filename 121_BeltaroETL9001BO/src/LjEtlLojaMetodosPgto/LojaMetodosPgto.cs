@@ -96,7 +96,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 
 				// Reads the replication log for this table, limited to rows created at or before
 				// the read cutoff and matching the requested version, then collapses them to
-				// distinct (FILTRO, ID_ETL_TIPO, TABELA) keys so repeated log rows for one record
+				// distinct (FILTRO, TABELA) keys so repeated log rows for one record
 				// count once.
 				var qGroupByLicensesKeys = (from entityA0 in edmContext.LJ_ETL_REPOSITORIO
 											where entityA0.TABELA == "LOJA_METODOS_PGTO" &&
@@ -106,13 +106,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 											group entityA0 by new
 											{
 												entityA0.FILTRO,
-												entityA0.ID_ETL_TIPO,
 												entityA0.TABELA
 											} into rg0
 											select new
 											{
 												FILTRO = rg0.Key.FILTRO,
-												ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO,
 												TABELA = rg0.Key.TABELA
 											}
 								).Take(pagina_take);

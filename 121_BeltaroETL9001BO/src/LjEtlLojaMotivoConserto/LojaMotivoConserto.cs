@@ -288,16 +288,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoConserto
                 string versao = (string)exporting.GetExpressionValue("VERSAO");
 
                 // Keeps only rows that have a repository entry for this table at or before the
-                // read timestamp and with the same version. The entries are grouped by filter,
-                // type and table, so a record changed several times appears once per distinct
-                // type, and Take limits how many of those groups one page can hold.
+                // read timestamp and with the same version. The entries are grouped by filter
+                // and table, so a record changed several times appears once, whatever its
+                // types, and Take limits how many of those groups one page can hold.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in
                                        (from entityA0 in context.LJ_ETL_REPOSITORIO
                                         where ((entityA0.TABELA == ("LOJA_MOTIVO_CONSERTO")) && (entityA0.DATA_HORA_CRIACAO <= (dtHrLeituraRepositorio)) && (entityA0.VERSAO == (versao)))
                                         orderby entityA0.ID
-                                        group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                                        select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(PaginacaoTake)
+                                        group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                                        select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(PaginacaoTake)
                                    on new { entity0.FiltroRep, entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
                                    select entity0;
 			}

@@ -301,9 +301,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDesconto
 				// Outside a full load, the rows are narrowed to those whose FiltroRep and
 				// TabelaRep pair matches a repository entry for this table, created at or before
 				// the read timestamp and tagged with the requested version. Repository rows are
-				// grouped by filter, ETL type and table, so repeated entries for one record give
-				// one join row. Two groups that differ only by ID_ETL_TIPO both match the same
-				// entity, so that entity can appear twice.
+				// grouped by filter and table, so repeated entries for one record give
+				// one join row, even when they differ by ID_ETL_TIPO, so that entity
+				// appears once.
 				searchDefinition = (from entity0 in searchDefinition 
 					join entity1 in
 						(from entityA0 in ctxExtendedPOS9531.LJ_ETL_REPOSITORIO 
@@ -312,12 +312,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDesconto
 							group entityA0 by new 
 							{ 
 								FiltroRep = entityA0.FILTRO, 
-								IdEtlTipo = entityA0.ID_ETL_TIPO, 
 								TabelaRep = entityA0.TABELA
 							} into rg
 							select new 
 							{ 
-								FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep
+								FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep
 							}).Take(pageIndex) 
 						on new 
 						{ 

@@ -352,9 +352,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDevolucao
 											 && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
 											&& entityA0.VERSAO == versao
 									   orderby entityA0.ID
-									   //Agrupa os dados do repositório com referência ao FILTRO, ID_ETL_TIPO, TABELA
-									   group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-									   select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep } into entityA0
+									   //Agrupa os dados do repositório com referência ao FILTRO, TABELA
+									   group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+									   select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep } into entityA0
 									   select entityA0)
 									   //Recebe a quantidade de registros configurado na variável "take"
 									   .Take(take)

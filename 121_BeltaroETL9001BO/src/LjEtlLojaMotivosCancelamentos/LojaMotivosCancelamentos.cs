@@ -387,7 +387,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
 
 					// Incremental path: only entities whose FiltroRep and TabelaRep match a
 					// repository row for this table, version and cut-off time survive the join.
-					// Grouping by FILTRO, ID_ETL_TIPO and TABELA collapses repeated change rows
+					// Grouping by FILTRO and TABELA collapses repeated change rows
 					// for the same key, so one entity is not joined in several times per change
 					// row. Take applies to the grouped rows, so one page is at most paginacaoTake
 					// distinct changes; with the default of 0 the page is empty.
@@ -399,13 +399,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
 						group entityA0 by new
 						{
 							entityA0.FILTRO,
-							entityA0.ID_ETL_TIPO,
 							entityA0.TABELA
 						} into rg0
 						select new
 						{
 							FILTRO = rg0.Key.FILTRO,
-							ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO,
 							TABELA = rg0.Key.TABELA
 						})
 					.Take(paginacaoTake),

@@ -346,9 +346,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaPedidoTipo
                 // Incremental export keeps only the rows whose computed (FiltroRep, TabelaRep)
                 // pair matches a repository entry for this table. That entry must have been
                 // created at or before the read time and carry exactly the given version. Grouping
-                // collapses repeated log entries into one row per distinct (FILTRO, ID_ETL_TIPO,
-                // TABELA). If the same filter is logged under two ID_ETL_TIPO values, it forms two
-                // groups, and the entity row comes out once for each. Take(paramTake) pages over
+                // collapses repeated log entries into one row per distinct (FILTRO, TABELA).
+                // If the same filter is logged under two ID_ETL_TIPO values, it forms one
+                // group, and the entity row comes out once. Take(paramTake) pages over
                 // these groups, not over entity rows. A PAGINACAO_TAKE of 0 therefore returns
                 // nothing. The whole expression stays an IQueryable, so it is translated to SQL
                 // and runs only when the caller enumerates it.
@@ -357,8 +357,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaPedidoTipo
                                                     entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                                       entityA0.VERSAO == versao)
                                 .OrderBy(entityA0 => entityA0.ID)
-                                .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                                .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                                     .Take(paramTake),
                                     entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
                                     entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },

@@ -387,9 +387,9 @@ searchDefinition =
              (((entityA0.TABELA == @"LOJA_PROCESSOS") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao))
          orderby
              entityA0.ID ascending
-         group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }
+         group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }
             into rg0
-         select new {FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep}).Take(takeSize)
+         select new {FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep}).Take(takeSize)
         on new {FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep}
         equals new {FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA}
     select entity0;

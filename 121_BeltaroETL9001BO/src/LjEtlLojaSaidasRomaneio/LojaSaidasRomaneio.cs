@@ -779,13 +779,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 	            // Restricts the manifests to those logged in the replication repository for this
 	            // table. Only entries created at or before the read timestamp and stamped with the
 	            // same version count, so rows queued after the export began wait for the next run.
-	            // Grouping by filter, type and table collapses repeated log entries for one
+	            // Grouping by filter and table collapses repeated log entries for one
 	            // manifest into a single row before paging.
 	            searchDefinition = searchDefinition
 	               .Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "LOJA_SAIDAS_ROMANEIO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
 	               .OrderBy(entityA0 => entityA0.ID)
-	               .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-	               .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+	               .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+	               .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
 	               .Take(take),
 	                entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
 	                entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },

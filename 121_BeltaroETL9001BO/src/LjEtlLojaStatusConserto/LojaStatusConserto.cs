@@ -459,12 +459,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
 										orderby entityA0.ID
 										group entityA0 by new 
 										{
-											// Grouping by filter, ETL type and table folds
+											// Grouping by filter and table folds
 											// repeated repository entries for the same key into
 											// one row, so many changes to one status still count
 											// once toward the page.
 											FiltroRep = entityA0.FILTRO,
-											IdEtlTipo = entityA0.ID_ETL_TIPO,
 											TabelaRep = entityA0.TABELA
 										} into rg0
 										select new
@@ -474,7 +473,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
 											// repository keys are read. A take of 0 returns no
 											// records at all.
 											FILTRO = rg0.Key.FiltroRep,
-											ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 											TABELA = rg0.Key.TabelaRep
 										}).Take(takeCount)
 								   on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }

@@ -503,8 +503,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTiposEntradaSaida
             searchDefinition = searchDefinition.Join((from e in context.LJ_ETL_REPOSITORIO 
                                                         where e.TABELA == "LOJA_TIPOS_ENTRADA_SAIDA" && e.DATA_HORA_CRIACAO <= dtHoje && e.VERSAO == idEntidade 
                                                         orderby e.ID 
-                                                        select e).GroupBy(rg => new { FiltroRep = rg.FILTRO, IdEtlTipo = rg.ID_ETL_TIPO, TabelaRep = rg.TABELA })
-                                                   .Select(rg => new { FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep })
+                                                        select e).GroupBy(rg => new { FiltroRep = rg.FILTRO, TabelaRep = rg.TABELA })
+                                                   .Select(rg => new { FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep })
                                                    .Take(nRegs),
             entity => new { FiltroRep = entity.FiltroRep, TabelaRep  = entity.TabelaRep },
             entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },

@@ -1313,8 +1313,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
                 var versao = (string)exportingSearchItem.GetExpressionValue("VERSAO", 1);
 
                 // Repository rows are grouped so that repeated log entries for one record count
-                // once per (FILTRO, ID_ETL_TIPO, TABELA). A record logged under two ID_ETL_TIPO
-                // values still yields two groups, so it can appear twice in the result.
+                // once per (FILTRO, TABELA). A record logged under two ID_ETL_TIPO
+                // values still yields one group, so it appears once in the result.
                 searchDefinition = from entity0 in searchDefinition
                                    join entity1 in (from entityA0 in _repositoryContext.LJ_ETL_REPOSITORIO
                                                     where entityA0.TABELA == "LOJA_TRANSITO"
@@ -1326,7 +1326,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
                                                         // entity, padding included, or the record is never
                                                         // matched.
                                                         FiltroRep = entityA0.FILTRO,
-                                                        IdEtlTipo = entityA0.ID_ETL_TIPO,
                                                         TabelaRep = entityA0.TABELA
                                                     } into rg0
                                                     select new
@@ -1336,7 +1335,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
                                                         // one page exports, and a PAGINACAO_TAKE of 0
                                                         // exports nothing.
                                                         FILTRO = rg0.Key.FiltroRep,
-                                                        ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                         TABELA = rg0.Key.TabelaRep
                                                     }).Take(takePagination)
                                    on new { entity0.FiltroRep, entity0.TabelaRep } equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }

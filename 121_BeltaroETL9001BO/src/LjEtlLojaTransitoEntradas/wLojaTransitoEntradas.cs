@@ -1467,9 +1467,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                 // Only rows of the same VERSAO are used. Rows of other versions are never joined.
                 var versao  = ((global::System.String)export.GetExpressionValue("VERSAO"));
                 
-                // Rows are grouped by FILTRO, ID_ETL_TIPO and TABELA, so repeated changes to one
+                // Rows are grouped by FILTRO and TABELA, so repeated changes to one
                 // entry collapse into one row. The same FILTRO under two ID_ETL_TIPO values stays
-                // two rows, and the join then returns the entry twice.
+                // one row, and the join then returns the entry once.
                 searchDefinition = searchDefinition.Join(
                     (from entityA0 in _context.LJ_ETL_REPOSITORIO
                         where entityA0.TABELA == ("LOJA_ENTRADAS") &&
@@ -1477,8 +1477,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
                         entityA0.VERSAO == versao
                         orderby entityA0.ID ascending
                         select entityA0 into entityA0 
-                        group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                        select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                        group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                        select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                 .Take(itensPorPagina), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0, entity1) => entity0);
             }
         }

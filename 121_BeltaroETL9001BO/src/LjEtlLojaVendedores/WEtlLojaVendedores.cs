@@ -1705,10 +1705,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
                 // cutoff, or under another version, are ignored even if they name this table.
                 var dtHrLeituraRepositorio = (DateTime)extractExportingInfo.GetExpressionValue("DATA_HORA_CRIACAO");
                 var versao = (string)extractExportingInfo.GetExpressionValue("VERSAO");
-                // The repository rows are reduced to distinct (FILTRO, ID_ETL_TIPO, TABELA)
+                // The repository rows are reduced to distinct (FILTRO, TABELA)
                 // groups, limited to the page size, and inner-joined on filter text and table
                 // name. Only the seller entity is projected. A seller whose filter appears under
-                // two ID_ETL_TIPO values matches two groups and comes back once per group. For
+                // two ID_ETL_TIPO values matches one group and comes back once. For
                 // example, seller "0012" has FiltroRep "VENDEDOR=0012" and TabelaRep
                 // "LOJA_VENDEDORES", so it matches repository rows with FILTRO "VENDEDOR=0012" and
                 // TABELA "LOJA_VENDEDORES".
@@ -1719,13 +1719,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
                         .GroupBy(entityA0 => new
                         {
                             FiltroRep = entityA0.FILTRO,
-                            IdEtlTipo = entityA0.ID_ETL_TIPO,
                             TabelaRep = entityA0.TABELA
                         })
                         .Select(rg0 => new
                         {
                             FILTRO = rg0.Key.FiltroRep,
-                            ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                             TABELA = rg0.Key.TabelaRep
                         })
                         .Take(take),

@@ -563,19 +563,17 @@ namespace Beltaro.ETL9001.BO.LjEtlLojasNaturezaOperacao
                 .GroupBy(entityA0 => (new
                 {
                     entityA0.FILTRO,
-                    entityA0.ID_ETL_TIPO,
                     entityA0.TABELA
                 })).Select(rg0 => (new
                 {
                     FILTRO = (string)rg0.Key.FILTRO,
-                    ID_ETL_TIPO = (System.Int16?)rg0.Key.ID_ETL_TIPO,
                     TABELA = (string)rg0.Key.TABELA
                 })).Take(takeCount);
 
                 // The join keeps only entities whose computed FiltroRep and TabelaRep match a
                 // pending log key exactly. The text in FiltroRep's mapping must therefore stay
-                // byte-for-byte equal to what is written to FILTRO in the log. Two log keys that
-                // differ only in ID_ETL_TIPO both match, so the same entity can appear twice.
+                // byte-for-byte equal to what is written to FILTRO in the log. Log keys that
+                // differ only in ID_ETL_TIPO form one group, so the entity appears once.
                 searchDefinition = searchDefinition.Join(dtBaseAdmin,
                      entity0 => new
                      {

@@ -873,7 +873,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp {
                                                     from entityA0 in adapter.LJ_ETL_REPOSITORIO
                                                     where ((entityA0.TABELA == "LORSANEX_XML_COMPRAS_LP") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao)
                                                     orderby entityA0.ID
-                                                    group entityA0 by new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA }
+                                                    group entityA0 by new { entityA0.FILTRO, entityA0.TABELA }
                                                     into rg0
                                                     select new
                                                     {
@@ -881,7 +881,6 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp {
                                                         // types on both sides of the join, because LINQ
                                                         // compares the two anonymous keys member by member.
                                                         FILTRO = rg0.Key.FILTRO,
-                                                        ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO,
                                                         TABELA = rg0.Key.TABELA
                                                     }).Take(take) on new { FiltroRep = (string)entity0.FiltroRep, TabelaRep = (string)entity0.TabelaRep } equals new { FiltroRep = (string)entity1.FILTRO, TabelaRep = (string)entity1.TABELA }
                                    where entity1.TABELA == entity0.TabelaRep

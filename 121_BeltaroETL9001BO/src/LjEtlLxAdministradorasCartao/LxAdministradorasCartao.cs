@@ -350,20 +350,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
                 .GroupBy( entityA0 => new
                 {
                 FiltroRep = entityA0.FILTRO,
-                IdEtlTipo = entityA0.ID_ETL_TIPO,
                 TabelaRep = entityA0.TABELA
                 }).Select(rg0 => new
                 {
                 FILTRO = rg0.Key.FiltroRep,
-                ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                 TABELA = rg0.Key.TabelaRep
                 }).Take(paginacao) 
                 on new 
                 {
-                // Repository rows are grouped on FILTRO, ID_ETL_TIPO and TABELA, so many queue
-                // entries for the same record and type count once. Take(paginacao) then limits the
-                // page to that many distinct groups, not entity rows. One record can appear in
-                // more than one group when it was queued under different ID_ETL_TIPO values.
+                // Repository rows are grouped on FILTRO and TABELA, so many queue
+                // entries for the same record count once. Take(paginacao) then limits the
+                // page to that many distinct groups, not entity rows. One record falls in
+                // one group even when it was queued under different ID_ETL_TIPO values.
                 FiltroRep = entity0.FiltroRep,
                 TabelaRep = entity0.TabelaRep
                 } equals new 

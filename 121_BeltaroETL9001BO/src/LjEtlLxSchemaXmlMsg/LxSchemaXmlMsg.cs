@@ -426,15 +426,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg
                 DateTime dtHrLeituraRepositorio = (DateTime)exportacao.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao = (string)exportacao.GetExpressionValue("VERSAO", 1);
 
-                // Grouping on filter, change type and table collapses repeated log entries for the
-                // same row into one. Because ID_ETL_TIPO is part of the key, the same filter
-                // logged with two change types yields two groups, and the join below can then
-                // return that entity twice.
+                // Grouping on filter and table collapses repeated log entries for the
+                // same row into one. Because ID_ETL_TIPO is not part of the key, the same filter
+                // logged with two change types yields one group, and the join below
+                // returns that entity once.
                 var rep = context.LJ_ETL_REPOSITORIO
                     .Where(entityA0 => ((entityA0.TABELA == "LX_SCHEMA_XML_MSG") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio)) && (entityA0.VERSAO == versao))
                         .OrderBy(entityA0 => entityA0.ID)
-                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                            .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep , ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                        .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                            .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep , TABELA = rg0.Key.TabelaRep })
                                 .Take(take);
                 // The join keys on FiltroRep and TabelaRep, which are built from the store column
                 // TAG_XML as "TAG_XML=" plus the tag and from the literal table name. The

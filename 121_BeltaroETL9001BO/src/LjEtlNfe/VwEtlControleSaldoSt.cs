@@ -1116,18 +1116,17 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
                 // non-string value.
                 var dtHrLeituraRepositorio = (DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 var versao = (string)exporting.GetExpressionValue("VERSAO", 1);
-                // Builds one row per distinct FILTRO, ID_ETL_TIPO and TABELA for this view's table
+                // Builds one row per distinct FILTRO and TABELA for this view's table
                 // and the requested version, counting only entries created at or before the
                 // cut-off. Grouping collapses repeated repository entries for the same record, so
-                // the join cannot return a view row more than once for each ETL type. Rows of the
-                // same record with different ID_ETL_TIPO values stay separate groups, so a view
-                // row may still appear once per type.
+                // the join cannot return a view row more than once, even when the record's
+                // entries differ in ID_ETL_TIPO.
                 var summaryRepo =
                            from z1 in entity.LJ_ETL_REPOSITORIO
                            where z1.TABELA == "CONTROLE_SALDO_ST" && z1.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && z1.VERSAO == versao
                            orderby z1.ID
-                           group z1 by new { FiltroRep = z1.FILTRO, IdEtlTipo = z1.ID_ETL_TIPO, TabelaRep = z1.TABELA } into g
-                           select new { FILTRO = g.Key.FiltroRep, ID_ETL_TIPO = g.Key.IdEtlTipo, TABELA = g.Key.TabelaRep };
+                           group z1 by new { FiltroRep = z1.FILTRO, TabelaRep = z1.TABELA } into g
+                           select new { FILTRO = g.Key.FiltroRep, TABELA = g.Key.TabelaRep };
 
                 // Keeps only view rows whose FiltroRep/TabelaRep pair matches a grouped repository
                 // entry. The key is compared on the server, so FiltroRep must resolve to the same

@@ -655,7 +655,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametros
                                       entityA0.TABELA == "PARAMETROS" &&
                                       entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                                       entityA0.VERSAO == versao
-                                  select entityA0).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA }).Select(rg0 => new { rg0.Key.FILTRO, rg0.Key.ID_ETL_TIPO, rg0.Key.TABELA }).Take(paginacaoTake);
+                                  select entityA0).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { entityA0.FILTRO, entityA0.TABELA }).Select(rg0 => new { rg0.Key.FILTRO, rg0.Key.TABELA }).Take(paginacaoTake);
 
                 searchDefinition = searchDefinition.Join(
                         joinFilter,

@@ -401,7 +401,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
                 DateTime dtHrLeituraRepositorio = (DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO");
                 string versao = (string) exporting.GetExpressionValue("VERSAO");
 
-                // Repository rows for this table are grouped by FILTRO, ID_ETL_TIPO and TABELA, so
+                // Repository rows for this table are grouped by FILTRO and TABELA, so
                 // repeated entries for the same key count once. Ordering by ID before grouping
                 // makes the Take(take) page follow queue order. If PAGINACAO_TAKE is 0, the page
                 // is empty and no rows are exported.
@@ -411,7 +411,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
                                            entityA0 =>
                                            entityA0.TABELA == "PARAMETROS_LOJA_TERMINAL" &&
                                            entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
-                                           entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(take)
+                                           entityA0.VERSAO == versao).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(take)
                                    on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }
                                    equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }
                                    select entity0;

@@ -1830,23 +1830,22 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoCores
 				
 				// Incremental export: keeps only rows whose FiltroRep and TabelaRep match a queued
 				// repository entry for PRODUTO_CORES, created at or before the read timestamp and
-				// with the same version. Entries are grouped by filter, ETL type and table, so a
-				// row changed several times appears once per ETL type rather than once per change.
+				// with the same version. Entries are grouped by filter and table, so a
+				// row changed several times appears once rather than once per change.
 				searchDefinition = from entity0 in searchDefinition
 				join entityA0 in (from entityExportacao in  ctx.LJ_ETL_REPOSITORIO
 				                  where entityExportacao.TABELA == "PRODUTO_CORES" 
 				                  && entityExportacao.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio 
 				                  && entityExportacao.VERSAO == versao
 				                  orderby entityExportacao.ID
-				                  group entityExportacao by new  { FiltroRep = entityExportacao.FILTRO, IdEtlTipo = entityExportacao.ID_ETL_TIPO, TabelaRep = entityExportacao.TABELA } into rowGroup
+				                  group entityExportacao by new  { FiltroRep = entityExportacao.FILTRO, TabelaRep = entityExportacao.TABELA } into rowGroup
 				                  select new 
 				                  {
-				                      // The join below matches only on FILTRO and TABELA. If the
-				                      // same filter is queued under two different ID_ETL_TIPO
-				                      // values, the entity row joins twice and comes out
-				                      // duplicated in the result.
+				                      // The join below matches on FILTRO and TABELA, the
+				                      // grouping key. If the same filter is queued under two
+				                      // different ID_ETL_TIPO values, the entity row joins
+				                      // once.
 				                      FILTRO   = rowGroup.Key.FiltroRep,
-				                      ID_ETL_TIPO = rowGroup.Key.IdEtlTipo,
 				                      TABELA   = rowGroup.Key.TabelaRep
 				                  }).Take(paginacaoTake) on new 
 				                  { 

@@ -1602,7 +1602,7 @@ public class ProdutoMontagemKit : Entity
 			// throws, and the same applies to PAGINACAO_TAKE and int.
 			Carga = (bool) exportCtrl.GetExpressionValue("CARGA");
 			// The page size is applied to distinct repository groups, not to kit rows. For
-			// example, with take = 500, at most 500 distinct filter/type/table groups are joined.
+			// example, with take = 500, at most 500 distinct filter/table groups are joined.
 			// A group can match more than one kit row only if the key strings repeat. A take of 0
 			// yields an empty page, so no rows are returned.
 			take = (int) exportCtrl.GetExpressionValue("PAGINACAO_TAKE");
@@ -1626,12 +1626,10 @@ public class ProdutoMontagemKit : Entity
 				context.LJ_ETL_REPOSITORIO.Where(entityA0 => ((entityA0.TABELA == "PRODUTO_MONTAGEM_KIT") && (entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio) && (entityA0.VERSAO == versao))).OrderBy(entityA0 => entityA0.ID)
 					.GroupBy(entityA0 => new {
 						FiltroRep = entityA0.FILTRO,
-						IdEtlTipo = entityA0.ID_ETL_TIPO,
 						TabelaRep = entityA0.TABELA
 					})
 					.Select(rg0 => new {
 						FILTRO = rg0.Key.FiltroRep,
-						ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 						TABELA = rg0.Key.TabelaRep
 					})
 					.Take(take)

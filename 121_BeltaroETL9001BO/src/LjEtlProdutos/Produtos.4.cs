@@ -208,14 +208,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                                                                                             entityA0 => new
                                                                                             {
                                                                                                 FiltroRep = entityA0.FILTRO,
-                                                                                                IdEtlTipo = entityA0.ID_ETL_TIPO,
                                                                                                 TabelaRep = entityA0.TABELA
                                                                                             }
                                                                                 )
                                                                                 .Select(rg0 => new
                                                                                 {
                                                                                     FILTRO = rg0.Key.FiltroRep,
-                                                                                    ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                                                                                     TABELA = rg0.Key.TabelaRep
                                                                                 }).Take(resultIndex),
                                                 entityProduto => new
@@ -328,9 +326,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 // Skip and Take here are applied over the product order. Because Produto is a
                 // string, a skip of 1 over "12" and "2" skips "12". Keep the OrderBy ahead of
                 // Skip, because LINQ to Entities requires an ordered sequence before Skip. The
-                // queue rows are grouped by filter, type and table, so a product queued several
-                // times under the same type appears once. A product queued under two different
-                // ID_ETL_TIPO values forms two groups and can appear twice. The inner
+                // Skip, because LINQ to Entities requires an ordered sequence before Skip. The
+                // queue rows are grouped by filter and table, so a product queued several
+                // times appears once, even under two different ID_ETL_TIPO values. The inner
                 // Take(resultIndex) limits the number of queue groups joined before this outer
                 // paging runs. The join matches a queue row only when FILTRO equals "PRODUTO="
                 // plus the product code and TABELA is "PRODUTOS". For example, product "12"

@@ -1234,21 +1234,19 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
                                         && entityA.VERSAO == versao
                                     orderby entityA.ID
                                     select new {
-                                        // Only the filter, ETL type and table columns are
+                                        // Only the filter and table columns are
                                         // projected, so that repeated log entries for the same row
                                         // collapse into a single group.
                                         entityA.FILTRO,
-                                        entityA.ID_ETL_TIPO,
                                         entityA.TABELA
                                     }
                                     into rowGroup
                                     group rowGroup by new {
-                                        // Grouping by filter, type and table removes duplicates.
-                                        // The same barcode changed several times yields one key
-                                        // per ETL type. If a barcode was logged under two types,
-                                        // the join matches the entity twice.
+                                        // Grouping by filter and table removes duplicates.
+                                        // The same barcode changed several times yields one key,
+                                        // even if it was logged under two types, so the join
+                                        // matches the entity once.
                                         FiltroRep = rowGroup.FILTRO,
-                                        IdEtlTipo = rowGroup.ID_ETL_TIPO,
                                         TabelaRep = rowGroup.TABELA
                                     } into grp
                                     select new
@@ -1258,7 +1256,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
                                         // page, not 500 entities. A value of 0, which is the
                                         // default when nothing is supplied, returns nothing.
                                         FILTRO = grp.Key.FiltroRep,
-                                        ID_ETL_TIPO = grp.Key.IdEtlTipo,
                                         TABELA = grp.Key.TabelaRep
                                     }).Take(paginacaoTake)
                                    on new { FiltroRep = entity.FiltroRep, TabelaRep = entity.TabelaRep }

@@ -348,13 +348,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosNve
                     var versao = (string)exporting.GetExpressionValue("VERSAO");
                     // Incremental export. Repository rows are kept only when they are for this
                     // table, were created at or before the read cut-off and carry the same
-                    // version. They are ordered by ID, reduced to distinct (filter, type, table)
-                    // triples, and the first pageSize of those triples are joined to the products
+                    // version. They are ordered by ID, reduced to distinct (filter, table)
+                    // pairs, and the first pageSize of those pairs are joined to the products
                     // on FiltroRep plus TabelaRep. Only the product side is returned. A filter
-                    // recorded under two ID_ETL_TIPO values forms two triples, so the matching
-                    // product comes back twice.
+                    // recorded under two ID_ETL_TIPO values forms one pair, so the matching
+                    // product comes back once.
                     searchDefinition = searchDefinition
-                    .Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => ((entityA0.TABELA == "PRODUTOS_NVE" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio) && entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).Select(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA }).GroupBy(rg0 => new { FiltroRep = rg0.FiltroRep, IdEtlTipo = rg0.IdEtlTipo, TabelaRep = rg0.TabelaRep }).Select(rg0 => new { FiltroRep = rg0.Key.FiltroRep, IdEtlTipo = rg0.Key.IdEtlTipo, TabelaRep = rg0.Key.TabelaRep }).Take(pageSize), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FiltroRep, TabelaRep = entity1.TabelaRep }, (entity0, entity1) => entity0);
+                    .Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => ((entityA0.TABELA == "PRODUTOS_NVE" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio) && entityA0.VERSAO == versao)).OrderBy(entityA0 => entityA0.ID).Select(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA }).GroupBy(rg0 => new { FiltroRep = rg0.FiltroRep, TabelaRep = rg0.TabelaRep }).Select(rg0 => new { FiltroRep = rg0.Key.FiltroRep, TabelaRep = rg0.Key.TabelaRep }).Take(pageSize), entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FiltroRep, TabelaRep = entity1.TabelaRep }, (entity0, entity1) => entity0);
                 }
             }
         }

@@ -1483,9 +1483,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
                 // Builds the list of change-log keys to export: entries for this table whose
                 // creation time is at or before the run's cut-off and whose version matches the
-                // run. Grouping by filter, entry type and table collapses repeated entries for the
-                // same row and type into one key, so a row changed several times is still counted
-                // once per type.
+                // run. Grouping by filter and table collapses repeated entries for the
+                // same row into one key, so a row changed several times is still counted
+                // once.
                 var queryLog = (from _REP in aContext.LJ_ETL_REPOSITORIO
                                 where
                                 _REP.TABELA == "PRODUTOS_PRECO_COR" &&
@@ -1495,18 +1495,18 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
                                 group _REP by
                                     new
                                     {
-                                        FiltroRep = _REP.FILTRO, IdEtlTipo = _REP.ID_ETL_TIPO, TabelaRep = _REP.TABELA
+                                        FiltroRep = _REP.FILTRO, TabelaRep = _REP.TABELA
                                     } into rg
                                 select
                                     new
                                     {
-                                        FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep
+                                        FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep
                                     }).Take(cTotalRows);
 
                 // The join keeps only price rows whose FiltroRep and TabelaRep equal a logged
                 // FILTRO and TABELA, so FiltroRep must be built exactly as the key text the log
                 // stores. If a row has keys logged under more than one ID_ETL_TIPO, it appears
-                // once per type in the result, because the join does not remove duplicates.
+                // once in the result, because they share one group.
                 searchDefinition
                     = from entity0 in searchDefinition
                       join entity_log0 in queryLog

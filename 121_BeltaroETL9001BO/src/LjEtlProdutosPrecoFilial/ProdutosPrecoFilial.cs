@@ -1194,8 +1194,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
 
 				// The inner join keeps only entities whose four key columns match a repository
 				// group. An entity with no recorded change is dropped, and one with several
-				// changes appears once per change type, because the grouping key also holds
-				// ID_ETL_TIPO.
+				// changes appears once, whatever their change types, because the grouping key
+				// leaves out ID_ETL_TIPO.
 				searchDefinition = searchDefinition.Join(
 					(
 					from vw in context.VW_ETL_REPOSITORIO_PRODUTOS_PRECO_FILIAL
@@ -1203,18 +1203,17 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial
 					&& vw.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
 					&& vw.VERSAO == versao
 					orderby vw.ID
-					group vw by new { vw.CODIGO_TAB_PRECO, vw.COR_PRODUTO, vw.FILIAL, vw.PRODUTO, IdEtlTipo = vw.ID_ETL_TIPO, TabelaRep = vw.TABELA } into rg
+					group vw by new { vw.CODIGO_TAB_PRECO, vw.COR_PRODUTO, vw.FILIAL, vw.PRODUTO, TabelaRep = vw.TABELA } into rg
 					select
 					new
 					{
-						// Each group collapses all repository rows for one key and change type
+						// Each group collapses all repository rows for one key
 						// into a single row. For example, three price edits of one product in one
-						// branch under one ID_ETL_TIPO give one group, and so one exported entity.
+						// branch under two ID_ETL_TIPO values give one group, and so one exported entity.
 						CODIGO_TAB_PRECO = rg.Key.CODIGO_TAB_PRECO,
 						COR_PRODUTO = rg.Key.COR_PRODUTO,
 						FILIAL = rg.Key.FILIAL,
 						PRODUTO = rg.Key.PRODUTO,
-						ID_ETL_TIPO = rg.Key.IdEtlTipo,
 						TABELA = rg.Key.TabelaRep
 					}).
 					Take(pageSize),

@@ -1032,7 +1032,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
                             COR_PRODUTO = entityA0.FILTRO.Substring(34, 10),
                             FILIAL = entityA0.FILTRO.Substring(54, 25),
                             PRODUTO = entityA0.FILTRO.Substring(90, 12),
-                            IdEtlTipo = entityA0.ID_ETL_TIPO,
                             TabelaRep = entityA0.TABELA,
                         })
                         .GroupBy(entityA0 => new
@@ -1041,7 +1040,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
                             COR_PRODUTO = entityA0.COR_PRODUTO,
                             FILIAL = entityA0.FILIAL,
                             PRODUTO = entityA0.PRODUTO,
-                            IdEtlTipo = entityA0.IdEtlTipo,
                             TabelaRep = entityA0.TabelaRep,
                         })
                         .Select(rg0 => new
@@ -1050,7 +1048,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
                             COR_PRODUTO = rg0.Key.COR_PRODUTO,
                             FILIAL = rg0.Key.FILIAL,
                             PRODUTO = rg0.Key.PRODUTO,
-                            ID_ETL_TIPO = rg0.Key.IdEtlTipo,
                             TABELA = rg0.Key.TabelaRep,
                         })
                         .Take(persistenceTake),

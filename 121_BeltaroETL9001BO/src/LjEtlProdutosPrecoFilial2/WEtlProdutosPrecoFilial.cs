@@ -1485,7 +1485,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 				
 				// For an incremental export, only rows named in the change log are kept. The log
 				// is filtered to this table, to entries created up to the read timestamp, and to
-				// the requested version. Grouping by key and ETL type folds repeated log entries
+				// the requested version. Grouping by key folds repeated log entries
 				// for the same record into one. The page is applied to those grouped keys, not to
 				// the final rows.
 				searchDefinition = (from entity0 in searchDefinition
@@ -1505,7 +1505,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 					COR_PRODUTO = entityA0.FILTRO.Substring(34, 10),
 					FILIAL = entityA0.FILTRO.Substring(54, 25),
 					PRODUTO = entityA0.FILTRO.Substring(90, 12),
-					IdEtlTipo = entityA0.ID_ETL_TIPO,
 					TabelaRep = entityA0.TABELA,
 					}
 				into rg0
@@ -1517,7 +1516,6 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 					COR_PRODUTO = rg0.Key.COR_PRODUTO,
 					FILIAL = rg0.Key.FILIAL,
 					PRODUTO = rg0.Key.PRODUTO,
-					ID_ETL_TIPO = rg0.Key.IdEtlTipo,
 					TABELA = rg0.Key.TabelaRep
 					}).Take(paginacaoTake)
 				on new { CODIGO_TAB_PRECO = entity0.CodigoTabPreco, COR_PRODUTO = entity0.CorProduto, FILIAL = entity0.Filial, PRODUTO = entity0.Produto } equals new { CODIGO_TAB_PRECO = entity1.CODIGO_TAB_PRECO, COR_PRODUTO = entity1.COR_PRODUTO, FILIAL = entity1.FILIAL, PRODUTO = entity1.PRODUTO }

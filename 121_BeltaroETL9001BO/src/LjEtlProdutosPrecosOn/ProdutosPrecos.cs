@@ -813,19 +813,18 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
                 var dtHrLeituraRepositorio = (DateTime)position.GetExpressionValue("DATA_HORA_CRIACAO");
                 var versao = (string)position.GetExpressionValue("VERSAO");
 
-                // Repository rows are reduced to distinct FILTRO, ID_ETL_TIPO and TABELA
-                // combinations, so one record changed many times is exported once per change type.
+                // Repository rows are reduced to distinct FILTRO and TABELA
+                // combinations, so one record changed many times is exported once.
                 var qRepositorioFiltrado =
                     from entityA0 in context.LJ_ETL_REPOSITORIO
                     where entityA0.TABELA == "PRODUTOS_PREÇO" &&
                     entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
                     entityA0.VERSAO == versao
                     orderby entityA0.ID
-                    group entityA0 by new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA } into rg0
+                    group entityA0 by new { entityA0.FILTRO, entityA0.TABELA } into rg0
                     select new
                     {
                         FiltroRep = rg0.Key.FILTRO,
-                        IdEtlTipo = rg0.Key.ID_ETL_TIPO,
                         TabelaRep = rg0.Key.TABELA
                     };
                 // PAGINACAO_TAKE caps the number of distinct repository groups, not the price
@@ -835,7 +834,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
 
                 // Inner join on the two replication columns: a price record is kept only if a
                 // repository group has the same FiltroRep and TabelaRep text. Records whose key
-                // appears under two change types can come out twice.
+                // appears under two change types come out once.
                 IQueryable<ProdutosPrecos> queryRepositorio =
                     from entity0 in searchDefinition
                     join entity1 in qRepositorioFiltrado

@@ -738,7 +738,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
                     // On non-initial exports the result is narrowed to rows with a matching
                     // pending entry in LJ_ETL_REPOSITORIO for table PROP_CLIENTES_VAREJO, created
                     // at or before the read cutoff and tagged with the requested version.
-                    // Repository rows are grouped by filter, type and table, so repeated change
+                    // Repository rows are grouped by filter and table, so repeated change
                     // entries for the same record collapse into one before paging.
                     searchDefinition = (from entity0 in searchDefinition
                     join entity1 in (from entityA0 in ctx.LJ_ETL_REPOSITORIO
@@ -746,17 +746,15 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
                     (((entityA0.TABELA == "PROP_CLIENTES_VAREJO") && (entityA0.DATA_HORA_CRIACAO <=  dtHrLeituraRepositorio)) && (entityA0.VERSAO == vr)))
                     orderby entityA0.ID
                     group entityA0 by new {
-                    // ID_ETL_TIPO is part of the group key, so the same record flagged under two
-                    // different types gives two groups. Both take up page slots, and the join can
-                    // then return the entity row twice.
+                    // ID_ETL_TIPO is not part of the group key, so the same record flagged under two
+                    // different types gives one group. It takes up one page slot, and the join
+                    // returns the entity row once.
                     FiltroRep = entityA0.FILTRO, 
-                    IdEtlTipo = entityA0.ID_ETL_TIPO, 
                     TabelaRep = entityA0.TABELA
                     } into rg0
                     select new 
                     {
                         FILTRO = rg0.Key.FiltroRep, 
-                        ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
                         TABELA = rg0.Key.TabelaRep
                     }).Take(takeCount) 
             on new {

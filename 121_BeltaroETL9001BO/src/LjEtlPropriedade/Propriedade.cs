@@ -187,7 +187,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 				// DATA_HORA_CRIACAO and VERSAO are read only on the incremental path, so a
 				// full-load search does not need to supply them.
 				var scope = new { dtHrLeituraRepositorio = (DateTime)exportingSearch.GetExpressionValue("DATA_HORA_CRIACAO",1), versao = (string) exportingSearch.GetExpressionValue("VERSAO",1) };
-				// The repository rows are grouped by filter, type and table so each pending key
+				// The repository rows are grouped by filter and table so each pending key
 				// appears once; without the grouping a key written several times would join and
 				// return the same property several times.
 				searchDefinition = searchDefinition.Join(
@@ -195,8 +195,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 					 context.LJ_ETL_REPOSITORIO
 					 .Where(entityA0 => (((entityA0.TABELA == "PROPRIEDADE") && (entityA0.DATA_HORA_CRIACAO <= scope.dtHrLeituraRepositorio)) && (entityA0.VERSAO == scope.versao)))
 					 .OrderBy(entityA0 => entityA0.ID)
-					 .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-					 .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+					 .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+					 .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
 					 .Take(fetchCount),
 					 entity0 => new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep },
 					 entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA },

@@ -326,15 +326,15 @@ public static void OnSearching(ref System.Linq.IQueryable<LojaReservaTipo> searc
             join entity1 in (from entityA0 in context.LJ_ETL_REPOSITORIO
 							 where entityA0.TABELA == "LOJA_RESERVA_TIPO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao
 							 orderby entityA0.ID
-							 group entityA0 by new { entityA0.FILTRO, entityA0.ID_ETL_TIPO, entityA0.TABELA } into rg0
+							 group entityA0 by new { entityA0.FILTRO, entityA0.TABELA } into rg0
 							 select new {
-								 // Grouping on FILTRO, ID_ETL_TIPO and TABELA collapses repeated
-								 // log rows for the same record and operation into one key.
+								 // Grouping on FILTRO and TABELA collapses repeated
+								 // log rows for the same record into one key.
 								 // Take(take) then limits the number of distinct keys per page,
 								 // not the number of raw repository rows. The same filter logged
-								 // under two different ID_ETL_TIPO values yields two keys, and an
-								 // entity matching both appears twice in the result.
-								 FILTRO = rg0.Key.FILTRO, ID_ETL_TIPO = rg0.Key.ID_ETL_TIPO, TABELA = rg0.Key.TABELA
+								 // under two different ID_ETL_TIPO values yields one key, and an
+								 // entity matching it appears once in the result.
+								 FILTRO = rg0.Key.FILTRO, TABELA = rg0.Key.TABELA
 								 }).Take(take)
             on new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }
 			equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }

@@ -63,8 +63,8 @@ namespace Beltaro.ETL9001.BO.LjEtlSat
 entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio &&
 entityA0.VERSAO == versao
                      orderby entityA0.ID ascending
-                     group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                     select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(top)
+                     group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                     select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(top)
                                      on
                                      new { FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep }
                                      equals new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }

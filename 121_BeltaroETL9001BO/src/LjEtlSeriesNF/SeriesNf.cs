@@ -802,15 +802,15 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
                 // a cutoff of 10:00, a change logged at 10:05 is not exported in this run.
                 DateTime dtHrLeituraRepositorio = (DateTime) filterExporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
 
-                // The log rows are reduced to one row per distinct (FILTRO, ID_ETL_TIPO, TABELA)
-                // triple, and the page is then taken from those groups. The join matches only on
-                // filter and table. If the same filter is logged under two ID_ETL_TIPO values, two
-                // groups match one series, and that series appears twice in the result. The match
+                // The log rows are reduced to one row per distinct (FILTRO, TABELA)
+                // pair, and the page is then taken from those groups. The join matches on
+                // filter and table. If the same filter is logged under two ID_ETL_TIPO values, one
+                // group matches the series, and that series appears once in the result. The match
                 // relies on FiltroRep producing the same text the log stores. For example, series
                 // "1" gives "SERIE_NF=1", and TabelaRep is always "SERIES_NF".
                 searchDefinition = searchDefinition
-                                  .Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "SERIES_NF" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                                  .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+                                  .Join(context.LJ_ETL_REPOSITORIO.Where(entityA0 => entityA0.TABELA == "SERIES_NF" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio).OrderBy(entityA0 => entityA0.ID).GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                                  .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
                                   .Take(take),
                                   entity0 => new { entity0.FiltroRep, entity0.TabelaRep }, entity1 => new { FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA }, (entity0,entity1)=>entity0);
             }

@@ -1186,20 +1186,20 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
                 // version string count as pending changes.
                 var pag1 = new {dtHrLeituraRepositorio = (DateTime) entityExporting.GetExpressionValue("DATA_HORA_CRIACAO"), versao = (string) entityExporting.GetExpressionValue("VERSAO")};
                 // This builds one page of distinct change keys for table SERIES_NF. Grouping by
-                // filter, ETL type and table merges repeated log rows for the same series into one
-                // key. For example, five log rows for "SERIE_NF=01" with one ETL type become one
+                // filter and table merges repeated log rows for the same series into one
+                // key. For example, five log rows for "SERIE_NF=01" under two ETL types become one
                 // group. Take(take) then limits the page to that many groups, so a take of 0
                 // yields an empty page and therefore no series.
                 var pag2 = context.LJ_ETL_REPOSITORIO
                     .Where(entityA0 => entityA0.TABELA == "SERIES_NF" && entityA0.DATA_HORA_CRIACAO <= pag1.dtHrLeituraRepositorio && entityA0.VERSAO == pag1.versao)
                     .OrderBy(entityA0 => entityA0.ID)
-                    .GroupBy(entityA0 => new {FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA})
-                    .Select(rg0 => new {FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep})
+                    .GroupBy(entityA0 => new {FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA})
+                    .Select(rg0 => new {FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep})
                     .Take(take);
                 // The join matches each series on its computed FiltroRep and TabelaRep against the
                 // page's FILTRO and TABELA. Series without a logged change drop out. ID_ETL_TIPO
-                // is part of the grouping but not of the join key. So a series logged under two
-                // ETL types forms two groups, and the join returns that series once per group.
+                // is part of neither the grouping nor the join key. So a series logged under two
+                // ETL types forms one group, and the join returns that series once.
                 searchDefinition = searchDefinition
                     .Join(pag2,
                           entity0 => new {FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep},

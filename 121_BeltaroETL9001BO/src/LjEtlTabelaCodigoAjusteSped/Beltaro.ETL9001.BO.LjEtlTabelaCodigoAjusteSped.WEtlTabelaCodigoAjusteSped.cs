@@ -738,8 +738,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
                 DateTime dtHrLeituraRepositorio = (DateTime)exporting.GetExpressionValue("DATA_HORA_CRIACAO", 1);
                 string versao = (string)exporting.GetExpressionValue("VERSAO", 1);
 
-                // Builds the set of repository entries for this table. Grouping by filter, ETL
-                // type and table collapses repeated records of the same change into one entry.
+                // Builds the set of repository entries for this table. Grouping by filter and
+                // table collapses repeated records of the same change into one entry.
                 // Take is applied after the grouping, so PAGINACAO_TAKE limits distinct entries,
                 // not raw repository rows, and a value of 0 gives an empty result. Ordering by ID
                 // before grouping sets the order in which entries are taken.
@@ -748,8 +748,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
                                          && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio
                                          && entityA0.VERSAO == versao
                                    orderby entityA0.ID
-                                   group entityA0 by new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA } into rg0
-                                   select new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginacaoTake);
+                                   group entityA0 by new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA } into rg0
+                                   select new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginacaoTake);
 
                 // Keeps only view rows whose computed FiltroRep and TabelaRep equal a repository
                 // entry's FILTRO and TABELA. If the text format of either side changes, no rows

@@ -1878,17 +1878,16 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 				// current page.
 				var dtHrLeituraRepositorio = (DateTime)searchExporting.GetExpressionValue("DATA_HORA_CRIACAO",1);
 				var versao = (string) searchExporting.GetExpressionValue("VERSAO",1);
-				// The log rows for TABELAS_PRECO are collapsed to distinct (FILTRO, ID_ETL_TIPO,
-				// TABELA) triples, and at most paginacao_take triples are kept. Each triple is
+				// The log rows for TABELAS_PRECO are collapsed to distinct (FILTRO, TABELA)
+				// pairs, and at most paginacao_take pairs are kept. Each pair is
 				// then joined to an entity on FiltroRep and TabelaRep. A price table logged many
-				// times with one type appears once. When the same FILTRO is logged under two
-				// ID_ETL_TIPO values, it makes two triples, and the entity is returned once per
-				// triple. Each triple also counts against the page size.
+				// times appears once, even when the same FILTRO is logged under two
+				// ID_ETL_TIPO values. Each pair counts against the page size.
 				searchDefinition = from entity0 in searchDefinition join entityRep in 
 				(from entityA0 in ejContextTabelasPreco.LJ_ETL_REPOSITORIO where 
 				( ( entityA0.TABELA == "TABELAS_PRECO" )  
 				&& ( entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio )  
-				&& ( entityA0.VERSAO == versao )) orderby entityA0.ID  select entityA0).GroupBy(rg0 => new {FiltroRep = rg0.FILTRO, IdEtlTipo = rg0.ID_ETL_TIPO, TabelaRep = rg0.TABELA}).Select(rg0 => new {FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep}).Take(paginacao_take)
+				&& ( entityA0.VERSAO == versao )) orderby entityA0.ID  select entityA0).GroupBy(rg0 => new {FiltroRep = rg0.FILTRO, TabelaRep = rg0.TABELA}).Select(rg0 => new {FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep}).Take(paginacao_take)
 				on new {FiltroRep = entity0.FiltroRep, TabelaRep = entity0.TabelaRep} equals new {FiltroRep = entityRep.FILTRO, TabelaRep = entityRep.TABELA} 
 				select entity0;
 			}

@@ -615,7 +615,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPrecoFilial {
 				isCarga = (bool)exportingSearch.GetExpressionValue("CARGA", 1);
 				// PAGINACAO_TAKE caps how many distinct log groups the page joins against, not how
 				// many entities come back. The count of entities can differ from it when a group
-				// matches no row or the same row twice.
+				// matches no row.
 				paginacao = (int)exportingSearch.GetExpressionValue("PAGINACAO_TAKE", 1);
 			}
 			//Leitura repositorio
@@ -642,25 +642,22 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPrecoFilial {
 						// values must be built in the same format as the FiltroRep and TabelaRep
 						// keys, or the join below finds nothing.
 						FiltroRep = entityA0.FILTRO,
-						IdEtlTipo = entityA0.ID_ETL_TIPO,
 						TabelaRep = entityA0.TABELA
 					} into rg0
 					group rg0 by new {
-						// Grouping on all three columns keeps ID_ETL_TIPO in the key, so the type
-						// of change logged survives deduplication even though only FILTRO and
-						// TABELA take part in the join.
+						// Grouping on FILTRO and TABELA, the columns that take
+						// part in the join, leaves the type of change logged out of
+						// deduplication.
 						FiltroRep = rg0.FiltroRep,
-						IdEtlTipo = rg0.IdEtlTipo,
 						TabelaRep = rg0.TabelaRep
 					} into g
 					select new {
-						// Each distinct FILTRO, ID_ETL_TIPO and TABELA triple counts once, so
+						// Each distinct FILTRO and TABELA pair counts once, so
 						// repeated log entries for the same row within the window take only one
 						// slot of the page. Two entries for the same filter with different
-						// ID_ETL_TIPO values are still separate groups and join to the same entity
-						// twice.
+						// ID_ETL_TIPO values share one group and join to the entity
+						// once.
 						FILTRO = g.Key.FiltroRep,
-						ID_ETL_TIPO = g.Key.IdEtlTipo,
 						TABELA = g.Key.TabelaRep
 					}).Take(paginacao) on new {FiltroRep= entity.FiltroRep, TabelaRep= entity.TabelaRep} equals new {FiltroRep= registry.FILTRO, TabelaRep= registry.TABELA}
 				select entity;

@@ -568,8 +568,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTiposPgto
 					(from repositorio in context.LJ_ETL_REPOSITORIO
 					where repositorio.TABELA == "TIPOS_PGTO" && repositorio.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && repositorio.VERSAO == versao
 					orderby repositorio.ID
-					group repositorio by new { FiltroRep = repositorio.FILTRO, IdEtlTipo = repositorio.ID_ETL_TIPO, TabelaRep = repositorio.TABELA } into rg
-					select new { FILTRO = rg.Key.FiltroRep, ID_ETL_TIPO = rg.Key.IdEtlTipo, TABELA = rg.Key.TabelaRep }
+					group repositorio by new { FiltroRep = repositorio.FILTRO, TabelaRep = repositorio.TABELA } into rg
+					select new { FILTRO = rg.Key.FiltroRep, TABELA = rg.Key.TabelaRep }
 					).Take(paginacaoTake), 
 					entity0 => new {entity0.FiltroRep, entity0.TabelaRep}, 
 					entity1 => new {FiltroRep = entity1.FILTRO, TabelaRep = entity1.TABELA},  

@@ -154,11 +154,11 @@ namespace Beltaro.ETL9001.BO.LjEtlTransportadoras
 								   orderby entityA0.ID ascending
 								   select entityA0);
 
-				// Grouping collapses repeated log entries for the same carrier filter, table and
-				// type into one row, so a carrier changed many times is counted once against the
+				// Grouping collapses repeated log entries for the same carrier filter and table
+				// into one row, so a carrier changed many times is counted once against the
 				// page size.
-				var distinctItens = whereClause.GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-									.Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep })
+				var distinctItens = whereClause.GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+									.Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep })
 									.Take(pagination);
 				// The join keeps only carriers whose computed FiltroRep and TabelaRep equal a
 				// logged FILTRO and TABELA, e.g. carrier key "T01" matches FILTRO

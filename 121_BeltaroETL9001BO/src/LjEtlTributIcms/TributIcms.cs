@@ -522,13 +522,11 @@ namespace Beltaro.ETL9001.BO.LjEtlTributIcms
 					).GroupBy(entityA0 => new 
 					{
 						FiltroRep = entityA0.FILTRO, 
-						IdEtlTipo = entityA0.ID_ETL_TIPO, 
 						TabelaRep = entityA0.TABELA
 					}
 					).Select(rg0 => new 
 					{
 						FILTRO = rg0.Key.FiltroRep, 
-						ID_ETL_TIPO = rg0.Key.IdEtlTipo, 
 						TABELA = rg0.Key.TabelaRep
 					}
 					).Take(paginacaoTake), 

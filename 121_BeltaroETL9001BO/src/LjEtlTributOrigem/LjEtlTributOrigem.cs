@@ -403,8 +403,8 @@ namespace Beltaro.ETL9001.BO.LjEtlTributOrigem
 				};
 
 				// Takes change-log rows for this table created at or before the export's read time
-				// and matching its version. They are grouped on filter, change type and table, so
-				// repeated changes to one record give one key per change type. Take(pagTake) caps
+				// and matching its version. They are grouped on filter and table, so
+				// repeated changes to one record give one key. Take(pagTake) caps
 				// the number of groups, not raw log rows. A pagTake of 0 yields no groups, so the
 				// export returns nothing.
 				var TOs = (from ler in context.LJ_ETL_REPOSITORIO
@@ -414,16 +414,15 @@ namespace Beltaro.ETL9001.BO.LjEtlTributOrigem
 						   && ler.VERSAO == leitura.versao
 						   orderby
 							 ler.ID
-						   group ler by new { ler.FILTRO, ler.ID_ETL_TIPO, ler.TABELA } into rg
+						   group ler by new { ler.FILTRO, ler.TABELA } into rg
 						   select new
 						   {
 							 rg.Key.FILTRO,
-							 rg.Key.ID_ETL_TIPO,
 							 rg.Key.TABELA
 							}).Take(pagTake);
 				
 				// The inner join keeps an entity once for each matching group. A record logged
-				// under two different ID_ETL_TIPO values therefore appears twice in the result.
+				// under two different ID_ETL_TIPO values forms one group and appears once in the result.
 				searchDefinition = from entity0 in searchDefinition
 								   join entity1 in TOs
 								   on new

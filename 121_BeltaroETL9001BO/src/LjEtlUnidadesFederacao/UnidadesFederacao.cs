@@ -433,14 +433,14 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
                     var versao = (string)exportingSearchItem.GetExpressionValue("VERSAO", 1);
                     // Repository rows are limited to this table, the given version and rows
                     // created no later than the read timestamp, so rows added during the export
-                    // wait for the next run. Grouping on filter, type and table collapses repeated
+                    // wait for the next run. Grouping on filter and table collapses repeated
                     // records for the same state into one row. Take(take) then caps the page: with
                     // PAGINACAO_TAKE 50, at most 50 distinct groups are joined.
                     var repositorio = ExtendedDb.LJ_ETL_REPOSITORIO
                                 .Where(entityA0 => entityA0.TABELA == "UNIDADES_FEDERACAO" && entityA0.DATA_HORA_CRIACAO <= dtHrLeituraRepositorio && entityA0.VERSAO == versao)
                                 .OrderBy(entityA0 => entityA0.ID)
-                                .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, IdEtlTipo = entityA0.ID_ETL_TIPO, TabelaRep = entityA0.TABELA })
-                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(take);
+                                .GroupBy(entityA0 => new { FiltroRep = entityA0.FILTRO, TabelaRep = entityA0.TABELA })
+                                .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(take);
                     // Incremental export keeps only states whose (FiltroRep, TabelaRep) pair
                     // matches a pending replication group. FiltroRep is published as "UF=" plus
                     // the state code and TabelaRep as the literal table name, so a repository row

@@ -503,17 +503,16 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacaoIcms
                                                         group entityA0 by
                                                             new
                                                             {
-                                                                // Grouping by FILTRO, ID_ETL_TIPO and TABELA gives
+                                                                // Grouping by FILTRO and TABELA gives
                                                                 // one entry per distinct change. Ten log rows for
-                                                                // the same key and type count as one toward the
+                                                                // the same key count as one toward the
                                                                 // page. If a key is logged under two ID_ETL_TIPO
-                                                                // values, it yields two entries, and the join then
-                                                                // returns that entity twice.
+                                                                // values, it yields one entry, and the join then
+                                                                // returns that entity once.
                                                                 FiltroRep = entityA0.FILTRO,
-                                                                IdEtlTipo = entityA0.ID_ETL_TIPO,
                                                                 TabelaRep = entityA0.TABELA
                                                             })
-                                                            .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, ID_ETL_TIPO = rg0.Key.IdEtlTipo, TABELA = rg0.Key.TabelaRep }).Take(paginacaoTake)
+                                                            .Select(rg0 => new { FILTRO = rg0.Key.FiltroRep, TABELA = rg0.Key.TabelaRep }).Take(paginacaoTake)
                                        on new { entity.FiltroRep, entity.TabelaRep } equals new { FiltroRep = repositorio.FILTRO, TabelaRep = repositorio.TABELA }
                                        select entity;
 
