@@ -726,7 +726,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
 
 		public void OnAfterAdd() 
 		{
-			ItemPropriedade = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			ItemPropriedade = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 
 

@@ -297,7 +297,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 			// Sets the key item from the first two bytes of a new Guid read as a little-endian
 			// short, made non-negative. This key is generated rather than entered, matching
 			// IsAutomaticSequency[true] on ItemPropriedade.
-			ItemPropriedade = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			ItemPropriedade = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 		public void OnBeforeDelete()
 		{

@@ -273,13 +273,12 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 		/// </summary>
 		public  void OnAfterAdd()
 		{
-			// Takes bytes 0-1 of a fresh GUID as a signed 16-bit value and drops the sign, so the
-			// item number is random, not sequential, and stays within 0..32767. Example: bytes
-			// 0x34 0x82 read little-endian give 0x8234 = -32204, stored as 32204. A short.MinValue
-			// reading (0x00 0x80) makes Math.Abs throw OverflowException, about one add in 65536.
+			// Takes bytes 0-1 of a fresh GUID as a signed 16-bit value and masks off the sign bit,
+			// so the item number is random, not sequential, and stays within 0..32767. Example:
+			// bytes 0x34 0x82 read little-endian give 0x8234 = -32204, stored as 0x0234 = 564.
 			// Nothing checks for an existing row with the same number, so two properties of one
 			// customer can collide on the composite key.
-			ItemPropriedade = System.Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			ItemPropriedade = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 
 		/// <summary>

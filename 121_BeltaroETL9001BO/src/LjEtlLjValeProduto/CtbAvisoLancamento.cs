@@ -1315,15 +1315,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 			// Math.Abs throws OverflowException for int.MinValue, the one int with no positive
 			// counterpart.
 			this.Empresa = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-			// Only two bytes are read here because Item is a short, so a returned value lies in
-			// 0..32767. Math.Abs(short) throws OverflowException for -32768.
-			this.Item = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			// Only two bytes are read here because Item is a short, and the sign bit is masked
+			// off, so a value lies in 0..32767.
+			this.Item = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 			// Same rule as Empresa: four bytes of a fresh Guid, result in 0..int.MaxValue when
 			// Math.Abs returns.
 			this.Lancamento = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-			// Same rule as Item: two bytes of a fresh Guid, result in 0..32767 when Math.Abs
-			// returns.
-			this.SubItem = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			// Same rule as Item: two bytes of a fresh Guid, sign bit masked off, result in
+			// 0..32767.
+			this.SubItem = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 		
 		public void OnBeforeDelete()

@@ -25,17 +25,17 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
             // drawn independently and share no bits. Math.Abs keeps them at zero or above. For
             // example, bytes that read as -1234 become 1234.
             Empresa = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-            // ToInt16 reads only the first two bytes, so Item falls in 0..32767. Math.Abs on a
-            // short also throws when those bytes read as Int16.MinValue.
-            Item = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // ToInt16 reads only the first two bytes and the sign bit is masked off, so Item
+            // falls in 0..32767.
+            Item = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
             // Lancamento is drawn on its own and is not related to Empresa. Two new records can
             // still get the same value, since nothing here checks existing keys.
             Lancamento = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
             // LxTipoDocumento is filled the same way as the other key parts. Any value it receives
             // is random, not a looked-up document type.
             LxTipoDocumento = Math.Abs(BitConverter.ToInt32(Guid.NewGuid().ToByteArray(), 0));
-            // SubItem has the same 0..32767 range and the same Int16.MinValue exception as Item.
-            SubItem = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // SubItem has the same 0..32767 range as Item.
+            SubItem = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         /// <summary>

@@ -21,12 +21,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         /// </summary>
         public void OnAfterAdd() 
 		{
-            // Reads the first two bytes of a new Guid as a signed 16-bit integer and takes the
-            // absolute value, so the result is never negative and is at most 32767. BitConverter
+            // Reads the first two bytes of a new Guid as a signed 16-bit integer and masks off
+            // the sign bit, so the result is never negative and is at most 32767. BitConverter
             // uses the machine's byte order. On little-endian hardware, bytes 0x34, 0x12 give
-            // 0x1234 = 4660, and bytes 0x00, 0xFF give 0xFF00 = -256, which becomes 256. Only
+            // 0x1234 = 4660, and bytes 0x00, 0xFF give 0xFF00 = -256, which becomes 32512. Only
             // 32768 results are possible, so two lines can receive the same number.
-            this.ItemPedido = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.ItemPedido = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
         
 		public void OnBeforeDelete() {

@@ -931,11 +931,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
         public void OnAfterAdd()
         {
             // Gives a new item a line number: the first two bytes of a fresh GUID read as a signed
-            // Int16, then made non-negative with Math.Abs. For example, on a little-endian machine
-            // the bytes 0x34, 0x12 give 0x1234 = 4660, and bytes that read as -5 give 5. Values
+            // Int16, then made non-negative by masking off the sign bit. For example, on a
+            // little-endian machine the bytes 0x34, 0x12 give 0x1234 = 4660, and bytes that read
+            // as -5 give 32763. Values
             // are random, so two items under the same protocol and branch can receive the same
             // number. The setter runs, so validation and change notifications take place.
-            ItemConserto = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            ItemConserto = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
         #endregion
 

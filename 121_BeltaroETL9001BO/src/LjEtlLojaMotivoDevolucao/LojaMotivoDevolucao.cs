@@ -371,7 +371,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDevolucao
 		{
 			// The key is taken from the first two bytes of a new Guid read as a 16-bit integer, so
 			// it is random and not unique by construction; two records can draw the same value.
-			IdMotivoDevolucao = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+			IdMotivoDevolucao = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 		}
 
 		/// <summary>

@@ -431,7 +431,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
 		{
 			 // Assigns a pseudo-random key from the first two bytes of a new Guid, made
 			 // non-negative; values are not checked for uniqueness against existing rows.
-			 MotivoCancelamento = System.Math.Abs(System.BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0)); 
+			 MotivoCancelamento = (short)(System.BitConverter.ToInt16(System.Guid.NewGuid().ToByteArray(), 0) & short.MaxValue); 
 		}
 
 

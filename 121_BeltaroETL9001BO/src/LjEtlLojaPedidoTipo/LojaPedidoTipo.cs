@@ -379,7 +379,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaPedidoTipo
         public void OnAfterAdd()
         {
             // Gerar Código personalizado da entidade
-            this.TipoPedido = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            this.TipoPedido = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         /// <summary>

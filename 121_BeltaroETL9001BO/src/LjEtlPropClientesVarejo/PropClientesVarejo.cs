@@ -367,13 +367,12 @@ RelationPropertyName = "PROP_CLIENTES_VAREJO"
 		{
 			#region Código do usuário
 				// ItemPropriedade is filled with a random number taken from the first two bytes of
-				// a new Guid, read as a signed 16-bit value and made non-negative, so it lands in
+				// a new Guid, read as a signed 16-bit value with the sign bit masked off, so it lands in
 				// 0..32767. For example, bytes 0x34, 0x12 on a little-endian machine give 0x1234 =
-				// 4660. If the two bytes read as -32768, Math.Abs throws OverflowException,
-				// because 32768 does not fit in a short. Nothing here checks whether the number is
+				// 4660. Nothing here checks whether the number is
 				// already used by the same CodigoCliente and Propriedade, so two rows can draw the
 				// same key.
-				ItemPropriedade = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+				ItemPropriedade = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
 				// Filial goes back to an empty string after adding, the same default the
 				// constructor sets.
 				Filial = "";

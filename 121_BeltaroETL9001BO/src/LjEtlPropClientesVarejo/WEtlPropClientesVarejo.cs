@@ -442,10 +442,9 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
         public void OnAfterAdd()
         {
             // This assigns a pseudo-random key part taken from the first two bytes of a new Guid,
-            // which keeps the value in the short range. Math.Abs throws OverflowException when
-            // those bytes read as short.MinValue (-32768). Uniqueness against existing rows is not
-            // checked.
-            ItemPropriedade = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // with the sign bit masked off, which keeps the value in 0..32767. Uniqueness against
+            // existing rows is not checked.
+            ItemPropriedade = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
         
         /// <summary>

@@ -412,9 +412,9 @@ entityA0.VERSAO == versao
         public void OnAfterAdd()
         {
             // Draws the key from the first two bytes of a fresh Guid read as a little-endian
-            // Int16, so it is not sequential. Math.Abs keeps it at zero or above. Nothing here
-            // checks the value against existing rows.
-            CodCredenciadora = Math.Abs(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0));
+            // Int16, so it is not sequential. The sign bit is masked off, so it stays at zero or
+            // above. Nothing here checks the value against existing rows.
+            CodCredenciadora = (short)(BitConverter.ToInt16(Guid.NewGuid().ToByteArray(), 0) & short.MaxValue);
         }
 
         // Not implemented
