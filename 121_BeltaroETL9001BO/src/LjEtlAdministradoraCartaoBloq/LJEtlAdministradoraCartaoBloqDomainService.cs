@@ -1210,9 +1210,10 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 				 DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
 				 FiltroRep = "CODIGO_ADMINISTRADORA=" + entity0.CODIGO_ADMINISTRADORA,
 				 TabelaRep = "ADMINISTRADORAS_CARTAO_BLOQ",
-			}).Skip(skip).Take(take);
+			});
 
 			SetWEtlAdministradorasCartaoBloqBusinessFilter(ref resultQuery, newEntitySearch);
+			resultQuery = resultQuery.Skip(skip).Take(take);
 			WEtlAdministradorasCartaoBloq.OnSearching(ref resultQuery, true, newEntitySearch);
 
 			return resultQuery;
@@ -1288,9 +1289,10 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 				 CodigoAdministradora = entity0.CODIGO_ADMINISTRADORA,
 				 CodigoFilial = String.Empty,
 				 DataParaTransferencia = String.Empty,
-			}).Skip(skip).Take(take);
+			});
 
 			SetAdministradorasCartaoBloqBusinessFilter(ref resultQuery, newEntitySearch);
+			resultQuery = resultQuery.Skip(skip).Take(take);
 			return resultQuery;
 		}
 

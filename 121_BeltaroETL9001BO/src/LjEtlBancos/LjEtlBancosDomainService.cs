@@ -723,9 +723,10 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
 				TamanhoRegistro = entity0.TAMANHO_REGISTRO,
 				FiltroRep = "BANCO=" + entity0.BANCO,
 				TabelaRep = "BANCOS"
-			}).Skip(skip).Take(take);
+			});
 
 			this.SetBancosBusinessFilter(ref query, entitySearchList);
+			query = query.Skip(skip).Take(take);
 			Bancos.OnSearching(ref query, true, entitySearchList);
 
 			return query;

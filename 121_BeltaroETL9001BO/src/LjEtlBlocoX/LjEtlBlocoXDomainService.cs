@@ -1236,8 +1236,9 @@ using System.Data.Objects;
 							TabelaRep = "LX_CONFIG_BLOCOX",
 							FiltroRep = "UF=" + entity0.UF,
 							
-						}).Skip(skip).Take(take);
+						});
 						SetLxConfigBlocoxBusinessFilter(ref query, entitySearchList);
+						query = query.Skip(skip).Take(take);
             LxConfigBlocox.OnSearching(ref query, true, entitySearchList);
             return query;
         }
@@ -1300,8 +1301,9 @@ using System.Data.Objects;
 							TabelaRep = "LX_CONFIG_VERSAO_UF",
 							FiltroRep = "UF=" + entity0.UF + "{#}VERSAO=" + entity0.VERSAO + "{#}SISTEMA=" + entity0.SISTEMA,
 							
-						}).Skip(skip).Take(take);
+						});
 						SetLxConfigVersaoUfBusinessFilter(ref query, entitySearchList);
+						query = query.Skip(skip).Take(take);
             LxConfigVersaoUf.OnSearching(ref query, true, entitySearchList);
             return query;
         }

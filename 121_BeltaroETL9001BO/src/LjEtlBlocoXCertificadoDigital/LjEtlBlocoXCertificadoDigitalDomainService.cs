@@ -723,9 +723,10 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
                         .ThenBy(entity => entity.ID);
 
                                                  
-            var query = baseQuery.Select(entity => new BlocoxCertificadoDigital { Certificado = entity.CERTIFICADO, CodigoFilial = entity.CODIGO_FILIAL, DataFimValidade = entity.DATA_FIM_VALIDADE, DataIniValidade = entity.DATA_INI_VALIDADE, DataParaTransferencia = entity.DATA_PARA_TRANSFERENCIA, Id = entity.ID, Inativo = entity.INATIVO, TabelaRep = "BLOCOX_CERTIFICADO_DIGITAL", FiltroRep = "ID=" + SqlFunctions.StringConvert((decimal)entity.ID).Trim() + "{#}CODIGO_FILIAL=" + entity.CODIGO_FILIAL }).Skip(skip).Take(take);
+            var query = baseQuery.Select(entity => new BlocoxCertificadoDigital { Certificado = entity.CERTIFICADO, CodigoFilial = entity.CODIGO_FILIAL, DataFimValidade = entity.DATA_FIM_VALIDADE, DataIniValidade = entity.DATA_INI_VALIDADE, DataParaTransferencia = entity.DATA_PARA_TRANSFERENCIA, Id = entity.ID, Inativo = entity.INATIVO, TabelaRep = "BLOCOX_CERTIFICADO_DIGITAL", FiltroRep = "ID=" + SqlFunctions.StringConvert((decimal)entity.ID).Trim() + "{#}CODIGO_FILIAL=" + entity.CODIGO_FILIAL });
 
             this.SetBlocoxCertificadoDigitalBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
             BlocoxCertificadoDigital.OnSearching(ref query, true, entitySearchList);
 
             return query;

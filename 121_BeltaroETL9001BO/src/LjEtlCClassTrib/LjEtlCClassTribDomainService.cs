@@ -950,9 +950,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
                      TipoDeAliquota = entity0.TIPO_DE_ALIQUOTA,
                      TabelaRep = "CCLASSTRIB",
                      FiltroRep = ((("CST_IBS_CBS=" + entity0.CST_IBS_CBS) + "{#}CCLASSTRIB=") + entity0.CCLASSTRIB_PK)
-                 }).Skip(skip).Take(take);
+                 });
 
             this.SetCclasstribBusinessFilter(ref result, entitySearchList);
+            result = result.Skip(skip).Take(take);
 
             Cclasstrib.OnSearching(ref result, true, entitySearchList);
 

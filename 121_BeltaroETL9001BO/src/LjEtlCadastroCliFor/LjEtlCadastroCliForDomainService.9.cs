@@ -191,18 +191,18 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliFor
 							TabelaRep = "CADASTRO_CLI_FOR"
 						}
 					)
-					.Skip(skip).Take(take)
 			;
 
 			// avalia a propriedade Searching do método que pode interromper a consulta caso necessário
 			SetCadastroCliForBusinessFilter(ref retorno, entitySearch);
+			retorno = retorno.Skip(skip).Take(take);
 			// Runs after the business filter and can still change or replace the query through the
 			// ref argument. The query is only built here, so nothing reaches the database until
 			// the caller enumerates the result.
 			CadastroCliFor.OnSearching( ref retorno, true, entitySearch );
 
-			// The query returned is already paged; the business filter and OnSearching can still
-			// add to it after the Skip and Take.
+			// The query returned is already paged; OnSearching can still add to it after the Skip
+			// and Take.
 			return retorno;
 		}
 

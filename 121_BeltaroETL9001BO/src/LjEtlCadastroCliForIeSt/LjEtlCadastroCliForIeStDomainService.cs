@@ -639,10 +639,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt {
             // Skip on an unordered query.
             IOrderedQueryable<CADASTRO_CLI_FOR_IE_ST> CADASTRO_CLI_FOR_IE_STEntityset = this.ObjectContext.CADASTRO_CLI_FOR_IE_ST.Where(entitySearchQuery, entitySearchParameters.ToArray()).OrderBy(entity0 => entity0.ID);
             IQueryable<CadastroCliForIeSt> cadastroCliForIeStQuery = (from entity0 in CADASTRO_CLI_FOR_IE_STEntityset
-                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 4, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"}).Skip(skip).Take(take);
-            // The business filter and OnSearching are applied after Skip and Take, so they narrow
-            // the page already taken and a page can hold fewer than take rows.
+                select new CadastroCliForIeSt() {Id = entity0.ID, IeSt = entity0.IE_ST, MatrizContabil = entity0.MATRIZ_CONTABIL, MatrizFiscal = entity0.MATRIZ_FISCAL, Uf = entity0.UF, FiltroRep = ("ID=" + SqlFunctions.StringConvert(((decimal)(entity0.ID)), 4, 0).Trim()), TabelaRep = "CADASTRO_CLI_FOR_IE_ST"});
+            // The business filter is applied before Skip and Take, so it narrows the rows before
+            // the page is taken; OnSearching is applied to the paged query.
             SetCadastroCliForIeStBusinessFilter(ref cadastroCliForIeStQuery, entitySearchList);
+            cadastroCliForIeStQuery = cadastroCliForIeStQuery.Skip(skip).Take(take);
             CadastroCliForIeSt.OnSearching(ref cadastroCliForIeStQuery, true, entitySearchList);
             return cadastroCliForIeStQuery;
         }

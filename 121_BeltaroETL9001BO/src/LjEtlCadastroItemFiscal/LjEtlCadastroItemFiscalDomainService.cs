@@ -864,9 +864,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal
             Unidade = entity0.UNIDADE,
             FiltroRep = "CODIGO_ITEM=" + entity0.CODIGO_ITEM,
             TabelaRep = "CADASTRO_ITEM_FISCAL"
-        }).Skip(skip).Take(take);
+        });
 
             SetCadastroItemFiscalBusinessFilter(ref query, esquery);
+            query = query.Skip(skip).Take(take);
             CadastroItemFiscal.OnSearching(ref query, true, esquery);
             return query;
         

@@ -66,9 +66,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
                      Id = settings.ID,
                      FiltroRep = "ID_TABELA_LX_CEST=" + SqlFunctions.StringConvert((decimal)settings.ID, 10, 0),
                      TabelaRep = "TABELA_LX_CEST"
-                  }).Skip(skip).Take(take);
+                  });
 
             SetTabelaLxCestBusinessFilter(ref linqQuery, entitySearch);
+            linqQuery = linqQuery.Skip(skip).Take(take);
             TabelaLxCest.OnSearching(ref linqQuery, true, entitySearch);
             return linqQuery;
         }
@@ -156,9 +157,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
                      Id = settings.ID,
                      FiltroRep = "ID_TABELA_LX_NCM=" + SqlFunctions.StringConvert((decimal)settings.ID, 10, 0),
                      TabelaRep = "TABELA_LX_NCM"
-                  }).Skip(skip).Take(take);
+                  });
 
             SetTabelaLxNcmBusinessFilter(ref linqQuery, entitySearch);
+            linqQuery = linqQuery.Skip(skip).Take(take);
             TabelaLxNcm.OnSearching(ref linqQuery, true, entitySearch);
             return linqQuery;
         }
@@ -246,9 +248,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
                      IdNcm = settings.ID_NCM,
                      FiltroRep = "ID_CEST_NCM=" + SqlFunctions.StringConvert((decimal)settings.ID, 10, 0),
                      TabelaRep = "CEST_NCM"
-                  }).Skip(skip).Take(take);
+                  });
 
             SetCestNcmBusinessFilter(ref linqQuery, entitySearch);
+            linqQuery = linqQuery.Skip(skip).Take(take);
             CestNcm.OnSearching(ref linqQuery, true, entitySearch);
             return linqQuery;
         }

@@ -140,13 +140,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
                 FatorPartilhaDestino = entity0.FATOR_PARTILHA_DESTINO,
                 FiltroRep = "CODIGO_TABELA=" + SqlFunctions.StringConvert((decimal?)(((decimal)(entity0.CODIGO_TABELA))), 10, 0),
                 TabelaRep = "UNIDADES_FEDERACAO_ICMS_PARTILHA"
-            })
-            .Skip(skip).Take(take);
+            });
 
             // The business filter receives the list before field names are replaced, not
             // listEntitySearchFiltered. It may also replace the query, because the query is passed
             // by ref.
             SetUnidadesFederacaoIcmsPartilhaBusinessFilter(ref query, listEntitySearch);
+            query = query.Skip(skip).Take(take);
             // OnSearching runs last and can also swap the query. The returned IQueryable is not
             // executed yet, so any composition added by the framework or the client runs after
             // these hooks.

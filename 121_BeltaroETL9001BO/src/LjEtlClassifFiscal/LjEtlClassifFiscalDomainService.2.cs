@@ -647,9 +647,10 @@ foreach (EntitySearchExpression ClassifFiscaltabelaRep in ClassifFiscal.Expressi
                 TabelaRep = "CLASSIF_FISCAL"
             };
 
-            IQueryable<ClassifFiscal> query = ObjectContext.CLASSIF_FISCAL.Where(whereClause, objectParameters.ToArray()).OrderBy(entity0 => entity0.CLASSIF_FISCAL_PK).Select(selectLambda).Skip(skip).Take(take);
+            IQueryable<ClassifFiscal> query = ObjectContext.CLASSIF_FISCAL.Where(whereClause, objectParameters.ToArray()).OrderBy(entity0 => entity0.CLASSIF_FISCAL_PK).Select(selectLambda);
 
             SetClassifFiscalBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
 
             ClassifFiscal.OnSearching(ref query, true, entitySearchList);
             return query; 

@@ -895,10 +895,11 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscalImposto
 																							Uf = entity0.UF, 
 																							FiltroRep = "CLASSIF_FISCAL_FINAL=" + entity0.CLASSIF_FISCAL_FINAL + "{#}" + "CLASSIF_FISCAL_INICIAL=" + entity0.CLASSIF_FISCAL_INICIAL + "{#}" + "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}" + "ID_IMPOSTO=" + (SqlFunctions.StringConvert((decimal?) (decimal) entity0.ID_IMPOSTO)).Trim() + "{#}" + "UF=" + entity0.UF, 
 																							TabelaRep = "CLASSIF_FISCAL_IMPOSTO"
-																							}).Skip(skip).Take(take);
-			// The business filter and OnSearching are applied to the query that has already been
-			// paged.
+																							});
+			// The business filter is applied before paging; OnSearching is applied to the query
+			// that has already been paged.
 			SetClassifFiscalImpostoBusinessFilter(ref returnDomain, entitySearchList);
+			returnDomain = returnDomain.Skip(skip).Take(take);
 			ClassifFiscalImposto.OnSearching(ref returnDomain, true, entitySearchList);
 			return returnDomain;
 		}

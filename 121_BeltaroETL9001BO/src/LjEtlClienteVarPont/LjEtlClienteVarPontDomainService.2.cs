@@ -1067,9 +1067,10 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
 		Pontualidade = entity0.PONTUALIDADE, 
 		FiltroRep = "PONTUALIDADE=" + entity0.PONTUALIDADE, 
 		TabelaRep = "CLIENTE_VAR_PONT"
-	}).Skip(skip).Take(take);
+	});
 			// Gets the filtered result.
 			SetClienteVarPontBusinessFilter(ref dbResult, entitySearchList);
+			dbResult = dbResult.Skip(skip).Take(take);
 
 			// On Searching
 			ClienteVarPont.OnSearching(ref dbResult, true, entitySearchList);

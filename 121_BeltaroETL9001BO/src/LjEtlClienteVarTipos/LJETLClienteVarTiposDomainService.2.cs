@@ -803,8 +803,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 				TipoVarejo = entity0.TIPO_VAREJO,
 				FiltroRep = "TIPO_VAREJO=" + entity0.TIPO_VAREJO,
 				TabelaRep = "CLIENTE_VAR_TIPOS"
-			}).Skip(skip).Take(take);
+			});
 			this.SetClienteVarTiposBusinessFilter(ref result, entitySearchList);
+			result = result.Skip(skip).Take(take);
             ClienteVarTipos.OnSearching(ref result, true, entitySearchList);
             return result;
         }

@@ -833,9 +833,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
             if (entityExpression.IsNullOrEmpty())
                 entityExpression = "true";
 
-            IQueryable<CtbEspecieSerie> result = this.ObjectContext.CTB_ESPECIE_SERIE.Where(entityExpression, entityParameters.ToArray()).OrderBy(entity0 => entity0.ESPECIE_SERIE).Select(entity0 => new CtbEspecieSerie { DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, DescEspecieSerie = entity0.DESC_ESPECIE_SERIE, EspecieSerie = entity0.ESPECIE_SERIE, NumeroModeloFiscal = entity0.NUMERO_MODELO_FISCAL, FiltroRep = "ESPECIE_SERIE=" + SqlFunctions.StringConvert((decimal)entity0.ESPECIE_SERIE).Trim(), TabelaRep = "CTB_ESPECIE_SERIE" }).Skip(skip).Take(take);
+            IQueryable<CtbEspecieSerie> result = this.ObjectContext.CTB_ESPECIE_SERIE.Where(entityExpression, entityParameters.ToArray()).OrderBy(entity0 => entity0.ESPECIE_SERIE).Select(entity0 => new CtbEspecieSerie { DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA, DescEspecieSerie = entity0.DESC_ESPECIE_SERIE, EspecieSerie = entity0.ESPECIE_SERIE, NumeroModeloFiscal = entity0.NUMERO_MODELO_FISCAL, FiltroRep = "ESPECIE_SERIE=" + SqlFunctions.StringConvert((decimal)entity0.ESPECIE_SERIE).Trim(), TabelaRep = "CTB_ESPECIE_SERIE" });
 
             this.SetCtbEspecieSerieBusinessFilter(ref result, entitySearchList);
+            result = result.Skip(skip).Take(take);
             CtbEspecieSerie.OnSearching(ref result, true, entitySearchList);
 
             return result;

@@ -794,9 +794,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
 				IdExcecaoGrupo = entity0.ID_EXCECAO_GRUPO, 
 				ObsExcecaoGrupo = entity0.OBS_EXCECAO_GRUPO, 
 				FiltroRep = "ID_EXCECAO_GRUPO=" + SqlFunctions.StringConvert((decimal)entity0.ID_EXCECAO_GRUPO).Trim(), 
-				TabelaRep = "CTB_EXCECAO_GRUPO" }).Skip(skip).Take(take);
+				TabelaRep = "CTB_EXCECAO_GRUPO" });
 
 			this.SetCtbExcecaoGrupoBusinessFilter(ref beltaroCtbExcecaoGrupo, entitySearchList);
+			beltaroCtbExcecaoGrupo = beltaroCtbExcecaoGrupo.Skip(skip).Take(take);
 
 			global::Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo.CtbExcecaoGrupo.OnSearching(ref beltaroCtbExcecaoGrupo, true, entitySearchList);
 

@@ -110,13 +110,12 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
 				UfFilial = entity0.UF_FILIAL,
 				FiltroRep = "ID_EXCECAO_IMPOSTO=" + SqlFunctions.StringConvert((decimal?)(decimal)entity0.ID_EXCECAO_IMPOSTO).Trim(),
 				TabelaRep = "CTB_EXCECAO_IMPOSTO"
-				})
-               .Skip(skip)
-               .Take(take);
+				});
 
             // The business filter and search hook get the original, unmapped search list and may
             // replace the query.
             this.SetCtbExcecaoImpostoBusinessFilter(ref result, entitySearch);
+            result = result.Skip(skip).Take(take);
             CtbExcecaoImposto.OnSearching(ref result, true, entitySearch);
 			return result;
         }

@@ -125,14 +125,14 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
 					FiltroRep = "ID_EXCECAO_IMPOSTO=" + (string)(SqlFunctions.StringConvert((decimal?)entity0.ID_EXCECAO_IMPOSTO).Trim()), 
 					TabelaRep = "CTB_EXCECAO_IMPOSTO_ITEM_AJUSTE"
 				};
-			// Paging is applied here, before the business filter and OnSearching run, so any
-			// filtering those add narrows only the current page and can return fewer than take
-			// rows. The order by the three keys gives a stable page order for skip/take.
-			queryResult =
-				queryResult.Skip(skip).Take(take);
+			// Paging is applied after the business filter, so any filtering it adds narrows the
+			// rows before the page is taken; OnSearching runs on the paged query. The order by the
+			// three keys gives a stable page order for skip/take.
 			// Receives the raw search list, not the key-mapped one used for the Entity SQL
 			// predicate.
 			this.SetWEtlCtbExcecaoImpostoItemAjusteBusinessFilter(ref queryResult, _entitySearch);
+			queryResult =
+				queryResult.Skip(skip).Take(take);
 			WEtlCtbExcecaoImpostoItemAjuste.OnSearching(ref queryResult, true, _entitySearch);
 			return queryResult;
 		}

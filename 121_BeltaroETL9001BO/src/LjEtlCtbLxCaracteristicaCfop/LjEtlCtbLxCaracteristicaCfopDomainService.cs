@@ -725,8 +725,9 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
 							IndicadorFiscalTerceiro = entity0.INDICADOR_FISCAL_TERCEIRO,
 							FiltroRep = "CTB_TIPO_OPERACAO=" + (SqlFunctions.StringConvert((decimal)entity0.CTB_TIPO_OPERACAO)).Trim() + "{#}INDICADOR_CFOP=" + (SqlFunctions.StringConvert((decimal)entity0.INDICADOR_CFOP)).Trim() + "{#}INDICADOR_FISCAL_TERCEIRO=" + (SqlFunctions.StringConvert((decimal)entity0.INDICADOR_FISCAL_TERCEIRO)).Trim(),
 							TabelaRep = "CTB_LX_CARACTERISTICA_CFOP "
-						}).Skip(skip).Take(take);
+						});
 			SetCtbLxCaracteristicaCfopBusinessFilter(ref iQueryable, entityFilterList);
+			iQueryable = iQueryable.Skip(skip).Take(take);
 			CtbLxCaracteristicaCfop.OnSearching(ref iQueryable, true, entityFilterList);
 			return iQueryable;
         }

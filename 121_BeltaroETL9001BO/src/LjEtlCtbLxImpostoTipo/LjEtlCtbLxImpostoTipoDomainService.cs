@@ -977,9 +977,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 								FiltroRep = "ID_IMPOSTO=" + SqlFunctions.StringConvert((decimal?) entity0.ID_IMPOSTO).Trim(),
 
 								TabelaRep = "CTB_LX_IMPOSTO_TIPO"
-						}).Skip(skip).Take(take);
+						});
 						
 			this.SetCtbLxImpostoTipoBusinessFilter(ref tmpQuery, entitySearchList);
+			tmpQuery = tmpQuery.Skip(skip).Take(take);
 			
 			// The paged query passes true to OnSearching, the same as the NoAssociations variants.
 			CtbLxImpostoTipo.OnSearching(ref tmpQuery, true, entitySearchList);

@@ -994,9 +994,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
             Obs = entity0.OBS,
 
             FiltroRep = "CODIGO_FISCAL_OPERACAO=" + entity0.CODIGO_FISCAL_OPERACAO,
-            TabelaRep = "CTB_LX_NATUREZAS_OPERACAO"}).Skip(skip).Take(take);
+            TabelaRep = "CTB_LX_NATUREZAS_OPERACAO"});
 
         this.SetCtbLxNaturezasOperacaoBusinessFilter(ref returnQuery, entitySearchList); // Aplica filtro de negócio baseado em filtro de classe
+        returnQuery = returnQuery.Skip(skip).Take(take);
 
 
         CtbLxNaturezasOperacao.OnSearching(ref returnQuery, true, entitySearchList);

@@ -155,8 +155,9 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
         {
             this.AuthorizeEntradasQuery(",GetPagedEntradas,GetJsonPagedEntradas,");
             List<EntitySearch> entitySearchList = (serializedEntitySearch.IsNullOrEmpty()) ? new List<EntitySearch>() : SerializationManager<List<EntitySearch>>.StringToObject(serializedEntitySearch);
-            IQueryable<Entradas> query = this.SelectEntradas(this.WhereEntradas(entitySearchList).OrderBy(entity0 => entity0.NF_ENTRADA).ThenBy(entity0 => entity0.NOME_CLIFOR).ThenBy(entity0 => entity0.SERIE_NF_ENTRADA), true).Skip(skip).Take(take);
+            IQueryable<Entradas> query = this.SelectEntradas(this.WhereEntradas(entitySearchList).OrderBy(entity0 => entity0.NF_ENTRADA).ThenBy(entity0 => entity0.NOME_CLIFOR).ThenBy(entity0 => entity0.SERIE_NF_ENTRADA), true);
             this.SetEntradasBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
             Entradas.OnSearching(ref query, true, entitySearchList);
             return query;
         }

@@ -90,11 +90,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
                                                                               FiltroRep = ("NF_ENTRADA=" + entity0.NF_ENTRADA + "{#}NOME_CLIFOR=" + EntityFunctions.Left(entity0.NOME_CLIFOR + "                         ", 25) + "{#}SERIE_NF_ENTRADA=" + entity0.SERIE_NF_ENTRADA),
                                                                               TabelaRep = "ENTRADAS"
                                                                           }
-                                                   ).Skip(skip).Take(take);
+                                                   );
             results = dado;
             // This gets the search as deserialized, not the list rewritten by
             // ReplaceFieldToFilterDataKey.
             this.SetVwLjEntFiscalBusinessFilter(ref results,entitySearch);
+            results = results.Skip(skip).Take(take);
 
             VwLjEntFiscal.OnSearching(ref results, true, entitySearch);
 

@@ -59,10 +59,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
             var consulta = this.ObjectContext.VW_LJ_ENT_FISCAL.Where(businessFilter, businessParameters.ToArray()).OrderBy(entity0 => entity0.NF_ENTRADA).ThenBy(entity0 => entity0.SERIE_NF_ENTRADA).ThenBy(entity0 => entity0.NOME_CLIFOR).ThenBy(entity0 => entity0.RECEBIMENTO).ThenBy(entity0 => entity0.FILIAL);
             // Paging applies to the ordered projection. For example, skip 20 and take 10 return
             // rows 21 to 30 of that order.
-            IQueryable<VwLjEntFiscal> vwLjEntFiscal = consulta.Select(entity0 => new VwLjEntFiscal { AgrupamentoItens = entity0.AGRUPAMENTO_ITENS, Filial = entity0.FILIAL, NfEntrada = entity0.NF_ENTRADA, NomeClifor = entity0.NOME_CLIFOR, Recebimento = entity0.RECEBIMENTO, SerieNfEntrada = entity0.SERIE_NF_ENTRADA }).Skip(skip).Take(take);
-            // Both hooks receive the query after paging, so anything they add applies to the page,
-            // not to the whole set.
+            IQueryable<VwLjEntFiscal> vwLjEntFiscal = consulta.Select(entity0 => new VwLjEntFiscal { AgrupamentoItens = entity0.AGRUPAMENTO_ITENS, Filial = entity0.FILIAL, NfEntrada = entity0.NF_ENTRADA, NomeClifor = entity0.NOME_CLIFOR, Recebimento = entity0.RECEBIMENTO, SerieNfEntrada = entity0.SERIE_NF_ENTRADA });
+            // The business filter receives the query before paging, so anything it adds applies to
+            // the whole set; OnSearching receives the paged query.
             this.SetVwLjEntFiscalBusinessFilter(ref vwLjEntFiscal, entitySearchs);
+            vwLjEntFiscal = vwLjEntFiscal.Skip(skip).Take(take);
             VwLjEntFiscal.OnSearching(ref vwLjEntFiscal, true, entitySearchs);
             return vwLjEntFiscal;
         }

@@ -167,11 +167,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
                                               SugestaoTransferencia = entity0.SUGESTAO_TRANSFERENCIA,
                                               FiltroRep = "COR_PRODUTO=" + entity0.COR_PRODUTO + "{#}FILIAL=" + EntityFunctions.Left(entity0.FILIAL + "                         ", 25) + "{#}FILIAL_DESTINO=" + entity0.FILIAL_DESTINO + "{#}PRODUTO=" + entity0.PRODUTO + "{#}SUGESTAO_TRANSFERENCIA=" + entity0.SUGESTAO_TRANSFERENCIA,
               TabelaRep = "ESTOQUE_SUGESTAO_PRODUTO"
-                                          }).Skip(skip).Take(take);
-            // The business filter and OnSearching receive the query after Skip/Take has been
-            // applied. Any further Where they add acts on the current page only, not on the whole
-            // table. They get the original entitySearch, not the remapped copy.
+                                          });
+            // The business filter receives the query before Skip/Take is applied, so any further
+            // Where it adds acts on the whole table before paging; OnSearching receives the paged
+            // query. They get the original entitySearch, not the remapped copy.
             SetEstoqueSugestaoProdutoBusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
 
             // Both calls take query by ref, so whatever they compose becomes the IQueryable that
             // is returned. Nothing runs against the database until the caller enumerates it.

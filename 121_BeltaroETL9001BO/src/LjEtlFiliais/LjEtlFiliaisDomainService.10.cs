@@ -93,9 +93,10 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 			                   	};
 
 			// Paging is composed into the query and runs only when the result is enumerated.
-			var result = query.Skip(skip).Take(take);
+			var result = query;
 			// Both hooks take the query by ref, so either can replace it with further filtering.
 			SetFiliaisBusinessFilter(ref result, entitySearch);
+			result = result.Skip(skip).Take(take);
 			Filiais.OnSearching(ref result, true, entitySearch);
 			return result;
 		}

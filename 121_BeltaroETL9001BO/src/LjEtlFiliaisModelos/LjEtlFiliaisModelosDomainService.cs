@@ -802,8 +802,9 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
 					.OrderBy(entity0 => entity0.FILIAL)
 					.ThenBy(entity0 => entity0.NUMERO_MODELO_FISCAL);
 
-			var resultObject = queryObject.Select(entity0 => new Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos { Filial = entity0.FILIAL, NumeroModeloFiscal = entity0.NUMERO_MODELO_FISCAL, TabelaRep = "FILIAIS_MODELOS", FiltroRep = "FILIAL=" + entity0.FILIAL }).Skip(skip).Take(take);
+			var resultObject = queryObject.Select(entity0 => new Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos { Filial = entity0.FILIAL, NumeroModeloFiscal = entity0.NUMERO_MODELO_FISCAL, TabelaRep = "FILIAIS_MODELOS", FiltroRep = "FILIAL=" + entity0.FILIAL });
 			SetFiliaisModelosBusinessFilter(ref resultObject, entitySearchList);
+			resultObject = resultObject.Skip(skip).Take(take);
 			FiliaisModelos.OnSearching(ref resultObject, true, entitySearchList);
 			return resultObject;
 		}

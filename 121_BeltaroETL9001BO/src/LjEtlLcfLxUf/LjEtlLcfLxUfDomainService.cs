@@ -1418,10 +1418,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
                 Uf = entity0.UF, 
                 FiltroRep = "ID_UF=" + (SqlFunctions.StringConvert((decimal)entity0.ID_UF)).Trim(), 
                 TabelaRep = "LCF_LX_UF"
-            }).Skip(skip).Take(take);
+            });
 
             // Realiza filtros de substituição
             SetLcfLxUfBusinessFilter(ref query2, Searchs);
+            query2 = query2.Skip(skip).Take(take);
 
             LcfLxUf.OnSearching(ref query2, true, Searchs);
             return query2;

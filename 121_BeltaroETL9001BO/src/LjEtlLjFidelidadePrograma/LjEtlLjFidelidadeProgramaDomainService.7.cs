@@ -66,11 +66,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
 				FiltroRep= "COD_FIDELIDADE_PROGRAMA=" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal?)(decimal)entity0.COD_FIDELIDADE_PROGRAMA).Trim(), TabelaRep="LJ_FIDELIDADE_PROGRAMA" }
             );
 
-            results = results.Skip(skip).Take(take);
-
         //OnSearchingMethod===================================================================================
 
             SetLjFidelidadeProgramaBusinessFilter(ref results, filtros);
+            results = results.Skip(skip).Take(take);
             LjFidelidadePrograma.OnSearching(ref results, true, filtros);
 
             return results;

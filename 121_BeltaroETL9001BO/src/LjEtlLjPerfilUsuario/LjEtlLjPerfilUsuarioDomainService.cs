@@ -1145,9 +1145,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 				         		NomePerfil = entity0.NOME_PERFIL,
 				         		FiltroRep = ("ID_PERFIL=" + SqlFunctions.StringConvert((decimal)entity0.ID_PERFIL).Trim()),
 				         		TabelaRep = "LJ_PERFIL_USUARIO",
-				         	}).Skip(skip).Take(take);
+				         	});
 			
 			SetLjPerfilUsuarioBusinessFilter(ref result, entitySearchList);
+			result = result.Skip(skip).Take(take);
 			LjPerfilUsuario.OnSearching(ref result, true, entitySearchList);
 		    return result;
         }

@@ -721,8 +721,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
             if (selectEntityQuery.IsNullOrEmpty())
                 selectEntityQuery = "true";
             // Paging orders by ID_TRANSACAO so pages are stable; the other queries order by
-            // transfer date instead. Skip and Take are applied before the business filter and
-            // OnSearching, so those act on the rows of the requested page.
+            // transfer date instead. Skip and Take are applied after the business filter and
+            // before OnSearching, so the business filter acts on the rows before the page is taken.
             var query = ObjectContext.LJ_TRANSACAO.Where(selectEntityQuery, parameters.ToArray()).OrderBy(entity0 => entity0.ID_TRANSACAO).Select(entity0 => new LjTransacao
             {
                 DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,
@@ -734,8 +734,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
                 TituloTransacao = entity0.TITULO_TRANSACAO,
                 FiltroRep = "ID_TRANSACAO=" + System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.ID_TRANSACAO).Trim(),
                 TabelaRep = "LJ_TRANSACAO"
-            }).Skip(skip).Take(take);
+            });
             this.SetLjTransacaoBusinessFilter(ref query, entitySearchs);
+            query = query.Skip(skip).Take(take);
             LjTransacao.OnSearching(ref query, true, entitySearchs);
             return query;
         }

@@ -108,11 +108,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
                  ValorEntregar = entity0.VALOR_ENTREGAR,
                  ValorEntregue = entity0.VALOR_ENTREGUE,
                  ValorOriginal = entity0.VALOR_ORIGINAL
-             }).Skip(skip).Take(take);
+             });
 
             // Business filters get the original deserialized list, not the list with field names
             // mapped to data keys.
             SetLojaCompraBusinessFilter(ref resultado, filtroDesserializado);
+            resultado = resultado.Skip(skip).Take(take);
             return resultado;
         }
         #endregion LojaComprasPaginada

@@ -98,8 +98,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
                 ValorIpi = entity0.VALOR_IPI,
                 FiltroRep = "PEDIDO=" + entity0.PEDIDO,
                 TabelaRep = "COMPRAS",
-            }).Skip(skip).Take(take);
+            });
             SetComprasBusinessFilter(ref result, entitySearch);
+            result = result.Skip(skip).Take(take);
 
             return result;
         }

@@ -90,10 +90,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 			FiltroRep = ("PROTOCOLO=" + global::System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.PROTOCOLO).Trim() + "{#}CODIGO_FILIAL=" + entity0.CODIGO_FILIAL),
 
-			TabelaRep = "LOJA_CONSERTO"			}).Skip(skip).Take(take);
-			// The business filter and OnSearching run after Skip/Take, so they apply within the
-			// current page only.
+			TabelaRep = "LOJA_CONSERTO"			});
+			// The business filter runs before Skip/Take, so it applies before the page is taken;
+			// OnSearching runs on the current page.
 			this.SetLojaConsertoBusinessFilter(ref result, entitiesSearch);
+			result = result.Skip(skip).Take(take);
 			LojaConserto.OnSearching(ref result, true, entitiesSearch);
 			return result;
 		}

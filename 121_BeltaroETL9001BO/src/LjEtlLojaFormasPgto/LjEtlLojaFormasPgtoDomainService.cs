@@ -1160,8 +1160,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 			}
 			
 			// Paging is ordered by COD_FORMA_PGTO so that skip and take give a stable order. Skip
-			// and Take are applied before SetLojaFormasPgtoBusinessFilter and OnSearching, so
-			// those later filters narrow only the rows already on the page.
+			// and Take are applied after SetLojaFormasPgtoBusinessFilter and before OnSearching,
+			// so the business filter narrows the rows before the page is taken.
 			IQueryable<LojaFormasPgto> query = (from entity0 in ObjectContext.LOJA_FORMAS_PGTO.Where(filter, parameters.ToArray())
 												orderby entity0.COD_FORMA_PGTO
 												select new LojaFormasPgto
@@ -1180,9 +1180,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 													VencRelativo = entity0.VENC_RELATIVO,
 													FiltroRep = "COD_FORMA_PGTO=" + entity0.COD_FORMA_PGTO,
 													TabelaRep = "LOJA_FORMAS_PGTO"
-												}).Skip(skip).Take(take);
+												});
 			
 			SetLojaFormasPgtoBusinessFilter(ref query, entitySearchList);
+			query = query.Skip(skip).Take(take);
 			LojaFormasPgto.OnSearching(ref query, true, entitySearchList);
 			
 			return query;

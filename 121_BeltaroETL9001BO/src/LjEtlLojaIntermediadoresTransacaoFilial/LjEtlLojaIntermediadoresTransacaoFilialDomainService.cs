@@ -1158,10 +1158,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
 					FiltroRep = "ID_INTERMEDIADOR=" + (((System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal)entity0.ID_INTERMEDIADOR)).Trim() + ""))
 							,
 					TabelaRep = ("LOJA_INTERMEDIADORES_TRANSACAO_FILIAL")
-				}).Skip(skip).Take(take);
-			// This filter and OnSearching are applied after Skip and Take, so they narrow only the
-			// rows already in the page.
+				});
+			// This filter is applied before Skip and Take, so it narrows the rows before the page
+			// is taken; OnSearching is applied to the page.
 			SetWEtlIntermediadoresFilialBusinessFilter(ref entityQuery, entitySearchList);
+			entityQuery = entityQuery.Skip(skip).Take(take);
 			WEtlIntermediadoresFilial.OnSearching(ref entityQuery, true, entitySearchList);
 			
             return entityQuery;
@@ -1252,8 +1253,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
 					IdIntermediador = entity0.ID_INTERMEDIADOR,
 					Inativo = entity0.INATIVO,
 					DataParaTransferencia = string.Empty
-				}).Skip(skip).Take(take);
+				});
 			SetLojaIntermediadoresTransacaoFilialBusinessFilter(ref entityQuery, entitySearchList);
+			entityQuery = entityQuery.Skip(skip).Take(take);
 			
             return entityQuery;
 		}

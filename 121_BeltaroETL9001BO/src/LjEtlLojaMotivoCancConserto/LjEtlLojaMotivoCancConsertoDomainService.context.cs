@@ -732,8 +732,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoCancConserto {
                 MotivoCancelamento = entity0.MOTIVO_CANCELAMENTO,
                 FiltroRep = ("MOTIVO_CANCELAMENTO=" + SqlFunctions.StringConvert(((System.Nullable<decimal>)((decimal)(entity0.MOTIVO_CANCELAMENTO)))).Trim()),
                 TabelaRep = "LOJA_MOTIVO_CANC_CONSERTO"
-            }).Skip(skip).Take(take);
+            });
             SetLojaMotivoCancConsertoBusinessFilter(ref query, entitySearchList);
+            query = query.Skip(skip).Take(take);
             LojaMotivoCancConserto.OnSearching(ref query, true, entitySearchList);
             return query;
         }

@@ -1053,9 +1053,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
                     Sequencia = entity0.SEQUENCIA,
                     FiltroRep = "CODIGO_FILIAL=" + entity0.CODIGO_FILIAL + "{#}SEQUENCIA=" + SqlFunctions.StringConvert(((decimal?)(int?)entity0.SEQUENCIA), (int?)null).Trim(),
                     TabelaRep = "LOJA_PROCESSOS"
-                }).Skip(skip).Take(take);
+                });
 
             SetLojaProcessosBusinessFilter(ref retValue, entitySearchList);
+            retValue = retValue.Skip(skip).Take(take);
 
             LojaProcessos.OnSearching(ref retValue, true, entitySearchList);
 

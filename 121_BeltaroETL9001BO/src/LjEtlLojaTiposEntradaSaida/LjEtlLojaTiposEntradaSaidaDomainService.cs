@@ -773,8 +773,9 @@ ClassName = "LojaTiposEntradaSaida", NameSpace = "Beltaro.ETL9001.BO.LjEtlLojaTi
 				TabelaRep = "LOJA_TIPOS_ENTRADA_SAIDA"
 			};
 			
-			query = (from prop in query orderby prop.TipoEntradaSaida select prop).Skip(skip).Take(take);
+			query = (from prop in query orderby prop.TipoEntradaSaida select prop);
 			SetLojaTiposEntradaSaidaBusinessFilter(ref query, entitySearchList);
+			query = query.Skip(skip).Take(take);
 			LojaTiposEntradaSaida.OnSearching(ref query, true, entitySearchList); //Filtro da classe Business			
 			return query;
 		}

@@ -83,8 +83,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
                                                                                                    Vendedor = entity0.VENDEDOR,
                                                                                                    VendedorApelido = entity0.VENDEDOR_APELIDO,
                                                                                                    FiltroRep = ("VENDEDOR=" + entity0.VENDEDOR),
-                                                                                                   TabelaRep = "LOJA_VENDEDORES"}).Skip(skip).Take(take);
+                                                                                                   TabelaRep = "LOJA_VENDEDORES"});
             this.SetWEtlLojaVendedoresBusinessFilter(ref query1, searchs);
+            query1 = query1.Skip(skip).Take(take);
             WEtlLojaVendedores.OnSearching(ref query1, true , searchs);
             return query1;
         }

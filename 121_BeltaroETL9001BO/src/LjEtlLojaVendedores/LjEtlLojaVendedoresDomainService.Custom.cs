@@ -79,8 +79,9 @@ public partial class LjEtlLojaVendedoresDomainService {
 				Vendedor = entity0.VENDEDOR, 
 				VendedorApelido = entity0.VENDEDOR_APELIDO, 
 				Empresa = string.Empty
-			}).Skip(skip).Take(take);
+			});
             SetLojaVendedoresBusinessFilter(ref result, searchList);
+            result = result.Skip(skip).Take(take);
             return result;
         }
 

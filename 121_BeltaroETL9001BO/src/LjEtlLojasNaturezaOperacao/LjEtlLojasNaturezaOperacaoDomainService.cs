@@ -749,10 +749,10 @@ if (filter.IsNullOrEmpty())
                 FiltroRep = ("NATUREZA_OPERACAO_CODIGO=" + entity0.NATUREZA_OPERACAO_CODIGO),
                 TabelaRep = "LOJAS_NATUREZA_OPERACAO"
             }
-            )
-            .Skip(skip).Take(take);
+            );
                          
             this.SetLojasNaturezaOperacaoBusinessFilter(ref result, entitySearchList);
+            result = result.Skip(skip).Take(take);
             
             LojasNaturezaOperacao.OnSearching(ref result, true, entitySearchList);            
 

@@ -70,8 +70,9 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 																						 XmlFile = entity0.XML_FILE,
 																						 FiltroRep = "CNPJ_LOJA=" + entity0.CNPJ_LOJA + "{#}CHAVE_NFE=" + entity0.CHAVE_NFE,
 																						 TabelaRep = "LORSANEX_XML_COMPRAS_LP"
-				                                                                     }).Skip(skip).Take(take);
+				                                                                     });
             this.SetWEtlLorsanexXmlComprasLpBusinessFilter(ref query, entitySearch);
+            query = query.Skip(skip).Take(take);
 			WEtlLorsanexXmlComprasLp.OnSearching(ref query, true, entitySearch);
             return query;
         }

@@ -277,11 +277,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
                 FiltroRep = ("LX_COD_ADMINISTRADORA=" + entity0.LX_COD_ADMINISTRADORA),
                 TabelaRep = "LX_ADMINISTRADORAS_CARTAO"
             });
-            // With skip 20 and take 10, the result holds rows 21 to 30 in code order.
-            var entitySource = entitySource12.Skip(skip);
-            IQueryable<LxAdministradorasCartao> returnValue = entitySource.Take(take);
+            IQueryable<LxAdministradorasCartao> returnValue = entitySource12;
             /// Aplicar filtro no campo Querys Front-End para que o Roteiro Quente real seja a única fonte de origem da rotina 102 e do Legado. 
             SetLxAdministradorasCartaoBusinessFilter(ref returnValue, entitySearchList);
+            // With skip 20 and take 10, the result holds rows 21 to 30 in code order.
+            returnValue = returnValue.Skip(skip).Take(take);
 
             // OnSearching receives the query after the business filter and may replace it through
             // the ref parameter.

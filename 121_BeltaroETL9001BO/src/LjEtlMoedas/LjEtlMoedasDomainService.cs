@@ -1389,9 +1389,10 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
             }
 
             IQueryable<Beltaro.POS9531.EDM.MOEDAS> rawInput = this.ObjectContext.MOEDAS.Where(filter, parameters.ToArray()).OrderBy<Beltaro.POS9531.EDM.MOEDAS, string>(entity0 => entity0.MOEDA);
-            IQueryable<Moedas> moedasQuery = rawInput.Select(entity0 => new Moedas { DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,  IndicaPadrao = entity0.INDICA_PADRAO,  Moeda = entity0.MOEDA,  NomeMoeda = entity0.NOME_MOEDA,FiltroRep = ("MOEDA=" + entity0.MOEDA),TabelaRep = "MOEDAS" }).Skip<Moedas>(skip).Take<Moedas>(take);
+            IQueryable<Moedas> moedasQuery = rawInput.Select(entity0 => new Moedas { DataParaTransferencia = entity0.DATA_PARA_TRANSFERENCIA,  IndicaPadrao = entity0.INDICA_PADRAO,  Moeda = entity0.MOEDA,  NomeMoeda = entity0.NOME_MOEDA,FiltroRep = ("MOEDA=" + entity0.MOEDA),TabelaRep = "MOEDAS" });
             
             this.SetMoedasBusinessFilter(ref moedasQuery, entitySearchList);
+            moedasQuery = moedasQuery.Skip<Moedas>(skip).Take<Moedas>(take);
             
             Moedas.OnSearching(ref moedasQuery, true, entitySearchList);
              

@@ -87,8 +87,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
                                                          TabelaRep = "CONTROLE_SALDO_ST"
                                                      };
 
-            query = query.Skip(skip).Take(take);
             SetVwEtlControleSaldoStBusinessFilter(ref query, search);
+            query = query.Skip(skip).Take(take);
 
             VwEtlControleSaldoSt.OnSearching(ref query, true, search);
             return query;

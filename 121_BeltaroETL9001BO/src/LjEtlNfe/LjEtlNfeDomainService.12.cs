@@ -109,12 +109,13 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
                 TabelaRep = "CONTROLE_SALDO_ST_UF"
             }  ;
 
-            // Paging is applied before the business filter and search hooks run, so those hooks
-            // receive the already windowed query.
-            IQueryable<VwEtlControleSaldoStUf> retVal = tmp0.Skip(skip).Take(take);
+            // Paging is applied after the business filter and before the search hook runs, so
+            // only the search hook receives the already windowed query.
+            IQueryable<VwEtlControleSaldoStUf> retVal = tmp0;
 
             // Both hooks take the query by ref and may replace it with a further filtered one.
             this.SetVwEtlControleSaldoStUfBusinessFilter(ref retVal, entitysearch);
+            retVal = retVal.Skip(skip).Take(take);
             VwEtlControleSaldoStUf.OnSearching(ref retVal, true, entitysearch);
 
             return retVal;

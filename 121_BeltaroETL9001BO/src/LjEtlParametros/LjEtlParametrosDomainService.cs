@@ -844,10 +844,9 @@ namespace Beltaro.ETL9001.BO.LjEtlParametros {
                         ValorAtual = entity0.VALOR_ATUAL, 
                         ValorDefault = entity0.VALOR_DEFAULT, 
                         FiltroRep = ("PARAMETRO=" + entity0.PARAMETRO), 
-                        TabelaRep = "PARAMETROS"})
-                        .Skip(skip)
-                        .Take(take);
+                        TabelaRep = "PARAMETROS"});
             this.SetParametrosBusinessFilter(ref result, entitySearchList);
+            result = result.Skip(skip).Take(take);
             Parametros.OnSearching(ref result, true, entitySearchList);
             return result;
         }

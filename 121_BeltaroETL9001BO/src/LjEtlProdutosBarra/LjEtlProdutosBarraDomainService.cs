@@ -1073,11 +1073,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
 				queryStringExpression = "true";
 			}
 			
-			// Skip/Take are applied before SetProdutosBarraBusinessFilter and OnSearching, so
-			// FiltroRep/TabelaRep conditions and OnSearching filtering act on the page already
-			// cut, not on the full list. Paging order is by CODIGO_BARRA, unlike the other
-			// listings which order by DATA_PARA_TRANSFERENCIA, so a stable code order keeps pages
-			// from overlapping.
+			// Skip/Take are applied after SetProdutosBarraBusinessFilter and before OnSearching,
+			// so FiltroRep/TabelaRep conditions act on the full list before the page is cut, and
+			// OnSearching filtering acts on the page already cut. Paging order is by CODIGO_BARRA,
+			// unlike the other listings which order by DATA_PARA_TRANSFERENCIA, so a stable code
+			// order keeps pages from overlapping.
 			IQueryable<ProdutosBarra> result = (from entity0 in base.ObjectContext.PRODUTOS_BARRA.Where(queryStringExpression, queryParameters.ToArray())
 				let entity0Al1 = entity0.PRODUTOS
 				orderby entity0.CODIGO_BARRA
@@ -1103,11 +1103,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
 				
 					FiltroRep = "CODIGO_BARRA=" + entity0.CODIGO_BARRA,
 					TabelaRep = "PRODUTOS_BARRA"
-				})
-				.Skip(skip)
-				.Take(take);
+				});
 			
 			this.SetProdutosBarraBusinessFilter(ref result, entitySearchList);
+			result = result.Skip(skip).Take(take);
             
 			ProdutosBarra.OnSearching(ref result, true, entitySearchList);
             

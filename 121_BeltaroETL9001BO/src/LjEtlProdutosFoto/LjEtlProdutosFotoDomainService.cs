@@ -106,13 +106,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
                 ThumbnailFoto = item.entity0.THUMBNAIL_FOTO,
                 TipoStatusProduto = item.entity0Al1.TIPO_STATUS_PRODUTO
             });
-            // Paging is applied before the business filter and OnSearching. Any filter added by
-            // them narrows only the current page, so a page can come back shorter than take even
-            // when more rows match. This paged method sorts by the photo's product column and then
-            // photo number, and unlike GetPagedProdutosFoto it does not fill FiltroRep or
-            // TabelaRep.
-            query = query.Skip(skip).Take(take);
+            // Paging is applied after the business filter and before OnSearching. Any filter
+            // added by the business filter narrows the rows before the page is taken. This paged
+            // method sorts by the photo's product column and then photo number, and unlike
+            // GetPagedProdutosFoto it does not fill FiltroRep or TabelaRep.
             this.SetProdutosFotoBusinessFilter(ref query, innerEntitySearch);
+            query = query.Skip(skip).Take(take);
             ProdutosFoto.OnSearching(ref query, true, innerEntitySearch);
             return query;
         }
@@ -972,11 +971,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
                 FiltroRep = "NUMERO_FOTO=" + (SqlFunctions.StringConvert((decimal?)item.entity0.NUMERO_FOTO)).Trim() + "{#}" + "PRODUTO=" + item.entity0.PRODUTO,
                 TabelaRep = "PRODUTOS_FOTO"
             });
-            // Skip and Take come before the business filter and OnSearching, so those filters
-            // narrow only the current page. For example, with skip 0 and take 50, a FiltroRep
-            // equality filter is checked against those 50 rows only.
-            query = query.Skip(skip).Take(take);
+            // Skip and Take come after the business filter, so its filters narrow the rows before
+            // the page is taken. For example, with skip 0 and take 50, a FiltroRep equality filter
+            // is checked against all rows and the first 50 that match are returned.
             this.SetProdutosFotoBusinessFilter(ref query, innerEntitySearch);
+            query = query.Skip(skip).Take(take);
             ProdutosFoto.OnSearching(ref query, true, innerEntitySearch);
             return query;
         }

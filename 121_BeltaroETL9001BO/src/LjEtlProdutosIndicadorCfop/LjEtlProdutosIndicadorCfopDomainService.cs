@@ -999,11 +999,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
                 RedeLojas = row.entity0Al1.REDE_LOJAS,
                 FiltroRep = "FILIAL=" + EntityFunctions.Left(row.entity0.FILIAL + "                         ", 25) + "{#}PRODUTO=" + row.entity0.PRODUTO,
                 TabelaRep = "PRODUTOS_INDICADOR_CFOP"
-            })
-            .Skip(skip).Take(take);
+            });
 
             //Aplicando filtros da entidade em questão
             SetProdutosIndicadorCfopBusinessFilter(ref query,entitySearch);
+            query = query.Skip(skip).Take(take);
 
             ProdutosIndicadorCfop.OnSearching(ref query, true, entitySearch);
 

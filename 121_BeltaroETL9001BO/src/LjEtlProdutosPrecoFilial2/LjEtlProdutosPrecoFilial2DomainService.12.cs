@@ -70,8 +70,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
                 TipoStatusProduto = entity.TIPO_STATUS_PRODUTO, 
                 FiltroRep = "CODIGO_TAB_PRECO=" + entity.CODIGO_TAB_PRECO + "{#}COR_PRODUTO=" + entity.COR_PRODUTO + "{#}FILIAL=" + entity.FILIAL + "{#}PRODUTO=" + entity.PRODUTO, 
                 TabelaRep = "PRODUTOS_PRECO_FILIAL"
-            }).Skip(skip).Take(take);
+            });
             SetWEtlProdutosPrecoFilialBusinessFilter(ref query, entitySearch); 
+            query = query.Skip(skip).Take(take);
             WEtlProdutosPrecoFilial.OnSearching(ref query, true, entitySearch);
             return query;
         }

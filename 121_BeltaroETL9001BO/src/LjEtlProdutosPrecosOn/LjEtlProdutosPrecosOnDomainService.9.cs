@@ -85,10 +85,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
                 FiltroRep = "CODIGO_TAB_PRECO=" + entity0.CODIGO_TAB_PRECO + "{#}PRODUTO=" + entity0.PRODUTO,
                 TabelaRep = @"PRODUTOS_PRECOS"
             });
-			// Paging is applied before the business filter and OnSearching, so those act only on
-			// the rows of the current page.
-			System.Linq.IQueryable<ProdutosPrecos> queryResult = resultado.Skip(skip).Take(take);
+			// Paging is applied after the business filter and before OnSearching, so the business
+			// filter acts on all rows before the page is taken.
+			System.Linq.IQueryable<ProdutosPrecos> queryResult = resultado;
             SetProdutosPrecosBusinessFilter(ref queryResult, objListEntitySearch);
+            queryResult = queryResult.Skip(skip).Take(take);
             ProdutosPrecos.OnSearching(ref queryResult, true, objListEntitySearch);
 			return queryResult;
             #endregion

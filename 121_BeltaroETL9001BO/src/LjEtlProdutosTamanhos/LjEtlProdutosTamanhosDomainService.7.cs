@@ -133,11 +133,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
               , TamanhosDigitados = entity0.TAMANHOS_DIGITADOS
               , FiltroRep = ("GRADE=" + entity0.GRADE)
               , TabelaRep = "PRODUTOS_TAMANHOS"
-            }).Skip(skip).Take(take);
+            });
 
 
             IQueryable<ProdutosTamanhos> result = result0;
             SetProdutosTamanhosBusinessFilter(ref result, entitySearch);
+            result = result.Skip(skip).Take(take);
 
             ProdutosTamanhos.OnSearching(ref result, true, entitySearch);
 

@@ -891,9 +891,10 @@ namespace Beltaro.ETL9001.BO.LjEtlReservaTipo
                                                                               TipoReserva = entity0.TIPO_RESERVA, 
                                                                               FiltroRep = "CODIGO_RESERVA=" + entity0.CODIGO_RESERVA, 
                                                                               TabelaRep = "LOJA_RESERVA_TIPO" 
-                                                                          }).Skip(skip).Take(take);
+                                                                          });
 
             SetLojaReservaTipoBusinessFilter(ref result, searchDefinition);
+            result = result.Skip(skip).Take(take);
 
             // The paged query passes true, the no-associations variant, even though it has no
             // separate NoAssociations form.

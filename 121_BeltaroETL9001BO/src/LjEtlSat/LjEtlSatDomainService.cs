@@ -962,9 +962,9 @@ namespace Beltaro.ETL9001.BO.LjEtlSat
                     FiltroRep = "COD_CREDENCIADORA=" + SqlFunctions.StringConvert((decimal?)((decimal)entity0.COD_CREDENCIADORA)).Trim(),
                     TabelaRep = "CREDENCIADORA_CARTAO"
                 }
-                    )
-                .Skip(skip).Take(take);
+                    );
             SetCredenciadoraCartaoBusinessFilter(ref queryResult, replacedEntitySearchList);
+            queryResult = queryResult.Skip(skip).Take(take);
             CredenciadoraCartao.OnSearching(ref queryResult, true, replacedEntitySearchList);
             return queryResult;
         }

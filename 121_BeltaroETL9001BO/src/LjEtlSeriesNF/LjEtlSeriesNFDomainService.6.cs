@@ -71,11 +71,10 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
                          UtilizaNoRecibo = entity0.UTILIZA_NO_RECIBO,
                          FiltroRep = "SERIE_NF=" + entity0.SERIE_NF,
                          TabelaRep = "SERIES_NF"
-                    })
-                    .Skip(skip)
-                    .Take(take);
+                    });
 
 			this.SetSeriesNfBusinessFilter(ref query, entitySearch);
+			query = query.Skip(skip).Take(take);
 			return query;
 		}
 

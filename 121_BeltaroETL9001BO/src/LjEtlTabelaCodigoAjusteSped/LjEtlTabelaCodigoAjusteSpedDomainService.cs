@@ -1115,10 +1115,10 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
                                                                 FiltroRep = "ID_CODIGO_AJUSTE_SPED=" + SqlFunctions.StringConvert((Decimal?)((Decimal)entity0.ID_CODIGO_AJUSTE_SPED)).Trim(),
                                                                 TabelaRep = "TABELA_CODIGO_AJUSTE_SPED"
                                                             };
-            // Skip and Take are applied here, before the business filter and OnSearching below.
-            result = result.Skip(skip).Take(take);
-
+            // Skip and Take are applied after the business filter and before OnSearching below.
             SetWEtlTabelaCodigoAjusteSpedBusinessFilter(ref result, entitySearchList);
+
+            result = result.Skip(skip).Take(take);
             WEtlTabelaCodigoAjusteSped.OnSearching(ref result, true, entitySearchList);
             return result;
         }

@@ -85,11 +85,12 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
                 Tabela = entity0.TABELA,
                 FiltroRep = "CODIGO_TAB_PRECO=" + entity0.CODIGO_TAB_PRECO,
                 TabelaRep = "TABELAS_PRECO"
-            }).Skip(skip).Take(take);
+            });
             var pagedTabelasPrecoQuery = queryTabelasPreco;
             // Business filters and OnSearching get the original searchList, not the list with keys
             // replaced.
             this.SetTabelasPrecoBusinessFilter(ref pagedTabelasPrecoQuery, searchList);
+            pagedTabelasPrecoQuery = pagedTabelasPrecoQuery.Skip(skip).Take(take);
             TabelasPreco.OnSearching(ref pagedTabelasPrecoQuery, true, searchList);
 			return pagedTabelasPrecoQuery;
         }

@@ -715,8 +715,9 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPrecoFilial
 				Inativo = row.entity0.INATIVO, 
 				PermiteGestaoLoja = row.entity0.PERMITE_GESTAO_LOJA, 
 				FiltroRep = ((("CODIGO_TAB_PRECO=" + row.entity0.CODIGO_TAB_PRECO) + "{#}FILIAL=") + row.entity0.FILIAL), 
-				TabelaRep = "TABELAS_PRECO_FILIAL"}).Skip(skip).Take(take);
+				TabelaRep = "TABELAS_PRECO_FILIAL"});
 			this.SetTabelasPrecoFilialBusinessFilter(ref query, entitySearchList);
+			query = query.Skip(skip).Take(take);
 			
 			return query;
         }

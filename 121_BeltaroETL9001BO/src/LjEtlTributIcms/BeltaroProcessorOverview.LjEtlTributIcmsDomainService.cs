@@ -888,11 +888,12 @@ namespace Beltaro.ETL9001.BO.LjEtlTributIcms
 				TributIcmsPk = entity0.TRIBUT_ICMS_PK,
 				FiltroRep = "TRIBUT_ICMS=" + entity0.TRIBUT_ICMS_PK,
 				TabelaRep = "TRIBUT_ICMS"
-}).Skip(skip).Take(take);
+});
 			
-			// Applied after Skip and Take, so the FiltroRep and TabelaRep filters only narrow the
-			// rows already on the page, and pages can come back shorter than take.
+			// Applied before Skip and Take, so the FiltroRep and TabelaRep filters narrow the rows
+			// before the page is taken.
 			SetTributIcmsBusinessFilter(ref tmpQuery, entitySearchList);
+			tmpQuery = tmpQuery.Skip(skip).Take(take);
 
             TributIcms.OnSearching(ref tmpQuery, true, entitySearchList);
 			

@@ -796,9 +796,9 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
                             TabelaRep = "UNIDADES_FEDERACAO"                              
                         };
 
-            result0 = result0.Skip(skip).Take(take);
-
             SetUnidadesFederacaoBusinessFilter(ref result0, search);
+
+            result0 = result0.Skip(skip).Take(take);
 
             UnidadesFederacao.OnSearching(ref result0, true, search);
 
