@@ -142,15 +142,16 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 				Vendedor = entity0.VENDEDOR,
 				FiltroRep = "CODIGO_CLIENTE=" + entity0.CODIGO_CLIENTE,
 				TabelaRep = "CLIENTES_VAREJO"
-			}).Skip(skip).Take(take);
+			});
 
 
 
 			#endregion
 
 			#region Filtro Business¯alterar nome do campo conforme regra
-			// This takes the query by ref, so it may replace the paged query with a new one.
+			// This takes the query by ref, so it may replace the query with a new one before paging.
 			SetWEtlLgpdClientesVarejoBusinessFilter(ref dt2, entitySearchList);
+			dt2 = dt2.Skip(skip).Take(take);
 			#endregion
 
 			// Se o método que criou o filtro for necessário uma validação a mais, utilizar este evento:

@@ -167,14 +167,13 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
                     FiltroRep = "COR_PRODUTO=" + entity.COR_PRODUTO + "{#}FILIAL=" + entity.FILIAL + "{#}PRODUTO=" + entity.PRODUTO,
                     TabelaRep = "ESTOQUE_PRODUTOS"
-                })
-                .Skip(skip)
-                .Take(take);
+                });
 
 
-            // The business filter and OnSearching are composed onto the query after Skip and Take,
-            // so whatever they add is applied on top of the paged query.
+            // The business filter is composed onto the query before Skip and Take, so whatever it
+            // adds narrows the rows before paging; OnSearching is composed onto the paged query.
             SetWEtlEstoqueProdutoBusinessFilter(ref queryResult, entityFilters);
+            queryResult = queryResult.Skip(skip).Take(take);
             WEtlEstoqueProduto.OnSearching(ref queryResult, true, entityFilters);
 
             return queryResult;

@@ -948,8 +948,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais
                                                IdPais = e0.ID_PAIS,
                                                FiltroRep = "ID_PAIS=" + (((System.Data.Objects.SqlClient.SqlFunctions.StringConvert((decimal?)(decimal)e0.ID_PAIS))).Trim()),
                                                TabelaRep = "LCF_LX_PAIS"
-                                           }).Skip(skip).Take(take);
-            SetLcfLxPaisBusinessFilter(ref query, entitySearchList); LcfLxPais.OnSearching(ref query, true, entitySearchList);
+                                           });
+            SetLcfLxPaisBusinessFilter(ref query, entitySearchList); query = query.Skip(skip).Take(take); LcfLxPais.OnSearching(ref query, true, entitySearchList);
             return query;
         }
 
