@@ -49,12 +49,13 @@ namespace Beltaro.ETL9001.BO
 
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
+                var domainService = _domainService;
+                if (domainService == null)
                 {
-                    _domainService = authorizationContext?.GetService(typeof(LjEtlLojaMotivoConsertoDomainService)) as LjEtlLojaMotivoConsertoDomainService;
+                    domainService = authorizationContext?.GetService(typeof(LjEtlLojaMotivoConsertoDomainService)) as LjEtlLojaMotivoConsertoDomainService;
                 }
 
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             public AuthorizationResult Authorize(LjEtlLojaMotivoConsertoDomainService domainService = null)
@@ -70,12 +71,13 @@ namespace Beltaro.ETL9001.BO
 
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
+                var domainService = _domainService;
+                if (domainService == null)
                 {
-                    _domainService = authorizationContext?.GetService(typeof(LjEtlLojaMotivoConsertoDomainService)) as LjEtlLojaMotivoConsertoDomainService;
+                    domainService = authorizationContext?.GetService(typeof(LjEtlLojaMotivoConsertoDomainService)) as LjEtlLojaMotivoConsertoDomainService;
                 }
 
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             public AuthorizationResult Authorize(LjEtlLojaMotivoConsertoDomainService domainService = null)
@@ -91,12 +93,13 @@ namespace Beltaro.ETL9001.BO
 
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
+                var domainService = _domainService;
+                if (domainService == null)
                 {
-                    _domainService = authorizationContext?.GetService(typeof(LjEtlLojaMotivoConsertoDomainService)) as LjEtlLojaMotivoConsertoDomainService;
+                    domainService = authorizationContext?.GetService(typeof(LjEtlLojaMotivoConsertoDomainService)) as LjEtlLojaMotivoConsertoDomainService;
                 }
 
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             public AuthorizationResult Authorize(LjEtlLojaMotivoConsertoDomainService domainService = null)
@@ -112,12 +115,13 @@ namespace Beltaro.ETL9001.BO
 
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
+                var domainService = _domainService;
+                if (domainService == null)
                 {
-                    _domainService = authorizationContext?.GetService(typeof(LjEtlLojaMotivoConsertoDomainService)) as LjEtlLojaMotivoConsertoDomainService;
+                    domainService = authorizationContext?.GetService(typeof(LjEtlLojaMotivoConsertoDomainService)) as LjEtlLojaMotivoConsertoDomainService;
                 }
 
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Select, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             public AuthorizationResult Authorize(LjEtlLojaMotivoConsertoDomainService domainService = null)

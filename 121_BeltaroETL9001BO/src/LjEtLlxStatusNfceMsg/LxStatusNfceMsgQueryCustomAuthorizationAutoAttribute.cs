@@ -11,16 +11,18 @@ namespace Beltaro.ETL9001.BO.LjEtLlxStatusNfceMsg
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A domain service already held, whether set by Authorize or found earlier, is kept
-			// and not looked up again.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext?.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) as LjEtLlxStatusNfceMsgDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtLlxStatusNfceMsgDomainService)) as LjEtLlxStatusNfceMsgDomainService;
 			}
 
 			// Headers come from the domain service when one is held, otherwise from the current
 			// HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtLlxStatusNfceMsg.LxStatusNfceMsg", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
 		/// Replaces any held domain service; passing null makes the check fall back to HTTP request

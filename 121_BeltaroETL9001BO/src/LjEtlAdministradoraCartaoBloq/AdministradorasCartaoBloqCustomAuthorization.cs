@@ -61,8 +61,8 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlAdministradoraCartaoBloqDomainService domainService = null)
@@ -80,8 +80,8 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlAdministradoraCartaoBloqDomainService domainService = null)
@@ -99,8 +99,8 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlAdministradoraCartaoBloqDomainService domainService = null)
@@ -118,8 +118,8 @@ namespace Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(LjEtlAdministradoraCartaoBloqDomainService)) as LjEtlAdministradoraCartaoBloqDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlAdministradoraCartaoBloq.AdministradorasCartaoBloq", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlAdministradoraCartaoBloqDomainService domainService = null)

@@ -102,18 +102,19 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved once and then kept, so every later call on this attribute
-            // instance reuses the headers of that first service.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // A null context or a service of another type leaves the field null, which makes
-                // the check below use the current call's headers instead.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlBancosDomainService)) as LjEtlBancosDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlBancosDomainService)) as LjEtlBancosDomainService;
             }
 
             // The key "Beltaro.ETL9001.BO" is shared by the Update, Insert, Delete and Query
             // checks here, so only the AuthorizationType tells them apart in the central check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -150,16 +151,18 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looked up only while the field is null; once set, the same service and its headers
-            // are reused on every later call.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlBancosDomainService)) as LjEtlBancosDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlBancosDomainService)) as LjEtlBancosDomainService;
             }
 
             // Sends Insert with the shared key; when no service is known, the current call's HTTP
             // headers are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -194,16 +197,19 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once and kept; a null context or a service of another type leaves the field
-            // null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlBancosDomainService)) as LjEtlBancosDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlBancosDomainService)) as LjEtlBancosDomainService;
             }
 
             // Sends Delete with the same shared key as the other operations, using the service
             // headers when present and the call's headers otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -238,16 +244,19 @@ namespace Beltaro.ETL9001.BO.LjEtlBancos
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The first service found is kept and reused; a null or mismatched context leaves the
-            // field null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlBancosDomainService)) as LjEtlBancosDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlBancosDomainService)) as LjEtlBancosDomainService;
             }
 
             // Sends Query with the shared key; with no service, the current call's HTTP headers
             // decide.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

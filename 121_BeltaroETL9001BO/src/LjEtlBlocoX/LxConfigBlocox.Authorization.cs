@@ -64,20 +64,23 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoX
     public class LxConfigBlocoxUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Stays on this instance after the first non-null value, because the lookup below runs
-        /// only while the field is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlBlocoXDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup happens only while no service is held. A null context, as passed by
-            // Authorize, leaves the field null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
 
             // The resource name must match the one the permission service knows. Renaming the
             // class or namespace does not change this string. Headers come from the held domain
             // service if there is one, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlBlocoX.LxConfigBlocox", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlBlocoX.LxConfigBlocox", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Lets code outside the attribute pipeline run the same update check. The argument
@@ -86,7 +89,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoX
         /// </summary>
         public AuthorizationResult Authorize(LjEtlBlocoXDomainService domainService = null)
         {
-            // Assigned before the check so that IsAuthorized uses this service and not one cached
+            // Assigned before the check so that IsAuthorized uses this service and not one stored
             // from an earlier call.
             _domainService = domainService;
             // There is no principal or context here, so the only inputs are the resource name and
@@ -102,13 +105,15 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoX
         private LjEtlBlocoXDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule as the update check: the context is consulted only while no
-            // service is held.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
 
             // The insert permission is looked up under the same resource name as the other three
             // checks for this entity.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlBlocoX.LxConfigBlocox", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlBlocoX.LxConfigBlocox", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Overwrites any held service, including with null, before checking.
@@ -127,12 +132,15 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoX
         private LjEtlBlocoXDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service resolved once stays on the instance for later delete checks.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
 
             // The delete permission uses request headers from the held service, or from the
             // current HTTP request when none is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlBlocoX.LxConfigBlocox", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlBlocoX.LxConfigBlocox", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null forces the check to use the current HTTP request headers.
@@ -153,10 +161,11 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoX
         {
             // Only fills the field when it is empty, so a service set by Authorize is not
             // replaced.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXDomainService)) as LjEtlBlocoXDomainService;
 
             // The query permission applies to reads of this entity.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlBlocoX.LxConfigBlocox", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlBlocoX.LxConfigBlocox", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// The argument replaces the held service before the read check runs.

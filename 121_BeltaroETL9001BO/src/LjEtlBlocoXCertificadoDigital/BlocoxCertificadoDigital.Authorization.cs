@@ -64,20 +64,23 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
     public class BlocoxCertificadoDigitalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Typed to the certificate domain service, not the one used by the other two entities. It
-        /// keeps its value once set, because the lookup below runs only when it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlBlocoXCertificadoDigitalDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup asks the context for the certificate service type. A null context, as
-            // passed by Authorize, leaves the field null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXCertificadoDigitalDomainService)) as LjEtlBlocoXCertificadoDigitalDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXCertificadoDigitalDomainService)) as LjEtlBlocoXCertificadoDigitalDomainService;
 
             // The resource name includes the certificate namespace and must match the permission
             // service's entry exactly. Headers come from the held service, or from the current
             // HTTP request when none is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital.BlocoxCertificadoDigital", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital.BlocoxCertificadoDigital", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Runs the update check directly. The argument overwrites any held service, and null means
@@ -85,7 +88,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
         /// </summary>
         public AuthorizationResult Authorize(LjEtlBlocoXCertificadoDigitalDomainService domainService = null)
         {
-            // Assigned before the check so that a service cached from an earlier call is not used.
+            // Assigned before the check so that a service stored from an earlier call is not used.
             _domainService = domainService;
             // No principal or context is passed, so only the resource name and the headers decide
             // the result.
@@ -100,11 +103,14 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
         private LjEtlBlocoXCertificadoDigitalDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same caching rule: the context is consulted only while no service is held.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXCertificadoDigitalDomainService)) as LjEtlBlocoXCertificadoDigitalDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXCertificadoDigitalDomainService)) as LjEtlBlocoXCertificadoDigitalDomainService;
 
             // The insert check uses the same certificate resource name as the other three checks.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital.BlocoxCertificadoDigital", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital.BlocoxCertificadoDigital", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Replaces the held service, even with null, before checking.
@@ -123,12 +129,15 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
         private LjEtlBlocoXCertificadoDigitalDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service resolved once is reused by later delete checks on this instance.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXCertificadoDigitalDomainService)) as LjEtlBlocoXCertificadoDigitalDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXCertificadoDigitalDomainService)) as LjEtlBlocoXCertificadoDigitalDomainService;
 
             // The delete permission uses the held service's headers, or those of the current HTTP
             // request when none is held.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital.BlocoxCertificadoDigital", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital.BlocoxCertificadoDigital", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Passing null makes the check read the current HTTP request headers.
@@ -148,10 +157,11 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Leaves a service set by Authorize in place.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXCertificadoDigitalDomainService)) as LjEtlBlocoXCertificadoDigitalDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlBlocoXCertificadoDigitalDomainService)) as LjEtlBlocoXCertificadoDigitalDomainService;
 
             // The query check covers reads of certificate records.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital.BlocoxCertificadoDigital", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital.BlocoxCertificadoDigital", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// The argument replaces the held service before the read check runs.

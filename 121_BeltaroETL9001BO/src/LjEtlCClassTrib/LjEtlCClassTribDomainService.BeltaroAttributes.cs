@@ -7,8 +7,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
     public class CclasstribUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Kept between calls, so a service found once is reused by later IsAuthorized calls on the
-        /// same attribute instance until Authorize overwrites it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlCClassTribDomainService _domainService;
 
@@ -17,19 +17,20 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // A service already stored, from Authorize or an earlier lookup, takes precedence over
-            // the context's one.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The null-conditional is needed because Authorize passes a null context. A
-                // missing or differently typed service leaves the field null.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCClassTribDomainService)) as LjEtlCClassTribDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlCClassTribDomainService)) as LjEtlCClassTribDomainService;
             }
 
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request. The entity name string must match what the validator expects for
             // Cclasstrib.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCClassTrib.Cclasstrib", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCClassTrib.Cclasstrib", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -38,7 +39,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
         /// <param name="domainService"></param>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCClassTribDomainService domainService = null)
         {
-            // Assigning even a null here clears any service cached by an earlier call, so the
+            // Assigning even a null here clears any service stored by an earlier call, so the
             // lookup and header fallback start over.
             _domainService = domainService;
             // A null context skips the service lookup, so without a domainService the check relies
@@ -59,14 +60,15 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCClassTribDomainService)) as LjEtlCClassTribDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlCClassTribDomainService)) as LjEtlCClassTribDomainService;
             }
 
             // Only the AuthorizationType differs from the Update variant. The entity name and
             // header choice are the same.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCClassTrib.Cclasstrib", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCClassTrib.Cclasstrib", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -92,12 +94,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCClassTribDomainService)) as LjEtlCClassTribDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlCClassTribDomainService)) as LjEtlCClassTribDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCClassTrib.Cclasstrib", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCClassTrib.Cclasstrib", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -123,12 +126,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCClassTribDomainService)) as LjEtlCClassTribDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlCClassTribDomainService)) as LjEtlCClassTribDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCClassTrib.Cclasstrib", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCClassTrib.Cclasstrib", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -137,7 +141,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCClassTrib
         /// <param name="domainService"></param>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCClassTribDomainService domainService = null)
         {
-            // Passing null drops any cached service, so the check falls back to the current HTTP
+            // Passing null drops any stored service, so the check falls back to the current HTTP
             // headers.
             _domainService = domainService;
             return IsAuthorized(null, null);

@@ -76,8 +76,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
 	{
 		#region Fields
 		/// <summary>
-		/// The service is kept on the attribute instance, so one resolved once is reused by later
-		/// checks on that instance unless Authorize replaces it.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlCadastroCliForIeStDomainService _domainService;
 		#endregion
@@ -85,17 +85,20 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
 		#region Internal Methods
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Resolve the domain service from the framework context only on the first check. With
-			// no context the field stays null.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCadastroCliForIeStDomainService)) as LjEtlCadastroCliForIeStDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCadastroCliForIeStDomainService)) as LjEtlCadastroCliForIeStDomainService;
 			}
 			// The permission key is the fully qualified entity name. Headers come from the domain
 			// service when it is known, otherwise from the current HTTP request.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, 
 				"Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt.CadastroCliForIeSt",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -104,7 +107,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlCadastroCliForIeStDomainService domainService = null)
 		{
-			// This overwrites any cached service. Passing null makes the check read the current
+			// This overwrites any stored service. Passing null makes the check read the current
 			// HTTP request headers.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
@@ -128,17 +131,18 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCadastroCliForIeStDomainService)) as LjEtlCadastroCliForIeStDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCadastroCliForIeStDomainService)) as LjEtlCadastroCliForIeStDomainService;
 			}
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
 				"Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt.CadastroCliForIeSt",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Replaces the cached service before checking. Null falls back to the request headers.
+		/// Replaces the stored service before checking. Null falls back to the request headers.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlCadastroCliForIeStDomainService domainService = null)
 		{
@@ -164,17 +168,18 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCadastroCliForIeStDomainService)) as LjEtlCadastroCliForIeStDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCadastroCliForIeStDomainService)) as LjEtlCadastroCliForIeStDomainService;
 			}
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, 
 				"Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt.CadastroCliForIeSt",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Replaces the cached service before checking. Null falls back to the request headers.
+		/// Replaces the stored service before checking. Null falls back to the request headers.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlCadastroCliForIeStDomainService domainService = null)
 		{
@@ -200,17 +205,18 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCadastroCliForIeStDomainService)) as LjEtlCadastroCliForIeStDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCadastroCliForIeStDomainService)) as LjEtlCadastroCliForIeStDomainService;
 			}
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, 
 				"Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt.CadastroCliForIeSt",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
-		/// Replaces the cached service before checking. Null falls back to the request headers.
+		/// Replaces the stored service before checking. Null falls back to the request headers.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlCadastroCliForIeStDomainService domainService = null)
 		{

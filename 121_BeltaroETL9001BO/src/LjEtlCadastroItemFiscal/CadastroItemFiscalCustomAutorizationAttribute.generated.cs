@@ -12,12 +12,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
 
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (_domainService == null)
+        	var domainService = _domainService;
+        	if (domainService == null)
         	{
-        		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
+        		domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
         	}
     
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
     
     	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
@@ -38,12 +39,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
 
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (_domainService == null)
+        	var domainService = _domainService;
+        	if (domainService == null)
         	{
-        		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
+        		domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
         	}
     
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
     
     	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
@@ -64,12 +66,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
 
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (_domainService == null)
+        	var domainService = _domainService;
+        	if (domainService == null)
         	{
-        		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
+        		domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
         	}
     
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
     
     	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)
@@ -90,12 +93,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroItemFiscal{
 
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-        	if (_domainService == null)
+        	var domainService = _domainService;
+        	if (domainService == null)
         	{
-        		_domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
+        		domainService = authorizationContext?.GetService(typeof(LjEtlCadastroItemFiscalDomainService)) as LjEtlCadastroItemFiscalDomainService;
         	}
     
-    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+    		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     	}
     
     	public AuthorizationResult Authorize(LjEtlCadastroItemFiscalDomainService domainService = null)

@@ -6,15 +6,17 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Once a domain service is held, later calls reuse it and skip the context lookup, so
-            // a held service keeps supplying the headers.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext != null? authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService : null);
+                domainService = (authorizationContext != null? authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService : null);
             }
             // Insert is checked against the entity name string. The domain service's headers win,
             // and the current web request's headers are used only when no service was found.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCestNcm.CestNcm", (this._domainService != null? this._domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders()));
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCestNcm.CestNcm", (domainService != null? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders()));
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = default(LjEtlCestNcmDomainService))

@@ -72,8 +72,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
     public class TabelaLxCestUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached on the attribute instance. Once set, it is reused by later checks on the same
-        /// instance until Authorize overwrites it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlCestNcmDomainService _domainService;
         /// <summary>
@@ -82,19 +82,20 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while nothing is cached. A service found on an earlier call
-            // keeps being used, even when a later context carries a different one.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // The context is null when called through Authorize. In that case no lookup is
-                // made and the field stays null. An unresolved service also leaves it null.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
             // The resource string must match the name the authorization rules are keyed on. With
             // no service, the headers are taken from the ambient HTTP request, so a call outside a
             // request depends on what GetHttpHeaders returns there.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxCest", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxCest", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -107,7 +108,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // This assignment replaces any cached service, including with null. A null here makes
+            // This assignment replaces any stored service, including with null. A null here makes
             // the check fall back to the ambient HTTP headers.
             this._domainService = domainService;
 
@@ -138,15 +139,17 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
             // With no service, the headers come from the ambient HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxCest", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxCest", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -159,7 +162,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -187,15 +190,17 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
             // With no service, the headers come from the ambient HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxCest", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxCest", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -208,7 +213,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -236,15 +241,17 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
             // With no service, the headers come from the ambient HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxCest", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxCest", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -257,7 +264,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -340,16 +347,18 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
             // The resource name differs from TabelaLxCest, so the two tables are authorized
             // separately.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxNcm", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxNcm", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -362,7 +371,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -390,14 +399,16 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxNcm", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxNcm", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -410,7 +421,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -438,14 +449,16 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxNcm", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxNcm", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -458,7 +471,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -486,14 +499,16 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxNcm", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCestNcm.TabelaLxNcm", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -506,7 +521,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -589,15 +604,17 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
             // The resource name must match the key used by the authorization rules for this table.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCestNcm.UnidadesFederacaoIcmsPartilha", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCestNcm.UnidadesFederacaoIcmsPartilha", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -610,7 +627,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -638,14 +655,16 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCestNcm.UnidadesFederacaoIcmsPartilha", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCestNcm.UnidadesFederacaoIcmsPartilha", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -658,7 +677,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -686,14 +705,16 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCestNcm.UnidadesFederacaoIcmsPartilha", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCestNcm.UnidadesFederacaoIcmsPartilha", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -706,7 +727,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -734,14 +755,16 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved once per attribute instance, and afterwards only replaced through
-            // Authorize.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCestNcmDomainService)) as LjEtlCestNcmDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCestNcm.UnidadesFederacaoIcmsPartilha", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCestNcm.UnidadesFederacaoIcmsPartilha", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -754,7 +777,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlCestNcmDomainService domainService = null)
         {
-            // Overwrites the cached service. Null forces the ambient-header path.
+            // Overwrites the stored service. Null forces the ambient-header path.
             this._domainService = domainService;
 
             return this.IsAuthorized(null, null);

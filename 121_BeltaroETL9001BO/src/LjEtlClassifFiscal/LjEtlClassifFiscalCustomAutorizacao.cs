@@ -20,21 +20,22 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached in a field and looked up only while the field is null, so once
-            // set it is reused by later checks on this attribute instance until Authorize replaces
-            // it.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
             }
             // Without a resolved domain service the headers come from the current HTTP request;
             // otherwise the service's own Headers are checked against the insert permission for
             // this module.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Lets code call the insert check directly; passing null clears the cached service, and
+        /// Lets code call the insert check directly; passing null clears the stored service, and
         /// with no context given, the check then falls back to the HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlClassifFiscalDomainService domainService = null)
@@ -50,16 +51,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
             }
             // Same fallback as the insert check, but validated against the delete permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
-        /// Direct entry point for the delete check; the given service, or null, replaces any cached
+        /// Direct entry point for the delete check; the given service, or null, replaces any stored
         /// one.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlClassifFiscalDomainService domainService = null)
@@ -75,16 +77,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService : null;
             }
             // Same fallback as the insert check, but validated against the query permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
-        /// Direct entry point for the query check; the given service, or null, replaces any cached
+        /// Direct entry point for the query check; the given service, or null, replaces any stored
         /// one.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlClassifFiscalDomainService domainService = null)

@@ -72,8 +72,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
     public class ClassifFiscalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance. It is reused by later checks on the same instance until
-        /// Authorize overwrites it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClassifFiscalDomainService _domainService;
         /// <summary>
@@ -83,16 +83,19 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // The context is null when called through Authorize, so no lookup is made and the
-                // ambient headers are used.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalDomainService)) as LjEtlClassifFiscalDomainService;
             }
 
             // The resource string here is the namespace "Beltaro.ETL9001.BO" rather than a
             // table-specific name, so the rule applied is whatever is keyed on that string.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
         }
 
         /// <summary>
@@ -105,7 +108,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
         /// <returns>Whether the user has access to perform this operation.</returns>
         public AuthorizationResult Authorize(LjEtlClassifFiscalDomainService domainService = null)
         {
-            // Replaces any cached service, including with null, which forces the ambient-header
+            // Replaces any stored service, including with null, which forces the ambient-header
             // path.
             this._domainService = domainService;
 

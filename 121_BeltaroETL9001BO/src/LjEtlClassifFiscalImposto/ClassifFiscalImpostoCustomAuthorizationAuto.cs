@@ -11,24 +11,26 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscalImposto
     public class ClassifFiscalImpostoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, this field is kept for later calls on the same instance. Only Authorize
-        /// replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClassifFiscalImpostoDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only looks up the domain service when none is held yet. A held service wins over the
-            // one in a new context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // A null context, as passed by Authorize, leaves the field null.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalImpostoDomainService)) as LjEtlClassifFiscalImpostoDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalImpostoDomainService)) as LjEtlClassifFiscalImpostoDomainService;
             }
 
             // The permission service gets the Update type, the module name and headers. These come
             // from the domain service when one is known, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); ;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); ;
         }
 
         public AuthorizationResult Authorize(LjEtlClassifFiscalImpostoDomainService domainService = null)
@@ -48,14 +50,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscalImposto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalImpostoDomainService)) as LjEtlClassifFiscalImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalImpostoDomainService)) as LjEtlClassifFiscalImpostoDomainService;
             }
 
             // Same decision as Update, but for the Insert type. The header source follows the same
             // fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); ;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); ;
         }
 
         public AuthorizationResult Authorize(LjEtlClassifFiscalImpostoDomainService domainService = null)
@@ -72,14 +75,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscalImposto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalImpostoDomainService)) as LjEtlClassifFiscalImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalImpostoDomainService)) as LjEtlClassifFiscalImpostoDomainService;
             }
 
             // Delete type. A missing domain service means the current HTTP request headers are
             // used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); ;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); ;
         }
 
         public AuthorizationResult Authorize(LjEtlClassifFiscalImpostoDomainService domainService = null)
@@ -96,13 +100,14 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscalImposto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalImpostoDomainService)) as LjEtlClassifFiscalImpostoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClassifFiscalImpostoDomainService)) as LjEtlClassifFiscalImpostoDomainService;
             }
 
             // Query type. The module name string must match the one the permission service knows.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); ;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); ;
         }
 
         /// <summary>

@@ -12,7 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarBloq
     public class ClienteVarBloqDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Varivel do domain service para efetuar o cache.
+        /// Definido por Authorize. O serviço obtido do contexto de uma chamada não fica guardado aqui:
+        /// o framework compartilha esta instância do atributo entre requisições, então cada chamada busca o seu.
         /// </summary>
         private LjEtlClienteVarBloqDomainService _domainService;
         /// <summary>
@@ -27,16 +28,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarBloq
         /// </param>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps a service already given through Authorize. Otherwise it resolves the service
-            // from the context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-			    // A null context leaves the field null, and the HTTP headers are used.
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarBloqDomainService)) as LjEtlClienteVarBloqDomainService;
+			    // A null context, or one without this service, leaves it null.
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarBloqDomainService)) as LjEtlClienteVarBloqDomainService;
             }
 
             // Checks Delete rights against the module name "Beltaro.ETL9001.BO".
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Determina se o mtodo deve ser efetuado por tal validao.

@@ -25,21 +25,22 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarBloq
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The resolved service is cached on the attribute instance, so a later call with a
-			// null context still uses the service found or injected earlier.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				// A null authorization context leaves the field null, which makes the check below
-				// fall back to the ambient HTTP headers.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarBloqDomainService)) as LjEtlClienteVarBloqDomainService;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarBloqDomainService)) as LjEtlClienteVarBloqDomainService;
 			}
 
-			return LinxAutorization.ValidateAuthorization(AuthorizationType.QueryAuthorization, "Linx.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return LinxAutorization.ValidateAuthorization(AuthorizationType.QueryAuthorization, "Linx.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
 		/// Direct entry point for callers outside the RIA pipeline. Passing null clears any service
-		/// cached by an earlier call, so the HTTP headers are used unless a context supplies one.
+		/// stored by an earlier call, so the HTTP headers are used unless a context supplies one.
 		/// </summary>
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlClienteVarBloqDomainService domainService = null)
 		{

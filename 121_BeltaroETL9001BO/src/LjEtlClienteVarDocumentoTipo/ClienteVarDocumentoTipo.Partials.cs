@@ -90,21 +90,21 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The field is only filled when empty, so once set it is reused by later calls on the
-            // same attribute instance rather than looked up again from the context.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // Only an AuthorizationContext can supply the domain service here; when Authorize
-                // passed null, both arguments to IsAuthorized are null, so the field stays null
-                // and the headers come from the current HTTP request instead.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarDocumentoTipoDomainService)) as LjEtlClienteVarDocumentoTipoDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarDocumentoTipoDomainService)) as LjEtlClienteVarDocumentoTipoDomainService;
             }
 
-            // Header source: a cached or resolved domain service supplies its own Headers,
+            // Header source: a stored or resolved domain service supplies its own Headers,
             // otherwise ServiceHelper.GetHttpHeaders() is read. The entity name string must match
             // what BeltaroAutorization expects for this entity, so renaming the namespace or class
             // does not update it.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo.ClienteVarDocumentoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo.ClienteVarDocumentoTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -113,9 +113,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
         /// <param name="domainService">Servińo de Domínio</param>
         public AuthorizationResult Authorize(LjEtlClienteVarDocumentoTipoDomainService domainService = null)
         {
-            // The field is overwritten on every call, including with null, so a service cached by
-            // an earlier IsAuthorized call is discarded; an instance shared across requests can
-            // carry one caller's service into another's check.
+            // The field is overwritten on every call, including with null, so a service given to an
+            // earlier call is discarded.
             this._domainService = domainService;
             // Calling with null arguments forces the fallback path above; the principal is never
             // read by this override, so passing null is harmless here.
@@ -140,14 +139,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // Same lookup as in the Update variant: a null context or a service of another
-                // type leaves the field null and the HTTP headers are used.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarDocumentoTipoDomainService)) as LjEtlClienteVarDocumentoTipoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarDocumentoTipoDomainService)) as LjEtlClienteVarDocumentoTipoDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo.ClienteVarDocumentoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo.ClienteVarDocumentoTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -156,7 +158,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
         /// <param name="domainService">Servińo de Domínio</param>
         public AuthorizationResult Authorize(LjEtlClienteVarDocumentoTipoDomainService domainService = null)
         {
-            // Replaces any cached service, even with null, before checking Insert.
+            // Replaces any stored service, even with null, before checking Insert.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -179,14 +181,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // Same lookup as in the Update variant; on failure the check falls back to the
                 // HTTP headers.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarDocumentoTipoDomainService)) as LjEtlClienteVarDocumentoTipoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarDocumentoTipoDomainService)) as LjEtlClienteVarDocumentoTipoDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo.ClienteVarDocumentoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo.ClienteVarDocumentoTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -195,7 +198,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
         /// <param name="domainService">Servińo de Domínio</param>
         public AuthorizationResult Authorize(LjEtlClienteVarDocumentoTipoDomainService domainService = null)
         {
-            // Replaces any cached service, even with null, before checking Delete.
+            // Replaces any stored service, even with null, before checking Delete.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }
@@ -218,14 +221,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // Same lookup as in the Update variant; on failure the check falls back to the
                 // HTTP headers.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarDocumentoTipoDomainService)) as LjEtlClienteVarDocumentoTipoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarDocumentoTipoDomainService)) as LjEtlClienteVarDocumentoTipoDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo.ClienteVarDocumentoTipo", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo.ClienteVarDocumentoTipo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -234,7 +238,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarDocumentoTipo
         /// <param name="domainService">Servińo de Domínio</param>
         public AuthorizationResult Authorize(LjEtlClienteVarDocumentoTipoDomainService domainService = null)
         {
-            // Replaces any cached service, even with null, before checking Query.
+            // Replaces any stored service, even with null, before checking Query.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
         }

@@ -43,10 +43,11 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.ClienteVarFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.ClienteVarFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlClienteVarFinalidadeDomainService domainService = null)
@@ -62,10 +63,11 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.ClienteVarFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.ClienteVarFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlClienteVarFinalidadeDomainService domainService = null)
@@ -81,10 +83,11 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.ClienteVarFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.ClienteVarFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlClienteVarFinalidadeDomainService domainService = null)
@@ -100,10 +103,11 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.ClienteVarFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.ClienteVarFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlClienteVarFinalidadeDomainService domainService = null)

@@ -81,8 +81,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
     public class WEtlClienteVarFinalidadeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// Stays set between calls once found, so later checks on this instance reuse its headers
-		/// instead of looking them up again.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlClienteVarFinalidadeDomainService _domainService = null;
 
@@ -92,16 +92,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// Only looks up the service when none is held yet, so a service passed to Authorize is
-			// kept and not replaced by the context lookup.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// A null context, as passed by Authorize, or a context that cannot supply this
-				// service type, leaves the field null and the check falls back to HTTP headers.
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService : null;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService : null;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.WEtlClienteVarFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.WEtlClienteVarFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -131,12 +132,13 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService : null;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.WEtlClienteVarFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.WEtlClienteVarFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -164,12 +166,13 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService : null;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.WEtlClienteVarFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.WEtlClienteVarFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -197,12 +200,13 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarFinalidadeDomainService)) as LjEtlClienteVarFinalidadeDomainService : null;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.WEtlClienteVarFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade.WEtlClienteVarFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>

@@ -77,7 +77,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
     public class ClienteVarPontUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// Kept across calls once found, so later checks on this instance reuse its headers.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlClienteVarPontDomainService _domainService = null;
 
@@ -89,14 +90,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
         {
 			// A service already held, for example one given to Authorize, is not replaced by the
 			// context lookup.
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarPontDomainService)) as LjEtlClienteVarPontDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarPontDomainService)) as LjEtlClienteVarPontDomainService : null;
 			}
 
 			// The resource name sent here is the assembly namespace alone, not an entity's full
 			// type name, so the permission module matches rights on that name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -124,12 +126,13 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarPontDomainService)) as LjEtlClienteVarPontDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarPontDomainService)) as LjEtlClienteVarPontDomainService : null;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -156,12 +159,13 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarPontDomainService)) as LjEtlClienteVarPontDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarPontDomainService)) as LjEtlClienteVarPontDomainService : null;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -188,12 +192,13 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarPontDomainService)) as LjEtlClienteVarPontDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClienteVarPontDomainService)) as LjEtlClienteVarPontDomainService : null;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>

@@ -42,14 +42,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
      
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
+            var domainService = _domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(    AuthorizationType.Update,
                                                               "Beltaro.ETL9001.BO",
-                                                              _domainService == null ?
+                                                              domainService == null ?
                                                               ServiceHelper.GetHttpHeaders() :
-                                                              _domainService.Headers);
+                                                              domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClienteVarTiposDomainService domainService = null) {
@@ -65,14 +66,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
+            var domainService = _domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(    AuthorizationType.Insert,
                                                               "Beltaro.ETL9001.BO",
-                                                              _domainService == null ?
+                                                              domainService == null ?
                                                               ServiceHelper.GetHttpHeaders() :
-                                                              _domainService.Headers);
+                                                              domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClienteVarTiposDomainService domainService = null) {
@@ -88,14 +90,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
+            var domainService = _domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(    AuthorizationType.Delete,
                                                               "Beltaro.ETL9001.BO",
-                                                              _domainService == null ?
+                                                              domainService == null ?
                                                               ServiceHelper.GetHttpHeaders() :
-                                                              _domainService.Headers);
+                                                              domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClienteVarTiposDomainService domainService = null) {
@@ -111,14 +114,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarTipos
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
+            var domainService = _domainService;
+            if (domainService == null) {
+                domainService = authorizationContext?.GetService(typeof(LjEtlClienteVarTiposDomainService)) as LjEtlClienteVarTiposDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(    AuthorizationType.Query,
                                                               "Beltaro.ETL9001.BO",
-                                                              _domainService == null ?
+                                                              domainService == null ?
                                                               ServiceHelper.GetHttpHeaders() :
-                                                              _domainService.Headers);
+                                                              domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClienteVarTiposDomainService domainService = null) {

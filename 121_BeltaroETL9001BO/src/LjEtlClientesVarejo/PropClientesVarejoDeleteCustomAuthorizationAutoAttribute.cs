@@ -12,8 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
     public class PropClientesVarejoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept across calls on this attribute instance, so the first service found is reused
-        /// afterwards.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClientesVarejoDomainService _domainService;
 
@@ -26,17 +26,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // The context is looked up only when nothing is cached yet. A service set by Authorize
-            // wins over the context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // A null or non-matching context leaves the field null, so the check reads the
-                // HTTP headers of the current request instead.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
             }
             // Checks Delete for the entity name the central rules are keyed on. Headers come from
             // the domain service if present, otherwise from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -48,7 +49,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(LjEtlClientesVarejoDomainService domainService = null)
         {
-            // Overwrites the cached service; passing null makes the check use the HTTP headers.
+            // Overwrites the stored service; passing null makes the check use the HTTP headers.
             _domainService = domainService;
             // Principal and context are unused once the field is decided, so null is passed for
             // both.

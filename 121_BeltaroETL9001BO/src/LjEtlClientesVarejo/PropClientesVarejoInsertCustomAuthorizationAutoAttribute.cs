@@ -12,8 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
     public class PropClientesVarejoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance. After the first assignment, later calls reuse it and skip
-        /// the context lookup.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClientesVarejoDomainService _domainService;
 
@@ -26,17 +26,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // A cached service, whether from Authorize or an earlier call, takes precedence over
-            // the context passed in now.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // With no context, or no matching service in it, the field stays null and the
-                // request's HTTP headers are used.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
             }
             // Validates Insert against the rules stored for this entity name, which must match the
             // key. Headers come from the domain service, or else from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -48,7 +49,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(LjEtlClientesVarejoDomainService domainService = null)
         {
-            // Replaces the cached service; null resets it, so the header fallback applies.
+            // Replaces the stored service; null resets it, so the header fallback applies.
             _domainService = domainService;
             // Null principal and context are acceptable here, because the check uses only the
             // headers.

@@ -12,7 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
     public class PropClientesVarejoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Stays set across calls on this instance, so a later context cannot replace it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClientesVarejoDomainService _domainService;
 
@@ -25,17 +26,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // The lookup runs only while nothing is cached. A service given to Authorize takes
-            // precedence.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // Without a context, or without this service type in it, the field remains null
-                // and the header fallback is chosen.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
             }
             // Checks Query access for the named entity, which must match the rule key. Headers
             // come from the domain service when known, else from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -47,9 +49,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(LjEtlClientesVarejoDomainService domainService = null)
         {
-            // Replaces any cached service; null forces the HTTP-header path.
+            // Replaces any stored service; null forces the HTTP-header path.
             _domainService = domainService;
-            // Nulls are passed because IsAuthorized reads only the cached service and the headers.
+            // Nulls are passed because IsAuthorized reads only the stored service and the headers.
             return IsAuthorized(null, null);
         }
     }

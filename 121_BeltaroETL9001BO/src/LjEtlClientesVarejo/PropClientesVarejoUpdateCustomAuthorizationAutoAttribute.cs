@@ -12,8 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
     public class PropClientesVarejoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached on the attribute instance. Once set, it stays for later calls on this instance,
-        /// and the context lookup below is skipped.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClientesVarejoDomainService _domainService;
 
@@ -26,18 +26,19 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // The context is consulted only while nothing is cached. A service set by Authorize,
-            // or found on an earlier call, wins over the current context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // A null context, or a context without this domain service, leaves the field null,
-                // which selects the HTTP-header fallback below.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDomainService)) as LjEtlClientesVarejoDomainService : null;
             }
             // The entity name string must match the name the central rules are keyed on. Headers
             // come from the domain service when one is known, otherwise from the current HTTP
             // request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejo.ClientesVarejo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -49,7 +50,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(LjEtlClientesVarejoDomainService domainService = null)
         {
-            // Overwrites any cached service. Passing null clears it, so the check falls back to
+            // Overwrites any stored service. Passing null clears it, so the check falls back to
             // the current request's HTTP headers.
             _domainService = domainService;
             // Both arguments are null on purpose: IsAuthorized reads neither principal nor context

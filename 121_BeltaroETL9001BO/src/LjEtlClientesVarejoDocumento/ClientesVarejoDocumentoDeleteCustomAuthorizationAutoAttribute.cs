@@ -12,7 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
     public class ClientesVarejoDocumentoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per instance; once set, the context lookup below no longer runs.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClientesVarejoDocumentoDomainService _domainService;
 
@@ -25,16 +26,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // Precedence goes to the cached service over the context supplied on this call.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // A null or non-matching context keeps the field null, so the check falls back to
-                // the HTTP request headers.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
             }
             // Validates Delete for the document entity name the rules are keyed on. Headers come
             // from the service if present, else from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -46,7 +49,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
         {
-            // Overwrites the cache; null makes the check use the current request's headers.
+            // Overwrites the stored service; null makes the check use the current request's headers.
             _domainService = domainService;
             // Principal and context go unused here, so both are passed as null.
             return IsAuthorized(null, null);

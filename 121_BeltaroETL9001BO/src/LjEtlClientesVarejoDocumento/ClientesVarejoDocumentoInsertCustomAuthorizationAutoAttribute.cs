@@ -12,7 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
     public class ClientesVarejoDocumentoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Persists across calls on this instance, so the first service obtained keeps being used.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClientesVarejoDocumentoDomainService _domainService;
 
@@ -25,17 +26,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // The context is looked up only while nothing is cached; a service given to Authorize
-            // wins.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // Without a context, or without this service type in it, the field stays null and
-                // the request headers are used.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
             }
             // Checks Insert for the document entity; the name must match the rule key. Headers
             // come from the service when known, else from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -47,7 +49,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
         {
-            // Replaces any cached service; passing null selects the HTTP-header path.
+            // Replaces any stored service; passing null selects the HTTP-header path.
             _domainService = domainService;
             // Nulls are passed deliberately; IsAuthorized ignores principal and context once the
             // field is set.

@@ -12,7 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
     public class ClientesVarejoDocumentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept across calls on this attribute instance, so a later context cannot replace it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClientesVarejoDocumentoDomainService _domainService;
 
@@ -25,17 +26,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // The lookup runs only when nothing is cached; a service from Authorize takes
-            // priority.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // No context, or no document service in it, leaves the field null and selects the
-                // header fallback.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
             }
             // Checks Query access for the document entity; the name string must match the rule
             // key. Headers come from the service, else from HTTP.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -47,9 +49,9 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
         {
-            // Replaces the cached service; null forces the HTTP-header source.
+            // Replaces the stored service; null forces the HTTP-header source.
             _domainService = domainService;
-            // Null arguments suffice because only the cached service and headers feed the check.
+            // Null arguments suffice because only the stored service and headers feed the check.
             return IsAuthorized(null, null);
         }
     }

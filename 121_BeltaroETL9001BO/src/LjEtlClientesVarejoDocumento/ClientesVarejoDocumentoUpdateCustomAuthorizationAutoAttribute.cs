@@ -12,8 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
     public class ClientesVarejoDocumentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached on the attribute instance. Later calls reuse it and no longer consult the context
-        /// passed to them.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlClientesVarejoDocumentoDomainService _domainService;
 
@@ -26,17 +26,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            // A service already cached, from Authorize or an earlier call, takes precedence over
-            // the current context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // A null context, or one lacking the document domain service, leaves the field
-                // null, so the HTTP-header fallback is used.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlClientesVarejoDocumentoDomainService)) as LjEtlClientesVarejoDocumentoDomainService : null;
             }
             // Validates Update against rules keyed by this exact entity name. Headers come from
             // the domain service when available, otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento.ClientesVarejoDocumento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -48,10 +49,10 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoDocumento
         /// <returns>Resultado da autorização.</returns>
         public AuthorizationResult Authorize(LjEtlClientesVarejoDocumentoDomainService domainService = null)
         {
-            // Overwrites the cache; a null argument resets it, making the check read the HTTP
+            // Overwrites the stored service; a null argument resets it, making the check read the HTTP
             // headers.
             _domainService = domainService;
-            // Null principal and context are fine, since only the cached service and headers are
+            // Null principal and context are fine, since only the stored service and headers are
             // read.
             return IsAuthorized(null, null);
         }

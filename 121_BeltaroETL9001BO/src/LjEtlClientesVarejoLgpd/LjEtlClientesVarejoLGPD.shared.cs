@@ -59,15 +59,16 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 		private LjEtlClientesVarejoLgpdDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// The service is looked up only while the field is null, so a value set by Authorize
-			// or by an earlier call is kept and reused on later checks through this attribute
-			// instance.
-			if(null == _domainService)
-				_domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if(null == domainService)
+				domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             // Without a domain service the permission check reads the current HTTP headers; with
             // one it reads the service's own Headers. The permission key is the fixed
             // ClientesVarejo name, paired here with the Update type.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -91,13 +92,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 		private LjEtlClientesVarejoLgpdDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// The lookup follows the same rule as in the Update attribute: it runs only while no
-			// service is cached.
-			if(null == _domainService)
-				_domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if(null == domainService)
+				domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             // Insert operations are checked against the Create permission type, not a type named
             // Insert.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Create, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)
@@ -117,11 +120,12 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 		private LjEtlClientesVarejoLgpdDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(null == _domainService)
-				_domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
+			var domainService = _domainService;
+			if(null == domainService)
+				domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             // The Delete permission type is paired with the same ClientesVarejo key used by the
             // other automatic attributes.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)
@@ -139,11 +143,12 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 		private LjEtlClientesVarejoLgpdDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(null == _domainService)
-				_domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
+			var domainService = _domainService;
+			if(null == domainService)
+				domainService = authorizationContext?.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             // The Query permission type is checked with the same header choice: the service's
             // Headers if one is known, otherwise the current HTTP headers.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)

@@ -477,13 +477,15 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is resolved only once per attribute instance. A service set
-            // earlier by Authorize is kept and not replaced by the one in the context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // authorizationContext is null when the call comes through Authorize below. In
                 // that case only the field that Authorize stored is used.
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof (LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             }
@@ -491,7 +493,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
             // Headers come from the domain service when one is known. Otherwise they are read from
             // the current HTTP request through ServiceHelper.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -517,16 +519,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             }
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)
@@ -545,16 +548,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             }
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)
@@ -573,16 +577,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             }
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.ClientesVarejo"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)
@@ -637,16 +642,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof (LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             }
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.WEtlLgpdClientesVarejo"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)
@@ -665,16 +671,17 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                     ? null
                     : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             }
 
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.WEtlLgpdClientesVarejo"
-                , _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                , domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)

@@ -12,7 +12,8 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
     public class WEtlLgpdClientesVarejoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Varivel do domain service para efetuar o cache.
+        /// Definido por Authorize. O serviço obtido do contexto de uma chamada não fica guardado aqui:
+        /// o framework compartilha esta instância do atributo entre requisições, então cada chamada busca o seu.
         /// </summary>
         private LjEtlClientesVarejoLgpdDomainService _domainService;
         /// <summary>
@@ -27,17 +28,19 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
         /// </param>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps a service already given through Authorize. Otherwise it resolves the service
-            // from the context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-			    // A null context leaves the field null, and the HTTP headers are used.
-			    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
+			    // A null context, or one without this service, leaves it null.
+			    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
             }
 
             // Checks Query rights on the WEtlLgpdClientesVarejo entity name, with the service's
             // Headers or the request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.WEtlLgpdClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.WEtlLgpdClientesVarejo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Determina se o mtodo deve ser efetuado por tal validao.

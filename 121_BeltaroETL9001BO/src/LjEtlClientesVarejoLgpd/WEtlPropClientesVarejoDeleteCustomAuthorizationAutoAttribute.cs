@@ -18,16 +18,18 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
         /// <returns></returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The cached service is kept across calls, so once it is set, the context is not
-            // consulted again until Authorize replaces it. A null context, as passed by Authorize,
-            // leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlClientesVarejoLgpdDomainService)) as LjEtlClientesVarejoLgpdDomainService;
 
             // Headers come from the domain service when one is known, otherwise from the current
             // web call. The resource name must match the one used by the query check so both guard
             // the same permission.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.WEtlLgpdClientesVarejo", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd.WEtlLgpdClientesVarejo", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -37,7 +39,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
         /// <returns></returns>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlClientesVarejoLgpdDomainService domainService = null)
         {
-            // This overwrites any cached service, including with null, so a call without an
+            // This overwrites any stored service, including with null, so a call without an
             // argument makes the check read the current web call's headers.
             _domainService = domainService;
             return this.IsAuthorized(null, null);

@@ -71,17 +71,18 @@ namespace Beltaro.ETL9001.BO.LjEtlColecoes
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service found on the first call is kept in the field and reused by later calls
-            // on this instance, so the context is only consulted while the field is still null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The cast yields null when the context has no service of this exact type, which
-                // falls back to the request headers below.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlColecoesDomainService)) as LjEtlColecoesDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlColecoesDomainService)) as LjEtlColecoesDomainService;
             }
             // Headers come from the domain service when one is available; otherwise they are read
             // from the current HTTP request, so a null context still yields a check.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlColecoes.Colecoes", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlColecoes.Colecoes", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -109,11 +110,12 @@ namespace Beltaro.ETL9001.BO.LjEtlColecoes
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlColecoesDomainService)) as LjEtlColecoesDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlColecoesDomainService)) as LjEtlColecoesDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlColecoes.Colecoes", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlColecoes.Colecoes", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlColecoesDomainService domainService = null)
@@ -133,11 +135,12 @@ namespace Beltaro.ETL9001.BO.LjEtlColecoes
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlColecoesDomainService)) as LjEtlColecoesDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlColecoesDomainService)) as LjEtlColecoesDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlColecoes.Colecoes", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlColecoes.Colecoes", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlColecoesDomainService domainService = null)
@@ -157,11 +160,12 @@ namespace Beltaro.ETL9001.BO.LjEtlColecoes
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlColecoesDomainService)) as LjEtlColecoesDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlColecoesDomainService)) as LjEtlColecoesDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlColecoes.Colecoes", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlColecoes.Colecoes", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlColecoesDomainService domainService = null)

@@ -52,24 +52,26 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 	public class CtbEspecieSerieUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Kept on the attribute instance, so it lives as long as the attribute does and is shared
-		/// by every check made through that instance.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		LjEtlCtbEspecieSerieDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// Only looked up while no service is held, so a service cached by an earlier call
-				// or set by Authorize is reused and the context is not consulted again. The
-				// null-conditional lets Authorize pass a null context without throwing.
-				_domainService = authorizationContext?.GetService(typeof(LjEtlCtbEspecieSerieDomainService)) as LjEtlCtbEspecieSerieDomainService;
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext?.GetService(typeof(LjEtlCtbEspecieSerieDomainService)) as LjEtlCtbEspecieSerieDomainService;
 			}
 
 			// With no domain service, the headers come from ServiceHelper.GetHttpHeaders() instead
 			// of the service's Headers. Every check is sent under the same "Beltaro.ETL9001.BO"
 			// key; only the AuthorizationType differs between the four classes.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
 		/// Lets callers outside the RIA pipeline run the update check directly, optionally with the
@@ -77,8 +79,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 		/// </summary>
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbEspecieSerieDomainService domainService = null)
 		{
-			// This always overwrites the cached service, even with null, so a null argument drops
-			// any service kept from an earlier check.
+			// This always overwrites the stored service, even with null, so a null argument drops
+			// any service stored by an earlier call.
 			this._domainService = domainService;
 
 			// Principal and context are both null, so the result rests only on the given service
@@ -92,13 +94,14 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 		LjEtlCtbEspecieSerieDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext?.GetService(typeof(LjEtlCtbEspecieSerieDomainService)) as LjEtlCtbEspecieSerieDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlCtbEspecieSerieDomainService)) as LjEtlCtbEspecieSerieDomainService;
 			}
 
 			// Same lookup as the update check, asking about Insert.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbEspecieSerieDomainService domainService = null)
 		{
@@ -113,13 +116,14 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 		LjEtlCtbEspecieSerieDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext?.GetService(typeof(LjEtlCtbEspecieSerieDomainService)) as LjEtlCtbEspecieSerieDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlCtbEspecieSerieDomainService)) as LjEtlCtbEspecieSerieDomainService;
 			}
 
 			// Asks about Delete.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbEspecieSerieDomainService domainService = null)
 		{
@@ -134,13 +138,14 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 		LjEtlCtbEspecieSerieDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext?.GetService(typeof(LjEtlCtbEspecieSerieDomainService)) as LjEtlCtbEspecieSerieDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlCtbEspecieSerieDomainService)) as LjEtlCtbEspecieSerieDomainService;
 			}
 
 			// Asks about Query.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbEspecieSerieDomainService domainService = null)
 		{

@@ -47,10 +47,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoGrupoDomainService)) as LjEtlCtbExcecaoGrupoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoGrupoDomainService)) as LjEtlCtbExcecaoGrupoDomainService;
 
-            var result = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var result = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -68,10 +69,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoGrupoDomainService)) as LjEtlCtbExcecaoGrupoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoGrupoDomainService)) as LjEtlCtbExcecaoGrupoDomainService;
 
-            var result = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var result = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -89,10 +91,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoGrupoDomainService)) as LjEtlCtbExcecaoGrupoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoGrupoDomainService)) as LjEtlCtbExcecaoGrupoDomainService;
                                                           
-            var result = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var result = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }
@@ -110,10 +113,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoGrupo
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoGrupoDomainService)) as LjEtlCtbExcecaoGrupoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoGrupoDomainService)) as LjEtlCtbExcecaoGrupoDomainService;
 
-            var result = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var result = BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 
             return result;
         }

@@ -58,12 +58,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         /// </summary> <param name="principal">Princípio de autenticação</param> <param name="authorizationContext">Contexto de autorização</param> <returns>Retorna o resultado da validação</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoDomainService)) as LjEtlCtbExcecaoImpostoDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoDomainService)) as LjEtlCtbExcecaoImpostoDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -85,12 +86,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         /// </summary> <param name="principal">Princípio de autenticação</param> <param name="authorizationContext">Contexto de autorização</param> <returns>Retorna o resultado da validação</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoDomainService)) as LjEtlCtbExcecaoImpostoDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoDomainService)) as LjEtlCtbExcecaoImpostoDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -112,12 +114,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         /// </summary> <param name="principal">Princípio de autenticação</param> <param name="authorizationContext">Contexto de autorização</param> <returns>Retorna o resultado da validação</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoDomainService)) as LjEtlCtbExcecaoImpostoDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoDomainService)) as LjEtlCtbExcecaoImpostoDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -139,12 +142,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         /// </summary> <param name="principal">Princípio de autenticação</param> <param name="authorizationContext">Contexto de autorização</param> <returns>Retorna o resultado da validação</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoDomainService)) as LjEtlCtbExcecaoImpostoDomainService : null;
+                domainService = (authorizationContext != null) ? authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoDomainService)) as LjEtlCtbExcecaoImpostoDomainService : null;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -40,11 +40,12 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         private LjEtlCtbExcecaoImpostoItemAjusteDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.CtbExcecaoImpostoItemAjuste", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.CtbExcecaoImpostoItemAjuste", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbExcecaoImpostoItemAjusteDomainService domainService = null)
         {
@@ -58,11 +59,12 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         private LjEtlCtbExcecaoImpostoItemAjusteDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.CtbExcecaoImpostoItemAjuste", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.CtbExcecaoImpostoItemAjuste", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbExcecaoImpostoItemAjusteDomainService domainService = null)
         {
@@ -76,11 +78,12 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         private LjEtlCtbExcecaoImpostoItemAjusteDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.CtbExcecaoImpostoItemAjuste", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.CtbExcecaoImpostoItemAjuste", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbExcecaoImpostoItemAjusteDomainService domainService = null)
         {
@@ -94,11 +97,12 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         private LjEtlCtbExcecaoImpostoItemAjusteDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.CtbExcecaoImpostoItemAjuste", _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.CtbExcecaoImpostoItemAjuste", domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbExcecaoImpostoItemAjusteDomainService domainService = null)
         {

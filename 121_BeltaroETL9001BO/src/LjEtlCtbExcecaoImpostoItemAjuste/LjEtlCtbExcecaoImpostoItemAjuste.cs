@@ -353,11 +353,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // An existing cached service is kept. Resolution happens only when none has been
-                // set.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
             }
 
             // The resource key is the fully qualified entity name. Permissions are granted against
@@ -365,11 +367,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Tools.AuthorizationType.Update, 
                 "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.WEtlCtbExcecaoImpostoItemAjuste",
-                _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+                domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
             );
         }
         /// <summary>
-        /// Authorize overwrites the cached service each time. Passing null clears it, and the check
+        /// Authorize overwrites the stored service each time. Passing null clears it, and the check
         /// then falls back to the current HTTP request headers.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbExcecaoImpostoItemAjusteDomainService domainService = null)
@@ -391,19 +393,20 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
             }
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Tools.AuthorizationType.Insert, 
                 "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.WEtlCtbExcecaoImpostoItemAjuste",
-                _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+                domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
             );
         }
         /// <summary>
-        /// Overwrites the cached service. A null argument makes the check use the HTTP request
+        /// Overwrites the stored service. A null argument makes the check use the HTTP request
         /// headers.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbExcecaoImpostoItemAjusteDomainService domainService = null)
@@ -425,19 +428,20 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
             }
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Tools.AuthorizationType.Delete, 
                 "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.WEtlCtbExcecaoImpostoItemAjuste",
-                _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+                domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
             );
         }
         /// <summary>
-        /// Overwrites the cached service. A null argument makes the check use the HTTP request
+        /// Overwrites the stored service. A null argument makes the check use the HTTP request
         /// headers.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbExcecaoImpostoItemAjusteDomainService domainService = null)
@@ -459,19 +463,20 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbExcecaoImpostoItemAjusteDomainService)) as LjEtlCtbExcecaoImpostoItemAjusteDomainService;
             }
 
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Tools.AuthorizationType.Query, 
                 "Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste.WEtlCtbExcecaoImpostoItemAjuste",
-                _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+                domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
             );
         }
         /// <summary>
-        /// Overwrites the cached service. A null argument makes the check use the HTTP request
+        /// Overwrites the stored service. A null argument makes the check use the HTTP request
         /// headers.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbExcecaoImpostoItemAjusteDomainService domainService = null)

@@ -74,14 +74,15 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
         private LjEtlCtbLxCaracteristicaCfopDomainService _domainService;
 
         /// <summary>
-        /// With a null context and no cached service, the check relies entirely on the current HTTP
+        /// With a null context and no stored service, the check relies entirely on the current HTTP
         /// request headers.
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxCaracteristicaCfopDomainService)) as LjEtlCtbLxCaracteristicaCfopDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxCaracteristicaCfopDomainService)) as LjEtlCtbLxCaracteristicaCfopDomainService;
             }
 
             // The resource key here is the namespace "Beltaro.ETL9001.BO", not an entity name. A
@@ -89,11 +90,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Tools.AuthorizationType.Update, 
                 "Beltaro.ETL9001.BO",
-                _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+                domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
             );
         }
         /// <summary>
-        /// Overwrites the cached service before checking. A null argument forces the HTTP header
+        /// Overwrites the stored service before checking. A null argument forces the HTTP header
         /// fallback.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbLxCaracteristicaCfopDomainService domainService = null)
@@ -116,20 +117,21 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxCaracteristicaCfopDomainService)) as LjEtlCtbLxCaracteristicaCfopDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxCaracteristicaCfopDomainService)) as LjEtlCtbLxCaracteristicaCfopDomainService;
             }
 
             // Checked as Insert against the namespace-level key.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Tools.AuthorizationType.Insert, 
                 "Beltaro.ETL9001.BO",
-                _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+                domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
             );
         }
         /// <summary>
-        /// Overwrites the cached service. A null argument makes the check use the HTTP request
+        /// Overwrites the stored service. A null argument makes the check use the HTTP request
         /// headers.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbLxCaracteristicaCfopDomainService domainService = null)
@@ -151,20 +153,21 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxCaracteristicaCfopDomainService)) as LjEtlCtbLxCaracteristicaCfopDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxCaracteristicaCfopDomainService)) as LjEtlCtbLxCaracteristicaCfopDomainService;
             }
 
             // Checked as Delete against the namespace-level key.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Tools.AuthorizationType.Delete, 
                 "Beltaro.ETL9001.BO",
-                _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+                domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
             );
         }
         /// <summary>
-        /// Overwrites the cached service. A null argument makes the check use the HTTP request
+        /// Overwrites the stored service. A null argument makes the check use the HTTP request
         /// headers.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbLxCaracteristicaCfopDomainService domainService = null)
@@ -186,20 +189,21 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxCaracteristicaCfopDomainService)) as LjEtlCtbLxCaracteristicaCfopDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxCaracteristicaCfopDomainService)) as LjEtlCtbLxCaracteristicaCfopDomainService;
             }
 
             // Reads are checked as Select against the namespace-level key.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Tools.AuthorizationType.Query, 
                 "Beltaro.ETL9001.BO",
-                _domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers
+                domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers
             );
         }
         /// <summary>
-        /// Overwrites the cached service. A null argument makes the check use the HTTP request
+        /// Overwrites the stored service. A null argument makes the check use the HTTP request
         /// headers.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlCtbLxCaracteristicaCfopDomainService domainService = null)

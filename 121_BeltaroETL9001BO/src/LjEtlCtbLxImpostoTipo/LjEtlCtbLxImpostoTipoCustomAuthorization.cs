@@ -82,8 +82,8 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
         #region Variables
 
         /// <summary>
-        /// Filled either by Authorize or from the authorization context on the first call that has
-        /// one.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlCtbLxImpostoTipoDomainService _domainService;
 
@@ -93,18 +93,20 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service found on an earlier call is kept and reused, so GetService runs only while
-            // the field is still null. With a null context the field stays null and the check
-            // falls back to the HTTP headers.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxImpostoTipoDomainService)) as LjEtlCtbLxImpostoTipoDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxImpostoTipoDomainService)) as LjEtlCtbLxImpostoTipoDomainService;
 
             // Update is checked for the "Beltaro.ETL9001.BO" module. The headers come from the
             // domain service when one is known, otherwise from the current HTTP request.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",
-                         _domainService == null
+                         domainService == null
                              ? ServiceHelper.GetHttpHeaders()
-                             : _domainService.Headers);
+                             : domainService.Headers);
         }
 
         #endregion
@@ -144,14 +146,15 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxImpostoTipoDomainService)) as LjEtlCtbLxImpostoTipoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxImpostoTipoDomainService)) as LjEtlCtbLxImpostoTipoDomainService;
 
             // Same rule as the update check, for Insert.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",
-                         _domainService == null
+                         domainService == null
                              ? ServiceHelper.GetHttpHeaders()
-                             : _domainService.Headers);
+                             : domainService.Headers);
         }
 
         #endregion
@@ -183,14 +186,15 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxImpostoTipoDomainService)) as LjEtlCtbLxImpostoTipoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxImpostoTipoDomainService)) as LjEtlCtbLxImpostoTipoDomainService;
 
             // Same rule as the update check, for Delete.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",
-                         _domainService == null
+                         domainService == null
                              ? ServiceHelper.GetHttpHeaders()
-                             : _domainService.Headers);
+                             : domainService.Headers);
         }
 
         #endregion
@@ -222,14 +226,15 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxImpostoTipoDomainService)) as LjEtlCtbLxImpostoTipoDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxImpostoTipoDomainService)) as LjEtlCtbLxImpostoTipoDomainService;
 
             // Same rule as the update check, for Query reads.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",
-                         _domainService == null
+                         domainService == null
                              ? ServiceHelper.GetHttpHeaders()
-                             : _domainService.Headers);
+                             : domainService.Headers);
         }
 
         #endregion

@@ -41,12 +41,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorCfop
 
             protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
+                var domainService = _domainService;
+                if (domainService == null)
                 {
-                    _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorCfopDomainService)) as LjEtlCtbLxIndicadorCfopDomainService : null);
+                    domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorCfopDomainService)) as LjEtlCtbLxIndicadorCfopDomainService : null);
                 }
                
-                return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+                return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
             }
 
             public AuthorizationResult Authorize(LjEtlCtbLxIndicadorCfopDomainService domainService = null)
@@ -63,12 +64,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorCfop
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorCfopDomainService)) as LjEtlCtbLxIndicadorCfopDomainService : null);
+                domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorCfopDomainService)) as LjEtlCtbLxIndicadorCfopDomainService : null);
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlCtbLxIndicadorCfopDomainService domainService = null)
@@ -85,12 +87,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorCfop
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorCfopDomainService)) as LjEtlCtbLxIndicadorCfopDomainService : null);
+                domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorCfopDomainService)) as LjEtlCtbLxIndicadorCfopDomainService : null);
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlCtbLxIndicadorCfopDomainService domainService = null)
@@ -109,12 +112,13 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorCfop
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorCfopDomainService)) as LjEtlCtbLxIndicadorCfopDomainService : null);
+                domainService = (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorCfopDomainService)) as LjEtlCtbLxIndicadorCfopDomainService : null);
             }
 
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlCtbLxIndicadorCfopDomainService domainService = null)

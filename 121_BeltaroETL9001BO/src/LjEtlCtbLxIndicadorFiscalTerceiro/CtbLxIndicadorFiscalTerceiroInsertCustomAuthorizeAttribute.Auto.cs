@@ -11,22 +11,24 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxIndicadorFiscalTerceiro
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looks up the service only while none is cached; a held instance stays in use for
-            // later checks.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The "as" cast yields null when the context has no service of this type.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorFiscalTerceiroDomainService)) as LjEtlCtbLxIndicadorFiscalTerceiroDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlCtbLxIndicadorFiscalTerceiroDomainService)) as LjEtlCtbLxIndicadorFiscalTerceiroDomainService;
             }
 
             // Validates an insert for this module against the service's headers, or against the
             // HTTP request's headers when there is no service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlCtbLxIndicadorFiscalTerceiroDomainService domainService = null)
         {
-            // Overwrites the cached service. Passing null makes the check fall back to the HTTP
+            // Overwrites the stored service. Passing null makes the check fall back to the HTTP
             // request's headers.
             _domainService = domainService;
             return this.IsAuthorized(null, null);

@@ -43,9 +43,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxNaturezaOperacaoDomainService)) as LjEtlCtbLxNaturezaOperacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxNaturezaOperacaoDomainService)) as LjEtlCtbLxNaturezaOperacaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlCtbLxNaturezaOperacaoDomainService domainService = null)
@@ -60,9 +61,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxNaturezaOperacaoDomainService)) as LjEtlCtbLxNaturezaOperacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxNaturezaOperacaoDomainService)) as LjEtlCtbLxNaturezaOperacaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlCtbLxNaturezaOperacaoDomainService domainService = null)
@@ -77,9 +79,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxNaturezaOperacaoDomainService)) as LjEtlCtbLxNaturezaOperacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxNaturezaOperacaoDomainService)) as LjEtlCtbLxNaturezaOperacaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlCtbLxNaturezaOperacaoDomainService domainService = null)
@@ -94,9 +97,10 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxNaturezaOperacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxNaturezaOperacaoDomainService)) as LjEtlCtbLxNaturezaOperacaoDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxNaturezaOperacaoDomainService)) as LjEtlCtbLxNaturezaOperacaoDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlCtbLxNaturezaOperacaoDomainService domainService = null)

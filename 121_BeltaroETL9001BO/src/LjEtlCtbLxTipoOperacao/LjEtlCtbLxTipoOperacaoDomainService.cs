@@ -83,10 +83,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxTipoOperacao
       /// <returns>Resultado da autorização</returns>
       protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
       {
-         if (_domainService == null)
-            _domainService = authorizationContext?.GetService(typeof (LjEtlCtbLxTipoOperacaoDomainService)) as LjEtlCtbLxTipoOperacaoDomainService;
+         var domainService = _domainService;
+         if (domainService == null)
+            domainService = authorizationContext?.GetService(typeof (LjEtlCtbLxTipoOperacaoDomainService)) as LjEtlCtbLxTipoOperacaoDomainService;
 
-         return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
       }
 
       /// <summary>
@@ -116,10 +117,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxTipoOperacao
       /// <returns>Resultado da autorização</returns>
       protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
       {
-         if (_domainService == null)
-            _domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxTipoOperacaoDomainService)) as LjEtlCtbLxTipoOperacaoDomainService;
+         var domainService = _domainService;
+         if (domainService == null)
+            domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxTipoOperacaoDomainService)) as LjEtlCtbLxTipoOperacaoDomainService;
 
-         return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
       }
 
       /// <summary>
@@ -149,10 +151,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxTipoOperacao
       /// <returns>Resultado da autorização</returns>
       protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
       {
-         if (_domainService == null)
-            _domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxTipoOperacaoDomainService)) as LjEtlCtbLxTipoOperacaoDomainService;
+         var domainService = _domainService;
+         if (domainService == null)
+            domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxTipoOperacaoDomainService)) as LjEtlCtbLxTipoOperacaoDomainService;
 
-         return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
       }
 
       /// <summary>
@@ -182,10 +185,11 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxTipoOperacao
       /// <returns>Resultado da autorização</returns>
       protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
       {
-         if (_domainService == null)
-            _domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxTipoOperacaoDomainService)) as LjEtlCtbLxTipoOperacaoDomainService;
+         var domainService = _domainService;
+         if (domainService == null)
+            domainService = authorizationContext?.GetService(typeof(LjEtlCtbLxTipoOperacaoDomainService)) as LjEtlCtbLxTipoOperacaoDomainService;
 
-         return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+         return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
       }
 
       /// <summary>

@@ -19,13 +19,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -49,13 +50,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -79,13 +81,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -109,13 +112,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)

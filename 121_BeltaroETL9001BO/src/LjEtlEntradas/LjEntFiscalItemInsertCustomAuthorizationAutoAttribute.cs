@@ -21,18 +21,19 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 		private LjEtlEntradasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlEntradasDomainService)) as LjEtlEntradasDomainService));
+				domainService = ((authorizationContext == null) ? null : (authorizationContext.GetService(typeof(LjEtlEntradasDomainService)) as LjEtlEntradasDomainService));
 			}
 			Dictionary<string, string> httpHeaders;
-			if (this._domainService == null)
+			if (domainService == null)
 			{
 				httpHeaders = ServiceHelper.GetHttpHeaders();
 			}
 			else
 			{
-				httpHeaders = this._domainService.Headers;
+				httpHeaders = domainService.Headers;
 			}
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", httpHeaders);
 		}

@@ -35,7 +35,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 
 	/// <summary>
 	/// Update check for EntradasImposto, delegated to BeltaroAutorization. The Insert, Delete and
-	/// Query variants below follow the same lookup, caching and fallback rules and differ only in
+	/// Query variants below follow the same lookup and fallback rules and differ only in
 	/// the AuthorizationType sent.
 	/// </summary>
 	public class EntradasImpostoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -44,26 +44,27 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    private LjEtlEntradasDomainService _domainService;
 
 	    /// <summary>
-	    /// The decision is whatever ValidateAuthorization returns on each call. Only the service
-	    /// reference is kept between calls, never the result.
+	    /// The decision is whatever ValidateAuthorization returns on each call. Only a service given
+	    /// to Authorize is kept on the instance, never the result.
 	    /// </summary>
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            // Only runs while the field is null, so a service found here is cached on this
-	            // attribute instance and reused on later calls without another lookup. The "as"
-	            // cast gives null when the context holds no LjEtlEntradasDomainService, which
-	            // leads to the header fallback below.
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            // The service given to Authorize is used when there is one; otherwise it is looked up
+	            // from this call's context and not kept on the attribute instance, which the framework
+	            // shares between requests.
+	            // A null context, or one without this service, leaves it null.
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        // Headers come from the domain service when one is known, otherwise from
 	        // ServiceHelper.GetHttpHeaders(). The principal is not used. Only the operation type,
 	        // the module name "Beltaro.ETL9001.BO" and the headers reach the central check.
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    /// <summary>
@@ -72,7 +73,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    /// </summary>
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
 	    {
-	        // Overwrites any service cached by an earlier call. Passing null clears it, so the
+	        // Overwrites any service stored by an earlier call. Passing null clears it, so the
 	        // check then reads headers from ServiceHelper.GetHttpHeaders().
 	        _domainService = domainService;
 	        // With a null context no GetService lookup happens, so the header source depends only
@@ -93,13 +94,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -120,13 +122,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -147,13 +150,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -212,13 +216,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -236,13 +241,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -260,13 +266,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -284,13 +291,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -347,13 +355,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -371,13 +380,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -395,13 +405,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -419,13 +430,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -471,7 +483,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	}
 
 	/// <summary>
-	/// LjEntFiscalImposto checks repeat the same lookup, caching and header fallback. Only the
+	/// LjEntFiscalImposto checks repeat the same lookup and header fallback. Only the
 	/// AuthorizationType varies between the four classes.
 	/// </summary>
 	public class LjEntFiscalImpostoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -482,13 +494,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -506,13 +519,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -530,13 +544,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)
@@ -554,13 +569,14 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
 	    protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 	    {
 	        //Obtendo o DomainService caso não tenha sido passado por parametro.
-	        if (_domainService == null)
+	        var domainService = _domainService;
+	        if (domainService == null)
 	        {
-	            _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
+	            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEntradasDomainService)) as LjEtlEntradasDomainService;
 	        }
 
 	        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",
-	            _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+	            domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 	    }
 
 	    public AuthorizationResult Authorize(LjEtlEntradasDomainService domainService = null)

@@ -43,12 +43,13 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         private LjEtlEntradas2DomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,
                                              "Beltaro.ETL9001.BO.LjEtlEntradas2.LjEntFiscal",
-                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                             domainService == null ?  ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
@@ -63,12 +64,13 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         private LjEtlEntradas2DomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,
                                              "Beltaro.ETL9001.BO.LjEtlEntradas2.LjEntFiscal",
-                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                             domainService == null ?  ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
@@ -83,12 +85,13 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         private LjEtlEntradas2DomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,
                                              "Beltaro.ETL9001.BO.LjEtlEntradas2.LjEntFiscal",
-                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                             domainService == null ?  ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
@@ -103,12 +106,13 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         private LjEtlEntradas2DomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,
                                              "Beltaro.ETL9001.BO.LjEtlEntradas2.LjEntFiscal",
-                                             _domainService == null ?  ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                             domainService == null ?  ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)

@@ -55,14 +55,16 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once set, the stored service is reused by later calls on the same instance until
-            // Authorize replaces it.
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
            
             // Without a domain service, headers come from the current HTTP request through
             // ServiceHelper; otherwise the service's own headers are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         
@@ -92,10 +94,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
            
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         
@@ -121,10 +124,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
            
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         
@@ -148,10 +152,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
             System.Security.Principal.IPrincipal principal, 
             AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-              _domainService = authorizationContext == null ? null : 
+            var domainService = _domainService;
+            if(domainService == null)
+              domainService = authorizationContext == null ? null : 
                 authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
         {

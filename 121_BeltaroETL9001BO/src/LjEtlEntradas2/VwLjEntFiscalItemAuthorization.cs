@@ -77,12 +77,13 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
            
             // With no service available, headers come from the current HTTP request; outside a
             // request that lookup has nothing to read from.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         
@@ -110,15 +111,16 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         private LjEtlEntradas2DomainService _domainService;
         
         /// <summary>
-        /// The context is consulted only while no service is stored, so an earlier lookup or
-        /// Authorize call decides the headers used.
+        /// The context is consulted only while no service is stored, so a service given to Authorize
+        /// decides the headers used.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
            
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         
@@ -144,10 +146,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
            
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         
@@ -171,10 +174,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
             System.Security.Principal.IPrincipal principal, 
             AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-              _domainService = authorizationContext == null ? null : 
+            var domainService = _domainService;
+            if(domainService == null)
+              domainService = authorizationContext == null ? null : 
                 authorizationContext.GetService(typeof(LjEtlEntradas2DomainService)) as LjEtlEntradas2DomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlEntradas2.VwLjEntFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlEntradas2DomainService domainService = null)
         {

@@ -67,11 +67,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -86,11 +87,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -105,11 +107,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -124,11 +127,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -176,11 +180,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -195,11 +200,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -214,11 +220,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -233,11 +240,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)

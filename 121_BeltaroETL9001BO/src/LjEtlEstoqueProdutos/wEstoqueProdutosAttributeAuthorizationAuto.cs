@@ -84,21 +84,24 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 	public class wEstoqueProdutosUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Once set, this field is reused by later calls on the same attribute instance instead of
-		/// being looked up again.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlEstoqueProdutosDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while no domain service is held, so a service already passed to
-			// Authorize is kept. A null context or a failed cast leaves the field null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService;
 
 			// With no domain service, the headers come from ServiceHelper.GetHttpHeaders() rather
 			// than from the service.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -127,10 +130,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -153,10 +157,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -179,10 +184,11 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)

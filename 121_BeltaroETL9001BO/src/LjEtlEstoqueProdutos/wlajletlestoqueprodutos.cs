@@ -527,19 +527,21 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
     public class wEstoqueEmTransitoUpdateCustomAuthorizationAutoAttribute : global::System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// A domain service, once resolved, is kept in this field. Later checks on the same
-        /// attribute instance reuse it and do not ask the context again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlEstoqueProdutosDomainService _domainService = null;
         
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up from the context only when none is held yet. A null context
-            // leaves the field null.
-            this._domainService = this._domainService ?? (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService ?? (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null);
             // Uses the domain service's Headers when a service is available. Otherwise it falls
             // back to the headers of the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -562,8 +564,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            this._domainService = this._domainService ?? (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null);
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = this._domainService ?? (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         public global::System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -579,8 +581,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            this._domainService = this._domainService ?? (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null);
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = this._domainService ?? (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         public global::System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)
@@ -596,8 +598,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         
         protected override global::System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, global::System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            this._domainService = this._domainService ?? (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null);
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = this._domainService ?? (authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlEstoqueProdutosDomainService)) as LjEtlEstoqueProdutosDomainService : null);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         public global::System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlEstoqueProdutosDomainService domainService = null)

@@ -12,17 +12,18 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlEstoqueSugestaoProdutoDomainService)) as LjEtlEstoqueSugestaoProdutoDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlEstoqueSugestaoProdutoDomainService)) as LjEtlEstoqueSugestaoProdutoDomainService;
             }
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.ETL9001.BO",
-                _domainService == null
+                domainService == null
                     ? Beltaro.Tools.ServiceHelper.GetHttpHeaders()
-                    : _domainService.Headers);
+                    : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlEstoqueSugestaoProdutoDomainService domainService = null)

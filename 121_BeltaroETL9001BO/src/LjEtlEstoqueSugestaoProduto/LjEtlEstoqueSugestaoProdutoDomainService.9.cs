@@ -402,9 +402,10 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 
   			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEstoqueSugestaoProdutoDomainService)) as LjEtlEstoqueSugestaoProdutoDomainService;
+				var domainService = this._domainService;
+				if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEstoqueSugestaoProdutoDomainService)) as LjEtlEstoqueSugestaoProdutoDomainService;
 
-				return this._domainService == null ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",ServiceHelper.GetHttpHeaders()) : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",this._domainService.Headers);
+				return domainService == null ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",ServiceHelper.GetHttpHeaders()) : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",domainService.Headers);
 			}
 	
 			public AuthorizationResult Authorize(LjEtlEstoqueSugestaoProdutoDomainService domainService = null)
@@ -428,9 +429,10 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 
   			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEstoqueSugestaoProdutoDomainService)) as LjEtlEstoqueSugestaoProdutoDomainService;
+				var domainService = this._domainService;
+				if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEstoqueSugestaoProdutoDomainService)) as LjEtlEstoqueSugestaoProdutoDomainService;
 
-				return this._domainService == null ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",ServiceHelper.GetHttpHeaders()) : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",this._domainService.Headers);
+				return domainService == null ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",ServiceHelper.GetHttpHeaders()) : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",domainService.Headers);
 			}
 	
 			public AuthorizationResult Authorize(LjEtlEstoqueSugestaoProdutoDomainService domainService = null)
@@ -454,9 +456,10 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 
   			protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 			{
-				if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEstoqueSugestaoProdutoDomainService)) as LjEtlEstoqueSugestaoProdutoDomainService;
+				var domainService = this._domainService;
+				if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlEstoqueSugestaoProdutoDomainService)) as LjEtlEstoqueSugestaoProdutoDomainService;
 
-				return this._domainService == null ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",ServiceHelper.GetHttpHeaders()) : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",this._domainService.Headers);
+				return domainService == null ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",ServiceHelper.GetHttpHeaders()) : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",domainService.Headers);
 			}
 	
 			public AuthorizationResult Authorize(LjEtlEstoqueSugestaoProdutoDomainService domainService = null)

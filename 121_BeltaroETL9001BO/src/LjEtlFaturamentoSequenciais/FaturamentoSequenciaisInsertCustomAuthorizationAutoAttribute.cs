@@ -17,12 +17,13 @@ namespace Beltaro.ETL9001.BO.LjEtlFaturamentoSequenciais
         /// <returns>Retorna se o usuário está autorizado para executar o metodo</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFaturamentoSequenciaisDomainService)) as LjEtlFaturamentoSequenciaisDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFaturamentoSequenciaisDomainService)) as LjEtlFaturamentoSequenciaisDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -330,10 +330,11 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisDomainService)) as LjEtlFiliaisDomainService;
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisDomainService)) as LjEtlFiliaisDomainService;
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlFiliaisDomainService domainService = null)

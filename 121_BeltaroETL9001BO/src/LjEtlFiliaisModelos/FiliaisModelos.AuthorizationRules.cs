@@ -58,26 +58,27 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
         private LjEtlFiliaisModelosDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is cached on the attribute, so a service found once is reused by later
-            // checks on this same instance instead of being looked up again.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // A null context leaves the field null, which makes the check fall back to the
-                // HTTP headers of the current request.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisModelosDomainService)) as LjEtlFiliaisModelosDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisModelosDomainService)) as LjEtlFiliaisModelosDomainService;
             }
             // The resource name must match the name registered in central permissions; a different
             // string checks a different entry.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
-        /// Lets code call the check directly; a null argument clears any cached service so the
+        /// Lets code call the check directly; a null argument clears any stored service so the
         /// current HTTP headers are used.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlFiliaisModelosDomainService domainService = null)
         {
             this._domainService = domainService;
-            // Both arguments are null, so the cached service or the HTTP headers alone decide the
+            // Both arguments are null, so the stored service or the HTTP headers alone decide the
             // result; the principal is never consulted.
             return this.IsAuthorized(null, null);
         }
@@ -90,11 +91,12 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
         private LjEtlFiliaisModelosDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisModelosDomainService)) as LjEtlFiliaisModelosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisModelosDomainService)) as LjEtlFiliaisModelosDomainService;
             }
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlFiliaisModelosDomainService domainService = null)
         {
@@ -110,11 +112,12 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
         private LjEtlFiliaisModelosDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisModelosDomainService)) as LjEtlFiliaisModelosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisModelosDomainService)) as LjEtlFiliaisModelosDomainService;
             }
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlFiliaisModelosDomainService domainService = null)
         {
@@ -130,11 +133,12 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
         private LjEtlFiliaisModelosDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisModelosDomainService)) as LjEtlFiliaisModelosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlFiliaisModelosDomainService)) as LjEtlFiliaisModelosDomainService;
             }
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlFiliaisModelos.FiliaisModelos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlFiliaisModelosDomainService domainService = null)
         {

@@ -78,8 +78,8 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
     public class InventarioSolicitacaoUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
             /// <summary>
-            /// The domain service is cached on the instance. Once set, it is reused on later calls
-            /// and is not looked up again from the context.
+            /// Set by Authorize. A service found in a call's context is not kept here: the framework
+            /// shares this attribute instance between requests, so each call looks up its own.
             /// </summary>
             private LjEtlInventarioSolicitacaoDomainService _domainService = null;
 
@@ -91,14 +91,16 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <returns>IsAuthorized</returns>
             protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
             {
-                // This branch only looks up the service when nothing is cached. It is skipped when
-                // Authorize passed a service in. With a null context, the ?. operator yields null
-                // instead of throwing, and the headers then come from the current HTTP request.
-                if (this._domainService == null)
-                    this._domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                var domainService = this._domainService;
+                if (domainService == null)
+                    domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
 
                 //Valida se o solicitante está acima do nivel que pode ser executado a ação da função
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
             }
 
             /// <summary>
@@ -107,7 +109,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <param name="domainService"></param>
             public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlInventarioSolicitacaoDomainService domainService = null)
             {
-                // This overwrites any service cached by an earlier call, including overwriting it
+                // This overwrites any service stored by an earlier call, including overwriting it
                 // with null. When it is null, IsAuthorized tries the context, gets null because
                 // the context passed is null, and falls back to the HTTP headers.
                 this._domainService = domainService;
@@ -124,8 +126,8 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
     public class InventarioSolicitacaoInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
             /// <summary>
-            /// This is cached per instance in the same way as in the Update attribute. A value set
-            /// by Authorize persists into framework-driven calls.
+            /// Set by Authorize. A service found in a call's context is not kept here: the framework
+            /// shares this attribute instance between requests, so each call looks up its own.
             /// </summary>
             private LjEtlInventarioSolicitacaoDomainService _domainService = null;
 
@@ -137,13 +139,16 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <returns>IsAuthorized</returns>
             protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
             {
-                // The lookup happens only when nothing is cached. A null context is tolerated
-                // through the ?. operator and leads to the HTTP header fallback.
-                if (this._domainService == null)
-                    this._domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                var domainService = this._domainService;
+                if (domainService == null)
+                    domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
 
                 //Valida se o solicitante está acima do nivel que pode ser executado a ação da função
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
             }
 
             /// <summary>
@@ -152,7 +157,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <param name="domainService"></param>
             public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlInventarioSolicitacaoDomainService domainService = null)
             {
-                // This always replaces the cached service, even with null.
+                // This always replaces the stored service, even with null.
                 this._domainService = domainService;
 
                 // The principal is ignored. Only the headers decide the result.
@@ -166,7 +171,8 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
     public class InventarioSolicitacaoDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
             /// <summary>
-            /// The service is cached per instance and reused by later calls.
+            /// Set by Authorize. A service found in a call's context is not kept here: the framework
+            /// shares this attribute instance between requests, so each call looks up its own.
             /// </summary>
             private LjEtlInventarioSolicitacaoDomainService _domainService = null;
 
@@ -178,13 +184,16 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <returns>IsAuthorized</returns>
             protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
             {
-                // The service is resolved from the context only when none is cached. A null
-                // context gives null here and the HTTP headers are used.
-                if (this._domainService == null)
-                    this._domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                var domainService = this._domainService;
+                if (domainService == null)
+                    domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
 
                 //Valida se o solicitante está acima do nivel que pode ser executado a ação da função
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
             }
 
             /// <summary>
@@ -193,10 +202,10 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <param name="domainService"></param>
             public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlInventarioSolicitacaoDomainService domainService = null)
             {
-                // This always replaces the cached service, including with null.
+                // This always replaces the stored service, including with null.
                 this._domainService = domainService;
 
-                // Null arguments route the check through the cached service or the HTTP headers.
+                // Null arguments route the check through the stored service or the HTTP headers.
                 return this.IsAuthorized(null, null);
             }
     }
@@ -207,7 +216,8 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
     public class InventarioSolicitacaoQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
             /// <summary>
-            /// The service is cached per instance and reused by later calls.
+            /// Set by Authorize. A service found in a call's context is not kept here: the framework
+            /// shares this attribute instance between requests, so each call looks up its own.
             /// </summary>
             private LjEtlInventarioSolicitacaoDomainService _domainService = null;
 
@@ -219,13 +229,16 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <returns>IsAuthorized</returns>
             protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
             {
-                // The service is resolved only when none is cached. A null context is handled by
-                // ?. and falls back to the HTTP headers.
-                if (this._domainService == null)
-                    this._domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                var domainService = this._domainService;
+                if (domainService == null)
+                    domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
 
                 //Valida se o solicitante está acima do nivel que pode ser executado a ação da função
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
             }
 
             /// <summary>
@@ -234,7 +247,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <param name="domainService"></param>
             public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlInventarioSolicitacaoDomainService domainService = null)
             {
-                // This replaces any previously cached service, including with null.
+                // This replaces any previously stored service, including with null.
                 this._domainService = domainService;
 
                 // Principal and context are not used by the check.
@@ -333,13 +346,16 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <returns>IsAuthorized</returns>
             protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
             {
-                // The service is resolved only when none is cached. A null context leads to the
-                // HTTP header fallback.
-                if (this._domainService == null)
-                    this._domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                var domainService = this._domainService;
+                if (domainService == null)
+                    domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
 
                 //Valida se o solicitante está acima do nivel que pode ser executado a ação da função
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
             }
 
             /// <summary>
@@ -348,7 +364,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <param name="domainService"></param>
             public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlInventarioSolicitacaoDomainService domainService = null)
             {
-                // This always replaces the cached service, even with null.
+                // This always replaces the stored service, even with null.
                 this._domainService = domainService;
 
                 // The principal is ignored. Only the headers decide the result.
@@ -362,7 +378,8 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
     public class InventarioSolicitacaoProdutoInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
             /// <summary>
-            /// The service is cached per instance and reused by later calls.
+            /// Set by Authorize. A service found in a call's context is not kept here: the framework
+            /// shares this attribute instance between requests, so each call looks up its own.
             /// </summary>
             private LjEtlInventarioSolicitacaoDomainService _domainService = null;
 
@@ -374,13 +391,16 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <returns>IsAuthorized</returns>
             protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
             {
-                // The service is resolved only when none is cached. A null context falls back to
-                // the HTTP headers.
-                if (this._domainService == null)
-                    this._domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                var domainService = this._domainService;
+                if (domainService == null)
+                    domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
 
                 //Valida se o solicitante está acima do nivel que pode ser executado a ação da função
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
             }
 
             /// <summary>
@@ -389,7 +409,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <param name="domainService"></param>
             public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlInventarioSolicitacaoDomainService domainService = null)
             {
-                // This replaces any cached service, including with null.
+                // This replaces any stored service, including with null.
                 this._domainService = domainService;
 
                 // Null arguments route the check through the service or the HTTP headers.
@@ -403,7 +423,8 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
     public class InventarioSolicitacaoProdutoDeleteCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
             /// <summary>
-            /// The service is cached per instance and reused by later calls.
+            /// Set by Authorize. A service found in a call's context is not kept here: the framework
+            /// shares this attribute instance between requests, so each call looks up its own.
             /// </summary>
             private LjEtlInventarioSolicitacaoDomainService _domainService = null;
 
@@ -415,13 +436,16 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <returns>IsAuthorized</returns>
             protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
             {
-                // The service is resolved only when none is cached. A null context falls back to
-                // the HTTP headers.
-                if (this._domainService == null)
-                    this._domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                var domainService = this._domainService;
+                if (domainService == null)
+                    domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
 
                 //Valida se o solicitante está acima do nivel que pode ser executado a ação da função
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
             }
 
             /// <summary>
@@ -430,7 +454,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <param name="domainService"></param>
             public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlInventarioSolicitacaoDomainService domainService = null)
             {
-                // This replaces any cached service, including with null.
+                // This replaces any stored service, including with null.
                 this._domainService = domainService;
 
                 // Principal and context are not used by the check.
@@ -444,7 +468,8 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
     public class InventarioSolicitacaoProdutoQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
             /// <summary>
-            /// The service is cached per instance and reused by later calls.
+            /// Set by Authorize. A service found in a call's context is not kept here: the framework
+            /// shares this attribute instance between requests, so each call looks up its own.
             /// </summary>
             private LjEtlInventarioSolicitacaoDomainService _domainService = null;
 
@@ -456,13 +481,16 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <returns>IsAuthorized</returns>
             protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
             {
-                // The service is resolved only when none is cached. A null context falls back to
-                // the HTTP headers.
-                if (this._domainService == null)
-                    this._domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                var domainService = this._domainService;
+                if (domainService == null)
+                    domainService = authorizationContext?.GetService(typeof(LjEtlInventarioSolicitacaoDomainService)) as LjEtlInventarioSolicitacaoDomainService;
 
                 //Valida se o solicitante está acima do nivel que pode ser executado a ação da função
-                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService != null ? this._domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
+                return Business.Tools.BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : Tools.ServiceHelper.GetHttpHeaders());
             }
 
             /// <summary>
@@ -471,7 +499,7 @@ namespace Beltaro.ETL9001.BO.LjEtlInventarioSolicitacao
             /// <param name="domainService"></param>
             public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlInventarioSolicitacaoDomainService domainService = null)
             {
-                // This replaces any cached service, including with null.
+                // This replaces any stored service, including with null.
                 this._domainService = domainService;
 
                 // The principal is ignored. Only the headers decide the result.

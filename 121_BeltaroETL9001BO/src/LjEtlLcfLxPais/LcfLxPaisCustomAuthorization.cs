@@ -74,24 +74,25 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only while the field is null; once set, it stays on this
-            // attribute instance for later checks until Authorize replaces it.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-				// The null-conditional covers a null context; a context without this service type
-				// also leaves the field null.
-				_domainService = authorizationContext?.GetService(typeof(LjEtlLcfLxPaisDomainService)) as LjEtlLcfLxPaisDomainService;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext?.GetService(typeof(LjEtlLcfLxPaisDomainService)) as LjEtlLcfLxPaisDomainService;
             }
 
             // Headers come from the domain service when one is known; otherwise they are read from
             // the current HTTP request, so a check outside a request has no service headers to
             // use.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLcfLxPaisDomainService domainService = null)
         {
-            // This always overwrites the cached service, even with null; passing null makes the
+            // This always overwrites the stored service, even with null; passing null makes the
             // check fall back to the HTTP request headers.
             _domainService = domainService;
             // Both arguments are null, so the check uses only the service passed here or the
@@ -109,13 +110,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlLcfLxPaisDomainService)) as LjEtlLcfLxPaisDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlLcfLxPaisDomainService)) as LjEtlLcfLxPaisDomainService;
             }
 
             // Same rule as the Update check, asked for Insert rights on the same module name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLcfLxPaisDomainService domainService = null)
@@ -134,13 +136,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlLcfLxPaisDomainService)) as LjEtlLcfLxPaisDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlLcfLxPaisDomainService)) as LjEtlLcfLxPaisDomainService;
             }
 
             // Same rule as the Update check, asked for Delete rights on the same module name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLcfLxPaisDomainService domainService = null)
@@ -159,13 +162,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-				_domainService = authorizationContext?.GetService(typeof(LjEtlLcfLxPaisDomainService)) as LjEtlLcfLxPaisDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlLcfLxPaisDomainService)) as LjEtlLcfLxPaisDomainService;
             }
 
             // Same rule as the Update check, asked for Query rights on the same module name.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLcfLxPaisDomainService domainService = null)

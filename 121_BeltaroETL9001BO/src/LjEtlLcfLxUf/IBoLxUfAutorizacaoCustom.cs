@@ -48,12 +48,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLcfLxUfDomainService domainService = null)
@@ -69,12 +70,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLcfLxUfDomainService domainService = null)
@@ -90,12 +92,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLcfLxUfDomainService domainService = null)
@@ -111,12 +114,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLcfLxUfDomainService domainService = null)
@@ -164,12 +168,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLcfLxUfDomainService domainService = null)
@@ -185,12 +190,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLcfLxUfDomainService domainService = null)
@@ -206,12 +212,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLcfLxUfDomainService domainService = null)
@@ -227,12 +234,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLcfLxUfDomainService)) as LjEtlLcfLxUfDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLcfLxUfDomainService domainService = null)

@@ -84,18 +84,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service set earlier, by Authorize or a previous call, is kept and the context is
-            // not consulted again.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The null-conditional lets Authorize pass a null context; the lookup then leaves
-                // the field null.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdFinalidadeDomainService)) as LjEtlLgpdFinalidadeDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdFinalidadeDomainService)) as LjEtlLgpdFinalidadeDomainService;
             }
 
             // Rights are read from the domain service headers when one is known, otherwise from
             // the current HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLgpdFinalidade.LgpdFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLgpdFinalidade.LgpdFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -105,7 +106,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
         /// <remarks>IsRequired: False (default)</remarks>
 		public AuthorizationResult Authorize(LjEtlLgpdFinalidadeDomainService domainService = null)
 		{
-			// Overwrites any service cached by an earlier call; passing null makes the check fall
+			// Overwrites any service stored by an earlier call; passing null makes the check fall
 			// back to the context and then to the HTTP headers.
 			_domainService = domainService;
 			// Called with null principal and context, so the decision rests only on the request
@@ -127,16 +128,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // Same lookup as the update check; a null context leaves the field null and the
-                // HTTP headers are used.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdFinalidadeDomainService)) as LjEtlLgpdFinalidadeDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdFinalidadeDomainService)) as LjEtlLgpdFinalidadeDomainService;
             }
 
             // The type name string must match the name the rights are registered under, or the
             // insert check will not find them.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLgpdFinalidade.LgpdFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLgpdFinalidade.LgpdFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -146,7 +150,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
         /// <remarks>IsRequired: False (default)</remarks>
 		public AuthorizationResult Authorize(LjEtlLgpdFinalidadeDomainService domainService = null)
 		{
-			// Replaces any cached service, so one instance shared by callers takes the service of
+			// Replaces any stored service, so one instance shared by callers takes the service of
 			// the last one.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
@@ -166,16 +170,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // Same lookup as the update check; a null context leaves the field null and the
-                // HTTP headers are used.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdFinalidadeDomainService)) as LjEtlLgpdFinalidadeDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdFinalidadeDomainService)) as LjEtlLgpdFinalidadeDomainService;
             }
 
             // Only the operation type differs from the other checks; the type name string is
             // shared by all four.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLgpdFinalidade.LgpdFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLgpdFinalidade.LgpdFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -185,7 +192,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
         /// <remarks>IsRequired: False (default)</remarks>
 		public AuthorizationResult Authorize(LjEtlLgpdFinalidadeDomainService domainService = null)
 		{
-			// Replaces any cached service before checking the delete rights.
+			// Replaces any stored service before checking the delete rights.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
         }
@@ -204,16 +211,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // Same lookup as the update check; a null context leaves the field null and the
-                // HTTP headers are used.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdFinalidadeDomainService)) as LjEtlLgpdFinalidadeDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdFinalidadeDomainService)) as LjEtlLgpdFinalidadeDomainService;
             }
 
             // Query rights use the same type name string and the same header choice as the other
             // operations.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLgpdFinalidade.LgpdFinalidade", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLgpdFinalidade.LgpdFinalidade", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -223,7 +233,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdFinalidade
         /// <remarks>IsRequired: False (default)</remarks>
 		public AuthorizationResult Authorize(LjEtlLgpdFinalidadeDomainService domainService = null)
 		{
-			// Replaces any cached service before checking the query rights.
+			// Replaces any stored service before checking the query rights.
 			_domainService = domainService;
 			return IsAuthorized(null, null);
         }

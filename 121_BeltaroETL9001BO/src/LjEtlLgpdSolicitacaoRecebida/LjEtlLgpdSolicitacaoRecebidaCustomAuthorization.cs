@@ -65,28 +65,28 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is looked up only while the field is still null. After the first
-            // successful lookup or Authorize call, later checks on the same attribute instance
-            // reuse that service and its Headers.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The null-conditional covers the direct path, where Authorize passes a null
-                // context. In that case the field stays null unless Authorize already set it.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
             }
             // The string is the resource key that the permission is checked against, and it must
             // name this entity exactly. With no domain service, the headers come from the current
             // HTTP request through ServiceHelper instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
         /// Lets code call the check by hand, outside the RIA pipeline. Passing null clears any
-        /// cached service, so the check then reads the ambient HTTP headers.
+        /// stored service, so the check then reads the ambient HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoRecebidaDomainService domainService = null)
         {
-            // This always overwrites the cached service, even with null, so one explicit call
+            // This always overwrites the stored service, even with null, so one explicit call
             // changes what later pipeline checks on this instance use.
             _domainService = domainService;
             // Principal and context are null, so the result depends only on the headers picked on
@@ -104,11 +104,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoRecebidaDomainService domainService = null)
@@ -127,11 +128,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoRecebidaDomainService domainService = null)
@@ -150,11 +152,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoLoja", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoLoja", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoRecebidaDomainService domainService = null)
@@ -210,7 +213,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
     }
 
     /// <summary>
-    /// Header-based update check for LgpdSolicitacaoRecebida. It caches the domain service and
+    /// Header-based update check for LgpdSolicitacaoRecebida. It looks up the domain service and
     /// falls back to the request headers in the same way as the LgpdSolicitacaoLoja variants.
     /// </summary>
     public class LgpdSolicitacaoRecebidaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -219,13 +222,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
             }
             // The resource key ends in LgpdSolicitacaoRecebida, which keeps its permissions apart
             // from those of LgpdSolicitacaoLoja even though the code is otherwise the same.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoRecebida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoRecebida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -248,11 +252,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoRecebida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoRecebida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoRecebidaDomainService domainService = null)
@@ -271,11 +276,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoRecebida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoRecebida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoRecebidaDomainService domainService = null)
@@ -294,11 +300,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLgpdSolicitacaoRecebidaDomainService)) as LjEtlLgpdSolicitacaoRecebidaDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoRecebida", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLgpdSolicitacaoRecebida.LgpdSolicitacaoRecebida", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLgpdSolicitacaoRecebidaDomainService domainService = null)

@@ -99,8 +99,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     public class LojaAReceberChequesUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Set per call by Authorize or resolved once from the context; an instance reused across
-        /// requests keeps the first service it saw.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService _domainService;
 
@@ -115,15 +115,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             //Este método é utilizado como suporte para o tratamento dos Code Blocks de autorização
             //e não deve ser alterado
 
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
-                // With a null context, as from Authorize, the field stays null and headers come
-                // from the current HTTP request.
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
             }
             // The entity name passed here is the key the permission service checks for this
             // operation type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LojaAReceberCheques", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LojaAReceberCheques", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         /// <summary>
         /// Lets server code run the same check outside the attribute pipeline; a null domainService
@@ -146,7 +149,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     public class LojaAReceberChequesInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the Update attribute: once set, it is never re-resolved.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService _domainService;
 
@@ -161,12 +165,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             //Este método é utilizado como suporte para o tratamento dos Code Blocks de autorização
             //e não deve ser alterado
 
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
             }
             // Insert rights are checked for the LojaAReceberCheques entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LojaAReceberCheques", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LojaAReceberCheques", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public AuthorizationResult Authorize(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService domainService = null)
         {
@@ -185,7 +190,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     public class LojaAReceberChequesDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service reference; Authorize overwrites it on every call.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService _domainService;
 
@@ -200,13 +206,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             //Este método é utilizado como suporte para o tratamento dos Code Blocks de autorização
             //e não deve ser alterado
 
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
             }
             // Delete rights for LojaAReceberCheques; DeleteLojaAReceberCheques calls this through
             // Authorize(this).
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LojaAReceberCheques", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LojaAReceberCheques", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public AuthorizationResult Authorize(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService domainService = null)
         {
@@ -226,7 +233,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     public class LojaAReceberChequesQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the other Auto attributes.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService _domainService;
 
@@ -241,12 +249,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             //Este método é utilizado como suporte para o tratamento dos Code Blocks de autorização
             //e não deve ser alterado
 
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
             }
             // Query rights are checked for the LojaAReceberCheques entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LojaAReceberCheques", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LojaAReceberCheques", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public AuthorizationResult Authorize(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService domainService = null)
         {

@@ -99,8 +99,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     public class WCtbValesAReceberUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Resolved once from the context or set by Authorize; a reused instance keeps the earlier
-        /// service.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService _domainService;
 
@@ -115,15 +115,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             //Este método é utilizado como suporte para o tratamento dos Code Blocks de autorização
             //e não deve ser alterado
 
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
                 // The type looked up is the LojaAReceberCheques domain service, which is also the
                 // service that handles WCtbValesAReceber.
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
             }
             // Uses the WCtbValesAReceber entity key, so its permissions are separate from
             // LojaAReceberCheques.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         /// <summary>
         /// A null domainService makes the check read the current HTTP request headers.
@@ -145,7 +146,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     public class WCtbValesAReceberInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the Update attribute.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService _domainService;
 
@@ -160,12 +162,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             //Este método é utilizado como suporte para o tratamento dos Code Blocks de autorização
             //e não deve ser alterado
 
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
             }
             // Insert rights are checked for the WCtbValesAReceber entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public AuthorizationResult Authorize(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService domainService = null)
         {
@@ -184,7 +187,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     public class WCtbValesAReceberDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached service reference; Authorize overwrites it on each call.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService _domainService;
 
@@ -199,12 +203,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             //Este método é utilizado como suporte para o tratamento dos Code Blocks de autorização
             //e não deve ser alterado
 
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
             }
             // Delete rights are checked for the WCtbValesAReceber entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public AuthorizationResult Authorize(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService domainService = null)
         {
@@ -223,7 +228,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
     public class WCtbValesAReceberQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the other Auto attributes.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService _domainService;
 
@@ -238,12 +244,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
             //Este método é utilizado como suporte para o tratamento dos Code Blocks de autorização
             //e não deve ser alterado
 
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
             {
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService)) as Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService;
             }
             // Query rights are checked for the WCtbValesAReceber entity key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber", ((_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.WCtbValesAReceber", ((domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
         public AuthorizationResult Authorize(Beltaro.ETL9001.BO.LjEtlLjAReceberCheques.LjEtlLjAReceberChequesDomainService domainService = null)
         {

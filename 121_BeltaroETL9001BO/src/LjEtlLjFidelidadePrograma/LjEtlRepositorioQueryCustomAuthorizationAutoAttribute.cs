@@ -21,17 +21,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
         /// <returns>Resultado da validação</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The domain service is resolved once and kept in the field, so a later call reuses
-            // it; a null context leaves it null and the headers fall back to the current HTTP
-            // request.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
 
 
             // Query permission is checked for the "Beltaro.ETL9001.BO" module, reading headers
             // from the domain service when one is known and otherwise from the HTTP request.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO",
-           (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           (domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

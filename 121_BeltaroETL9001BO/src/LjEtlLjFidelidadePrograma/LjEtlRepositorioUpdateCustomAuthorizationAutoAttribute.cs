@@ -15,8 +15,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
      public class LjEtlRepositorioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
      {
         /// <summary>
-        /// Stays null when the framework runs the attribute and no domain service could be
-        /// resolved.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         LjEtlLjFidelidadeProgramaDomainService _domainService;
 
@@ -25,14 +25,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
         {
             // A service given through Authorize wins; otherwise it is looked up from the
             // authorization context.
-            if(_domainService.IsNull())
+            var domainService = _domainService;
+            if(domainService.IsNull())
             {
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
             }
 
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request; the Update right is checked for this module name.
-            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders():_domainService.Headers);
+            return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders():domainService.Headers);
         }
 
         /// <summary>

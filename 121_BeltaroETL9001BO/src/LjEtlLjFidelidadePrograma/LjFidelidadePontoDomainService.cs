@@ -101,16 +101,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
         /// <returns>Resultado da validação</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so one set by Authorize
-            // takes precedence over the context; with no context it stays null.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
 
 
             // Update permission is validated for the "Beltaro.ETL9001.BO" module; without a domain
             // service the headers come from the current HTTP request.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO",
-           (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           (domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -144,16 +147,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
         /// <returns>Resultado da validação</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty; an instance reused across
-            // calls keeps the first service it found.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
 
 
             // Inclusion permission is validated for the "Beltaro.ETL9001.BO" module, with headers
             // from the domain service or else from the HTTP request.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO",
-           (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           (domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -187,16 +192,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
         /// <returns>Resultado da validação</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so a value set earlier is
-            // never replaced here.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
 
 
             // Exclusion permission is validated for the "Beltaro.ETL9001.BO" module, using the
             // domain service headers when present and HTTP headers otherwise.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO",
-           (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           (domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -230,16 +237,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
         /// <returns>Resultado da validação</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is empty, so one set by Authorize is
-            // kept.
-            if (_domainService == null)
-                _domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLjFidelidadeProgramaDomainService)) as LjEtlLjFidelidadeProgramaDomainService;
 
 
             // Query permission is validated for the "Beltaro.ETL9001.BO" module, with headers from
             // the domain service or the HTTP request.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO",
-           (_domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+           (domainService == null)? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -45,11 +45,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLjLimiteParcelamento
         private LjEtlLjLimiteParcelamentoDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjLimiteParcelamentoDomainService)) as LjEtlLjLimiteParcelamentoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjLimiteParcelamentoDomainService)) as LjEtlLjLimiteParcelamentoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjLimiteParcelamentoDomainService domainService = null)
@@ -64,11 +65,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLjLimiteParcelamento
         private LjEtlLjLimiteParcelamentoDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjLimiteParcelamentoDomainService)) as LjEtlLjLimiteParcelamentoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjLimiteParcelamentoDomainService)) as LjEtlLjLimiteParcelamentoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjLimiteParcelamentoDomainService domainService = null)
@@ -83,11 +85,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLjLimiteParcelamento
         private LjEtlLjLimiteParcelamentoDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjLimiteParcelamentoDomainService)) as LjEtlLjLimiteParcelamentoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjLimiteParcelamentoDomainService)) as LjEtlLjLimiteParcelamentoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjLimiteParcelamentoDomainService domainService = null)
@@ -102,11 +105,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLjLimiteParcelamento
         private LjEtlLjLimiteParcelamentoDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjLimiteParcelamentoDomainService)) as LjEtlLjLimiteParcelamentoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjLimiteParcelamentoDomainService)) as LjEtlLjLimiteParcelamentoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjLimiteParcelamentoDomainService domainService = null)

@@ -103,9 +103,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 	public class LjPerfilTransacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This holds the domain service whose Headers feed the check. It is set either by
-		/// Authorize or by the first framework call that resolves one, and once it is non-null the
-		/// context lookup is skipped.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjPerfilUsuarioDomainService _domainService;
 
@@ -117,15 +116,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		/// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup only runs while nothing is held yet. A null context, or a context that
-            // cannot supply this service type, leaves the field null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
 				
 			// Update is checked against the "Beltaro.ETL9001.BO" module. With no domain service,
 			// the headers of the current web request are used instead of the service's own
 			// Headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -150,8 +152,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 	public class LjPerfilTransacaoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This is the same single-service cache as the Update attribute, used here for the Insert
-		/// check.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjPerfilUsuarioDomainService _domainService;
 
@@ -163,14 +165,17 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		/// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// The lookup only runs while the field is null. A null context or a missing service
-			// keeps it null.
-			if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
 				
 			// Insert is checked against the same module name, with the web request headers as the
 			// fallback when no domain service is held.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
 		}
 		
 		/// <summary>
@@ -194,7 +199,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 	public class LjPerfilTransacaoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This caches the domain service used to supply headers for the Delete check.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjPerfilUsuarioDomainService _domainService;
 
@@ -206,13 +212,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		/// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This resolves the service from the context only once, and only while none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
 				
 			// Delete is checked against "Beltaro.ETL9001.BO". With no service, the current web
 			// request headers are used.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -236,7 +245,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 	public class LjPerfilTransacaoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This caches the domain service used to supply headers for the Query check.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjPerfilUsuarioDomainService _domainService;
 
@@ -248,13 +258,17 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		/// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This resolves the service from the context only while the field is null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
 				
 			// Query is checked against the same module. The service's Headers are preferred, and
 			// the web request headers are used otherwise.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>

@@ -103,8 +103,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 	public class LjPerfilUsuarioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This holds the domain service whose Headers feed the Update check. Once it is set, later
-		/// calls skip the context lookup.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjPerfilUsuarioDomainService _domainService;
 
@@ -116,14 +116,17 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		/// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup only runs while nothing is held. A null context, or a context without
-            // this service type, leaves it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
 				
 			// Update is checked against the "Beltaro.ETL9001.BO" module, falling back to the
 			// current web request headers when no service is held.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -147,7 +150,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 	public class LjPerfilUsuarioInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This caches the domain service used to supply headers for the Insert check.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjPerfilUsuarioDomainService _domainService;
 
@@ -159,13 +163,17 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		/// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// This resolves the service from the context only while the field is still null.
-			if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
 				
 			// Insert is checked against the same module. The service's Headers are used if one is
 			// held, and the web request headers otherwise.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers); 
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); 
 		}
 		
 		/// <summary>
@@ -189,7 +197,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 	public class LjPerfilUsuarioDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This caches the domain service used to supply headers for the Delete check.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjPerfilUsuarioDomainService _domainService;
 
@@ -201,14 +210,17 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		/// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup only runs while the field is null. A null context or a missing service
-            // keeps it null.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
 				
 			// Delete is checked against "Beltaro.ETL9001.BO", with the web request headers as the
 			// fallback.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -231,7 +243,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 	public class LjPerfilUsuarioQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
 		/// <summary>
-		/// This caches the domain service used to supply headers for the Query check.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLjPerfilUsuarioDomainService _domainService;
 
@@ -243,13 +256,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 		/// <returns></returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This resolves the service from the context only while none is held.
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjPerfilUsuarioDomainService)) as LjEtlLjPerfilUsuarioDomainService;
 				
 			// Query is checked against the same module. Without a service, the current web request
 			// headers are sent.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>

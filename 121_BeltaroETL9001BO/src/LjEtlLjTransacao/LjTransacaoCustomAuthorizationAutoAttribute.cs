@@ -15,12 +15,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof (LjEtlLjTransacaoDomainService)) as LjEtlLjTransacaoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof (LjEtlLjTransacaoDomainService)) as LjEtlLjTransacaoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjTransacaoDomainService domainService = null)
@@ -37,12 +38,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLjTransacaoDomainService)) as LjEtlLjTransacaoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLjTransacaoDomainService)) as LjEtlLjTransacaoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjTransacaoDomainService domainService = null)
@@ -59,12 +61,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLjTransacaoDomainService)) as LjEtlLjTransacaoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLjTransacaoDomainService)) as LjEtlLjTransacaoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjTransacaoDomainService domainService = null)
@@ -81,12 +84,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLjTransacaoDomainService)) as LjEtlLjTransacaoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLjTransacaoDomainService)) as LjEtlLjTransacaoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLjTransacaoDomainService domainService = null)

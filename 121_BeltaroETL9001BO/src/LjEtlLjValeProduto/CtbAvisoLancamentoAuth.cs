@@ -21,14 +21,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 		private LjEtlLjValeProdutoDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The service lookup runs only while the field is null. Once set, this instance keeps
-			// that service and its headers for every later check.
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
 			// The resource name is the full type path of the entity. Headers come from the domain
 			// service when one is available, otherwise from the current HTTP request.
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLjValeProduto.CtbAvisoLancamento", 
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -52,10 +54,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 		private LjEtlLjValeProdutoDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLjValeProduto.CtbAvisoLancamento", 
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLjValeProdutoDomainService domainService = null)
@@ -73,10 +76,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 		private LjEtlLjValeProdutoDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLjValeProduto.CtbAvisoLancamento", 
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLjValeProdutoDomainService domainService = null)
@@ -94,10 +98,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 		private LjEtlLjValeProdutoDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLjValeProduto.CtbAvisoLancamento", 
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLjValeProdutoDomainService domainService = null)

@@ -24,10 +24,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 		private LjEtlLjValeProdutoDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if(_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
+			var domainService = _domainService;
+			if(domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLjValeProdutoDomainService)) as LjEtlLjValeProdutoDomainService;
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLjValeProduto.wLjValeProduto",
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLjValeProdutoDomainService domainService = null)

@@ -125,10 +125,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCaixaTipos
         LjEtlLojaCaixaTiposDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaCaixaTiposDomainService)) as LjEtlLojaCaixaTiposDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaCaixaTiposDomainService)) as LjEtlLojaCaixaTiposDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaCaixaTiposDomainService domainService = null)
@@ -151,10 +152,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCaixaTipos
         LjEtlLojaCaixaTiposDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaCaixaTiposDomainService)) as LjEtlLojaCaixaTiposDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaCaixaTiposDomainService)) as LjEtlLojaCaixaTiposDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaCaixaTiposDomainService domainService = null)
@@ -177,10 +179,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCaixaTipos
         LjEtlLojaCaixaTiposDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaCaixaTiposDomainService)) as LjEtlLojaCaixaTiposDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaCaixaTiposDomainService)) as LjEtlLojaCaixaTiposDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaCaixaTiposDomainService domainService = null)
@@ -203,10 +206,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCaixaTipos
         LjEtlLojaCaixaTiposDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaCaixaTiposDomainService)) as LjEtlLojaCaixaTiposDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaCaixaTiposDomainService)) as LjEtlLojaCaixaTiposDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaCaixaTiposDomainService domainService = null)

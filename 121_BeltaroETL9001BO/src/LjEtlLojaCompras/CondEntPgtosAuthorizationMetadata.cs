@@ -52,18 +52,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while the field is null. A service found earlier is reused for
-            // every later call on this attribute instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The null-conditional call covers the null context passed by Authorize. The as
-                // cast returns null rather than throwing when the service has another type.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
             }
             
             // The domain service's Headers take priority. ServiceHelper.GetHttpHeaders is used
             // only when no service was found.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -86,12 +87,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -110,12 +112,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -134,12 +137,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)

@@ -51,12 +51,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		private LjEtlLojaComprasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -76,12 +77,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		private LjEtlLojaComprasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -101,12 +103,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		private LjEtlLojaComprasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -126,12 +129,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		private LjEtlLojaComprasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -214,12 +218,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		private LjEtlLojaComprasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -239,12 +244,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		private LjEtlLojaComprasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -264,12 +270,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		private LjEtlLojaComprasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)
@@ -289,12 +296,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		private LjEtlLojaComprasDomainService _domainService;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaComprasDomainService)) as LjEtlLojaComprasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaComprasDomainService domainService = null)

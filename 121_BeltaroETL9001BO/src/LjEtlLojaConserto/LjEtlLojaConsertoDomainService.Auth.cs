@@ -49,22 +49,25 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 		private LjEtlLojaConsertoDomainService _domainService;
 
 		/// <summary>
-		/// Once the field holds a service, it is reused on later calls and the context is not asked
-		/// again. Each call still checks the current headers of that cached service.
+		/// A service given to Authorize is used first; otherwise each call looks one up from its own
+		/// context. Each call checks the current headers of that service.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A null context, as passed by Authorize, never replaces the field. In that case the
-			// check uses whatever Authorize stored, or falls back to the ambient HTTP headers.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
 			// Update permission for this module is decided centrally from request headers. The
 			// domain service's headers take precedence over the ambient HTTP request's headers.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
 		/// Lets code run the same update check without going through the attribute pipeline.
-		/// Passing no service clears any cached one, so the HTTP request headers are used.
+		/// Passing no service clears any stored one, so the HTTP request headers are used.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
 		{
@@ -85,17 +88,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 		private LjEtlLojaConsertoDomainService _domainService;
 
 		/// <summary>
-		/// Resolves and caches the domain service exactly as the update rule does. The check is
+		/// Resolves the domain service exactly as the update rule does. The check is
 		/// made against Insert.
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
-		/// With a null argument, this checks the ambient HTTP headers and drops any cached service.
+		/// With a null argument, this checks the ambient HTTP headers and drops any stored service.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
 		{
@@ -115,12 +119,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
-		/// The argument replaces the cached service before the check runs. A null argument forces
+		/// The argument replaces the stored service before the check runs. A null argument forces
 		/// the HTTP header fallback.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
@@ -141,12 +146,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
-		/// The argument replaces the cached service before the check runs. A null argument forces
+		/// The argument replaces the stored service before the check runs. A null argument forces
 		/// the HTTP header fallback.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
@@ -221,12 +227,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
-		/// The argument replaces the cached service before the check runs. A null argument forces
+		/// The argument replaces the stored service before the check runs. A null argument forces
 		/// the HTTP header fallback.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
@@ -247,9 +254,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
 		{
@@ -269,9 +277,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
 		{
@@ -291,9 +300,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
 		{
@@ -366,12 +376,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
-		/// The argument replaces the cached service before the check runs. A null argument forces
+		/// The argument replaces the stored service before the check runs. A null argument forces
 		/// the HTTP header fallback.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
@@ -392,9 +403,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
 		{
@@ -414,9 +426,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)
 		{
@@ -436,12 +449,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (LjEtlLojaConsertoDomainService)) as LjEtlLojaConsertoDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		/// <summary>
-		/// The argument replaces the cached service before the check runs. A null argument forces
+		/// The argument replaces the stored service before the check runs. A null argument forces
 		/// the HTTP header fallback.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaConsertoDomainService domainService = null)

@@ -56,17 +56,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The domain service is cached in a field, so once one is set it is reused, and a
-			// later context is not asked for it again.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// A null context, as passed by Authorize, leaves the service null, and the check
-				// then reads the headers from ServiceHelper.GetHttpHeaders.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
 			}
 			// Headers come from the domain service when there is one, otherwise from the current
 			// HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
@@ -75,7 +76,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaFormasPgtoDomainService domainService = null)
 		{
-			// Assigned before the check so that this call's service, or null, replaces any cached
+			// Assigned before the check so that this call's service, or null, replaces any stored
 			// one. With null, IsAuthorized tries the null context and then falls back to the HTTP
 			// headers.
 			_domainService = domainService;
@@ -92,11 +93,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLojaFormasPgtoDomainService domainService = null)
@@ -115,11 +117,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLojaFormasPgtoDomainService domainService = null)
@@ -138,11 +141,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLojaFormasPgtoDomainService domainService = null)
@@ -197,17 +201,20 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// The service is looked up from the context only when the field is still null, and
-				// a failed cast also leaves it null.
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		/// <summary>
-		/// Replaces the cached service with the argument before checking, so a null argument clears
+		/// Replaces the stored service with the argument before checking, so a null argument clears
 		/// it.
 		/// </summary>
 		public AuthorizationResult Authorize(LjEtlLojaFormasPgtoDomainService domainService = null)
@@ -226,11 +233,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLojaFormasPgtoDomainService domainService = null)
@@ -249,11 +257,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLojaFormasPgtoDomainService domainService = null)
@@ -272,11 +281,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
 	
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaFormasPgtoDomainService)) as LjEtlLojaFormasPgtoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		
 		public AuthorizationResult Authorize(LjEtlLojaFormasPgtoDomainService domainService = null)

@@ -41,9 +41,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaIntermediadoresTransacaoDomainService)) as LjEtlLojaIntermediadoresTransacaoDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao.LojaIntermediadoresTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaIntermediadoresTransacaoDomainService)) as LjEtlLojaIntermediadoresTransacaoDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao.LojaIntermediadoresTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoDomainService domainService = null)
@@ -59,9 +60,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaIntermediadoresTransacaoDomainService)) as LjEtlLojaIntermediadoresTransacaoDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao.LojaIntermediadoresTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaIntermediadoresTransacaoDomainService)) as LjEtlLojaIntermediadoresTransacaoDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao.LojaIntermediadoresTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoDomainService domainService = null)
@@ -77,9 +79,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaIntermediadoresTransacaoDomainService)) as LjEtlLojaIntermediadoresTransacaoDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao.LojaIntermediadoresTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaIntermediadoresTransacaoDomainService)) as LjEtlLojaIntermediadoresTransacaoDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao.LojaIntermediadoresTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoDomainService domainService = null)
@@ -95,9 +98,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaIntermediadoresTransacaoDomainService)) as LjEtlLojaIntermediadoresTransacaoDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao.LojaIntermediadoresTransacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaIntermediadoresTransacaoDomainService)) as LjEtlLojaIntermediadoresTransacaoDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacao.LojaIntermediadoresTransacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoDomainService domainService = null)

@@ -65,12 +65,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.LojaIntermediadoresTransacaoFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.LojaIntermediadoresTransacaoFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoFilialDomainService domainService = null)
@@ -90,12 +91,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.LojaIntermediadoresTransacaoFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.LojaIntermediadoresTransacaoFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoFilialDomainService domainService = null)
@@ -115,12 +117,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.LojaIntermediadoresTransacaoFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.LojaIntermediadoresTransacaoFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoFilialDomainService domainService = null)
@@ -140,12 +143,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.LojaIntermediadoresTransacaoFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.LojaIntermediadoresTransacaoFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoFilialDomainService domainService = null)
@@ -213,12 +217,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.WEtlIntermediadoresFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.WEtlIntermediadoresFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoFilialDomainService domainService = null)
@@ -238,12 +243,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.WEtlIntermediadoresFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.WEtlIntermediadoresFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoFilialDomainService domainService = null)
@@ -263,12 +269,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.WEtlIntermediadoresFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.WEtlIntermediadoresFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoFilialDomainService domainService = null)
@@ -288,12 +295,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaIntermediadoresTransacaoFilialDomainService)) as LjEtlLojaIntermediadoresTransacaoFilialDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.WEtlIntermediadoresFilial", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial.WEtlIntermediadoresFilial", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaIntermediadoresTransacaoFilialDomainService domainService = null)

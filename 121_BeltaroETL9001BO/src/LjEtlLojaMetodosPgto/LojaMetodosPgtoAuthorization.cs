@@ -48,12 +48,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
@@ -72,12 +73,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
@@ -96,12 +98,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)
@@ -120,12 +123,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaMetodosPgtoDomainService)) as LjEtlLojaMetodosPgtoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", this._domainService != null ? this._domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLojaMetodosPgto.LojaMetodosPgto", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlLojaMetodosPgtoDomainService domainService = null)

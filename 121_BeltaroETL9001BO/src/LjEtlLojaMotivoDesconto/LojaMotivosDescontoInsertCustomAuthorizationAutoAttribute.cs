@@ -9,18 +9,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDesconto
 	public class LojaMotivosDescontoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Once set, this instance is reused on later calls, because IsAuthorized only looks it up
-		/// when it is null.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLojaMotivoDescontoDomainService _domainService;
         
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoDescontoDomainService)) as LjEtlLojaMotivoDescontoDomainService;
+				domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoDescontoDomainService)) as LjEtlLojaMotivoDescontoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>

@@ -9,20 +9,23 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDesconto
 	public class LojaMotivosDescontoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Once set, this instance is reused on later calls, because IsAuthorized only looks it up
-		/// when it is null.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlLojaMotivoDescontoDomainService _domainService;
         
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// With no context, as when called from Authorize, the service stays null and
-				// headers come from the current HTTP request.
-				_domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoDescontoDomainService)) as LjEtlLojaMotivoDescontoDomainService;
+				// The service given to Authorize is used when there is one; otherwise it is looked up
+				// from this call's context and not kept on the attribute instance, which the framework
+				// shares between requests.
+				// A null context, or one without this service, leaves it null.
+				domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoDescontoDomainService)) as LjEtlLojaMotivoDescontoDomainService;
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>

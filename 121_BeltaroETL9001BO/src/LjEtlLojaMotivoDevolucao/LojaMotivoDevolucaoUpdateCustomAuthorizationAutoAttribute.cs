@@ -15,8 +15,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDevolucao
     public class LojaMotivoDevolucaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept on the attribute instance between calls, so a service found once is reused until
-        /// Authorize overwrites it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLojaMotivoDevolucaoDomainService _domainService;
 
@@ -25,16 +25,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoDevolucao
         /// </summary> 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context lookup runs only while no service is held. A null context, which
-            // Authorize always passes, leaves the field as it was.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // tenta obter o domainservice através do contexto
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoDevolucaoDomainService)) as LjEtlLojaMotivoDevolucaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivoDevolucaoDomainService)) as LjEtlLojaMotivoDevolucaoDomainService;
             }
             // Update maps to AuthorizationType.Update. Without a domain service, the headers come
             // from the current HTTP request instead of the service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -97,9 +97,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
     public class LojaMotivosCancelamentosUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls on the same attribute instance. Once set, later IsAuthorized calls
-        /// reuse it instead of asking the context again, so a long-lived attribute keeps the first
-        /// service it found.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLojaMotivosCancelamentosDomainService _domainService;
 
@@ -109,20 +108,20 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
         /// <returns>Returns the result of user authorization test.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is only consulted while nothing is cached. A service set through
-            // Authorize takes precedence over the one the context would supply.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // A null context, as passed by Authorize, leaves the field null. A context that
-                // returns something other than this domain service type also yields null, because
-                // of the "as" cast.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivosCancelamentosDomainService)) as LjEtlLojaMotivosCancelamentosDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivosCancelamentosDomainService)) as LjEtlLojaMotivosCancelamentosDomainService;
             }
 
             // With no domain service the headers come from the ambient HTTP request through
             // ServiceHelper. The "Beltaro.ETL9001.BO" string names the module being checked and
             // must match what BeltaroAutorization expects for update rights.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -131,7 +130,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
         /// <returns>Returns the result of user authorization test.</returns>
         public AuthorizationResult Authorize(LjEtlLojaMotivosCancelamentosDomainService domainService = null)
         {
-            // Overwrites any previously cached service, including with null. Passing null
+            // Overwrites any previously stored service, including with null. Passing null
             // therefore falls back to ServiceHelper.GetHttpHeaders in IsAuthorized.
             this._domainService = domainService;
             // The principal and context are passed as null, so the result depends only on the
@@ -142,13 +141,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
 
     /// <summary>
     /// Insert authorization that delegates to BeltaroAutorization with AuthorizationType.Insert. It
-    /// follows the same service-caching and header-fallback rules as the update variant.
+    /// follows the same service-lookup and header-fallback rules as the update variant.
     /// </summary>
     public class LojaMotivosCancelamentosInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance. It is only replaced by a context lookup while null, or
-        /// when Authorize assigns it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLojaMotivosCancelamentosDomainService _domainService;
 
@@ -158,16 +157,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
         /// <returns>Returns the result of user authorization test.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // A null context or a service of another type leaves this null, which routes the
-                // check to the HTTP headers.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivosCancelamentosDomainService)) as LjEtlLojaMotivosCancelamentosDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivosCancelamentosDomainService)) as LjEtlLojaMotivosCancelamentosDomainService;
             }
 
             // The header source is chosen per call. A null service means the current HTTP request
             // must be available for the check to see any headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -176,7 +178,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
         /// <returns>Returns the result of user authorization test.</returns>
         public AuthorizationResult Authorize(LjEtlLojaMotivosCancelamentosDomainService domainService = null)
         {
-            // Replaces whatever was cached. Null here forces the HTTP-header path.
+            // Replaces whatever was stored. Null here forces the HTTP-header path.
             this._domainService = domainService;
             // Null context ensures no lookup replaces the service just assigned.
             return this.IsAuthorized(null, null);
@@ -185,12 +187,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
 
     /// <summary>
     /// Delete authorization that delegates to BeltaroAutorization with AuthorizationType.Delete. It
-    /// follows the same service-caching and header-fallback rules as the update variant.
+    /// follows the same service-lookup and header-fallback rules as the update variant.
     /// </summary>
     public class LojaMotivosCancelamentosDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance and reused by later checks until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLojaMotivosCancelamentosDomainService _domainService;
 
@@ -200,16 +203,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
         /// <returns>Returns the result of user authorization test.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // Resolved from the context only when nothing is cached. A failed cast yields null
-                // rather than throwing.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivosCancelamentosDomainService)) as LjEtlLojaMotivosCancelamentosDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivosCancelamentosDomainService)) as LjEtlLojaMotivosCancelamentosDomainService;
             }
 
             // Domain service headers are preferred. Without a service, the ambient HTTP headers
             // decide delete rights.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -218,7 +223,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
         /// <returns>Returns the result of user authorization test.</returns>
         public AuthorizationResult Authorize(LjEtlLojaMotivosCancelamentosDomainService domainService = null)
         {
-            // Unconditionally replaces the cache, so a null argument clears a service found
+            // Unconditionally replaces the stored service, so a null argument clears a service found
             // earlier.
             this._domainService = domainService;
             // Runs the shared check with null principal and context, relying solely on the service
@@ -229,12 +234,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
 
     /// <summary>
     /// Query authorization that delegates to BeltaroAutorization with AuthorizationType.Query. It
-    /// follows the same service-caching and header-fallback rules as the update variant.
+    /// follows the same service-lookup and header-fallback rules as the update variant.
     /// </summary>
     public class LojaMotivosCancelamentosQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached per attribute instance. The first non-null service found is kept for later reads.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLojaMotivosCancelamentosDomainService _domainService;
 
@@ -244,16 +250,19 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
         /// <returns>Returns the result of user authorization test.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // Only consulted while the cache is null. A context without this service type
-                // yields null.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivosCancelamentosDomainService)) as LjEtlLojaMotivosCancelamentosDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaMotivosCancelamentosDomainService)) as LjEtlLojaMotivosCancelamentosDomainService;
             }
 
             // Read rights are checked against the service headers if present, else against the
             // current HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -262,7 +271,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivosCancelamentos
         /// <returns>Returns the result of user authorization test.</returns>
         public AuthorizationResult Authorize(LjEtlLojaMotivosCancelamentosDomainService domainService = null)
         {
-            // Always overwrites the cache, so calling with no argument resets it to null.
+            // Always overwrites the stored service, so calling with no argument resets it to null.
             this._domainService = domainService;
             // Null principal and context keep IsAuthorized from doing a context lookup that would
             // undo the assignment above.

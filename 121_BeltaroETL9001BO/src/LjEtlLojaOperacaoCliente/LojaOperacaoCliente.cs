@@ -40,10 +40,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaOperacaoCliente {
         private LjEtlLojaOperacaoClienteDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) {
-              _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoClienteDomainService)) as LjEtlLojaOperacaoClienteDomainService);
+            var domainService = _domainService;
+            if (domainService == null) {
+              domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoClienteDomainService)) as LjEtlLojaOperacaoClienteDomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaOperacaoClienteDomainService domainService = null) {
@@ -56,10 +57,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaOperacaoCliente {
         private LjEtlLojaOperacaoClienteDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) {
-              _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoClienteDomainService)) as LjEtlLojaOperacaoClienteDomainService);
+            var domainService = _domainService;
+            if (domainService == null) {
+              domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoClienteDomainService)) as LjEtlLojaOperacaoClienteDomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaOperacaoClienteDomainService domainService = null) {
@@ -72,10 +74,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaOperacaoCliente {
         private LjEtlLojaOperacaoClienteDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) {
-              _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoClienteDomainService)) as LjEtlLojaOperacaoClienteDomainService);
+            var domainService = _domainService;
+            if (domainService == null) {
+              domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoClienteDomainService)) as LjEtlLojaOperacaoClienteDomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaOperacaoClienteDomainService domainService = null) {
@@ -87,10 +90,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaOperacaoCliente {
         private LjEtlLojaOperacaoClienteDomainService _domainService;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) {
-              _domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoClienteDomainService)) as LjEtlLojaOperacaoClienteDomainService);
+            var domainService = _domainService;
+            if (domainService == null) {
+              domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoClienteDomainService)) as LjEtlLojaOperacaoClienteDomainService);
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaOperacaoClienteDomainService domainService = null) {

@@ -59,23 +59,25 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaOperacaoFilial
     public class LojaOperacaoFilialUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// The field is kept on the attribute instance. A service found by one call is reused by
-        /// later calls until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLojaOperacaoFilialDomainService _domainService;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The context is only consulted when no service is held yet. A service passed to
-            // Authorize therefore takes precedence over the context.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoFilialDomainService))) as LjEtlLojaOperacaoFilialDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoFilialDomainService))) as LjEtlLojaOperacaoFilialDomainService;
             }
 
             // When no domain service is available, from either Authorize or the context, the
             // headers of the running HTTP request are used instead.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -101,12 +103,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaOperacaoFilial
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoFilialDomainService))) as LjEtlLojaOperacaoFilialDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoFilialDomainService))) as LjEtlLojaOperacaoFilialDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaOperacaoFilialDomainService domainService = null)
@@ -125,12 +128,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaOperacaoFilial
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoFilialDomainService))) as LjEtlLojaOperacaoFilialDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoFilialDomainService))) as LjEtlLojaOperacaoFilialDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaOperacaoFilialDomainService domainService = null)
@@ -149,12 +153,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaOperacaoFilial
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoFilialDomainService))) as LjEtlLojaOperacaoFilialDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaOperacaoFilialDomainService))) as LjEtlLojaOperacaoFilialDomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLojaOperacaoFilialDomainService domainService = null)

@@ -52,12 +52,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
             }
 
-            var xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            var xheaders = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", xheaders);
         }
@@ -78,12 +79,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
             }
 
-            var xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            var xheaders = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", xheaders);
         }
@@ -104,12 +106,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
             }
 
-            var xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            var xheaders = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", xheaders);
         }
@@ -130,12 +133,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaProcessosDomainService)) as LjEtlLojaProcessosDomainService;
             }
 
-            var xheaders = this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers;
+            var xheaders = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", xheaders);
         }

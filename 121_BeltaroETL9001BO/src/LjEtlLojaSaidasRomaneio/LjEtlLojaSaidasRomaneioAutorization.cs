@@ -9,15 +9,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -33,15 +34,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -57,15 +59,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -81,15 +84,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -137,15 +141,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -161,15 +166,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -185,15 +191,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -209,15 +216,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -265,15 +273,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -289,15 +298,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -313,15 +323,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)
@@ -337,15 +348,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
+                domainService = authorizationContext?.GetService(typeof(LjEtlLojaSaidasRomaneioDomainService)) as LjEtlLojaSaidasRomaneioDomainService;
             }
 
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.ETL9001.BO.LjEtlLojaSaidasRomaneio.LojaSaidasRomaneio",
-                (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+                (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize(LjEtlLojaSaidasRomaneioDomainService domainService = null)

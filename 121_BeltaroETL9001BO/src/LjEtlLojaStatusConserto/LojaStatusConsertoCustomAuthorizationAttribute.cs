@@ -44,12 +44,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaStatusConsertoDomainService domainService = null)
@@ -66,12 +67,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaStatusConsertoDomainService domainService = null)
@@ -88,14 +90,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.
+                domainService = authorizationContext != null ? authorizationContext.
                     GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
             }
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", 
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaStatusConsertoDomainService domainService = null)
@@ -112,12 +115,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaStatusConserto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLojaStatusConsertoDomainService)) as LjEtlLojaStatusConsertoDomainService : null;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaStatusConsertoDomainService domainService = null)

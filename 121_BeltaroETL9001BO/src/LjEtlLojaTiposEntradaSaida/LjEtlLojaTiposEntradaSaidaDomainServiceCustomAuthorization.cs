@@ -43,14 +43,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTiposEntradaSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTiposEntradaSaidaDomainService)) as LjEtlLojaTiposEntradaSaidaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTiposEntradaSaidaDomainService)) as LjEtlLojaTiposEntradaSaidaDomainService;
             }
 
-            return _domainService == null
+            return domainService == null
             ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", ServiceHelper.GetHttpHeaders())
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTiposEntradaSaidaDomainService domainService = null)
@@ -66,14 +67,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTiposEntradaSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTiposEntradaSaidaDomainService)) as LjEtlLojaTiposEntradaSaidaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTiposEntradaSaidaDomainService)) as LjEtlLojaTiposEntradaSaidaDomainService;
             }
 
-            return _domainService == null
+            return domainService == null
             ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", ServiceHelper.GetHttpHeaders())
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTiposEntradaSaidaDomainService domainService = null)
@@ -89,14 +91,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTiposEntradaSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTiposEntradaSaidaDomainService)) as LjEtlLojaTiposEntradaSaidaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTiposEntradaSaidaDomainService)) as LjEtlLojaTiposEntradaSaidaDomainService;
             }
 
-            return _domainService == null
+            return domainService == null
             ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", ServiceHelper.GetHttpHeaders())
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTiposEntradaSaidaDomainService domainService = null)
@@ -112,14 +115,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTiposEntradaSaida
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTiposEntradaSaidaDomainService)) as LjEtlLojaTiposEntradaSaidaDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTiposEntradaSaidaDomainService)) as LjEtlLojaTiposEntradaSaidaDomainService;
             }
 
-            return _domainService == null
+            return domainService == null
             ? BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", ServiceHelper.GetHttpHeaders())
-            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService.Headers);
+            : BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTiposEntradaSaidaDomainService domainService = null)

@@ -349,8 +349,8 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 	public class LojaTransitoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// The service is cached on the attribute instance. Authorize sets it, and otherwise it is
-		/// resolved from the authorization context on first use.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		LjEtlLojaTransitoDomainService _domainService = null;
 
@@ -362,15 +362,18 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
         /// <returns>AuthorizationResult.Allowed if the user has access to the entity</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// The service is resolved only when none is cached. A null context leaves it null,
-			// which switches the header source below.
-			if(_domainService.IsNull())
-				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			// A null context, or one without this service, leaves it null.
+			var domainService = _domainService;
+			if(domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request. The check is scoped to the module name "Beltaro.ETL9001.BO" and to the
             // update permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -379,7 +382,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 		/// <param name="domainService">LjEtlLojaTransitoDomainService service for which the update is called.</param>
 		public AuthorizationResult Authorize(LjEtlLojaTransitoDomainService domainService = null)
 		{
-			// The passed service always replaces any cached one, so each call validates against
+			// The passed service always replaces any stored one, so each call validates against
 			// the caller's headers. Passing null falls back to the HTTP request headers.
 			_domainService = domainService;
         	// Null principal and context are passed, so the decision rests only on the module
@@ -404,11 +407,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
         /// <returns>AuthorizationResult.Allowed if the user has access to the entity</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService.IsNull())
-				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
+			var domainService = _domainService;
+			if(domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Same as the update check, but for the insert permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -438,11 +442,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
         /// <returns>AuthorizationResult.Allowed if the user has access to the entity</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService.IsNull())
-				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
+			var domainService = _domainService;
+			if(domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Same as the update check, but for the delete permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -472,11 +477,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
         /// <returns>AuthorizationResult.Allowed if the user has access to the entity</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService.IsNull())
-				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
+			var domainService = _domainService;
+			if(domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Queries are checked against the select permission of the same module.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -599,12 +605,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
         /// <returns>AuthorizationResult.Allowed if the user has access to the entity</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService.IsNull())
-				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
+			var domainService = _domainService;
+			if(domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Product lines share the module name with LojaTransito, so one update permission
             // covers both entities.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -634,11 +641,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
         /// <returns>AuthorizationResult.Allowed if the user has access to the entity</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService.IsNull())
-				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
+			var domainService = _domainService;
+			if(domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Product line inserts are checked against the module's insert permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -668,11 +676,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
         /// <returns>AuthorizationResult.Allowed if the user has access to the entity</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService.IsNull())
-				_domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
+			var domainService = _domainService;
+			if(domainService.IsNull())
+				domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
 
             // Product line deletes are checked against the module's delete permission.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService.IsNull() ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>

@@ -14,14 +14,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransito
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoDomainService)) as LjEtlLojaTransitoDomainService;
             }
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query, 
                 "Beltaro.ETL9001.BO", 
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLojaTransitoDomainService domainService = null)

@@ -12,12 +12,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -35,12 +36,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -58,12 +60,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -81,12 +84,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)

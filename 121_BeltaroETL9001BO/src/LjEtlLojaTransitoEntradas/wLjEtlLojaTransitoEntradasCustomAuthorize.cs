@@ -52,12 +52,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -75,12 +76,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -98,12 +100,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -121,12 +124,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -185,12 +189,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -208,12 +213,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -231,12 +237,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)
@@ -254,12 +261,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojaTransitoEntradasDomainService)) as LjEtlLojaTransitoEntradasDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlLojaTransitoEntradasDomainService domainService = null)

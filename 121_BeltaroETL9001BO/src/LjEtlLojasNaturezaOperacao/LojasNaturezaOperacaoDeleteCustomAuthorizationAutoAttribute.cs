@@ -20,13 +20,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLojasNaturezaOperacao
           System.Security.Principal.IPrincipal principal,
           System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
     {
-      if (_domainService == null)
+      var domainService = _domainService;
+      if (domainService == null)
       {
-        _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojasNaturezaOperacaoDomainService)) as LjEtlLojasNaturezaOperacaoDomainService;
+        domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLojasNaturezaOperacaoDomainService)) as LjEtlLojasNaturezaOperacaoDomainService;
       }
 
       //Retorno de autorização
-      return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+      return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }
 
     #endregion

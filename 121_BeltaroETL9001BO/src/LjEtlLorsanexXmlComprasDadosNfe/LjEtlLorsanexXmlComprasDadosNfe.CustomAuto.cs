@@ -13,24 +13,28 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
     public class LorsanexXmlComprasDadosNfeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute 
     {
         /// <summary>
-        /// Kept between calls on this attribute instance, so after the first successful lookup
-        /// GetService is not called again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLorsanexXmlComprasDadosNfeDomainService _domainService;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // Stays null when there is no context or the returned service is of another type.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
             }
             // Falls back to ServiceHelper.GetHttpHeaders() when no domain service is known. The
             // principal is ignored, so the result depends only on the headers.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }    
         /// <summary>
-        /// Always overwrites the cached service, including with null. Because IsAuthorized gets a
+        /// Always overwrites the stored service, including with null. Because IsAuthorized gets a
         /// null context here, calling this without an argument makes the check read the HTTP
         /// request headers.
         /// </summary>
@@ -50,12 +54,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
             }
             // Inserir rights, with the same header source rules as the update check.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
         {
@@ -73,12 +78,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
             }
             // Excluir rights, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
         {
@@ -96,12 +102,13 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasDadosNfeDomainService)) as LjEtlLorsanexXmlComprasDadosNfeDomainService;
             }
             // Consultar rights, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasDadosNfe.LorsanexXmlComprasDadosNfe", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }    
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlLorsanexXmlComprasDadosNfeDomainService domainService = null)
         {

@@ -335,23 +335,24 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
     public class WEtlLorsanexXmlComprasLpUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the service whose headers carry the caller's credentials. It is set either by
-        /// Authorize or from the AuthorizationContext.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlLorsanexXmlComprasLpDomainService _domainService;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // A service given to Authorize is kept. The context lookup happens only when none was
-            // supplied.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // When the framework runs the attribute, the domain service is taken from the
-                // AuthorizationContext. A null context leaves the field null.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService;
             }
             // Without a domain service, the headers of the current HTTP request are used instead.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         //Called by UpdateWEtlLorsanexXmlComprasLp
@@ -375,15 +376,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The domain service comes from the AuthorizationContext only when the framework
                 // supplies one.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService;
             }
             // Falls back to the current request's HTTP headers when no domain service is
             // available.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         //Called by InsertWEtlLorsanexXmlComprasLp
@@ -405,15 +407,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The domain service comes from the AuthorizationContext only when the framework
                 // supplies one.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService;
             }
             // Falls back to the current request's HTTP headers when no domain service is
             // available.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.WEtlLorsanexXmlComprasLp", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         //Called by DeleteWEtlLorsanexXmlComprasLp

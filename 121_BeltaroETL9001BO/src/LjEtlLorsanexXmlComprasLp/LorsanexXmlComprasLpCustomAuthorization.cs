@@ -75,18 +75,20 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved only while the field is null; once set, this attribute
-            // instance reuses it on later calls.
-            if(this._domainService == null)
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
             // The entity name string is the key the permission check uses; keep it equal to the
             // entity's full type name. Without a domain service, headers come from the current
             // HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Lets code call the check directly. A null argument clears any cached service, so headers
+        /// Lets code call the check directly. A null argument clears any stored service, so headers
         /// then come from the HTTP request.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasLpDomainService domainService = null)
@@ -107,10 +109,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
+            var domainService = this._domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
             // Same entity key and header fallback as the update rule.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasLpDomainService domainService = null)
@@ -129,9 +132,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasLpDomainService domainService = null)
@@ -150,13 +154,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
-                this._domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlLorsanexXmlComprasLpDomainService)) as LjEtlLorsanexXmlComprasLpDomainService : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp.LorsanexXmlComprasLp", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Overwrites the cached service, even with null, before checking.
+        /// Overwrites the stored service, even with null, before checking.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlLorsanexXmlComprasLpDomainService domainService = null)
         {

@@ -49,12 +49,13 @@ public class LxAdministradorasCartaoUpdateCustomAuthorizationAutoAttribute : Aut
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-        if (_domainService == null)
+        var domainService = _domainService;
+        if (domainService == null)
         {
-            _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
+            domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
         }
         
-        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }    
 
     public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
@@ -71,12 +72,13 @@ public class LxAdministradorasCartaoInsertCustomAuthorizationAutoAttribute : Aut
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-        if (_domainService == null)
+        var domainService = _domainService;
+        if (domainService == null)
         {
-            _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
+            domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
         }
         
-        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }    
 
     public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
@@ -93,12 +95,13 @@ public class LxAdministradorasCartaoDeleteCustomAuthorizationAutoAttribute : Aut
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-        if (_domainService == null)
+        var domainService = _domainService;
+        if (domainService == null)
         {
-            _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
+            domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
         }
         
-        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }    
 
     public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)
@@ -115,12 +118,13 @@ public class LxAdministradorasCartaoQueryCustomAuthorizationAutoAttribute : Auth
 
     protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     {
-        if (_domainService == null)
+        var domainService = _domainService;
+        if (domainService == null)
         {
-            _domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
+            domainService = authorizationContext?.GetService(typeof(LjEtlLxAdministradorasCartaoDomainService)) as LjEtlLxAdministradorasCartaoDomainService;
         }
         
-        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+        return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
     }    
 
     public AuthorizationResult Authorize(LjEtlLxAdministradorasCartaoDomainService domainService = null)

@@ -55,15 +55,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg
 
             AuthorizationResult resultado;
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService)) as Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService)) as Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService;
             }
             
             resultado = BeltaroAutorization.ValidateAuthorization(
                                                               Tools.AuthorizationType.Update,
                                                               "Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg",
-                                                              this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
+                                                              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
             return resultado;
         }
 
@@ -83,15 +84,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg
 
             AuthorizationResult resultado;
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService)) as Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService)) as Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService;
             }
             
             resultado = BeltaroAutorization.ValidateAuthorization(
                                                               Tools.AuthorizationType.Insert,
                                                               "Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg",
-                                                              this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
+                                                              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
             return resultado;
         }
 
@@ -111,15 +113,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg
 
             AuthorizationResult resultado;
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService)) as Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService)) as Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService;
             }
             
             resultado = BeltaroAutorization.ValidateAuthorization(
                                                               Tools.AuthorizationType.Delete,
                                                               "Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg",
-                                                              this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
+                                                              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
             return resultado;
         }
 
@@ -139,15 +142,16 @@ namespace Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg
 
             AuthorizationResult resultado;
 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService)) as Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService)) as Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LjEtlLxSchemaXmlMsgDomainService;
             }
             
             resultado = BeltaroAutorization.ValidateAuthorization(
                                                               Tools.AuthorizationType.Query,
                                                               "Beltaro.ETL9001.BO.LjEtlLxSchemaXmlMsg.LxSchemaXmlMsg",
-                                                              this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
+                                                              domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers); // Pasamos el objeto Header para la funcionalidad multi-empresa
             return resultado;
         }
 

@@ -76,16 +76,18 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         LjEtlMoedasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while the field is null, so a service found once stays for this
-            // attribute instance.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
             // Headers come from the domain service when there is one, otherwise from the current
             // HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Direct entry point. The service given, or null, replaces the cached one before the check
+        /// Direct entry point. The service given, or null, replaces the stored one before the check
         /// runs.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
@@ -105,9 +107,13 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         LjEtlMoedasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A null context cannot supply a service, so the field stays as it was.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -130,12 +136,13 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         LjEtlMoedasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Resets the cached service to the argument, then checks with a null principal and a null
+        /// Resets the stored service to the argument, then checks with a null principal and a null
         /// context.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
@@ -155,8 +162,9 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         LjEtlMoedasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -75,23 +75,26 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
     public class MoedasUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached domain service. Once it is set, later calls on the same attribute instance reuse
-        /// it and skip the context lookup.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         LjEtlMoedasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only while nothing is cached. With a null
-            // context, as Authorize passes, the field keeps whatever Authorize stored.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
             // With a service, its Headers are used; without one, the headers come from
             // ServiceHelper.GetHttpHeaders for the current request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
         /// Explicit entry point for code that calls the check directly. Passing null clears any
-        /// cached service, so the check falls back to the HTTP headers.
+        /// stored service, so the check falls back to the HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
         {
@@ -111,14 +114,17 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         LjEtlMoedasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A null context leaves the field as Authorize set it; a non-null context fills it
-            // only when it is empty.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Stores the given service, which may be null, before checking, so a service cached by an
+        /// Stores the given service, which may be null, before checking, so a service stored by an
         /// earlier call is replaced.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
@@ -138,8 +144,9 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         LjEtlMoedasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -162,12 +169,13 @@ namespace Beltaro.ETL9001.BO.LjEtlMoedas
         LjEtlMoedasDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlMoedasDomainService)) as LjEtlMoedasDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Overwrites the cached service, then runs IsAuthorized with no principal and no context.
+        /// Overwrites the stored service, then runs IsAuthorized with no principal and no context.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlMoedasDomainService domainService = null)
         {

@@ -52,9 +52,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     public class VwEtlControleSaldoStUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is set lazily from the authorization context, or directly by Authorize. Once it is
-        /// non-null it is kept for later calls on this same attribute instance, and the context is
-        /// no longer consulted.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlNfeDomainService _domainService;
 
@@ -66,14 +65,14 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         /// <returns>An authorization result value that indicate whether user is authorized to execute operation.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is looked up only when no service is held yet. A service already held,
-            // from an earlier call or from Authorize, takes precedence over the current context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The null-conditional lets Authorize pass a null context without throwing. If the
-                // context cannot supply a LjEtlNfeDomainService, the field stays null and the
-                // header fallback below is used.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
             }
 
             // The decision rests wholly on the shared component. It receives the operation kind
@@ -83,7 +82,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Update,
                 "Beltaro.ETL9001.BO.LjEtlNfe.VwEtlControleSaldoSt",
-                _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+                domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -110,8 +109,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     public class VwEtlControleSaldoStInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is set lazily from the context or directly by Authorize. It is kept across calls on
-        /// the same attribute instance once non-null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlNfeDomainService _domainService;
 
@@ -123,13 +122,14 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         /// <returns>An authorization result value that indicate whether user is authorized to execute operation.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only while no service is held. A previously held service
-            // wins over the current context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // A null context, as from Authorize, yields null here without throwing. The header
-                // fallback below then applies.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
             }
 
             // The shared component decides, using the Insert kind, the entity's full type name and
@@ -137,7 +137,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.ETL9001.BO.LjEtlNfe.VwEtlControleSaldoSt",
-                _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+                domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -165,7 +165,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     public class VwEtlControleSaldoStDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached per attribute instance once resolved. Authorize can replace or clear it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlNfeDomainService _domainService;
 
@@ -177,12 +178,14 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         /// <returns>An authorization result value that indicate whether user is authorized to execute operation.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is looked up only while nothing is held yet.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // A null context, or one without this service type, leaves the field null, and the
-                // headers then come from ServiceHelper.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
             }
 
             // The shared component decides for the Delete kind on this entity name, using the
@@ -190,7 +193,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Delete,
                 "Beltaro.ETL9001.BO.LjEtlNfe.VwEtlControleSaldoSt",
-                _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+                domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -218,8 +221,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
     public class VwEtlControleSaldoStQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached per attribute instance after the first successful lookup. Authorize can
-        /// replace or clear it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlNfeDomainService _domainService;
 
@@ -231,12 +234,14 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         /// <returns>An authorization result value that indicate whether user is authorized to execute operation.</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only while no service is held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The null-conditional tolerates the null context passed by Authorize. An
-                // unresolved service leaves the field null.
-                _domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
             }
 
             // The shared component decides for the Query kind on this entity name. Headers come
@@ -244,7 +249,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Query,
                 "Beltaro.ETL9001.BO.LjEtlNfe.VwEtlControleSaldoSt",
-                _domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+                domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>

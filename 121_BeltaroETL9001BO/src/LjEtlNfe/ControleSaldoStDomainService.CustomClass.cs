@@ -80,16 +80,18 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         LjEtlNfeDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only while nothing is cached, so the first service found is
-            // kept for later calls.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
             // Changing this key string changes which permission the service checks; it must match
             // the key registered for ControleSaldoSt.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoSt", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoSt", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// The argument, null included, replaces the cached service, so a stale service is not
+        /// The argument, null included, replaces the stored service, so a stale service is not
         /// reused.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlNfeDomainService domainService = null)
@@ -110,8 +112,9 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Resolution happens only when the field is empty and a context is given.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoSt", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoSt", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -134,13 +137,17 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         LjEtlNfeDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service cached by Authorize survives, because a null context skips this lookup.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoSt", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoSt", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Overwrites the cache, then evaluates with a null principal and a null context.
+        /// Overwrites the stored service, then evaluates with a null principal and a null context.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlNfeDomainService domainService = null)
         {
@@ -159,9 +166,12 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         LjEtlNfeDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once a service is cached, it is reused until Authorize replaces it.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoSt", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoSt", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -241,15 +251,18 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         LjEtlNfeDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is resolved from the context only when none is cached.
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
             // Headers come from the service, or from ServiceHelper.GetHttpHeaders when no service
             // is known.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoStUf", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoStUf", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Replaces the cached service with the argument before checking.
+        /// Replaces the stored service with the argument before checking.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlNfeDomainService domainService = null)
         {
@@ -268,8 +281,9 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         LjEtlNfeDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoStUf", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoStUf", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -292,8 +306,9 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         LjEtlNfeDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoStUf", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoStUf", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -317,8 +332,9 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
         LjEtlNfeDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null) _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoStUf", (_domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService) : null;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlNfe.ControleSaldoStUf", (domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

@@ -90,9 +90,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 	public class VwEtlControleSaldoStUfUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// This is set lazily from the authorization context or directly by Authorize. Once
-		/// non-null it persists for later calls on this attribute instance, and the context is then
-		/// ignored.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlNfeDomainService _domainService;
 
@@ -104,13 +103,14 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 		/// <returns>An authorization result value that indicate whether user is authorized to execute operation.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while no service is held. A service held from an earlier call
-			// or from Authorize takes precedence over the current context.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// A null context yields null without throwing. A context lacking this service type
-				// also leaves the field null, and the header fallback below then applies.
-				_domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
 			}
 
 			// The shared component decides for the Update kind on the UF entity's full type name.
@@ -119,7 +119,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Update,
 				"Beltaro.ETL9001.BO.LjEtlNfe.VwEtlControleSaldoStUf",
-				_domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+				domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -148,7 +148,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 	public class VwEtlControleSaldoStUfInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// This is cached per attribute instance after it is first resolved or set by Authorize.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlNfeDomainService _domainService;
 
@@ -160,12 +161,14 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 		/// <returns>An authorization result value that indicate whether user is authorized to execute operation.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context is consulted only while no service is held.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// A null or unsuitable context leaves the field null, and the check then uses
-				// ServiceHelper headers.
-				_domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
 			}
 
 			// The shared component decides for the Insert kind on the UF entity name. The literal
@@ -173,7 +176,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Insert,
 				"Beltaro.ETL9001.BO.LjEtlNfe.VwEtlControleSaldoStUf",
-				_domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+				domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -202,7 +205,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 	public class VwEtlControleSaldoStUfDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// This is cached per attribute instance once resolved. Authorize may replace or clear it.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlNfeDomainService _domainService;
 
@@ -214,12 +218,14 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 		/// <returns>An authorization result value that indicate whether user is authorized to execute operation.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup happens only while nothing is held.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// The null-conditional allows the null context passed from Authorize. An
-				// unresolved service means the fallback is used.
-				_domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
 			}
 
 			// The shared component decides for the Delete kind on the UF entity name, using
@@ -227,7 +233,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Delete,
 				"Beltaro.ETL9001.BO.LjEtlNfe.VwEtlControleSaldoStUf",
-				_domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+				domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -255,8 +261,8 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 	public class VwEtlControleSaldoStUfQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// This is cached per attribute instance after the first resolution. Authorize can
-		/// overwrite or clear it.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlNfeDomainService _domainService;
 
@@ -268,12 +274,14 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 		/// <returns>An authorization result value that indicate whether user is authorized to execute operation.</returns>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The context is consulted only while no service is held.
-			if (_domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				// A null context or a missing service leaves the field null. The header fallback
-				// then applies.
-				_domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext?.GetService(typeof(LjEtlNfeDomainService)) as LjEtlNfeDomainService;
 			}
 
 			// The shared component decides for the Query kind on the UF entity name. The literal
@@ -281,7 +289,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
 			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
 				Beltaro.Tools.AuthorizationType.Query,
 				"Beltaro.ETL9001.BO.LjEtlNfe.VwEtlControleSaldoStUf",
-				_domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+				domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>

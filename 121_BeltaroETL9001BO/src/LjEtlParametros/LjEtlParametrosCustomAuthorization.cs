@@ -11,9 +11,10 @@ namespace Beltaro.ETL9001.BO.LjEtlParametros {
 		private LjEtlParametrosDomainService _domainService;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(LjEtlParametrosDomainService)) as LjEtlParametrosDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(LjEtlParametrosDomainService)) as LjEtlParametrosDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(LjEtlParametrosDomainService domainService = null) {
@@ -26,9 +27,10 @@ namespace Beltaro.ETL9001.BO.LjEtlParametros {
 		private LjEtlParametrosDomainService _domainService;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(LjEtlParametrosDomainService)) as LjEtlParametrosDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(LjEtlParametrosDomainService)) as LjEtlParametrosDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(LjEtlParametrosDomainService domainService = null) {
@@ -41,9 +43,10 @@ namespace Beltaro.ETL9001.BO.LjEtlParametros {
 		private LjEtlParametrosDomainService _domainService;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(LjEtlParametrosDomainService)) as LjEtlParametrosDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(LjEtlParametrosDomainService)) as LjEtlParametrosDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(LjEtlParametrosDomainService domainService = null) {
@@ -56,9 +59,10 @@ namespace Beltaro.ETL9001.BO.LjEtlParametros {
 		private LjEtlParametrosDomainService _domainService;
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(LjEtlParametrosDomainService)) as LjEtlParametrosDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(LjEtlParametrosDomainService)) as LjEtlParametrosDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(LjEtlParametrosDomainService domainService = null) {

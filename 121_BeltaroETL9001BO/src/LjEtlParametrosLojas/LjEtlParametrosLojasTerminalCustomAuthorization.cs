@@ -39,11 +39,12 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojas
         private LjEtlParametrosLojasDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlParametrosLojasDomainService)) as LjEtlParametrosLojasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlParametrosLojasDomainService)) as LjEtlParametrosLojasDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlParametrosLojasDomainService domainService = null)
@@ -58,11 +59,12 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojas
         private LjEtlParametrosLojasDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlParametrosLojasDomainService)) as LjEtlParametrosLojasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlParametrosLojasDomainService)) as LjEtlParametrosLojasDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlParametrosLojasDomainService domainService = null)
@@ -77,11 +79,12 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojas
         private LjEtlParametrosLojasDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlParametrosLojasDomainService)) as LjEtlParametrosLojasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlParametrosLojasDomainService)) as LjEtlParametrosLojasDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlParametrosLojasDomainService domainService = null)
@@ -96,11 +99,12 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojas
         private LjEtlParametrosLojasDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlParametrosLojasDomainService)) as LjEtlParametrosLojasDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlParametrosLojasDomainService)) as LjEtlParametrosLojasDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlParametrosLojasDomainService domainService = null)

@@ -118,8 +118,8 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
     public class ParametrosLojaTerminalUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls: once set, later IsAuthorized calls reuse this service and skip the
-        /// context lookup, and Authorize overwrites it, including with null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlParametrosLojasTerminalDomainService _domainService;
 
@@ -138,20 +138,21 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-		 // The lookup runs only while no service is cached. A service passed to Authorize or found
-		 // on an earlier call wins over the one in the current context.
-		 if (_domainService == null)
+		 // The service given to Authorize is used when there is one; otherwise it is looked up
+		 // from this call's context and not kept on the attribute instance, which the framework
+		 // shares between requests.
+		 var domainService = _domainService;
+		 if (domainService == null)
             {
-				// A null context, as passed by Authorize, or a context that does not supply this
-				// domain service type leaves the field null.
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlParametrosLojasTerminalDomainService)) as LjEtlParametrosLojasTerminalDomainService : null;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlParametrosLojasTerminalDomainService)) as LjEtlParametrosLojasTerminalDomainService : null;
 			}
 		
             // The entity name string is the key the shared rule service checks against, so it must
             // match the registered name exactly. Headers come from the domain service when one is
             // known, and from the current HTTP request otherwise.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal.ParametrosLojaTerminal",
-				_domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+				domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -160,7 +161,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
         ///<param name="domainService">The Domain Service that is calling the method. Send this parameter if you are using it in customized code.</param>
         public AuthorizationResult Authorize(LjEtlParametrosLojasTerminalDomainService domainService = null)
         {
-            // Assigning here, even when the argument is null, drops any service cached by an
+            // Assigning here, even when the argument is null, drops any service stored by an
             // earlier call. With null, the check falls back to the HTTP headers unless
             // IsAuthorized finds nothing else either.
             _domainService = domainService;
@@ -179,8 +180,8 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
     public class ParametrosLojaTerminalInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls. Authorize replaces it, including with null, and IsAuthorized fills
-        /// it only while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlParametrosLojasTerminalDomainService _domainService;
 
@@ -199,17 +200,19 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-		 // A cached service skips the context lookup, so it takes precedence over the current
-		 // context.
-		 if (_domainService == null)
+		 // The service given to Authorize is used when there is one; otherwise it is looked up
+		 // from this call's context and not kept on the attribute instance, which the framework
+		 // shares between requests.
+		 var domainService = _domainService;
+		 if (domainService == null)
             {
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlParametrosLojasTerminalDomainService)) as LjEtlParametrosLojasTerminalDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlParametrosLojasTerminalDomainService)) as LjEtlParametrosLojasTerminalDomainService : null;
 			}
 		
             // The entity name must match the name registered in the rule service. Request headers
             // are used when no domain service is available.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal.ParametrosLojaTerminal",
-				_domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+				domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -218,10 +221,10 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
         ///<param name="domainService">The Domain Service that is calling the method. Send this parameter if you are using it in customized code.</param>
         public AuthorizationResult Authorize(LjEtlParametrosLojasTerminalDomainService domainService = null)
         {
-            // Overwriting with null clears a service cached by an earlier call.
+            // Overwriting with null clears a service stored by an earlier call.
             _domainService = domainService;
 
-            // The null context forces use of the cached service or the HTTP headers. The principal
+            // The null context forces use of the stored service or the HTTP headers. The principal
             // is not consulted.
             return IsAuthorized(null, null);
         }
@@ -235,7 +238,8 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
     public class ParametrosLojaTerminalDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls, and shared by every check made through this attribute instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlParametrosLojasTerminalDomainService _domainService;
 
@@ -254,17 +258,19 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-		 // The lookup runs only while nothing is cached, so an earlier service wins over the
-		 // current context.
-		 if (_domainService == null)
+		 // The service given to Authorize is used when there is one; otherwise it is looked up
+		 // from this call's context and not kept on the attribute instance, which the framework
+		 // shares between requests.
+		 var domainService = _domainService;
+		 if (domainService == null)
             {
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlParametrosLojasTerminalDomainService)) as LjEtlParametrosLojasTerminalDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlParametrosLojasTerminalDomainService)) as LjEtlParametrosLojasTerminalDomainService : null;
 			}
 		
             // The Delete check uses the same entity key as the other operations. Only
             // AuthorizationType differs.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal.ParametrosLojaTerminal",
-				_domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+				domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -273,7 +279,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
         ///<param name="domainService">The Domain Service that is calling the method. Send this parameter if you are using it in customized code.</param>
         public AuthorizationResult Authorize(LjEtlParametrosLojasTerminalDomainService domainService = null)
         {
-            // Null clears the cache, and the check then reads the current HTTP request headers.
+            // Null clears the stored service, and the check then reads the current HTTP request headers.
             _domainService = domainService;
 
             // Without a context, the result depends only on the headers sent to the rule service.
@@ -289,7 +295,8 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
     public class ParametrosLojaTerminalQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached across calls. Authorize resets it on every call.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlParametrosLojasTerminalDomainService _domainService;
 
@@ -308,16 +315,19 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
         /// </returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-		 // Skipped once a service is cached, so the first service found keeps being used.
-		 if (_domainService == null)
+		 // The service given to Authorize is used when there is one; otherwise it is looked up
+		 // from this call's context and not kept on the attribute instance, which the framework
+		 // shares between requests.
+		 var domainService = _domainService;
+		 if (domainService == null)
             {
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlParametrosLojasTerminalDomainService)) as LjEtlParametrosLojasTerminalDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlParametrosLojasTerminalDomainService)) as LjEtlParametrosLojasTerminalDomainService : null;
 			}
 		
             // Query is checked against the same entity key. Headers come from the domain service
             // when one is present, otherwise from the HTTP request.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal.ParametrosLojaTerminal",
-				_domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+				domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -326,7 +336,7 @@ namespace Beltaro.ETL9001.BO.LjEtlParametrosLojasTerminal
         ///<param name="domainService">The Domain Service that is calling the method. Send this parameter if you are using it in customized code.</param>
         public AuthorizationResult Authorize(LjEtlParametrosLojasTerminalDomainService domainService = null)
         {
-            // Null discards any cached service, so headers are then taken from the current HTTP
+            // Null discards any stored service, so headers are then taken from the current HTTP
             // request.
             _domainService = domainService;
 

@@ -72,14 +72,15 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoCores
             // essa inicialização do atributo é necessária para quando a classe de autorização for usada para entidade Trackable.
             // caso foi passado o domaiservice ...DomainService.Headers será utilizado para autorizar pois neste caso não será possivel
             // pegar o header pelo contexto 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // verifica se o contexto não é null, se não recupera o domainservice para obter o header
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutoCoresDomainService)) as LjEtlProdutoCoresDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutoCoresDomainService)) as LjEtlProdutoCoresDomainService;
             }
 
             // carrega dll BeltaroAutorization para efetuar a autorizaçao 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
         }
 
@@ -109,14 +110,15 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoCores
             // essa inicialização do atributo é necessária para quando a classe de autorização for usada para entidade Trackable.
             // caso foi passado o domaiservice ...DomainService.Headers será utilizado para autorizar pois neste caso não será possivel
             // pegar o header pelo contexto 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // verifica se o contexto não é null, se não recupera o domainservice para obter o header
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutoCoresDomainService)) as LjEtlProdutoCoresDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutoCoresDomainService)) as LjEtlProdutoCoresDomainService;
             }
 
             // carrega dll BeltaroAutorization para efetuar a autorizaçao 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
         }
 
@@ -146,14 +148,15 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoCores
             // essa inicialização do atributo é necessária para quando a classe de autorização for usada para entidade Trackable.
             // caso foi passado o domaiservice ...DomainService.Headers será utilizado para autorizar pois neste caso não será possivel
             // pegar o header pelo contexto 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // verifica se o contexto não é null, se não recupera o domainservice para obter o header
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutoCoresDomainService)) as LjEtlProdutoCoresDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutoCoresDomainService)) as LjEtlProdutoCoresDomainService;
             }
 
             // carrega dll BeltaroAutorization para efetuar a autorizaçao 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
         }
 
@@ -183,14 +186,15 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoCores
             // essa inicialização do atributo é necessária para quando a classe de autorização for usada para entidade Trackable.
             // caso foi passado o domaiservice ...DomainService.Headers será utilizado para autorizar pois neste caso não será possivel
             // pegar o header pelo contexto 
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // verifica se o contexto não é null, se não recupera o domainservice para obter o header
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutoCoresDomainService)) as LjEtlProdutoCoresDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutoCoresDomainService)) as LjEtlProdutoCoresDomainService;
             }
 
             // carrega dll BeltaroAutorization para efetuar a autorizaçao 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
 
         }
 

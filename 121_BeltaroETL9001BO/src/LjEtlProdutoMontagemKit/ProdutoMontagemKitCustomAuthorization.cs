@@ -60,19 +60,20 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoMontagemKit
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // The service is looked up only while the field is null. Once a service is stored,
-                // later calls on this attribute instance reuse it instead of asking the context
-                // again.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutoMontagemKitDomainService)) as LjEtlProdutoMontagemKitDomainService : null;
+                // The service given to Authorize is used when there is one; otherwise it is looked up
+                // from this call's context and not kept on the attribute instance, which the framework
+                // shares between requests.
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutoMontagemKitDomainService)) as LjEtlProdutoMontagemKitDomainService : null;
             }
             
             // The validator receives the operation kind, the fixed module name
             // "Beltaro.ETL9001.BO" and the headers of the domain service when one is known.
             // Otherwise it receives the current HTTP headers, so the same check works inside and
             // outside a domain service call.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -99,12 +100,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoMontagemKit
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutoMontagemKitDomainService)) as LjEtlProdutoMontagemKitDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutoMontagemKitDomainService)) as LjEtlProdutoMontagemKitDomainService : null;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlProdutoMontagemKitDomainService domainService = null)
@@ -124,12 +126,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoMontagemKit
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutoMontagemKitDomainService)) as LjEtlProdutoMontagemKitDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutoMontagemKitDomainService)) as LjEtlProdutoMontagemKitDomainService : null;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlProdutoMontagemKitDomainService domainService = null)
@@ -149,12 +152,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutoMontagemKit
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutoMontagemKitDomainService)) as LjEtlProdutoMontagemKitDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutoMontagemKitDomainService)) as LjEtlProdutoMontagemKitDomainService : null;
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         public AuthorizationResult Authorize(LjEtlProdutoMontagemKitDomainService domainService = null)

@@ -45,12 +45,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlProdutosBarraDomainService)) as LjEtlProdutosBarraDomainService);
+                domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlProdutosBarraDomainService)) as LjEtlProdutosBarraDomainService);
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlProdutosBarraDomainService domainService = null)
@@ -66,12 +67,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlProdutosBarraDomainService)) as LjEtlProdutosBarraDomainService);
+                domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlProdutosBarraDomainService)) as LjEtlProdutosBarraDomainService);
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlProdutosBarraDomainService domainService = null)
@@ -87,12 +89,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlProdutosBarraDomainService)) as LjEtlProdutosBarraDomainService);
+                domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlProdutosBarraDomainService)) as LjEtlProdutosBarraDomainService);
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlProdutosBarraDomainService domainService = null)
@@ -108,12 +111,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null)
+            var domainService = this._domainService;
+            if(domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlProdutosBarraDomainService)) as LjEtlProdutosBarraDomainService);
+                domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(LjEtlProdutosBarraDomainService)) as LjEtlProdutosBarraDomainService);
             }
             
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlProdutosBarraDomainService domainService = null)

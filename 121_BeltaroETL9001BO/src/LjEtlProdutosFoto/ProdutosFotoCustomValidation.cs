@@ -62,19 +62,19 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Once a domain service is stored, later calls reuse it and do not look it up in the
-            // context again.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 
-                // A null context, as passed by Authorize, leaves the field null. A provider that
-                // returns something other than this domain service type also gives null, because
-                // of the "as" cast.
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
             }
             // Without a domain service, the headers come from the live HTTP request. With one, its
             // Headers are used, so code outside an HTTP call can still be authorized.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -99,12 +99,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosFotoDomainService domainService = null)
@@ -123,12 +124,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosFotoDomainService domainService = null)
@@ -147,12 +149,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosFotoDomainService)) as LjEtlProdutosFotoDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosFotoDomainService domainService = null)

@@ -62,12 +62,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosIndicadorCfopDomainService)) as LjEtlProdutosIndicadorCfopDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosIndicadorCfopDomainService)) as LjEtlProdutosIndicadorCfopDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		public AuthorizationResult Authorize (LjEtlProdutosIndicadorCfopDomainService domainService = null)
@@ -87,12 +88,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosIndicadorCfopDomainService)) as LjEtlProdutosIndicadorCfopDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosIndicadorCfopDomainService)) as LjEtlProdutosIndicadorCfopDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		public AuthorizationResult Authorize (LjEtlProdutosIndicadorCfopDomainService domainService = null)
@@ -112,12 +114,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosIndicadorCfopDomainService)) as LjEtlProdutosIndicadorCfopDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosIndicadorCfopDomainService)) as LjEtlProdutosIndicadorCfopDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		public AuthorizationResult Authorize (LjEtlProdutosIndicadorCfopDomainService domainService = null)
@@ -137,12 +140,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
 		
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 			{
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosIndicadorCfopDomainService)) as LjEtlProdutosIndicadorCfopDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosIndicadorCfopDomainService)) as LjEtlProdutosIndicadorCfopDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 	
 		public AuthorizationResult Authorize (LjEtlProdutosIndicadorCfopDomainService domainService = null)

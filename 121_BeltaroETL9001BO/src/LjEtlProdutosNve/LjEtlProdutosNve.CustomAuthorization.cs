@@ -69,12 +69,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosNve
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosNveDomainService)) as LjEtlProdutosNveDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosNveDomainService)) as LjEtlProdutosNveDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlProdutosNve.ProdutosNve", _domainService == null ? ServiceHelper.GetHttpHeaders() : (_domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlProdutosNve.ProdutosNve", domainService == null ? ServiceHelper.GetHttpHeaders() : (domainService.Headers));
         }
 
         /// <summary>
@@ -99,12 +100,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosNve
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosNveDomainService)) as LjEtlProdutosNveDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosNveDomainService)) as LjEtlProdutosNveDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlProdutosNve.ProdutosNve", _domainService == null ? ServiceHelper.GetHttpHeaders() : (_domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlProdutosNve.ProdutosNve", domainService == null ? ServiceHelper.GetHttpHeaders() : (domainService.Headers));
         }
 
         /// <summary>
@@ -129,12 +131,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosNve
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosNveDomainService)) as LjEtlProdutosNveDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosNveDomainService)) as LjEtlProdutosNveDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlProdutosNve.ProdutosNve", _domainService == null ? ServiceHelper.GetHttpHeaders() : (_domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlProdutosNve.ProdutosNve", domainService == null ? ServiceHelper.GetHttpHeaders() : (domainService.Headers));
         }
 
         /// <summary>
@@ -159,12 +162,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosNve
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosNveDomainService)) as LjEtlProdutosNveDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosNveDomainService)) as LjEtlProdutosNveDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlProdutosNve.ProdutosNve", _domainService == null ? ServiceHelper.GetHttpHeaders() : (_domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlProdutosNve.ProdutosNve", domainService == null ? ServiceHelper.GetHttpHeaders() : (domainService.Headers));
         }
 
         /// <summary>

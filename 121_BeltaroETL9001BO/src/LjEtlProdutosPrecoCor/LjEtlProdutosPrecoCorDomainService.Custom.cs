@@ -23,11 +23,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -43,11 +44,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -63,11 +65,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -83,11 +86,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -138,11 +142,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -158,11 +163,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -178,11 +184,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -198,11 +205,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -253,11 +261,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -273,11 +282,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -293,11 +303,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -313,11 +324,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService)) as Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor.LjEtlProdutosPrecoCorDomainService;
             }
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)

@@ -73,30 +73,33 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
     public class ProdutosPrecoCorUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached per attribute instance. Once set, by Authorize or by a context lookup, it
-        /// is reused and never looked up again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlProdutosPrecoCorDomainService _domainService;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This looks up the service only when none is cached. With a null context and no
-            // cached service, it stays null.
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // Headers come from the domain service when one is known. Otherwise they come from the
             // current HTTP request through ServiceHelper. The authorization type and the
             // "Beltaro.ETL9001.BO" module name select the rule.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
         /// This is the manual entry point used by the service methods. Passing null clears any
-        /// cached service, so the check falls back to HTTP headers.
+        /// stored service, so the check falls back to HTTP headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
         {
-            // This overwrites any previously cached service, so each call checks against the
+            // This overwrites any previously stored service, so each call checks against the
             // instance passed in.
             this._domainService = domainService;
             // The null principal and context mean the context lookup in IsAuthorized is never
@@ -114,17 +117,20 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This is the same cache-then-lookup rule as the Update variant. A null context leaves
-            // the service null.
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Insert authorization type against the same module name. Headers come
             // from the service when known, otherwise from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
-        /// This is the manual entry point. The argument replaces the cached service, including
+        /// This is the manual entry point. The argument replaces the stored service, including
         /// replacing it with null.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -142,15 +148,16 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         private LjEtlProdutosPrecoCorDomainService _domainService;
         
         /// <summary>
-        /// This is the same resolution order as the other Auto attributes: cached service, then
+        /// This is the same resolution order as the other Auto attributes: stored service, then
         /// context lookup, then HTTP headers.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Delete authorization type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -175,10 +182,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Query authorization type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -254,21 +262,22 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
     public class ProdutosPrecoCorLogUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached per attribute instance. It is set by Authorize or by the first context
-        /// lookup.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlProdutosPrecoCorDomainService _domainService;
         
         /// <summary>
-        /// The order is cached service, then context lookup, then HTTP request headers.
+        /// The order is stored service, then context lookup, then HTTP request headers.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Update authorization type. It is called by
             // UpdatewProdutosPrecoCorLog's manual path through Authorize.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -293,10 +302,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Insert authorization type for log inserts.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -321,10 +331,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Delete authorization type for log deletes.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -349,10 +360,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // The Query type is checked against the same module name as the other operations.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -415,17 +427,21 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
     public class TabelasPrecoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This is cached per attribute instance, as in the other Auto attributes.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlProdutosPrecoCorDomainService _domainService;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This looks up the service only when none is cached.
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Update authorization type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         /// <summary>
@@ -447,11 +463,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This looks up the service only when none is cached.
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Insert authorization type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -470,11 +489,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This looks up the service only when none is cached.
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Delete authorization type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)
@@ -493,11 +515,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoCor
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // This looks up the service only when none is cached.
-            if(_domainService == null)
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if(domainService == null)
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlProdutosPrecoCorDomainService)) as LjEtlProdutosPrecoCorDomainService : null;
             // This uses the Query authorization type.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         
         public AuthorizationResult Authorize(LjEtlProdutosPrecoCorDomainService domainService = null)

@@ -25,9 +25,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial {
     public class ProdutosPrecoFilialLogUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         private LjEtlProdutosPrecoFilialDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlProdutosPrecoFilialDomainService)) as LjEtlProdutosPrecoFilialDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlProdutosPrecoFilialDomainService)) as LjEtlProdutosPrecoFilialDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilialDomainService domainService = null) {
             _domainService = domainService;
@@ -37,9 +38,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial {
     public class ProdutosPrecoFilialLogInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         private LjEtlProdutosPrecoFilialDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlProdutosPrecoFilialDomainService)) as LjEtlProdutosPrecoFilialDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlProdutosPrecoFilialDomainService)) as LjEtlProdutosPrecoFilialDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilialDomainService domainService = null) {
             _domainService = domainService;
@@ -49,9 +51,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial {
     public class ProdutosPrecoFilialLogDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         private LjEtlProdutosPrecoFilialDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlProdutosPrecoFilialDomainService)) as LjEtlProdutosPrecoFilialDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlProdutosPrecoFilialDomainService)) as LjEtlProdutosPrecoFilialDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilialDomainService domainService = null) {
             _domainService = domainService;
@@ -61,9 +64,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial {
     public class ProdutosPrecoFilialLogQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
         private LjEtlProdutosPrecoFilialDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(LjEtlProdutosPrecoFilialDomainService)) as LjEtlProdutosPrecoFilialDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlProdutosPrecoFilialDomainService)) as LjEtlProdutosPrecoFilialDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilialDomainService domainService = null) {
             _domainService = domainService;

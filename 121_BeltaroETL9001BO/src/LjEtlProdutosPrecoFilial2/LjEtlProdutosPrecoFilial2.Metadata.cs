@@ -47,13 +47,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 if (authorizationContext != null)
-                    _domainService = authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+                    domainService = authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.WEtlProdutosPrecoFilial", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.WEtlProdutosPrecoFilial", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -86,13 +87,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 if (authorizationContext != null)
-                    _domainService = authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+                    domainService = authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.WEtlProdutosPrecoFilial", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.WEtlProdutosPrecoFilial", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -125,13 +127,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 if (authorizationContext != null)
-                    _domainService = authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+                    domainService = authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.WEtlProdutosPrecoFilial", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.WEtlProdutosPrecoFilial", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -164,13 +167,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
         /// <returns></returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 if (authorizationContext != null)
-                    _domainService = authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+                    domainService = authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
             }
 
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.WEtlProdutosPrecoFilial", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.WEtlProdutosPrecoFilial", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

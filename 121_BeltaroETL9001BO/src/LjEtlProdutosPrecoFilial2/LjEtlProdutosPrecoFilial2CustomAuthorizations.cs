@@ -57,13 +57,15 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service set earlier by Authorize is kept. Otherwise the service is taken from the
-            // authorization context. If both are missing, the headers come from
-            // ServiceHelper.GetHttpHeaders().
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", _domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -89,10 +91,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", _domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilial2DomainService domainService = null)
@@ -112,10 +115,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", _domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilial2DomainService domainService = null)
@@ -134,10 +138,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", _domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilial2DomainService domainService = null)
@@ -191,11 +196,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
 
             // Update permission on the price resource is what grants updates to log rows.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", _domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilial2DomainService domainService = null)
@@ -214,10 +220,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", _domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilial2DomainService domainService = null)
@@ -236,10 +243,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", _domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilial2DomainService domainService = null)
@@ -258,10 +266,11 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService.IsNull())
-                _domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
+            var domainService = _domainService;
+            if (domainService.IsNull())
+                domainService = authorizationContext.IsNull() ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecoFilial2DomainService)) as LjEtlProdutosPrecoFilial2DomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", _domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2.ProdutosPrecoFilial", domainService.IsNull()  ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecoFilial2DomainService domainService = null)

@@ -141,19 +141,19 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A service already stored by Authorize, or by an earlier call on this same attribute
-			// instance, is reused. The context is only consulted while the field is still null.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				// GetService returns null when the context holds no
-				// LjEtlProdutosPrecosDomainService, and the "as" cast also yields null for any
-				// other type. Both cases fall back to the request headers below.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				// A null context, or one without this service, leaves it null.
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
 			// Without a service, the headers come from ServiceHelper.GetHttpHeaders for the
 			// current request. With one, the service's own Headers are used.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -177,12 +177,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -203,12 +204,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -227,12 +229,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -291,12 +294,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -317,12 +321,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -341,12 +346,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -365,12 +371,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -427,17 +434,18 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
 		{
-			// Replaces any service cached by an earlier call on this instance.
+			// Replaces any service stored by an earlier call on this instance.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
 		}
@@ -452,12 +460,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -476,12 +485,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -500,12 +510,13 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
@@ -561,14 +572,16 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Looks up the service from the context only while nothing is stored yet. Once found,
-			// it is reused for the life of this attribute instance.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
 			}
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)

@@ -82,11 +82,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         private LjEtlProdutosPrecosDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
         {
@@ -104,11 +105,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         private LjEtlProdutosPrecosDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
         {
@@ -126,11 +128,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         private LjEtlProdutosPrecosDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
         {
@@ -148,11 +151,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         private LjEtlProdutosPrecosDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
         {
@@ -224,11 +228,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         private LjEtlProdutosPrecosDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
         {
@@ -246,11 +251,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         private LjEtlProdutosPrecosDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Create, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
         {
@@ -268,11 +274,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         private LjEtlProdutosPrecosDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
         {
@@ -290,11 +297,12 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
         private LjEtlProdutosPrecosDomainService _domainService;
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosDomainService)) as LjEtlProdutosPrecosDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(LjEtlProdutosPrecosDomainService domainService = null)
         {

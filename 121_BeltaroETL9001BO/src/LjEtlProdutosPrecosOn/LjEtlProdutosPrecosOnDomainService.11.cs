@@ -71,8 +71,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -93,8 +94,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
 
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -115,8 +117,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
 
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -137,8 +140,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
 
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -202,8 +206,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -224,8 +229,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
 
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -246,8 +252,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
 
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {
@@ -268,8 +275,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn {
 
         private LjEtlProdutosPrecosOnDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",_domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlProdutosPrecosOnDomainService)) as LjEtlProdutosPrecosOnDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlProdutosPrecosOnDomainService domainService = null) {

@@ -16,8 +16,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
     {
         #region DS
         /// <summary>
-        /// Kept on the attribute instance between calls. Authorize overwrites it every time, while
-        /// IsAuthorized fills it only when it is still null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlProdutosTamanhosDomainService _domainService;
         #endregion
@@ -32,18 +32,20 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// <returns>Allowed se o principal tem acesso, caso contrario Disallowed</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Through the framework, the service comes from the authorization context. When it is
-            // called through Authorize, the context is null, so the field set by Authorize is
-            // kept, and it may itself be null.
-            if (_domainService == null)
-                _domainService = authorizationContext != null
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null
                    ? authorizationContext.GetService(typeof(LjEtlProdutosTamanhosDomainService)) as LjEtlProdutosTamanhosDomainService
                    : null;
                         
             // Uses the headers of the resolved domain service, or the current HTTP request's
             // headers when there is no service. The profile is checked for the Update right under
             // the domain "Beltaro.ETL9001.BO".
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -54,7 +56,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// </summary>
         public AuthorizationResult Authorize(LjEtlProdutosTamanhosDomainService domainService = null)
         {
-            // Assigned even when null. A service cached by an earlier call is therefore discarded,
+            // Assigned even when null. A service stored by an earlier call is therefore discarded,
             // and the check falls back to the HTTP headers.
             _domainService = domainService;
 
@@ -74,8 +76,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
     {
         #region DS
         /// <summary>
-        /// Follows the same caching rule as the Update attribute: Authorize replaces the field, and
-        /// IsAuthorized fills it only while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlProdutosTamanhosDomainService _domainService;
         #endregion
@@ -90,16 +92,19 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// <returns>Allowed se o principal tem acesso, caso contrario Disallowed</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // With a null context, as when called from Authorize, the field is left as Authorize
-            // set it.
-            if (_domainService == null)
-                _domainService = authorizationContext != null
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null
                    ? authorizationContext.GetService(typeof(LjEtlProdutosTamanhosDomainService)) as LjEtlProdutosTamanhosDomainService
                    : null;
                         
             // Checks the Insert right under the "Beltaro.ETL9001.BO" domain, using the service
             // headers or else the HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -110,7 +115,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// </summary>
         public AuthorizationResult Authorize(LjEtlProdutosTamanhosDomainService domainService = null)
         {
-            // Always replaces any service cached by an earlier call, even with null.
+            // Always replaces any service stored by an earlier call, even with null.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -127,7 +132,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
     {
         #region DS
         /// <summary>
-        /// Follows the same caching rule as the Update attribute.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlProdutosTamanhosDomainService _domainService;
         #endregion
@@ -142,16 +148,19 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// <returns>Allowed se o principal tem acesso, caso contrario Disallowed</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // With a null context, as when called from Authorize, the field is left as Authorize
-            // set it.
-            if (_domainService == null)
-                _domainService = authorizationContext != null
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null
                    ? authorizationContext.GetService(typeof(LjEtlProdutosTamanhosDomainService)) as LjEtlProdutosTamanhosDomainService
                    : null;
                         
             // Checks the Delete right under the "Beltaro.ETL9001.BO" domain, using the service
             // headers or else the HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -162,7 +171,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// </summary>
         public AuthorizationResult Authorize(LjEtlProdutosTamanhosDomainService domainService = null)
         {
-            // Always replaces any service cached by an earlier call, even with null.
+            // Always replaces any service stored by an earlier call, even with null.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);
@@ -179,8 +188,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
     {
         #region DS
         /// <summary>
-        /// Follows the same caching rule as the other automatic attributes. This class is not
-        /// applied to any operation in the service shown here.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlProdutosTamanhosDomainService _domainService;
         #endregion
@@ -198,15 +207,19 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// <returns>Allowed se o principal tem acesso, caso contrario Disallowed</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // With a null context, the field is left as Authorize set it.
-            if (_domainService == null)
-                _domainService = authorizationContext != null
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext != null
                    ? authorizationContext.GetService(typeof(LjEtlProdutosTamanhosDomainService)) as LjEtlProdutosTamanhosDomainService
                    : null;
                         
             // Checks the Query right under the "Beltaro.ETL9001.BO" domain, using the same header
             // fallback as the other operations.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -217,7 +230,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosTamanhos
         /// </summary>
         public AuthorizationResult Authorize(LjEtlProdutosTamanhosDomainService domainService = null)
         {
-            // Always replaces any service cached by an earlier call, even with null.
+            // Always replaces any service stored by an earlier call, even with null.
             _domainService = domainService;
 
             return this.IsAuthorized(null, null);

@@ -49,11 +49,12 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
 		private LjEtlPropClientesVarejoDomainService _domainService ;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{			  
-			if (_domainService == null) 
+			var domainService = _domainService;
+			if (domainService == null) 
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.PropClientesVarejo", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.PropClientesVarejo", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 		
 		public AuthorizationResult Authorize(LjEtlPropClientesVarejoDomainService domainService = null)
@@ -68,11 +69,12 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
 		private LjEtlPropClientesVarejoDomainService _domainService ;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{			  
-			if (_domainService == null) 
+			var domainService = _domainService;
+			if (domainService == null) 
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.PropClientesVarejo", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.PropClientesVarejo", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 		
 		public AuthorizationResult Authorize(LjEtlPropClientesVarejoDomainService domainService = null)
@@ -87,11 +89,12 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
 		private LjEtlPropClientesVarejoDomainService _domainService ;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{			  
-			if (_domainService == null) 
+			var domainService = _domainService;
+			if (domainService == null) 
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.PropClientesVarejo", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.PropClientesVarejo", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 		
 		public AuthorizationResult Authorize(LjEtlPropClientesVarejoDomainService domainService = null)
@@ -106,11 +109,12 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
 		private LjEtlPropClientesVarejoDomainService _domainService ;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{			  
-			if (_domainService == null) 
+			var domainService = _domainService;
+			if (domainService == null) 
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.PropClientesVarejo", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.PropClientesVarejo", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 		
 		public AuthorizationResult Authorize(LjEtlPropClientesVarejoDomainService domainService = null)
@@ -157,11 +161,12 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
 		private LjEtlPropClientesVarejoDomainService _domainService ;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{			  
-			if (_domainService == null) 
+			var domainService = _domainService;
+			if (domainService == null) 
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.WEtlPropClientesVarejo", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.WEtlPropClientesVarejo", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 		
 		public AuthorizationResult Authorize(LjEtlPropClientesVarejoDomainService domainService = null)
@@ -176,11 +181,12 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
 		private LjEtlPropClientesVarejoDomainService _domainService ;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{			  
-			if (_domainService == null) 
+			var domainService = _domainService;
+			if (domainService == null) 
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.WEtlPropClientesVarejo", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.WEtlPropClientesVarejo", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 		
 		public AuthorizationResult Authorize(LjEtlPropClientesVarejoDomainService domainService = null)
@@ -195,11 +201,12 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
 		private LjEtlPropClientesVarejoDomainService _domainService ;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{			  
-			if (_domainService == null) 
+			var domainService = _domainService;
+			if (domainService == null) 
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.WEtlPropClientesVarejo", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.WEtlPropClientesVarejo", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 		
 		public AuthorizationResult Authorize(LjEtlPropClientesVarejoDomainService domainService = null)
@@ -214,11 +221,12 @@ namespace Beltaro.ETL9001.BO.LjEtlPropClientesVarejo
 		private LjEtlPropClientesVarejoDomainService _domainService ;
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{			  
-			if (_domainService == null) 
+			var domainService = _domainService;
+			if (domainService == null) 
 			{
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(LjEtlPropClientesVarejoDomainService)) as LjEtlPropClientesVarejoDomainService : null;	
 			}
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.WEtlPropClientesVarejo", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlPropClientesVarejo.WEtlPropClientesVarejo", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 		
 		public AuthorizationResult Authorize(LjEtlPropClientesVarejoDomainService domainService = null)

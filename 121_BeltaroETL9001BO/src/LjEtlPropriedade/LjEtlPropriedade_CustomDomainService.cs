@@ -113,9 +113,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 		#region Atributos
 
 		/// <summary>
-		/// Caches the domain service whose Headers feed the access check. The field stays on the
-		/// attribute instance, so a value set here carries over to later calls until Authorize
-		/// replaces it.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlPropriedadeDomainService _domainService;
 		#endregion
@@ -128,16 +127,18 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Retorno do método IsAuthorized.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is searched only when no service is cached yet. The null-conditional
-            // makes a null context give null instead of throwing, which is the path taken when
-            // Authorize calls with null arguments.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
             // Checks Update permission for module "Beltaro.ETL9001.BO". The domain service's
             // headers are preferred. When no service was found, the headers of the current web
             // request are used instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -147,7 +148,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Resultado da autorização, negada / permitidada.</returns>
         public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
         {
-            // Overwrites any cached service, including with null. Passing null therefore drops an
+            // Overwrites any stored service, including with null. Passing null therefore drops an
             // earlier service, and the check falls back to the context lookup (null here) and then
             // to the web request headers.
             this._domainService = domainService;
@@ -169,8 +170,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 		#region Atributos
 
 		/// <summary>
-		/// Service cached per attribute instance. Its Headers are used for the Create check. Once
-		/// set, it is reused until Authorize assigns a new value.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlPropriedadeDomainService _domainService;
 		#endregion
@@ -183,15 +184,18 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Retorno do método IsAuthorized.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while nothing is cached. With a null context the ?. yields null
-            // and the header fallback applies.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
             // Insert maps to AuthorizationType.Insert in the access table, under module
             // "Beltaro.ETL9001.BO". Without a service, the headers come from the current web
             // request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -201,10 +205,10 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Resultado da autorização, negada / permitidada.</returns>
         public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
         {
-            // Replaces the cached service even when the argument is null. A null argument means
+            // Replaces the stored service even when the argument is null. A null argument means
             // the check uses the web request headers.
             this._domainService = domainService;
-            // Null principal and context are accepted, because only the cached service or the
+            // Null principal and context are accepted, because only the stored service or the
             // request headers are read.
             return this.IsAuthorized(null, null);
         }
@@ -222,8 +226,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 		#region Atributos
 
 		/// <summary>
-		/// Service cached across calls on the same attribute instance. Its Headers are what the
-		/// Delete check receives.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlPropriedadeDomainService _domainService;
 		#endregion
@@ -236,14 +240,17 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Retorno do método IsAuthorized.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only when the cache is empty. A null context leaves the
-            // field null rather than throwing.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
             // Checks Delete permission for module "Beltaro.ETL9001.BO". It uses the service
             // headers when a service is present, otherwise the current web request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -253,7 +260,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Resultado da autorização, negada / permitidada.</returns>
         public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
         {
-            // Assignment resets the cache on every call. Null here removes a previously resolved
+            // Assignment resets the stored service on every call. Null here removes a previously resolved
             // service.
             this._domainService = domainService;
             // Runs the same path as the framework call, with a null principal and context.
@@ -273,8 +280,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 		#region Atributos
 
 		/// <summary>
-		/// Service kept on the instance. It supplies the headers for the Read check on later calls
-		/// as well.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlPropriedadeDomainService _domainService;
 		#endregion
@@ -287,13 +294,17 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Retorno do método IsAuthorized.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looked up only if not cached. The ?. keeps a null context from throwing.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
             // Query maps to AuthorizationType.Query under module "Beltaro.ETL9001.BO". Without a
             // service, the web request headers are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -303,7 +314,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Resultado da autorização, negada / permitidada.</returns>
         public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
         {
-            // Overwrites the cached service, null included. That null then makes the check fall
+            // Overwrites the stored service, null included. That null then makes the check fall
             // back to the web request headers.
             this._domainService = domainService;
             // Null arguments are fine here, since IsAuthorized never reads the principal.
@@ -418,8 +429,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 		#region Atributos
 
 		/// <summary>
-		/// Cached service for the validation update check. It persists on the attribute instance
-		/// between calls.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlPropriedadeDomainService _domainService;
 		#endregion
@@ -432,14 +443,17 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Retorno do método IsAuthorized.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Resolved from the context only while the field is null. A null context yields null
-            // without throwing.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
             // Uses the same Update permission and module as the plain update check, so both are
             // granted or denied together by the access table.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -449,7 +463,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Resultado da autorização, negada / permitidada.</returns>
         public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
         {
-            // Always replaces the cache. A null argument sends the check to the web request
+            // Always replaces the stored service. A null argument sends the check to the web request
             // headers.
             this._domainService = domainService;
             // The principal is unused, and the null context just skips the service lookup.
@@ -469,7 +483,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 		#region Atributos
 
 		/// <summary>
-		/// Cached service whose Headers drive the Create check for validation insert.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlPropriedadeDomainService _domainService;
 		#endregion
@@ -482,14 +497,17 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Retorno do método IsAuthorized.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looked up once per instance while empty. A null context is tolerated by the ?.
-            // operator.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
             // Shares the Create permission with the insert check. Headers come from the service,
             // or else from the current web request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -499,7 +517,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Resultado da autorização, negada / permitidada.</returns>
         public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
         {
-            // Reassigns the cache unconditionally, so null clears an earlier service.
+            // Reassigns the stored service unconditionally, so null clears an earlier service.
             this._domainService = domainService;
             // Same path as the framework invocation, with null arguments.
             return this.IsAuthorized(null, null);
@@ -518,8 +536,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 		#region Atributos
 
 		/// <summary>
-		/// Cached service for the validation delete check. It is kept between calls on this
-		/// instance.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlPropriedadeDomainService _domainService;
 		#endregion
@@ -532,13 +550,17 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Retorno do método IsAuthorized.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Only resolved while null. A null context gives null rather than an exception.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
             // Shares the Delete permission with the delete check. Falls back to the web request
             // headers when there is no service.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -548,7 +570,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Resultado da autorização, negada / permitidada.</returns>
         public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
         {
-            // Always overwrites the field. Null removes any service cached earlier.
+            // Always overwrites the field. Null removes any service stored earlier.
             this._domainService = domainService;
             // Null principal and context are safe for this method, since neither is dereferenced.
             return this.IsAuthorized(null, null);
@@ -567,7 +589,8 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
 		#region Atributos
 
 		/// <summary>
-		/// Cached service supplying the headers for the Read check on validation query.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private LjEtlPropriedadeDomainService _domainService;
 		#endregion
@@ -580,14 +603,17 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Retorno do método IsAuthorized.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context lookup happens only when the cache is empty. A null context leaves it
-            // null.
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(LjEtlPropriedadeDomainService)) as LjEtlPropriedadeDomainService;
 
             // Shares the Read permission with the query check, under the same module name and the
             // same header fallback.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		
 		/// <summary>
@@ -597,7 +623,7 @@ namespace Beltaro.ETL9001.BO.LjEtlPropriedade
         /// <returns>Resultado da autorização, negada / permitidada.</returns>
         public AuthorizationResult Authorize(LjEtlPropriedadeDomainService domainService = null)
         {
-            // Overwrites the cache even with null, which forces the web request headers to be
+            // Overwrites the stored service even with null, which forces the web request headers to be
             // used.
             this._domainService = domainService;
             // Evaluates with null arguments. Only the service or the request headers matter.

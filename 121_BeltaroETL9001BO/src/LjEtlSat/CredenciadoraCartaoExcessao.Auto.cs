@@ -391,11 +391,12 @@ namespace Beltaro.ETL9001.BO.LjEtlSat {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Tenta capturar a instancia do servico de dominio.
-			if (_domainService == null)
-				_domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
 
 			//Retornar a autoriza  o.
-			return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", ( _domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", ( domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		#endregion
 
@@ -431,11 +432,12 @@ namespace Beltaro.ETL9001.BO.LjEtlSat {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Tenta capturar a instancia do servico de dominio.
-			if (_domainService == null)
-				_domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
 
 			//Retornar a autoriza  o.
-			return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", ( _domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", ( domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		#endregion
 
@@ -471,11 +473,12 @@ namespace Beltaro.ETL9001.BO.LjEtlSat {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Tenta capturar a instancia do servico de dominio.
-			if (_domainService == null)
-				_domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
 
 			//Retornar a autoriza  o.
-			return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", ( _domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", ( domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		#endregion
 
@@ -511,11 +514,12 @@ namespace Beltaro.ETL9001.BO.LjEtlSat {
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			//Tenta capturar a instancia do servico de dominio.
-			if (_domainService == null)
-				_domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = (authorizationContext == null) ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
 
 			//Retornar a autoriza  o.
-			return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", ( _domainService == null) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return  BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", ( domainService == null) ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 		#endregion
 

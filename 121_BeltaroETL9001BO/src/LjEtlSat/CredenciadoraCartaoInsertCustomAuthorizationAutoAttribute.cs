@@ -12,11 +12,12 @@ namespace Beltaro.ETL9001.BO.LjEtlSat
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSatDomainService)) as LjEtlSatDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlSat.CredenciadoraCartao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlSatDomainService domainService = null)

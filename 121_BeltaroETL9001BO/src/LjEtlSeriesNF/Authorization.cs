@@ -53,20 +53,21 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         private LjEtlSeriesNFDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service already held is kept; the lookup through authorizationContext runs only
-            // when none is held.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                // With a null context, as Authorize passes, no lookup is possible and the field
-                // stays null.
-                _domainService = authorizationContext == null
+                // A null context, or one without this service, leaves it null.
+                domainService = authorizationContext == null
                                      ? null
                                      : authorizationContext.GetService(typeof (LjEtlSeriesNFDomainService)) as
                                        LjEtlSeriesNFDomainService;
             }
             // With no domain service, the headers come from ServiceHelper.GetHttpHeaders;
             // otherwise the headers held by the service are used.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         /// <summary>
         /// Lets service code run the check outside the framework; passing null falls back to the
@@ -90,14 +91,15 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         private LjEtlSeriesNFDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                                      ? null
                                      : authorizationContext.GetService(typeof (LjEtlSeriesNFDomainService)) as
                                        LjEtlSeriesNFDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
         {
@@ -113,14 +115,15 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         private LjEtlSeriesNFDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                                      ? null
                                      : authorizationContext.GetService(typeof (LjEtlSeriesNFDomainService)) as
                                        LjEtlSeriesNFDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
         {
@@ -136,14 +139,15 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         private LjEtlSeriesNFDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                                      ? null
                                      : authorizationContext.GetService(typeof (LjEtlSeriesNFDomainService)) as
                                        LjEtlSeriesNFDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
         {
@@ -192,14 +196,15 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         private LjEtlSeriesNFDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                                      ? null
                                      : authorizationContext.GetService(typeof (LjEtlSeriesNFDomainService)) as
                                        LjEtlSeriesNFDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
         {
@@ -215,14 +220,15 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         private LjEtlSeriesNFDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                                      ? null
                                      : authorizationContext.GetService(typeof (LjEtlSeriesNFDomainService)) as
                                        LjEtlSeriesNFDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
         {
@@ -238,14 +244,15 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         private LjEtlSeriesNFDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                                      ? null
                                      : authorizationContext.GetService(typeof (LjEtlSeriesNFDomainService)) as
                                        LjEtlSeriesNFDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
         {
@@ -261,14 +268,15 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
         private LjEtlSeriesNFDomainService _domainService;
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null
+                domainService = authorizationContext == null
                                      ? null
                                      : authorizationContext.GetService(typeof (LjEtlSeriesNFDomainService)) as
                                        LjEtlSeriesNFDomainService;
             }
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",  _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO",  domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
         {

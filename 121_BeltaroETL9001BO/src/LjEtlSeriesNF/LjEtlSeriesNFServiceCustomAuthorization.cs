@@ -51,12 +51,13 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSeriesNFDomainService)) as LjEtlSeriesNFDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSeriesNFDomainService)) as LjEtlSeriesNFDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
@@ -73,12 +74,13 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSeriesNFDomainService)) as LjEtlSeriesNFDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSeriesNFDomainService)) as LjEtlSeriesNFDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
@@ -95,12 +97,13 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSeriesNFDomainService)) as LjEtlSeriesNFDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSeriesNFDomainService)) as LjEtlSeriesNFDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)
@@ -117,12 +120,13 @@ namespace Beltaro.ETL9001.BO.LjEtlSeriesNF
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSeriesNFDomainService)) as LjEtlSeriesNFDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlSeriesNFDomainService)) as LjEtlSeriesNFDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlSeriesNFDomainService domainService = null)

@@ -51,21 +51,21 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while the field is null. A service stored by Authorize or by an
-            // earlier call stays on this instance and is reused on later calls, whatever context
-            // those calls pass.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                // A null context or a service of another type leaves the field null, so the header
-                // fallback below applies.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+                // A null context, or one without this service, leaves it null.
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
             }
 
             // The domain service's Headers take precedence over the ambient HTTP headers, which
             // are read only when no domain service was found. The second argument names the entity
             // whose Edit permission is checked; the string must match the name the central check
             // knows, and renaming the class does not update it.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         /// <summary>
@@ -90,12 +90,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
@@ -114,12 +115,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
@@ -138,12 +140,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.TabelaCodigoAjusteSped", (domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
@@ -199,14 +202,15 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
             }
 
             // Edit permission on the W entity, with the same header precedence as the other
             // checks.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
@@ -222,14 +226,15 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
             }
 
             // Insert permission on the W entity. The same header rule applies: domain service
             // first, then the ambient HTTP headers.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
@@ -245,13 +250,14 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
             }
 
             // Delete permission on the W entity, with the same header rule.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)
@@ -267,13 +273,14 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
 
         protected override AuthorizationResult IsAuthorized (IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelaCodigoAjusteSpedDomainService))) as LjEtlTabelaCodigoAjusteSpedDomainService;
             }
 
             // Query permission on the W entity, with the same header rule.
-            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (this._domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers));
+            return BeltaroAutorization.ValidateAuthorization (AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped.WEtlTabelaCodigoAjusteSped", (domainService == null ? Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers));
         }
 
         public AuthorizationResult Authorize (LjEtlTabelaCodigoAjusteSpedDomainService domainService = null)

@@ -63,20 +63,23 @@ public class LjFidelidadeOperacaoVendaQueryCustomAuthorizationAttribute : Author
 public class LjFidelidadeOperacaoVendaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 {
 	/// <summary>
-	/// Cached between calls on the same attribute instance. Once set, later calls keep using this
-	/// service's headers even if a different context is passed.
+	/// Set by Authorize. A service found in a call's context is not kept here: the framework
+	/// shares this attribute instance between requests, so each call looks up its own.
 	/// </summary>
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		// The lookup runs only when no service was supplied through Authorize. A null context
-		// leaves the field null.
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		// The service given to Authorize is used when there is one; otherwise it is looked up
+		// from this call's context and not kept on the attribute instance, which the framework
+		// shares between requests.
+		// A null context, or one without this service, leaves it null.
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
 		// With no service, the headers come from the current HTTP request through ServiceHelper.
 		// Otherwise they come from the service, which also works outside a request.
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	/// <summary>
@@ -85,7 +88,7 @@ public class LjFidelidadeOperacaoVendaUpdateCustomAuthorizationAutoAttribute : A
 	/// </summary>
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
 	{
-		// Assigned before IsAuthorized so the cached field points at the given service and no
+		// Assigned before IsAuthorized so the stored field points at the given service and no
 		// context lookup is made.
 		_domainService = domainService;
 		return IsAuthorized(null, null);
@@ -101,12 +104,13 @@ public class LjFidelidadeOperacaoVendaInsertCustomAuthorizationAutoAttribute : A
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
 		// Allowed lets the insert proceed. Any other result makes the service throw
 		// DomainException with its ErrorMessage.
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	/// <summary>
@@ -128,12 +132,13 @@ public class LjFidelidadeOperacaoVendaDeleteCustomAuthorizationAutoAttribute : A
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
 		// The module name string "Beltaro.ETL9001.BO" is the same for every rule in this file.
 		// Only the AuthorizationType differs.
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -152,10 +157,11 @@ public class LjFidelidadeOperacaoVendaQueryCustomAuthorizationAutoAttribute : Au
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -211,15 +217,17 @@ public class LojaOperacoesPgtosQueryCustomAuthorizationAttribute : Authorization
 public class LojaOperacoesPgtosUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 {
 	/// <summary>
-	/// A reused attribute instance keeps the first service it resolved.
+	/// Set by Authorize. A service found in a call's context is not kept here: the framework
+	/// shares this attribute instance between requests, so each call looks up its own.
 	/// </summary>
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -237,10 +245,11 @@ public class LojaOperacoesPgtosInsertCustomAuthorizationAutoAttribute : Authoriz
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -258,10 +267,11 @@ public class LojaOperacoesPgtosDeleteCustomAuthorizationAutoAttribute : Authoriz
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -279,10 +289,11 @@ public class LojaOperacoesPgtosQueryCustomAuthorizationAutoAttribute : Authoriza
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -336,10 +347,11 @@ public class LojaOperacoesVendaUpdateCustomAuthorizationAutoAttribute : Authoriz
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -357,10 +369,11 @@ public class LojaOperacoesVendaInsertCustomAuthorizationAutoAttribute : Authoriz
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -378,10 +391,11 @@ public class LojaOperacoesVendaDeleteCustomAuthorizationAutoAttribute : Authoriz
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -399,10 +413,11 @@ public class LojaOperacoesVendaQueryCustomAuthorizationAutoAttribute : Authoriza
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	public AuthorizationResult Authorize(LjEtlTabelasPrecoDomainService domainService = null)
@@ -456,12 +471,15 @@ public class TabelasPrecoUpdateCustomAuthorizationAutoAttribute : AuthorizationA
 	private LjEtlTabelasPrecoDomainService _domainService;
     protected override AuthorizationResult IsAuthorized(IPrincipal principal,AuthorizationContext authorizationContext)
     {
-		// If the context has no LjEtlTabelasPrecoDomainService, the "as" cast yields null and the
-		// HTTP headers are used.
-		if(_domainService == null)
-			_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
+		// The service given to Authorize is used when there is one; otherwise it is looked up
+		// from this call's context and not kept on the attribute instance, which the framework
+		// shares between requests.
+		// A null context, or one without this service, leaves it null.
+		var domainService = _domainService;
+		if(domainService == null)
+			domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoDomainService)) as LjEtlTabelasPrecoDomainService;
 
-		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);;
+		return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.ETL9001.BO",domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);;
     }
 
 	/// <summary>

@@ -62,12 +62,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPrecoFilial
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoFilialDomainService)) as LjEtlTabelasPrecoFilialDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoFilialDomainService)) as LjEtlTabelasPrecoFilialDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
-                "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -91,12 +92,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPrecoFilial
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoFilialDomainService)) as LjEtlTabelasPrecoFilialDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoFilialDomainService)) as LjEtlTabelasPrecoFilialDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
-                "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -121,12 +123,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPrecoFilial
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoFilialDomainService)) as LjEtlTabelasPrecoFilialDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoFilialDomainService)) as LjEtlTabelasPrecoFilialDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
-                "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -150,12 +153,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPrecoFilial
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoFilialDomainService)) as LjEtlTabelasPrecoFilialDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTabelasPrecoFilialDomainService)) as LjEtlTabelasPrecoFilialDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
-                "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

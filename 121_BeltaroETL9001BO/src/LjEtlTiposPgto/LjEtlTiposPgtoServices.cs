@@ -78,23 +78,24 @@ using Beltaro.Tools;
         public class TiposPgtoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
         {
             /// <summary>
-            /// Holds the domain service between calls; once set, later checks reuse its headers
-            /// instead of resolving it again.
+            /// Set by Authorize. A service found in a call's context is not kept here: the framework
+            /// shares this attribute instance between requests, so each call looks up its own.
             /// </summary>
             private LjEtlTiposPgtoDomainService _domainService;
 
             /// <summary>
-            /// Looks up the domain service from the authorization context only while none is
-            /// cached, then asks the shared component whether an update is allowed for
+            /// Uses the service given to Authorize, or else looks it up from this call's authorization
+            /// context, then asks the shared component whether an update is allowed for
             /// "Beltaro.ETL9001.BO".
             /// </summary>
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTiposPgtoDomainService)) as LjEtlTiposPgtoDomainService; 
+                var domainService = _domainService;
+                if (domainService == null)
+                    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTiposPgtoDomainService)) as LjEtlTiposPgtoDomainService; 
                 // Without a domain service the headers come from the current HTTP request, so a
                 // call outside a domain service still gets checked.
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             /// <summary>
@@ -122,14 +123,15 @@ using Beltaro.Tools;
             /// </summary>
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTiposPgtoDomainService)) as LjEtlTiposPgtoDomainService; 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                var domainService = _domainService;
+                if (domainService == null)
+                    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTiposPgtoDomainService)) as LjEtlTiposPgtoDomainService; 
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             public AuthorizationResult Authorize(LjEtlTiposPgtoDomainService domainService = null)
             {
-                // Overwrites any cached service, so each direct call picks its own headers source.
+                // Overwrites any stored service, so each direct call picks its own headers source.
                 _domainService = domainService;
                 return IsAuthorized(null, null);
             }
@@ -147,14 +149,15 @@ using Beltaro.Tools;
             /// </summary>
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTiposPgtoDomainService)) as LjEtlTiposPgtoDomainService; 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                var domainService = _domainService;
+                if (domainService == null)
+                    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTiposPgtoDomainService)) as LjEtlTiposPgtoDomainService; 
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             public AuthorizationResult Authorize(LjEtlTiposPgtoDomainService domainService = null)
             {
-                // Null clears the cache, so the next check falls back to the context or HTTP
+                // Null clears the stored service, so the next check falls back to the context or HTTP
                 // headers.
                 _domainService = domainService;
                 return IsAuthorized(null, null);
@@ -173,15 +176,16 @@ using Beltaro.Tools;
             /// </summary>
             protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
             {
-                if (_domainService == null)
-                    _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTiposPgtoDomainService)) as LjEtlTiposPgtoDomainService; 
-                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                var domainService = _domainService;
+                if (domainService == null)
+                    domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlTiposPgtoDomainService)) as LjEtlTiposPgtoDomainService; 
+                return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
             }
 
             public AuthorizationResult Authorize(LjEtlTiposPgtoDomainService domainService = null)
             {
-                // A service passed here stays cached and is reused by later checks on this same
-                // attribute instance.
+                // A service passed here is stored and used by later checks on this same attribute
+                // instance.
                 _domainService = domainService;
                 return IsAuthorized(null, null);
             }

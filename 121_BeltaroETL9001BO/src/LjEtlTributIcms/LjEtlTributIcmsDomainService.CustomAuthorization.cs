@@ -122,12 +122,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTributIcms
         /// <returns>Retornar AuthorizationResult.Allowed caso o usuário esteja autorizado ou new AuthorizationResult("Motivo") caso esteja sem autorização</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlTributIcmsDomainService))) as LjEtlTributIcmsDomainService : null;
+                domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlTributIcmsDomainService))) as LjEtlTributIcmsDomainService : null;
             }
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -170,12 +171,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTributIcms
         /// <returns>Retornar AuthorizationResult.Allowed caso o usuário esteja autorizado ou new AuthorizationResult("Motivo") caso esteja sem autorização</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlTributIcmsDomainService))) as LjEtlTributIcmsDomainService : null;
+                domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlTributIcmsDomainService))) as LjEtlTributIcmsDomainService : null;
             }
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -218,12 +220,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTributIcms
         /// <returns>Retornar AuthorizationResult.Allowed caso o usuário esteja autorizado ou new AuthorizationResult("Motivo") caso esteja sem autorização</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlTributIcmsDomainService))) as LjEtlTributIcmsDomainService : null;
+                domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlTributIcmsDomainService))) as LjEtlTributIcmsDomainService : null;
             }
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>
@@ -266,12 +269,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTributIcms
         /// <returns>Retornar AuthorizationResult.Allowed caso o usuário esteja autorizado ou new AuthorizationResult("Motivo") caso esteja sem autorização</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlTributIcmsDomainService))) as LjEtlTributIcmsDomainService : null;
+                domainService = (authorizationContext != null) ? (authorizationContext.GetService(typeof(LjEtlTributIcmsDomainService))) as LjEtlTributIcmsDomainService : null;
             }
 
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (_domainService != null) ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO", (domainService != null) ? domainService.Headers : ServiceHelper.GetHttpHeaders());
         }
 
         /// <summary>

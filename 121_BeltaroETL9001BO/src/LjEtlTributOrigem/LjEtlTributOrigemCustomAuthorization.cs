@@ -45,15 +45,16 @@ namespace Beltaro.ETL9001.BO.LjEtlTributOrigem
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(_domainService == null)
+            var domainService = _domainService;
+            if(domainService == null)
 			{
-				_domainService = authorizationContext?.GetService(typeof(LjEtlTributOrigemDomainService)) as LjEtlTributOrigemDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlTributOrigemDomainService)) as LjEtlTributOrigemDomainService;
 			}
 
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, 
 				"Beltaro.ETL9001.BO",
 				
-			_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTributOrigemDomainService domainService = null)
@@ -69,14 +70,15 @@ namespace Beltaro.ETL9001.BO.LjEtlTributOrigem
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null)
+			var domainService = _domainService;
+			if(domainService == null)
 			{
-				_domainService = authorizationContext?.GetService(typeof(LjEtlTributOrigemDomainService)) as LjEtlTributOrigemDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlTributOrigemDomainService)) as LjEtlTributOrigemDomainService;
 			}
 
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, 
 				"Beltaro.ETL9001.BO", 
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);	
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);	
         }
 
         public AuthorizationResult Authorize(LjEtlTributOrigemDomainService domainService = null)
@@ -92,14 +94,15 @@ namespace Beltaro.ETL9001.BO.LjEtlTributOrigem
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null)
+			var domainService = _domainService;
+			if(domainService == null)
 			{
-				_domainService = authorizationContext?.GetService(typeof(LjEtlTributOrigemDomainService)) as LjEtlTributOrigemDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlTributOrigemDomainService)) as LjEtlTributOrigemDomainService;
 			}
 
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, 
 				"Beltaro.ETL9001.BO", 
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         } 
 
         public AuthorizationResult Authorize(LjEtlTributOrigemDomainService domainService = null)
@@ -115,14 +118,15 @@ namespace Beltaro.ETL9001.BO.LjEtlTributOrigem
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if(_domainService == null)
+			var domainService = _domainService;
+			if(domainService == null)
 			{
-				_domainService = authorizationContext?.GetService(typeof(LjEtlTributOrigemDomainService)) as LjEtlTributOrigemDomainService;
+				domainService = authorizationContext?.GetService(typeof(LjEtlTributOrigemDomainService)) as LjEtlTributOrigemDomainService;
 			}
 
 			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, 
 				"Beltaro.ETL9001.BO", 
-				_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+				domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlTributOrigemDomainService domainService = null)

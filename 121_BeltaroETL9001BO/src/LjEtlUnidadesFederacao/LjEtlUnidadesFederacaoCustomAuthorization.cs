@@ -48,23 +48,26 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
     public class UnidadesFederacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is kept between calls. Once set, it is reused and the context is not asked
-        /// again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlUnidadesFederacaoDomainService _domainService;
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The field is only filled from the context when it is still null. A service passed to
-            // Authorize, or found on an earlier call, wins over the current context.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoDomainService)) as LjEtlUnidadesFederacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoDomainService)) as LjEtlUnidadesFederacaoDomainService;
             }
 
             // Without a domain service, the headers come from the current HTTP request through
             // ServiceHelper. With one, its Headers are used instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlUnidadesFederacao.UnidadesFederacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.ETL9001.BO.LjEtlUnidadesFederacao.UnidadesFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -89,12 +92,13 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoDomainService)) as LjEtlUnidadesFederacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoDomainService)) as LjEtlUnidadesFederacaoDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlUnidadesFederacao.UnidadesFederacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO.LjEtlUnidadesFederacao.UnidadesFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlUnidadesFederacaoDomainService domainService = null)
@@ -113,12 +117,13 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoDomainService)) as LjEtlUnidadesFederacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoDomainService)) as LjEtlUnidadesFederacaoDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlUnidadesFederacao.UnidadesFederacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.ETL9001.BO.LjEtlUnidadesFederacao.UnidadesFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlUnidadesFederacaoDomainService domainService = null)
@@ -137,12 +142,13 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
         
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoDomainService)) as LjEtlUnidadesFederacaoDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoDomainService)) as LjEtlUnidadesFederacaoDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlUnidadesFederacao.UnidadesFederacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.ETL9001.BO.LjEtlUnidadesFederacao.UnidadesFederacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(LjEtlUnidadesFederacaoDomainService domainService = null)

@@ -10,8 +10,8 @@ using System.ComponentModel.DataAnnotations;
     public class UnidadesFederacaoIcmsInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held across calls, so once a service is set it is reused by later checks on this same
-        /// attribute instance until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private LjEtlUnidadesFederacaoIcmsDomainService _domainService;
 
@@ -23,20 +23,23 @@ using System.ComponentModel.DataAnnotations;
         /// <returns>Retorna o resultado (Authorized) quando o acesso ao Insert é autorizado.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The context is searched only when no service is held yet. A null context, as passed
-            // by Authorize, leaves the field null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            // A null context, or one without this service, leaves it null.
+            var domainService = _domainService;
+            if (domainService == null)
             {
-                _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoIcmsDomainService)) as LjEtlUnidadesFederacaoIcmsDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(LjEtlUnidadesFederacaoIcmsDomainService)) as LjEtlUnidadesFederacaoIcmsDomainService;
             }
             // Insert maps to CREATE. Headers come from the domain service when one was found,
             // otherwise from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.ETL9001.BO", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
         /// Lets code call the check directly without an authorization context. Passing null clears
-        /// any cached service, so the check falls back to the HTTP request headers.
+        /// any stored service, so the check falls back to the HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(LjEtlUnidadesFederacaoIcmsDomainService domainService = null)
         {

@@ -82,13 +82,14 @@ namespace Beltaro.ETL9001.BO.ljEtlLojaVendaTrocaTicket
         /// <returns>Descrição da autorização.</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null :
+                domainService = authorizationContext == null ? null :
                     authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.ETL9001.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket",
-                this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -120,13 +121,14 @@ namespace Beltaro.ETL9001.BO.ljEtlLojaVendaTrocaTicket
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null :
+                domainService = authorizationContext == null ? null :
                     authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.ETL9001.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket",
-                this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -158,13 +160,14 @@ namespace Beltaro.ETL9001.BO.ljEtlLojaVendaTrocaTicket
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal,
             System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null :
+                domainService = authorizationContext == null ? null :
                     authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.ETL9001.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket",
-                this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -194,13 +197,14 @@ namespace Beltaro.ETL9001.BO.ljEtlLojaVendaTrocaTicket
         /// <returns>Descrição da autorização.</returns>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ? null :
+                domainService = authorizationContext == null ? null :
                     authorizationContext.GetService(typeof(ljEtlLojaVendaTrocaTicketDomainService)) as ljEtlLojaVendaTrocaTicketDomainService;
             }
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.ETL9001.BO.ljEtlLojaVendaTrocaTicket.LojaVendaTrocaTicket",
-                this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
