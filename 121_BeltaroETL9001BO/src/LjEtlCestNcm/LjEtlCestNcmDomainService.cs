@@ -408,7 +408,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 				// The automatic check runs only when this query is reached from another operation;
 				// direct calls are authorized by the method's attributes. Once it passes, IsSecure
 				// skips it for the rest of this instance's lifetime.
-				if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !",GetTabelaLxCest,GetJsonTabelaLxCest,".Contains("," + this.ServiceContext.Operation.Name + ","))
+				if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetTabelaLxCest,GetJsonTabelaLxCest,".Contains("," + this.ServiceContext.Operation.Name + ",")))
 				{
 					var authorResult = new TabelaLxCestQueryCustomAuthorizationAutoAttribute().Authorize(this);
 					if (authorResult != AuthorizationResult.Allowed)

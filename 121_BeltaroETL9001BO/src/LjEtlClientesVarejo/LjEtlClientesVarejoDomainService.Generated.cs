@@ -40,12 +40,12 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejo
         {
             // Authorization runs at most once per service instance. Once IsSecure is true, later
             // calls skip the check. The name is wrapped in commas before the lookup so only whole
-            // operation names match, never a fragment of one. If any context is null, the check is
-            // skipped and IsSecure stays false.
+            // operation names match, never a fragment of one. If any context is null, the check runs
+            // as well.
             if (IsSecure == false)
             {
-                // If an authorization context is available this implies that the security pipeline is being processed. So check authorization for known methods
-                if(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetPropClientesVarejo,GetJsonPropClientesVarejo,".Contains("," + ServiceContext.Operation.Name + ",")) {
+                // If an authorization context is available for a known method, the security pipeline has checked it already. So check authorization for the other calls
+                if(!(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetPropClientesVarejo,GetJsonPropClientesVarejo,".Contains("," + ServiceContext.Operation.Name + ","))) {
                     // A result other than Allowed throws with its message, so IsSecure is not set
                     // and the next call checks again.
                     AuthorizationResult authResult = new PropClientesVarejoQueryCustomAuthorizationAutoAttribute().Authorize(this); if (authResult != AuthorizationResult.Allowed) { throw new DomainException(authResult.ErrorMessage); } 

@@ -23,12 +23,12 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto
         [QueryAttribute(HasSideEffects = true)]
         public global::System.Linq.IQueryable<Beltaro.ETL9001.BO.LjEtlCtbExcecaoImposto.CtbExcecaoParametrosTipo> GetCtbExcecaoParametrosTipo()
         {
-            // The authorization step runs only when IsSecure is false, the authorization and
-            // service contexts exist, and the operation name is not one of those listed. The
+            // The authorization step runs only when IsSecure is false and either the authorization
+            // or service context is missing or the operation name is not one of those listed. The
             // commas around both the list and the name force a whole-name match, so a name that is
             // only part of a listed one does not count as listed.
-            if (!IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null
-                && !(",GetCtbExcecaoParametrosTipo,GetJsonCtbExcecaoParametrosTipo,".Contains("," + this.ServiceContext.Operation.Name + ",")))
+            if (!IsSecure && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null
+                && (",GetCtbExcecaoParametrosTipo,GetJsonCtbExcecaoParametrosTipo,".Contains("," + this.ServiceContext.Operation.Name + ","))))
             {
                 // The Auto attribute is created and run by hand here, because on this path the
                 // attribute on the method is not relied on. Any result other than Allowed stops

@@ -32,7 +32,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
                 // of the two names listed, because those entry points already carry the attributes
                 // and the framework checks them; the commas around each name stop a partial name
                 // from matching.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !(",GetLjEntFiscalItemByEntitySearchNoAssociations,GetJsonLjEntFiscalItemByEntitySearchNoAssociations,".Contains(string.Format(",{0},", ServiceContext.Operation.Name))))
+                if (!(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (",GetLjEntFiscalItemByEntitySearchNoAssociations,GetJsonLjEntFiscalItemByEntitySearchNoAssociations,".Contains(string.Format(",{0},", ServiceContext.Operation.Name)))))
                 {
                     System.ComponentModel.DataAnnotations.AuthorizationResult _result = new LjEntFiscalItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (_result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)
@@ -91,7 +91,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas
             {
                 // Same rule as for items: only calls arriving through another operation run this
                 // check here.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !(",GetLjEntFiscalImpostoByEntitySearchNoAssociations,GetJsonLjEntFiscalImpostoByEntitySearchNoAssociations,".Contains(string.Format(",{0},", ServiceContext.Operation.Name))))
+                if (!(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && (",GetLjEntFiscalImpostoByEntitySearchNoAssociations,GetJsonLjEntFiscalImpostoByEntitySearchNoAssociations,".Contains(string.Format(",{0},", ServiceContext.Operation.Name)))))
                 {
                     System.ComponentModel.DataAnnotations.AuthorizationResult _result = new LjEntFiscalImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (_result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed)

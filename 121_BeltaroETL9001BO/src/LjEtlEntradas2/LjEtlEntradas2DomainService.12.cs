@@ -34,7 +34,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
             // name is wrapped in commas so only a whole operation name matches, never a prefix.
             // Called from any other operation, the auto rule is checked here, and IsSecure is set
             // so nested queries skip the check.
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !",GetVwLjEntFiscalByEntitySearchNoAssociations,GetJsonVwLjEntFiscalByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")) {
+            if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetVwLjEntFiscalByEntitySearchNoAssociations,GetJsonVwLjEntFiscalByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 var result = new VwLjEntFiscalQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
                 IsSecure = true;
@@ -97,7 +97,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         [Query(HasSideEffects=true)]
         public IQueryable<VwLjEntFiscalItem> GetVwLjEntFiscalItemByEntitySearchNoAssociations(string serializedEntitySearch)
         {
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !",GetVwLjEntFiscalItemByEntitySearchNoAssociations,GetJsonVwLjEntFiscalItemByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")) {
+            if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetVwLjEntFiscalItemByEntitySearchNoAssociations,GetJsonVwLjEntFiscalItemByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 var result = new VwLjEntFiscalItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (result != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed) { throw new DomainException(result.ErrorMessage); }
                 IsSecure = true;

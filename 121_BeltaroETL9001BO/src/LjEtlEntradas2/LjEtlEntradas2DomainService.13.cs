@@ -43,7 +43,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
                     // already cover those two. Wrapping both the list and the name in commas makes
                     // only whole names match, so a name that is merely a substring of a listed one
                     // is still checked.
-                    if (this.AuthorizationContext != null && (this.ServiceContext != null && this.ServiceContext.Operation != null && !",GetVwLjEntFiscalImpostoByEntitySearchNoAssociations,GetJsonVwLjEntFiscalImpostoByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
+                    if (!(this.AuthorizationContext != null && (this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetVwLjEntFiscalImpostoByEntitySearchNoAssociations,GetJsonVwLjEntFiscalImpostoByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))))
                     {
                         AuthorizationResult authResult;
                         authResult = new VwLjEntFiscalImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);

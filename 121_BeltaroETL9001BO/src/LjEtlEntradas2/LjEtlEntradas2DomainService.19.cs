@@ -30,8 +30,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         [Query(HasSideEffects = true)]
         public IQueryable<LjEntFiscalItem> GetPagedLjEntFiscalItem(String serializedEntitySearch, Int32 skip, Int32 take) {
             if (!this.IsSecure) {
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) &&
-                    (!",GetPagedLjEntFiscalItem,GetJsonPagedLjEntFiscalItem,".Contains("," + this.ServiceContext.Operation.Name + ","))) {
+                if (!((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) &&
+                    (",GetPagedLjEntFiscalItem,GetJsonPagedLjEntFiscalItem,".Contains("," + this.ServiceContext.Operation.Name + ",")))) {
                         AuthorizationResult result = new LjEntFiscalItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                         if (result != AuthorizationResult.Allowed) {
                             throw new DomainException(result.ErrorMessage);
@@ -93,8 +93,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
         [Query(HasSideEffects = true)]
         public IQueryable<LjEntFiscalImposto> GetPagedLjEntFiscalImposto(String serializedEntitySearch, Int32 skip, Int32 take) {
             if (!this.IsSecure) {
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) &&
-                    (!",GetPagedLjEntFiscalImposto,GetJsonPagedLjEntFiscalImposto,".Contains("," + this.ServiceContext.Operation.Name + ","))) {
+                if (!((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) &&
+                    (",GetPagedLjEntFiscalImposto,GetJsonPagedLjEntFiscalImposto,".Contains("," + this.ServiceContext.Operation.Name + ",")))) {
                         AuthorizationResult result = new LjEntFiscalImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                         if (result != AuthorizationResult.Allowed) {
                             throw new DomainException(result.ErrorMessage);

@@ -38,14 +38,14 @@ using Beltaro.Data;
         [LjEntFiscalItemQueryCustomAuthorization]
         public IQueryable<LjEntFiscalItem> GetLjEntFiscalItemNoAssociations()
         {
-            // The gate runs only while IsSecure is false and only when the current operation is
+            // The gate runs only while IsSecure is false and only when the current operation is not
             // this query or its Json variant; the operation name is wrapped in commas so one name
             // cannot match as a substring of another. After one successful check IsSecure stays
             // true, so later calls on this instance skip the check.
-            if (IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLjEntFiscalItemNoAssociations,GetJsonLjEntFiscalItemNoAssociations,".Contains(","+this.ServiceContext.Operation.Name+","))
+            if (IsSecure == false && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLjEntFiscalItemNoAssociations,GetJsonLjEntFiscalItemNoAssociations,".Contains(","+this.ServiceContext.Operation.Name+",")))
             {
-                // Authorization is run explicitly here because the auto attribute is checked in
-                // code rather than left to the framework pipeline for these two operation names.
+                // Authorization is run explicitly here because the framework pipeline checks the
+                // auto attribute only for these two operation names.
                 AuthorizationResult result = new LjEntFiscalItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
 
                 if (result != AuthorizationResult.Allowed)
@@ -96,7 +96,7 @@ using Beltaro.Data;
         {
             // Same gate as the item query: comma-delimited match on the operation name, one check
             // per instance while IsSecure is false.
-            if (IsSecure == false && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLjEntFiscalImpostoNoAssociations,GetJsonLjEntFiscalImpostoNoAssociations,".Contains(","+this.ServiceContext.Operation.Name+","))
+            if (IsSecure == false && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLjEntFiscalImpostoNoAssociations,GetJsonLjEntFiscalImpostoNoAssociations,".Contains(","+this.ServiceContext.Operation.Name+",")))
             {
                 AuthorizationResult result = new LjEntFiscalImpostoQueryCustomAuthorizationAutoAttribute().Authorize(this);
 

@@ -44,13 +44,13 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
                     // Runs the custom checks only when the current operation is not one of the
                     // names in this comma-separated list. Wrapping the name in commas on both
                     // sides ensures only a whole entry matches, never part of a longer name. When
-                    // the operation is listed, when there is no authorization or service context,
-                    // or when the operation is null, the block is skipped and IsSecure keeps its
-                    // current value.
-                    if (AuthorizationContext != null
+                    // the operation is listed, the block is skipped and IsSecure keeps its current
+                    // value; with no authorization or service context, or a null operation, the
+                    // checks run.
+                    if (!(AuthorizationContext != null
                     && ServiceContext != null
                     && ServiceContext.Operation != null
-                    && !(",GetWEtlEstoqueProdutoByEntitySearchNoAssociations,GetJsonWEtlEstoqueProdutoByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")))
+                    && (",GetWEtlEstoqueProdutoByEntitySearchNoAssociations,GetJsonWEtlEstoqueProdutoByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))))
                     {
                         // The query check runs before the view check. The first result that is not
                         // Allowed stops the call with that result's error message.

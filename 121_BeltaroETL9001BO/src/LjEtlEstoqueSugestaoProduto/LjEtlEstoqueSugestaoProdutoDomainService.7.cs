@@ -50,8 +50,8 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
                 // The commas around the operation name force a whole-name match against the list.
                 // The check only runs when this method is reached from some other operation,
                 // because both listed operations carry the authorization attributes themselves.
-                if (base.AuthorizationContext != null && base.ServiceContext != null && base.ServiceContext.Operation != null && 
-                    !",GetEstoqueSugestaoTransferenciaByEntitySearchNoAssociations,GetJsonEstoqueSugestaoTransferenciaByEntitySearchNoAssociations,".Contains("," + base.ServiceContext.Operation.Name + ",")) 
+                if (!(base.AuthorizationContext != null && base.ServiceContext != null && base.ServiceContext.Operation != null && 
+                    ",GetEstoqueSugestaoTransferenciaByEntitySearchNoAssociations,GetJsonEstoqueSugestaoTransferenciaByEntitySearchNoAssociations,".Contains("," + base.ServiceContext.Operation.Name + ","))) 
                 {
                     var attrEntityCustomAuthorization = new EstoqueSugestaoTransferenciaQueryCustomAuthorizationAutoAttribute().Authorize(this); 
                     // A denied result aborts the query with the authorization message, so no rows

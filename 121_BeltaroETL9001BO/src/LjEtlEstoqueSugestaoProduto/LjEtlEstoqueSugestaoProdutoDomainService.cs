@@ -30,12 +30,12 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
         public IQueryable<EstoqueSugestaoProduto> GetEstoqueSugestaoProduto() {
             // Once a call has been authorized, IsSecure is true and the check is not repeated on
             // this instance. When AuthorizationContext, ServiceContext or its Operation is null,
-            // the check is skipped and the query runs without it.
+            // the check runs as well.
             if ((this.IsSecure == false)) {
-                if (((((this.AuthorizationContext != null)
+                if (!((((this.AuthorizationContext != null)
                             && (this.ServiceContext != null))
                             && (this.ServiceContext.Operation != null))
-                            && (",GetEstoqueSugestaoProduto,GetJsonEstoqueSugestaoProduto,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")) == false))) {
+                            && (",GetEstoqueSugestaoProduto,GetJsonEstoqueSugestaoProduto,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ","))))) {
                     AuthorizationResult authorized;
                     EstoqueSugestaoProdutoQueryCustomAuthorizationAutoAttribute authorizationAttribValidator0;
                     authorizationAttribValidator0 = new EstoqueSugestaoProdutoQueryCustomAuthorizationAutoAttribute();

@@ -31,10 +31,11 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         public IQueryable<LojasVarejo> GetLojasVarejo() {
             if (!IsSecure)
             {
-                // The check runs only when this method is invoked as the operation GetLojasVarejo
-                // or GetJsonLojasVarejo. The commas around the name force a whole-name match, so a
-                // name like "GetLojas" or "GetLojasVarejoX" is not found in the list.
-                if ((
+                // The check runs unless this method is invoked as the operation GetLojasVarejo or
+                // GetJsonLojasVarejo, whose attributes have checked the caller already. The commas
+                // around the name force a whole-name match, so a name like "GetLojas" or
+                // "GetLojasVarejoX" is not found in the list.
+                if (!(
                             ((this.AuthorizationContext != null)
                             && ((this.ServiceContext != null)
                             && ((this.ServiceContext.Operation != null)
@@ -103,7 +104,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
             {
                 // This is the same whole-name match as in GetLojasVarejo, here against the two
                 // terminal operations.
-                if ((
+                if (!(
                             ((this.AuthorizationContext != null)
                             && ((this.ServiceContext != null)
                             && ((this.ServiceContext.Operation != null)

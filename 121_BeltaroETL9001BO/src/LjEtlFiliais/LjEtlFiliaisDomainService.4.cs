@@ -27,14 +27,14 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
         public IQueryable<Filiais> GetFiliaisNoAssociations()
         {
             // Once IsSecure is set, no authorisation is repeated here; a missing
-            // AuthorizationContext or ServiceContext also skips the check entirely.
+            // AuthorizationContext or ServiceContext does not skip the check.
             if (IsSecure == false)
             {
                 // The operation-name check is comma-delimited so only whole names match;
                 // "GetFiliais" alone would not match inside the list. When the current operation
                 // is one of these two, the framework has already run the attributes, so the manual
                 // check is skipped.
-                if ((AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null) && (!(",GetFiliaisNoAssociations,GetJsonFiliaisNoAssociations,".Contains(("," + ServiceContext.Operation.Name) + ","))))
+                if (!((AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null) && ((",GetFiliaisNoAssociations,GetJsonFiliaisNoAssociations,".Contains(("," + ServiceContext.Operation.Name) + ",")))))
                 {
                     // Runs the same automatic authorisation attribute by hand for callers that
                     // reach this query from a different operation, so internal reuse cannot bypass
@@ -159,7 +159,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliais
             {
                 // Same whole-name match as the Filiais query, using this entity's two operation
                 // names.
-                if ((AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null) && (!(",GetLojasVarejoNoAssociations,GetJsonLojasVarejoNoAssociations,".Contains(("," + ServiceContext.Operation.Name) + ","))))
+                if (!((AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null) && ((",GetLojasVarejoNoAssociations,GetJsonLojasVarejoNoAssociations,".Contains(("," + ServiceContext.Operation.Name) + ",")))))
                 {
                     AuthorizationResult result = (new LojasVarejoQueryCustomAuthorizationAutoAttribute()).Authorize(this);
                     if (result != AuthorizationResult.Allowed)

@@ -32,12 +32,12 @@ namespace Beltaro.ETL9001.BO.LjEtlLjFidelidadePrograma
                 // Wrapping both the list and the operation name in commas makes the match exact,
                 // so a name that only contains one of the listed names still gets the check. When
                 // the operation is this query or its JSON variant, the method's own authorization
-                // attributes apply instead. If any context is null, the check is skipped.
+                // attributes apply instead. If any context is null, the check runs.
                 if (
-                        (AuthorizationContext != null) &&
+                        !((AuthorizationContext != null) &&
                         (ServiceContext != null) &&
                         (ServiceContext.Operation != null) &&
-                        (!(",GetLjFidelidadePrograma,GetJsonLjFidelidadePrograma,").Contains("," + ServiceContext.Operation.Name + ","))
+                        ((",GetLjFidelidadePrograma,GetJsonLjFidelidadePrograma,").Contains("," + ServiceContext.Operation.Name + ",")))
                     )
                 {
                     // The automatic authorization is run by hand because this query is being

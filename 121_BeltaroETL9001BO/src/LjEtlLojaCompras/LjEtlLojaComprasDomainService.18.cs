@@ -21,10 +21,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras {
 		
 		public IQueryable<ComprasProdCancelada> GetComprasProdCancelada() {
 			if (!IsSecure) {
-			// The manual check runs only when the current operation is not one of the two names
-			// listed, because for those operations the authorization attributes already apply; the
-			// commas around both sides stop a partial name from matching.
-			if (this.AuthorizationContext != null &&
+			// The manual check runs when the authorization context is missing or the current
+			// operation is not one of the two names listed, because for those operations the
+			// authorization attributes already apply; the commas around both sides stop a partial
+			// name from matching.
+			if (this.AuthorizationContext == null ||
 						(this.ServiceContext == null ||
 						this.ServiceContext.Operation == null ||
 						!string.Concat(",GetComprasProdCancelada,GetJsonComprasProdCancelada,").Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))) {

@@ -38,15 +38,15 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         [FiliaisComprasQueryCustomAuthorizationAuto]
         public IQueryable<FiliaisCompras> GetFiliaisCompras() {
             // Runs the explicit check only once per service instance and only when this method is
-            // the operation actually invoked; when called from another query, IsSecure or the
-            // operation-name test skips it so the caller's own authorization governs.
+            // not the operation actually invoked (or no operation is known); when it is, its own
+            // attributes have checked the caller already.
             if ((this.IsSecure == false)
-                        && ((this.AuthorizationContext != null)
+                        && !((this.AuthorizationContext != null)
                         && ((this.ServiceContext != null)
                         && ((this.ServiceContext.Operation != null)
                         && ",GetFiliaisCompras,GetJsonFiliaisCompras,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))))) {
                 // Authorization is evaluated here instead of relying only on the attributes, so
-                // the check also runs when this method is reached through GetJsonFiliaisCompras.
+                // the check also runs when this method is reached from other code.
                 AuthorizationResult result = new FiliaisComprasQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if ((result != AuthorizationResult.Allowed)) {
                     // Any result other than Allowed aborts the query before the database is
@@ -96,11 +96,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         [FiliaisComprasQueryCustomAuthorization]
         [FiliaisComprasQueryCustomAuthorizationAuto]
         public IQueryable<FiliaisCompras> GetFiliaisComprasNoAssociations() {
-            // Same guard as in GetFiliaisCompras, but the accepted operation names are only this
-            // method and its JSON twin; a name from the other pair does not trigger the check
-            // here.
+            // Same guard as in GetFiliaisCompras, but the skipped operation names are only this
+            // method and its JSON twin; a name from the other pair triggers the check here.
             if ((this.IsSecure == false)
-                        && ((this.AuthorizationContext != null)
+                        && !((this.AuthorizationContext != null)
                         && ((this.ServiceContext != null)
                         && ((this.ServiceContext.Operation != null)
                         && ",GetFiliaisComprasNoAssociations,GetJsonFiliaisComprasNoAssociations,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))))) {

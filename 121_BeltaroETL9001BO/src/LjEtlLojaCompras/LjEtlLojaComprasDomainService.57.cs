@@ -33,10 +33,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
         {
             if (!this.IsSecure)
             {
-                if (this.AuthorizationContext != null && 
+                if (!(this.AuthorizationContext != null && 
                     this.ServiceContext != null && 
                     this.ServiceContext.Operation != null && 
-                    !",GetPagedCondEntPgtos,GetJsonPagedCondEntPgtos,".Contains("," + this.ServiceContext.Operation.Name + ","))
+                    ",GetPagedCondEntPgtos,GetJsonPagedCondEntPgtos,".Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                 	AuthorizationResult authorizationResult = new CondEntPgtosQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizationResult != AuthorizationResult.Allowed)

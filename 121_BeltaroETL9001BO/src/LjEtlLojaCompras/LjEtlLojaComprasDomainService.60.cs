@@ -49,10 +49,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaCompras
 		public IQueryable<ComprasStatus> GetPagedComprasStatus(String serializedEntitySearch, Int32 skip, Int32 take) {
             if (!this.IsSecure)
             {
-                if (this.AuthorizationContext != null &&
+                if (!(this.AuthorizationContext != null &&
                     this.ServiceContext != null &&
                     this.ServiceContext.Operation != null &&
-                    !",GetPagedComprasStatus,GetJsonPagedComprasStatus,".Contains(String.Concat(",", this.ServiceContext.Operation.Name, ",")))
+                    ",GetPagedComprasStatus,GetJsonPagedComprasStatus,".Contains(String.Concat(",", this.ServiceContext.Operation.Name, ","))))
                 {
                     AuthorizationResult authorizationResultComprasStatusQueryCustomAuthorizationAuto =
                         new ComprasStatusQueryCustomAuthorizationAutoAttribute().Authorize(this);

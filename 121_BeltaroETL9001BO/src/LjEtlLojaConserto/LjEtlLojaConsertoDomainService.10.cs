@@ -22,7 +22,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
                 // operation; when the current operation is this method or its Json variant, the
                 // listed names are skipped. Commas wrap both sides so one name cannot match inside
                 // a longer one.
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && !(",GetPagedLojaConserto,GetJsonPagedLojaConserto,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ","))))
+                if (!((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (",GetPagedLojaConserto,GetJsonPagedLojaConserto,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))))
                 {
                     var authorizationResult = new LojaConsertoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizationResult != AuthorizationResult.Allowed)
@@ -117,7 +117,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
             // names.
             if (!this.IsSecure)
             {
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && !(",GetPagedLojaConsertoItem,GetJsonPagedLojaConsertoItem,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ","))))
+                if (!((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (",GetPagedLojaConsertoItem,GetJsonPagedLojaConsertoItem,".Contains(string.Concat(",", this.ServiceContext.Operation.Name, ",")))))
                 {
                     var authorizationResult = new LojaConsertoItemQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizationResult != AuthorizationResult.Allowed)

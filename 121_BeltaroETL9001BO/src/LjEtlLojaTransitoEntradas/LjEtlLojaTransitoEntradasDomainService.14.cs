@@ -30,10 +30,10 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTransitoEntradas
             {
                 // Authentication and authorization
                 // Autenticação e Autorização
-                if ((this.AuthorizationContext != null) &&
+                if (!((this.AuthorizationContext != null) &&
                     (this.ServiceContext != null) &&
                     (this.ServiceContext.Operation != null) && (
-                    ",GetLojaEntradasDifNoAssociations,GetJsonLojaEntradasDifNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
+                    ",GetLojaEntradasDifNoAssociations,GetJsonLojaEntradasDifNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))))
                 {
                     AuthorizationResult result;
                     {

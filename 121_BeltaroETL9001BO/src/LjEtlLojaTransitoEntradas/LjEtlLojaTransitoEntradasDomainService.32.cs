@@ -83,12 +83,12 @@ public partial class LjEtlLojaTransitoEntradasDomainService
 	[wLojaTransitoEntradasProdutosQueryCustomAuthorizationAuto]
 	public IQueryable<wLojaTransitoEntradasProdutos> GetwLojaTransitoEntradasProdutosByEntitySearchNoAssociations(string serializedEntitySearch) {
 		// The manual check runs only while this instance is not yet marked secure. Without
-		// AuthorizationContext, ServiceContext or an operation, it is skipped.
+		// AuthorizationContext, ServiceContext or an operation, it runs too.
 		if(!this.IsSecure) {
 			// The operation name is wrapped in commas before the lookup so only whole names match:
-			// "GetX" is not found inside ",GetXY,". This check runs only for the two listed
-			// operation names; any other caller gets no check here.
-			if(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetwLojaTransitoEntradasProdutosByEntitySearchNoAssociations,GetJsonwLojaTransitoEntradasProdutosByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")) {
+			// "GetX" is not found inside ",GetXY,". This check is skipped only for the two listed
+			// operation names; any other caller is checked here.
+			if(!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetwLojaTransitoEntradasProdutosByEntitySearchNoAssociations,GetJsonwLojaTransitoEntradasProdutosByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))) {
 				AuthorizationResult authorizationResult = new wLojaTransitoEntradasProdutosQueryCustomAuthorizationAutoAttribute().Authorize(this);
 				if(authorizationResult != AuthorizationResult.Allowed) {			          
           // Any result other than Allowed stops the query, and its message is returned to the

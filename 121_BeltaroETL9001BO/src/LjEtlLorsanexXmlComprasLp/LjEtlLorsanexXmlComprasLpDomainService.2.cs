@@ -23,15 +23,14 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
         [WEtlLorsanexXmlComprasLpQueryCustomAuthorizationAuto]
         public IQueryable<WEtlLorsanexXmlComprasLp> GetWEtlLorsanexXmlComprasLpNoAssociations()
         {
-            // The check runs only when the call arrives as one of the two operations named in the
+            // The check runs unless the call arrives as one of the two operations named in the
             // comma-delimited list; wrapping the name in commas stops a partial match such as a
             // name that is a substring of another. When called internally under a different
-            // operation, or once IsSecure is set, authorization is skipped.
-            if (!IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetWEtlLorsanexXmlComprasLpNoAssociations,GetJsonWEtlLorsanexXmlComprasLpNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))
+            // operation it runs; once IsSecure is set, authorization is skipped.
+            if (!IsSecure && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetWEtlLorsanexXmlComprasLpNoAssociations,GetJsonWEtlLorsanexXmlComprasLpNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
-                // The Auto attribute is invoked directly because the query is reached through the
-                // Json wrapper too, whose own attributes would not cover this method's operation
-                // name.
+                // The Auto attribute is invoked directly because the query is also reached from
+                // other code, which the attributes of the two listed operations do not cover.
                 var customResult = new WEtlLorsanexXmlComprasLpQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (customResult != AuthorizationResult.Allowed)
                 {
@@ -100,7 +99,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp
         public IQueryable<LorsanexXmlComprasLp> GetLorsanexXmlComprasLp()
         {
             // Same operation-name guard as above, for the plain and Json variants of this query.
-            if (!IsSecure && this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLorsanexXmlComprasLp,GetJsonLorsanexXmlComprasLp,".Contains("," + this.ServiceContext.Operation.Name + ","))
+            if (!IsSecure && !(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && ",GetLorsanexXmlComprasLp,GetJsonLorsanexXmlComprasLp,".Contains("," + this.ServiceContext.Operation.Name + ",")))
             {
                 var customResult = new LorsanexXmlComprasLpQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (customResult != AuthorizationResult.Allowed)

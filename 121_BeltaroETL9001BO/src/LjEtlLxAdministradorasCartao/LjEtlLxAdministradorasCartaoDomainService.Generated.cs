@@ -28,11 +28,11 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
             // check does not re-authorize.
             if (!this.IsSecure)
             {
-                // Authorization runs only when there is a real operation context and the operation
-                // is not one of the named query operations. Those operations carry the
+                // Authorization runs when there is no real operation context or the operation is
+                // not one of the named query operations. Those operations carry the
                 // authorization attributes themselves, so when this method is called directly as
                 // one of them, the check is not repeated here.
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (!",GetAdministradorasCartao,GetJsonAdministradorasCartao,".Contains(("," + this.ServiceContext.Operation.Name + ","))))
+                if (!((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (",GetAdministradorasCartao,GetJsonAdministradorasCartao,".Contains(("," + this.ServiceContext.Operation.Name + ",")))))
                 {
                     // Authorize uses the same attribute type that decorates the method, so a
                     // direct check and an attribute-driven check apply the same rule.
@@ -90,7 +90,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
         {
             if (!this.IsSecure)
             {
-                if ((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (!",GetLxAdministradorasCartaoNoAssociations,GetJsonLxAdministradorasCartaoNoAssociations,".Contains(("," + this.ServiceContext.Operation.Name + ","))))
+                if (!((this.AuthorizationContext != null) && (this.ServiceContext != null) && (this.ServiceContext.Operation != null) && (",GetLxAdministradorasCartaoNoAssociations,GetJsonLxAdministradorasCartaoNoAssociations,".Contains(("," + this.ServiceContext.Operation.Name + ",")))))
                 {
                     System.ComponentModel.DataAnnotations.AuthorizationResult authorizationResult = new LxAdministradorasCartaoQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if ((authorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))

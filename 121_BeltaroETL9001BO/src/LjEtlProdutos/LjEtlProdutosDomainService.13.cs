@@ -52,10 +52,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 // other than these two. The name is wrapped in commas so it only matches a whole
                 // entry in the list, not part of another name. A direct call to either query is
                 // left to the attributes on that method.
-                if (((this.AuthorizationContext != null) 
+                if (!((this.AuthorizationContext != null) 
                             && ((this.ServiceContext != null) 
                             && ((this.ServiceContext.Operation != null) 
-                            && (",GetProdutosPrecoCorLogByEntitySearch,GetJsonProdutosPrecoCorLogByEntitySearch,".Contains(("," + (this.ServiceContext.Operation.Name + ","))) == false)))))
+                            && (",GetProdutosPrecoCorLogByEntitySearch,GetJsonProdutosPrecoCorLogByEntitySearch,".Contains(("," + (this.ServiceContext.Operation.Name + ","))))))))
                 {
                     autoValidationAuthorizationResult = new ProdutosPrecoCorLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if ((autoValidationAuthorizationResult != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))

@@ -34,8 +34,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
 
 
 
-            // When AuthorizationContext, ServiceContext or Operation is null, no check runs here
-            // and IsSecure stays false.
+            // When AuthorizationContext, ServiceContext or Operation is null, the check runs here
+            // too.
             if (!IsSecure)
             {
                 // Both the plain and the Json entry point are listed, since the Json variant may
@@ -45,8 +45,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 // partial name cannot match. When the current operation is one of these two query
                 // names, this block never runs the Auto authorization. The attributes on the
                 // method are then the only check.
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null &&
-                    !exceptions.Contains("," + ServiceContext.Operation.Name + ","))
+                if (!(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null &&
+                    exceptions.Contains("," + ServiceContext.Operation.Name + ",")))
                 {
                     // The Auto attribute is created and run by hand here, apart from the attribute
                     // pipeline, so the check also covers calls made from another operation of this
@@ -144,8 +144,8 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 // Names are comma-delimited so only exact operation names match. Calls arriving as
                 // either log query skip the hand-run Auto check.
                 var exceptions = ",GetProdutosPrecoCorLogByEntitySearchNoAssociations,GetJsonProdutosPrecoCorLogByEntitySearchNoAssociations,";
-                if (AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null &&
-                    !exceptions.Contains("," + ServiceContext.Operation.Name + ","))
+                if (!(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null &&
+                    exceptions.Contains("," + ServiceContext.Operation.Name + ",")))
                 {
                     // The log uses its own Auto authorization attribute, separate from the one for
                     // colour prices.

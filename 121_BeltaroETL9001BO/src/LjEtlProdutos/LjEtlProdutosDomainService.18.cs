@@ -37,14 +37,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
             // the first success and every later call skips it.
             if (!this.IsSecure)
             {
-                // The check is skipped when no authorization or service context is present, or
-                // when the current operation is this query or its JSON wrapper, since for those
-                // the attributes on the invoked method already ran. For a different operation
-                // calling in directly, the attribute is applied by hand here.
-                if ((this.AuthorizationContext != null) &&
+                // The check is skipped only when the current operation is this query or its JSON
+                // wrapper, since for those the attributes on the invoked method already ran. For a
+                // different operation calling in directly, or with no authorization or service
+                // context, the attribute is applied by hand here.
+                if (!((this.AuthorizationContext != null) &&
                     (this.ServiceContext != null) &&
                     (this.ServiceContext.Operation != null) &&
-                    !(",GetEtl01ProdutosPrecosByEntitySearchNoAssociations,GetJsonEtl01ProdutosPrecosByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
+                    (",GetEtl01ProdutosPrecosByEntitySearchNoAssociations,GetJsonEtl01ProdutosPrecosByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))))
                 {
                     var authorizationResult = new Etl01ProdutosPrecosQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizationResult != AuthorizationResult.Allowed)
@@ -126,10 +126,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
             // log operation names.
             if (!this.IsSecure)
             {
-                if ((this.AuthorizationContext != null) &&
+                if (!((this.AuthorizationContext != null) &&
                     (this.ServiceContext != null) &&
                     (this.ServiceContext.Operation != null) &&
-                    !(",GetProdutosPrecoLogByEntitySearchNoAssociations,GetJsonProdutosPrecoLogByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ",")))
+                    (",GetProdutosPrecoLogByEntitySearchNoAssociations,GetJsonProdutosPrecoLogByEntitySearchNoAssociations,".Contains("," + this.ServiceContext.Operation.Name + ","))))
                 {
                     var authorizationResult = new ProdutosPrecoLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authorizationResult != AuthorizationResult.Allowed)

@@ -25,10 +25,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
             if ((IsSecure == false))
             {
 
-                if ((((AuthorizationContext == null) == false)
+                if (!(((AuthorizationContext == null) == false)
                             && (((ServiceContext == null) == false)
                             && (((ServiceContext.Operation == null) == false)
-                            && ((",GetEtl01ProdutosPrecosNoAssociations,GetJsonEtl01ProdutosPrecosNoAssociations,".Contains(string.Concat(",", ServiceContext.Operation.Name, ","))) == false)))))
+                            && ((",GetEtl01ProdutosPrecosNoAssociations,GetJsonEtl01ProdutosPrecosNoAssociations,".Contains(string.Concat(",", ServiceContext.Operation.Name, ","))))))))
                 {
                     AuthorizationResult Authorization1 = new Etl01ProdutosPrecosQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if ((Authorization1 != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))
@@ -83,10 +83,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
             if ((IsSecure == false))
             {
 
-                if ((((AuthorizationContext == null) == false)
+                if (!(((AuthorizationContext == null) == false)
                             && (((ServiceContext == null) == false)
                             && (((ServiceContext.Operation == null) == false)
-                            && ((",GetProdutosPrecoLogNoAssociations,GetJsonProdutosPrecoLogNoAssociations,".Contains(string.Concat(",", ServiceContext.Operation.Name, ","))) == false)))))
+                            && ((",GetProdutosPrecoLogNoAssociations,GetJsonProdutosPrecoLogNoAssociations,".Contains(string.Concat(",", ServiceContext.Operation.Name, ","))))))))
                 {
                     AuthorizationResult Authorization1 = new ProdutosPrecoLogQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if ((Authorization1 != System.ComponentModel.DataAnnotations.AuthorizationResult.Allowed))

@@ -14,7 +14,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
         public System.Linq.IQueryable<Etl02ProdutoCores> GetEtl02ProdutoCoresNoAssociations()
         {
             // The explicit check runs only until one call passes, because IsSecure stays true
-            // afterwards. It also never runs without an authorization context or a current
+            // afterwards. It also runs without an authorization context or a current
             // operation.
             if ((this.IsSecure == false))
             {
@@ -22,10 +22,10 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
                 // variant, since those already carry the authorization attributes. It runs only
                 // when another operation reaches this method. Wrapping the name in commas forces a
                 // whole-name match, so a name that merely contains another name does not match.
-                if (((this.AuthorizationContext != null) 
+                if (!((this.AuthorizationContext != null) 
                             && ((this.ServiceContext != null) 
                             && ((this.ServiceContext.Operation != null) 
-                            && (",GetEtl02ProdutoCoresNoAssociations,GetJsonEtl02ProdutoCoresNoAssociations,".Contains(("," + (this.ServiceContext.Operation.Name + ","))) == false)))))
+                            && (",GetEtl02ProdutoCoresNoAssociations,GetJsonEtl02ProdutoCoresNoAssociations,".Contains(("," + (this.ServiceContext.Operation.Name + ","))))))))
                 {
                     System.ComponentModel.DataAnnotations.AuthorizationResult result = new Etl02ProdutoCoresQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     // Any result other than Allowed aborts the query, and its message is passed to

@@ -60,13 +60,14 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
             // the query.
             if (!IsSecure)
             {
-                // The check runs only when the current operation is one of these two query names.
+                // The check runs unless the current operation is one of these two query names,
+                // whose attributes have checked the caller already.
                 // The list is wrapped in commas on both sides so that only whole names match, not
                 // a name that is part of a longer one.
-                if ((AuthorizationContext != null) &&
+                if (!((AuthorizationContext != null) &&
                     (ServiceContext != null) &&
                     (ServiceContext.Operation != null) &&
-                    ("," + "GetProdutosPrecoFilialLog" + "," + "GetJsonProdutosPrecoFilialLog" + ",").Contains("," + ServiceContext.Operation.Name + ","))
+                    ("," + "GetProdutosPrecoFilialLog" + "," + "GetJsonProdutosPrecoFilialLog" + ",").Contains("," + ServiceContext.Operation.Name + ",")))
                 {
                     // The attribute is created and run directly here in addition to being
                     // declared, so the check still happens when this method is called from another

@@ -36,15 +36,15 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecos
                             AuthorizationResult authorizationResult;
                 if ((this.IsSecure == false))
                 {
-                                        // The check runs only when authorization context, service
-                                        // context and operation all exist, and the operation is
+                                        // The check runs when the authorization context, service
+                                        // context or operation is missing, or the operation is
                                         // not one of the two query names in the list; wrapping the
                                         // list and the name in commas makes this an exact
                                         // whole-name match rather than a substring match.
-                                        if (((((this.AuthorizationContext != null) 
+                                        if (!((((this.AuthorizationContext != null) 
                                 && (this.ServiceContext != null))
                                 && (this.ServiceContext.Operation != null))
-                                && ("," + "GetProdutosPrecoLog" + ",GetJsonProdutosPrecoLog" + ",").Contains(("," + this.ServiceContext.Operation.Name) + ",") == false))
+                                && ("," + "GetProdutosPrecoLog" + ",GetJsonProdutosPrecoLog" + ",").Contains(("," + this.ServiceContext.Operation.Name) + ",")))
                     {
                         // Without a prior allow, any result other than Allowed stops the query
                         // before any data is touched and returns the result's message to the

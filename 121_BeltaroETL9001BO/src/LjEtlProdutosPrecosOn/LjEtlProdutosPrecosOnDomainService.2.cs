@@ -31,9 +31,9 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
             {
                 // The operation name is wrapped in commas before the lookup so that only a whole
                 // name in the list matches, never a fragment of a longer name. Calls made as
-                // GetProdutosPrecos or GetJsonProdutosPrecos skip this inline check, as do calls
-                // with no authorization or service context.
-                if ((AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null) && (!",GetProdutosPrecos,GetJsonProdutosPrecos,".Contains(String.Concat(",", ServiceContext.Operation.Name, ","))))
+                // GetProdutosPrecos or GetJsonProdutosPrecos skip this inline check; calls with no
+                // authorization or service context do not.
+                if (!((AuthorizationContext != null) && (ServiceContext != null) && (ServiceContext.Operation != null) && (",GetProdutosPrecos,GetJsonProdutosPrecos,".Contains(String.Concat(",", ServiceContext.Operation.Name, ",")))))
                 {
                     // Runs the same authorization the attribute on this method declares, for
                     // operations that reach this query indirectly; any result other than Allowed

@@ -422,13 +422,13 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
             // When this method is itself the called operation, its attributes have already
             // authorized it. When it is reached from another operation, it runs the Auto check
             // once, and the IsSecure flag lets later calls on this instance skip it. If
-            // AuthorizationContext, ServiceContext or the operation is null, no check runs here.
+            // AuthorizationContext, ServiceContext or the operation is null, the check runs too.
             if (!IsSecure)
             {
                 // Names are wrapped in commas so that only an exact operation name matches. For
                 // example, ",GetWEtlTabelaCodigoAjusteSpedNoAssociations," does not match this
                 // list, so that operation is still checked here.
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetWEtlTabelaCodigoAjusteSped,GetJsonWEtlTabelaCodigoAjusteSped,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetWEtlTabelaCodigoAjusteSped,GetJsonWEtlTabelaCodigoAjusteSped,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new WEtlTabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -479,7 +479,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetWEtlTabelaCodigoAjusteSpedNoAssociations,GetJsonWEtlTabelaCodigoAjusteSpedNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetWEtlTabelaCodigoAjusteSpedNoAssociations,GetJsonWEtlTabelaCodigoAjusteSpedNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new WEtlTabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -529,7 +529,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetTabelaCodigoAjusteSped,GetJsonTabelaCodigoAjusteSped,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetTabelaCodigoAjusteSped,GetJsonTabelaCodigoAjusteSped,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult result = new TabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (result != AuthorizationResult.Allowed)
@@ -570,7 +570,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetTabelaCodigoAjusteSpedNoAssociations,GetJsonTabelaCodigoAjusteSpedNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetTabelaCodigoAjusteSpedNoAssociations,GetJsonTabelaCodigoAjusteSpedNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult result = new TabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (result != AuthorizationResult.Allowed)
@@ -708,7 +708,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetWEtlTabelaCodigoAjusteSpedByEntitySearch,GetJsonWEtlTabelaCodigoAjusteSpedByEntitySearch,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetWEtlTabelaCodigoAjusteSpedByEntitySearch,GetJsonWEtlTabelaCodigoAjusteSpedByEntitySearch,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new WEtlTabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -770,7 +770,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetWEtlTabelaCodigoAjusteSpedByEntitySearchNoAssociations,GetJsonWEtlTabelaCodigoAjusteSpedByEntitySearchNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetWEtlTabelaCodigoAjusteSpedByEntitySearchNoAssociations,GetJsonWEtlTabelaCodigoAjusteSpedByEntitySearchNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new WEtlTabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -980,7 +980,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetTabelaCodigoAjusteSpedByEntitySearch,GetJsonTabelaCodigoAjusteSpedByEntitySearch,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetTabelaCodigoAjusteSpedByEntitySearch,GetJsonTabelaCodigoAjusteSpedByEntitySearch,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new TabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -1029,7 +1029,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetTabelaCodigoAjusteSpedByEntitySearchNoAssociations,GetJsonTabelaCodigoAjusteSpedByEntitySearchNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetTabelaCodigoAjusteSpedByEntitySearchNoAssociations,GetJsonTabelaCodigoAjusteSpedByEntitySearchNoAssociations,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new TabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -1082,7 +1082,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetPagedWEtlTabelaCodigoAjusteSped,GetJsonPagedWEtlTabelaCodigoAjusteSped,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetPagedWEtlTabelaCodigoAjusteSped,GetJsonPagedWEtlTabelaCodigoAjusteSped,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new WEtlTabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -1131,7 +1131,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
             if (!IsSecure)
             {
                 // Only the counting operation's own name is listed, since it has no Json twin.
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetWEtlTabelaCodigoAjusteSpedCounting,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetWEtlTabelaCodigoAjusteSpedCounting,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new WEtlTabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -1166,7 +1166,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetPagedTabelaCodigoAjusteSped,GetJsonPagedTabelaCodigoAjusteSped,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetPagedTabelaCodigoAjusteSped,GetJsonPagedTabelaCodigoAjusteSped,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new TabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)
@@ -1209,7 +1209,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
         {
             if (!IsSecure)
             {
-                if (this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && !(",GetTabelaCodigoAjusteSpedCounting,").Contains("," + this.ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && this.ServiceContext != null && this.ServiceContext.Operation != null && (",GetTabelaCodigoAjusteSpedCounting,").Contains("," + this.ServiceContext.Operation.Name + ",")))
                 {
                     AuthorizationResult authResult = new TabelaCodigoAjusteSpedQueryCustomAuthorizationAutoAttribute().Authorize(this);
                     if (authResult != AuthorizationResult.Allowed)

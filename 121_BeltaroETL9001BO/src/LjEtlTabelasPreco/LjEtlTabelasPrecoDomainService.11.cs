@@ -37,7 +37,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
             // The auth check runs only while IsSecure is false; once it passes, IsSecure is set to
             // true, so later calls on this same service instance skip the check entirely.
             if (!this.IsSecure)
-                if (this.AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaOperacoesVendaByEntitySearchNoAssociations,GetJsonLojaOperacoesVendaByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaOperacoesVendaByEntitySearchNoAssociations,GetJsonLojaOperacoesVendaByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")))
                 {
                     LojaOperacoesVenda lojaOperacoesVenda = default(LojaOperacoesVenda);
                     var validations = new { Entity = lojaOperacoesVenda, ValidationMessage = "CustomAuthorization on GetLojaOperacoesVendaByEntitySearchNoAssociations() failed!" };
@@ -126,10 +126,10 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
         public IQueryable<LojaOperacoesPgtos> GetLojaOperacoesPgtosByEntitySearchNoAssociations(string serializedEntitySearch)
         {
             // Same guard as the sale-operations query: the check runs only when IsSecure is false
-            // and the current operation is one of the two names in the list, and a pass sets
-            // IsSecure to true.
+            // and the current operation is not one of the two names in the list (or is unknown),
+            // and a pass sets IsSecure to true.
             if (!this.IsSecure)
-                if (this.AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaOperacoesPgtosByEntitySearchNoAssociations,GetJsonLojaOperacoesPgtosByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))
+                if (!(this.AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaOperacoesPgtosByEntitySearchNoAssociations,GetJsonLojaOperacoesPgtosByEntitySearchNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")))
                 {
                     LojaOperacoesPgtos lojaOperacoesPgtos = default(LojaOperacoesPgtos);
                     var validations = new { Entity = lojaOperacoesPgtos, ValidationMessage = "CustomAuthorization on GetLojaOperacoesPgtosByEntitySearchNoAssociations() failed!" };

@@ -24,7 +24,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
         [LojaOperacoesVendaQueryCustomAuthorizationAuto()]
         public IQueryable<LojaOperacoesVenda> GetLojaOperacoesVendaNoAssociations() {
             #region IsSecure
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !",GetLojaOperacoesVendaNoAssociations,GetJsonLojaOperacoesVendaNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")) {
+            if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaOperacoesVendaNoAssociations,GetJsonLojaOperacoesVendaNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult authorizationResult = new LojaOperacoesVendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed) {
                     throw new DomainException(authorizationResult.ErrorMessage);
@@ -81,7 +81,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
         [Query(HasSideEffects = true)]
         public IQueryable<LojaOperacoesPgtos> GetLojaOperacoesPgtosNoAssociations() {
             #region IsSecure
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !",GetLojaOperacoesPgtosNoAssociations,GetJsonLojaOperacoesPgtosNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")) {
+            if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLojaOperacoesPgtosNoAssociations,GetJsonLojaOperacoesPgtosNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult authorizationResult = new LojaOperacoesPgtosQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed) {
                     throw new DomainException(authorizationResult.ErrorMessage);
@@ -117,7 +117,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
         [Query(HasSideEffects = true)]
         public IQueryable<LjFidelidadeOperacaoVenda> GetLjFidelidadeOperacaoVendaNoAssociations() {
             #region IsSecure
-            if (!IsSecure && AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && !",GetLjFidelidadeOperacaoVendaNoAssociations,GetJsonLjFidelidadeOperacaoVendaNoAssociations,".Contains("," + ServiceContext.Operation.Name + ",")) {
+            if (!IsSecure && !(AuthorizationContext != null && ServiceContext != null && ServiceContext.Operation != null && ",GetLjFidelidadeOperacaoVendaNoAssociations,GetJsonLjFidelidadeOperacaoVendaNoAssociations,".Contains("," + ServiceContext.Operation.Name + ","))) {
                 AuthorizationResult authorizationResult = new LjFidelidadeOperacaoVendaQueryCustomAuthorizationAutoAttribute().Authorize(this);
                 if (authorizationResult != AuthorizationResult.Allowed) {
                     throw new DomainException(authorizationResult.ErrorMessage);
