@@ -423,7 +423,7 @@ public class LxConfigBlocox : Beltaro.Data.Entity
             // Only the first search entry named "Exporting" drives the export filter. Without one,
             // the query is returned untouched and every configuration is listed.
             EntitySearch searchBase = searchList
-                    .Where(e => e.EntityName == "Exporting")
+                    ?.Where(e => e.EntityName == "Exporting")
                     .FirstOrDefault();
             bool Carga = false;
             int Take = 0;

@@ -338,7 +338,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoX
 			// FirstOrDefault leaves exportingSearch null when no "Exporting" entry exists. The
 			// IsNullOrEmpty checks below are what keep the GetExpressionValue calls from running
 			// in that case.
-			var exportingSearch = searchList.Where(e=>e.EntityName == "Exporting").FirstOrDefault();
+			var exportingSearch = searchList?.Where(e=>e.EntityName == "Exporting").FirstOrDefault();
 			var carga = false;
 			int pagination = 0;
 			if(!exportingSearch.IsNullOrEmpty())

@@ -33,7 +33,7 @@ namespace Beltaro.ETL9001.BO.LjEtlBlocoXCertificadoDigital
 
             // When no "Exporting" search is present, the query passes through untouched. isCarga
             // and take then keep their defaults and are never read.
-            var exportingSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exportingSearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool isCarga = false;
             int take = 0;
             if (!exportingSearch.IsNullOrEmpty())

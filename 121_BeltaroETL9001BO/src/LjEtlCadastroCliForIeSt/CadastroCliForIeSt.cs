@@ -45,7 +45,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCadastroCliForIeSt
 
             // The "Exporting" entry is optional. Without it the search is an ordinary unfiltered
             // query.
-            EntitySearch exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             
             bool carga = false;
             int top = 0;            

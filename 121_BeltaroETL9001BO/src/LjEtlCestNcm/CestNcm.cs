@@ -57,7 +57,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
             Beltaro.POS9522.EDM.ExtendedPOS9522 context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9522.EDM.ExtendedPOS9522;
 
             //Get the Exporting Search
-            EntitySearch exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             // With no "Exporting" criterion these defaults are never read, because both branches
             // below check for it first.
             bool carga = false;

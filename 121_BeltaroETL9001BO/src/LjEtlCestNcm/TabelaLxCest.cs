@@ -414,7 +414,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 			ExtendedPOS9522 context_2986 = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9522;
 			// With no "Exporting" entry the search is left unfiltered, and CARGA and
 			// PAGINACAO_TAKE keep their defaults of false and 0.
-			EntitySearch entityExporting_2988 = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault(); 
+			EntitySearch entityExporting_2988 = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault(); 
 			bool isCarga_2989 = false;
 			int qtdPaginacao_2990 = 0;
 			

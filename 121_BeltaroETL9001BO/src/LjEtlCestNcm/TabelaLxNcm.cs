@@ -556,7 +556,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
 			// one store query. When that context is not an ExtendedPOS9522, context is null.
 			ExtendedPOS9522 context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9522;
 
-			var extraExpressions = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+			var extraExpressions = searchList?.FirstOrDefault(e => e.EntityName == "Exporting");
 
 			bool carga = false;
 			int paginacao_take = 0;

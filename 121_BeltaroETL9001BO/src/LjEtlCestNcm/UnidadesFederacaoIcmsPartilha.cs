@@ -566,7 +566,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCestNcm
             // as-cast yields null, and the incremental branch would fail when it reaches
             // LJ_ETL_REPOSITORIO.
             Edms.ExtendedPOS9522 ExtendedDataBase = searchDefinition.GetPropertyValue("Context") as Edms.ExtendedPOS9522;
-            EntitySearch exportingSearch = searchList.Where((EntitySearch e) => (e.EntityName == "Exporting")).FirstOrDefault();
+            EntitySearch exportingSearch = searchList?.Where((EntitySearch e) => (e.EntityName == "Exporting")).FirstOrDefault();
             bool carga = false;
             int take = 0;
             if ((ObjectExtension.IsNullOrEmpty(exportingSearch) == false))

@@ -76,7 +76,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClassifFiscal
 		            
 		    // FirstOrDefault: with several "Exporting" entries only the first is used, and with
 		    // none, exporting is null.
-		    var exporting = searchList.Where(e=>e.EntityName == "Exporting").FirstOrDefault();
+		    var exporting = searchList?.Where(e=>e.EntityName == "Exporting").FirstOrDefault();
             
             var carga = false;
             // take stays 0 only when there is no Exporting entry, and then the branch that uses it

@@ -498,7 +498,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarFinalidade
             // The query's context is read by reflection and cast with "as", so model is null when
             // the query is not built on ExtendedPOS9502.
             var model = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9502;
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool isWriteForRep = false;
             int takeValue = 0;
             // CARGA and PAGINACAO_TAKE are cast directly, so a missing or wrongly typed expression

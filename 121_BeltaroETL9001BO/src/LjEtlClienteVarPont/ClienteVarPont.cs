@@ -37,7 +37,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClienteVarPont
 
             // There is at most one export descriptor. Its absence means an ordinary search and not
             // an export.
-            var exportingEntitySearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exportingEntitySearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             var carga = false;
             var take = 0;

@@ -2529,7 +2529,7 @@ namespace Beltaro.ETL9001.BO.LjEtlClientesVarejoLgpd
         {
             var extendedEntities = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
 
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             bool carga = false;
             int paginacaoTake = 0;

@@ -31,7 +31,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbEspecieSerie
 			// context, the value is null and the join below cannot be built.
 			var extendedContext = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
 			// Only the first entry named "Exporting" is read; any others are ignored.
-			var exportingSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var exportingSearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			var carga = false;
 			var take = 0;
 			// CARGA and PAGINACAO_TAKE are read only when an export is running; otherwise carga

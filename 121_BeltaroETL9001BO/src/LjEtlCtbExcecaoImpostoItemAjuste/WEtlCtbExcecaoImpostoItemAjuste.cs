@@ -1952,7 +1952,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbExcecaoImpostoItemAjuste
             Beltaro.POS9531.EDM.ExtendedPOS9531 ctx = ((System.Linq.IQueryable)searchDefinition).GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
             // Only the first search entry named "Exporting" is used; any further entries with that
             // name are ignored.
-            Beltaro.Tools.EntitySearch exportOpt = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            Beltaro.Tools.EntitySearch exportOpt = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool isCarga = false;
             // Take stays 0 unless an export entry supplies PAGINACAO_TAKE, and the value is passed
             // to Take unchanged. Take(0) on the grouped repository rows gives no keys to join, so

@@ -36,7 +36,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxCaracteristicaCfop
             // ExtendedPOS9531 this is null and the incremental join below cannot be built.
             var ctx = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             // Only the first entry named "Exporting" is used; later duplicates are ignored.
-            EntitySearch E = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch E = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             Boolean isCarga = false;
             Int32 takeSize = 0;

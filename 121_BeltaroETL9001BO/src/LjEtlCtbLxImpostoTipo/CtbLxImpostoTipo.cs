@@ -1204,7 +1204,7 @@ namespace Beltaro.ETL9001.BO.LjEtlCtbLxImpostoTipo
 			// runs in the same context and is translated into the same SQL statement.
 			ExtendedPOS9531 contextPOS = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
 			// Only the first search entry named "Exporting" is used. Any further ones are ignored.
-			EntitySearch exportingSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			EntitySearch exportingSearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			bool carga = false;
 			int take = 0;
 			

@@ -710,7 +710,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEntradas2
             // The export options arrive as a pseudo-entity named "Exporting" inside the search
             // list. When it is absent, realCarga stays false and PAGINACAO_TAKE stays 0, and the
             // query is left untouched.
-            EntitySearch culture = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch culture = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool realCarga = false;
             var PAGINACAO_TAKE = 0;
             if (!culture.IsNullOrEmpty())

@@ -27,7 +27,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueProdutos
         {
             var context = searchDefinition.GetPropertyValue("Context") as POS9531.EDM.ExtendedPOS9531;
             // Only the first "Exporting" entry is used.
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             var carga = false;
             var paginacao = 0;
             if (!exporting.IsNullOrEmpty())

@@ -39,7 +39,7 @@ namespace Beltaro.ETL9001.BO.LjEtlEstoqueSugestaoProduto
 		{
 
 			ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-			var searchExporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var searchExporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
 			bool carga = false;
 			int paginacaoTake = 0;

@@ -183,7 +183,7 @@ namespace Beltaro.ETL9001.BO.LjEtlFiliaisModelos
             var c = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             // Only the first search entry named "Exporting" is used. When there is none, carga
             // stays false and no repository filter is applied.
-            EntitySearch exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             var carga = false;
             var takeProp = 0;

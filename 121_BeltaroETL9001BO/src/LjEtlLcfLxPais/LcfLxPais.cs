@@ -491,7 +491,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxPais {
             Beltaro.POS9531.EDM.ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
             // Only the first search entry named "Exporting" counts. Without one, the query is
             // returned exactly as passed in.
-            Beltaro.Tools.EntitySearch searchExporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            Beltaro.Tools.EntitySearch searchExporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int limitRegistries = 0;
             if (!searchExporting.IsNullOrEmpty())

@@ -445,7 +445,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLcfLxUf
              // The EF context is read from the query so the log table can be joined inside the
              // same store query.
              var entities = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool IsPreExport = false;
             int PaginacaoTake = 0;
 

@@ -1701,7 +1701,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjAReceberCheques
 
 			// Only the first entry named "Exporting" is used. Any further entries with that name
 			// are ignored.
-			EntitySearch exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			EntitySearch exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			bool carga = false;
 			int tamanhoPaginaBulkGet = 0;
 

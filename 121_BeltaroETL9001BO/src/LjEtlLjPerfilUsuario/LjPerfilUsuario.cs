@@ -386,7 +386,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjPerfilUsuario
 
 			// Only the first EntitySearch named "Exporting" is read. Any later entries with that
 			// name are ignored.
-			Beltaro.Tools.EntitySearch exportingEntitySearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			Beltaro.Tools.EntitySearch exportingEntitySearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			bool carga = false;
 			int pageSize = 0;
 			// pageSize stays 0 and carga stays false when no export search is present. The check

@@ -400,7 +400,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjTransacao
 			global::Beltaro.POS9531.EDM.ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as global::Beltaro.POS9531.EDM.ExtendedPOS9531;
 			// FirstOrDefault yields null when no entry is named "Exporting", and the guards below
 			// rely on that.
-			var search = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var search = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			var carga = false;
 			var top = 0;
 			if (!search.IsNullOrEmpty())

@@ -1104,7 +1104,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLjValeProduto
 
             // FirstOrDefault makes the "Exporting" entry optional. If several entries share that
             // name, only the first one is read.
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int paginacaoTake = 0;
             // CARGA and PAGINACAO_TAKE are read only when an export entry exists. The direct casts

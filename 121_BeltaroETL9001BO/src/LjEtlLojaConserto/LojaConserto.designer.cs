@@ -1218,7 +1218,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaConserto
             var context = searchDefinition.GetPropertyValue("Context") as global::Beltaro.POS9531.EDM.ExtendedPOS9531;
 
             //Verifica se foi passada a variavel de exporting (séries - POS9531)
-            var searchItemExporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var searchItemExporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             var isFirstCarga = false;
             var pageSizeCarga = 0;
 

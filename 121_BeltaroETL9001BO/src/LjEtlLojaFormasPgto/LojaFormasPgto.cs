@@ -854,7 +854,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaFormasPgto
             // The EF context is read from the query itself, so the repository join runs in the
             // same context and becomes a single SQL statement.
             ExtendedPOS9531 POS9531Context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-            EntitySearch contextParameters = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch contextParameters = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             // Defaults used when there is no "Exporting" entry: treat it as incremental and take
             // nothing.

@@ -502,7 +502,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaIntermediadoresTransacaoFilial
             var context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             
             /* verify if it is an ETL routine executing, if it was, verify table */
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int take = 0;
             // The export parameters are read only when an "Exporting" search entry is present.

@@ -247,7 +247,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaMotivoCancConserto
 			// LJ_ETL_REPOSITORIO is joined through it; any other context makes this cast throw.
 			var entityContext = (ExtendedPOS9531)searchDefinition.GetPropertyValue("Context"); 
 			// Only the first search entry named "Exporting" is used; any later ones are ignored.
-			var eventList = (searchList.Where(e=> e.EntityName == "Exporting")).FirstOrDefault();
+			var eventList = ((searchList ?? new List<EntitySearch>()).Where(e=> e.EntityName == "Exporting")).FirstOrDefault();
 			Boolean carga = false;
 			int takeValue = 0;
 			if (!eventList.IsNullOrEmpty())

@@ -347,7 +347,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaProcessos
 			ExtendedPOS9531 ctx = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
 
 			// Verifica se a query é uma carga
-			var exportingSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var exportingSearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			// A full load (CARGA true) skips the repository join and exports every row; takeSize
 			// then goes unused.
 			Boolean isCargaIncial = false;

@@ -476,7 +476,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaTiposEntradaSaida
 			var context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
             // Only the search entry named "Exporting" carries the ETL parameters. Without it the
             // query is returned unchanged, and the full table is published.
-            var searchParameters = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var searchParameters = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool fetchAllData = false;
             int nRegs = 0;
 

@@ -1683,7 +1683,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojaVendedores
             var ctx = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             // Export settings arrive as a search entry named "Exporting". Only the first such
             // entry is used, and without one this method does nothing.
-            var extractExportingInfo = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var extractExportingInfo = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             // These defaults apply when there is no export entry. Neither is read in that case,
             // because the filter block below is skipped.
             var isReading = false;

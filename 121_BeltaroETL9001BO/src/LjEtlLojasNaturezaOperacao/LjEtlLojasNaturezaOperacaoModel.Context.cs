@@ -530,7 +530,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLojasNaturezaOperacao
             // The cast assumes the query's Context property holds an ExtendedPOS9531. Any other
             // context throws an InvalidCastException here.
             ExtendedPOS9531 context = (ExtendedPOS9531)searchDefinition.GetPropertyValue("Context");
-            EntitySearch searchIndicadores = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch searchIndicadores = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool hasCarga = false;
             // With no "Exporting" entry takeCount stays 0, but it is only used inside the
             // incremental branch, which that case never enters.

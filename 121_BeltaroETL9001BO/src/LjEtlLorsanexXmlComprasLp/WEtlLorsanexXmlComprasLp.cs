@@ -848,7 +848,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLorsanexXmlComprasLp {
             var adapter = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             // FirstOrDefault yields null when the search list carries no "Exporting" entry. In
             // that case carga stays false, take stays 0, and the query is returned unchanged.
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int take = 0;
             if(!exporting.IsNullOrEmpty()) {

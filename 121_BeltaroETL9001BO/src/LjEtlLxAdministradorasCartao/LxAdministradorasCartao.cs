@@ -322,7 +322,7 @@ namespace Beltaro.ETL9001.BO.LjEtlLxAdministradorasCartao
             ExtendedPOS9531 repeClient = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             // Only the first search entry named after ReturnType.Exporting is used. Any other
             // entries in searchList do not affect this filter.
-            EntitySearch es = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch es = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             Boolean carga = false;
             Int32 paginacao = 0;
             // CARGA and PAGINACAO_TAKE are cast directly, so an Exporting entry must carry both,

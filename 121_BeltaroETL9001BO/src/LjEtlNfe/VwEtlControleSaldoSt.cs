@@ -1091,7 +1091,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
             var entity = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
             // The "Exporting" search entry carries the export parameters. When several are
             // present, only the first one is used.
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             var carga = false;
             // Defaults used when the search is not part of an export. They matter only in that
             // case, because the repository filter below requires an "Exporting" entry.

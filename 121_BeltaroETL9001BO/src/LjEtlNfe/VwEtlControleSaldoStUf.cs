@@ -669,7 +669,7 @@ namespace Beltaro.ETL9001.BO.LjEtlNfe
             // query.
             Beltaro.POS9531.EDM.ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
 
-            Beltaro.Tools.EntitySearch expVar2 = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            Beltaro.Tools.EntitySearch expVar2 = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             bool carga = false;
             int paginacaoTake = 0;

@@ -717,7 +717,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutos
 			var context =  searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.POS9531;
 			// Only the first search entry named "Exporting" is looked at. Its presence alone turns
 			// on the filter, and its values are not used.
-			var exportingSearch =  searchList.Where( e => e.EntityName == "Exporting").FirstOrDefault();
+			var exportingSearch =  searchList?.Where( e => e.EntityName == "Exporting").FirstOrDefault();
 			if (!exportingSearch.IsNullOrEmpty())
 			{
 		    	// The inner join keeps only rows whose CodigoTabPreco has a TABELAS_PRECO row

@@ -1198,7 +1198,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosBarra
             ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             // Only the search entry named "Exporting" matters here. Without it the query is
             // returned unchanged, which behaves as a full load.
-            EntitySearch entitySearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch entitySearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 
             // The defaults apply when there is no Exporting entry: the load flag is false and the
             // page size is zero, but the replication branch below is skipped anyway.

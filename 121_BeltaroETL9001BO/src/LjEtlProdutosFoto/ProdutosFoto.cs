@@ -622,7 +622,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosFoto
 
             // The "Exporting" entry in searchList marks an ETL export request. Ordinary searches
             // do not carry it and get only the size filter.
-            var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int Take = 0;
             if (!exporting.IsNullOrEmpty())

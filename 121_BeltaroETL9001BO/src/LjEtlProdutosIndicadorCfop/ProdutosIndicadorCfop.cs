@@ -406,7 +406,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosIndicadorCfop
 			Int32 cargaTam = 0;
 
 			// Procura os parâmetros
-			exportingTable = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			exportingTable = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			// CARGA and PAGINACAO_TAKE are read only when an "Exporting" search entry is present.
 			// Otherwise isCarga stays false and cargaTam stays 0.
 			if (!exportingTable.IsNullOrEmpty())

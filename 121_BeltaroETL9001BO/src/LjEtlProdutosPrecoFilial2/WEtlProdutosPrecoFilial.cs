@@ -1463,7 +1463,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecoFilial2
 			var ctx = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
 			// Only the first search entry named "Exporting" drives export behaviour. Other entries
 			// in searchList are ignored here.
-			var exportSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var exportSearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			
 			bool carga = false;
 			int paginacaoTake = 0;

@@ -794,7 +794,7 @@ namespace Beltaro.ETL9001.BO.LjEtlProdutosPrecosOn
             // The Context property is read by reflection and cast with as, so a query not built on
             // ExtendedPOS9531 gives null here.
             var context = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
-            var position = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+            var position = searchList?.FirstOrDefault(e => e.EntityName == "Exporting");
             bool cargaHist = false;
             int page = 0;
             // When an Exporting entry is present it must carry CARGA as a bool and PAGINACAO_TAKE

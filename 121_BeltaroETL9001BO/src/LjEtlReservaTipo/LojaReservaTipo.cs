@@ -299,7 +299,7 @@ public static void OnSearching(ref System.Linq.IQueryable<LojaReservaTipo> searc
     // The search list carries at most one meaningful "Exporting" entry; only the first one found
     // is used. When none is present, the user's query passes through unchanged and no paging is
     // applied here.
-    var exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+    var exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
     var carga = false;
     var take = 0;
     // An "Exporting" entry must supply CARGA as a Boolean and PAGINACAO_TAKE as an int. The direct

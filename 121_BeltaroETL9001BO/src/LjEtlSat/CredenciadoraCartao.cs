@@ -30,7 +30,7 @@ namespace Beltaro.ETL9001.BO.LjEtlSat
             // Context is read by reflection from the query object. It is null when the query was
             // not built from ExtendedPOS9531, and the join below would then fail.
             ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
-            var exportingSearch = searchList.FirstOrDefault(e => e.EntityName == "Exporting");
+            var exportingSearch = searchList?.FirstOrDefault(e => e.EntityName == "Exporting");
             var isRefreshing = false;
             var top = 0;
             if (!exportingSearch.IsNullOrEmpty())

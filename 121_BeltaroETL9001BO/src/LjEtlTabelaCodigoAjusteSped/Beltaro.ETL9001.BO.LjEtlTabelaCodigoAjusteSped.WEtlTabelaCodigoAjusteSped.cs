@@ -715,7 +715,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelaCodigoAjusteSped
             ExtendedPOS9531 context = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
             // Only the first search entry named "Exporting" is used, and any later entries with
             // that name are ignored.
-            EntitySearch exporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            EntitySearch exporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             bool carga = false;
             int paginacaoTake = 0;
             // CARGA, PAGINACAO_TAKE and CTRL_MULTI_EMPRESA are unboxed directly. Each one must be

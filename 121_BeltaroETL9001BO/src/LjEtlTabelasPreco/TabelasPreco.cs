@@ -1856,7 +1856,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPreco
 			var ejContextTabelasPreco = global::Beltaro.Tools.ObjectExtension.GetPropertyValue(searchDefinition, "Context") as global::Beltaro.POS9531.EDM.ExtendedPOS9531;
 			// The export parameters travel as a pseudo entity search named "Exporting". When
 			// several are present, only the first one is used.
-			var searchExporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var searchExporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			var filterCarga = false;
 			// This stays 0 unless an Exporting search supplies PAGINACAO_TAKE. It is only read on
 			// the export branch, where Take(0) would return an empty page.

@@ -603,7 +603,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTabelasPrecoFilial {
 			ExtendedPOS9531 ctx = searchDefinition.GetPropertyValue("Context") as ExtendedPOS9531;
 			// Only the first search named "Exporting" is used. Any later ones with that name are
 			// ignored.
-			EntitySearch exportingSearch = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			EntitySearch exportingSearch = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			bool isCarga = false;
 			int paginacao = 0;
 			//Método de carga

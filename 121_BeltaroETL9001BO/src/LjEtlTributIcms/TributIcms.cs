@@ -492,7 +492,7 @@ namespace Beltaro.ETL9001.BO.LjEtlTributIcms
 			// The EDM context is taken from the query itself, so the repository subquery runs
 			// against the same context as the tax-rate query and can be joined to it.
 			var ctx = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
-			var objExporting = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+			var objExporting = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
 			bool carga = false;
 			int paginacaoTake = 0;
 			if (!objExporting.IsNullOrEmpty())

@@ -407,7 +407,7 @@ namespace Beltaro.ETL9001.BO.LjEtlUnidadesFederacao
             // when it is built.
             var ExtendedDb = searchDefinition.GetPropertyValue("Context") as Beltaro.POS9531.EDM.ExtendedPOS9531;
             // Only the first search item named "Exporting" is used. Any others are ignored.
-            var exportingSearchItem = searchList.Where(e => e.EntityName == "Exporting").FirstOrDefault();
+            var exportingSearchItem = searchList?.Where(e => e.EntityName == "Exporting").FirstOrDefault();
             
             bool CARGA = false;
             int take = 0;
