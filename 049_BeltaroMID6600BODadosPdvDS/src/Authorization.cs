@@ -18,9 +18,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -92,9 +93,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -122,9 +124,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -152,9 +155,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -182,9 +186,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioClient", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -212,9 +217,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.vol", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.vol", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -242,9 +248,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.vol", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.vol", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -272,9 +279,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.vol", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.vol", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -302,9 +310,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.vol", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.vol", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

@@ -63,22 +63,22 @@ public class ExcessoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttrib
 {
 
      /// <summary>
-     /// Holds the domain service whose headers identify the caller; stays null until a context
-     /// supplies one or Authorize sets it.
+     /// Set by Authorize. A service found in a call's context is not kept here: the framework
+     /// shares this attribute instance between requests, so each call looks up its own.
      /// </summary>
      private DadosPdvDSDomainService _domainService = null;
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          // The service is looked up only while the field is still null, so a value set earlier on
-          // this instance by Authorize or by a previous call is reused and the context is never
-          // asked again. The `as` cast leaves the field null when the context holds no
-          // DadosPdvDSDomainService, and the check then falls back to the HTTP headers.
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          // The service given to Authorize is used when there is one; otherwise it is looked up
+          // from this call's context and not kept on the attribute instance, which the framework
+          // shares between requests.
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
           // The resource string must match the key the permission service knows for this record
           // type; changing it changes which permission is checked. Headers come from the domain
           // service when one is known, otherwise from the current HTTP request via ServiceHelper.
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Excesso", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Excesso", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      /// <summary>
@@ -87,7 +87,7 @@ public class ExcessoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttrib
      /// </summary>
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
      {
-          // The field is always overwritten here, even with null, so a service cached by an
+          // The field is always overwritten here, even with null, so a service stored by an
           // earlier call on this instance does not carry into this check.
           _domainService = domainService;
           // Principal and context are passed as null; the principal is never read, and a null
@@ -106,8 +106,9 @@ public class ExcessoInsertCustomAuthorizationAutoAttribute : AuthorizationAttrib
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Excesso", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Excesso", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -127,8 +128,9 @@ public class ExcessoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttrib
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Excesso", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Excesso", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -148,8 +150,9 @@ public class ExcessoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribu
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Excesso", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Excesso", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -216,9 +219,10 @@ public class ExportaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttrib
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
           // The resource key is Exporta, and it must match what the permission service expects.
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Exporta", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Exporta", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -229,7 +233,9 @@ public class ExportaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttrib
 }
 
 /// <summary>
-/// Insert check for Exporta; it shares the caching rules of the other auto attributes.
+/// Insert check for Exporta. The service given to Authorize is used when there is one;
+/// otherwise it is looked up from each call's context and not kept on the attribute
+/// instance.
 /// </summary>
 public class ExportaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 {
@@ -238,8 +244,9 @@ public class ExportaInsertCustomAuthorizationAutoAttribute : AuthorizationAttrib
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Exporta", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Exporta", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -250,7 +257,9 @@ public class ExportaInsertCustomAuthorizationAutoAttribute : AuthorizationAttrib
 }
 
 /// <summary>
-/// Delete check for Exporta; it shares the caching rules of the other auto attributes.
+/// Delete check for Exporta. The service given to Authorize is used when there is one;
+/// otherwise it is looked up from each call's context and not kept on the attribute
+/// instance.
 /// </summary>
 public class ExportaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 {
@@ -259,8 +268,9 @@ public class ExportaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttrib
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Exporta", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Exporta", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -271,7 +281,9 @@ public class ExportaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttrib
 }
 
 /// <summary>
-/// Query check for Exporta; it shares the caching rules of the other auto attributes.
+/// Query check for Exporta. The service given to Authorize is used when there is one;
+/// otherwise it is looked up from each call's context and not kept on the attribute
+/// instance.
 /// </summary>
 public class ExportaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 {
@@ -280,8 +292,9 @@ public class ExportaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribu
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Exporta", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Exporta", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -348,8 +361,9 @@ public class Grupo_IIUpdateCustomAuthorizationAutoAttribute : AuthorizationAttri
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Grupo_II", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Grupo_II", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -369,8 +383,9 @@ public class Grupo_IIInsertCustomAuthorizationAutoAttribute : AuthorizationAttri
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Grupo_II", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Grupo_II", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -390,8 +405,9 @@ public class Grupo_IIDeleteCustomAuthorizationAutoAttribute : AuthorizationAttri
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Grupo_II", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Grupo_II", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -411,8 +427,9 @@ public class Grupo_IIQueryCustomAuthorizationAutoAttribute : AuthorizationAttrib
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Grupo_II", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Grupo_II", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -478,8 +495,9 @@ public class InfIntermedUpdateCustomAuthorizationAutoAttribute : AuthorizationAt
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.InfIntermed", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.InfIntermed", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -499,8 +517,9 @@ public class InfIntermedInsertCustomAuthorizationAutoAttribute : AuthorizationAt
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.InfIntermed", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.InfIntermed", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -520,8 +539,9 @@ public class InfIntermedDeleteCustomAuthorizationAutoAttribute : AuthorizationAt
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.InfIntermed", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.InfIntermed", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -541,8 +561,9 @@ public class InfIntermedQueryCustomAuthorizationAutoAttribute : AuthorizationAtt
 
      protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
      {
-          if(_domainService == null)_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.InfIntermed", (_domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers));
+          var domainService = _domainService;
+          if(domainService == null)domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+          return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.InfIntermed", (domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers));
      }
 
      public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -25,16 +25,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Se possui autorização</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up in the RIA context only while the field is still null. Once
-            // set, it stays for later calls on this instance. A null context, or a service of
-            // another type (the as cast gives null), leaves the field null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               // Without a domain service, the headers of the current HTTP request are used instead
               // of the service's Headers.
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Insert,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -64,11 +65,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // Same service resolution and header fallback as the insert check. Only the operation
             // type differs, and the entity name is the same string.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Delete,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -90,13 +92,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Se possui autorização</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Query check. A service cached by an earlier Authorize call is reused here even when
-            // the pipeline supplies a context.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Query,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

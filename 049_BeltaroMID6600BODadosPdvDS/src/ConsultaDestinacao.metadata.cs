@@ -95,16 +95,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Se possui autorização</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The GetService lookup runs only while no service is held. A null context, or a
-            // registered service that is not a DadosPdvDSDomainService, leaves the field null, and
-            // the check then falls back to the HTTP headers.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               // The operation type and this literal entity name together select the permission.
               // Renaming the class does not change the string.
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Update,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.ConsultaDestinacao",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -113,7 +114,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any service cached earlier. With null the check reads the current HTTP
+            // Replaces any service stored earlier. With null the check reads the current HTTP
             // headers unless a later context supplies a service.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -134,11 +135,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // Insert check. Resolution and header fallback match the update check, and only the
             // operation type differs.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Insert,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.ConsultaDestinacao",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -162,11 +164,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // Delete check. It is built the same way as the update check, with a different
             // operation type.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Delete,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.ConsultaDestinacao",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -188,13 +191,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Se possui autorização</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Query check. The same cached-service rule applies, so a service kept from an earlier
-            // call wins over the context.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Query,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.ConsultaDestinacao",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

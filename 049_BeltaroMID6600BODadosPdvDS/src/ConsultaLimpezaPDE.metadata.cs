@@ -93,16 +93,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Se possui autorização</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The field acts as a cache. The context is consulted only while it is null. When the
-            // context is null or yields another type, the field stays null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               // The headers come from the domain service when one is held, otherwise from the
               // current HTTP request. The entity name is fixed text and does not follow class
               // renames.
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Update,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.ConsultaLimpezaPDE",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -111,7 +113,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Assigning here overwrites whatever an earlier call cached. Passing null sends the
+            // Assigning here overwrites whatever an earlier call stored. Passing null sends the
             // check to the HTTP headers.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -132,11 +134,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // Insert variant. Only the operation type changes, and service resolution is the same
             // as for update.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Insert,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.ConsultaLimpezaPDE",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -159,11 +162,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Delete variant. The same resolution rules apply.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Delete,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.ConsultaLimpezaPDE",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -185,13 +189,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Se possui autorização</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Query variant. A service set by Authorize stays in the field and is used in place of
-            // the context lookup.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Query,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.ConsultaLimpezaPDE",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

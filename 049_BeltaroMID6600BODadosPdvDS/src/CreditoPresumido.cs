@@ -75,16 +75,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A domain service kept from an earlier call wins over the one in the context, so the
-			// context lookup runs only while the field is null. A null context leaves the field
-			// null.
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
 			// With no domain service, headers come from ServiceHelper.GetHttpHeaders, i.e. the
 			// current HTTP request. The string key must match the name the permission store uses
 			// for this entity.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		/// <summary>
@@ -108,12 +109,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
+			var domainService = _domainService;
+			if (domainService == null)
 
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -129,10 +131,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -148,10 +151,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders());
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.CreditoPresumido", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders());
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -15,15 +15,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		/// </summary>
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            // The service is looked up only while the field is still null, so a service already
-            // stored by Authorize or by an earlier call on this same instance is used instead of
-            // the one in the context. A null context, or a registered service that is not a
-            // DadosPdvDSDomainService, leaves the field null.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The permission service's result is returned unchanged. The second argument is a
 			// literal resource key, so renaming the entity class does not change which permission
 			// is checked.
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaNF", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaNF", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		/// <summary>
@@ -42,8 +42,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		}
 
 		/// <summary>
-		/// This field lives on the attribute instance and keeps its value between calls. It is not
-		/// reset per request.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private DadosPdvDSDomainService _domainService = null;
 	}
@@ -103,10 +103,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The action type and resource key must agree with the class name. A mismatch would
 			// check a different permission than the attribute's name suggests.
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaProcessoIncompleto", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaProcessoIncompleto", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -125,8 +126,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaProcessoIncompleto", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaProcessoIncompleto", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -145,8 +147,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaProcessoIncompleto", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaProcessoIncompleto", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -165,8 +168,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaProcessoIncompleto", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaProcessoIncompleto", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -229,8 +233,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarNumeroSessaoSAT", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarNumeroSessaoSAT", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -249,8 +254,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarNumeroSessaoSAT", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarNumeroSessaoSAT", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -269,8 +275,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarNumeroSessaoSAT", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarNumeroSessaoSAT", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -289,8 +296,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarNumeroSessaoSAT", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarNumeroSessaoSAT", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -353,8 +361,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarStatusSAT", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarStatusSAT", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -373,8 +382,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarStatusSAT", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarStatusSAT", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -393,8 +403,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarStatusSAT", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarStatusSAT", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -413,8 +424,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarStatusSAT", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosConsultarStatusSAT", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -477,8 +489,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.DadosEmissor", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.DadosEmissor", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -497,8 +510,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.DadosEmissor", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.DadosEmissor", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -517,8 +531,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.DadosEmissor", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.DadosEmissor", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -537,8 +552,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	{ 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) 
 		{ 
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosEmissor", _domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): _domainService.Headers));
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return (Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.DadosEmissor", domainService==null? Beltaro.Tools.ServiceHelper.GetHttpHeaders(): domainService.Headers));
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

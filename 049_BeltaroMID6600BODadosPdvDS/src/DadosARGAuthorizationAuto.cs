@@ -15,16 +15,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		// The lookup runs only while the field is null, and the instance then keeps the
-    		// service it found. The "as" cast yields null when the context returns another type,
-    		// and a null context skips the lookup.
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		// The service given to Authorize is used when there is one; otherwise it is looked up
+    		// from this call's context and not kept on the attribute instance, which the framework
+    		// shares between requests.
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             // The resource name is a plain string, so renaming the entity type does not change it.
             // With no service, the current HTTP request headers are sent.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosARG", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -49,11 +50,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosARG", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -73,11 +75,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosARG", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -97,11 +100,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosARG", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

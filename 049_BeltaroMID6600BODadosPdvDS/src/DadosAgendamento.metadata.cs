@@ -94,16 +94,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Se possui autorização</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The domain service is fetched from the RIA context only while none is cached. If the
-            // context is null or holds a service of another type, the field stays null and the
-            // HTTP headers are used.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               // The permission is chosen by the operation type plus this literal entity name,
               // which a class rename does not update.
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Update,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.DadosAgendamento",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -112,7 +113,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Any previously cached service is replaced. Null makes the check read the current
+            // Any previously stored service is replaced. Null makes the check read the current
             // HTTP headers unless a later context supplies a service.
             _domainService = domainService;
             return IsAuthorized(null, null);
@@ -132,11 +133,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Insert check. It is identical to the update check apart from the operation type.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Insert,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.DadosAgendamento",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -159,11 +161,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Delete check. It is identical to the update check apart from the operation type.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Delete,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.DadosAgendamento",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -187,11 +190,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // Query check. Once Authorize has stored a service, that service is used even when a
             // context is later passed in.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Query,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.DadosAgendamento",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -15,15 +15,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		// The lookup runs only while the field is null. After that, this instance keeps
-    		// reusing the service it found or was given.
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		// The service given to Authorize is used when there is one; otherwise it is looked up
+    		// from this call's context and not kept on the attribute instance, which the framework
+    		// shares between requests.
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             // When no domain service is known, the headers come from the current HTTP request
             // instead.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosAgendamentoCancelamento", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -46,11 +48,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosAgendamentoCancelamento", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

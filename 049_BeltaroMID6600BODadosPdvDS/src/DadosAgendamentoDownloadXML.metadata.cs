@@ -94,13 +94,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Se possui autorização</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is queried only while no service is cached. A null context or a service
-            // of another type leaves the field null, and the HTTP headers are used.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof (DadosPdvDSDomainService)) as DadosPdvDSDomainService;
               return BeltaroAutorization.ValidateAuthorization(
                                                                      AuthorizationType.Update,
                                                                      "Beltaro.MID6600.BO.DadosPdvDS.DadosAgendamentoDownloadXML",
-                                                                     _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                                     domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>

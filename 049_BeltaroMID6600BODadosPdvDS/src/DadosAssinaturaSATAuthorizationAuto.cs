@@ -15,16 +15,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		// The service is resolved once per instance, because a non-null field skips the
-    		// lookup. A service handed to Authorize therefore wins over the context. A null
-    		// context, or a service of another type, leaves the field null.
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		// The service given to Authorize is used when there is one; otherwise it is looked up
+    		// from this call's context and not kept on the attribute instance, which the framework
+    		// shares between requests.
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request. The resource string is fixed and does not follow type renames.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosAssinaturaSAT", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -47,11 +48,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosAssinaturaSAT", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -71,11 +73,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosAssinaturaSAT", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -95,11 +98,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosAssinaturaSAT", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -15,15 +15,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		// The lookup runs only while the field is null, and the result is kept on this
-    		// instance. A null context or a service of another type leaves the field null.
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		// The service given to Authorize is used when there is one; otherwise it is looked up
+    		// from this call's context and not kept on the attribute instance, which the framework
+    		// shares between requests.
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             // With no service, the headers come from the current HTTP request. The resource name
             // is a fixed string that does not follow renames.
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCanceladaInutilizada", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -45,11 +47,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCanceladaInutilizada", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -69,11 +72,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-    		if (_domainService == null)
-        		_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
+    		var domainService = _domainService;
+    		if (domainService == null)
+        		domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;		
 
             return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCanceladaInutilizada", 
-                                                          _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+                                                          domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -18,27 +18,29 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosTesteFimAFimSATUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Cached for the life of this attribute instance. Once it is set, later IsAuthorized calls
-		/// skip the context lookup and keep using this service's headers.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private DadosPdvDSDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while nothing is cached. A service set earlier through
-			// Authorize is therefore never replaced by the context's service.
-			if (this._domainService == null)
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
 				// GetService can return null, or a different type that the "as" cast turns into
 				// null. Either way the check falls back to the ambient HTTP headers.
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
 			// The entity name must match the full type name the authorization service knows, here
 			// "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT". A typo or a rename means the
 			// service is asked about a different resource. Headers come from the domain service
 			// when one is available, otherwise from the current request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -48,7 +50,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		/// </summary>
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
 		{
-			// Assigned unconditionally, so calling this with null clears a service cached by an
+			// Assigned unconditionally, so calling this with null clears a service stored by an
 			// earlier call.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
@@ -56,8 +58,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	}
 
 	/// <summary>
-	/// Delete check for DadosTesteFimAFimSAT. It has the same caching and header fallback as the
-	/// update check.
+	/// Delete check for DadosTesteFimAFimSAT. The service given to Authorize is used when there
+	/// is one; otherwise it is looked up from each call's context and not kept on the attribute
+	/// instance.
 	/// </summary>
 	public class DadosTesteFimAFimSATDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -65,12 +68,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -81,8 +85,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	}
 
 	/// <summary>
-	/// Query check for DadosTesteFimAFimSAT. It has the same caching and header fallback as the
-	/// update check.
+	/// Query check for DadosTesteFimAFimSAT. The service given to Authorize is used when there
+	/// is one; otherwise it is looked up from each call's context and not kept on the attribute
+	/// instance.
 	/// </summary>
 	public class DadosTesteFimAFimSATQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -90,12 +95,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -115,12 +121,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosTipoEnvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosTipoEnvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -139,12 +146,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosTipoEnvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosTipoEnvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -163,12 +171,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosTipoEnvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosTipoEnvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -187,12 +196,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosTipoEnvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosTipoEnvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -212,12 +222,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosVeicTransp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosVeicTransp", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -236,12 +247,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosVeicTransp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosVeicTransp", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -260,12 +272,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosVeicTransp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosVeicTransp", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -284,12 +297,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosVeicTransp", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosVeicTransp", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -309,12 +323,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosVendaSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosVendaSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -333,12 +348,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosVendaSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosVendaSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -357,12 +373,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosVendaSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosVendaSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -381,12 +398,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosVendaSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosVendaSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -406,12 +424,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -430,12 +449,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -454,12 +474,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -470,7 +491,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	}
 
 	/// <summary>
-	/// Query check for DadosXml. As in every Auto class, a service cached from an earlier call
+	/// Query check for DadosXml. As in every Auto class, a service stored from an earlier call
 	/// takes precedence over the context passed in.
 	/// </summary>
 	public class DadosXmlQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -479,12 +500,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (this._domainService == null)
+			var domainService = this._domainService;
+			if (domainService == null)
 			{
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			}
 
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosXml", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosXml", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -12,8 +12,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 {
     /// <summary>
     /// Asks the central authorization service whether the caller may insert DadosTesteFimAFimSAT
-    /// records. The domain service is held in a field, so a later call on the same instance reuses
-    /// it.
+    /// records. The service given to Authorize is used when there is one; otherwise it is looked
+    /// up from each call's context and not kept on the attribute instance.
     /// </summary>
     public class DadosTesteFimAFimSATInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
@@ -21,14 +21,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // A null context or an unregistered service leaves the field null, and the check
                 // then reads the current HTTP request headers.
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosTesteFimAFimSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

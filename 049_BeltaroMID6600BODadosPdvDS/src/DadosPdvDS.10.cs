@@ -90,8 +90,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class adiUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This value stays on the attribute instance between calls. Once it is non-null, only
-        /// Authorize replaces it; the lookup in IsAuthorized fills it only while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         DadosPdvDSDomainService _domainService = null;
         /// <summary>
@@ -100,16 +100,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The `as` binds tighter than `??`, so a service already kept in the field wins and
-            // the context is asked only while the field is null. A null context (as on the
-            // Authorize path) or a service of another type leaves the field null instead of
-            // throwing.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The resource string and ForChange together pick the permission that is checked, so
             // changing either one checks a different permission. Headers come from the domain
             // service when one is known and its Headers is not null, and otherwise from
             // ServiceHelper.GetHttpHeaders(). The principal plays no part in the decision.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.adi", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         /// <summary>
         /// This runs the same check from code rather than through the framework. Passing a service
@@ -144,8 +143,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.adi", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -171,8 +170,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.adi", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -199,10 +198,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // ForView is the permission type for queries. The same resource string as the adi
             // change, insert and delete checks keeps all four under one permission entry.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.adi", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.adi", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -293,11 +292,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // This resource string must match the permission entry for
             // AgendamentoDownloadXmlCompartilhado. The insert, delete and view checks below use
             // the same string.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -321,8 +320,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -348,8 +347,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -373,8 +372,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.AgendamentoDownloadXmlCompartilhado", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -465,10 +464,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The AjusteGuarda insert, delete and view checks share this resource string; only the
             // permission type differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -492,8 +491,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -517,8 +516,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -542,8 +541,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.AjusteGuarda", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -635,10 +634,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The Arma insert, delete and view checks share this resource string; only the
             // permission type differs.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Arma", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -662,8 +661,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Arma", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -687,8 +686,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Arma", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -712,8 +711,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Arma", _domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Arma", domainService?.Headers ?? Beltaro.Tools.ServiceHelper.GetHttpHeaders());
         }
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {

@@ -35,25 +35,26 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
     public class DadosNfEntradaRetornoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 
         /// <summary>
-        /// Cached per attribute instance; whichever service is stored first decides which headers
-        /// every later check on this instance reads.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            // The domain service is looked up only while the field is still null, so a service
-            // handed in through Authorize is kept and the context is never consulted; once set,
-            // the field is reused on every later call on this same attribute instance.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request through ServiceHelper, so a call made outside a request with no domain
             // service has only whatever ServiceHelper returns there.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaRetorno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaRetorno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
         /// Lets code call the permission check directly, outside the attribute pipeline; the given
-        /// domain service replaces any one cached earlier, and passing null clears it so the next
+        /// domain service replaces any one stored earlier, and passing null clears it so the next
         /// check falls back to the context or the request headers.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -72,8 +73,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaRetorno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaRetorno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -90,8 +92,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaRetorno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaRetorno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -108,11 +111,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The record name string has to match the full type name exactly as the permission
             // check knows it, so renaming the type or its namespace also means changing this
             // literal.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaRetorno", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaRetorno", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -156,10 +160,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The literal names DadosNfEntradaStatusHubFiscal and must follow that type if it is
             // ever renamed.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaStatusHubFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaStatusHubFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -175,8 +180,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaStatusHubFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaStatusHubFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -192,8 +198,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaStatusHubFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaStatusHubFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -209,8 +216,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaStatusHubFiscal", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaStatusHubFiscal", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -252,10 +260,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The literal record name has to stay in step with the Dados_EDFReinf type name,
             // underscore included.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Dados_EDFReinf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Dados_EDFReinf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -271,8 +280,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Dados_EDFReinf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Dados_EDFReinf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -288,8 +298,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Dados_EDFReinf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Dados_EDFReinf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -305,8 +316,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Dados_EDFReinf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Dados_EDFReinf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -348,8 +360,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DashBoardTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DashBoardTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -365,8 +378,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DashBoardTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DashBoardTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -382,8 +396,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DashBoardTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DashBoardTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -399,8 +414,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DashBoardTotais", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DashBoardTotais", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {

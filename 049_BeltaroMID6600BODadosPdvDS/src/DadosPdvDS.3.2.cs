@@ -32,10 +32,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service already stored in the field is kept, so a context passed by the framework
-            // is read only while the field is still null. When the attribute is called through
-            // Authorize, the service given there takes precedence over any context.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // When no service is available, the headers come from the current HTTP request instead
             // of from the service. The call then needs an active request to carry the caller's
@@ -44,7 +45,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.DashBoardUF",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -64,8 +65,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         }
 
         /// <summary>
-        /// Held per attribute instance and overwritten on each Authorize call. If the same instance
-        /// serves several calls, the value from the last assignment is what the next check uses.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
     }
@@ -82,16 +83,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the insert right against the DashBoardUF rules. The trailing false argument
             // matches every other check in this file and is passed as given.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.DashBoardUF",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -122,16 +125,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the delete right against the DashBoardUF rules. The headers come from the
             // service when one is stored, otherwise from the current request.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.DashBoardUF",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -162,16 +167,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the query right against the DashBoardUF rules, in contrast to
             // DashBoardUFQueryCustomAuthorizationAttribute, which always allows.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.DashBoardUF",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -263,14 +270,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Same lookup rule as the DashBoardUF checks, here for the detExport rules.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // The resource key "Beltaro.MID6600.BO.DadosPdvDS.detExport" must match the rules
             // stored in the database for the change right to be granted.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.detExport",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -301,15 +309,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the insert right against the detExport rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.detExport",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -340,15 +350,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the delete right against the detExport rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.detExport",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -379,15 +391,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the query right against the detExport rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.detExport",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -479,14 +493,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Same lookup rule as the other database-backed checks, here for the DI rules.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // The resource key "Beltaro.MID6600.BO.DadosPdvDS.DI" selects the stored rules for the
             // change right on DI.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.DI",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -517,15 +532,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the insert right against the DI rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.DI",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -556,15 +573,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the delete right against the DI rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.DI",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 
@@ -595,15 +614,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same lookup rule as the other database-backed checks: the context is read only while
-            // no service is stored.
-            if (_domainService == null) _domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks the query right against the DI rules.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(
                 Beltaro.Tools.AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.DI",
-                _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false);
         }
 

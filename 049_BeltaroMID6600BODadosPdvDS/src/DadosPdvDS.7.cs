@@ -426,8 +426,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class dupUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Caches the domain service so its Headers can be read; it is set either by Authorize or
-        /// by the first lookup through the authorization context.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -438,13 +438,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Obtém a instancia do domain service para pegar os Headers
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
 
             // The resource name string must match what BeltaroAutorization expects for "dup". When
             // no domain service is known, the headers of the current HTTP request are used
             // instead.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.dup", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.dup", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -453,7 +454,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
         {
-            // This overwrites any service cached by an earlier call on the same instance,
+            // This overwrites any service stored by an earlier call on the same instance,
             // including with null.
             this._domainService = domainService;
             return this.IsAuthorized(null, null);
@@ -470,12 +471,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Obtém a instancia do domain service para pegar os Headers
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
 
             // The authorization type is Insert; the header source follows the same fallback as the
             // Update variant.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.dup", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.dup", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -498,12 +500,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Obtém a instancia do domain service para pegar os Headers
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
 
-            // The authorization type is Delete; headers come from the cached service when present,
+            // The authorization type is Delete; headers come from the service when present,
             // otherwise from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.dup", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.dup", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -526,12 +529,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Obtém a instancia do domain service para pegar os Headers
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
 
-            // The authorization type is Query; headers come from the cached service when present,
+            // The authorization type is Query; headers come from the service when present,
             // otherwise from the HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.dup", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.dup", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -596,25 +600,26 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class EmailsEntradaPorGruposAcessoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Same caching rule as the "dup" Auto attributes. Once set, later evaluations on this
-        /// instance do not look the service up again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Obtém a instancia do domain service para pegar os Headers
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
 
             // The resource name here is
             // "Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso"; renaming it changes
             // which rights are checked.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update,"Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
-        /// Overwrites the cached service and runs the check with a null principal and context.
+        /// Overwrites the stored service and runs the check with a null principal and context.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
         {
@@ -633,12 +638,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Obtém a instancia do domain service para pegar os Headers
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
 
             // The authorization type is Insert, and it uses the same header fallback to the HTTP
             // request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert,"Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -661,12 +667,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Obtém a instancia do domain service para pegar os Headers
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
 
             // The authorization type is Delete, and it uses the same header fallback to the HTTP
             // request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete,"Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -689,12 +696,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(global::System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
 			// Obtém a instancia do domain service para pegar os Headers
-			if (this._domainService == null)
-				this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
 
             // The authorization type is Query, and it uses the same header fallback to the HTTP
             // request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query,"Beltaro.MID6600.BO.DadosPdvDS.EmailsEntradaPorGruposAcesso", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

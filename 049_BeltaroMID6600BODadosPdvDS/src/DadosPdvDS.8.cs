@@ -17,16 +17,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context is consulted only while the field is still null. Once a service is
-            // cached, either by an earlier framework call or by Authorize, later calls on this
-            // instance reuse it and ignore the new context. If the context yields nothing or
-            // another service type, the field stays null.
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
             // Uses the domain service's headers when a service is known, and otherwise reads the
             // current HTTP request. The resource key is a string literal, so renaming the entity
             // type does not change it. The key must be edited by hand to stay in step.
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoNotas", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoNotas", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
@@ -38,11 +38,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         /// <summary>
         /// Runs the same query check from code, outside the attribute pipeline. Calling it with no
-        /// argument clears any cached service, so the check reads the current HTTP request headers.
+        /// argument clears any stored service, so the check reads the current HTTP request headers.
         /// </summary>
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
         {
-            // This overwrites any service cached earlier, including one taken from a framework
+            // This overwrites any service stored earlier, including one taken from a framework
             // context. A manual call therefore depends only on its argument: a service uses that
             // service's headers, and null uses the HTTP request headers.
             this._domainService = domainService;
@@ -63,16 +63,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         }
     }
     /// <summary>
-    /// Header-checked query rights on procRef. Service caching and reset behave as in the
-    /// ProcessoNotas check.
+    /// Header-checked query rights on procRef. The service given to Authorize is used
+    /// when there is one; otherwise it is looked up from each call's context and not kept
+    /// on the attribute instance.
     /// </summary>
     public class procRefQueryCustomAuthorizationAutoAttribute: AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.procRef", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.procRef", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -101,9 +103,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.procRef", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.procRef", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -125,16 +128,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         }
     }
     /// <summary>
-    /// Header-checked update rights on procRef, with the same caching rules as the other Auto
-    /// attributes.
+    /// Header-checked update rights on procRef. The service given to Authorize is used when
+    /// there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class procRefUpdateCustomAuthorizationAutoAttribute: AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.procRef", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.procRef", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -156,16 +161,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         }
     }
     /// <summary>
-    /// Header-checked delete rights on procRef, with the same caching rules as the other Auto
-    /// attributes.
+    /// Header-checked delete rights on procRef. The service given to Authorize is used when
+    /// there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class procRefDeleteCustomAuthorizationAutoAttribute: AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.procRef", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.procRef", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -187,16 +194,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         }
     }
     /// <summary>
-    /// Header-checked query rights on Rastro. A service given to Authorize stays cached for later
-    /// framework calls on this instance.
+    /// Header-checked query rights on Rastro. The service given to Authorize is used when there
+    /// is one; otherwise it is looked up from each call's context and not kept on the attribute
+    /// instance.
     /// </summary>
     public class RastroQueryCustomAuthorizationAutoAttribute: AuthorizationAttribute
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Rastro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Rastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -224,9 +233,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Rastro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Rastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -254,9 +264,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Rastro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Rastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -284,9 +295,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Rastro", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Rastro", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -314,9 +326,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.reboque", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.reboque", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -344,9 +357,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.reboque", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.reboque", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -374,9 +388,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.reboque", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.reboque", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -404,9 +419,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.reboque", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.reboque", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -434,9 +450,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.refECF", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.refECF", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -464,9 +481,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.refECF", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.refECF", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -494,9 +512,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.refECF", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.refECF", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -524,9 +543,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
-            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.refECF", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService;
+            return Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.refECF", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;

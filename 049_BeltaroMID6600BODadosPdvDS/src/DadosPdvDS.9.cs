@@ -11,28 +11,29 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class RetornoSATConcentradorSATQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// This is resolved once and then kept. While it is non-null, IsAuthorized never asks the
-		/// context again. Authorize overwrites it on every call, including with null.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private DadosPdvDSDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Only a null field triggers a lookup, so a service set earlier by Authorize or an
-			// earlier context wins over the current context. If the context is null or holds no
-			// DadosPdvDSDomainService, the field stays null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The domain service's Headers are preferred. When no service is available, the
 			// headers of the current HTTP request are read instead. The string names the entity
 			// the Query permission is checked against, so it must match the key the validator
 			// expects.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoSATConcentradorSAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoSATConcentradorSAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
 		/// Lets code outside the attribute pipeline run the same check. Passing a service makes its
-		/// Headers the source. Passing null, or nothing, clears any cached service, so the current
+		/// Headers the source. Passing null, or nothing, clears any stored service, so the current
 		/// HTTP headers are used.
 		/// </summary>
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -53,17 +54,21 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class RetornoSATConcentradorSATDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
 		/// <summary>
-		/// Kept across calls once set, and replaced by every Authorize call.
+		/// Set by Authorize. A service found in a call's context is not kept here: the framework
+		/// shares this attribute instance between requests, so each call looks up its own.
 		/// </summary>
 		private DadosPdvDSDomainService _domainService = null;
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// A lookup happens only while the field is null, and a null context leaves it null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// Falls back to the request's HTTP headers when no domain service is known.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoSATConcentradorSAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoSATConcentradorSAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -88,18 +93,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Runs only while no service is cached, so the first context that supplies one fixes
-			// it for this instance until Authorize replaces it.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// Headers come from the domain service when present, otherwise from the current HTTP
 			// request.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
 		{
-			// Null clears the cache, which forces the HTTP header fallback.
+			// Null clears the stored service, which forces the HTTP header fallback.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
 		}
@@ -115,11 +122,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
 			// A null context, as passed by Authorize, never yields a service.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Insert permission is validated against the Retorno_SAT key using whichever
 			// headers were resolved.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -140,16 +148,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Delete permission is validated with the domain service's headers, or with the
 			// HTTP request headers when there is no service.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
 		{
-			// Overwrites any service cached by an earlier call.
+			// Overwrites any service stored by an earlier call.
 			this._domainService = domainService;
 			return this.IsAuthorized(null, null);
 		}
@@ -164,10 +173,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Query permission is validated against the Retorno_SAT key.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_SAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -229,8 +239,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	#region StatusSAT Authorization
 
 	/// <summary>
-	/// Update check for StatusSAT. Its service caching and header fallback are the same as in the
-	/// other Auto attributes.
+	/// Update check for StatusSAT. The service given to Authorize is used when there is one;
+	/// otherwise it is looked up from each call's context and not kept on the attribute instance.
 	/// </summary>
 	public class StatusSATUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -238,12 +248,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Looks up the service only while the field is null, and a null context leaves it
-			// null.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The StatusSAT key must match the validator's entity name for the Update permission.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.StatusSAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.StatusSAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -263,10 +275,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// Headers come from the service when one is known, otherwise from the HTTP request.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.StatusSAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.StatusSAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -285,10 +298,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Delete permission is validated for StatusSAT.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.StatusSAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.StatusSAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -307,10 +321,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Query permission is validated for StatusSAT.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.StatusSAT", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.StatusSAT", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -370,8 +385,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	#region StatusSefaz Authorization
 
 	/// <summary>
-	/// Update check for StatusSefaz. The cached service, once set, is reused until Authorize
-	/// replaces it.
+	/// Update check for StatusSefaz. The service given to Authorize is used when there is
+	/// one; otherwise it is looked up from each call's context and not kept on the attribute
+	/// instance.
 	/// </summary>
 	public class StatusSefazUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -379,11 +395,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// Only consults the context while nothing is cached.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Update permission is validated against the StatusSefaz key.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.StatusSefaz", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.StatusSefaz", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -403,10 +422,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Insert permission is validated for StatusSefaz.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.StatusSefaz", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.StatusSefaz", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -425,10 +445,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Delete permission is validated for StatusSefaz.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.StatusSefaz", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.StatusSefaz", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -447,10 +468,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Query permission is validated for StatusSefaz.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.StatusSefaz", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.StatusSefaz", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -509,8 +531,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	#region TempoMedioAutorizacao Authorization
 
 	/// <summary>
-	/// Update check for TempoMedioAutorizacao. It follows the same cache-then-headers rule as the
-	/// other Auto attributes.
+	/// Update check for TempoMedioAutorizacao. The service given to Authorize is used when there
+	/// is one; otherwise it is looked up from each call's context and not kept on the attribute
+	/// instance.
 	/// </summary>
 	public class TempoMedioAutorizacaoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -520,10 +543,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
 			// A null context, as from Authorize, leaves the field null and selects the HTTP
 			// headers.
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Update permission is validated against the TempoMedioAutorizacao key.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -543,10 +567,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Insert permission is validated for TempoMedioAutorizacao.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -565,10 +590,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The Delete permission is validated for TempoMedioAutorizacao.
-			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.TempoMedioAutorizacao", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

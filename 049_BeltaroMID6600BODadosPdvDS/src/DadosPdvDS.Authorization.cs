@@ -35,16 +35,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            // The service is looked up only while the field is empty. A service stored earlier by
-            // Authorize, or by an earlier call on this same instance, is kept and reused. A null
-            // context, or a service that is not a DadosPdvDSDomainService (the "as" cast then
-            // yields null), leaves the field null. The check below then reads the current HTTP
-            // headers through ServiceHelper instead of the service's Headers.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.lacres", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.lacres", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         /// <summary>
@@ -53,7 +52,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
         {
-            // This overwrites the cached service, also with null. Passing null means the call
+            // This overwrites the stored service, also with null. Passing null means the call
             // below has no context to find a service in, so the check reads the current HTTP
             // headers.
             this._domainService = domainService;
@@ -84,11 +83,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.lacres", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.lacres", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         /// <summary>
@@ -123,11 +123,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.lacres", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.lacres", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         /// <summary>
@@ -208,13 +209,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            // The cached service is an instance field, so each attribute instance keeps its own.
-            // It is filled once, either from the context or by Authorize.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -245,11 +248,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -280,11 +284,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -315,11 +320,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.LogProcessoServidor", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -394,11 +400,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -429,11 +436,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -463,11 +471,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -497,11 +506,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.LoteDelete", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -580,11 +590,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -615,11 +626,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -650,11 +662,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -685,11 +698,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.MidConcilicacaoIntegrador", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -766,11 +780,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		{
             // When no context and no stored service are present, as in a direct Authorize() call
             // with no argument, the headers come from the current HTTP request.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.MidHostEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.MidHostEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -801,15 +816,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
 			// containsHmacKey será setado para true se o metodo for chamado via controller,
 			// e que o link / rota seja HMAC (e não os outros: Forms ou Windows)
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.MidHostEntrada", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.MidHostEntrada", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
         /// <summary>
-        /// Same direct entry point as the other rules. Whatever is passed replaces the cached
+        /// Same direct entry point as the other rules. Whatever is passed replaces the stored
         /// service before the check runs.
         /// </summary>
         public AuthorizationResult Authorize(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService domainService = null)

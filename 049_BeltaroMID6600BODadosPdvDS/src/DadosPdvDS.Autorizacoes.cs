@@ -8,9 +8,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class DadosConsultaCanceladaInutilizadaQueryCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Cached between calls on this instance. Once filled, by Authorize or by the context
-        /// lookup below, later calls reuse it and skip GetService. Only Authorize replaces it, and
-        /// it does so even with null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
@@ -20,15 +19,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while nothing is cached and a context is given. The as cast
-            // leaves the field null when the context holds no DadosPdvDSDomainService, and the
-            // headers then come from ServiceHelper instead.
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // Header source: the domain service's Headers when a service is known, otherwise the
             // headers ServiceHelper reads for the current call. A null context or a missing
             // service does not skip the check. It only changes where the headers come from.
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // The rights service's answer is returned unchanged. The entity name is fixed text, so
             // renaming the entity type leaves this key as it is. It must be kept in step by hand.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCanceladaInutilizada", headers, false);
@@ -36,12 +36,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         /// <summary>
         /// Entry point for callers outside the attribute pipeline. A domain service passed in makes
-        /// its Headers the ones checked. Calling with no argument clears any cached service, so the
+        /// its Headers the ones checked. Calling with no argument clears any stored service, so the
         /// current call's headers are used.
         /// </summary>
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Assigned unconditionally, so a null argument discards a service cached by an earlier
+            // Assigned unconditionally, so a null argument discards a service stored by an earlier
             // call on this instance.
             _domainService = domainService;
             // The null context skips the GetService lookup. The service assigned just above is
@@ -125,20 +125,22 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class DadosConsultaRangeUpdateCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the same cached service as the other Auto attributes. A value set by Authorize
-        /// stays for later IsAuthorized calls on this instance until Authorize is called again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Falls back to the context only when nothing is cached. A context without a
-            // DadosPdvDSDomainService leaves the field null.
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // Without a known service, the headers come from ServiceHelper for the current call
             // rather than from the domain service.
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Update right on DadosConsultaRange. The operation type and the entity text together
             // select the right being checked.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaRange", headers, false);
@@ -146,7 +148,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // A null argument clears any cached service.
+            // A null argument clears any stored service.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -167,9 +169,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Insert right on DadosConsultaRange. The entity text is not tied to the type name and
             // must be updated by hand on a rename.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaRange", headers, false);
@@ -177,7 +180,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -197,16 +200,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Delete right on DadosConsultaRange.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaRange", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -226,16 +230,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Query right on DadosConsultaRange.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaRange", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -320,9 +325,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Update right on DadosConsultaRangeNota. This entity text differs from
             // DadosConsultaRange only by its suffix, so a copied line must have its suffix
             // checked.
@@ -331,7 +337,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -351,16 +357,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Insert right on DadosConsultaRangeNota.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaRangeNota", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -380,16 +387,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Delete right on DadosConsultaRangeNota.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaRangeNota", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -409,16 +417,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Query right on DadosConsultaRangeNota.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaRangeNota", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -506,16 +515,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Update right on DadosConsultaSerieNF.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaSerieNF", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -535,16 +545,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Insert right on DadosConsultaSerieNF.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaSerieNF", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -564,16 +575,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Delete right on DadosConsultaSerieNF.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaSerieNF", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -593,16 +605,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Query right on DadosConsultaSerieNF.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaSerieNF", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -682,21 +695,23 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
 
         /// <summary>
-        /// Update check for DadosNfEntradaConsulta. A cached service takes priority over the
-        /// context passed in.
+        /// Update check for DadosNfEntradaConsulta. The service given to Authorize is used
+        /// when there is one; otherwise it is looked up from each call's context and not
+        /// kept on the attribute instance.
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Update right on DadosNfEntradaConsulta.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaConsulta", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -716,16 +731,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Insert right on DadosNfEntradaConsulta.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaConsulta", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -745,16 +761,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Delete right on DadosNfEntradaConsulta.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaConsulta", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }
@@ -774,16 +791,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (_domainService == null && authorizationContext != null)
-                _domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var headers = _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == null && authorizationContext != null)
+                domainService = authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var headers = domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Query right on DadosNfEntradaConsulta.
             return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosNfEntradaConsulta", headers, false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null.
+            // Replaces any stored service, including with null.
             _domainService = domainService;
             return IsAuthorized(null, null);
         }

@@ -6,8 +6,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class UploadCertificadoInsertCustomAuthorizationAutoAttribute : System.ComponentModel.DataAnnotations.AuthorizationAttribute
     {
         /// <summary>
-        /// Holds the domain service whose Headers feed the check. Once set, it stays on this
-        /// attribute instance for later calls until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -17,15 +17,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while none is held. A null context leaves the field
-            // null, and so does a context whose service is missing or of another type, because the
-            // as cast yields null rather than throwing.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Headers come from the domain service when one is known, otherwise from the current
             // HTTP request. The entity name is a string literal, so renaming the class does not
             // change it. The Delete and Query attributes use the same name with only the operation
             // type differing.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.UploadCertificado", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.UploadCertificado", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -54,10 +55,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // Same lookup rule as the insert attribute. An instance that already holds a service
             // never asks the context again.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Delete check on the same entity name as the insert and query checks for
             // UploadCertificado.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.UploadCertificado", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.UploadCertificado", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -77,10 +79,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Query check, run before UploadCertificado data is read. The headers follow the same
             // source rule as the other attributes.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.UploadCertificado", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.UploadCertificado", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -99,11 +102,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The service found here is reused by later calls on this instance.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Update check keyed on the URLDanfe entity name. Changing this literal changes which
             // entry is checked, independently of any class name.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.URLDanfe", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.URLDanfe", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -122,10 +128,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Insert check on URLDanfe, with the same header source rule: domain service first,
             // then the current HTTP request.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.URLDanfe", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.URLDanfe", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -144,10 +151,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Delete check on URLDanfe. Only the operation type differs from the other URLDanfe
             // attributes.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.URLDanfe", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.URLDanfe", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -166,9 +174,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Query check on URLDanfe, run before the invoice document address is read.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.URLDanfe", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.URLDanfe", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -189,10 +198,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Update check keyed on the VeicProd entity name, with the same header source rule as
             // the other attributes.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.VeicProd", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.VeicProd", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -211,10 +221,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Insert check on VeicProd. Only the operation type differs from the update check
             // above.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.VeicProd", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.VeicProd", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -233,9 +244,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Delete check on VeicProd.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.VeicProd", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.VeicProd", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)
@@ -254,9 +266,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService;
             // Query check on VeicProd, run before vehicle product records are read.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.VeicProd", this._domainService != null ? _domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.VeicProd", domainService != null ? domainService.Headers : Beltaro.Tools.ServiceHelper.GetHttpHeaders(), false);
         }
 
         public System.ComponentModel.DataAnnotations.AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null)

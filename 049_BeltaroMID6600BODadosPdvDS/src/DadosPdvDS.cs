@@ -15,13 +15,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // earlier call on this same attribute instance is used ahead of whatever the
             // authorization context offers. The context is only consulted while the field is still
             // null.
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null context, which Authorize always passes, leaves the field null. GetService
                 // returns null when no service of that type is registered, and the as cast gives
                 // null for any other type. Either way there is no exception here, and the check
                 // below falls back to the HTTP headers.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // The decision depends only on the operation type, the entity name literal and the
             // request headers; the principal argument is never read. The headers come from the
@@ -29,7 +30,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // ServiceHelper. The entity name is a plain string, not taken from the type, so
             // renaming the entity class leaves it unchanged and the two must be kept in step by
             // hand.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoAtivacao", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoAtivacao", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
@@ -66,22 +67,24 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // A service stored earlier on this instance takes precedence over the context. The
-            // context lookup runs only while the field is null.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A missing context, an unregistered service or a service of another type all
                 // leave the field null. The insert check then reads the HTTP request headers.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Sends Insert for the DadosRetornoAtivacao name literal. The principal is not
             // consulted, and the literal must match the entity name expected by the central check.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoAtivacao", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoAtivacao", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Set by Authorize or by a lookup that finds a service in IsAuthorized. It stays set for
-        /// later checks on the same instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -111,17 +114,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Only a null field triggers the context lookup. A service stored before this call is
-            // kept.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // Every failure to obtain the service yields null, not an exception, and leads to
                 // the HTTP header fallback.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Query check for DadosRetornoAtivacao. It is based on headers alone, with the
             // principal unused and the entity name given as a literal.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoAtivacao", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoAtivacao", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
@@ -154,20 +159,23 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // An already stored service is reused. The context is read only when the field is
-            // null.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null result here sends the update check to the HTTP request headers.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Update check for DadosRetornoAtivacao. Only the operation, the name literal and the
             // headers are passed on.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoAtivacao", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoAtivacao", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Stays set across calls on this instance once assigned.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -264,19 +272,21 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             // A service stored by Authorize or by an earlier lookup is used before the context.
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // Missing context, missing service or a wrong type all give null and lead to the
                 // HTTP header fallback.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Delete check for the DadosRetornoBilhetagem literal. The principal is unused, and
             // the headers decide through the central check.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoBilhetagem", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoBilhetagem", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Per-instance, and kept between calls once assigned.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -304,19 +314,23 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The context is consulted only while no service is stored.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null result falls back to the HTTP request headers below.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Insert check for DadosRetornoBilhetagem. The entity name is a literal and does not
             // follow renames of the type.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoBilhetagem", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoBilhetagem", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Holds the service found or passed in, for reuse by later checks on this instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -344,18 +358,22 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // Reuses a stored service, and looks in the context only when none is stored.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // Any lookup failure yields null, not an exception.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Query check for DadosRetornoBilhetagem, decided from headers only.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoBilhetagem", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoBilhetagem", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Kept across calls on the same attribute instance.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -384,18 +402,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             // A stored service takes precedence over the context.
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null result sends the update check to the HTTP request headers.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Update check for DadosRetornoBilhetagem, using the operation, the literal and the
             // headers only.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoBilhetagem", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoBilhetagem", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Once assigned, it stays set until Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -488,19 +508,23 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The context is read only when no service is stored on this instance.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A missing context, an unregistered service or a wrong type all give null, and
                 // the HTTP header fallback follows.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Delete check for the DadosRetornoRequisicaoSAT literal. The principal is not read.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoRequisicaoSAT", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoRequisicaoSAT", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Shared by IsAuthorized and Authorize, and kept between calls.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -528,19 +552,23 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // A stored service is reused ahead of the context.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null result leads to the HTTP request headers.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Insert check for DadosRetornoRequisicaoSAT. The name literal must match the entity
             // name used by the central check.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoRequisicaoSAT", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoRequisicaoSAT", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Kept across calls once assigned.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -568,14 +596,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The context lookup runs only while the field is null.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // Lookup failures give null, not an exception.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Query check for DadosRetornoRequisicaoSAT, decided from headers only.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoRequisicaoSAT", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoRequisicaoSAT", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
@@ -608,13 +639,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             // A stored service wins over the context.
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null result falls back to the HTTP request headers.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Update check for the DadosRetornoRequisicaoSAT literal.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoRequisicaoSAT", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetornoRequisicaoSAT", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
@@ -710,19 +742,23 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The context is consulted only when no service is stored.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // Any failure to obtain the service yields null and leads to the HTTP header
                 // fallback.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Delete check for the DadosRetTransp literal. The principal is unused.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetTransp", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetTransp", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Persists across calls once assigned.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -750,15 +786,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // A stored service is reused ahead of the context.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null result sends the check to the HTTP request headers.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Insert check for DadosRetTransp. The literal does not follow renames of the entity
             // type.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetTransp", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetTransp", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
@@ -790,18 +829,22 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
-            // The context is read only while the field is null.
-            if ((this._domainService == null))
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // Lookup failures give null, not an exception.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Query check for DadosRetTransp, decided from headers only.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetTransp", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetTransp", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>
-        /// Shared by both methods, and persists once set.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService _domainService = null;
 
@@ -830,13 +873,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override System.ComponentModel.DataAnnotations.AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, System.ComponentModel.DataAnnotations.AuthorizationContext authorizationContext)
         {
             // A stored service takes precedence over the context.
-            if ((this._domainService == null))
+            var domainService = this._domainService;
+            if ((domainService == null))
             {
                 // A null result leads to the HTTP request headers.
-                this._domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
+                domainService = (authorizationContext == null ? null : authorizationContext.GetService(typeof(Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService)) as Beltaro.MID6600.BO.DadosPdvDS.DadosPdvDSDomainService);
             }  
             // Update check for the DadosRetTransp literal.
-            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetTransp", (this._domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : this._domainService.Headers), false);
+            return Beltaro.Business.Tools.BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosRetTransp", (domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers), false);
         }
 
         /// <summary>

@@ -18,18 +18,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // A service already held in the field is reused, and the context is not consulted
-            // again. So a service passed to Authorize, or one found on an earlier call, stays in
-            // effect for every later check made by this attribute instance. The null test on the
-            // context is what lets Authorize call in with no context. The as cast yields null when
-            // the context holds no DadosPdvDS.DadosPdvDSDomainService, and that sends the check to
-            // the HTTP request headers instead.
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Headers come from the domain service when one is held, and from the current HTTP
             // request otherwise. A check run outside a request with no service therefore gets
             // whatever ServiceHelper.GetHttpHeaders returns there. The entity name is a literal
             // string, so it does not follow a rename of the Processo type or its namespace.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Processo", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Processo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         /// <summary>
@@ -44,9 +42,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// should be used.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null){
-            // This overwrites any cached service, including with null. Passing nothing clears the
-            // cache, so this check and later ones read the current HTTP request headers until a
-            // context supplies a service again.
+            // This overwrites any stored service, including with null. Passing nothing clears the
+            // stored service, so this check and later ones without a context read the current
+            // HTTP request headers.
             this._domainService = domainService;
             // Principal and context are both null here. The result therefore comes from the
             // service given to this method, or from the HTTP headers when none was given.
@@ -70,15 +68,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Same steps as the Processo Delete check, asking for Query on Processo.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Processo", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Processo", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
     
         /// <summary>
-        /// Overwrites the cached service, including with null, before running the Query check with
+        /// Overwrites the stored service, including with null, before running the Query check with
         /// no principal and no context.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDS.DadosPdvDSDomainService domainService = null){
@@ -161,10 +160,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
-            // Update check on ProcessoAgenda. It takes its headers from the cached domain service
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            // Update check on ProcessoAgenda. It takes its headers from the domain service
             // when one is held, and from the HTTP request otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoAgenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoAgenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -188,10 +188,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Insert check on ProcessoAgenda, with the same header source rules as the Update
             // check.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoAgenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoAgenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -215,9 +216,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Delete check on ProcessoAgenda, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoAgenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoAgenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -241,9 +243,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Query check on ProcessoAgenda, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoAgenda", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoAgenda", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -324,10 +327,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
-            // Update check on ProcessoEstado. A service cached by an earlier call or by Authorize
-            // takes precedence over the context.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            // Update check on ProcessoEstado. A service given to Authorize takes precedence over
+            // the context.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -351,9 +355,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
-            // Insert check on ProcessoEstado, with the same caching and header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            // Insert check on ProcessoEstado, with the same service and header source rules.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -377,9 +382,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
-            // Delete check on ProcessoEstado, with the same caching and header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            // Delete check on ProcessoEstado, with the same service and header source rules.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -403,9 +409,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
-            // Query check on ProcessoEstado, with the same caching and header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            // Query check on ProcessoEstado, with the same service and header source rules.
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoEstado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -486,10 +493,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Update check on ProcessoGeracaoLog. The entity name is a literal and must be kept in
             // step with the type by hand.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoGeracaoLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoGeracaoLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -513,9 +521,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Insert check on ProcessoGeracaoLog, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoGeracaoLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoGeracaoLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -539,9 +548,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Delete check on ProcessoGeracaoLog, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoGeracaoLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoGeracaoLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -565,9 +575,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Query check on ProcessoGeracaoLog, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoGeracaoLog", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoGeracaoLog", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -648,10 +659,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
-            // Update check on ProcessoNotas. Headers come from the cached domain service when one
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            // Update check on ProcessoNotas. Headers come from the domain service when one
             // is held, and from the HTTP request otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoNotas", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoNotas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -675,9 +687,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Insert check on ProcessoNotas, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoNotas", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoNotas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;
@@ -701,9 +714,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if(this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
+            var domainService = this._domainService;
+            if(domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDS.DadosPdvDSDomainService)) as DadosPdvDS.DadosPdvDSDomainService ;
             // Delete check on ProcessoNotas, with the same header source rules.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoNotas", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ProcessoNotas", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
     
         private DadosPdvDS.DadosPdvDSDomainService _domainService = null;

@@ -115,15 +115,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only while the field is still null. Once set, here or by
-            // Authorize, it is kept for later calls on the same instance, and a different context
-            // passed afterwards is not consulted.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context, which is what Authorize passes, leaves the field null. So does a
                 // context whose GetService does not yield a DadosPdvDSDomainService, because the
                 // "as" cast turns a wrong type into null instead of throwing.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The headers come from the domain service when one was found, and otherwise from
@@ -131,7 +132,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // resource name is a literal string, not taken from the type. Renaming or moving the
             // NotaDetalheCabecalho class leaves the key sent to the check unchanged, so it has to
             // be edited by hand to stay in step.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -142,7 +143,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
             // The field is overwritten on every call, even with null. Calling Authorize() with no
-            // argument therefore drops any service cached earlier, and the check falls back to the
+            // argument therefore drops any service stored earlier, and the check falls back to the
             // HTTP headers.
             _domainService = domainService;
             // Both arguments are null. The principal is never read, and with a null context the
@@ -174,20 +175,22 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Same rule as the Update variant: the lookup runs only while no service is held, so
-            // the first service found stays for the life of this instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // With a null context, or when the context does not hold a
                 // DadosPdvDSDomainService, this leaves the field null instead of throwing.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The Insert check uses the same headers rule: service headers if a service is held,
             // HTTP headers otherwise. The literal
             // "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho" must match the name the Update,
             // Delete and Query checks use for this table.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -197,7 +200,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any cached service, including with null. A later IsAuthorized call through
+            // Replaces any stored service, including with null. A later IsAuthorized call through
             // the framework will then look the service up again from its own context.
             _domainService = domainService;
             // Nulls are passed so that only the service just stored, or the HTTP headers when it
@@ -228,19 +231,21 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up only when none is held yet. A service set earlier by
-            // Authorize or by a previous context wins over the current context.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null or unrelated context yields null here, and the header fallback below
                 // takes over.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The Delete check sends AuthorizationType.Delete with the same resource string as the
             // other NotaDetalheCabecalho checks. When no service is held,
             // ServiceHelper.GetHttpHeaders() supplies the headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -281,18 +286,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Lookup only while the field is null. After the first non-null result, later contexts
-            // are ignored for this instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The "as" cast keeps a wrong service type from throwing and leaves the field null
                 // instead.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The Query check differs from the other three only in AuthorizationType.Query. The
             // resource key and the header fallback are the same.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheCabecalho", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -302,7 +309,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // The field is reset on every call, so the outcome never depends on a service cached
+            // The field is reset on every call, so the outcome never depends on a service stored
             // by an earlier call.
             _domainService = domainService;
             // Passing nulls makes the check read the headers of the service just given, or the
@@ -424,19 +431,21 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is fetched from the context only while none is held. A held service is
-            // reused for every later call on this instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Null or unrelated contexts give null here, which sends the check to the HTTP
                 // headers.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The resource key for this table is the literal
             // "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa". It is not derived from the
             // type, so it must be kept in step with the class name by hand.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -476,16 +485,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Reuses a service already held. The context is consulted only when the field is null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // No exception when the context lacks the service; the field simply stays null.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // Insert on NotaDetalhePesquisa is decided by BeltaroAutorization from the service
             // headers or, without a service, from ServiceHelper.GetHttpHeaders().
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -525,17 +537,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The context lookup runs only until a service is held. From then on the same service
-            // supplies the headers.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Yields null for a null context or a non-matching service type.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The Delete check uses the same resource string as the other NotaDetalhePesquisa
             // checks. A change to that string must be applied to all four.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -575,16 +589,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Lookup only while no service is held. Later contexts cannot replace it.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The "as" cast turns a mismatched service into null instead of an exception.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // Query on NotaDetalhePesquisa goes to the central check with the same header fallback
             // as the other operations.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalhePesquisa", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -714,18 +731,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is taken from the context only while the field is null. The first
-            // service found stays for this instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context or a missing service leaves the field null, and the check falls
                 // back to the HTTP headers.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The literal "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno" is the resource key.
             // Renaming the entity does not change it.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -736,7 +755,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
             // The field is overwritten on every call, null included, which discards any service an
-            // earlier call cached.
+            // earlier call stored.
             _domainService = domainService;
             // The principal is unused and the null context keeps the stored service, or its
             // absence, in control.
@@ -766,16 +785,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Context lookup only while no service is held. Afterwards the held service is reused.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Mismatched or absent services give null rather than an exception.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // Insert on NotaDetalheRetorno uses the service headers when present and the HTTP
             // headers otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -815,17 +837,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup is skipped once a service is held, so the first one found keeps supplying
-            // the headers.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Null for a null context or a service of another type.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The Delete check shares its resource string with the other NotaDetalheRetorno
             // checks, so all four must change together.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -864,16 +888,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Lookup runs only while no service is held. Later contexts are not consulted.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The "as" cast makes a wrong service type yield null instead of throwing.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // Query on NotaDetalheRetorno goes to BeltaroAutorization with the same header source
             // rule as the other operations.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NotaDetalheRetorno", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -1002,18 +1029,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is fetched only while none is held. Once set, it is kept for every later
-            // call on this instance.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // A null context or a missing service leaves the field null, so the HTTP headers
                 // are used below.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The resource key is the literal "Beltaro.MID6600.BO.DadosPdvDS.NVEXML" and must be
             // edited by hand if the entity is renamed.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.NVEXML", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.NVEXML", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -1053,17 +1082,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Reuses a held service. The context is asked only when the field is null.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Yields null instead of throwing when the context lacks a
                 // DadosPdvDSDomainService.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // Insert on NVEXML reads the service headers when a service is held and
             // ServiceHelper.GetHttpHeaders() otherwise.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NVEXML", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.NVEXML", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -1102,16 +1134,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Lookup only until a service is held. From then on it is reused.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // Null for a null context or a non-matching service.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // The Delete check shares its resource string with the other NVEXML checks, so all
             // four must change together.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.NVEXML", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.NVEXML", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -1150,16 +1185,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Context lookup only while no service is held. Later contexts are ignored.
-            if (_domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
             {
                 // The "as" cast returns null for a wrong service type instead of throwing.
-                _domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
+                domainService = authorizationContext != null ? authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService : null;
             }
 
             // Query on NVEXML goes to the central check with the same headers rule as Update,
             // Insert and Delete.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NVEXML", _domainService != null ? _domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.NVEXML", domainService != null ? domainService.Headers : ServiceHelper.GetHttpHeaders(), false);
         }
 
         /// <summary>
@@ -1169,7 +1207,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <returns>Retorna se o usuário pode ou não acessar registro</returns>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces any held service, so nothing cached earlier is used.
+            // Replaces any held service, so nothing stored earlier is used.
             _domainService = domainService;
             // The nulls keep the lookup from overriding the service just given.
             return this.IsAuthorized(null, null);

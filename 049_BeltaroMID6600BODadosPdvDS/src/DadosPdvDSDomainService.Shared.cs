@@ -19,8 +19,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class OcorrenciasQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This field is cached on the attribute instance, not per call. IsAuthorized fills it
-        /// once, and Authorize overwrites it, with null too.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
         
@@ -30,15 +30,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The service is looked up in the context only while the field is still null. Once it
-            // holds a service, later calls on the same attribute instance skip the lookup and keep
-            // using that service's Headers, whatever context they pass. A null context, as
-            // Authorize sends, leaves the field unchanged.
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // Headers come from the domain service when one was found or handed in, and otherwise
             // from the current HTTP request through ServiceHelper. Either source supplies the
             // values the permission check reads.
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // The shared check's result is returned as is, so any non-Allowed result denies the
             // query. The resource string names the record kind. Each kind's Auto attributes pass
             // the same string and differ only in the AuthorizationType.
@@ -47,7 +47,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         /// <summary>
         /// Runs the same check by hand, outside the RIA pipeline. Passing a service makes its
-        /// Headers the source. Passing null clears any cached service, so the headers are read from
+        /// Headers the source. Passing null clears any stored service, so the headers are read from
         /// the HTTP request.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -120,22 +120,24 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
     
     /// <summary>
-    /// Update check for fuel origins against Editar. It finds the service and headers the same way
-    /// as the occurrences query check, including the cached field.
+    /// Update check for fuel origins against Editar. The service given to Authorize is used when
+    /// there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     [AttributeUsage(AttributeTargets.Method, AllowMultiple=false, Inherited=true)]
     public class OrigCombUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// This cache is shared by every call on this instance. Authorize is the only way to reset
-        /// it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Editar is the permission tied to updates. The resource string must match the one
             // used by the other fuel origin checks.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
@@ -162,14 +164,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Inserir is the permission tied to inserts for this resource.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
         }
 
         /// <summary>
-        /// Manual entry point. A null argument clears the cached service, so the headers come from
+        /// Manual entry point. A null argument clears the stored service, so the headers come from
         /// the request.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -190,8 +193,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Excluir is the permission tied to deletes for this resource.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
         }
@@ -213,8 +217,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // Consultar is the permission tied to queries for this resource.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.OrigComb", keyValue);
         }
@@ -280,8 +285,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
     
     /// <summary>
-    /// Update check for dashboard settings against Editar. Once a service is cached, its Headers
-    /// win over the request headers.
+    /// Update check for dashboard settings against Editar. The service given to Authorize is
+    /// used when there is one; otherwise it is looked up from each call's context and not kept
+    /// on the attribute instance.
     /// </summary>
     [AttributeUsage(AttributeTargets.Method, AllowMultiple=false, Inherited=true)]
     public class ParametrosDashBoardUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
@@ -290,8 +296,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // The resource string is shared by all four dashboard settings checks, and only the
             // AuthorizationType differs.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
@@ -314,8 +321,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
         }
 
@@ -336,8 +344,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
         }
 
@@ -358,8 +367,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.ParametrosDashBoard", keyValue);
         }
 
@@ -434,8 +444,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // The resource string is shared by all four technical manager checks, and only the
             // AuthorizationType differs.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
@@ -458,8 +469,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
         }
 
@@ -480,8 +492,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
         }
 
@@ -502,8 +515,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.ResponsavelTecnico", keyValue);
         }
 
@@ -578,8 +592,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             // The resource string is shared by all four shared XML download result checks, and
             // only the AuthorizationType differs.
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
@@ -602,8 +617,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
         }
 
@@ -624,8 +640,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
         }
 
@@ -646,8 +663,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == default(DadosPdvDSDomainService))  _domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            var keyValue = (_domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : _domainService.Headers;
+            var domainService = _domainService;
+            if (domainService == default(DadosPdvDSDomainService))  domainService = (authorizationContext == null) ? default(DadosPdvDSDomainService) : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var keyValue = (domainService == default(DadosPdvDSDomainService)) ? ServiceHelper.GetHttpHeaders() : domainService.Headers;
             return Business.Tools.BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, @"Beltaro.MID6600.BO.DadosPdvDS.RetornoAgendamentoDownloadXmlCompartilhado", keyValue);
         }
 

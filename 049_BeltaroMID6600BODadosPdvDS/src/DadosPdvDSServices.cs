@@ -64,15 +64,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			// The lookup runs only while no service is held. Once a service has been stored, by an
-			// earlier lookup or by Authorize, later checks on this same attribute instance reuse
-			// it and never ask the context again.
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// Headers come from the domain service when one is known, otherwise from the current
 			// HTTP request. The entity is named by its full type name, so renaming or moving
 			// DadosNFe changes the key the rights are checked under.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, typeof(DadosNFe).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, typeof(DadosNFe).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		/// <summary>
@@ -104,11 +105,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// The operation type is the only difference from the sibling classes. Keep it matched
 			// to the class name, or the wrong right is validated.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, typeof(DadosNFe).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, typeof(DadosNFe).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -128,9 +130,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, typeof(DadosNFe).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, typeof(DadosNFe).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -150,9 +153,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, typeof(DadosNFe).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, typeof(DadosNFe).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -215,11 +219,12 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			// Headers come from the stored domain service if there is one, otherwise from the HTTP
 			// request. This is the same rule as for DadosNFe.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, typeof(DadosPdv).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, typeof(DadosPdv).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -241,9 +246,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, typeof(DadosPdv).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, typeof(DadosPdv).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -263,9 +269,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, typeof(DadosPdv).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, typeof(DadosPdv).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -285,9 +292,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, typeof(DadosPdv).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, typeof(DadosPdv).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -350,9 +358,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, typeof(DadosProcessar).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, typeof(DadosProcessar).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -374,9 +383,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, typeof(DadosProcessar).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, typeof(DadosProcessar).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -396,9 +406,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, typeof(DadosProcessar).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, typeof(DadosProcessar).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -418,9 +429,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, typeof(DadosProcessar).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, typeof(DadosProcessar).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -483,9 +495,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, typeof(DadosProcesso).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, typeof(DadosProcesso).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -507,9 +520,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, typeof(DadosProcesso).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, typeof(DadosProcesso).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -529,9 +543,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, typeof(DadosProcesso).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, typeof(DadosProcesso).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -551,9 +566,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
 		{
-			if (_domainService == null)
-				_domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, typeof(DadosProcesso).FullName, _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers);
+			var domainService = _domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, typeof(DadosProcesso).FullName, domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -63,14 +63,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			// A service stored earlier is kept, and the context is only consulted while the field
-			// is null. If there is no context, or it holds no DadosPdvDSDomainService, the field
-			// stays null.
-			if (_domainService == null) { _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null) { domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
 			// Headers come from the domain service when one is known, and otherwise from the
 			// current web call. All four Auto checks here use the same entity key, the fully
 			// qualified entity name.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao_Produtos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao_Produtos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -91,8 +92,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if (_domainService == null) { _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao_Produtos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService;
+			if (domainService == null) { domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao_Produtos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -109,8 +111,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if (_domainService == null) { _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao_Produtos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService;
+			if (domainService == null) { domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao_Produtos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -127,8 +130,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if (_domainService == null) { _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao_Produtos", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService;
+			if (domainService == null) { domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Emissor_Situacao_Produtos", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {

@@ -63,13 +63,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			// Once the field holds a service, it is reused and the context is not read again. A
-			// null context, or one without DadosPdvDSDomainService, leaves the field null.
-			if (_domainService == null) { _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService;
+			if (domainService == null) { domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
 			// With a known domain service its Headers are passed, and otherwise the headers of the
 			// current web call are used. The key is the fully qualified entity name, shared by all
 			// four Auto checks.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.FiltroConsultaProcessoIncompleto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.FiltroConsultaProcessoIncompleto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		/// <summary>
@@ -90,8 +92,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if (_domainService == null) { _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.FiltroConsultaProcessoIncompleto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService;
+			if (domainService == null) { domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.FiltroConsultaProcessoIncompleto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -108,8 +111,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if (_domainService == null) { _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.FiltroConsultaProcessoIncompleto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService;
+			if (domainService == null) { domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.FiltroConsultaProcessoIncompleto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -126,8 +130,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS {
 
 		protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext) {
 
-			if (_domainService == null) { _domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.FiltroConsultaProcessoIncompleto", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService;
+			if (domainService == null) { domainService = authorizationContext == null ? null : (authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService); }
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.FiltroConsultaProcessoIncompleto", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {

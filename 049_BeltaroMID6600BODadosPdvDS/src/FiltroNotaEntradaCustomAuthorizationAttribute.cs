@@ -20,8 +20,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class FiltroNotaEntradaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Kept between calls on this attribute instance. Once set, later checks reuse it instead
-        /// of asking the context again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
@@ -30,18 +30,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // The context lookup only runs while the field is still null. A null context, an
             // unregistered service or a service of another type all leave it null.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Asks the shared helper whether the caller may change FiltroNotaEntrada records.
             // Headers come from the domain service when one was found, otherwise from the current
             // HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary/>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Overwrites any cached service. Passing null clears it, and since the context below
+            // Overwrites any stored service. Passing null clears it, and since the context below
             // is also null, the check then reads the HTTP request headers.
             _domainService = domainService;
             // Principal and context are null here. The result depends only on the headers chosen
@@ -57,11 +57,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <summary/>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Same lookup and header choice as the update attribute, checking permission to insert
             // new records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary/>
@@ -79,10 +79,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <summary/>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Same check, for deleting existing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary/>
@@ -100,10 +100,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// <summary/>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Same check, for accessing and listing records.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.FiltroNotaEntrada", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary/>

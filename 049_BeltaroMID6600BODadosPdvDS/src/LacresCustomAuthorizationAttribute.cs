@@ -20,8 +20,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class lacresUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Holds a domain service across calls on this instance. Once set, it is reused until
-        /// Authorize overwrites it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
@@ -30,17 +30,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // Only a null field triggers the context lookup. If no context is given or it holds no
             // DadosPdvDSDomainService, the field remains null.
-            _domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService ?? authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Checks whether the caller may change lacres records, preferring domain service
             // headers over the current HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.lacres", _domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Beltaro.Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.lacres", domainService == null ? Beltaro.Tools.ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary/>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Overwrites the cached service. A null argument clears it, so the HTTP request
+            // Overwrites the stored service. A null argument clears it, so the HTTP request
             // headers are used.
             _domainService = domainService;
             // Principal and context are null here, so only the headers decide the result.

@@ -18,16 +18,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaBilhetagemDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			// The field is only filled when still null, so once a service instance has been stored
-			// it is reused on later calls, and the context's service is not looked up again. When
-			// the context is null or offers no DadosPdvDSDomainService, the field stays null and
-			// the check falls back to the current HTTP headers.
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
 			// The entity name must match the name under which permissions are registered for
 			// billing data. Renaming the class or namespace without updating this literal makes
 			// the check look up a different entity. The final argument is passed as false by every
 			// Auto attribute in this file.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaBilhetagem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaBilhetagem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -49,10 +48,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaBilhetagemQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
 			// Query is the only operation kind sent for this entity's query check. The headers
 			// come from the service when one is known, otherwise from the current HTTP request.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaBilhetagem", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaBilhetagem", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -105,10 +104,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaCadastralUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
 			// The operation kind and entity name are the only values that differ among the Auto
 			// attributes. The header choice and the false flag are identical in all of them.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCadastral", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCadastral", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -123,8 +122,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaCadastralInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCadastral", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCadastral", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -139,8 +138,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaCadastralDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCadastral", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCadastral", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -155,8 +154,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaCadastralQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCadastral", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCadastral", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -208,8 +207,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaCFeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCFe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCFe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -224,8 +223,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaCFeInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCFe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCFe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -240,8 +239,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaCFeDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCFe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCFe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -256,8 +255,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaCFeQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCFe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaCFe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -309,8 +308,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaFechamentoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaFechamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaFechamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -325,8 +324,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaFechamentoInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaFechamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaFechamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -341,8 +340,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaFechamentoDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaFechamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaFechamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -357,8 +356,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaFechamentoQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaFechamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaFechamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -411,8 +410,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaNFUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaNF", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaNF", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -427,8 +426,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaNFInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaNF", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaNF", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {
@@ -443,8 +442,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	public class DadosConsultaNFDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute {
 		private DadosPdvDSDomainService _domainService = null;
 		protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext) {
-			_domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaNF", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+			var domainService = _domainService ?? (authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.DadosConsultaNF", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 		}
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null) {

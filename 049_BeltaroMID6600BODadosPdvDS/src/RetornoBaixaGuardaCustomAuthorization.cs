@@ -64,30 +64,32 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class RetornoBaixaGuardaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Cached on the attribute instance, so a service found on one call is reused by later
-        /// calls that reach the null check.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // The lookup runs only while no service is held. The ?. operator lets Authorize pass a
-            // null context without throwing.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // The resource string must match the name the central permissions are keyed by.
             // Renaming the class does not change it.
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoBaixaGuarda",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
         /// <summary>
         /// Lets code call the check directly, outside the attribute pipeline. It overwrites any
-        /// cached service, including with null.
+        /// stored service, including with null.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -107,13 +109,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoBaixaGuarda",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
@@ -133,13 +136,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoBaixaGuarda",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
@@ -159,13 +163,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoBaixaGuarda",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }

@@ -58,25 +58,27 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
     /// <summary>
-    /// Checked variant for RetornoConsultaCadastral. It caches the domain service on the attribute
-    /// instance after the first successful lookup.
+    /// Checked variant for RetornoConsultaCadastral. The service given to Authorize is used when
+    /// there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class RetornoConsultaCadastralUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
 			// The resource name must match the name the central check uses for
 			// RetornoConsultaCadastral. Without a domain service, the current HTTP request headers
 			// are sent.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
-		/// Manual entry point. The given service, or null, overwrites any cached one before the
+		/// Manual entry point. The given service, or null, overwrites any stored one before the
 		/// check runs.
 		/// </summary>
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -94,10 +96,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
 		{
@@ -114,10 +117,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -134,15 +138,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         private DadosPdvDSDomainService _domainService = null;
         /// <summary>
-        /// Because Authorize passes a null context, only a service given to Authorize or cached
-        /// earlier avoids the header fallback.
+        /// The service given to Authorize is used when there is one; otherwise it is looked up
+        /// from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaCadastral", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

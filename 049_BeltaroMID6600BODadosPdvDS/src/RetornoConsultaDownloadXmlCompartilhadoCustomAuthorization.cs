@@ -64,28 +64,31 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class RetornoConsultaDownloadXmlCompartilhadoUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Held across calls on this instance; it is only looked up while it is null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // GetService is tried only when no service is cached. A null context from Authorize
-            // leaves the field null.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // The resource name string is what the permission lookup matches on, so it must stay
             // in step with the permission records.
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
         /// <summary>
-        /// Direct entry point. The argument replaces the cached service, and passing null forces
+        /// Direct entry point. The argument replaces the stored service, and passing null forces
         /// the header fallback unless a context later supplies one.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -106,13 +109,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
@@ -132,13 +136,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
@@ -158,13 +163,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaDownloadXmlCompartilhado",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }

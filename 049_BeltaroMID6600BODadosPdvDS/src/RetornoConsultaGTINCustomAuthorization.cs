@@ -64,8 +64,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class RetornoConsultaGTINUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Per-instance cache. Once a service is stored, later IsAuthorized calls skip the context
-        /// lookup.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
@@ -73,20 +73,21 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // The null-conditional call returns null when there is no context, for example when
             // called through Authorize.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // The resource name string ties this check to its permission entry and must match it
             // exactly.
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaGTIN",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
         /// <summary>
-        /// Public wrapper for calling the check manually. It resets the cache to the given service,
+        /// Public wrapper for calling the check manually. It resets the stored service to the given service,
         /// which may be null.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -105,13 +106,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaGTIN",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
@@ -131,13 +133,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaGTIN",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
@@ -157,13 +160,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoConsultaGTIN",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }

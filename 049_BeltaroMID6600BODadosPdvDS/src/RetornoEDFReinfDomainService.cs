@@ -41,15 +41,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    // The context is consulted only while no service is held. A service stored by
-    	    // Authorize or by an earlier lookup is reused on later calls to this instance. A null
-    	    // context, or one that yields no DadosPdvDSDomainService, leaves the field null.
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    // The service given to Authorize is used when there is one; otherwise it is looked up
+    	    // from this call's context and not kept on the attribute instance, which the framework
+    	    // shares between requests.
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
             // Without a service, headers are read from the current HTTP request. The entity name
             // is a literal, so renaming the type does not change which permission is checked.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_EDFReinf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_EDFReinf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	/// <summary>
@@ -71,10 +72,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_EDFReinf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_EDFReinf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -91,10 +93,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_EDFReinf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_EDFReinf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -111,10 +114,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_EDFReinf", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Retorno_EDFReinf", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

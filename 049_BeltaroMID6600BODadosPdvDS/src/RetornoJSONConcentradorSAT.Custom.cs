@@ -17,8 +17,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class RetornoJSONConcentradorSATInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Once set, it is kept: later checks on this instance reuse it and skip the context
-        /// lookup.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
@@ -26,14 +26,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // A null context, or one that yields no DadosPdvDSDomainService, leaves the field
             // null, so the check falls back to the current request's HTTP headers.
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             // The entity name is a literal, not taken from the type, so renaming the class or
             // namespace needs a matching change here.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoJSONConcentradorSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoJSONConcentradorSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         /// <summary>
-        /// Overwrites any cached service, so a null argument clears it and forces the header
+        /// Overwrites any stored service, so a null argument clears it and forces the header
         /// fallback.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -49,8 +50,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoJSONConcentradorSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoJSONConcentradorSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -66,8 +68,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoJSONConcentradorSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoJSONConcentradorSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -64,18 +64,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// Reuses a stored service. Otherwise it tries the context, which is null when called
-			// through Authorize.
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
 			// Sends the update request for RetornoJSONConcentradorSAT. It falls back to HTTP
 			// request headers when no domain service is available.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoJSONConcentradorSAT", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoJSONConcentradorSAT", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
-		/// The argument, even null, replaces the cached service. Null forces the header fallback,
+		/// The argument, even null, replaces the stored service. Null forces the header fallback,
 		/// since the context passed on is also null.
 		/// </summary>
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

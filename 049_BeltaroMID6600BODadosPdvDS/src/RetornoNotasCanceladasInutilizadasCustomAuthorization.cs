@@ -71,22 +71,24 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // When called through Authorize the context is null, so no lookup happens and the
-            // passed service, if any, is kept.
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // The permission check is keyed by this resource name string. Changing it points the
             // check at a different permission entry.
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Update,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadas",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
         /// <summary>
-        /// Manual entry point. It replaces whatever service was cached, so each call decides the
+        /// Manual entry point. It replaces whatever service was stored, so each call decides the
         /// header source afresh.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -106,13 +108,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Insert,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadas",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
@@ -133,13 +136,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Delete,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadas",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }
@@ -160,13 +164,14 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (_domainService == null)
-                _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             return BeltaroAutorization.ValidateAuthorization(
                 AuthorizationType.Query,
                 "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadas",
-                _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers,
+                domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers,
                 false
             );
         }

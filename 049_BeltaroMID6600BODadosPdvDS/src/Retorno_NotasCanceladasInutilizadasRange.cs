@@ -41,9 +41,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	}
 
 	/// <summary>
-	/// Update goes through the central permission check. Once the domain service is resolved it
-	/// stays in the field, and every later check on this instance reuses it until Authorize
-	/// replaces it.
+	/// Update goes through the central permission check. The service given to Authorize is used
+	/// when there is one; otherwise it is looked up from each call's context and not kept on
+	/// the attribute instance.
 	/// </summary>
 	public class RetornoNotasCanceladasInutilizadasRangeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -56,12 +56,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Headers come from the domain service when one was found, otherwise from the current
             // HTTP request. The key is a string literal, so renaming this class does not change
             // which permission is checked.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadasRange", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadasRange", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -89,9 +90,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadasRange", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadasRange", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -114,9 +116,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadasRange", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadasRange", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -139,9 +142,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadasRange", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasCanceladasInutilizadasRange", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 

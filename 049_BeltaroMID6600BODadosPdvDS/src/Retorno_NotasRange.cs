@@ -51,8 +51,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	}
 
 	/// <summary>
-	/// Checks Update permission under the RetornoNotasRange key. After the first lookup the domain
-	/// service is cached on this instance and is not looked up again from later contexts.
+	/// Checks Update permission under the RetornoNotasRange key. The service given to Authorize is
+	/// used when there is one; otherwise it is looked up from each call's context and not kept on
+	/// the attribute instance.
 	/// </summary>
 	public class RetornoNotasRangeUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -64,16 +65,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // Without a domain service the headers are read from the current HTTP request. If
             // there is no request, the result depends on what ServiceHelper returns.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRange", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRange", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
         /// <summary>
-        /// Overwrites any cached service before checking, so each direct call uses the service it
+        /// Overwrites any stored service before checking, so each direct call uses the service it
         /// is given. Calling it with no argument forces the HTTP header path.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -95,9 +97,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRange", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRange", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -120,9 +123,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRange", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRange", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -145,9 +149,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRange", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRange", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -213,17 +218,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 		DadosPdvDSDomainService _domainService = null;
 
         /// <summary>
-        /// Resolves the domain service only while the field is null. A value set earlier by
-        /// Authorize or by a previous call is kept.
+        /// The service given to Authorize is used when there is one; otherwise it is looked
+        /// up from each call's context and not kept on the attribute instance.
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // The key literal must stay exactly as it is to ask for the same permission. Headers
             // follow the same domain-service-or-HTTP-request rule.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRangeStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRangeStatus", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -241,7 +247,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
 	/// <summary>
-	/// Insert variant for status records, with the same key and caching rules.
+	/// Insert variant for status records. The service given to Authorize is used when there
+	/// is one; otherwise it is looked up from each call's context and not kept on the
+	/// attribute instance.
 	/// </summary>
 	public class RetornoNotasRangeStatusInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -250,9 +258,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRangeStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRangeStatus", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -266,7 +275,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
 	/// <summary>
-	/// Delete variant for status records, with the same key and caching rules.
+	/// Delete variant for status records. The service given to Authorize is used when there
+	/// is one; otherwise it is looked up from each call's context and not kept on the
+	/// attribute instance.
 	/// </summary>
 	public class RetornoNotasRangeStatusDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -275,9 +286,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRangeStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRangeStatus", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -291,7 +303,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
 	/// <summary>
-	/// Query variant for status records, with the same key and caching rules.
+	/// Query variant for status records. The service given to Authorize is used when there
+	/// is one; otherwise it is looked up from each call's context and not kept on the
+	/// attribute instance.
 	/// </summary>
 	public class RetornoNotasRangeStatusQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -300,9 +314,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRangeStatus", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoNotasRangeStatus", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 

@@ -52,8 +52,9 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 	}
 
 	/// <summary>
-	/// Sends Update on contingency settings to the central check. The domain service found on the
-	/// first call is kept in the field and reused by later calls on this instance.
+	/// Sends Update on contingency settings to the central check. The service given to Authorize
+	/// is used when there is one; otherwise it is looked up from each call's context and not kept
+	/// on the attribute instance.
 	/// </summary>
 	public class RetornoParametrosContingenciaUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -65,17 +66,18 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
             // With no domain service, headers are taken from the current HTTP request. The key
             // string is what is checked, independent of this class name.
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoParametrosContingencia", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RetornoParametrosContingencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
         /// <summary>
         /// Direct entry point. The field must be assigned before IsAuthorized runs, or a previously
-        /// cached service would be used instead of the one given. Null clears it.
+        /// stored service would be used instead of the one given. Null clears it.
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
@@ -87,7 +89,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
 	/// <summary>
-	/// Insert variant, with the same key, caching and header fallback.
+	/// Insert variant. The service given to Authorize is used when there is one; otherwise
+	/// it is looked up from each call's context and not kept on the attribute instance.
 	/// </summary>
 	public class RetornoParametrosContingenciaInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -95,9 +98,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoParametrosContingencia", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RetornoParametrosContingencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -111,7 +115,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
 	/// <summary>
-	/// Delete variant, with the same key, caching and header fallback.
+	/// Delete variant. The service given to Authorize is used when there is one; otherwise
+	/// it is looked up from each call's context and not kept on the attribute instance.
 	/// </summary>
 	public class RetornoParametrosContingenciaDeleteCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -119,9 +124,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoParametrosContingencia", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RetornoParametrosContingencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 
@@ -135,7 +141,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     }
 
 	/// <summary>
-	/// Query variant, with the same key, caching and header fallback.
+	/// Query variant. The service given to Authorize is used when there is one; otherwise it
+	/// is looked up from each call's context and not kept on the attribute instance.
 	/// </summary>
 	public class RetornoParametrosContingenciaQueryCustomAuthorizationAutoAttribute : AuthorizationAttribute
 	{
@@ -143,9 +150,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
             //Código gerado pelo AJuD
-            if (_domainService == null) _domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+            var domainService = _domainService;
+            if (domainService == null) domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoParametrosContingencia", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(Tools.AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RetornoParametrosContingencia", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
             //FIM Código gerado pelo AJuD
         }
 

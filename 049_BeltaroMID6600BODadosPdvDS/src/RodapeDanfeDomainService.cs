@@ -66,15 +66,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    // The lookup runs only while the field is null. A null context, or a service of
-    	    // another type, leaves the field null because the as-cast yields null. The check then
-    	    // takes the request-header path.
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    // The service given to Authorize is used when there is one; otherwise it is looked up
+    	    // from this call's context and not kept on the attribute instance, which the framework
+    	    // shares between requests.
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
             // This literal must match the name the permission service holds rights under. It is
             // not derived from the type, so it does not follow renames.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RodapeDanfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.RodapeDanfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -95,10 +96,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RodapeDanfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.RodapeDanfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -115,10 +117,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RodapeDanfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.RodapeDanfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -135,10 +138,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RodapeDanfe", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.RodapeDanfe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -75,14 +75,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    // A service found here is kept for the life of this attribute instance, so later calls
-    	    // skip the context lookup.
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    // The service given to Authorize is used when there is one; otherwise it is looked up
+    	    // from this call's context and not kept on the attribute instance, which the framework
+    	    // shares between requests.
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
             // Headers come from the domain service when one is held. Otherwise ServiceHelper reads
             // them from the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.SituacaoProcessamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.SituacaoProcessamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -101,10 +103,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.SituacaoProcessamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.SituacaoProcessamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -121,10 +124,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.SituacaoProcessamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.SituacaoProcessamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -141,10 +145,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.SituacaoProcessamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.SituacaoProcessamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

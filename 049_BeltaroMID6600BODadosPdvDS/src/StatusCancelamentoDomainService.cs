@@ -68,12 +68,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	{
     	    // A null context and an unresolvable service both leave the field null without
     	    // throwing. The check then falls back to request headers.
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
             // The entity name and operation together select the right being checked, so changing
             // either literal changes what is checked.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.StatusCancelamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.StatusCancelamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	/// <summary>
@@ -97,10 +98,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.StatusCancelamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.StatusCancelamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -117,10 +119,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.StatusCancelamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.StatusCancelamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -137,10 +140,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.StatusCancelamento", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.StatusCancelamento", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

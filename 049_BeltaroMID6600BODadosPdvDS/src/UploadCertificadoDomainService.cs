@@ -57,10 +57,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     	
     	protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
     	{
-    	    if (this._domainService == null)
-                this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+    	    var domainService = this._domainService;
+    	    if (domainService == null)
+                domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
                 
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.UploadCertificado", _domainService == null ? ServiceHelper.GetHttpHeaders() : _domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.UploadCertificado", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
     	}
     	
     	public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -332,7 +332,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
                 null :
                 authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 
-            // A new Auto attribute per call keeps its cached service from carrying over into
+            // A new Auto attribute per call keeps its service from carrying over into
             // another request. Authorize stores the service, and the result of the update-right
             // check is returned unchanged, whether allowed or denied.
             return new Configuracoes_PDVUpdateCustomAuthorizationAutoAttribute().Authorize(domainService);
@@ -437,9 +437,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         #region Properties
         /// <summary>
-        /// Holds the service whose Headers feed the permission check. It is set by Authorize, or
-        /// filled from the authorization context on the first framework call. Once non-null it is
-        /// kept for later calls on the same instance, and only Authorize replaces it.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
@@ -452,13 +451,15 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looks up the service only when none is stored, so a service passed to Authorize is
-            // not overwritten by the context lookup.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
                 // With a null context, as on the Authorize path, the field stays null. The as cast
                 // also gives null when the context supplies another type.
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
@@ -467,7 +468,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // string is written out rather than taken from a type, so renaming the entity leaves
             // it unchanged. Headers come from the domain service when one is known, otherwise from
             // the current HTTP request.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.AutXML", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.AutXML", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -503,11 +504,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps a service stored by Authorize, and only an empty field triggers the context
-            // lookup.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
@@ -515,7 +518,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // Checks the Insert right on the AutXML key. AuthorizationType selects which right of
             // that key is checked, and every rule in this file passes false as the fourth
             // argument.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.AutXML", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.AutXML", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -543,7 +546,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         #region Properties
         /// <summary>
-        /// Cached per attribute instance, and it persists between framework calls once resolved.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
@@ -551,16 +555,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Delete right on the AutXML key, preferring the domain service headers
             // over the HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.AutXML", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.AutXML", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -594,16 +599,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Skips the lookup when Authorize has already stored a service.
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Query right on the AutXML key and returns the result of the shared check
             // unchanged.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.AutXML", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.AutXML", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -615,7 +621,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Replaces the cached service on each explicit call.
+            // Replaces the stored service on each explicit call.
             this._domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -639,9 +645,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
@@ -649,7 +656,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // Checks the Update right on the CabecalhoChavesDestinacao key.
             // CabecalhoChavesDestinacaoUpdateCustomAuthorizationAttribute does not delegate here,
             // so this check runs only when this attribute is applied or Authorize is called.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.CabecalhoChavesDestinacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.CabecalhoChavesDestinacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -682,18 +689,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looks up the context only when the field is empty. On the Authorize path the context
-            // is null, so the field stays as passed.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Insert right on the CabecalhoChavesDestinacao key, read from whichever
             // headers were chosen.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.CabecalhoChavesDestinacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.CabecalhoChavesDestinacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -726,16 +735,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // A service stored earlier on this instance wins over the context.
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Delete right on the CabecalhoChavesDestinacao key. The key string has to
             // be kept in step with the entity name by hand.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.CabecalhoChavesDestinacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.CabecalhoChavesDestinacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -767,17 +777,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Runs the lookup only while nothing is cached.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Query right on the CabecalhoChavesDestinacao key, returning Allowed or
             // the denial from the shared check as is.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.CabecalhoChavesDestinacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.CabecalhoChavesDestinacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -804,7 +817,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     {
         #region Properties
         /// <summary>
-        /// Per-instance cache of the service. Headers are taken from it whenever it is non-null.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
 
@@ -812,16 +826,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Update right on the CardNFCe key.
             // CardNFCeUpdateCustomAuthorizationAttribute allows without calling this class.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.CardNFCe", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.CardNFCe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -854,16 +869,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Leaves a service already given by Authorize untouched.
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Insert right on the CardNFCe key, using domain service headers when
             // present and otherwise the HTTP request headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.CardNFCe", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.CardNFCe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -896,15 +912,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Looks up the service only on the first framework call to this instance.
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Delete right on the CardNFCe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.CardNFCe", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.CardNFCe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -937,16 +954,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps the cached service if one is already set.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Query right on the CardNFCe key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.CardNFCe", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.CardNFCe", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -981,9 +1001,10 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
@@ -991,7 +1012,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
             // Checks the Update right on the ChavesDestinacao key. The ChavesDestinacao rule
             // allows without delegating here, so this runs only when applied directly or through
             // Authorize.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ChavesDestinacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.ChavesDestinacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -1024,15 +1045,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Performs the context lookup only for an empty field.
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Insert right on the ChavesDestinacao key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ChavesDestinacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.ChavesDestinacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -1065,16 +1087,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Preserves a service set earlier on this instance.
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Delete right on the ChavesDestinacao key, preferring domain service
             // headers to HTTP headers.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ChavesDestinacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.ChavesDestinacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -1106,16 +1129,19 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Looks up the service only while the field is null.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Query right on the ChavesDestinacao key.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ChavesDestinacao", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.ChavesDestinacao", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -1127,7 +1153,7 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
         {
-            // Resets the cached service on every explicit call.
+            // Resets the stored service on every explicit call.
             this._domainService = domainService;
 
             return IsAuthorized(null, null);
@@ -1151,18 +1177,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // On the delegated path the context is null, so this lookup cannot supply a service,
-            // and a null field stays null.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Update right on the Configuracoes_PDV key. This is the check that gates
             // UpdateConfiguracoes_PDV_SC_Auth.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -1195,17 +1223,20 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            // Keeps the service passed in by Configuracoes_PDVInsertCustomAuthorizationAttribute.
-            if (this._domainService == null)
+            // The service given to Authorize is used when there is one; otherwise it is looked up
+            // from this call's context and not kept on the attribute instance, which the framework
+            // shares between requests.
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Insert right on the Configuracoes_PDV key, and its result decides
             // InsertConfiguracoes_PDV_SC_Auth.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -1238,16 +1269,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
             // Leaves a non-null service from Authorize unchanged.
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Delete right on the Configuracoes_PDV key, which gates
             // DeleteConfiguracoes_PDV_SC_Auth.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -1282,16 +1314,17 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         {
             // With a null context on the delegated path, only a service passed to Authorize can be
             // used here.
-            if (this._domainService == null)
+            var domainService = this._domainService;
+            if (domainService == null)
             {
-                this._domainService = authorizationContext == null ?
+                domainService = authorizationContext == null ?
                     null :
                     authorizationContext.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
             }
 
             // Checks the Query right on the Configuracoes_PDV key, which gates
             // GetConfiguracoes_PDV_Auth before the query runs.
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV", _domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.Configuracoes_PDV", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

@@ -19,8 +19,8 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
     public class refNFUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
     {
         /// <summary>
-        /// Set either by Authorize or by the first IsAuthorized call that finds the service in the
-        /// context. Once set, later calls here reuse it without looking it up again.
+        /// Set by Authorize. A service found in a call's context is not kept here: the framework
+        /// shares this attribute instance between requests, so each call looks up its own.
         /// </summary>
         private DadosPdvDSDomainService _domainService = null;
         /// <summary>
@@ -29,14 +29,16 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         /// </summary>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			// Look up the service only when none is stored. With a null context the
-			// null-conditional gives null, so no exception is thrown and the field stays null.
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			// The service given to Authorize is used when there is one; otherwise it is looked up
+			// from this call's context and not kept on the attribute instance, which the framework
+			// shares between requests.
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
 			// The resource name must match what the central check registers for refNF. When no
 			// domain service is known, the headers come from the current HTTP request instead.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.refNF", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.refNF", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -62,10 +64,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.refNF", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.refNF", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
 		{
@@ -82,10 +85,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.refNF", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.refNF", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -104,10 +108,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.refNF", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.refNF", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -171,12 +176,13 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
 			// Uses the resource name "refNFP", not "refNF", so rights are granted separately from
 			// refNF.
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		/// <summary>
@@ -199,10 +205,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
 		{
@@ -219,10 +226,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)
@@ -240,10 +248,11 @@ namespace Beltaro.MID6600.BO.DadosPdvDS
         private DadosPdvDSDomainService _domainService = null;
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-			if (this._domainService == null)
-				this._domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
+			var domainService = this._domainService;
+			if (domainService == null)
+				domainService = authorizationContext?.GetService(typeof(DadosPdvDSDomainService)) as DadosPdvDSDomainService;
 			
-			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers);
+			return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.DadosPdvDS.refNFP", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers);
         }
 
 		public AuthorizationResult Authorize(DadosPdvDSDomainService domainService = null)

@@ -62,9 +62,10 @@ namespace Beltaro.MID6600.BO.NFSe
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -92,9 +93,10 @@ namespace Beltaro.MID6600.BO.NFSe
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -122,9 +124,10 @@ namespace Beltaro.MID6600.BO.NFSe
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>
@@ -152,9 +155,10 @@ namespace Beltaro.MID6600.BO.NFSe
         /// <returns>Result of authorization check.</returns>
         protected override AuthorizationResult IsAuthorized(System.Security.Principal.IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null)
-                this._domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null)
+                domainService = authorizationContext?.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.NFSe.ConsultarLoteRpsResposta", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         /// <summary>

@@ -14,8 +14,9 @@ namespace Beltaro.MID6600.BO.NFSe
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.NFSe.BeltaroEnviarLoteRpsEnvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.NFSe.BeltaroEnviarLoteRpsEnvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(NFSeDomainService domainService = null)
@@ -34,8 +35,9 @@ namespace Beltaro.MID6600.BO.NFSe
 
         protected override AuthorizationResult IsAuthorized(IPrincipal principal, AuthorizationContext authorizationContext)
         {
-            if (this._domainService == null) this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
-            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.NFSe.BeltaroEnviarLoteRpsEnvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+            var domainService = this._domainService;
+            if (domainService == null) domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.NFSe.BeltaroEnviarLoteRpsEnvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
         }
 
         public AuthorizationResult Authorize(NFSeDomainService domainService = null)

@@ -80,17 +80,18 @@ namespace Beltaro.MID6600.BO.NFSe
 
     {
 
-        // The service is taken from the context only while the field is null, so a service cached
-        // by an earlier call or set by Authorize wins over the context's; this attribute instance
-        // keeps that service for later checks.
-        if (this._domainService == null)
+        // The service given to Authorize is used when there is one; otherwise it is looked up
+        // from this call's context and not kept on the attribute instance, which the framework
+        // shares between requests.
+        var domainService = this._domainService;
+        if (domainService == null)
 
-            this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
 
         // With no domain service the headers come from the current web request instead of the
         // service's own headers. The entity name string must match the name the permission service
         // knows, so keep it unchanged when renaming the class.
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.NFSe.EnviarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.NFSe.EnviarLoteRpsResposta", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 
     }
 
@@ -104,7 +105,7 @@ namespace Beltaro.MID6600.BO.NFSe
 
     {
 
-		// Passing null clears any cached service, so the next check falls back to the context
+		// Passing null clears any stored service, so the next check falls back to the context
 		// (null here) and then to the web request headers.
 		this._domainService = domainService;
 
@@ -125,11 +126,12 @@ namespace Beltaro.MID6600.BO.NFSe
 
     {
 
-        if (this._domainService == null)
+        var domainService = this._domainService;
+        if (domainService == null)
 
-            this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
 
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.NFSe.EnviarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.NFSe.EnviarLoteRpsResposta", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 
     }
 
@@ -156,11 +158,12 @@ namespace Beltaro.MID6600.BO.NFSe
 
     {
 
-        if (this._domainService == null)
+        var domainService = this._domainService;
+        if (domainService == null)
 
-            this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
 
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.NFSe.EnviarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Delete, "Beltaro.MID6600.BO.NFSe.EnviarLoteRpsResposta", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 
     }
 
@@ -187,11 +190,12 @@ namespace Beltaro.MID6600.BO.NFSe
 
     {
 
-        if (this._domainService == null)
+        var domainService = this._domainService;
+        if (domainService == null)
 
-            this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
 
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.NFSe.EnviarLoteRpsResposta", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Query, "Beltaro.MID6600.BO.NFSe.EnviarLoteRpsResposta", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 
     }
 
@@ -256,8 +260,9 @@ namespace Beltaro.MID6600.BO.NFSe
     }
 }
     /// <summary>
-    /// Asks for update rights on BeltaroEnviarLoteRpsEnvio. It follows the same header and caching
-    /// rules as the EnviarLoteRpsResposta checks.
+    /// Asks for update rights on BeltaroEnviarLoteRpsEnvio. The service given to Authorize is used
+    /// when there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class BeltaroEnviarLoteRpsEnvioUpdateCustomAuthorizationAutoAttribute : AuthorizationAttribute
 
@@ -267,11 +272,12 @@ namespace Beltaro.MID6600.BO.NFSe
 
     {
 
-        if (this._domainService == null)
+        var domainService = this._domainService;
+        if (domainService == null)
 
-            this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
 
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.NFSe.BeltaroEnviarLoteRpsEnvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Update, "Beltaro.MID6600.BO.NFSe.BeltaroEnviarLoteRpsEnvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 
     }
 
@@ -288,7 +294,9 @@ namespace Beltaro.MID6600.BO.NFSe
     }
 }
     /// <summary>
-    /// Asks for insert rights on BeltaroEnviarLoteRpsEnvio, with the same header and caching rules.
+    /// Asks for insert rights on BeltaroEnviarLoteRpsEnvio. The service given to Authorize is used
+    /// when there is one; otherwise it is looked up from each call's context and not kept on the
+    /// attribute instance.
     /// </summary>
     public class BeltaroEnviarLoteRpsEnvioInsertCustomAuthorizationAutoAttribute : AuthorizationAttribute
 
@@ -298,11 +306,12 @@ namespace Beltaro.MID6600.BO.NFSe
 
     {
 
-        if (this._domainService == null)
+        var domainService = this._domainService;
+        if (domainService == null)
 
-            this._domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
+            domainService = authorizationContext == null ? null : authorizationContext.GetService(typeof(NFSeDomainService)) as NFSeDomainService;
 
-        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.NFSe.BeltaroEnviarLoteRpsEnvio", this._domainService == null ? ServiceHelper.GetHttpHeaders() : this._domainService.Headers, false);
+        return BeltaroAutorization.ValidateAuthorization(AuthorizationType.Insert, "Beltaro.MID6600.BO.NFSe.BeltaroEnviarLoteRpsEnvio", domainService == null ? ServiceHelper.GetHttpHeaders() : domainService.Headers, false);
 
     }
 
